@@ -868,5 +868,27 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         Warranty_WarrantyExpirationSchedule,
 
         Warranty_VerifyWarrantyIsExpiring,
+
+        // Added (not in the first commit): the action names the procedure inbox (part 024) reads, of another version of this configuration.
+        AnalyzeBids,
+        Award,
+        ComparativeAnalysis,
+        CreateAward,
+        CreateAwardFromCOAwithBODrafting,
+        CreateEvaluationSheet,
+        Evaluation,
+        FinishAssessment,
+        OpenAssessment,
+        OpenCurrentProposals,
+        OpenPhase,
+        OpenPhase_Document,
+        PreparePhaseToOpen,
+        PreparePhaseToOpen_Document,
+        PublishBiddersList,
+        PublishBiddersRepliesList,
+        RedirectToAssessment,
+        RedirectToComparativeAnalysis,
+        RedirectToEvaluation,
+        RedirectToOpenPhase
     }
 }

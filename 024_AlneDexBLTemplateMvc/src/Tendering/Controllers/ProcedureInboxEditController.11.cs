@@ -1,3 +1,4 @@
+using TenderingServiceClient = AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -105,7 +106,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     AssessmentDocUniqueName = assessmentDocUniqueName,
                     PhaseId = phaseId,
                     ProcessOpening = isLastOpening,
-                    InboxState = Model.CurrentInbox.State.Value,
+                    InboxState = Model.CurrentInbox.Value.State.Value,
                     InboxPreviousState = CurrentStep.DocState.Value,
                     WithWorkflow = task != null
                 };
@@ -135,7 +136,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         parameters = new Dictionary<string, object>();
                         parameters.Add(PHASE_ID_ARGUMENT_NAME, Model.SelectedPhaseId.Value.Value);
                     }
-                    RedirectToStep(Model.CurrentStep.Value, Model.CurrentInbox.UniqueIdentifier.Value, parameters);
+                    RedirectToStep(Model.CurrentStep.Value, Model.CurrentInbox.Value.UniqueIdentifier.Value, parameters);
                 }
                 else
                 {
@@ -184,8 +185,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 var requestMessage = new RetryOpenPhaseRequestMessage(this.CurrentUserContext)
                 {
                     PhaseId = Model.SelectedPhaseId.Value.Value,
-                    InboxUID = Model.CurrentInbox.UniqueIdentifier.Value,
-                    PPI= Model.CurrentInbox.PPI.Value
+                    InboxUID = Model.CurrentInbox.Value.UniqueIdentifier.Value,
+                    PPI= Model.CurrentInbox.Value.PPI.Value
                 };
                 var response = client.RetryOpenPhase(requestMessage);
 
@@ -220,7 +221,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 parameters.Add(PHASE_ID_ARGUMENT_NAME, Model.SelectedPhaseId.Value.Value);
             }
-            RedirectToStep(Model.CurrentStep.Value, Model.CurrentInbox.UniqueIdentifier.Value, parameters);
+            RedirectToStep(Model.CurrentStep.Value, Model.CurrentInbox.Value.UniqueIdentifier.Value, parameters);
             return new EmptyResult();
         }
 

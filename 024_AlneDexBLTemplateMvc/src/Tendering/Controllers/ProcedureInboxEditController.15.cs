@@ -1,3 +1,4 @@
+using ProcedureProfileServiceClient = AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient;
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;

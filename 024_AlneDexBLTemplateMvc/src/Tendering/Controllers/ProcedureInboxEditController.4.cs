@@ -1,5 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
+    using TenderingServiceClient = AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 
     using AlneDex.BLTemplate.Services.Contracts.Tendering;

@@ -1,3 +1,4 @@
+using TenderingServiceClient = AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;

@@ -1,4 +1,5 @@
 using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using TenderingServiceClient = AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels.ProcedureInboxEdit.Nodes;
 using AlneDex.BLTemplate.MVC.Helpers;

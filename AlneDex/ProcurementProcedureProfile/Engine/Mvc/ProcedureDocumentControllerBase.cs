@@ -23,6 +23,28 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
         {
         }
 
+        // The same, for the step of the document given (its unique identifier), with the parameters the step's screen reads.
+        protected void RedirectToStep(StepMetaDataModel step, string documentUniqueIdentifier)
+        {
+        }
+
+        protected void RedirectToStep(StepMetaDataModel step, string documentUniqueIdentifier, System.Collections.Generic.IDictionary<string, object> parameters)
+        {
+        }
+
+        // The screen ran an action of the step (an action type name of the procedure documents' configuration): the step records it.
+        protected void OnDocumentExecutedAction(System.Enum action)
+        {
+            if (CurrentStep != null)
+                CurrentStep.ExecutedActionName.Value = action.ToString();
+        }
+
+        // The document changed its state (the arguments the page posted): the page's placeholders are drawn again.
+        protected void OnDocumentChangedState(string arguments)
+        {
+            RefresPageElements();
+        }
+
         // Shows the step's action buttons that the step allows and hides the others: the engine's steps and their actions are not
         // rebuilt, so a screen keeps the buttons it has.
         protected virtual void ShowHideActions()

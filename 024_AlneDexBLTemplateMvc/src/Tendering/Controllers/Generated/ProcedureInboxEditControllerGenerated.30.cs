@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary.Collections;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controls;

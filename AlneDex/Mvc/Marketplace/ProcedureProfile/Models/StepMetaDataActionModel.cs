@@ -3,6 +3,7 @@
 namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 {
     using System;
+    using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
@@ -11,6 +12,17 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
     {
         public StepMetaDataActionModel()
         {
+            Name = new StringValueNode();
+            AddChildNode(Name);
+            Enabled = new BooleanValueNode();
+            AddChildNode(Enabled);
         }
+
+        public StringValueNode Name { get; set; }
+
+        public BooleanValueNode Enabled { get; set; }
+
+        // The action's parameters (name, value), as the procedure profile configures them.
+        public Dictionary<string, string> Parameters { get; } = new Dictionary<string, string>();
     }
 }

@@ -3,10 +3,57 @@
 namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 {
     using System;
+    using System.Linq;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public class StepMetaDataModel : MVCEntityModelBase
     {
+        public StepMetaDataModel()
+        {
+            DocState = new StringValueNode();
+            AddChildNode(DocState);
+            ExecutedActionName = new StringValueNode();
+            AddChildNode(ExecutedActionName);
+            Actions = new StepMetaDataActionModelValueNodeCollectionValueNode();
+            AddChildNode(Actions);
+        }
+
+        public StringValueNode DocState { get; set; }
+
+        public StringValueNode ExecutedActionName { get; set; }
+
+        public StepMetaDataActionModelValueNodeCollectionValueNode Actions { get; set; }
+
+        // The value of a parameter of the step's action of that type (an action type name of the procedure documents' configuration, as
+        // the profile configures it), or null when the step has no such
+        // action or the action no such parameter.
+        public string GetActionParameterValue(Enum actionType, string parameterName)
+        {
+            if (Actions == null || !Actions.HasValue)
+                return null;
+            StepMetaDataActionModelValueNode action = Actions.Value.FirstOrDefault(a => a.Value != null && a.Value.Name.Value == actionType.ToString());
+            string value;
+            return action != null && action.Value.Parameters.TryGetValue(parameterName, out value) ? value : null;
+        }
+
+        // The same, read as a value of the type of the default given (the default when the step has no such parameter or it does not
+        // read as that type).
+        public T GetActionParameterValue<T>(Enum actionType, string parameterName, T defaultValue)
+        {
+            string text = GetActionParameterValue(actionType, parameterName);
+            if (text == null)
+                return defaultValue;
+            try
+            {
+                Type type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+                return (T)Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture);
+            }
+            catch (FormatException)
+            {
+                return defaultValue;
+            }
+        }
     }
 }

@@ -21,6 +21,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(LotReplied);
             LimitRepliesToSmallCompanies = new BooleanValueNode();
             AddChildNode(LimitRepliesToSmallCompanies);
+            LastChangedInPhaseId = new Int64ValueNode();
+            AddChildNode(LastChangedInPhaseId);
+            LotNumber = new StringValueNode();
+            AddChildNode(LotNumber);
+            LotAssessmentState = new LotAssessmentStateEnumValueNode();
+            AddChildNode(LotAssessmentState);
         }
 
         public StringValueNode Identifier { get; set; }
@@ -33,5 +39,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public BooleanValueNode LotReplied { get; set; }
 
         public BooleanValueNode LimitRepliesToSmallCompanies { get; set; }
+
+        public Int64ValueNode LastChangedInPhaseId { get; set; }
+
+        public StringValueNode LotNumber { get; set; }
+
+        public LotAssessmentStateEnumValueNode LotAssessmentState { get; set; }
     }
 }

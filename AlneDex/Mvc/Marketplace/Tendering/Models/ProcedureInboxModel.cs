@@ -3,9 +3,33 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class ProcedureInboxModel : MVCEntityModelBase
+    public class ProcedureInboxModel : MVCEntityModelBase, AlneDex.Mvc.Marketplace.ProcedureProfile.Models.IProcedureDocumentModel
     {
+        public ProcedureInboxModel()
+        {
+            UniqueIdentifier = new StringValueNode();
+            AddChildNode(UniqueIdentifier);
+            State = new StringValueNode();
+            AddChildNode(State);
+            PPI = new StringValueNode();
+            AddChildNode(PPI);
+            BuyerDossierUniqueIdentifier = new StringValueNode();
+            AddChildNode(BuyerDossierUniqueIdentifier);
+            UnderDecryptionProcess = new BooleanValueNode();
+            AddChildNode(UnderDecryptionProcess);
+        }
+
+        public StringValueNode UniqueIdentifier { get; set; }
+
+        public StringValueNode State { get; set; }
+
+        public StringValueNode PPI { get; set; }
+
+        public StringValueNode BuyerDossierUniqueIdentifier { get; set; }
+
+        public BooleanValueNode UnderDecryptionProcess { get; set; }
     }
 }

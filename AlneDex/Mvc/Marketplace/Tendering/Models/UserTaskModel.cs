@@ -11,6 +11,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     {
         public UserTaskModel()
         {
+            PerformerComments = new StringValueNode();
+            AddChildNode(PerformerComments);
         }
+
+        public StringValueNode PerformerComments { get; set; }
     }
 }

@@ -189,6 +189,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             viewElementInstances[name] = element;
         }
 
+        // The same, for an element named by its interface.
+        protected void AddViewElementInstance(string name, IMVCViewElement element)
+        {
+            AddViewElementInstance(name, (MVCViewElement)element);
+        }
+
         // The id under which an element is rendered.
         public string GetId(string id) => id;
 

@@ -21,5 +21,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 
         // The generated screens cast a flag worked out by the controller (e.g. ValidateWorkingHours) to a wrapper.
         public static explicit operator BooleanValueWrapper(bool value) => new BooleanValueWrapper(value);
+
+        // The wrapper of the value given.
+        public static BooleanValueWrapper FromValue(bool? value) => new BooleanValueWrapper(value);
     }
 }

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-    public abstract class MVCViewElement
+    public abstract class MVCViewElement : IMVCViewElement
     {
         // The attribute that carries the sentences (translated texts) an element's script shows, as JSON.
         public const string SentenceValuesAttributeName = Fenlalio.CommonLibrary.MvcLib.Constants.HtmlAttributes.DATA_SENTENCEVALUES;

@@ -5,5 +5,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
     {
         None,
         InlineBlock,
+        // Shown as a block; and as the page's CSS lays it out (part 024's procedure inbox).
+        Block,
+        Default,
     }
 }

@@ -52,11 +52,40 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The code of the credits rule the button's action falls under, shown with the button (none when it answers null).
         public System.Func<string> ShowCreditMeasurementRules { get; set; }
 
+        // What another generator version sets on a button (part 024's procedure inbox sets them all empty): its action, its
+        // tooltip and image (or the resource set, key and culture they are read from), an expression its text is calculated by,
+        // its value and its watermark. A tooltip is written as the button's title; a value as its value.
+        public Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementTrigger Action { get; set; }
+
+        public IValueWrapper<string> ToolTip { get; set; }
+
+        public string ToolTipResourceSet { get; set; }
+
+        public string ToolTipResourceKey { get; set; }
+
+        public string ToolTipResourceCulture { get; set; }
+
+        public IValueWrapper<string> Image { get; set; }
+
+        public string ImageResourceSet { get; set; }
+
+        public string ImageResourceKey { get; set; }
+
+        public string TextCalculationExpression { get; set; }
+
+        public IValueWrapper<string> Value { get; set; }
+
+        public IValueWrapper<string> Watermark { get; set; }
+
         protected override string TagName => "button";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "button");
+            if (ToolTip != null && ToolTip.HasValue)
+                writer.AddAttribute(HtmlTextWriterAttribute.Title, ToolTip.Value);
+            if (Value != null && Value.HasValue)
+                writer.AddAttribute(HtmlTextWriterAttribute.Value, Value.Value);
             if (!string.IsNullOrEmpty(Name))
                 writer.AddAttribute(HtmlTextWriterAttribute.Name, Name);
             string creditRule = ShowCreditMeasurementRules?.Invoke();

@@ -4,6 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System.Globalization;
     using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     public class MVCViewDateBox : MVCViewElement, MVCViewInputBase
@@ -38,7 +39,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... and as part 024's objections widget names it.
             WithSeconds = DateTime,
         // ... and as the plan edit's previous versions names it.
-        DateTimeWithSecond = DateTime
+        DateTimeWithSecond = DateTime,
+            // ... the day with its time, as part 024's procedure inbox names it (its arrival dates and countdown deadline).
+            Detailed = DateTime,
+            DateTimes = DateTime
         }
 
         public MVCViewDateBox()
@@ -54,6 +58,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public DateTimeValueNode Value { get; set; }
 
         public DatePattern Pattern { get; set; }
+
+        // The time zone the date is shown in (its code), when it is not the user's.
+        public IValueWrapper<string> TimeZoneCode { get; set; }
 
         public MVCViewLabel AssociatedLabel { get; set; }
 

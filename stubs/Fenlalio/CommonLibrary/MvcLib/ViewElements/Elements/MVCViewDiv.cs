@@ -26,6 +26,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "none");
             else if (Display == MVCViewElementDisplay.InlineBlock)
                 writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "inline-block");
+            else if (Display == MVCViewElementDisplay.Block)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "block");
         }
     }
 }

@@ -19,6 +19,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The currency of the amount (written beside the field's value for the page's script).
         public IValueWrapper<string> CurrencyCode { get; set; }
 
+        // Whether the amount is shown without an input (read only).
+        public bool IsReadOnly { get; set; }
+
         // The amount always shows DecimalDigits decimals (trailing zeros kept).
         public IValueWrapper<bool?> FixedDecimalDigits { get; set; }
 
@@ -28,6 +31,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (!string.IsNullOrEmpty(currency))
                 writer.AddAttribute("data-currency", currency);
             base.AddAttributesToRender(writer);
+            if (IsReadOnly)
+                writer.AddAttribute(HtmlTextWriterAttribute.ReadOnly, "readonly");
         }
 
         // A decimal amount shows with the box's decimals, in the signed-in user's culture.

@@ -9,5 +9,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     [DataContract]
     public class ValidationMessageObjectDataContract
     {
+        // The message's text.
+        [DataMember]
+        public string MessageText { get; set; }
     }
 }

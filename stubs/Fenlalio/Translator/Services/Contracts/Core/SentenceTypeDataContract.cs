@@ -168,6 +168,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of the descriptions of an enum's values (part 024's non-compliance types).
         Description,
         // The scope of the generic sentences (part 024's evaluation input dialog's yes and no).
-        Generic
+        Generic,
+        // The scopes of a control's texts and of a page's contents (part 024's procedure inbox countdowns).
+        Control,
+        Content
     }
 }
