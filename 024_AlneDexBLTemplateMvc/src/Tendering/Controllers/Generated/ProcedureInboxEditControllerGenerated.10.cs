@@ -134,7 +134,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// This condition is the exact negation of the one below, so each render attaches
 			// exactly one click behaviour: a direct POST, or the confirmation dialog. Change both
 			// conditions together or the button gets two triggers or none.
-			if (!(Model.HasEvaluations.Value && Model.HasWaitingReplies.Value))
+			if (!(Model.HasEvaluations.Value == true && Model.HasWaitingReplies.Value == true))
 			{
 				MVCViewElementCallActionTrigger btnQualifyAllWaitingAction0 = new MVCViewElementCallActionTrigger();
 				btnQualifyAllWaitingAction0.AreaName = AREA_NAME;
@@ -155,7 +155,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// The confirmation dialog is used only when evaluations already exist and replies are
 			// still waiting. In that case qualifying could override assessments already made, so
 			// the user must confirm first.
-			if (Model.HasEvaluations.Value && Model.HasWaitingReplies.Value)
+			if (Model.HasEvaluations.Value == true && Model.HasWaitingReplies.Value == true)
 			{
 				MVCViewElementOpenNewModalSupportViewTrigger btnQualifyAllWaitingOpenDialog = new MVCViewElementOpenNewModalSupportViewTrigger();
 				btnQualifyAllWaitingOpenDialog.ModalDialogId = "ChangeReplyAssessmentEnvelopeModal";

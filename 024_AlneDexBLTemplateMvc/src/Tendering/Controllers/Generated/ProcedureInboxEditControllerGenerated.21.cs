@@ -1,6 +1,7 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
+	using Fenlalio.CommonLibrary.Helpers;
 	using AlneDex.Mvc.Common.Utilities;
 	using AlneDex.Mvc.Community.Helpers;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;

@@ -15,6 +15,19 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             return model;
         }
 
+        // The step, as the services take it (none for no model): its data contract carries none of its members yet.
+        public static StepMetaDataDataContract Transform(StepMetaDataModel model)
+        {
+            return model == null ? null : new StepMetaDataDataContract();
+        }
+
+        // The buyer dossier as the procedure document the services take (none for no model): its data contract carries none of its
+        // members yet.
+        public static IProcedureDocumentDataContract Transform(AlneDex.Mvc.Marketplace.Tendering.Models.BuyerDossierModel model)
+        {
+            return model == null ? null : new AlneDex.Services.Marketplace.Contracts.Tendering.BuyerDossierDataContract();
+        }
+
         // A catalog found: its id, name, unique name, versions and state put into the model (a new model when none is given).
         public static ProcedureProfileCatalogIndexedSearchQueryResultSetModel Transform(ProcedureProfileCatalogIndexedSearchQueryResultSetModel model, ProcedureProfileCatalogIndexedSearchQueryResultSetDataContract dc)
         {

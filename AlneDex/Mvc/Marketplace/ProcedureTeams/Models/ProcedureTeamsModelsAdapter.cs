@@ -9,6 +9,14 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
 
     public static class ProcedureTeamsModelsAdapter
     {
+        // The procedure's team: the given model (a new one when none is given); the model holds none of the contract's members yet.
+        public static ProcedureTeamModel Transform(ProcedureTeamModel model, ProcedureTeamDataContract dataContract)
+        {
+            if (model == null)
+                model = new ProcedureTeamModel();
+            return model;
+        }
+
         // A team found: its id, name, description, reference and procedure put into the model (a new model when none is given).
         public static ProcedureTeamIndexedSearchAllQueryResultSetModel Transform(ProcedureTeamIndexedSearchAllQueryResultSetModel model, ProcedureTeamIndexedSearchAllQueryResultSetDataContract dc)
         {

@@ -9,7 +9,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
 
-    public static class TenderingModelsAdapter
+    public static partial class TenderingModelsAdapter
     {
         // The rows of a search page: added to the given list (a new one when none is given), which
         // says whether the service holds more rows than it sent.

@@ -9,5 +9,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ProcedureInboxDataContract
     {
+        // The members the procedure inbox reads.
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string State { get; set; }
+
+        [DataMember]
+        public string PPI { get; set; }
+
+        [DataMember]
+        public string BuyerDossierUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public bool? UnderDecryptionProcess { get; set; }
     }
 }

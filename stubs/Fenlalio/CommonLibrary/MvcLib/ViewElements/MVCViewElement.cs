@@ -110,7 +110,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         public List<MVCViewElement> Instructions { get; } = new List<MVCViewElement>();
 
         // More attributes of the tag, read when it renders.
-        public Dictionary<IValueWrapper<string>, IValueWrapper<string>> AddAttributes { get; } = new Dictionary<IValueWrapper<string>, IValueWrapper<string>>();
+        public MVCViewElementAttributes AddAttributes { get; } = new MVCViewElementAttributes();
 
         public bool Visible
         {

@@ -16,6 +16,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The button with its value, and the code of its sentence when one is given (as another generator version builds it).
+        public MVCViewButton(IValueWrapper<string> value, string CommandName = null)
+            : base(CommandName)
+        {
+            Value = value;
+        }
+
         // The element with the controller of its screen (as another generator version builds it).
         public MVCViewButton(string CommandName, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller)
             : this(CommandName)

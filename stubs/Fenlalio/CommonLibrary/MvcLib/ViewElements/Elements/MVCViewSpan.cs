@@ -15,6 +15,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The span with its child elements and the code of its sentence (as another generator version builds it).
+        public MVCViewSpan(MVCViewElementCollection<MVCViewElement> childElements, string binding)
+            : base(binding)
+        {
+            ChildElements = childElements;
+        }
+
         public IValueWrapper<string> Text { get; set; }
 
         // The alternative text of the span (a folder link's name), written as its alt attribute.
