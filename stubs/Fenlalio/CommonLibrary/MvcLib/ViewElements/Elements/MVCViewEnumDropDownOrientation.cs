@@ -27,6 +27,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DOWN_RIGHT,
         Right,
         AfterControl,
+        // Opening above the field (the company feedback management's state select).
+        Above,
         // The options shown as a list (the directory management's social security value).
         List,
         // The list opens from the field's left towards its right (the video tutorial edit's language).
@@ -85,6 +87,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         RIGHT = Right,
         DowardDirection = Down,
         // The ad campaign display's target select: the side the list opens to is found as it opens.
-        AUTOMATIC = Automatic
+        AUTOMATIC = Automatic,
+        // The buyer catalogue management's type and state selects: the list opens below the field.
+        BelowElement = Down
     }
 }

@@ -18,6 +18,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         INTERFACE,
         Instance,
         Label,
+        // The label of an option and of a control (the company feedback management's state select).
+        OptionLabel,
+        ControlLabel,
         LabelDesignation,
         MODULE_SCOPED,
         Phrase,
@@ -171,6 +174,12 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Generic,
         // The scopes of a control's texts and of a page's contents (part 024's procedure inbox countdowns).
         Control,
-        Content
+        Content,
+        // The scope of the global data's sentences (part 024's contract notice management: a procedure profile's label, a phase's name).
+        GlobalData,
+        // The scopes of a field's help text, title and given text (the contract notice management's market field).
+        EidsHelpText,
+        EidsTitle,
+        EidsGiven
     }
 }
