@@ -66,12 +66,6 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return found.Take(maxElems).ToList();
         }
 
-        // The entry of the code in the current version of its categorization system.
-        public CategoryRefDataModel Get(string code, string categoryTypeCode)
-        {
-            return GetCurrentCatalogVersion(code, categoryTypeCode);
-        }
-
         // The entries of the current version that match the search text and may be chosen under the rule.
         public List<CategoryRefDataModel> SearchTreeNodesWithoutAncestors(string searchText, string categoryTypeCode, CategorizationRulesDataContract rule)
         {

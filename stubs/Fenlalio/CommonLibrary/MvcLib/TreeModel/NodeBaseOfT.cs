@@ -179,12 +179,5 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         public IEnumerator<T> GetEnumerator() => childNodes.GetEnumerator();
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
-
-        // Runs the action on each child node, in order.
-        public void Each(System.Action<T> action)
-        {
-            foreach (T item in childNodes.ToArray())
-                action(item);
-        }
     }
 }
