@@ -33,7 +33,7 @@ using Fenlalio.CommonLibrary.WorkFlows;
 using AlneDex.BLTemplate.MetaModel.Generated;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.DataSheets;
-using AlneDex.DataSheetManager.Metamodel;
+using AlneDex.DataSheetManager.MetaModel;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Contracts.BusinessEntities;

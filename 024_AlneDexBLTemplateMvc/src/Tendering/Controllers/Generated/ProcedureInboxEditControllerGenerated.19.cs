@@ -20,7 +20,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementStyles;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.HTML;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Html;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
     
