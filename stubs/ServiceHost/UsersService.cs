@@ -12,7 +12,11 @@
 // edit's inits answer the one of their id (none for an id not stored, or on Create), its companies' ids and the units a blocking
 // period can have. The password policies are kept in memory by id the same way (their CUD, get by id); their total counts the
 // default ones, and the password policy display's and edit's inits answer the one of their id, its companies' ids and the units its
-// periods can have. The backend's other operations answer empty.
+// periods can have. The memberships (a user's access to a company, with its administrative mode) are kept in memory by id the same
+// way (their CUD, get by id); the administrative user edit's and display's inits answer the one of their id (none on Create), the
+// display's with its user (the users are kept by id too: their CUD) and its company (the companies stand-in's). The search of the
+// companies an administrative user can be given answers the companies stand-in's companies whose name or code holds the text
+// between the quick search's wildcards, in the window asked. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -28,6 +32,8 @@ namespace ServiceHost.Community
         private static readonly List<AdminIpsSearchQueryResultSetDataContract> adminIps = new List<AdminIpsSearchQueryResultSetDataContract>();
         private static readonly Dictionary<long, BlockingPolicyDataContract> blockingPolicies = new Dictionary<long, BlockingPolicyDataContract>();
         private static readonly Dictionary<long, PasswordPolicyDataContract> passwordPolicies = new Dictionary<long, PasswordPolicyDataContract>();
+        private static readonly Dictionary<long, MembershipDataContract> memberships = new Dictionary<long, MembershipDataContract>();
+        private static readonly Dictionary<long, UserDataContract> users = new Dictionary<long, UserDataContract>();
 
         public InitPasswordSecuritySettingsEditModelResponseMessage InitPasswordSecuritySettingsEditModel(InitPasswordSecuritySettingsEditModelRequestMessage request)
         {
@@ -212,6 +218,75 @@ namespace ServiceHost.Community
             return new PasswordPolicyGetTotalResponseMessage { QueryResult = new CustomListDataContract<PasswordPolicyGetTotalQueryResultSetDataContract>(new[] { new PasswordPolicyGetTotalQueryResultSetDataContract { Total = total } }) };
         }
 
+        public CUDMembershipResponseMessage CUDMembership(CUDMembershipRequestMessage request)
+        {
+            var response = new CUDMembershipResponseMessage { CreatedEntities = new CustomListDataContract<MembershipCreateDataContract>(), UpdatedEntities = new CustomListDataContract<MembershipUpdateDataContract>() };
+            lock (gate)
+            {
+                foreach (long id in request.EntitiesToDelete?.Items ?? Enumerable.Empty<long>())
+                    memberships.Remove(id);
+                foreach (MembershipCreateDataContract membership in request.EntitiesToCreate?.Items ?? Enumerable.Empty<MembershipCreateDataContract>())
+                {
+                    membership.Id = memberships.Count == 0 ? 1 : memberships.Keys.Max() + 1;
+                    memberships[membership.Id] = CopyOf<MembershipDataContract>(membership);
+                    response.CreatedEntities.Add(membership);
+                }
+                foreach (MembershipUpdateDataContract membership in request.EntitiesToUpdate?.Items ?? Enumerable.Empty<MembershipUpdateDataContract>())
+                {
+                    memberships[membership.Id] = CopyOf<MembershipDataContract>(membership);
+                    response.UpdatedEntities.Add(membership);
+                }
+            }
+            return response;
+        }
+
+        public MembershipGetByIdResponseMessage MembershipGetById(MembershipGetByIdRequestMessage request)
+        {
+            MembershipDataContract membership;
+            lock (gate)
+                memberships.TryGetValue(request.Id, out membership);
+            return new MembershipGetByIdResponseMessage { QueryResult = membership };
+        }
+
+        public InitMembershipAdministrativeUserDisplayModelResponseMessage InitMembershipAdministrativeUserDisplayModel(InitMembershipAdministrativeUserDisplayModelRequestMessage request)
+        {
+            MembershipDataContract membership = InitMembershipAdministrativeUserEditModel(new InitMembershipAdministrativeUserEditModelRequestMessage { Id = request.Id }).Membership;
+            UserDataContract user = null;
+            lock (gate)
+                if (membership?.UserId != null)
+                    users.TryGetValue(membership.UserId.Value, out user);
+            var company = new CompaniesService().InitCompanyDisplayModel(new AlneDex.Services.Community.Contracts.Companies.InitCompanyDisplayModelRequestMessage { CompanyId = membership?.CompanyId }).CompanyToDisplay;
+            return new InitMembershipAdministrativeUserDisplayModelResponseMessage { Membership = membership, User = user, Company = company };
+        }
+
+        public CUDUserResponseMessage CUDUser(CUDUserRequestMessage request)
+        {
+            var response = new CUDUserResponseMessage { CreatedEntities = new CustomListDataContract<UserDataContract>(), UpdatedEntities = new CustomListDataContract<UserDataContract>() };
+            lock (gate)
+            {
+                foreach (long id in request.EntitiesToDelete?.Items ?? Enumerable.Empty<long>())
+                    users.Remove(id);
+                foreach (UserCreateDataContract user in request.EntitiesToCreate?.Items ?? Enumerable.Empty<UserCreateDataContract>())
+                {
+                    user.Id = users.Count == 0 ? 1 : users.Keys.Max() + 1;
+                    response.CreatedEntities.Add(users[user.Id.Value] = CopyOf<UserDataContract>(user));
+                }
+                foreach (UserUpdateDataContract user in request.EntitiesToUpdate?.Items ?? Enumerable.Empty<UserUpdateDataContract>())
+                    if (user.Id.HasValue)
+                        response.UpdatedEntities.Add(users[user.Id.Value] = CopyOf<UserDataContract>(user));
+            }
+            return response;
+        }
+
+        public InitMembershipAdministrativeUserEditModelResponseMessage InitMembershipAdministrativeUserEditModel(InitMembershipAdministrativeUserEditModelRequestMessage request)
+        {
+            MembershipDataContract membership = null;
+            lock (gate)
+                if (request.Id.HasValue)
+                    memberships.TryGetValue(request.Id.Value, out membership);
+            return new InitMembershipAdministrativeUserEditModelResponseMessage { Membership = membership };
+        }
+
         private static BlockingPolicyDataContract StoredBlockingPolicy(long? id)
         {
             BlockingPolicyDataContract policy = null;
@@ -275,6 +350,18 @@ namespace ServiceHost.Community
             int first = (int)Math.Max(c.StartIdx ?? 1, 1);
             int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
             return new CustomListDataContract<AdminIpsSearchQueryResultSetDataContract>(found.Skip(first - 1).Take(count)) { HasMoreEntities = found.Count > first - 1 + count };
+        }
+
+        public MembershipGetCompaniesAccessesInAdminModeSearchResponseMessage MembershipGetCompaniesAccessesInAdminModeSearch(MembershipGetCompaniesAccessesInAdminModeSearchRequestMessage request)
+        {
+            string text = (request.QuickSearch ?? string.Empty).Trim('%');
+            var found = CompaniesService.StoredCompanies()
+                .Where(c => (c.Name ?? string.Empty).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0 || (c.Code ?? string.Empty).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0)
+                .Select(c => new MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetDataContract { InternalUID = Guid.NewGuid(), CompanyId = c.Id, CompanyCode = c.Code, CompanyName = c.Name })
+                .ToList();
+            int first = Math.Max(request.StartIdx ?? 1, 1);
+            int count = Math.Max(0, (request.EndIdx ?? int.MaxValue) - first + 1);
+            return new MembershipGetCompaniesAccessesInAdminModeSearchResponseMessage { QueryResult = new CustomListDataContract<MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetDataContract>(found.Skip(first - 1).Take(count)) { HasMoreEntities = found.Count > first - 1 + count } };
         }
     }
 }

@@ -163,5 +163,9 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Categories
         
         [EnumMemberAttribute()]
         RootNodeIsClickable,
+
+        // The rule the ad instance edit's category search names (no entry is kept from it).
+        [EnumMemberAttribute()]
+        SourceCategorizationList,
     }
 }

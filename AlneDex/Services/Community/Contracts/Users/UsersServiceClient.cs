@@ -964,6 +964,42 @@ namespace AlneDex.Services.Community.Contracts.Users
             }
         }
 
+        public InitMembershipAdministrativeUserDisplayModelResponseMessage InitMembershipAdministrativeUserDisplayModel(InitMembershipAdministrativeUserDisplayModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitMembershipAdministrativeUserDisplayModel", request);
+                return Channel.Service.InitMembershipAdministrativeUserDisplayModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitMembershipAdministrativeUserDisplayModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitMembershipAdministrativeUserDisplayModel", request);
+            }
+        }
+
+        public InitMembershipAdministrativeUserEditModelResponseMessage InitMembershipAdministrativeUserEditModel(InitMembershipAdministrativeUserEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitMembershipAdministrativeUserEditModel", request);
+                return Channel.Service.InitMembershipAdministrativeUserEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitMembershipAdministrativeUserEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitMembershipAdministrativeUserEditModel", request);
+            }
+        }
+
         public PasswordPolicyGetMarketplacesResponseMessage PasswordPolicyGetMarketplaces(PasswordPolicyGetMarketplacesRequestMessage request)
         {
             try
@@ -1249,6 +1285,24 @@ namespace AlneDex.Services.Community.Contracts.Users
             finally
             {
                 Channel.AfterRequest("Community.Users.MembershipAdministrativeUserSearch", request);
+            }
+        }
+
+        public MembershipGetCompaniesAccessesInAdminModeSearchResponseMessage MembershipGetCompaniesAccessesInAdminModeSearch(MembershipGetCompaniesAccessesInAdminModeSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.MembershipGetCompaniesAccessesInAdminModeSearch", request);
+                return Channel.Service.MembershipGetCompaniesAccessesInAdminModeSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.MembershipGetCompaniesAccessesInAdminModeSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.MembershipGetCompaniesAccessesInAdminModeSearch", request);
             }
         }
     }

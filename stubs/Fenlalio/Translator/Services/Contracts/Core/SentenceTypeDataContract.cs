@@ -43,6 +43,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         UiSentence,
         // The scope of other sentences (a weighting item's actions).
         Other,
+        // The scope of a step's names shown as the page's text (the operation type edit's general information step).
+        Html,
         // The scopes of a screen's sentences of context (an error's description) and of hints (a dialog's explanation).
         Context,
         Hint,
@@ -180,6 +182,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scopes of a field's help text, title and given text (the contract notice management's market field).
         EidsHelpText,
         EidsTitle,
-        EidsGiven
+        EidsGiven,
+        // The scope of the web rules' sentences (the registry configuration edit's missing known fields).
+        WEBRULE
     }
 }
