@@ -1,5 +1,5 @@
 // Product stand-in: the marketplace tendering service (AlneDex.Services.Marketplace.Contracts.Tendering), a backend the first commit does not hold;
-// the operations and members that part 027's category screens, part 006's financial document screen model and part 024's related procedures, request proposal list, buyer catalog selection, tasks widget, lot selection, interested suppliers widget and envelope history screens, its comparative evaluation management, its buyer catalogue summary, its dossier workspaces' models and its inbox envelope notes and non-compliances dialogs call, written from those callers (beside part 028: they carry its categorization contract).
+// the operations and members that part 027's category screens, part 006's financial document screen model and part 024's related procedures, request proposal list, buyer catalog selection, tasks widget, lot selection, interested suppliers widget and envelope history screens, its comparative evaluation management, its buyer catalogue summary, its dossier workspaces' models and its inbox envelope notes and non-compliances dialogs and its procedure inbox and dossier helper call, written from those callers (beside part 028: they carry its categorization contract).
 using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
@@ -359,6 +359,60 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             finally
             {
                 this.Channel.AfterRequest("Marketplace.Tendering.GetInboxEnvelopeNonCompliancesByEnvelopeId", request);
+            }
+        }
+
+        public virtual GetBuyerDossierByUniqueIdentifierWithNoLockResponseMessage GetBuyerDossierByUniqueIdentifierWithNoLock(GetBuyerDossierByUniqueIdentifierWithNoLockRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetBuyerDossierByUniqueIdentifierWithNoLock", request);
+                return this.Channel.Service.GetBuyerDossierByUniqueIdentifierWithNoLock(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetBuyerDossierByUniqueIdentifierWithNoLock", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetBuyerDossierByUniqueIdentifierWithNoLock", request);
+            }
+        }
+
+        public virtual CheckIfLocationHasCityDefinedResponseMessage CheckIfLocationHasCityDefined(CheckIfLocationHasCityDefinedRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.CheckIfLocationHasCityDefined", request);
+                return this.Channel.Service.CheckIfLocationHasCityDefined(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.CheckIfLocationHasCityDefined", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.CheckIfLocationHasCityDefined", request);
+            }
+        }
+
+        public virtual CheckIfContactHasFieldsDefinedResponseMessage CheckIfContactHasFieldsDefined(CheckIfContactHasFieldsDefinedRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.CheckIfContactHasFieldsDefined", request);
+                return this.Channel.Service.CheckIfContactHasFieldsDefined(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.CheckIfContactHasFieldsDefined", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.CheckIfContactHasFieldsDefined", request);
             }
         }
     }

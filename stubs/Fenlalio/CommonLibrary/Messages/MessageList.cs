@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: the messages a screen shows above it, as their texts; a message given as such adds its text.
+// Stand-in for the maker's framework: the messages a screen shows above it, as their texts; a message given as such adds its text, and one is found as a message of its text.
 namespace Fenlalio.CommonLibrary.Messages
 {
     using System.Collections.Generic;
@@ -8,6 +8,18 @@ namespace Fenlalio.CommonLibrary.Messages
         public void Add(IMessage message)
         {
             Add(message?.Text);
+        }
+
+        // The first message that matches, read as a message of its text (none: null).
+        public IMessage Find(System.Predicate<IMessage> match)
+        {
+            foreach (string text in this)
+            {
+                var message = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewMessage { Text = text };
+                if (match(message))
+                    return message;
+            }
+            return null;
         }
     }
 }

@@ -11,6 +11,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
     public static partial class TenderingModelsAdapter
     {
+        // A buyer dossier read from the service into the screen's dossier model (the procedure inbox's award and comparative
+        // analysis read it so); neither side holds a member that the callers read yet, so nothing is copied.
+        public static void Transform(BuyerDossierModel model, BuyerDossierDataContract dataContract)
+        {
+        }
+
         // The rows of a search page: added to the given list (a new one when none is given), which
         // says whether the service holds more rows than it sent.
         public static NodeBase<SalesContractIntegrationSearchQueryResultSetModelValueNode> Transform(

@@ -244,6 +244,24 @@ namespace AlneDex.Services.Community.Contracts.Administration
             }
         }
 
+        public TermsOfUseVersionGetActiveVersionByTargetAndUniqueIdentifierResponseMessage TermsOfUseVersionGetActiveVersionByTargetAndUniqueIdentifier(TermsOfUseVersionGetActiveVersionByTargetAndUniqueIdentifierRequestMessage request)
+        {
+            Channel.BeforeRequest("TermsOfUseVersionGetActiveVersionByTargetAndUniqueIdentifier", request);
+            try
+            {
+                return Channel.Service.TermsOfUseVersionGetActiveVersionByTargetAndUniqueIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("TermsOfUseVersionGetActiveVersionByTargetAndUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("TermsOfUseVersionGetActiveVersionByTargetAndUniqueIdentifier", request);
+            }
+        }
+
         public MarketGetByIdResponseMessage MarketGetById(MarketGetByIdRequestMessage request)
         {
             Channel.BeforeRequest("MarketGetById", request);

@@ -59,6 +59,10 @@ namespace AlneDex.Services.Community.Contracts.Administration
         [OperationContract]
         CUDTermsOfUseVersionResponseMessage CUDTermsOfUseVersion(CUDTermsOfUseVersionRequestMessage request);
 
+        /// <summary>Reads the active version of the terms of use of a target and identifier.</summary>
+        [OperationContract]
+        TermsOfUseVersionGetActiveVersionByTargetAndUniqueIdentifierResponseMessage TermsOfUseVersionGetActiveVersionByTargetAndUniqueIdentifier(TermsOfUseVersionGetActiveVersionByTargetAndUniqueIdentifierRequestMessage request);
+
         /// <summary>Reads the market of an id.</summary>
         [OperationContract]
         MarketGetByIdResponseMessage MarketGetById(MarketGetByIdRequestMessage request);

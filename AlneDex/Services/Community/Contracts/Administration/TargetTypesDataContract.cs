@@ -14,6 +14,8 @@ namespace AlneDex.Services.Community.Contracts.Administration
         [EnumMember]
         Page = 2,
         [EnumMember]
-        Profession = 3
+        Profession = 3,
+        [EnumMember]
+        TenderingProcedure = 4
     }
 }

@@ -117,6 +117,35 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
+        // The screen's model, read through this base (an include's model creator reads its included controller's model so); a
+        // controller without a model has none.
+        public Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase Model => ScreenModel;
+
+        internal virtual Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase ScreenModel => null;
+
+        // The translation resource path of the screen: its sentences are read under the screen's code (a print version's PDF
+        // converter translates by it).
+        public string GetTranslationResourcePath() => ScreenCode;
+
+        // The failure messages a service answered, shown above the screen.
+        protected void AddMessagesToPanel(IEnumerable<Fenlalio.CommonLibrary.Services.Contracts.Common.ValidationMessageObjectDataContract> messages)
+        {
+            foreach (var message in messages ?? Enumerable.Empty<Fenlalio.CommonLibrary.Services.Contracts.Common.ValidationMessageObjectDataContract>())
+                Messages.Add(message?.MessageText);
+        }
+
+        // The elements of the page that the filter plugin shows for one value of a filter (a phase's envelopes ...) and the
+        // filter's current value: kept in the page's filter plugin element, which writes them with its script.
+        protected void AddElementToFilter(IValueWrapper<string> filterName, object filterValue, string elementClientId)
+        {
+            Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.AlneDexFilterPlugin.Of(this).AddElement(filterName?.Value, filterValue, elementClientId);
+        }
+
+        protected void AddFilterItem(IValueWrapper<string> filterName, IValueWrapper currentValue)
+        {
+            Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.AlneDexFilterPlugin.Of(this).SetValue(filterName?.Value, currentValue != null && currentValue.HasValue ? currentValue.Value : null);
+        }
+
         // True for the controller of an include (its screen is shown inside another's page).
         public bool IsIncludedController { get; set; }
 

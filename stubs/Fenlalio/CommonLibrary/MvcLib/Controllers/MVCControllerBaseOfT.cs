@@ -25,7 +25,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         private static readonly TimeSpan ModelLifetime = TimeSpan.FromMinutes(30);
 
-        public T Model { get; set; }
+        public new T Model { get; set; }
+
+        internal override MVCInstanceModelBase ScreenModel => Model;
 
         public override object GetElementData(string key) => Model?.GetElementData(key);
 

@@ -6,6 +6,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     [Serializable]
     public class BooleanValueWrapper : IValueWrapper<bool?>
     {
+        object IValueWrapper.Value => Value;
+
         public static readonly BooleanValueWrapper TRUE = new BooleanValueWrapper(true);
 
         public static readonly BooleanValueWrapper FALSE = new BooleanValueWrapper(false);

@@ -7,6 +7,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 
     public class ConditionalValueWrapper<T> : IValueWrapper<T?> where T : struct
     {
+        object IValueWrapper.Value => Value;
+
         private T? value;
         private bool isSet;
 

@@ -7,6 +7,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     [Serializable]
     public class DecimalValueWrapper : IValueWrapper<decimal>
     {
+        object IValueWrapper.Value => Value;
+
         public DecimalValueWrapper(decimal value)
         {
             Value = value;

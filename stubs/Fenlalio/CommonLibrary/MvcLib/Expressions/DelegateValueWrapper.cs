@@ -6,6 +6,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     [Serializable]
     public class DelegateValueWrapper<T> : IValueWrapper<T>
     {
+        object IValueWrapper.Value => Value;
+
         private Func<T> getter;
 
         public DelegateValueWrapper(Func<T> getter)

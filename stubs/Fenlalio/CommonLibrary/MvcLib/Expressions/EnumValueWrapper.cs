@@ -7,6 +7,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     public class EnumValueWrapper<T> : IValueWrapper<T>
         where T : struct
     {
+        object IValueWrapper.Value => Value;
+
         public EnumValueWrapper(T value)
         {
             Value = value;

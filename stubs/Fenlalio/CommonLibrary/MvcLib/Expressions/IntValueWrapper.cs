@@ -7,6 +7,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     [Serializable]
     public class IntValueWrapper : IValueWrapper<int>, IValueWrapper<int?>, IValueWrapper<string>
     {
+        object IValueWrapper.Value => Value;
+
         public IntValueWrapper(int value)
         {
             Value = value;

@@ -6,6 +6,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     [Serializable]
     public class LongValueWrapper : IValueWrapper<long>
     {
+        object IValueWrapper.Value => Value;
+
         public LongValueWrapper(long value)
         {
             Value = value;

@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: As, the cast the generated code writes as a call (a value wrapper or a node as one of its kinds); a property read by its name; a text as a value wrapper; a value as one (AsValue).
+// Stand-in for the maker's framework: As, the cast the generated code writes as a call (a value wrapper or a node as one of its kinds, a node of a T as the wrapper of its T); a property read by its name; a text as a value wrapper; a value as one (AsValue).
 namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 {
     public static class ObjectExtensions
@@ -7,6 +7,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         public static T As<T>(this object value)
         {
             return (T)value;
+        }
+
+        /// <summary>A value node (or another wrapper) of a T read as the wrapper of its T (its Value is the T it holds).</summary>
+        public static IValueWrapper<T> As<T>(this IValueWrapper<T> value)
+        {
+            return value;
         }
 
         /// <summary>The value of the object's public property of that name (null where it has none).</summary>

@@ -6,6 +6,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     [Serializable]
     public class ShortValueWrapper : IValueWrapper<short?>
     {
+        object IValueWrapper.Value => Value;
+
         public ShortValueWrapper(short? value)
         {
             Value = value;

@@ -8,6 +8,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     [Serializable]
     public class StringBuilderValueWrapper : IValueWrapper<string>
     {
+        object IValueWrapper.Value => Value;
+
         public CustomList<IValueWrapper<string>> Values { get; set; } = new CustomList<IValueWrapper<string>>();
 
         // Set: the text is the one set from then on.

@@ -7,6 +7,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     [Serializable]
     public class UrlValueWrapper : IValueWrapper<string>, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue
     {
+        object IValueWrapper.Value => Value;
+
         public UrlValueWrapper()
         {
         }

@@ -6,6 +6,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     [Serializable]
     public abstract class ValueWrapperBase<T> : IValueWrapper<T>
     {
+        object IValueWrapper.Value => Value;
+
         public virtual T Value { get; set; }
 
         public bool HasValue => Value != null;

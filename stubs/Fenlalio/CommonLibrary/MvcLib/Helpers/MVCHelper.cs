@@ -26,6 +26,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return asScriptText ? "'" + HttpUtility.JavaScriptStringEncode(url) + "'" : url;
         }
 
+        // The same, as a URL relative to the site (relativeUrl) or an absolute one, with the current request's scheme and host.
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool relativeUrl, bool asScriptText = false)
+        {
+            string url = CreateUrl(modelKey, areaName, controllerName, actionName);
+            if (!relativeUrl && HttpContext.Current != null)
+                url = HttpContext.Current.Request.Url.GetLeftPart(System.UriPartial.Authority) + url;
+            return asScriptText ? "'" + HttpUtility.JavaScriptStringEncode(url) + "'" : url;
+        }
+
         // The action's URL with the parameters in its query string (as a quoted script text when asScriptText).
         public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool absolute, bool asScriptText, System.Collections.Generic.IDictionary<string, object> parameters)
         {

@@ -11,6 +11,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     [Serializable]
     public abstract class ValueNodeBase<T, TChild> : NodeBase<TChild>, IValueWrapper<T>, IMVCViewArgumentValue, IForEditValueNode<T>, ValueNodeBase where TChild : INode
     {
+        object Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper.Value => Value;
+
         private T value;
 
         protected ValueNodeBase()

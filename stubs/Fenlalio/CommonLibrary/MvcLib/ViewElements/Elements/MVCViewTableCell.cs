@@ -22,8 +22,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             Controller = controller;
         }
 
-        // The number of columns the cell spans: a whole number, or one that may be missing (the screens give either).
-        public IValueWrapper ColumnSpan { get; set; }
+        // The number of columns the cell spans: a whole number, a wrapped one, or a wrapped one that may be missing (the screens give
+        // each).
+        public object ColumnSpan { get; set; }
 
         public IValueWrapper<int> RowSpan { get; set; }
 
@@ -33,7 +34,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
-            int? columnSpan = ColumnSpan == null || !ColumnSpan.HasValue ? null : (ColumnSpan as IValueWrapper<int>)?.Value ?? (ColumnSpan as IValueWrapper<int?>)?.Value;
+            var spanWrapper = ColumnSpan as IValueWrapper;
+            int? columnSpan = ColumnSpan is int ? (int)ColumnSpan : spanWrapper == null || !spanWrapper.HasValue ? null : (spanWrapper as IValueWrapper<int>)?.Value ?? (spanWrapper as IValueWrapper<int?>)?.Value;
             if (columnSpan.HasValue)
                 writer.AddAttribute(HtmlTextWriterAttribute.Colspan, columnSpan.Value.ToString());
             if (RowSpan != null && RowSpan.HasValue)

@@ -1,0 +1,57 @@
+// Stand-in for the product's own code: the checks of a procedure's team (its groups, members and the tasks of its workflow), as part
+// 024's dossier helper calls them. The procedure team model holds no group, member or task yet (no screen in the build fills one),
+// so each check reads the team as one without them: no group, no task left unassigned or assigned twice to a user of one step, no
+// task owner without access, and no member holding a permission on the team's areas.
+namespace AlneDex.Mvc.Marketplace.Helpers
+{
+    using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
+    using AlneDex.Mvc.Marketplace.Workflow.Models;
+    using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
+
+    public static class TeamHelper
+    {
+        // Whether a member of the business unit holds the permission level on the dossier's areas.
+        public static bool ValidateTeamsAreaBusinessUnitAlert(ProcedureTeamModel team, string businessUnitUniqueIdentifier, string buyerDossierUniqueName, PermissionLevelsDataContract permissionLevel)
+        {
+            return false;
+        }
+
+        // Whether the user holds the permission level on the dossier's areas.
+        public static bool ValidateTeamsAreaAlert(ProcedureTeamModel team, string usercode, string buyerDossierUniqueName, PermissionLevelsDataContract permissionLevel)
+        {
+            return false;
+        }
+
+        public static bool ProcedureTeamHasGroups(ProcedureTeamModelValueNode pTeam)
+        {
+            return false;
+        }
+
+        // Whether a task of the team's workflow has no owner, or one that is not of the team.
+        public static bool ProcedureTeamHasMissAssignTasks(ProcedureTeamModelValueNode pTeam)
+        {
+            return false;
+        }
+
+        // The name of a user assigned twice to the tasks of one step (none: null).
+        public static string ProcedureTeamHasDuplicateUserInStepTasks(ProcedureTeamModelValueNode pTeam)
+        {
+            return null;
+        }
+
+        public static bool ProcedureTeamTaskOwnerHaveAccess(ProcedureTeamModel team)
+        {
+            return true;
+        }
+
+        public static bool ProcedureTeamTaskOwnerHaveAccessToPPI(string ppi, ProcedureTeamModel team)
+        {
+            return true;
+        }
+
+        public static bool ProcedureTeamTaskOwnerHaveAccessToPPI(string ppi, ApprovalWorkflowTaskModel task)
+        {
+            return true;
+        }
+    }
+}

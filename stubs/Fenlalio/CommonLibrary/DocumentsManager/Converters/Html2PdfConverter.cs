@@ -1,0 +1,68 @@
+// Stand-in for the maker's framework: the HTML to PDF converter of a screen's print version. The elements added to the body are
+// rendered as the page renders them, and the PDF holds their text, a paragraph for each block of the markup (no layout engine is
+// rebuilt); its sentences are the screen's (the translation resource path names them).
+namespace Fenlalio.CommonLibrary.DocumentsManager.Converters
+{
+    using System;
+    using System.IO;
+    using System.Text;
+    using System.Text.RegularExpressions;
+    using System.Web;
+    using System.Web.Mvc;
+    using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+
+    public class Html2PdfConverter : IDisposable
+    {
+        private readonly StringBuilder body = new StringBuilder();
+
+        public Html2PdfConverter(HttpRequestBase request, ControllerContext controllerContext, ViewDataDictionary viewData, bool landscape)
+        {
+            Landscape = landscape;
+        }
+
+        public bool Landscape { get; }
+
+        public string Body => body.ToString();
+
+        public void AddToBody(MVCViewElement element)
+        {
+            using (var writer = new StringWriter())
+            {
+                using (var html = new HtmlTextWriter(writer))
+                    element?.Render(html);
+                body.Append(writer.ToString());
+            }
+        }
+
+        public byte[] getPDFByteArrayWithTranslations(string translationResourcePath)
+        {
+            string markup = Regex.Replace(Body, "<(script|style)[^>]*>.*?</\\1>", string.Empty, RegexOptions.Singleline | RegexOptions.IgnoreCase);
+            markup = Regex.Replace(markup, "<(br|/p|/div|/tr|/li|/h\\d|/table)[^>]*>", "\n", RegexOptions.IgnoreCase);
+            string text = HttpUtility.HtmlDecode(Regex.Replace(markup, "<[^>]+>", " "));
+            using (var stream = new MemoryStream())
+            {
+                var document = new iTextSharp.text.Document(Landscape ? iTextSharp.text.PageSize.A4.Rotate() : iTextSharp.text.PageSize.A4);
+                iTextSharp.text.pdf.PdfWriter.GetInstance(document, stream);
+                document.Open();
+                bool any = false;
+                foreach (string line in text.Split('\n'))
+                {
+                    string paragraph = Regex.Replace(line, "\\s+", " ").Trim();
+                    if (paragraph.Length == 0)
+                        continue;
+                    document.Add(new iTextSharp.text.Paragraph(paragraph));
+                    any = true;
+                }
+                if (!any)
+                    document.Add(new iTextSharp.text.Paragraph(" "));
+                document.Close();
+                return stream.ToArray();
+            }
+        }
+
+        public void Dispose()
+        {
+        }
+    }
+}
