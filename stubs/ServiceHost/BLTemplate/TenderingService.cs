@@ -13,6 +13,11 @@
 // The init of the procedure request cancelation include: it is asked for no request (the request canceled is its opener's, which the
 // include calls back with the reason typed), so it answers a request with no reason yet, for the reason to be typed in.
 // The init of the company creation without responsible: a new company with its contact, for the user to fill in.
+// The init of the procedure inbox of a document: the inboxes are kept by the marketplace backend, which no part ships, so the
+// stand-in keeps the inbox of each document it is asked for, made at its first ask: an inbox with one opening phase, the phase
+// asked for (the first, 1, when none is; labelled by its id), not opened yet and with no envelope received (the replies are the marketplace backend's);
+// it answers the inbox with its phases and the phase asked for (else its first) selected, and no to each of its yes-or-no states
+// (nothing has happened in it yet).
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -27,6 +32,7 @@ namespace ServiceHost.BLTemplate
     public class TenderingService
     {
         private static readonly List<DocumentGroupDetail> details = new List<DocumentGroupDetail>();
+        private static readonly Dictionary<string, KeyValuePair<ProcedureInboxDataContract, List<OpeningPhaseDataContract>>> inboxes = new Dictionary<string, KeyValuePair<ProcedureInboxDataContract, List<OpeningPhaseDataContract>>>();
         private static long lastPlaceId;
 
         /// <summary>Answers the replies of the list asked for (none), for the buyer's process code asked for.</summary>
@@ -80,6 +86,36 @@ namespace ServiceHost.BLTemplate
         }
 
         /// <summary>Answers a request to cancel with no reason yet (the include names no request: the opener's is canceled).</summary>
+        public InitProcedureInboxEditModelResponseMessage InitProcedureInboxEditModel(InitProcedureInboxEditModelRequestMessage request)
+        {
+            lock (inboxes)
+            {
+                KeyValuePair<ProcedureInboxDataContract, List<OpeningPhaseDataContract>> inbox;
+                if (!inboxes.TryGetValue(request.DocUniqueIdentifier ?? string.Empty, out inbox))
+                {
+                    long phaseId = request.PhaseId ?? 1;
+                    // Labelled as the backend labels a phase: its order, the code of its name's sentence and the name as default text.
+                    var phase = new OpeningPhaseDataContract { Id = phaseId, Label = "1#Marketplace.Tendering.OpeningPhase." + phaseId + "#Phase " + phaseId, PhaseIndex = 0, Order = 1, BaseState = OpeningPhaseStateDataContract.Configuration, NumberOfEnvelopes = 0, InboxEnvelopes = new CustomListDataContract<InboxEnvelopeDataContract>() };
+                    inbox = new KeyValuePair<ProcedureInboxDataContract, List<OpeningPhaseDataContract>>(new ProcedureInboxDataContract { Id = inboxes.Count + 1, UniqueIdentifier = request.DocUniqueIdentifier }, new List<OpeningPhaseDataContract> { phase });
+                    inboxes[request.DocUniqueIdentifier ?? string.Empty] = inbox;
+                }
+                OpeningPhaseDataContract selected = inbox.Value.FirstOrDefault(p => p.Id == request.PhaseId) ?? inbox.Value[0];
+                var response = new InitProcedureInboxEditModelResponseMessage
+                {
+                    CurrentInbox = inbox.Key,
+                    OpeningPhases = new CustomListDataContract<OpeningPhaseDataContract>(inbox.Value),
+                    SelectedPhaseId = selected.Id,
+                    SelectedPhaseIndex = inbox.Value.IndexOf(selected),
+                };
+                // Nothing has happened in the inbox yet (no phase opened, no reply received or assessed, nothing published): each of its
+                // yes-or-no states is no.
+                foreach (System.Reflection.PropertyInfo flag in response.GetType().GetProperties().Where(p => p.PropertyType == typeof(bool?) && p.CanWrite))
+                    if (flag.GetValue(response) == null)
+                        flag.SetValue(response, false);
+                return response;
+            }
+        }
+
         public InitProcedureRequestCancelationIncludeModelResponseMessage InitProcedureRequestCancelationIncludeModel(InitProcedureRequestCancelationIncludeModelRequestMessage request)
         {
             return new InitProcedureRequestCancelationIncludeModelResponseMessage { CurrentRequest = new ProcedureRequestDataContract() };

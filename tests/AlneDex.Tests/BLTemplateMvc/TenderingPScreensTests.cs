@@ -22,6 +22,26 @@ namespace AlneDex.Tests.BLTemplateMvc
             ServiceHosting.EnsureStarted();
         }
 
+        // The procedure inbox of a document, on its phase (the business-line Tendering service's stand-in keeps the inbox with the phase
+        // asked for, no envelope received): the phase's tab with its label and state, its areas under the page's phase filter on that
+        // phase; selecting the phase redraws the toolbar with the opening of its envelopes.
+        [Test]
+        public void TheProcedureInboxOpensOnItsPhaseAndSelectsIt()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ProcedureInboxEdit/View?perspective=PhasesView&docUniqueIdentifier=InboxP1&phaseId=7", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"spnPhaseLabel_0\" class=\"PhaseLabel\">Phase 7<", body);
+            StringAssert.Contains(">Configuration<", body);
+            StringAssert.Contains("window.AlneDexFilterPlugin.change(\"Phase\",\"7\")", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("Tendering/ProcedureInboxEdit/SelectPhase?mkey=" + key + "&phaseId=7&phaseIndex=0", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"btnOpen\"", body);
+        }
+
         // The procedures helper page: its init operation (the business-line Tendering service's plain stand-in) gives nothing, and
         // the page shows its form with its one (empty) field.
         [Test]
