@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Workflow;
 using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;

@@ -32,7 +32,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using AlneDex.Mvc.Marketplace.ProcedureProfile.Controllers;
 	using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-	using AlneDex.BLTemplate.Mvc.ProcedureProfile;
 	using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;	   
 
 

@@ -1,4 +1,5 @@
-// Stand-in for the product's own code: the marketplace buyer dossier, as the screens' models hold it (part 024); a procedure document (the procedure inbox names it so to the engine's runtime).
+// Stand-in for the product's own code: the marketplace buyer dossier, as the screens' models hold it (part 024): the procedure profile
+// instance (PPI) it belongs to; a procedure document (the procedure inbox names it so to the engine's runtime), with its identifier.
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
@@ -10,6 +11,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     {
         public BuyerDossierModel()
         {
+            PPI = new StringValueNode();
+            AddChildNode(PPI);
+            UniqueIdentifier = new StringValueNode();
+            AddChildNode(UniqueIdentifier);
             JustificationTypeOfContractCode = new StringValueNode();
             AddChildNode(JustificationTypeOfContractCode);
             WithProposalsPresentationPhase = new BooleanValueNode();
@@ -17,6 +22,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             ContractLocationUniqueIdentifier = new StringValueNode();
             AddChildNode(ContractLocationUniqueIdentifier);
         }
+
+        public StringValueNode PPI { get; set; }
+
+        public StringValueNode UniqueIdentifier { get; set; }
 
         // The code of the justification of the type of contract (part 024's dossier helper reads its migration choice in it).
         public StringValueNode JustificationTypeOfContractCode { get; set; }
