@@ -44,7 +44,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DateTimeWithSecond = DateTime,
             // ... the day with its time, as part 024's procedure inbox names it (its arrival dates and countdown deadline).
             Detailed = DateTime,
-            DateTimes = DateTime
+            DateTimes = DateTime,
+            // ... the day alone, as the company feedback review's issue date (a calendar) and due date (standard) name it.
+            Calendar = Default,
+            Standard = Default,
+            // ... the day with its hour and minute, as the company feedback review's history names it.
+            FullDateWithHourAndMinutes = DateTimeHourAndMinuteInterval
         }
 
         public MVCViewDateBox()
