@@ -66,6 +66,24 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         InitAdTypeManagementModelResponseMessage InitAdTypeManagementModel(InitAdTypeManagementModelRequestMessage request);
 
         [OperationContract]
+        AdZoneSearchResponseMessage AdZoneSearch(AdZoneSearchRequestMessage request);
+
+        [OperationContract]
+        InitAdZoneManagementModelResponseMessage InitAdZoneManagementModel(InitAdZoneManagementModelRequestMessage request);
+
+        [OperationContract]
+        AdInstanceByCampaignIndexedSearchResponseMessage AdInstanceByCampaignIndexedSearch(AdInstanceByCampaignIndexedSearchRequestMessage request);
+
+        [OperationContract]
+        InitAdInstanceManagementModelResponseMessage InitAdInstanceManagementModel(InitAdInstanceManagementModelRequestMessage request);
+
+        [OperationContract]
+        SmartyTipIndexedSearchResponseMessage SmartyTipIndexedSearch(SmartyTipIndexedSearchRequestMessage request);
+
+        [OperationContract]
+        InitSmartyTipManagementModelResponseMessage InitSmartyTipManagementModel(InitSmartyTipManagementModelRequestMessage request);
+
+        [OperationContract]
         InitAdCampaignManagementModelResponseMessage InitAdCampaignManagementModel(InitAdCampaignManagementModelRequestMessage request);
 
         [OperationContract]
