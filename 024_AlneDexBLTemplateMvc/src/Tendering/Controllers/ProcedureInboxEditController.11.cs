@@ -1,3 +1,4 @@
+using TenderingServiceClient = AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -9,8 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Workflow;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -105,7 +105,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     AssessmentDocUniqueName = assessmentDocUniqueName,
                     PhaseId = phaseId,
                     ProcessOpening = isLastOpening,
-                    InboxState = Model.CurrentInbox.State.Value,
+                    InboxState = Model.CurrentInbox.Value.State.Value,
                     InboxPreviousState = CurrentStep.DocState.Value,
                     WithWorkflow = task != null
                 };
@@ -135,7 +135,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         parameters = new Dictionary<string, object>();
                         parameters.Add(PHASE_ID_ARGUMENT_NAME, Model.SelectedPhaseId.Value.Value);
                     }
-                    RedirectToStep(Model.CurrentStep.Value, Model.CurrentInbox.UniqueIdentifier.Value, parameters);
+                    RedirectToStep(Model.CurrentStep.Value, Model.CurrentInbox.Value.UniqueIdentifier.Value, parameters);
                 }
                 else
                 {
@@ -184,8 +184,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 var requestMessage = new RetryOpenPhaseRequestMessage(this.CurrentUserContext)
                 {
                     PhaseId = Model.SelectedPhaseId.Value.Value,
-                    InboxUID = Model.CurrentInbox.UniqueIdentifier.Value,
-                    PPI= Model.CurrentInbox.PPI.Value
+                    InboxUID = Model.CurrentInbox.Value.UniqueIdentifier.Value,
+                    PPI= Model.CurrentInbox.Value.PPI.Value
                 };
                 var response = client.RetryOpenPhase(requestMessage);
 
@@ -220,7 +220,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 parameters.Add(PHASE_ID_ARGUMENT_NAME, Model.SelectedPhaseId.Value.Value);
             }
-            RedirectToStep(Model.CurrentStep.Value, Model.CurrentInbox.UniqueIdentifier.Value, parameters);
+            RedirectToStep(Model.CurrentStep.Value, Model.CurrentInbox.Value.UniqueIdentifier.Value, parameters);
             return new EmptyResult();
         }
 

@@ -1,5 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
+    using TenderingServiceClient = AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -51,7 +52,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// <summary>
     /// The ProcedureInboxEditController.
     /// </summary>
-    public class ProcedureInboxEditController : ProcedureInboxEditControllerGenerated
+    public partial class ProcedureInboxEditController : ProcedureInboxEditControllerGenerated
     {
         /// <summary>
         /// The ShowHideActions.

@@ -1,11 +1,16 @@
 // Plain stand-in of the missing procedure profile engine (a runtime of the product that no part holds): where a step of a procedure
-// profile instance opens. The engine's steps are not rebuilt and a step's meta data carries no screen to open, so a step gives no
-// URL: GetStepUrl answers none, GetStepUrlElements an empty path with the extra arguments it was given (the callers open nothing then).
+// profile instance opens, and which procedure document a business transaction's request is about. The engine's steps are not rebuilt
+// and a step's meta data carries no screen to open, so a step gives no URL: GetStepUrl answers none, GetStepUrlElements an empty path
+// with the extra arguments it was given (the callers open nothing then). FillBusinessTransactionProcessInfo (as the engine's document
+// screens call it: part 024's own runtime takes the other side's process number besides) writes on the request the document's
+// identifier and type, and for a buyer the buyer side's process code (the document's PPI); the other sides leave the codes empty.
 namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
 {
     using System;
     using System.Collections.Generic;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
+    using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
+    using Fenlalio.CommonLibrary.SOA;
 
     public static class ProcedureProfileRuntime
     {
@@ -26,6 +31,17 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
                 { "Arguments", arguments },
                 { "Parameters", new Dictionary<string, string>() }
             };
+        }
+
+        public static void FillBusinessTransactionProcessInfo<TRequest>(TRequest requestMessage, ProcedureOriginSideDataContract side, IProcedureDocumentModel doc)
+            where TRequest : RequestMessageDataContract
+        {
+            if (requestMessage.Info == null)
+                requestMessage.Info = new RequestMessageInfo();
+            requestMessage.Info.DocumentIdentifier = doc?.UniqueIdentifier?.Value;
+            requestMessage.Info.DocumentType = doc?.GetType().FullName;
+            requestMessage.Info.ProcessCodeBuyerSide = side == ProcedureOriginSideDataContract.Buyer ? doc?.PPI?.Value : null;
+            requestMessage.Info.ProcessCodeSupplierSide = null;
         }
     }
 }

@@ -9,8 +9,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
 
-    public static class TenderingModelsAdapter
+    public static partial class TenderingModelsAdapter
     {
+        // A buyer dossier read from the service into the screen's dossier model (the procedure inbox's award and comparative
+        // analysis read it so); neither side holds a member that the callers read yet, so nothing is copied.
+        public static void Transform(BuyerDossierModel model, BuyerDossierDataContract dataContract)
+        {
+        }
+
         // The rows of a search page: added to the given list (a new one when none is given), which
         // says whether the service holds more rows than it sent.
         public static NodeBase<SalesContractIntegrationSearchQueryResultSetModelValueNode> Transform(

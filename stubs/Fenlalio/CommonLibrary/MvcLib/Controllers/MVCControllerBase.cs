@@ -117,6 +117,35 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
+        // The screen's model, read through this base (an include's model creator reads its included controller's model so); a
+        // controller without a model has none.
+        public Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase Model => ScreenModel;
+
+        internal virtual Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase ScreenModel => null;
+
+        // The translation resource path of the screen: its sentences are read under the screen's code (a print version's PDF
+        // converter translates by it).
+        public string GetTranslationResourcePath() => ScreenCode;
+
+        // The failure messages a service answered, shown above the screen.
+        protected void AddMessagesToPanel(IEnumerable<Fenlalio.CommonLibrary.Services.Contracts.Common.ValidationMessageObjectDataContract> messages)
+        {
+            foreach (var message in messages ?? Enumerable.Empty<Fenlalio.CommonLibrary.Services.Contracts.Common.ValidationMessageObjectDataContract>())
+                Messages.Add(message?.MessageText);
+        }
+
+        // The elements of the page that the filter plugin shows for one value of a filter (a phase's envelopes ...) and the
+        // filter's current value: kept in the page's filter plugin element, which writes them with its script.
+        protected void AddElementToFilter(IValueWrapper<string> filterName, object filterValue, string elementClientId)
+        {
+            Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.AlneDexFilterPlugin.Of(this).AddElement(filterName?.Value, filterValue, elementClientId);
+        }
+
+        protected void AddFilterItem(IValueWrapper<string> filterName, IValueWrapper currentValue)
+        {
+            Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.AlneDexFilterPlugin.Of(this).SetValue(filterName?.Value, currentValue != null && currentValue.HasValue ? currentValue.Value : null);
+        }
+
         // True for the controller of an include (its screen is shown inside another's page).
         public bool IsIncludedController { get; set; }
 
@@ -212,6 +241,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             viewElementInstances[name] = element;
         }
 
+        // The same, for an element named by its interface.
+        protected void AddViewElementInstance(string name, IMVCViewElement element)
+        {
+            AddViewElementInstance(name, (MVCViewElement)element);
+        }
+
         // The id under which an element is rendered.
         public string GetId(string id) => id;
 
@@ -229,6 +264,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             => new StringValueWrapper(folderLabel ?? folderName);
 
         // A multilingual resource's text in the request's culture; the translator holds none, so the resource's key (its text).
+        // The language switch of the page: the signed-in user's language becomes the one given (a screen then reloads itself).
+        public virtual ActionResult SwitchLanguage(string languageCode)
+        {
+            CurrentUserContext.SwitchLanguage(languageCode);
+            return new EmptyResult();
+        }
+
         public string GetMultilingualResourceInCurrentCulture(string resourceKey) => Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue(resourceKey) ?? resourceKey;
 
         // Rows of a grid page (the setting "DefaultGridPageSize").

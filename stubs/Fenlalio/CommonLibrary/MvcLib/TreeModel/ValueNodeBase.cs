@@ -12,6 +12,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     [Serializable]
     public class ValueNodeBase<T, TChild> : NodeBase<TChild>, IValueWrapper<T>, IMVCViewArgumentValue, IForEditValueNode<T>, ValueNodeBase where TChild : INode
     {
+        object Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper.Value => Value;
+
         private T value;
 
         public ValueNodeBase()

@@ -169,6 +169,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Description,
         // The scope of the generic sentences (part 024's evaluation input dialog's yes and no).
         Generic,
+        // The scopes of a control's texts and of a page's contents (part 024's procedure inbox countdowns).
+        Control,
+        Content,
         // The scope of the global data's sentences (part 024's contract notice management: a procedure profile's label, a phase's name).
         GlobalData,
         // The scopes of a field's help text, title and given text (the contract notice management's market field).

@@ -1,0 +1,28 @@
+// Stand-in for the product's own code: the action of a step of a procedure profile,
+// as the screens' models hold it (part 024).
+namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
+{
+    using System;
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public class StepMetaDataActionModel : MVCEntityModelBase
+    {
+        public StepMetaDataActionModel()
+        {
+            Name = new StringValueNode();
+            AddChildNode(Name);
+            Enabled = new BooleanValueNode();
+            AddChildNode(Enabled);
+        }
+
+        public StringValueNode Name { get; set; }
+
+        public BooleanValueNode Enabled { get; set; }
+
+        // The action's parameters (name, value), as the procedure profile configures them.
+        public Dictionary<string, string> Parameters { get; } = new Dictionary<string, string>();
+    }
+}
