@@ -85,7 +85,6 @@ namespace ServiceHost.BLTemplate
             };
         }
 
-        /// <summary>Answers a request to cancel with no reason yet (the include names no request: the opener's is canceled).</summary>
         public InitProcedureInboxEditModelResponseMessage InitProcedureInboxEditModel(InitProcedureInboxEditModelRequestMessage request)
         {
             lock (inboxes)
@@ -116,6 +115,7 @@ namespace ServiceHost.BLTemplate
             }
         }
 
+        /// <summary>Answers a request to cancel with no reason yet (the include names no request: the opener's is canceled).</summary>
         public InitProcedureRequestCancelationIncludeModelResponseMessage InitProcedureRequestCancelationIncludeModel(InitProcedureRequestCancelationIncludeModelRequestMessage request)
         {
             return new InitProcedureRequestCancelationIncludeModelResponseMessage { CurrentRequest = new ProcedureRequestDataContract() };
