@@ -11,8 +11,9 @@
 // company of its id (none for an id not stored) with no primary contact (the users backend is not rebuilt). Company registration
 // confirmations are kept the same way: the edit's save (CompanyRegistrationConfirmationSave) stores a new one under the next id or
 // replaces the stored one of its id (an id not stored is answered without success), with the codes of the countries it names, and
-// the edit's init (InitCompanyRegistrationConfirmationEditModel) answers the stored one of its id and its countries. The backend's
-// other operations answer empty.
+// the edit's init (InitCompanyRegistrationConfirmationEditModel) answers the stored one of its id and its countries. A registry
+// field's save (SaveCompanyRegistryField, the registry configuration's add and edit field dialogs) answers the saved field: a new
+// one (id 0) gets the next id, an edited one keeps its id. The backend's other operations answer empty.
 namespace ServiceHost
 {
     using System.Collections.Generic;
@@ -195,6 +196,18 @@ namespace ServiceHost
                         response.SelectedCountries.Items.Add(code);
                 }
             return response;
+        }
+
+        private static long lastRegistryFieldId;
+
+        public SaveCompanyRegistryFieldResponseMessage SaveCompanyRegistryField(SaveCompanyRegistryFieldRequestMessage request)
+        {
+            if (request.CompanyRegistryField == null)
+                return new SaveCompanyRegistryFieldResponseMessage { Success = false };
+            var saved = MembersOf<CompanyRegistryFieldUpdateDataContract>(request.CompanyRegistryField);
+            if (saved.Id == 0)
+                saved.Id = System.Threading.Interlocked.Increment(ref lastRegistryFieldId);
+            return new SaveCompanyRegistryFieldResponseMessage { Success = true, CompanyRegistryFieldSave = saved };
         }
 
         // A contract of type T with the members of the same name and type that the source has.

@@ -321,6 +321,27 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         [Test]
+        public void TheEditFieldDialogRenamesAFieldAddedToAGroupOfTheEdit()
+        {
+            HttpStatusCode status;
+            string key = ModelKeyOf(WebApplication.Get("Companies/CompanyRegistryConfigEdit/Create", out status));
+            string region = WebApplication.Post("Companies/CompanyRegistryConfigEdit/AddFieldGroup", "__ModelKey=" + key + "&selPortal=4", out status);
+            string group = Regex.Match(region, "fieldGroupId=&#39;\\+&#39;(-[0-9]+)&#39;").Groups[1].Value;
+            WebApplication.Get("Companies/AddFieldsToFieldGroupSupport/Add?fieldGroupId=" + group + "&selectedLanguage=en&__ModelKey=" + key, out status);
+            WebApplication.Get("Companies/ConfigureCustomFieldQuestionSupport/Index?fieldGroupId=" + group + "&fieldName=Size&dataType=0&isMandatory=true&isEditable=true&availableToBuyer=true&availableToSupplier=false&__ModelKey=" + key, out status);
+            WebApplication.Post("Companies/ConfigureCustomFieldQuestionSupport/ConfirmConfiguration", "__ModelKey=" + key + "&txtQuestionTextBox=How+big", out status);
+            WebApplication.Post("Companies/AddFieldsToFieldGroupSupport/Confirm", "__ModelKey=" + key + "&SelectedFieldType2Add=CUSTOM", out status);
+            string field = Regex.Match(WebApplication.Get("Companies/CompanyRegistryConfigEdit/OnFieldGroupConfirmed?__ModelKey=" + key, out status), "fieldId=&#39;\\+&#39;([0-9]+)&#39;").Groups[1].Value;
+
+            string dialog = WebApplication.Get("Companies/EditFieldFromFieldGroupSupport/Edit?fieldId=" + field + "&fieldGroupId=" + group + "&selectedLanguage=en&__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            Assert.That(dialog, Does.Contain("txtFieldName").And.Contain("Size"));
+            string confirmed = WebApplication.Post("Companies/EditFieldFromFieldGroupSupport/Confirm", "__ModelKey=" + key + "&txtFieldName=Height", out status);
+            Assert.That(confirmed, Does.Contain("/Companies/CompanyRegistryConfigEdit/OnCompanyRegistryFieldAdd").And.Contain("window.close()"));
+            Assert.That(WebApplication.Get("Companies/CompanyRegistryConfigEdit/OnFieldGroupConfirmed?__ModelKey=" + key, out status), Does.Contain(">Height<"));
+        }
+
+        [Test]
         public void TheAddDocumentsDialogRefusesACustomDocumentWithoutNameAndAddsANamedOneToTheEdit()
         {
             HttpStatusCode status;

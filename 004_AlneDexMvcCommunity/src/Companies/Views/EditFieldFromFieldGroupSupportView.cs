@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using Newtonsoft.Json;
 using AlneDex.Mvc.Community.Companies.Controllers;
 using AlneDex.Mvc.Community.Companies.Views.Generated;
-using AlneDex.Mvc.Community.Companies.Helper;
 
 using AlneDex.Mvc.Community.Companies.Views;
 namespace AlneDex.Mvc.Community.Companies.Views

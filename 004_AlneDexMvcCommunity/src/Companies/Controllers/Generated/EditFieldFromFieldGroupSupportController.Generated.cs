@@ -15,7 +15,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Strategies;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Ajax;
     using System.Web;
@@ -28,16 +27,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     /// <para>This class is used as the base class of the real controller (AlneDex.Mvc.Community.Companies.Controllers.EditFieldFromFieldGroupSupportController)</para></summary>
     public abstract partial class EditFieldFromFieldGroupSupportControllerGenerated : AlneDexMVCSupportControllerBase<CompanyRegistryConfigEditModel>
     {
-        /// <summary>Contract for toolbar tbToolBar
-        /// </summary>
-        protected enum ToolBarEnum
-        {
-            /// <summary>Used for Button btnConfirmButton</summary>
-            ConfirmButton = 0,
-            /// <summary>Used for Button btnClosePopUp</summary>
-            ClosePopUp = 1,
-        }
-
         /// <summary>Creates a new instance of the controller</summary>
         protected EditFieldFromFieldGroupSupportControllerGenerated()
         {

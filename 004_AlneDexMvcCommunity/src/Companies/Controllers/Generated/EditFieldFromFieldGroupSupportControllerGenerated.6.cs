@@ -2,21 +2,14 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Common.ExtensionUtilities;
     using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.CommonLibrary.Configuration;
-    using Fenlalio.CommonLibrary.Configuration.Client;
-    using Fenlalio.CommonLibrary.Configuration.ConfigurationManager;
     using Fenlalio.CommonLibrary.Core;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.DocumentsManager.Archive;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.LogHandler;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.Extensions;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.MvcEntities.Extensions;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -28,21 +21,14 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.Translator.Mvc;
     using Fenlalio.Translator.Mvc.Extensions;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.Translator.Services.Contracts.Entities;
     using Fenlalio.Translator.Services.Contracts.Helpers;
     using AlneDex.Archive.Client;
-    using AlneDex.AuthorizationSystem.Services.Contracts.Client;
-    using AlneDex.BannerManagement.Services.Contracts.Client;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.CommonBusiness.Mvc.Controllers;
-    using AlneDex.CommonBusiness.MvcLib.Extensions;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using AlneDex.Events.MetaModels;
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Community.Companies.Controllers;
     using AlneDex.Mvc.Community.Companies.Models;
-    using AlneDex.Mvc.Community.PageTemplates.Controllers;
-    using AlneDex.Services.Community.Contracts.Client;
     using AlneDex.Services.Community.Contracts.Entities;
     using System.Collections.Generic;
     

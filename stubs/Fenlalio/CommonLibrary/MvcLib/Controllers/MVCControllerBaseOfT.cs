@@ -111,6 +111,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             InitializeModel(true);
         }
 
+        // The same, for the callers that name publicInitializer (a support dialog that finds no model, with storage off): the
+        // model is created and loaded from the services. (Nullable, with the second flag, so the positional calls keep the
+        // overloads above.)
+        protected void InitializeModel(bool? publicInitializer, bool? bindToState = null)
+        {
+            InitializeModel(true);
+        }
+
         // Creates the screen's model, puts the action's arguments into it (processBoundArguments,
         // then processArguments with its argument), sets its defaults and, when asked, loads it
         // from the services.

@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: As, the cast the generated code writes as a call (a value wrapper or a node as one of its kinds); a property read by its name; a text as a value wrapper; a value as one (AsValue).
+// Stand-in for the maker's framework: As, the cast the generated code writes as a call (a value wrapper or a node as one of its kinds); a property read by its name; a text as a value wrapper (ToStringValueWrapper, AsValueWrapper); a value as one (AsValue).
 namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 {
     public static class ObjectExtensions
@@ -17,6 +17,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 
         /// <summary>The text as a value wrapper.</summary>
         public static StringValueWrapper ToStringValueWrapper(this string value)
+        {
+            return new StringValueWrapper(value);
+        }
+
+        /// <summary>The text as a value wrapper (the form the generated pieces of another version write).</summary>
+        public static StringValueWrapper AsValueWrapper(this string value)
         {
             return new StringValueWrapper(value);
         }
