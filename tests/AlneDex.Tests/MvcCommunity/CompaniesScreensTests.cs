@@ -321,7 +321,7 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         [Test]
-        public void TheEditFieldDialogRenamesAFieldAddedToAGroupOfTheEdit()
+        public void TheEditFieldDialogRenamesAFieldAddedToAGroupOfTheEditAndFailsOnAFieldNotInTheGroup()
         {
             HttpStatusCode status;
             string key = ModelKeyOf(WebApplication.Get("Companies/CompanyRegistryConfigEdit/Create", out status));
@@ -333,6 +333,8 @@ namespace AlneDex.Tests.MvcCommunity
             WebApplication.Post("Companies/AddFieldsToFieldGroupSupport/Confirm", "__ModelKey=" + key + "&SelectedFieldType2Add=CUSTOM", out status);
             string field = Regex.Match(WebApplication.Get("Companies/CompanyRegistryConfigEdit/OnFieldGroupConfirmed?__ModelKey=" + key, out status), "fieldId=&#39;\\+&#39;([0-9]+)&#39;").Groups[1].Value;
 
+            WebApplication.Get("Companies/EditFieldFromFieldGroupSupport/Edit?fieldId=" + field + "0&fieldGroupId=" + group + "&selectedLanguage=en&__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
             string dialog = WebApplication.Get("Companies/EditFieldFromFieldGroupSupport/Edit?fieldId=" + field + "&fieldGroupId=" + group + "&selectedLanguage=en&__ModelKey=" + key, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
             Assert.That(dialog, Does.Contain("txtFieldName").And.Contain("Size"));
