@@ -13,6 +13,7 @@ namespace AlneDex.Tests.BLTemplateMvc
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Moq;
     using NUnit.Framework;
@@ -484,6 +485,53 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(scaleIds.Count, Is.EqualTo(3));
             Assert.That(matrix.Items.Value.ChildNodes.Select(i => i.Value.ScaleId.Value), Is.EqualTo(scaleIds));
             Assert.That(scaleIds.Skip(1), Is.All.LessThan(0));
+        }
+
+        // The paid documents widget of a dossier: at its URL it reads the dossier that its init gives unchecked (the plain stand-in gives
+        // none: 500). On a dossier with two paid documents it lists them, a draft linking to its edit with the draft icon, a read one with
+        // the read icon linking to its display, and offers "see more"; with none the widget is hidden.
+        [Test]
+        public void ThePaidDocumentsWidgetListsTheDossiersPaidDocuments()
+        {
+            HttpStatusCode status;
+            WidgetPaidDocumentsController controller = null;
+            WebApplication.Get("Tendering/WidgetPaidDocuments/Index?dossierUniqueIdentifier=D1&pPIUniqueIdentifier=P1&requestUniqueIdentifier=R1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
+
+            System.Func<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract[], string> render = states =>
+            {
+                controller = InRequest(new WidgetPaidDocumentsController(), new NameValueCollection());
+                controller.Model = new WidgetPaidDocumentsModel(WidgetPaidDocumentsInitActionEnum.Index, null);
+                controller.Model.CurrentDossier.Value = new OpportunityDossierModel();
+                controller.Model.CurrentDossier.Value.UniqueIdentifier.Value = "D1";
+                controller.Model.PaidDocuments.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModelValueNode>();
+                foreach (var state in states)
+                {
+                    var message = new GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModel();
+                    message.Id.Value = 10 + (int)state;
+                    message.Subject.Value = "Invoice " + state;
+                    message.MessageState.Value = state;
+                    message.IsReply.Value = false;
+                    controller.Model.PaidDocuments.Value.AddChildNode(new GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModelValueNode(message));
+                }
+                controller.InitializeElements();
+                var writer = new System.IO.StringWriter();
+                using (var html = new System.Web.UI.HtmlTextWriter(writer))
+                    ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)controller.ViewData["divWidgetPaidDocumentsContainer"]).Render(html);
+                return writer.ToString();
+            };
+
+            string body = render(new[] { Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract.Draft, Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract.Read });
+            string[] rows = Regex.Split(body, "<tr id=\"rptePaidDocumentsConditionalElements_trFromRow_");
+            Assert.That(rows.Length, Is.EqualTo(3));
+            StringAssert.Contains("id=\"imgDraftMessageIconP2Gen_0\"", rows[1]);
+            StringAssert.Contains("ProcedureMessage/Edit&#39;+&#39;?id=&#39;+&#39;10&#39;", rows[1]);
+            StringAssert.Contains("id=\"imgReadMessageIconP2Gen_1\"", rows[2]);
+            StringAssert.Contains("ProcedureMessageDisplay/Index&#39;+&#39;?id=&#39;+&#39;12&#39;", rows[2]);
+            Assert.That(Regex.Matches(body, "MessageIconP2Gen_").Count, Is.EqualTo(2));
+            StringAssert.Contains(">See more</a>", body);
+
+            Assert.That(render(new Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract[0]), Is.Empty);
         }
 
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase

@@ -23,7 +23,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // holds no items; an empty list would otherwise still offer "see more".
             if (!Model.PaidDocuments.HasValue || (Model.PaidDocuments.HasValue && Model.PaidDocuments.Count() == 0))
             {
-                _divWidgetPaidDocumentsContainerSumPaidDocumentsWidget.SeeMore.IsVisible = false;
+                _divWidgetPaidDocumentsContainerSumPaidDocumentsWidget.SeeMore.IsVisible = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.FALSE;
             }
         }
     }

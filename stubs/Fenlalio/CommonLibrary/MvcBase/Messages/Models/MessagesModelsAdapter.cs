@@ -34,6 +34,28 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
             return list;
         }
 
+        /// <summary>The messages of one type of a box as a new list of nodes, one a message, in order (the list as given when there are none).</summary>
+        public static NodeBase<GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModelValueNode> Transform(
+            NodeBase<GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModelValueNode> list,
+            CustomListDataContract<GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetDataContract> dcs)
+        {
+            if (dcs == null || dcs.Count == 0)
+                return list ?? new NodeBase<GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModelValueNode>();
+            list = new NodeBase<GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModelValueNode>();
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            foreach (GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetDataContract dc in dcs.Items)
+            {
+                var model = new GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModel();
+                model.Id.Value = dc.Id;
+                model.Subject.Value = dc.Subject;
+                model.MessageDate.Value = dc.MessageDate;
+                model.MessageState.Value = dc.MessageState;
+                model.IsReply.Value = dc.IsReply;
+                list.AddChildNode(new GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModelValueNode(model));
+            }
+            return list;
+        }
+
         /// <summary>The message's values put into the model (a new model when none is given), with its attachments and recipients.</summary>
         public static MessageModel Transform(MessageModel model, MessageDataContract dc)
         {

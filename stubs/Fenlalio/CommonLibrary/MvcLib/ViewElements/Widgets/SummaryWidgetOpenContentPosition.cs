@@ -12,6 +12,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         BelowTitle,
         Content,
         AboveSummaryWidget,
-        Left
+        Left,
+        Auto
     }
 }

@@ -9,5 +9,20 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
     [DataContract]
     public class GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Subject { get; set; }
+
+        [DataMember]
+        public DateTime? MessageDate { get; set; }
+
+        [DataMember]
+        public MessageStateDataContract? MessageState { get; set; }
+
+        // Whether the message answers another one.
+        [DataMember]
+        public bool? IsReply { get; set; }
     }
 }
