@@ -514,11 +514,7 @@ namespace AlneDex.Tests.BLTemplateMvc
                     message.IsReply.Value = false;
                     controller.Model.PaidDocuments.Value.AddChildNode(new GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModelValueNode(message));
                 }
-                controller.InitializeElements();
-                var writer = new System.IO.StringWriter();
-                using (var html = new System.Web.UI.HtmlTextWriter(writer))
-                    ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)controller.ViewData["divWidgetPaidDocumentsContainer"]).Render(html);
-                return writer.ToString();
+                return Rendered(controller, "divWidgetPaidDocumentsContainer");
             };
 
             string body = render(new[] { Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract.Draft, Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract.Read });
@@ -532,6 +528,53 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains(">See more</a>", body);
 
             Assert.That(render(new Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract[0]), Is.Empty);
+        }
+
+        // The messages widget of a supplier's dossier: at its URL it reads the dossier that its init gives unchecked (500 against the plain
+        // stand-in). On a dossier with two messages it lists them, the sender's name cut at 20 characters, and offers "New message" only
+        // while the supplier's interest waits for the qualification review and creating is available.
+        [Test]
+        public void TheSuppliersMessagesWidgetListsTheMessagesAndOffersANewOneWhileInReview()
+        {
+            HttpStatusCode status;
+            WebApplication.Get("Tendering/WidgetMessagesForSupplier/Index?dossierUniqueIdentifier=D1&pPIUniqueIdentifier=P1&contractNoticeUniqueIdentifier=C1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
+
+            System.Func<AlneDex.Services.Marketplace.Contracts.ProcedureProfile.RelatedPPIStateDataContract, string> render = state =>
+            {
+                var controller = InRequest(new WidgetMessagesForSupplierController(), new NameValueCollection());
+                controller.Model = new WidgetMessagesForSupplierModel(WidgetMessagesForSupplierInitActionEnum.Index, WidgetMessagesForSupplierPerspectiveEnum.Unknown);
+                controller.Model.CurrentDossier.Value = new OpportunityDossierModel();
+                controller.Model.CurrentDossier.Value.InterestState.Value = state;
+                controller.Model.IsCreateAvailable.Value = true;
+                controller.Model.GeneralMessages.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryResultSetModelValueNode>();
+                foreach (string subject in new[] { "Question on lot 1", "Visit" })
+                {
+                    var message = new GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryResultSetModel();
+                    message.Subject.Value = subject;
+                    message.From.Value = "Municipality of Somewhere Far";
+                    message.MessageState.Value = Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract.Read;
+                    message.IsReply.Value = false;
+                    controller.Model.GeneralMessages.Value.AddChildNode(new GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryResultSetModelValueNode(message));
+                }
+                return Rendered(controller, "divWidgetMessagesForSupplierContainer");
+            };
+
+            string body = render(AlneDex.Services.Marketplace.Contracts.ProcedureProfile.RelatedPPIStateDataContract.PENDING_QUALIFICATION_REVIEW);
+            StringAssert.Contains("Question on lot 1", body);
+            StringAssert.Contains(">Visit<", body);
+            StringAssert.Contains("Municipality of Some...", body);
+            StringAssert.Contains("id=\"btnNewGen\"", body);
+            StringAssert.DoesNotContain("id=\"btnNewGen\"", render(AlneDex.Services.Marketplace.Contracts.ProcedureProfile.RelatedPPIStateDataContract.Confirmed));
+        }
+
+        private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
+        {
+            controller.InitializeElements();
+            var writer = new System.IO.StringWriter();
+            using (var html = new System.Web.UI.HtmlTextWriter(writer))
+                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)controller.ViewData[element]).Render(html);
+            return writer.ToString();
         }
 
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase

@@ -528,6 +528,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     public enum WidgetMessagesForSupplierPerspectiveEnum {
         
         Default = 0,
+        Unknown = 1,
     }
     
     

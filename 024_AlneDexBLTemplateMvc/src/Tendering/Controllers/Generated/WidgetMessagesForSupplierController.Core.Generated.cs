@@ -25,7 +25,7 @@ using System.ServiceModel;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 
-using Vortal.BI.MvcLib.Expressions;
+using Fenlalio.BI.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
@@ -56,7 +56,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.XPathExpressions.ViewExpressions;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.SOAP;
-using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
 
 
 using Fenlalio.CommonLibrary.HandlerBuilders.ValueAttributes.AutoStore.Entities.Procurement;
@@ -64,7 +64,7 @@ using Fenlalio.CommonLibrary.HandlerBuilders.ValueAttributes.AutoStore.Entities.
 using Vortal.Translator.Services.Contracts;
 
 
-using Vortal.ReferenceData.Mvc.Client.References;
+using Fenlalio.ReferenceData.Mvc.Client.References;
 
 
 using Fenlalio.CommonLibrary.MvcLib.Tree.Nodes;
@@ -73,9 +73,6 @@ using AlneDex.ReferenceData.Mvc.Client.References;
 using AlneDex.Archive.Client.MVC.Models;
 using AlneDex.Archive.Client;
 using System.Xml.Serialization;
-using Microsoft.WindowsAzure.Storage.Blob;
-using Microsoft.WindowsAzure.Storage;
-using Microsoft.WindowsAzure.Storage.File;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 

@@ -21,6 +21,8 @@ namespace AlneDex.Mvc.Marketplace.References.Models
             AddChildNode(RequestReference);
             RequestName = new StringValueNode();
             AddChildNode(RequestName);
+            MessageBoxBuyerDossierAddress = new StringValueNode();
+            AddChildNode(MessageBoxBuyerDossierAddress);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -33,5 +35,8 @@ namespace AlneDex.Mvc.Marketplace.References.Models
         public StringValueNode RequestReference { get; set; }
 
         public StringValueNode RequestName { get; set; }
+
+        // The address of the message box of the buyer's dossier (where a supplier's general messages go).
+        public StringValueNode MessageBoxBuyerDossierAddress { get; set; }
     }
 }

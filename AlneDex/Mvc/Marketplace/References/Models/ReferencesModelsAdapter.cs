@@ -35,6 +35,7 @@ namespace AlneDex.Mvc.Marketplace.References.Models
             model.RequestUniqueIdentifier.Value = dc.RequestUniqueIdentifier;
             model.RequestReference.Value = dc.RequestReference;
             model.RequestName.Value = dc.RequestName;
+            model.MessageBoxBuyerDossierAddress.Value = dc.MessageBoxBuyerDossierAddress;
             return model;
         }
 

@@ -403,6 +403,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 model = new OpportunityDossierModel();
             model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
             model.PPI.Value = dataContract.PPI;
+            model.Name.Value = dataContract.Name;
+            model.InterestState.Value = dataContract.InterestState;
             return model;
         }
 

@@ -24,5 +24,9 @@ namespace AlneDex.Services.Marketplace.Contracts.References
 
         [DataMember]
         public string RequestName { get; set; }
+
+        // The address of the message box of the buyer's dossier.
+        [DataMember]
+        public string MessageBoxBuyerDossierAddress { get; set; }
     }
 }

@@ -15,5 +15,12 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         // The supplier's procedure profile instance of the dossier.
         [DataMember]
         public string PPI { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        // The supplier's interest in the dossier's procedure.
+        [DataMember]
+        public AlneDex.Services.Marketplace.Contracts.ProcedureProfile.RelatedPPIStateDataContract? InterestState { get; set; }
     }
 }

@@ -15,11 +15,20 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(UniqueIdentifier);
             PPI = new StringValueNode();
             AddChildNode(PPI);
+            Name = new StringValueNode();
+            AddChildNode(Name);
+            InterestState = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.RelatedPPIStateValueNode();
+            AddChildNode(InterestState);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
 
         // The supplier's procedure profile instance of the dossier.
         public StringValueNode PPI { get; set; }
+
+        public StringValueNode Name { get; set; }
+
+        // The supplier's interest in the dossier's procedure (the state of its procedure profile instance).
+        public AlneDex.Mvc.Marketplace.ProcedureProfile.Models.RelatedPPIStateValueNode InterestState { get; set; }
     }
 }

@@ -56,6 +56,29 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
             return list;
         }
 
+        /// <summary>The messages of a box of none of some types as a new list of nodes, one a message, in order (the list as given when there are none).</summary>
+        public static NodeBase<GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryResultSetModelValueNode> Transform(
+            NodeBase<GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryResultSetModelValueNode> list,
+            CustomListDataContract<GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryResultSetDataContract> dcs)
+        {
+            if (dcs == null || dcs.Count == 0)
+                return list ?? new NodeBase<GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryResultSetModelValueNode>();
+            list = new NodeBase<GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryResultSetModelValueNode>();
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            foreach (GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryResultSetDataContract dc in dcs.Items)
+            {
+                var model = new GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryResultSetModel();
+                model.Id.Value = dc.Id;
+                model.Subject.Value = dc.Subject;
+                model.From.Value = dc.From;
+                model.MessageDate.Value = dc.MessageDate;
+                model.MessageState.Value = dc.MessageState;
+                model.IsReply.Value = dc.IsReply;
+                list.AddChildNode(new GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryResultSetModelValueNode(model));
+            }
+            return list;
+        }
+
         /// <summary>The message's values put into the model (a new model when none is given), with its attachments and recipients.</summary>
         public static MessageModel Transform(MessageModel model, MessageDataContract dc)
         {

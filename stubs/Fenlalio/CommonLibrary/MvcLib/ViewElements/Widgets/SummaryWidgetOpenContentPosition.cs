@@ -13,6 +13,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         Content,
         AboveSummaryWidget,
         Left,
-        Auto
+        Auto,
+        TOP
     }
 }

@@ -9,5 +9,24 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
     [DataContract]
     public class GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryResultSetDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Subject { get; set; }
+
+        // Who sent the message, as shown.
+        [DataMember]
+        public string From { get; set; }
+
+        [DataMember]
+        public DateTime? MessageDate { get; set; }
+
+        [DataMember]
+        public MessageStateDataContract? MessageState { get; set; }
+
+        // Whether the message answers another one.
+        [DataMember]
+        public bool? IsReply { get; set; }
     }
 }

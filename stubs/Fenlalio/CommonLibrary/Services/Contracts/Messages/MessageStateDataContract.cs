@@ -26,6 +26,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
         New_EntityState = Closed + 1,
         Draft_EntityState = Draft,
         Sent_EntityState = Sent,
-        Read_EntityState = Read
+        Read_EntityState = Read,
+        // The supplier's messages widget's names of the same states.
+        NEW = New_EntityState,
+        DRAFT = Draft,
+        SENT = Sent,
+        READ = Read
     }
 }
