@@ -566,10 +566,26 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("Municipality of Some...", body);
             StringAssert.Contains("id=\"btnNewGen\"", body);
             StringAssert.DoesNotContain("id=\"btnNewGen\"", render(AlneDex.Services.Marketplace.Contracts.ProcedureProfile.RelatedPPIStateDataContract.Confirmed));
+
+            // Sending a message to the buyer creates it through the business-line Tendering service (its plain stand-in answers no
+            // message) and goes to the new message's edit, back to this dossier.
+            var sender = InRequest(new WidgetMessagesForSupplierController(), new NameValueCollection());
+            sender.Model = new WidgetMessagesForSupplierModel(WidgetMessagesForSupplierInitActionEnum.Index, WidgetMessagesForSupplierPerspectiveEnum.Unknown);
+            sender.Model.CurrentDossier.Value = new OpportunityDossierModel();
+            sender.Model.CurrentDossier.Value.UniqueIdentifier.Value = "D1";
+            sender.Model.CurrentContractNotice.Value = new AlneDex.Mvc.Marketplace.References.Models.ContractNoticeRefModel();
+            var redirect = (RedirectToRouteResult)sender.SendMessageToBuyerDossier("Dossier");
+            Assert.That(redirect.RouteValues["controller"], Is.EqualTo("ProcedureMessage"));
+            Assert.That(redirect.RouteValues["action"], Is.EqualTo("Edit"));
+            Assert.That(redirect.RouteValues["Id"], Is.EqualTo(0L));
+            Assert.That(redirect.RouteValues["OpportunityDossierUniqueIdentifier"], Is.EqualTo("D1"));
+            Assert.That(redirect.RouteValues["PrevCtxLbl"], Is.EqualTo("Dossier"));
         }
 
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
         {
+            // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
             controller.InitializeElements();
             var writer = new System.IO.StringWriter();
             using (var html = new System.Web.UI.HtmlTextWriter(writer))
