@@ -582,6 +582,27 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(redirect.RouteValues["PrevCtxLbl"], Is.EqualTo("Dossier"));
         }
 
+        // The company selection of a procedure reply: it opens on the companies of the company's groups that its init gives (the
+        // business-line Tendering service's plain stand-in gives none: an empty grid); choosing a company closes the dialog and has its
+        // opener reload, Cancel only closes it.
+        [Test]
+        public void TheCompanySelectionOfAReplyOpensAndChoosesACompany()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectCompanyForProcedureReply/Single?companyCode=C1&filterChildCompany=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"grdSingleSelectResults_thSSRNameCol\"", body);
+            StringAssert.DoesNotContain("SSRNameCol\"><a", body);
+
+            body = WebApplication.Get("Tendering/SelectCompanyForProcedureReply/SelectSingle?elementCode=C2&elementName=Acme", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.opener.location.reload()", body);
+
+            body = WebApplication.Get("Tendering/SelectCompanyForProcedureReply/Cancel", out status);
+            StringAssert.DoesNotContain("reload()", body);
+            StringAssert.Contains("window.close()", body);
+        }
+
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
         {
             // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.

@@ -20,7 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArgs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -204,7 +203,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				_grdSingleSelectResults.HeaderColumns.Add(tdSSRSelectColheaderColumn);
 			
 			
-				MVCViewGridRowCreator<GetCompanyGroupsByCodeQueryResultSetModelValueNode> rowCreationFunction = delegate(int rowIdxSingleSelectResults, GetCompanyGroupsByCodeQueryResultSetModelValueNode item)
+				MVCViewGridRowCreator<GetCompanyGroupsByCodeQueryResultSetModelValueNode> rowCreationFunction = new MVCViewGridRowCreator<GetCompanyGroupsByCodeQueryResultSetModelValueNode>(delegate(int rowIdxSingleSelectResults, GetCompanyGroupsByCodeQueryResultSetModelValueNode item)
 				{
 					MVCViewGridRow gridRowSingleSelectResults = new MVCViewGridRow(_grdSingleSelectResults, rowIdxSingleSelectResults) { Controller = this };
 					// Rows share the grid's visibility wrapper, so hiding the grid also hides
@@ -233,7 +232,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					gridRowCellsSSRSelectCol.Elements.Add(SelectItemP3GenSSRSelectColColumn);
 				
 					return gridRowSingleSelectResults;
-				};
+				});
 				MVCViewGridCollectionValueNodeRowsCreator<GetCompanyGroupsByCodeQueryResultSetModelValueNode, GetCompanyGroupsByCodeQueryResultSetModel> _grdSingleSelectResultsRowsCreator = 
 					new MVCViewGridCollectionValueNodeRowsCreator<GetCompanyGroupsByCodeQueryResultSetModelValueNode, GetCompanyGroupsByCodeQueryResultSetModel>(Model.Companies, rowCreationFunction);
 				_grdSingleSelectResults.RowCreator = _grdSingleSelectResultsRowsCreator;

@@ -10,6 +10,20 @@ namespace AlneDex.Services.Community.Contracts.Companies
         {
         }
 
+        public GetCompanyGroupsByCodeResponseMessage GetCompanyGroupsByCode(GetCompanyGroupsByCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.GetCompanyGroupsByCode", request);
+                return Channel.Service.GetCompanyGroupsByCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.GetCompanyGroupsByCode", request, e);
+                throw;
+            }
+        }
+
         public GetCompanyNamesByCodesResponseMessage GetCompanyNamesByCodes(GetCompanyNamesByCodesRequestMessage request)
         {
             try

@@ -16,6 +16,9 @@ namespace AlneDex.Services.Community.Contracts.Companies
         GetCompanyNamesByCodesResponseMessage GetCompanyNamesByCodes(GetCompanyNamesByCodesRequestMessage request);
 
         [OperationContract]
+        GetCompanyGroupsByCodeResponseMessage GetCompanyGroupsByCode(GetCompanyGroupsByCodeRequestMessage request);
+
+        [OperationContract]
         CompanySearchQueryResponseMessage CompanySearchQuery(CompanySearchQueryRequestMessage request);
 
         [OperationContract]

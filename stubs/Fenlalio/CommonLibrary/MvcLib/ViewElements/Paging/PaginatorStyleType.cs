@@ -14,6 +14,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // The styles the management screens switch between: the whole grid on one page or a page number per page, and
         // the full paginator (the first style) or only the state of the paging (the second).
         SinglePage,
+        // The page number chosen from a list, as part 024's company selection of a procedure reply names its style.
+        PageSelector,
         SeveralPagesNumber,
         Full = Normal,
         // The names the company feedback management reads them under: the numbered pages (its 0) and previous/next (its 1).

@@ -66,6 +66,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         // Id of the page the action opens (for reporting).
         public string PageId { get; set; }
 
+        /// <summary>Adds an argument of the action's URL (the list made when there is none) and answers this trigger, for a chain of them.</summary>
+        public MVCViewElementCallActionTrigger WithArgument(string name, object value)
+        {
+            if (Arguments == null)
+                Arguments = new MVCViewArgumentCollection();
+            Arguments.Add(new MVCViewArgument { Name = name, Value = value });
+            return this;
+        }
+
         // The action's URL as script: fixed values are encoded here, values read in the browser
         // (IMVCViewArgumentValue) are added by the script.
         public string UrlScript()
