@@ -659,5 +659,75 @@ namespace AlneDex.Tests.MvcCommunity
             admin.AccessType.Value = AlneDex.Services.Community.Contracts.Users.AccessTypesDataContract.Admin;
             Assert.That(new AlneDex.Mvc.Community.Users.Models.UserAccessModelValidator().Validate(admin), Is.True);
         }
+
+        // The user access detail shows the access of its id: its user name, and its start and end dates when it has them; an access
+        // with neither date is a permanent one, which shows the permanent row instead of the dates.
+        [Test]
+        public void UserAccessDetailShowsTheDatesOfALimitedAccessAndThePermanentRowOfAnAccessWithout()
+        {
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var request = new AlneDex.Services.Community.Contracts.Users.CUDUserAccessRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract>() };
+            request.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract { UserName = "ana.limited", StartDate = new System.DateTime(2026, 1, 5), EndDate = new System.DateTime(2026, 6, 30) });
+            request.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract { UserName = "ana.permanent" });
+            var created = users.CreateChannel().CUDUserAccess(request).CreatedEntities.Items;
+            users.Close();
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/UserAccessDetail/Index?id=" + created[0].Id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("User Access Information", page);
+            StringAssert.Contains(">ana.limited</label>", page);
+            StringAssert.Contains("2026", page);
+            StringAssert.DoesNotContain("id=\"lblPAcc\"", page);
+
+            page = WebApplication.Get("Users/UserAccessDetail/Index?id=" + created[1].Id, out status);
+            StringAssert.Contains(">ana.permanent</label>", page);
+            StringAssert.Contains("id=\"lblPAcc\"", page);
+            StringAssert.DoesNotContain("id=\"lblSD\"", page);
+        }
+
+        // The user display opens on a stored user: its name, and the accesses of that user in its accesses grid.
+        [Test]
+        public void UserDisplayShowsAStoredUserAndItsAccesses()
+        {
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var service = users.CreateChannel();
+            var user = new AlneDex.Services.Community.Contracts.Users.CUDUserRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.UserCreateDataContract>() };
+            user.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.UserCreateDataContract { DisplayName = "Rui Display", IDCard = new AlneDex.Services.Community.Contracts.Users.IDCardDataContract { Number = "ID-4711" }, Contact = new AlneDex.Services.Community.Contracts.Common.ContactDataContract(), Disabilities = new AlneDex.Services.Community.Contracts.Common.DisabilitiesDataContract() });
+            long id = service.CUDUser(user).CreatedEntities.Items.Single().Id.Value;
+            var access = new AlneDex.Services.Community.Contracts.Users.CUDUserAccessRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract>() };
+            access.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract { UserId = id, UserName = "rui.display" });
+            service.CUDUserAccess(access);
+            users.Close();
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/UserDisplay/Index?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("value=\"Rui Display\"", page);
+            StringAssert.Contains("rui.display", page);
+            StringAssert.Contains("value=\"ID-4711\"", page);
+        }
+
+        // A blocked user shows the lock and the unlock link; UnlockUser on its code unblocks it (the display then shows no lock), on
+        // a code no user holds it reports the error.
+        [Test]
+        public void UserDisplayUnlocksABlockedUserAndReportsAnUnknownCode()
+        {
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var user = new AlneDex.Services.Community.Contracts.Users.CUDUserRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.UserCreateDataContract>() };
+            user.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.UserCreateDataContract { Code = "U-LOCKED", IsBlocked = true, DisplayName = "Lia Locked", IDCard = new AlneDex.Services.Community.Contracts.Users.IDCardDataContract(), Contact = new AlneDex.Services.Community.Contracts.Common.ContactDataContract(), Disabilities = new AlneDex.Services.Community.Contracts.Common.DisabilitiesDataContract() });
+            long id = users.CreateChannel().CUDUser(user).CreatedEntities.Items.Single().Id.Value;
+            users.Close();
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/UserDisplay/Index?id=" + id, out status);
+            StringAssert.Contains("id=\"imgPhaseLocked\"", page);
+            string unlocked = WebApplication.Get("Users/UserDisplay/UnlockUser?code=U-LOCKED&" + ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), unlocked);
+            StringAssert.Contains("Unlock successfully performed", unlocked);
+            StringAssert.DoesNotContain("id=\"imgPhaseLocked\"", WebApplication.Get("Users/UserDisplay/Index?id=" + id, out status));
+
+            StringAssert.Contains("An error occurred when performing the unlock", WebApplication.Get("Users/UserDisplay/UnlockUser?code=U-NOBODY&" + ModelKey(page), out status));
+        }
     }
 }

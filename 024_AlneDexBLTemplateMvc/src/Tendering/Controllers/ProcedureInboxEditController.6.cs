@@ -1,3 +1,4 @@
+using TenderingServiceClient = AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Logs;
@@ -26,10 +27,9 @@ using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MetaModels.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using Fenlalio.Common.Metamodel.Collections;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.DataSheet;
 using AlneDex.DataSheetManager.Manager;
 using AlneDex.Services.Community.Contracts.EntryPoints;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

@@ -25,7 +25,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         private static readonly TimeSpan ModelLifetime = TimeSpan.FromMinutes(30);
 
-        public T Model { get; set; }
+        public new T Model { get; set; }
+
+        internal override MVCInstanceModelBase ScreenModel => Model;
 
         public override object GetElementData(string key) => Model?.GetElementData(key);
 
@@ -131,6 +133,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected void InitializeModel<T1, T2, T3>(bool callInitModel, Action processBoundArguments, Action<T1, T2, T3> processArguments, T1 arg1, T2 arg2, T3 arg3)
         {
             InitializeModel(callInitModel, processBoundArguments, _ => processArguments?.Invoke(arg1, arg2, arg3), null);
+        }
+
+        // The form the other generator version's management screens write: the model is loaded from the services with the
+        // action's bound arguments put into it (action1, then action2). The stand-in's searches never shuffle their rows
+        // (randomizeResults: its callers pass false) and it shows an error message as the service gives it (errorMessagePostFix,
+        // an object so that the four-argument form above stays the one a call with two nulls reaches).
+        protected void InitializeModel(bool randomizeResults, Action action1, Action action2, object errorMessagePostFix)
+        {
+            InitializeModel(true, () => { action1?.Invoke(); action2?.Invoke(); }, null, null);
         }
 
         // An empty model (emptyModelYn) is loaded from the services; the action's arguments are put into it.

@@ -6,6 +6,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
     [Serializable]
     public class BooleanValueWrapper : IValueWrapper<bool?>
     {
+        object IValueWrapper.Value => Value;
+
         public static readonly BooleanValueWrapper TRUE = new BooleanValueWrapper(true);
 
         public static readonly BooleanValueWrapper FALSE = new BooleanValueWrapper(false);
@@ -21,5 +23,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 
         // The generated screens cast a flag worked out by the controller (e.g. ValidateWorkingHours) to a wrapper.
         public static explicit operator BooleanValueWrapper(bool value) => new BooleanValueWrapper(value);
+
+        // The wrapper of the value given.
+        public static BooleanValueWrapper FromValue(bool? value) => new BooleanValueWrapper(value);
     }
 }

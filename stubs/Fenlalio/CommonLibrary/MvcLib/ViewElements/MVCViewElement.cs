@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-    public abstract class MVCViewElement
+    public abstract class MVCViewElement : IMVCViewElement
     {
         // The attribute that carries the sentences (translated texts) an element's script shows, as JSON.
         public const string SentenceValuesAttributeName = Fenlalio.CommonLibrary.MvcLib.Constants.HtmlAttributes.DATA_SENTENCEVALUES;
@@ -110,7 +110,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         public List<MVCViewElement> Instructions { get; } = new List<MVCViewElement>();
 
         // More attributes of the tag, read when it renders.
-        public Dictionary<IValueWrapper<string>, IValueWrapper<string>> AddAttributes { get; } = new Dictionary<IValueWrapper<string>, IValueWrapper<string>>();
+        public MVCViewElementAttributes AddAttributes { get; } = new MVCViewElementAttributes();
 
         public bool Visible
         {

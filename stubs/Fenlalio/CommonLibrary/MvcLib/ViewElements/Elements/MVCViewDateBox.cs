@@ -4,6 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System.Globalization;
     using System.Web.UI;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     public class MVCViewDateBox : MVCViewElement, MVCViewInputBase
@@ -21,6 +22,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             DateTimeHourAndMinuteInterval,
             // The day alone, as the user's default date pattern.
             Default,
+            // The full date, with its time (the admin IPs management's registration date).
+            fulldate,
             // ... the day with its hour and minute, as the publicity amendment management screen names it.
             DateDayHoursMinutes = DateTimeHourAndMinuteInterval,
             // ... and as the email content management screen names it.
@@ -43,6 +46,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             WithSeconds = DateTime,
         // ... and as the plan edit's previous versions names it.
         DateTimeWithSecond = DateTime,
+            // ... the day with its time, as part 024's procedure inbox names it (its arrival dates and countdown deadline).
+            Detailed = DateTime,
+            DateTimes = DateTime,
             // ... the day alone, as the company feedback review's issue date (a calendar) and due date (standard) name it.
             Calendar = Default,
             Standard = Default,
@@ -63,6 +69,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public DateTimeValueNode Value { get; set; }
 
         public DatePattern Pattern { get; set; }
+
+        // The time zone the date is shown in (its code), when it is not the user's.
+        public IValueWrapper<string> TimeZoneCode { get; set; }
 
         public MVCViewLabel AssociatedLabel { get; set; }
 

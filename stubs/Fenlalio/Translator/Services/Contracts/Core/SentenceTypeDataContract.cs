@@ -149,11 +149,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ProfileVisualElementsLabelNameMapping,
         Pages,
         MessageTranslator,
-        // The catalog team bulk action's name of the scope of its yes and no.
-        ProcessWorkflowTask = FormsOfWebPage,
-        // The alert group dialog's names of the help text and expression scopes.
-        HELP = HelpText,
-        EXPRESSION = Expression,
         // The company type display's scope of its confirmation messages.
         System,
         // The scopes of the buttons' and captions' sentences (the document template display's Yes and No, its grids' headers).
@@ -174,6 +169,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Description,
         // The scope of the generic sentences (part 024's evaluation input dialog's yes and no).
         Generic,
+        // The scopes of a control's texts and of a page's contents (part 024's procedure inbox countdowns).
+        Control,
+        Content,
         // The scope of the global data's sentences (part 024's contract notice management: a procedure profile's label, a phase's name).
         GlobalData,
         // The scopes of a field's help text, title and given text (the contract notice management's market field).
@@ -189,6 +187,14 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // mouse is over a field.
         CommunicationMessages,
         Warning,
-        MouseOver
+        MouseOver,
+        // The scopes of a stepper's step names and of the activation state labels (the Users area's user display).
+        StepperSentenceType,
+        Policy,
+        // The catalog team bulk action's name of the scope of its yes and no.
+        ProcessWorkflowTask = FormsOfWebPage,
+        // The alert group dialog's names of the help text and expression scopes.
+        HELP = HelpText,
+        EXPRESSION = Expression,
     }
 }

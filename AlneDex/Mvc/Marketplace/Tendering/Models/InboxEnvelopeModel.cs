@@ -1,0 +1,12 @@
+// Stand-in for the product's own code: the marketplace inbox envelope (a reply's envelope in an opening phase of a procedure's inbox),
+// as the screens' models hold it (part 024); its members are its generated base's.
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    using System;
+    using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
+
+    [Serializable]
+    public class InboxEnvelopeModel : InboxEnvelopeModelGenerated
+    {
+    }
+}
