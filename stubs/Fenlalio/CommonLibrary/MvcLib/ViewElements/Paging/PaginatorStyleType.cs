@@ -14,8 +14,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // The styles the management screens switch between: the whole grid on one page or a page number per page, and
         // the full paginator (the first style) or only the state of the paging (the second).
         SinglePage,
-        // The page number chosen from a list, as part 024's company selection of a procedure reply names its style.
-        PageSelector,
         SeveralPagesNumber,
         Full = Normal,
         // The names the company feedback management reads them under: the numbered pages (its 0) and previous/next (its 1).
@@ -230,6 +228,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Arrows = Pagination,
         // ... and the evaluation sheet management's: its previous and next buttons (its 0) and its list of page numbers (its 1).
         ForwardAndBackwardButtons = Normal,
-        NumberList = Pagination
+        NumberList = Pagination,
+        // The page number chosen from a list of the pages, as part 024's company selection of a procedure reply names its style.
+        PageSelector = Normal
     }
 }
