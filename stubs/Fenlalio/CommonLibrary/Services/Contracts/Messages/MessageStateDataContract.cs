@@ -19,11 +19,12 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
         Processed,
         [EnumMember]
         Closed,
+        // A new message, as the paid documents widget names it: its own state there (its icon differs from a sent one's).
+        [EnumMember]
+        New_EntityState,
         // A message received and not read yet (the announcements widget's name of a sent one).
         New = Sent,
-        // The paid documents widget's names of the states: a new message is its own state there (its icon differs from a sent one's).
-        [EnumMember]
-        New_EntityState = Closed + 1,
+        // The paid documents widget's names of the other states.
         Draft_EntityState = Draft,
         Sent_EntityState = Sent,
         Read_EntityState = Read,
