@@ -13,6 +13,7 @@ namespace AlneDex.Tests.BLTemplateMvc
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Moq;
     using NUnit.Framework;
@@ -484,6 +485,133 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(scaleIds.Count, Is.EqualTo(3));
             Assert.That(matrix.Items.Value.ChildNodes.Select(i => i.Value.ScaleId.Value), Is.EqualTo(scaleIds));
             Assert.That(scaleIds.Skip(1), Is.All.LessThan(0));
+        }
+
+        // The paid documents widget of a dossier: at its URL it reads the dossier that its init gives unchecked (the plain stand-in gives
+        // none: 500). On a dossier with two paid documents it lists them, a draft linking to its edit with the draft icon, a read one with
+        // the read icon linking to its display, and offers "see more"; with none the widget is hidden.
+        [Test]
+        public void ThePaidDocumentsWidgetListsTheDossiersPaidDocuments()
+        {
+            HttpStatusCode status;
+            WidgetPaidDocumentsController controller = null;
+            WebApplication.Get("Tendering/WidgetPaidDocuments/Index?dossierUniqueIdentifier=D1&pPIUniqueIdentifier=P1&requestUniqueIdentifier=R1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
+
+            System.Func<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract[], string> render = states =>
+            {
+                controller = InRequest(new WidgetPaidDocumentsController(), new NameValueCollection());
+                controller.Model = new WidgetPaidDocumentsModel(WidgetPaidDocumentsInitActionEnum.Index, null);
+                controller.Model.CurrentDossier.Value = new OpportunityDossierModel();
+                controller.Model.CurrentDossier.Value.UniqueIdentifier.Value = "D1";
+                controller.Model.PaidDocuments.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModelValueNode>();
+                foreach (var state in states)
+                {
+                    var message = new GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModel();
+                    message.Id.Value = 10 + (int)state;
+                    message.Subject.Value = "Invoice " + state;
+                    message.MessageState.Value = state;
+                    message.IsReply.Value = false;
+                    controller.Model.PaidDocuments.Value.AddChildNode(new GetMessagesByMessageBoxAddressAndMessageTypeQueryResultSetModelValueNode(message));
+                }
+                return Rendered(controller, "divWidgetPaidDocumentsContainer");
+            };
+
+            string body = render(new[] { Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract.Draft, Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract.Read });
+            string[] rows = Regex.Split(body, "<tr id=\"rptePaidDocumentsConditionalElements_trFromRow_");
+            Assert.That(rows.Length, Is.EqualTo(3));
+            StringAssert.Contains("id=\"imgDraftMessageIconP2Gen_0\"", rows[1]);
+            StringAssert.Contains("ProcedureMessage/Edit&#39;+&#39;?id=&#39;+&#39;10&#39;", rows[1]);
+            StringAssert.Contains("id=\"imgReadMessageIconP2Gen_1\"", rows[2]);
+            StringAssert.Contains("ProcedureMessageDisplay/Index&#39;+&#39;?id=&#39;+&#39;12&#39;", rows[2]);
+            Assert.That(Regex.Matches(body, "MessageIconP2Gen_").Count, Is.EqualTo(2));
+            StringAssert.Contains(">See more</a>", body);
+
+            Assert.That(render(new Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract[0]), Is.Empty);
+        }
+
+        // The messages widget of a supplier's dossier: at its URL it reads the dossier that its init gives unchecked (500 against the plain
+        // stand-in). On a dossier with two messages it lists them, the sender's name cut at 20 characters, and offers "New message" only
+        // while the supplier's interest waits for the qualification review and creating is available.
+        [Test]
+        public void TheSuppliersMessagesWidgetListsTheMessagesAndOffersANewOneWhileInReview()
+        {
+            HttpStatusCode status;
+            WebApplication.Get("Tendering/WidgetMessagesForSupplier/Index?dossierUniqueIdentifier=D1&pPIUniqueIdentifier=P1&contractNoticeUniqueIdentifier=C1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
+
+            System.Func<AlneDex.Services.Marketplace.Contracts.ProcedureProfile.RelatedPPIStateDataContract, string> render = state =>
+            {
+                var controller = InRequest(new WidgetMessagesForSupplierController(), new NameValueCollection());
+                controller.Model = new WidgetMessagesForSupplierModel(WidgetMessagesForSupplierInitActionEnum.Index, WidgetMessagesForSupplierPerspectiveEnum.Unknown);
+                controller.Model.CurrentDossier.Value = new OpportunityDossierModel();
+                controller.Model.CurrentDossier.Value.InterestState.Value = state;
+                controller.Model.IsCreateAvailable.Value = true;
+                controller.Model.GeneralMessages.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryResultSetModelValueNode>();
+                foreach (string subject in new[] { "Question on lot 1", "Visit" })
+                {
+                    var message = new GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryResultSetModel();
+                    message.Subject.Value = subject;
+                    message.From.Value = "Municipality of Somewhere Far";
+                    message.MessageState.Value = Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract.Read;
+                    message.IsReply.Value = false;
+                    controller.Model.GeneralMessages.Value.AddChildNode(new GetMessagesByMessageBoxAddressAndNotFromMessageTypesQueryResultSetModelValueNode(message));
+                }
+                return Rendered(controller, "divWidgetMessagesForSupplierContainer");
+            };
+
+            string body = render(AlneDex.Services.Marketplace.Contracts.ProcedureProfile.RelatedPPIStateDataContract.PENDING_QUALIFICATION_REVIEW);
+            StringAssert.Contains("Question on lot 1", body);
+            StringAssert.Contains(">Visit<", body);
+            StringAssert.Contains("Municipality of Some...", body);
+            StringAssert.Contains("id=\"btnNewGen\"", body);
+            StringAssert.DoesNotContain("id=\"btnNewGen\"", render(AlneDex.Services.Marketplace.Contracts.ProcedureProfile.RelatedPPIStateDataContract.Confirmed));
+
+            // Sending a message to the buyer creates it through the business-line Tendering service (its plain stand-in answers no
+            // message) and goes to the new message's edit, back to this dossier.
+            var sender = InRequest(new WidgetMessagesForSupplierController(), new NameValueCollection());
+            sender.Model = new WidgetMessagesForSupplierModel(WidgetMessagesForSupplierInitActionEnum.Index, WidgetMessagesForSupplierPerspectiveEnum.Unknown);
+            sender.Model.CurrentDossier.Value = new OpportunityDossierModel();
+            sender.Model.CurrentDossier.Value.UniqueIdentifier.Value = "D1";
+            sender.Model.CurrentContractNotice.Value = new AlneDex.Mvc.Marketplace.References.Models.ContractNoticeRefModel();
+            var redirect = (RedirectToRouteResult)sender.SendMessageToBuyerDossier("Dossier");
+            Assert.That(redirect.RouteValues["controller"], Is.EqualTo("ProcedureMessage"));
+            Assert.That(redirect.RouteValues["action"], Is.EqualTo("Edit"));
+            Assert.That(redirect.RouteValues["Id"], Is.EqualTo(0L));
+            Assert.That(redirect.RouteValues["OpportunityDossierUniqueIdentifier"], Is.EqualTo("D1"));
+            Assert.That(redirect.RouteValues["PrevCtxLbl"], Is.EqualTo("Dossier"));
+        }
+
+        // The company selection of a procedure reply: it opens on the companies of the company's groups that its init gives (the
+        // business-line Tendering service's plain stand-in gives none: an empty grid); choosing a company closes the dialog and has its
+        // opener reload, Cancel only closes it.
+        [Test]
+        public void TheCompanySelectionOfAReplyOpensAndChoosesACompany()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectCompanyForProcedureReply/Single?companyCode=C1&filterChildCompany=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"grdSingleSelectResults_thSSRNameCol\"", body);
+            StringAssert.DoesNotContain("SSRNameCol\"><a", body);
+
+            body = WebApplication.Get("Tendering/SelectCompanyForProcedureReply/SelectSingle?elementCode=C2&elementName=Acme", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.opener.location.reload()", body);
+
+            body = WebApplication.Get("Tendering/SelectCompanyForProcedureReply/Cancel", out status);
+            StringAssert.DoesNotContain("reload()", body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
+        {
+            // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            controller.InitializeElements();
+            var writer = new System.IO.StringWriter();
+            using (var html = new System.Web.UI.HtmlTextWriter(writer))
+                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)controller.ViewData[element]).Render(html);
+            return writer.ToString();
         }
 
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase

@@ -228,6 +228,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Arrows = Pagination,
         // ... and the evaluation sheet management's: its previous and next buttons (its 0) and its list of page numbers (its 1).
         ForwardAndBackwardButtons = Normal,
-        NumberList = Pagination
+        NumberList = Pagination,
+        // The page number chosen from a list of the pages, as part 024's company selection of a procedure reply names its style.
+        PageSelector = Normal
     }
 }

@@ -12,6 +12,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         BelowTitle,
         Content,
         AboveSummaryWidget,
-        Left
+        Left,
+        Auto,
+        TOP
     }
 }
