@@ -78,6 +78,19 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("spnLotOrderSpan_0", body);
         }
 
+        // The details of a buyer catalogue: view only (the controller disables the model tree, so its fields render disabled); against
+        // the service host's plain stand-in the catalogue has no contracting authority.
+        [Test]
+        public void TheBuyerCatalogDetailsOpenDisabledWithNoAuthority()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerCatalogDetails/Index?bCatId=7", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<input type=\"text\" name=\"txtUniqueIdentifierTextBoxGen\" maxlength=\"50\" id=\"txtUniqueIdentifierTextBoxGen\" disabled=\"disabled\" />", body);
+            StringAssert.Contains("<th id=\"grdCntAuthsGrid_thCompanyNameColumn\"", body);
+            StringAssert.DoesNotContain("tdCompanyNameColumnP2Gen_spnCompanyNameSpan_0", body);
+        }
+
         // The documents of a buyer catalogue: the plain stand-in gives the catalogue no document, so the grid opens empty; removing with
         // nothing selected is refused with the screen's warning, and a call back from a selection dialog whose model is gone adds nothing.
         [Test]

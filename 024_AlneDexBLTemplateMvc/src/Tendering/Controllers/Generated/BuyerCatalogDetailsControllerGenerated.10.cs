@@ -91,7 +91,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 // rowIdxCntAuthsGrid is placed in every inner element id, such as
                 // tdCompanyNameColumnP2Gen_spnCompanyNameSpan_0 for row 0. This keeps the ids
                 // unique across rows, because the grid-level column ids are the same in every row.
-                MVCViewGridRowCreator<QualifiedCntAuthModelValueNode> rowCreator = (rowIdxCntAuthsGrid, item) => {
+                MVCViewGridRowCreator<QualifiedCntAuthModelValueNode> rowCreator = new MVCViewGridRowCreator<QualifiedCntAuthModelValueNode>((rowIdxCntAuthsGrid, item) => {
                     // Each row copies the grid's IsVisible at the moment it is created. A later
                     // change to the grid's visibility does not reach rows that already exist.
                     MVCViewGridRow row = new MVCViewGridRow(
@@ -124,7 +124,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                     MVCViewTable lotsInfoTableTable = InitializeCompanyTypeColumnP2GenLotsInfoTableElement(companyTypeColumn, item, rowIdxCntAuthsGrid);
                     companyTypeColumn.Elements.Add(lotsInfoTableTable);
                     return row;
-                };
+                });
                 // The rows creator is handed Model.CurrentCatalog.Value.QualifiedCntAuth directly,
                 // with no HasValue check. The HasValue and null checks come only after it, so the
                 // shown code reads Value before testing whether it is present.

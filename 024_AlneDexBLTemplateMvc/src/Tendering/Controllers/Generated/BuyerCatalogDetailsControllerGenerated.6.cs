@@ -6,7 +6,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Controller override implementation for MVC Controller Controller.
 	/// </summary>
-	public abstract partial class BuyerCatalogDetailsControllerGenerated : AlneDex.ServicesLayer.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogDetailsModel>
+	public abstract partial class BuyerCatalogDetailsControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogDetailsModel>
 	{
 	
         /// <summary>

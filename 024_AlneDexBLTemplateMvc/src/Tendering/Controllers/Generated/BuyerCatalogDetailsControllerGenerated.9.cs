@@ -22,23 +22,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	public abstract partial class BuyerCatalogDetailsControllerGenerated :
 		BusinessLineControllerBase<BuyerCatalogDetailsModel>
 	{
-	protected MVCViewTableCell _tblInnerContentTrMainTdCell1;
 	#region --- CatalogDetailsFieldset_tblCatalogSummary Children ---
-	protected MVCViewTable _fdsCatalogDetailsFieldsetTblCatalogSummary;
-	protected MVCViewTableRow _fdsCatalogDetailsFieldsetTblCatalogSummaryTrRow7;
-	protected MVCViewTableCell _fdsCatalogDetailsFieldsetTblCatalogSummaryTrRow7TdCell2;
-	protected MVCViewSpan _fdsCatalogDetailsFieldsetTblCatalogSummaryTrRow7TdCell2SpnCreatedBySpan;
-	protected MVCViewTableCell _fdsCatalogDetailsFieldsetTblCatalogSummaryTrRow7TdCell3;
-	protected MVCViewTableRow _fdsCatalogDetailsFieldsetTblCatalogSummaryTrRow8;
-	protected MVCViewTableCell _fdsCatalogDetailsFieldsetTblCatalogSummaryTrRow8TdCell1;
-	protected MVCViewLabel _lblLimitedQuantitiesGen;
-	protected MVCViewTableCell _fdsCatalogDetailsFieldsetTblCatalogSummaryTrRow8TdCell2;
-	protected MVCViewRadioButtonGroup _rdbgLimitedQuantitiesRadioButtonGrP2Gen;
-	protected MVCViewTableCell _fdsCatalogDetailsFieldsetTblCatalogSummaryTrRow8TdCell3;
 		#endregion
 		#region --- CatalogCntAuthsFieldset Children ---
-	protected MVCViewFieldSet _fdsCatalogCntAuthsFieldset;
-	protected MVCViewGrid _grdCntAuthsGrid;
 		#endregion
 
 	#region --- Element Initializers ---

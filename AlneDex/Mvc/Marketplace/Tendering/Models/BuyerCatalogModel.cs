@@ -1,5 +1,6 @@
 // Stand-in for the product's own code: the model of a buyer catalogue, as part 024's screens hold it: its id and identifier, its
-// reference, title, type and main category, the company that created it, its lots, its suppliers and the ids of its documents; a
+// reference, title, type, main category and base state, the company that created it, its lots, its suppliers, the ids of its documents,
+// its validity dates, its contracting authorities and audit fields; a
 // procedure document (its documents screen is on the procedure profile engine's base) of a procedure profile instance (PPI).
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
@@ -35,6 +36,24 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(DocumentListIds);
             PPI = new StringValueNode();
             AddChildNode(PPI);
+            CreationType = new StringValueNode();
+            AddChildNode(CreationType);
+            BaseState = new BuyerCatalogBaseStateValueNode();
+            AddChildNode(BaseState);
+            StartDate = new DateTimeValueNode();
+            AddChildNode(StartDate);
+            EndDate = new DateTimeValueNode();
+            AddChildNode(EndDate);
+            IsEndDateRenewable = new BooleanValueNode();
+            AddChildNode(IsEndDateRenewable);
+            DueDateForRenew = new DateTimeValueNode();
+            AddChildNode(DueDateForRenew);
+            HasLimitedQuantities = new BooleanValueNode();
+            AddChildNode(HasLimitedQuantities);
+            QualifiedCntAuth = new QualifiedCntAuthModelValueNodeCollectionValueNode();
+            AddChildNode(QualifiedCntAuth);
+            AuditFields = new AuditFieldsModelValueNode();
+            AddChildNode(AuditFields);
         }
 
         public Int64ValueNode Id { get; set; }
@@ -58,5 +77,27 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public Int64ValueNodeCollection DocumentListIds { get; set; }
 
         public StringValueNode PPI { get; set; }
+
+        // How it was created (shown as a text).
+        public StringValueNode CreationType { get; set; }
+
+        public BuyerCatalogBaseStateValueNode BaseState { get; set; }
+
+        // Its validity: from its start to its end date, which may be renewable (then renewed by the due date given).
+        public DateTimeValueNode StartDate { get; set; }
+
+        public DateTimeValueNode EndDate { get; set; }
+
+        public BooleanValueNode IsEndDateRenewable { get; set; }
+
+        public DateTimeValueNode DueDateForRenew { get; set; }
+
+        public BooleanValueNode HasLimitedQuantities { get; set; }
+
+        // The contracting authorities that may buy from the catalogue, each with its party and lots.
+        public QualifiedCntAuthModelValueNodeCollectionValueNode QualifiedCntAuth { get; set; }
+
+        // Who created it and when.
+        public AuditFieldsModelValueNode AuditFields { get; set; }
     }
 }

@@ -426,6 +426,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.CatalogType.Value = dataContract.CatalogType;
             model.SelectedMainCategory.Value = dataContract.SelectedMainCategory;
             model.CompanyCreationCode.Value = dataContract.CompanyCreationCode;
+            model.BaseState.Value = dataContract.BaseState;
+            model.StartDate.Value = dataContract.StartDate;
+            model.EndDate.Value = dataContract.EndDate;
+            model.IsEndDateRenewable.Value = dataContract.IsEndDateRenewable;
+            model.DueDateForRenew.Value = dataContract.DueDateForRenew;
+            model.HasLimitedQuantities.Value = dataContract.HasLimitedQuantities;
             model.Lots.Value = Transform(null as NodeBase<LotModelValueNode>, dataContract.Lots);
             model.CatalogSupplierData.Value = new NodeBase<CatalogSupplierDataModelValueNode>();
             if (dataContract.CatalogSupplierData != null)

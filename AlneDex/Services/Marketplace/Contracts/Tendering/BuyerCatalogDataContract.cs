@@ -31,6 +31,24 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         public string CompanyCreationCode { get; set; }
 
         [DataMember]
+        public BuyerCatalogBaseStateDataContract? BaseState { get; set; }
+
+        [DataMember]
+        public DateTime? StartDate { get; set; }
+
+        [DataMember]
+        public DateTime? EndDate { get; set; }
+
+        [DataMember]
+        public bool? IsEndDateRenewable { get; set; }
+
+        [DataMember]
+        public DateTime? DueDateForRenew { get; set; }
+
+        [DataMember]
+        public bool? HasLimitedQuantities { get; set; }
+
+        [DataMember]
         public Fenlalio.CommonLibrary.SOA.CustomListDataContract<LotDataContract> Lots { get; set; }
 
         [DataMember]

@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: a party (a company taking part, e.g. a catalogue's supplier), as part 024's screens hold it:
-// its name and its company; GetById reads one from the marketplace Tendering service (whose client is beside part 028, so the model
+// its company (its name and party type in its generated base, in AlneDex/); GetById reads one from the marketplace Tendering service (whose client is beside part 028, so the model
 // stands here and not in AlneDex/).
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
@@ -10,17 +10,13 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using Fenlalio.ReferenceData.Mvc.Core.Models;
 
     [Serializable]
-    public class PartyModel : MVCEntityModelBase
+    public class PartyModel : Generated.PartyModelGenerated
     {
         public PartyModel()
         {
-            Name = new StringValueNode();
-            AddChildNode(Name);
             Owner = new CompanyRefDataModelValueNode();
             AddChildNode(Owner);
         }
-
-        public StringValueNode Name { get; set; }
 
         public CompanyRefDataModelValueNode Owner { get; set; }
 

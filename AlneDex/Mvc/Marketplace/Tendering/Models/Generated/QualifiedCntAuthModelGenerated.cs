@@ -1,0 +1,25 @@
+// Stand-in for the product's own code: the generated base of a qualified contracting authority of a buyer catalogue, holding the
+// members that part 024's buyer catalogue details reads through this type: its party and the lots it may buy from.
+namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+    [Serializable]
+    public abstract class QualifiedCntAuthModelGenerated : MVCEntityModelBase
+    {
+        protected QualifiedCntAuthModelGenerated()
+        {
+            PartyData = new ValueNodeBase<PartyModelGenerated, INode>();
+            AddChildNode(PartyData);
+            LotsDataSource = new LotModelValueNodeCollectionValueNode();
+            AddChildNode(LotsDataSource);
+        }
+
+        // The party (its model in part 024 derives from PartyModelGenerated).
+        public ValueNodeBase<PartyModelGenerated, INode> PartyData { get; set; }
+
+        public LotModelValueNodeCollectionValueNode LotsDataSource { get; set; }
+    }
+}
