@@ -91,6 +91,26 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("tdCompanyNameColumnP2Gen_spnCompanyNameSpan_0", body);
         }
 
+        // Under a credits rule the catalogue details open with the insufficient-credits message while the company holds fewer credits than
+        // the view costs.
+        [Test]
+        public void TheBuyerCatalogDetailsUnderACreditsRuleAreRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new BuyerCatalogDetailsController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.BuyerCatalogDetails.BuyerCatalogDetails.Index",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            var result = controller.Index(7) as ViewResult;
+
+            Assert.That(result, Is.Not.Null);
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
         // The documents of a buyer catalogue: the plain stand-in gives the catalogue no document, so the grid opens empty; removing with
         // nothing selected is refused with the screen's warning, and a call back from a selection dialog whose model is gone adds nothing.
         [Test]
