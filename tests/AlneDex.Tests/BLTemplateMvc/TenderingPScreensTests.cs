@@ -142,5 +142,29 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(result, Is.Not.Null);
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
+
+        // The procedure message display asks the business-line Tendering service for the message (its plain stand-in gives none):
+        // the page opens with its title and its form, with no message in it.
+        [Test]
+        public void TheProcedureMessageDisplayOpensEmptyOnAMessageTheServiceDoesNotGive()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ProcedureMessageDisplay/Index?id=5", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Does.Contain("Procedure Message Display").And.Contain("id=\"frmMainForm\"").And.Not.Contain("spnSubject"));
+        }
+
+        // The public one sends a message the service does not give to the error page with code 1002 and the page it came from; its
+        // download goes to the archive's file of the community.
+        [Test]
+        public void TheProcedurePublicMessageDisplaySendsAnUnknownMessageToTheErrorPage()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ProcedurePublicMessageDisplay/Index?id=5&contractNoticeUniqueIdentifier=CN-1&prevCtxUrl=/Tendering/ContractNoticeView/Index", out status);
+            Assert.That(body, Does.Contain("/Common/ErrorPage/Index"), body);
+            body = WebApplication.Get("Tendering/ProcedurePublicMessageDisplay/DownloadFile?documentId=7", out status);
+            Assert.That(body, Does.Contain("window.location.replace('/Archive/Home/RetrieveFile/7?fromCommunity=True"));
+        }
     }
 }

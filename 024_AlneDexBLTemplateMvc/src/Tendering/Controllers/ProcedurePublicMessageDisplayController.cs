@@ -1,6 +1,5 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    using AlneDex.BLTemplate.Mvc.MvcHelpers;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
     using System;
     using System.Collections.Generic;

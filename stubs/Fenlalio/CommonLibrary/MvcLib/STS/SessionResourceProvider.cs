@@ -19,6 +19,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         public System.Collections.Generic.Dictionary<string, Fenlalio.CommonLibrary.ResourceConfiguration.ProcedureProfileElement> BuyerProcedureProfiles { get; }
             = new System.Collections.Generic.Dictionary<string, Fenlalio.CommonLibrary.ResourceConfiguration.ProcedureProfileElement>();
 
+        // The session is on the buyer's side of the platform (else the supplier's).
+        public bool BuyerSide => IsActive("BuyerSide");
+
         private static bool IsActive(string resource)
         {
             bool active;

@@ -22,7 +22,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             AddChildNode(EnvelopeDocumentsId = new Int64ValueNode());
             AddChildNode(Tags = new Fenlalio.CommonLibrary.MvcLib.Tags.Models.TagModelValueNodeCollectionValueNode());
             AddChildNode(Type = new StringValueNode());
+            AddChildNode(OriginalId = new Int64ValueNode());
         }
+
+        // The id of the document this one was copied from (a message's attachment copied out of a procedure's documents).
+        public Int64ValueNode OriginalId { get; set; }
 
         // The kind of the file (its content type, e.g. application/pdf), as the company feedback review checks its documents.
         public StringValueNode Type { get; set; }

@@ -14,6 +14,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             if (dc == null)
                 return model;
             model.Id.Value = dc.Id;
+            model.OriginalId.Value = dc.OriginalId;
             model.Name.Value = dc.Name;
             model.Description.Value = dc.Description;
             model.Type.Value = dc.Type;

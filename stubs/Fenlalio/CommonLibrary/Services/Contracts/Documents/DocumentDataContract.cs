@@ -14,6 +14,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
         [DataMember]
         public string Name { get; set; }
 
+        // The id of the document this one was copied from (a message's attachment copied out of a procedure's documents).
+        [DataMember]
+        public long? OriginalId { get; set; }
+
         [DataMember]
         public string Description { get; set; }
 

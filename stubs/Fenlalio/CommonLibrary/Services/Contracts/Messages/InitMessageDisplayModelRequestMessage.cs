@@ -25,6 +25,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
         [MessageBodyMember]
         public string ContractNoticeUniqueIdentifier { get; set; }
 
+        // Whether the message is asked for on the buyer's side of the procedure (else the supplier's).
+        [MessageBodyMember]
+        public bool IsBuyerSide { get; set; }
+
         /// <summary>A request with the given context (the service side rebuilds it so).</summary>
         public InitMessageDisplayModelRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
         {

@@ -20,6 +20,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated
 
         public BooleanValueNode FromContractNoticePublic { get; set; } = new BooleanValueNode();
 
+        // Whether the message is shown on the buyer's side (not opened from a public contract notice).
+        public BooleanValueNode BuyerSide { get; set; } = new BooleanValueNode();
+
         // The contract notice the message was opened from (none: the buyer's side).
         public StringValueNode ContractNoticeUniqueIdentifier { get; set; } = new StringValueNode();
     }
