@@ -401,8 +401,6 @@ if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.Even
                 {
                     return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.RelevanceDesc;
                 }
-                // This is reached by any contract order without a branch above, including any
-                // relevance variant other than Relevance and RelevanceDesc.
 // The orders the community event subscription management sorts by (another generator version of the contract).
 if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.NameAsc)
                 {
@@ -448,6 +446,8 @@ if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.Even
                 {
                     return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.LastModified;
                 }
+                // This is reached by any contract order without a branch above, including any
+                // relevance variant other than Relevance and RelevanceDesc.
                 throw new NotSupportedException();
             }
 
