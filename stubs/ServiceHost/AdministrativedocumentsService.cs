@@ -9,7 +9,9 @@
 // template: a national document for national companies, not for all markets and portals), with the other stored templates it can
 // be related to; the search by code answers the stored templates of that code other than the template of the id given. The search of
 // the document template management answers the stored templates that match it (its init answers the same for its first search, with
-// the states to choose from). The other operations answer empty.
+// the states to choose from), and so does the init of its bulk action (the inactive templates to activate, the active ones to
+// deactivate); the activate and deactivate set the state of the stored templates of the ids given (an id it does not hold is refused
+// with a fault). The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -144,6 +146,37 @@ namespace ServiceHost.Community
                 MatchingResult = Search(request.InitialSearchParameters),
                 BaseStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }),
             };
+        }
+
+        public InitAdministrativeDocumentTemplateManagementBulkActionModelResponseMessage InitAdministrativeDocumentTemplateManagementBulkActionModel(InitAdministrativeDocumentTemplateManagementBulkActionModelRequestMessage request)
+        {
+            return new InitAdministrativeDocumentTemplateManagementBulkActionModelResponseMessage
+            {
+                MatchingResult = Search(request.InitialSearchParameters),
+                BaseStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }),
+            };
+        }
+
+        public AdministrativeDocumentTemplateActivateResponseMessage AdministrativeDocumentTemplateActivate(AdministrativeDocumentTemplateActivateRequestMessage request)
+        {
+            SetState(request.AdministrativeDocumentTemplatesToActivate, BaseStateDataContract.Active);
+            return new AdministrativeDocumentTemplateActivateResponseMessage();
+        }
+
+        public AdministrativeDocumentTemplateDeactivateResponseMessage AdministrativeDocumentTemplateDeactivate(AdministrativeDocumentTemplateDeactivateRequestMessage request)
+        {
+            SetState(request.AdministrativeDocumentTemplatesToDeactivate, BaseStateDataContract.Inactive);
+            return new AdministrativeDocumentTemplateDeactivateResponseMessage();
+        }
+
+        private static void SetState(IEnumerable<long> ids, BaseStateDataContract state)
+        {
+            lock (dossiers)
+            {
+                List<AdministrativeDocumentTemplateDataContract> found = (ids ?? Enumerable.Empty<long>()).Select(FindDocument).ToList();
+                foreach (AdministrativeDocumentTemplateDataContract document in found)
+                    document.ActivationState = state;
+            }
         }
 
         public AdministrativeDocumentTemplateSearchQueryResponseMessage AdministrativeDocumentTemplateSearchQuery(AdministrativeDocumentTemplateSearchQueryRequestMessage request)

@@ -20,6 +20,10 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Models
         /// Default is the zero value, so an unset perspective never selects Activate or Deactivate
         /// for document templates.
         /// </summary>
-        Default, Activate, Deactivate
+        Default, Activate, Deactivate,
+        /// <summary>
+        /// The search perspective the generated controller's page and package ids read; last, so the others keep their values.
+        /// </summary>
+        Search
     }
 }

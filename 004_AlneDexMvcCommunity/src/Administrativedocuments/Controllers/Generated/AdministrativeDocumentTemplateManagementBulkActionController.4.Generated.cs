@@ -1,9 +1,7 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelStateVariables;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueTypes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Forms;
@@ -12,24 +10,15 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.RequestHandling;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.ElementFactories;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.ViewEventHandlers;
-using Fenlalio.CommonLibrary.MvcBase.PageModelBuilding;
-using Fenlalio.CommonLibrary.MvcBase.PageModelBuilding.ModelPopulatingPolicies;
-using Fenlalio.CommonLibrary.MvcBase.PageExecution;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Common.Reporting;
-using Fenlalio.CommonLibrary.Common.Trace;
-using Fenlalio.CommonLibrary.Common.Trace.Eventing;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Common.WebEnvironment;
 using System.Web.Routing;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated {

@@ -3,27 +3,17 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using AlneDex.Mvc.Community.Administrativedocuments.ViewModels;
-using AlneDex.Mvc.Community.Administrativedocuments.Servicemodels;
 
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Installers;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ServiceGateways;
-using Fenlalio.CommonLibrary.MvcLib.ErrorManagement;
-using Fenlalio.CommonLibrary.MvcLib.CurrentUser;
-using Fenlalio.CommonLibrary.MvcLib.PageContent;
-using Fenlalio.CommonLibrary.MvcLib.TempData;
-using Fenlalio.CommonLibrary.MvcLib.TempData.Entries;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Areas;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Keys;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Structures;
@@ -35,13 +25,10 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.CommonLibrary.Collections.Comparer;
 
 using Fenlalio.CommonLibrary.ExtensionMethods;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Utils;
-using AlneDex.Mvc.Community.Keys;
 
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated

@@ -8,8 +8,6 @@ using System.ServiceModel;
 using System.ServiceModel.Web;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using AlneDex.Mvc.Community.Administrativedocuments.Api.Abstract;
-using AlneDex.Mvc.Community.Abstract;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
@@ -17,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Builders;
-using Fenlalio.CommonLibrary.MvcLib.Reporting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
@@ -26,7 +23,7 @@ using HTTPContext = System.Web.HttpContext;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {
-	public abstract partial class AdministrativeDocumentTemplateManagementBulkActionControllerGenerated:AlneDex.Mvc.Community.Abstract.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateManagementBulkActionModel>
+	public abstract partial class AdministrativeDocumentTemplateManagementBulkActionControllerGenerated:AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateManagementBulkActionModel>
 	{
 		#region InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListNameColMatchingResultDocumentTemplateNameElement
 		

@@ -11,34 +11,23 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.Translator.Services.Contracts.ServiceRequest;
     using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.Utilities.Helpers;
     using System.Configuration;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-    using Fenlalio.CommonLibrary.Services.Contracts.Family;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.AutoComplete;
-    using Fenlalio.Receiver.Services.Contracts.ReferenceDataManager;
-    using AlneDex.Services.Community.Contracts.ReferenceDataManager;
     using AlneDex.Mvc.Community.Administrativedocuments.Models;
-    using Fenlalio.Translator.Services.Contracts.ServiceResponse;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.Common.Configuration;
     using Fenlalio.CommonLibrary.MvcBase.Security;
-    using AlneDex.Services.Community.Contracts.ExtensibleBusiness;
     using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
-    using Fenlalio.Translator.Services.Contracts.RenderObject;
-    using Fenlalio.CommonLibrary.MvcBase.Models.Business;
     using AlneDex.Services.Community.Contracts.Administrativedocuments;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.ControllerExtensions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using AlneDex.Mvc.Community.KedModules.Models;
     
     public abstract partial class AdministrativeDocumentTemplateManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdministrativeDocumentTemplateManagementBulkActionModel>
     {

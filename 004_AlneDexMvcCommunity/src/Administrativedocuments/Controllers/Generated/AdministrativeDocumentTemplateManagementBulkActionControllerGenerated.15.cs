@@ -5,13 +5,10 @@ using System.Web.Mvc;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.CommonBusiness.Mvc.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.DataBlocks;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.Mvc.Community.Administrativedocuments.Services;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {

@@ -2,120 +2,29 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {
     using System;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Common.ResourceManagement;
     using Fenlalio.CommonLibrary.Common.Security;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.CommonLibrary.Formatters;
-    using Fenlalio.CommonLibrary.MvcLib.FlushTypes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Docking;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.JsonModels;
     using Fenlalio.CommonLibrary.MetaModels.Base;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.Services.Contracts.EmbeddedFormConfiguration;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.FileDownload;    
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Pagging;
-    using Fenlalio.CommonLibrary.Services.Contracts.DocumentManagement;
-    using Fenlalio.CommonLibrary.Services.Contracts.InterServiceCommunication;
     using Fenlalio.CommonLibrary.Services.Contracts.WorkFlow;
     using Fenlalio.CommonLibrary.Mvc.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.ServiceModel.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.Mvc.Community.Administrativedocuments.Models;
-    using AlneDex.Core.Common.Localization;
-    using AlneDex.Core.Common.Security;
     using AlneDex.Mvc.Community;
     
    
     public abstract partial class AdministrativeDocumentTemplateManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdministrativeDocumentTemplateManagementBulkActionModel>
     {
-        /// <summary>
-        /// Per-request state. Each action stores its bound arguments in its own set of fields, so
-        /// that applying them to the model can be put off until the model exists.
-        /// </summary>
-        private AdministrativeDocumentTemplateManagementBulkActionPerspectiveEnum? _currentPerspective;
-        private AdministrativeDocumentTemplateManagementBulkActionInitActionEnum? _currentInitAction;
-        private String _changePagingStyleAllWords2Search;
-        private Int32? _changePagingStylePageNumber;
-        private Int64? _changePagingStyleStartIdx;
-        private Int64? _changePagingStyleEndIdx;
-        private Int32? _changePagingStyleCurrentPagingStyle;
-        private Boolean? _changePagingStyleDisplayAdvancedParams;
-        private AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract? _changePagingStyleOrderParam;
-        private Boolean? _changePagingStyleSearchExecuted;
-        private String _changePagingStyleDocumentTemplateName;
-        private String _changePagingStyleDossierTemplateName;
-        private Boolean? _changePagingStyleValidationTime;
-        private Boolean? _changePagingStylePeriodicity;
-        private Boolean? _changePagingStyleSpecificLanguage;
-        private BaseStateDataContract? _changePagingStyleState;
-        private String _resultListGoToPageAllWords2Search;
-        private Int32? _resultListGoToPagePageNumber;
-        private Int64? _resultListGoToPageStartIdx;
-        private Int64? _resultListGoToPageEndIdx;
-        private Int32? _resultListGoToPageCurrentPagingStyle;
-        private Boolean? _resultListGoToPageDisplayAdvancedParams;
-        private AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract? _resultListGoToPageOrderParam;
-        private Boolean? _resultListGoToPageSearchExecuted;
-        private String _resultListGoToPageDocumentTemplateName;
-        private String _resultListGoToPageDossierTemplateName;
-        private Boolean? _resultListGoToPageValidationTime;
-        private Boolean? _resultListGoToPagePeriodicity;
-        private Boolean? _resultListGoToPageSpecificLanguage;
-        private BaseStateDataContract? _resultListGoToPageState;
-        private String _saveSearchAjaxPopupModelKey;
-        private String _saveSearchAjaxAllWords2Search;
-        private Int32? _saveSearchAjaxPageNumber;
-        private Int64? _saveSearchAjaxStartIdx;
-        private Int64? _saveSearchAjaxEndIdx;
-        private Int32? _saveSearchAjaxCurrentPagingStyle;
-        private Boolean? _saveSearchAjaxDisplayAdvancedParams;
-        private AlneDex.Services.Community.Contracts.Administrativedocuments.AdministrativeDocumentTemplateSearchQueryOrderParamDataContract? _saveSearchAjaxOrderParam;
-        private Boolean? _saveSearchAjaxSearchExecuted;
-        private String _saveSearchAjaxDocumentTemplateName;
-        private String _saveSearchAjaxDossierTemplateName;
-        private Boolean? _saveSearchAjaxValidationTime;
-        private Boolean? _saveSearchAjaxPeriodicity;
-        private Boolean? _saveSearchAjaxSpecificLanguage;
-        private BaseStateDataContract? _saveSearchAjaxState;
         
-        /// <summary>
-        /// These three properties pass through static values on the model type, so this screen's
-        /// settings live in one place.
-        /// </summary>
-        public override String ViewName
-        {
-            get
-            {
-                return AdministrativeDocumentTemplateManagementBulkActionModel.ViewName;
-            }
-        }
                 
-        public override String ScreenCode
-        {
-            get
-            {
-                return AdministrativeDocumentTemplateManagementBulkActionModel.ScreenCode;
-            }
-        }
                 
-        /// <summary>
-        /// When true, the model is kept between requests and each action overwrites it with the
-        /// request values. When false, the model is built within the request whenever none is
-        /// present.
-        /// </summary>
-        public override Boolean ModelStorageEnabled
-        {
-            get
-            {
-                return AdministrativeDocumentTemplateManagementBulkActionModel.ModelStorageEnabled;
-            }
-        }
                 
         /// <summary>
         /// Copies the change-paging-style arguments into the model and search criteria. Every

@@ -13,15 +13,11 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     using AlneDex.Mvc.Community.Administrativedocuments.Models;
     
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.CommonDataTypes;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controls;
     using Fenlalio.CommonLibrary.MvcLib.Translator;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Builder;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Payload;
-    using Fenlalio.CommonLibrary.MvcLib.Types;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes; 
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     

@@ -10,57 +10,24 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MainMenu;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Posters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
-using Fenlalio.CommonLibrary.MvcLib.Request;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Concurrent;
-using Fenlalio.CommonLibrary.Services.Contracts.Filesystem;
-using Fenlalio.CommonLibrary.Services.Contracts.Metadata.Descriptors;
-using Fenlalio.CommonLibrary.Services.Contracts.Registry;
-using Fenlalio.CommonLibrary.Services.Contracts.Terminology.Types;
-using Fenlalio.CommonLibrary.Services.Contracts.Terminology.Vocabularies;
 using CommonBusiness = AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.DocumentEventHandling;
-using Fenlalio.Receiver.Services.Contracts.DocumentEventHandling.Descriptors;
 using Translator = Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Descriptors;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Profile;
-using AlneDex.Services.Community.Contracts.Registrations;
 using AlneDex.Services.Community.Contracts.Reporting;
 using AlneDex.Services.Community.Contracts.Communication;
-using AlneDex.Services.Community.Contracts.DigitalDocuments;
-using AlneDex.Services.Community.Contracts.Alert;
 using CommunityAdministrativedocumentsContracts = AlneDex.Services.Community.Contracts.Administrativedocuments;
 using CommunityAdministrativedocumentsModels = AlneDex.Mvc.Community.Administrativedocuments.Models;
 using CommunityAdministrativedocumentsControllersSpecialized = AlneDex.Mvc.Community.Administrativedocuments.Controllers;
-using CommunityRegistrationsContracts = AlneDex.Services.Community.Contracts.Registrations;
-using CommunityRegistrationsModels = AlneDex.Mvc.Community.Registrations.Models;
-using CommunityRegistrationsControllersSpecialized = AlneDex.Mvc.Community.Registrations.Controllers;
-using CommunityProfileContracts = AlneDex.Services.Community.Contracts.Profile;
-using CommunityProfileModels = AlneDex.Mvc.Community.Profile.Models;
-using CommunityProfileControllersSpecialized = AlneDex.Mvc.Community.Profile.Controllers;
 using CommunityCommunicationContracts = AlneDex.Services.Community.Contracts.Communication;
-using CommunityCommunicationModels = AlneDex.Mvc.Community.Communication.Models;
-using CommunityCommunicationControllersSpecialized = AlneDex.Mvc.Community.Communication.Controllers;
 using CommunityDocumentReportsContracts = AlneDex.Services.Community.Contracts.Reporting;
-using CommunityDocumentReportsModels = AlneDex.Mvc.Community.Reporting.Models;
 using CommunityDocumentReportsControllersSpecialized = AlneDex.Mvc.Community.Reporting.Controllers;
-using CommunityAlertContracts = AlneDex.Services.Community.Contracts.Alert;
-using CommunityAlertModels = AlneDex.Mvc.Community.Alert.Models;
-using CommunityAlertControllersSpecialized = AlneDex.Mvc.Community.Alert.Controllers;
-using CommunityConfigurationContracts = AlneDex.Services.Community.Contracts.Configuration;
-using CommunityConfigurationModels = AlneDex.Mvc.Community.Configuration.Models;
 using CommunityConfigurationControllersSpecialized = AlneDex.Mvc.Community.Configuration.Controllers;
-using CommunityDigitalDocumentsContracts = AlneDex.Services.Community.Contracts.DigitalDocuments;
-using CommunityDigitalDocumentsModels = AlneDex.Mvc.Community.DigitalDocuments.Models;
-using CommunityDigitalDocumentsControllersSpecialized = AlneDex.Mvc.Community.DigitalDocuments.Controllers;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
@@ -70,40 +37,24 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 	/// element is created lazily, once, by its virtual initializer, and can be overridden in a
 	/// subclass.
 	/// </summary>
-	public abstract class AdministrativeDocumentTemplateManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CommunityAdministrativedocumentsModels.AdministrativeDocumentTemplateManagementBulkActionModel>
+	public abstract partial class AdministrativeDocumentTemplateManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CommunityAdministrativedocumentsModels.AdministrativeDocumentTemplateManagementBulkActionModel>
 	{
 		#region Private Fields
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
 
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
 
-		protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
 
-		protected MVCViewTextBox _txtAllWords2Search;
 
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 
-		protected MVCViewTextBox _txtDocumentTemplateName;
 
-		protected MVCViewTextBox _txtDossierTemplateName;
 
-		protected MVCViewRadioButtonGroup _rdbgValidationTime;
 
-		protected MVCViewRadioButtonGroup _rdbgPeriodicity;
 
-		protected MVCViewRadioButtonGroup _rdbgSpecificLanguage;
 
-		protected MVCViewSelect _selState;
 
-		protected MVCViewButton _btnGoButton;
 
-		protected MVCViewButton _btnSearchButton;
 
-		protected MVCViewLink _lnkCollapseFields;
 
-		protected MVCViewLink _lnkAdvancedSearch;
 
 		#endregion
 

@@ -13,31 +13,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 	/// </summary>
 	public abstract partial class AdministrativeDocumentTemplateManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateManagementBulkActionModel>
 	{
-		/// <summary>
-		/// The constant also serves as the AreaName of the search trigger, so changing it moves the
-		/// AJAX target as well.
-		/// </summary>
-		const string AREA_NAME = "Administrativedocuments";
-		public override string AreaName { get { return AREA_NAME; } }
-		public override string ControllerName { get { return "AdministrativeDocumentTemplateManagementBulkAction"; } }
 
-		/// <summary>
-		/// These fields stay null until their Initialize method runs. The search button's argument
-		/// lambdas read them at click time.
-		/// </summary>
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtDocumentTemplateName;
-		protected MVCViewTextBox _txtDossierTemplateName;
-		protected MVCViewRadioButtonGroup _rdbgValidationTime;
-		protected MVCViewRadioButtonGroup _rdbgPeriodicity;
-		protected MVCViewRadioButtonGroup _rdbgSpecificLanguage;
-		protected MVCViewSelect _selState;
-		protected MVCViewButton _btnSearchButton;
-		protected MVCViewLink _lnkCollapseFields;
-		protected MVCViewLink _lnkAdvancedSearch;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
 
 
 		#region InitializeSearchButtonElement function

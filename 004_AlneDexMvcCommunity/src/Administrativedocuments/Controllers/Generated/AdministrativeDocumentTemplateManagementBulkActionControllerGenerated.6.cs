@@ -10,16 +10,11 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.SearchLib;
-    using Fenlalio.CommonLibrary.MvcLib.Models.TreeModel.Binders;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewHelpers;
-    using Fenlalio.CommonLibrary.Services.ServicesHelpers.CustomEvents;
-    using Fenlalio.CommonLibrary.Services.ServicesHelpers.Workflows.TaskWorkflow;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.ControllerOverriding;
     using AlneDex.Mvc.Community.Administrativedocuments.Models;
     
     
@@ -134,7 +129,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper _formattedWrapper = (this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> wrapper in _formattedWrapper.Values)
                     {
-                        _viewElementSentenceValues.Add(new Fenlalio.CommonLibrary.Common.Structures.Tuple<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(wrapper)).HasValue ? wrapper.Value : string.Empty));
+                        _viewElementSentenceValues.Add(new Fenlalio.CommonLibrary.Tuple<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(wrapper)).HasValue ? wrapper.Value : string.Empty));
                     }
                     // Assigning through the indexer replaces any earlier data-sentencevalues value
                     // on this span.
@@ -168,7 +163,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper _formattedWrapper = (this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> wrapper in _formattedWrapper.Values)
                     {
-                        _viewElementSentenceValues.Add(new Fenlalio.CommonLibrary.Common.Structures.Tuple<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(wrapper)).HasValue ? wrapper.Value : string.Empty));
+                        _viewElementSentenceValues.Add(new Fenlalio.CommonLibrary.Tuple<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(wrapper)).HasValue ? wrapper.Value : string.Empty));
                     }
                     this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(_viewElementSentenceValues);
                 }
@@ -200,7 +195,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper _formattedWrapper = (this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> wrapper in _formattedWrapper.Values)
                     {
-                        _viewElementSentenceValues.Add(new Fenlalio.CommonLibrary.Common.Structures.Tuple<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(wrapper)).HasValue ? wrapper.Value : string.Empty));
+                        _viewElementSentenceValues.Add(new Fenlalio.CommonLibrary.Tuple<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(wrapper)).HasValue ? wrapper.Value : string.Empty));
                     }
                     this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(_viewElementSentenceValues);
                 }
@@ -246,7 +241,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper _formattedWrapper = (this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> wrapper in _formattedWrapper.Values)
                     {
-                        _viewElementSentenceValues.Add(new Fenlalio.CommonLibrary.Common.Structures.Tuple<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(wrapper)).HasValue ? wrapper.Value : string.Empty));
+                        _viewElementSentenceValues.Add(new Fenlalio.CommonLibrary.Tuple<string, string>(string.Empty, ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper)(wrapper)).HasValue ? wrapper.Value : string.Empty));
                     }
                     this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(_viewElementSentenceValues);
                 }

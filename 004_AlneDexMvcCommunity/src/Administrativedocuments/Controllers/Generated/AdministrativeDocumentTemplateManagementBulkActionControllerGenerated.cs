@@ -1,6 +1,6 @@
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {
-    public abstract partial class AdministrativeDocumentTemplateManagementBulkActionControllerGenerated : global::AlneDex.Mvc.Community.Shared.Controllers.CommunityManagementControllerBase<global::AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateManagementBulkActionModel>
+    public abstract partial class AdministrativeDocumentTemplateManagementBulkActionControllerGenerated : global::AlneDex.Mvc.Community.CommunityManagementControllerBase<global::AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateManagementBulkActionModel>
     {
         private const string AREA_NAME = "Administrativedocuments";
 

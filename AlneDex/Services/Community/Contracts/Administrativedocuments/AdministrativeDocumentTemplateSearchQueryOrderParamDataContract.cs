@@ -21,5 +21,8 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
         LastChangedDate,
         [EnumMember]
         Version,
+        // The order the document template bulk action sets by default and on a reset, which it gives by its number (9) only.
+        [EnumMember]
+        DefaultOrder = 9,
     }
 }

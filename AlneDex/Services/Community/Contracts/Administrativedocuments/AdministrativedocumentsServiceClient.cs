@@ -206,5 +206,59 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
                 Channel.AfterRequest("Community.Administrativedocuments.AdministrativeDocumentTemplateSearchQuery", request);
             }
         }
+
+        public InitAdministrativeDocumentTemplateManagementBulkActionModelResponseMessage InitAdministrativeDocumentTemplateManagementBulkActionModel(InitAdministrativeDocumentTemplateManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Administrativedocuments.InitAdministrativeDocumentTemplateManagementBulkActionModel", request);
+                return Channel.Service.InitAdministrativeDocumentTemplateManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Administrativedocuments.InitAdministrativeDocumentTemplateManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Administrativedocuments.InitAdministrativeDocumentTemplateManagementBulkActionModel", request);
+            }
+        }
+
+        public AdministrativeDocumentTemplateActivateResponseMessage AdministrativeDocumentTemplateActivate(AdministrativeDocumentTemplateActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Administrativedocuments.AdministrativeDocumentTemplateActivate", request);
+                return Channel.Service.AdministrativeDocumentTemplateActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Administrativedocuments.AdministrativeDocumentTemplateActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Administrativedocuments.AdministrativeDocumentTemplateActivate", request);
+            }
+        }
+
+        public AdministrativeDocumentTemplateDeactivateResponseMessage AdministrativeDocumentTemplateDeactivate(AdministrativeDocumentTemplateDeactivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Administrativedocuments.AdministrativeDocumentTemplateDeactivate", request);
+                return Channel.Service.AdministrativeDocumentTemplateDeactivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Administrativedocuments.AdministrativeDocumentTemplateDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Administrativedocuments.AdministrativeDocumentTemplateDeactivate", request);
+            }
+        }
     }
 }

@@ -290,11 +290,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return order.HasValue && order.Value.ToString().EndsWith("ASC", System.StringComparison.OrdinalIgnoreCase) ? "DESC" : "ASC";
         }
 
-        // The order a grid's header posts ("ReferenceDesc" ...) as the search's order value; none for an unknown one.
-        protected T? GetSortOrder<T>(string sort) where T : struct
+        // The order a grid's header posts ("ReferenceDesc" ...) as the search's order value (the callers store it in a nullable
+        // order, or wrap it in one); the enumeration's first order for an unknown one.
+        protected T GetSortOrder<T>(string sort) where T : struct
         {
             T order;
-            return System.Enum.TryParse(sort, true, out order) ? order : (T?)null;
+            return System.Enum.TryParse(sort, true, out order) ? order : default(T);
         }
 
         // Whether the date field's value is checked against the working hours: the setting

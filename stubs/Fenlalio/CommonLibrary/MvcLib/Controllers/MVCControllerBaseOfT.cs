@@ -165,6 +165,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             InitializeModel(callInitModel, cacheCallback, null, null);
         }
 
+        // The form the document template bulk action writes, naming its arguments' processor processBoundArgumentsDelegate (and
+        // processArgumentsDelegate, its argument-less processor of the action's selection): as the four-argument form above.
+        protected void InitializeModel(bool callInitModel, Action processBoundArgumentsDelegate, Action<string> processArgumentsDelegate = null)
+        {
+            InitializeModel(callInitModel, processBoundArgumentsDelegate, processArgumentsDelegate, null);
+        }
+
         protected void InitializeModel(Action processBoundArguments)
         {
             InitializeModel(true, processBoundArguments, null, null);
