@@ -218,5 +218,32 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Beta " + word, body);
             StringAssert.DoesNotContain("Alpha " + word, body);
         }
+
+        // The document template bulk action's Deactivate searches the templates; with no row selected its deactivation warns, with
+        // two selected rows it sets both inactive and lists them so.
+        [Test]
+        public void TheDocumentTemplateBulkActionDeactivatesTwoSelectedTemplates()
+        {
+            long dossier = CreateDossierTemplate("DOSBA", "Dossier for bulk actions", "Bulk");
+            string word = "W" + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            CreateDocumentTemplate(dossier, "DOCD" + word, "Delta " + word, BaseStateDataContract.Active);
+            CreateDocumentTemplate(dossier, "DOCE" + word, "Epsilon " + word, BaseStateDataContract.Active);
+            const string url = "Administrativedocuments/AdministrativeDocumentTemplateManagementBulkAction/";
+
+            HttpStatusCode status;
+            string page = WebApplication.Get(url + "Deactivate?perspective=Deactivate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string found = WebApplication.Post(url + "QuickSearchAjax", "__ModelKey=" + key + "&allWords2Search=" + word, out status);
+            string[] ids = Regex.Matches(found, "grdResultList_hdfRowValue\" value=\"(\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().ToArray();
+            Assert.That(ids.Length, Is.EqualTo(2), found);
+
+            const string selection = "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+            string body = WebApplication.Post(url + "DeactivateAdministrativeDocumentTemplates", "__ModelKey=" + key + selection, out status);
+            StringAssert.Contains("select at least one to deactivate", body);
+            body = WebApplication.Post(url + "DeactivateAdministrativeDocumentTemplates", "__ModelKey=" + key + selection + string.Join(",", ids), out status);
+            StringAssert.Contains("AdministrativeDocumentTemplate: the operation was successful.", body);
+            Assert.That(Regex.Matches(body, ">Deactivated<").Count, Is.EqualTo(2), body);
+        }
     }
 }
