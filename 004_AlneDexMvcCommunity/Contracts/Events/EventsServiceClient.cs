@@ -119,6 +119,24 @@ namespace AlneDex.Services.Community.Contracts.Events
             }
         }
 
+        public InitEventSubscriptionCommunityManagementBulkActionModelResponseMessage InitEventSubscriptionCommunityManagementBulkActionModel(InitEventSubscriptionCommunityManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Events.InitEventSubscriptionCommunityManagementBulkActionModel", request);
+                return Channel.Service.InitEventSubscriptionCommunityManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Events.InitEventSubscriptionCommunityManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Events.InitEventSubscriptionCommunityManagementBulkActionModel", request);
+            }
+        }
+
         public InitEmailTemplateManagementBulkActionModelResponseMessage InitEmailTemplateManagementBulkActionModel(InitEmailTemplateManagementBulkActionModelRequestMessage request)
         {
             try

@@ -446,6 +446,14 @@ if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.Even
                 {
                     return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.LastModified;
                 }
+if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.Name_Event_ASC)
+                {
+                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.Name_Event_ASC;
+                }
+if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.EntityId)
+                {
+                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.EntityId;
+                }
                 // This is reached by any contract order without a branch above, including any
                 // relevance variant other than Relevance and RelevanceDesc.
                 throw new NotSupportedException();
@@ -559,6 +567,14 @@ if (enumDcValue == global::AlneDex.CommonBusiness.Services.Contracts.Events.Even
 	                if (enumDcValue.Value == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.LastModified)
 	                {
 	                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.LastModified;
+	                }
+	                if (enumDcValue.Value == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.Name_Event_ASC)
+	                {
+	                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.Name_Event_ASC;
+	                }
+	                if (enumDcValue.Value == global::AlneDex.CommonBusiness.Services.Contracts.Events.EventSubscriptionIndexedSearchCommunityOrderParamDataContract.EntityId)
+	                {
+	                    return global::AlneDex.CommonBusiness.Entities.Events.EventSubscriptionIndexedSearchCommunityOrderParamEnum.EntityId;
 	                }
 	                throw new NotSupportedException();
 	            }

@@ -374,6 +374,8 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		[EnumMember] ActivationStateAsc,
 		[EnumMember] ActivationStateDesc,
 		[EnumMember] LastModified,
+		[EnumMember] Name_Event_ASC,
+		[EnumMember] EntityId,
 	}
 
 	/// <summary>

@@ -303,6 +303,29 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains(name, body);
         }
 
+        // The community event subscription bulk action (Activate) lists the inactive subscriptions its quick search finds and
+        // activates the two selected through part 007's EventSubscriptionActivate.
+        [Test]
+        public void TheEventSubscriptionBulkActionActivatesTwoSelectedSubscriptions()
+        {
+            string name = "Bulk " + Guid.NewGuid().ToString("N");
+            string insert = "INSERT INTO event_subscription (name, job_type, activation_state) VALUES (@name, 'Type1', 'Inactive') RETURNING id";
+            string ids = Scalar(insert, name) + "," + Scalar(insert, name);
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Events/EventSubscriptionCommunityManagementBulkAction/Activate?perspective=Activate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Event Subscription Bulk Action", page);
+            string key = "__ModelKey=" + ModelKeyOf(page);
+            StringAssert.Contains(name, WebApplication.Post("Events/EventSubscriptionCommunityManagementBulkAction/QuickSearchAjax", key + "&allWords2Search=" + name, out status));
+
+            string body = WebApplication.Post("Events/EventSubscriptionCommunityManagementBulkAction/ActivateEventSubscriptions", key
+                + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=" + ids, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("EventSubscription: the operation was successful.", body);
+            Assert.That(Scalar("SELECT count(*) FROM event_subscription WHERE name = @name AND activation_state = 'Active'", name), Is.EqualTo(2));
+        }
+
         // A body without content between its body tags is refused for its language.
         [Test]
         public void TheEmailTemplateEditRefusesAnEmptyBody()

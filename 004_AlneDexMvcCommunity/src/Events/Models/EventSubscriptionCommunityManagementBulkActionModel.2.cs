@@ -20,6 +20,7 @@ namespace AlneDex.Mvc.Community.Events.Models
         /// Default is the zero value, so an unset perspective selects none of the three event
         /// subscription bulk actions.
         /// </summary>
-        Default, Activate, Deactivate, Delete
+        Default, Activate, Deactivate, Delete,
+        List, Browse
     }
 }

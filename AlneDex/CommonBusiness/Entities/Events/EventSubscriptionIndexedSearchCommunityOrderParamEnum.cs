@@ -43,5 +43,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
         ActivationStateAsc = 36,
         ActivationStateDesc = 37,
         LastModified = 38,
+        // The orders the community event subscription bulk action sorts by: its default (by event name) and its reset (by id).
+        Name_Event_ASC = 39,
+        EntityId = 40,
     }
 }

@@ -240,6 +240,8 @@ namespace AlneDex.CommonBusiness.Entities.Events
                 case EventSubscriptionIndexedSearchCommunityOrderParamEnum.ActivationStateDesc: return "s.activation_state DESC, s.id";
                 // No modification date is kept: the last stored first.
                 case EventSubscriptionIndexedSearchCommunityOrderParamEnum.LastModified: return "s.id DESC";
+                case EventSubscriptionIndexedSearchCommunityOrderParamEnum.Name_Event_ASC: return EventNameColumn + ", s.id";
+                case EventSubscriptionIndexedSearchCommunityOrderParamEnum.EntityId: return "s.id";
                 default: return "s.id";
             }
         }

@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services;
-using Vortal.TranslatorContracts;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {

@@ -32,7 +32,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 	/// Base class for controller generated from the code generation
 	/// tool.
 	/// </summary>
-	public abstract class EventSubscriptionCommunityManagementBulkActionControllerGenerated : CommunityManagementControllerBase<EventSubscriptionCommunityManagementBulkActionModel>
+	public abstract partial class EventSubscriptionCommunityManagementBulkActionControllerGenerated : CommunityManagementControllerBase<EventSubscriptionCommunityManagementBulkActionModel>
 	{
 		#region Protected fields
 			
@@ -42,14 +42,6 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 		/// The advanced all-words field is always enabled, editable and optional according to the
 		/// getters below.
 		/// </summary>
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtName;
-		protected MVCViewTextBox _txtEventName;
-		protected MVCViewTextBox _txtDescription;
-		protected MVCViewSelect _selJobType;
-		protected MVCViewDateTimeBox _dtmbBeginDate;
-		protected MVCViewDateTimeBox _dtmbEndDate;
-		protected MVCViewSelect _selState;
 			
 		#endregion HTML properties
 

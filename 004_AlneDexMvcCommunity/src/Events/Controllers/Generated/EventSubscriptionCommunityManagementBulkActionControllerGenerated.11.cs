@@ -19,13 +19,10 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     
     using Fenlalio.CommonLibrary.Common;
     
-    using Fenlalio.CommonLibrary.DocumentsManager.Core;
     
-    using Fenlalio.CommonLibrary.DocumentsManager.Core.Contracts;
     
     using Fenlalio.CommonLibrary.MetaModels;
     
-    using Fenlalio.CommonLibrary.MvcLib.DataTableModels;
     
     using Fenlalio.CommonLibrary.MvcLib.Models;
     
@@ -33,23 +30,18 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     
     using Fenlalio.CommonLibrary.MvcLib.Factories;
     
-    using Fenlalio.CommonLibrary.MvcLib.Lookups;
     
     using Fenlalio.CommonLibrary.MvcLib.Managers;
     
-    using Fenlalio.CommonLibrary.MvcLib.PageProviders;
     
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.StyleProviders;
     
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Types.Specialized;
     
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ModelBinders;
     
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     
@@ -63,7 +55,6 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.ControllerConstructors;
     
     using Fenlalio.CommonLibrary.MvcLib;
     
@@ -75,13 +66,10 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     
     using Fenlalio.CommonLibrary.MvcBase.Reporting;
     
-    using Fenlalio.CommonLibrary.MvcBase.Security.Models;
     
     using Fenlalio.CommonLibrary.MvcBase;
     
-    using Fenlalio.CommonLibrary.MvcBase.Reporting.ViewElements;
     
-    using Fenlalio.CommonLibrary.MvcBase.ControllerBases;
     
     using Fenlalio.CommonLibrary.MvcBase.Attributes;
     
@@ -93,7 +81,6 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     
     using System.Web.UI.WebControls;
     
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Designers;
     
     public abstract partial class EventSubscriptionCommunityManagementBulkActionControllerGenerated : CommunityManagementControllerBase<EventSubscriptionCommunityManagementBulkActionModel>
     {
@@ -160,8 +147,8 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.ActivePaginator = grdResultListPaginator2;
                 // The change-style link must be initialized before it is read from its field on
                 // the next line. Otherwise the grid would receive whatever the field held before.
-                InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListLinkChangePagingStyleElement();
-                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.ChangePagingStyleButton = this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
+                InitializeMainTableRowMiddleCell1FormGridRowCell1LinkChangePagingStyleElement();
+                _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.ChangePagingStyleButton = this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle;
             }
             // The selection column has an empty header and no sort button. Its 5% width is part of
             // the column total: 5 + 15 + 20 + 10 + 15 + 15 + 10 + 1 = 91%, so the columns do not

@@ -12,7 +12,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     /// <summary>
     ///	Generated base controller class for EventSubscriptionCommunityManagementBulkAction.
     /// </summary>
-    public abstract class EventSubscriptionCommunityManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Common.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementBulkActionModel>
+    public abstract partial class EventSubscriptionCommunityManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementBulkActionModel>
     {
         #region Initialization methods for: Element Elements
         #region Method: InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListEventColMatchingResultName

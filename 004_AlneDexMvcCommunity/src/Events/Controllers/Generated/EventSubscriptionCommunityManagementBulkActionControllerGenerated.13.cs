@@ -3,30 +3,19 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.DocumentsManager.Common.Dtos;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts.Dtos;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.Mvc.Filters.Consistency;
-using Fenlalio.CommonLibrary.MvcLib.Api.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ConditionalAccess.System.Web.Mvc.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.ConditionalAccess.System.Web.Mvc.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Context;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinder;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Validations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Reporting.Services.Contracts;
-using Fenlalio.CommonLibrary.Reporting.Services.Contracts.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Enums;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.Translator.Mvc;
 using AlneDex.CommonBusiness.Mvc.Common.Models;
@@ -38,10 +27,9 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 	/// <summary>
 	///R032-ჯგუფური გამოწერის მართვა საზოგადოების მომხმარებელზე
 	/// </summary>
-	public abstract class EventSubscriptionCommunityManagementBulkActionControllerGenerated: CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementBulkActionModel>
+	public abstract partial class EventSubscriptionCommunityManagementBulkActionControllerGenerated: CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementBulkActionModel>
 	{
 	
-		private const string AREA_NAME = "Events";
 		
 		
 		#region ViewElementsInitializers Tbl[Main_table] Tr[Row_middle] Td[Cell_1] Tbl[Form] Tr[Grid_row] Td[Cell_1] Grd[Result_list] Td[State_col] Spn[MatchingResult_state]

@@ -16,8 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Lists;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContract;
-using Fenlalio.CommonLibrary.Services.Contracts.Faults;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 using AlneDex.Mvc.Community.Events.Controllers;
 using AlneDex.Mvc.Community.Events.Models;

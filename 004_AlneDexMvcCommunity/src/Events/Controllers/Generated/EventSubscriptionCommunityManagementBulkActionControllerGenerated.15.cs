@@ -12,96 +12,35 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes.ActionFilters;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Command;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Localization;
 using Fenlalio.CommonLibrary.MvcBase.Modals;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Factory;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Interfaces;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.JqueryFilterbuilderExtensions;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Json.NetExtensions;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Security.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.Security.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
-using Fenlalio.CommonLibrary.Services.Contracts.Login;
-using Fenlalio.Receiver.Services.Contracts.Doc;
-using AlneDex.Mvc.Community.Events.DropdownProvider;
 using AlneDex.Mvc.Community.Events.Models;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Newtonsoft.Json;
 
 using AlneDex.Archive.Client;
-using AlneDex.Certificate.Client;
 using AlneDex.CertificateValidator.Client;
-using AlneDex.CommonBusiness.Mvc.Events.Formatters;
-using AlneDex.CommonBusiness.Mvc.Events.DropdownProviders;
+using BaseStateDataContract = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract;
 using AlneDex.CommonBusiness.Mvc.Events.Helpers;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
-using AlneDex.CommonBusiness.Mvc.JqgridWrapper;
-using AlneDex.CommonBusiness.Plugins.Common;
-using AlneDex.CommonBusiness.Plugins.EventAttachmentControl;
-using AlneDex.CommonBusiness.Plugins.JControl;
-using AlneDex.CommonBusiness.Plugins.ParamsPickerControl;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
-using AlneDex.ECertificate.ECertificateServiceReference;
-using AlneDex.ECertificate.Helpers;
-using AlneDex.ECertificate.Services.Contracts.Common;
-using AlneDex.ECertificate.Services.Contracts.ECertificateService;
-using AlneDex.ReferenceData.MvcLib.Controllers;
-using AlneDex.ReferenceData.MvcLib.Helpers;
-using AlneDex.ReferenceData.MvcLib.Models.Generated.Events;
 using AlneDex.ReferenceData.Services.Contracts.Common;
-using AlneDex.SPGeneration.DataAccess.Transaction.Common;
-using AlneDex.SPGeneration.DataAccess.Transaction.Events;
-using AlneDex.Supervision.Client.Helpers;
-using StarterSTS.Services.Contracts.DataContracts;
-using AlneDex.Mvc.Community.Events.ModalModels;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {
     public abstract partial class EventSubscriptionCommunityManagementBulkActionControllerGenerated :
         CommunityManagementControllerBase<EventSubscriptionCommunityManagementBulkActionModel >
     {
-        EventSubscriptionCommunityManagementBulkActionPerspectiveEnum? _currentPerspective;
-        EventSubscriptionCommunityManagementBulkActionInitActionEnum? _currentInitAction;
-        String _activateAllWords2Search; 
-        Nullable<Int32> _activatePageNumber; 
-        Nullable<Int64> _activateStartIdx; 
-        Nullable<Int64> _activateEndIdx; 
-        Nullable<Int32> _activateCurrentPagingStyle; 
-        Nullable<Boolean> _activateDisplayAdvancedParams; 
-        Nullable<EventSubscriptionIndexedSearchCommunityOrderParamDataContract> _activateOrderParam; 
-        Nullable<Boolean> _activateSearchExecuted; 
-        String _activateName; 
-        String _activateEventName; 
-        String _activateDescription; 
-        Nullable<EventSubscriptionJobTypeDataContract> _activateJobType; 
-        Nullable<DateTime> _activateBeginDate; 
-        Nullable<DateTime> _activateEndDate; 
-        Nullable<BaseStateDataContract> _activateState; 
 
         #region Properties
 
-        public override string ViewName
-        {
-            get { return "EventSubscriptionCommunityManagementBulkActionScreen"; }
-        }
-
-        /// <summary>
-        /// Contains the screen code.
-        /// </summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                return "EventSubscriptionCommunityManagementBulkActionScreen";
-            }
-        }
         #endregion
 
         #region Initializators

@@ -7,29 +7,22 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     using System.Text;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.MvcCommon;
 
     using AlneDex.CommonBusiness.Mvc.Events.Models;
     using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
     using AlneDex.CommonBusiness.Services.Contracts.Events;
-    using AlneDex.Services.Community.Contracts.Events.EventSubscriptions;
-    using AlneDex.Services.Community.Contracts.Events.EventSubscriptions.Generated;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated;
     using Fenlalio.CommonLibrary.Services.Contracts.Generated;
     using Fenlalio.CommonLibrary.Translator.Mvc;
-    using Fenlalio.Receiver.Services.Contracts.Messages.Generated;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.Generated;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
     using Fenlalio.CommonLibrary.Common.Generated;
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.Mvc.Community;
-    using AlneDex.Mvc.Community.Extensions;
     using AlneDex.Mvc.Community.Events.Models;
-    using AlneDex.Mvc.Community.Events.Views.EventSubscriptionCommunityManagementBulkAction;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     #endregion // Namespace Directives

@@ -6,15 +6,8 @@ using System.Web.Mvc.Ajax;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Attributes;
-using AlneDex.CommonBusiness.Services.Contracts.Documents.ReportGenerator.Interfaces;
-using AlneDex.CommonBusiness.Services.Contracts.Documents.ReportGenerator.Attributes;
-using AlneDex.CommonBusiness.Services.Contracts.Documents.ReportGenerator;
-using AlneDex.CommonBusiness.Services.Contracts.Documents.Repository.Metadata;
-using AlneDex.CommonBusiness.Services.Contracts.Documents.Repository.Counters;
 using AlneDex.CommonBusiness.Services.Contracts.Logging;
-using AlneDex.CommonBusiness.Services.Contracts.Restrictions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.HintProviders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -22,24 +15,16 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.ExportImports.Containers;
-using Fenlalio.CommonLibrary.MvcBase.ExportImports.Enums;
-using Fenlalio.CommonLibrary.MvcBase.ExportImports.Generators;
-using Fenlalio.CommonLibrary.MvcBase.ExportImports.Resources;
 using Fenlalio.CommonLibrary.MvcBase.Filters;
-using Fenlalio.CommonLibrary.MvcBase.Generic.Models;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Security;
-using Fenlalio.CommonLibrary.Services.Instances;
 using Fenlalio.CommonLibrary.Services.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Clients.Security;
 
 using AlneDex.Services.Community.Contracts.Events;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
 using AlneDex.CommonBusiness.Mvc.Events.Validators;
 using AlneDex.Mvc.Community.Events.Models;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
-using AlneDex.CommonBusiness.Mvc.Events.Models.Generic;
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {
 	public abstract partial class EventSubscriptionCommunityManagementBulkActionControllerGenerated :

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 using AlneDex.Mvc.Community.Events.Models;
-using AlneDex.Mvc.Community.Events.Models.Base;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Common.ExceptionHandling;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Mvc;
-using Fenlalio.CommonLibrary.Common.Adapter.Service;
 using Fenlalio.CommonLibrary.Common.Proxy;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
@@ -16,16 +15,12 @@ using AlneDex.Mvc.Community.Events.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.Services.Community.Contracts.Events.EventSubscriptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using AlneDex.CommonBusiness.Services.Contracts.Common.Directory;
 using Fenlalio.Translator.Services.Contracts.Translations;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.Catalogs;
-using Fenlalio.CommonLibrary.Common.Documents.Archive;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated {
-	public abstract partial class EventSubscriptionCommunityManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementBulkActionModel> {
+	public abstract partial class EventSubscriptionCommunityManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementBulkActionModel> {
 		
 		/// <summary>
 		/// The same fields are copied in the same order as in

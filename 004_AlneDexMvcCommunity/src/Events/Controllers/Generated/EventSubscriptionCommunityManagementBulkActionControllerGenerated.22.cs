@@ -12,9 +12,6 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.CommonLibrary.Configuration.Common;
-    using Fenlalio.CommonLibrary.MetaModels.Extensions;
-    using Fenlalio.CommonLibrary.MetaModels.Mvc;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -23,80 +20,40 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.MvcLib.UISelect;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TableStructures;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Exception;
-    using Fenlalio.CommonLibrary.MvcModel.Validation;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.RequestTokens;
     using Fenlalio.CommonLibrary.MvcModel;
-    using Fenlalio.CommonLibrary.Security.Utils;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.MessageHeaders;
-    using Fenlalio.CommonLibrary.SOA.RequestTokens;
-    using Fenlalio.CommonLibrary.MvcBase.SystemVariables;
     using Fenlalio.CommonLibrary.Common.Extensions;
-    using ViewElementColumnExplicitToggle;
     using Fenlalio.CommonLibrary.Common.Utility;
     using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
-    using Fenlalio.ReferenceData.Mvc.Models.ReferenceData;
-    using Fenlalio.ReferenceData.Mvc.ViewElements.Widgets.ReferenceData;
     using AlneDex.Mvc.Community.Events.Models;
-    using AlneDex.Mvc.Community.Events.Mvc.Helpers.SystemVariables;
     using AlneDex.CommonBusiness.Mvc.Events.Models;
     using AlneDex.CommonBusiness.Services.Contracts.Events;
-    using Fenlalio.ReferenceData.Mvc.ViewElements.Select.ReferenceData;
-    using Fenlalio.Receiver.Services.Contracts.MessagesReceiver;
-    using Fenlalio.Translator.Services.Contracts.TranslationService;
     using Fenlalio.Translator.Mvc.Extensions;
-    using Fenlalio.Translator.Mvc.ViewElements;
     using AlneDex.CommonBusiness.Services.Contracts.Common;
     using AlneDex.CommonBusiness.Mvc.Common.Models;
-    using AlneDex.CommonBusiness.Mvc.Common.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.AdvanceFilter;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TableStructures.AdvanceFilter;
 
 
 
-    public abstract partial class EventSubscriptionCommunityManagementBulkActionControllerGenerated : global::Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityManagementControllerBase<EventSubscriptionCommunityManagementBulkActionModel>
+    public abstract partial class EventSubscriptionCommunityManagementBulkActionControllerGenerated : CommunityManagementControllerBase<EventSubscriptionCommunityManagementBulkActionModel>
     {                    
                 
-        private EventSubscriptionCommunityManagementBulkActionPerspectiveEnum? _currentPerspective;
 
         #region ==== ViewElements ====
 
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
                 
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
                 
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 
                         #endregion ==== ViewElements ====
-        public override String ViewName
-        {
-                
-             get
-            {
-                 return "Community/Events/EventSubscriptionCommunityManagementBulkAction/Index";
-            }
-         }
                 
 
         #region ==== ScreenCode/ =====
 
-        public override string ScreenCode 
-        {
-            get
-            {
-                // The current Business process checks if the user can perform the action being requested.                
-                return ("BP_GNC04_Community");
-            }
-        }
 
         #endregion ==== /ScreenCode ====
 

@@ -1,13 +1,10 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.Events.Mappings;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
 using AlneDex.CommonBusiness.Services.Contracts.Common;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
-using AlneDex.Community.Events.Models.DocumentsSearch;
-using AlneDex.Mvc.Community.Events.Builder;
 using AlneDex.Mvc.Community.Events.Models;
 using AlneDex.Services.Community.Contracts.Events;
 using Fenlalio.CommonLibrary.Common;
@@ -18,7 +15,6 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ResultTypes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 
@@ -121,7 +117,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 				Model.SearchCriteria.Value.OrderParam.Value = GetSortOrder<EventSubscriptionIndexedSearchCommunityOrderParamDataContract>(sort);
 			}
 
-			PerformSearch();
+			PerformSearch(false);
 
 			InitializeFieldsPartial();
 

@@ -1,15 +1,11 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.MvcBase.Secure;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 using AlneDex.Mvc.Community.Events.Models;
-using AlneDex.Services.Community.Contracts.ArchiveRegistrations;
-using AlneDex.Services.Community.Contracts.BillableEntities;
-using AlneDex.Services.Community.Contracts.ProcurementRegistrations;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 

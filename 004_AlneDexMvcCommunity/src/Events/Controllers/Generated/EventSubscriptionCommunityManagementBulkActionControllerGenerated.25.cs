@@ -9,11 +9,9 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated {
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.ValidationsInfrastructure.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.Security.Mvc;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.Common;
     /// <summary>Controller of the Bulk Activation/Deactivation/Deletion de a Event Subscription page.</summary>

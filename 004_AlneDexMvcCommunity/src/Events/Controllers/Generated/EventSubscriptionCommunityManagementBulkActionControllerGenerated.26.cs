@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.DataContracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -17,25 +16,14 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Config;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Manager;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Snippets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Snippets.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Dialog;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.HistoryWrapper;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.DateTimePickerWrapper;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.HistoryWrapper2;
 using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.Dialogs.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Track;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Clients;
 using Fenlalio.CommonLibrary.MvcBase.Common.Providers;
 using Fenlalio.Translator.Mvc.Controllers;
-using Fenlalio.Translator.Mvc.Providers;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 using AlneDex.CommonBusiness.Services.Contracts.Common;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
@@ -201,7 +189,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 
                 // If a selected id is not in the results, FirstOrDefault yields null and that null
                 // is what gets passed to RemoveChildNode.
-                remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(r => r.EventSubscriptionId.Value.Value == Model.EventSubscriptionsSelected.Value[i].Value.Value));
+                remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(r => r.Value.Id.Value.Value == Model.EventSubscriptionsSelected.Value[i].Value.Value));
             }
         }
 

@@ -10,35 +10,16 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 	/// Controller <c>EventSubscriptionCommunityManagementBulkActionController</c> is generated
 	/// by the Mvc code generator to serve as a base class for actual  <c>EventSubscriptionCommunityManagementBulkActionController</c> controller
 	/// </summary>
-	public abstract class EventSubscriptionCommunityManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Events.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementBulkActionModel>
+	public abstract partial class EventSubscriptionCommunityManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementBulkActionModel>
 	{
 		/// <summary>
 		/// Used by the trigger. Must stay equal to the AreaName value.
 		/// </summary>
 		private const string AREA_NAME = "Events";
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2Search;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selState;
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnGoButton;
 
-		/// <summary>
-		/// <see cref="Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase.AreaName"/>
-		/// </summary>
-        public override string AreaName
-        {
-            get { return "Events";}
-        }
-
-		/// <summary>
-		/// <see cref="Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase.ControllerName"/>
-		/// </summary>
-        public override string ControllerName
-        {
-            // Must match the controller name used by the trigger and by the service action key.
-            get { return "EventSubscriptionCommunityManagementBulkAction";}
-        }
 
 		/// <summary>
 		/// Initialize view element "selState"
@@ -70,7 +51,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 // plus the state name. Text shows the name and Value holds the underlying integer:
                 // a state whose int is 2 posts "2". An option is selected only when State has a
                 // value equal to it, so a null State leaves nothing selected.
-                itemCreator = ((Fenlalio.CommonLibrary.MvcBase.Common.Models.BaseStateValueNode itemState) => new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOption(("CommonLibrary.Common.BaseState." + itemState.Value.ToString()))
+                itemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionCreator<Fenlalio.CommonLibrary.MvcBase.Common.Models.BaseStateValueNode>((Fenlalio.CommonLibrary.MvcBase.Common.Models.BaseStateValueNode itemState) => new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOption(("CommonLibrary.Common.BaseState." + itemState.Value.ToString()))
                 {
                     Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(itemState.Value.ToString()),
                     Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(((int)itemState.Value.Value).ToString()),
@@ -95,7 +76,7 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                 local5.Controller = this;
                 local5.Text = local4.Label;
                 // The label reuses the identifier's Label wrapper, so both show the same text.
-                this._selState.AssociatedLabel = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.Displayable.IMVCViewDisplayable)(local5));
+                this._selState.AssociatedLabel = local5;
                 this.ViewData["selState"] = this._selState;
             }
             

@@ -4,29 +4,21 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.DataModels;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.AuditActions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Errors;
-using Fenlalio.CommonLibrary.MvcBase.SecurityActions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.Services.Proxies;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Standard.Events.Metadata;
-using AlneDex.Mvc.Community.Events.Services.Proxies;
-using AlneDex.Mvc.Community.Events.Services.Proxies.Generated;
-using Fenlalio.Receiver.Services.Contracts.Reception;
 using Fenlalio.Translator.Mvc.Services;
 using Fenlalio.Translator.Services.Contracts.Services;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 {
-    public abstract partial class EventSubscriptionCommunityManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Events.Controllers.Base.CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementBulkActionModel>
+    public abstract partial class EventSubscriptionCommunityManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Events.Models.EventSubscriptionCommunityManagementBulkActionModel>
     {
         /// <summary>
         /// Builds the Go button once and posts the simple and advanced filters to

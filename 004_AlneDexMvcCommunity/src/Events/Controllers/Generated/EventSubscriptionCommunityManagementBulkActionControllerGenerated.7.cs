@@ -18,25 +18,14 @@
  using Fenlalio.CommonLibrary.MvcLib.TreeModel.Nodes; 
  using Fenlalio.CommonLibrary.DataModel; 
  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements; 
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientEvents; 
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientScripts; 
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientValidation; 
  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums; 
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering; 
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.JsModels; 
  using Fenlalio.Receiver.Services.Contracts; 
- using Fenlalio.Receiver.Services.Contracts.Products; 
- using Fenlalio.Receiver.Services.Contracts.Products.DataContracts; 
  using AlneDex.Services.Community.Contracts; 
  using AlneDex.Services.Community.Contracts.DataContracts; 
- using AlneDex.Services.Community.Contracts.Consts; 
  using AlneDex.ReferenceData.Mvc.Client; 
- using AlneDex.ReferenceData.Mvc.Client.Components; 
  using AlneDex.ReferenceData.Mvc.Models; 
  using Fenlalio.ReferenceData.Services.Contracts; 
- using AlneDex.Mvc.Community.Events.Enums; 
  using AlneDex.Mvc.Community.Events.Models; 
- using AlneDex.Mvc.Community.Events.Converters; 
  using System.Web; 
  using Fenlalio.CommonLibrary.MvcLib.Expressions; 
 

@@ -9,14 +9,11 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using ServiceModel;
 
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Menu;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.Filters.AuthFilters;
-    using Fenlalio.CommonLibrary.MvcLib.Localizers;
     using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 
     using Fenlalio.CommonLibrary.Common;
@@ -27,24 +24,18 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constraints;
 
     using System.Web;
     using System.Web.Mvc;
 
-    using Fenlalio.CommonLibrary.MvcLib.Labels;
-    using Fenlalio.CommonLibrary.Common.IOC;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Localizers;
     using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.Services.Contracts.MetaModels.FormFlows;
 
 
-    using DataContractEnumWithValue = Fenlalio.CommonLibrary.Services.Contracts.Common.DataContractEnumWithValue;
     using AlneDex.CommonBusiness.Mvc.Events;
 
     using AlneDex.Mvc.Community.Events;
@@ -52,14 +43,9 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
 
     using AlneDex.Mvc.Community.Events.Controllers; 
 
-    using Fenlalio.ReferenceData.Services.Contracts.Types;
 
-    using V = Fenlalio.CommonLibrary.MvcLib.ViewElements.Constraints.VGridConstraint;
     using G = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid;
 
-    using C = Fenlalio.CommonLibrary.MvcLib.ViewElements.Constraints;
-    using Fenlalio.ReferenceData.Mvc.Types;
-    using Fenlalio.Receiver.Models.Errors;
 
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.DocumentsManager;
@@ -70,10 +56,6 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
                                             :CommunityManagementControllerBase<EventSubscriptionCommunityManagementBulkActionModel>
     {
 
-        /// <summary>
-        /// Taken from EventsController so this controller shares its area.
-        /// </summary>
-        private const string AREA_NAME = EventsController.AREA_NAME;
         /// <summary>
         /// The same string as VIEW_NAME. ControllerName, and through it ScreenCode, are built from
         /// this value.

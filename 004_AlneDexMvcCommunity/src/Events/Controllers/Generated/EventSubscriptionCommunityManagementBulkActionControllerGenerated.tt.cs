@@ -6,27 +6,18 @@ using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Renderers.Markup;
 
 using System.Web.Mvc;
 
-using Vortal.Translator.Mvc;
-using AlneDex.CommonBusiness.Client;
-using AlneDex.CommonBusiness.Services.Contracts.CommandResults;
+using Fenlalio.Translator.Mvc;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.CommonBusiness.Client.Generated;
 using Fenlalio.CommonLibrary.Common;
-using ActiveCommandClientProxy = Fenlalio.CommonLibrary.Services.Contracts.ActiveCommandClientProxy;
-using AlneDex.CommonBusiness.Client.Security;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using AlneDex.CommonBusiness.Client.Generated.Community;
 using AlneDex.Mvc.Community.Events.Models;
 using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Community.Commands;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 using MVCResourcesResource = AlneDex.Mvc.Community.Resources;
-using ClientResourcesResource = AlneDex.CommonBusiness.Client.Resources;
 
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated

@@ -52,6 +52,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         South = Down,
         downward = Down,
         DropAuto = Auto,
+        // The community event subscription bulk action's state list.
+        Autodetect = Auto,
         Normal = Default,
         // The blocking policy management bulk action's state list (its default orientation).
         Invisible = Default,

@@ -39,6 +39,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // recognized certificate bulk action screen reads them under.
         New = Inactive,
         // The name the password policy management screen searches the active policies under.
-        Registered = Active
+        Registered = Active,
+        // The name the community event subscription bulk action searches the subscriptions not active yet under (to activate or
+        // delete them; another of its pieces names them Inactive).
+        INITIAL = Inactive
     }
 }
