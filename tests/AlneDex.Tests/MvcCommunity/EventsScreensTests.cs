@@ -326,6 +326,20 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(Scalar("SELECT count(*) FROM event_subscription WHERE name = @name AND activation_state = 'Active'", name), Is.EqualTo(2));
         }
 
+        // A bulk action asked with no row selected is refused with the screen's warning, and deletes nothing.
+        [Test]
+        public void TheEventSubscriptionBulkActionRefusesADeleteWithNoRowSelected()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Post("Events/EventSubscriptionCommunityManagementBulkAction/Delete", "perspective=Delete", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+
+            string body = WebApplication.Post("Events/EventSubscriptionCommunityManagementBulkAction/DeleteEventSubscriptions", "__ModelKey=" + ModelKeyOf(page)
+                + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("EventSubscription: select at least one to delete.", body);
+        }
+
         // A body without content between its body tags is refused for its language.
         [Test]
         public void TheEmailTemplateEditRefusesAnEmptyBody()
