@@ -6,7 +6,8 @@
 // Init answers none on Create, and the existence check tells whether an operation type of the code asked for is stored. The public operations of
 // the PublicOperationEdit screen are kept the same way: the save stores a new one (no id) under a new id and replaces one with an
 // id, answering it as stored; the edit's Init answers the public operation of the id asked for (none on Create) and the caller's
-// company code and its main location (the one it names, else a new one of the caller's company), no companies or locations found. The other operations answer empty.
+// company code and its main location (the one it names, else a new one of the caller's company), no companies or locations found. The operation
+// type bulk action's search lists the stored types by its criteria, and its activation and deactivation change their state. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System.Collections.Generic;
@@ -106,6 +107,65 @@ namespace ServiceHost.Community
                 }
             }
             return response;
+        }
+
+        // The operation type bulk action's search: the stored types whose code or name holds the words (ignoring case), of the
+        // reference, name and state asked for, ordered as asked (the last stored first by default), a page at a time (StartIdx to
+        // EndIdx, from 1).
+        public OperationTypeSearchResponseMessage OperationTypeSearch(OperationTypeSearchRequestMessage request)
+        {
+            OperationTypeSearchQueryParametersDataContract criteria = request.QueryParameters ?? new OperationTypeSearchQueryParametersDataContract();
+            lock (operationTypes)
+            {
+                IEnumerable<OperationTypeDataContract> found = operationTypes.Where(e =>
+                    Holds(e.Code, criteria.AllWords2Search) || Holds(e.Name, criteria.AllWords2Search));
+                found = found.Where(e => Holds(e.Code, criteria.Reference) && Holds(e.Name, criteria.Name)
+                    && (!criteria.State.HasValue || e.ActivationState == criteria.State.Value));
+                switch (criteria.OrderParam)
+                {
+                    case OperationTypeSearchOrderParamDataContract.CodeAsc:
+                    case OperationTypeSearchOrderParamDataContract.ReferenceAsc: found = found.OrderBy(e => e.Code); break;
+                    case OperationTypeSearchOrderParamDataContract.CodeDesc:
+                    case OperationTypeSearchOrderParamDataContract.ReferenceDesc: found = found.OrderByDescending(e => e.Code); break;
+                    case OperationTypeSearchOrderParamDataContract.NameAsc:
+                    case OperationTypeSearchOrderParamDataContract.OperationTypeNameAscending:
+                    case OperationTypeSearchOrderParamDataContract.Title: found = found.OrderBy(e => (string)e.Name); break;
+                    case OperationTypeSearchOrderParamDataContract.NameDesc: found = found.OrderByDescending(e => (string)e.Name); break;
+                    default: found = found.OrderByDescending(e => e.Id); break;
+                }
+                long start = criteria.StartIdx ?? 1;
+                long end = criteria.EndIdx ?? long.MaxValue;
+                var rows = found.Skip((int)(start - 1)).Take((int)System.Math.Min(int.MaxValue, end - start + 1)).Select(e => new OperationTypeSearchQueryResultSetDataContract
+                {
+                    Id = e.Id, Reference = e.Code, Name = e.Name, State = e.ActivationState
+                });
+                return new OperationTypeSearchResponseMessage { QueryResult = new CustomListDataContract<OperationTypeSearchQueryResultSetDataContract>(rows.ToList()) };
+            }
+        }
+
+        // The bulk action's activation and deactivation of the types of the ids given (an id it does not hold is refused with a fault).
+        public OperationTypeActivateResponseMessage OperationTypeActivate(OperationTypeActivateRequestMessage request)
+        {
+            SetState(request.OperationTypesToActivate, BaseStateDataContract.Active);
+            return new OperationTypeActivateResponseMessage();
+        }
+
+        public OperationTypeDeactivateResponseMessage OperationTypeDeactivate(OperationTypeDeactivateRequestMessage request)
+        {
+            SetState(request.OperationTypesToDeactivate, BaseStateDataContract.Inactive);
+            return new OperationTypeDeactivateResponseMessage();
+        }
+
+        private static void SetState(IEnumerable<long> ids, BaseStateDataContract state)
+        {
+            lock (operationTypes)
+                foreach (long id in ids ?? Enumerable.Empty<long>())
+                    Find(id).ActivationState = state;
+        }
+
+        private static bool Holds(string text, string words)
+        {
+            return string.IsNullOrEmpty(words) || (text != null && text.IndexOf(words, System.StringComparison.OrdinalIgnoreCase) >= 0);
         }
 
         private static OperationTypeDataContract Stored(long id, string code, MultiLanguageDataContractValueCollection<string> name,

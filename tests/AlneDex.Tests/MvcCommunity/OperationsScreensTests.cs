@@ -58,6 +58,39 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
         }
 
+        // The operation type bulk action (Activate) lists by its quick search the stored types not yet active and activates the two
+        // selected through the service's OperationTypeActivate.
+        [Test]
+        public void TheOperationTypeBulkActionActivatesTwoSelectedTypes()
+        {
+            string code = "BULK" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            CustomListDataContract<OperationTypeCreateDataContract> created;
+            using (var client = new OperationsServiceClient())
+            {
+                var request = new CUDOperationTypeRequestMessage { EntitiesToCreate = new CustomListDataContract<OperationTypeCreateDataContract>() };
+                foreach (string suffix in new[] { "-1", "-2" })
+                    request.EntitiesToCreate.Add(new OperationTypeCreateDataContract
+                    {
+                        Code = code + suffix, DefaultLanguage = "en", ActivationState = BaseStateDataContract.Inactive,
+                        Name = new MultiLanguageDataContractValueCollection<string> { new MultiLanguageDataContractValue<string> { Language = "en", Value = "Bulk " + suffix } },
+                    });
+                created = client.CUDOperationType(request).CreatedEntities;
+            }
+
+            HttpStatusCode status;
+            string page = WebApplication.Post("Operations/OperationTypeManagementBulkAction/Activate", "perspective=Activate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            StringAssert.Contains(code + "-2", WebApplication.Post("Operations/OperationTypeManagementBulkAction/QuickSearchAjax", key + "&allWords2Search=" + code, out status));
+
+            string body = WebApplication.Post("Operations/OperationTypeManagementBulkAction/ActivateOperationTypes", key
+                + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=" + created.Items[0].Id + "," + created.Items[1].Id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("OperationType: the operation was successful.", body);
+            using (var client = new OperationsServiceClient())
+                Assert.That(client.OperationTypeGetById(new OperationTypeGetByIdRequestMessage { Id = created.Items[1].Id }).QueryResult.ActivationState, Is.EqualTo(BaseStateDataContract.Active));
+        }
+
         // The public operation edit opens on Create with its general data, owner company and location sections; Save refuses an
         // empty public operation field by field, and with its name, reference and description posted still refuses it without the
         // owner company and location that its lookups fill.

@@ -2,8 +2,6 @@ namespace AlneDex.Mvc.Community.Operations.Models {
     using System;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Lists.PrimitiveValues;
-    using Fenlalio.CommonLibrary.Common.Entity.Paging;
     using AlneDex.Services.Community.Contracts.Operations;
     using AlneDex.Mvc.Community.Operations.Models.Generated;
     

@@ -8,21 +8,15 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
     using System.Web.Routing;
     using System.Web.UI;
     using System.Xml.Serialization;
-    using Fenlalio.CommonLibrary.Authentication.Models;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.HtmlTools;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.UILib;
-    using Fenlalio.CommonLibrary.MvcLib.UILib.ActionBar;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLink;
-    using Fenlalio.CommonLibrary.MvcLink.InternalMessaging;
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Mvc.Community.Operations.Models;
     using AlneDex.Services.Community.Contracts.Operations;
@@ -304,16 +298,12 @@ namespace AlneDex.Mvc.Community.Operations.Controllers
     using System.ServiceModel;
     using System.Web.Mvc;
     using System.Web.UI;
-    using Fenlalio.CommonLibrary.Authentication.Models;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.HtmlTools;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLink;
-    using Fenlalio.CommonLibrary.MvcLink.InternalMessaging;
     using AlneDex.Mvc.Community.Operations.Models;
     using AlneDex.Services.Community.Contracts.Operations;
     using Fenlalio.CommonLibrary.Messages;
@@ -345,7 +335,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers
                 // The selection is cleared only after the service call returns, so a failed call
                 // leaves the user's choice in place for a retry.
                 Model.OperationTypesSelected.Value.ClearChildNodes();
-                RefreshMessagePanel(messageType: MessageType.Success, message: successMsg);
+                RefreshMessagePanel(msgType: MessageType.Success, msgText: successMsg);
                 // The redirect is written straight to the response through the writer, which is
                 // why the action returns an EmptyResult instead of a view or redirect result.
                 using (HtmlTextWriter htmlTextWriter = CreateHtmlTextWriter())
@@ -355,7 +345,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers
             }
             else
             {
-                RefreshMessagePanel(messageType: MessageType.Error, message: warningMsg);
+                RefreshMessagePanel(msgType: MessageType.Error, msgText: warningMsg);
             }
 
             return new EmptyResult();

@@ -3,14 +3,9 @@ using System.Linq;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Operations;
 using Fenlalio.CommonLibrary.Communication;
-using Fenlalio.CommonLibrary.DataCollections;
 using Fenlalio.CommonLibrary.Dates;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.MetaElements;
-using Fenlalio.CommonLibrary.MetaModels.MetaElements.TranslationHelpers;
-using Fenlalio.CommonLibrary.MetaModels.MetaElements.TranslationHelpers.Operations;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -22,22 +17,14 @@ using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FilterElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popup;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Processes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ProgressBars;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.ReferenceData.MvcLib;
-using Fenlalio.ReferenceData.MvcLib.ViewElements.Common;
 using AlneDex.Mvc.Community.Operations.Models;
 using AlneDex.Services.Community.Contracts.Operations;
-using AlneDex.Services.Community.Contracts.Operations.Data;
-using AlneDex.Services.Community.Contracts.Operations.Exceptions;
-using AlneDex.Services.Community.Contracts.Operations.Processes;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Common;
 
 namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 {

@@ -10,7 +10,6 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
     using Fenlalio.CommonLibrary.MetaModels.Enums;
     using Fenlalio.CommonLibrary.MetaModels.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Common.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -23,9 +22,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
     using Fenlalio.CommonLibrary.Messages;
     using NWC = AlneDex.Services.Community.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Translator;
-    using AlneDex.Mvc.IdentityProvider.AccessControl;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using AlneDex.Mvc.StarterSTS.AccessControl;
 
 
     /// <summary>

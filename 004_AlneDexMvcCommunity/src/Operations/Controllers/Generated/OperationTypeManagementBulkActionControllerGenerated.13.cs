@@ -6,26 +6,15 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ReferenceData;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Security;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Perspectives;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.XtraLayout;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.WidgetModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.PagedContent;
-using Fenlalio.CommonLibrary.MvcLib.PagedContent.Grid;
-using Fenlalio.CommonLibrary.MvcLib.PagedContent.TreeView;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Filters;
-using Fenlalio.CommonBusiness.ModelsLayer.Generated.FilterBusinessModels;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Common.ClientMessages;
-using AlneDex.Mvc.Community.CommunityManagement.Controllers;
 using AlneDex.Mvc.Community.Operations.Models;
 using AlneDex.CommonBusiness.Mvc.ViewElements;
 

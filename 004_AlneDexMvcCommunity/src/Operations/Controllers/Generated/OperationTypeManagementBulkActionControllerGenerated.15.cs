@@ -1,4 +1,3 @@
-using AlneDex.Mvc.Community.Operations.Components.Generated;
 using AlneDex.Mvc.Community.Operations.Controllers;
 using AlneDex.Mvc.Community.Operations.Models;
 using System;
@@ -7,10 +6,8 @@ using System.Text;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.SessionState;
-using Fenlalio.CommonLibrary.CommonBusiness.Mvc.Models.Exposing.Datasources;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.GenericGrid;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
@@ -18,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.DocumentsManager.Model;
 using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.ReferenceData.Mvc.Components;
 using Fenlalio.Receiver.Services.Contracts.Common;
 using AlneDex.Mvc.Community.Operations.Controllers.Generated;
 using Fenlalio.Translator.Mvc.Controllers;
@@ -28,7 +24,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated {
     /// <summary>
     /// This class defines the standard actions available through HTTP POST requests and corresponding logic for the screen OperationTypeManagementBulkAction.
     /// </summary>
-    public abstract partial class OperationTypeManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<OperationTypeManagementBulkActionModel> {
+    public abstract partial class OperationTypeManagementBulkActionControllerGenerated : CommunityManagementControllerBase<OperationTypeManagementBulkActionModel> {
 
     #region PrintPDF
         /// <summary>

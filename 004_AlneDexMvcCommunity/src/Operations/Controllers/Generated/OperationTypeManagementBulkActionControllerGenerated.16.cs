@@ -5,7 +5,6 @@ using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.FilterAttributes;
-using Fenlalio.CommonLibrary.MvcLib.WidgetsUI;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Grids;
 using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
@@ -16,13 +15,12 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Fenlalio.CommonLibrary.MvcLib.AutoComplete;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Crosstables;
 
 using AlneDex.Mvc.Community.Operations.Models;
 
 namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 {
-    public abstract partial class OperationTypeManagementBulkActionControllerGenerated: Fenlalio.ReferenceData.Mvc.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Operations.Models.OperationTypeManagementBulkActionModel>
+    public abstract partial class OperationTypeManagementBulkActionControllerGenerated: CommunityManagementControllerBase<AlneDex.Mvc.Community.Operations.Models.OperationTypeManagementBulkActionModel>
     {
         /// <summary>
         /// Copies the criteria captured from the deactivate request into the model. SearchCriteria

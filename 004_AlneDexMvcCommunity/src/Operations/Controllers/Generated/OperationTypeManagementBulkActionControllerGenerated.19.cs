@@ -1,6 +1,7 @@
 namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 {
     using System;
+    using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Commands;
     using Fenlalio.CommonLibrary.Common;
@@ -10,11 +11,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Localization;
-    using Fenlalio.CommonLibrary.MvcLib.QueryExecution;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.DataContainers;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Presentation;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.TypeSerializers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;

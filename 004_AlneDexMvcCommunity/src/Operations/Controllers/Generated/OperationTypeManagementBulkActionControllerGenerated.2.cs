@@ -6,12 +6,10 @@ using Fenlalio.CommonLibrary.Helpers.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.SearchManagement;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels.Views;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Collections;
 
@@ -150,7 +148,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
                 // The back link is hidden on the client when the browser history holds only this
                 // page, since there is nothing to go back to. The id in the script must match the
                 // Id given to the back link; renaming one without the other leaves the link shown.
-                this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement(null)
+                this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement(null)
                 {
                     Content = "<script> if(history.length == 1) $('#" + "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack" + "').hide(); </script>"
                 });

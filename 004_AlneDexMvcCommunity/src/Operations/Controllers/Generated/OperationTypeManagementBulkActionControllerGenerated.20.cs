@@ -18,13 +18,9 @@ using Fenlalio.CommonLibrary.MvcLib.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Web;
 using Fenlalio.CommonLibrary.MvcLib.Workflow;
-using Fenlalio.CommonLibrary.MvcLib.ReportManagement;
-using Fenlalio.CommonLibrary.MvcLib.Modularity;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.MultiLingual;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Workers;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
@@ -33,16 +29,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Collections;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Culture;
-using AlneDex.CommonBusiness.Services.Contracts.DocumentManagement;
-using AlneDex.CommonBusiness.Services.Contracts.Reporting;
-using AlneDex.CommonBusiness.Services.Contracts.Synchronization;
-using AlneDex.CommonBusiness.Services.Contracts.Workflow;
-using Fenlalio.CommonLibrary.SOA.Extensions.Wrappers;
 using AlneDex.Mvc.Community.Operations.Models;
-using AlneDex.Mvc.Community.Operations.Models.ValueNodes;
-using AlneDex.Mvc.Community.Operations.Workers;
-using AlneDex.Mvc.Community.Operations.Controllers.Dialog;
 using AlneDex.Services.Community.Contracts.Operations;
 using Fenlalio.ReferenceData.Services.Contracts.Country;
 using AlneDex.Services.Community.Contracts.Organization;
@@ -52,7 +39,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
     /// <summary>
     /// Generated controller. To make changes, extend this class in the associated manual code file.
     /// </summary>
-	public abstract partial class OperationTypeManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Operations.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Operations.Models.OperationTypeManagementBulkActionModel>
+	public abstract partial class OperationTypeManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Operations.Models.OperationTypeManagementBulkActionModel>
 	{
 		protected virtual System.Web.Mvc.ActionResult ResultListGoToPageInternal()
 		{

@@ -1,15 +1,9 @@
 using System;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.SharedResource.Controls;
-using Fenlalio.CommonLibrary.MvcLib.SharedResource.JavascriptConfiguration;
-using Fenlalio.CommonLibrary.MvcLib.SharedResource.Providers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.SharedResource;
-using Fenlalio.CommonLibrary.MvcLib.Misc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Http;
-using Fenlalio.CommonLibrary.MvcLib.MP;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.Mvc;
 using System.Web;
@@ -17,11 +11,9 @@ using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Community.Operations.Controllers;
 using AlneDex.Mvc.Community.Operations.Models;
 using AlneDex.Services.Community.Contracts.Operations;
-using AlneDex.Mvc.Community.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using AlneDex.Services.Community.Contracts.Operations.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 
@@ -31,12 +23,8 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
     /// Abstract base for the bulk activate/deactivate/delete page of operation types; derived
     /// controllers supply the perspective, query parameters and the post-fill hook.
     /// </summary>
-    public abstract class OperationTypeManagementBulkActionControllerGenerated : CommunityManagementControllerBase<OperationTypeManagementBulkActionModel>
+    public abstract partial class OperationTypeManagementBulkActionControllerGenerated : CommunityManagementControllerBase<OperationTypeManagementBulkActionModel>
     {
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
         /// <summary>
         /// FillModel - Gets the init service response and fills the page model.
         /// </summary>

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Misc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Collections;
@@ -23,7 +22,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 {
     public abstract partial class OperationTypeManagementBulkActionControllerGenerated : 
-        Fenlalio.CommonLibrary.MvcBase.Controllers.CommunityManagementControllerBase<OperationTypeManagementBulkActionModel>
+        CommunityManagementControllerBase<OperationTypeManagementBulkActionModel>
     {
 
         public virtual void SetGridState()

@@ -21,36 +21,11 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 
     public abstract partial class OperationTypeManagementBulkActionControllerGenerated : CommunityManagementControllerBase<OperationTypeManagementBulkActionModel>
     {
-		private const string AREA_NAME = "Operations"; 
 		
 		#region Private fields
-		protected MVCViewTable _tblMainTable;
-		protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-		protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDeactivate;
-		protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDelete;
-		protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
-		protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
-		protected MVCViewTableRow _tblMainTableTrRowMiddle;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 		#endregion
 		
 		#region Public properties        
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
-        
-        public override string ControllerName
-        {
-            get
-            {
-                return "OperationTypeManagementBulkAction";
-            }
-        }
 		#endregion 
 		
 		#region Public members

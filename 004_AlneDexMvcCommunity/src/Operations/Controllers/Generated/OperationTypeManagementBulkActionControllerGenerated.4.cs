@@ -13,15 +13,11 @@
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Decoration;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Xslt;
     using Fenlalio.Receiver.Services.Contracts.Data;
-    using Fenlalio.Receiver.Services.Contracts.Data.BusinessOperations;
-    using Fenlalio.ReferenceData.Services.Contracts.Data;
     using Fenlalio.Translator.Services.Contracts.Data;
 
     #endregion

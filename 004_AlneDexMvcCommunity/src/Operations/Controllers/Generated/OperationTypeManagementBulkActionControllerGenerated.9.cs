@@ -9,14 +9,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using AlneDex.Mvc.Community.Operations.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ServiceExceptions;
-using Fenlalio.CommonLibrary.Business.Model;
 using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Mvc;
-using Fenlalio.CommonLibrary.Services.Invoker.Result;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Services.Contracts;
-using AlneDex.CommonBusiness.Business;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -28,45 +24,8 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
     /// </summary>
     public abstract partial class OperationTypeManagementBulkActionControllerGenerated : CommunityManagementControllerBase<OperationTypeManagementBulkActionModel>
     {
-        /// <summary>
-        /// The Area Name
-        /// </summary>
-        const string AREA_NAME = "Operations";
 
-        /// <summary>
-        /// These fields stay null until their Initialize method runs; each Initialize method builds
-        /// its element only once.
-        /// </summary>
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtReference;
-        protected MVCViewTextBox _txtName;
-        protected MVCViewSelect _selState;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle;
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 
-        /// <summary>
-        /// The Area Name
-        /// </summary>
-        public override string AreaName
-        {
-            // Also repeated as a literal in the callback URL and the call-action trigger; a change
-            // here must be made there too.
-            get { return AREA_NAME; }
-        }
-
-        /// <summary>
-        /// The controller name
-        /// </summary>
-        public override string ControllerName
-        {
-            // The same name appears as a literal in the callback URL and trigger below.
-            get { return "OperationTypeManagementBulkAction"; }
-        }
 
         /// <summary>
         /// Method responsible for initialize the MainTableRowMiddleCell1FormSearchFriendlyTextCell1FriendlySearchTableRow1ButtonsSaveSearch element

@@ -4,8 +4,6 @@ namespace AlneDex.Mvc.Community.Operations.Models.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Lists.PrimitiveValues;
-    using Fenlalio.CommonLibrary.Common.Entity.Paging;
     using AlneDex.Services.Community.Contracts.Operations;
     
     

@@ -2,7 +2,6 @@ namespace AlneDex.Mvc.Community.Operations.Models.Generated {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.AjaxScroll;
     
     
     /// <summary>

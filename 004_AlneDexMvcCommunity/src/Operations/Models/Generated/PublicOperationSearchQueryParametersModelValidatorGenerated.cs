@@ -5,8 +5,6 @@ namespace AlneDex.Mvc.Community.Operations.Models.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Grid;
-	using Fenlalio.CommonLibrary.MvcLib.InputValidator;
-	using Fenlalio.CommonBusiness.Mvc.Logging;
 	using Fenlalio.Translator.Mvc;
 	
 	/// <summary>

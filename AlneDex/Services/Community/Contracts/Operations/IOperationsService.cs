@@ -32,5 +32,17 @@ namespace AlneDex.Services.Community.Contracts.Operations
 
         [OperationContract]
         OperationTypeGetByIdResponseMessage OperationTypeGetById(OperationTypeGetByIdRequestMessage request);
+
+        [OperationContract]
+        InitOperationTypeManagementBulkActionModelResponseMessage InitOperationTypeManagementBulkActionModel(InitOperationTypeManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        OperationTypeSearchResponseMessage OperationTypeSearch(OperationTypeSearchRequestMessage request);
+
+        [OperationContract]
+        OperationTypeActivateResponseMessage OperationTypeActivate(OperationTypeActivateRequestMessage request);
+
+        [OperationContract]
+        OperationTypeDeactivateResponseMessage OperationTypeDeactivate(OperationTypeDeactivateRequestMessage request);
     }
 }

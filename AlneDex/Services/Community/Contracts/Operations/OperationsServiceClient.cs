@@ -10,6 +10,78 @@ namespace AlneDex.Services.Community.Contracts.Operations
         {
         }
 
+        public InitOperationTypeManagementBulkActionModelResponseMessage InitOperationTypeManagementBulkActionModel(InitOperationTypeManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Operations.InitOperationTypeManagementBulkActionModel", request);
+                return Channel.Service.InitOperationTypeManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Operations.InitOperationTypeManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Operations.InitOperationTypeManagementBulkActionModel", request);
+            }
+        }
+
+        public OperationTypeSearchResponseMessage OperationTypeSearch(OperationTypeSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Operations.OperationTypeSearch", request);
+                return Channel.Service.OperationTypeSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Operations.OperationTypeSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Operations.OperationTypeSearch", request);
+            }
+        }
+
+        public OperationTypeActivateResponseMessage OperationTypeActivate(OperationTypeActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Operations.OperationTypeActivate", request);
+                return Channel.Service.OperationTypeActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Operations.OperationTypeActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Operations.OperationTypeActivate", request);
+            }
+        }
+
+        public OperationTypeDeactivateResponseMessage OperationTypeDeactivate(OperationTypeDeactivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Operations.OperationTypeDeactivate", request);
+                return Channel.Service.OperationTypeDeactivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Operations.OperationTypeDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Operations.OperationTypeDeactivate", request);
+            }
+        }
+
         public InitOperationTypeDisplayModelResponseMessage InitOperationTypeDisplayModel(InitOperationTypeDisplayModelRequestMessage request)
         {
             try

@@ -661,6 +661,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return BuildEntitiesSuccessMessages(sentenceCode, text, action);
         }
 
+        // The same, with the action given by the screen's own enum value (its init action).
+        protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, Enum action)
+        {
+            return BuildEntitiesSuccessMessages(sentenceCode, entityName, Convert.ToInt32(action));
+        }
+
         protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, ActionsTypesEnum action)
         {
             return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)action);
@@ -695,6 +701,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return entityName + ": select at least one to " + action.ToString().ToLowerInvariant() + ".";
         }
 
+        // The same, with the action given by the screen's own enum value (its init action): the action named by its member.
+        protected string BuildBulkActionsWarningMessage(string sentenceCode, string entityName, Enum action)
+        {
+            return entityName + ": select at least one to " + action.ToString().ToLowerInvariant() + ".";
+        }
+
         // The same, with the action given by its number (ActionsTypesEnum).
         protected string BuildBulkActionsWarningMessage(string sentenceCode, string entityName, int action)
         {
@@ -718,6 +730,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 url += "&prevCtxUrl=" + HttpUtility.UrlEncode(previousContextUrl);
             Response.Redirect(url, false);
             IsRequestBeingRedirected = true;
+        }
+
+        // Writes the script that sends the browser back to the page it came from (the request's referrer; without one, this page).
+        protected void WriteRedirectToReferer(HtmlTextWriter htmlTextWriter)
+        {
+            Uri referrer = Request == null ? null : Request.UrlReferrer;
+            WriteRedirectToUrl(htmlTextWriter, referrer != null ? referrer.ToString() : (Request == null ? "/" : Request.RawUrl));
         }
 
         // Writes the script that sends the browser to the url (replacing the current page in its history with noBackHistory).

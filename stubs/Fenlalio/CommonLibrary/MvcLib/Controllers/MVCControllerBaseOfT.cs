@@ -165,6 +165,29 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             InitializeModel(callInitModel, cacheCallback, null, null);
         }
 
+        // The form the operation type bulk action writes (by these argument names): the action's arguments put into the new model
+        // (processBoundInputArgumentsAction), its defaults set where no value is (unless setDefaults is false), and the model loaded
+        // from the services unless performDefaultInitialization is false (an action that rebuilds the model from the values the
+        // request posts).
+        protected void InitializeModel(bool? performDefaultInitialization, Action processBoundInputArgumentsAction = null, bool setDefaults = true)
+        {
+            BeforeModelInstanciation();
+            Model = CreateModel();
+            AfterModelInstanciation();
+            InitializeModelAttributes();
+            processBoundInputArgumentsAction?.Invoke();
+            if (setDefaults)
+                SetModelDefaultValues();
+            if (performDefaultInitialization != false)
+                InitModel();
+        }
+
+        // The same, with an action's argument (its selection) handed to the handler that puts it into the model.
+        protected void InitializeModel(bool? performDefaultInitialization, Action<string> boundInputArgumentsHandleAction, string boundInputArgumentsHandleActionParameter, bool setDefaults = true)
+        {
+            InitializeModel(performDefaultInitialization, () => boundInputArgumentsHandleAction?.Invoke(boundInputArgumentsHandleActionParameter), setDefaults);
+        }
+
         protected void InitializeModel(Action processBoundArguments)
         {
             InitializeModel(true, processBoundArguments, null, null);

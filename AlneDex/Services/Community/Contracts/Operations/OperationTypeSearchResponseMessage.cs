@@ -1,0 +1,13 @@
+// Stand-in for the product's own code: the response message OperationTypeSearchResponseMessage of the Community Operations service, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Operations
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class OperationTypeSearchResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<OperationTypeSearchQueryResultSetDataContract> QueryResult { get; set; }
+    }
+}
