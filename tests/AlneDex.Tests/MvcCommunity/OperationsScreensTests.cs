@@ -91,6 +91,20 @@ namespace AlneDex.Tests.MvcCommunity
                 Assert.That(client.OperationTypeGetById(new OperationTypeGetByIdRequestMessage { Id = created.Items[1].Id }).QueryResult.ActivationState, Is.EqualTo(BaseStateDataContract.Active));
         }
 
+        // A bulk activation asked with no row selected is refused with the screen's warning.
+        [Test]
+        public void TheOperationTypeBulkActionRefusesAnActivationWithNoRowSelected()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Post("Operations/OperationTypeManagementBulkAction/Activate", "perspective=Activate", out status);
+            string key = "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string body = WebApplication.Post("Operations/OperationTypeManagementBulkAction/ActivateOperationTypes", key
+                + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("OperationType: select at least one to activate.", body);
+        }
+
         // The public operation edit opens on Create with its general data, owner company and location sections; Save refuses an
         // empty public operation field by field, and with its name, reference and description posted still refuses it without the
         // owner company and location that its lookups fill.
