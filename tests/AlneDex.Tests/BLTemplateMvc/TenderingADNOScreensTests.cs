@@ -429,6 +429,23 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("value=\"ES-1\"", body);
         }
 
+        // The award management opens on its grid, and its quick search runs the words typed through the business-line Tendering
+        // service (the plain stand-in finds no award).
+        [Test]
+        public void TheAwardQuickSearchKeepsTheWordsAndListsNoAward()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/AwardManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("grdResultList_thBuyerDossierUniqueIdentifierCol", body);
+
+            body = WebApplication.Post("Tendering/AwardManagement/QuickSearchAjax", "perspective=Default&allWords2Search=award&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;award&#39;", body);
+            StringAssert.DoesNotContain("spnMatchingResultUniqueIdentifier_0", body);
+        }
+
         // The controller in a request, on an inbox's model.
         private static T OnInbox<T>(T controller) where T : Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase<ProcedureInboxEditModel>
         {

@@ -6,14 +6,10 @@ namespace Fenlalio.CommonLibrary.SOA
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.SOA")]
-    public class MVCManSearchQueryParametersDataContractBase
+    public class MVCManSearchQueryParametersDataContractBase : EntityDataContract
     {
         /// <summary>The free-text filter: words that each result contains.</summary>
         [DataMember]
         public string AllWords2Search { get; set; }
-
-        /// <summary>Identifies the parameters within one request (as an entity's InternalUID).</summary>
-        [DataMember]
-        public Guid InternalUID { get; set; }
     }
 }

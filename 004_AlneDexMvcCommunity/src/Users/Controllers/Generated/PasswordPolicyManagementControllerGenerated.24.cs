@@ -183,12 +183,12 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 		{
 			// This assumes SelectedFolder holds a FolderModelGenerated whose Query is a
 			// CustomQueryModelGenerated. Any other type makes the cast throw.
-			this.Model.CustomQueryColumns.Value = ((QueryModel)((FolderModelGenerated)this.Model.SelectedFolder.Value).Query.Value).ResultColumns.Value;
+			this.Model.CustomQueryColumns.Value = ((CustomQueryModelGenerated)((FolderModelGenerated)this.Model.SelectedFolder.Value).Query.Value).ResultColumns.Value;
 			using(QuerybuilderServiceClient serviceProxy = new QuerybuilderServiceClient())
 			{
 				ExecuteQueryRequestMessage req = new ExecuteQueryRequestMessage(this.CurrentUserContext);
 				req.Columns = Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QuerybuilderModelsAdapter.Transform(this.Model.CustomQueryColumns.Value);
-				req.QueryText = ((QueryModel)((FolderModelGenerated)this.Model.SelectedFolder.Value).Query.Value).QuerySQL.Value;
+				req.QueryText = ((CustomQueryModelGenerated)((FolderModelGenerated)this.Model.SelectedFolder.Value).Query.Value).QuerySQL.Value;
 				req.HasPagingLogic = true;
 				// StartIndex and EndIndex must both be set before a custom search, because
 				// .Value.Value throws on a null index.

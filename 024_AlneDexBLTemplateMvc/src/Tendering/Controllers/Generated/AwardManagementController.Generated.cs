@@ -4,34 +4,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using System;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Common.ExpressionTypes;
     using Fenlalio.CommonLibrary.Common.WCF;
-    using Fenlalio.CommonLibrary.Common.WCF.EntitySpecific;
-    using Fenlalio.CommonLibrary.Common.WCF.EntitySpecific.Search;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ExpressionTypes;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ModelStorageTrees;
-    using Fenlalio.CommonLibrary.MvcLib.Models.DataStorage;
     using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.ReferenceData.Common.ExpressionTypes;
-    using Fenlalio.ReferenceData.Common.ExpressionTypes.Visitors.List;
-    using Fenlalio.ReferenceData.Contracts.Lists;
-    using Fenlalio.ReferenceData.MvcLib.Controllers;
-    using Fenlalio.ReferenceData.MvcLib.Expressions;
-    using Fenlalio.ReferenceData.MvcLib.Models;
-    using Fenlalio.ReferenceData.MvcLib.Models.Converters;
-    using Fenlalio.ReferenceData.MvcLib.Models.Generated;
-    using Fenlalio.ReferenceData.MvcLib.Models.Helpers;
-    using Fenlalio.ReferenceData.Services.Contracts.Lists;
-    using Fenlalio.ReferenceData.Services.EntitySpecific.Lists;
-    using Fenlalio.ReferenceData.Services.Helpers.System;
     
     
-    public abstract partial class AwardManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardManagementModel>	{
+    public abstract partial class AwardManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardManagementModel>	{
 
         [System.Web.Mvc.AcceptVerbsAttribute(System.Web.Mvc.HttpVerbs.Get | System.Web.Mvc.HttpVerbs.Post)]
         public System.Web.Mvc.ActionResult ResultListGoToPage(Nullable<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardManagementPerspectiveEnum> perspective, string allWords2Search, Nullable<int> pageNumber, Nullable<long> startIdx, Nullable<long> endIdx, Nullable<int> currentPagingStyle, Nullable<bool> displayAdvancedParams, Nullable<AwardSearchOrderParamDataContract> orderParam, Nullable<bool> searchExecuted, string uniqueIdentifier, string buyerDossierUniqueIdentifier, string requestUniqueIdentifier, string createDateFrom, string createDateTo) {

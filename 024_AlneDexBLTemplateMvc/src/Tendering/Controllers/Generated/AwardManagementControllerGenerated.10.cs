@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.BaseEntities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -11,29 +10,19 @@ using Fenlalio.CommonLibrary.MvcLib.Result;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Common.Community.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Marketplace.Community.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Services.Client.CommonBusiness;
-using AlneDex.BLTemplate.Mvc.Services.Client.Marketplace;
-using AlneDex.BLTemplate.Mvc.Services.Client.Community;
 using AlneDex.BLTemplate.Services.Contracts.Marketplace;
 using AlneDex.BLTemplate.Services.Contracts.Community;
 using AlneDex.BLTemplate.Services.Contracts.CommonBusiness;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Community.Models;
-using AlneDex.PPD.BLM.Contracts;
-using Fenlalio.ReferenceData.Mvc.ReferenceDataType;
 using Fenlalio.ReferenceData.Mvc.ReferenceData;
-using AlneDex.Common.Business.Mvc.Common.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Services.Community.Contracts.Announcement;
 using Fenlalio.CommonLibrary.Common;
 using System;
-using Base26 = AlneDex.Mvc.Marketplace.Tendering.Models.Generated.AwardCreateModelGenerated;
 using AlneDex.Services.Marketplace.Contracts.Community;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -41,7 +30,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Represents the generated AwardManagementControllerGenerated.
     /// </summary>
-    public abstract class AwardManagementControllerGenerated : BusinessLineManagementControllerBase<AwardManagementModel>
+    public abstract partial class AwardManagementControllerGenerated : BusinessLineManagementControllerBase<AwardManagementModel>
     {
 		#region Initialization controllers
 
@@ -237,7 +226,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 MVCViewGridRowCreator<AwardSearchQueryResultSetModelValueNode> MatchingResultValueNodeCustomIndexedRowCreator = null;
                 if (MatchingResultValueNodeCustomIndexedRowCreator == null)
                 {
-                    MatchingResultValueNodeCustomIndexedRowCreator = (rowIdxResultList, item) =>
+                    MatchingResultValueNodeCustomIndexedRowCreator = new MVCViewGridRowCreator<AwardSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
                     {
                         MVCViewGridRow mVCViewGridRow1 = new MVCViewGridRow(this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList);
                         mVCViewGridRow1.Controller = this;
@@ -286,7 +275,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         MVCViewLink ViewColViewColLnkLinkElement = this.InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListViewColViewColLinkElement(mVCViewGridColumn5, item, rowIdxResultList);
                         mVCViewGridColumn5.Elements.Add(ViewColViewColLnkLinkElement);
                         return mVCViewGridRow;
-                    };
+                    });
                 }
 
                 MVCViewGridRowCreator<AwardSearchQueryResultSetModelValueNode> rowCreatorAwardSearchQueryResultSetModelValueNode;

@@ -20,10 +20,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.Utilities.General;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using VEH = Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementHelper;
-using Fenlalio.CommonLibrary.Categorizations;
 
 
 
@@ -35,7 +32,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// AwardManagementControllerGenerated
     /// Generated class for Controller AwardManagementController.
     /// </summary>
-    public abstract class AwardManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardManagementModel>
+    public abstract partial class AwardManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardManagementModel>
     {
 
 

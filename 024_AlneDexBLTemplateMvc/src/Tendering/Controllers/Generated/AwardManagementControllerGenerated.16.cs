@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.BI.MvcLib.Controllers;
 
-using Fenlalio.CommonLibrary.ExpressionExtensions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -27,13 +27,9 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Enums;
 using Fenlalio.CommonLibrary.Services.Clients;
 using Fenlalio.BI.Services.Contracts;
-using Fenlalio.BI.Services.Clients;
-using Fenlalio.BI.MvcLib.Clients;
 
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Clients;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Clients;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Enums;
 using AlneDex.Services.Community.Clients;

@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Linq.Expressions;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Users.BusinessEntities;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration.BusinessEntities;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.BusinessEntities;
 
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -23,16 +20,10 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 
 
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.ProcurementProcedure.BusinessEntities;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.ProcurementProcedure;
 
-using AlneDex.Services.Community.Contracts.BidSubmission.BusinessEntities;
-using AlneDex.Services.Community.Contracts.BidSubmission;
 
-using AlneDex.CommonBusiness.Services.Contracts.Marketplace.BusinessEntities;
 using AlneDex.CommonBusiness.Services.Contracts.Marketplace;
 
-using AlneDex.CommonBusiness.Services.Contracts.Common.BusinessEntities;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
@@ -40,7 +31,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.DocumentsManager.MetaModels;
 
-using AlneDex.BLTemplate.Services.Contracts.Tendering.BusinessEntities;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

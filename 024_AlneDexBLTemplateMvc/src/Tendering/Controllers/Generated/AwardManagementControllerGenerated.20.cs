@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// This is a generated code. If any custom methods should be defined please use <see cref="AwardManagementController"/>,
     /// since the partial methods are intended to be defined there.
     /// </remarks>
-    public abstract partial class AwardManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardManagementModel>
+    public abstract partial class AwardManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardManagementModel>
     { 
         #region GetIndexHyperLink
 

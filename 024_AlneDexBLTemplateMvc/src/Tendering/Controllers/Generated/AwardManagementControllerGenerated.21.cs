@@ -1,34 +1,25 @@
 using System;
 using System.Configuration;
+using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Common.Interactions.Events;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Tasks;
-using Fenlalio.CommonLibrary.MvcBase.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Icon;
-using Fenlalio.CommonLibrary.MVCViewElements.Elements.Icons;
-using Fenlalio.CommonLibrary.MVCViewElements.Interactions.Events;
 using Fenlalio.CommonLibrary.Validations;
-using Fenlalio.CommonLibrary.MvcLib.Widget;
-using Fenlalio.CommonLibrary.MvcLib.Animations;
-using Fenlalio.CommonLibrary.MvcLib.HtmlWriter;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ListValueNodes;
 using Fenlalio.CommonLibrary.Logging;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.BLTemplate.Mvc.Models.Elements;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -9,7 +9,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.UI;
 
-    using AlneDex.BLTemplate.Mvc.Workspace.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -18,9 +17,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Common.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ServerDIContext;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;

@@ -9,49 +9,28 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
     using System.Configuration;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-    using Fenlalio.CommonLibrary.EntitiesBase.Model;
     using System.Web;
     using System.Web.Mvc;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.HtmlGenerationHelper.Enums;
-    using Fenlalio.CommonLibrary.MvcLib.HtmlGenerationHelper;
-    using Fenlalio.CommonLibrary.MvcLib.IconGeneration;
     using Fenlalio.CommonLibrary.MvcLib.Json;
-    using Fenlalio.CommonLibrary.MvcLib.Json.Fields;
-    using Fenlalio.CommonLibrary.MvcLib.Json.Metadata;
-    using Fenlalio.CommonLibrary.MvcLib.Json.ValueWrapper;
-    using Fenlalio.CommonLibrary.MvcLib.Json.Values;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ModelsGenerator;
-    using Fenlalio.CommonLibrary.MvcLib.RolesVerification;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
-    using Fenlalio.CommonLibrary.MvcLib.Ciphering;
-    using Fenlalio.CommonLibrary.MvcLib.Cultures;
     using Fenlalio.CommonLibrary.MvcLib.Logging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration;
-    using Fenlalio.CommonLibrary.MvcLib.Xml;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.MvcLib.Utils.Icons;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Binders;
-    using Fenlalio.CommonLibrary.MvcLib.HtmlGenerationHelper.VTablePaging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Model;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.Validation.Resources;
-    using Fenlalio.CommonLibrary.MvcLib.Validation.Model;
-    using Fenlalio.CommonLibrary.MvcLib.Validation.Validation;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using AlneDex.DataSheetManager;
-    using AlneDex.DataSheetManager.Json;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.ReferenceData.Mvc.Client;
     using AlneDex.Services.Archive.Contracts;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.DataSheetsManager.Contracts;
-    using AlneDex.Services.Marketplace.Contracts.Procurement.NegotiatedProcessManagement;
     using AlneDex.Archive.Client;
     public  abstract partial class AwardManagementControllerGenerated: BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardManagementModel>
     {
@@ -254,7 +233,7 @@ return new EmptyResult();
                 InitAwardManagementModelResponseMessage responseMessage = null;
                 // The client is disposed on leaving the block, so the response is kept in a local
                 // variable and the model is filled only after the call has finished.
-                using (var proxyClient = new TenderingServiceClient())
+                using (var proxyClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                                         InitAwardManagementModelRequestMessage requestMessage = new InitAwardManagementModelRequestMessage(CurrentUserContext);
                     FillInitModelRequestMessage(requestMessage);

@@ -12,56 +12,15 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Translator.ServiceContracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Common.LinqPredicateBuilder;
 using Fenlalio.CommonLibrary.Translator;
 using Fenlalio.CommonLibrary.Services.Contracts.CommonLibrary;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.ReferenceData;
-using AlneDex.BLTemplate.Services.Contracts.Archive;
-using AlneDex.BLTemplate.Services.Contracts.ProcurementDocuments;
-using AlneDex.BLTemplate.Services.Contracts.ProcurementProcedures;
-using AlneDex.BLTemplate.Services.Contracts.CommonPurchase;
 using AlneDex.BLTemplate.Services.Contracts.Community;
-using AlneDex.BLTemplate.Services.Contracts.Querybuilder;
-using AlneDex.BLTemplate.Services.Contracts.Catalogue;
-using AlneDex.ReferenceData.Mvc.Controllers;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using AlneDex.CommonBusiness.Mvc.Common.Controllers;
-using AlneDex.Archive.Mvc.Common.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcurementDocument.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcurementProcedure.Controllers;
-using AlneDex.ProcedureExecutionConduct.Engine.Mvc.ProcurementExecution.Controllers;
-using AlneDex.Mvc.Community.CommonPurchase.Controllers;
-using AlneDex.Mvc.Community.Community.Controllers;
-using AlneDex.ProcurementReportsConstructor.Engine.Mvc.ReportGeneration.Controllers;
-using AlneDex.Mvc.Community.Querybuilder.Controllers;
-using AlneDex.Mvc.Marketplace.Catalogue.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
-using AlneDex.BLTemplate.Services.Contracts.ReferenceData.Generated;
-using AlneDex.BLTemplate.Services.Contracts.Archive.Generated;
-using AlneDex.BLTemplate.Services.Contracts.ProcurementDocuments.Generated;
-using AlneDex.BLTemplate.Services.Contracts.ProcurementProcedures.Generated;
-using AlneDex.BLTemplate.Services.Contracts.CommonPurchase.Generated;
-using AlneDex.BLTemplate.Services.Contracts.Community.Generated;
-using AlneDex.BLTemplate.Services.Contracts.Querybuilder.Generated;
-using AlneDex.BLTemplate.Services.Contracts.Catalogue.Generated;
-using AlneDex.ReferenceData.Mvc.Controllers.SubSystemService.Generated;
-using AlneDex.BusinessItemLibrary.MVC.Controllers.SubSystemService.Generated;
-using AlneDex.CommonBusiness.Mvc.Common.Controllers.SubSystemService.Generated;
-using AlneDex.Archive.Mvc.Common.Controllers.SubSystemService.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcurementDocument.Controllers.SubSystemService.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcurementProcedure.Controllers.SubSystemService.Generated;
-using AlneDex.ProcedureExecutionConduct.Engine.Mvc.ProcurementExecution.Controllers.SubSystemService.Generated;
-using AlneDex.Mvc.Community.CommonPurchase.Controllers.SubSystemService.Generated;
-using AlneDex.Mvc.Community.Community.Controllers.SubSystemService.Generated;
-using AlneDex.ProcurementReportsConstructor.Engine.Mvc.ReportGeneration.Controllers.SubSystemService.Generated;
-using AlneDex.Mvc.Community.Querybuilder.Controllers.SubSystemService.Generated;
-using AlneDex.Mvc.Marketplace.Catalogue.Controllers.SubSystemService.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.SubSystemService.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.SubSystemService.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
@@ -78,7 +37,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// the model, builds the init request, applies paging to the result grids and handles the title
 	/// area. Members are virtual so derived controllers can replace single steps.
 	/// </summary>
-	public abstract class AwardManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardManagementModel>
+	public abstract partial class AwardManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardManagementModel>
 	{
 		// Index
 		

@@ -1,6 +1,4 @@
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Location;
-using AlneDex.Mvc.Marketplace.Location.Models;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System.Collections.Generic;
@@ -16,25 +14,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Marketplace.Translations;
 using AlneDex.Mvc.Marketplace.Tendering.Resources;
 using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Excel;
 using System.Web;
-using AlneDex.Mvc.Marketplace.Translations.Models;
-using Fenlalio.Translator.Api.DataContracts;
-using AlneDex.Mvc.Marketplace.Dtos.Tendering;
-using MarketplaceTranslations = AlneDex.Services.Marketplace.Contracts.ApplicationTranslationEntries;
 using System.Web.UI;
-using AlneDex.Services.Marketplace.DataContracts.Generated;
-using AlneDex.Services.Marketplace.DataContracts.Generated.DtoPredicate;
-using AlneDex.Services.Marketplace.DataContracts.Tendering;
-using AlneDex.Services.Marketplace.DataContracts.Tendering.Generated.DtoPredicate;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.CommonBusiness.Mvc.Core.Associations;
-using AlneDex.Mvc.Marketplace.Models.StyleGuide;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ViewModels;
 
 #pragma warning disable 1591
 
@@ -44,7 +29,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Base for the award search screen. Each Initialize method builds one view element once and
     /// stores it in a field, so later calls reuse it.
     /// </summary>
-    public abstract class AwardManagementControllerGenerated : Marketplace.Tendering.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardManagementModel>
+    public abstract partial class AwardManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardManagementModel>
     {
         private const string AREA_NAME = "Tendering";
         #region // MVCViewElements

@@ -10,21 +10,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.DataStructures;
-    using Fenlalio.CommonLibrary.MvcLib.DataStructures.Search;
-    using Fenlalio.CommonLibrary.MvcLib.DataStructures.Show;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.CustomExpressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.MetaModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ClientResources;
-    using Fenlalio.CommonLibrary.MvcLib.CustomElements.Client.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.CustomElements.MetadataElements.Client.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Objects;
     using AlneDex.Services.Marketplace.Contracts.DataContracts;
-    using Select2Element = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ClientResources.Select2Element;
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.ReferenceData.Services.Contracts.DataContracts;    
     using AlneDex.Mvc.Marketplace.Controllers;
@@ -37,10 +30,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// nothing.
         /// </summary>
         protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
         protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;

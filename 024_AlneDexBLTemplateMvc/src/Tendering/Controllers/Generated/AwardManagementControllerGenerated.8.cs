@@ -13,9 +13,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     using Fenlalio.CommonLibrary.Common.Objects;
 
-    using Fenlalio.CommonLibrary.Common.Objects.Pagings;
 
-    using Fenlalio.CommonLibrary.Common.Searches;
 
     using Fenlalio.CommonLibrary.Common.Translation;
 
@@ -33,11 +31,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcLib.Localization;
 
-    using Fenlalio.CommonLibrary.MvcLib.MessageBoxes;
 
     using Fenlalio.CommonLibrary.MvcLib.Objects;
 
-    using Fenlalio.CommonLibrary.MvcLib.Preferences;
 
     using Fenlalio.CommonLibrary.MvcLib.Results;
 
@@ -51,81 +47,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     using Fenlalio.CommonLibrary.Services.Contracts.Data;
 
-    using Fenlalio.DataSheetManager;
 
-    using Fenlalio.ReferenceData.Services.Contracts.Data;
 
     using Fenlalio.Translator.Services.Contracts.Data;
 
-    using Fenlalio.Translator.Services.Contracts.Data.LeafClasses;
 
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Script;
 
-    using Fenlalio.CommonLibrary.MvcLib.Translation.ViewElements;
 
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Images;
 
-    using Fenlalio.CommonLibrary.Common.Objects.Sorting;
 
     /// <summary>
     /// Controller for AwardManagement view.
     /// </summary>
     public abstract partial class AwardManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardManagementModel>
     {
-        /// <summary>
-        /// The name of the area for the controller.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-
-        /// <summary>
-        /// Form.
-        /// </summary>
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-
-        /// <summary>
-        /// Basic search: Search by words
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-
-        /// <summary>
-        /// Id:Identifier
-        /// </summary>
-        protected MVCViewTextBox _txtUniqueIdentifier;
-
-        /// <summary>
-        /// Identifier
-        /// </summary>
-        protected MVCViewTextBox _txtBuyerDossierUniqueIdentifier;
-
-        /// <summary>
-        /// Identifier
-        /// </summary>
-        protected MVCViewTextBox _txtRequestUniqueIdentifier;
-
-        /// <summary>
-        /// Create Date From:
-        /// </summary>
-        protected MVCViewDateTimeBox _dtmbCreateDateFrom;
-
-        /// <summary>
-        /// Create Date To
-        /// </summary>
-        protected MVCViewDateTimeBox _dtmbCreateDateTo;
-
-        /// <summary>
-        /// Buttons
-        /// </summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
-
-        /// <summary>
-        /// Reset search
-        /// </summary>
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
-
-        /// <summary>
-        /// Save your search
-        /// </summary>
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
 
         /// <summary>
         /// Grid row.
@@ -136,28 +71,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// Grid cell.
         /// </summary>
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-
-        /// <summary>
-        /// Gets the area name.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
-
-        /// <summary>
-        /// Gets the controller name.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "AwardManagement";
-            }
-        }
 
         /// <summary>
         /// Init function for the MainTable_trRowMiddle_tdCell1_tblForm_trSearchFriendlyText_tdCell1_tblFriendlySearchTable_trRow1_tdButtons_lnkResetSearch element.

@@ -1,18 +1,13 @@
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Archive.Client.Attachments.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib;
 using System.Xml.XPath;
 using AlneDex.Archive.Client;
 
-using Fenlalio.CommonLibrary.POCOEntity;
-using AlneDex.Global.EnumTypes;
-using Fenlalio.CommonLibrary.EntityController;
 using Fenlalio.CommonLibrary.EntityMapping;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.CommonBusiness.Mvc.ViewConfigurations;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewElements;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
@@ -20,11 +15,9 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using modelType = AlneDex.BLTemplate.Mvc.Tendering.Models.AwardManagementModel;
-    using layoutType = AlneDex.BLTemplate.Mvc.Tendering.ViewElements.AwardManagementLayoutConfiguration;
-    using containerViewConfigurationType = AlneDex.BLTemplate.Mvc.Tendering.ViewElements.AwardManagementViewConfigurationContainer;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
 
-    public abstract partial class AwardManagementControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<modelType> 
+    public abstract partial class AwardManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<modelType> 
     {
         #region Sections configuration initialization
 

@@ -11,14 +11,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcLib.ComplexViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Parts;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Tags;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MVC;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcLib.Dialog;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Groups;
 using Fenlalio.CommonLibrary.MvcLib.Grids;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets; 
@@ -27,7 +24,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Services.Common.Models;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts;
@@ -39,8 +35,6 @@ using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
 using System.ServiceModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.ViewModels;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -49,8 +43,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	{
 
 		#region Consts
-
-		private const string AREA_NAME = "Tendering";
 
 		#endregion
 
@@ -89,16 +81,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		public override string ReleaseName
 		{
 			get { return "BusinessLine"; }
-		}
-
-		public override string AreaName
-		{ 
-			get { return AREA_NAME; }
-		}
-
-		public override string ControllerName
-		{
-			get { return "AwardManagement"; }
 		}
 
 		public override void InitializeBreadCrumbElement()

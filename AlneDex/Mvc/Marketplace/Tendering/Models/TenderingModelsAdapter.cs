@@ -742,6 +742,51 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return model;
         }
 
+        // The awards found by the search: a node each added to the given list (a new one when none is given); the list says whether
+        // the service holds more.
+        public static NodeBase<AwardSearchQueryResultSetModelValueNode> Transform(NodeBase<AwardSearchQueryResultSetModelValueNode> models, CustomListDataContract<AwardSearchQueryResultSetDataContract> dataContracts)
+        {
+            models = models ?? new NodeBase<AwardSearchQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (AwardSearchQueryResultSetDataContract dataContract in dataContracts)
+                models.AddChildNode(new AwardSearchQueryResultSetModelValueNode(Transform(null, dataContract)));
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        public static AwardSearchQueryResultSetModel Transform(AwardSearchQueryResultSetModel model, AwardSearchQueryResultSetDataContract dataContract)
+        {
+            model = model ?? new AwardSearchQueryResultSetModel();
+            if (dataContract == null)
+                return model;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.BuyerDossierReference.Value = dataContract.BuyerDossierReference;
+            model.RequestReference.Value = dataContract.RequestReference;
+            model.StateLabel.Value = dataContract.StateLabel;
+            model.BaseState.Value = dataContract.BaseState;
+            model.PPI.Value = dataContract.PPI;
+            return model;
+        }
+
+        // The criteria of the award search put into the model (a new model when none is given).
+        public static AwardSearchQueryParametersModel Transform(AwardSearchQueryParametersModel model, AwardSearchQueryParametersDataContract dataContract)
+        {
+            model = model ?? new AwardSearchQueryParametersModel();
+            if (dataContract == null)
+                return model;
+            model.AllWords2Search.Value = dataContract.AllWords2Search;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.BuyerDossierUniqueIdentifier.Value = dataContract.BuyerDossierUniqueIdentifier;
+            model.RequestUniqueIdentifier.Value = dataContract.RequestUniqueIdentifier;
+            model.CreateDateFrom.Value = dataContract.CreateDateFrom;
+            model.CreateDateTo.Value = dataContract.CreateDateTo;
+            model.OrderParam.Value = dataContract.OrderParam;
+            model.StartIdx.Value = dataContract.StartIdx;
+            model.EndIdx.Value = dataContract.EndIdx;
+            return model;
+        }
+
         // The criteria of the evaluation sheet search put into the model (a new model when none is given).
         public static EvaluationSheetIndexedSearchQueryParametersModel Transform(EvaluationSheetIndexedSearchQueryParametersModel model, EvaluationSheetIndexedSearchQueryParametersDataContract dataContract)
         {

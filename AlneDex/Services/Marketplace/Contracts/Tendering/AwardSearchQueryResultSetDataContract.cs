@@ -4,10 +4,27 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The award search query result set on the wire.</summary>
+    /// <summary>An award found by the award search, on the wire.</summary>
     [Serializable]
     [DataContract]
     public class AwardSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string BuyerDossierReference { get; set; }
+
+        [DataMember]
+        public string RequestReference { get; set; }
+
+        [DataMember]
+        public string StateLabel { get; set; }
+
+        [DataMember]
+        public AwardStateDataContract? BaseState { get; set; }
+
+        [DataMember]
+        public string PPI { get; set; }
     }
 }

@@ -2,11 +2,11 @@
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 
-    /// <summary>The response of the award search operation.</summary>
+    /// <summary>The response of the award search operation (its members are in its generated base).</summary>
     [MessageContract]
-    public class AwardSearchResponseMessage : ResponseMessageDataContract
+    public class AwardSearchResponseMessage : AwardSearchResponseMessageGenerated
     {
     }
 }

@@ -327,7 +327,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
                 }
             if (dc.Query != null)
             {
-                var query = new QueryModel();
+                var query = new CustomQueryModel();
                 query.QuerySQL.Value = dc.Query.QuerySQL;
                 if (dc.Query.ResultColumns != null)
                     foreach (QueryResultColumnDataContract column in dc.Query.ResultColumns)

@@ -31,6 +31,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // The names the math function management screen reads them under: the page links (its 0) and first/middle/last (its 1).
         PageList = Normal,
         FirstMiddleLastNumbered = Pagination,
+        // The names the award management screen reads them under: numbered pages (its 0) and previous/next (its 1).
+        NumberPagination = Normal,
+        PreviousNextPagination = Pagination,
         // The name the community categories groups bulk action screen reads its second style (its 1) under.
         Alternative = Pagination,
         // ... and the weighting model management screen's: the page links (its 0) and only the paging state (its 1).

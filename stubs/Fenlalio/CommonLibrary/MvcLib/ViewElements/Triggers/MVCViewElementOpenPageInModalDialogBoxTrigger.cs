@@ -36,6 +36,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public bool ScrollBar { get; set; }
 
+        // The scroll bars asked for the browsers that show them only when asked (Internet Explorer): the window has them too.
+        public bool IEScrollBar { get; set; }
+
         // The dialog closes on the Escape key.
         public bool EscClose { get; set; }
 
@@ -44,7 +47,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public override string GetScript(MVCViewElement element)
         {
-            string features = DialogWidth > 0 ? "width=" + DialogWidth + (IframeScrollBar || ScrollBar ? ",scrollbars=yes" : string.Empty) : string.Empty;
+            string features = DialogWidth > 0 ? "width=" + DialogWidth + (IframeScrollBar || ScrollBar || IEScrollBar ? ",scrollbars=yes" : string.Empty) : string.Empty;
             if (DialogHeight > 0)
                 features += (features.Length > 0 ? "," : string.Empty) + "height=" + DialogHeight;
             string open = "window.open(" + UrlScript(CallBackUrl) + ", '" + HttpUtility.JavaScriptStringEncode(ModalDialogId ?? string.Empty) + "', '" + features + "')";

@@ -1,12 +1,12 @@
-// Stand-in for the maker's framework: the request that runs a query builder query (a page of its rows when HasPagingLogic).
+// Stand-in for the maker's framework: the request that runs a query builder query (its members are in its generated base).
 namespace Fenlalio.CommonLibrary.Services.Contracts.Querybuilder
 {
-    using System.Collections.Generic;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Generated;
 
     [MessageContract]
-    public class ExecuteQueryRequestMessage : RequestMessageDataContract
+    public class ExecuteQueryRequestMessage : ExecuteQueryRequestMessageGenerated
     {
         protected ExecuteQueryRequestMessage()
         {
@@ -16,20 +16,5 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Querybuilder
             : base(reqCaller)
         {
         }
-
-        [MessageBodyMember]
-        public List<QueryResultColumnDataContract> Columns { get; set; }
-
-        [MessageBodyMember]
-        public string QueryText { get; set; }
-
-        [MessageBodyMember]
-        public bool HasPagingLogic { get; set; }
-
-        [MessageBodyMember]
-        public int StartIndex { get; set; }
-
-        [MessageBodyMember]
-        public int EndIndex { get; set; }
     }
 }

@@ -1,13 +1,11 @@
-// Stand-in for the maker's framework: the rows a query builder query found.
+// Stand-in for the maker's framework: the rows a query builder query found (its members are in its generated base).
 namespace Fenlalio.CommonLibrary.Services.Contracts.Querybuilder
 {
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Generated;
 
     [MessageContract]
-    public class ExecuteQueryResponseMessage : ResponseMessageDataContract
+    public class ExecuteQueryResponseMessage : ExecuteQueryResponseMessageGenerated
     {
-        [MessageBodyMember]
-        public CustomListDataContract<QueryResultRowDataContract> QueryResult { get; set; }
     }
 }

@@ -26,7 +26,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
             AddChildNode(Owner);
             Arguments = new FolderArgumentModelValueNodeCollectionValueNode();
             AddChildNode(Arguments);
-            Query = new QueryModelValueNode();
+            Query = new CustomQueryModelValueNode();
             AddChildNode(Query);
             Icon = new StringValueNode();
             AddChildNode(Icon);
@@ -51,7 +51,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
         public FolderArgumentModelValueNodeCollectionValueNode Arguments { get; set; }
 
         // The query of a query builder (Custom) folder.
-        public QueryModelValueNode Query { get; set; }
+        public CustomQueryModelValueNode Query { get; set; }
 
         // The image file of the folder's icon (under the content's Images\Icons), when it has one.
         public StringValueNode Icon { get; set; }

@@ -1,14 +1,15 @@
-// Stand-in for the maker's framework: a query built with the query builder: its text and the columns of its result.
-namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models
+// Stand-in for the maker's framework: the generated base of a query built with the query builder: its text and the columns of
+// its result.
+namespace Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class QueryModel : MVCInstanceModelBase
+    public abstract class CustomQueryModelGenerated : MVCInstanceModelBase
     {
-        public QueryModel()
+        protected CustomQueryModelGenerated()
         {
             QuerySQL = new StringValueNode();
             AddChildNode(QuerySQL);

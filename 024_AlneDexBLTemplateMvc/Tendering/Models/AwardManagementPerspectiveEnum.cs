@@ -1,0 +1,16 @@
+// Stand-in for the product's own generated code (not in the first commit): the perspectives of the AwardManagement screen,
+// as its generated controller and model name them.
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    public enum AwardManagementPerspectiveEnum
+    {
+        Default,
+        AllAwards,
+        LastModifiedAwards,
+        DraftAward,
+        UnderApprovalAward,
+        ActiveApprovalAward,
+        FinishedAward,
+        CanceledAward
+    }
+}
