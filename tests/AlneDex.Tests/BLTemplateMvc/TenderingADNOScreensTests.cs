@@ -446,6 +446,27 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("spnMatchingResultUniqueIdentifier_0", body);
         }
 
+        // Its folders order the search as the screen says: a state's awards by creation date, all of them by id; its advanced search
+        // keeps the criteria typed.
+        [Test]
+        public void TheAwardFoldersOrderTheSearchAndTheAdvancedSearchKeepsItsCriteria()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/AwardManagement/Folder?folderName=DraftAward&folderCode=Folder", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("orderParam=&#39;+&#39;CreationDateTime&#39;", body);
+            StringAssert.Contains("class=\"Selected\"><a href=\"/Tendering/AwardManagement/Folder?folderName=DraftAward", body);
+
+            body = WebApplication.Get("Tendering/AwardManagement/Folder?folderName=AllAwards&folderCode=Folder", out status);
+            StringAssert.Contains("orderParam=&#39;+&#39;Id&#39;", body);
+
+            body = WebApplication.Get("Tendering/AwardManagement/AdvancedSearchAjax?perspective=Default&uniqueIdentifier=AW-1&buyerDossierUniqueIdentifier=BD-1&displayAdvancedParams=true", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("value=\"AW-1\"", body);
+            StringAssert.Contains("value=\"BD-1\"", body);
+        }
+
         // The controller in a request, on an inbox's model.
         private static T OnInbox<T>(T controller) where T : Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase<ProcedureInboxEditModel>
         {
