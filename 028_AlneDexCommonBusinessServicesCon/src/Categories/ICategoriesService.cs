@@ -167,5 +167,9 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Categories
         // The rule the ad instance edit's category search names (no entry is kept from it).
         [EnumMemberAttribute()]
         SourceCategorizationList,
+
+        // The rule the budget group dialog's CALVALIO category search names (no entry is kept from it).
+        [EnumMemberAttribute()]
+        OR,
     }
 }

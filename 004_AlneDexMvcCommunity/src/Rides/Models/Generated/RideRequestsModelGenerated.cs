@@ -1,10 +1,8 @@
 using System;
-using Fenlalio.CommonLibrary.MetaModels.Management.Model;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.ModelCommons;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Community.Rides.Models;
 

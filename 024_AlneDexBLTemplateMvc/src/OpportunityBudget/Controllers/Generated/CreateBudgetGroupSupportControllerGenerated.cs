@@ -15,7 +15,6 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Managers;
-    using Fenlalio.CommonLibrary.MvcBase.Models.Applications;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -26,7 +25,6 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Serialization.Helpers;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
     using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
     using Fenlalio.ReferenceData.Services.Contracts;
@@ -40,11 +38,8 @@ namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Mvc.Community.Rides.Models;
-    using AlneDex.Mvc.Marketplace.Ris.OTADIS.Common.Models;
-    using Fenlalio.CommonLibrary.Css.Helpers;
     using AlneDex.Services.Community.Contracts;
     using Fenlalio.Translator.Services.Contracts.DataContracts;
-    using AlneDex.Mvc.Marketplace.ViewActions.Tendering.ViewActionsOpportunityList.Models;
     using System.Runtime.CompilerServices;
 
 

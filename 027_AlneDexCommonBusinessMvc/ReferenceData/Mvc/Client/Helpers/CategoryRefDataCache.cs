@@ -56,6 +56,14 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return result;
         }
 
+        // The same search with no version named: in the latest catalogue version of the category type (the budget group
+        // dialog's CALVALIO search).
+        public List<CategoryRefDataModel> SearchTreeNodes(string searchText, string categoryTypeCode, CategorizationRulesDataContract rule)
+        {
+            string current = entries.Where(e => e.CategoryTypeCode.Value == categoryTypeCode).Select(e => e.Version.Value).OrderByDescending(v => v).FirstOrDefault();
+            return SearchTreeNodes(searchText, categoryTypeCode, rule, current);
+        }
+
         // The entries that match the search text and may be chosen under the rule, at most
         // maxElems of them, each code once when distinctCode.
         public List<CategoryRefDataModel> SearchTreeNodesWithoutAncestors(string searchText, string categoryTypeCode, string version, CategorizationRulesDataContract rule, int maxElems, bool distinctCode)

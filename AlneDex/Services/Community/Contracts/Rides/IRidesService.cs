@@ -5,11 +5,13 @@ namespace AlneDex.Services.Community.Contracts.Rides
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The Community Rides service. Its callers (part 004's integration checks and Ping page) use only the operations
-    /// that every service answers (<see cref="IService"/>).
+    /// The Community Rides service. Its callers (part 004's integration checks and Ping page) use the operations
+    /// that every service answers (<see cref="IService"/>); part 004's ride request model reads a request by id.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Rides")]
     public interface IRidesService : IService
     {
+        [OperationContract]
+        RideRequestsGetByIdResponseMessage RideRequestsGetById(RideRequestsGetByIdRequestMessage request);
     }
 }

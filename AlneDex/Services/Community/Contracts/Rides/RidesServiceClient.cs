@@ -9,5 +9,23 @@ namespace AlneDex.Services.Community.Contracts.Rides
         public RidesServiceClient()
         {
         }
+
+        public RideRequestsGetByIdResponseMessage RideRequestsGetById(RideRequestsGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Rides.RideRequestsGetById", request);
+                return Channel.Service.RideRequestsGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Rides.RideRequestsGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Rides.RideRequestsGetById", request);
+            }
+        }
     }
 }

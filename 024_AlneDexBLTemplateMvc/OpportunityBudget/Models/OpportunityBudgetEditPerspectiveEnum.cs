@@ -1,0 +1,12 @@
+// Stand-in for the product's own generated code (not in the first commit): the perspectives of the OpportunityBudgetEdit screen, as its
+// generated controllers and model name them.
+namespace AlneDex.BLTemplate.Mvc.OpportunityBudget.Models
+{
+    public enum OpportunityBudgetEditPerspectiveEnum
+    {
+        Default,
+        CreateBudget,
+        UpdateBudget,
+        ViewBudget
+    }
+}

@@ -1,0 +1,47 @@
+// Stand-in for the product's own code: the adapter between the opportunity budget's models and its data contracts (part 024's
+// budget edit and its create-budget-group dialog).
+namespace AlneDex.Mvc.Marketplace.OpportunityBudget.Models
+{
+    using AlneDex.Services.Marketplace.Contracts.OpportunityBudget;
+
+    public static class OpportunityBudgetModelsAdapter
+    {
+        // The group as sent to the budget service.
+        public static BudgetGroupDataContract Transform(BudgetGroupModel model)
+        {
+            if (model == null)
+                return null;
+            return new BudgetGroupDataContract
+            {
+                Id = model.Id.Value,
+                UniqueIdentifier = model.UniqueIdentifier.Value,
+                Name = model.Name.Value,
+                State = model.State.Value,
+                IsRequestGroup = model.IsRequestGroup.Value,
+                IsInternalGroup = model.IsInternalGroup.Value,
+                MainClassificationCALVALIOCode = model.MainClassificationCALVALIOCode.Value,
+                MainClassificationCALVALIONorm = model.MainClassificationCALVALIONorm.Value,
+                MainClassificationCALVALIOVersion = model.MainClassificationCALVALIOVersion.Value
+            };
+        }
+
+        // The group the service returned, into the given model (a new one when none is given).
+        public static BudgetGroupModel Transform(BudgetGroupModel model, BudgetGroupDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            if (model == null)
+                model = new BudgetGroupModel();
+            model.Id.Value = dc.Id;
+            model.UniqueIdentifier.Value = dc.UniqueIdentifier;
+            model.Name.Value = dc.Name;
+            model.State.Value = dc.State;
+            model.IsRequestGroup.Value = dc.IsRequestGroup;
+            model.IsInternalGroup.Value = dc.IsInternalGroup;
+            model.MainClassificationCALVALIOCode.Value = dc.MainClassificationCALVALIOCode;
+            model.MainClassificationCALVALIONorm.Value = dc.MainClassificationCALVALIONorm;
+            model.MainClassificationCALVALIOVersion.Value = dc.MainClassificationCALVALIOVersion;
+            return model;
+        }
+    }
+}
