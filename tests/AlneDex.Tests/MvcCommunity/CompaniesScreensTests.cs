@@ -52,6 +52,23 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         [Test]
+        public void TheCompanyDataSearchDialogSearchesSelectsAndCancelsOnTheEmptyBackend()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyDataSearchView/Index", out status);
+            Assert.That(page, Does.Contain("Select companies"));
+            string key = ModelKeyOf(page);
+
+            string search = WebApplication.Get("Companies/CompanyDataSearchView/Search?__ModelKey=" + key + "&inputText=Acme", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), search);
+            Assert.That(search, Does.Contain("grdSelectResults_thVATNumberCol").And.Not.Contain("grdSelectResults_tdCheck"));
+
+            string select = WebApplication.Post("Companies/CompanyDataSearchView/SelectIndex", "__ModelKey=" + key + "&grdSelectResultsSelection=11,12", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), select);
+            Assert.That(WebApplication.Get("Companies/CompanyDataSearchView/Cancel?__ModelKey=" + key, out status), Does.Contain("window.close()"));
+        }
+
+        [Test]
         public void TheCompanyTypeProfileEditRefusesAProfileWithoutReferenceAndName()
         {
             HttpStatusCode status;

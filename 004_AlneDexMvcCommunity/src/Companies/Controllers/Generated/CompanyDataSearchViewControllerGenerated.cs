@@ -10,10 +10,7 @@ using AlneDex.Mvc.Community;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Credits.Translation;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Identity;
-using Fenlalio.CommonLibrary.MvcBase.Stubs;
 using Fenlalio.CommonLibrary.MvcBase.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Translation;
 using Fenlalio.CommonLibrary.MvcBase.Predicates;
@@ -29,13 +26,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewStubs;
-using Fenlalio.CommonLibrary.MvcStubs;
-using Fenlalio.CommonLibrary.MvcStubs.Business;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Translator.Services.SOA.Models.Generated;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.WSLib.Exceptions;
 using SvAlneDexCommunityCompanies = AlneDex.Services.Community.Contracts.Companies;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
@@ -634,7 +626,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 _grdSelectResults.HeaderColumns.Add(_grdSelectResults_thNameCol_Name_Name);
 
 
-                MVCViewGridRowCreator<GetCompaniesInSearchViewByCodesQueryResultSetModelValueNode> _grdSelectResultsRows = (rowIdxSelectResults, item) =>
+                MVCViewGridRowCreator<GetCompaniesInSearchViewByCodesQueryResultSetModelValueNode> _grdSelectResultsRows = new MVCViewGridRowCreator<GetCompaniesInSearchViewByCodesQueryResultSetModelValueNode>((rowIdxSelectResults, item) =>
                 {
                     var _grdSelectResults_ResultsRow = new MVCViewGridRow(_grdSelectResults, rowIdxSelectResults, null
                     )
@@ -705,7 +697,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
 
                     return _grdSelectResults_ResultsRow;
-                };
+                });
 
                 _grdSelectResults.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<GetCompaniesInSearchViewByCodesQueryResultSetModelValueNode, GetCompaniesInSearchViewByCodesQueryResultSetModel>(Model.Companies, _grdSelectResultsRows);
                 // Naming the node "grdSelectResults" ties the model node to the grid id used by
@@ -1329,6 +1321,11 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 InitializeModel(false);
             }
             return SelectResultsGoToPageInternal(startIdx, endIdx, pageNumber);
+        }
+
+        protected virtual ActionResult SelectResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+            return new EmptyResult();
         }
 
         [AcceptVerbs(HttpVerbs.Get)]

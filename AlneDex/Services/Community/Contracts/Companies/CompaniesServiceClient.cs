@@ -96,6 +96,24 @@ namespace AlneDex.Services.Community.Contracts.Companies
             }
         }
 
+        public InitCompanyDataSearchViewModelResponseMessage InitCompanyDataSearchViewModel(InitCompanyDataSearchViewModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.InitCompanyDataSearchViewModel", request);
+                return Channel.Service.InitCompanyDataSearchViewModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.InitCompanyDataSearchViewModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.InitCompanyDataSearchViewModel", request);
+            }
+        }
+
         public CompanyVATSearchQueryResponseMessage CompanyVATSearchQuery(CompanyVATSearchQueryRequestMessage request)
         {
             try

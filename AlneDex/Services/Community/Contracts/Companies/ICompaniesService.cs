@@ -28,6 +28,9 @@ namespace AlneDex.Services.Community.Contracts.Companies
         InitCompanyVATSearchViewModelResponseMessage InitCompanyVATSearchViewModel(InitCompanyVATSearchViewModelRequestMessage request);
 
         [OperationContract]
+        InitCompanyDataSearchViewModelResponseMessage InitCompanyDataSearchViewModel(InitCompanyDataSearchViewModelRequestMessage request);
+
+        [OperationContract]
         CompanyVATSearchQueryResponseMessage CompanyVATSearchQuery(CompanyVATSearchQueryRequestMessage request);
 
         [OperationContract]
