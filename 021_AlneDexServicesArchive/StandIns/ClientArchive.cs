@@ -25,7 +25,7 @@ namespace AlneDex.Archive.Client
                 hash = BitConverter.ToString(sha1.ComputeHash(Encoding.UTF8.GetBytes(contents)));
             string fileId = FileArchive.GetFileHashName(fileName, hash);
             if (!Call(archive => archive.StoreXMLData(fileId, "File", contents)))
-                throw new InvalidOperationException("The archive did not store the file " + fileName + ".");
+                throw new Exceptions.ArchiveClientException("The archive did not store the file " + fileName + ".");
             return fileId;
         }
 
@@ -38,7 +38,7 @@ namespace AlneDex.Archive.Client
             string ftpUrl = ConfigurationManager.AppSettings["ArchiveFtpUrl"];
             string documents = ConfigurationManager.AppSettings["DocumentsEndpointAddress"];
             if (!Call(archive => archive.StoreTempFile(fileName, ftpUrl, userCode, companyCode, documents, validateWithDB)))
-                throw new InvalidOperationException("The archive did not take the temporary file " + fileName + " from " + ftpUrl + ".");
+                throw new Exceptions.ArchiveClientException("The archive did not take the temporary file " + fileName + " from " + ftpUrl + ".");
         }
 
         /// <summary>
@@ -90,7 +90,7 @@ namespace AlneDex.Archive.Client
         public byte[] RetrievePublicFileData(string fileHashName)
         {
             if (!Call(archive => archive.RetrievePublicFileData(fileHashName, ConfigurationManager.AppSettings["ArchiveFtpUrl"])))
-                throw new InvalidOperationException("The archive did not hand over the public file " + fileHashName + ".");
+                throw new Exceptions.ArchiveClientException("The archive did not hand over the public file " + fileHashName + ".");
             return System.IO.File.ReadAllBytes(Path.Combine(ConfigurationManager.AppSettings["MagicBucket"], fileHashName));
         }
 

@@ -69,6 +69,27 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         [Test]
+        public void TheCompaniesManagementSearchesAndOpensItsFoldersOnTheEmptyBackend()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompaniesManagement/Index", out status);
+            Assert.That(page, Does.Contain("spnGridTitle\">LAST CREATED COMPANIES<"));
+            string key = ModelKeyOf(page);
+
+            string search = WebApplication.Get("Companies/CompaniesManagement/QuickSearchAjax?__ModelKey=" + key + "&perspective=LastCreated&allWords2Search=acme&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), search);
+            Assert.That(search, Does.Contain("SEARCH RESULTS FOR &#39;acme&#39;"));
+
+            string advanced = WebApplication.Get("Companies/CompaniesManagement/AdvancedSearchAjax?__ModelKey=" + key + "&perspective=LastCreated&vAT=PT500&displayAdvancedParams=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), advanced);
+            Assert.That(advanced, Does.Contain("name=\"txtVAT\" maxlength=\"100\" value=\"PT500\""));
+
+            string folder = WebApplication.Get("Companies/CompaniesManagement/Folder?__ModelKey=" + key + "&perspective=LastCreated&folderName=All", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), folder);
+            Assert.That(folder, Does.Contain("spnGridTitle\">ALL COMPANIES<"));
+        }
+
+        [Test]
         public void TheCompanyTypeProfileEditRefusesAProfileWithoutReferenceAndName()
         {
             HttpStatusCode status;

@@ -10,7 +10,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
     /// Copies stored company-search criteria from service records into page models; it only adds or
     /// overwrites values and never removes any.
     /// </summary>
-    public static class CompaniesModelsAdapter
+    public static partial class CompaniesModelsAdapter
     {
         public static CompanySearchAllCompaniesQueryParametersModel Transform(CompanySearchAllCompaniesQueryParametersModel model, CompanySearchAllCompaniesQueryParametersDataContract dc)
         {

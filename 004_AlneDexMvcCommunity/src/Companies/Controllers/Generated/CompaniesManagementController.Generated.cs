@@ -13,7 +13,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
-    public abstract partial class CompaniesManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompaniesManagementModel>
+    public abstract partial class CompaniesManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompaniesManagementModel>
 	{
 		#region Fields
 		
@@ -61,20 +61,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 		/// <summary>
 		/// _tbPerpectiveFolders
 		/// </summary>
-		/// <summary>
-		/// Enumeration for the 'PerpectiveFolders' ToolBarWidget element items.
-		/// </summary>
-		protected enum PerpectiveFoldersEnum
-		{
-			/// <summary>
-			/// 'all' element
-			/// </summary>
-			_lnkAllPerspectiveBoxLink,
-			/// <summary>
-			/// 'lastcreated' element
-			/// </summary>
-			_lnkLastCreatedPerspectiveBoxLink,
-		}
 		/// <summary>
 		/// ToolBarWidget element (generated from design)
 		/// </summary>

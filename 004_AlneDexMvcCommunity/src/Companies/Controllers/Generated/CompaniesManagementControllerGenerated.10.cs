@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common.MetaModels;
-using Fenlalio.CommonLibrary.Common.MetaModels.PropertiesMetaModel;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Companies;
 using AlneDex.Mvc.Community.Companies.Controllers;
@@ -23,7 +22,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
     /// Представления за Screen Controller CompaniesManagementController.
     /// В този файл е кодът, който се генерира автоматично.
     /// </summary>
-    public abstract partial class CompaniesManagementControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompaniesManagementModel> {
+    public abstract partial class CompaniesManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompaniesManagementModel> {
         /// <summary>
         /// Initializes Matching Result Commercial Name view element.
         /// </summary>

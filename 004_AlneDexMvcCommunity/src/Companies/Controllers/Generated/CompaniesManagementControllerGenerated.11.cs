@@ -1,15 +1,12 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.Archive.Contracts;
-using AlneDex.Mvc.Community.Companies.Contracts;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Companies.Models.Generated;
 using AlneDex.ReferenceData.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Contracts;
-using Fenlalio.CommonLibrary.Contracts.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.Mvc.Helpers;
@@ -23,8 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Mvc.Services;
-using Fenlalio.CommonLibrary.Contracts.Logger;
-using Fenlalio.CommonLibrary.Contracts.Interfaces;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {

@@ -8,9 +8,6 @@ using Newtonsoft.Json.Converters;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Enums;
-using AlneDex.Services.Community.Contracts.DTOData;
-using Fenlalio.Translator.Services.Contracts.DTOData;
-using Fenlalio.Translator.Mvc.ViewModels;
 using Fenlalio.CommonLibrary.Common.Web;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Expressions;
@@ -25,7 +22,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.DocumentsManager.Actions;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {

@@ -12,40 +12,18 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Services.Contracts.GridDTO;
-using Fenlalio.CommonLibrary.Services.Contracts.ShortDTO;
 using Fenlalio.ReferenceData.Mvc.Client.Controllers;
-using Fenlalio.ReferenceData.Mvc.Client.Helpers;
-using Fenlalio.ReferenceData.Mvc.Client.Models.ModelsHelpers;
-using Fenlalio.ReferenceData.Mvc.Client.Models.ModelsHelpers.Items;
-using Fenlalio.ReferenceData.Services.Contracts.GridSortFilterDTO;
 using Fenlalio.Translator.Mvc.Controllers;
 using Fenlalio.Translator.Mvc.Helpers;
 using AlneDex.Archive.Client.Helpers;
 using AlneDex.CertificateValidator.Client.Helpers;
-using AlneDex.Mvc.Community.AdditionalNodes.Parameters;
-using AlneDex.Mvc.Community.Companies.ApplicationFactories;
 using AlneDex.Mvc.Community.Companies.Controllers;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Resources;
 using AlneDex.ReferenceData.Mvc.Client.Controllers;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.Companies.Enumeration;
-using AlneDex.Services.Community.Contracts.Companies.ShortDTO;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.Helpers.ExportConfigurations;
-using AlneDex.CommonBusiness.Services.Contracts.GridDTO;
-using AlneDex.CommonBusiness.Services.Contracts.ReferenceData.GridDTO;
-using AlneDex.CommonBusiness.Services.Contracts.ReferenceData.ShortDTO;
-using AlneDex.CommonBusiness.Services.Contracts.Shared.Enumeration;
-using AlneDex.CommonBusiness.Services.Contracts.Shared.GridDTO;
-using AlneDex.CommonBusiness.Services.Contracts.Shared.ShortDTO;
-using AlneDex.CommonBusiness.Services.Contracts.Shared.SortFilterDTO;
-using AlneDex.CommonBusiness.Services.Contracts.ViewContexts;
-using AlneDex.CommonBusiness.Services.Contracts.ViewContexts.Parameters;
-using AlneDex.CommonBusiness.Services.Contracts.ViewContexts.Results;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
@@ -55,18 +33,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     /// </summary>
     public abstract partial class CompaniesManagementControllerGenerated : CommunityManagementControllerBase<CompaniesManagementModel>
     {
-        private const string AREA_NAME = "Companies";
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-        protected MVCViewTableRow _tblMainTableTrRowBottomTdCell1TblFormTrBoxes;
-        protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2;
-        protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCell;
-        protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxToolsCellBoxBoxTools;
-        protected MVCViewLink _lnkExportBuyersBoxLink;
-        protected MVCViewLink _lnkImportBuyersBoxLink;
-        protected MVCViewLink _lnkExportSuppliersBoxLink;
-        protected MVCViewLink _lnkImportSuppliersBoxLink;
-        public override string AreaName { get { return AREA_NAME; } }
-        public override string ControllerName { get { return "CompaniesManagement"; } }
         public virtual void InitializeMainTableRowBottomCell1FormBoxesSeparatorCell2Element()
         {
             // Every Initialize method builds its element only once, guarded by a null check, so

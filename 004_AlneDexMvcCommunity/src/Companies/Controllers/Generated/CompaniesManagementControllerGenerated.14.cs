@@ -10,27 +10,17 @@ using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using System.Dynamic;
 using Fenlalio.CommonLibrary.Common.Configuration;
-using Vortal.Translator.Services.Contracts;
-using Vortal.Receiver.Services.Contracts;
-using InterpreterClient = Vortal.Translator.Services.Proxy.InterpreterClient;
-using ReceiverClient = Vortal.Receiver.Services.Proxy.ReceiverClient;
+using Fenlalio.Translator.Services.Contracts;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
-using CommonWcfClient = Fenlalio.CommonLibrary.Services.Contracts.ServiceProxy.CommonWCFClient;
-using CommonClientDataContract = Fenlalio.CommonLibrary.Services.Contracts.CommonClientDataContract;
 using System.Configuration;
-using Vortal.ReferenceData.Mvc.Models;
+using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.WcfExceptionSupport;
-using Fenlalio.CommonLibrary.Services.Contracts.StarterSTS;
 using System.Security.Claims;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.Mail;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Security;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
-using Fenlalio.CommonLibrary.Services.Contracts.Converters;
-using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Convert;
 
 // Class Identifier=b844aed5-b6e7-444f-9a0b-17287ab38ba0
 /*
@@ -52,7 +42,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     /// automatic generation. To modify this controllers' behavior please overwrite virtual methods and add
     /// other code in CompaniesManagementController.
     /// </summary>
-    public abstract partial class CompaniesManagementControllerGenerated : AlneDex.Mvc.Community.Companies.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompaniesManagementModel>
+    public abstract partial class CompaniesManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompaniesManagementModel>
     {
         /// <summary>
         /// Clens all the elements of the current controller.

@@ -2,14 +2,12 @@
 using System;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Companies.Models;
-using Fenlalio.CommonLibrary.MvcBase.BaseModels;
 using AlneDex.Mvc.Community.Companies.Controllers;
 using AlneDex.Mvc.Community.Companies.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Text;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.MetaActionResult;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -136,7 +134,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             string retVal = null;
             // A link is produced only when the screen was opened through Index. For any other init
             // action, or with no model, null is returned.
-            if (this.Model != null && this.Model.InitAction == AlneDex.Mvc.Community.Companies.Models.CompaniesManagementInitActionsEnum.Index)
+            if (this.Model != null && this.Model.InitAction == AlneDex.Mvc.Community.Companies.Models.CompaniesManagementInitActionEnum.Index)
             {
                 retVal = this.GetIndexHyperLink();
             }

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Contracts.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Generic;
 using Fenlalio.CommonLibrary.MvcBase.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Logging;
@@ -23,26 +22,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	public abstract partial class CompaniesManagementControllerGenerated : CommunityManagementControllerBase<CompaniesManagementModel>
 	{
 		#region GoToPage
-		/// <summary>
-		/// Copies the page request values into the model, overwriting each field even when the
-		/// value is null.
-		/// </summary>
-		protected virtual void ProcessResultListGoToPageBoundArguments()
-		{
-			Model.SearchCriteria.Value.AllWords2Search.Value = _resultListGoToPageAllWords2Search;
-			Model.PageNumber.Value = _resultListGoToPagePageNumber;
-			Model.SearchCriteria.Value.StartIdx.Value = _resultListGoToPageStartIdx;
-			Model.SearchCriteria.Value.EndIdx.Value = _resultListGoToPageEndIdx;
-			Model.CurrentPagingStyle.Value = _resultListGoToPageCurrentPagingStyle;
-			Model.DisplayAdvancedParams.Value = _resultListGoToPageDisplayAdvancedParams;
-			Model.SearchCriteria.Value.OrderParam.Value = _resultListGoToPageOrderParam;
-			Model.SearchExecuted.Value = _resultListGoToPageSearchExecuted;
-			Model.SearchCriteria.Value.CreateDateFrom.Value = _resultListGoToPageCreateDateFrom;
-			Model.SearchCriteria.Value.CreateDateTo.Value = _resultListGoToPageCreateDateTo;
-			Model.SearchCriteria.Value.Country.Value = _resultListGoToPageCountry;
-			Model.SearchCriteria.Value.VAT.Value = _resultListGoToPageVAT;
-			Model.SearchCriteria.Value.CreationType.Value = _resultListGoToPageCreationType;
-		}
 
 		#endregion GoToPage
 

@@ -8,29 +8,20 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Markers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Stateframes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Formatters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Functions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rules;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using System.ServiceModel;
     using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
-    using Fenlalio.ReferenceData.ServicesClient;
     using AlneDex.ReferenceData.Mvc.Client;
-    using Fenlalio.CommonLibrary.MetaModels.ReferenceData;
     using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-    using Fenlalio.CommonLibrary.DocumentsManager.Common.Helpers;
     using Newtonsoft.Json;
-    using Fenlalio.CommonLibrary.DocumentsManager.Common.Templates;
     using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.Services.Community.Contracts;
@@ -43,47 +34,10 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     {
 		#region Local Variables
 
-        private Nullable<AlneDex.Mvc.Community.Companies.Models.CompaniesManagementPerspectiveEnum> _currentPerspective;
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget = new MVCViewSearchWidget();
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle = new MVCViewSpan();
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle = new MVCViewSpan();
-        private string _advancedSearchAjaxAllWords2Search;
-        private Nullable<int> _advancedSearchAjaxPageNumber;
-        private Nullable<long> _advancedSearchAjaxStartIdx;
-        private Nullable<long> _advancedSearchAjaxEndIdx;
-        private Nullable<int> _advancedSearchAjaxCurrentPagingStyle;
-        private Nullable<bool> _advancedSearchAjaxDisplayAdvancedParams;
-        private Nullable<AlneDex.Services.Community.Contracts.Companies.CompanySearchAllCompaniesOrderParamDataContract> _advancedSearchAjaxOrderParam;
-        private Nullable<bool> _advancedSearchAjaxSearchExecuted;
-        private Nullable<System.DateTime> _advancedSearchAjaxCreateDateFrom;
-        private Nullable<System.DateTime> _advancedSearchAjaxCreateDateTo;
-        private String _advancedSearchAjaxCountry;
-        private String _advancedSearchAjaxVAT;
-        private Nullable<AlneDex.Services.Community.Contracts.Companies.CreationTypeDataContract> _advancedSearchAjaxCreationType;
-        private string _folderFolderName;
-        private string _folderFolderCode;
-        private string _deleteFolderFolderName;
-        private string _deleteFolderFolderCode;
-        private string _importBuyersTemplatepopupModelKey;
-        private string _importSuppliersTemplatepopupModelKey;
         #endregion
         #region Default Controller Functionality
 
-        public override string ViewName
-        {
-            get
-            { 
-                  return "CompaniesManagement";
-            }
-        }
 
-        public override string ScreenCode
-        {
-            get
-            { 
-                  return "CompaniesManagement";
-            }
-        }
 
         #endregion
 		

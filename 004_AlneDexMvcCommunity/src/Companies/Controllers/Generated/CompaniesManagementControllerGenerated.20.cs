@@ -13,61 +13,29 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Converters;
-	using Fenlalio.CommonLibrary.Common.CustomTypes;
 	using Fenlalio.CommonLibrary.Common.DataContracts;
-	using Fenlalio.CommonLibrary.Common.DataContracts.Interfaces;
 	using Fenlalio.CommonLibrary.Common.Exceptions;
 	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 	using Fenlalio.CommonLibrary.DocumentsManager;		
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.CustomListModel;
-	using Fenlalio.CommonLibrary.MvcLib.CustomListModel.CustomAttributes;
 	using Fenlalio.CommonLibrary.MvcLib.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.FolderModel;
-	using Fenlalio.CommonLibrary.MvcLib.I18N;
+	using Fenlalio.CommonLibrary.MvcLib.I18n;
 	using Fenlalio.CommonLibrary.MvcLib.Localization;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.CustomMvcAttributes;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Enumerations;
-	using Fenlalio.CommonLibrary.MvcLib.SerializationService;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
 	using Fenlalio.CommonLibrary.Services.Contracts.Base;
 	using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-	using Fenlalio.CommonLibrary.Services.Contracts.Fault;
 	using Fenlalio.CommonLibrary.SOA;
 	
 	using AlneDex.Mvc.Community.Companies.Models;
 	using AlneDex.Services.Community.Contracts.Companies;
-	using AlneDex.Services.Community.Contracts.UserDefinedCodes;
-	using AlneDex.Services.Community.Contracts.CreationInterfaces;
-	using AlneDex.Services.Community.Contracts.UserDefinedAttributes;
-	using AlneDex.Services.Community.Contracts.LegalConfigurations;
-	using AlneDex.Services.Community.Contracts.ApplicationLogo;
-	using AlneDex.Services.Community.Contracts.SystemtenantLogos;
-	using AlneDex.Services.Community.Contracts.SysteminterfaceDelLog;
-	using AlneDex.Services.Community.Contracts.Templates.LegalDocuments;
-	using AlneDex.Services.Community.Contracts.LegalDocumentTemplates;
-	using AlneDex.Mvc.Community.UserDefinedCodes.Models;
-	using AlneDex.Mvc.Community.CreationInterfaces.Models;
-	using AlneDex.Mvc.Community.UserDefinedAttributes.Models;
-	using AlneDex.Mvc.Community.LegalConfigurations.Models;
-	using AlneDex.Mvc.Community.ApplicationLogo.Models;
-	using AlneDex.Mvc.Community.SystemtenantLogos.Models;
-	using AlneDex.Mvc.Community.SysteminterfaceDelLog.Models;
-	using AlneDex.Mvc.Community.Templates.LegalDocuments.Models;
-	using AlneDex.Mvc.Community.LegalDocumentTemplates.Models;
 	
-	using Microsoft.Practices.Unity;
 	
-	using Fenlalio.CommonLibrary.MetaModels.Services.Contracts.References;
-	using Fenlalio.CommonLibrary.MetaModels.Services.Contracts.MetaModel;
 	
-	using AlneDex.CommonBusiness.Mvc.Services;
-	using AlneDex.CommonBusiness.Services.Contracts.Enumerations;	
 	
 	/// <summary>
     /// Controller code generated from page model Companies Management

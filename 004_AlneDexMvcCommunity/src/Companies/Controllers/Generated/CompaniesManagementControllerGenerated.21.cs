@@ -5,7 +5,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	using System.Linq;
 	using System.Web;
 	using System.Web.Mvc;
-	using Fenlalio.CommonLibrary.Common.Funcs;
 	using Fenlalio.CommonLibrary.Common.Messaging;
 	using Fenlalio.CommonLibrary.Common.Validation;
 	using Fenlalio.CommonLibrary.Configuration;
@@ -16,20 +15,16 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Security;
 	using Fenlalio.CommonLibrary.MvcLib.Trees;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.WebAppContext;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using System.Web.SessionState;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-	using Fenlalio.CommonLibrary.Services.Contracts.ResponseMessages;
 	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 	using AlneDex.Mvc.Community.Companies.Models;
 	using AlneDex.Services.Community.Contracts.Companies;
 
 	public abstract partial class CompaniesManagementControllerGenerated : CommunityManagementControllerBase<CompaniesManagementModel>
 	{
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-		protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
 
 		#region Methods
 
@@ -217,17 +212,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
 		#region Properties
 
-		/// <summary>
-		/// Fixed identifier of this screen. It is sent as ControllerScreenCode in the init request,
-		/// so changing it changes how the request identifies the screen.
-		/// </summary>
-		public override String ScreenCode
-		{
-			get
-			{
-				return "D21B093D-B3F0-4C99-B9FA-718290B582C1";
-			}
-		}
 
 		#endregion // Properties END
 	}

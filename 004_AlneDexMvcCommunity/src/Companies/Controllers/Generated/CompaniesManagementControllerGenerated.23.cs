@@ -6,10 +6,8 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Extensions;
-using Permissions = AlneDex.CommonBusiness.Permissions;
 using Fenlalio.Receiver.Services.Contracts;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Services.Contracts.Meta.Services;
 using Fenlalio.CommonLibrary.MetaModels;
 #pragma warning disable 1591
 

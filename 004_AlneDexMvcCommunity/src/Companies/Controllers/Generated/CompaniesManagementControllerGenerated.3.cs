@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.MVCActionResult;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Decorators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -21,25 +20,9 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     public abstract partial class CompaniesManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompaniesManagementModel>
     {
         #region MVC View Controls
-        /// <summary>
-        /// MVC view date time box element bound to AlneDex.Mvc.Community.Companies.Models.CompaniesManagementModel model SearchCriteria -> Value -> CreateDateFrom property
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbCreateDateFrom; // Descendant can modify if needed
 
-        /// <summary>
-        /// MVC view date time box element bound to AlneDex.Mvc.Community.Companies.Models.CompaniesManagementModel model SearchCriteria -> Value -> CreateDateTo property
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbCreateDateTo; // Descendant can modify if needed
 
-        /// <summary>
-        /// MVC view select element bound to AlneDex.Mvc.Community.Companies.Models.CompaniesManagementModel model SearchCriteria -> Value -> Country property
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selCountry; // Descendant can modify if needed
 
-        /// <summary>
-        /// MVC view text box element bound to AlneDex.Mvc.Community.Companies.Models.CompaniesManagementModel model SearchCriteria -> Value -> VAT property
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtVAT; // Descendant can modify if needed
         #endregion
 
         #region Model View Controls Initializers

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Formatting;
-using Fenlalio.CommonLibrary.Common.Formatting.Implementation;
 using Fenlalio.CommonLibrary.Common.Interfaces;
 using Fenlalio.CommonLibrary.Controllers;
 using Fenlalio.CommonLibrary.Expressions;
@@ -12,59 +11,33 @@ using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Commands;
-using Fenlalio.CommonLibrary.MvcLib.Commands.CancelChanges;
-using Fenlalio.CommonLibrary.MvcLib.Commands.Load;
-using Fenlalio.CommonLibrary.MvcLib.Commands.Save;
-using Fenlalio.CommonLibrary.MvcLib.Commands.UpdateScreenArea;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MVCModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generics;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCJs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCJs.Lists;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCJs.Lists.Rows;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCJs.Lists.Rows.Formatters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SharedElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Factories;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Mvc.Community.Companies.Models;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
-	public abstract class CompaniesManagementControllerGenerated : AlneDex.Mvc.Community.Base.CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompaniesManagementModel>{
+	public abstract partial class CompaniesManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompaniesManagementModel>{
 
-		private const string AREA_NAME = "Companies";
 
-		protected MVCViewTextBox _txtAllWords2Search;
-		protected MVCViewSelect _selCreationType;
-		protected MVCViewButton _btnGoButton;
 
 		#region Properties
 
 		#region AreaName
 
-		public override string AreaName { 
-			get { 
-				return AREA_NAME;
-			}
-		}
 
 		#endregion
 
 		#region ControllerName
 
-		public override string ControllerName { 
-			get { 
-				return "CompaniesManagement";
-			}
-		}
 
 		#endregion
 

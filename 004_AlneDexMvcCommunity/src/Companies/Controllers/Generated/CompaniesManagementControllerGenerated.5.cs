@@ -12,32 +12,23 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.Base;
     using Fenlalio.CommonLibrary.Security;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Collections.Community;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Auditing;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Paging;
     using Fenlalio.CommonLibrary.MvcLib.Models.Search;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Domain;
     using Fenlalio.CommonLibrary.MvcLib.MetaModels;
-    using Fenlalio.CommonLibrary.MvcLib.EventArgs;
     using Fenlalio.CommonLibrary.MvcLib.Localization;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.Random;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.Translator.Model;
     using Fenlalio.Translator.Client;
-    using Fenlalio.Translator.Mvc.Model.Client;
     using Fenlalio.Translator.Mvc.Models;
     using Fenlalio.CommonLibrary.Logging.Common;
     using AlneDex.Mvc.Community.Companies.Models;
-    using AlneDex.Mvc.Community.Companies.Models.Configuration;
     
     
     /// <summary>

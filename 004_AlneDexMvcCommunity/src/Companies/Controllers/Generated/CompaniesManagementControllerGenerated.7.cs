@@ -8,13 +8,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bindings;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Common.EnumerationsBase;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.GridView;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Companies.Helpers;
@@ -26,7 +22,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     /// <summary>
     /// Controller for the view "CompaniesManagement". Generated via the ViewGenerator.
     /// </summary>
-    public abstract partial class CompaniesManagementControllerGenerated : Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompaniesManagementModel>
+    public abstract partial class CompaniesManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompaniesManagementModel>
     {
         #region Initializes "tblMainTable_trRowMiddle_tdCell1_tblForm_trSearchFriendlyText_tdCell1_tblFriendlySearchTable_trRow1" element.
         /// <summary>

@@ -8,7 +8,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.Common.Filters;
     using Fenlalio.CommonLibrary.Common.Translations;
     using Fenlalio.CommonLibrary.Constants;
-    using Fenlalio.CommonLibrary.Constants.Authentication;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;

@@ -19,38 +19,12 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     /// </summary>
     public abstract partial class CompaniesManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompaniesManagementModel>
     {
-        private const string AREA_NAME = "Companies";
         
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
         
-        /// <summary>
-        /// The area name comes from the same constant the paginators use for their postbacks, so
-        /// the two cannot drift apart.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
         
-        /// <summary>
-        /// This literal is repeated in the paginator postback triggers and has to be changed
-        /// together with them.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "CompaniesManagement";
-            }
-        }
         
         public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListElement()
         {
@@ -159,7 +133,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.HeaderColumns.Add(currentMVCViewGridHeaderColumn5);
                 // Called once per result item with its zero-based row index. The index is passed
                 // to every cell initializer so that each row gets its own element identities.
-                MVCViewGridRowCreator<AlneDex.Mvc.Community.Companies.Models.CompanySearchAllCompaniesQueryResultSetModelValueNode> currentMVCViewGridRowCreatorAlneDexMvcCommunityCompaniesModelsCompanySearchAllCompaniesQueryResultSetModelValueNode = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<CompanySearchAllCompaniesQueryResultSetModelValueNode>((int rowIdxResultList, AlneDex.Mvc.Community.Companies.Models.CompanySearchAllCompaniesQueryResultSetModelValueNode item) =>
+                MVCViewGridRowCreator<AlneDex.Mvc.Community.Companies.Models.CompanySearchAllCompaniesQueryResultSetModelValueNode> currentMVCViewGridRowCreatorAlneDexMvcCommunityCompaniesModelsCompanySearchAllCompaniesQueryResultSetModelValueNode = new MVCViewGridRowCreator<CompanySearchAllCompaniesQueryResultSetModelValueNode>((int rowIdxResultList, AlneDex.Mvc.Community.Companies.Models.CompanySearchAllCompaniesQueryResultSetModelValueNode item) =>
                 {
                     MVCViewGridRow currentMVCViewGridRow;
                     // The row is bound to this grid, and cells are added in the same order as the

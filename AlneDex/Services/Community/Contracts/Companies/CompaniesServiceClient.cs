@@ -457,6 +457,114 @@ namespace AlneDex.Services.Community.Contracts.Companies
             }
         }
 
+        public InitCompaniesManagementModelResponseMessage InitCompaniesManagementModel(InitCompaniesManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.InitCompaniesManagementModel", request);
+                return Channel.Service.InitCompaniesManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.InitCompaniesManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.InitCompaniesManagementModel", request);
+            }
+        }
+
+        public GetActiveCompanyRegistryConfigResponseMessage GetActiveCompanyRegistryConfig(GetActiveCompanyRegistryConfigRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.GetActiveCompanyRegistryConfig", request);
+                return Channel.Service.GetActiveCompanyRegistryConfig(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.GetActiveCompanyRegistryConfig", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.GetActiveCompanyRegistryConfig", request);
+            }
+        }
+
+        public ExportCompaniesFormTemplateToExcelResponseMessage ExportCompaniesFormTemplateToExcel(ExportCompaniesFormTemplateToExcelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.ExportCompaniesFormTemplateToExcel", request);
+                return Channel.Service.ExportCompaniesFormTemplateToExcel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.ExportCompaniesFormTemplateToExcel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.ExportCompaniesFormTemplateToExcel", request);
+            }
+        }
+
+        public IsCompanyExcelTemplateValidForImportResponseMessage IsCompanyExcelTemplateValidForImport(IsCompanyExcelTemplateValidForImportRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.IsCompanyExcelTemplateValidForImport", request);
+                return Channel.Service.IsCompanyExcelTemplateValidForImport(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.IsCompanyExcelTemplateValidForImport", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.IsCompanyExcelTemplateValidForImport", request);
+            }
+        }
+
+        public CompanyImportFromExcelResponseMessage CompanyImportFromExcel(CompanyImportFromExcelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyImportFromExcel", request);
+                return Channel.Service.CompanyImportFromExcel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyImportFromExcel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyImportFromExcel", request);
+            }
+        }
+
+        public CompanySearchAllCompaniesResponseMessage CompanySearchAllCompanies(CompanySearchAllCompaniesRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanySearchAllCompanies", request);
+                return Channel.Service.CompanySearchAllCompanies(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanySearchAllCompanies", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanySearchAllCompanies", request);
+            }
+        }
+
         public CompanyRegistryConfigSearchResponseMessage CompanyRegistryConfigSearch(CompanyRegistryConfigSearchRequestMessage request)
         {
             try

@@ -10,5 +10,11 @@ namespace AlneDex.Services.Community.Contracts.Companies
         Text,
         [EnumMember]
         Dropdown,
+        [EnumMember]
+        Numeric,
+        [EnumMember]
+        Boolean,
+        [EnumMember]
+        SelectOption,
     }
 }

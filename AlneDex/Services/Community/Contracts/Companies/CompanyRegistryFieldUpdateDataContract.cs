@@ -10,10 +10,10 @@ namespace AlneDex.Services.Community.Contracts.Companies
     public class CompanyRegistryFieldUpdateDataContract : EntityDataContract
     {
         [DataMember]
-        public bool? AvailableToBuyers { get; set; }
+        public bool AvailableToBuyers { get; set; }
 
         [DataMember]
-        public bool? AvailableToSuppliers { get; set; }
+        public bool AvailableToSuppliers { get; set; }
 
         [DataMember]
         public long? CompanyRegistryFieldGroupFieldsId { get; set; }
@@ -31,7 +31,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
         public bool? DisplayInDirectoryProfile { get; set; }
 
         [DataMember]
-        public bool? DisplayInRegistry { get; set; }
+        public bool DisplayInRegistry { get; set; }
 
         [DataMember]
         public Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> FieldName { get; set; }
@@ -43,7 +43,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
         public bool? IsEditable { get; set; }
 
         [DataMember]
-        public bool? IsMandatory { get; set; }
+        public bool IsMandatory { get; set; }
 
         [DataMember]
         public bool? IsSystemMandatory { get; set; }

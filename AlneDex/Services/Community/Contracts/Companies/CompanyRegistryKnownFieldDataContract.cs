@@ -104,6 +104,12 @@ namespace AlneDex.Services.Community.Contracts.Companies
         SITECITY,
 
         [EnumMember]
-        CITY
+        CITY,
+
+        [EnumMember]
+        countryOfOrigin,
+
+        [EnumMember]
+        ipiOrganizationTypeCode
     }
 }

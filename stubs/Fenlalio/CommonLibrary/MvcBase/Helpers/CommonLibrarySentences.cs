@@ -31,6 +31,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 
             public static TranslatorValueWrapper EmailContentAlreadyExists => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.EmailContentAlreadyExists", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("An email content with this name already exists.") };
 
+            // A file the archive did not store (the companies management's import configuration).
+            public static TranslatorValueWrapper ArchiveStoringFileError => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.ArchiveStoringFileError", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("The file could not be stored in the archive.") };
+
             public static TranslatorValueWrapper EmailTemplateAlreadyExists => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.EmailTemplateAlreadyExists", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("An email template with this name already exists.") };
 
             // The sample e-mail dialog's notice once the sample is sent (its text answers the sentence's code).

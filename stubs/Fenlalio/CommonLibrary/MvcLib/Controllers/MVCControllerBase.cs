@@ -488,9 +488,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         protected virtual bool ExecuteBeforeActionMetaAction(string actionName) => true;
 
-        protected virtual void ExecuteAfterActionMetaAction(string actionName)
-        {
-        }
+        // As before the action, the meta model holds no configured action: it passes (the companies management reads the answer).
+        protected virtual bool ExecuteAfterActionMetaAction(string actionName) => true;
 
         protected void AddExecuteBeforeActionFailedMessage(string actionName)
         {

@@ -14,10 +14,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         {
             if (!date.HasValue)
                 return null;
+            return ConvertToTimeZone(date.Value).ToString("g", CultureInfo.CurrentCulture);
+        }
+
+        // The UTC date in the time zone of the signed-in user (UTC when none is named).
+        public static DateTime ConvertToTimeZone(DateTime date)
+        {
             string zone = UserContext.CurrentUserContext?.UserTimeZoneCode;
-            DateTime utc = DateTime.SpecifyKind(date.Value, DateTimeKind.Utc);
-            DateTime local = string.IsNullOrEmpty(zone) ? utc : TimeZoneInfo.ConvertTimeFromUtc(utc, TimeZoneInfo.FindSystemTimeZoneById(zone));
-            return local.ToString("g", CultureInfo.CurrentCulture);
+            DateTime utc = DateTime.SpecifyKind(date, DateTimeKind.Utc);
+            return string.IsNullOrEmpty(zone) ? utc : TimeZoneInfo.ConvertTimeFromUtc(utc, TimeZoneInfo.FindSystemTimeZoneById(zone));
         }
 
         public static StringValueWrapper ConvertToTimeZoneToStringValueWrapper(DateTime? date)

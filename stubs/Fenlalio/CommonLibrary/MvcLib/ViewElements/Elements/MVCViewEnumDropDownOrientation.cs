@@ -58,6 +58,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The user management bulk action's lists: below the field, aligned on its left.
         DownLeft = BottomLeft,
         LeftAlign = BottomLeft,
+        // ... and the companies management's country and creation type selects.
+        BelowLeft = BottomLeft,
         // The alert management's month day list.
         Vertical = Down,
         // The EldeDex logging management's document type select (its default orientation).

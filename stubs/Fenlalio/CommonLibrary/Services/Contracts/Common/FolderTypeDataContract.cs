@@ -104,6 +104,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // The contract notice management's folders kept on the server (its perspectives), as against its custom folders.
         ServerFolder = Search,
         // ... and the ad zone management screen's name of the folder a user saves (the standard reset).
-        Filter = Search
+        Filter = Search,
+        // The companies management's names: a search saved from its form (the standard reset) and a query builder folder.
+        MVC_FORM = Search,
+        STORED_PROCEDURE = Custom
     }
 }
