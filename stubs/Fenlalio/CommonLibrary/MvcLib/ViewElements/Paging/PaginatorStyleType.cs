@@ -234,7 +234,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         NumberList = Pagination,
         // The page number chosen from a list of the pages, as part 024's company selection of a procedure reply names its style.
         PageSelector = Normal,
-        // ... and the companies management's 0 (its 1 is Pages).
+        // ... and the companies management's 0 (its 1, Pages, already names the procedure profile catalog bulk action's 0).
         Lazy = Normal
     }
 }
