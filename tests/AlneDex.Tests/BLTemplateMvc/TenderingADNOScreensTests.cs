@@ -429,6 +429,44 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("value=\"ES-1\"", body);
         }
 
+        // The award management opens on its grid, and its quick search runs the words typed through the business-line Tendering
+        // service (the plain stand-in finds no award).
+        [Test]
+        public void TheAwardQuickSearchKeepsTheWordsAndListsNoAward()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/AwardManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("grdResultList_thBuyerDossierUniqueIdentifierCol", body);
+
+            body = WebApplication.Post("Tendering/AwardManagement/QuickSearchAjax", "perspective=Default&allWords2Search=award&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;award&#39;", body);
+            StringAssert.DoesNotContain("spnMatchingResultUniqueIdentifier_0", body);
+        }
+
+        // Its folders order the search as the screen says: a state's awards by creation date, all of them by id; its advanced search
+        // keeps the criteria typed.
+        [Test]
+        public void TheAwardFoldersOrderTheSearchAndTheAdvancedSearchKeepsItsCriteria()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/AwardManagement/Folder?folderName=DraftAward&folderCode=Folder", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("orderParam=&#39;+&#39;CreationDateTime&#39;", body);
+            StringAssert.Contains("class=\"Selected\"><a href=\"/Tendering/AwardManagement/Folder?folderName=DraftAward", body);
+
+            body = WebApplication.Get("Tendering/AwardManagement/Folder?folderName=AllAwards&folderCode=Folder", out status);
+            StringAssert.Contains("orderParam=&#39;+&#39;Id&#39;", body);
+
+            body = WebApplication.Get("Tendering/AwardManagement/AdvancedSearchAjax?perspective=Default&uniqueIdentifier=AW-1&buyerDossierUniqueIdentifier=BD-1&displayAdvancedParams=true", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("value=\"AW-1\"", body);
+            StringAssert.Contains("value=\"BD-1\"", body);
+        }
+
         // The controller in a request, on an inbox's model.
         private static T OnInbox<T>(T controller) where T : Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase<ProcedureInboxEditModel>
         {

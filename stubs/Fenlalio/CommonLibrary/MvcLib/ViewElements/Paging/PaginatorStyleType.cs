@@ -31,6 +31,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // The names the math function management screen reads them under: the page links (its 0) and first/middle/last (its 1).
         PageList = Normal,
         FirstMiddleLastNumbered = Pagination,
+        // The names the award management screen reads them under: numbered pages (its 0) and previous/next (its 1).
+        NumberPagination = Normal,
+        PreviousNextPagination = Pagination,
         // The name the community categories groups bulk action screen reads its second style (its 1) under.
         Alternative = Pagination,
         // ... and the weighting model management screen's: the page links (its 0) and only the paging state (its 1).
@@ -230,6 +233,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         ForwardAndBackwardButtons = Normal,
         NumberList = Pagination,
         // The page number chosen from a list of the pages, as part 024's company selection of a procedure reply names its style.
-        PageSelector = Normal
+        PageSelector = Normal,
+        // ... and the companies management's 0 (its 1, Pages, already names the procedure profile catalog bulk action's 0).
+        Lazy = Normal
     }
 }
