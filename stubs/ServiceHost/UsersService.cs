@@ -21,7 +21,10 @@
 // stored) as the access shown and the access in edit. The user display's init answers the user of its id (none for an id not
 // stored), its code, its accesses (the user accesses of that user) and its memberships (with their companies, the companies
 // stand-in's). Blocking or unblocking a user sets the blocked flag (and the unblock date) of the stored user of that code, and
-// answers whether there was one. The backend's other operations answer empty.
+// answers whether there was one. The password recovery's init answers the user access of the user name and confirmation GUID
+// asked (or that no user exists), with its user's security question and answer, asked for when the platform's settings offer
+// the security way and the user has a question (the simple way asks none). The passwords of the user accesses' histories (their
+// hashes) are kept in memory by id too (their CUD, get by id, and those of a user access). The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -40,6 +43,7 @@ namespace ServiceHost.Community
         private static readonly Dictionary<long, MembershipDataContract> memberships = new Dictionary<long, MembershipDataContract>();
         private static readonly Dictionary<long, UserDataContract> users = new Dictionary<long, UserDataContract>();
         private static readonly Dictionary<long, UserAccessDataContract> userAccesses = new Dictionary<long, UserAccessDataContract>();
+        private static readonly Dictionary<long, PasswordDataContract> passwords = new Dictionary<long, PasswordDataContract>();
 
         public InitPasswordSecuritySettingsEditModelResponseMessage InitPasswordSecuritySettingsEditModel(InitPasswordSecuritySettingsEditModelRequestMessage request)
         {
@@ -304,6 +308,65 @@ namespace ServiceHost.Community
                 }
             }
             return response;
+        }
+
+        public InitRecoverPasswordModelResponseMessage InitRecoverPasswordModel(InitRecoverPasswordModelRequestMessage request)
+        {
+            lock (gate)
+            {
+                UserAccessDataContract access = userAccesses.Values.FirstOrDefault(a => a.UserName != null && a.UserName == request.Username && a.ConfirmationGuid.HasValue && a.ConfirmationGuid == request.ConfirmationGuid);
+                if (access == null)
+                    return new InitRecoverPasswordModelResponseMessage { UserExists = false };
+                UserDataContract user;
+                users.TryGetValue(access.UserId, out user);
+                bool securityWay = passwordSecuritySettings?.RecoveryConfigurationIds?.Items?.Contains((long)PasswordRecoveryTypeDataContract.Security + 1) == true;
+                return new InitRecoverPasswordModelResponseMessage
+                {
+                    UserAccess = access,
+                    UserExists = true,
+                    ShowFields = true,
+                    ShowBackToLogin = false,
+                    SecurityQuestion = user?.SecurityQuestion,
+                    RealAnswer = user?.SecurityAnswer,
+                    SecurityQuestionEnable = request.ControllerInitActionName == "Simple" ? (bool?)null : securityWay && !string.IsNullOrEmpty(user?.SecurityQuestion),
+                };
+            }
+        }
+
+        public CUDPasswordResponseMessage CUDPassword(CUDPasswordRequestMessage request)
+        {
+            var response = new CUDPasswordResponseMessage { CreatedEntities = new CustomListDataContract<PasswordCreateDataContract>(), UpdatedEntities = new CustomListDataContract<PasswordUpdateDataContract>() };
+            lock (gate)
+            {
+                foreach (long id in request.EntitiesToDelete?.Items ?? Enumerable.Empty<long>())
+                    passwords.Remove(id);
+                foreach (PasswordCreateDataContract password in request.EntitiesToCreate?.Items ?? Enumerable.Empty<PasswordCreateDataContract>())
+                {
+                    password.Id = passwords.Count == 0 ? 1 : passwords.Keys.Max() + 1;
+                    passwords[password.Id] = CopyOf<PasswordDataContract>(password);
+                    response.CreatedEntities.Add(password);
+                }
+                foreach (PasswordUpdateDataContract password in request.EntitiesToUpdate?.Items ?? Enumerable.Empty<PasswordUpdateDataContract>())
+                {
+                    passwords[password.Id] = CopyOf<PasswordDataContract>(password);
+                    response.UpdatedEntities.Add(password);
+                }
+            }
+            return response;
+        }
+
+        public PasswordGetByIdResponseMessage PasswordGetById(PasswordGetByIdRequestMessage request)
+        {
+            PasswordDataContract password;
+            lock (gate)
+                passwords.TryGetValue(request.Id, out password);
+            return new PasswordGetByIdResponseMessage { QueryResult = password };
+        }
+
+        public PasswordGetByUserAccessResponseMessage PasswordGetByUserAccess(PasswordGetByUserAccessRequestMessage request)
+        {
+            lock (gate)
+                return new PasswordGetByUserAccessResponseMessage { QueryResult = new CustomListDataContract<PasswordDataContract>(passwords.Values.Where(p => p.UserAccessId == request.UserAccessId).OrderBy(p => p.Id)) };
         }
 
         public InitUserAccessDetailModelResponseMessage InitUserAccessDetailModel(InitUserAccessDetailModelRequestMessage request)

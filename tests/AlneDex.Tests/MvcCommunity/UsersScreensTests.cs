@@ -729,5 +729,36 @@ namespace AlneDex.Tests.MvcCommunity
 
             StringAssert.Contains("An error occurred when performing the unlock", WebApplication.Get("Users/UserDisplay/UnlockUser?code=U-NOBODY&" + ModelKey(page), out status));
         }
+
+        // The password recovery opens on the user access of the e-mailed link's user name and GUID. A new password that breaks the
+        // platform's policy (the Web.config's: 8 characters, letters and numbers) is refused with the policy's message; one that keeps
+        // it goes into the access's history (its hash), the form then offers the way back to the login, and the used link no longer opens.
+        [Test]
+        public void RecoverPasswordRefusesAPasswordOutsideThePolicyAndKeepsOneWithin()
+        {
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var service = users.CreateChannel();
+            var guid = System.Guid.NewGuid();
+            var access = new AlneDex.Services.Community.Contracts.Users.CUDUserAccessRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract>() };
+            access.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract { UserName = "eva.recover", ConfirmationGuid = guid });
+            long id = service.CUDUserAccess(access).CreatedEntities.Items.Single().Id;
+
+            HttpStatusCode status;
+            string link = "Users/RecoverPassword/Index?username=eva.recover&confirmationGuid=" + guid;
+            string page = WebApplication.Get(link, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Change Your Password", page);
+
+            string refused = WebApplication.Post("Users/RecoverPassword/ChangePassword", ModelKey(page) + "&pwdNewPass=short1&pwdConfirmPass=short1", out status);
+            StringAssert.Contains("The password must have at least 8 characters, letters, numbers.", refused);
+
+            string changed = WebApplication.Post("Users/RecoverPassword/ChangePassword", ModelKey(page) + "&pwdNewPass=longer123&pwdConfirmPass=longer123", out status);
+            StringAssert.Contains("id=\"btnBackToLogin\"", changed);
+            var history = service.PasswordGetByUserAccess(new AlneDex.Services.Community.Contracts.Users.PasswordGetByUserAccessRequestMessage { UserAccessId = id }).QueryResult.Items;
+            Assert.That(history.Single().PasswordValue, Is.EqualTo(Fenlalio.CommonLibrary.Helpers.SignatureHelper.PasswordHash("longer123")));
+            users.Close();
+
+            StringAssert.DoesNotContain("Change Your Password", WebApplication.Get(link, out status));
+        }
     }
 }

@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Common.Serialization.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Mvc.Community.Helpers.CommunitySentences;
+using static AlneDex.Mvc.Community.Helpers.CommunitySentences;
 
 namespace AlneDex.Mvc.Community.Users.Models
 {

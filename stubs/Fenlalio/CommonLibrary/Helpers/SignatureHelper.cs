@@ -1,5 +1,5 @@
 // Stand-in for the maker's framework: validates signatures (detached PKCS#7/CMS signatures in base64,
-// and signatures embedded in PDF files), their time stamps and their certificates (dates, OCSP); hashes data in base64.
+// and signatures embedded in PDF files), their time stamps and their certificates (dates, OCSP); hashes data in base64 and passwords.
 namespace Fenlalio.CommonLibrary.Helpers
 {
     using System;
@@ -44,6 +44,14 @@ namespace Fenlalio.CommonLibrary.Helpers
         {
             using (HashAlgorithm algorithm = hashType == HashType.SHA256 ? (HashAlgorithm)SHA256.Create() : SHA1.Create())
                 return Convert.ToBase64String(algorithm.ComputeHash(data));
+        }
+
+        /// <summary>The hash a user access's password is kept under (SHA-256 of its UTF-8 text): the same password gives the same
+        /// bytes, so a password's history can be compared with a new one.</summary>
+        public static byte[] PasswordHash(string password)
+        {
+            using (SHA256 sha = SHA256.Create())
+                return sha.ComputeHash(System.Text.Encoding.UTF8.GetBytes(password));
         }
 
         /// <summary>How a signature is kept.</summary>

@@ -241,5 +241,17 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         MembershipGetCompaniesAccessesInAdminModeSearchResponseMessage MembershipGetCompaniesAccessesInAdminModeSearch(MembershipGetCompaniesAccessesInAdminModeSearchRequestMessage request);
+
+        [OperationContract]
+        InitRecoverPasswordModelResponseMessage InitRecoverPasswordModel(InitRecoverPasswordModelRequestMessage request);
+
+        [OperationContract]
+        CUDPasswordResponseMessage CUDPassword(CUDPasswordRequestMessage request);
+
+        [OperationContract]
+        PasswordGetByIdResponseMessage PasswordGetById(PasswordGetByIdRequestMessage request);
+
+        [OperationContract]
+        PasswordGetByUserAccessResponseMessage PasswordGetByUserAccess(PasswordGetByUserAccessRequestMessage request);
     }
 }

@@ -1395,5 +1395,77 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.MembershipGetCompaniesAccessesInAdminModeSearch", request);
             }
         }
+
+        public InitRecoverPasswordModelResponseMessage InitRecoverPasswordModel(InitRecoverPasswordModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitRecoverPasswordModel", request);
+                return Channel.Service.InitRecoverPasswordModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitRecoverPasswordModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitRecoverPasswordModel", request);
+            }
+        }
+
+        public CUDPasswordResponseMessage CUDPassword(CUDPasswordRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.CUDPassword", request);
+                return Channel.Service.CUDPassword(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.CUDPassword", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.CUDPassword", request);
+            }
+        }
+
+        public PasswordGetByIdResponseMessage PasswordGetById(PasswordGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.PasswordGetById", request);
+                return Channel.Service.PasswordGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.PasswordGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.PasswordGetById", request);
+            }
+        }
+
+        public PasswordGetByUserAccessResponseMessage PasswordGetByUserAccess(PasswordGetByUserAccessRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.PasswordGetByUserAccess", request);
+                return Channel.Service.PasswordGetByUserAccess(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.PasswordGetByUserAccess", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.PasswordGetByUserAccess", request);
+            }
+        }
     }
 }

@@ -17,7 +17,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             node.ValidationMessages.Add(new ValidationMessage
             {
                 Type = type,
-                Message = message ?? defaultMessage,
+                // A dialog's message: the node named first, the text shown after it.
+                Message = (type == ValidationMessagesTypeEnum.UserDialog || type == ValidationMessagesTypeEnum.UserDialogMessage) && defaultMessage != null ? defaultMessage : message ?? defaultMessage,
                 SentenceCode = sentenceCode,
                 NodeName = node.NodeId?.Name
             });

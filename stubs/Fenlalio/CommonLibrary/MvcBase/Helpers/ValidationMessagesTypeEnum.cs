@@ -106,6 +106,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         ValueNotAllowedToBeEmpty,
         ValueRequired,
         WarningFileUploaderErrorFileEmpty,
+        // A message shown to the user in a dialog: the validator names the node, then gives the text (the password recovery's rules).
+        UserDialog,
+        UserDialogMessage,
         // A required value missing and an e-mail address that is not valid, as the blocking policy model's rules name them.
         VALIDATION_FAILED_FIELD_REQUIRED = RequiredPropery,
         VALIDATION_FAILED_INCORRECT_EMAIL = InvalidEmail,

@@ -5,6 +5,7 @@
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 {
     using System;
+    using System.Linq;
     using System.Web.Caching;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -241,6 +242,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected override void OnActionExecuted(ActionExecutedContext filterContext)
         {
             base.OnActionExecuted(filterContext);
+            // An ajax action that writes its part of the page itself (an empty result) on a model that failed its validation also
+            // writes the model's validation messages, as the page shows them (unless the screen's validation summary shows them).
+            if (filterContext.Exception == null && filterContext.Result is EmptyResult && RenderCommonAjaxElements && !AvoidValidationSummary
+                && ValidationSummary == null && Model != null && !Model.IsValid)
+            {
+                using (var writer = new System.Web.UI.HtmlTextWriter(Response.Output))
+                {
+                    writer.AddAttribute(System.Web.UI.HtmlTextWriterAttribute.Class, "ValidationMessages");
+                    writer.RenderBeginTag(System.Web.UI.HtmlTextWriterTag.Ul);
+                    foreach (string message in Model.AllValidationMessages.Select(m => m.Message).Where(m => !string.IsNullOrEmpty(m)).Distinct())
+                    {
+                        writer.RenderBeginTag(System.Web.UI.HtmlTextWriterTag.Li);
+                        writer.WriteEncodedText(message);
+                        writer.RenderEndTag();
+                    }
+                    writer.RenderEndTag();
+                }
+            }
             // A model made by this request (a dialog's entry action) keeps the call-back URL it was opened with.
             string callBackUrl = Request.QueryString[CallBackUrlField];
             if (Model != null && Model.ModelKey.Value != requestModelKey && !string.IsNullOrEmpty(callBackUrl) && Model.CallBackUrl != null && !Model.CallBackUrl.HasValue)

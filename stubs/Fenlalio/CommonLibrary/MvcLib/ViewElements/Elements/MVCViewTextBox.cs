@@ -43,6 +43,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override string TagName => "input";
 
+        // The input's type, and whether the value is written back into it (a password box writes neither "text" nor its value).
+        protected virtual string InputType => "text";
+
+        protected virtual bool ShowsValue => true;
+
         // Whether the box's value stays out of the model: the box is then written without a name, so no post binds it.
         public IValueWrapper<bool?> AvoidValueBinding { get; set; }
 
@@ -55,7 +60,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
-            writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
+            writer.AddAttribute(HtmlTextWriterAttribute.Type, InputType);
             if (AvoidValueBinding == null || AvoidValueBinding.Value != true)
                 writer.AddAttribute(HtmlTextWriterAttribute.Name, PostedName(Name ?? Id));
             if (MaxLength > 0)
@@ -67,7 +72,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (OnChange.Count > 0)
                 writer.AddAttribute("onchange", Triggers.MVCViewElementTrigger.Script(OnChange, this));
             string value = ValueNode != null ? ValueNode()?.ToString() : TextOf(Text) ?? TextOf(otherValue);
-            if (!string.IsNullOrEmpty(value))
+            if (ShowsValue && !string.IsNullOrEmpty(value))
                 writer.AddAttribute(HtmlTextWriterAttribute.Value, value);
             base.AddAttributesToRender(writer);
         }

@@ -8,5 +8,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Logging
     {
         [EnumMember] SUCCESS = 0,
         [EnumMember] FAILURE = 1,
+
+        // The name the password recovery screen logs its success under (not a member of the contract: it is sent as SUCCESS).
+        Success = SUCCESS,
     }
 }
