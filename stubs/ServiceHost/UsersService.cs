@@ -24,7 +24,9 @@
 // answers whether there was one. The password recovery's init answers the user access of the user name and confirmation GUID
 // asked (or that no user exists), with its user's security question and answer, asked for when the platform's settings offer
 // the security way and the user has a question (the simple way asks none). The passwords of the user accesses' histories (their
-// hashes) are kept in memory by id too (their CUD, get by id, and those of a user access). The backend's other operations answer empty.
+// hashes) are kept in memory by id too (their CUD, get by id, and those of a user access). The active users of a company (the users
+// of its accepted memberships, not deactivated) are found by the words of their names, less those excluded, in the window asked.
+// The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -367,6 +369,30 @@ namespace ServiceHost.Community
         {
             lock (gate)
                 return new PasswordGetByUserAccessResponseMessage { QueryResult = new CustomListDataContract<PasswordDataContract>(passwords.Values.Where(p => p.UserAccessId == request.UserAccessId).OrderBy(p => p.Id)) };
+        }
+
+        public GetActiveUsersByCompanyCodeResponseMessage GetActiveUsersByCompanyCode(GetActiveUsersByCompanyCodeRequestMessage request)
+        {
+            var company = CompaniesService.StoredCompanies().FirstOrDefault(c => c.Code != null && c.Code == request.CompanyCode);
+            string[] words = (request.AllWords2Search ?? string.Empty).Split(new[] { '%', ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            List<UserDataContract> found;
+            lock (gate)
+                found = company == null ? new List<UserDataContract>() : memberships.Values
+                    .Where(m => m.CompanyId == company.Id && (m.State == Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Accepted || m.State == Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Member))
+                    .Select(m => m.UserId.HasValue && users.ContainsKey(m.UserId.Value) ? users[m.UserId.Value] : null)
+                    .Where(u => u != null && u.ActivationState != Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Inactive
+                        && (request.UsersToExclude == null || !request.UsersToExclude.Contains(u.Code))
+                        && words.All(w => (u.DisplayName ?? string.Empty).IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0))
+                    .Distinct().OrderBy(u => u.DisplayName, StringComparer.Ordinal).ToList();
+            int first = Math.Max(request.StartIdx ?? 1, 1);
+            int count = Math.Max(0, (request.EndIdx ?? int.MaxValue) - first + 1);
+            return new GetActiveUsersByCompanyCodeResponseMessage
+            {
+                QueryResult = new CustomListDataContract<GetActiveUsersByCompanyCodeQueryResultSetDataContract>(found.Skip(first - 1).Take(count).Select(u => new GetActiveUsersByCompanyCodeQueryResultSetDataContract
+                {
+                    InternalUID = Guid.NewGuid(), UserCode = u.Code, UserDisplayName = u.DisplayName, EmailAddress = u.Contact?.EmailAddress, MobilePhoneNumber = u.Contact?.MobilePhone,
+                })) { HasMoreEntities = found.Count > first - 1 + count },
+            };
         }
 
         public InitUserAccessDetailModelResponseMessage InitUserAccessDetailModel(InitUserAccessDetailModelRequestMessage request)

@@ -760,5 +760,25 @@ namespace AlneDex.Tests.MvcCommunity
 
             StringAssert.DoesNotContain("Change Your Password", WebApplication.Get(link, out status));
         }
+
+        // The recipients dialog of an event subscription (opened by Part 027's subscription edit on its model key): the ad hoc
+        // contact chosen, an e-mail address that is not one is refused with the dialog's message; a valid one closes the dialog and
+        // joins the opener's recipients, which its list then shows.
+        [Test]
+        public void ChooseOwnersRefusesABadAddressAndAddsAnAdHocContactToTheSubscription()
+        {
+            HttpStatusCode status;
+            string opener = WebApplication.Get("Events/EventSubscriptionEdit/Create", out status);
+            string openerKey = Regex.Match(opener, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+            string dialog = WebApplication.Get("Users/ChooseOwners/AddMailRecipient?pMKey=" + openerKey, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("value=\"ADHOC\"", dialog);
+            string key = ModelKey(dialog);
+
+            StringAssert.Contains("name=\"txtMailGen\"", WebApplication.Post("Users/ChooseOwners/RecipientTypeChanged", key + "&RecipientType=ADHOC", out status));
+            StringAssert.Contains("The email address format is not valid.", WebApplication.Post("Users/ChooseOwners/Confirm", key + "&name=Ana+Adhoc&email=not-an-address", out status));
+            StringAssert.Contains("/Events/EventSubscriptionEdit/AddToRecipientList?mkey=" + openerKey, WebApplication.Post("Users/ChooseOwners/Confirm", key + "&name=Ana+Adhoc&email=ana%40example.com", out status));
+            StringAssert.Contains("Ana Adhoc", WebApplication.Get("Events/EventSubscriptionEdit/AddToRecipientList?__ModelKey=" + openerKey, out status));
+        }
     }
 }

@@ -15,16 +15,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Forms;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Forms.DetailForm;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Forms.SearchForm;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Captcha;
-	using Fenlalio.CommonLibrary.MvcLib.WebGrid;
-	using Fenlalio.CommonLibrary.Services.Contracts.MvcModels;
-	using Fenlalio.CommonLibrary.MvcLib.ValidationFramework.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.Services.ServiceMethodInvocation;
 	 using Fenlalio.CommonLibrary.MetaModels;
 	#endregion
 	/// <summary>

@@ -10,7 +10,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Models.ReferenceItemModels;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -19,7 +18,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Html;
     
     public abstract partial class ChooseOwnersControllerGenerated : CommunityControllerBase<ChooseOwnersModel>
     {
@@ -73,7 +71,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 mvcViewGridHeaderColumn4.Text = new StringValueWrapper("Mobile Phone Number");
                 mvcViewGridHeaderColumn4.DisplayOrderBy = false;
                 this._grdUsersList.HeaderColumns.Add(mvcViewGridHeaderColumn4);
-                MVCViewGridRowCreator<GetActiveUsersByCompanyCodeQueryResultSetModelValueNode> usersListRowCreator = (rowIdxUsersList, item) =>
+                Func<int, GetActiveUsersByCompanyCodeQueryResultSetModelValueNode, MVCViewGridRow> usersListRowCreator = (rowIdxUsersList, item) =>
                 {
                     MVCViewGridRow row = new MVCViewGridRow(_grdUsersList, rowIdxUsersList);
                     row.Controller = this;

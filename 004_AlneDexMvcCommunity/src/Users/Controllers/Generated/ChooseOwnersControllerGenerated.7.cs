@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Cryptographic;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
@@ -16,13 +15,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generator;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 using Fenlalio.CommonLibrary.Notifications;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.DocumentFiles;
-using AlneDex.Mvc.Community.Users.Helpers;
 using AlneDex.Mvc.Community.Users.Models;
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

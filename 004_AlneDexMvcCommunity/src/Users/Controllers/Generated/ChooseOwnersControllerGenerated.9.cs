@@ -5,33 +5,17 @@ using System.Text;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.HttpCompression;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.DataTransferObjects;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.ViewModels;
-using Fenlalio.CommonLibrary.MvcBase.WidgetsValidation;
-using Fenlalio.CommonLibrary.MvcBase.WidgetsViewModels;
-using Fenlalio.CommonLibrary.MvcBase.XmlProcessor;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.CodeGen.Reflection.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Emulator;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ResourcesManager;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.Chart;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.ItemsSelector;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.Slideboard;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.TreeModel.NodeView;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.UploadTool.Controllers;
 using Fenlalio.CommonLibrary.Objects;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
@@ -40,11 +24,8 @@ using AlneDex.Mvc.Community.Users.Models;
 
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationTasks;
 
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Users.DataObjects;
-using AlneDex.Services.Community.Contracts.Users.DataObjects.Generated;
 
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

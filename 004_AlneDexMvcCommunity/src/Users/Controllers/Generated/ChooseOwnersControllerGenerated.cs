@@ -4,19 +4,14 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.MasterPages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ControllerActions.Results;
-using Fenlalio.CommonLibrary.MvcLib.HTTPHandlers;
-using Fenlalio.CommonLibrary.MvcLib.DataAccess.Repository;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Security;
 
-using Fenlalio.CommonLibrary.MetaModels.HelperClasses;
 
 using AlneDex.Mvc.Community.Users.Models;
 
@@ -45,8 +40,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
         protected MVCViewTableRow _frmMainFormTblMainContentTrRow1;
 
         protected MVCViewTableCell _frmMainFormTblMainContentTrRow1TdCell1;
-
-        protected MVCViewTable _frmMainFormTblMainContentTrRow1TdCell1TblMain;
 
         protected MVCViewTableRow _frmMainFormTblMainContentTrRow1TdCell1TblMainTrRowSeparator1;
 
@@ -92,8 +85,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
         protected MVCViewTableCell _frmMainFormTblMainContentTrRow1TdCell1TblMainTrRowSeparator2TdCell1;
 
-        protected MVCViewTableRow _trRowSelectUser;
-
         protected MVCViewTableCell _trRowSelectUserTdCell1;
 
         protected MVCViewTableCell _trRowSelectUserTdCell2;
@@ -118,41 +109,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
         protected MVCViewGrid _grdUsersList;
 
-        protected MVCViewTableCell _trRowSelectUserTdCell3;
-
-        protected MVCViewTableRow _trRowAdhocContact;
-
-        protected MVCViewTableCell _trRowAdhocContactTdCell1;
-
-        protected MVCViewTableCell _trRowAdhocContactTdCell2;
-
-        protected MVCViewTable _trRowAdhocContactTdCell2TblTableContact;
-
-        protected MVCViewTableRow _trRowAdhocContactTdCell2TblTableContactTrRow1;
-
-        protected MVCViewTableCell _trRowAdhocContactTdCell2TblTableContactTrRow1TdCell1;
-
-        protected MVCViewLabel _lblNameGen;
-
-        protected MVCViewTableCell _trRowAdhocContactTdCell2TblTableContactTrRow1TdCell2;
-
-        protected MVCViewTextBox _txtName1Gen;
-
-        protected MVCViewTableCell _trRowAdhocContactTdCell2TblTableContactTrRow1TdCell3;
-
-        protected MVCViewTableRow _trRowAdhocContactTdCell2TblTableContactTrRow2;
-
-        protected MVCViewTableCell _trRowAdhocContactTdCell2TblTableContactTrRow2TdCell1;
-
         protected MVCViewLabel _lblEmailAddressGen;
 
-        protected MVCViewTableCell _trRowAdhocContactTdCell2TblTableContactTrRow2TdCell2;
-
         protected MVCViewTextBox _txtMailGen;
-
-        protected MVCViewTableCell _trRowAdhocContactTdCell2TblTableContactTrRow2TdCell3;
-
-        protected MVCViewTableRow _trRowAdhocContactTdCell2TblTableContactTrRow3;
 
         protected MVCViewTableCell _trRowAdhocContactTdCell2TblTableContactTrRow3TdCell1;
 
@@ -163,8 +122,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
         protected MVCViewTextBox _txtPhone1Gen;
 
         protected MVCViewTableCell _trRowAdhocContactTdCell2TblTableContactTrRow3TdCell3;
-
-        protected MVCViewTableCell _trRowAdhocContactTdCell3;
 
         protected MVCViewTableRow _frmMainFormTblMainContentTrRow1TdCell1TblMainTrRowButtonsUser;
 

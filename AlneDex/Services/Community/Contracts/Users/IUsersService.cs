@@ -253,5 +253,11 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         PasswordGetByUserAccessResponseMessage PasswordGetByUserAccess(PasswordGetByUserAccessRequestMessage request);
+
+        [OperationContract]
+        InitChooseOwnersModelResponseMessage InitChooseOwnersModel(InitChooseOwnersModelRequestMessage request);
+
+        [OperationContract]
+        GetActiveUsersByCompanyCodeResponseMessage GetActiveUsersByCompanyCode(GetActiveUsersByCompanyCodeRequestMessage request);
     }
 }

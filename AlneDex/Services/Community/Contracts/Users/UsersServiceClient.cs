@@ -1467,5 +1467,41 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.PasswordGetByUserAccess", request);
             }
         }
+
+        public InitChooseOwnersModelResponseMessage InitChooseOwnersModel(InitChooseOwnersModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitChooseOwnersModel", request);
+                return Channel.Service.InitChooseOwnersModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitChooseOwnersModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitChooseOwnersModel", request);
+            }
+        }
+
+        public GetActiveUsersByCompanyCodeResponseMessage GetActiveUsersByCompanyCode(GetActiveUsersByCompanyCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.GetActiveUsersByCompanyCode", request);
+                return Channel.Service.GetActiveUsersByCompanyCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.GetActiveUsersByCompanyCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.GetActiveUsersByCompanyCode", request);
+            }
+        }
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for the maker's framework: a radio button of a group (its group gives it its name), with its text after it.
+// Stand-in for the maker's framework: a radio button of a group (its group gives it its name), with its text after it; the value of
+// the button chosen, posted under that name, goes into the node the button shows.
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System.Web.UI;
@@ -33,7 +34,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "radio");
-            writer.AddAttribute(HtmlTextWriterAttribute.Name, Name ?? (ParentElement as MVCViewElement)?.Name ?? string.Empty);
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, PostedName(Name ?? (ParentElement as MVCViewElement)?.Name) ?? string.Empty);
             writer.AddAttribute(HtmlTextWriterAttribute.Value, Triggers.MVCViewElementCallActionTrigger.ValueOf(Value));
             if (Checked)
                 writer.AddAttribute(HtmlTextWriterAttribute.Checked, "checked");

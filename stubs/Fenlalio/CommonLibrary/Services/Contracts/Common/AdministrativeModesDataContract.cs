@@ -25,6 +25,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // The values that part 004's SupportData files name.
         [EnumMember]
         PreMode,
+        // Working on behalf of a company or user chosen by the administrator (the event subscription recipients' dialog).
+        [EnumMember]
+        ResourceOnBehalf,
         // The community administrator's mode: acting for the company it chooses.
         COMMUNITY = InAdminMode,
     }

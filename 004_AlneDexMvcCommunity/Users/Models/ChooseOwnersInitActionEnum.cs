@@ -1,0 +1,10 @@
+// The ChooseOwners dialog's actions that open it, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    public enum ChooseOwnersInitActionEnum
+    {
+        AddSmsRecipient,
+        AddMailRecipient,
+        AddInternalRecipient
+    }
+}

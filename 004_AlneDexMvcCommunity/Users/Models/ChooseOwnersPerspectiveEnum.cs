@@ -1,0 +1,11 @@
+// The ChooseOwners dialog's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    public enum ChooseOwnersPerspectiveEnum
+    {
+        Default,
+        Sms,
+        Mail,
+        Internal
+    }
+}
