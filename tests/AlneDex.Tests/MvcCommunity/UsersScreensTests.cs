@@ -761,6 +761,28 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Change Your Password", WebApplication.Get(link, out status));
         }
 
+        // A password that the access's history already holds (its hash) is refused with the screen's message, though it keeps the policy.
+        [Test]
+        public void RecoverPasswordRefusesAPasswordTheHistoryHolds()
+        {
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var service = users.CreateChannel();
+            var guid = System.Guid.NewGuid();
+            var access = new AlneDex.Services.Community.Contracts.Users.CUDUserAccessRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract>() };
+            access.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract { UserName = "rui.history", ConfirmationGuid = guid });
+            long id = service.CUDUserAccess(access).CreatedEntities.Items.Single().Id;
+            var old = new AlneDex.Services.Community.Contracts.Users.CUDPasswordRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.PasswordCreateDataContract>() };
+            old.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.PasswordCreateDataContract { UserAccessId = id, PasswordValue = Fenlalio.CommonLibrary.Helpers.SignatureHelper.PasswordHash("before2024") });
+            service.CUDPassword(old);
+            users.Close();
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/RecoverPassword/Index?username=rui.history&confirmationGuid=" + guid, out status);
+            string refused = WebApplication.Post("Users/RecoverPassword/ChangePassword", ModelKey(page) + "&pwdNewPass=before2024&pwdConfirmPass=before2024", out status);
+            StringAssert.Contains("The Password has already been used before. Please select another.", refused);
+            StringAssert.DoesNotContain("btnBackToLogin", refused);
+        }
+
         // The recipients dialog of an event subscription (opened by Part 027's subscription edit on its model key): the ad hoc
         // contact chosen, an e-mail address that is not one is refused with the dialog's message; a valid one closes the dialog and
         // joins the opener's recipients, which its list then shows.
