@@ -17,7 +17,8 @@
 // campaign is read by its id (none for an id it does not hold). The smarty tips are kept the same way (their CUD); their search and
 // the init of the smarty tip management model answer those that match the criteria (words of the title or a description, patterns
 // of the title and a description, a description's language, state; by title or the last modified first), the latter with the
-// states to choose. The other operations answer empty.
+// states to choose; the init of the smarty tip bulk action model the same; the tips' activate and deactivate set the state of the tips
+// of the ids (a fault for one it does not hold). The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -171,6 +172,39 @@ namespace ServiceHost.Community
                     SearchCriteria = request.InitialSearchParameters,
                     BaseStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }),
                 };
+        }
+
+        public InitSmartyTipManagementBulkActionModelResponseMessage InitSmartyTipManagementBulkActionModel(InitSmartyTipManagementBulkActionModelRequestMessage request)
+        {
+            lock (types)
+                return new InitSmartyTipManagementBulkActionModelResponseMessage
+                {
+                    MatchingResult = TipRows(request.InitialSearchParameters),
+                    SearchCriteria = request.InitialSearchParameters,
+                    BaseStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }),
+                };
+        }
+
+        public SmartyTipActivateResponseMessage SmartyTipActivate(SmartyTipActivateRequestMessage request)
+        {
+            SetTipsState(request.SmartyTipsToActivate, BaseStateDataContract.Active);
+            return new SmartyTipActivateResponseMessage();
+        }
+
+        public SmartyTipDeactivateResponseMessage SmartyTipDeactivate(SmartyTipDeactivateRequestMessage request)
+        {
+            SetTipsState(request.SmartyTipsToDeactivate, BaseStateDataContract.Inactive);
+            return new SmartyTipDeactivateResponseMessage();
+        }
+
+        private static void SetTipsState(IEnumerable<long> ids, BaseStateDataContract state)
+        {
+            lock (types)
+                foreach (long id in ids ?? Enumerable.Empty<long>())
+                {
+                    Find(tips, t => t.Id, id).ActivationState = state;
+                    Touch(id);
+                }
         }
 
         public SmartyTipIndexedSearchResponseMessage SmartyTipIndexedSearch(SmartyTipIndexedSearchRequestMessage request)

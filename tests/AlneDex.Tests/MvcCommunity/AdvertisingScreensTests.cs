@@ -258,6 +258,39 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Old advice", active);
         }
 
+        // The smarty tip bulk Activate lists the inactive tips; run on two of them it activates those two only; with none selected it is
+        // refused with its warning.
+        [Test]
+        public void TheSmartyTipBulkActivateRunsOnTheSelectedTips()
+        {
+            long[] ids;
+            using (var client = new AdvertisingServiceClient())
+            {
+                var tips = new[] { "Dormant ember", "Dormant cinder", "Dormant ash" }.Select(t => new SmartyTipCreateDataContract { Title = t, ActivationState = BaseStateDataContract.Inactive });
+                ids = client.CUDSmartyTip(new CUDSmartyTipRequestMessage { EntitiesToCreate = new CustomListDataContract<SmartyTipCreateDataContract>(tips) }).CreatedEntities.Select(t => t.Id).ToArray();
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/SmartyTipManagementBulkAction/Activate?perspective=Activate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Dormant cinder", page);
+            string action = "Advertising/SmartyTipManagementBulkAction/ActivateSmartyTips?perspective=Activate&initAction=Activate&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+
+            string done = WebApplication.Post(action + ids[0] + "%2C" + ids[1], ModelKey(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+            StringAssert.Contains("SmartyTip: the operation was successful.", done);
+            using (var client = new AdvertisingServiceClient())
+            {
+                var found = client.SmartyTipIndexedSearch(new SmartyTipIndexedSearchRequestMessage { QueryParameters = new SmartyTipIndexedSearchQueryParametersDataContract { AllWords2Search = "dormant" } }).QueryResult;
+                Assert.That(found.Where(t => t.State == BaseStateDataContract.Active).Select(t => t.Id), Is.EquivalentTo(ids.Take(2)));
+            }
+
+            string refused = WebApplication.Post(action, ModelKey(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("SmartyTip: select at least one to activate.", refused);
+        }
+
         // The instance management on a campaign that is not stored does not open: it goes back to the campaign management.
         [Test]
         public void TheAdInstanceManagementOfAnUnknownCampaignGoesBackToTheCampaigns()

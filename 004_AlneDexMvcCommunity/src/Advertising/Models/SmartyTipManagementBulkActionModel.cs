@@ -19,6 +19,8 @@ namespace AlneDex.Mvc.Community.Advertising.Models
         /// Default is the zero value, so an unset perspective selects none of the three bulk
         /// actions.
         /// </summary>
-        Default, Activate, Deactivate, Delete
+        Default, Activate, Deactivate, Delete,
+        // The search, which the controller's model constructor falls back to without a perspective.
+        Search
     }
 }

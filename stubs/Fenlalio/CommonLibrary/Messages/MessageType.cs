@@ -64,6 +64,8 @@ namespace Fenlalio.CommonLibrary.Messages
         Suc = Success,
         War = Warning,
         // ... and the refusal of a search too short, as the TSA rules management names it (an error).
-        CRITICAL = Error
+        CRITICAL = Error,
+        // ... and the success of a bulk action, as the smarty tip bulk action names it.
+        Informational = Information
     }
 }

@@ -4,7 +4,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using System.Web.UI.HtmlControls;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ActionConfigurations;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -12,7 +11,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.Web.Services.Common;
     using System.Collections.Generic;
     
     
@@ -24,8 +22,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using System.Web;
     using Fenlalio.CommonLibrary.MvcLib;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.ResultBehaviors;
-    using Fenlalio.CommonLibrary.Web.Services.Common.Configuration;
     using Fenlalio.Translator.Mvc;
     using Fenlalio.CommonLibrary.DocumentsManager.Model;
     using StarterSTSLib;

@@ -9,18 +9,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientSide;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.Navigation.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Navigation.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Community.Advertising.Controllers;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.Services.ServiceControllers;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Advertising.Models;
 

@@ -16,15 +16,12 @@ using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Mvc.Community.Advertising.Models;
 using Fenlalio.CommonLibrary.Common.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Generic.Reports;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.BaseElements;
 
 
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
-    public abstract partial class SmartyTipManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Controllers.Generated.CommunityManagementControllerBase<SmartyTipManagementBulkActionModel>
+    public abstract partial class SmartyTipManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<SmartyTipManagementBulkActionModel>
     {
     #region Generated Code
 

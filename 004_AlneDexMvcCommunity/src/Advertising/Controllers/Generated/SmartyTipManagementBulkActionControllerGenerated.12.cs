@@ -5,7 +5,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using System.Web;
     using System.Configuration;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MetaModels.SourceCodeGen.ObjectModel.Serialize;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;

@@ -11,13 +11,10 @@ using System.Web.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Areas;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ActionManagement;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Runtime;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ContentProviderManagement.ContentProviders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
@@ -25,32 +22,19 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Common;
 
 using AlneDex.CommonBusiness.Mvc.Filters;
-using AlneDex.Mvc.Community.Advertising.ControllerHelpers;
 using AlneDex.Mvc.Community.Advertising.Controllers;
-using AlneDex.Mvc.Community.Advertising.ContentProviders;
-using AlneDex.Mvc.Community.Advertising.Helpers;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Advertising.Resources;
-using AlneDex.Mvc.Community.Common.ControllerHelpers;
-using AlneDex.Mvc.Community.Common.ContentProviders;
 using AlneDex.Mvc.Community.Common.Controllers;
 using AlneDex.Mvc.Community.Common.Helpers;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Common.Resources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Services.Business.Contracts;
 using AlneDex.Services.Community.Contracts.Advertising;
-using Fenlalio.CommonLibrary.MvcTagLib.Helpers;
-using Fenlalio.ReferenceData.Mvc.ContentProviders;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Notifications;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using diUtil = Fenlalio.CommonLibrary.MvcBase.Util.DIKeyUtil;
 using Fenlalio.CommonLibrary.MvcBase.Util;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Mvc.Community.Advertising.ControllerPermissions;
-using Fenlalio.CommonLibrary.MvcLib.Services.ClassifierManagement;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
@@ -58,7 +42,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     /// Abstract controller for the bulk action screen on tips. Actions check and charge usage
     /// credits, run the before and after meta actions, and render the view named by ViewName.
     /// </summary>
-    public abstract class SmartyTipManagementBulkActionControllerGenerated : CommunityManagementControllerBase<SmartyTipManagementBulkActionModel>
+    public abstract partial class SmartyTipManagementBulkActionControllerGenerated : CommunityManagementControllerBase<SmartyTipManagementBulkActionModel>
     {
     	#region Attributes
     	private SmartyTipManagementBulkActionPerspectiveEnum? _currentPerspective;
@@ -77,27 +61,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     	private BaseStateDataContract? _activateState;
     	#endregion Attributes
     	 #region Properties
-    	public override string ViewName
-    	{
-    		get
-    		{
-    			return "~/Areas/Advertising/Views/SmartyTipManagementBulkAction.aspx";
-    		}
-    	}
-    	public override string ScreenCode
-    	{
-    		get
-    		{
-    			return "Advertising";
-    		}
-    	}
-    	public override bool ModelStorageEnabled
-    	{
-    		get
-    		{
-    			return true;
-    		}
-    	}
     	#endregion Properties
     	#region Actions
     	public ActionResult PrintPDF(FormCollection frmData)

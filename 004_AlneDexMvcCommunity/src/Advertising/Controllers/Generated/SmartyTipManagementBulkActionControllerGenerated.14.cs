@@ -2,13 +2,8 @@
     using Elements = Fenlalio.CommonLibrary.MvcLib.TreeModel.Elements;
     using Models = AlneDex.Mvc.Community.Advertising.Models;
     using Expressions = Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using ServiceClient = AlneDex.Services.Community.Advertising.Clients.ServiceClient;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Community.Contracts.Advertising;
-    using AlneDex.Services.Community.Contracts.Advertising.PersistenceProvider;
-    using AlneDex.Services.Community.Contracts.Advertising.BusinessComponentProvider;
-    using Fenlalio.Communication.AlneDex.Services.Contracts.Common;
-    using AlneDex.Archive.Contracts.Archive;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using System.Linq;
     using System.Text;
@@ -20,7 +15,6 @@
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Html.Kendo;
     using Fenlalio.CommonLibrary.MvcLib.Navigation;
     using AlneDex.Mvc.Community.Helpers;
 

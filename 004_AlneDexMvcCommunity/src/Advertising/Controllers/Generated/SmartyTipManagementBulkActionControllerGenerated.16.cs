@@ -2,19 +2,15 @@ using AlneDex.CommonBusiness.Mvc.Client;
 using AlneDex.Services.Community.Contracts.Advertising;
 using AlneDex.Mvc.Community.Advertising.Controllers;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Advertising.Models.Interaction;
 using System;
 using System.Configuration;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.MetaModels;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Messages.ContextMessages;
-using Fenlalio.CommonLibrary.Messages.ContextMessages.Enums;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlBuilders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
@@ -33,8 +29,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		/// Stored per request from the action argument. It picks the view folder in ViewName and is
 		/// used when the model is built.
 		/// </summary>
-		private SmartyTipManagementBulkActionPerspectiveEnum? _currentPerspective;
-		private SmartyTipManagementBulkActionInitActionEnum? _currentInitAction;
 
 
 		/// <summary>
@@ -54,44 +48,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		private string _advancedSearchAjaxTipDescription;
 		private string _advancedSearchAjaxLanguageCode;
 		private BaseStateDataContract? _advancedSearchAjaxState;
-
-		/// <summary>
-		/// The view path is built from the current perspective and the current view, e.g.
-		/// "~/Views/SmartyTipManagementBulkAction/&lt;perspective&gt;/&lt;view&gt;.cshtml".
-		/// Renaming a perspective enum value therefore means renaming its view folder too.
-		/// </summary>
-		public override string ViewName
-		{
-			get
-			{
-				return "~/Views/SmartyTipManagementBulkAction/" + this.GetCurrentPerspective() + "/" + this.GetCurrentView() + ".cshtml";
-			}
-		}
-
-		/// <summary>
-		/// This code is the prefix of every credit key charged below and the lookup key for screen
-		/// labels. Changing it changes both.
-		/// </summary>
-		public override string ScreenCode
-		{
-			get
-			{
-				return "83018c10-a2e0-4e1d-ae55-b217782ba3b1";
-			}
-		}
-
-		/// <summary>
-		/// This always returns false, so each action skips the storage branch. Arguments reach the
-		/// model only through the InitializeModel callbacks, and only while Model is still null.
-		/// </summary>
-		public override bool ModelStorageEnabled
-		{
-			get
-			{
-				return false;
-			}
-		}
-
 
 		/// <summary>
 		/// Search entry point. The order is: build the model, then check credits, then run the

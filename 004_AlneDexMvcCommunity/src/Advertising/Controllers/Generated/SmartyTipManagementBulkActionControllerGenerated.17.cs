@@ -7,47 +7,27 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using System.Web.Mvc;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary;
-    using Fenlalio.CommonLibrary.AuditDAO;
-    using Fenlalio.CommonLibrary.Aux;
-    using Fenlalio.CommonLibrary.Aux.Interfaces;
-    using Fenlalio.CommonLibrary.Aux.XMLExport.WindowsForms;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.GridFilters;
-    using Fenlalio.CommonLibrary.Common.JSGenerationTools;
     using Fenlalio.CommonLibrary.Contracts;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.DocumentsManager.Clients;
     using Fenlalio.CommonLibrary.Localization;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.Metrics;
-    using Fenlalio.CommonLibrary.MVC.Encoding;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.ImageManip;
     using Fenlalio.CommonLibrary.MvcBase.Messages;
-    using Fenlalio.CommonLibrary.MvcBase.Modal;
     using Fenlalio.CommonLibrary.MvcBase.Resources;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.ActiveDirectory;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Manage;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ExportData;
-    using Fenlalio.CommonLibrary.MvcLib.HttpResults;
     using Fenlalio.CommonLibrary.MvcLib.MetaModel;
-    using Fenlalio.CommonLibrary.MvcLib.MetaModel.BuilderExtensions;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charts.AmChartsJavascript;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormControllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.Grid;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Window;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Translator.Access;
-    using Fenlalio.CommonLibrary.Translator.Helpers;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.Mvc.Community.Advertising.Models;
     
@@ -372,7 +352,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                     this.FillInitModelRequestMessage(initModelCall);
                     _response = client.InitSmartyTipManagementBulkActionModel(initModelCall);
                 }
-                base.FillModel(_response);
+                this.FillModel(_response);
                 this.Model.CurrentPageName = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(this.GetScreenLabelSentenceValue(this.ScreenCode, "SmartyTip Bulk Action"));
             }
         }

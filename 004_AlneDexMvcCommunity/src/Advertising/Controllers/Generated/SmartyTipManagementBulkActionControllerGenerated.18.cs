@@ -7,17 +7,14 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using Fenlalio.ReferenceData.Services.Contracts.Common;
     using AlneDex.Services.Community.Contracts.Advertising;
     using AlneDex.Mvc.Community.Advertising.Models;
-    using Fenlalio.CommonLibrary.MvcLib.IoC;
     using Fenlalio.CommonLibrary.MvcLib.Controller;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.i18n;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using AlneDex.Services.Community.Contracts.Advertising.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Services.Contracts.InstallationSettings;
 
     
     public abstract partial class SmartyTipManagementBulkActionControllerGenerated : CommunityManagementControllerBase<SmartyTipManagementBulkActionModel> {

@@ -15,12 +15,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Management.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Tenants;
-using Fenlalio.CommonLibrary.Services.Contracts.Management;
 using System.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.ServiceModel;
+using AlneDex.Mvc.Community.Advertising.Models;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {

@@ -17,16 +17,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Actions;
-    using Fenlalio.CommonLibrary.Services.Contracts.Datasources;
-    using Fenlalio.CommonLibrary.Services.Contracts.RequestResult;
-    using Fenlalio.CommonLibrary.Services.Contracts.RequestResult.Filter;
-    using Fenlalio.CommonLibrary.Services.Contracts.ResultDescriptors;
-    using Fenlalio.CommonLibrary.Services.Contracts.ResultDescriptors.Names;
-    using Fenlalio.CommonLibrary.Services.Contracts.ServiceActions;
     using AlneDex.Mvc.Community.Advertising.Models;
-    using AlneDex.Mvc.Community.Advertising.Helpers;
-    using Fenlalio.CommonLibrary.ExceptionLog;
     
     /// View base for SmartyTipManagementBulkAction Controller
     public abstract partial class SmartyTipManagementBulkActionControllerGenerated : CommunityManagementControllerBase<SmartyTipManagementBulkActionModel>
@@ -43,7 +34,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 // The visibility delegate runs each time it is read, not here. The button shows
                 // only while CurrentPerspective equals Deactivate, so a screen shows just the one
                 // action that matches its perspective.
-                var tmpButton = new MVCViewButton(viewId : "Community.Advertising.SmartyTipManagementBulkAction.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnTopDeactivate") { Controller = this, Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnTopDeactivate", CssClass = "btn btn-secondary btn-sm", IsVisible = new DelegateValueWrapper<Nullable<Boolean>>(() => { return Object.Equals(this.Model.CurrentPerspective, SmartyTipManagementBulkActionPerspectiveEnum.Deactivate); }), ParentElement = this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders, HelpText = helpVal, Title = helpVal, Text = helpVal };
+                var tmpButton = new MVCViewButton(CommandName : "Community.Advertising.SmartyTipManagementBulkAction.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnTopDeactivate") { Controller = this, Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnTopDeactivate", CssClass = "btn btn-secondary btn-sm", IsVisible = new DelegateValueWrapper<Nullable<Boolean>>(() => { return Object.Equals(this.Model.CurrentPerspective, SmartyTipManagementBulkActionPerspectiveEnum.Deactivate); }), ParentElement = this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders, HelpText = helpVal, Title = helpVal, Text = helpVal };
                 // The field is set before the steps below, because they read the button through
                 // this field.
                 aux._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDeactivate = tmpButton;
@@ -84,7 +75,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 var aux = this;
                 // This button shows only while CurrentPerspective equals Delete. It pairs with the
                 // Deactivate button, so only one of the two appears for a given perspective.
-                var tmpButton = new MVCViewButton(viewId : "Community.Advertising.SmartyTipManagementBulkAction.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnTopDelete") { Controller = this, Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnTopDelete", CssClass = "btn btn-secondary btn-sm", IsVisible = new DelegateValueWrapper<Nullable<Boolean>>(() => { return Object.Equals(this.Model.CurrentPerspective, SmartyTipManagementBulkActionPerspectiveEnum.Delete); }), ParentElement = this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders, HelpText = helpVal, Title = helpVal, Text = helpVal };
+                var tmpButton = new MVCViewButton(CommandName : "Community.Advertising.SmartyTipManagementBulkAction.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnTopDelete") { Controller = this, Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnTopDelete", CssClass = "btn btn-secondary btn-sm", IsVisible = new DelegateValueWrapper<Nullable<Boolean>>(() => { return Object.Equals(this.Model.CurrentPerspective, SmartyTipManagementBulkActionPerspectiveEnum.Delete); }), ParentElement = this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders, HelpText = helpVal, Title = helpVal, Text = helpVal };
                 aux._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDelete = tmpButton;
 
                 if ((this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDelete.Text is StringFormatValueWrapper))
@@ -112,7 +103,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 var aux = this;
                 // The close button shows when the view is a pop-up or when this is a support
                 // controller; either one is enough.
-                var tmpButton = new MVCViewButton(viewId : "Community.Advertising.SmartyTipManagementBulkAction.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnClosePopUp") { Controller = this, Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnClosePopUp", IsVisible = new DelegateValueWrapper<Nullable<Boolean>>(() => { return this.Model.DisplayViewAsPopup.Value.Value || this.IsSupportController; }), ParentElement = this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders, HelpText = helpVal, Title = helpVal, Text = helpVal };
+                var tmpButton = new MVCViewButton(CommandName : "Community.Advertising.SmartyTipManagementBulkAction.tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnClosePopUp") { Controller = this, Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnClosePopUp", IsVisible = new DelegateValueWrapper<Nullable<Boolean>>(() => { return this.Model.DisplayViewAsPopup.Value.Value || this.IsSupportController; }), ParentElement = this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders, HelpText = helpVal, Title = helpVal, Text = helpVal };
                 aux._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp = tmpButton;
 
                 if ((this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp.Text is StringFormatValueWrapper))
@@ -138,7 +129,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             {
                 StringValueWrapper helpVal = new StringValueWrapper("Cancel");
                 // The link never opens in a new window: the delegate always returns false.
-                this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack = new MVCViewLink(viewId : "Community.Advertising.SmartyTipManagementBulkAction.nullCancel") { Controller = this, Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack", CssClass = "LinkBack", ParentElement = this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders, HelpText = helpVal, Title = helpVal, Text = helpVal, OpenInNewWindow = new DelegateValueWrapper<Boolean>(() => { return false; }) };
+                this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack = new MVCViewLink(sentenceCode : "Community.Advertising.SmartyTipManagementBulkAction.nullCancel") { Controller = this, Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack", CssClass = "LinkBack", ParentElement = this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders, HelpText = helpVal, Title = helpVal, Text = helpVal, OpenInNewWindow = new DelegateValueWrapper<Boolean>(() => { return false; }) };
 
                 if ((this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack.Text is StringFormatValueWrapper))
                 {
@@ -165,7 +156,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             {
                 // The row is assigned before its cell is built, because the cell reads
                 // _tblMainTableTrRowMiddle as its ParentElement and would otherwise get null.
-                _tblMainTableTrRowMiddle = new MVCViewTableRow(viewId : null) { Controller = this, Id = "tblMainTable_trRowMiddle", ParentElement = _tblMainTable };
+                _tblMainTableTrRowMiddle = new MVCViewTableRow(sentenceCode : null) { Controller = this, Id = "tblMainTable_trRowMiddle", ParentElement = _tblMainTable };
                 _tblMainTableTrRowMiddle.Cells = new MVCViewTableCellCollection();
                 // This call must come before the Add below: it fills
                 // _tblMainTableTrRowMiddleTdCell1, and without it null would be added to Cells.
@@ -181,7 +172,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             {
                 // The cell is assigned before the form is built, so the form can find its parent
                 // through this field.
-                _tblMainTableTrRowMiddleTdCell1 = new MVCViewTableCell(viewId : null) { Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1", ParentElement = _tblMainTableTrRowMiddle };
+                _tblMainTableTrRowMiddleTdCell1 = new MVCViewTableCell(sentenceCode : null) { Controller = this, Id = "tblMainTable_trRowMiddle_tdCell1", ParentElement = _tblMainTableTrRowMiddle };
                 this._tblMainTableTrRowMiddleTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
                 // The form must be built before the Add below, or a null child would be added.
                 InitializeMainTableRowMiddleCell1FormElement();

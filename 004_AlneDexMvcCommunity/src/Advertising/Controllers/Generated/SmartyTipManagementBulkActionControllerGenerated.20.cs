@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using AlneDex.Mvc.Community.Advertising;
 using AlneDex.Mvc.Community.Advertising.Controllers;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Members.Controllers;
 using AlneDex.Services.Community.Contracts.Advertising;
 using AlneDex.Services.Community.Contracts.Members;
 using Fenlalio.CommonLibrary.Collections;

@@ -17,9 +17,8 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     /// method builds one element once, binds it to Model.SearchCriteria and publishes it in
     /// ViewData under its element name.
     /// </summary>
-    public abstract class SmartyTipManagementBulkActionControllerGenerated : CommunityManagementControllerBase<SmartyTipManagementBulkActionModel>
+    public abstract partial class SmartyTipManagementBulkActionControllerGenerated : CommunityManagementControllerBase<SmartyTipManagementBulkActionModel>
     {
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 
         public  virtual void InitializeAllWords2SearchAdvancedElement()
         {
@@ -64,7 +63,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             }
         }
         
-        protected MVCViewTextBox _txtTitle;
 
         public  virtual void InitializeTitleElement()
         {
@@ -94,7 +92,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             }
         }
         
-        protected MVCViewHidden _hdnTipDescription;
 
         public  virtual void InitializeTipDescriptionElement()
         {
@@ -124,7 +121,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             }
         }
         
-        protected MVCViewTextBox _txtLanguageCode;
 
         public  virtual void InitializeLanguageCodeElement()
         {
@@ -155,7 +151,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             }
         }
         
-        protected MVCViewSelect _selState;
 
         public  virtual void InitializeStateElement()
         {

@@ -9,38 +9,15 @@ using System.Web.Routing;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ContentResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Miscellaneous;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Miscellaneous;
-using Fenlalio.CommonLibrary.ServiceBase;
-using Fenlalio.CommonLibrary.Services.AdapterFramework;
-using Fenlalio.CommonLibrary.Services.Annotations;
 using Fenlalio.CommonLibrary.Services.Exceptions;
-using Fenlalio.CommonLibrary.FileTransferService;
-using Fenlalio.CommonLibrary.EventLogService;
 
 using AlneDex.CommonBusiness;
-using AlneDex.CommonBusiness.Cache;
-using AlneDex.CommonBusiness.ClientAdapter;
-using AlneDex.CommonBusiness.DataAccess.Criteria;
-using AlneDex.CommonBusiness.DataAccess.Service;
-using AlneDex.CommonBusiness.ExceptionHandling;
-using AlneDex.CommonBusiness.Helpers;
-using AlneDex.CommonBusiness.Model.Dao;
-using AlneDex.CommonBusiness.Model.ModelInterface;
 using AlneDex.CommonBusiness.Services;
-using AlneDex.CommonBusiness.Spring;
-using AlneDex.CommonBusiness.Structure;
-using AlneDex.CommonBusiness.TreeModel;
 using AlneDex.CommonBusiness.Utils;
 
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Services.Community.Contracts.Advertising.Services;
-using AlneDex.Services.Community.Contracts.Advertising.Entities;
-using AlneDex.Services.Community.Contracts.Advertising.Enumerations;
-using AlneDex.Services.Community.Contracts.Advertising.Criterias;
 #endregion
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated

@@ -1,28 +1,19 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.Mvc.Community.Advertising.ArchiveClient;
-using AlneDex.Mvc.Community.Advertising.Controls;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Advertising.ServiceClient;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.Contracts;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Controls.SelectListProducers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.VML;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Models;
-using Vortal.Receiver.Services.Models;
-using Vortal.Translator.Mvc.Controllers;
-using Vortal.Translator.Services.Contracts;
-using Vortal.Translator.Services.Models;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {

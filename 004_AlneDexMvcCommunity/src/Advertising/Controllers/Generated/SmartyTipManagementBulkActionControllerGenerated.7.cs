@@ -17,19 +17,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Identity.Model;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Fluent;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.DocumentsManager.ServiceContracts;
-using Fenlalio.Notifier.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.DataContracts;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     /// <summary>

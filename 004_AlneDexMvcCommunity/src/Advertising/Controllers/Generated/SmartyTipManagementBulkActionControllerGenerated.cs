@@ -2,22 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.AspMvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Json;
-using Fenlalio.CommonLibrary.MvcLib.Json.Native;
-using Fenlalio.CommonLibrary.MvcLib.Json.NewtonSoft;
-using Fenlalio.CommonLibrary.MvcLib.JsonCommands;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
 using Fenlalio.CommonLibrary.MvcLib.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -27,7 +22,6 @@ using AlneDex.Mvc.Community.Advertising.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Utils;
 using AlneDex.Services.Community.Contracts.Advertising;
-using AlneDex.Services.Community.Contracts.Advertising.AdvertisingServiceReference;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
 	public abstract partial class SmartyTipManagementBulkActionControllerGenerated : CommunityManagementControllerBase<SmartyTipManagementBulkActionModel> {
@@ -42,8 +36,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
 		/// <summary>
 		/// Nullable, so null means no perspective or init action has been set for this request.
 		/// </summary>
-		private SmartyTipManagementBulkActionPerspectiveEnum? _currentPerspective;
-		private SmartyTipManagementBulkActionInitActionEnum? _currentInitAction;
 
 		protected MVCViewForm _frmMainForm;
 		protected MVCViewTable _tblMainTable;
@@ -61,34 +53,11 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
 		protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
 		protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
 		protected MVCViewTableRow _tblMainTableTrRowMiddle;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRow;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1SpnPageTitle;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-		protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-		protected MVCViewTextBox _txtAllWords2Search;
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtTitle;
-		protected MVCViewHidden _hdnTipDescription;
-		protected MVCViewTextBox _txtLanguageCode;
-		protected MVCViewSelect _selState;
-		protected MVCViewButton _btnGoButton;
-		protected MVCViewButton _btnSearchButton;
-		protected MVCViewLink _lnkCollapseFields;
-		protected MVCViewLink _lnkAdvancedSearch;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
 		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
 		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
 		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
@@ -97,12 +66,10 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
 		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
 		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
 		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle;
 		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
 		protected MVCViewTableRow _tblMainTableTrRowBottom;
 		protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1;
@@ -139,18 +106,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
 		/// Each action region keeps its own copy of the search arguments, so values bound for one
 		/// action do not overwrite those bound for another within the same controller instance.
 		/// </summary>
-		private string _activateAllWords2Search;
-		private int? _activatePageNumber;
-		private long? _activateStartIdx;
-		private long? _activateEndIdx;
-		private int? _activateCurrentPagingStyle;
-		private bool? _activateDisplayAdvancedParams;
-		private SmartyTipIndexedSearchOrderParamDataContract? _activateOrderParam;
-		private bool? _activateSearchExecuted;
-		private string _activateTitle;
-		private string _activateTipDescription;
-		private string _activateLanguageCode;
-		private BaseStateDataContract? _activateState;
 
 		#endregion
 
@@ -257,18 +212,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
 
 		#region AdvancedSearchAjax Action Vars
 
-		private string _advancedSearchAjaxAllWords2Search;
-		private int? _advancedSearchAjaxPageNumber;
-		private long? _advancedSearchAjaxStartIdx;
-		private long? _advancedSearchAjaxEndIdx;
-		private int? _advancedSearchAjaxCurrentPagingStyle;
-		private bool? _advancedSearchAjaxDisplayAdvancedParams;
-		private SmartyTipIndexedSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
-		private bool? _advancedSearchAjaxSearchExecuted;
-		private string _advancedSearchAjaxTitle;
-		private string _advancedSearchAjaxTipDescription;
-		private string _advancedSearchAjaxLanguageCode;
-		private BaseStateDataContract? _advancedSearchAjaxState;
 
 		#endregion
 

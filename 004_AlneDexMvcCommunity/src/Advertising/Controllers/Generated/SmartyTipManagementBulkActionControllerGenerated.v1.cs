@@ -5,8 +5,6 @@ using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Services.Community.Contracts.Advertising;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.Common.DataContractTransferObjects;
-using Fenlalio.CommonLibrary.MvcLib.Common.Transfer;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.JqGrid;
@@ -19,35 +17,10 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Area;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bootstrap;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Calendar;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CKEditor;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.File;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Html;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Image;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JqGrid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQPlot;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQPlot.Extensions.BarRenderer;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQPlot.Extensions.CursorExtension;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQPlot.Extensions.DragableExtension;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQPlot.Extensions.DragSelectExtension;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQPlot.Extensions.DragZoomExtension;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQPlot.Extensions.HighlightExtension;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQPlot.Extensions.PieExtension;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQPlot.Extensions.PointLabelsExtension;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQPlot.Extensions.PolygonExtension;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQPlot.Extensions.TrendlineExtension;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQPlot.Plots;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.jsTreeGrid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Query;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Result;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Selection;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SemanticUI;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SVG;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Table;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeGrid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
@@ -231,7 +204,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 // The row creator is called once per result item with the row index. The cells it
                 // adds must stay in the same order as the header columns added above: check,
                 // title, languages, status, detail.
-                MVCViewGridRowCreator<SmartyTipIndexedSearchQueryResultSetModelValueNode> rowCreator = (rowIdxResultList, item) =>
+                MVCViewGridRowCreator<SmartyTipIndexedSearchQueryResultSetModelValueNode> rowCreator = new MVCViewGridRowCreator<SmartyTipIndexedSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
                 {
                     // Rows are created without their own value node. The item reaches the cells
                     // only through the element initializers below.
@@ -332,7 +305,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                         viewGridColumn_3.Elements.Add(link);
                     }
                     return viewGridRow;
-                };
+                });
                 // Rows are produced from the MatchingResult node's collection through the row
                 // creator above. The grid's ValueNode delegate also reads that node, but only when
                 // it is invoked.

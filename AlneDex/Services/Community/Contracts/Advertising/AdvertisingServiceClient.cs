@@ -442,6 +442,60 @@ namespace AlneDex.Services.Community.Contracts.Advertising
             }
         }
 
+        public InitSmartyTipManagementBulkActionModelResponseMessage InitSmartyTipManagementBulkActionModel(InitSmartyTipManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.InitSmartyTipManagementBulkActionModel", request);
+                return Channel.Service.InitSmartyTipManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.InitSmartyTipManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.InitSmartyTipManagementBulkActionModel", request);
+            }
+        }
+
+        public SmartyTipActivateResponseMessage SmartyTipActivate(SmartyTipActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.SmartyTipActivate", request);
+                return Channel.Service.SmartyTipActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.SmartyTipActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.SmartyTipActivate", request);
+            }
+        }
+
+        public SmartyTipDeactivateResponseMessage SmartyTipDeactivate(SmartyTipDeactivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.SmartyTipDeactivate", request);
+                return Channel.Service.SmartyTipDeactivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.SmartyTipDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.SmartyTipDeactivate", request);
+            }
+        }
+
         public InitAdCampaignManagementModelResponseMessage InitAdCampaignManagementModel(InitAdCampaignManagementModelRequestMessage request)
         {
             try

@@ -84,6 +84,15 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         InitSmartyTipManagementModelResponseMessage InitSmartyTipManagementModel(InitSmartyTipManagementModelRequestMessage request);
 
         [OperationContract]
+        InitSmartyTipManagementBulkActionModelResponseMessage InitSmartyTipManagementBulkActionModel(InitSmartyTipManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        SmartyTipActivateResponseMessage SmartyTipActivate(SmartyTipActivateRequestMessage request);
+
+        [OperationContract]
+        SmartyTipDeactivateResponseMessage SmartyTipDeactivate(SmartyTipDeactivateRequestMessage request);
+
+        [OperationContract]
         InitAdCampaignManagementModelResponseMessage InitAdCampaignManagementModel(InitAdCampaignManagementModelRequestMessage request);
 
         [OperationContract]

@@ -18,5 +18,14 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         TitleASC,
         [EnumMember]
         TitleDESC,
+        // The orders by title as the smarty tip bulk action's grid header compares them.
+        [EnumMember]
+        SVC_TIP_TITLE_ASC,
+        [EnumMember]
+        SVC_TIP_TITLE_DESC,
+        // The order the smarty tip bulk action's search takes by default (its number 9): the last modified first, as the management's
+        // default order.
+        [EnumMember]
+        LastModifiedDESC = 9,
     }
 }

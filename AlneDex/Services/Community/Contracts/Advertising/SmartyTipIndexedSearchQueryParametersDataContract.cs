@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the data contract SmartyTipIndexedSearchQueryParametersDataContract of the Community Advertising service, which no part ships (the members the screens' models adapter names).
+// Stand-in for the product's own code: the data contract SmartyTipIndexedSearchQueryParametersDataContract of the Community Advertising service, which no part ships (its members are in its generated base).
 namespace AlneDex.Services.Community.Contracts.Advertising
 {
     using System;
@@ -8,30 +8,7 @@ namespace AlneDex.Services.Community.Contracts.Advertising
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Advertising")]
-    public class SmartyTipIndexedSearchQueryParametersDataContract : EntityDataContract
+    public class SmartyTipIndexedSearchQueryParametersDataContract : Generated.SmartyTipIndexedSearchQueryParametersDataContractGenerated
     {
-        [DataMember]
-        public string AllWords2Search { get; set; }
-
-        [DataMember]
-        public long? EndIdx { get; set; }
-
-        [DataMember]
-        public string LanguageCode { get; set; }
-
-        [DataMember]
-        public SmartyTipIndexedSearchOrderParamDataContract? OrderParam { get; set; }
-
-        [DataMember]
-        public long? StartIdx { get; set; }
-
-        [DataMember]
-        public BaseStateDataContract? State { get; set; }
-
-        [DataMember]
-        public string TipDescription { get; set; }
-
-        [DataMember]
-        public string Title { get; set; }
     }
 }

@@ -230,6 +230,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         ForwardAndBackwardButtons = Normal,
         NumberList = Pagination,
         // The page number chosen from a list of the pages, as part 024's company selection of a procedure reply names its style.
-        PageSelector = Normal
+        PageSelector = Normal,
+        // The full paginator (the smarty tip bulk action's paging style 0).
+        ExtjsFull = Normal
     }
 }

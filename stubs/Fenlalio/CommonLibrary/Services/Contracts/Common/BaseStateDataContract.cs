@@ -19,6 +19,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember] vld,
         // A removed entry kept for its history (the credits transactions rule display screen hides its delete buttons in this state).
         [EnumMember] DELETED,
+        // The states the smarty tip bulk action's init asks its first search for (its query parameters then set the state by perspective).
+        [EnumMember] IsActive,
+        [EnumMember] IsInactive,
         ACTIVE = Active,
         // The name the community categories groups management screen reads the inactive state under.
         INACTIVE = Inactive,
