@@ -13,8 +13,9 @@
 // not hold), every stored zone and type, the types its zone allows and its campaign; the init of the ad instance edit model the same
 // (no instance for a create), the active types besides and the campaign asked for. The instance search by campaign and the init of
 // the instance management model answer the campaign's instances that match the criteria (words of the name or content, patterns of
-// the name, content, address and category, state; by name or the last modified first), the latter with the states to choose; a
-// campaign is read by its id (none for an id it does not hold). The smarty tips are kept the same way (their CUD); their search and
+// the name, content, address and category, state; by name or the last modified first), the latter with the states to choose, and
+// the init of the instance bulk action model the same; the instances' activate and deactivate set the state of the instances of the
+// ids (a fault for one it does not hold); a campaign is read by its id (none for an id it does not hold). The smarty tips are kept the same way (their CUD); their search and
 // the init of the smarty tip management model answer those that match the criteria (words of the title or a description, patterns
 // of the title and a description, a description's language, state; by title or the last modified first), the latter with the
 // states to choose; the init of the smarty tip bulk action model the same; the tips' activate and deactivate set the state of the tips
@@ -172,6 +173,39 @@ namespace ServiceHost.Community
                     SearchCriteria = request.InitialSearchParameters,
                     BaseStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }),
                 };
+        }
+
+        public InitAdInstanceManagementBulkActionModelResponseMessage InitAdInstanceManagementBulkActionModel(InitAdInstanceManagementBulkActionModelRequestMessage request)
+        {
+            lock (types)
+                return new InitAdInstanceManagementBulkActionModelResponseMessage
+                {
+                    MatchingResult = InstanceRows(request.InitialSearchParameters),
+                    SearchCriteria = request.InitialSearchParameters,
+                    BaseStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }),
+                };
+        }
+
+        public AdInstanceActivateResponseMessage AdInstanceActivate(AdInstanceActivateRequestMessage request)
+        {
+            SetInstancesState(request.AdInstancesToActivate, BaseStateDataContract.Active);
+            return new AdInstanceActivateResponseMessage();
+        }
+
+        public AdInstanceDeactivateResponseMessage AdInstanceDeactivate(AdInstanceDeactivateRequestMessage request)
+        {
+            SetInstancesState(request.AdInstancesToDeactivate, BaseStateDataContract.Inactive);
+            return new AdInstanceDeactivateResponseMessage();
+        }
+
+        private static void SetInstancesState(IEnumerable<long> ids, BaseStateDataContract state)
+        {
+            lock (types)
+                foreach (long id in ids ?? Enumerable.Empty<long>())
+                {
+                    Find(instances, i => i.Id, id).ActivationState = state;
+                    Touch(id);
+                }
         }
 
         public InitSmartyTipManagementBulkActionModelResponseMessage InitSmartyTipManagementBulkActionModel(InitSmartyTipManagementBulkActionModelRequestMessage request)

@@ -291,6 +291,41 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("SmartyTip: select at least one to activate.", refused);
         }
 
+        // The ad instance bulk Deactivate lists a campaign's active instances; run on two of them it deactivates those two only; with
+        // none selected it is refused with its warning.
+        [Test]
+        public void TheAdInstanceBulkDeactivateRunsOnTheSelectedInstances()
+        {
+            long campaignId;
+            long[] ids;
+            using (var client = new AdvertisingServiceClient())
+            {
+                campaignId = client.CUDAdCampaign(new CUDAdCampaignRequestMessage { EntitiesToCreate = new CustomListDataContract<AdCampaignCreateDataContract>(new[] { new AdCampaignCreateDataContract { Name = "Ripples" } }) }).CreatedEntities.Single().Id;
+                var instances = new[] { "Ripple one", "Ripple two", "Ripple three" }.Select(n => new AdInstanceCreateDataContract { Name = n, CampaignId = campaignId, ActivationState = BaseStateDataContract.Active });
+                ids = client.CUDAdInstance(new CUDAdInstanceRequestMessage { EntitiesToCreate = new CustomListDataContract<AdInstanceCreateDataContract>(instances) }).CreatedEntities.Select(i => i.Id).ToArray();
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdInstanceManagementBulkAction/Deactivate?perspective=Deactivate&campaignId=" + campaignId, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Ripple two", page);
+            string action = "Advertising/AdInstanceManagementBulkAction/DeactivateAdInstances?perspective=Deactivate&campaignId=" + campaignId + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+
+            string done = WebApplication.Post(action + ids[0] + "%2C" + ids[1], ModelKey(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+            StringAssert.Contains("the operation was successful.", done);
+            using (var client = new AdvertisingServiceClient())
+            {
+                var found = client.AdInstanceByCampaignIndexedSearch(new AdInstanceByCampaignIndexedSearchRequestMessage { QueryParameters = new AdInstanceByCampaignIndexedSearchQueryParametersDataContract { CampaignId = campaignId } }).QueryResult;
+                Assert.That(found.Where(i => i.ActivationState == BaseStateDataContract.Inactive).Select(i => i.Id.Value), Is.EquivalentTo(ids.Take(2)));
+            }
+
+            string refused = WebApplication.Post(action, ModelKey(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("select at least one to deactivate.", refused);
+        }
+
         // The instance management on a campaign that is not stored does not open: it goes back to the campaign management.
         [Test]
         public void TheAdInstanceManagementOfAnUnknownCampaignGoesBackToTheCampaigns()

@@ -19,6 +19,8 @@ namespace AlneDex.Mvc.Community.Advertising.Models
         /// Default is the zero value, so an unset perspective selects none of the three bulk
         /// actions.
         /// </summary>
-        Default, Activate, Deactivate, Delete
+        Default, Activate, Deactivate, Delete,
+        // The perspectives its controller falls back to without one (All) and names its page id by (ActionSelection).
+        All, ActionSelection
     }
 }

@@ -6,11 +6,8 @@ using p000 = AlneDex.Mvc.Community;
 using p001 = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using p002 = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using p003 = Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using p004 = Fenlalio.CommonLibrary.MvcLib.Collections.Generic;
-using p005 = Fenlalio.CommonLibrary.MvcLib.ViewElements.Designers;
 using p006 = Fenlalio.CommonLibrary.MvcLib.Expressions;
 using p007 = System.Collections.Generic;
-using queryContracts = AlneDex.Services.Community.Contracts.AdInstanceManagement.Queries;
 using p008 = Fenlalio.CommonLibrary.MvcLib.Helpers;
 #pragma warning disable 1591
 

@@ -8,25 +8,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Comparison;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Logical;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Servicing;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Services.Advertising.Contracts;
 using AlneDex.Services.Administration.Contracts;
-using AlneDex.Services.DataManagement.Contracts;
 using AlneDex.Services.Common.Contracts;
-using AlneDex.Services.Notifications.Contracts;
-using AlneDex.ReferenceData.Mvc.Entities;
-using AlneDex.ReferenceData.Mvc.ViewElements;
-using AlneDex.ReferenceData.Mvc.LookupLists;
 using AlneDex.Mvc.Community.Common.Controllers;
-using AlneDex.ReferenceData.Mvc.Controllers;
-using AlneDex.ReferenceData.Mvc.Factories;
-using Entities = AlneDex.ReferenceData.Mvc.Entities;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Advertising.Services;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {

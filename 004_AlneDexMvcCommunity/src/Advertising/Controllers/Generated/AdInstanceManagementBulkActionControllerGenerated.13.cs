@@ -7,12 +7,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 using Fenlalio.CommonLibrary.Notifications;
-using Fenlalio.CommonLibrary.Notifications.NotificationTypes;
-using Fenlalio.CommonLibrary.Notifications.NotificationTypes.Generated;
-using Fenlalio.CommonLibrary.Routing;
-using Fenlalio.CommonLibrary.AccessRights;
-using Fenlalio.CommonLibrary.AccessRights.Filters;
-using Fenlalio.CommonLibrary.AccessRights.Filters.Attributes;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
@@ -20,8 +14,6 @@ using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Jobs;
-using Fenlalio.CommonLibrary.Export;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -33,7 +25,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Base;
 using Fenlalio.CommonLibrary.MvcLib.Properties;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.TreeActions;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -42,23 +33,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.Abstract;
-using Fenlalio.CommonLibrary.Services.Contracts.Basic;
-using Fenlalio.CommonLibrary.Services.Contracts.Indexed;
-using Fenlalio.CommonLibrary.Services.Contracts.Aggregator;
-using Fenlalio.CommonLibrary.Services.Contracts.File;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Association;
-using Fenlalio.CommonLibrary.Services.Contracts.Operations.Basic;
-using Fenlalio.CommonLibrary.Services.Contracts.Operations.Indexed;
-using Fenlalio.CommonLibrary.Services.Contracts.Operations.Aggregator;
-using Fenlalio.CommonLibrary.Services.Contracts.Advisor;
-using Fenlalio.CommonLibrary.Services.Contracts.Esearch;
 using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
 
-using CommonLibrary.Mvc.Properties;
-using CommonLibrary.Mvc.Models;
-using CommonLibrary.Mvc.Controllers;
 
 using Fenlalio.Receiver.Services.Contracts.File;
 
@@ -69,17 +46,15 @@ using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Mvc.Models;
 
 using AlneDex.Mvc.Community.Common.Helpers;
-using AlneDex.Mvc.Community.Common.Managers;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Common.Models.Generated;
-using AlneDex.Mvc.Community.Advertising.Managers;
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Mvc.Community.Advertising.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
     /// <summary>Service management action controller. Controls the Bulk action form on the AdInstance service.</summary>
-    public abstract class AdInstanceManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdInstanceManagementBulkActionModel>
+    public abstract partial class AdInstanceManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdInstanceManagementBulkActionModel>
     {
         /// <summary>
         /// The paging link trigger repeats this value as a literal string, so a change here must
@@ -100,20 +75,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                 /// </summary>
                 protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
                 protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-
-        /// <summary>Area name to be registered in.</summary>
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
-
-        /// <summary>Controller name to be registered in.</summary>
-        public override string ControllerName
-        {
-            // This name has to match the ControllerName in the OnClick trigger of the paging link,
-            // or the trigger will post to a different controller.
-            get { return "AdInstanceManagementBulkAction"; }
-        }
 
         /// <summary>Initializes the MatchingResultActivationState span on a row of the ResultList grid, on the column named ActivationStateCol.</summary>
         /// <param name="activationStateColColumn">Column where element will be personalized.</param>
@@ -174,7 +135,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         {
             // One wrapper instance is shared by help text, title and text, so all three always
             // show the same label.
-            IValueWrapper<string> detailsText = new StringValueWrapper(Resources.Link_Details);
+            IValueWrapper<string> detailsText = new StringValueWrapper(Fenlalio.CommonLibrary.MvcLib.Properties.Resources.Link_Details);
             var detailsColLinkElement = new MVCViewLink("Community.Advertising.AdInstanceManagementBulkAction.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdDetailsCol_lnkDetailsColLink@")
             {
                 Controller = this,
@@ -245,7 +206,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             // first initialization.
             if(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle == null)
             {
-                IValueWrapper<string> changePagingStyleText = new StringValueWrapper(Resources.Link_ChangePagingStyle);        
+                IValueWrapper<string> changePagingStyleText = new StringValueWrapper(Fenlalio.CommonLibrary.MvcLib.Properties.Resources.Link_ChangePagingStyle);        
                 _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle = new MVCViewLink("Community.Advertising.AdInstanceManagementBulkAction.tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_lnkLinkChangePagingStyle")
                 {
                     Controller = this,

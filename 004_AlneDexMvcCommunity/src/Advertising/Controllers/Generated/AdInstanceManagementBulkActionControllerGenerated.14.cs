@@ -11,7 +11,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.Models;
     using Fenlalio.CommonLibrary.Filters;
     using Fenlalio.CommonLibrary.Security;
-    using Fenlalio.CommonLibrary.ServiceInvoker;
     using Fenlalio.CommonLibrary.Common;
     
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -27,7 +26,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     
-    using AlneDex.CommonBusiness.Mvc.Utilities;
     using AlneDex.Mvc.Community.Advertising.Models;
 
     /// <summary>

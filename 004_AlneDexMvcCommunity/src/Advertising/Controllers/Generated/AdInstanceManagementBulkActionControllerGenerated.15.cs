@@ -1,4 +1,3 @@
-using AlneDex.Services.Community.Advertising.Contracts;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,27 +5,14 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ConfigurationElements.Configurations;
-using Fenlalio.CommonLibrary.MvcLib.ConfigurationElements.ViewModel.BulkAction;
-using Fenlalio.CommonLibrary.MvcLib.CustomControls.EnumTypes;
-using Fenlalio.CommonLibrary.MvcLib.CustomControls.ViewControls;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.GridModel;
 using Fenlalio.CommonLibrary.MvcLib.Menus;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Services.BulkActions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.CollectionElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ContainerElement;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.FormElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.FormElements.TextElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GridViewElement;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.LayoutElement;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.GridWidget;
-using Fenlalio.CommonLibrary.DBModels.Entities;
 using AlneDex.Mvc.Community.Advertising.Models;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated

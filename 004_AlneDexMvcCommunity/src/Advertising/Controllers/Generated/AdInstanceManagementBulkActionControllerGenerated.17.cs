@@ -15,7 +15,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	using Fenlalio.CommonLibrary.Services.Contracts.MetaModel;
 	using Fenlalio.CommonLibrary.Services.Contracts.Validation;
 	using Fenlalio.Receiver.Services.Contracts;
-	using Fenlalio.Receiver.Services.Contracts.Receivers;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.Translator.Services.Contracts;
 

@@ -25,7 +25,6 @@ using AlneDex.Services.Community.Contracts.Advertising;
 
 using AlneDex.Services.Community.Contracts.Search;
 
-using Fenlalio.CommonLibrary.MvcBase.DAL;
 
 using Fenlalio.CommonLibrary.MvcBase.Managers;
 
@@ -33,7 +32,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-using InstanceManEnums = Fenlalio.CommonLibrary.Services.Contracts.Common.InstanceManagementEnumsDataContract;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 

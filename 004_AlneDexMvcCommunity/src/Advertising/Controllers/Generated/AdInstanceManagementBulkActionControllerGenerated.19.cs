@@ -8,18 +8,15 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using System.Web.Routing;
     using AlneDex.Mvc.Community.Advertising.Models;
     using AlneDex.Services.Community.Contracts.Advertising;
-    using AlneDex.Services.Community.Contracts.Advertising.Faults;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.MenuBuilders;
     using Fenlalio.CommonLibrary.MvcLib.Localization;
     using Fenlalio.CommonLibrary.MvcLib.ModelManagement;
     using Fenlalio.CommonLibrary.MvcLib.Templates;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Communication;
 
     #endregion usings
 
@@ -68,7 +65,7 @@ public ActionResult ResultListGoToPage(Nullable<AdInstanceManagementBulkActionPe
                 // This flag is set only for page changes; the reset, save and quick search actions
                 // initialize the model without it.
                 AvoidCallingInitTransaction = true;
-                InitializeModel(boundArgumentsProcessor: ProcessResultListGoToPageBoundArguments);
+                InitializeModel(processBoundArguments: ProcessResultListGoToPageBoundArguments);
         
                 // The page title is set after initialization so it is present on a freshly built
                 // model.
@@ -165,7 +162,7 @@ public ActionResult ResetSearchAjax(Nullable<AdInstanceManagementBulkActionPersp
                 }
                 _currentInitAction = currentInitAction;
 
-                InitializeModel(boundArgumentsProcessor: ProcessResetSearchAjaxBoundArguments);
+                InitializeModel(processBoundArguments: ProcessResetSearchAjaxBoundArguments);
         
                 Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode,"AdInstance Bulk Action"));
             }
@@ -246,7 +243,7 @@ public ActionResult SaveSearchAjax(Nullable<AdInstanceManagementBulkActionPerspe
                 }
                 _currentInitAction = currentInitAction;
 
-                InitializeModel(boundArgumentsProcessor: ProcessSaveSearchAjaxBoundArguments);
+                InitializeModel(processBoundArguments: ProcessSaveSearchAjaxBoundArguments);
         
                 Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode,"AdInstance Bulk Action"));
             }
@@ -333,7 +330,7 @@ public ActionResult QuickSearchAjax(Nullable<AdInstanceManagementBulkActionPersp
                 }
                 _currentInitAction = currentInitAction;
 
-                InitializeModel(boundArgumentsProcessor: ProcessQuickSearchAjaxBoundArguments);
+                InitializeModel(processBoundArguments: ProcessQuickSearchAjaxBoundArguments);
         
                 Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode,"AdInstance Bulk Action"));
             }

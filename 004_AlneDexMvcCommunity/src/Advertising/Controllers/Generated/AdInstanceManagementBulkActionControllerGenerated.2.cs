@@ -2,22 +2,16 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
-    using EnumsHelper = Fenlalio.CommonLibrary.Mvc.EnumsHelper;
     using IValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper;
     using MVCControllerBase = Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase;
     using MVCViewArgument = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument;
     using MVCViewArgumentCollection = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection;
-    using MVCViewArgumentValueBase = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentValueBase;
-    using MVCViewArgumentValueException = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentValueException;
     using MVCViewBreadCrumb = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewBreadCrumb;
-    using MVCViewErrorLabel = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewErrorLabel;
-    using MVCViewFolder = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewFolder;
     using MVCViewForm = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm;
     using MVCViewFormElementArgumentValue = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue;
     using MVCViewLabel = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel;
     using MVCViewLink = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink;
     using MVCViewLiteralArgumentValue = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewLiteralArgumentValue;
-    using MVCViewPagingBox = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewPagingBox;
     using MVCViewFolderWidget = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewFolderWidget;
     using MVCViewTable = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable;
     using MVCViewTableCell = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell;
@@ -28,35 +22,24 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using MVCViewElementCollection = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using MVCViewElementFormEnterKeyPressedTrigger = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementFormEnterKeyPressedTrigger;
-    using MVCViewBreadCrumbItem = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewBreadCrumbItem;
-    using MVCViewBreadCrumbItemCollection = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewBreadCrumbItemCollection;
     using MVCViewElementTrigger = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementTrigger;
-    using MVCViewFormElementInvalidateListArgumentValue = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementInvalidateListArgumentValue;
     using MVCViewSelect = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect;
-    using MVCViewStaticFolderWidget = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewStaticFolderWidget;
     using String = System.String;
     using ViewDataDictionary = System.Web.Mvc.ViewDataDictionary;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.Translator.Services.Contracts.TranslatedText;
-    using Fenlalio.Translator.Mvc.Themes;
-    using Fenlalio.CommonLibrary.MvcLib.ReleaseConfiguration;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Settings;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Settings.Generated;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaModels.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
     using MVCViewButton = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton;
-    using NamedOption = Fenlalio.CommonLibrary.DataTypes.NamedOption;
     using Fenlalio.CommonLibrary.SOA;
 
     using AlneDex.Mvc.Community.Advertising.Controllers;
     using AlneDex.Mvc.Community.Advertising.Models;
     using Fenlalio.CommonLibrary.Common.Attributes;
 
-    using AdInstanceManagementBulkActionModel = AlneDex.Mvc.Community.Advertising.Models.AdInstanceManagementBulkActionModel;
     using AdInstanceByCampaignIndexedSearchQueryParametersModel = AlneDex.Mvc.Community.Advertising.Models.AdInstanceByCampaignIndexedSearchQueryParametersModel;
     using AdInstanceManagementBulkActionController = AlneDex.Mvc.Community.Advertising.Controllers.AdInstanceManagementBulkActionController;
 

@@ -6,7 +6,6 @@ using System.Web.Mvc;
 
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.Advertising.Extensions;
 using AlneDex.Services.Community.Contracts.Advertising;
 
 using Fenlalio.CommonLibrary.Common;
@@ -15,12 +14,9 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.BootstrapControls;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.HtmlParsers;
-using Fenlalio.CommonLibrary.MvcLib.ModelMapper;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
@@ -35,24 +31,12 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     /// Controller for Screen AdInstanceManagementBulkAction <br />
     /// Screen used for manage the AdInstance BulkAction
     /// </summary>
-	public abstract class AdInstanceManagementBulkActionControllerGenerated:CommunityManagementControllerBase<AdInstanceManagementBulkActionModel>
+	public abstract partial class AdInstanceManagementBulkActionControllerGenerated:CommunityManagementControllerBase<AdInstanceManagementBulkActionModel>
 	{
 
 
 		#region Public
 
-		/// <summary>
-        /// Returns the current screen code
-        /// </summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                // This code is passed to the label lookup that builds the page name in
-                // InitModelInternal.
-                return "S0901H";
-            }
-		}
 		#endregion
 
 		#region Protected

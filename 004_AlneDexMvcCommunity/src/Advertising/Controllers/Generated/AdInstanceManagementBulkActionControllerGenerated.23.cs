@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Services.Community.Contracts.Advertising;
-using AlneDex.Mvc.Community.Advertising.ViewElements;
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Archive.Client;
 

@@ -7,18 +7,12 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 
     using Newtonsoft.Json;
 
-    using AlneDex.Mvc.Community.Advertising.Mappings;
     using AlneDex.Mvc.Community.Advertising.Models;
-    using AlneDex.Mvc.Community.Appraisal.Controllers;
 
     using AlneDex.Services.Community.Contracts.DataContracts;
-    using AlneDex.Services.Community.Contracts.EnumContracts;
     using AlneDex.Services.Community.Contracts.ServiceContracts;
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcBase.Filtering;
-    using Fenlalio.CommonLibrary.MvcBase.JavaScript;
-    using Fenlalio.CommonLibrary.MvcBase.ServiceHelpers;
     using Fenlalio.CommonLibrary.MvcBase.ViewModel;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -31,12 +25,11 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewModels;
     using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.EnumContracts;
 
     /// <summary>
     /// ControllerBase class
     /// </summary>
-    public abstract partial class AdInstanceManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Common.CommunityManagementControllerBase<AdInstanceManagementBulkActionModel>
+    public abstract partial class AdInstanceManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AdInstanceManagementBulkActionModel>
     {
         /// <summary>
         /// Builds the back link once. Every Initialize method here is guarded by a null check, so

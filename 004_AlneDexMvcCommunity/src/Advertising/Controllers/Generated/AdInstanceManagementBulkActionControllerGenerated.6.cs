@@ -10,12 +10,9 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	using Fenlalio.CommonLibrary.Core;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Controllers;
-	using Fenlalio.CommonLibrary.Common.ServicesEntities;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Converters;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.XmlSerializer;
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 	using Fenlalio.ReferenceData.Mvc.Controllers;
@@ -23,7 +20,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	using Fenlalio.Translator.Mvc;
 	using Fenlalio.Translator.Services.Contracts;
 	using Fenlalio.CommonLibrary.Translator;
-	using Fenlalio.CommonLibrary.Translator.Common;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.CommonBusiness.Services.Contracts;
@@ -33,13 +29,10 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MVCLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MVCLib.ViewElements.Triggers;
 	using AlneDex.Mvc.Community.Advertising.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using AlneDex.CommonBusiness.Mvc;
 	using Fenlalio.CommonLibrary.MvcBase.Resources;
-	using Fenlalio.Translator.Mvc.Resources;
 	using Fenlalio.ReferenceData.Mvc.Resources;
 	using Fenlalio.CommonLibrary.MvcBase.Search;
 
@@ -47,38 +40,20 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     {
 		#region Constants
 		
-		private const string AREA_NAME = "Advertising";
 		
 		#endregion
 
 		#region MVC controlled elements declaration
 		
 					protected MVCViewTextBox _txtAllWords2Search;
-						protected MVCViewSelect _selState;
 			protected MVCViewButton _btnGoButton;
 					
 		#endregion
 
 		#region MVC controlled elements getters
         
-        public override string AreaName
-		{
-		    get
-		    {
-		        return AREA_NAME;
-		    }
-		}
-        
 		
         
-		public override string ControllerName
-		{
-		    get
-		    {
-		        return "AdInstanceManagementBulkAction";
-		    }
-		}
-
 		
 		#endregion
 

@@ -11,23 +11,12 @@ using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MVCBase.ModelInterface;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MVCBase.ViewModels;
 using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.DTO;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Services.Community.Contracts.Advertising.AdInstanceManagement.DataContracts;
-using AlneDex.Mvc.Community.Advertising.ViewModels;
-using LocalizedValueWrapper = Fenlalio.CommonLibrary.MVCBase.Expressions.LocalizedValueWrapper;
-using DictionaryValueWrapper = Fenlalio.CommonLibrary.MVCBase.Expressions.DictionaryValueWrapper;
-using LocalizedStringWithValues = Fenlalio.CommonLibrary.MVCBase.Expressions.LocalizedStringWithValues;
-using Resources = Fenlalio.CommonLibrary.Base.Resources;
-using TabContent = Fenlalio.CommonLibrary.MvcLib.ViewElements.TabContent;
-using AdInstanceManagementBulkActionModel = AlneDex.Mvc.Community.Advertising.Models.AdInstanceManagementBulkActionModel;
 using ConfigurationManager = System.Configuration.ConfigurationManager;
 
 

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.CommonBusiness.Services.Contracts.Queries.Base;
 using AlneDex.Mvc.Community.Advertising.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
@@ -13,14 +12,8 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Requests;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Services.Contracts.BaseProcessableServices;
 using Fenlalio.CommonLibrary.Services.Contracts.Queries;
-using Fenlalio.CommonLibrary.Services.Contracts.Queries.Base;
-using Fenlalio.CommonLibrary.Services.Contracts.QueryParameters;
-using Fenlalio.CommonLibrary.Services.Contracts.TaskResult;
-using AlneDex.Services.Community.Contracts.Queries.Advertising;
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
     public abstract partial class AdInstanceManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdInstanceManagementBulkActionModel>

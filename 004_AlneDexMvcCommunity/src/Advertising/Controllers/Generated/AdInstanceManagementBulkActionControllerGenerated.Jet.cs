@@ -9,29 +9,15 @@ using System.Xml.Xsl;
 using System.Configuration;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.JSProcessor;
 using Fenlalio.CommonLibrary.MetaModels.BO;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.PropertyBrowserClasses;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.WidgetModels.BO;
-using Fenlalio.CommonLibrary.MvcLib.WidgetModels.BO.Context;
-using Fenlalio.CommonLibrary.MvcLib.WidgetModels.BO.Context.Binding;
-using Fenlalio.CommonLibrary.MvcLib.WidgetModels.BO.Context.SupportingActions;
-using Fenlalio.CommonLibrary.MvcLib.WidgetModels.BO.PropertyTypeEditors.Search;
-using Fenlalio.CommonLibrary.MvcLib.WidgetsModel.BO;
-using Fenlalio.CommonLibrary.MvcLib.WidgetsModel.BO.Adapters.EditForm;
-using Fenlalio.CommonLibrary.MvcLib.WidgetsModel.BO.Adapters.SearchForm;
-using Fenlalio.CommonLibrary.MvcLib.WidgetsModel.BO.Widgets.SearchForm;
-using Fenlalio.CommonLibrary.MvcLib.WidgetsModel.GridModel;
-using Fenlalio.CommonLibrary.Modeller;
-using Fenlalio.CommonLibrary.DataContracts.CommonData;
 using Fenlalio.CommonLibrary.DataContracts;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
@@ -50,14 +36,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		/// Controls for the search, title, summary and result-grid areas of the page; the methods
 		/// below set them up from the model and render them straight into the response.
 		/// </summary>
-		protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-		protected  MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-		protected  MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-		protected  MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-		protected  MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-		protected  MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-		protected  MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
-		protected  MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 
 		protected void SetUpGridTitle()
 		{

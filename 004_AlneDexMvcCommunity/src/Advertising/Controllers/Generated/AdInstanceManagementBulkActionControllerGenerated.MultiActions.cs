@@ -1,19 +1,11 @@
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
     using AlneDex.Services.Community.Contracts.Advertising;
-    using AlneDex.Mvc.Community.Advertising.FieldMappings;
     using AlneDex.Mvc.Community.Advertising.Models;
-    using AlneDex.Mvc.Community.Advertising.Resources;
-    using AlneDex.Mvc.Community.Advertising.TreeMappings;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.Mvc.Instances;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Certification;
     using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Instances;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Querying;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Xml;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Infrastructure;
     using Fenlalio.Translator.Services.Contracts;
@@ -22,8 +14,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using System.Text;
     using System.Web.Mvc;
     using System.Xml.Serialization;
-    using Fenlalio.CommonLibrary.MvcLib.Resources.ExtensionMethods;
-    using Fenlalio.CommonLibrary.MvcLib.String;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 	/// <summary>

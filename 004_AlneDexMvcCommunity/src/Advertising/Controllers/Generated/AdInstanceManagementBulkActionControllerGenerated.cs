@@ -8,47 +8,26 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Core;
     using Fenlalio.CommonLibrary.MetaModels.Fields;
-    using Fenlalio.CommonLibrary.MetaModels.ViewElements;
-    using Fenlalio.CommonLibrary.MetaModels.Filters;
-    using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Core.RoleContracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.System;
-    using Vortal.Receiver.Services.Contracts.DataContracts.ScreenContracts;
-    using Vortal.Translator.Services.Contracts.DataContracts.DictionaryManagementContracts;
     using Fenlalio.CommonLibrary.MvcLib.Ajax;
-    using Fenlalio.CommonLibrary.MvcLib.Waiting;
     using AlneDex.Services.Community.Contracts.Advertising;
-    using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Core;
     using AlneDex.Mvc.Community.Advertising.Models;
-    using Vortal.Translator.Services.Contracts;
     using AlneDex.Services.Community.Contracts;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.MvcLib.Module;
-    using Fenlalio.CommonLibrary.MvcLib.Module.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Module.Views.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.HTML;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Form.Collections;
-    using AlneDex.Mvc.Community.Core.Services;
-    using AlneDex.Mvc.Community.Core.Services.Extensions;
     using MV = AlneDex.Mvc.Community.Core;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
     using MVDynamicSearch = Fenlalio.CommonLibrary.MvcLib.Search;
-    using MVDynamicSearchCollection = Fenlalio.CommonLibrary.MvcLib.Search.Collections;
-    using MVDynamicSearchApply = Fenlalio.CommonLibrary.MvcLib.Search.Apply;
-    using MVDynamicClientSideSearch = Fenlalio.CommonLibrary.MvcLib.Search.ClientSide;
-    using MVDynamicServerSideSearch = Fenlalio.CommonLibrary.MvcLib.Search.ServerSide;
     
     
-    public abstract partial class AdInstanceManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Module.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdInstanceManagementBulkActionModel>
+    public abstract partial class AdInstanceManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdInstanceManagementBulkActionModel>
     {
         /// <summary>
         /// Duplicates the value returned by AreaName below; the two must be changed together or
         /// code using the constant and code using the property will point at different areas.
         /// </summary>
-        private const string AREA_NAME = "Advertising";
         
         /// <summary>
         /// Same value as ControllerName; keep both in step.
@@ -100,7 +79,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
         
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
         
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRow;
         
@@ -118,24 +96,16 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         /// Free-text box for the quick search; line 101 is its counterpart in the advanced panel,
         /// and both feed the same AllWords2Search value.
         /// </summary>
-        protected MVCViewTextBox _txtAllWords2Search;
         
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
         
-        protected MVCViewTextBox _txtName;
         
-        protected MVCViewTextBox _txtContent;
         
-        protected MVCViewTextBox _txtTargetURL;
         
-        protected MVCViewTextBox _txtOwnerCompany;
         
         /// <summary>
         /// State filter; an empty selection leaves the state parameter null.
         /// </summary>
-        protected MVCViewSelect _selState;
         
-        protected MVCViewButton _btnGoButton;
         
         protected MVCViewButton _btnSearchButton;
         
@@ -147,25 +117,15 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
         
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
         
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
         
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
         
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
         
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
         
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
         
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
         
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
         
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
         
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
         
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
         
@@ -196,9 +156,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         /// Result grid of ads for the campaign; the rows ticked here are what the bulk buttons act
         /// on.
         /// </summary>
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
         
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
         
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
         

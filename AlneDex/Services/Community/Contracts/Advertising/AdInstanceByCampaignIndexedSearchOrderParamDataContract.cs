@@ -20,5 +20,9 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         NameColDesc,
         [EnumMember]
         NameDESC,
+        // The order the ad instance bulk action's search takes by default (its number 11): the last modified first, as the
+        // instance management's default order.
+        [EnumMember]
+        LastModifiedDESC = 11,
     }
 }

@@ -442,6 +442,60 @@ namespace AlneDex.Services.Community.Contracts.Advertising
             }
         }
 
+        public InitAdInstanceManagementBulkActionModelResponseMessage InitAdInstanceManagementBulkActionModel(InitAdInstanceManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.InitAdInstanceManagementBulkActionModel", request);
+                return Channel.Service.InitAdInstanceManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.InitAdInstanceManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.InitAdInstanceManagementBulkActionModel", request);
+            }
+        }
+
+        public AdInstanceActivateResponseMessage AdInstanceActivate(AdInstanceActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.AdInstanceActivate", request);
+                return Channel.Service.AdInstanceActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.AdInstanceActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.AdInstanceActivate", request);
+            }
+        }
+
+        public AdInstanceDeactivateResponseMessage AdInstanceDeactivate(AdInstanceDeactivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.AdInstanceDeactivate", request);
+                return Channel.Service.AdInstanceDeactivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.AdInstanceDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.AdInstanceDeactivate", request);
+            }
+        }
+
         public InitSmartyTipManagementBulkActionModelResponseMessage InitSmartyTipManagementBulkActionModel(InitSmartyTipManagementBulkActionModelRequestMessage request)
         {
             try

@@ -78,6 +78,15 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         InitAdInstanceManagementModelResponseMessage InitAdInstanceManagementModel(InitAdInstanceManagementModelRequestMessage request);
 
         [OperationContract]
+        InitAdInstanceManagementBulkActionModelResponseMessage InitAdInstanceManagementBulkActionModel(InitAdInstanceManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        AdInstanceActivateResponseMessage AdInstanceActivate(AdInstanceActivateRequestMessage request);
+
+        [OperationContract]
+        AdInstanceDeactivateResponseMessage AdInstanceDeactivate(AdInstanceDeactivateRequestMessage request);
+
+        [OperationContract]
         SmartyTipIndexedSearchResponseMessage SmartyTipIndexedSearch(SmartyTipIndexedSearchRequestMessage request);
 
         [OperationContract]

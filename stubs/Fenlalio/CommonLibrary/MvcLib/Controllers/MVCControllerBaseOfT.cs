@@ -137,6 +137,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 InitModel();
         }
 
+        // As above, with the action's selection arguments (two of them: the ad instance bulk action's campaign and rows selected) put
+        // into the model by processArguments.
+        protected void InitializeModel<T1, T2>(bool callInitModel, Action processBoundArguments, Action<T1, T2> processArguments, T1 arg1, T2 arg2)
+        {
+            InitializeModel(callInitModel, processBoundArguments, _ => processArguments?.Invoke(arg1, arg2), null);
+        }
+
         // As above, with the action's selection arguments (three of them) put into the model by processArguments.
         protected void InitializeModel<T1, T2, T3>(bool callInitModel, Action processBoundArguments, Action<T1, T2, T3> processArguments, T1 arg1, T2 arg2, T3 arg3)
         {

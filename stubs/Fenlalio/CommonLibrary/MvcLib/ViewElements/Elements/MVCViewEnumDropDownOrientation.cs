@@ -98,5 +98,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         BelowElement = Down,
         // The skin edition content item's language select: the list opens from the field's left towards its right.
         LTR = LeftToRight,
+        // The automatic orientation, as the ad instance bulk action names it.
+        AUTO = Auto,
     }
 }

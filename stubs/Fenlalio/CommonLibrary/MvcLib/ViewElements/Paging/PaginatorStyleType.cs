@@ -232,6 +232,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // The page number chosen from a list of the pages, as part 024's company selection of a procedure reply names its style.
         PageSelector = Normal,
         // The full paginator (the smarty tip bulk action's paging style 0).
-        ExtjsFull = Normal
+        ExtjsFull = Normal,
+        // ... and the ad instance bulk action's: jumping page numbers (its 0) and a sliding window of them (its 1).
+        JumpingNumberStyle = Normal,
+        SlidingWindowStyle = Pagination
     }
 }
