@@ -16,8 +16,9 @@
 // a new rule), the stored providers and the default one (which the rule's parameters use while there is one); the init of the
 // rule display model the stored rule of the id asked for (a fault for one it does not hold) and the default provider. The rule search
 // and the init of the rules management model answer the stored rules that match the criteria (words and pattern of the name, the
-// patterns of a parameter's provider and event, the state; by name or the last stored first), each with its parameters' providers.
-// The other operations (the TSA events, which no screen stores, among them) answer empty.
+// patterns of a parameter's provider and event, the state; by name or the last stored first), each with its parameters' providers;
+// the init of the rules bulk action model the same. The rules' activate and deactivate set the state of the rules of the ids (a fault
+// for a rule it does not hold). The other operations (the TSA events, which no screen stores, among them) answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -27,6 +28,7 @@ namespace ServiceHost.Community
     using System.Text.RegularExpressions;
     using AlneDex.Services.Community.Contracts.Tsaproxy;
     using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
     public class TsaproxyService
     {
@@ -143,6 +145,31 @@ namespace ServiceHost.Community
         {
             lock (rules)
                 return new InitTSARulesManagementModelResponseMessage { MatchingResult = RuleRows(request.InitialSearchParameters), SearchCriteria = request.InitialSearchParameters };
+        }
+
+        public InitTSARulesManagementBulkActionModelResponseMessage InitTSARulesManagementBulkActionModel(InitTSARulesManagementBulkActionModelRequestMessage request)
+        {
+            lock (rules)
+                return new InitTSARulesManagementBulkActionModelResponseMessage { MatchingResult = RuleRows(request.InitialSearchParameters), SearchCriteria = request.InitialSearchParameters };
+        }
+
+        public TSARuleActivateResponseMessage TSARuleActivate(TSARuleActivateRequestMessage request)
+        {
+            SetRulesState(request.TSARulesToActivate, BaseStateDataContract.Active);
+            return new TSARuleActivateResponseMessage();
+        }
+
+        public TSARuleDeactivateResponseMessage TSARuleDeactivate(TSARuleDeactivateRequestMessage request)
+        {
+            SetRulesState(request.TSARulesToDeactivate, BaseStateDataContract.Inactive);
+            return new TSARuleDeactivateResponseMessage();
+        }
+
+        private static void SetRulesState(IEnumerable<long> ids, BaseStateDataContract state)
+        {
+            lock (rules)
+                foreach (long id in ids ?? Enumerable.Empty<long>())
+                    FindRule(id).ActivationState = state;
         }
 
         public TSARuleIndexedSearchResponseMessage TSARuleIndexedSearch(TSARuleIndexedSearchRequestMessage request)

@@ -134,6 +134,39 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Harbour offers", advanced);
         }
 
+        // The TSA rules bulk Delete lists the active rules; run on two of them it deletes those two only; with none selected it is
+        // refused with its warning.
+        [Test]
+        public void TheTsaRulesBulkDeleteRunsOnTheSelectedRules()
+        {
+            long[] ids;
+            using (var client = new TsaproxyServiceClient())
+            {
+                var rules = new[] { "Tidemark one", "Tidemark two", "Tidemark three" }.Select(n => new TSARuleCreateDataContract { Name = n, ActivationState = BaseStateDataContract.Active });
+                ids = client.CUDTSARule(new CUDTSARuleRequestMessage { EntitiesToCreate = new CustomListDataContract<TSARuleCreateDataContract>(rules) }).CreatedEntities.Select(r => r.Id).ToArray();
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Post("Tsaproxy/TSARulesManagementBulkAction/Delete", "perspective=Delete", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Tidemark two", page);
+            string action = "Tsaproxy/TSARulesManagementBulkAction/DeleteTSARules?perspective=Delete&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+
+            string done = WebApplication.Post(action + ids[0] + "%2C" + ids[1], ModelKey(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+            StringAssert.Contains("TSARule: the operation was successful.", done);
+            using (var client = new TsaproxyServiceClient())
+            {
+                var found = client.TSARuleIndexedSearch(new TSARuleIndexedSearchRequestMessage { QueryParameters = new TSARuleIndexedSearchQueryParametersDataContract { AllWords2Search = "tidemark" } }).QueryResult;
+                Assert.That(found.Select(r => r.Id.Value), Is.EquivalentTo(ids.Skip(2)));
+            }
+
+            string refused = WebApplication.Post(action, ModelKey(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("TSARule: select at least one to delete.", refused);
+        }
+
         private static string ModelKey(string page)
         {
             return "__ModelKey=" + Regex.Match(page, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;

@@ -4,18 +4,12 @@ using AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated;
 
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Helpers.TextHandling;
-using Fenlalio.CommonLibrary.Common.StaticData.SOA;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.CursorPagination;
-using Fenlalio.CommonLibrary.MvcLib.ExcelExport;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ExtraFilters;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.PopUps.Managers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using AlneDex.Mvc.Community.Tsaproxy.Helpers;

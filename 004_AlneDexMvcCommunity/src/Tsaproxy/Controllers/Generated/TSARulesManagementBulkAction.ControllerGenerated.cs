@@ -9,36 +9,19 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Helpers;
-    using Fenlalio.CommonLibrary.Collections.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Describers.Fields;
-    using Fenlalio.CommonLibrary.SOA.Clients;
-    using Fenlalio.CommonLibrary.MvcLib.ContainerSynchronization;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Contracts.ComponentModelDtos;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.MvcLib.InstanceAssembly;
-    using Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
+    using CommonLibrarySentences = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
     using Fenlalio.CommonLibrary.MvcLib.Requests;
-    using Fenlalio.CommonLibrary.Common.Grids;
     using Fenlalio.CommonLibrary.Reporting.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.Collections.PlatformIndexer;
-    using Fenlalio.CommonLibrary.MvcLib.Requests.CrudOperations;
-    using Fenlalio.CommonLibrary.MvcLib.Requests.Services;
-    using Fenlalio.CommonLibrary.Helpers.Entities;
-    using Fenlalio.CommonLibrary.Mvc.DocumentView;
-    using Fenlalio.CommonLibrary.MvcLib.SaveUploadPendingSessions.Managers;
-    using Fenlalio.CommonLibrary.MvcLib.SaveUploadPendingSessions;
-    using Fenlalio.CommonLibrary.SOA.EntityAttachments;
     using AlneDex.Services.Community.Contracts.Tsaproxy;
     using AlneDex.Mvc.Community.Tsaproxy.Models;
-    using AlneDex.Mvc.Community.Tsaproxy.Requests.Services;
-    using AlneDex.Mvc.Community.Tsaproxy.Validation;
     
     public abstract partial class TSARulesManagementBulkActionControllerGenerated:CommunityManagementControllerBase<TSARulesManagementBulkActionModel>
     {

@@ -9,21 +9,15 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Formatters;
-using Fenlalio.CommonLibrary.MvcLib.ContentData;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Metadata;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Common.Mvc.Web;
 using AlneDex.Common.Mvc;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.Mvc.Community.Tsaproxy.Constants;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
-using AlneDex.Mvc.Community.Tsaproxy.Resources;
-using AlneDex.Mvc.Community.Tsaproxy.Models.Validators;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated {
     /// <summary>
@@ -249,7 +243,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated {
             
             // The URL goes to TSARuleDisplay/Index in this controller's area. The three values
             // above are sent as query parameters.
-            viewElement.Href = new StringValueWrapper(MVCHelper.CreateUrl(null, TSARulesManagementBulkActionControllerGenerated.AREA_NAME, "TSARuleDisplay", "Index", queryParameters: arguments));
+            viewElement.Href = new StringValueWrapper(MVCHelper.CreateUrl(null, TSARulesManagementBulkActionControllerGenerated.AREA_NAME, "TSARuleDisplay", "Index", arguments: arguments));
             // This is called after Href is set, so the configuration for "TSARuleDisplay.Index" is
             // applied to a link that is already complete.
             this.GetServiceActionConfiguration(new[] { "TSARuleDisplay.Index" }, viewElement);

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Configurations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HtmlExtenders;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
@@ -17,12 +16,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.DataGrid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Windows;
 using AlneDex.Mvc.Community.Tsaproxy.Controllers;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
-using Fenlalio.CommonLibrary.Common.MetaModel;
-using Fenlalio.CommonLibrary.Common.MetaModel.UIViews;
-using Fenlalio.CommonLibrary.Models.EntityModels;
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {
   public abstract partial class TSARulesManagementBulkActionControllerGenerated : CommunityManagementControllerBase<TSARulesManagementBulkActionModel>

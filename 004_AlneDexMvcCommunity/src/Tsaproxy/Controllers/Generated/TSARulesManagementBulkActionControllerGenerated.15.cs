@@ -9,14 +9,8 @@ using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MetaModels.Generated;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ControllersGeneratorFirstLevelOutputs;
-using Fenlalio.CommonLibrary.MvcLib.ExtensibleAttributes;
-using Fenlalio.CommonLibrary.MvcLib.ExtensibleAttributes.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionGeneric;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ComponentsModel.EventArgs;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ModelBinder;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 using AlneDex.Services.Community.Contracts.Tsaproxy;
@@ -24,11 +18,9 @@ using AlneDex.Services.Community.Contracts.Tsaproxy;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 
 using System.ServiceModel;
-using AlneDex.Mvc.Community.ResourcesCommunity;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.Mvc.Community.ClassFiles;
-using AlneDex.Mvc.CommonBusiness.Common;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {

@@ -13,12 +13,9 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Messaging;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Modeling;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Negotiations;
 using Fenlalio.CommonLibrary.MvcLib.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
-using Fenlalio.CommonLibrary.MvcLib.MetadataAccessManagement;
 using Fenlalio.CommonLibrary.MvcLib.UI;
 
 using Fenlalio.CommonLibrary.MvcBase.Controls;
@@ -27,10 +24,8 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Data;
 using Fenlalio.CommonLibrary.MvcBase.Base;
 
-using AlneDex.Mvc.Community.Controllers.Base;
 using AlneDex.Mvc.Community.Models.Base;
 using AlneDex.Mvc.Community.Helpers;
-using AlneDex.CommonBusiness.Mvc.AppCode;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using AlneDex.Mvc.Community.Tsaproxy.Views;
 using AlneDex.Services.Community.Contracts.Tsaproxy;

@@ -4,38 +4,22 @@ using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.Criteria;
-using Fenlalio.Receiver.Services.Contracts.Tender;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.TSAProxy.Documents;
-using AlneDex.Services.TSAProxy.Contracts.Document;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Data.ReferenceData;
 using Fenlalio.CommonLibrary.Common.Configuration;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Data;
-using Fenlalio.CommonLibrary.Services.Contracts.FaultContracts;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.Attributes.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Mvc.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelTracking;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using Fenlalio.CommonLibrary.MvcLib.Utility;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionUtility;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Lists;
-using Fenlalio.CommonLibrary.Services.Contracts.FaultContracts.Exceptions;
-using Fenlalio.ReferenceData.Mvc.Models.ReferenceData;
-using Fenlalio.CommonLibrary.MvcBase.Attributes.Fields;
-using Fenlalio.CommonLibrary.Common.Utility.Basic;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Paging;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.JSonNetResults;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated {
     public abstract partial class TSARulesManagementBulkActionControllerGenerated : CommunityManagementControllerBase<TSARulesManagementBulkActionModel> {

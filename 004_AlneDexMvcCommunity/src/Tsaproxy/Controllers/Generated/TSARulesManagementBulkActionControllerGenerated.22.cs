@@ -7,7 +7,6 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 
 	using AlneDex.CommonBusiness.Mvc.Controllers;
 	using AlneDex.Mvc.Community.Tsaproxy.Models;
-	using AlneDex.Services.Community.Contracts.Facade;
 	using AlneDex.Services.Community.Contracts.Tsaproxy;
 	using AlneDex.Services.Community.Contracts.Tsaproxy.Generated;
 	using AlneDex.Services.Community.Contracts.Types;
@@ -24,28 +23,21 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Columns;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form.Validators;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form.ValueProviders;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListView;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabbedPanel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 	/// <summary>
 	/// Class that represents generated controller for action TSARulesManagementBulkAction.
 	/// </summary>
-	public abstract class TSARulesManagementBulkActionControllerGenerated : CommunityManagementControllerBase<TSARulesManagementBulkActionModel>
+	public abstract partial class TSARulesManagementBulkActionControllerGenerated : CommunityManagementControllerBase<TSARulesManagementBulkActionModel>
 	{
 		/// <summary>
 		/// Child widget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget for displaying in view
 		/// </summary>
-		protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
 
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
 
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 
 		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
 

@@ -13,45 +13,25 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.Security.AutoSession;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Messages.ValidationService.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Adapters;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ContractsAdapters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.ContractsAdapters;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Common;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Reports;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.ValueNodes;
-using Fenlalio.CommonLibrary.MvcBase.Common.ValueNodes.Reports;
-using Fenlalio.CommonLibrary.MvcBase.Common.ValueNodes.Attachments;
-using Fenlalio.CommonLibrary.MvcBase.Common.Types;
-using Fenlalio.CommonLibrary.MvcBase.Common.ContractsAdapters;
-using Fenlalio.CommonLibrary.MvcBase.Common.Constans;
-using Fenlalio.CommonBusiness.Common.SchemaTables;
-using Fenlalio.CommonLibrary.Services.ReleaseCommon;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.CommonService;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
-using AlneDex.Models.Community.Tsaproxy;
-using Fenlalio.CommonLibrary.MvcLib.LOVs.RefData;
-using Fenlalio.CommonLibrary.MvcBase.MetaModel.ReferenceData;
 using Fenlalio.Translator.Mvc;
 using System.ComponentModel;
 using AlneDex.CommonBusiness.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ContractsAdapters.Attributes.Validators;
 using AlneDex.Mvc.Community.Tsaproxy.Controllers;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
@@ -414,7 +394,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 
                 selectedIds.Add(Model.TSARulesSelected.Value[i].Value.Value);
                 // The row is matched by TSARuleId against the selected id at the same index.
-                remainingResults.RemoveChildNode(remainingResults.FirstOrDefault(x => x.TSARuleId.Value.Value == Model.TSARulesSelected.Value[i].Value.Value));
+                remainingResults.RemoveChildNode(remainingResults.FirstOrDefault(x => x.Value.Id.Value.Value == Model.TSARulesSelected.Value[i].Value.Value));
             }
         }
 

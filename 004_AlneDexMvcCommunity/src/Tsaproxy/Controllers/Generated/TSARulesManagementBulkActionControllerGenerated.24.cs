@@ -9,23 +9,14 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Common.Enums.Helpers;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.Helpers.TextHandling;
-using Fenlalio.CommonLibrary.Common.StaticData.SOA;
-using Fenlalio.CommonLibrary.MetaModels.Sessions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.CursorPagination;
-using Fenlalio.CommonLibrary.MvcLib.CursorPagination.Providers;
-using Fenlalio.CommonLibrary.MvcLib.ExcelExport;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ExtraFilters;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Message;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.PopUps.Managers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
@@ -37,7 +28,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     /// <summary>
     /// Generated base class for controller AlneDex.Mvc.Community.Tsaproxy.Controllers.TSARulesManagementBulkActionController
     /// </summary>
-    public abstract partial class TSARulesManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Common.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tsaproxy.Models.TSARulesManagementBulkActionModel>
+    public abstract partial class TSARulesManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tsaproxy.Models.TSARulesManagementBulkActionModel>
     {
         /// <summary>
         /// Perspective folders this screen can switch to: the back link, the four top-bar actions

@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewResources;
-using Fenlalio.CommonLibrary.MvcLib.ViewResources.Resources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
@@ -19,15 +17,9 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Mvc.Html;
-using AlneDex.Mvc.Community.Tsaproxy.ActionFilters;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Model;
-using AlneDex.Services.Community.Contracts.Configuration.Classifications;
-using AlneDex.Services.Community.Contracts.Configuration.ContextMenus;
-using AlneDex.Services.Community.Contracts.Configuration.Expressions;
-using AlneDex.Services.Community.Contracts.Configuration.Fields;
-using AlneDex.Services.Community.Contracts.Configuration.Various;
 
 #endregion //Imports
 

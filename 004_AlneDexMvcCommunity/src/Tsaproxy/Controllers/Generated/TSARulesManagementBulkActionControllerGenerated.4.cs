@@ -3,20 +3,14 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Sorting;
-using Fenlalio.CommonLibrary.Common.Sorting.SortSettings.Base;
-using Fenlalio.CommonLibrary.Common.Dependencies;
-using Fenlalio.CommonLibrary.DocumentsManager.DataLocation;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Filters;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ExecutionManager;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabStrips;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -24,9 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Mvc;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
-using AlneDex.Common.DataContracts;
-using AlneDex.Community.Common.DataContracts;
-using AlneDex.Common.DataContracts.Core;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {
@@ -46,7 +37,6 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1SpnPageTitle;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-		protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
 		protected MVCViewTextBox _txtAllWords2Search;
 		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 		protected MVCViewTextBox _txtName;

@@ -8,11 +8,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Validators;
-using AlneDex.CommonBusiness.Common.Extensions;
 using Fenlalio.Translator.Common;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using AlneDex.ReferenceData.Common;
-using AlneDex.ReferenceData.Common.Collections;
 using AlneDex.ReferenceData.Common.Enums;
 
 using Fenlalio.Translator.MvcLib;

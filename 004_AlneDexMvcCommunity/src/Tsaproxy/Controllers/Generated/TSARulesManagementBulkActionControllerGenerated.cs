@@ -7,7 +7,6 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     using System.Web.Mvc;
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcBase.Resources.UserControls;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -16,14 +15,9 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviors;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSources;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.MVCBase;
-    using Fenlalio.CommonLibrary.MvcLib.PagingAndSorting;
     using AlneDex.CommonBusiness.Mvc;
-    using AlneDex.CommonBusiness.Mvc.CompositeService;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Mvc.Community.Translation.Controllers;
     using AlneDex.Mvc.Community.Tsaproxy.Models;
     using AlneDex.Services.Community.Contracts.Tsaproxy;
     #endregion
@@ -38,12 +32,10 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
         /// Stays null until a request supplies a perspective. Code that reads it must handle the
         /// missing case.
         /// </summary>
-        private TSARulesManagementBulkActionPerspectiveEnum? _currentPerspective = null;
 
         /// <summary>
         /// Stays null until a request supplies an init action.
         /// </summary>
-        private TSARulesManagementBulkActionInitActionEnum? _currentInitAction = null;
 
         #endregion
 
@@ -86,85 +78,61 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
         protected MVCViewTableRow _tblMainTableTrRowMiddle;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1 View Element</summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblForm View Element</summary>
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRow View Element</summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRow;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1 View Element</summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1SpnPageTitle View Element</summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1SpnPageTitle;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow View Element</summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1 View Element</summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget View Element</summary>
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
 
         /// <summary>MVC _txtAllWords2Search View Element</summary>
-        protected MVCViewTextBox _txtAllWords2Search;
 
         /// <summary>MVC _txtAllWords2SearchAdvanced View Element</summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 
         /// <summary>MVC _txtName View Element</summary>
-        protected MVCViewTextBox _txtName;
 
         /// <summary>MVC _txtProvider View Element</summary>
-        protected MVCViewTextBox _txtProvider;
 
         /// <summary>MVC _txtEventUniqueId View Element</summary>
-        protected MVCViewTextBox _txtEventUniqueId;
 
         /// <summary>MVC _btnGoButton View Element</summary>
-        protected MVCViewButton _btnGoButton;
 
         /// <summary>MVC _btnSearchButton View Element</summary>
-        protected MVCViewButton _btnSearchButton;
 
         /// <summary>MVC _lnkCollapseFields View Element</summary>
-        protected MVCViewLink _lnkCollapseFields;
 
         /// <summary>MVC _lnkAdvancedSearch View Element</summary>
-        protected MVCViewLink _lnkAdvancedSearch;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1 View Element</summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1 View Element</summary>
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow View Element</summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1 View Element</summary>
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle View Element</summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle View Element</summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver View Element</summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle View Element</summary>
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd View Element</summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText View Element</summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1 View Element</summary>
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
@@ -191,7 +159,6 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
         protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow View Element</summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1 View Element</summary>
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
@@ -200,13 +167,11 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
         protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList View Element</summary>
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle View Element</summary>
         protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2 View Element</summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
 
         /// <summary>MVC _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1 View Element</summary>
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;

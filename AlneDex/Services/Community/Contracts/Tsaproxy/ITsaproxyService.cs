@@ -39,6 +39,15 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
         InitTSARulesManagementModelResponseMessage InitTSARulesManagementModel(InitTSARulesManagementModelRequestMessage request);
 
         [OperationContract]
+        InitTSARulesManagementBulkActionModelResponseMessage InitTSARulesManagementBulkActionModel(InitTSARulesManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        TSARuleActivateResponseMessage TSARuleActivate(TSARuleActivateRequestMessage request);
+
+        [OperationContract]
+        TSARuleDeactivateResponseMessage TSARuleDeactivate(TSARuleDeactivateRequestMessage request);
+
+        [OperationContract]
         TSARuleIndexedSearchResponseMessage TSARuleIndexedSearch(TSARuleIndexedSearchRequestMessage request);
 
         [OperationContract]

@@ -172,6 +172,60 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
             }
         }
 
+        public InitTSARulesManagementBulkActionModelResponseMessage InitTSARulesManagementBulkActionModel(InitTSARulesManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.InitTSARulesManagementBulkActionModel", request);
+                return Channel.Service.InitTSARulesManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.InitTSARulesManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.InitTSARulesManagementBulkActionModel", request);
+            }
+        }
+
+        public TSARuleActivateResponseMessage TSARuleActivate(TSARuleActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.TSARuleActivate", request);
+                return Channel.Service.TSARuleActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.TSARuleActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.TSARuleActivate", request);
+            }
+        }
+
+        public TSARuleDeactivateResponseMessage TSARuleDeactivate(TSARuleDeactivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.TSARuleDeactivate", request);
+                return Channel.Service.TSARuleDeactivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.TSARuleDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.TSARuleDeactivate", request);
+            }
+        }
+
         public TSARuleIndexedSearchResponseMessage TSARuleIndexedSearch(TSARuleIndexedSearchRequestMessage request)
         {
             try

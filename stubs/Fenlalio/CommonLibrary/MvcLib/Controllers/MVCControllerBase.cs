@@ -516,6 +516,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return actionCodes;
         }
 
+        // The same with no element to adjust (the TSA rules bulk action's search button): answers the action codes.
+        protected string[] GetServiceActionConfiguration(string[] actionCodes)
+        {
+            return GetServiceActionConfiguration(actionCodes, null);
+        }
+
         // The access configuration of an element by the actions it opens (the form another version of the generator calls after the
         // service action configuration): with no configuration service, the element stays as built.
         protected void GetAccessConfiguration(string[] actionCodes, MVCViewElement element)

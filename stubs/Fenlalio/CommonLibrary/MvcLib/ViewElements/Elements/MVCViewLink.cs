@@ -6,6 +6,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
     public class MVCViewLink : MVCViewElement
     {
+        // The prefix the other generator version puts before a link's sentence code (the TSA rules bulk action's detail link): none,
+        // as the sentence codes are not looked up here (no translator service is rebuilt).
+        public static string IdPrefix => string.Empty;
+
         public MVCViewLink()
         {
         }

@@ -22,6 +22,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // The states the smarty tip bulk action's init asks its first search for (its query parameters then set the state by perspective).
         [EnumMember] IsActive,
         [EnumMember] IsInactive,
+        // The states the TSA rules bulk action's init asks its first search for (On, Off: its query parameters then set the state by
+        // perspective) and the state its Deactivate searches the rules under.
+        [EnumMember] On,
+        [EnumMember] Off,
+        [EnumMember] Deactivate,
         ACTIVE = Active,
         // The name the community categories groups management screen reads the inactive state under.
         INACTIVE = Inactive,

@@ -1,0 +1,383 @@
+// Stands in for the TSA rules bulk action's model (TSARulesManagementBulkActionModel), which its generated controller and view name and
+// no file holds: the TSA rules management's model (its generated base, beside it) with the rules selected, the members the controller
+// reads (some through the framework's model base).
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using AlneDex.Services.Community.Contracts.Tsaproxy;
+using AlneDex.Services.Community.Contracts;
+using Fenlalio.CommonLibrary.Services.Contracts.Common;
+using Fenlalio.CommonLibrary.Common.Generics;
+using Fenlalio.CommonLibrary.Common.Serialization;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Common.EnumsAttributesExtenders;
+using AlneDex.Mvc.Community.Tsaproxy.Models;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
+
+namespace AlneDex.Mvc.Community.Tsaproxy.Models
+{
+    /// <summary>
+    /// The TSA rules bulk action's model: the rule search criteria and results, the paging and folders, and the rules selected.
+    /// </summary>
+    [Serializable]
+    public class TSARulesManagementBulkActionModel : MVCInstanceModelBase, Fenlalio.CommonLibrary.MvcLib.Models.ModelBase 
+    {
+        #region Private Node Owned Properties
+
+        /// <summary>
+        /// Null until first read of InitAction or until the constructor stores a value; the getter
+        /// then substitutes Activate, so a null passed to the constructor reads back as Activate.
+        /// </summary>
+        private TSARulesManagementBulkActionInitActionEnum? _initAction = null;
+
+        private TSARuleIndexedSearchQueryResultSetModelValueNodeCollectionValueNode _matchingResult = null;
+        private TSARuleIndexedSearchQueryParametersModelValueNode _searchCriteria = null;
+        private BooleanValueNode _displayAdvancedParams = null;
+        private BooleanValueNode _searchExecuted = null;
+        private Int32ValueNode _pageNumber = null;
+        private Int32ValueNode _startIndex = null;
+        private Int32ValueNode _endIndex = null;
+        private Int32ValueNode _currentPagingStyle = null;
+        private BooleanValueNode _customSearchMode = null;
+        private FolderModelValueNode _selectedFolder = null;
+        private FolderModelValueNodeCollectionValueNode _extraFolders = null;
+        private QueryResultRowModelValueNodeCollectionValueNode _customQueryResult = null;
+        private QueryResultColumnModelValueNodeCollectionValueNode _customQueryColumns = null;
+        private Int64ValueNodeCollection _tsaRulesSelected = null;
+        #endregion Private Node Owned Properties
+
+        #region Public Properties
+
+        public TSARulesManagementBulkActionInitActionEnum InitAction
+        {
+			get 
+			{
+                // The default is written back into the field, so after the first read the field
+                // holds Activate rather than null.
+                if (_initAction == null)
+                    _initAction = TSARulesManagementBulkActionInitActionEnum.Activate;
+                    
+				return (TSARulesManagementBulkActionInitActionEnum)_initAction;
+			}
+			set 
+			{
+				_initAction = value;
+			}
+		}
+
+
+		
+		// ENUM
+		private TSARulesManagementBulkActionPerspectiveEnum? _enumCurrentPerspective = null;
+        /// <summary>
+        /// Unlike InitAction, a null perspective is never written back; every read of a null field
+        /// returns Unspecified while the field stays null.
+        /// </summary>
+        public TSARulesManagementBulkActionPerspectiveEnum CurrentPerspective
+        {
+			get 
+			{
+				if (_enumCurrentPerspective == null)
+				    return TSARulesManagementBulkActionPerspectiveEnum.Unspecified;
+				
+				// The null check above already returned, so the coalesce here only repeats the
+				// same Unspecified fallback.
+				return _enumCurrentPerspective ?? TSARulesManagementBulkActionPerspectiveEnum.Unspecified;
+			}
+			set 
+			{
+				_enumCurrentPerspective = value;
+			}
+		}
+
+
+
+
+		/// <summary>
+		/// Each node property is created once in the constructor and has a protected setter, so
+		/// outside code can read it but cannot swap it for another instance.
+		/// </summary>
+		public virtual TSARuleIndexedSearchQueryResultSetModelValueNodeCollectionValueNode MatchingResult 
+		{ 
+			get
+			{
+				return _matchingResult;
+			}
+			protected set
+			{
+				_matchingResult = value;
+			}
+		}
+
+
+		public virtual TSARuleIndexedSearchQueryParametersModelValueNode SearchCriteria 
+		{ 
+			get
+			{
+				return _searchCriteria;
+			}
+			protected set
+			{
+				_searchCriteria = value;
+			}
+		}
+
+
+		public virtual BooleanValueNode DisplayAdvancedParams 
+		{ 
+			get
+			{
+				return _displayAdvancedParams;
+			}
+			protected set
+			{
+				_displayAdvancedParams = value;
+			}
+		}
+
+
+		public virtual BooleanValueNode SearchExecuted 
+		{ 
+			get
+			{
+				return _searchExecuted;
+			}
+			protected set
+			{
+				_searchExecuted = value;
+			}
+		}
+
+
+		public virtual Int32ValueNode PageNumber 
+		{ 
+			get
+			{
+				return _pageNumber;
+			}
+			protected set
+			{
+				_pageNumber = value;
+			}
+		}
+
+
+		public virtual Int32ValueNode StartIndex 
+		{ 
+			get
+			{
+				return _startIndex;
+			}
+			protected set
+			{
+				_startIndex = value;
+			}
+		}
+
+
+		public virtual Int32ValueNode EndIndex 
+		{ 
+			get
+			{
+				return _endIndex;
+			}
+			protected set
+			{
+				_endIndex = value;
+			}
+		}
+
+
+		public virtual Int32ValueNode CurrentPagingStyle 
+		{ 
+			get
+			{
+				return _currentPagingStyle;
+			}
+			protected set
+			{
+				_currentPagingStyle = value;
+			}
+		}
+
+
+		public virtual BooleanValueNode CustomSearchMode 
+		{ 
+			get
+			{
+				return _customSearchMode;
+			}
+			protected set
+			{
+				_customSearchMode = value;
+			}
+		}
+
+
+		public virtual FolderModelValueNode SelectedFolder 
+		{ 
+			get
+			{
+				return _selectedFolder;
+			}
+			protected set
+			{
+				_selectedFolder = value;
+			}
+		}
+
+
+		public virtual FolderModelValueNodeCollectionValueNode ExtraFolders 
+		{ 
+			get
+			{
+				return _extraFolders;
+			}
+			protected set
+			{
+				_extraFolders = value;
+			}
+		}
+
+
+		public virtual QueryResultRowModelValueNodeCollectionValueNode CustomQueryResult 
+		{ 
+			get
+			{
+				return _customQueryResult;
+			}
+			protected set
+			{
+				_customQueryResult = value;
+			}
+		}
+
+
+		public virtual QueryResultColumnModelValueNodeCollectionValueNode CustomQueryColumns 
+		{ 
+			get
+			{
+				return _customQueryColumns;
+			}
+			protected set
+			{
+				_customQueryColumns = value;
+			}
+		}
+
+		public virtual Int64ValueNodeCollection TSARulesSelected 
+		{ 
+			get
+			{
+				return _tsaRulesSelected;
+			}
+			protected set
+			{
+				_tsaRulesSelected = value;
+			}
+		}
+
+		// The state the screen's pieces of the other generator version read through the framework's model base.
+		object Fenlalio.CommonLibrary.MvcLib.Models.ModelBase.CurrentPerspective => CurrentPerspective;
+		object Fenlalio.CommonLibrary.MvcLib.Models.ModelBase.InitAction => InitAction;
+		object Fenlalio.CommonLibrary.MvcLib.Models.ModelBase.PageNumber => PageNumber;
+		object Fenlalio.CommonLibrary.MvcLib.Models.ModelBase.StartIndex => StartIndex;
+		object Fenlalio.CommonLibrary.MvcLib.Models.ModelBase.EndIndex => EndIndex;
+		object Fenlalio.CommonLibrary.MvcLib.Models.ModelBase.CurrentPagingStyle => CurrentPagingStyle;
+		object Fenlalio.CommonLibrary.MvcLib.Models.ModelBase.SearchExecuted => SearchExecuted;
+
+       #endregion Public Properties
+
+       #region Constructor
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public TSARulesManagementBulkActionModel(TSARulesManagementBulkActionInitActionEnum? initAction, TSARulesManagementBulkActionPerspectiveEnum? initPerspective) : base()
+        {
+            // Both values may be null; the property getters supply Activate and Unspecified for them.
+            _initAction = initAction;
+			_enumCurrentPerspective = initPerspective;
+			// Name and owner identify this model as the root of its node tree; the child nodes
+			// below hang from it.
+			NodeId = new NodeIdentifier {
+				Name = "TSARulesManagementBulkActionModel",
+				Owner = this
+			};
+
+            // Every child is created and registered with AddChildNode before the constructor ends.
+            // IsDirty dereferences each backing field without a null check, so a child left null
+            // here would make IsDirty throw.
+            MatchingResult = new TSARuleIndexedSearchQueryResultSetModelValueNodeCollectionValueNode();
+            AddChildNode(MatchingResult);
+			SearchCriteria = new TSARuleIndexedSearchQueryParametersModelValueNode();
+            AddChildNode(SearchCriteria);
+			DisplayAdvancedParams = new BooleanValueNode();
+            AddChildNode(DisplayAdvancedParams);
+			SearchExecuted = new BooleanValueNode();
+            AddChildNode(SearchExecuted);
+			PageNumber = new Int32ValueNode();
+            AddChildNode(PageNumber);
+			StartIndex = new Int32ValueNode();
+            AddChildNode(StartIndex);
+			EndIndex = new Int32ValueNode();
+            AddChildNode(EndIndex);
+			CurrentPagingStyle = new Int32ValueNode();
+            AddChildNode(CurrentPagingStyle);
+			CustomSearchMode = new BooleanValueNode();
+            AddChildNode(CustomSearchMode);
+			SelectedFolder = new FolderModelValueNode();
+            AddChildNode(SelectedFolder);
+			ExtraFolders = new FolderModelValueNodeCollectionValueNode();
+            AddChildNode(ExtraFolders);
+			CustomQueryResult = new QueryResultRowModelValueNodeCollectionValueNode();
+            AddChildNode(CustomQueryResult);
+			CustomQueryColumns = new QueryResultColumnModelValueNodeCollectionValueNode();
+            AddChildNode(CustomQueryColumns);
+			TSARulesSelected = new Int64ValueNodeCollection();
+            AddChildNode(TSARulesSelected);
+
+            // Set last, after all children exist. The validator's OnValidate currently always
+            // returns true.
+            Validator = new TSARulesManagementModelValidator(); 
+        }
+
+
+
+        #endregion Constructor
+        #region Node Status related to node structure
+
+        /// <summary>
+        /// True when this model or any of its fourteen child nodes reports a change. A node added
+        /// to the constructor also needs to be added here, or edits to it will go unnoticed.
+        /// </summary>
+        public override bool IsDirty 
+		{ 
+		 	get 
+			{ 
+			 	return base.IsDirty 
+                       || _matchingResult.IsDirty 
+                       || _searchCriteria.IsDirty 
+                       || _displayAdvancedParams.IsDirty 
+                       || _searchExecuted.IsDirty 
+                       || _pageNumber.IsDirty 
+                       || _startIndex.IsDirty 
+                       || _endIndex.IsDirty 
+                       || _currentPagingStyle.IsDirty 
+                       || _customSearchMode.IsDirty 
+                       || _selectedFolder.IsDirty 
+                       || _extraFolders.IsDirty 
+                       || _customQueryResult.IsDirty 
+                       || _customQueryColumns.IsDirty 
+                       || _tsaRulesSelected.IsDirty 
+                       ; 
+            } 
+		}
+
+        #endregion Node Status related to node structure
+    }
+}
