@@ -66,6 +66,8 @@ namespace Fenlalio.CommonLibrary.Messages
         // ... and the refusal of a search too short, as the TSA rules management names it (an error).
         CRITICAL = Error,
         // ... and the companies management's information after a saved folder.
-        INFORMATION = Information
+        INFORMATION = Information,
+        // ... and the success of a bulk action, as the smarty tip bulk action names it.
+        Informational = Information
     }
 }

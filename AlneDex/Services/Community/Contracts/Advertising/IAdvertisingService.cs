@@ -78,10 +78,28 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         InitAdInstanceManagementModelResponseMessage InitAdInstanceManagementModel(InitAdInstanceManagementModelRequestMessage request);
 
         [OperationContract]
+        InitAdInstanceManagementBulkActionModelResponseMessage InitAdInstanceManagementBulkActionModel(InitAdInstanceManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        AdInstanceActivateResponseMessage AdInstanceActivate(AdInstanceActivateRequestMessage request);
+
+        [OperationContract]
+        AdInstanceDeactivateResponseMessage AdInstanceDeactivate(AdInstanceDeactivateRequestMessage request);
+
+        [OperationContract]
         SmartyTipIndexedSearchResponseMessage SmartyTipIndexedSearch(SmartyTipIndexedSearchRequestMessage request);
 
         [OperationContract]
         InitSmartyTipManagementModelResponseMessage InitSmartyTipManagementModel(InitSmartyTipManagementModelRequestMessage request);
+
+        [OperationContract]
+        InitSmartyTipManagementBulkActionModelResponseMessage InitSmartyTipManagementBulkActionModel(InitSmartyTipManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        SmartyTipActivateResponseMessage SmartyTipActivate(SmartyTipActivateRequestMessage request);
+
+        [OperationContract]
+        SmartyTipDeactivateResponseMessage SmartyTipDeactivate(SmartyTipDeactivateRequestMessage request);
 
         [OperationContract]
         InitAdCampaignManagementModelResponseMessage InitAdCampaignManagementModel(InitAdCampaignManagementModelRequestMessage request);
