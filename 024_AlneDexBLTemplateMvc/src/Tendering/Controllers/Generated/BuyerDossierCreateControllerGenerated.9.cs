@@ -20,11 +20,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	public abstract partial class BuyerDossierCreateControllerGenerated :
 		ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierCreateModel> {
 		
-		protected MVCViewSelect _selTeamSelect;
-		private String _createPPI;
-		private String _createProfileName;
-		private Int32? _createProfileVersion;
-		private String _createDocUniqueName;
 
 		protected virtual void FillInitModelRequestMessage(AlneDex.BLTemplate.Services.Contracts.Tendering.InitBuyerDossierCreateModelRequestMessage req) {
 			

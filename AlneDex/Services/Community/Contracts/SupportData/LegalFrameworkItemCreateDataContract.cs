@@ -37,7 +37,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public long Id { get; set; }
 
         [DataMember]
-        public string LegalFrameworksId { get; set; }
+        public long? LegalFrameworksId { get; set; }
 
         [DataMember]
         public string MappingID { get; set; }

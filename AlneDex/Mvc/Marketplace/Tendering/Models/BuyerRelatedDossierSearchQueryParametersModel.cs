@@ -1,0 +1,11 @@
+// Stand-in for the product's own code: the parameters of the search of the buyer dossiers related to a dossier, as the buyer dossier creation's model keeps them (part 024).
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    [Serializable]
+    public class BuyerRelatedDossierSearchQueryParametersModel : MVCEntityModelBase
+    {
+    }
+}
