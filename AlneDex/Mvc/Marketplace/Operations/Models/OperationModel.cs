@@ -2,10 +2,9 @@
 namespace AlneDex.Mvc.Marketplace.Operations.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
 
     [Serializable]
-    public class OperationModel : MVCEntityModelBase
+    public class OperationModel : Generated.OperationModelGenerated
     {
     }
 }

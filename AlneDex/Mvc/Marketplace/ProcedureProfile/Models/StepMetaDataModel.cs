@@ -4,11 +4,10 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 {
     using System;
     using System.Linq;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class StepMetaDataModel : MVCEntityModelBase
+    public class StepMetaDataModel : Generated.StepMetaDataModelGenerated
     {
         public StepMetaDataModel()
         {

@@ -2,10 +2,9 @@
 namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
 
     [Serializable]
-    public class ProcedureTeamModel : MVCEntityModelBase
+    public class ProcedureTeamModel : Generated.ProcedureTeamModelGenerated
     {
     }
 }

@@ -1,0 +1,25 @@
+// Stand-in for the product's own code: the generated base of a business operation, holding the members that part 024's buyer
+// dossier creation reads through this type (its name and location).
+namespace AlneDex.Mvc.Marketplace.Operations.Models.Generated
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public abstract class OperationModelGenerated : MVCEntityModelBase
+    {
+        protected OperationModelGenerated()
+        {
+            Name = new StringValueNode();
+            AddChildNode(Name);
+            LocationUniqueIdentifier = new StringValueNode();
+            AddChildNode(LocationUniqueIdentifier);
+        }
+
+        public StringValueNode Name { get; set; }
+
+        // The unique identifier of the operation's location.
+        public StringValueNode LocationUniqueIdentifier { get; set; }
+    }
+}

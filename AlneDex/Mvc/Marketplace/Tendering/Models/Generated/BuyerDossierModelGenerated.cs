@@ -1,0 +1,125 @@
+// Stand-in for the product's own code: the generated base of the marketplace buyer dossier, holding the members that part 024's
+// dossier screens read through this type (its identity, business operation, team, legal framework, country, currencies, base price,
+// duration and places).
+namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public abstract class BuyerDossierModelGenerated : MVCEntityModelBase
+    {
+        protected BuyerDossierModelGenerated()
+        {
+            UniqueIdentifier = new StringValueNode();
+            AddChildNode(UniqueIdentifier);
+            Reference = new StringValueNode();
+            AddChildNode(Reference);
+            Name = new StringValueNode();
+            AddChildNode(Name);
+            OperationId = new Int64ValueNode();
+            AddChildNode(OperationId);
+            Team = new AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode();
+            AddChildNode(Team);
+            ProfileDocUniqueName = new StringValueNode();
+            AddChildNode(ProfileDocUniqueName);
+            LegalFrameworkCode = new StringValueNode();
+            AddChildNode(LegalFrameworkCode);
+            JustificationTypeOfContractCode = new StringValueNode();
+            AddChildNode(JustificationTypeOfContractCode);
+            ProcedureCountryCode = new StringValueNode();
+            AddChildNode(ProcedureCountryCode);
+            ProcedureCountryNorm = new StringValueNode();
+            AddChildNode(ProcedureCountryNorm);
+            ProcedureCountryVersion = new StringValueNode();
+            AddChildNode(ProcedureCountryVersion);
+            ProcedureCurrencyCode = new StringValueNode();
+            AddChildNode(ProcedureCurrencyCode);
+            ProcedureCurrencyRangeCode = new StringValueNode();
+            AddChildNode(ProcedureCurrencyRangeCode);
+            ProcedureLocalizationCurrencyCode = new StringValueNode();
+            AddChildNode(ProcedureLocalizationCurrencyCode);
+            BasePriceFrom = new DecimalValueNode();
+            AddChildNode(BasePriceFrom);
+            BasePriceTo = new DecimalValueNode();
+            AddChildNode(BasePriceTo);
+            IsEstimatedValueExact = new BooleanValueNode();
+            AddChildNode(IsEstimatedValueExact);
+            Duration = new Int32ValueNode();
+            AddChildNode(Duration);
+            DurationType = new DurationTypeLovValueNode();
+            AddChildNode(DurationType);
+            IsPublic = new BooleanValueNode();
+            AddChildNode(IsPublic);
+            SameAddressOfOperation = new BooleanValueNode();
+            AddChildNode(SameAddressOfOperation);
+            ContractLocationUniqueIdentifier = new StringValueNode();
+            AddChildNode(ContractLocationUniqueIdentifier);
+            ContractingAuthorityIsTheManagingAuthority = new BooleanValueNode();
+            AddChildNode(ContractingAuthorityIsTheManagingAuthority);
+            CommercialAgreement = new BooleanValueNode();
+            AddChildNode(CommercialAgreement);
+            DismissWorkflow = new BooleanValueNode();
+            AddChildNode(DismissWorkflow);
+        }
+
+        public StringValueNode UniqueIdentifier { get; set; }
+
+        public StringValueNode Reference { get; set; }
+
+        public StringValueNode Name { get; set; }
+
+        // The business operation the dossier belongs to.
+        public Int64ValueNode OperationId { get; set; }
+
+        // The procedure team that runs the dossier.
+        public AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode Team { get; set; }
+
+        // The unique name of the procedure profile document the dossier is created from.
+        public StringValueNode ProfileDocUniqueName { get; set; }
+
+        public StringValueNode LegalFrameworkCode { get; set; }
+
+        // The code of the justification of the type of contract (part 024's dossier helper reads its migration choice in it).
+        public StringValueNode JustificationTypeOfContractCode { get; set; }
+
+        public StringValueNode ProcedureCountryCode { get; set; }
+
+        public StringValueNode ProcedureCountryNorm { get; set; }
+
+        public StringValueNode ProcedureCountryVersion { get; set; }
+
+        public StringValueNode ProcedureCurrencyCode { get; set; }
+
+        public StringValueNode ProcedureCurrencyRangeCode { get; set; }
+
+        public StringValueNode ProcedureLocalizationCurrencyCode { get; set; }
+
+        public DecimalValueNode BasePriceFrom { get; set; }
+
+        public DecimalValueNode BasePriceTo { get; set; }
+
+        public BooleanValueNode IsEstimatedValueExact { get; set; }
+
+        public Int32ValueNode Duration { get; set; }
+
+        public DurationTypeLovValueNode DurationType { get; set; }
+
+        public BooleanValueNode IsPublic { get; set; }
+
+        // Whether the contract is delivered at the business operation's address.
+        public BooleanValueNode SameAddressOfOperation { get; set; }
+
+        // The location of the contract's place of delivery.
+        public StringValueNode ContractLocationUniqueIdentifier { get; set; }
+
+        public BooleanValueNode ContractingAuthorityIsTheManagingAuthority { get; set; }
+
+        // Whether the dossier falls under a commercial agreement.
+        public BooleanValueNode CommercialAgreement { get; set; }
+
+        // Whether the dossier goes without the team's approval workflow.
+        public BooleanValueNode DismissWorkflow { get; set; }
+    }
+}
