@@ -15,5 +15,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             : base(value)
         {
         }
+
+        // The held dossier's team (none while the node holds no dossier): part 024's buyer dossier creation reads it through the node.
+        public AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode Team
+        {
+            get { return Value == null ? null : Value.Team; }
+        }
     }
 }

@@ -4,7 +4,7 @@ namespace AlneDex.Services.Community.Contracts.Common
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>The client of <see cref="ICommonService"/>; the endpoint comes from the configuration.</summary>
-    public class CommonServiceClient : ServiceClientBase<ICommonService>, ICommonService
+    public class CommonServiceClient : CommonServiceClientGenerated, ICommonService
     {
         public CommonServiceClient()
         {

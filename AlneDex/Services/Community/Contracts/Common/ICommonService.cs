@@ -13,6 +13,9 @@ namespace AlneDex.Services.Community.Contracts.Common
     public interface ICommonService : IService
     {
         [OperationContract]
+        LocationGetByUniqueIdentifierResponseMessage LocationGetByUniqueIdentifier(LocationGetByUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
         InitHelpModelResponseMessage InitHelpModel(InitHelpModelRequestMessage request);
 
         [OperationContract]

@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the data contract GetCompanyDefaultValuesByCodeQueryParametersDataContract of the Community companies service, which no part ships (the members the models adapter names).
+// Stand-in for the product's own code: the data contract GetCompanyDefaultValuesByCodeQueryParametersDataContract of the Community companies service, which no part ships (its members in its generated base).
 namespace AlneDex.Services.Community.Contracts.Companies
 {
     using System;
@@ -6,12 +6,7 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
-    public class GetCompanyDefaultValuesByCodeQueryParametersDataContract
+    public class GetCompanyDefaultValuesByCodeQueryParametersDataContract : Generated.GetCompanyDefaultValuesByCodeQueryParametersDataContractGenerated
     {
-        [DataMember]
-        public string Code { get; set; }
-
-        [DataMember]
-        public Guid InternalUID { get; set; }
     }
 }

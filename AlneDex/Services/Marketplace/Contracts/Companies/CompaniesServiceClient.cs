@@ -4,7 +4,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Companies
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>The client of <see cref="ICompaniesService"/>; the endpoint comes from the configuration.</summary>
-    public class CompaniesServiceClient : ServiceClientBase<ICompaniesService>, ICompaniesService
+    public class CompaniesServiceClient : CompaniesServiceClientGenerated, ICompaniesService
     {
         public CompaniesServiceClient()
         {

@@ -5,11 +5,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Companies
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The Marketplace companies service. Its callers (the screens' integration checks) use only the operations that
-    /// every service answers (<see cref="IService"/>).
+    /// The Marketplace companies service: besides the operations that every service answers (<see cref="IService"/>), the
+    /// gateway to the Community companies service's defaults of a company (part 024's buyer dossier creation).
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/marketplace/Companies")]
     public interface ICompaniesService : IService
     {
+        [OperationContract]
+        AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeResponseMessage GetCompanyDefaultValuesByCodeGateway(AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeRequestMessage request);
     }
 }

@@ -7,7 +7,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Operations
     /// <summary>The operation on the wire.</summary>
     [Serializable]
     [DataContract]
-    public class OperationDataContract
+    public class OperationDataContract : Generated.OperationDataContractGenerated
     {
     }
 }

@@ -7,7 +7,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Operations
     /// <summary>The operation support search query parameters on the wire.</summary>
     [Serializable]
     [DataContract]
-    public class OperationSupportSearchQueryParametersDataContract
+    public class OperationSupportSearchQueryParametersDataContract : Generated.OperationSupportSearchQueryParametersDataContractGenerated
     {
     }
 }

@@ -3,8 +3,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Operations
 {
     using Fenlalio.CommonLibrary.SOA;
 
-    /// <summary>The client of <see cref="IOperationsService"/>; the endpoint comes from the configuration.</summary>
-    public class OperationsServiceClient : ServiceClientBase<IOperationsService>, IOperationsService
+    /// <summary>The client of <see cref="IOperationsService"/>; the endpoint comes from the configuration (its generated base holds the channel and the operations).</summary>
+    public class OperationsServiceClient : OperationsServiceClientGenerated, IOperationsService
     {
         public OperationsServiceClient()
         {

@@ -12,6 +12,9 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
     public interface IProcedureTeamsService : IService
     {
         [OperationContract]
+        ProcedureTeamGetByUniqueIdentifierResponseMessage ProcedureTeamGetByUniqueIdentifier(ProcedureTeamGetByUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
         ProcedureTeamGetByIdResponseMessage ProcedureTeamGetById(ProcedureTeamGetByIdRequestMessage request);
     }
 }

@@ -7,7 +7,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
     /// <summary>The procedure team on the wire.</summary>
     [Serializable]
     [DataContract]
-    public class ProcedureTeamDataContract
+    public class ProcedureTeamDataContract : Generated.ProcedureTeamDataContractGenerated
     {
         // The procedure profile catalog the team belongs to: its unique name and version.
         [DataMember]

@@ -4,7 +4,7 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>The client of <see cref="IProcedureTeamsService"/>; the endpoint comes from the configuration.</summary>
-    public class ProcedureTeamsServiceClient : ServiceClientBase<IProcedureTeamsService>, IProcedureTeamsService
+    public class ProcedureTeamsServiceClient : ProcedureTeamsServiceClientGenerated, IProcedureTeamsService
     {
         public ProcedureTeamsServiceClient()
         {

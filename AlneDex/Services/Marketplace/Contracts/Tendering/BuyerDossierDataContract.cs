@@ -7,7 +7,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     /// <summary>The buyer dossier on the wire.</summary>
     [Serializable]
     [DataContract]
-    public class BuyerDossierDataContract : AlneDex.Services.Marketplace.Contracts.ProcedureProfile.IProcedureDocumentDataContract
+    public class BuyerDossierDataContract : Generated.BuyerDossierDataContractGenerated
     {
     }
 }

@@ -1,0 +1,19 @@
+// Stand-in for the product's own code: the generated base of the response message of the marketplace operations service's OperationGetById (an operation by its id), which no
+// part ships.
+namespace AlneDex.Services.Marketplace.Contracts.Operations.Generated
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class OperationGetByIdResponseMessageGenerated : ResponseMessageDataContract
+    {
+        public OperationGetByIdResponseMessageGenerated()
+        {
+        }
+
+        [MessageBodyMember]
+        public OperationDataContract QueryResult { get; set; }
+    }
+}

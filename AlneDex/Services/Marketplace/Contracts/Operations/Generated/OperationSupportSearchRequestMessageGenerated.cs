@@ -1,0 +1,23 @@
+// Stand-in for the product's own code: the generated base of the request message of the marketplace operations service's OperationSupportSearch (the operations a user may choose), which no
+// part ships.
+namespace AlneDex.Services.Marketplace.Contracts.Operations.Generated
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class OperationSupportSearchRequestMessageGenerated : RequestMessageDataContract
+    {
+        public OperationSupportSearchRequestMessageGenerated()
+        {
+        }
+
+        public OperationSupportSearchRequestMessageGenerated(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public OperationSupportSearchQueryParametersDataContract QueryParameters { get; set; }
+    }
+}

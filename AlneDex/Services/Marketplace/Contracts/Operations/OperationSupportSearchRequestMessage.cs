@@ -1,0 +1,19 @@
+// Stand-in for the product's own code: the request message of the marketplace operations service's OperationSupportSearch (the operations a user may choose), which no part ships.
+namespace AlneDex.Services.Marketplace.Contracts.Operations
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+    using AlneDex.Services.Marketplace.Contracts.Operations.Generated;
+
+    [MessageContract]
+    public class OperationSupportSearchRequestMessage : OperationSupportSearchRequestMessageGenerated
+    {
+        public OperationSupportSearchRequestMessage()
+        {
+        }
+
+        public OperationSupportSearchRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+    }
+}

@@ -1,0 +1,14 @@
+// Stand-in for the product's own code: the generated base of the data contract AlneDex.Services.Marketplace.Contracts.Tendering.BuyerDossierDataContract (a buyer dossier, a procedure document: the procedure team it was saved with), which no part ships.
+namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract]
+    public class BuyerDossierDataContractGenerated : AlneDex.Services.Marketplace.Contracts.ProcedureProfile.IProcedureDocumentDataContract
+    {
+        [DataMember]
+        public AlneDex.Services.Marketplace.Contracts.ProcedureTeams.ProcedureTeamDataContract Team { get; set; }
+    }
+}
