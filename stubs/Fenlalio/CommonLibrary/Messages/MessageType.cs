@@ -66,6 +66,10 @@ namespace Fenlalio.CommonLibrary.Messages
         // ... and the refusal of a search too short, as the TSA rules management names it (an error).
         CRITICAL = Error,
         // ... and the warning of a search too short, as the community event subscription bulk action names it.
-        INTERNAL_WARNING = Warning
+        INTERNAL_WARNING = Warning,
+        // ... and the companies management's information after a saved folder.
+        INFORMATION = Information,
+        // ... and the success of a bulk action, as the smarty tip bulk action names it.
+        Informational = Information
     }
 }

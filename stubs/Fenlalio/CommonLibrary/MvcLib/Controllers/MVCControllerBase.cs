@@ -488,9 +488,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         protected virtual bool ExecuteBeforeActionMetaAction(string actionName) => true;
 
-        protected virtual void ExecuteAfterActionMetaAction(string actionName)
-        {
-        }
+        // As before the action, the meta model holds no configured action: it passes (the companies management reads the answer).
+        protected virtual bool ExecuteAfterActionMetaAction(string actionName) => true;
 
         protected void AddExecuteBeforeActionFailedMessage(string actionName)
         {
@@ -514,6 +513,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected string[] GetServiceActionConfiguration(string[] actionCodes, MVCViewElement element)
         {
             return actionCodes;
+        }
+
+        // The same with no element to adjust (the TSA rules bulk action's search button): answers the action codes.
+        protected string[] GetServiceActionConfiguration(string[] actionCodes)
+        {
+            return GetServiceActionConfiguration(actionCodes, null);
         }
 
         // The access configuration of an element by the actions it opens (the form another version of the generator calls after the

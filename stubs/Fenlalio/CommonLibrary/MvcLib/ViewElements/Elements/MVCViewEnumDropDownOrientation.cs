@@ -60,6 +60,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The user management bulk action's lists: below the field, aligned on its left.
         DownLeft = BottomLeft,
         LeftAlign = BottomLeft,
+        // ... and the companies management's country and creation type selects.
+        BelowLeft = BottomLeft,
         // The alert management's month day list.
         Vertical = Down,
         // The EldeDex logging management's document type select (its default orientation).
@@ -100,5 +102,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         BelowElement = Down,
         // The skin edition content item's language select: the list opens from the field's left towards its right.
         LTR = LeftToRight,
+        // The automatic orientation, as the ad instance bulk action names it.
+        AUTO = Auto,
     }
 }

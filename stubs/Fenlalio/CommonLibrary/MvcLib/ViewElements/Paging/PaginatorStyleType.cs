@@ -31,6 +31,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // The names the math function management screen reads them under: the page links (its 0) and first/middle/last (its 1).
         PageList = Normal,
         FirstMiddleLastNumbered = Pagination,
+        // The names the award management screen reads them under: numbered pages (its 0) and previous/next (its 1).
+        NumberPagination = Normal,
+        PreviousNextPagination = Pagination,
         // The name the community categories groups bulk action screen reads its second style (its 1) under.
         Alternative = Pagination,
         // ... and the weighting model management screen's: the page links (its 0) and only the paging state (its 1).
@@ -232,6 +235,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // The page number chosen from a list of the pages, as part 024's company selection of a procedure reply names its style.
         PageSelector = Normal,
         // The operation type bulk action's paging style 0 (the numbered pages; its style 1 is the simple one).
-        Suspensive = Normal
+        Suspensive = Normal,
+        // ... and the companies management's 0 (its 1, Pages, already names the procedure profile catalog bulk action's 0).
+        Lazy = Normal,
+        // The full paginator (the smarty tip bulk action's paging style 0).
+        ExtjsFull = Normal,
+        // ... and the ad instance bulk action's: jumping page numbers (its 0) and a sliding window of them (its 1).
+        JumpingNumberStyle = Normal,
+        SlidingWindowStyle = Pagination
     }
 }
