@@ -21,7 +21,12 @@
 // stored) as the access shown and the access in edit. The user display's init answers the user of its id (none for an id not
 // stored), its code, its accesses (the user accesses of that user) and its memberships (with their companies, the companies
 // stand-in's). Blocking or unblocking a user sets the blocked flag (and the unblock date) of the stored user of that code, and
-// answers whether there was one. The backend's other operations answer empty.
+// answers whether there was one. The password recovery's init answers the user access of the user name and confirmation GUID
+// asked (or that no user exists), with its user's security question and answer, asked for when the platform's settings offer
+// the security way and the user has a question (the simple way asks none). The passwords of the user accesses' histories (their
+// hashes) are kept in memory by id too (their CUD, get by id, and those of a user access). The active users of a company (the users
+// of its accepted memberships, not deactivated) are found by the words of their names, less those excluded, in the window asked.
+// The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -40,6 +45,7 @@ namespace ServiceHost.Community
         private static readonly Dictionary<long, MembershipDataContract> memberships = new Dictionary<long, MembershipDataContract>();
         private static readonly Dictionary<long, UserDataContract> users = new Dictionary<long, UserDataContract>();
         private static readonly Dictionary<long, UserAccessDataContract> userAccesses = new Dictionary<long, UserAccessDataContract>();
+        private static readonly Dictionary<long, PasswordDataContract> passwords = new Dictionary<long, PasswordDataContract>();
 
         public InitPasswordSecuritySettingsEditModelResponseMessage InitPasswordSecuritySettingsEditModel(InitPasswordSecuritySettingsEditModelRequestMessage request)
         {
@@ -304,6 +310,89 @@ namespace ServiceHost.Community
                 }
             }
             return response;
+        }
+
+        public InitRecoverPasswordModelResponseMessage InitRecoverPasswordModel(InitRecoverPasswordModelRequestMessage request)
+        {
+            lock (gate)
+            {
+                UserAccessDataContract access = userAccesses.Values.FirstOrDefault(a => a.UserName != null && a.UserName == request.Username && a.ConfirmationGuid.HasValue && a.ConfirmationGuid == request.ConfirmationGuid);
+                if (access == null)
+                    return new InitRecoverPasswordModelResponseMessage { UserExists = false };
+                UserDataContract user;
+                users.TryGetValue(access.UserId, out user);
+                bool securityWay = passwordSecuritySettings?.RecoveryConfigurationIds?.Items?.Contains((long)PasswordRecoveryTypeDataContract.Security + 1) == true;
+                return new InitRecoverPasswordModelResponseMessage
+                {
+                    UserAccess = access,
+                    UserExists = true,
+                    ShowFields = true,
+                    ShowBackToLogin = false,
+                    SecurityQuestion = user?.SecurityQuestion,
+                    RealAnswer = user?.SecurityAnswer,
+                    SecurityQuestionEnable = request.ControllerInitActionName == "Simple" ? (bool?)null : securityWay && !string.IsNullOrEmpty(user?.SecurityQuestion),
+                };
+            }
+        }
+
+        public CUDPasswordResponseMessage CUDPassword(CUDPasswordRequestMessage request)
+        {
+            var response = new CUDPasswordResponseMessage { CreatedEntities = new CustomListDataContract<PasswordCreateDataContract>(), UpdatedEntities = new CustomListDataContract<PasswordUpdateDataContract>() };
+            lock (gate)
+            {
+                foreach (long id in request.EntitiesToDelete?.Items ?? Enumerable.Empty<long>())
+                    passwords.Remove(id);
+                foreach (PasswordCreateDataContract password in request.EntitiesToCreate?.Items ?? Enumerable.Empty<PasswordCreateDataContract>())
+                {
+                    password.Id = passwords.Count == 0 ? 1 : passwords.Keys.Max() + 1;
+                    passwords[password.Id] = CopyOf<PasswordDataContract>(password);
+                    response.CreatedEntities.Add(password);
+                }
+                foreach (PasswordUpdateDataContract password in request.EntitiesToUpdate?.Items ?? Enumerable.Empty<PasswordUpdateDataContract>())
+                {
+                    passwords[password.Id] = CopyOf<PasswordDataContract>(password);
+                    response.UpdatedEntities.Add(password);
+                }
+            }
+            return response;
+        }
+
+        public PasswordGetByIdResponseMessage PasswordGetById(PasswordGetByIdRequestMessage request)
+        {
+            PasswordDataContract password;
+            lock (gate)
+                passwords.TryGetValue(request.Id, out password);
+            return new PasswordGetByIdResponseMessage { QueryResult = password };
+        }
+
+        public PasswordGetByUserAccessResponseMessage PasswordGetByUserAccess(PasswordGetByUserAccessRequestMessage request)
+        {
+            lock (gate)
+                return new PasswordGetByUserAccessResponseMessage { QueryResult = new CustomListDataContract<PasswordDataContract>(passwords.Values.Where(p => p.UserAccessId == request.UserAccessId).OrderBy(p => p.Id)) };
+        }
+
+        public GetActiveUsersByCompanyCodeResponseMessage GetActiveUsersByCompanyCode(GetActiveUsersByCompanyCodeRequestMessage request)
+        {
+            var company = CompaniesService.StoredCompanies().FirstOrDefault(c => c.Code != null && c.Code == request.CompanyCode);
+            string[] words = (request.AllWords2Search ?? string.Empty).Split(new[] { '%', ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            List<UserDataContract> found;
+            lock (gate)
+                found = company == null ? new List<UserDataContract>() : memberships.Values
+                    .Where(m => m.CompanyId == company.Id && (m.State == Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Accepted || m.State == Fenlalio.CommonLibrary.Services.Contracts.Common.MembershipStateDataContract.Member))
+                    .Select(m => m.UserId.HasValue && users.ContainsKey(m.UserId.Value) ? users[m.UserId.Value] : null)
+                    .Where(u => u != null && u.ActivationState != Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Inactive
+                        && (request.UsersToExclude == null || !request.UsersToExclude.Contains(u.Code))
+                        && words.All(w => (u.DisplayName ?? string.Empty).IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0))
+                    .Distinct().OrderBy(u => u.DisplayName, StringComparer.Ordinal).ToList();
+            int first = Math.Max(request.StartIdx ?? 1, 1);
+            int count = Math.Max(0, (request.EndIdx ?? int.MaxValue) - first + 1);
+            return new GetActiveUsersByCompanyCodeResponseMessage
+            {
+                QueryResult = new CustomListDataContract<GetActiveUsersByCompanyCodeQueryResultSetDataContract>(found.Skip(first - 1).Take(count).Select(u => new GetActiveUsersByCompanyCodeQueryResultSetDataContract
+                {
+                    InternalUID = Guid.NewGuid(), UserCode = u.Code, UserDisplayName = u.DisplayName, EmailAddress = u.Contact?.EmailAddress, MobilePhoneNumber = u.Contact?.MobilePhone,
+                })) { HasMoreEntities = found.Count > first - 1 + count },
+            };
         }
 
         public InitUserAccessDetailModelResponseMessage InitUserAccessDetailModel(InitUserAccessDetailModelRequestMessage request)

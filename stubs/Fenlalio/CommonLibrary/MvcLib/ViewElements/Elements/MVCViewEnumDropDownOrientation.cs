@@ -52,12 +52,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         South = Down,
         downward = Down,
         DropAuto = Auto,
+        // The community event subscription bulk action's state list.
+        Autodetect = Auto,
         Normal = Default,
         // The blocking policy management bulk action's state list (its default orientation).
         Invisible = Default,
         // The user management bulk action's lists: below the field, aligned on its left.
         DownLeft = BottomLeft,
         LeftAlign = BottomLeft,
+        // ... and the companies management's country and creation type selects.
+        BelowLeft = BottomLeft,
         // The alert management's month day list.
         Vertical = Down,
         // The EldeDex logging management's document type select (its default orientation).
@@ -100,5 +104,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         LTR = LeftToRight,
         // The document template bulk action's state select: the list opens above the field.
         up = Up,
+        // The automatic orientation, as the ad instance bulk action names it.
+        AUTO = Auto,
     }
 }
