@@ -173,13 +173,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             InitializeModel(callInitModel, cacheCallback, null, null);
         }
 
-<<<<<<< HEAD
         // The form the document template bulk action writes, naming its arguments' processor processBoundArgumentsDelegate (and
         // processArgumentsDelegate, its argument-less processor of the action's selection): as the four-argument form above.
         protected void InitializeModel(bool callInitModel, Action processBoundArgumentsDelegate, Action<string> processArgumentsDelegate = null)
         {
             InitializeModel(callInitModel, processBoundArgumentsDelegate, processArgumentsDelegate, null);
-=======
+        }
+
         // The form the operation type bulk action writes (by these argument names): the action's arguments put into the new model
         // (processBoundInputArgumentsAction), its defaults set where no value is (unless setDefaults is false), and the model loaded
         // from the services unless performDefaultInitialization is false (an action that rebuilds the model from the values the
@@ -201,7 +201,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected void InitializeModel(bool? performDefaultInitialization, Action<string> boundInputArgumentsHandleAction, string boundInputArgumentsHandleActionParameter, bool setDefaults = true)
         {
             InitializeModel(performDefaultInitialization, () => boundInputArgumentsHandleAction?.Invoke(boundInputArgumentsHandleActionParameter), setDefaults);
->>>>>>> main
         }
 
         protected void InitializeModel(Action processBoundArguments)
