@@ -243,7 +243,8 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("select at least one to deactivate", body);
             body = WebApplication.Post(url + "DeactivateAdministrativeDocumentTemplates", "__ModelKey=" + key + selection + string.Join(",", ids), out status);
             StringAssert.Contains("AdministrativeDocumentTemplate: the operation was successful.", body);
-            Assert.That(Regex.Matches(body, ">Deactivated<").Count, Is.EqualTo(2), body);
+            System.Func<string, string[]> states = html => Regex.Matches(html, "spnMatchingResultState_\\d+\">([^<]*)<").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+            Assert.That(states(body), Has.Length.EqualTo(2).And.None.EqualTo(states(found)[0]), body);
         }
     }
 }
