@@ -40,6 +40,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     public enum SelectCommercialAgreementPerspectiveEnum {
         
         Default = 0,
+        View,
     }
     
     

@@ -8,7 +8,6 @@ using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Newtonsoft.Json;
-using Vortal.BI.MvcLib.Controllers.Generated;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
@@ -18,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.SharedWebHost;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -26,12 +24,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.BLTemplate.Mvc.Models.Preservation;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tree;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.SOA.ExceptionHandling;
 using System.ComponentModel;
 using AlneDex.BLTemplate.Mvc.BusinessLine;
 
@@ -213,7 +209,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// Builds one grid row per agreement: a selection cell holding the checkbox and the
 				// hidden identifier, then a description cell.
 				MVCViewGridRowCreator<AlneDex.Mvc.Community.SupportData.Models.CommercialAgreementItemModelValueNode> _grdCommercialAgreementsGridValueNodeRowsCreator =
-					(rowIdxCommercialAgreementsGrid, item) =>
+					new MVCViewGridRowCreator<AlneDex.Mvc.Community.SupportData.Models.CommercialAgreementItemModelValueNode>((rowIdxCommercialAgreementsGrid, item) =>
 					{
 						MVCViewGridRow row = new MVCViewGridRow(_grdCommercialAgreementsGrid, rowIdxCommercialAgreementsGrid)
 						{
@@ -267,7 +263,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 						
 						
 						return row;
-					};
+					});
 				// Rows are built from Model.CommercialAgreements, the same node that ValueNode
 				// returns, so the grid and its rows read one collection.
 				_grdCommercialAgreementsGrid.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class CommercialAgreementItemCUDListDataContract : EntityDataContract
+    public class CommercialAgreementItemCUDListDataContract : CUDListDataContract<CommercialAgreementItemCreateDataContract, CommercialAgreementItemUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<CommercialAgreementItemUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<CommercialAgreementItemCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -14,6 +14,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         GetTypeOfDocumentByIdResponseMessage GetTypeOfDocumentById(GetTypeOfDocumentByIdRequestMessage request);
 
         [OperationContract]
+        GetAllCommercialAgreementResponseMessage GetAllCommercialAgreement(GetAllCommercialAgreementRequestMessage request);
+
+        [OperationContract]
         CUDTypeOfDocumentItemResponseMessage CUDTypeOfDocumentItem(CUDTypeOfDocumentItemRequestMessage request);
 
         [OperationContract]

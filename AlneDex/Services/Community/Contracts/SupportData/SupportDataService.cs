@@ -16,5 +16,16 @@ namespace AlneDex.Services.Community.Contracts.SupportData
                 return response == null ? null : response.QueryResult;
             }
         }
+
+        /// <summary>Every commercial agreement item, read for the caller; none when the service answers none.</summary>
+        public static CustomListDataContract<CommercialAgreementItemDataContract> GetAllCommercialAgreement(IRequestCaller caller)
+        {
+            var request = new GetAllCommercialAgreementRequestMessage(caller);
+            using (var client = new SupportDataServiceClient())
+            {
+                GetAllCommercialAgreementResponseMessage response = client.GetAllCommercialAgreement(request);
+                return response == null ? null : response.QueryResult;
+            }
+        }
     }
 }

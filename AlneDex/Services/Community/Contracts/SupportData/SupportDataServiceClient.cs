@@ -28,6 +28,24 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
+        public GetAllCommercialAgreementResponseMessage GetAllCommercialAgreement(GetAllCommercialAgreementRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.GetAllCommercialAgreement", request);
+                return Channel.Service.GetAllCommercialAgreement(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.GetAllCommercialAgreement", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.GetAllCommercialAgreement", request);
+            }
+        }
+
         public CUDTypeOfDocumentItemResponseMessage CUDTypeOfDocumentItem(CUDTypeOfDocumentItemRequestMessage request)
         {
             try
