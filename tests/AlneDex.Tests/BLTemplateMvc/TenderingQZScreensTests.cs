@@ -603,6 +603,43 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", body);
         }
 
+        // The commercial agreement selection: the Community support data service's plain stand-in gives no agreement, so the dialog
+        // opens with an empty grid and Confirm closes it, its opener reloading. Only an enabled agreement gets its check box, ticked when
+        // its identifier is among the selected ones; Confirm keeps the ticked agreements that the list holds.
+        [Test]
+        public void TheCommercialAgreementSelectionOpensEmptyAndKeepsTheTickedAgreements()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectCommercialAgreement/Select", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"grdCommercialAgreementsGrid_thColumnCommercialAgreementDescription\"", body);
+            StringAssert.DoesNotContain("grdCommercialAgreementsGrid_chkCheck_", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+            body = WebApplication.Post("Tendering/SelectCommercialAgreement/Confirm?grdCommercialAgreementsGridSelection=CA1", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.opener.location.reload()", body);
+
+            var controller = InRequest(new SelectCommercialAgreementController(), new NameValueCollection());
+            controller.Model = new SelectCommercialAgreementModel(null, null);
+            controller.Model.CommercialAgreements.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.SupportData.Models.CommercialAgreementItemModelValueNode>();
+            controller.Model.CommercialAgreementsSelected.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.SupportData.Models.CommercialAgreementItemModelValueNode>();
+            foreach (var id in new[] { "CA1", "CA2", "CA3" })
+            {
+                var agreement = new AlneDex.Mvc.Community.SupportData.Models.CommercialAgreementItemModel();
+                agreement.UniqueIdentifier.Value = id;
+                agreement.Disabled.Value = id == "CA3";
+                controller.Model.CommercialAgreements.Value.AddChildNode(new AlneDex.Mvc.Community.SupportData.Models.CommercialAgreementItemModelValueNode(agreement));
+            }
+            controller.Model.CommercialAgreementsSelectedUniqueIdentifiers.SetValueFromSelectionList(new System.Collections.Generic.List<string> { "CA2", "CA9" });
+            body = Rendered(controller, "frmMainForm");
+            Assert.That(Regex.Matches(body, "id=\"grdCommercialAgreementsGrid_chkCheck_\\d\"").Count, Is.EqualTo(2));
+            StringAssert.Contains("checked=\"checked\" id=\"grdCommercialAgreementsGrid_chkCheck_1\"", body);
+            StringAssert.DoesNotContain("checked=\"checked\" id=\"grdCommercialAgreementsGrid_chkCheck_0\"", body);
+
+            controller.Confirm("CA2,CA9");
+            Assert.That(controller.Model.CommercialAgreementsSelected.Value.Select(a => a.Value.UniqueIdentifier.Value), Is.EqualTo(new[] { "CA2" }));
+        }
+
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
         {
             // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.
