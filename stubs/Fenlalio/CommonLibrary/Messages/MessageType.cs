@@ -64,6 +64,12 @@ namespace Fenlalio.CommonLibrary.Messages
         Suc = Success,
         War = Warning,
         // ... and the refusal of a search too short, as the TSA rules management names it (an error).
-        CRITICAL = Error
+        CRITICAL = Error,
+        // ... and the warning of a search too short, as the community event subscription bulk action names it.
+        INTERNAL_WARNING = Warning,
+        // ... and the companies management's information after a saved folder.
+        INFORMATION = Information,
+        // ... and the success of a bulk action, as the smarty tip bulk action names it.
+        Informational = Information
     }
 }

@@ -488,9 +488,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         protected virtual bool ExecuteBeforeActionMetaAction(string actionName) => true;
 
-        protected virtual void ExecuteAfterActionMetaAction(string actionName)
-        {
-        }
+        // As before the action, the meta model holds no configured action: it passes (the companies management reads the answer).
+        protected virtual bool ExecuteAfterActionMetaAction(string actionName) => true;
 
         protected void AddExecuteBeforeActionFailedMessage(string actionName)
         {
@@ -514,6 +513,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected string[] GetServiceActionConfiguration(string[] actionCodes, MVCViewElement element)
         {
             return actionCodes;
+        }
+
+        // The same with no element to adjust (the TSA rules bulk action's search button): answers the action codes.
+        protected string[] GetServiceActionConfiguration(string[] actionCodes)
+        {
+            return GetServiceActionConfiguration(actionCodes, null);
         }
 
         // The access configuration of an element by the actions it opens (the form another version of the generator calls after the
@@ -661,6 +666,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return BuildEntitiesSuccessMessages(sentenceCode, text, action);
         }
 
+        // The same, with the action given by the screen's own enum value (its init action).
+        protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, Enum action)
+        {
+            return BuildEntitiesSuccessMessages(sentenceCode, entityName, Convert.ToInt32(action));
+        }
+
         protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, ActionsTypesEnum action)
         {
             return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)action);
@@ -695,6 +706,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return entityName + ": select at least one to " + action.ToString().ToLowerInvariant() + ".";
         }
 
+        // The same, with the action given by the screen's own enum value (its init action): the action named by its member.
+        protected string BuildBulkActionsWarningMessage(string sentenceCode, string entityName, Enum action)
+        {
+            return entityName + ": select at least one to " + action.ToString().ToLowerInvariant() + ".";
+        }
+
         // The same, with the action given by its number (ActionsTypesEnum).
         protected string BuildBulkActionsWarningMessage(string sentenceCode, string entityName, int action)
         {
@@ -718,6 +735,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 url += "&prevCtxUrl=" + HttpUtility.UrlEncode(previousContextUrl);
             Response.Redirect(url, false);
             IsRequestBeingRedirected = true;
+        }
+
+        // Writes the script that sends the browser back to the page it came from (the request's referrer; without one, this page).
+        protected void WriteRedirectToReferer(HtmlTextWriter htmlTextWriter)
+        {
+            Uri referrer = Request == null ? null : Request.UrlReferrer;
+            WriteRedirectToUrl(htmlTextWriter, referrer != null ? referrer.ToString() : (Request == null ? "/" : Request.RawUrl));
         }
 
         // Writes the script that sends the browser to the url (replacing the current page in its history with noBackHistory).
