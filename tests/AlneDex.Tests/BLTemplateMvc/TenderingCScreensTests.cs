@@ -136,5 +136,29 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("Type of Document is mandatory.", body);
             StringAssert.DoesNotContain("window.close()", body);
         }
+
+        // The reply assessment dialog of the inbox's envelopes opens on the inbox's stored model (its key as the inbox's links pass it),
+        // keeps the envelope's and phase's arguments for its call back, and includes the reply assessment change.
+        [Test]
+        public void TheEnvelopeReplyAssessmentDialogOpensOnTheInboxModel()
+        {
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Get("Tendering/ProcedureInboxEdit/View?perspective=PhasesView&docUniqueIdentifier=InboxP1&phaseId=7", cookies, out status);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("Tendering/ChangeReplyAssessmentEnvelopeSupport/Index?mkey=" + key + "&envelopeId=11&envelopeIndex=0&phaseId=7&phaseIndex=0&assessmentState=Accepted&callBackAction=OnChangeReplyAssessment", cookies, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("You are changing the assessment of some replies", body);
+            StringAssert.Contains("BusinessLine.Tendering.TenderingMessages.ChangeReplyAssessmentMessage2", body);
+            StringAssert.Contains("f.action=&#39;/Tendering/ChangeReplyAssessment/Confirm&#39;", body);
+
+            // Without the inbox's stored model (a key nobody stored) it closes itself.
+            body = WebApplication.Get("Tendering/ChangeReplyAssessmentEnvelopeSupport/Index?mkey=0123abcd&envelopeId=11&assessmentState=Accepted", cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+            StringAssert.DoesNotContain("incChangeReplyAssessment", body);
+        }
     }
 }
