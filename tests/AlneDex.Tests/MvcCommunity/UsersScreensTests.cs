@@ -729,5 +729,78 @@ namespace AlneDex.Tests.MvcCommunity
 
             StringAssert.Contains("An error occurred when performing the unlock", WebApplication.Get("Users/UserDisplay/UnlockUser?code=U-NOBODY&" + ModelKey(page), out status));
         }
+
+        // The password recovery opens on the user access of the e-mailed link's user name and GUID. A new password that breaks the
+        // platform's policy (the Web.config's: 8 characters, letters and numbers) is refused with the policy's message; one that keeps
+        // it goes into the access's history (its hash), the form then offers the way back to the login, and the used link no longer opens.
+        [Test]
+        public void RecoverPasswordRefusesAPasswordOutsideThePolicyAndKeepsOneWithin()
+        {
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var service = users.CreateChannel();
+            var guid = System.Guid.NewGuid();
+            var access = new AlneDex.Services.Community.Contracts.Users.CUDUserAccessRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract>() };
+            access.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract { UserName = "eva.recover", ConfirmationGuid = guid });
+            long id = service.CUDUserAccess(access).CreatedEntities.Items.Single().Id;
+
+            HttpStatusCode status;
+            string link = "Users/RecoverPassword/Index?username=eva.recover&confirmationGuid=" + guid;
+            string page = WebApplication.Get(link, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Change Your Password", page);
+
+            string refused = WebApplication.Post("Users/RecoverPassword/ChangePassword", ModelKey(page) + "&pwdNewPass=short1&pwdConfirmPass=short1", out status);
+            StringAssert.Contains("The password must have at least 8 characters, letters, numbers.", refused);
+
+            string changed = WebApplication.Post("Users/RecoverPassword/ChangePassword", ModelKey(page) + "&pwdNewPass=longer123&pwdConfirmPass=longer123", out status);
+            StringAssert.Contains("id=\"btnBackToLogin\"", changed);
+            var history = service.PasswordGetByUserAccess(new AlneDex.Services.Community.Contracts.Users.PasswordGetByUserAccessRequestMessage { UserAccessId = id }).QueryResult.Items;
+            Assert.That(history.Single().PasswordValue, Is.EqualTo(Fenlalio.CommonLibrary.Helpers.SignatureHelper.PasswordHash("longer123")));
+            users.Close();
+
+            StringAssert.DoesNotContain("Change Your Password", WebApplication.Get(link, out status));
+        }
+
+        // A password that the access's history already holds (its hash) is refused with the screen's message, though it keeps the policy.
+        [Test]
+        public void RecoverPasswordRefusesAPasswordTheHistoryHolds()
+        {
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var service = users.CreateChannel();
+            var guid = System.Guid.NewGuid();
+            var access = new AlneDex.Services.Community.Contracts.Users.CUDUserAccessRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract>() };
+            access.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract { UserName = "rui.history", ConfirmationGuid = guid });
+            long id = service.CUDUserAccess(access).CreatedEntities.Items.Single().Id;
+            var old = new AlneDex.Services.Community.Contracts.Users.CUDPasswordRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.PasswordCreateDataContract>() };
+            old.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.PasswordCreateDataContract { UserAccessId = id, PasswordValue = Fenlalio.CommonLibrary.Helpers.SignatureHelper.PasswordHash("before2024") });
+            service.CUDPassword(old);
+            users.Close();
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/RecoverPassword/Index?username=rui.history&confirmationGuid=" + guid, out status);
+            string refused = WebApplication.Post("Users/RecoverPassword/ChangePassword", ModelKey(page) + "&pwdNewPass=before2024&pwdConfirmPass=before2024", out status);
+            StringAssert.Contains("The Password has already been used before. Please select another.", refused);
+            StringAssert.DoesNotContain("btnBackToLogin", refused);
+        }
+
+        // The recipients dialog of an event subscription (opened by Part 027's subscription edit on its model key): the ad hoc
+        // contact chosen, an e-mail address that is not one is refused with the dialog's message; a valid one closes the dialog and
+        // joins the opener's recipients, which its list then shows.
+        [Test]
+        public void ChooseOwnersRefusesABadAddressAndAddsAnAdHocContactToTheSubscription()
+        {
+            HttpStatusCode status;
+            string opener = WebApplication.Get("Events/EventSubscriptionEdit/Create", out status);
+            string openerKey = Regex.Match(opener, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+            string dialog = WebApplication.Get("Users/ChooseOwners/AddMailRecipient?pMKey=" + openerKey, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("value=\"ADHOC\"", dialog);
+            string key = ModelKey(dialog);
+
+            StringAssert.Contains("name=\"txtMailGen\"", WebApplication.Post("Users/ChooseOwners/RecipientTypeChanged", key + "&RecipientType=ADHOC", out status));
+            StringAssert.Contains("The email address format is not valid.", WebApplication.Post("Users/ChooseOwners/Confirm", key + "&name=Ana+Adhoc&email=not-an-address", out status));
+            StringAssert.Contains("/Events/EventSubscriptionEdit/AddToRecipientList?mkey=" + openerKey, WebApplication.Post("Users/ChooseOwners/Confirm", key + "&name=Ana+Adhoc&email=ana%40example.com", out status));
+            StringAssert.Contains("Ana Adhoc", WebApplication.Get("Events/EventSubscriptionEdit/AddToRecipientList?__ModelKey=" + openerKey, out status));
+        }
     }
 }

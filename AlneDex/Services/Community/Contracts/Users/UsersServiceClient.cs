@@ -1395,5 +1395,113 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.MembershipGetCompaniesAccessesInAdminModeSearch", request);
             }
         }
+
+        public InitRecoverPasswordModelResponseMessage InitRecoverPasswordModel(InitRecoverPasswordModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitRecoverPasswordModel", request);
+                return Channel.Service.InitRecoverPasswordModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitRecoverPasswordModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitRecoverPasswordModel", request);
+            }
+        }
+
+        public CUDPasswordResponseMessage CUDPassword(CUDPasswordRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.CUDPassword", request);
+                return Channel.Service.CUDPassword(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.CUDPassword", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.CUDPassword", request);
+            }
+        }
+
+        public PasswordGetByIdResponseMessage PasswordGetById(PasswordGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.PasswordGetById", request);
+                return Channel.Service.PasswordGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.PasswordGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.PasswordGetById", request);
+            }
+        }
+
+        public PasswordGetByUserAccessResponseMessage PasswordGetByUserAccess(PasswordGetByUserAccessRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.PasswordGetByUserAccess", request);
+                return Channel.Service.PasswordGetByUserAccess(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.PasswordGetByUserAccess", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.PasswordGetByUserAccess", request);
+            }
+        }
+
+        public InitChooseOwnersModelResponseMessage InitChooseOwnersModel(InitChooseOwnersModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitChooseOwnersModel", request);
+                return Channel.Service.InitChooseOwnersModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitChooseOwnersModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitChooseOwnersModel", request);
+            }
+        }
+
+        public GetActiveUsersByCompanyCodeResponseMessage GetActiveUsersByCompanyCode(GetActiveUsersByCompanyCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.GetActiveUsersByCompanyCode", request);
+                return Channel.Service.GetActiveUsersByCompanyCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.GetActiveUsersByCompanyCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.GetActiveUsersByCompanyCode", request);
+            }
+        }
     }
 }

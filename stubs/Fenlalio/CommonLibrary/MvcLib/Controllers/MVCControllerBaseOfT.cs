@@ -5,6 +5,7 @@
 namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 {
     using System;
+    using System.Linq;
     using System.Web.Caching;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -137,6 +138,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 InitModel();
         }
 
+        // As above, with the action's selection arguments (two of them: the ad instance bulk action's campaign and rows selected) put
+        // into the model by processArguments.
+        protected void InitializeModel<T1, T2>(bool callInitModel, Action processBoundArguments, Action<T1, T2> processArguments, T1 arg1, T2 arg2)
+        {
+            InitializeModel(callInitModel, processBoundArguments, _ => processArguments?.Invoke(arg1, arg2), null);
+        }
+
         // As above, with the action's selection arguments (three of them) put into the model by processArguments.
         protected void InitializeModel<T1, T2, T3>(bool callInitModel, Action processBoundArguments, Action<T1, T2, T3> processArguments, T1 arg1, T2 arg2, T3 arg3)
         {
@@ -241,6 +249,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected override void OnActionExecuted(ActionExecutedContext filterContext)
         {
             base.OnActionExecuted(filterContext);
+            // An ajax action that writes its part of the page itself (an empty result) on a model that failed its validation also
+            // writes the model's validation messages, as the page shows them (unless the screen's validation summary shows them).
+            if (filterContext.Exception == null && filterContext.Result is EmptyResult && RenderCommonAjaxElements && !AvoidValidationSummary
+                && ValidationSummary == null && Model != null && !Model.IsValid)
+            {
+                using (var writer = new System.Web.UI.HtmlTextWriter(Response.Output))
+                {
+                    writer.AddAttribute(System.Web.UI.HtmlTextWriterAttribute.Class, "ValidationMessages");
+                    writer.RenderBeginTag(System.Web.UI.HtmlTextWriterTag.Ul);
+                    foreach (string message in Model.AllValidationMessages.Select(m => m.Message).Where(m => !string.IsNullOrEmpty(m)).Distinct())
+                    {
+                        writer.RenderBeginTag(System.Web.UI.HtmlTextWriterTag.Li);
+                        writer.WriteEncodedText(message);
+                        writer.RenderEndTag();
+                    }
+                    writer.RenderEndTag();
+                }
+            }
             // A model made by this request (a dialog's entry action) keeps the call-back URL it was opened with.
             string callBackUrl = Request.QueryString[CallBackUrlField];
             if (Model != null && Model.ModelKey.Value != requestModelKey && !string.IsNullOrEmpty(callBackUrl) && Model.CallBackUrl != null && !Model.CallBackUrl.HasValue)
