@@ -234,6 +234,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         NumberList = Pagination,
         // The page number chosen from a list of the pages, as part 024's company selection of a procedure reply names its style.
         PageSelector = Normal,
+        // The operation type bulk action's paging style 0 (the numbered pages; its style 1 is the simple one).
+        Suspensive = Normal,
         // ... and the companies management's 0 (its 1, Pages, already names the procedure profile catalog bulk action's 0).
         Lazy = Normal,
         // The full paginator (the smarty tip bulk action's paging style 0).
