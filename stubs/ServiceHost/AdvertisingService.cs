@@ -2,7 +2,9 @@
 // part ships: the ad types and ad zones of part 004's Advertising screens, kept in memory. The CUD of types (and of zones) stores a
 // created entry (with a new id and unique id), replaces an updated one and removes the deleted ids; an entry it does not hold is
 // refused with a fault. The type search and the init of the type management model answer the types that match the criteria
-// (words of the name, name pattern, format, state, text only), by name or the last modified first, in the rows asked for; the zone
+// (words of the name, name pattern, format, state, text only), by name or the last modified first, in the rows asked for, and the
+// init of the type bulk action model the same with the formats to choose; the types' activate and deactivate set the state of the
+// types of the ids (a fault for one it does not hold); the zone
 // search and the init of the zone management model the same over the zones (words and pattern of the name, width and height bounds,
 // state, the pattern of an allowed type's name; by name, by width or the last modified first). The init
 // of the ad zone edit model answers the stored zone of the id asked for (none for a create), every stored type and the active
@@ -71,6 +73,39 @@ namespace ServiceHost.Community
         {
             lock (types)
                 return new InitAdTypeManagementModelResponseMessage { MatchingResult = TypeRows(request.InitialSearchParameters), SearchCriteria = request.InitialSearchParameters };
+        }
+
+        public InitAdTypeManagementBulkActionModelResponseMessage InitAdTypeManagementBulkActionModel(InitAdTypeManagementBulkActionModelRequestMessage request)
+        {
+            lock (types)
+                return new InitAdTypeManagementBulkActionModelResponseMessage
+                {
+                    MatchingResult = TypeRows(request.InitialSearchParameters),
+                    SearchCriteria = request.InitialSearchParameters,
+                    AdTypeFormatTypes = new CustomListDataContract<AdTypeFormatTypeDataContract>(Enum.GetValues(typeof(AdTypeFormatTypeDataContract)).Cast<AdTypeFormatTypeDataContract>()),
+                };
+        }
+
+        public AdTypeActivateResponseMessage AdTypeActivate(AdTypeActivateRequestMessage request)
+        {
+            SetTypesState(request.AdTypesToActivate, BaseStateDataContract.Active);
+            return new AdTypeActivateResponseMessage();
+        }
+
+        public AdTypeDeactivateResponseMessage AdTypeDeactivate(AdTypeDeactivateRequestMessage request)
+        {
+            SetTypesState(request.AdTypesToDeactivate, BaseStateDataContract.Inactive);
+            return new AdTypeDeactivateResponseMessage();
+        }
+
+        private static void SetTypesState(IEnumerable<long> ids, BaseStateDataContract state)
+        {
+            lock (types)
+                foreach (long id in ids ?? Enumerable.Empty<long>())
+                {
+                    Find(types, t => t.Id, id).ActivationState = state;
+                    Touch(id);
+                }
         }
 
         public AdTypeSearchResponseMessage AdTypeSearch(AdTypeSearchRequestMessage request)

@@ -326,6 +326,39 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("select at least one to deactivate.", refused);
         }
 
+        // The ad type bulk Delete (opened by a post, as its management's button does) lists the active types; run on two of them it
+        // deletes those two only; with none selected it is refused with its warning.
+        [Test]
+        public void TheAdTypeBulkDeleteRunsOnTheSelectedTypes()
+        {
+            long[] ids;
+            using (var client = new AdvertisingServiceClient())
+            {
+                var types = new[] { "Ripcurl one", "Ripcurl two", "Ripcurl three" }.Select(n => new AdTypeCreateDataContract { Name = n, ActivationState = BaseStateDataContract.Active });
+                ids = client.CUDAdType(new CUDAdTypeRequestMessage { EntitiesToCreate = new CustomListDataContract<AdTypeCreateDataContract>(types) }).CreatedEntities.Select(t => t.Id).ToArray();
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Post("Advertising/AdTypeManagementBulkAction/Delete", "perspective=Delete", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Ripcurl two", page);
+            string action = "Advertising/AdTypeManagementBulkAction/DeleteAdTypes?perspective=Delete&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+
+            string done = WebApplication.Post(action + ids[0] + "%2C" + ids[1], ModelKey(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+            StringAssert.Contains("the operation was successful.", done);
+            using (var client = new AdvertisingServiceClient())
+            {
+                var found = client.AdTypeSearch(new AdTypeSearchRequestMessage { QueryParameters = new AdTypeSearchQueryParametersDataContract { Name = "Ripcurl%" } }).QueryResult;
+                Assert.That(found.Select(t => t.Id), Is.EquivalentTo(ids.Skip(2)));
+            }
+
+            string refused = WebApplication.Post(action, ModelKey(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("select at least one to delete.", refused);
+        }
+
         // The instance management on a campaign that is not stored does not open: it goes back to the campaign management.
         [Test]
         public void TheAdInstanceManagementOfAnUnknownCampaignGoesBackToTheCampaigns()

@@ -1,6 +1,5 @@
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
-    using AlneDex.Mvc.Community.Advertising.Helpers;
     using AlneDex.Mvc.Community.Advertising.Models;
     using System.Collections.Generic;
     using System.ServiceModel;
@@ -13,29 +12,18 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.ActionImports;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSources;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-    using Fenlalio.CommonLibrary.MvcLib.DataFormatting;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Visitors;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSources.Wrappers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using Fenlalio.CommonLibrary.DocumentsManager.Client;
-    using Fenlalio.CommonBusiness.Models.Translation;
-    using Fenlalio.CommonBusiness.Models.Sentences;
-    using Fenlalio.CommonBusiness.Models.ReferenceData;
-    using Fenlalio.CommonBusiness.Models.Languages;
-    using Fenlalio.CommonBusiness.Models.Security;
-    using Fenlalio.CommonBusiness.Models.CommonLib;
     using AlneDex.Mvc.Community.Advertising.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionConfigurations;
 
     public abstract partial class AdTypeManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdTypeManagementBulkActionModel>
     {

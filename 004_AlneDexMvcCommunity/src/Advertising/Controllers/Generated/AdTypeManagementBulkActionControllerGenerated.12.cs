@@ -22,7 +22,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using AlneDex.Mvc.Community.Advertising.Controllers;
     using AlneDex.Mvc.Community.Advertising.Models;
     using AlneDex.Mvc.Community.Advertising.Controllers.Generated;
-    using AlneDex.Mvc.Community.Advertising.Controllers.Extensions;
     
     
     public abstract partial class AdTypeManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdTypeManagementBulkActionModel>

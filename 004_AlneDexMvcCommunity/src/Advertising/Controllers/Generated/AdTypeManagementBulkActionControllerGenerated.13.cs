@@ -1,7 +1,6 @@
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
     using System;
-    using Fenlalio.CommonLibrary.Services.ContractsBase;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -15,9 +14,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	using System.Configuration;
 	using Fenlalio.CommonLibrary.Collections;
 	using AlneDex.Mvc.Community.Advertising.Controllers;
-	using AlneDex.Mvc.Community.Advertising.ControllerSettings;
 	using AlneDex.Mvc.Community.Advertising.Models;
-	using AlneDex.Mvc.Community.CommunityAdministrator.Controllers;
 	
 	public abstract partial class AdTypeManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdTypeManagementBulkActionModel>
     {

@@ -3,7 +3,6 @@ using System.Text;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Model;
 using Fenlalio.CommonLibrary.Common.Serialization;
-using Fenlalio.Translator.Mvc.Tags;
 using Fenlalio.Translator.Mvc.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -15,22 +14,14 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.Services.TagValuesProvider;
 using Fenlalio.CommonLibrary.Services.Contracts.Models;
 using Fenlalio.CommonLibrary.Security.Metadata;
-using Fenlalio.CommonLibrary.Security.SerializableMetadata;
-using Fenlalio.ReferenceData.Metadata;
-using Fenlalio.Translator.Services.Contracts.TranslationProvider;
-using Fenlalio.Translator.Services.Contracts.Screen;
 using System.Linq;
 using System.ServiceModel;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.CommonLibrary.DocumentsManager.Aspects;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcLib.CacheKeyDataProviders;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Tag;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.Mvc.Community.Advertising.Models;
@@ -40,7 +31,6 @@ using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Common.Controllers;
 using AlneDex.Services.Community.Contracts.Common;
 #region Usings form Web.Mvc.CRUD.UserDefinedAndPartialCode
-using Fenlalio.CommonLibrary.MvcBase.Models.Notifications;
 #endregion
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {

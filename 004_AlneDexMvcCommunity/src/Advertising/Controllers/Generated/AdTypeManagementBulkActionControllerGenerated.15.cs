@@ -6,19 +6,13 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Tabs;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.DefaultActions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Factory;
 using Fenlalio.CommonLibrary.MvcLib.Result;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Services.Community.Contracts.Advertising;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Contracts.ESP;
-using AlneDex.Services.Community.Contracts.OfferingActivityLog;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.Meta;
-using AlneDex.Mvc.Community.Common.Models.Common;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {

@@ -6,20 +6,16 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Documents;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using AlneDex.CommonBusiness.Services.Contracts.MassOperation;
     using AlneDex.Services.Community.Contracts.Advertising;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Forms.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Metamodel;
-    using Fenlalio.CommonLibrary.MvcLib.Metamodel.Instances;
     using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-    using Fenlalio.CommonLibrary.MvcBase.Models.Forms;
     using AlneDex.Mvc.Community.Advertising.Models;
 	
     /// <summary>

@@ -9,18 +9,11 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Translators;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.InputModels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ExpressionValueProvider;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ModelPrinting;
 using AlneDex.Mvc.Community.Advertising.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ClientScripting;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Services.Clients.Core.Services.BaseClient;
-using Fenlalio.CommonLibrary.Clients.Contracts;
 using Fenlalio.Translator.Mvc;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
@@ -28,18 +21,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     public abstract partial class AdTypeManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdTypeManagementBulkActionModel>
     {
         
-        /// <summary>
-        /// Perspective is taken from each request's arguments and kept on the instance so model
-        /// initialization can read it. A fresh controller instance serves each request, so nothing
-        /// carries over between calls.
-        /// </summary>
-        private System.Nullable<AlneDex.Mvc.Community.Advertising.Models.AdTypeManagementBulkActionPerspectiveEnum> _currentPerspective;
         
-        /// <summary>
-        /// This is set only when the model is built in this request. It stays null when an existing
-        /// model is reused.
-        /// </summary>
-        private System.Nullable<AlneDex.Mvc.Community.Advertising.Models.AdTypeManagementBulkActionInitActionEnum> _currentInitAction;
         
         /// <summary>
         /// The popup key is received with the save request and kept here.
@@ -109,42 +91,8 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         
         private System.Nullable<bool> _advancedSearchAjaxDisplayTextOnly=null;
         
-        /// <summary>
-        /// This value is the view rendered on non-Ajax failure paths. It matches ScreenCode, but
-        /// the two are used separately and could diverge.
-        /// </summary>
-        public override string ViewName
-        {
-            get
-            {
-                return "AdTypeManagementBulkAction";
-            }
-        }
         
-        /// <summary>
-        /// The screen code scopes the label lookup for the page name. It also prefixes the key
-        /// under which credits are recorded.
-        /// </summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                return "AdTypeManagementBulkAction";
-            }
-        }
         
-        /// <summary>
-        /// When this is false, an action builds its model only if none exists yet, and bound
-        /// arguments are applied during that build. When it is true, arguments are applied directly
-        /// and the context URL is refreshed before the credit check.
-        /// </summary>
-        public override bool ModelStorageEnabled
-        {
-            get
-            {
-                return false;
-            }
-        }
 
         /// <summary>
         /// Resets the search. No search arguments are bound, so the model is built with no callback

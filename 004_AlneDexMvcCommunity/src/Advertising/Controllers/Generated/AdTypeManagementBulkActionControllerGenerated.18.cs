@@ -4,56 +4,36 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Constants;
-using Fenlalio.CommonLibrary.Constants.Configuration;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MetaModel;
 using Fenlalio.CommonLibrary.MetaModel;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ClientSideCommunication;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.FilesTransfer;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewBase;
-using Fenlalio.CommonLibrary.MvcLib.ViewElementModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElementModel.JSTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.GridsBase;
 
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Route;
 
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Advertising.TreeViewModels;
 
-using Fenlalio.CommonLibrary.Messages.Advertising;
 
 using Fenlalio.CommonLibrary.SOA;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Advertising;
-using Fenlalio.Receiver.Services.Contracts.Advertising;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Utils;
-using Fenlalio.CommonLibrary.Services.Contracts.Calendar;
-using AlneDex.Services.CommonBusiness.Contracts.Calendar;
-using AlneDex.Services.CommonBusiness.Contracts.Configuration;
-using Fenlalio.CommonLibrary.Services.Contracts.Utils.Calendar;
-using Fenlalio.CommonLibrary.Services.Contracts.Utils.Documents;
-using AlneDex.Services.CommonBusiness.Contracts.TaxSystem;
 using Fenlalio.Translator.Services.Contracts.Translation;
-using Fenlalio.ReferenceData.Services.Contracts.MasterData;
 
-using AlneDex.Mvc.Community.Models.Views.Advertising;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {

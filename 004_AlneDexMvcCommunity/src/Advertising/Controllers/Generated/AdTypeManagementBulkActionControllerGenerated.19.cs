@@ -31,8 +31,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.ReferenceData.Mvc;
     using AlneDex.Mvc.Community.Advertising.Models;
-    using ControllerNameEnum = AlneDex.Mvc.Community.Advertising.Models.ControllerNameEnum;
-    using MatchingMessageSeverityEnum = AlneDex.Services.Community.Contracts.Advertising.MatchingMessageSeverityEnum;
     using AlneDex.Services.Community.Contracts.Common;
 
     /// <summary>

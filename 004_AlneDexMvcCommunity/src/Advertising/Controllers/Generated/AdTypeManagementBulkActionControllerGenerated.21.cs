@@ -13,23 +13,17 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Data.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Data.ReferenceData.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.AjaxProcessInfo;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Auth;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.AuthenticationPages;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.SecurityAudit;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
-    public abstract partial class AdTypeManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Common.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdTypeManagementBulkActionModel> {
+    public abstract partial class AdTypeManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdTypeManagementBulkActionModel> {
         /// <summary>
         /// Sets the state of the grid.
         /// </summary>

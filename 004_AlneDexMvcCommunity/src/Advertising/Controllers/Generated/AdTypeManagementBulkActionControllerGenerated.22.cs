@@ -6,31 +6,20 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Control;
-using Fenlalio.CommonLibrary.MvcLib.Base.MVCEE;
-using Fenlalio.CommonLibrary.MvcLib.Base.MVCEE.Events;
-using Fenlalio.CommonLibrary.MvcLib.Base.MVCEE.MVCForms;
-using Fenlalio.CommonLibrary.MvcLib.List;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Base.MVCEE.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.Base.MVCEE.MVCForms.Templates.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ContentPlaceHolders;
-using Fenlalio.CommonLibrary.MvcLib.ControlFactory;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MasterPages;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewBuilding;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Validation;
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
-    public abstract partial class AdTypeManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Common.Controllers.CommunityManagementControllerBase<AdTypeManagementBulkActionModel>
+    public abstract partial class AdTypeManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AdTypeManagementBulkActionModel>
 {
     protected enum PerpectiveFoldersEnum
             {

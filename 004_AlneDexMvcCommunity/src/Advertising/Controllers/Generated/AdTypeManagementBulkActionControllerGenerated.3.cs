@@ -5,7 +5,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Attributes;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ActionResultModels;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -16,14 +15,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Settings;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.DataContracts.AntiForgeryToken;
-    using Fenlalio.ReferenceData.Services.Contracts.DataContracts.ErrorCodes;
-    using Fenlalio.ReferenceData.Services.Contracts.DataContracts.Resources.Localizations;
-    using Fenlalio.ReferenceData.Services.Contracts.DataContracts.Sandbox;
-    using Fenlalio.ReferenceData.Services.Contracts.DataContracts.ServiceActions;
-    using Fenlalio.ReferenceData.Services.Contracts.DataContracts.ServiceConfigurations.ServiceAnonymousActions;
-    using Fenlalio.ReferenceData.Services.Contracts.DataContracts.Tenants;
-    using Fenlalio.ReferenceData.Services.Contracts.DataContracts.Users;
     using AlneDex.Mvc.Community.Advertising.Controllers;
     using AlneDex.Mvc.Community.Advertising.Models;
 

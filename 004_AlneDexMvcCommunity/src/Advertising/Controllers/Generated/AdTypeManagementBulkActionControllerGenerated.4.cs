@@ -1,10 +1,7 @@
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviors;
-using Fenlalio.CommonLibrary.MvcLib.SearchCriteria;
-using Fenlalio.CommonLibrary.MvcLib.RenderEngines;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLogicInterfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -12,22 +9,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Cells;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popups;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Author;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Providers;
-using Fenlalio.CommonLibrary.Common.ServiceGateway;
 using AlneDex.Mvc.Community.Advertising.Controllers;
 using System;
-using AlneDex.Community.Advertising.Services.Contracts.DataContext;
-using AlneDex.ReferenceData.Services.Contracts.DataContext;
-using AlneDex.CommonBusiness.Services.Contracts.DataContext;
-using AlneDex.Community.Advertising.Services.Contracts.Exceptions;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
-	public abstract partial class AdTypeManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdTypeManagementBulkActionModel>
+	public abstract partial class AdTypeManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdTypeManagementBulkActionModel>
 	{
 		/// <summary>
 		/// Each Initialize method is idempotent: it builds its element only when the field is still

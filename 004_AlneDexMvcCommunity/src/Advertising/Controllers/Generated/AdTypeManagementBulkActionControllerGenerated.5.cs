@@ -10,21 +10,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Community.Advertising.Models;
-using Fenlalio.CommonBusiness.ViewModel;
-using AlneDex.Services.Community.Advertising.Contracts.DataContracts.Advertising;
 using Fenlalio.CommonLibrary.Common.MetaModels;
 using System.Web;
 using Fenlalio.CommonLibrary.Common.DataContracts;
-using AlneDex.Mvc.Community.DataContracts;
-using Fenlalio.CommonLibrary.Services.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Services.MvcLib.Managers;
-using Fenlalio.CommonLibrary.Services.MvcLib.Routing;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewGenerators;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.Mvc.Community.DataContracts.Translators;
-using AlneDex.TranslatorService.Services.Contracts.DataContracts;
-using AlneDex.Services.Community.Advertising.Contracts.DataContracts.Common;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {

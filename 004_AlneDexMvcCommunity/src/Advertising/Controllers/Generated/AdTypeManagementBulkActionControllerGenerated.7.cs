@@ -12,9 +12,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.DTO;
 using AlneDex.Mvc.Community.Advertising.Controllers;
-using AlneDex.Mvc.Community.Services;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
@@ -23,10 +21,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     /// </summary>
     public abstract partial class AdTypeManagementBulkActionControllerGenerated: CommunityManagementControllerBase<AdTypeManagementBulkActionModel>
     {
-        /// <summary>
-        /// Controller's area name
-        /// </summary>
-        private const string AREA_NAME = "Advertising";
         /// <summary>
         /// These element fields stay null until their Initialize methods run. The null checks in
         /// those methods depend on that.
@@ -47,29 +41,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
         /// Saves the search (refine search control).
         /// </summary>
         protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch = null;
-        /// <summary>
-        /// Gets the controller's area name
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                // The same constant names the area of the reset trigger, so the two cannot differ.
-                return AREA_NAME;
-            }
-        }
-        /// <summary>
-        /// Gets the controller's name
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                // This literal is repeated in the reset trigger and in the service action key. All
-                // three must be changed together.
-                return "AdTypeManagementBulkAction";
-            }
-        }
         /// <summary>
         /// Initializes the _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1 element.
         /// </summary>

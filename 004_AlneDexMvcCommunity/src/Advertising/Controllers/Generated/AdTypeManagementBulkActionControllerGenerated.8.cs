@@ -7,18 +7,13 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using AlneDex.Services.Community.Contracts;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.Services.Community.Contracts.Enumerations;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements.StylingAndValidation;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Authorization.Helper;
-    using Fenlalio.CommonLibrary.MvcLib.OrderBy;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.Translator.Mvc;
-    using Fenlalio.Translator.Services.Contracts.Enumerations;
-    using Fenlalio.CommonLibrary.MvcLib.EnumsManagement;
     using System.Web.Mvc;
     using AlneDex.Services.Community.Contracts.Entities;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

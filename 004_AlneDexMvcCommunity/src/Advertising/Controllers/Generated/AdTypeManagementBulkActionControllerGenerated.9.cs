@@ -3,11 +3,8 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Searches;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueDescriptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extras;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tooltips;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
@@ -21,7 +18,6 @@ using AlneDex.Services.Community.Contracts.Advertising;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormatsTree;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
@@ -398,7 +394,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 				// Declared before assignment so the lambda could refer to itself; as written it
 				// does not.
 				MVCViewGridRowCreator<AlneDex.Mvc.Community.Advertising.Models.AdTypeSearchQueryResultSetModelValueNode> grdResultListRowsCreator = null;
-				grdResultListRowsCreator = (int rowIdxResultList, AlneDex.Mvc.Community.Advertising.Models.AdTypeSearchQueryResultSetModelValueNode item) =>
+				grdResultListRowsCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Community.Advertising.Models.AdTypeSearchQueryResultSetModelValueNode>((int rowIdxResultList, AlneDex.Mvc.Community.Advertising.Models.AdTypeSearchQueryResultSetModelValueNode item) =>
 				{
 					// Each row inherits the grid's visibility at the moment the row is created, so
 					// a grid hidden later does not hide rows already built.
@@ -515,7 +511,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 						}
 					}
 					return grdResultGridRow;
-				};
+				});
 
 				var grdResultListRowsCreators = grdResultListRowsCreator;
 

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
-    public abstract partial class AdTypeManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdTypeManagementBulkActionModel>
+    public abstract partial class AdTypeManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdTypeManagementBulkActionModel>
     {
         public virtual void InitializeFormatElement()
         {

@@ -41,27 +41,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		/// </summary>
 		private AdTypeManagementBulkActionInitActionEnum? _currentInitAction;
 
-		/// <summary>
-		/// Field of the PerspectiveFolders anonymous enumeration
-		/// </summary>
-		public enum PerpectiveFoldersEnum
-		{
-			/// <summary>
-			/// Option TopActivate
-			/// </summary>
-			TopActivate,
-
-			/// <summary>
-			/// Option TopDeactivate
-			/// </summary>
-			TopDeactivate,
-
-			/// <summary>
-			/// Option TopDelete
-			/// </summary>
-			TopDelete,
-
-		}
 
 		/// <summary>
 		/// Maps the current perspective to the toolbar entry that shows as selected. Any
@@ -439,40 +418,12 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 		/// </summary>
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
 
-		/// <summary>
-		/// The FriendlySearchTable
-		/// </summary>
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
 
-		/// <summary>
-		/// The Row1
-		/// </summary>
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
 
-		/// <summary>
-		/// The TdSearchFriendlyText
-		/// </summary>
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyText;
 
-		/// <summary>
-		/// The span with ID 'spnSearchResultText'
-		/// </summary>
-		protected MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
 
-		/// <summary>
-		/// The TdButtons
-		/// </summary>
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
 
-		/// <summary>
-		/// The link with ID 'lnkResetSearch'
-		/// </summary>
-		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
 
-		/// <summary>
-		/// The link with ID 'lnkSaveSearch'
-		/// </summary>
-		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
 
 
 		#endregion
@@ -883,140 +834,40 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 
 		#region save-search-ajax
 
-		/// <summary>
-		/// The '@popupModelKey' parameter of the 'save-search-ajax' trigger
-		/// </summary>
-		private string _saveSearchAjaxPopupModelKey;
 
-		/// <summary>
-		/// The '@allWords2Search' parameter of the 'save-search-ajax' trigger
-		/// </summary>
-		private string _saveSearchAjaxAllWords2Search;
 
-		/// <summary>
-		/// The '@pageNumber' parameter of the 'save-search-ajax' trigger
-		/// </summary>
-		private int? _saveSearchAjaxPageNumber;
 
-		/// <summary>
-		/// The '@startIdx' parameter of the 'save-search-ajax' trigger
-		/// </summary>
-		private long? _saveSearchAjaxStartIdx;
 
-		/// <summary>
-		/// The '@endIdx' parameter of the 'save-search-ajax' trigger
-		/// </summary>
-		private long? _saveSearchAjaxEndIdx;
 
-		/// <summary>
-		/// The '@currentPagingStyle' parameter of the 'save-search-ajax' trigger
-		/// </summary>
-		private int? _saveSearchAjaxCurrentPagingStyle;
 
-		/// <summary>
-		/// The '@displayAdvancedParams' parameter of the 'save-search-ajax' trigger
-		/// </summary>
-		private bool? _saveSearchAjaxDisplayAdvancedParams;
 
-		/// <summary>
-		/// The '@orderParam' parameter of the 'save-search-ajax' trigger
-		/// </summary>
-		private AdTypeSearchOrderParamDataContract? _saveSearchAjaxOrderParam;
 
-		/// <summary>
-		/// The '@searchExecuted' parameter of the 'save-search-ajax' trigger
-		/// </summary>
-		private bool? _saveSearchAjaxSearchExecuted;
 
-		/// <summary>
-		/// The '@name' parameter of the 'save-search-ajax' trigger
-		/// </summary>
-		private string _saveSearchAjaxName;
 
-		/// <summary>
-		/// The '@format' parameter of the 'save-search-ajax' trigger
-		/// </summary>
-		private AdTypeFormatTypeDataContract? _saveSearchAjaxFormat;
 
-		/// <summary>
-		/// The '@displayTextOnly' parameter of the 'save-search-ajax' trigger
-		/// </summary>
-		private bool? _saveSearchAjaxDisplayTextOnly;
 
 
 		#endregion
 
 		#region quick-search-ajax
 
-		/// <summary>
-		/// The '@allWords2Search' parameter of the 'quick-search-ajax' trigger
-		/// </summary>
-		private string _quickSearchAjaxAllWords2Search;
 
-		/// <summary>
-		/// The '@displayAdvancedParams' parameter of the 'quick-search-ajax' trigger
-		/// </summary>
-		private bool? _quickSearchAjaxDisplayAdvancedParams;
 
 
 		#endregion
 
 		#region advanced-search-ajax
 
-		/// <summary>
-		/// The '@allWords2Search' parameter of the 'advanced-search-ajax' trigger
-		/// </summary>
-		private string _advancedSearchAjaxAllWords2Search;
 
-		/// <summary>
-		/// The '@pageNumber' parameter of the 'advanced-search-ajax' trigger
-		/// </summary>
-		private int? _advancedSearchAjaxPageNumber;
 
-		/// <summary>
-		/// The '@startIdx' parameter of the 'advanced-search-ajax' trigger
-		/// </summary>
-		private long? _advancedSearchAjaxStartIdx;
 
-		/// <summary>
-		/// The '@endIdx' parameter of the 'advanced-search-ajax' trigger
-		/// </summary>
-		private long? _advancedSearchAjaxEndIdx;
 
-		/// <summary>
-		/// The '@currentPagingStyle' parameter of the 'advanced-search-ajax' trigger
-		/// </summary>
-		private int? _advancedSearchAjaxCurrentPagingStyle;
 
-		/// <summary>
-		/// The '@displayAdvancedParams' parameter of the 'advanced-search-ajax' trigger
-		/// </summary>
-		private bool? _advancedSearchAjaxDisplayAdvancedParams;
 
-		/// <summary>
-		/// The '@orderParam' parameter of the 'advanced-search-ajax' trigger
-		/// </summary>
-		private AdTypeSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
 
-		/// <summary>
-		/// The '@searchExecuted' parameter of the 'advanced-search-ajax' trigger
-		/// </summary>
-		private bool? _advancedSearchAjaxSearchExecuted;
 
-		/// <summary>
-		/// The '@name' parameter of the 'advanced-search-ajax' trigger
-		/// </summary>
-		private string _advancedSearchAjaxName;
 
-		/// <summary>
-		/// The '@format' parameter of the 'advanced-search-ajax' trigger
-		/// </summary>
-		private AdTypeFormatTypeDataContract? _advancedSearchAjaxFormat;
 
-		/// <summary>
-		/// The '@displayTextOnly' parameter of the 'advanced-search-ajax' trigger
-		/// </summary>
-		private bool? _advancedSearchAjaxDisplayTextOnly;
 
 
 		#endregion

@@ -496,6 +496,60 @@ namespace AlneDex.Services.Community.Contracts.Advertising
             }
         }
 
+        public InitAdTypeManagementBulkActionModelResponseMessage InitAdTypeManagementBulkActionModel(InitAdTypeManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.InitAdTypeManagementBulkActionModel", request);
+                return Channel.Service.InitAdTypeManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.InitAdTypeManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.InitAdTypeManagementBulkActionModel", request);
+            }
+        }
+
+        public AdTypeActivateResponseMessage AdTypeActivate(AdTypeActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.AdTypeActivate", request);
+                return Channel.Service.AdTypeActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.AdTypeActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.AdTypeActivate", request);
+            }
+        }
+
+        public AdTypeDeactivateResponseMessage AdTypeDeactivate(AdTypeDeactivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.AdTypeDeactivate", request);
+                return Channel.Service.AdTypeDeactivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.AdTypeDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.AdTypeDeactivate", request);
+            }
+        }
+
         public InitSmartyTipManagementBulkActionModelResponseMessage InitSmartyTipManagementBulkActionModel(InitSmartyTipManagementBulkActionModelRequestMessage request)
         {
             try

@@ -87,6 +87,15 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         AdInstanceDeactivateResponseMessage AdInstanceDeactivate(AdInstanceDeactivateRequestMessage request);
 
         [OperationContract]
+        InitAdTypeManagementBulkActionModelResponseMessage InitAdTypeManagementBulkActionModel(InitAdTypeManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        AdTypeActivateResponseMessage AdTypeActivate(AdTypeActivateRequestMessage request);
+
+        [OperationContract]
+        AdTypeDeactivateResponseMessage AdTypeDeactivate(AdTypeDeactivateRequestMessage request);
+
+        [OperationContract]
         SmartyTipIndexedSearchResponseMessage SmartyTipIndexedSearch(SmartyTipIndexedSearchRequestMessage request);
 
         [OperationContract]

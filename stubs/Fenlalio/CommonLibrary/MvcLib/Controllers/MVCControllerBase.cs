@@ -550,6 +550,25 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             GetServiceActionConfiguration(ServiceActions.ToArray(), controlElement);
         }
 
+        // Whether the request's user holds the role (the ad type bulk action builds its buttons by it): a signed-in user's own roles
+        // are asked; the stand-in's web host signs nobody in and enforces no roles (as RBACAuthenticationAttribute), so a request
+        // with no signed-in user is not refused here.
+        protected bool IsInRole(string role)
+        {
+            var user = HttpContext?.User;
+            return user == null || user.Identity == null || !user.Identity.IsAuthenticated || user.IsInRole(role);
+        }
+
+        // The controller's logger (the ad type bulk action's generated pieces write to it in debug builds).
+        protected Fenlalio.CommonLibrary.MvcLib.Logger.MVCControllerLogger Logger { get; } = new Fenlalio.CommonLibrary.MvcLib.Logger.MVCControllerLogger();
+
+        // The form the ad type bulk action's save search link calls it in (its parameter names; an ICollection, so that they can
+        // stand beside those of the list forms).
+        protected void GetServiceActionConfiguration(ICollection<string> service, MVCViewElement provider)
+        {
+            GetServiceActionConfiguration(service.ToArray(), provider);
+        }
+
         // The trigger of a service action, as the configuration of the services' actions leaves it for the element.
         protected T GetServiceActionConfiguration<T>(string actionCode, T trigger, MVCViewElement element) where T : Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementTrigger
         {

@@ -138,6 +138,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 InitModel();
         }
 
+        // As above, in the form the ad type bulk action's Delete calls it (the bound arguments put into the model before its defaults
+        // are set and it is loaded from the services). The call names its parameters; C# can't overload on names alone, so a third,
+        // optional, parameter that no call passes lets them stand beside the other forms of the same two arguments (positional calls
+        // keep those, which need no default).
+        protected void InitializeModel(bool initializeElements, Action beforeBoundModelSetter, int formOfTheCall = 0)
+        {
+            InitializeModel(true, beforeBoundModelSetter, null, null);
+        }
+
         // As above, with the action's selection arguments (two of them: the ad instance bulk action's campaign and rows selected) put
         // into the model by processArguments.
         protected void InitializeModel<T1, T2>(bool callInitModel, Action processBoundArguments, Action<T1, T2> processArguments, T1 arg1, T2 arg2)

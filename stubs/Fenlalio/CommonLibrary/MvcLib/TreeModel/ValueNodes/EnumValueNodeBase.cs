@@ -24,5 +24,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 
         // The number of the value (0 when it has none).
         public static explicit operator int(EnumValueNodeBase<TEnum> node) => System.Convert.ToInt32(node.Value.GetValueOrDefault());
+
+        // The name of the value (empty when it has none): the ad type bulk action's search button casts its order node to it.
+        public static explicit operator string(EnumValueNodeBase<TEnum> node) => node?.Value?.ToString() ?? string.Empty;
     }
 }

@@ -24,6 +24,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         // The number the node holds (0 when it holds none).
         public static explicit operator int(Int32ValueNode node) => node.Value.GetValueOrDefault();
 
+        // The same number as a paging style (the ad type bulk action's search button casts its paging style node to it).
+        public static explicit operator Fenlalio.CommonLibrary.MvcLib.Controllers.PagingStyleTypeEnum(Int32ValueNode node) => (Fenlalio.CommonLibrary.MvcLib.Controllers.PagingStyleTypeEnum)node.Value.GetValueOrDefault();
+
         // As a text: the number (none when it has no value).
         string IValueWrapper<string>.Value
         {

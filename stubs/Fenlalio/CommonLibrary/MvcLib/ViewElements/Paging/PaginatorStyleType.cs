@@ -244,6 +244,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         JumpingNumberStyle = Normal,
         SlidingWindowStyle = Pagination,
         // ... and the document template bulk action's name of its 0 (its 1 is NextPrev).
-        Pipes = Normal
+        Pipes = Normal,
+        // ... and the ad type bulk action's: numbered pages (its 0) and previous/next (its 1).
+        WebGridLikeNumbered = Normal,
+        WebGridLike = Pagination
     }
 }

@@ -9,8 +9,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     {
         public abstract string GetScript(MVCViewElement element);
 
-        // The arguments the action or script function the trigger calls gets (a sort button's first trigger is given its order so).
-        public MVCViewArgumentCollection Arguments { get; set; }
+        // The arguments the action or script function the trigger calls gets (a sort button's first trigger is given its order so);
+        // an empty list at first, which a trigger's initializer fills (the ad type bulk action's sort buttons: Arguments = { ... }).
+        public MVCViewArgumentCollection Arguments { get; set; } = new MVCViewArgumentCollection();
 
         // The question the browser asks before the action or function is called; it is not called when it is declined.
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> ConfirmationMessage { get; set; }

@@ -50,6 +50,12 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Registered = Active,
         // The name the community event subscription bulk action searches the subscriptions not active yet under (to activate or
         // delete them; another of its pieces names them Inactive).
-        INITIAL = Inactive
+        INITIAL = Inactive,
+        // The names the ad type bulk action searches the types under: not active yet (to activate or delete them) and active (to
+        // deactivate them), and the name another of its pieces gives the inactive ones.
+        INIT = Inactive,
+        Pending = Inactive,
+        APPROVED = Active,
+        Stopped = Inactive
     }
 }

@@ -191,6 +191,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scopes of a stepper's step names and of the activation state labels (the Users area's user display).
         StepperSentenceType,
         Policy,
+        // The scope of the actions' words (the ad type bulk action's yes and no).
+        Actions,
         // The catalog team bulk action's name of the scope of its yes and no.
         ProcessWorkflowTask = FormsOfWebPage,
         // The alert group dialog's names of the help text and expression scopes.
