@@ -5,9 +5,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ModelValidators;
 using AlneDex.Mvc.Community.Rides.Models.Generated;
-using Fenlalio.Translator.Mvc.Validation;
 using AlneDex.Mvc.Community.Rides.Models;
-using Fenlalio.Translator.Mvc.ModelValues;
 using AlneDex.Services.Community.Contracts.Rides;
 
 

@@ -1,12 +1,9 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.CommonBusinessContract;
-using Fenlalio.CommonLibrary.MvcLib.ModelCommons;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Mvc.Community.Rides.Models;
 using AlneDex.Mvc.Community.Rides.Models.Generated;
-using AlneDex.Mvc.Community.Crm.Models;
 using AlneDex.Mvc.Community.Rides.Models;
 namespace AlneDex.Mvc.Community.Rides.Models.Generated
 {

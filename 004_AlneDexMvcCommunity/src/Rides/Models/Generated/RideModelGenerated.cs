@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts.Rides;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.PrimitiveNodes;
 
 namespace AlneDex.Mvc.Community.Rides.Models.Generated
 {

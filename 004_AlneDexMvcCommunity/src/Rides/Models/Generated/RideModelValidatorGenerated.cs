@@ -1,10 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.ModelCommons;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.ListItems.Mvc.Socialnetworks.Models;
 using AlneDex.Mvc.Community.Rides.Models;
 
 #region Using Directives

@@ -1,9 +1,7 @@
 using System;
-using Fenlalio.CommonLibrary.MetaModels.Management.Model;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.ModelCommons;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Community.Rides.Models;
 namespace AlneDex.Mvc.Community.Rides.Models.Generated

@@ -6,12 +6,15 @@ namespace AlneDex.Services.Community.Contracts.Rides
 
     /// <summary>
     /// The Community Rides service. Its callers (part 004's integration checks and Ping page) use the operations
-    /// that every service answers (<see cref="IService"/>); part 004's ride request model reads a request by id.
+    /// that every service answers (<see cref="IService"/>); part 004's ride request model reads a request by id, its ride model a ride by id.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Rides")]
     public interface IRidesService : IService
     {
         [OperationContract]
         RideRequestsGetByIdResponseMessage RideRequestsGetById(RideRequestsGetByIdRequestMessage request);
+
+        [OperationContract]
+        RideGetByIdResponseMessage RideGetById(RideGetByIdRequestMessage request);
     }
 }

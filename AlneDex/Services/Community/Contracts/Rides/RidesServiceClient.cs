@@ -27,5 +27,23 @@ namespace AlneDex.Services.Community.Contracts.Rides
                 Channel.AfterRequest("Community.Rides.RideRequestsGetById", request);
             }
         }
+
+        public RideGetByIdResponseMessage RideGetById(RideGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Rides.RideGetById", request);
+                return Channel.Service.RideGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Rides.RideGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Rides.RideGetById", request);
+            }
+        }
     }
 }
