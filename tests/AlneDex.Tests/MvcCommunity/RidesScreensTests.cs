@@ -64,5 +64,27 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(ride.PublishDate.Value, Is.Null);
             Assert.That(ride.Name.OriginalValue, Is.EqualTo("Ride 7"));
         }
+
+        // A ride sent to be created carries its requests as changes: a request without a saved id goes as new, one with an id as an update.
+        [Test]
+        public void TheRideToCreateSplitsItsRequestsIntoNewAndExisting()
+        {
+            var ride = new RideModel();
+            ride.Name.Value = "Ride 1";
+            ride.RideRequests.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<RideRequestsModelValueNode>();
+            var unsaved = new RideRequestsModel();
+            unsaved.CompanyCode.Value = "C1";
+            var saved = new RideRequestsModel();
+            saved.Id.Value = 5;
+            saved.CompanyCode.Value = "C2";
+            ride.RideRequests.Value.AddChildNode(new RideRequestsModelValueNode(unsaved));
+            ride.RideRequests.Value.AddChildNode(new RideRequestsModelValueNode(saved));
+
+            RideCreateDataContract dc = RidesModelsAdapter.TransformToCreate(ride);
+            Assert.That(dc.Name, Is.EqualTo("Ride 1"));
+            Assert.That(dc.RideRequests.NewEntities.Items.Select(r => r.CompanyCode), Is.EqualTo(new[] { "C1" }));
+            Assert.That(dc.RideRequests.ExistingEntities.Items.Select(r => r.Id), Is.EqualTo(new[] { 5L }));
+            Assert.That(dc.RideRequests.DeletedEntities, Is.Null);
+        }
     }
 }

@@ -1,11 +1,8 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Factory;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Unit;
-using Fenlalio.Translator.Services.Contracts.Logger;
 using AlneDex.Services.Community.Contracts.Rides;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
@@ -15,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Mvc.Community.Rides.Models;
-using AlneDex.Services.Community.Contracts.Rides.Generated;
 using System.Linq;
 
 namespace AlneDex.Mvc.Community.Rides.Models {

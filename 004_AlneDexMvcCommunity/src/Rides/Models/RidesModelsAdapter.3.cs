@@ -3,8 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Rides;
-using AlneDex.Services.Community.Contracts.Reference_Data;
-using AlneDex.Services.Community.Contracts.Statistics;
 
 namespace AlneDex.Mvc.Community.Rides.Models
 {

@@ -1,5 +1,4 @@
 using AlneDex.Services.Community.Contracts.Rides;
-using AlneDex.Services.Community.Contracts.Rides.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using System.Linq;

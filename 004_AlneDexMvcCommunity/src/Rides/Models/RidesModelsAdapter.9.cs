@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using CommonDataContract = Fenlalio.CommonLibrary.SOA;
-using GeneratedDataContract = AlneDex.Services.Community.Contracts.Rides.Generated;
 
 namespace AlneDex.Mvc.Community.Rides.Models
 {

@@ -19,7 +19,7 @@ namespace AlneDex.Services.Community.Contracts.Rides
         [DataMember] public string SupplierOwnerCode { get; set; }
         [DataMember] public string SupplierUserCode { get; set; }
         [DataMember] public string QuestionairePdfFileId { get; set; }
-        [DataMember] public CustomListDataContract<RideRequestsDataContract> RideRequests { get; set; }
+        [DataMember] public RideRequestsCUDListDataContract RideRequests { get; set; }
         [DataMember] public bool? RequiresAuthorization { get; set; }
         [DataMember] public DateTime? PublishDate { get; set; }
         [DataMember] public RideAuthorizationTypeDataContract? RideAuthorizationType { get; set; }

@@ -3,11 +3,12 @@ namespace AlneDex.Services.Community.Contracts.Rides
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
 
-    /// <summary>The ride requests cud list on the wire.</summary>
+    /// <summary>A ride's requests to create, update and delete in one request.</summary>
     [Serializable]
     [DataContract]
-    public class RideRequestsCUDListDataContract
+    public class RideRequestsCUDListDataContract : CUDListDataContract<RideRequestsCreateDataContract, RideRequestsUpdateDataContract>
     {
     }
 }

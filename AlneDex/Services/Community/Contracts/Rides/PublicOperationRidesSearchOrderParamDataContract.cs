@@ -1,0 +1,11 @@
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Community.Contracts.Rides.PublicOperationRidesSearchOrderParamDataContract.
+namespace AlneDex.Services.Community.Contracts.Rides
+{
+    using System.Runtime.Serialization;
+
+    /// <summary>The orders of the public operation rides search (its callers name no member).</summary>
+    [DataContract]
+    public enum PublicOperationRidesSearchOrderParamDataContract
+    {
+    }
+}
