@@ -70,6 +70,8 @@ namespace AlneDex.Tests
                 Start();
             var request = (HttpWebRequest)WebRequest.Create("http://127.0.0.1:" + Port + "/" + path);
             request.CookieContainer = cookies;
+            // A new connection each request: a kept-alive one that the host has closed fails on Mono (ReceiveFailure).
+            request.KeepAlive = false;
             if (form != null)
             {
                 request.Method = "POST";
