@@ -6,7 +6,8 @@
 // init of the type bulk action model the same with the formats to choose; the types' activate and deactivate set the state of the
 // types of the ids (a fault for one it does not hold); the zone
 // search and the init of the zone management model the same over the zones (words and pattern of the name, width and height bounds,
-// state, the pattern of an allowed type's name; by name, by width or the last modified first). The init
+// state, the pattern of an allowed type's name; by name, by width or the last modified first), and the init of the zone bulk action model the same;
+// the zones' activate and deactivate set the state of the zones of the ids (a fault for one it does not hold). The init
 // of the ad zone edit model answers the stored zone of the id asked for (none for a create), every stored type and the active
 // types to choose from; the init of the ad zone detail model the stored zone of the id asked for, every stored type and the types
 // the zone allows. The campaigns are kept the same way (their CUD); the init of the ad campaign display model answers the stored
@@ -149,6 +150,34 @@ namespace ServiceHost.Community
         {
             lock (types)
                 return new AdZoneSearchResponseMessage { QueryResult = ZoneRows(request.QueryParameters) };
+        }
+
+        public InitAdZoneManagementBulkActionModelResponseMessage InitAdZoneManagementBulkActionModel(InitAdZoneManagementBulkActionModelRequestMessage request)
+        {
+            lock (types)
+                return new InitAdZoneManagementBulkActionModelResponseMessage { MatchingResult = ZoneRows(request.InitialSearchParameters), SearchCriteria = request.InitialSearchParameters };
+        }
+
+        public AdZoneActivateResponseMessage AdZoneActivate(AdZoneActivateRequestMessage request)
+        {
+            SetZonesState(request.AdZonesToActivate, BaseStateDataContract.Active);
+            return new AdZoneActivateResponseMessage();
+        }
+
+        public AdZoneDeactivateResponseMessage AdZoneDeactivate(AdZoneDeactivateRequestMessage request)
+        {
+            SetZonesState(request.AdZonesToDeactivate, BaseStateDataContract.Inactive);
+            return new AdZoneDeactivateResponseMessage();
+        }
+
+        private static void SetZonesState(IEnumerable<long> ids, BaseStateDataContract state)
+        {
+            lock (types)
+                foreach (long id in ids ?? Enumerable.Empty<long>())
+                {
+                    Find(zones, z => z.Id, id).ActivationState = state;
+                    Touch(id);
+                }
         }
 
         public AdCampaignGetByIdResponseMessage AdCampaignGetById(AdCampaignGetByIdRequestMessage request)

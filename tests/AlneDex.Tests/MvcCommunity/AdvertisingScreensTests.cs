@@ -359,6 +359,39 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("select at least one to delete.", refused);
         }
 
+        // The ad zone bulk Activate (opened by a post, as its management's button does) lists the zones not active yet; run on two of
+        // them it activates those two only; with none selected it is refused with its warning.
+        [Test]
+        public void TheAdZoneBulkActivateRunsOnTheSelectedZones()
+        {
+            long[] ids;
+            using (var client = new AdvertisingServiceClient())
+            {
+                var zones = new[] { "Lagoon one", "Lagoon two", "Lagoon three" }.Select(n => new AdZoneCreateDataContract { Name = n, Width = 300, Height = 250, ActivationState = BaseStateDataContract.Inactive });
+                ids = client.CUDAdZone(new CUDAdZoneRequestMessage { EntitiesToCreate = new CustomListDataContract<AdZoneCreateDataContract>(zones) }).CreatedEntities.Select(z => z.Id).ToArray();
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Post("Advertising/AdZoneManagementBulkAction/Activate", "perspective=Activate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Lagoon two", page);
+            string action = "Advertising/AdZoneManagementBulkAction/ActivateAdZones?perspective=Activate&currentInitAction=Activate&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+
+            string done = WebApplication.Post(action + ids[0] + "%2C" + ids[1], ModelKey(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+            StringAssert.Contains("the operation was successful.", done);
+            using (var client = new AdvertisingServiceClient())
+            {
+                var found = client.AdZoneSearch(new AdZoneSearchRequestMessage { QueryParameters = new AdZoneSearchQueryParametersDataContract { Name = "Lagoon%" } }).QueryResult;
+                Assert.That(found.Where(z => z.ActivationState == BaseStateDataContract.Active).Select(z => z.Id.Value), Is.EquivalentTo(ids.Take(2)));
+            }
+
+            string refused = WebApplication.Post(action, ModelKey(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("select at least one to activate.", refused);
+        }
+
         // The instance management on a campaign that is not stored does not open: it goes back to the campaign management.
         [Test]
         public void TheAdInstanceManagementOfAnUnknownCampaignGoesBackToTheCampaigns()

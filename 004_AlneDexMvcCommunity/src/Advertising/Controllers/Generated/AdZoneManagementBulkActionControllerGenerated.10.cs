@@ -5,9 +5,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
 	using System.Web;
 	using System.Web.Caching;
 	using System.Web.Security;
-	using AlneDex.CommonBusiness.Mvc.Utility;
 	using AlneDex.Mvc.Community.Advertising.Models;
-    using AlneDex.Mvc.Community.Advertising.Models.Fields;
 	using AlneDex.Services.Community.Contracts.Advertising;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using global::Fenlalio.CommonLibrary.Common;
@@ -29,7 +27,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizard;
 	using global::Fenlalio.CommonLibrary.Collections;
 	
-    public abstract class AdZoneManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdZoneManagementBulkActionModel> {
+    public abstract partial class AdZoneManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdZoneManagementBulkActionModel> {
 
 		public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListElement() {
 			// The grid is built only once per controller instance. Later calls return at once, so
@@ -406,11 +404,12 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
 				}
 				// A row creator that is already assigned is kept as it is. Only a null one is
 				// replaced by the default layout below.
+				MVCViewGridRowCreator<AdZoneSearchQueryResultSetModelValueNode> resultListRowCreator = null;
 				if ((resultListRowCreator == null)) {
 					// This is called once per result item, with its row index. The columns must be
 					// added in the same order as the header columns above: check, name, width,
 					// height, activation state, detail.
-					resultListRowCreator = (rowIdxResultList, item) => {
+					resultListRowCreator = new MVCViewGridRowCreator<AdZoneSearchQueryResultSetModelValueNode>((int rowIdxResultList, AdZoneSearchQueryResultSetModelValueNode item) => {
 						MVCViewGridRow row0 = new MVCViewGridRow(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList, null);
 						row0.Controller = this;
 						// Rows follow the grid's visibility, so hiding the grid also hides every
@@ -482,7 +481,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
 						MVCViewLink AdZoneDetailColAdZoneDetailColLinkElement = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListAdZoneDetailColAdZoneDetailColLinkElement(column5, item, rowIdxResultList);
 						column5.Elements.Add(AdZoneDetailColAdZoneDetailColLinkElement);
 						return row0;
-					};
+					});
 				}
 				// The creator is copied to a local before being handed to the collection row
 				// creator. The grid therefore holds the creator as it stands at this point.

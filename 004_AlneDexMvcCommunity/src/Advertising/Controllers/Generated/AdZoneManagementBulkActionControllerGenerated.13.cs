@@ -3,18 +3,14 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	using System;
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.ComplexElements;
-	using Fenlalio.CommonLibrary.MvcLib.ComplexElements.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Extensions;
 	using Fenlalio.CommonLibrary.MvcLib.Navigation;
 	using Fenlalio.CommonLibrary.MvcLib.Validation;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviours;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bindings;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid.Base;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 	using Fenlalio.CommonLibrary.Helpers;
@@ -28,59 +24,11 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	public abstract partial class AdZoneManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdZoneManagementBulkActionModel>
 	{
 		#region *** Constants Area                                   ***
-		/// <summary>
-		/// Name of 'Advertising' area.
-		/// </summary>
-		private const string AREA_NAME = "Advertising";
 		#endregion
 		#region *** Elements Area                                    ***
-		/// <summary>
-		/// Element that points to 'TbDiv Bottom Buttons Div' element in AdZoneManagementBulkActionController.
-		/// </summary>
-		protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv;
-		/// <summary>
-		/// Element that points to 'Btn Top Activate' element in AdZoneManagementBulkActionController.
-		/// </summary>
-		protected MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopActivate;
-		/// <summary>
-		/// Element that points to 'Btn Top Deactivate' element in AdZoneManagementBulkActionController.
-		/// </summary>
-		protected MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopDeactivate;
-		/// <summary>
-		/// Element that points to 'Btn Top Delete' element in AdZoneManagementBulkActionController.
-		/// </summary>
-		protected MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopDelete;
-		/// <summary>
-		/// Element that points to 'Btn Close PopUp' element in AdZoneManagementBulkActionController.
-		/// </summary>
-		protected MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnClosePopUp;
         #endregion
         
         #region *** Properties Area                                  ***
-        /// <summary>
-        /// Name of the area.
-        /// </summary>
-        public override string AreaName
-        {
-		    // Must match AREA_NAME and the AreaName used by the click triggers, or routing and the
-		    // trigger URLs diverge.
-		    get
-		    {
-			    return "Advertising";
-		    }
-        }
-        /// <summary>
-        /// Name of the controller.
-        /// </summary>
-        public override string ControllerName
-        {
-		    // Must match the ControllerName in the click triggers; the "Controller" suffix is left
-		    // off, following MVC routing.
-		    get
-		    {
-			    return "AdZoneManagementBulkAction";
-		    }
-        }
 		#endregion
 
 		#region *** Initialization Area                              ***

@@ -2,24 +2,19 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.InteropEntities;
-using Fenlalio.CommonLibrary.Common.QueryLib;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Translatables;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels.Models;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Areas.Community.Controllers.Advertising;
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Services.Community.Contracts.Advertising;
-using AlneDex.Services.Community.Contracts.Lists;
 using AlneDex.Services.Community.Contracts;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated

@@ -16,7 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.CollectionResponse;
 using Fenlalio.CommonLibrary.MetaModels;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;

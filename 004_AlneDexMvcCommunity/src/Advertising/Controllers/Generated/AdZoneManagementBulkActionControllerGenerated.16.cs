@@ -14,7 +14,6 @@ using AlneDex.Services.Community.Contracts.Advertising;
 using AlneDex.Mvc.Community.Advertising.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Writers;
 using Fenlalio.CommonLibrary.MvcBase;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {

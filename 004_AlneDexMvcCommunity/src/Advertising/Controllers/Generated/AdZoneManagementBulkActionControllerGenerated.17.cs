@@ -12,9 +12,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Builders;
-	using Fenlalio.CommonLibrary.MvcLib.Builders.ModelBuilder;
-	using Fenlalio.CommonLibrary.MvcLib.Builders.TextBuilder;
-	using Fenlalio.CommonLibrary.MvcLib.CommonLibrariesIntegration;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -23,8 +20,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Utils;
 	using Fenlalio.CommonLibrary.Services.Contracts.Translation;
 	using Fenlalio.Translator.Mvc.Helpers;
-	using Fenlalio.Utils.Types;
-	using Fenlalio.Utils.Utils;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 	
 	

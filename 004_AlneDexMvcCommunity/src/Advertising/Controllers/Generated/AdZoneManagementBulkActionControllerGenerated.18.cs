@@ -7,7 +7,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 
 	using AlneDex.Services.Community.Contracts.Advertising;
 	using AlneDex.Mvc.Community.Advertising.Models;
-	using Fenlalio.CommonLibrary.MvcLib.HelpClasses;
 	using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
@@ -22,97 +21,10 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 
 		#region Instantiation arguments
 
-		/// <summary>
-		/// Each action copies its bound arguments into these fields first. The
-		/// Process...BoundArguments methods take no parameters and read only these fields, so they
-		/// also work when InitializeModel calls them back later as a delegate.
-		/// </summary>
-		private AdZoneManagementBulkActionPerspectiveEnum? _currentPerspective;
-		private AdZoneManagementBulkActionInitActionEnum? _currentInitAction;
-		private string _changePagingStyleAllWords2Search;
-		private Int32? _changePagingStylePageNumber;
-		private Int64? _changePagingStyleStartIdx;
-		private Int64? _changePagingStyleEndIdx;
-		private Int32? _changePagingStyleCurrentPagingStyle;
-		private Boolean? _changePagingStyleDisplayAdvancedParams;
-		private AdZoneSearchOrderParamDataContract? _changePagingStyleOrderParam;
-		private Boolean? _changePagingStyleSearchExecuted;
-		private string _changePagingStyleName;
-		private Int32? _changePagingStyleMinimumWidth;
-		private Int32? _changePagingStyleMaximumWidth;
-		private Int32? _changePagingStyleMinimumHeight;
-		private Int32? _changePagingStyleMaximumHeight;
-		private string _changePagingStyleAllowedTypes;
-		private string _resultListGoToPageAllWords2Search;
-		private Int32? _resultListGoToPagePageNumber;
-		private Int64? _resultListGoToPageStartIdx;
-		private Int64? _resultListGoToPageEndIdx;
-		private Int32? _resultListGoToPageCurrentPagingStyle;
-		private Boolean? _resultListGoToPageDisplayAdvancedParams;
-		private AdZoneSearchOrderParamDataContract? _resultListGoToPageOrderParam;
-		private Boolean? _resultListGoToPageSearchExecuted;
-		private string _resultListGoToPageName;
-		private Int32? _resultListGoToPageMinimumWidth;
-		private Int32? _resultListGoToPageMaximumWidth;
-		private Int32? _resultListGoToPageMinimumHeight;
-		private Int32? _resultListGoToPageMaximumHeight;
-		private string _resultListGoToPageAllowedTypes;
-		private string _saveSearchAjaxPopupModelKey;
-		private string _saveSearchAjaxAllWords2Search;
-		private Int32? _saveSearchAjaxPageNumber;
-		private Int64? _saveSearchAjaxStartIdx;
-		private Int64? _saveSearchAjaxEndIdx;
-		private Int32? _saveSearchAjaxCurrentPagingStyle;
-		private Boolean? _saveSearchAjaxDisplayAdvancedParams;
-		private AdZoneSearchOrderParamDataContract? _saveSearchAjaxOrderParam;
-		private Boolean? _saveSearchAjaxSearchExecuted;
-		private string _saveSearchAjaxName;
-		private Int32? _saveSearchAjaxMinimumWidth;
-		private Int32? _saveSearchAjaxMaximumWidth;
-		private Int32? _saveSearchAjaxMinimumHeight;
-		private Int32? _saveSearchAjaxMaximumHeight;
-		private string _saveSearchAjaxAllowedTypes;
 		#endregion Instantiation arguments
 
-		/// <summary>
-		/// Names the view rendered when the before-logic fails or credits are short. It equals
-		/// ScreenCode here, but the two are used separately, so changing one does not change the
-		/// other.
-		/// </summary>
-		public override string ViewName
-		{
-			get
-			{
-				return "AdZoneManagementBulkAction";
-			}
-		}
 
-		/// <summary>
-		/// Used as the key for the screen label lookup and as the prefix of the view-credit key.
-		/// For ChangePagingStyle that key becomes
-		/// "AdZoneManagementBulkAction.AdZoneManagementBulkAction.ChangePagingStyle", which differs
-		/// from the key passed to HasCreditsToPerformAction.
-		/// </summary>
-		public override string ScreenCode
-		{
-			get
-			{
-				return "AdZoneManagementBulkAction";
-			}
-		}
 
-		/// <summary>
-		/// Because this returns true, the actions apply their arguments to the stored model and
-		/// update the context url. The "storage disabled and Model null" blocks run only if a
-		/// subclass overrides this to return false.
-		/// </summary>
-		public override bool ModelStorageEnabled
-		{
-			get
-			{
-				return true;
-			}
-		}
 
 		//----------------------------------------------------------
 		//		ChangePagingStyle function.

@@ -18,18 +18,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Delegates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.WcfHelper;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Mvc.Community.Common;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Messages;
-using AlneDex.Services.Community.Contracts.Models.Advertising;
-using AlneDex.Services.Community.Contracts.Models.Advertising.Instance;
-using AlneDex.Services.Community.Contracts.Models.Advertising.Static;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated 
 { 

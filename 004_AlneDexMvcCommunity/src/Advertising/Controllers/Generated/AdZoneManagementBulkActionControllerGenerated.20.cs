@@ -6,7 +6,6 @@ using System.Web.Mvc;
 using Newtonsoft.Json;
 
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MetaModels.SOA;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -16,9 +15,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.STS;
 using Fenlalio.CommonLibrary.Documents;
 using Fenlalio.CommonLibrary.DocumentsManager;
 
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Managers;
-using Fenlalio.CommonLibrary.MvcBase.Grids.Searching;
-using Fenlalio.CommonLibrary.MvcBase.RelatedLink;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -26,16 +22,13 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.Filters.Browsing;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.NavigationContext;
 
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.ReferenceData.Mvc.Client.Reference.Controllers;
-using AlneDex.ReferenceData.Mvc.Client.Reference.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {

@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.Common.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
-using Fenlalio.CommonLibrary.IntegrationServices.Types.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using AlneDex.Mvc.Community.Advertising.Models;

@@ -21,30 +21,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using AlneDex.Services.Community.Contracts.Data;
     public abstract partial class AdZoneManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdZoneManagementBulkActionModel>
     {
-        private const string AREA_NAME = "Advertising";
-        protected MVCViewTable _tblMainTable;
-        protected MVCViewToolBarWidget<AdZoneManagementBulkActionControllerGenerated.PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-        protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDeactivate;
-        protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDelete;
-        protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
-        protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
-        protected MVCViewTableRow _tblMainTableTrRowMiddle;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        public override string AreaName
-        {
-            get
-            {
-                return "Advertising";
-            }
-        }
-        public override string ControllerName
-        {
-            get
-            {
-                return "AdZoneManagementBulkAction";
-            }
-        }
         public virtual void InitializeMainTableRowTopCell1PerpectiveFoldersTopDeactivateElement()
         {
             StringValueWrapper stringValueWrapper;

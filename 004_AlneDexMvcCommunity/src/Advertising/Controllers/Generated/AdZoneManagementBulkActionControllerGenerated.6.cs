@@ -8,9 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TemplateBase;
 using Fenlalio.CommonLibrary.Models;
-using Fenlalio.CommonLibrary.MvcLib.NavigationMenus;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
@@ -18,15 +16,8 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Ajax;
 using Fenlalio.CommonLibrary.Translator;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormAppearance;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Transitions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Ajax;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValidationRules;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementVisibility;
-using DataRow = Fenlalio.CommonLibrary.Common.CommonData.DataRow;
-using DataField = Fenlalio.CommonLibrary.Common.CommonData.DataField;
-using DataSet = Fenlalio.CommonLibrary.Common.CommonData.DataSet;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {

@@ -1,6 +1,5 @@
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Services.Community.Contracts.Advertising;
-using AlneDex.Services.Community.Contracts.Advertising.Data;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Services.Base;
 using Fenlalio.CommonLibrary.Helpers;
@@ -12,17 +11,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Execution.ServiceExecution;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Filters.ActionFilters;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Models;
-using AlneDex.Services.Community.Contracts.Advertising.Data.Dtos;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
-    public abstract partial class AdZoneManagementBulkActionControllerGenerated: AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdZoneManagementBulkActionModel>
+    public abstract partial class AdZoneManagementBulkActionControllerGenerated: AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdZoneManagementBulkActionModel>
     {
         public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1Element()
         {

@@ -5,11 +5,9 @@ using System.Web.UI.HtmlControls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.Translator.Core.Technical;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.Generated;
 using System.Configuration;
 using System.Xml.XPath;
 using System.Linq;
@@ -17,33 +15,19 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Enums;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.Impl;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Util;
-using Fenlalio.CommonLibrary.MvcLib.ViewSources;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Binder;
-using Fenlalio.CommonLibrary.Profile.Services.Contracts;
-using Fenlalio.CommonLibrary.Technical;
-using Fenlalio.Translator.Core.DataLayer.Entities;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Generated;
-using Fenlalio.CommonLibrary.DataSources;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Global;
-using Fenlalio.CommonLibrary.Profile;
 using Fenlalio.CommonLibrary.MvcLib.AppState;
-using Fenlalio.CommonLibrary.Sec.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Logging;
-using Fenlalio.CommonLibrary.Principal.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.Common.Security;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Security;
-using AlneDex.CommonBusiness.Mvc.General;
 using AlneDex.Mvc.Community.Common;
 using AlneDex.Mvc.Community.Common.Controllers;
 using AlneDex.Services.Community.Contracts;
@@ -52,36 +36,26 @@ using System.Web.UI;
 using AlneDex.CertificateValidator.Client;
 using AlneDex.Mvc.Community.Advertising.Models.Generated;
 using AlneDex.Services.Community.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Totals;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Generated;
-using Fenlalio.CommonLibrary.DocumentsManager.Impl;
 using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Linq;
-using Fenlalio.CommonLibrary.Logging.Generated;
-using AlneDex.Archive.Client.Impl.Generated;
-using AlneDex.Archive.Client.Impl;
-using AlneDex.Archive.Contract.DataContracts;
-using AlneDex.Archive.Contract.DataContracts.Criteria;
 using AlneDex.Services.Community.Contracts.Advertising.Generated;
 using AlneDex.Services.Community.Contracts.Advertising;
 using AlneDex.Mvc.Community.Advertising.Models;
 using System.Web.Security;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Sec.Common.Sts;
-using Fenlalio.CommonLibrary.Sec.Common.Generated;
 using StarterSTSLib;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Sec.Common;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
     /// <summary>
     /// The base class for the <see cref="AdZoneManagementBulkActionController"/> class.
     /// </summary>
-    public abstract partial class AdZoneManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Common.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdZoneManagementBulkActionModel>
+    public abstract partial class AdZoneManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdZoneManagementBulkActionModel>
     {
 		/// <summary>
 		/// Protected method for filling the request message of type <see cref = "AlneDex.Services.Community.Contracts.Advertising.Generated.InitAdZoneManagementBulkActionModelRequestMessageGenerated"/> with data based on the <see cref="AdZoneManagementBulkActionController"/> controller.
@@ -101,7 +75,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			else if (this.Model.CurrentPerspective == AlneDex.Mvc.Community.Advertising.Models.AdZoneManagementBulkActionPerspectiveEnum.Deactivate)
 
 			{
-				req.InitialSearchParameters.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.INACTIVE;
+				req.InitialSearchParameters.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.ACTIVE;
 			
 			}
 			else if (this.Model.CurrentPerspective == AlneDex.Mvc.Community.Advertising.Models.AdZoneManagementBulkActionPerspectiveEnum.Delete)
@@ -341,7 +315,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 			else if (this.Model.CurrentPerspective == AlneDex.Mvc.Community.Advertising.Models.AdZoneManagementBulkActionPerspectiveEnum.Deactivate)
 
 			{
-				queryPrms.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.INACTIVE;
+				queryPrms.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.ACTIVE;
 			}
 			else if (this.Model.CurrentPerspective == AlneDex.Mvc.Community.Advertising.Models.AdZoneManagementBulkActionPerspectiveEnum.Delete)
 

@@ -1,5 +1,5 @@
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
-    public abstract partial class AdZoneManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Advertising.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdZoneManagementBulkActionModel> {
+    public abstract partial class AdZoneManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdZoneManagementBulkActionModel> {
 
         /// <summary>
         /// Builds the "Reset search" link once; the null check makes repeated calls return early,

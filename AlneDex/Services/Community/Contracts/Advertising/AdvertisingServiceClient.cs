@@ -550,6 +550,60 @@ namespace AlneDex.Services.Community.Contracts.Advertising
             }
         }
 
+        public InitAdZoneManagementBulkActionModelResponseMessage InitAdZoneManagementBulkActionModel(InitAdZoneManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.InitAdZoneManagementBulkActionModel", request);
+                return Channel.Service.InitAdZoneManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.InitAdZoneManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.InitAdZoneManagementBulkActionModel", request);
+            }
+        }
+
+        public AdZoneActivateResponseMessage AdZoneActivate(AdZoneActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.AdZoneActivate", request);
+                return Channel.Service.AdZoneActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.AdZoneActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.AdZoneActivate", request);
+            }
+        }
+
+        public AdZoneDeactivateResponseMessage AdZoneDeactivate(AdZoneDeactivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.AdZoneDeactivate", request);
+                return Channel.Service.AdZoneDeactivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.AdZoneDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.AdZoneDeactivate", request);
+            }
+        }
+
         public InitSmartyTipManagementBulkActionModelResponseMessage InitSmartyTipManagementBulkActionModel(InitSmartyTipManagementBulkActionModelRequestMessage request)
         {
             try

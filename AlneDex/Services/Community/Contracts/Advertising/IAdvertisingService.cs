@@ -96,6 +96,15 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         AdTypeDeactivateResponseMessage AdTypeDeactivate(AdTypeDeactivateRequestMessage request);
 
         [OperationContract]
+        InitAdZoneManagementBulkActionModelResponseMessage InitAdZoneManagementBulkActionModel(InitAdZoneManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        AdZoneActivateResponseMessage AdZoneActivate(AdZoneActivateRequestMessage request);
+
+        [OperationContract]
+        AdZoneDeactivateResponseMessage AdZoneDeactivate(AdZoneDeactivateRequestMessage request);
+
+        [OperationContract]
         SmartyTipIndexedSearchResponseMessage SmartyTipIndexedSearch(SmartyTipIndexedSearchRequestMessage request);
 
         [OperationContract]

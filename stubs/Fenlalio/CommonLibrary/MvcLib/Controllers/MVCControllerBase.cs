@@ -73,6 +73,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // The context of the person signed in (no one acts for another here: the signed-in user's context).
         public UserContext CurrentHumanUserContext => UserContext.CurrentUserContext;
 
+        // The caller a service request is made for, under the name another generator version gives it (the ad zone bulk action's).
+        public UserContext CurrentCaller => CurrentUserContext;
+
         // The value the post-back trigger that called the action sent with it (its CommandArguments).
         public string PostBackArguments => Request == null ? null : Request[Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger.CommandArgumentsField];
 

@@ -147,6 +147,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             InitializeModel(true, beforeBoundModelSetter, null, null);
         }
 
+        // As above, in the form the ad zone bulk action's searches and Activate/Deactivate call it by name (another generator version):
+        // the controller's bound arguments (processControllerArgumentsAction), then the grid's selection (processGridSelection, with
+        // the selection posted) put into the model before its defaults are set and it is loaded from the services. The optional
+        // formOfTheCall, which no call passes, keeps it apart from the positional four-argument form above.
+        protected void InitializeModel(bool initializeElements, Action processControllerArgumentsAction, Action<string> processGridSelection, string gridSelection, int formOfTheCall = 0)
+        {
+            InitializeModel(true, processControllerArgumentsAction, processGridSelection, gridSelection);
+        }
+
         // As above, with the action's selection arguments (two of them: the ad instance bulk action's campaign and rows selected) put
         // into the model by processArguments.
         protected void InitializeModel<T1, T2>(bool callInitModel, Action processBoundArguments, Action<T1, T2> processArguments, T1 arg1, T2 arg2)

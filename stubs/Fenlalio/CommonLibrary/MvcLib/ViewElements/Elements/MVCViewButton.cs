@@ -16,6 +16,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, for the callers that name the sentence code translatorKey (the ad zone bulk action's); the optional
+        // formOfTheCall, which no call passes, keeps it apart from the form above (C# can't overload on names alone).
+        public MVCViewButton(string translatorKey, int formOfTheCall = 0)
+            : this(translatorKey)
+        {
+        }
+
         // The button with its value, and the code of its sentence when one is given (as another generator version builds it).
         public MVCViewButton(IValueWrapper<string> value, string CommandName = null)
             : base(CommandName)

@@ -14,6 +14,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, for the callers that name the sentence code id (the ad zone bulk action's title); the optional formOfTheCall,
+        // which no call passes, keeps it apart from the form above (C# can't overload on names alone).
+        public MVCViewLabel(string id, int formOfTheCall = 0)
+            : this(id)
+        {
+        }
+
         // Id of the field the label is for.
         public string AssociatedElementId { get; set; }
 

@@ -247,6 +247,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Pipes = Normal,
         // ... and the ad type bulk action's: numbered pages (its 0) and previous/next (its 1).
         WebGridLikeNumbered = Normal,
-        WebGridLike = Pagination
+        WebGridLike = Pagination,
+        // ... and the ad zone bulk action's: pages (its 0) and scrolling (its 1).
+        Pageable = Normal,
+        Scrollable = Pagination
     }
 }

@@ -10,6 +10,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             ElementId = elementId;
         }
 
+        // The same, for the callers that name the element btnSearchButtonId (the ad zone bulk action's); the optional formOfTheCall,
+        // which no call passes, keeps it apart from the form above (C# can't overload on names alone).
+        public MVCViewElementFormEnterKeyPressedTrigger(string btnSearchButtonId, int formOfTheCall = 0)
+            : this(btnSearchButtonId)
+        {
+        }
+
         public string ElementId { get; }
 
         public override string GetScript(MVCViewElement element)

@@ -56,6 +56,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         INIT = Inactive,
         Pending = Inactive,
         APPROVED = Active,
-        Stopped = Inactive
+        Stopped = Inactive,
+        // The names the ad zone bulk action searches the zones not active yet under (to activate or delete them).
+        Draft = Inactive,
+        INSTANCE = Inactive
     }
 }
