@@ -4,65 +4,36 @@ using System; namespace AlneDex.Mvc.Community.Administrativedocuments.Controller
  using System.Collections.Generic;
  using System.Linq;
  using Fenlalio.CommonLibrary.Common.Helpers;
- using Fenlalio.CommonLibrary.Common.LDAP;
  using Fenlalio.CommonLibrary.Common.MetaModels;
  using Fenlalio.CommonLibrary.Messages;
- using Fenlalio.CommonLibrary.Receiver.Services.Contracts;
  using Fenlalio.CommonLibrary.Services.Contracts.Common;
- using Fenlalio.CommonLibrary.Services.Contracts.Common.EnumsEncapsulations;
  using Fenlalio.CommonLibrary.MvcLib.Controllers;
  using Fenlalio.CommonLibrary.MvcLib.Helpers;
- using Fenlalio.CommonLibrary.MvcLib.ModelPersistance;
  using Fenlalio.CommonLibrary.MvcLib.ModelStates;
  using Fenlalio.CommonLibrary.MvcLib.TreeModel;
- using Fenlalio.CommonLibrary.MvcLib.ValuesManagement;
  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.DetailViewControls;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.EditViewControls;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.EnrollmentControls;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.ViewControlLists;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.ViewControlLists.EnrollmentControlLists;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.ViewControlLists.ViewControlList;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.ViewControlLists.ViewControlList.AttachmentControlLists;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.DetailViews;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.EditViews;
  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Bricks;
  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Forms;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GenericElements;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.HtmlTags;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.LinkBoxs;
  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tables;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListViews;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources.Providers;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewProperties;
  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
  using Fenlalio.CommonLibrary.MvcBase.Common.Models;
  using Fenlalio.CommonLibrary.Services.Contracts.Common;
  using AlneDex.Mvc.Community.Administrativedocuments.Models;
  using AlneDex.Services.Community.Contracts.Administrativedocuments;
- using Fenlalio.Receiver.ARC.MvcLib.ViewElements.Elements.Forms;
  using Fenlalio.CommonLibrary.MetaModels.Contracts;
  using System.Web.UI;
- using Fenlalio.Receiver.MvcLib.ViewElements.Elements.LinkBoxs;
  using System.Xml.Serialization;
  using System.ServiceModel;
  using System.Web.Mvc;
- using Fenlalio.CommonLibrary.Services.Contracts.Common.EnumsEncapsulations;
  using System.Web;
- using Fenlalio.ReferenceData.Mvc.ViewElements.Elements.BoxForms.LookupListBoxForms;
  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tabs;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewProperties.Interfaces;
- using AlneDex.CommonBusiness.Mvc.ValueProviders.Managers;
- using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModelBindingElements;
  using Fenlalio.CommonLibrary.MvcLib.Editors;
     
     
     public abstract partial class AdministrativeDossierTemplateManagementControllerGenerated
-        : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityManagementControllerBase<AdministrativeDossierTemplateManagementModel>
+        : AlneDex.Mvc.Community.CommunityManagementControllerBase<AdministrativeDossierTemplateManagementModel>
     {
         
         #region Serch methods for Managment Views

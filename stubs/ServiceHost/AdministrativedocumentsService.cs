@@ -11,7 +11,8 @@
 // the document template management answers the stored templates that match it (its init answers the same for its first search, with
 // the states to choose from), and so does the init of its bulk action (the inactive templates to activate, the active ones to
 // deactivate); the activate and deactivate set the state of the stored templates of the ids given (an id it does not hold is refused
-// with a fault). The other operations answer empty.
+// with a fault). The search of the dossier template management answers the stored dossier templates that match it (its init answers
+// the same for its first search, with the states to choose from). The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -217,6 +218,64 @@ namespace ServiceHost.Community
                         TimeMeasurement = d.TimeMeasurement ?? default(TimeMeasurementDataContract), State = d.ActivationState ?? BaseStateDataContract.Active,
                     };
                 }).ToList());
+            }
+        }
+
+        public InitAdministrativeDossierTemplateManagementModelResponseMessage InitAdministrativeDossierTemplateManagementModel(InitAdministrativeDossierTemplateManagementModelRequestMessage request)
+        {
+            return new InitAdministrativeDossierTemplateManagementModelResponseMessage
+            {
+                MatchingResult = SearchDossiers(request.InitialSearchParameters),
+                BaseStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }),
+            };
+        }
+
+        public AdministrativeDossierTemplateSearchQueryResponseMessage AdministrativeDossierTemplateSearchQuery(AdministrativeDossierTemplateSearchQueryRequestMessage request)
+        {
+            return new AdministrativeDossierTemplateSearchQueryResponseMessage { QueryResult = SearchDossiers(request.QueryParameters) };
+        }
+
+        // The stored dossier templates that match the search (a word in the name, code or description; a name, description and
+        // country pattern "%text%"; the code and the state given), ordered by name or description when asked (else as stored),
+        // rows StartIdx to EndIdx (from 1).
+        private static CustomListDataContract<AdministrativeDossierTemplateSearchQueryQueryResultSetDataContract> SearchDossiers(AdministrativeDossierTemplateSearchQueryQueryParametersDataContract prms)
+        {
+            prms = prms ?? new AdministrativeDossierTemplateSearchQueryQueryParametersDataContract();
+            Func<string, string, bool> like = (value, pattern) => pattern == null || (value ?? "").IndexOf(pattern.Trim('%'), StringComparison.OrdinalIgnoreCase) >= 0;
+            lock (dossiers)
+            {
+                var found = dossiers.Where(d =>
+                    (string.IsNullOrEmpty(prms.AllWords2Search) || like(d.Name, prms.AllWords2Search) || like(d.Code, prms.AllWords2Search) || like(d.Description, prms.AllWords2Search))
+                    && like(d.Name, prms.Name) && like(d.Description, prms.Description) && like(d.CountryCode, prms.Country)
+                    && (string.IsNullOrEmpty(prms.Code) || d.Code == prms.Code) && (prms.State == null || d.ActivationState == prms.State));
+                switch (prms.OrderParam)
+                {
+                    case AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Name:
+                    case AdministrativeDossierTemplateSearchQueryOrderParamDataContract.NameAsc:
+                    case AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Name_Asc:
+                    case AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Name_ASC:
+                        found = found.OrderBy(d => d.Name);
+                        break;
+                    case AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Name_Desc:
+                    case AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Name_DESC:
+                        found = found.OrderByDescending(d => d.Name);
+                        break;
+                    case AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Description_Asc:
+                    case AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Description_ASC:
+                        found = found.OrderBy(d => d.Description);
+                        break;
+                    case AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Description_Desc:
+                    case AdministrativeDossierTemplateSearchQueryOrderParamDataContract.Description_DESC:
+                        found = found.OrderByDescending(d => d.Description);
+                        break;
+                }
+                long start = Math.Max(prms.StartIdx ?? 1, 1);
+                long end = prms.EndIdx ?? long.MaxValue;
+                return new CustomListDataContract<AdministrativeDossierTemplateSearchQueryQueryResultSetDataContract>(found.Skip((int)(start - 1)).Take((int)Math.Min(end - start + 1, int.MaxValue))
+                    .Select(d => new AdministrativeDossierTemplateSearchQueryQueryResultSetDataContract
+                    {
+                        Id = d.Id, Code = d.Code, DossierName = d.Name, Description = d.Description, Country = d.CountryCode, ImageHash = d.ImageHash, State = d.ActivationState,
+                    }).ToList());
             }
         }
 

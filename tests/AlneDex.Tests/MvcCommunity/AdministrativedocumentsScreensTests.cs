@@ -219,6 +219,32 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Alpha " + word, body);
         }
 
+        // The dossier template management lists the stored dossier templates; its quick search finds those of a word (in the name,
+        // code or description), its advanced search those of a name.
+        [Test]
+        public void TheDossierTemplateManagementSearchesTheStoredTemplates()
+        {
+            string word = "W" + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            CreateDossierTemplate("DSA" + word, "Alpha " + word, "First");
+            CreateDossierTemplate("DSB" + word, "Beta " + word, "Second");
+            CreateDossierTemplate("DSC" + System.Guid.NewGuid().ToString("N").Substring(0, 6), "Gamma", "Third");
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administrativedocuments/AdministrativeDossierTemplateManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Alpha " + word, page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string body = WebApplication.Post("Administrativedocuments/AdministrativeDossierTemplateManagement/QuickSearchAjax", "__ModelKey=" + key + "&allWords2Search=" + word, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Beta " + word, body);
+            StringAssert.DoesNotContain("Gamma", body);
+
+            body = WebApplication.Post("Administrativedocuments/AdministrativeDossierTemplateManagement/AdvancedSearchAjax", "__ModelKey=" + key + "&displayAdvancedParams=true&name=Beta+" + word, out status);
+            StringAssert.Contains("Beta " + word, body);
+            StringAssert.DoesNotContain("Alpha " + word, body);
+        }
+
         // The document template bulk action's Deactivate searches the templates; with no row selected its deactivation warns, with
         // two selected rows it sets both inactive and lists them so.
         [Test]

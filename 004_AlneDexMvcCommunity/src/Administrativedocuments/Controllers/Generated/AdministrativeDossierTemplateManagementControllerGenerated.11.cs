@@ -23,7 +23,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated {
     /// <para>This controller is for '<see cref="Fenlalio.CommonLibrary.MetaModels.Community.Administrativedocuments.AdministrativeDossierTemplateManagementMVCScreen"/>' screen type.</para>
     /// </para>
     /// </summary>
-    public abstract class AdministrativeDossierTemplateManagementControllerGenerated : CommunityManagementControllerBase<AdministrativeDossierTemplateManagementModel> {
+    public abstract partial class AdministrativeDossierTemplateManagementControllerGenerated : CommunityManagementControllerBase<AdministrativeDossierTemplateManagementModel> {
         
         /// <summary>Name of the area. </summary>
         private const string AREA_NAME = "Administrativedocuments";

@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -12,8 +11,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Conversion;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Context;
 using System;
 using System.Collections.Generic;
 using System.Web;
@@ -21,7 +18,7 @@ using System.Web.Mvc;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {
-  public abstract partial class AdministrativeDossierTemplateManagementControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateManagementModel>
+  public abstract partial class AdministrativeDossierTemplateManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateManagementModel>
   {
     /// <summary>
     /// Builds the per-row "Detail" link to the template's display page. A new element is made on

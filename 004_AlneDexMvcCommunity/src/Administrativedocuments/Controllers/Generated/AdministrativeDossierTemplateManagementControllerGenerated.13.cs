@@ -4,8 +4,6 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Agenda;
-using Fenlalio.CommonLibrary.MvcBase.DynamicFormBuilder;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Ajax;
@@ -13,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.Container;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Icons;
-using Fenlalio.CommonLibrary.MvcLib.PopupMessages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions;
@@ -24,19 +21,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tooltips;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-using Fenlalio.CommonLibrary.MvcLib.XmlSerializableModel;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contents.Popup;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contents.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contents;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Extensions.String;
-using Fenlalio.CommonLibrary.Extensions.Type;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Services.Contracts.Result;
 using Fenlalio.CommonLibrary.Validations;
-using Fenlalio.CommonServices.Contracts.ServiceBase;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.Receiver.Mvc;
 using Fenlalio.Receiver.Services.Contracts;
@@ -48,7 +37,6 @@ using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Administrativedocuments;
 
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.Models;
 
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
@@ -65,7 +53,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     /// Base controller for the dossier template management screen. It builds the custom search
     /// result grid with two paging styles and a link that switches between them.
     /// </summary>
-    public abstract class AdministrativeDossierTemplateManagementControllerGenerated : CommunityManagementControllerBase< AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateManagementModel >
+    public abstract partial class AdministrativeDossierTemplateManagementControllerGenerated : CommunityManagementControllerBase< AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateManagementModel >
 	{
 
 		
@@ -75,7 +63,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
         /// The postback triggers use this constant, while routing uses AreaName. Both must stay
         /// equal.
         /// </summary>
-        private const string AREA_NAME = "Administrativedocuments";
         protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 
 

@@ -6,25 +6,17 @@ using System.Web.UI.WebControls;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
-using Fenlalio.CommonLibrary.MvcLib.PerspectiveModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WidgetParameters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ServerDataSources;
 using Fenlalio.CommonLibrary.MvcLib.ViewState;
-using Fenlalio.CommonLibrary.MvcLib.ViewStyles;
 using Fenlalio.CommonLibrary.Formatters;
-using Fenlalio.CommonLibrary.MvcBase.Manager;
-using Fenlalio.Translator.Mvc.Translations;
 
-using Fenlalio.CommonLibrary.MvcLib.UserContext;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib.Delegates;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Core.MetaModels.References;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 using Fenlalio.CommonLibrary.MvcLib.Authentication;
@@ -34,7 +26,7 @@ using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
 using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated {
-    public abstract partial class AdministrativeDossierTemplateManagementControllerGenerated : AlneDex.Mvc.Community.Administrativedocuments.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateManagementModel> {
+    public abstract partial class AdministrativeDossierTemplateManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateManagementModel> {
         public virtual void InitializeMainTableRowBottomCell1FormBoxesBoxToolsCellElement() {
             // Built lazily and only once. CleanElements sets this field back to null, so the next
             // call after a clean builds a fresh cell.

@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Misc;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
@@ -146,7 +145,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 				InitializeModel(true, ProcessIndexBoundArguments, null, null);
 				// The page name comes from the screen label lookup, with the quoted text as the
 				// fallback sentence.
-				Model.CurrentPageName = GetScreenLabelSentenceValue(ScreenCode, "Administration Dossiers Management");
+				Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Administration Dossiers Management"));
 			}
 
             ActionResult actionResult = new EmptyResult();
@@ -351,7 +350,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 			string urlLink = null;
 			// A link is built only for models initialised by Index; any other init action, or no
 			// model yet, yields null.
-			if (Model != null && Model.InitAction.Value == AdministrativeDossierTemplateManagementInitActionEnum.Index)
+			if (Model != null && Model.InitAction == AdministrativeDossierTemplateManagementInitActionEnum.Index)
 			{
 				urlLink = GetIndexHyperLink();
 			}
@@ -538,7 +537,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 				// A fresh model is created only when storage is disabled and none exists yet; the
 				// perspective field keeps whatever was passed, including null.
 				InitializeModel(false, ProcessChangePagingStyleBoundArguments, null, null);
-				Model.CurrentPageName = GetScreenLabelSentenceValue(ScreenCode, "Administration Dossiers Management");
+				Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Administration Dossiers Management"));
 			}
 
 	        ActionResult actionResult = new EmptyResult();

@@ -12,28 +12,14 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Delegates;
-using Fenlalio.CommonLibrary.MvcLib.Rows;
-using Fenlalio.CommonLibrary.MvcLib.ViewSettings.PopupSettingsClasses;
-using Fenlalio.CommonLibrary.MvcLib.ViewSettings.VerticalPopupClasses;
-using Fenlalio.CommonLibrary.MvcLib.ViewSettings.ViewItemSettingsClasses;
-using Fenlalio.CommonLibrary.MvcLib.ViewSettings.ViewItemSettingsClasses.ThemedImage;
-using Fenlalio.CommonLibrary.MvcLib.ViewSettings.ButtonSettingsClasses.SpecificButtonSettingsClasses;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.ViewSettings;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Search.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Search;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Template.Generated;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using Fenlalio.CommonLibrary.MetaModels.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.MetaData.CustomTypes;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.CustomTypes;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels.Models.Mappers;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {
@@ -67,7 +53,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
             PerformSearch(false);
             InitializeFieldsPartial();
             // Field search results grid initialization and load. 
-            RefreshMatchingResultsGrid();
+            RefreshMatchingResultsGrid(0);
                                                                                 _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle.Text = new StringValueWrapper();
                                         // This cast assumes the criteria are the dossier template
                                         // query parameters, or it throws. The searched words are
@@ -99,7 +85,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
             PerformSearch(false);
             InitializeFieldsPartial();
             // Field search results grid initialization and load. 
-            RefreshMatchingResultsGrid();
+            RefreshMatchingResultsGrid(0);
                                                                         // The quick search title is cleared so only the
                                                                         // advanced title remains.
                                                                         _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text = new StringValueWrapper();
@@ -150,7 +136,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
             {
                 this.Model.SearchCriteria.Value = new AdministrativeDossierTemplateSearchQueryQueryParametersModel();
             }
-            ResetManagement();
+            ResetManagement(false);
             return new EmptyResult();
         }      
         protected virtual ActionResult SaveSearchAjaxInternal()

@@ -1,7 +1,7 @@
 using System;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated {
-    public abstract partial class AdministrativeDossierTemplateManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Common.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateManagementModel> {
+    public abstract partial class AdministrativeDossierTemplateManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateManagementModel> {
         
         protected AdministrativeDossierTemplateManagementControllerGenerated() {
         }

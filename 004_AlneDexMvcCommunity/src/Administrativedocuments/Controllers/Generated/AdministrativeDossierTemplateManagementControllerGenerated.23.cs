@@ -9,14 +9,9 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     /// Abstract base for the dossier template search screen, typed to its model; the concrete
     /// controller derives from it so hand-written code stays apart from this file.
     /// </summary>
-    public abstract class AdministrativeDossierTemplateManagementControllerGenerated : CommunityManagementControllerBase<AdministrativeDossierTemplateManagementModel>
+    public abstract partial class AdministrativeDossierTemplateManagementControllerGenerated : CommunityManagementControllerBase<AdministrativeDossierTemplateManagementModel>
     {
         #region Protected Members
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtName;
-        protected MVCViewTextBox _txtDescription;
-        protected MVCViewTextBox _txtCountry;
-        protected MVCViewSelect _selState;
         #endregion
         #region Perspective folders
 

@@ -16,7 +16,6 @@ using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.MailHandling;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -24,26 +23,14 @@ using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using Fenlalio.ReferenceData.ServiceModel.Responses;
-using Fenlalio.ReferenceData.ServiceModel.Requests;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc.Client;
-using MvcContrib.Sorting;
-using StarterSTSLib.Model;
-using Fenlalio.CommonLibrary.MvcBase.CompositeControls;
-using Fenlalio.CommonLibrary.UICompositeElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Impl;
 using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
-using Fenlalio.CommonLibrary.MvcLib.QuickSearch;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CompositeElements;
-using Fenlalio.CommonLibrary.DataUtils;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.Catalog.CertCapture.PDF;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
@@ -230,14 +217,14 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 					Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnGridTitle",
 					
 					ParentElement = this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1 as MVCViewElement,
-					HelpText = base.InitializePerspectivePlaceholderHelpText("GridTitle"),
-					Title = base.InitializePerspectivePlaceholderToolTip("GridTitle")
+					HelpText = this.InitializePerspectivePlaceholderHelpText("GridTitle"),
+					Title = this.InitializePerspectivePlaceholderToolTip("GridTitle")
                      };
 
 				// The placeholder value receives the span itself, so the span must already be
 				// constructed and assigned before this call.
-				this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle.Text = base.InitializePerspectivePlaceholderValue("GridTitle", this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle);
-				base.InitializePerspectivePlaceholderValue("GridTitle", this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle);
+				this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle.Text = this.InitializePerspectivePlaceholderValue("GridTitle", this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle);
+				this.InitializePerspectivePlaceholderValue("GridTitle", this._tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle);
             }
         }
 		

@@ -13,13 +13,6 @@ using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Templates;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Factories;
-using Fenlalio.CommonLibrary.Utils.ViewConfigurationHelpers;
-using Fenlalio.CommonLibrary.Utils.ViewConfigurationHelpers.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewBuilders;
-using Fenlalio.CommonLibrary.Utils.Logging;
-using Fenlalio.CommonLibrary.Utils.ViewConfigurationHelpers.Translations;
-using Fenlalio.CommonLibrary.Utils.ViewConfigurationHelpers.ResponseFilter;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {

@@ -8,7 +8,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
-	using Fenlalio.CommonLibrary.MvcLib.ModelReferences;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Results;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;

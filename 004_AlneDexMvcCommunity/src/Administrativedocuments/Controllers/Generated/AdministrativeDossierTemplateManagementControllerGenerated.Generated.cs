@@ -5,12 +5,11 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 	/// <summary>
 	///Controler base class for AdministrativeDossierTemplateManagementController
 	/// </summary>
-	public abstract class AdministrativeDossierTemplateManagementControllerGenerated : AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateManagementModel>
+	public abstract partial class AdministrativeDossierTemplateManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateManagementModel>
 	{
 		#region Constants
  
 	  	#region AREA_NAME
-		private const string AREA_NAME = "Administrativedocuments";
 		#endregion AREA_NAME
 
 		#endregion
@@ -20,19 +19,16 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 		/// <summary>
 		/// Gets the release name for the controller.
 		/// </summary>
-		public override string ReleaseName { get { return "Community"; } }
 		#endregion ReleaseName
 		#region AreaName
 		/// <summary>
 		/// Gets the area name for the controller.
 		/// </summary>
-		public override string AreaName { get { return "Administrativedocuments"; } }
 		#endregion AreaName
 		#region ControllerName
 		/// <summary>
 		/// Gets the controller name for the controller.
 		/// </summary>
-		public override string ControllerName { get { return "AdministrativeDossierTemplateManagement"; } }
 		#endregion ControllerName
 		#endregion
 
@@ -47,7 +43,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 		///  Content Highlight
 		///  Cell Alignment
 		/// </remarks>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowBottomTdCell1TblFormTrBoxes;
 		#endregion _tblMainTableTrRowBottomTdCell1TblFormTrBoxes
 
 	  	#region _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell
@@ -59,7 +54,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 		///  Content Highlight
 		///  Cell Alignment
 		/// </remarks>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell;
 		#endregion _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell
 
 	  	#region _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders
@@ -70,7 +64,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 		/// Available Special Fields:
 		///  Content Highlight
 		/// </remarks>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
 		#endregion _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders
 
 	  	#region _lnkLastModifiedPerspectiveBoxLink
@@ -81,7 +74,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 		/// Special Fields :
 		/// 	UsePersonalDetails
 		/// </remarks>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkLastModifiedPerspectiveBoxLink;
 		#endregion _lnkLastModifiedPerspectiveBoxLink
 
 	  	#region _lnkAllPerspectiveBoxLink
@@ -92,7 +84,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 		/// Special Fields :
 		/// 	UsePersonalDetails
 		/// </remarks>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkAllPerspectiveBoxLink;
 		#endregion _lnkAllPerspectiveBoxLink
 
 	  	#region _lnkActivePerspectiveBoxLink
@@ -103,7 +94,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 		/// Special Fields :
 		/// 	UsePersonalDetails
 		/// </remarks>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkActivePerspectiveBoxLink;
 		#endregion _lnkActivePerspectiveBoxLink
 
 	  	#region _lnkInactivePerspectiveBoxLink
@@ -114,7 +104,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 		/// Special Fields :
 		/// 	UsePersonalDetails
 		/// </remarks>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkInactivePerspectiveBoxLink;
 		#endregion _lnkInactivePerspectiveBoxLink
 
 	  	#region _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2
@@ -126,7 +115,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 		///  Content Highlight
 		///  Cell Alignment
 		/// </remarks>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2;
 		#endregion _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdSeparatorCell2
 
 		#endregion

@@ -1,6 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueAccessors.GridValueAccessors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueAccessors.SelectValueAccessors;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Notifications;
@@ -8,29 +6,20 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using AlneDex.CommonBusiness.Mvc.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Naming;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
 using Fenlalio.Receiver.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Localization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueAccessors;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Orders;
 using Fenlalio.ReferenceData.Common;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.CommonBusiness.Mvc.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Result;
-using AlneDex.Mvc.Community.Administrativedocuments.Models.Configuration;
 using Fenlalio.Translator.Services.Contracts.Messages;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.Reports;
-using StarterSTSLib.Security;
-using AlneDex.Archive.Common;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.UI;
@@ -55,7 +44,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 		/// AREA_NAME, CONTROLLER_NAME and VIEW_NAME feed the overrides below and must match the MVC
 		/// area, controller and view names used in routing and view lookup.
 		/// </summary>
-		private const string  AREA_NAME = "Administrativedocuments";
 		private const string  CONTROLLER_NAME = "AdministrativeDossierTemplateManagement";
 		private const string  VIEW_NAME = "AdministrativeDossierTemplateManagement";
 		
@@ -65,39 +53,16 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 		private AdministrativeDossierTemplateManagementPerspectiveEnum? _currentPerspective;
 		
 		protected MVCViewForm _frmMainForm;
-		protected MVCViewTable _tblMainTable;
 		protected MVCViewTableRow _tblMainTableTrRowTop;
 		protected MVCViewTableCell _tblMainTableTrRowTopTdCell1;
-		protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
 		protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnCreateTopButton;
-		protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
-		protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
-		protected MVCViewTableRow _tblMainTableTrRowMiddle;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-		protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-		protected MVCViewTextBox _txtAllWords2Search;
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtName;
-		protected MVCViewTextBox _txtDescription;
-		protected MVCViewTextBox _txtCountry;
-		protected MVCViewSelect _selState;
-		protected MVCViewButton _btnGoButton;
-		protected MVCViewButton _btnSearchButton;
-		protected MVCViewLink _lnkCollapseFields;
-		protected MVCViewLink _lnkAdvancedSearch;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
 		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
 		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
 		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
 		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
 		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
 		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
 		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
@@ -106,13 +71,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
 		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
 		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-		protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
-		protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
 		protected MVCViewTableRow _tblMainTableTrRowBottom;
 		protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1;
@@ -228,15 +187,12 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 		
 		public override string ReleaseName  {get {return "Community";}}
 		
-		public override string AreaName {get {return AREA_NAME;}}
-		public override string ControllerName {get {return CONTROLLER_NAME;}}
 		public override string ViewName {get {return VIEW_NAME;}}
 		/// <summary>
 		/// Dotted screen code of release, area and screen; the bulk-action code registered below
 		/// follows the same pattern with a suffix, so renaming one without the other separates
 		/// them.
 		/// </summary>
-		public override string ScreenCode {get {return @"Community.Administrativedocuments.AdministrativeDossierTemplateManagement";}}
 		
 		/// <summary>
 		/// Model storage is turned off for this screen, so search state must travel in the request

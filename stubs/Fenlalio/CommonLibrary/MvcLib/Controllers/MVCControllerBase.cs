@@ -18,7 +18,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
-    public abstract class MVCControllerBase : FenlalioControllerBase
+    public abstract class MVCControllerBase : FenlalioControllerBase, IMVCController
     {
         // ViewData key of the messages the view shows above the screen.
         public const string MessagesKey = "__Messages";

@@ -22,6 +22,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 
         public CustomList<IValueWrapper<string>> Values { get; set; } = new CustomList<IValueWrapper<string>>();
 
+        // The page of sentences that a format argument's text is read from, for the arguments whose page is known.
+        public System.Collections.Generic.Dictionary<IValueWrapper<string>, string> Pages { get; } = new System.Collections.Generic.Dictionary<IValueWrapper<string>, string>();
+
+        public bool HasPage(IValueWrapper<string> argument)
+        {
+            return argument != null && Pages.ContainsKey(argument);
+        }
+
+        public string GetPage(IValueWrapper<string> argument)
+        {
+            return Pages[argument];
+        }
+
         public override string Value
         {
             get

@@ -106,5 +106,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         up = Up,
         // The automatic orientation, as the ad instance bulk action names it.
         AUTO = Auto,
+        // The dossier template management's state select: no orientation chosen.
+        Undefined = Default,
     }
 }

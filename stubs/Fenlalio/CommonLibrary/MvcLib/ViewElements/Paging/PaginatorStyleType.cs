@@ -247,6 +247,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Pipes = Normal,
         // ... and the ad type bulk action's: numbered pages (its 0) and previous/next (its 1).
         WebGridLikeNumbered = Normal,
-        WebGridLike = Pagination
+        WebGridLike = Pagination,
+        // ... and the dossier template management's names of its 0 and its 1.
+        Detail = Normal,
+        List = Pagination
     }
 }

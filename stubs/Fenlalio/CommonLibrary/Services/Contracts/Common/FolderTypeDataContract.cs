@@ -107,6 +107,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Filter = Search,
         // The companies management's names: a search saved from its form (the standard reset) and a query builder folder.
         MVC_FORM = Search,
-        STORED_PROCEDURE = Custom
+        STORED_PROCEDURE = Custom,
+        // ... and the dossier template management's name of a search saved from its form (the standard reset).
+        FT_SEARCH = Search
     }
 }

@@ -53,6 +53,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         company = Company,
         // The contract notice management's folders shared with all the company's users (editable by their creator only).
         AllUsers = Company,
-        Free = Company
+        Free = Company,
+        // ... and the dossier template management's names of the user's own folders and of the company's.
+        OT_USERSPECIFIC = User,
+        OT_COMPANYSPECIFIC = Company
     }
 }

@@ -1,0 +1,59 @@
+// Stand-in for the product's own code: the response message InitAdministrativeDossierTemplateManagementBulkActionModelResponseMessage of the Community Administrativedocuments service, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Administrativedocuments
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The initial data of the AdministrativeDossierTemplateManagementBulkAction screen.</summary>
+    [MessageContract]
+    public class InitAdministrativeDossierTemplateManagementBulkActionModelResponseMessage : ResponseMessageDataContract
+    {
+
+        [MessageBodyMember]
+        public CustomListDataContract<AdministrativeDossierTemplateSearchQueryQueryResultSetDataContract> MatchingResult { get; set; }
+
+        [MessageBodyMember]
+        public AdministrativeDossierTemplateSearchQueryQueryParametersDataContract SearchCriteria { get; set; }
+
+        [MessageBodyMember]
+        public bool? DisplayAdvancedParams { get; set; }
+
+        [MessageBodyMember]
+        public bool? SearchExecuted { get; set; }
+
+        [MessageBodyMember]
+        public int? PageNumber { get; set; }
+
+        [MessageBodyMember]
+        public int? StartIndex { get; set; }
+
+        [MessageBodyMember]
+        public int? EndIndex { get; set; }
+
+        [MessageBodyMember]
+        public int? CurrentPagingStyle { get; set; }
+
+        [MessageBodyMember]
+        public bool? CustomSearchMode { get; set; }
+
+        [MessageBodyMember]
+        public FolderDataContract SelectedFolder { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<BaseStateDataContract> BaseStates { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<FolderDataContract> ExtraFolders { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<QueryResultRowDataContract> CustomQueryResult { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<QueryResultColumnDataContract> CustomQueryColumns { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<long> AdministrativeDossierTemplatesSelected { get; set; }
+    }
+}
