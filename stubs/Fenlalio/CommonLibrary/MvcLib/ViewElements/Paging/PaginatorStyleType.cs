@@ -250,6 +250,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         WebGridLike = Pagination,
         // ... and the ad zone bulk action's: pages (its 0) and scrolling (its 1).
         Pageable = Normal,
-        Scrollable = Pagination
+        Scrollable = Pagination,
+        // ... and the dossier template management's names of its 0 and its 1.
+        Detail = Normal,
+        List = Pagination
     }
 }
