@@ -90,6 +90,27 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         [Test]
+        public void TheConnectUsersManagementSearchesTheConnectCompaniesAndOpensItsFolderOnTheEmptyBackend()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/ConnectUsersManagement/Index", out status);
+            Assert.That(page, Does.Contain("spnGridTitle\">Connect Companies<").And.Contain("Companies with FENLALIOConnect"));
+            string key = ModelKeyOf(page);
+
+            string search = WebApplication.Get("Companies/ConnectUsersManagement/QuickSearchAjax?__ModelKey=" + key + "&perspective=All&allWords2Search=acme&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), search);
+            Assert.That(search, Does.Contain("SEARCH RESULTS FOR &#39;acme&#39;"));
+
+            string advanced = WebApplication.Get("Companies/ConnectUsersManagement/AdvancedSearchAjax?__ModelKey=" + key + "&perspective=All&name=Acme&displayAdvancedParams=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), advanced);
+            Assert.That(advanced, Does.Contain("name=\"txtName\" maxlength=\"100\" value=\"Acme\""));
+
+            string folder = WebApplication.Get("Companies/ConnectUsersManagement/Folder?__ModelKey=" + key + "&perspective=All&folderName=All", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), folder);
+            Assert.That(folder, Does.Contain("spnGridTitle\">Connect Companies<").And.Not.Contain("SEARCH RESULTS FOR"));
+        }
+
+        [Test]
         public void TheCompanyTypeProfileEditRefusesAProfileWithoutReferenceAndName()
         {
             HttpStatusCode status;

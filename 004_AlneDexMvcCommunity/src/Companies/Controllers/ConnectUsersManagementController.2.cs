@@ -1,17 +1,5 @@
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Common;
-using AlneDex.Mvc.Community.Companies.Mailing;
 using AlneDex.Mvc.Community.Companies.Controllers.Generated;
-using AlneDex.Mvc.Community.Companies.DataAccess;
-using AlneDex.Mvc.Community.Companies.Translation.Generated;
-using AlneDex.Mvc.Community.Companies.Mailing.Generated;
-using AlneDex.Mvc.Community.Companies.Tasks.Actions.Generated;
-using AlneDex.Mvc.Community.Companies.Tasks.Input.Generated;
-using AlneDex.Mvc.Community.Companies.Tasks.Output.Generated;
-using AlneDex.Mvc.Community.Companies.Tasks2.Actions.Generated;
-using AlneDex.Mvc.Community.Companies.Tasks2.Input.Generated;
-using AlneDex.Mvc.Community.Companies.Tasks2.Output.Generated;
-using AlneDex.Mvc.Community.Companies.WebUI.Translation;
 using System.Web;
 using System.Web.Mvc;
 using StarterSTSLib;
@@ -25,18 +13,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Business.Workflow;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Overlays;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.Translator;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Messaging;
-using Fenlalio.CommonLibrary.Services.Contracts.Clustering;
-using Fenlalio.CommonLibrary.MvcLib.CalendarControl;
 using AlneDex.Services.Community.Contracts.Companies.Generated;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Mvc.Community.Companies.Models.Translate;
 
 
 namespace AlneDex.Mvc.Community.Companies.Controllers
@@ -45,7 +29,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers
     /// Contains logic for ConnectUsersManagementController controller
     /// </summary>
     [FenlalioClassName("a0163ae0-0524-42dc-9f9b-a753c97c6246")]
-    public class ConnectUsersManagementController : ConnectUsersManagementControllerGenerated
+    public partial class ConnectUsersManagementController : ConnectUsersManagementControllerGenerated
     {
         #region public methods
 

@@ -2,7 +2,6 @@ using System.Web.Mvc;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.AttributesData;
 using AlneDex.CommonBusiness.Mvc.Attributes;
 
 namespace AlneDex.Mvc.Community.Companies.Models

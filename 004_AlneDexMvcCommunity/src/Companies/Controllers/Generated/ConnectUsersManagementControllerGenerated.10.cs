@@ -13,7 +13,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     /// <summary>
     /// Generated Mvc controller
     /// </summary>
-    public abstract partial class ConnectUsersManagementControllerGenerated : AlneDex.Mvc.Community.Common.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.ConnectUsersManagementModel>
+    public abstract partial class ConnectUsersManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.ConnectUsersManagementModel>
     {
         /// <summary>
         /// Initializes the element _tblMainTableTrRowBottomTdCell1TblForm
@@ -205,7 +205,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                     var controlValuesText = this._lnkAllPerspectiveBoxLink.Text as StringFormatValueWrapper;
                     foreach (var item in controlValuesText.Values)
                     {
-                        sentenceValues.Add(new Fenlalio.CommonLibrary.Utils.Tuple<string, string>(string.Empty, (item.HasValue) ? item.Value : string.Empty));
+                        sentenceValues.Add(new Fenlalio.CommonLibrary.Tuple<string, string>(string.Empty, (item.HasValue) ? item.Value : string.Empty));
                     }
                     this._lnkAllPerspectiveBoxLink.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceValues);
                 }

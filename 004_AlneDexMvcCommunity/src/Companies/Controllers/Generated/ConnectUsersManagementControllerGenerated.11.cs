@@ -5,48 +5,30 @@ using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Futures;
-using Fenlalio.CommonLibrary.MvcLib.BaseElement;
-using Fenlalio.CommonLibrary.MvcLib.FormValueProviders;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Conditions;
-using Fenlalio.CommonLibrary.MvcLib.FormWriters;
-using Fenlalio.CommonLibrary.MvcLib.HtmlProviders;
-using Fenlalio.CommonLibrary.MvcLib.LambdaChecks;
-using Fenlalio.CommonLibrary.MvcLib.Tooltips;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Paging;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.Interactions;
 using Fenlalio.ReferenceData.Services.Contracts.Enums;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Mvc.Community.Companies;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FormValueProviders;
-using Fenlalio.CommonBusiness.Mvc.Properties;
 using Fenlalio.Translator.Mvc.Controllers;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.ReferenceData.Mvc.Helpers;
-using AlneDex.Mvc.Community.Companies.Extensions;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.Receiver.Services.Contracts.Constants;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Companies.Enums;
-using AlneDex.Services.Community.Contracts.Generated.Companies;
-using Fenlalio.Receiver.Services.Contracts.Base;
 using AlneDex.Mvc.Community.Companies;
  
 using System.Linq;
-using Fenlalio.CommonLibrary.Services.Contracts.Paging;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.Interactions;
 
 
 
@@ -58,7 +40,6 @@ using Fenlalio.Receiver.Services.Contracts.Constants;
 using Fenlalio.CommonLibrary.MvcBase.Menu;
 using Fenlalio.CommonLibrary.Logging;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Companies.Models.FormEvents;
 
 
 

@@ -5,29 +5,17 @@ using System.Text;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models.GridView;
 using AlneDex.Mvc.Community.Companies.Models;
-using Fenlalio.CommonLibrary.MvcLib.Localization.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using testLocalization = Fenlalio.CommonLibrary.MvcLib.Localization.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Models.General;
 using Fenlalio.ReferenceData;
-using AlneDex.Mvc.Community.Companies.Services.ServiceClients;
 using AlneDex.Services.Community.Contracts.Companies;
 using testHelperLib = Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models.ActivityGraph;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MVCTemplates.Controllers.Output;
-using Fenlalio.CommonLibrary.MVCTemplates.Models;
-using Fenlalio.CommonLibrary.MVCTemplates.Models.Common;
-using Fenlalio.CommonLibrary.MVCTemplates.Models.Input;
-using Fenlalio.CommonLibrary.MVCTemplates.Models.Output;
-using Fenlalio.CommonLibrary.MVCTemplates.Parsers;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 using Fenlalio.Translator;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -132,7 +120,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             string result = null;
             if (this.Model != null)
             {
-                if(this.Model.InitAction == InitActionEnum.IndexLike)
+                if(this.Model.InitAction == ConnectUsersManagementInitActionEnum.Index)
                 {
                     result = GetIndexHyperLink();
                 }

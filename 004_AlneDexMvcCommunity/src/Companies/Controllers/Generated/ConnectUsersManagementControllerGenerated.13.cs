@@ -7,64 +7,16 @@ using AlneDex.Services.Community.Contracts.Companies;
 using System;
 using System.Web;
 using System.Web.Mvc;
-using TSVObject = Fenlalio.CommonLibrary.MvcLib.Controllers.ToStringParametersValueObject;
 
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
     public abstract partial class ConnectUsersManagementControllerGenerated : CommunityManagementControllerBase<ConnectUsersManagementModel>
     {
-        /// <summary>
-        /// This is set at the start of every action from the request. ScreenCode, and with it the
-        /// credit keys and the labels, depend on it.
-        /// </summary>
-        private Nullable<ConnectUsersManagementPerspectiveEnum> _currentPerspective;
-        public override System.String ViewName
-        {
-            get
-            {
-                return "Companies/ConnectUsersManagement";
-            }
-        }
-        public override System.String ScreenCode
-        {
-            get
-            {
-                // The screen code depends on the perspective of the current request. It is only
-                // meaningful after an action has stored _currentPerspective, so reading it earlier
-                // uses a null perspective.
-                return 
-                    Fenlalio.CommonLibrary.MvcLib.Expressions.Dictionary.ExpressionHelperOnControllers.GetLiteralScreenCodeFromExpression(_currentPerspective);
-            }
-        }
 
-        /// <summary>
-        /// When this is true, the model is kept between requests, and each action writes its
-        /// arguments into the existing model instead of building a new one.
-        /// </summary>
-        public override bool ModelStorageEnabled
-        {
-            get { return true; }
-        }
 
         #region SaveSearchAjax
 
-        /// <summary>
-        /// These fields hold the SaveSearchAjax arguments so that
-        /// ProcessSaveSearchAjaxBoundArguments can copy them later. That copy happens either
-        /// directly or as a callback from InitializeModel. They must be assigned before either path
-        /// runs.
-        /// </summary>
-        private String _saveSearchAjaxPopupModelKey;
-        private String _saveSearchAjaxAllWords2Search;
-        private Nullable<Int32> _saveSearchAjaxPageNumber;
-        private Nullable<Int64> _saveSearchAjaxStartIdx;
-        private Nullable<Int64> _saveSearchAjaxEndIdx;
-        private Nullable<Int32> _saveSearchAjaxCurrentPagingStyle;
-        private Nullable<Boolean> _saveSearchAjaxDisplayAdvancedParams;
-        private Nullable<GetCompanyNameByResourcesOrderParamDataContract> _saveSearchAjaxOrderParam;
-        private Nullable<Boolean> _saveSearchAjaxSearchExecuted;
-        private String _saveSearchAjaxName;
         [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
         public ActionResult SaveSearchAjax(Nullable<ConnectUsersManagementPerspectiveEnum> perspective, String popupModelKey, String allWords2Search, Nullable<Int32> pageNumber, Nullable<Int64> startIdx, Nullable<Int64> endIdx, Nullable<Int32> currentPagingStyle, Nullable<Boolean> displayAdvancedParams, Nullable<GetCompanyNameByResourcesOrderParamDataContract> orderParam, Nullable<Boolean> searchExecuted, String name)
         {
@@ -187,8 +139,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
         #region QuickSearchAjax
 
-        private String _quickSearchAjaxAllWords2Search;
-        private Nullable<Boolean> _quickSearchAjaxDisplayAdvancedParams;
         [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
         public ActionResult QuickSearchAjax(Nullable<ConnectUsersManagementPerspectiveEnum> perspective, String allWords2Search, Nullable<Boolean> displayAdvancedParams)
         {
@@ -274,15 +224,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
         #region AdvancedSearchAjax
 
-        private String _advancedSearchAjaxAllWords2Search;
-        private Nullable<Int32> _advancedSearchAjaxPageNumber;
-        private Nullable<Int64> _advancedSearchAjaxStartIdx;
-        private Nullable<Int64> _advancedSearchAjaxEndIdx;
-        private Nullable<Int32> _advancedSearchAjaxCurrentPagingStyle;
-        private Nullable<Boolean> _advancedSearchAjaxDisplayAdvancedParams;
-        private Nullable<GetCompanyNameByResourcesOrderParamDataContract> _advancedSearchAjaxOrderParam;
-        private Nullable<Boolean> _advancedSearchAjaxSearchExecuted;
-        private String _advancedSearchAjaxName;
         [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
         public ActionResult AdvancedSearchAjax(Nullable<ConnectUsersManagementPerspectiveEnum> perspective, String allWords2Search, Nullable<Int32> pageNumber, Nullable<Int64> startIdx, Nullable<Int64> endIdx, Nullable<Int32> currentPagingStyle, Nullable<Boolean> displayAdvancedParams, Nullable<GetCompanyNameByResourcesOrderParamDataContract> orderParam, Nullable<Boolean> searchExecuted, String name)
         {
@@ -382,12 +323,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
         #region Folder
 
-        /// <summary>
-        /// The folder name and code are stored but not copied into the model. Only FolderInternal
-        /// can use them.
-        /// </summary>
-        private String _folderFolderName;
-        private String _folderFolderCode;
         [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
         public ActionResult Folder(Nullable<ConnectUsersManagementPerspectiveEnum> perspective, String folderName, String folderCode)
         {
@@ -467,11 +402,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
         #region DeleteFolder
 
-        /// <summary>
-        /// As with Folder, these values stay in fields and do not reach the model.
-        /// </summary>
-        private String _deleteFolderFolderName;
-        private String _deleteFolderFolderCode;
         [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
         public ActionResult DeleteFolder(Nullable<ConnectUsersManagementPerspectiveEnum> perspective, String folderName, String folderCode)
         {

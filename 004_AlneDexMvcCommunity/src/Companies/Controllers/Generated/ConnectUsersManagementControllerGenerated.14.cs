@@ -9,7 +9,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Currency.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -21,43 +20,12 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Vortal.ReferenceData.Services.Contracts;
+    using Fenlalio.ReferenceData.Services.Contracts;
 
     public abstract partial class ConnectUsersManagementControllerGenerated : CommunityManagementControllerBase<ConnectUsersManagementModel>
     {
-        protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-        protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
-        /// <summary>
-        /// Gets the screen code of the controller.
-        /// </summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                // Also stored as the ScreenCode of every folder saved from this screen.
-                return "ConnectUsersManagement";
-            }
-        }
 
-        /// <summary>
-        /// Gets a value indicating wether the controller stores its model in cookie or not.
-        /// </summary>
-        public override bool ModelStorageEnabled
-        {
-            get
-            {
-                return false;
-            }
-        }
 
-        public string SaveSearchAjaxPopupModelKey
-        {
-            get;
-            set;
-        }
 
         protected virtual ActionResult QuickSearchAjaxInternal()
         {

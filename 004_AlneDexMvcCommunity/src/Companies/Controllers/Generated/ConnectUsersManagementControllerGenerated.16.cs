@@ -3,9 +3,6 @@ using AlneDex.Services.Community.Contracts.Companies;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.CommonBusiness.Mvc.Controls;
-using AlneDex.CommonBusiness.Mvc.Metamodels;
-using Fenlalio.ReferenceData.Mvc.Lib.DataObjects;
-using Fenlalio.ReferenceData.Mvc.Lib.MetaModels;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
@@ -14,11 +11,8 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using System;
-using Fenlalio.Receiver.MvcLib.DataWrappers;
-using Fenlalio.CommonLibrary.UOW;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.Lib;
 using System.Collections.Generic;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated

@@ -7,23 +7,19 @@ using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.ExceptionsHandling;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Common.Resources;
-using Fenlalio.CommonLibrary.DocumentsManager.Constants;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Security;
-using Fenlalio.CommonLibrary.MvcLib.SitemapNavigation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
-using Fenlalio.CommonLibrary.Services.Constants;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Common.Security;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Documents;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     
     
-    public abstract partial class ConnectUsersManagementControllerGenerated : AlneDex.Mvc.Community.Companies.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.ConnectUsersManagementModel>
+    public abstract partial class ConnectUsersManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.ConnectUsersManagementModel>
     {
         /// <summary>
         /// Copies the init response into the model. Each field that is set becomes both Value and

@@ -9,7 +9,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	// DataContracts Imports
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
-	using Fenlalio.CommonLibrary.Services.Contracts.Common.Constants;
 	
 	// CommonLibrary MVC Imports
 	using Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated;
@@ -19,17 +18,14 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Constants;
-	using Fenlalio.CommonLibrary.MvcLib.Enumerables;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-	using Fenlalio.CommonLibrary.MvcLib.ActionResultHelpers;
 	
 	// Framework Imports
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MetaModels.EntityConstants;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Extensions;
@@ -39,7 +35,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.Mvc.Community.Companies.Models;
 	using AlneDex.Mvc.Community.Companies.Models.Generated;
-	using AlneDex.Mvc.Community.Companies.ViewProperties;
 	
 	
 	public abstract partial class ConnectUsersManagementControllerGenerated : CommunityManagementControllerBase<ConnectUsersManagementModel>

@@ -6,15 +6,9 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
     using System.Web.Routing;
     using System.Web;
     using System.Xml.Serialization;
-    using Fenlalio.CommonLibrary.Builders;
-    using Fenlalio.CommonLibrary.Builders.Contracts;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.DataModel;
-    using Fenlalio.CommonLibrary.DataModel.Contracts;
-    using Fenlalio.CommonLibrary.DataModel.Repositories;
-    using Fenlalio.CommonLibrary.DataModel.Repositories.Contracts;
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.Extensions.Contracts;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Contracts;
@@ -28,26 +22,12 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Contracts;
-    using Fenlalio.CommonLibrary.Security.Validation;
-    using Fenlalio.CommonLibrary.Security.Validation.Contracts;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Utility.Caching.Client;
-    using Fenlalio.CommonLibrary.Utility.Caching.Client.Contracts;
-    using Fenlalio.CommonLibrary.Utility.Caching.Repositories;
-    using Fenlalio.CommonLibrary.Utility.Caching.Repositories.Contracts;
-    using Fenlalio.CommonLibrary.Utility.Caching.Server;
-    using Fenlalio.CommonLibrary.Utility.Caching.Server.Contracts;
-    using Fenlalio.CommonLibrary.Utility.Caching.Services;
-    using Fenlalio.CommonLibrary.Utility.Caching.Services.Contracts;
     using Fenlalio.CommonLibrary.TreeModel;
-    using Fenlalio.CommonLibrary.TreeModel.Contracts;
-    using Fenlalio.CommonLibrary.Utility.Builders;
     using Fenlalio.CommonLibrary.Validation;
-    using Fenlalio.CommonLibrary.Validation.Contracts;
     using Fenlalio.Receiver.Services.Contracts;
     using AlneDex.Mvc.Community.Companies.Models;
-    using AlneDex.Services.Community.Companies.Contracts.Entities;
     using AlneDex.Services.Community.Companies.Contracts;
     using AlneDex.Services.Community.Contracts.Entities;
     using AlneDex.Services.Community.Contracts.Enums;
@@ -57,7 +37,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
     /// <summary>
     /// Action controller class for Connect User Management page.
     /// </summary>
-    public abstract partial class ConnectUsersManagementControllerGenerated : AlneDex.Mvc.Community.Companies.Controllers.CommunityManagementControllerBase<ConnectUsersManagementModel> {
+    public abstract partial class ConnectUsersManagementControllerGenerated : CommunityManagementControllerBase<ConnectUsersManagementModel> {
         
         /// <summary>
         /// Initializes element PageTitleRow of element Form of element Middle of element Main Table

@@ -1,45 +1,20 @@
-using Fenlalio.CommonLibrary.MvcBase.ExpressionLanguage;
-using Fenlalio.CommonLibrary.MvcLib.CommandMenu;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.DataBinding;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ServiceCalling;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AccessModifier;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PrintTemplates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Services;
-using Fenlalio.CommonLibrary.Common.Services.QueryBuilders;
-using Fenlalio.CommonLibrary.Common.Services.QueryBuilders.Dynamic;
-using Fenlalio.CommonLibrary.Common.Services.QueryBuilders.Dynamic.Strategies;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.Caching;
-using Fenlalio.CommonLibrary.Helpers.Converters;
-using Fenlalio.CommonLibrary.Helpers.Threading;
 using Fenlalio.CommonLibrary.MetaModels.MetaModel;
-using Fenlalio.CommonLibrary.MetaModels.MetaModel.DomainAttributes;
-using Fenlalio.CommonLibrary.MetaModels.MetaModel.Types;
 using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.Utils.Implementation.Store;
-using Fenlalio.CommonLibrary.Utils.Store;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Services.Contracts.Entities;
-using Translator.Services.Contracts.Enums;
-using Receiver.Services.Contracts.Enums;
-using SystemEntities.Services.Contracts.Entities;
-using Archive.Services.Contracts.Enums;
-using CommonBusiness.Services.Contracts.Enums;
-using CommonBusiness.Services.Contracts.Containers;
-using User.Services.Contracts.Enums;
-using Cms.Services.Contracts.Entities;
-using Community.Services.Contracts.Entities;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
@@ -87,10 +62,10 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 			// StringFormatValueWrapper. Each format value becomes an entry with an empty type, and
 			// a value that has none becomes an empty string. For example, values "A" and an empty
 			// wrapper serialize as [{type:"",value:"A"},{type:"",value:""}].
-			if (((MVCViewElement)_lnkAdvancedSearch).Text is StringFormatValueWrapper)
+			if (_lnkAdvancedSearch.Text is StringFormatValueWrapper)
 			{
 				List<Object> valueList = new List<Object>();
-				StringFormatValueWrapper valueWrapper = ((MVCViewElement)_lnkAdvancedSearch).Text as StringFormatValueWrapper;
+				StringFormatValueWrapper valueWrapper = _lnkAdvancedSearch.Text as StringFormatValueWrapper;
 				foreach (IValueWrapper<string> value in valueWrapper.Values)
 				{
 					valueList.Add(new

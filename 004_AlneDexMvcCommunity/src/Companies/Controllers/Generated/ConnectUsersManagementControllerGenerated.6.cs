@@ -1,22 +1,15 @@
 using System.Runtime.CompilerServices;
 using System.Web.Mvc;
-using AlneDex.Mvc.Community.Companies.Base.Resources;
-using AlneDex.Mvc.Community.Companies.Base.Tools;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Services.Community.Companies;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Requests;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Responses;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.MenuControllers;
-using Fenlalio.Translator.Mvc.Decorators;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeControllers;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {

@@ -11,7 +11,6 @@ using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Community.Enums;
 
 #endregion
 
@@ -25,15 +24,11 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
    {
       #region Private constants
 
-      private const string AREA_NAME = "Companies";
 
       #endregion
 
       #region Private fields
 
-      protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-      protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-      protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
       #endregion
 
       #region Constructors
@@ -41,30 +36,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 
       #region Public properties
 
-      /// <summary>
-      /// Gets the name of the area.
-      /// </summary>
-      /// <returns>Name of area.</returns>
-      public override string AreaName
-      {
-         get
-         {
-            return AREA_NAME;
-         }
-      }
-      /// <summary>
-      /// Gets the name of the controller.
-      /// </summary>
-      /// <returns>Name of the controller.</returns>
-      public override string ControllerName
-      {
-         get
-         {
-            // This name must match the ControllerName set on every trigger below, or those
-            // requests go to a different controller.
-            return "ConnectUsersManagement";
-         }
-      }
 
       #endregion
 

@@ -9,7 +9,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
-    public abstract partial class ConnectUsersManagementControllerGenerated : AlneDex.Mvc.Community.Companies.CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.ConnectUsersManagementModel>
+    public abstract partial class ConnectUsersManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.ConnectUsersManagementModel>
     {
         #region Public members
 
@@ -41,7 +41,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 var val = element.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper;
                 foreach (var obj in val.Values)
                 {
-                    list.Add(new KeyValueObject<string, string>(string.Empty, obj.HasValue ? obj.Value : string.Empty));
+                    list.Add(new Fenlalio.CommonLibrary.Common.KeyValueContainer<string, string>(string.Empty, obj.HasValue ? obj.Value : string.Empty));
                 }
                 element.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(list);
             }
@@ -82,7 +82,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 var val = element.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper;
                 foreach (var obj in val.Values)
                 {
-                    list.Add(new KeyValueObject<string, string>(string.Empty, obj.HasValue ? obj.Value : string.Empty));
+                    list.Add(new Fenlalio.CommonLibrary.Common.KeyValueContainer<string, string>(string.Empty, obj.HasValue ? obj.Value : string.Empty));
                 }
                 element.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(list);
             }
@@ -157,7 +157,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                     var val = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper;
                     foreach (var obj in val.Values)
                     {
-                        list.Add(new KeyValueObject<string, string>(string.Empty, obj.HasValue ? obj.Value : string.Empty));
+                        list.Add(new Fenlalio.CommonLibrary.Common.KeyValueContainer<string, string>(string.Empty, obj.HasValue ? obj.Value : string.Empty));
                     }
                     _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(list);
                 }

@@ -6,10 +6,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Permissions;
-    using Fenlalio.CommonLibrary.Common.ViewElements;
-    using Fenlalio.CommonLibrary.Common.ViewElements.SymbolExpressions;
-    using Fenlalio.CommonLibrary.Common.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -22,11 +18,10 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.Receiver.Services.Contracts;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.Companies.Administration.ConnectUsersManagement;
     using AlneDex.Mvc.Community.Companies.Models;
     
     
-    public abstract partial class ConnectUsersManagementControllerGenerated : AlneDex.Mvc.Community.Companies.Controllers.CommunityManagementControllerBase<ConnectUsersManagementModel> {
+    public abstract partial class ConnectUsersManagementControllerGenerated : CommunityManagementControllerBase<ConnectUsersManagementModel> {
 
         /// <summary>
         /// Builds the result grid once. Later calls see the field set and change nothing, so

@@ -6,31 +6,22 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ModelsManager;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Popups;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Tables;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.ViewLinks;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Actions.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popups;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Actions.Link;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.User;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Metadata;
 using System.Web.Mvc;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Dependencies;
 using Fenlalio.CommonLibrary.Exceptions;
 
-using Fenlalio.CommonLibrary.Intercepts;
-using Fenlalio.CommonLibrary.Intercepts.Contexts;
 
 
 

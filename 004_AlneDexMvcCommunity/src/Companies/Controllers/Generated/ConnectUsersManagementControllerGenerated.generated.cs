@@ -2,16 +2,12 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
     using AlneDex.Mvc.Community.Companies.Models;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Common.SupportLibrary;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using System.Data.SqlClient;
-    using Fenlalio.CommonLibrary.DataBaseAccess;
-    using Fenlalio.CommonLibrary.DataBaseAccess.DataSources;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.DataBaseAccess.Filter;
     using Fenlalio.CommonLibrary.MvcLib.Permissions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     public abstract partial class ConnectUsersManagementControllerGenerated : CommunityManagementControllerBase<ConnectUsersManagementModel>

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Community.Text;
 
 namespace AlneDex.Mvc.Community.Companies.Models.Generated
 {

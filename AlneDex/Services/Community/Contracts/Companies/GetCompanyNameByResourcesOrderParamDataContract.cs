@@ -6,5 +6,9 @@ namespace AlneDex.Services.Community.Contracts.Companies
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
     public enum GetCompanyNameByResourcesOrderParamDataContract
     {
+        [EnumMember]
+        NameAsc,
+        [EnumMember]
+        NameDesc
     }
 }

@@ -91,6 +91,12 @@ namespace AlneDex.Services.Community.Contracts.Companies
         InitCompaniesManagementModelResponseMessage InitCompaniesManagementModel(InitCompaniesManagementModelRequestMessage request);
 
         [OperationContract]
+        InitConnectUsersManagementModelResponseMessage InitConnectUsersManagementModel(InitConnectUsersManagementModelRequestMessage request);
+
+        [OperationContract]
+        GetCompanyNameByResourcesResponseMessage GetCompanyNameByResources(GetCompanyNameByResourcesRequestMessage request);
+
+        [OperationContract]
         GetActiveCompanyRegistryConfigResponseMessage GetActiveCompanyRegistryConfig(GetActiveCompanyRegistryConfigRequestMessage request);
 
         [OperationContract]

@@ -169,6 +169,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             InitializeModel(true, () => { action1?.Invoke(); action2?.Invoke(); }, null, null);
         }
 
+        // The form the connect users management writes (by these argument names): the model is created, the action's bound
+        // arguments put into it (initializeModel), its defaults set and it is loaded from the services. Its callers pass
+        // allowFastTrack false (no shortcut past the services' init), which is the only path here. The third, optional,
+        // parameter that no call passes lets the form stand beside the others of the same two arguments.
+        protected void InitializeModel(bool allowFastTrack, Action initializeModel, long formOfTheCall = 0)
+        {
+            InitializeModel(true, initializeModel, null, null);
+        }
+
         // An empty model (emptyModelYn) is loaded from the services; the action's arguments are put into it.
         protected void InitializeModel(bool emptyModelYn, Action setModelPropertiesAction)
         {

@@ -247,6 +247,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Pipes = Normal,
         // ... and the ad type bulk action's: numbered pages (its 0) and previous/next (its 1).
         WebGridLikeNumbered = Normal,
-        WebGridLike = Pagination
+        WebGridLike = Pagination,
+        // ... and the connect users management's name of its 0 (its 1 is NextPrevious).
+        Previous = Normal
     }
 }

@@ -107,6 +107,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Filter = Search,
         // The companies management's names: a search saved from its form (the standard reset) and a query builder folder.
         MVC_FORM = Search,
-        STORED_PROCEDURE = Custom
+        STORED_PROCEDURE = Custom,
+        // ... and the connect users management's: the folder of the standard reset and the query builder folder.
+        Normal = Search,
+        CustomSearch = Custom
     }
 }
