@@ -253,6 +253,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Scrollable = Pagination,
         // ... and the dossier template management's names of its 0 and its 1.
         Detail = Normal,
-        List = Pagination
+        List = Pagination,
+        // ... and the connect users management's name of its 0 (its 1 is NextPrevious).
+        Previous = Normal
     }
 }

@@ -109,6 +109,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         MVC_FORM = Search,
         STORED_PROCEDURE = Custom,
         // ... and the dossier template management's name of a search saved from its form (the standard reset).
-        FT_SEARCH = Search
+        FT_SEARCH = Search,
+        // ... and the connect users management's: the folder of the standard reset and the query builder folder.
+        Normal = Search,
+        CustomSearch = Custom
     }
 }
