@@ -1,14 +1,11 @@
 using System;
 using System.Resources;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.Common.Localization.Resources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.CommonBusiness.Mvc.Models.UserFilteredProfiles;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Common.Localization.Messaging;
 using AlneDex.Mvc.Community.Users.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Users.Models

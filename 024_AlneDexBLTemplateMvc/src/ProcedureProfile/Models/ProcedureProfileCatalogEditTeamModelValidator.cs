@@ -7,7 +7,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Models
 {

@@ -4,10 +4,8 @@ using AlneDex.Mvc.Community;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.CommonBusiness.Mvc.Models.UserFilteredProfiles;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.Localization.Messaging;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib;
 

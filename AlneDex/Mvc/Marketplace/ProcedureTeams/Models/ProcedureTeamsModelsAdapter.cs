@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: the transforms between the procedure teams' data contracts and their models (part 024's procedure
-// profile admin team management).
+// profile admin team management, the team member detail dialog).
 namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
 {
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
@@ -109,6 +109,29 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
             model.StartIdx.Value = dc.StartIdx;
             model.EndIdx.Value = dc.EndIdx;
             return model;
+        }
+
+        // A line of a team member's details: its text put into the model (a new model when none is given).
+        public static GetTeamMembersDetailsByIdQueryResultSetModel Transform(GetTeamMembersDetailsByIdQueryResultSetModel model, GetTeamMembersDetailsByIdQueryResultSetDataContract dc)
+        {
+            model = model ?? new GetTeamMembersDetailsByIdQueryResultSetModel();
+            if (dc == null)
+                return model;
+            model.Label.Value = dc.Label;
+            return model;
+        }
+
+        // A model per line of a team member's details, added to the given list (a new list when none is given); the list says whether more
+        // follow.
+        public static NodeBase<GetTeamMembersDetailsByIdQueryResultSetModelValueNode> Transform(NodeBase<GetTeamMembersDetailsByIdQueryResultSetModelValueNode> list, CustomListDataContract<GetTeamMembersDetailsByIdQueryResultSetDataContract> dcs)
+        {
+            list = list ?? new NodeBase<GetTeamMembersDetailsByIdQueryResultSetModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (GetTeamMembersDetailsByIdQueryResultSetDataContract dc in dcs)
+                list.AddChildNode(new GetTeamMembersDetailsByIdQueryResultSetModelValueNode(Transform(null, dc)));
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            return list;
         }
     }
 }

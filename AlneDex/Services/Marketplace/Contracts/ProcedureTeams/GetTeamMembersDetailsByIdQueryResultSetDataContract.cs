@@ -9,5 +9,8 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
     [DataContract]
     public class GetTeamMembersDetailsByIdQueryResultSetDataContract
     {
+        /// <summary>The line's text.</summary>
+        [DataMember]
+        public string Label { get; set; }
     }
 }

@@ -16,5 +16,8 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
 
         [OperationContract]
         ProcedureTeamGetByIdResponseMessage ProcedureTeamGetById(ProcedureTeamGetByIdRequestMessage request);
+
+        [OperationContract]
+        GetTeamMembersDetailsByIdResponseMessage GetTeamMembersDetailsById(GetTeamMembersDetailsByIdRequestMessage request);
     }
 }

@@ -27,5 +27,23 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
                 Channel.AfterRequest("Marketplace.ProcedureTeams.ProcedureTeamGetById", request);
             }
         }
+
+        public GetTeamMembersDetailsByIdResponseMessage GetTeamMembersDetailsById(GetTeamMembersDetailsByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.ProcedureTeams.GetTeamMembersDetailsById", request);
+                return Channel.Service.GetTeamMembersDetailsById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.ProcedureTeams.GetTeamMembersDetailsById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.ProcedureTeams.GetTeamMembersDetailsById", request);
+            }
+        }
     }
 }

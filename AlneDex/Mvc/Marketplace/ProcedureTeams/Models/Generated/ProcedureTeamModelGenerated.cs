@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: the generated base of a procedure team, holding the members that part 024's screens read
-// through this type (its name).
+// through this type (its name, whether it grants control over all, its documents and workflow hooks).
 namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated
 {
     using System;
@@ -13,8 +13,20 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated
         {
             Name = new StringValueNode();
             AddChildNode(Name);
+            AddChildNode(AllControl = new BooleanValueNode());
+            AddChildNode(ProcedureDocuments = new ProcedureTeamDocumentModelValueNodeCollectionValueNode());
+            AddChildNode(ApprovalWorkflowHooks = new AlneDex.Mvc.Marketplace.Workflow.Models.ProcedureWorkflowHookModelValueNodeCollectionValueNode());
         }
 
         public StringValueNode Name { get; set; }
+
+        // Whether the team grants control over all its documents (then no document needs a member of its own with full control).
+        public BooleanValueNode AllControl { get; set; }
+
+        // The team's documents, each with the members given access to it.
+        public ProcedureTeamDocumentModelValueNodeCollectionValueNode ProcedureDocuments { get; set; }
+
+        // The approval workflows hooked to the team.
+        public AlneDex.Mvc.Marketplace.Workflow.Models.ProcedureWorkflowHookModelValueNodeCollectionValueNode ApprovalWorkflowHooks { get; set; }
     }
 }

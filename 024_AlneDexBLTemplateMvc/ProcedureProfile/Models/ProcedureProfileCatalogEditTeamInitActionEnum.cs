@@ -1,0 +1,12 @@
+// Stand-in for the product's own generated code (not in the first commit): the init actions of the ProcedureProfileCatalogEditTeam screen, as
+// its generated controller and model name them.
+namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Models
+{
+    public enum ProcedureProfileCatalogEditTeamInitActionEnum
+    {
+        Create,
+        Update,
+        Detail,
+        UpdateFromProcedureWorkflowDossier
+    }
+}

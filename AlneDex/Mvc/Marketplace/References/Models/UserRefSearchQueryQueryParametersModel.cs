@@ -1,0 +1,12 @@
+// Stand-in for the product's own code: the criteria of the search of user references, with the members that part 024's procedure profile team edit and its dialogs read (no part holds it).
+namespace AlneDex.Mvc.Marketplace.References.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public class UserRefSearchQueryQueryParametersModel : MVCModelBase
+    {
+    }
+}

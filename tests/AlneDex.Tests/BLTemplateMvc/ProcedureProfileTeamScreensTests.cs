@@ -1,0 +1,90 @@
+namespace AlneDex.Tests.BLTemplateMvc
+{
+    using System.Collections.Specialized;
+    using System.Linq;
+    using System.Net;
+    using System.Web;
+    using System.Web.Mvc;
+    using System.Web.Routing;
+    using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
+    using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
+    using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
+    using Moq;
+    using NUnit.Framework;
+
+    // Part 024's ProcedureProfile area: the dialogs on the procedure profile team edit's model (the team edit itself is out of the build,
+    // so in the web application they find no model of it; on a model that the test makes, they run in the test); the marketplace procedure
+    // teams service is the service host's plain stand-in.
+    [TestFixture]
+    public class ProcedureProfileTeamScreensTests
+    {
+        [OneTimeSetUp]
+        public void StartServiceHost()
+        {
+            ServiceHosting.EnsureStarted();
+        }
+
+        // The team member detail dialog: opened in the web application without the team edit's stored model, it closes itself; on a team
+        // edit's model it asks the procedure teams service for the member's details, and the stand-in's empty answer leaves the list empty.
+        [Test]
+        public void TheTeamMemberDetailClosesWithoutTheTeamEditAndListsNoDetailTheServiceHasNot()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("ProcedureProfile/TeamMemberDetailSupport/Index?procedureTeamMemberId=5", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Is.EqualTo("<script>window.close();</script>"));
+
+            var controller = OnTeamEdit(new TeamMemberDetailSupportController());
+            Assert.That(controller.Index(5), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.TeamMemberDetailList.HasValue, Is.True);
+            Assert.That(controller.Model.TeamMemberDetailList.Value.ChildNodesCount, Is.EqualTo(0));
+        }
+
+        // The team's rule: each document (but the invoices and warranties) needs a member with full control, unless the team grants
+        // control over all; the first document without one refuses the team with the rule's message on the team's documents.
+        [Test]
+        public void ATeamIsRefusedWhileADocumentHasNoMemberWithFullControl()
+        {
+            var model = new ProcedureProfileCatalogEditTeamModel(null, null);
+            model.CurrentTeam.Value = new ProcedureTeamModel();
+            ProcedureTeamMemberModel member = AddDocument(model, "TenderDocuments");
+            member.PermissionLevel.Value = (short)(PermissionFlagsEnum.View | PermissionFlagsEnum.Read | PermissionFlagsEnum.Edit);
+            AddDocument(model, "BuyerInvoice");
+            var validator = new ProcedureProfileCatalogEditTeamModelValidator();
+
+            Assert.That(validator.Validate(model), Is.False);
+            Assert.That(model.CurrentTeam.Value.ProcedureDocuments.ValidationMessages.Select(m => m.Message),
+                Is.EqualTo(new[] { "All documents must have at least one full control permission level" }));
+
+            model.CurrentTeam.Value.AllControl.Value = true;
+            Assert.That(validator.Validate(model), Is.True);
+            model.CurrentTeam.Value.AllControl.Value = false;
+            member.PermissionLevel.Value = (short)PermissionFlagsEnum.FullControl;
+            Assert.That(validator.Validate(model), Is.True);
+        }
+
+        // A document of the team with one member (no permission yet).
+        private static ProcedureTeamMemberModel AddDocument(ProcedureProfileCatalogEditTeamModel model, string name)
+        {
+            var document = new ProcedureTeamDocumentModel();
+            document.DocumentName.Value = name;
+            var member = new ProcedureTeamMemberModel();
+            document.ProcedureMembers.Value.AddChildNode(new ProcedureTeamMemberModelValueNode(member));
+            model.CurrentTeam.Value.ProcedureDocuments.Value.AddChildNode(new ProcedureTeamDocumentModelValueNode(document));
+            return member;
+        }
+
+        // The dialog in a request, on a team edit's model holding a new team.
+        private static T OnTeamEdit<T>(T controller) where T : Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase<ProcedureProfileCatalogEditTeamModel>
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            controller.Model = new ProcedureProfileCatalogEditTeamModel(null, null);
+            controller.Model.CurrentTeam.Value = new ProcedureTeamModel();
+            return controller;
+        }
+    }
+}
