@@ -40,6 +40,33 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.TeamMemberDetailList.Value.ChildNodesCount, Is.EqualTo(0));
         }
 
+        // The document regions dialog: opened in the web application without the team edit's stored model, it closes itself; on a team
+        // edit's model it opens on the member of the document (the business-line ProcedureProfile stand-in gives the document no region),
+        // and Save hides from the member the regions left unticked, then closes back to the team edit's roles.
+        [Test]
+        public void TheDocumentRegionsDialogHidesTheUntickedRegionsFromTheMember()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("ProcedureProfile/ChooseDocumentRegionsSupport/Index?procedureTeamDocumentName=TenderDocuments&procedureTeamMemberKey=M1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Is.EqualTo("<script>window.close();</script>"));
+
+            var controller = OnTeamEdit(new ChooseDocumentRegionsSupportController());
+            ProcedureTeamMemberModel member = AddDocument(controller.Model, "TenderDocuments");
+            member.Key.Value = "M1";
+            Assert.That(controller.Index("TenderDocuments", "M1"), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.MemberInEdition.Value, Is.SameAs(member));
+            Assert.That(controller.Model.AvaiableRegions.Value.ChildNodesCount, Is.EqualTo(0));
+
+            controller.Model.AvaiableRegions.Value.AddChildNode(Region("Prices", true));
+            controller.Model.AvaiableRegions.Value.AddChildNode(Region("Annexes", false));
+            var result = (ContentResult)controller.Save(new FormCollection());
+
+            StringAssert.Contains("/ProcedureProfile/ProcedureProfileCatalogEditTeam/OnTeamsRolesAdded", result.Content);
+            Assert.That(member.HiddenRegions.Value.Select(r => r.Value.Region.Value), Is.EqualTo(new[] { "Annexes" }));
+            Assert.That(controller.Model.AvaiableRegions.Value.ChildNodesCount, Is.EqualTo(0));
+        }
+
         // The team's rule: each document (but the invoices and warranties) needs a member with full control, unless the team grants
         // control over all; the first document without one refuses the team with the rule's message on the team's documents.
         [Test]
@@ -63,6 +90,15 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(validator.Validate(model), Is.True);
         }
 
+        // A region of a document, ticked (shown to the member) or not.
+        private static ProcedureTeamDocumentRegionModelValueNode Region(string name, bool selected)
+        {
+            var region = new ProcedureTeamDocumentRegionModel();
+            region.Region.Value = name;
+            region.Selected.Value = selected;
+            return new ProcedureTeamDocumentRegionModelValueNode(region);
+        }
+
         // A document of the team with one member (no permission yet).
         private static ProcedureTeamMemberModel AddDocument(ProcedureProfileCatalogEditTeamModel model, string name)
         {
@@ -74,7 +110,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             return member;
         }
 
-        // The dialog in a request, on a team edit's model holding a new team.
+        // The dialog in a request, on a team edit's model holding a new team of a catalog's version.
         private static T OnTeamEdit<T>(T controller) where T : Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase<ProcedureProfileCatalogEditTeamModel>
         {
             var request = new Mock<HttpRequestBase>();
@@ -84,6 +120,8 @@ namespace AlneDex.Tests.BLTemplateMvc
             controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
             controller.Model = new ProcedureProfileCatalogEditTeamModel(null, null);
             controller.Model.CurrentTeam.Value = new ProcedureTeamModel();
+            controller.Model.CurrentTeam.Value.ProcedureUniqueName.Value = "PP-1";
+            controller.Model.CurrentTeam.Value.ProcedureVersion.Value = 2;
             return controller;
         }
     }

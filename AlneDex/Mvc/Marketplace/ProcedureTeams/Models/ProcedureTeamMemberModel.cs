@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: a member of a procedure team (its permission level, the sum of the permission flags it holds), with the members that part 024's procedure profile team edit and its dialogs read (no part holds it).
+// Stand-in for the product's own code: a member of a procedure team (its key, its permission level, the sum of the permission flags it holds, and the document regions hidden from it), with the members that part 024's procedure profile team edit and its dialogs read (no part holds it).
 namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
 {
     using System;
@@ -11,8 +11,16 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
         public ProcedureTeamMemberModel()
         {
             AddChildNode(PermissionLevel = new Int16ValueNode());
+            AddChildNode(Key = new StringValueNode());
+            AddChildNode(HiddenRegions = new ProcedureTeamDocumentRegionModelValueNodeCollectionValueNode());
         }
 
         public Int16ValueNode PermissionLevel { get; set; }
+
+        // The member's key in the team (the document regions dialog finds the member by it).
+        public StringValueNode Key { get; set; }
+
+        // The regions of the document hidden from the member.
+        public ProcedureTeamDocumentRegionModelValueNodeCollectionValueNode HiddenRegions { get; set; }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: the transforms between the procedure teams' data contracts and their models (part 024's procedure
-// profile admin team management, the team member detail dialog).
+// profile admin team management, the team member detail and document regions dialogs).
 namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
 {
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
@@ -109,6 +109,31 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
             model.StartIdx.Value = dc.StartIdx;
             model.EndIdx.Value = dc.EndIdx;
             return model;
+        }
+
+        // A region of a team document: its name and label put into the model (a new model when none is given), shown unless a member
+        // hides it.
+        public static ProcedureTeamDocumentRegionModel Transform(ProcedureTeamDocumentRegionModel model, ProcedureTeamDocumentRegionDataContract dc)
+        {
+            model = model ?? new ProcedureTeamDocumentRegionModel();
+            if (dc == null)
+                return model;
+            model.Region.Value = dc.Region;
+            model.Label.Value = dc.Label;
+            model.Selected.Value = true;
+            return model;
+        }
+
+        // A model per region of a team document, added to the given list (a new list when none is given).
+        public static NodeBase<ProcedureTeamDocumentRegionModelValueNode> Transform(NodeBase<ProcedureTeamDocumentRegionModelValueNode> list, CustomListDataContract<ProcedureTeamDocumentRegionDataContract> dcs)
+        {
+            list = list ?? new NodeBase<ProcedureTeamDocumentRegionModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (ProcedureTeamDocumentRegionDataContract dc in dcs)
+                list.AddChildNode(new ProcedureTeamDocumentRegionModelValueNode(Transform(null, dc)));
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            return list;
         }
 
         // A line of a team member's details: its text put into the model (a new model when none is given).

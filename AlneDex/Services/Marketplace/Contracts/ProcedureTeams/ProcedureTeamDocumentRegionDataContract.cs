@@ -9,5 +9,11 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
     [DataContract]
     public class ProcedureTeamDocumentRegionDataContract
     {
+        /// <summary>The region's name in the document.</summary>
+        [DataMember]
+        public string Region { get; set; }
+
+        [DataMember]
+        public string Label { get; set; }
     }
 }

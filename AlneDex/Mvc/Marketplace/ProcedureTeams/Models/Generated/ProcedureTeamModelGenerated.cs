@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: the generated base of a procedure team, holding the members that part 024's screens read
-// through this type (its name, whether it grants control over all, its documents and workflow hooks).
+// through this type (its name, catalog and version, whether it grants control over all, its documents and workflow hooks).
 namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated
 {
     using System;
@@ -14,11 +14,18 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated
             Name = new StringValueNode();
             AddChildNode(Name);
             AddChildNode(AllControl = new BooleanValueNode());
+            AddChildNode(ProcedureUniqueName = new StringValueNode());
+            AddChildNode(ProcedureVersion = new Int32ValueNode());
             AddChildNode(ProcedureDocuments = new ProcedureTeamDocumentModelValueNodeCollectionValueNode());
             AddChildNode(ApprovalWorkflowHooks = new AlneDex.Mvc.Marketplace.Workflow.Models.ProcedureWorkflowHookModelValueNodeCollectionValueNode());
         }
 
         public StringValueNode Name { get; set; }
+
+        // The procedure profile catalog the team belongs to, and its version.
+        public StringValueNode ProcedureUniqueName { get; set; }
+
+        public Int32ValueNode ProcedureVersion { get; set; }
 
         // Whether the team grants control over all its documents (then no document needs a member of its own with full control).
         public BooleanValueNode AllControl { get; set; }
