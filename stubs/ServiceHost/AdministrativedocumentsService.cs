@@ -12,7 +12,9 @@
 // the states to choose from), and so does the init of its bulk action (the inactive templates to activate, the active ones to
 // deactivate); the activate and deactivate set the state of the stored templates of the ids given (an id it does not hold is refused
 // with a fault). The search of the dossier template management answers the stored dossier templates that match it (its init answers
-// the same for its first search, with the states to choose from). The other operations answer empty.
+// the same for its first search, with the states to choose from), and so does the init of its bulk action; the activate and
+// deactivate of dossier templates set the state of the stored ones of the ids given (an id it does not hold is refused with a
+// fault). The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -233,6 +235,37 @@ namespace ServiceHost.Community
         public AdministrativeDossierTemplateSearchQueryResponseMessage AdministrativeDossierTemplateSearchQuery(AdministrativeDossierTemplateSearchQueryRequestMessage request)
         {
             return new AdministrativeDossierTemplateSearchQueryResponseMessage { QueryResult = SearchDossiers(request.QueryParameters) };
+        }
+
+        public InitAdministrativeDossierTemplateManagementBulkActionModelResponseMessage InitAdministrativeDossierTemplateManagementBulkActionModel(InitAdministrativeDossierTemplateManagementBulkActionModelRequestMessage request)
+        {
+            return new InitAdministrativeDossierTemplateManagementBulkActionModelResponseMessage
+            {
+                MatchingResult = SearchDossiers(request.InitialSearchParameters),
+                BaseStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }),
+            };
+        }
+
+        public AdministrativeDossierTemplateActivateResponseMessage AdministrativeDossierTemplateActivate(AdministrativeDossierTemplateActivateRequestMessage request)
+        {
+            SetDossierState(request.AdministrativeDossierTemplatesToActivate, BaseStateDataContract.Active);
+            return new AdministrativeDossierTemplateActivateResponseMessage();
+        }
+
+        public AdministrativeDossierTemplateDeactivateResponseMessage AdministrativeDossierTemplateDeactivate(AdministrativeDossierTemplateDeactivateRequestMessage request)
+        {
+            SetDossierState(request.AdministrativeDossierTemplatesToDeactivate, BaseStateDataContract.Inactive);
+            return new AdministrativeDossierTemplateDeactivateResponseMessage();
+        }
+
+        private static void SetDossierState(IEnumerable<long> ids, BaseStateDataContract state)
+        {
+            lock (dossiers)
+            {
+                List<AdministrativeDossierTemplateDataContract> found = (ids ?? Enumerable.Empty<long>()).Select(Find).ToList();
+                foreach (AdministrativeDossierTemplateDataContract dossier in found)
+                    dossier.ActivationState = state;
+            }
         }
 
         // The stored dossier templates that match the search (a word in the name, code or description; a name, description and

@@ -272,5 +272,35 @@ namespace AlneDex.Tests.MvcCommunity
             System.Func<string, string[]> states = html => Regex.Matches(html, "spnMatchingResultState_\\d+\">([^<]*)<").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
             Assert.That(states(body), Has.Length.EqualTo(2).And.None.EqualTo(states(found)[0]), body);
         }
+        // The dossier template bulk action's Deactivate searches the dossier templates; with no row selected its deactivation warns,
+        // with two selected rows it sets both inactive and lists them so.
+        [Test]
+        public void TheDossierTemplateBulkActionDeactivatesTwoSelectedTemplates()
+        {
+            string word = "W" + System.Guid.NewGuid().ToString("N").Substring(0, 6);
+            long[] created = { CreateDossierTemplate("DSD" + word, "Delta " + word, "Fourth"), CreateDossierTemplate("DSE" + word, "Epsilon " + word, "Fifth") };
+            using (var client = new AdministrativedocumentsServiceClient())
+                client.AdministrativeDossierTemplateActivate(new AdministrativeDossierTemplateActivateRequestMessage { AdministrativeDossierTemplatesToActivate = new Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord(created) });
+            const string url = "Administrativedocuments/AdministrativeDossierTemplateManagementBulkAction/";
+
+            HttpStatusCode status;
+            string page = WebApplication.Get(url + "Deactivate?perspective=Deactivate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string found = WebApplication.Post(url + "QuickSearchAjax", "__ModelKey=" + key + "&allWords2Search=" + word, out status);
+            string[] ids = Regex.Matches(found, "grdResultList_hdfRowValue\" value=\"(\\d+)\"").Cast<Match>().Select(m => m.Groups[1].Value).Distinct().ToArray();
+            Assert.That(ids.Length, Is.EqualTo(2), found);
+
+            const string selection = "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+            string body = WebApplication.Post(url + "DeactivateAdministrativeDossierTemplates", "__ModelKey=" + key + selection, out status);
+            StringAssert.Contains("select at least one to deactivate", body);
+            body = WebApplication.Post(url + "DeactivateAdministrativeDossierTemplates", "__ModelKey=" + key + selection + string.Join(",", ids), out status);
+            StringAssert.Contains("AdministrativeDossierTemplate: the operation was successful.", body);
+            // The grid then lists the dossier templates again (all of them): the two selected ones no longer in the state they had.
+            System.Func<string, string, string[]> cells = (html, column) => Regex.Matches(html, column + "_\\d+\">([^<]*)<").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
+            string[] names = cells(body, "spnMatchingResultDossierName"), states = cells(body, "spnMatchingResultState");
+            string[] selectedStates = names.Select((name, i) => name.EndsWith(word) ? states[i] : null).Where(state => state != null).ToArray();
+            Assert.That(selectedStates, Has.Length.EqualTo(2).And.None.EqualTo(cells(found, "spnMatchingResultState")[0]), body);
+        }
     }
 }

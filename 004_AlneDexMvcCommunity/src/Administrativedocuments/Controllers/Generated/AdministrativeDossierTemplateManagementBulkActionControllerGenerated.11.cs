@@ -18,7 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Models.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated

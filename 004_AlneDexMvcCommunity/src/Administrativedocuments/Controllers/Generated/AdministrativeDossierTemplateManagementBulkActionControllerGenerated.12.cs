@@ -11,7 +11,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     /// The base Generated Controller for the AdministrativeDossierTemplateManagementBulkAction
     /// screen.
     /// </summary>
-    public abstract partial class AdministrativeDossierTemplateManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Administrativedocuments.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateManagementBulkActionModel>
+    public abstract partial class AdministrativeDossierTemplateManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateManagementBulkActionModel>
     {
         /// <summary>
         /// Copies the search filters and paging state captured for the Activate action into the

@@ -6,14 +6,8 @@ using System.Configuration;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MvcLib.Documents;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.SearchService;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.CommonLibraryManagement;
-using Fenlalio.CommonLibrary.MvcLib.PartialViews.ListPartialView;
-using Fenlalio.CommonLibrary.MvcLib.TreeUI;
-using Fenlalio.CommonLibrary.Services.Contracts.UserPreferencesManagement;
 using Fenlalio.CommonLibrary.Common.Entities;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.receiver_core.Server;
 using Fenlalio.CommonLibrary.MvcBase.Navigation;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -21,23 +15,14 @@ using Fenlalio.CommonLibrary.Common.IO;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
-using Fenlalio.CommonLibrary.MetaManager;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.GridPreferences;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.Translator.Services.Contracts.ResourceFileManagement;
-using Fenlalio.CommonLibrary.Services.Contracts.ActivityLogging;
 
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.AdministrativedocumentsDataContract;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
-using Fenlalio.CommonLibrary.MvcLib.PartialViews;
-using Fenlalio.CommonLibrary.Worksheet.Client.Abstract;
 
-using AlneDex.Mvc.Community.CommonBLL.Managers;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using AlneDex.Mvc.Community.CommonBLL.Navigation;
 using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
 
 using Fenlalio.Receiver.Services.Contracts;

@@ -2,21 +2,17 @@
 
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Container;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 using Fenlalio.CommonLibrary.Common;
 
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Container;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
-using AlneDex.Services.Community.Contracts.Administrativedocuments.Generated;
 
 using AlneDex.Mvc.Community.Administrativedocuments;
 
-using AlneDex.Mvc.Community.SecurityAdapter;
 
 
 
@@ -33,14 +29,12 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.MvcBase.Common.Enumerations;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
 
 using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
 using AlneDex.CertificateValidator.Client;
 
-using Fenlalio.CommonLibrary.MvcLib.MVCController;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
@@ -51,7 +45,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     /// <summary>
     /// Controller implementation for drawing the AdministrativeDossierTemplateManagementBulkAction UI
     /// </summary>
-    public abstract class AdministrativeDossierTemplateManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdministrativeDossierTemplateManagementBulkActionModel>
+    public abstract partial class AdministrativeDossierTemplateManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdministrativeDossierTemplateManagementBulkActionModel>
     {
         #region Members
 
@@ -210,11 +204,11 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
             // no state filter is applied here.
             if (this.Model.CurrentPerspective == AdministrativeDossierTemplateManagementBulkActionPerspectiveEnum.Activate)
             {
-                req.InitialSearchParameters.State = BaseStateDataContract.Inactive;
+                req.InitialSearchParameters.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Inactive;
             }
             else if (this.Model.CurrentPerspective == AdministrativeDossierTemplateManagementBulkActionPerspectiveEnum.Deactivate)
             {
-                req.InitialSearchParameters.State = BaseStateDataContract.Active;
+                req.InitialSearchParameters.State = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Active;
             }
 
             // Called after State is set so that FillQueryParameters sees the perspective's state

@@ -18,7 +18,6 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts.Models;
     using AlneDex.Mvc.Community.Administrativedocuments.Models;
     using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
-    using AlneDex.Mvc.Community.Common.Models.ConfigurableEnums.Reporting;
     using AlneDex.Mvc.Community.Controllers;
 
     public abstract partial class AdministrativeDossierTemplateManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdministrativeDossierTemplateManagementBulkActionModel>

@@ -3,30 +3,23 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Rules;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Screens.Templates;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ReportEngine.Grid;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewConfigurations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Searching;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using AlneDex.Mvc.Community.Administrativedocuments.Models.Search;
 using CLCommonSer = Fenlalio.CommonLibrary.Services.Contracts.Common;
 using MvcBaseSer = Fenlalio.CommonLibrary.MvcBase.Services.Contracts;
-using AlneDex.Services.Community.Administrativedocuments.Contracts;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {

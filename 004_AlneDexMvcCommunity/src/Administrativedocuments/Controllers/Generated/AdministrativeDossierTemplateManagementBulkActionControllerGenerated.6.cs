@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common.Exceptions;    
 using Fenlalio.CommonLibrary.MvcLib.Controllers;    
 using Fenlalio.CommonLibrary.Helpers;    
-using AlneDex.Mvc.Community.Administrativedocuments.BindingModels; 
 using AlneDex.Mvc.Community.Administrativedocuments.Controllers;  
     #endregion
 

@@ -1,45 +1,20 @@
 #region
 
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.BaseContracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager.MetaModels;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Models.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Base;
 using Fenlalio.CommonLibrary.MvcLib.Models.Common;
-using Fenlalio.CommonLibrary.MvcLib.Models.Reporting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchElements.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchElements.Popups;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchElements.Popups.FriendlySearchElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UiTabsElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UiTabsElements.Controls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UiTabsElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Attributes;
 using Fenlalio.CommonLibrary.Services.Contracts.Helpers;
-using AlneDex.CommonBusiness.Services.Contracts.ModuleServices;
-using AlneDex.CommonBusiness.Services.Contracts.OperationalContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.DocumentsManager;
-using Fenlalio.CommonLibrary.Services.Contracts.Operational;
-using AlneDex.CommonBusiness.Services.Contracts.ProtonService.Models;
-using AlneDex.CommonBusiness.Services.Contracts.Reporting;
-using Fenlalio.ReferenceData.Services.Contracts.ProtonService.Builders.ViewModel;
-using Fenlalio.ReferenceData.Services.Contracts.ProtonService.Models;
-using Fenlalio.ReferenceData.Services.Contracts.ProtonService.Models.Base;
-using Fenlalio.ReferenceData.Services.Contracts.ProtonService.ViewModels;
-using Fenlalio.Receiver.Services.Contracts.Review;
 using Fenlalio.Translator.Contracts;
-using AlneDex.Mvc.CommonBusiness.Controllers;
-using AlneDex.Mvc.CommonBusiness.Helpers;
-using AlneDex.Mvc.CommonBusiness.Reporting;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Mvc.ReferenceData.Controllers;
 

@@ -7,31 +7,24 @@ using System.Linq;
 
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
-using Fenlalio.CommonLibrary.PathMetaHolding;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.SequentialBatchJob;
-using Fenlalio.CommonLibrary.ErrorHangling;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Managers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.NavigationRelated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.AllActionsAsElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager.Generated;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.FileUpload;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Managers;
 using System.Web;
 
 #endregion
@@ -164,7 +157,7 @@ using System.Web;
 				// Called once per result item with its row index; each row is built in the same
 				// column order as the headers above.
 				MVCViewGridRowCreator<AdministrativeDossierTemplateSearchQueryQueryResultSetModelValueNode> _rowCreator =
-	            		(rowIdxResultList, item) => 
+	            		new MVCViewGridRowCreator<AdministrativeDossierTemplateSearchQueryQueryResultSetModelValueNode>((int rowIdxResultList, AdministrativeDossierTemplateSearchQueryQueryResultSetModelValueNode item) => 
 			        	{
 	                		// A row starts visible only if the grid itself is visible at the time
 	                		// the row is created.
@@ -210,7 +203,7 @@ using System.Web;
 							MVCViewLink InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListDetailColDetailColLinkElementGenerated = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListDetailColDetailColLinkElement(mvcViewGridColumn____, item, rowIdxResultList);
 							mvcViewGridColumn____.Elements.Add(InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListDetailColDetailColLinkElementGenerated);
 							return mvcViewGridRow1;
-	        			};
+	        			});
 				// Rows are produced from Model.MatchingResult through the creator above, one per
 				// child node.
 				_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AdministrativeDossierTemplateSearchQueryQueryResultSetModelValueNode, AdministrativeDossierTemplateSearchQueryQueryResultSetModel>(Model.MatchingResult, _rowCreator);

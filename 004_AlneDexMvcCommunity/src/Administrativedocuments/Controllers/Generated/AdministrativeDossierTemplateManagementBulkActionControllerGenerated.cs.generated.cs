@@ -14,8 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Metadata;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.SessionBundling;
-using Fenlalio.CommonLibrary.MvcLib.StaticAccess.References.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
@@ -23,101 +21,53 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Session;
 
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using TranslatorMVCBase = Vortal.Translator.Mvc.Common.BaseControllers.TranslatorControllerBase;
 
 using System.ServiceModel;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.MvcLib.Crypto;
-using ReferenceData = Fenlalio.CommonLibrary.MvcLib.StaticAccess.References.ReferenceData.Managers;
-using ReferenceDataValueDependencies = Fenlalio.CommonLibrary.MvcLib.StaticAccess.References.ReferenceData.ReferenceDataValueDependencies;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.MetaObjects;
 using Fenlalio.CommonLibrary.Common.Resources;
 using Fenlalio.CommonLibrary.Common.Utilities;
-using Fenlalio.CommonLibrary.Common.Utilities.CodeExtractionUtilities;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.ConfigSections;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
-using Fenlalio.CommonLibrary.MvcLib.Crypto;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Htmlrendering;
-using Fenlalio.CommonLibrary.MvcLib.Htmlrendering.HTMLElements;
-using Fenlalio.CommonLibrary.MvcLib.Htmlrendering.HTMLLibrary;
-using Fenlalio.CommonLibrary.MvcLib.Inversion;
-using Fenlalio.CommonLibrary.MvcLib.Misc;
-using Fenlalio.CommonLibrary.MvcLib.Nested;
-using Fenlalio.CommonLibrary.MvcLib.PluginSupport;
-using Fenlalio.CommonLibrary.MvcLib.Queries;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Session;
 using Fenlalio.CommonLibrary.MvcLib.StateManagement;
 using Fenlalio.CommonLibrary.MvcLib.Translator;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.WebSessionLockUtil;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.ActionFilterAttributes;
 using Fenlalio.CommonLibrary.MvcBase.BaseControllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Messaging.Connector;
-using Fenlalio.CommonLibrary.MvcBase.Metamodel;
-using Fenlalio.CommonLibrary.MvcBase.Metamodel.Interfaces;
-using Fenlalio.CommonLibrary.MvcBase.Metamodel.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Session;
 using Fenlalio.CommonLibrary.MvcBase.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.StateManagement;
-using Fenlalio.CommonLibrary.MvcBase.Htmlrendering.CodeGeneration;
 using Fenlalio.CommonLibrary.MvcBase.Translator;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Constants;
 using Fenlalio.CommonLibrary.MvcLib.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcBase.Documents.TemporaryDocument;
 
 using Fenlalio.CommonLibrary.MvcBase.Security;
 using Fenlalio.CommonLibrary.MvcBase.Utils;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Assinatura;
 using Fenlalio.CommonLibrary.Services.Contracts.Audit;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 
-using ServicesSharedMSTranslatorControllerBase = Vortal.Translator.Mvc.Common.BaseControllers.TranslatorControllerBase;
-using ServicesSharedQuerybuilderReferenceDataContainer = Fenlalio.CommonLibrary.MvcLib.Querybuilder.ReferenceDataContainer;
-using ServicesSharedMetamodelModelsReferenceDataContainer = Fenlalio.CommonLibrary.MvcLib.Metamodel.Models.ReferenceDataContainer;
-using ServicesSharedMetamodelInterfacesReferenceDataContainer = Fenlalio.CommonLibrary.MvcLib.Metamodel.Interfaces.ReferenceDataContainer;
-using ServicesSharedMSAllowedItemsAttribute = Fenlalio.CommonLibrary.MvcLib.Querybuilder.AllowedItemsAttribute;
-using ServicesSharedQuerybuilderCartesianProductInArgumentsNode = Fenlalio.CommonLibrary.MvcLib.Querybuilder.CartesianProductInArgumentsNode;
-using ServicesSharedQuerybuilderReferenceDataItem = Fenlalio.CommonLibrary.MvcLib.Querybuilder.ReferenceDataItem;
-using ServicesSharedMetamodelInterfacesReferenceDataItem = Fenlalio.CommonLibrary.MvcLib.Metamodel.Interfaces.ReferenceDataItem;
-using ServicesSharedMetamodelModelsReferenceDataItem = Fenlalio.CommonLibrary.MvcLib.Metamodel.Models.ReferenceDataItem;
-using ServicesSharedMetamodelModelsMissingReferenceDataItemNode = Fenlalio.CommonLibrary.MvcLib.Metamodel.Models.MissingReferenceDataItemNode;
-using ServicesSharedMetamodelModelsTaskInfoNode = Fenlalio.CommonLibrary.MvcLib.Metamodel.Models.TaskInfoNode;
-using ServicesSharedMetamodelModelsTaskInfoContainerNode = Fenlalio.CommonLibrary.MvcLib.Metamodel.Models.TaskInfoContainerNode;
-using ServicesSharedMetamodelModelsMetaActionsCache = Fenlalio.CommonLibrary.MvcLib.Metamodel.Models.MetaActionsCache;
-using ServicesSharedMetamodelModelsMetaActionArgumentNode = Fenlalio.CommonLibrary.MvcLib.Metamodel.Models.MetaActionArgumentNode;
-using ServicesSharedSessionBase = Fenlalio.CommonLibrary.MvcBase.Session.SessionBase;
-using ServicesSharedSessionAccess = Fenlalio.CommonLibrary.MvcBase.Session.SessionAccess;
-using ServicesSharedMetamodelModelsSessionInfoNode = Fenlalio.CommonLibrary.MvcLib.Metamodel.Models.SessionInfoNode;
-using ServicesSharedSessionSessionStateManagement = Fenlalio.CommonLibrary.MvcBase.Session.SessionStateManagement;
-using ServicesSharedSemanticRelationTranslatorBind = Fenlalio.CommonLibrary.MvcLib.Metamodel.Semantics.Translation.SemanticRelationTranslatorBind;
 
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Mvc.Community.Common.Controllers;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Mvc.Community.Administrativedocuments.Controllers.Wrappers;
-using AlneDex.Services.Community.Contracts.Querybuilder;
-using AlneDex.Services.Community.Contracts.Communityfunctions;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
 {

@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated
     /// <summary>
     /// The controller that renders the AdministrativeDossierTemplateManagement_BulkAction view
     /// </summary>
-	public abstract partial class AdministrativeDossierTemplateManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateManagementBulkActionModel>
+	public abstract partial class AdministrativeDossierTemplateManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDossierTemplateManagementBulkActionModel>
 	{
 		/// <summary>
 		/// Callback function that initializes the  ViewElement

@@ -250,6 +250,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         WebGridLike = Pagination,
         // ... and the dossier template management's names of its 0 and its 1.
         Detail = Normal,
-        List = Pagination
+        List = Pagination,
+        // ... and its bulk action's.
+        Paginator = Normal,
+        RowPaginator = Pagination
     }
 }
