@@ -255,6 +255,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Detail = Normal,
         List = Pagination,
         // ... and the connect users management's name of its 0 (its 1 is NextPrevious).
-        Previous = Normal
+        Previous = Normal,
+        // ... and the dossier template management bulk action's.
+        Paginator = Normal,
+        RowPaginator = Pagination
     }
 }
