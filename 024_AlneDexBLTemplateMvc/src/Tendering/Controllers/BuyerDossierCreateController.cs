@@ -602,7 +602,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
             base.OnBeforeInitializeElements();
             // The validation message screen is added once, so its texts are available on this
             // screen. AddIfNew prevents duplicates on repeated initialisation.
-            System.Collections.Generic.CollectionExtensions.AddIfNew<string>((System.Collections.Generic.ICollection<string>)base.IncludedScreenCodes, "Marketplace.Tendering.BuyerDossier.ValidationMessages");
+            Fenlalio.CommonLibrary.MvcLib.Controllers.CollectionExtensions.AddIfNew<string>((System.Collections.Generic.ICollection<string>)base.IncludedScreenCodes, "Marketplace.Tendering.BuyerDossier.ValidationMessages");
         }
         public override void InitializeElements() {
             base.InitializeElements();

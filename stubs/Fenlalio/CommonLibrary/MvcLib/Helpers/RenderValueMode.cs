@@ -15,5 +15,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         // The value written in place of the field's content (the registration confirmation edit's HTML code).
         Replace,
         TextOnly = Text,
+        // The buyer dossier creation's modes: its reference written out, and its name as the element itself (both rendered as Default).
+        Out = Replace + 1,
+        Element,
     }
 }

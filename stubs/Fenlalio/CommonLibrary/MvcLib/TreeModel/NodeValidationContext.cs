@@ -30,6 +30,25 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                 nodes.Add(node);
         }
 
+        // A node registered under a key (the buyer dossier creation's operation, "requiredOperationId").
+        public void AddNode(INode node, string key)
+        {
+            AddNode(node);
+            if (node != null && key != null)
+                NodesByKey[key] = node;
+        }
+
+        // The nodes registered under a key.
+        public IDictionary<string, INode> NodesByKey { get; } = new Dictionary<string, INode>();
+
+        // Several nodes at once (the engine's document nodes).
+        public void AddNodes(IEnumerable<INode> nodesToAdd)
+        {
+            if (nodesToAdd != null)
+                foreach (INode node in nodesToAdd)
+                    AddNode(node);
+        }
+
         // Takes a node out of the nodes validated.
         public void RemoveNode(INode node)
         {

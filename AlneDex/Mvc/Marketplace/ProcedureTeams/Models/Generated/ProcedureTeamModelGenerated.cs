@@ -13,8 +13,13 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated
         {
             Name = new StringValueNode();
             AddChildNode(Name);
+            ApprovalWorkflowHooks = new AlneDex.Mvc.Marketplace.Workflow.Models.ProcedureWorkflowHookModelValueNodeCollectionValueNode();
+            AddChildNode(ApprovalWorkflowHooks);
         }
 
         public StringValueNode Name { get; set; }
+
+        // The hooks of the team's approval workflow (the buyer dossier creation shows its workflow part when the team has some).
+        public AlneDex.Mvc.Marketplace.Workflow.Models.ProcedureWorkflowHookModelValueNodeCollectionValueNode ApprovalWorkflowHooks { get; set; }
     }
 }
