@@ -5,10 +5,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     using System.Web;
     using System.Web.UI;
 
-    public class MVCViewElementOpenPageInModalDialogBoxTrigger : MVCViewElementOpenModalDialogCallActionBaseTrigger
+    public class MVCViewElementOpenPageInModalDialogBoxTrigger : MVCViewElementOpenModalDialogBoxBaseTrigger
     {
-        public string ModalDialogId { get; set; }
-
         public MVCViewElementOpenPageInModalDialogBoxTrigger()
         {
         }

@@ -1,8 +1,0 @@
-// Stand-in for the maker's framework: the type MVCViewElementOpenModalDialogBoxBaseTrigger that a piece of a Companies screen's generated controller names by an alias
-// or a static import (and uses nothing of); it stands here and not in stubs/Fenlalio for the reason the namespace markers do.
-namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
-{
-    internal static class MVCViewElementOpenModalDialogBoxBaseTrigger
-    {
-    }
-}
