@@ -1,4 +1,5 @@
-// Stand-in for the product's own code: a procedure team's approval workflow hook, with the members that part 024's procedure profile team edit and its dialogs read (no part holds it).
+// Stand-in for the product's own code: a hook of a procedure team's approval workflow (the hook's name), as the buyer dossier
+// creation reads a team's hooks.
 namespace AlneDex.Mvc.Marketplace.Workflow.Models
 {
     using System;
@@ -8,5 +9,12 @@ namespace AlneDex.Mvc.Marketplace.Workflow.Models
     [Serializable]
     public class ProcedureWorkflowHookModel : MVCEntityModelBase
     {
+        public ProcedureWorkflowHookModel()
+        {
+            ProcedureHookName = new StringValueNode();
+            AddChildNode(ProcedureHookName);
+        }
+
+        public StringValueNode ProcedureHookName { get; set; }
     }
 }

@@ -33,7 +33,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated
         // The team's documents, each with the members given access to it.
         public ProcedureTeamDocumentModelValueNodeCollectionValueNode ProcedureDocuments { get; set; }
 
-        // The approval workflows hooked to the team.
+        // The approval workflows hooked to the team (the buyer dossier creation shows its workflow part when the team has some).
         public AlneDex.Mvc.Marketplace.Workflow.Models.ProcedureWorkflowHookModelValueNodeCollectionValueNode ApprovalWorkflowHooks { get; set; }
     }
 }
