@@ -13,8 +13,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers
     using AlneDex.Mvc.Community.Users.Controllers.Generated;
     using AlneDex.Services.Community.Contracts.Users;
     using AlneDex.Services.Community.Contracts.Users.Generated;
-    using AlneDex.STS.Security;
-    using Thinktecture.IdentityServer;
     using AlneDex.Services.Community.Contracts.Companies;
     using AlneDex.Mvc.Community.Users.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.StaticContent;
 using AlneDex.Mvc.Community.Users.Views.Generated;
 using System.Configuration;
 using System.IO;

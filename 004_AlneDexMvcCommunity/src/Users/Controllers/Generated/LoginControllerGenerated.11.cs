@@ -10,7 +10,6 @@ using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonLibChecker;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -26,13 +25,10 @@ using AlneDex.Services.Community.Contracts.Users.Generated;
 using System.Xml.Schema;
 
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Services.Community.Services.Contracts.ModelBuilders;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcBase.Common.ViewElements;
-using Fenlalio.CommonLibrary.ModelElements;
 
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

@@ -7,7 +7,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Result;
-	using AlneDex.CommonBusiness.Mvc.Model;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Newtonsoft.Json;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;

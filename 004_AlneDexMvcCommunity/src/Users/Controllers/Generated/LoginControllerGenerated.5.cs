@@ -11,17 +11,9 @@ using System.Web;
 using System.Collections.Generic;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataBinding.TwoWayDataBinding.Wrappers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataBinding.TwoWayDataBinding.DataItemModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataBinding;
-using Fenlalio.TranslatorMvcControllers.Services.Contracts;
-using Fenlalio.TranslatorMvcControllers.Models;
 using Fenlalio.CommonLibrary.Enumerations;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVC;
 
-using Fenlalio.CommonLibrary.Navigation.MVC;
-using Fenlalio.CommonLibrary.Navigation;
 
 using Fenlalio.CommonLibrary.Services.Contracts.SystemData;
 

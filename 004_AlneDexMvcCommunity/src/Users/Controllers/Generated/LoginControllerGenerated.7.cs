@@ -11,29 +11,18 @@ using System.Web.Mvc;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Support;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generics;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Common.Adapters.Common.Models.CollectionValueNodes;
-using Fenlalio.CommonLibrary.MvcBase.Common.Adapters.Common.Models.PrimitiveCollectionValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using StarterSTSLib.Helpers.Validations;
-using StarterSTSLib.Constants;
-using AlneDex.Mvc.Community.Users.ReferenceData.Generated;
-using AlneDex.Mvc.Community.Users.ReferenceData;
-using AlneDex.ReferenceData.Mvc.Client.Support;
 using AlneDex.Mvc.Community.Users.Models;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generics.MVCViewDynamicSelect;
 using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Resources;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
@@ -41,73 +30,29 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	/// Base class for the login controller, holding the generated
 	/// page elements of the login page
 	/// </summary>
-	public abstract class LoginControllerGenerated : CommunityControllerBase <AlneDex.Mvc.Community.Users.Models.LoginModel>
+	public abstract partial class LoginControllerGenerated : CommunityControllerBase <AlneDex.Mvc.Community.Users.Models.LoginModel>
 	{
 	    #region --> Private Constants <--
 		
-		/// <summary>
-		/// Constains this controller´s area name
-		/// </summary>
-		private const string AREA_NAME = "Users";
 
 		#endregion //--> Private Constants <--
 
 		#region --> Protected Readonly Fields <--
 
 		
-		/// <summary>
-		/// Element of type MVCViewDiv
-		/// </summary>
-		protected MVCViewDiv _divNextLogin;
 
-		/// <summary>
-		/// Element of type MVCViewDiv
-		/// </summary>
-		protected MVCViewDiv _divLoginTextArea4;
 
-		/// <summary>
-		/// Represents the seldpCompany element, of type MVCViewSelect
-		/// </summary>		
-		protected MVCViewSelect _seldpCompany;
 
-		/// <summary>
-		/// Element of type MVCViewDiv
-		/// </summary>
-		protected MVCViewDiv _divLoginTextArea5;
 
-		/// <summary>
-		/// Represents the spnlbAdminMode element, of type MVCViewSpan
-		/// </summary>		
-		protected MVCViewSpan _spnlbAdminMode;
 
-		/// <summary>
-		/// Represents the seldpAdminMode element, of type MVCViewSelect
-		/// </summary>		
-		protected MVCViewSelect _seldpAdminMode;
 
-		/// <summary>
-		/// Element of type MVCViewDiv
-		/// </summary>
-		protected MVCViewDiv _divNextLoginErrorMessageArea;
 
-		/// <summary>
-		/// Represents the spnlblNextLoginAdminIpNotAdmited element, of type MVCViewSpan
-		/// </summary>		
-		protected MVCViewSpan _spnlblNextLoginAdminIpNotAdmited;
 
 		#endregion  //--> Protected Readonly Fields <--
 
 		#region --> Public Readonly properties <--
 
-		/// <summary>
-		/// This controller´s area name
-		/// </summary>
-		public override string AreaName { get { return "Users"; } }
 
-		/// <summary>
-		/// This controller´s name
-		/// </summary>
-		public override string ControllerName { get { return "Login"; } }
 
 		#endregion //--> Public Readonly properties <--
 		

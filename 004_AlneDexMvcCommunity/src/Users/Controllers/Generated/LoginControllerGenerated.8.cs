@@ -13,7 +13,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     using Fenlalio.CommonLibrary.Common.Interfaces;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Attributes;
-    using Fenlalio.CommonLibrary.Services.Contracts.DataModels;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.CustomAttributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Converters;
@@ -23,7 +22,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     /// <summary>
     /// Class LoginControllerGenerated.
     /// </summary>
-    public abstract partial class LoginControllerGenerated : AlneDex.Mvc.Community.Users.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.LoginModel> {
+    public abstract partial class LoginControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.LoginModel> {
         /// <summary>
         /// Initializes the login text area6 element.
         /// </summary>

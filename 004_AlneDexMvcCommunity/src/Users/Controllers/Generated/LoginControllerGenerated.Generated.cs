@@ -7,16 +7,13 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.Resources;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Extensions;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.MvcBase.Attributes;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.Dynamic;
     using System.Web.UI;
     using Fenlalio.CommonLibrary.Common.Providers;
-    using Fenlalio.CommonLibrary.MvcBase.StringConverters;
     using System.Web.Mvc;
     using global::Fenlalio.CommonLibrary.Services.Contracts;
     using global::Fenlalio.CommonLibrary.Services.Client;

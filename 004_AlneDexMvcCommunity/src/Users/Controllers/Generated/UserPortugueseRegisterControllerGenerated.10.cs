@@ -11,7 +11,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     /// The changes made on that file will be overwriten on the next code auto generation
     ///
     /// </summary>
-    public abstract partial class UserPortugueseRegisterControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityControllerBase<Users.Models.UserPortugueseRegisterModel>
+    public abstract partial class UserPortugueseRegisterControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<Users.Models.UserPortugueseRegisterModel>
     {
         /// <summary>
         /// Initialize the some container_timezonelist_field elements

@@ -5,7 +5,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Conversion;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Localization;
@@ -29,26 +28,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
         #region View Elements
 
         // View elements
-        protected MVCViewDiv _divContainer_Main_Left;
-        /// <summary>
-        /// Each block div below owns a caption label, a value span and a mandatory-marker span,
-        /// built by its Initialize...Element method and added to the div's ChildElements in exactly
-        /// that order, so the render order is caption, value, marker.
-        /// </summary>
-        protected MVCViewDiv _divContainer_ID;
-        protected MVCViewSpan _spnContainer_ID_Mandatory;
-        protected MVCViewDiv _divContainer_IDNumber;
-        protected MVCViewLabel _lblContainer_IDNumber_Label;
-        protected MVCViewSpan _spnContainer_IDNumber_Field;
-        protected MVCViewSpan _spnContainer_IDNumber_Mandatory;
-        protected MVCViewDiv _divContainer_IssueDate;
-        protected MVCViewLabel _lblContainer_IssueDate_Label;
-        protected MVCViewSpan _spnContainer_IssueDate_Field;
-        protected MVCViewSpan _spnContainer_IssueDate_Mandatory;
-        protected MVCViewDiv _divContainer_IssueIn;
-        protected MVCViewLabel _lblContainer_IssueIn_Label;
-        protected MVCViewSpan _spnContainer_IssueIn_Field;
-        protected MVCViewSpan _spnContainer_IssueIn_Mandatory;
 
 		#endregion
 

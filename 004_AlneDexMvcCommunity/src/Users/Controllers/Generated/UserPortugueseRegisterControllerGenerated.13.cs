@@ -12,13 +12,9 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.Common.Configuration;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.STS;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ModalMessages;
-using Fenlalio.CommonLibrary.Services.Contracts.Params;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Library.Controllers;
 
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

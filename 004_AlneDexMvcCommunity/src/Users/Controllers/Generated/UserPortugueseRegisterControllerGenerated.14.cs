@@ -21,7 +21,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     /// <summary>
     /// Represents the generated 'Community.Users.UserPortugueseRegister' controller.
     /// </summary>
-    public abstract partial class UserPortugueseRegisterControllerGenerated : AlneDex.Mvc.Community.Base.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserPortugueseRegisterModel>
+    public abstract partial class UserPortugueseRegisterControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserPortugueseRegisterModel>
     {
         /// <summary>		
         /// Initializes the 'spnContent_Title_NoCard_Value' view element.

@@ -13,10 +13,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicForms;
 //Custom namespaces
 
-using Fenlalio.CommonLibrary.Models.MetaModels.Fields;
 using Fenlalio.CommonLibrary.Resources;
 using AlneDex.Mvc.Community.Users;
 using AlneDex.Mvc.Community.Users.Models;
@@ -29,97 +27,23 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     public abstract partial class UserPortugueseRegisterControllerGenerated : CommunityControllerBase<UserPortugueseRegisterModel>
     {
         #region Instance members
-        /// <summary>
-        /// The area name used for redirects. It has the same value as the AreaName property.
-        /// </summary>
-        private const string AREA_NAME = "Users";
         
-        ///<summary>
-        ///Define the element: Common\Forms:frmMainForm
-        ///</summary>
-        protected MVCViewForm _frmMainForm;
         
-        ///<summary>
-        ///Define the element: Common\BaseElements\Layout:divUserRegister_MainContent
-        ///</summary>
-        protected MVCViewDiv _divUserRegister_MainContent;
         
-        ///<summary>
-        ///Define the element: Common\BaseElements\Layout:divSignupType_Menu_Container
-        ///</summary>
-        protected MVCViewDiv _divSignupType_Menu_Container;
         
-        ///<summary>
-        ///Define the element: Common\BaseElements\Layout:divMenu_Content_PortugueseSignup
-        ///</summary>
-        protected MVCViewDiv _divMenu_Content_PortugueseSignup;
         
-        ///<summary>
-        ///Define the element: Common\BaseElements\Containers:imgMenu_Content_PortugueseSignup_Icon
-        ///</summary>
-        protected MVCViewImage _imgMenu_Content_PortugueseSignup_Icon;
         
-        ///<summary>
-        ///Define the element: Common\BaseElements\Text:spnMenu_Content_PortugueseSignup_Icon_Label
-        ///</summary>
-        protected MVCViewSpan _spnMenu_Content_PortugueseSignup_Icon_Label;
         
-        ///<summary>
-        ///Define the element: Common\BaseElements\Layout:divUserRegister_Proceed
-        ///</summary>
-        protected MVCViewDiv _divUserRegister_Proceed;
         
-        ///<summary>
-        ///Define the element: Community.Users:spnConfirmTermsOfUse_Text
-        ///</summary>
-        protected MVCViewSpan _spnConfirmTermsOfUse_Text;
         
-        ///<summary>
-        ///Define the element: Common\BaseElements\Text:lnkConfirmTermsOfUse_Link
-        ///</summary>
-        protected MVCViewLink _lnkConfirmTermsOfUse_Link;
         
-        ///<summary>
-        ///Define the element: Common\BaseElements\Layout:divProceed
-        ///</summary>
-        protected MVCViewDiv _divProceed;
         
-        ///<summary>
-        ///Define the element: Common\BaseElements\Text:spnProceed_Value
-        ///</summary>
-        protected MVCViewSpan _spnProceed_Value;
         
-        ///<summary>
-        ///Define the element: Common\BaseElements\Layout:frmMainForm_divHiddenElements
-        ///</summary>
-        protected MVCViewDiv _frmMainFormDivHiddenElements;
         
-        ///<summary>
-        ///Define the element: Common\BaseElements\Layout:hdnRegisterManualAction
-        ///</summary>
-        protected MVCViewHidden _hdnRegisterManualAction;
         
-        ///<summary>
-        ///Define the element: Common\BaseElements\Layout:hdnRegisterPortugueseCardAction
-        ///</summary>
-        protected MVCViewHidden _hdnRegisterPortugueseCardAction;
         
-        ///<summary>
-        ///Define the element: Common\BaseElements\Layout:hdnRegisterSpanishCardAction
-        ///</summary>
-        protected MVCViewHidden _hdnRegisterSpanishCardAction;
         
-        ///<inheritDoc />
-        public override string AreaName
-        {
-            get { return "Users"; }
-        }
         
-        ///<inheritDoc />
-        public override string ControllerName
-        {
-            get { return "UserPortugueseRegister"; }
-        }
         #endregion
         #region Instance methods
         

@@ -1,8 +1,6 @@
 using System;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.Mvc.Community.Controllers.Common;
-using AlneDex.Mvc.Community.Users.Common.Helpers;
 using AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

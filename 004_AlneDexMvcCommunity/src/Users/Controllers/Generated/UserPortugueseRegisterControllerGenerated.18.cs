@@ -5,22 +5,18 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Validation;
 using Fenlalio.CommonLibrary.Services.Contracts.Services;
-using Vortal.ReferenceData.Services.Contracts.Services;
-using Vortal.ReferenceData.Services.Contracts.Services.ContractsGenerated;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Community.Common.Controllers.Generated;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Services.Community.Contracts.Users.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.RolesUsers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Vortal.Receiver.Services.Contracts.Services;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     /// <summary>
     /// Abstract base tied to UserPortugueseRegisterModel, so Model is always of that type here.
     /// </summary>
-    public abstract class UserPortugueseRegisterControllerGenerated : Fenlalio.CommonLibrary.MvcLib.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserPortugueseRegisterModel>
+    public abstract partial class UserPortugueseRegisterControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserPortugueseRegisterModel>
     {
         /// <summary>
         /// Copies the start action into the init request as the enum member's name, so the service

@@ -6,16 +6,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using global::Fenlalio.CommonLibrary.Attributes;
     using global::Fenlalio.CommonLibrary.Collections;
     using global::Fenlalio.CommonLibrary.Common;
-    using global::Fenlalio.CommonLibrary.Common.Base.Enumerations;
-    using global::Fenlalio.CommonLibrary.DBQuery;
     using global::Fenlalio.CommonLibrary.Helpers;
     using global::Fenlalio.CommonLibrary.Localization;
-    using global::Fenlalio.CommonLibrary.LocalizationTranscription;
-    using global::Fenlalio.CommonLibrary.MetaData.Managers;
-    using global::Fenlalio.CommonLibrary.MetaData.MetaModel;
-    using global::Fenlalio.CommonLibrary.MetaModelLocalization;
-    using global::Fenlalio.CommonLibrary.MetaModels.Localization;
-    using global::Fenlalio.CommonLibrary.MetaModels.Workflows;
     using global::Fenlalio.CommonLibrary.MvcLib.Context;
     using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
     using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -25,62 +17,15 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.HttpRequestResult;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewResults.Base;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewResults.Generic;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewResults.Implementations;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewResults.Response;
-    using global::Fenlalio.CommonLibrary.Nullables;
     using global::Fenlalio.CommonLibrary.ReferenceData;
-    using global::Fenlalio.CommonLibrary.Services.Contracts.Responses.Generic;
-    using global::Fenlalio.CommonLibrary.Workflow.Activities.Helpers;
-    using global::Fenlalio.CommonLibrary.Workflow.Helpers;
-    using global::Fenlalio.CommonLibrary.WorkFlowHelpers;
-    using global::Fenlalio.CommonLibrary.WorkflowViews;
-    using global::Fenlalio.CommonLibrary.WorkFlowViews.ContextExpressions;
-    using global::AlneDex.Archive.Mvc;
-    using global::AlneDex.Mvc.Archive;
     using global::AlneDex.Mvc.Community.Users.Models;
     
     /// <summary>
     /// Classe que implementa o Controller UserPortugueseRegisterController 
     /// </summary>
-    public abstract partial class UserPortugueseRegisterControllerGenerated : global::AlneDex.Mvc.Community.Controllers.Base.CommunityControllerBase<global::AlneDex.Mvc.Community.Users.Models.UserPortugueseRegisterModel>
+    public abstract partial class UserPortugueseRegisterControllerGenerated : global::AlneDex.Mvc.Community.CommunityControllerBase<global::AlneDex.Mvc.Community.Users.Models.UserPortugueseRegisterModel>
     {
         #region "Fields"
-        /// <summary>
-        /// Shared parent of the country block and the company-name block. It is read when each of
-        /// those divs is constructed, so it has to be set first.
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divContainer_Main_Left;
-        /// Elements
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divContainer_FirstLastName;
-        /// <summary>
-        /// Display-name input. Its Value is taken from the model when the element is built, while
-        /// ValueNode is a delegate that reads DisplayName whenever it is invoked.
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtContainer_FirstLastName_Field;
-        /// <summary>
-        /// Mandatory marker next to the display-name field. It is parented to
-        /// _divContainer_FirstLastName.
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnContainer_FirstLastName_Mandatory;
-        /// <summary>
-        /// The country block owns its label, field and marker through ChildElements, filled in
-        /// InitializeContainer_CountryElement.
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divContainer_Country;
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblContainer_Country_Label;
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnContainer_Country_Field;
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnContainer_Country_Mandatory;
-        /// <summary>
-        /// The company-name block owns its label, lookup and marker through ChildElements, filled
-        /// in InitializeContainer_CompanyNameElement.
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divContainer_CompanyName;
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblContainer_CompanyName_Label;
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLookup _lkpCompanyName;
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnContainer_CompanyName_Mandatory;
         
         #endregion
         

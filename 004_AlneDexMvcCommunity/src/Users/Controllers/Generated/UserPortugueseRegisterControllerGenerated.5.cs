@@ -5,15 +5,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using ClientModels = Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ServiceExceptions;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
-using Fenlalio.CommonLibrary.MvcLib.Menu.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Events;
 using Controllers = AlneDex.Mvc.Community.Users.Controllers;
 using Models = AlneDex.Mvc.Community.Users.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.Mvc.Community.Configurations;			
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

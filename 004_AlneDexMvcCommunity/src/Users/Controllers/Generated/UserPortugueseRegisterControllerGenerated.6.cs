@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.Translator.Mvc;
 using AlneDex.Mvc.Community.Users.Models;
-using Fenlalio.Translator.Mvc.MVCTranslationHandling;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Common.Controllers;

@@ -2,7 +2,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Classes;
-    using Fenlalio.CommonLibrary.Common.Classes.Actions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -8,7 +8,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Localization.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Localization;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages;
     using AlneDex.Mvc.Community.Users.Models;

@@ -11,64 +11,37 @@ using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.Exceptions.Extensions;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.IO.Config;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.IO.Config;
 using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.Logging.Loggers;
-using Fenlalio.CommonLibrary.Common.Logging.MetricsSplit;
-using Fenlalio.CommonLibrary.Common.Logging.MetricsSplit.Implementations;
 using Fenlalio.CommonLibrary.Common.Security;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Manager.WCF;
-using Fenlalio.CommonLibrary.Manager.WCF.Behaviors;
-using Fenlalio.CommonLibrary.Manager.WCF.Pool;
-using Fenlalio.CommonLibrary.Modals;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Contexts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Modals;
-using Fenlalio.CommonLibrary.MvcLib.Parsers.Interpolation;
-using Fenlalio.CommonLibrary.MvcLib.Parsers.Interpolation.Nodes;
-using Fenlalio.CommonLibrary.MvcLib.Pocos;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Composites;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Simple;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Composites;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Simple;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Pocos;
 using Fenlalio.CommonLibrary.Proxy;
-using Fenlalio.CommonLibrary.Proxy.Transform;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts.Helpers;
-using Fenlalio.CommonLibrary.StaticDefinitions;
-using Fenlalio.Containers;
-using Fenlalio.ExceptionManagement;
 using Fenlalio.Logging;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.Serializer;
-using Fenlalio.Serializer.MVC;
 using Fenlalio.Translator.Services.Contracts;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using System.Dynamic;
-using AlneDex.CommonBusiness.Common.Exceptions;
 using System.Web.Routing;
 #pragma warning disable 1591
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     /// <summary>
     /// Controller class for Area: Users.</summary>
-    public abstract partial class UserSpanishRegisterControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserSpanishRegisterModel>
+    public abstract partial class UserSpanishRegisterControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserSpanishRegisterModel>
     {
         #region InitializeElementsMethods
         /// <summary>

@@ -1,17 +1,13 @@
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcBase.DataTableHandler;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.Services.Community.Contracts.Result;
 using Fenlalio.CommonLibrary.MvcLib.Result;
 using AlneDex.Services.Community.Contracts.Data;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Services.Community.Contracts.ServiceParameters;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Common.Enumerations;
-using Fenlalio.CommonLibrary.Common.Enumerations.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

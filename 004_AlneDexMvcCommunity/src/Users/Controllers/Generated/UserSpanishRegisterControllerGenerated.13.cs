@@ -2,46 +2,28 @@ using System;
 using System.Collections.Generic;
 
 using AlneDex.CommonBusiness.Services.Contracts;
-using Fenlalio.CommonLibrary.DocumentsManager.Lib.Core;
-using Fenlalio.CommonLibrary.DocumentsManager.Lib.Interaction;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.CommonBusiness.Mvc;
-using Fenlalio.CommonLibrary.Prompting.TranslationDependency;
-using Fenlalio.CommonLibrary.APM;
-using Fenlalio.CommonLibrary.MetaModels.Repository;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;      
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Services.Security.MVC;
 using Fenlalio.CommonLibrary.MvcLib.Context;
 using System.Web;
 using System.Web.Mvc;
-using StarterLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Services.SessionContextCommon;
-using Fenlalio.CommonLibrary.Common.Helpers.ServiceActionCaller;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Translator.Client;
-using Fenlalio.CommonLibrary.SessionContextLib.Controller;
-using Fenlalio.CommonLibrary.Services.Metadata.MVC;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Controllers.ListControllers;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.ReferenceData.ServiceContracts.DialTemplates;
-using Fenlalio.CommonLibrary.Services.MoC.MVC;
-using Fenlalio.CommonLibrary.Services.MVCClient;
-using Fenlalio.CommonLibrary.Services.Archive;
 using AlneDex.Archive.Client;
 using System.Web.Routing;
-using Fenlalio.CommonLibrary.Services.Documents.MVC;
 
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

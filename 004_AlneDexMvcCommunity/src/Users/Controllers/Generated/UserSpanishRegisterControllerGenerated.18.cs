@@ -2,17 +2,14 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.ClientTranslator.ClientBase;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ModelToPropertyExpression;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Users.Models;
 
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.Contracts.Users.DataContracts;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.Mvc.Community;
@@ -20,7 +17,7 @@ using System.Web;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
-	public abstract class UserSpanishRegisterControllerGenerated : CommunityControllerBase<UserSpanishRegisterModel>
+	public abstract partial class UserSpanishRegisterControllerGenerated : CommunityControllerBase<UserSpanishRegisterModel>
 	{
 		/// <summary>
 		/// Sets ControllerInitActionName only for Index or GetPhoto; any other InitAction leaves

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ModelImplementation;
-using Fenlalio.CommonLibrary.MvcLib.ModelInterfaces;
 using Fenlalio.CommonLibrary.MvcLib.Providers;
 using Fenlalio.CommonLibrary.MvcLib.Renderers;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
@@ -9,16 +7,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using c = AlneDex.Mvc.Community.Users.Models.UserSpanishRegisterModel;
-using Fenlalio.CommonLibrary.Common.Security.Authorization;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ModelConfigurators;
-using Fenlalio.CommonLibrary.MvcLib.ModelConfigurators.ViewElementConfigurators;
-using Fenlalio.CommonLibrary.MvcLib.ModelConfigurators.BaseConfigurators;
-using Fenlalio.CommonLibrary.Translator.MvcContracts;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Mvc.Community.Constants;
-using AlneDex.Mvc.Community.Controllers.Router;
-using AlneDex.Mvc.Community.Users.Controllers.Router;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

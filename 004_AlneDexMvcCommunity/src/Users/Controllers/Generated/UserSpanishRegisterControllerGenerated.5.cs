@@ -5,7 +5,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     using System.Web.Mvc;
     using System.Web.UI;
 
-    using AlneDex.Services.Community.Contracts.Users.Models;
 
 
     using Fenlalio.CommonLibrary.MvcLib;
@@ -17,7 +16,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
     
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Dialogs;
     
 
     using AlneDex.Mvc.Community.Users.Models;

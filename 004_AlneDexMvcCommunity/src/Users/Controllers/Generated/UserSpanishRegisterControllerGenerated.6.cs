@@ -12,7 +12,6 @@
 
 
 
-using Fenlalio.CommonLibrary.MvcLib.Data.MVCViewDataHelper;
 
 
 
@@ -44,29 +43,20 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Information;
 using Fenlalio.CommonLibrary.MvcLib.Parameters;
-using Fenlalio.CommonLibrary.MvcLib.QueryModel;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.ViewBag;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Markups.JavaScripts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Globalization.Utilities.Base;
-using Fenlalio.CommonLibrary.Receiver.Contracts;
-using Fenlalio.CommonLibrary.DocumentsManager.ServiceClient;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Companies.Models;
 using System.Web.Mvc;
 using System.Collections.Generic;
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcLib.Data.IO;
-using Fenlalio.CommonLibrary.MvcLib.Data.IO.BinaryExchange;
 #endregion
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

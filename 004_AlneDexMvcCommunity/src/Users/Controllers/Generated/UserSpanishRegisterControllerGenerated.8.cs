@@ -6,33 +6,19 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
     /// </summary>
     public abstract partial class UserSpanishRegisterControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserSpanishRegisterModel> {
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divContainer_Main_Left;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divContainer_OwnSecurityQuestion;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtContainer_OwnSecurityQuestion_Field;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnContainer_OwnSecurityQuestion_Mandatory;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divContainer_SecurityAnswer;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblContainer_SecurityAnswer_Label;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtContainer_SecurityAnswer_Field;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnContainer_SecurityAnswer_Mandatory;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divContainer_SecurityMobilePhone;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblContainer_SecurityMobilePhone_Label;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selContainer_SecurityMobilePhone_CallingCode_Field;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtContainer_SecurityMobilePhone_Field;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnContainer_SecurityMobilePhone_Mandatory;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewScript _scrLimitInputChars;
         
         /// <summary>
         /// Method <c>InitializeContainer_OwnSecurityQuestion_FieldElement</c>

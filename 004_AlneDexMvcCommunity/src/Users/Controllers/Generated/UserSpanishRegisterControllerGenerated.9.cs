@@ -5,20 +5,12 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Util.Cache;
-using Fenlalio.CommonLibrary.Contracts.Services.Framework;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Launcher;
-using Fenlalio.CommonLibrary.MvcLib.AttributesFilters;
-using Fenlalio.CommonLibrary.MvcLib.AuthorizationPolicy;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Menu.Bindings;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.ViewModel;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.NotificationsManager;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -26,18 +18,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
 using Fenlalio.CommonLibrary.MvcLib.Wizard;
-using Fenlalio.CommonLibrary.ServicesContracts.Enumerations;
-using Fenlalio.CommonLibrary.ServicesContracts.SecurityFramework;
 using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Utilities.Designer;
-using Fenlalio.Translator.Mvc.Core.Bindings;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.Translator.ServicesContracts.Enumerations;
-using AlneDex.Mvc.Community.PageExtender.Community_Users;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Community.Users.Models.Generated;
-using AlneDex.Mvc.Community.ViewModel;
-using AlneDex.Services.Community.Bindings;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Enumerations;
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
@@ -48,20 +32,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	public abstract partial class UserSpanishRegisterControllerGenerated : CommunityControllerBase<UserSpanishRegisterModel>
 	{
 		#region Controllers Fields
-		/// <summary>
-		/// These fields hold the built view elements. Each init method fills its field only when it
-		/// is still null, so building the page again reuses the same instances.
-		/// </summary>
-		protected MVCViewDiv _divContainer_Main_Left;
-		protected MVCViewDiv _divContainer_SecurityMobilePhone;
-		protected MVCViewSelect _selContainer_SecurityMobilePhone_CallingCode_Field;
-		protected MVCViewTextBox _txtContainer_SecurityMobilePhone_Field;
-		protected MVCViewSpan _spnContainer_SecurityMobilePhone_Mandatory;
-		protected MVCViewScript _scrLimitInputChars;
-		protected MVCViewDiv _divContainer_TimeZoneList;
-		protected MVCViewLabel _lblContainer_TimeZoneList_Label;
-		protected MVCViewSelect _selContainer_TimeZoneList_Field;
-		protected MVCViewSpan _spnContainer_TimeZoneList_Mandatory;
 		#endregion
 		#region Controls View Initialization
 		#region Container_SecurityMobilePhone_CallingCode_Field

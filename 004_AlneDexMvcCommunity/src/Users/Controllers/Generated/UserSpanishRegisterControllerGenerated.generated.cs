@@ -24,7 +24,6 @@ using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.MvcBase.Extensions.Attributes;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Users.Controllers;

@@ -8,9 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Translation;
 using Fenlalio.CommonLibrary.MvcBase.Certificatekb.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.Receiver.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Generated;
-using Fenlalio.CommonLibrary.MvcLib.React;
 
 namespace AlneDex.Mvc.Community.Users.Models.Generated
 {

@@ -16,7 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using AlneDex.Mvc.Community.Users.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.InnerControls;
 
 namespace AlneDex.Mvc.Community.Users.Models.Generated
 {
