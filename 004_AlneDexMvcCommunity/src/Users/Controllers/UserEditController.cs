@@ -17,13 +17,11 @@ using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using AlneDex.Mvc.Community.Users.Models;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.STS;
-using Vortal.ReferenceData.Mvc.Core.Client;
-using Vortal.ReferenceData.Mvc.Core.Models;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Directory;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using AlneDex.CommonBusiness.Mvc.Documents.Helpers;
 using AlneDex.Services.Community.Contracts.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
@@ -31,13 +29,9 @@ using System.IO;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using AlneDex.CommonBusiness.Services.Contracts.Referencedata;
-using Fenlalio.CommonLibrary.Mails;
-using Fenlalio.CommonLibrary.Mails.Forms.Sender;
 using Fenlalio.CommonLibrary.Messages;
-using Vortal.Translator.Mvc.Core.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Vortal.ReferenceData.Services.Contracts.Referencedata;
 
 namespace AlneDex.Mvc.Community.Users.Controllers
 {

@@ -4,7 +4,6 @@ namespace AlneDex.Mvc.Community.Users.Models
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
-    using Fenlalio.ReferenceData.Services.Contracts.Result;
     using Fenlalio.CommonLibrary.MvcLib.Expressions.Operators;
     using System.Linq.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

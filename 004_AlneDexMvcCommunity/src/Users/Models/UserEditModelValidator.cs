@@ -5,8 +5,6 @@ namespace AlneDex.Mvc.Community.Users.Models
 {
     using AlneDex.Mvc.Community.Users.Models.Generated;
     using AlneDex.Mvc.Community.Helpers;
-    using Fenlalio.CommonLibrary.Exceptions.CommonExceptions;
-    using Fenlalio.CommonLibrary.MetaModels.Attributes;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

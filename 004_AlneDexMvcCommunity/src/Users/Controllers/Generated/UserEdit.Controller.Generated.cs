@@ -8,95 +8,23 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	/// </summary>
 	public abstract partial class UserEditControllerGenerated : global::AlneDex.Mvc.Community.CommunityControllerBase<global::AlneDex.Mvc.Community.Users.Models.UserEditModel>
 	{
-		/// <summary>
-		/// Field declaration for 'cell1234_fdsUserInformationFieldSet_tblUserInformationTable' child element
-		/// </summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tdcell1234FdsUserInformationFieldSetTblUserInformationTable;
 	
-		/// <summary>
-		/// Field declaration for 'cell1234_fdsUserInformationFieldSet_tblUserInformationTable_trRow0' child element
-		/// </summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow0;
 	
-		/// <summary>
-		/// Field declaration for 'cell1234_fdsUserInformationFieldSet_tblUserInformationTable_trRow0_tdCell1' child element
-		/// </summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow0TdCell1;
 	
-		/// <summary>
-		/// Field declaration for 'lblCodeLabel' child element
-		/// </summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblCodeLabel;
 	
-		/// <summary>
-		/// Field declaration for 'cell1234_fdsUserInformationFieldSet_tblUserInformationTable_trRow0_tdCell2' child element
-		/// </summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow0TdCell2;
 	
-		/// <summary>
-		/// Field declaration for 'txtCode' child element
-		/// </summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtCode;
 	
-		/// <summary>
-		/// Field declaration for 'cell1234_fdsUserInformationFieldSet_tblUserInformationTable_trRow0_tdCell3' child element
-		/// </summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow0TdCell3;
 	
-		/// <summary>
-		/// Field declaration for 'cell1234_fdsUserInformationFieldSet_tblUserInformationTable_trRow1' child element
-		/// </summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow1;
 	
-		/// <summary>
-		/// Field declaration for 'cell1234_fdsUserInformationFieldSet_tblUserInformationTable_trRow1_tdCell1' child element
-		/// </summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow1TdCell1;
 	
-		/// <summary>
-		/// Field declaration for 'cell1234_fdsUserInformationFieldSet_tblUserInformationTable_trRow1_tdCell2' child element
-		/// </summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow1TdCell2;
 	
-		/// <summary>
-		/// Field declaration for 'brkCodeBk' child element
-		/// </summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewBreakline _brkCodeBk;
 	
-		/// <summary>
-		/// Field declaration for 'cell1234_fdsUserInformationFieldSet_tblUserInformationTable_trRow1_tdCell3' child element
-		/// </summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow1TdCell3;
 	
-		/// <summary>
-		/// Field declaration for 'cell1234_fdsUserInformationFieldSet_tblUserInformationTable_trRow2' child element
-		/// </summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow2;
 	
-		/// <summary>
-		/// Field declaration for 'cell1234_fdsUserInformationFieldSet_tblUserInformationTable_trRow2_tdCell1' child element
-		/// </summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow2TdCell1;
 	
-		/// <summary>
-		/// Field declaration for 'lblJobTitleLabel' child element
-		/// </summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblJobTitleLabel;
 	
-		/// <summary>
-		/// Field declaration for 'cell1234_fdsUserInformationFieldSet_tblUserInformationTable_trRow2_tdCell2' child element
-		/// </summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow2TdCell2;
 	
-		/// <summary>
-		/// Field declaration for 'txtJobTitle' child element
-		/// </summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtJobTitle;
 	
-		/// <summary>
-		/// Field declaration for 'cell1234_fdsUserInformationFieldSet_tblUserInformationTable_trRow2_tdCell3' child element
-		/// </summary>
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow2TdCell3;
 	
 		/// <summary>
 		/// Initializes <see cref="_lblCodeLabel" /> child view element

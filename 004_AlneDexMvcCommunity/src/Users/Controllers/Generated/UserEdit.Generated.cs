@@ -10,25 +10,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	{
 		#region Element Declaration
 		
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _divSettingsTblTableSettings;
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _divSettingsTblTableSettingsTrRow4;
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _divSettingsTblTableSettingsTrRow4TdCell2;
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divCultureExamples;
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsExamplesP2Gen;
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsExamplesP2GenTblCultureExamplesTable;
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsExamplesP2GenTblCultureExamplesTableTrRow1;
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsExamplesP2GenTblCultureExamplesTableTrRow1TdCell1;
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblDateTimeExample;
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsExamplesP2GenTblCultureExamplesTableTrRow1TdCell2;
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnDateTimeExampleValue;
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsExamplesP2GenTblCultureExamplesTableTrRow1TdCell3;
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsExamplesP2GenTblCultureExamplesTableTrRow2;
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsExamplesP2GenTblCultureExamplesTableTrRow2TdCell1;
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblNumberExample;
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsExamplesP2GenTblCultureExamplesTableTrRow2TdCell2;
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnNumberExampleValue;
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsExamplesP2GenTblCultureExamplesTableTrRow2TdCell3;
-			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _divSettingsTblTableSettingsTrRow4TdCell3;
 
 		#endregion
 

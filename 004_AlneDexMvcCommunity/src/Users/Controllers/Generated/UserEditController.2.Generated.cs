@@ -4,9 +4,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     public abstract partial class UserEditControllerGenerated : CommunityControllerBase<Models.UserEditModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tdcell1234FdsUserInformationFieldSetTblUserInformationTable;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow18;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow18TdCell3;
         /// <summary>
         /// Each initializer in this class runs its body only while its field is still null, so
         /// repeated calls are harmless and reuse the first element built.
@@ -18,9 +15,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 this._tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow18TdCell3 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null) { Controller = this, Id = "tdcell1234_fdsUserInformationFieldSet_tblUserInformationTable_trRow18_tdCell3", CssClass = "Validation", ParentElement = _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow18 };
             }
         }
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow19;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow19TdCell1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblMarketplaceConfigurationLabel;
         /// <summary>
         /// Builds row 19 once: label cell, field cell and validation cell, added in that order. The
         /// order matters because the select in cell 2 links to the label created in cell 1.
@@ -81,8 +75,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 }
             }
         }
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow19TdCell2;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selMarketplaceConfiguration;
         public virtual void Initializecell1234UserInformationFieldSetUserInformationTableRow19Cell2Element()
         {
             if (((object)this._tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow19TdCell2) == (null))
@@ -153,7 +145,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 }
             }
         }
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow19TdCell3;
         public virtual void Initializecell1234UserInformationFieldSetUserInformationTableRow19Cell3Element()
         {
             if (((object)this._tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow19TdCell3) == (null))
@@ -163,9 +154,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 this._tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow19TdCell3 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(null) { Controller = this, Id = "tdcell1234_fdsUserInformationFieldSet_tblUserInformationTable_trRow19_tdCell3", CssClass = "Validation", ParentElement = _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow19 };
             }
         }
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow20;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow20TdCell1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblSocialStratumCodeLabel;
         /// <summary>
         /// Builds row 20 the same way for the social stratum field. Each cell initializer runs
         /// before its cell is added, so the collection never receives a null cell on the first
@@ -223,8 +211,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 }
             }
         }
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow20TdCell2;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selSocialStratumCode;
         /// <summary>
         /// The social stratum select is created inside this cell and then added as its only child.
         /// </summary>
@@ -238,6 +224,5 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 this._tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow20TdCell2.ChildElements.Add(_selSocialStratumCode);
             }
         }
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow20TdCell3;
     }
 }

@@ -12,23 +12,18 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.MVCMetaData.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Helpers.Json;
 using System.Web;
 using AlneDex.CertificateValidator.Client;
 using StarterSTS;
 using Fenlalio.CommonLibrary.MvcLib.Serialization;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Objects;
-using AlneDex.Mvc.Community.PublicQuiz.Answers.Models;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Models.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Permissions;
-using Fenlalio.CommonLibrary.Security.Core.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.Common;
@@ -36,8 +31,6 @@ using System.Xml.XPath;
 using Fenlalio.CommonLibrary.MetaModels;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.UIOperations;
-using AlneDex.CommonBusiness.Services.Contracts.Contracts;
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
 public abstract partial class UserEditControllerGenerated : CommunityControllerBase<UserEditModel>

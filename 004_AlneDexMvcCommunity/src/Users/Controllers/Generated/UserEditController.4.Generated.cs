@@ -12,23 +12,18 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HtmlHelper;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewGenerator.Json;
-using Fenlalio.CommonLibrary.MvcLib.ViewGenerator.Json.Events;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Diagnostics.Logger;
 
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Users.Controllers;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.DataContracts.QueryParameters.Generated;
 using AlneDex.Mvc.Community.Users.Models.Generated;
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
@@ -39,88 +34,23 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     ///     <para>Do not rename or move this class!</para>
     /// </remarks>
     
-    public abstract class UserEditControllerGenerated : CommunityControllerBase<UserEditModel>
+    public abstract partial class UserEditControllerGenerated : CommunityControllerBase<UserEditModel>
     {
 
       
-        private const String AREA_NAME = "Users";
 
-        /// <summary>
-        /// An element with the following id: divSettings_tblTableSettings
-        /// </summary>
-        protected MVCViewTable _divSettingsTblTableSettings;
         
-        /// <summary>
-        /// An element with the following id: divSettings_tblTableSettings_trRow2
-        /// </summary>
-        protected MVCViewTableRow _divSettingsTblTableSettingsTrRow2;
         
-        /// <summary>
-        /// An element with the following id: divSettings_tblTableSettings_trRow2_tdCell2
-        /// </summary>
-        protected MVCViewTableCell _divSettingsTblTableSettingsTrRow2TdCell2;
         
-        /// <summary>
-        /// An element with the following id: selLanguage
-        /// </summary>
-        protected MVCViewSelect _selLanguage;
         
-        /// <summary>
-        /// An element with the following id: divSettings_tblTableSettings_trRow2_tdCell3
-        /// </summary>
-        protected MVCViewTableCell _divSettingsTblTableSettingsTrRow2TdCell3;
         
-        /// <summary>
-        /// An element with the following id: divSettings_tblTableSettings_trRow3
-        /// </summary>
-        protected MVCViewTableRow _divSettingsTblTableSettingsTrRow3;
         
-        /// <summary>
-        /// An element with the following id: divSettings_tblTableSettings_trRow3_tdCell1
-        /// </summary>
-        protected MVCViewTableCell _divSettingsTblTableSettingsTrRow3TdCell1;
         
-        /// <summary>
-        /// An element with the following id: lblDefaultCultureText
-        /// </summary>
-        protected MVCViewLabel _lblDefaultCultureText;
         
-        /// <summary>
-        /// An element with the following id: divSettings_tblTableSettings_trRow3_tdCell2
-        /// </summary>
-        protected MVCViewTableCell _divSettingsTblTableSettingsTrRow3TdCell2;
         
-        /// <summary>
-        /// An element with the following id: selDefaultCultureSelected
-        /// </summary>
-        protected MVCViewSelect _selDefaultCultureSelected;
         
-        /// <summary>
-        /// An element with the following id: divSettings_tblTableSettings_trRow3_tdCell3
-        /// </summary>
-        protected MVCViewTableCell _divSettingsTblTableSettingsTrRow3TdCell3;
 
-        /// <summary>
-        /// Gets the area name for this controller.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        /// <summary>
-        /// Gets constant string value with the controller name.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "UserEdit";
-            }
-        }
 
         /// <summary>
         /// Initialize ViewElement 

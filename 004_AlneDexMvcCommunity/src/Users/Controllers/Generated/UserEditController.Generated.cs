@@ -5,7 +5,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using System;
     using Fenlalio.CommonLibrary.MvcBase;
     using AlneDex.Mvc.Community.Users.Models;
-    using Fenlalio.CommonLibrary.Common.Dtos;
     using AlneDex.Services.Community.Contracts.Common;
     using Fenlalio.CommonLibrary.Common.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;

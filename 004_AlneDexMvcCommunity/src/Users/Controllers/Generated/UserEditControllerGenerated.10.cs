@@ -2,25 +2,17 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
     using System.Collections.Generic;
     using System.Web;
-    using Fenlalio.CommonLibrary.Common.AHelpers;
     using Fenlalio.CommonLibrary.Common.DataTypes;
     using Fenlalio.CommonLibrary.Common.Interfaces;
     using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Common.NetworkFiles;
-    using Fenlalio.CommonLibrary.Common.FileParsers;
-    using Fenlalio.CommonLibrary.Common.AWords;
-    using Fenlalio.CommonLibrary.Common.AWords.Interfaces;
     using Fenlalio.CommonLibrary.Common.Comparers;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Destinations;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exceptions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Result;
-    using Fenlalio.CommonLibrary.Common.ConfigurationProviders;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using AlneDex.Mvc.Community.Users.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -29,31 +21,18 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     
     public abstract partial class UserEditControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserEditModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _divDisabilitiesTblTableDisabilities;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _divDisabilitiesTblTableDisabilitiesTrRow6;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _divDisabilitiesTblTableDisabilitiesTrRow6TdCell1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblDeafblindness;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _divDisabilitiesTblTableDisabilitiesTrRow6TdCell2;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgDeafblindnessField;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _divDisabilitiesTblTableDisabilitiesTrRow6TdCell3;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _divDisabilitiesTblTableDisabilitiesTrRow7;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _divDisabilitiesTblTableDisabilitiesTrRow7TdCell1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblVisual;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _divDisabilitiesTblTableDisabilitiesTrRow7TdCell2;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgVisualField;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _divDisabilitiesTblTableDisabilitiesTrRow7TdCell3;
         
         /// <summary>
         /// Builds the Deafblindness label once; later calls do nothing while the field is non-null.

@@ -8,12 +8,9 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Input.Ajax;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.Templates;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Input;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueBinding;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated 
 {

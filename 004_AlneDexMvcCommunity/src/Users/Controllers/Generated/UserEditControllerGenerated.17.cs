@@ -6,19 +6,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated { 
-	public abstract partial class UserEditControllerGenerated : AlneDex.Mvc.Community.Common.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserEditModel> {
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tdcell1234FdsUserContactSectionFieldSetTblUserContactSectionTable;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tdcell1234FdsUserContactSectionFieldSetTblUserContactSectionTableTrRow1;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblAddressLabel;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserContactSectionFieldSetTblUserContactSectionTableTrRow1TdCell2;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAddress;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserContactSectionFieldSetTblUserContactSectionTableTrRow1TdCell3;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tdcell1234FdsUserContactSectionFieldSetTblUserContactSectionTableTrRow2;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserContactSectionFieldSetTblUserContactSectionTableTrRow2TdCell1;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblLocationElement1Label;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserContactSectionFieldSetTblUserContactSectionTableTrRow2TdCell2;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLookup _lkpLocationElement1;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdcell1234FdsUserContactSectionFieldSetTblUserContactSectionTableTrRow2TdCell3;
+	public abstract partial class UserEditControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserEditModel> {
 
 		public virtual void InitializeAddressElement() {
 			// One empty wrapper instance is shared by HelpText and Title.

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.AdditionalContent;
-using Fenlalio.CommonLibrary.MvcLib.ProcessFlow.ProcessParameters;
 using AlneDex.Mvc.Community.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -11,28 +11,18 @@ using System.Web.Mvc.Ajax;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.StateManagement;
-using Fenlalio.CommonLibrary.EventSourcing.Metadata.Model;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Metadata;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.RequestManagement;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styling;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.AngularWidgets;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Client.Community.Contracts.Util.Contracts.Responses;
-using AlneDex.Client.Community.Work.Profile.Contracts.Responses;
-using AlneDex.Client.Common.Entities.Contracts.Responses;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.ReferenceData.Mvc.Client.Controllers;
-using AlneDex.Service.Community.Work.Contracts.Dto;
-using AlneDex.Client.Archive.Contracts.Responses;
-using AlneDex.Client.Community.Contracts.Work.Profile.Contracts.Responses;
 
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

@@ -6,19 +6,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using AlneDex.Mvc.Community.Users.Models;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.Services.Community.Contracts.Common;
-	using AlneDex.Services.Community.Contracts.Common.Elements;
-	using AlneDex.Services.Community.Contracts.Common.Elements.Documents;
-	using AlneDex.Services.Community.Contracts.Common.Elements.Logs;
-	using AlneDex.Services.Community.Contracts.Common.Elements.Utils;
 	using AlneDex.Services.Community.Contracts.Entities;
-	using AlneDex.Services.Community.Contracts.Entities.Enums;
-	using AlneDex.Services.Community.Contracts.Objects;
-	using AlneDex.Services.Community.Contracts.Objects.Documents;
-	using AlneDex.Services.Community.Contracts.Objects.Logs;
-	using AlneDex.Services.Community.Contracts.Objects.Utils;
 	using AlneDex.Services.Community.Contracts.Services;
-	using AlneDex.Services.Community.Contracts.Services.Generic;
-	using AlneDex.Services.Community.Contracts.Services.Logs;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -26,7 +15,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.ReferenceData.Mvc.Core.Controllers.ReferenceData;
 	using Fenlalio.ReferenceData.Mvc.Core.Models;
 	
 	

@@ -1,11 +1,8 @@
 using AlneDex.Mvc.Community.Common.Controllers;
-using AlneDex.Mvc.Community.Common.Enumerations;
 using AlneDex.Mvc.Community.Common.Filters;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Common.Resources;
-using AlneDex.Mvc.Community.Common.Translations;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.Resources;
 using AlneDex.Services.Community.Contracts;
 using System;
 using System.Collections.Generic;
@@ -15,7 +12,7 @@ using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
-    public abstract partial class UserEditControllerGenerated : AlneDex.Mvc.Community.Common.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserEditModel>
+    public abstract partial class UserEditControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserEditModel>
     {
         public virtual void InitializeUserEmailElement()
         {

@@ -8,15 +8,12 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MVCLib.Rendering;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using AlneDex.Services.Community.Contracts.Service;
     using AlneDex.Mvc.Community.Users.Models;
-    using AlneDex.Mvc.Community.Users.ViewModels.Search;
     #pragma warning disable 1591
     public abstract partial class UserEditControllerGenerated : CommunityControllerBase<UserEditModel>
     {

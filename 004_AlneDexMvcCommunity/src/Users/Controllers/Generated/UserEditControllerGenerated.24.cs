@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelManagers;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Factories;
 using Fenlalio.CommonLibrary.MvcLib.Controls;

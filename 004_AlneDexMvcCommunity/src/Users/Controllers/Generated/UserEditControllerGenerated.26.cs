@@ -5,7 +5,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.ExceptionHandling;
-    using Fenlalio.CommonLibrary.Common.MPState;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Extensions;
     using Fenlalio.CommonLibrary.MvcBase.Filters;
@@ -13,7 +12,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Services.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

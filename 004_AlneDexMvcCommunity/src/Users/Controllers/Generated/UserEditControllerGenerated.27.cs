@@ -13,15 +13,9 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 // Model
 using AlneDex.Mvc.Community.Users.Models;
 // Commands
-using AlneDex.Mvc.Community.Users.Commands;
 // CommandResults
-using AlneDex.Mvc.Community.Users.CommandResults;
 // QueryExecutors
-using AlneDex.Services.Community.Contracts.QueryExecutors.Users;
 // DataContracts
-using AlneDex.Services.Community.Contracts.DataContracts.Users;
-using Fenlalio.CommonLibrary.Collections.EqualityComparers;
-using Fenlalio.CommonLibrary.Collections.Comparers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -49,7 +43,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                     ParentElement = _divGridZone,
                     HelpText = emptyStr,
                     Title = emptyStr,
-                    TableCssClass = "VortalGrid",
+                    TableCssClass = "FenlalioGrid",
                     IsSelectable = false,
                 };
                 // Header columns are added in display order. Each row adds its cells in that same

@@ -6,7 +6,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using System.Web.Mvc;
     
     using StarterSTSLib;
-    using StarterSTSLib.Extensions;
     
     using AlneDex.Mvc.Community.Users.Models;
     
@@ -15,7 +14,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using AlneDex.Services.Community.Contracts.Users;
-    using Fenlalio.CommonLibrary.ViewElements.Security;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;

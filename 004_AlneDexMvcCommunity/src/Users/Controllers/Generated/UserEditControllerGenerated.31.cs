@@ -6,8 +6,6 @@ using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.HandleControllerResult;
-using Fenlalio.CommonLibrary.MvcLib.TagBuilder;
 using AlneDex.Mvc.Community.Users.Models;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

@@ -7,7 +7,6 @@ using System.Web.UI.WebControls;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Services.Community.Contracts.Users;
-using Fenlalio.CommonLibrary.DataMapping;
 using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -18,10 +17,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Services.Dto;
-using Fenlalio.CommonLibrary.Services.Dto.ScreenElements;
-using Fenlalio.CommonLibrary.Services.Dto.ScreenElements.ReferenceData;
-using Vortal.ReferenceData.Services.Contracts.ReferenceData;
+using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Helpers;
 
@@ -45,114 +41,27 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 	{
 		#region Constants
 
-		/// <summary>
-		/// The name used for the area.
-		/// </summary>
-		private const string
-			AREA_NAME = "Users";
 
-		/// <summary>
-		/// The table element.
-		/// </summary>
-		protected MVCViewTable _tdcell1234FdsUserInformationFieldSetTblUserInformationTable;
 
-		/// <summary>
-		/// The tr element.
-		/// </summary>
-		protected MVCViewTableRow _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow6;
 
-		/// <summary>
-		/// The td element.
-		/// </summary>
-		protected MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow6TdCell1;
 
-		/// <summary>
-		/// The lbl element.
-		/// </summary>
-		protected MVCViewLabel _lblBirthDateLabel;
 
-		/// <summary>
-		/// The td element.
-		/// </summary>
-		protected MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow6TdCell2;
 
-		/// <summary>
-		/// The dtb element.
-		/// </summary>
-		protected MVCViewDateBox _dtbBirthDate;
 
-		/// <summary>
-		/// The td element.
-		/// </summary>
-		protected MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow6TdCell3;
 
-		/// <summary>
-		/// The tr element.
-		/// </summary>
-		protected MVCViewTableRow _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow7;
 
-		/// <summary>
-		/// The td element.
-		/// </summary>
-		protected MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow7TdCell1;
 
-		/// <summary>
-		/// The div element.
-		/// </summary>
-		protected MVCViewDiv _divYoungGroupInfo;
 
-		/// <summary>
-		/// The spn element.
-		/// </summary>
-		protected MVCViewSpan _spnYoungGroupText;
 
-		/// <summary>
-		/// The tr element.
-		/// </summary>
-		protected MVCViewTableRow _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow8;
 
-		/// <summary>
-		/// The td element.
-		/// </summary>
-		protected MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow8TdCell1;
 
-		/// <summary>
-		/// The lbl element.
-		/// </summary>
-		protected MVCViewLabel _lblEducationalLevelCodeLabel;
 
-		/// <summary>
-		/// The td element.
-		/// </summary>
-		protected MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow8TdCell2;
 
-		/// <summary>
-		/// The td element.
-		/// </summary>
-		protected MVCViewTableCell _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow8TdCell3;
 
 		#endregion
 		#region Accessors
 
-		/// <inheritdoc />
-		public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
 
-		/// <inheritdoc />
-		public override string ControllerName
-		{
-			get
-			{
-				// This must stay equal to the ControllerName given in the CheckYoungGroup trigger,
-				// or the AJAX call targets another controller.
-				return "UserEdit";
-			}
-		}
 
 		#endregion
 
@@ -512,46 +421,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 
 					_lblEducationalLevelCodeLabel.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(formatValues);
 				}
-			}
-		}
-		#endregion
-		#region _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow8TdCell2
-		/// <summary>
-		/// Initializes the td element.
-		/// </summary>
-		public virtual void Initializecell1234UserInformationFieldSetUserInformationTableRow8Cell2Element()
-		{
-			// This cell gets CSS classes but no children here. The educational level field is not
-			// added in this method.
-			if (_tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow8TdCell2 == null)
-			{
-				_tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow8TdCell2 = new MVCViewTableCell
-				{
-					Controller = this,
-					Id = @"tdcell1234_fdsUserInformationFieldSet_tblUserInformationTable_trRow8_tdCell2",
-					CssClass = "Field AlignLeft",
-					ParentElement = _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow8
-				};
-			}
-		}
-		#endregion
-		#region _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow8TdCell3
-		/// <summary>
-		/// Initializes the td element.
-		/// </summary>
-		public virtual void Initializecell1234UserInformationFieldSetUserInformationTableRow8Cell3Element()
-		{
-			if (_tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow8TdCell3 == null)
-			{
-				// This is the validation column of row eight, kept so the row has the same three
-				// columns as row six.
-				_tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow8TdCell3 = new MVCViewTableCell
-				{
-					Controller = this,
-					Id = @"tdcell1234_fdsUserInformationFieldSet_tblUserInformationTable_trRow8_tdCell3",
-					CssClass = "Validation",
-					ParentElement = _tdcell1234FdsUserInformationFieldSetTblUserInformationTableTrRow8
-				};
 			}
 		}
 		#endregion

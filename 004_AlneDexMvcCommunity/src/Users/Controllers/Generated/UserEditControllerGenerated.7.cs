@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
-    public abstract partial class UserEditControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserEditModel>
+    public abstract partial class UserEditControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserEditModel>
     {
         /// <summary>
         /// Initialize cell1234_UserInformationFieldSet_UserInformationTableRow9Cell3 instance

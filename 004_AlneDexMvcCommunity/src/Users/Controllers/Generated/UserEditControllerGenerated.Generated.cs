@@ -16,37 +16,21 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     {
         #region Declarations
 		
-		protected MVCViewTable _divDisabilitiesTblTableDisabilities;
 		
-		protected MVCViewTableRow _divDisabilitiesTblTableDisabilitiesTrRow4;
 		
-		protected MVCViewTableCell _divDisabilitiesTblTableDisabilitiesTrRow4TdCell2;
 		
-		protected MVCViewRadioButtonGroup _rdbgMultipleField;
 		
-		protected MVCViewTableCell _divDisabilitiesTblTableDisabilitiesTrRow4TdCell3;
 		
-		protected MVCViewTableRow _divDisabilitiesTblTableDisabilitiesTrRow5;
 		
-		protected MVCViewTableCell _divDisabilitiesTblTableDisabilitiesTrRow5TdCell1;
 		
-		protected MVCViewLabel _lblPsychosocial;
 		
-		protected MVCViewTableCell _divDisabilitiesTblTableDisabilitiesTrRow5TdCell2;
 		
-		protected MVCViewRadioButtonGroup _rdbgPsychosocialField;
 		
-		protected MVCViewTableCell _divDisabilitiesTblTableDisabilitiesTrRow5TdCell3;
 		
-		protected MVCViewTableRow _divDisabilitiesTblTableDisabilitiesTrRow6;
 		
-		protected MVCViewTableCell _divDisabilitiesTblTableDisabilitiesTrRow6TdCell1;
 		
-		protected MVCViewLabel _lblDeafblindness;
 		
-		protected MVCViewTableCell _divDisabilitiesTblTableDisabilitiesTrRow6TdCell2;
 		
-		protected MVCViewTableCell _divDisabilitiesTblTableDisabilitiesTrRow6TdCell3;
         
         #endregion
 		

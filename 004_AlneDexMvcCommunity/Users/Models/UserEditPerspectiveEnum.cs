@@ -1,0 +1,8 @@
+// The UserEdit screen's perspectives, which its model and controller name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Users.Models
+{
+    public enum UserEditPerspectiveEnum
+    {
+        Default, Create, Update, Modify, NotDefined
+    }
+}
