@@ -8,12 +8,9 @@ using System.Collections.Generic;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.ReferenceData.MVC.Client;
-using AlneDex.ReferenceData.MVC.Client.Models;
-using AlneDex.CommonBusiness.MVC.Client;
-using AlneDex.CommonBusiness.MVC.Client.Models;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {        
-    public abstract class ContractDetailModificationViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailModificationViewModel>
+    public abstract partial class ContractDetailModificationViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailModificationViewModel>
     {
           
       #region Child Elements
@@ -21,19 +18,12 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             
             
             
-            protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsBuyerModificationDetailFieldset;
       
-            protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsBuyerModificationDetailFieldsetTblAcknowledgedSupplierLogsTable;
       
-            protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trAcknowledgedSupplierLogsRow;
       
-            protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trAcknowledgedSupplierLogsRowTdCell1;
       
-            protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblAcknowledgedSupplierLogLabel;
       
-            protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trAcknowledgedSupplierLogsRowTdCell2;
       
-            protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater _rptAcknowledgedSupplierLogs;
       
       #endregion      
         

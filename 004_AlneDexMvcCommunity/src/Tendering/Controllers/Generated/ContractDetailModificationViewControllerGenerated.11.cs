@@ -2,18 +2,14 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Dependencies;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.FormValidation;
 using Fenlalio.CommonLibrary.MvcLib.Identity;
 using Fenlalio.CommonLibrary.MvcLib.Menus;
-using Fenlalio.CommonLibrary.MvcLib.Services.Identity;
-using Fenlalio.CommonLibrary.MvcLib.StandardFormHandling;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JsonModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
 
 using AlneDex.Mvc.Community.Tendering.Models;
@@ -32,13 +28,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     #region Screen Elements For ScreenScreenElement
 
     // Screen Element fdsModificationDetailFieldset
-    protected MVCViewFieldSet _fdsModificationDetailFieldset = null;
     #region Screen Element fdsSupplierModificationDetailFieldset
-    protected MVCViewFieldSet _fdsSupplierModificationDetailFieldset = null;
-    protected MVCViewTable _fdsSupplierModificationDetailFieldsetTblSupplierTableChanges = null;
-    protected MVCViewRepeater _rptSupplierModificationDetail = null;
-    protected MVCViewSpan _spnNoSupplierChanges = null;
-    protected MVCViewTable _fdsSupplierModificationDetailFieldsetTblAcknowledgedBuyerLogsTable = null;
     
     public virtual void InitializeSupplierModificationDetailFieldsetElement()
     {
@@ -147,7 +137,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
           // Each row gets one sub-item per matching rule below, so the rules are meant to be
           // mutually exclusive; a row whose change kind is none of Add, Change or Remove, or whose
           // field is a business item, gets no sub-items and renders empty.
-          if (Equals(item.Value.ChangeType.Value, ContractDetailModificationDetailChangeTypeDataContract.Add)
+          if (Equals(item.Value.ChangeType.Value, ContractDetailModificationDetailChangeTypeDataContract.Added)
             && IsFieldDate(item.Value.TargetFieldName))
           {
             // Item supplier Added Field Date
@@ -160,7 +150,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
           }
 
-          if (Equals(item.Value.ChangeType.Value, ContractDetailModificationDetailChangeTypeDataContract.Change)
+          if (Equals(item.Value.ChangeType.Value, ContractDetailModificationDetailChangeTypeDataContract.Changed)
             && IsFieldDate(item.Value.TargetFieldName))
           {
             // Item supplier Changed Field Date
@@ -173,7 +163,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
           }
 
-          if (Equals(item.Value.ChangeType.Value, ContractDetailModificationDetailChangeTypeDataContract.Remove)
+          if (Equals(item.Value.ChangeType.Value, ContractDetailModificationDetailChangeTypeDataContract.Removed)
             && IsFieldDate(item.Value.TargetFieldName))
           {
             // Item supplier Removed Field Date
@@ -188,7 +178,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
           // The non-date branches also exclude business items, so a business-item change falls
           // through every rule here and produces an empty row.
-          if (Equals(item.Value.ChangeType.Value, ContractDetailModificationDetailChangeTypeDataContract.Add)
+          if (Equals(item.Value.ChangeType.Value, ContractDetailModificationDetailChangeTypeDataContract.Added)
             && !IsFieldDate(item.Value.TargetFieldName) && !IsBusinessItem(item.Value.TargetFieldName))
           {
             // Item supplier Added Other Fields
@@ -202,7 +192,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
           }
 
           // The business-item test appears twice; the condition is the same as testing it once.
-          if (Equals(item.Value.ChangeType.Value, ContractDetailModificationDetailChangeTypeDataContract.Change)
+          if (Equals(item.Value.ChangeType.Value, ContractDetailModificationDetailChangeTypeDataContract.Changed)
             && !IsFieldDate(item.Value.TargetFieldName) && !IsBusinessItem(item.Value.TargetFieldName) && !IsBusinessItem(item.Value.TargetFieldName))
           {
             // Item supplier Changed Other Field
@@ -215,7 +205,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
           }
 
-          if (Equals(item.Value.ChangeType.Value, ContractDetailModificationDetailChangeTypeDataContract.Remove)
+          if (Equals(item.Value.ChangeType.Value, ContractDetailModificationDetailChangeTypeDataContract.Removed)
             && !IsFieldDate(item.Value.TargetFieldName) && !IsBusinessItem(item.Value.TargetFieldName))
           {
             // Item supplier Removed Other Field

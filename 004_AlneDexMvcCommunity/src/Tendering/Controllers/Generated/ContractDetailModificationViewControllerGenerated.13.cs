@@ -7,23 +7,16 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ServiceProviders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Business;
-using AlneDex.Mvc.Community.Attributes;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Models.Filters;
-using Fenlalio.CommonLibrary.Services.Contracts.Business.Proxies;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.Receiver.Services.Contracts.Business;
-using Fenlalio.CommonLibrary.MvcLib.Environment;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Services.Community.Contracts.Business;
 using AlneDex.Mvc.Community.Configuration;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {

@@ -13,30 +13,15 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.Common.Utils.Encapsulation;
-    using Fenlalio.CommonLibrary.Common.Tuples;
 	using AlneDex.Services.Community.Contracts.Tendering;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MetaModels.MetaObjectsDummyReferences;
     using Fenlalio.CommonLibrary.Common.Utils;
 	using Fenlalio.CommonLibrary.MvcLib.Utils;
 	
-    public abstract class ContractDetailModificationViewControllerGenerated : CommunityControllerBase<ContractDetailModificationViewModel>
+    public abstract partial class ContractDetailModificationViewControllerGenerated : CommunityControllerBase<ContractDetailModificationViewModel>
 		
 	
     {
-		private ContractDetailModificationViewPerspectiveEnum? _currentPerspective;
-		private long? _viewId;
-		private long? _downloadDocumentDocumentId;
-        public override string ViewName
-        {
-            get { return "ContractDetailModificationView"; }
-        }
-	
-        public override string ScreenCode
-        {
-            get { return "12004027"; }
-        }
 	
         [AcceptVerbs(HttpVerbs.Get)]
         public ActionResult View(long? id)

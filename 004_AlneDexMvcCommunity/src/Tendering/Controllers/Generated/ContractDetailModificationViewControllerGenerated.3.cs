@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.CompiledEvaluation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -17,11 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Scripts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.StyleSheets;
-using Fenlalio.ReferenceData.Common.ReferenceData;
-using Fenlalio.ReferenceData.MvcLib.Controllers;
-using Fenlalio.ReferenceData.MvcLib.Events;
-using Fenlalio.ReferenceData.MvcLib.Models;
 
 #endregion
 
@@ -45,7 +39,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         ///                 chkSupplierAcknowledgeValue
         ///             trSupplierAcknowledgeRow_tdCell3
         /// </summary>
-        protected MVCViewTableRow _trSupplierAcknowledgeRow;
 
         #endregion
 

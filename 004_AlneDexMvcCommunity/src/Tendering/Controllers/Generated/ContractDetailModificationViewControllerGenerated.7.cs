@@ -5,10 +5,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Models;
 using Fenlalio.Translator.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.SecurityManagement;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.Enums;
 //END OF USINGS
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
@@ -16,9 +14,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	public abstract partial class ContractDetailModificationViewControllerGenerated : CommunityControllerBase<ContractDetailModificationViewModel>
 	{
 	
-		protected MVCViewTable _fdsBuyerModificationDetailFieldsetTblTableChanges;
 	
-		protected MVCViewRepeater _rptModificationDetail;
 	
 	
 		public virtual void InitializeModificationDetailElement()

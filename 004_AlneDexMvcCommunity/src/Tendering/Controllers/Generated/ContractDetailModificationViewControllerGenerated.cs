@@ -7,7 +7,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Binders;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.EventArgs;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -16,10 +15,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.CSharp60.FactoryTypes;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.EventArgs;
-    using Fenlalio.CommonLibrary.Services.Contracts.Faults;
     using Fenlalio.CommonLibrary.Services.Contracts.Operations;
     using Fenlalio.CommonLibrary.Services.Interfaces;
     using Fenlalio.ReferenceData.Services.Contracts.Entities;

@@ -7,33 +7,22 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Filter;
 	using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Crud;
 	using Fenlalio.CommonLibrary.MvcLib.Options;
 	using Fenlalio.CommonLibrary.MvcLib.Results;
-	using Fenlalio.CommonLibrary.MvcLib.Routers;
-	using Fenlalio.CommonLibrary.MvcLib.SelectLists;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.Translator.Services.Contracts.Localization;
 
 	using AlneDex.Services.Community.Contracts.Tendering;
 	using AlneDex.Mvc.Community.Tendering.Models;
-	using AlneDex.Services.Community.Contracts.Communications;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.ReferenceData.Services.Contracts.DataContracts;
 	using Fenlalio.CommonLibrary.DocumentsManager.DataContracts;
-	using AlneDex.Services.Community.Contracts.Attachment;
 	using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Documents;
-	using AlneDex.Services.Community.Contracts.Commodities;
 	using AlneDex.Services.Community.Contracts.Catalog;
-	using Fenlalio.ReferenceData.Services.Contracts.Options;
-	using AlneDex.Services.Contracts.ContractDetails;
-	using Fenlalio.ReferenceData.MvcLib.DataValues;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using AlneDex.Services.Community.Contracts.Extensions;
-	using AlneDex.Services.Community.Contracts.Catalog.Extensions;
-	using AlneDex.Services.Community.Contracts.Tendering.Extensions;
 
 
 

@@ -960,5 +960,59 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 Channel.AfterRequest("Community.Tendering.PPCatalogsSearchQuery", request);
             }
         }
+
+        public virtual InitContractDetailModificationViewModelResponseMessage InitContractDetailModificationViewModel(InitContractDetailModificationViewModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.InitContractDetailModificationViewModel", request);
+                return Channel.Service.InitContractDetailModificationViewModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.InitContractDetailModificationViewModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.InitContractDetailModificationViewModel", request);
+            }
+        }
+
+        public virtual CUDModificationRejectionLogResponseMessage CUDModificationRejectionLog(CUDModificationRejectionLogRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.CUDModificationRejectionLog", request);
+                return Channel.Service.CUDModificationRejectionLog(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.CUDModificationRejectionLog", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.CUDModificationRejectionLog", request);
+            }
+        }
+
+        public virtual ModificationRejectionLogGetByIdResponseMessage ModificationRejectionLogGetById(ModificationRejectionLogGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.ModificationRejectionLogGetById", request);
+                return Channel.Service.ModificationRejectionLogGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.ModificationRejectionLogGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.ModificationRejectionLogGetById", request);
+            }
+        }
     }
 }
