@@ -21,6 +21,7 @@ using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common.Exceptions;
+using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using Caching = AlneDex.Services.Community.Contracts.Caching;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers
@@ -178,7 +179,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
                 targetFieldName = item.Value.TargetFieldName.Value.ToString();
             }
 
-            changedFieldGenSpan.Text = new StringValueWrapper(String.Format(Helpers.CommunitySentences.TenderingMessages.ContractDetailModificationDetailFieldChanged.Value, targetFieldName, FormatToHowLongAgoDateTime(item.Value.OldValue), FormatToHowLongAgoDateTime(item.Value.NewValue)));
+            changedFieldGenSpan.Text = new StringValueWrapper(String.Format(global::AlneDex.Mvc.Community.Helpers.CommunitySentences.TenderingMessages.ContractDetailModificationDetailFieldChanged.Value, targetFieldName, FormatToHowLongAgoDateTime(item.Value.OldValue), FormatToHowLongAgoDateTime(item.Value.NewValue)));
 
         }
 
@@ -193,7 +194,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
             {
                 targetFieldName = item.Value.TargetFieldName.Value.ToString();
             }
-            addedFieldDateSpan.Text = new StringValueWrapper(String.Format(Helpers.CommunitySentences.TenderingMessages.ContractDetailModificationDetailFieldChanged.Value, targetFieldName, FormatToHowLongAgoDateTime(item.Value.NewValue)));
+            addedFieldDateSpan.Text = new StringValueWrapper(String.Format(global::AlneDex.Mvc.Community.Helpers.CommunitySentences.TenderingMessages.ContractDetailModificationDetailFieldChanged.Value, targetFieldName, FormatToHowLongAgoDateTime(item.Value.NewValue)));
 
         }
 
@@ -208,7 +209,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
             {
                 targetFieldName = item.Value.TargetFieldName.Value.ToString();
             }
-            removedFieldDateSpan.Text = new StringValueWrapper(String.Format(Helpers.CommunitySentences.TenderingMessages.ContractDetailModificationDetailFieldChanged.Value, targetFieldName));
+            removedFieldDateSpan.Text = new StringValueWrapper(String.Format(global::AlneDex.Mvc.Community.Helpers.CommunitySentences.TenderingMessages.ContractDetailModificationDetailFieldChanged.Value, targetFieldName));
 
         }
         
@@ -301,7 +302,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
             }
 
 
-            removedOtherFieldSpan.Text = new StringValueWrapper(String.Format(Helpers.CommunitySentences.TenderingMessages.ContractDetailModificationDetailFieldRemoved.Value, targetFieldName));
+            removedOtherFieldSpan.Text = new StringValueWrapper(String.Format(global::AlneDex.Mvc.Community.Helpers.CommunitySentences.TenderingMessages.ContractDetailModificationDetailFieldRemoved.Value, targetFieldName));
         }
 
 
@@ -539,7 +540,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
             // field-changed sentence.
             if (count == ContractDetailModificationDetailFieldTypeDataContract.ContractSpecialConditions)
             {
-                changedOtherFieldSpan.Text = new StringValueWrapper(string.Format(Helpers.CommunitySentences.TenderingMessages.ContractCessionModificationDetailLog.Value, item.Value.OldValue, item.Value.NewValue));
+                changedOtherFieldSpan.Text = new StringValueWrapper(string.Format(global::AlneDex.Mvc.Community.Helpers.CommunitySentences.TenderingMessages.ContractCessionModificationDetailLog.Value, item.Value.OldValue, item.Value.NewValue));
                 return;
             }
             // Price rows describe a line item rather than a single value, so only the item code
@@ -554,12 +555,12 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
             if (item.Value.OldValue != null && !string.IsNullOrEmpty(item.Value.OldValue.Value) && item.Value.NewValue != null && !string.IsNullOrEmpty(item.Value.NewValue.Value))
             {
 
-                changedOtherFieldSpan.Text = new StringValueWrapper(String.Format(Helpers.CommunitySentences.TenderingMessages.ContractDetailModificationDetailFieldChanged.Value, targetFieldName, item.Value.OldValue, item.Value.NewValue));
+                changedOtherFieldSpan.Text = new StringValueWrapper(String.Format(global::AlneDex.Mvc.Community.Helpers.CommunitySentences.TenderingMessages.ContractDetailModificationDetailFieldChanged.Value, targetFieldName, item.Value.OldValue, item.Value.NewValue));
 
             }
             else
             {
-                changedOtherFieldSpan.Text = new StringValueWrapper(String.Format(Helpers.CommunitySentences.TenderingMessages.ContractModificationDetailFieldListItemChanged.Value, targetFieldName, item.Value.OldValue, item.Value.NewValue));
+                changedOtherFieldSpan.Text = new StringValueWrapper(String.Format(global::AlneDex.Mvc.Community.Helpers.CommunitySentences.TenderingMessages.ContractModificationDetailFieldListItemChanged.Value, targetFieldName, item.Value.OldValue, item.Value.NewValue));
             }
            
         }
@@ -581,7 +582,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
                 addedOtherFieldSpan.Text = new StringValueWrapper(TranslatorManager.GetSentenceValue("Community.Tendering.RequestAmendmentView.spnAddedANewSPGRItemGen@", SentenceType.Screen, "A new CDP was added"));
                 return;
             }
-            addedOtherFieldSpan.Text = new StringValueWrapper(String.Format(Helpers.CommunitySentences.TenderingMessages.ContractModificationDetailFieldListItemAdded.Value, targetFieldName, newValue));
+            addedOtherFieldSpan.Text = new StringValueWrapper(String.Format(global::AlneDex.Mvc.Community.Helpers.CommunitySentences.TenderingMessages.ContractModificationDetailFieldListItemAdded.Value, targetFieldName, newValue));
         }
 
         #region BusinessItem
@@ -599,7 +600,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
             {
                 targetFieldName = item.Value.TargetFieldName.Value.ToString();
             }
-            addedItemGenSpan.Text = new StringValueWrapper(String.Format(Helpers.CommunitySentences.TenderingMessages.ContractDetailModificationBusinessItemAdded.Value, targetFieldName));
+            addedItemGenSpan.Text = new StringValueWrapper(String.Format(global::AlneDex.Mvc.Community.Helpers.CommunitySentences.TenderingMessages.ContractDetailModificationBusinessItemAdded.Value, targetFieldName));
 
             return addedItemGenSpan;
         }
@@ -665,12 +666,12 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
 
             if (itemChangedWithLanguageReference != "")
             {
-                addedItemGenSpan.Text = new StringValueWrapper(string.Format(Helpers.CommunitySentences.TenderingMessages.ContractDetailModificationBusinessItemChanged.Value, itemChangedWithLanguageReference, newValue));
+                addedItemGenSpan.Text = new StringValueWrapper(string.Format(global::AlneDex.Mvc.Community.Helpers.CommunitySentences.TenderingMessages.ContractDetailModificationBusinessItemChanged.Value, itemChangedWithLanguageReference, newValue));
 
             }
             else
             {
-                addedItemGenSpan.Text = new StringValueWrapper(string.Format(Helpers.CommunitySentences.TenderingMessages.ContractDetailModificationBusinessItemChanged.Value, targetFieldName, newValue));
+                addedItemGenSpan.Text = new StringValueWrapper(string.Format(global::AlneDex.Mvc.Community.Helpers.CommunitySentences.TenderingMessages.ContractDetailModificationBusinessItemChanged.Value, targetFieldName, newValue));
 
             }
             return addedItemGenSpan;
@@ -688,7 +689,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
                 targetFieldName = item.Value.TargetFieldName.Value.ToString();
             }
 
-            removedItemGenSpan.Text = new StringValueWrapper(String.Format(Helpers.CommunitySentences.TenderingMessages.ContractDetailModificationBusinessItemDeleted.Value, targetFieldName));
+            removedItemGenSpan.Text = new StringValueWrapper(String.Format(global::AlneDex.Mvc.Community.Helpers.CommunitySentences.TenderingMessages.ContractDetailModificationBusinessItemDeleted.Value, targetFieldName));
 
             return removedItemGenSpan;
         }
@@ -761,7 +762,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
         public override void InitializeContractChangeStateForElement()
         {
             base.InitializeContractChangeStateForElement();
-            base._spnContractChangeStateFor.Text = new StringValueWrapper(string.Format(Helpers.CommunitySentences.TenderingMessages.ContractViewChangeStateFor.Value, MatchModificationTypeWithProcurementContractState()));
+            base._spnContractChangeStateFor.Text = new StringValueWrapper(string.Format(global::AlneDex.Mvc.Community.Helpers.CommunitySentences.TenderingMessages.ContractViewChangeStateFor.Value, MatchModificationTypeWithProcurementContractState()));
         }
 
         /// <summary>
@@ -777,31 +778,31 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
             {
                 case ContractDetailModificationTypeDataContract.Suspend:
                     {
-                        return Helpers.CommunitySentences.TenderingMessages.ContractSuspended.Value;
+                        return global::AlneDex.Mvc.Community.Helpers.CommunitySentences.TenderingMessages.ContractSuspended.Value;
                     }
                 case ContractDetailModificationTypeDataContract.Amend:
                 case ContractDetailModificationTypeDataContract.ChangeFramework:
                 case ContractDetailModificationTypeDataContract.ChangeNonFramework:
                 case ContractDetailModificationTypeDataContract.ChangeProject:
                     {
-                        return Helpers.CommunitySentences.TenderingMessages.ContractModified.Value;
+                        return global::AlneDex.Mvc.Community.Helpers.CommunitySentences.TenderingMessages.ContractModified.Value;
                     }
 
                 case ContractDetailModificationTypeDataContract.Extend:
                     {
-                        return Helpers.CommunitySentences.TenderingMessages.ContractExtended.Value;
+                        return global::AlneDex.Mvc.Community.Helpers.CommunitySentences.TenderingMessages.ContractExtended.Value;
                     }
                 case ContractDetailModificationTypeDataContract.Complete:
                     {
-                        return Helpers.CommunitySentences.TenderingMessages.ContractCompleted.Value;
+                        return global::AlneDex.Mvc.Community.Helpers.CommunitySentences.TenderingMessages.ContractCompleted.Value;
                     }
                 case ContractDetailModificationTypeDataContract.Expire:
                     {
-                        return Helpers.CommunitySentences.TenderingMessages.ContractExpired.Value;
+                        return global::AlneDex.Mvc.Community.Helpers.CommunitySentences.TenderingMessages.ContractExpired.Value;
                     }
                 case ContractDetailModificationTypeDataContract.Finish:
                     {
-                        return Helpers.CommunitySentences.TenderingMessages.ContractFinished.Value;
+                        return global::AlneDex.Mvc.Community.Helpers.CommunitySentences.TenderingMessages.ContractFinished.Value;
                     }
                 // Looks up the latest Suspend modification for the same contract and uses its
                 // start state as the restored state. The service client is disposed when the
@@ -827,7 +828,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
                
                     case ContractDetailModificationTypeDataContract.Cession:
                     {
-                        return Helpers.CommunitySentences.TenderingMessages.ContractCeded.Value;
+                        return global::AlneDex.Mvc.Community.Helpers.CommunitySentences.TenderingMessages.ContractCeded.Value;
                     }
 
 
@@ -845,7 +846,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
             {
                 ScreenCode = string.Format("Community.Tendering.ContractDetailModificationState.{0}", stateName),
                 DefaultValue = new StringValueWrapper(stateName),
-                ScopeCode = SentenceType.Db,
+                ScopeCode = (SentenceTypeDataContract)SentenceType.Db,
             }.Value;
 
         }

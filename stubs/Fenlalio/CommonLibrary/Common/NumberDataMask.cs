@@ -48,5 +48,7 @@ namespace Fenlalio.CommonLibrary.Common
         NumberOnly = Digits,
         // A price, as a money amount (part 024's question evaluation configuration's criterion weight).
         Price = Currency,
+        // The number with its group separators and decimals (the contract detail modification view's changed prices).
+        Full,
     }
 }

@@ -5,6 +5,20 @@ namespace Fenlalio.CommonLibrary.Helpers
 {
     public static class CommonCultureHelper
     {
+        // A number in the culture, with or without group separators, with exactly the decimals given (trailing zeroes shown) or
+        // up to them (none given: as many as it has); null stays null.
+        public static string FormatNumber(object value, CultureInfo culture, bool useGroupSeparators, bool showTrailingZeroes, int? numberOfDecimals)
+        {
+            if (value == null)
+                return null;
+            decimal number = System.Convert.ToDecimal(value, CultureInfo.InvariantCulture);
+            if (numberOfDecimals.HasValue)
+                number = System.Math.Round(number, numberOfDecimals.Value, System.MidpointRounding.AwayFromZero);
+            string integral = useGroupSeparators ? "#,0" : "0";
+            string decimals = numberOfDecimals.HasValue ? new string(showTrailingZeroes ? '0' : '#', numberOfDecimals.Value) : "############################";
+            return number.ToString(decimals.Length > 0 ? integral + "." + decimals : integral, culture);
+        }
+
         public static CultureInfo Invariant
         {
             get { return CultureInfo.InvariantCulture; }

@@ -22,5 +22,14 @@ namespace Fenlalio.CommonLibrary.Services
             string howLong = ago.TotalDays >= 1 ? (int)ago.TotalDays + " d" : ago.TotalHours >= 1 ? (int)ago.TotalHours + " h" : Math.Max(0, (int)ago.TotalMinutes) + " min";
             return ConvertToTimeZone(date, cultureName, timeZoneCode).ToString("g", System.Globalization.CultureInfo.GetCultureInfo(cultureName ?? string.Empty)) + " (" + howLong + ")";
         }
+
+        // A number in the culture: with group separators under the full mask, with exactly the decimals asked (trailing zeroes
+        // shown) under SpecificNumberOfDecimalsDisplayTrailingZeroes, else up to them.
+        public virtual string FormatNumber(object value, string cultureName, int? numberOfDecimals, Fenlalio.CommonLibrary.Common.NumberDataMask mask, Fenlalio.CommonLibrary.Common.NumberFormatOptions options)
+        {
+            return Fenlalio.CommonLibrary.Helpers.CommonCultureHelper.FormatNumber(value, System.Globalization.CultureInfo.GetCultureInfo(cultureName ?? string.Empty),
+                mask == Fenlalio.CommonLibrary.Common.NumberDataMask.Full,
+                options == Fenlalio.CommonLibrary.Common.NumberFormatOptions.SpecificNumberOfDecimalsDisplayTrailingZeroes, numberOfDecimals);
+        }
     }
 }

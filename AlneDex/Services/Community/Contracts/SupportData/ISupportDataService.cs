@@ -360,5 +360,23 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
         [OperationContract]
         PaymentTermsGetByIdResponseMessage PaymentTermsGetById(PaymentTermsGetByIdRequestMessage request);
+
+        [OperationContract()]
+        GetAllActiveDeliveryConditionsResponseMessage GetAllActiveDeliveryConditions(GetAllActiveDeliveryConditionsRequestMessage request);
+
+        [OperationContract()]
+        GetAllActivePaymentTermsResponseMessage GetAllActivePaymentTerms(GetAllActivePaymentTermsRequestMessage request);
+
+        [OperationContract()]
+        GetAllActivePaymentModesResponseMessage GetAllActivePaymentModes(GetAllActivePaymentModesRequestMessage request);
+
+        [OperationContract()]
+        GetAllActiveFrameworkAgreementPointsResponseMessage GetAllActiveFrameworkAgreementPoints(GetAllActiveFrameworkAgreementPointsRequestMessage request);
+
+        [OperationContract()]
+        GetAllActiveFrameworkAgreementPillarsResponseMessage GetAllActiveFrameworkAgreementPillars(GetAllActiveFrameworkAgreementPillarsRequestMessage request);
+
+        [OperationContract()]
+        GetUnitOfMeasurementByUniqueIdentifierResponseMessage GetUnitOfMeasurementByUniqueIdentifier(GetUnitOfMeasurementByUniqueIdentifierRequestMessage request);
     }
 }

@@ -27,5 +27,16 @@ namespace AlneDex.Services.Community.Contracts.SupportData
                 return response == null ? null : response.QueryResult;
             }
         }
+
+        /// <summary>The unit of measurement of the unique identifier, read for the caller; none when the service knows no such unit.</summary>
+        public static UnitOfMeasurementDataContract GetUnitOfMeasurementByUniqueIdentifier(IRequestCaller caller, string uniqueIdentifier)
+        {
+            var request = new GetUnitOfMeasurementByUniqueIdentifierRequestMessage(caller) { UniqueIdentifier = uniqueIdentifier };
+            using (var client = new SupportDataServiceClient())
+            {
+                GetUnitOfMeasurementByUniqueIdentifierResponseMessage response = client.GetUnitOfMeasurementByUniqueIdentifier(request);
+                return response == null ? null : response.QueryResult;
+            }
+        }
     }
 }

@@ -2115,5 +2115,113 @@ namespace AlneDex.Services.Community.Contracts.SupportData
                 Channel.AfterRequest("Community.SupportData.PaymentTermsGetById", request);
             }
         }
+
+        public virtual GetAllActiveDeliveryConditionsResponseMessage GetAllActiveDeliveryConditions(GetAllActiveDeliveryConditionsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.GetAllActiveDeliveryConditions", request);
+                return Channel.Service.GetAllActiveDeliveryConditions(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.GetAllActiveDeliveryConditions", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.GetAllActiveDeliveryConditions", request);
+            }
+        }
+
+        public virtual GetAllActivePaymentTermsResponseMessage GetAllActivePaymentTerms(GetAllActivePaymentTermsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.GetAllActivePaymentTerms", request);
+                return Channel.Service.GetAllActivePaymentTerms(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.GetAllActivePaymentTerms", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.GetAllActivePaymentTerms", request);
+            }
+        }
+
+        public virtual GetAllActivePaymentModesResponseMessage GetAllActivePaymentModes(GetAllActivePaymentModesRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.GetAllActivePaymentModes", request);
+                return Channel.Service.GetAllActivePaymentModes(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.GetAllActivePaymentModes", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.GetAllActivePaymentModes", request);
+            }
+        }
+
+        public virtual GetAllActiveFrameworkAgreementPointsResponseMessage GetAllActiveFrameworkAgreementPoints(GetAllActiveFrameworkAgreementPointsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.GetAllActiveFrameworkAgreementPoints", request);
+                return Channel.Service.GetAllActiveFrameworkAgreementPoints(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.GetAllActiveFrameworkAgreementPoints", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.GetAllActiveFrameworkAgreementPoints", request);
+            }
+        }
+
+        public virtual GetAllActiveFrameworkAgreementPillarsResponseMessage GetAllActiveFrameworkAgreementPillars(GetAllActiveFrameworkAgreementPillarsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.GetAllActiveFrameworkAgreementPillars", request);
+                return Channel.Service.GetAllActiveFrameworkAgreementPillars(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.GetAllActiveFrameworkAgreementPillars", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.GetAllActiveFrameworkAgreementPillars", request);
+            }
+        }
+
+        public virtual GetUnitOfMeasurementByUniqueIdentifierResponseMessage GetUnitOfMeasurementByUniqueIdentifier(GetUnitOfMeasurementByUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.GetUnitOfMeasurementByUniqueIdentifier", request);
+                return Channel.Service.GetUnitOfMeasurementByUniqueIdentifier(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.GetUnitOfMeasurementByUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.GetUnitOfMeasurementByUniqueIdentifier", request);
+            }
+        }
     }
 }

@@ -1014,5 +1014,23 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 Channel.AfterRequest("Community.Tendering.ModificationRejectionLogGetById", request);
             }
         }
+
+        public virtual GetLastContractDetailModificationByContractUniqueIdentifierAndModificationTypeResponseMessage GetLastContractDetailModificationByContractUniqueIdentifierAndModificationType(GetLastContractDetailModificationByContractUniqueIdentifierAndModificationTypeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.GetLastContractDetailModificationByContractUniqueIdentifierAndModificationType", request);
+                return Channel.Service.GetLastContractDetailModificationByContractUniqueIdentifierAndModificationType(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.GetLastContractDetailModificationByContractUniqueIdentifierAndModificationType", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.GetLastContractDetailModificationByContractUniqueIdentifierAndModificationType", request);
+            }
+        }
     }
 }

@@ -80,6 +80,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         // The culture the user's texts are shown in (the code of the user's language).
         public string CultureCode => LanguageCode;
 
+        // The same, as the contract detail modification view asks it.
+        public string GetCultureCode()
+        {
+            return CultureCode;
+        }
+
         // Whether the user signed in in an administrator mode: the setting "SignedInAdministratorMode" set to true.
         public bool InAnAdministratorMode
         {

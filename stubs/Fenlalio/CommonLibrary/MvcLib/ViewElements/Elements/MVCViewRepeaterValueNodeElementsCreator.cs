@@ -1,18 +1,17 @@
 // Stand-in for the maker's framework: builds a repeater's elements from the items of a
-// collection node, one per item, read when the repeater renders.
+// collection node (of models, or of plain values such as texts), one per item, read when the repeater renders.
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
     public class MVCViewRepeaterValueNodeElementsCreator<TNode, T> : IMVCViewRepeaterElementsCreator
-        where TNode : MVCModelValueNodeBase<T>
-        where T : IMVCModel
+        where TNode : Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeBase<T, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>
     {
-        private readonly MVCModelValueNodeCollectionBase<TNode, T> collection;
+        private readonly Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeCollectionBase<TNode, T> collection;
         private readonly MVCViewRepeaterElementCreator<TNode> creator;
 
-        public MVCViewRepeaterValueNodeElementsCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, MVCViewRepeaterElementCreator<TNode> creator)
+        public MVCViewRepeaterValueNodeElementsCreator(Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeCollectionBase<TNode, T> collection, MVCViewRepeaterElementCreator<TNode> creator)
         {
             this.collection = collection;
             this.creator = creator;

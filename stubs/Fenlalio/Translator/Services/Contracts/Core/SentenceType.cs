@@ -4,6 +4,10 @@ namespace Fenlalio.Translator.Services.Contracts.Core
 {
     public enum SentenceType
     {
-        LABEL = SentenceTypeDataContract.LABEL
+        LABEL = SentenceTypeDataContract.LABEL,
+        // The scopes of the sentences kept with the data (an enumeration's values: the contract detail modification view's field
+        // names) and of a screen's sentences.
+        Db = SentenceTypeDataContract.Db,
+        Screen = SentenceTypeDataContract.Screen
     }
 }

@@ -198,5 +198,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The alert group dialog's names of the help text and expression scopes.
         HELP = HelpText,
         EXPRESSION = Expression,
+        // The scope of the sentences kept with the data (the names of an enumeration's values: the contract detail modification
+        // view's changed fields).
+        Db,
     }
 }

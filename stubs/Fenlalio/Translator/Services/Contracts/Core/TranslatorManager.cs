@@ -34,5 +34,17 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         {
             return GetSentenceValue(sentenceCode, sentenceType) ?? defaultValue;
         }
+
+        /// <summary>The same, the scope named by its older name (the contract detail modification view's).</summary>
+        public static string GetSentenceValue(string sentenceCode, SentenceType sentenceType)
+        {
+            return GetSentenceValue(sentenceCode, (SentenceTypeDataContract)sentenceType);
+        }
+
+        /// <summary>The same with a default text, the scope named by its older name.</summary>
+        public static string GetSentenceValue(string sentenceCode, SentenceType sentenceType, string defaultValue)
+        {
+            return GetSentenceValue(sentenceCode, (SentenceTypeDataContract)sentenceType, defaultValue);
+        }
     }
 }

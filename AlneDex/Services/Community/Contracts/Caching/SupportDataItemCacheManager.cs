@@ -1,0 +1,47 @@
+// Stand-in for the product's own code: the support data items' cache of the active reference lists (delivery conditions, payment
+// terms and modes, framework agreement points and pillars), which the contract detail modification view reads to show an item's
+// description for its identifier. It reads them from the Community support data service at each call (none when it answers none).
+namespace AlneDex.Services.Community.Contracts.Caching
+{
+    using System;
+    using AlneDex.Services.Community.Contracts.SupportData;
+    using Fenlalio.CommonLibrary.SOA;
+
+    public sealed class SupportDataItemCacheManager
+    {
+        public static SupportDataItemCacheManager Instance { get; } = new SupportDataItemCacheManager();
+
+        public CustomListDataContract<DeliveryConditionItemDataContract> GetAllActiveDeliveryConditionsItems(IRequestCaller caller)
+        {
+            return Read(client => client.GetAllActiveDeliveryConditions(new GetAllActiveDeliveryConditionsRequestMessage(caller))?.QueryResult);
+        }
+
+        public CustomListDataContract<PaymentTermOptionDataContract> GetAllActivePaymentTermsItems(IRequestCaller caller)
+        {
+            return Read(client => client.GetAllActivePaymentTerms(new GetAllActivePaymentTermsRequestMessage(caller))?.QueryResult);
+        }
+
+        public CustomListDataContract<PaymentModeOptionDataContract> GetAllActivePaymentModesItems(IRequestCaller caller)
+        {
+            return Read(client => client.GetAllActivePaymentModes(new GetAllActivePaymentModesRequestMessage(caller))?.QueryResult);
+        }
+
+        public CustomListDataContract<FrameworkAgreementPointItemDataContract> GetAllActiveFrameworkAgreementPointItems(IRequestCaller caller)
+        {
+            return Read(client => client.GetAllActiveFrameworkAgreementPoints(new GetAllActiveFrameworkAgreementPointsRequestMessage(caller))?.QueryResult);
+        }
+
+        public CustomListDataContract<FrameworkAgreementPillarItemDataContract> GetAllActiveFrameworkAgreementPillarItems(IRequestCaller caller)
+        {
+            return Read(client => client.GetAllActiveFrameworkAgreementPillars(new GetAllActiveFrameworkAgreementPillarsRequestMessage(caller))?.QueryResult);
+        }
+
+        private static T Read<T>(Func<SupportDataServiceClient, T> read)
+        {
+            using (var client = new SupportDataServiceClient())
+            {
+                return read(client);
+            }
+        }
+    }
+}
