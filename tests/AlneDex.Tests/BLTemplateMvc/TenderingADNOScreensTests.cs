@@ -467,6 +467,25 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("value=\"BD-1\"", body);
         }
 
+        // The award bulk action opens on its cancel perspective with its grid; cancelling two selected awards sends them to the
+        // business-line Tendering service's AwardBulkCancel (the plain stand-in answers no error) and goes back to the award
+        // management with the success message.
+        [Test]
+        public void TheAwardBulkActionCancelsTheSelectedAwards()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/AwardManagementBulkAction/Cancel?perspective=Cancel", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("grdResultList_thUniqueIdentifierCol", page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string done = WebApplication.Post("Tendering/AwardManagementBulkAction/CancelAwards?perspective=Cancel&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=11%2C12", "__ModelKey=" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+            StringAssert.Contains("/Tendering/AwardManagement/Index?Messages=", done);
+            StringAssert.Contains("%7cSuccess", done.Replace("%7C", "%7c"));
+        }
+
         // The controller in a request, on an inbox's model.
         private static T OnInbox<T>(T controller) where T : Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase<ProcedureInboxEditModel>
         {

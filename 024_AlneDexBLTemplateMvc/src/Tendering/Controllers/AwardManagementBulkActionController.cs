@@ -15,47 +15,29 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.RepositoryContracts.Scope;
 using Fenlalio.CommonLibrary.DataContracts.Filters;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Environment;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.PredicateBuilder;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.UIResources;
-using Fenlalio.CommonLibrary.MvcLib.UIResources.CSS;
-using Fenlalio.CommonLibrary.MvcLib.UIResources.Folders;
-using Fenlalio.CommonLibrary.MvcLib.UIResources.JS;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collectors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Controls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Controls.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Controls.Lists;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.XSLTResources;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Model;
 using Fenlalio.CommonLibrary.SOA.Security;
-using Fenlalio.CommonLibrary.SOA.Security.Generated;
 using Fenlalio.CommonLibrary.SOA.Services;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.ServiceContracts.Common;
 using AlneDex.Archive.Client;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.DataSheetManager.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Mvc.Community;
 using System.Security.Cryptography;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Controls.ViewTables;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.SharedSearch;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
@@ -70,7 +52,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 			AwardBulkCancelResponseMessage response = new AwardBulkCancelResponseMessage();
 			// The client is disposed when the block ends, so the call has to finish here and only
 			// its response is used after.
-			using (var channel = new TenderingServiceClient())
+			using (var channel = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 			{
 				CustomListDataContract<Int64> ids = new CustomListDataContract<Int64>();
 				// Reads AwardsSelected.Value without a HasValue check, unlike the grid row code;

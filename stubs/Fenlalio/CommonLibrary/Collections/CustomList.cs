@@ -20,6 +20,12 @@ namespace Fenlalio.CommonLibrary.Collections
         {
         }
 
+        /// <summary>The items as an array (another generator version reads a format's values so).</summary>
+        public static implicit operator T[](CustomList<T> list)
+        {
+            return list == null ? null : list.ToArray();
+        }
+
         /// <summary>True when the source holds more entities than this page.</summary>
         public bool HasMoreEntities { get; set; }
 

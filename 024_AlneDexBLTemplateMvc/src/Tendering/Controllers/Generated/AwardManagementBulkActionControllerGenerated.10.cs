@@ -9,31 +9,20 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Providers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.FormControls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchControl;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.MvcLib.FrameworkControl.Layout;
 using Fenlalio.CommonLibrary.Common.Reflection;
 using Fenlalio.CommonLibrary.Enum;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Entities.Contracts.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ControlsStructure;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.BLibraryTemplate.Services.Contracts.ServicesData;
-using AlneDex.BLibraryTemplate.Services.Contracts.ServicesData.Model.Generated;
-using AlneDex.BLibraryTemplate.Services.Contracts.ServicesData.Interface;
 using AlneDex.BLTemplate.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlsStructure;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewRows;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.FormControls.AdvancedSearch;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

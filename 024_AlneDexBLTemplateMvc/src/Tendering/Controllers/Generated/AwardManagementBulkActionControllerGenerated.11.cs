@@ -1,8 +1,5 @@
-using AlneDex.BLTemplate.Mvc.Base;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Community.Base;
-using AlneDex.Mvc.Community.Base.ViewElements.Forms;
-using AlneDex.Mvc.Community.Helpers.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -12,16 +9,6 @@ using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcBase.Constants;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcControls.Helpers;
-using Fenlalio.CommonLibrary.MvcControls.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcControls.ViewElements.Elements.BackgroundWorkers;
-using Fenlalio.CommonLibrary.MvcControls.ViewElements.Elements.Frames;
-using Fenlalio.CommonLibrary.MvcControls.ViewElements.Elements.Lists;
-using Fenlalio.CommonLibrary.MvcControls.ViewElements.Elements.Tree;
-using Fenlalio.CommonLibrary.MvcControls.ViewElements.HtmlComponents;
-using Fenlalio.CommonLibrary.MvcControls.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcControls.ViewElements.Wrappers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -32,10 +19,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
 using Fenlalio.CommonLibrary.Reflection;
-using Fenlalio.CommonLibrary.Registrator;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.SearchQueries;
 using Fenlalio.CommonLibrary.Xml;
 using System;
 
@@ -77,7 +62,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				{
 					// The numbered paginator is sized from ChildNodesCount, and HasMoreChildNodes
 					// shows whether further nodes exist beyond that count.
-					Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid pagingElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList)
+					Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid pagingElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList)
 					{
 						PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger()
 					};
@@ -90,7 +75,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Paginators.Add(pagingElement);
 					// The gradual-bind paginator uses the same count, more-nodes flag and target
 					// action as the numbered one. Only how paging is presented differs.
-					Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid paginatorGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList)
+					Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid paginatorGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList)
 					{
 						PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger()
 					};

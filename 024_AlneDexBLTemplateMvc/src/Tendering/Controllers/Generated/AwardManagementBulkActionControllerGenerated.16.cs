@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Mvc.Base;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.Common.DataContracts;
@@ -19,41 +18,17 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Factories;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ModelFilters;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Contexts;
-using Fenlalio.CommonLibrary.Services.Contracts.Criteria;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Updaters;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Criteria;
-using Fenlalio.Translator.Services.Contracts.MessageTemplates;
-using IBusinessLine = Fenlalio.CommonLibrary.Common.Interfaces.IBusinessLine;
-using RefDataGlobalDef = Fenlalio.ReferenceData.MvcLib.Models.RefDataGlobalDef;
-using Fenlalio.ReferenceData.DataTool;
 using Fenlalio.CommonLibrary.MvcLib.Contexts;
-using AlneDex.CommonBusiness.TagManager.Mvclib.ModelFilters;
-using AlneDex.CommonBusiness.TagManager.Mvclib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Interfaces;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.DataContracts;
-using BuyerCompany = AlneDex.Mvc.Community.Models.BuyerCompany;
-using Fenlalio.ReferenceData.DataTool.Mvc.Attributes;
-using Fenlalio.CommonLibrary.TemplateManager.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.UI.Filters;
-using Fenlalio.CommonLibrary.ApplicationManager.Models;
-using Fenlalio.ReferenceData.MetaModels;
-using Fenlalio.ReferenceData.MetaModels.Filters;
-using Fenlalio.CommonLibrary.TemplateManager.Filters;
-using AlneDex.CommonBusiness.VCard.MVCLib.ModelFilters;
-using Fenlalio.CommonLibrary.Chart.UI.Modules;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.Wizard;
-using AlneDex.Mvc.Marketplace.Base.Helpers;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
     /// <summary>
     /// Class representing a controller generated from meta-model
@@ -168,7 +143,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
         System.String hyperLink = null;
         // A link is produced only for models started with dynamic arguments. Any other init
         // action, or a missing model, yields null.
-        if (Model != null && Model.InitAction == InitActionTypeEnum.DynamicArguments)
+        if (Model != null && Model.InitAction == AwardManagementBulkActionInitActionEnum.DynamicArguments)
         {
           hyperLink = GetCancelHyperLink();
         }

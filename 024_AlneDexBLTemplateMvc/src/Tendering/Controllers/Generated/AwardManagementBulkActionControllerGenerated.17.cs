@@ -150,20 +150,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
           // Every field is overwritten, nulls included. A parameter missing from the request
           // clears the matching model value rather than keeping the old one.
-          Model.SearchCriteria.AllWords2Search.Value = _resultListGoToPageAllWords2Search;
+          Model.SearchCriteria.Value.AllWords2Search.Value = _resultListGoToPageAllWords2Search;
           Model.PageNumber.Value = _resultListGoToPagePageNumber;
-          Model.SearchCriteria.StartIdx.Value = _resultListGoToPageStartIdx;
-          Model.SearchCriteria.EndIdx.Value = _resultListGoToPageEndIdx;
+          Model.SearchCriteria.Value.StartIdx.Value = _resultListGoToPageStartIdx;
+          Model.SearchCriteria.Value.EndIdx.Value = _resultListGoToPageEndIdx;
           Model.CurrentPagingStyle.Value = _resultListGoToPageCurrentPagingStyle;
           Model.DisplayAdvancedParams.Value = _resultListGoToPageDisplayAdvancedParams;
-          Model.SearchCriteria.OrderParam.Value = _resultListGoToPageOrderParam;
+          Model.SearchCriteria.Value.OrderParam.Value = _resultListGoToPageOrderParam;
           Model.SearchExecuted.Value = _resultListGoToPageSearchExecuted;
-          Model.SearchCriteria.UniqueIdentifier.Value = _resultListGoToPageUniqueIdentifier;
-          Model.SearchCriteria.BuyerDossierUniqueIdentifier.Value = _resultListGoToPageBuyerDossierUniqueIdentifier;
-          Model.SearchCriteria.RequestUniqueIdentifier.Value = _resultListGoToPageRequestUniqueIdentifier;
+          Model.SearchCriteria.Value.UniqueIdentifier.Value = _resultListGoToPageUniqueIdentifier;
+          Model.SearchCriteria.Value.BuyerDossierUniqueIdentifier.Value = _resultListGoToPageBuyerDossierUniqueIdentifier;
+          Model.SearchCriteria.Value.RequestUniqueIdentifier.Value = _resultListGoToPageRequestUniqueIdentifier;
           // These receive the parsed dates, so unparseable text has already become null.
-          Model.SearchCriteria.CreateDateFrom.Value = _resultListGoToPageCreateDateFrom;
-          Model.SearchCriteria.CreateDateTo.Value = _resultListGoToPageCreateDateTo;
+          Model.SearchCriteria.Value.CreateDateFrom.Value = _resultListGoToPageCreateDateFrom;
+          Model.SearchCriteria.Value.CreateDateTo.Value = _resultListGoToPageCreateDateTo;
 		}
 		
 		
@@ -330,19 +330,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
           // All fields are replaced, nulls included, just as in
           // ProcessResultListGoToPageBoundArguments.
-          Model.SearchCriteria.AllWords2Search.Value = _saveSearchAjaxAllWords2Search;
+          Model.SearchCriteria.Value.AllWords2Search.Value = _saveSearchAjaxAllWords2Search;
           Model.PageNumber.Value = _saveSearchAjaxPageNumber;
-          Model.SearchCriteria.StartIdx.Value = _saveSearchAjaxStartIdx;
-          Model.SearchCriteria.EndIdx.Value = _saveSearchAjaxEndIdx;
+          Model.SearchCriteria.Value.StartIdx.Value = _saveSearchAjaxStartIdx;
+          Model.SearchCriteria.Value.EndIdx.Value = _saveSearchAjaxEndIdx;
           Model.CurrentPagingStyle.Value = _saveSearchAjaxCurrentPagingStyle;
           Model.DisplayAdvancedParams.Value = _saveSearchAjaxDisplayAdvancedParams;
-          Model.SearchCriteria.OrderParam.Value = _saveSearchAjaxOrderParam;
+          Model.SearchCriteria.Value.OrderParam.Value = _saveSearchAjaxOrderParam;
           Model.SearchExecuted.Value = _saveSearchAjaxSearchExecuted;
-          Model.SearchCriteria.UniqueIdentifier.Value = _saveSearchAjaxUniqueIdentifier;
-          Model.SearchCriteria.BuyerDossierUniqueIdentifier.Value = _saveSearchAjaxBuyerDossierUniqueIdentifier;
-          Model.SearchCriteria.RequestUniqueIdentifier.Value = _saveSearchAjaxRequestUniqueIdentifier;
-          Model.SearchCriteria.CreateDateFrom.Value = _saveSearchAjaxCreateDateFrom;
-          Model.SearchCriteria.CreateDateTo.Value = _saveSearchAjaxCreateDateTo;
+          Model.SearchCriteria.Value.UniqueIdentifier.Value = _saveSearchAjaxUniqueIdentifier;
+          Model.SearchCriteria.Value.BuyerDossierUniqueIdentifier.Value = _saveSearchAjaxBuyerDossierUniqueIdentifier;
+          Model.SearchCriteria.Value.RequestUniqueIdentifier.Value = _saveSearchAjaxRequestUniqueIdentifier;
+          Model.SearchCriteria.Value.CreateDateFrom.Value = _saveSearchAjaxCreateDateFrom;
+          Model.SearchCriteria.Value.CreateDateTo.Value = _saveSearchAjaxCreateDateTo;
 		}
 
 		// Wrapper <see cref="QuickSearchAjaxInternal"> for phased action execution
@@ -423,7 +423,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
           // Only these two values are written. Start and end indexes and the page number are left
           // as they were.
-          Model.SearchCriteria.AllWords2Search.Value = _quickSearchAjaxAllWords2Search;
+          Model.SearchCriteria.Value.AllWords2Search.Value = _quickSearchAjaxAllWords2Search;
           Model.DisplayAdvancedParams.Value = _quickSearchAjaxDisplayAdvancedParams;
 		}
     }

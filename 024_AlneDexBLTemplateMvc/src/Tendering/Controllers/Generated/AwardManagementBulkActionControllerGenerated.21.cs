@@ -21,7 +21,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Marketplace.Contracts.Common;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Entities;
-using Fenlalio.CommonLibrary.MVCAppSupport;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -84,7 +83,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// collected.
 				GetSelectedAwards(out selectedIds, out remainingResults);
 
-				using (TenderingServiceClient client = new TenderingServiceClient())
+				using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 				{
 					// The delegate runs the bulk action with the ids while the client is open; the
 					// client is disposed once it returns.
@@ -251,7 +250,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // prevent the service call.
             Model.SearchExecuted.Value = true;
 
-			using (TenderingServiceClient proxy = new TenderingServiceClient())
+			using (var proxy = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 			{
                 CustomListDataContract<AwardSearchQueryResultSetDataContract> queryResult = null;
                 AwardSearchRequestMessage msg = new AwardSearchRequestMessage(UserContext.CurrentUserContext);
@@ -288,7 +287,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				int pageSize = int.Parse(ConfigurationManager.AppSettings["DefaultGridPageSize"]);
 
 				selectedIds.Add(Model.AwardsSelected.Value[i].Value.Value);
-				remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(x => x.Id == Model.AwardsSelected.Value[i].Value.Value));
+				remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(x => x.Value.Id.Value == Model.AwardsSelected.Value[i].Value.Value));
 			}
 		}
 		#endregion

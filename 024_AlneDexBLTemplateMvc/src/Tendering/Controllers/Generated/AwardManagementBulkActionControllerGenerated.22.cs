@@ -4,42 +4,26 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Environment;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.PredicateBuilder;
 using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
-using Fenlalio.CommonLibrary.MvcLib.UIResources;
-using Fenlalio.CommonLibrary.MvcLib.UIResources.CSS;
-using Fenlalio.CommonLibrary.MvcLib.UIResources.Folders;
-using Fenlalio.CommonLibrary.MvcLib.UIResources.JS;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collectors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Controls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Controls.Layout;
-using Fenlalio.CommonLibrary.MvcLib.XSLTResources;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.SOA.Security;
-using Fenlalio.CommonLibrary.SOA.Security.Generated;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Controls.Lists;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.CommonBusiness.Mvc.Components;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.Common.RepositoryContracts.Scope;
-using Fenlalio.CommonLibrary.ServiceContracts.Common;
 using Fenlalio.CommonLibrary.SOA.Services;
 using AlneDex.CommonBusiness.Services.Contracts;
-using Fenlalio.CommonLibrary.SOA.Model;
 using Fenlalio.CommonLibrary.DataContracts.Filters;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.ServiceModel;
 using AlneDex.Archive.Client;
-using AlneDex.DataSheetManager.Contracts;
 using System.Security.Cryptography;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -47,7 +31,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Community;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.SharedSearch;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
@@ -95,7 +78,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// <summary>
 		/// Signature for a call that receives an open tendering client and the selected award ids.
 		/// </summary>
-		protected delegate void ServiceInvoker(TenderingServiceClient client, CustomList<long> selectedIds);
+		protected delegate void ServiceInvoker(AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client, CustomList<long> selectedIds);
 
 		/// <summary>
 		/// The folder name is ignored; the label passed in is shown as given.

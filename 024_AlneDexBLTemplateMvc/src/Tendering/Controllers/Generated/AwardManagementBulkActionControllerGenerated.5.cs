@@ -2,30 +2,25 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.Jquery;
 	using Fenlalio.CommonLibrary.Common.Utils;
-	using Fenlalio.CommonLibrary.MVC.Attributes;
 	using Fenlalio.CommonLibrary.MvcBase;
-	using Fenlalio.CommonLibrary.MvcBase.ViewElements.ContextMenu;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Filters;
-	using Fenlalio.CommonLibrary.MvcLib.MasterViews;
 	using Fenlalio.CommonLibrary.MvcLib.Results;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 	using Fenlalio.CommonLibrary.MvcLib.Views;
-	using Fenlalio.CommonLibrary.MvcLib.Views.Container;
 	using AlneDex.BLTemplate.Mvc.Tendering;
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	
-	public abstract partial class AwardManagementBulkActionControllerGenerated : BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<BLTemplate.Mvc.Tendering.Models.AwardManagementBulkActionModel>
+	public abstract partial class AwardManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<BLTemplate.Mvc.Tendering.Models.AwardManagementBulkActionModel>
 	{
         /// <summary>
         /// Initialize the UI Element: txtBuyerDossierUniqueIdentifier

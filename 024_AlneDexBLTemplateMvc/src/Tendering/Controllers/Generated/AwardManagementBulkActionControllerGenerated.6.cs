@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.Common.Contracts.Filters;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -10,11 +9,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Filters;
-using AlneDex.BLTemplate.Mvc.Shared.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.CommonBusiness.Mvc.Models.Authentication;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Metadata;
 using AlneDex.Services.Marketplace.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

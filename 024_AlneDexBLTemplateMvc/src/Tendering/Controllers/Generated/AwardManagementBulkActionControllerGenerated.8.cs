@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Security.Principal;
-using Fenlalio.CommonLibrary.EntityTypes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -19,8 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.Files;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
-using AlneDex.Mvc.Community.Expressions;
-using AlneDex.Mvc.Community.Utilities.Enums;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -28,7 +25,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Provides code generated view element properties and methods for the following view:
     /// Fenlalio.BLTemplate/Tendering/AwardManagement/BulkAction/Views/AwardManagementBulkAction-Result.aspx
     /// </summary>
-    public abstract partial class AwardManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardManagementBulkActionModel>
+    public abstract partial class AwardManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardManagementBulkActionModel>
     {
 
     #region Initialize Elements

@@ -17,7 +17,6 @@ using AlneDex.Mvc.Marketplace.Resources;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using ProcurementMetaModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ProcurementMetaModel;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -370,17 +369,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #endregion
 
         #region Declarators
-        /// <summary>
-        /// Represents an item from the list of elements: perpective folders
-        /// </summary>
-        protected enum PerpectiveFoldersEnum
-        {
-            /// <summary>
-            /// TopCancel is the only folder. Both the top and the bottom toolbars are typed on this
-            /// enum, so a new member shows up as an option in both.
-            /// </summary>
-            TopCancel, 
-        }
         #endregion
 
 
@@ -458,40 +446,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
 
-        /// <summary>
-        /// Textbox with all words to search (to use at simple search)
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2Search;
 
-        /// <summary>
-        /// Textbox with all words to search (to use at advanced search)
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 
-        /// <summary>
-        /// Textbox that indicates the unique identifier
-        /// </summary>
-        protected MVCViewTextBox _txtUniqueIdentifier;
 
-        /// <summary>
-        /// Textbox that identifies the buyer dossier unique identifier
-        /// </summary>
-        protected MVCViewTextBox _txtBuyerDossierUniqueIdentifier;
 
-        /// <summary>
-        /// Textbox that identifies the request unique identifier
-        /// </summary>
-        protected MVCViewTextBox _txtRequestUniqueIdentifier;
 
-        /// <summary>
-        /// Textbox that indicates the create date (from)
-        /// </summary>
-        protected MVCViewDateTimeBox _dtmbCreateDateFrom;
 
-        /// <summary>
-        /// Textbox that indicates the create date (to)
-        /// </summary>
-        protected MVCViewDateTimeBox _dtmbCreateDateTo;
 
         /// <summary>
         /// Sets the go button
@@ -586,10 +546,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle;
 
-        /// <summary>
-        /// Sets the result list grid
-        /// </summary>
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 
         protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
 

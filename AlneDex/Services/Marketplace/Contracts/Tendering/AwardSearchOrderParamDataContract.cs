@@ -37,6 +37,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         AwardRequestReferenceAsc,
         [EnumMember]
-        AwardRequestReferenceDesc
+        AwardRequestReferenceDesc,
+        // The order the award bulk action's search starts with (by negotiation title, descending).
+        [EnumMember]
+        NEGOTIATION_TITLE_DESC
     }
 }

@@ -516,6 +516,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return actionCodes;
         }
 
+        // The sentence code an element is built with, as another generator version writes it (the award bulk action's buttons): the
+        // code itself, as the elements look their texts up by it (no translator service is rebuilt, so their fallback texts show).
+        protected string GetFormattedSentence(string sentenceCode)
+        {
+            return sentenceCode;
+        }
+
         // The same with no element to adjust (the TSA rules bulk action's search button): answers the action codes.
         protected string[] GetServiceActionConfiguration(string[] actionCodes)
         {

@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     using System;
 
     [Serializable]
-    public class MVCViewElementNodeIdentifier : NodeIdentifier
+    public class MVCViewElementNodeIdentifier : MVCViewNodeIdentifier
     {
         public MVCViewElementNodeIdentifier(INode node)
         {
@@ -25,9 +25,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public MVCViewElementNodeIdentifier ParentId { get; set; }
 
-        // The label of the node's field and its sentence code, which its validation messages name.
-        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> Label { get; set; }
-
+        // The label of the node's field is NodeIdentifier's Label; its sentence code, which its validation messages name.
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> SentenceCode { get; set; }
     }
 }

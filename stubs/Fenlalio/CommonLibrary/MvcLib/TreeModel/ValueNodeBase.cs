@@ -111,5 +111,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         public string GetArgumentScript() => "'" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(ToString())) + "'";
 
         public override string ToString() => value == null ? string.Empty : value.ToString();
+
+        // The node's value (another generator version's grid links read it so).
+        public T GetValue() => Value;
     }
 }

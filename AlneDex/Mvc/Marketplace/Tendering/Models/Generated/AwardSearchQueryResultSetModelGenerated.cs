@@ -36,5 +36,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public AwardStateDataContractValueNode BaseState { get; set; }
 
         public StringValueNode PPI { get; set; }
+
+        // The names the award bulk action's grid (another version of the generated code) reads the references and the state under.
+        public StringValueNode BuyerDossierUniqueIdentifier => BuyerDossierReference;
+
+        public StringValueNode RequestUniqueIdentifier => RequestReference;
+
+        public AwardStateDataContractValueNode State => BaseState;
     }
 }

@@ -42,5 +42,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
 
         [DataMember]
         public long? EndIdx { get; set; }
+
+        // Only the awards made by hand (the award bulk action's cancel perspective lists them).
+        [DataMember]
+        public bool? OnlyManualAwards { get; set; }
     }
 }

@@ -21,6 +21,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.createColumn = createColumn;
         }
 
+        private readonly Action<MVCViewGridRow, TNode> fill;
+
+        // The row made here and filled by the function given (its cells add themselves to it: MVCViewGridCell), as another
+        // generator version builds a row (the award bulk action's grid).
+        public MVCViewGridRowCreator(Action<MVCViewGridRow, TNode> fill)
+        {
+            this.fill = fill;
+        }
+
         public MVCViewGridRow Create(int rowIndex, TNode item) => Create(null, rowIndex, item);
 
         // The row of the item in the grid.
@@ -28,6 +37,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             if (create != null)
                 return create(rowIndex, item);
+            if (fill != null)
+            {
+                var filled = new MVCViewGridRow(grid, rowIndex) { Controller = grid?.Controller };
+                fill(filled, item);
+                return filled;
+            }
             var row = new MVCViewGridRow(grid, rowIndex) { Controller = grid?.Controller };
             MVCViewGridColumn column = createColumn(item, new MVCViewGridRowCreatorContext(rowIndex, grid?.Controller));
             if (column != null)

@@ -71,11 +71,31 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             set { Arguments = value; }
         }
 
+        // The text as another generator version names it (the award bulk action's grid links).
+        public IValueWrapper<string> Value
+        {
+            get { return Text; }
+            set { Text = value; }
+        }
+
+        // The value shown when no Text is set, read when the link is written.
+        public System.Func<object> GetValue { get; set; }
+
+        // The action the link goes to (when no NavigateUrl is set): its URL, or a script when an argument is read in the browser.
+        public Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementUrlActionTrigger NavigateUrlTrigger { get; set; }
+
         protected override string TagName => "a";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
-            writer.AddAttribute(HtmlTextWriterAttribute.Href, TextOf(NavigateUrl) ?? "#");
+            string url = TextOf(NavigateUrl);
+            if (url == null && NavigateUrlTrigger != null)
+            {
+                url = NavigateUrlTrigger.StaticUrl();
+                if (url == null)
+                    writer.AddAttribute(HtmlTextWriterAttribute.Onclick, NavigateUrlTrigger.GetScript(this));
+            }
+            writer.AddAttribute(HtmlTextWriterAttribute.Href, url ?? "#");
             if (OpenInNewWindow != null && OpenInNewWindow.Value)
                 writer.AddAttribute(HtmlTextWriterAttribute.Target, "_blank");
             if (!string.IsNullOrEmpty(TextOf(Alt)))
@@ -85,7 +105,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override void WriteChildren(HtmlTextWriter writer)
         {
-            writer.WriteEncodedText(TextOf(Text) ?? string.Empty);
+            string text = TextOf(Text);
+            if (text == null && GetValue != null)
+                text = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger.ValueOf(GetValue());
+            writer.WriteEncodedText(text ?? string.Empty);
         }
     }
 }

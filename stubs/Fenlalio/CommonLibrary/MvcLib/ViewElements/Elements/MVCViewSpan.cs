@@ -44,9 +44,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             base.AddAttributesToRender(writer);
         }
 
+        // The value shown when no Text is set, read when the span is written (another generator version's grid cells).
+        public System.Func<object> GetValue { get; set; }
+
         protected override void WriteChildren(HtmlTextWriter writer)
         {
             string text = TextOf(Text);
+            if (text == null && GetValue != null)
+                text = Triggers.MVCViewElementCallActionTrigger.ValueOf(GetValue());
             if (text != null)
                 writer.WriteEncodedText(text);
         }

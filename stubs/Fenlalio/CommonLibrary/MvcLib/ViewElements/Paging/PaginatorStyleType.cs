@@ -247,6 +247,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Pipes = Normal,
         // ... and the ad type bulk action's: numbered pages (its 0) and previous/next (its 1).
         WebGridLikeNumbered = Normal,
-        WebGridLike = Pagination
+        WebGridLike = Pagination,
+        // ... and the award bulk action's other style beside Number (its 0): its 1.
+        USN = Pagination
     }
 }

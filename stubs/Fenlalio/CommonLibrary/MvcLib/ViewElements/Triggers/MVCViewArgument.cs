@@ -9,5 +9,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         // The value goes into the URL as it is, not URL-encoded.
         public bool AvoidEncode { get; set; }
+
+        // The selection of the grid an element is in (the values of its ticked rows), read in the browser; a trigger takes a
+        // clone of it (the award bulk action's grid links).
+        public static readonly MVCViewSelectionArgumentValue SELECTION_GRID_VALUE = new MVCViewSelectionArgumentValue { MultiSelection = true };
     }
 }

@@ -5,15 +5,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 {
     using System.Web;
 
-    public class MVCViewSelectionArgumentValue : IMVCViewArgumentValue
+    public class MVCViewSelectionArgumentValue : IMVCViewArgumentValue, System.ICloneable
     {
         public string GridId { get; set; }
 
         public bool MultiSelection { get; set; }
 
+        public object Clone()
+        {
+            return new MVCViewSelectionArgumentValue { GridId = GridId, MultiSelection = MultiSelection };
+        }
+
+        // With no grid named, the ticked rows of the page.
         public string GetArgumentScript()
         {
-            string rows = "Array.prototype.map.call(document.querySelectorAll('#" + HttpUtility.JavaScriptStringEncode(GridId ?? string.Empty) + " input[type=checkbox]:checked'),function(c){var h=c.parentNode.querySelector('input[type=hidden]');return h?h.value:c.value;})";
+            string scope = string.IsNullOrEmpty(GridId) ? string.Empty : "#" + HttpUtility.JavaScriptStringEncode(GridId) + " ";
+            string rows = "Array.prototype.map.call(document.querySelectorAll('" + scope + "input[type=checkbox]:checked'),function(c){var h=c.parentNode.querySelector('input[type=hidden]');return h?h.value:c.value;})";
             return "encodeURIComponent(" + rows + (MultiSelection ? ".join(',')" : "[0]||''") + ")";
         }
     }

@@ -1,0 +1,35 @@
+// Stand-in for the maker's framework: a cell of a grid row as another generator version builds it (the award bulk action's grid):
+// made on its row, it is the row's next cell; made on another cell, it is a part of that cell; it shows its Element.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
+{
+    using System.Web.UI;
+
+    public class MVCViewGridCell : MVCViewGridColumn
+    {
+        private readonly bool nested;
+
+        public MVCViewGridCell(MVCViewGridRow row)
+            : base(row)
+        {
+            row?.Columns.Add(this);
+        }
+
+        public MVCViewGridCell(MVCViewGridCell cell)
+            : base((MVCViewGridRow)null)
+        {
+            nested = true;
+            cell?.Elements.Add(this);
+        }
+
+        // The element the cell shows (after its parts).
+        public MVCViewElement Element { get; set; }
+
+        protected override string TagName => nested ? "div" : "td";
+
+        protected override void WriteChildren(HtmlTextWriter writer)
+        {
+            base.WriteChildren(writer);
+            Element?.Render(writer);
+        }
+    }
+}
