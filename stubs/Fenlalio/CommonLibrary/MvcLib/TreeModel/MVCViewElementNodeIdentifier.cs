@@ -25,7 +25,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public MVCViewElementNodeIdentifier ParentId { get; set; }
 
-        // The label of the node's field is NodeIdentifier's Label; its sentence code, which its validation messages name.
+        // The label of the node's field (MVCViewNodeIdentifier's) and its sentence code, which its validation messages name.
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> SentenceCode { get; set; }
     }
 }

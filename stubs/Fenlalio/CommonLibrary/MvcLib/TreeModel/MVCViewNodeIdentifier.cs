@@ -7,5 +7,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     [Serializable]
     public class MVCViewNodeIdentifier : NodeIdentifier
     {
+        // The label of the element's field (as MVCViewElementNodeIdentifier held it before: apart from NodeIdentifier's).
+        public new Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> Label { get; set; }
     }
 }
