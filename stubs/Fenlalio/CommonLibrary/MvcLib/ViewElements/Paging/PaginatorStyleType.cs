@@ -258,6 +258,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Previous = Normal,
         // ... and the dossier template management bulk action's.
         Paginator = Normal,
-        RowPaginator = Pagination
+        RowPaginator = Pagination,
+        // ... and the award bulk action's other style beside Number (its 0): its 1.
+        USN = Pagination
     }
 }
