@@ -25,7 +25,9 @@
 // matches none), in the order asked for
 // (the latest stored first for the latest-modified orders), rows StartIdx to EndIdx (from 1) when given, telling whether more follow. The
 // skin edition content item's init answers a new skin (no skin is stored: the skins are the skin management's, which is not rebuilt)
-// in edition, with no login HTML yet. The other operations answer empty.
+// in edition, with no login HTML yet. The horizontal language search (the scope management's) answers the languages known whose code
+// matches the code pattern and holds every word searched for (a name asked for matches none), in the order asked for (the latest
+// known first for the latest-modified order), rows StartIdx to EndIdx (from 1) when given. The other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -276,6 +278,31 @@ namespace ServiceHost.Community
                     return new TermsOfUseSearchResponseMessage { QueryResult = new CustomListDataContract<TermsOfUseSearchQueryResultSetDataContract>(page) { HasMoreEntities = list.Count > q.EndIdx.Value } };
                 }
                 return new TermsOfUseSearchResponseMessage { QueryResult = new CustomListDataContract<TermsOfUseSearchQueryResultSetDataContract>(list) };
+            }
+        }
+
+        public HorizontalLanguageSearchResponseMessage HorizontalLanguageSearch(HorizontalLanguageSearchRequestMessage request)
+        {
+            HorizontalLanguageSearchQueryParametersDataContract q = request.QueryParameters ?? new HorizontalLanguageSearchQueryParametersDataContract();
+            string[] words = (q.AllWords2Search ?? string.Empty).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            lock (criteria)
+            {
+                // A language is known by its code alone (no name or description): a name asked for matches none.
+                var rows = languages.Select((code, i) => new HorizontalLanguageSearchQueryResultSetDataContract { Id = i + 1, Code = code })
+                    .Where(r => Like(r.Code, q.Code) && q.Name == null && words.All(w => r.Code.IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0));
+                switch (q.OrderParam)
+                {
+                    case HorizontalLanguageSearchOrderParamDataContract.CodeAsc: rows = rows.OrderBy(r => r.Code); break;
+                    case HorizontalLanguageSearchOrderParamDataContract.CodeDesc: rows = rows.OrderByDescending(r => r.Code); break;
+                    case HorizontalLanguageSearchOrderParamDataContract.ModifiedDateDescending: rows = rows.Reverse(); break;
+                }
+                var list = rows.ToList();
+                if (q.StartIdx != null && q.EndIdx != null)
+                {
+                    var page = list.Skip((int)q.StartIdx.Value - 1).Take((int)(q.EndIdx.Value - q.StartIdx.Value + 1)).ToList();
+                    return new HorizontalLanguageSearchResponseMessage { QueryResult = new CustomListDataContract<HorizontalLanguageSearchQueryResultSetDataContract>(page) { HasMoreEntities = list.Count > q.EndIdx.Value } };
+                }
+                return new HorizontalLanguageSearchResponseMessage { QueryResult = new CustomListDataContract<HorizontalLanguageSearchQueryResultSetDataContract>(list) };
             }
         }
 

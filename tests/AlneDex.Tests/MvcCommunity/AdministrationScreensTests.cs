@@ -342,6 +342,27 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Buyer " + word, page);
         }
 
+        // The scope management opens on the horizontal languages; its advanced search finds the languages whose code holds the code given.
+        [Test]
+        public void TheScopeManagementFindsTheLanguagesByTheirCode()
+        {
+            string language = "HL" + System.Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            using (var client = new AdministrationServiceClient())
+            {
+                var request = new CUDScopeCriteriaRequestMessage { EntitiesToCreate = new CustomListDataContract<ScopeCriteriaCreateDataContract>() };
+                request.EntitiesToCreate.Add(new ScopeCriteriaCreateDataContract { HorizontalLanguageCode = language, Code = "P" + language, Name = "Portal of " + language, ScopeCriteriaType = ScopeCriteriaTypeDataContract.PortalCriteria });
+                client.CUDScopeCriteria(request);
+            }
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/ScopeManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+
+            page = WebApplication.Get("Administration/ScopeManagement/AdvancedSearchAjax?perspective=AllHorizontalLanguages&startIdx=1&endIdx=20&displayAdvancedParams=true&code=" + language.Substring(2), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(language, page);
+        }
+
         // Terms of use of the target Entity, with one version, stored through the service.
         private static long StoreTermsOfUse(string title)
         {

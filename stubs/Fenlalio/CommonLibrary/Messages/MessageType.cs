@@ -70,6 +70,7 @@ namespace Fenlalio.CommonLibrary.Messages
         // ... and the companies management's information after a saved folder.
         INFORMATION = Information,
         // ... and the success of a bulk action, as the smarty tip bulk action names it.
-        Informational = Information
+        Informational = Information,
+        Fail = Error
     }
 }

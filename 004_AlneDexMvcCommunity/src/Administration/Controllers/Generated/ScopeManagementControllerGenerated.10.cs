@@ -21,8 +21,6 @@ using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.Translator.Mvc.Controllers;
 using Fenlalio.Translator.Mvc.Core.Models;
 using Fenlalio.Translator.Mvc.Models;
-using Fenlalio.Translator.Mvc.ViewModels.Helpers.Paging;
-using Fenlalio.Translator.Mvc.ViewModels.Templates;
 
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Base;
-using Fenlalio.CommonLibrary.FileOperations;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Action;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
@@ -9,57 +8,25 @@ using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Ioc;
-using Fenlalio.CommonLibrary.MvcLib.User;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataHandling.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu.Generation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Services.FlowManagement.BusinessHandlers;
-using Fenlalio.CommonLibrary.Services.FlowManagement.BusinessHandlerServices;
-using Fenlalio.CommonLibrary.Services.ServiceExecution;
-using Fenlalio.Translator.Mvc.BusinessObjects;
-using Fenlalio.Translator.Services.InternalServiceComponents.GroupingCriteria.BusinessHandlers;
-using AlneDex.Mvc.Community.Administration.DataSets;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults.ExportElements;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Base;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Documentation;
-using Fenlalio.CommonLibrary.MvcLib.Files.Handling;
 using Fenlalio.CommonLibrary.MvcLib.Helpers.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Sentences;
-using Fenlalio.CommonLibrary.MvcLib.Sentences.Interpretation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Creators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataHandling.Converters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataHandling.MetaBusinessObjects.Creation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataHandling.Operations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataHandling.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataHandling.Validation.ValidationResults;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Decorators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Formatting.Converters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu.Generation.Nodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.JQuery.Validations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.Translator.Mvc.Core.BusinessObjects;
-using Fenlalio.Translator.Mvc.Core.Constants;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.Translator.Mvc.UserInterface.Decorators;
-using Fenlalio.Translator.Mvc.UserInterface.Elements;
-using Fenlalio.Translator.Mvc.UserInterface.Elements.QueryConstructorCommon;
-using AlneDex.Mvc.Community.Administration.DataSets.ReferenceData;
-using Fenlalio.ReferenceData.DataSets;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Services;
 using Fenlalio.ReferenceData.Services.Contracts;
@@ -68,7 +35,7 @@ using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {
-	public abstract partial class ScopeManagementControllerGenerated : AlneDex.Mvc.Community.Administration.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.ScopeManagementModel>
+	public abstract partial class ScopeManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.ScopeManagementModel>
 	{
 		public virtual void InitializeMainTableRowMiddleCell1FormFormSeparator2Element()
 		{

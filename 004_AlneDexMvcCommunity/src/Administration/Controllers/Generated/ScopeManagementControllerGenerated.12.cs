@@ -7,13 +7,7 @@ using System.Web.UI.WebControls;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Entities.AllEnums;
-using Fenlalio.CommonLibrary.Common.Entities.Resources;
 using Fenlalio.CommonLibrary.Common.ExtensionMethods;
-using Fenlalio.CommonLibrary.Methods;
-using Fenlalio.CommonLibrary.MvcBase.Base.Cards;
-using Fenlalio.CommonLibrary.MvcBase.Base.DynamicDisplay;
-using Fenlalio.CommonLibrary.MvcBase.Base.RelatedComponents;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Decorators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -21,39 +15,21 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.ViewLayouts;
-using Fenlalio.CommonLibrary.MvcLib.Strategies.Cards;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Scope = Fenlalio.CommonLibrary.Common.Entities.Services.Scope;
 using AlneDex.Mvc.Community.Administration.Models;
-using Fenlalio.CommonLibrary.MetaModels.Transactions;
 using Model = AlneDex.Mvc.Community.Administration.Models;
 using Fenlalio.CommonLibrary.Common.ExceptionManagement;
-using Fenlalio.CommonLibrary.Common.Entities.Services;
-using Fenlalio.CommonLibrary.MvcLib.Reporting.Custom;
-using Fenlalio.CommonLibrary.Common.Entities.AbtractService;
-using Fenlalio.CommonLibrary.Common.Entities.Cards;
-using Fenlalio.CommonLibrary.Common.Entities.TaskReport;
-using Fenlalio.CommonLibrary.Common.Entities.ServiceProcedure;
-using Fenlalio.CommonLibrary.Common.Entities.Contacts;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Routes;
-using AlneDex.Mvc.Community.Contents.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Supers;
-using Fenlalio.CommonLibrary.Common.Entities.Notifications;
-using Fenlalio.CommonLibrary.Common.Entities.NetworkNode;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.ReferenceData.MLanguage;
-using Fenlalio.CommonLibrary.Common.Entities.BaseInterfaces;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     {
-    public abstract partial class ScopeManagementControllerGenerated : AlneDex.Mvc.Community.Administration.Controllers.CommunityManagementControllerBase<ScopeManagementModel>
+    public abstract partial class ScopeManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<ScopeManagementModel>
         {
 
         public virtual void InitializeCreateBoxLinkElement()

@@ -8,17 +8,12 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Enumerations;
-using Fenlalio.CommonLibrary.MvcLib.Reportings;
-using Fenlalio.CommonLibrary.MvcLib.Reportings.Reportings;
-using Fenlalio.CommonLibrary.MvcLib.Querying;
-using Fenlalio.CommonLibrary.MvcLib.Querying.Reportings;
 
 // MVCBase specific using block
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Credits;
 
 // Actual using of Model and Controller
 using AlneDex.Mvc.Community.Administration.Models;
@@ -27,30 +22,15 @@ using AlneDex.Mvc.Community.Administration.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 // Namespaces containing reference data wrappers
-using Fenlalio.ReferenceData.Mvc.RefData;
-using Fenlalio.ReferenceData.Interfaces.RefData;
 using AlneDex.ReferenceData.Mvc.Client.RefData;
-using AlneDex.ReferenceData.Interfaces.Client.RefData;
-using AlneDex.CertificateValidator.Client.RefData;
-using AlneDex.CertificateValidator.Interfaces.Client.RefData;
-using AlneDex.Archive.Client.RefData;
-using AlneDex.Archive.Interfaces.Client.RefData;
-using AlneDex.Mvc.Community.RefData;
-using AlneDex.Mvc.Community.Interfaces.RefData;
 
 // Fixed using block for Generated controller protected region
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Reportings;
 using Fenlalio.CommonLibrary.MvcBase.Services;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Interfaces.RefData;
 using Fenlalio.ReferenceData.Services.Contracts.RefData;
-using Fenlalio.DocumentsManager.BusinessContracts;
-using Fenlalio.DocumentsManager.BusinessContracts.Services;
-using Fenlalio.DocumentsManager.CommonContracts;
-using Fenlalio.DocumentsManager.Documents;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {
@@ -62,7 +42,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 	///   Also keep in mind, that your methods may be overriden, since they are virtual. This way your implementation
 	/// is called on runtime.
 	/// </summary>
-	public abstract class ScopeManagementControllerGenerated : CommunityManagementControllerBase<ScopeManagementModel>
+	public abstract partial class ScopeManagementControllerGenerated : CommunityManagementControllerBase<ScopeManagementModel>
 	{        
 		/// <summary>
 		/// Resets every cached page element field to null, so no element reference outlives the
@@ -291,7 +271,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 
 		protected override ScopeManagementModel CreateModel()
 		{
-			return new ScopeManagementModel(true ? (ScopeManagementInitActionEnum?)ScopeManagementInitActionEnum.Index : (ScopeManagementInitActionEnum?)ScopeManagementInitActionEnum.View, _currentPerspective);
+			return new ScopeManagementModel(true ? (ScopeManagementInitActionEnum?)ScopeManagementInitActionEnum.Index : (ScopeManagementInitActionEnum?)ScopeManagementInitActionEnum.Index, _currentPerspective);
 		}
 
 		[AcceptVerbs(HttpVerbs.Get)]
@@ -318,7 +298,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 				// into SearchCriteria. The defaults must come after the arguments, because each
 				// argument is assigned even when null, and SetModelDefaultValues then fills only
 				// the values still missing.
-				Model = new ScopeManagementModel(true ? (ScopeManagementInitActionEnum?)ScopeManagementInitActionEnum.Index : (ScopeManagementInitActionEnum?)ScopeManagementInitActionEnum.View, new ScopeManagementPerspectiveEnum?(_currentPerspective.HasValue ? _currentPerspective.Value : ScopeManagementPerspectiveEnum.AllHorizontalLanguages));
+				Model = new ScopeManagementModel(true ? (ScopeManagementInitActionEnum?)ScopeManagementInitActionEnum.Index : (ScopeManagementInitActionEnum?)ScopeManagementInitActionEnum.Index, new ScopeManagementPerspectiveEnum?(_currentPerspective.HasValue ? _currentPerspective.Value : ScopeManagementPerspectiveEnum.AllHorizontalLanguages));
 				AfterModelInstanciation();
 				InitializeModelAttributes();
 				ProcessIndexBoundArguments();

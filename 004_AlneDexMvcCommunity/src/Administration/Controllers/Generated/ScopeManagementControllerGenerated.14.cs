@@ -11,21 +11,14 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Contracts;
     using Fenlalio.CommonLibrary.Common.ExceptionHandling;
-    using Fenlalio.CommonLibrary.Common.ExceptionHandling.Faults;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.FaultContracts;
     using Fenlalio.CommonLibrary.Services.Contracts.ServiceContracts;
-    using Fenlalio.CommonLibrary.Services.Expressions;
-    using Fenlalio.CommonLibrary.Services.FenlalioClassIdentity;
     using Fenlalio.Translator.Mvc.Core.Models;
     using Fenlalio.Translator.Mvc.Core.Models.Generated;
-    using Fenlalio.Translator.Mvc.Infrastructure.Controllers.Generated;
-    using Fenlalio.Translator.Mvc.Infrastructure.Models.TreeModel;
-    using Fenlalio.Translator.Mvc.Infrastructure.Views.Widgets;
     using Fenlalio.Translator.Services.Contracts.Core;
 
 

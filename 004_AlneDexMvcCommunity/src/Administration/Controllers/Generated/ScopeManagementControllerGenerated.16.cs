@@ -1,8 +1,8 @@
 using System;
+using Fenlalio.Translator.Mvc.Core.Models;
 using System.Collections.Generic; 
 using System.Web.Mvc;
 using System.Configuration;
-using Fenlalio.CommonLibrary.Containers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -24,41 +24,21 @@ using System.Xml.Serialization;
 
 using AlneDex.Services.Community.Contracts.Entities;
  
-using AlneDex.Services.Community.Contracts.Entities.Generated;
 
 using AlneDex.Services.Community.Contracts.Queries;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Queries.Generated;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Containers;
 using Fenlalio.CommonLibrary.Messages.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.RenderingUtilities;
-using Fenlalio.CommonLibrary.MvcBase.Common.Entities;
-using Fenlalio.CommonLibrary.MvcBase.Common.Queries;
 using Fenlalio.CommonLibrary.Services.Contracts.Queries;
 using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 
 using AlneDex.Mvc.Community.Administration.Models.Generated;
 using AlneDex.CommonBusiness.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Common.Interface;
 
-using Vortal.Translator.Mvc.Core.Models;
-using Vortal.Translator.Services.Contracts.Entities;
-using Vortal.Translator.Services.Contracts.Queries;
-using Vortal.Receiver.Services.Contracts.Entities.Generated;
-using Vortal.ReferenceData.Services.Contracts.Entities.Generated;
-using Vortal.Receiver.Services.Contracts.Queries.Generated;
-using Vortal.ReferenceData.Services.Contracts.Queries.Generated;
-using Vortal.Receiver.Services.Contracts.Entities.Enumerations;
-using Vortal.Receiver.Services.Contracts.Queries;
-using Fenlalio.CommonLibrary.Common.Containers.Generated;
-using Vortal.Translator.Services.Contracts.Entities.Generated;
-using Vortal.Translator.Services.Contracts.Queries.Generated;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
         public abstract partial class ScopeManagementControllerGenerated : CommunityManagementControllerBase<ScopeManagementModel> {

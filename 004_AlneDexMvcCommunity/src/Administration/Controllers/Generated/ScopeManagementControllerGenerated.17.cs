@@ -1,5 +1,3 @@
-using AlneDex.CommonBusiness.Common.Data;
-using AlneDex.CommonBusiness.Common.DataAccess;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Common;
@@ -10,8 +8,6 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.BusinessLogicLayer;
-using Fenlalio.CommonLibrary.BusinessLogicLayer.ParametersAdapters;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Data;

@@ -13,10 +13,8 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 	using Newtonsoft.Json;
 	
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonBusiness.Mvc.Models;
 	using Fenlalio.CommonLibrary.STS;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.reference;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -26,46 +24,18 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 	using Fenlalio.CommonLibrary.SOA.Messages;
 	using Fenlalio.Translator.Mvc.Core.Models;
 	using Fenlalio.Translator.Services.Contracts.Core;
-	using Fenlalio.CommonLibrary.DocumentsManager.DataAccess;
-	using Fenlalio.Translator.Services.Contracts.Core.Expressions;
 	using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
-	using Fenlalio.CommonBusiness.Services.Contracts.DataContracts;
-	using Fenlalio.CommonLibrary.SOA.RESTverbs;
-	using Fenlalio.CommonLibrary.SOA.Expressions;
 	using Fenlalio.CommonLibrary.SOA.Exceptions;
-	using Fenlalio.CommonLibrary.sharedlib;
-	using Fenlalio.CommonLibrary.SOA.ServiceContracts.Core;
-	using Fenlalio.CommonBusiness.Services.Contracts.DataContracts.Core;
 	using Fenlalio.CommonLibrary.SOA.ServiceContracts;
 	using AlneDex.Services.Community.Contracts.Administration;
-	using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Querybuilder;
-	using AlneDex.CommonBusiness.Services.Contracts.DataContracts.ReferenceData;
-	using AlneDex.CommonBusiness.Services.Contracts.DataContracts.SelectionRules;
-	using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Workflow;
 	using AlneDex.CertificateValidator.Client;
-	using AlneDex.Archive.Contracts;
-	using AlneDex.CommonBusiness.Services.Contracts.DataContracts.FolderMonitor;
-	using AlneDex.CommonBusiness.Services.Contracts.DataContracts.PolicyParameterJobs;
 	using AlneDex.Services.Community.Contracts.Administration.Generated;
-	using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Summaries;
-	using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Partners;
-	using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Translations;
 	using AlneDex.CommonBusiness.Mvc.Controllers.Generated;
-	using AlneDex.CommonBusiness.Services.Contracts.DataContracts.PolicyLifecycle;
 	using AlneDex.CommonBusiness.Mvc.Models;
-	using AlneDex.CommonBusiness.Services.Contracts.DataContracts.DocumentHandling;
-	using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Common;
-	using AlneDex.CommonBusiness.Services.Contracts.DataContracts.DocumentGeneration;
-	using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Core.LOV;
-	using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Core;
-	using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Translations.SpecificTerms;
-	using Fenlalio.CommonLibrary.Participant;
 	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.ViewElements;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-	using RefData = AlneDex.Mvc.Community.Administration.refdata;
 	using Fenlalio.Translator.Mvc;
-	using Fenlalio.CommonBusiness.Services.Contracts.DataContracts.FolderIntegration;
 	using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
@@ -78,22 +48,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     public abstract partial class ScopeManagementControllerGenerated : CommunityManagementControllerBase<ScopeManagementModel>  {
 
         #region Protected declarations
-
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-		protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
-
-		public override string ScreenCode
-		{
-			get {
-			    return "ScopeManagement";
-			}
-		}
 
 
         #endregion

@@ -5,14 +5,13 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Conditions;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Voters;
 using Fenlalio.CommonLibrary.Icons;
 
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -20,7 +19,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Model;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
-using Fenlalio.CommonLibrary.MvcLib.PagesConfig;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using AlneDex.Mvc.Community.Administration.Models;
@@ -157,7 +155,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 // folder LeftElements element
                 this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.LeftElements.Add(this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack);
                 // tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders child element
-                this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement(){
+                this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement(){
                     Content = @"<script> if(history.length == 1) $('#tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack').hide(); </script>"
                 });
                 this._tblMainTableTrRowTopTdCell1TbPerpectiveFolders.RightElements = new MVCViewElementCollection();

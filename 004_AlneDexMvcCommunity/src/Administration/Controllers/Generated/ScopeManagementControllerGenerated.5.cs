@@ -25,7 +25,6 @@ using Fenlalio.CommonLibrary.Helpers;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using AlneDex.Mvc.Community.Administration.Models.DataContracts;
 
 
 

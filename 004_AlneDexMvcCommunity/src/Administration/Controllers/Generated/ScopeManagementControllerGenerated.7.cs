@@ -9,24 +9,12 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Decoding;
-using Fenlalio.CommonLibrary.Common.Objects;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Faults;
-using Fenlalio.CommonLibrary.Common.DocumentHandling;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration.Reflection;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration.Navigation;
 using AlneDex.Mvc.Community.Administration.Models;
-using AlneDex.Common.ReferenceData.Services.Contracts;
-using AlneDex.Common.ReferenceData.Services.Contracts.Exceptions;
-using AlneDex.Common.ReferenceData.Services.Contracts.Faults;
-using AlneDex.Common.ReferenceData.Services.Contracts.RquestObjects;
-using AlneDex.Common.ReferenceData.Services.Contracts.Exceptions.Service;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Exceptions;
 using AlneDex.Services.Community.Contracts.Faults;
-using AlneDex.Services.Community.Contracts.Exceptions.Service;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {

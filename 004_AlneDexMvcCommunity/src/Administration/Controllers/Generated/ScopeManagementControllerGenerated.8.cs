@@ -498,7 +498,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 // Called once for each result node with its row index. Every cell element is built
                 // from that item and index, so each row is independent of the others.
                 MVCViewGridRowCreator<HorizontalLanguageSearchQueryResultSetModelValueNode> rowCreatorResultList;
-                rowCreatorResultList = (int rowIdxResultList, HorizontalLanguageSearchQueryResultSetModelValueNode item) =>
+                rowCreatorResultList = new MVCViewGridRowCreator<HorizontalLanguageSearchQueryResultSetModelValueNode>((int rowIdxResultList, HorizontalLanguageSearchQueryResultSetModelValueNode item) =>
                 {
                     MVCViewGridRow rowResultList;
                     rowResultList = new MVCViewGridRow(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList);
@@ -557,7 +557,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                     linkDisplayColDisplayCol = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListDisplayColDisplayColLinkElement(tdDisplayCol, item, rowIdxResultList);
                     tdDisplayCol.Elements.Add(linkDisplayColDisplayCol);
                     return rowResultList;
-                };
+                });
                 // The row creator is tied to Model.MatchingResult as it is now. It enumerates that
                 // node's children when rendering.
                 _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<

@@ -1,4 +1,7 @@
 using System;
+using Fenlalio.Translator.Services.Contracts.Core;
+using Fenlalio.Translator.Mvc.Core.Models;
+using Fenlalio.Translator.Mvc.Core.Models.Generated;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.XPath;
@@ -15,44 +18,25 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControllerActionWrap;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Banners;
-using Fenlalio.CommonLibrary.Services.Contracts.Banners.Generated;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-using Vortal.Receiver.Services.Contracts;
-using Vortal.Receiver.Services.Contracts.Generated;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Generated;
-using Vortal.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.GeneratedSettings;
-using Vortal.Translator.Services.Contracts.Core;
 using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Generated;
-using Vortal.Translator.Services.Contracts.Core.Generated;
 using Fenlalio.CommonLibrary.MvcBase;
 using AlneDex.Mvc.Community.Administration.Controllers.Generated;
-using AlneDex.Mvc.Community.Administration.Areas.Administration;
-using AlneDex.Mvc.Community.Administration.Helpers;
 using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Mvc.Community.Administration.Models.Generated;
-using AlneDex.Mvc.Community.Administration.Localization;
-using AlneDex.Mvc.Community.Administration.ToolbarHelper;
 using AlneDex.Services.Community.Contracts.Core;
-using Vortal.Translator.Mvc.Core.Controllers.Generated;
-using Vortal.Translator.Mvc.Core.Models;
-using Vortal.Translator.Mvc.Core.Models.Generated;
 using AlneDex.Mvc.Community.Administration.Controllers.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Generated;
@@ -96,12 +80,12 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 			// columns and the grid both read them from there. The cast fails if the folder's query
 			// is not a CustomQueryModelGenerated.
 			Model.CustomQueryColumns.Value =
-				((CustomQueryModelGenerated) Model.SelectedFolder.Value.Query.Value).ResultColumns.Value;
+				((Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated.CustomQueryModelGenerated) Model.SelectedFolder.Value.Query.Value).ResultColumns.Value;
 			using (var proxy = new QuerybuilderServiceClient())
 			{
 				var msg = new ExecuteQueryRequestMessage(CurrentUserContext);
 				msg.Columns = QuerybuilderModelsAdapter.Transform(Model.CustomQueryColumns.Value);
-				msg.QueryText = ((CustomQueryModelGenerated) Model.SelectedFolder.Value.Query.Value).QuerySQL.Value;
+				msg.QueryText = ((Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated.CustomQueryModelGenerated) Model.SelectedFolder.Value.Query.Value).QuerySQL.Value;
 				// Paging is done by the query service, so StartIndex and EndIndex must both hold
 				// values or reading .Value throws.
 				msg.HasPagingLogic = true;

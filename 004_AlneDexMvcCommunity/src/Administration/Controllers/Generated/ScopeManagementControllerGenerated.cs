@@ -8,14 +8,11 @@ using System.Collections.Generic;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.Translator.Mvc.Core;
 using Fenlalio.Translator.Mvc.Core.Models;
-using Fenlalio.Translator.Mvc.Core.Providers;
 using Fenlalio.Translator.Mvc.Core.Models.Generated;
-using Fenlalio.Translator.Mvc.Core.Providers.Generated;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.StaticProviders;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -28,10 +25,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.CommonBusiness;
 using AlneDex.CommonBusiness.Utils;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Providers;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Providers.Generated;
 using AlneDex.Mvc.Community.Administration.Models;
-using AlneDex.Mvc.Community.Administration.Providers;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 
 

@@ -514,6 +514,42 @@ namespace AlneDex.Services.Community.Contracts.Administration
             }
         }
 
+        public InitScopeManagementModelResponseMessage InitScopeManagementModel(InitScopeManagementModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitScopeManagementModel", request);
+            try
+            {
+                return Channel.Service.InitScopeManagementModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitScopeManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitScopeManagementModel", request);
+            }
+        }
+
+        public HorizontalLanguageSearchResponseMessage HorizontalLanguageSearch(HorizontalLanguageSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("HorizontalLanguageSearch", request);
+            try
+            {
+                return Channel.Service.HorizontalLanguageSearch(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("HorizontalLanguageSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("HorizontalLanguageSearch", request);
+            }
+        }
+
         public InitScopeEditModelResponseMessage InitScopeEditModel(InitScopeEditModelRequestMessage request)
         {
             Channel.BeforeRequest("InitScopeEditModel", request);

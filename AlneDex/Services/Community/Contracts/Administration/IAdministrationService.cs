@@ -119,6 +119,14 @@ namespace AlneDex.Services.Community.Contracts.Administration
         [OperationContract]
         TermsOfUseSearchResponseMessage TermsOfUseSearch(TermsOfUseSearchRequestMessage request);
 
+        /// <summary>The ScopeManagement screen's init (its search of horizontal languages on the criteria given).</summary>
+        [OperationContract]
+        InitScopeManagementModelResponseMessage InitScopeManagementModel(InitScopeManagementModelRequestMessage request);
+
+        /// <summary>Searches the horizontal languages of the translator on the parameters given.</summary>
+        [OperationContract]
+        HorizontalLanguageSearchResponseMessage HorizontalLanguageSearch(HorizontalLanguageSearchRequestMessage request);
+
         /// <summary>The ScopeEdit screen's init.</summary>
         [OperationContract]
         InitScopeEditModelResponseMessage InitScopeEditModel(InitScopeEditModelRequestMessage request);

@@ -187,6 +187,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             InitializeModel(true, initializeModel, null, null);
         }
 
+        // The form the generated search screens write by name: the model loaded from the services (initializeModelAttributes), the
+        // action's bound arguments put into it (processBoundArguments).
+        protected void InitializeModel(bool initializeModelAttributes, Action processBoundArguments, short formOfTheCall = 0)
+        {
+            InitializeModel(initializeModelAttributes, processBoundArguments, null, null);
+        }
+
         // An empty model (emptyModelYn) is loaded from the services; the action's arguments are put into it.
         protected void InitializeModel(bool emptyModelYn, Action setModelPropertiesAction)
         {

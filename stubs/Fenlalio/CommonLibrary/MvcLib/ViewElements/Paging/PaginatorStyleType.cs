@@ -260,6 +260,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Paginator = Normal,
         RowPaginator = Pagination,
         // ... and the award bulk action's other style beside Number (its 0): its 1.
-        USN = Pagination
+        USN = Pagination,
+        Array = Normal,
+        JumpToPages = Pagination
     }
 }

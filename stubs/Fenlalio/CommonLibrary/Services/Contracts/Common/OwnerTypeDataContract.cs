@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: who owns a saved folder: the user alone or the whole company.
+// Stand-in for the maker's framework: who owns a saved folder: the user alone, the whole company, or the application (folders every user sees).
 namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 {
     using System.Runtime.Serialization;
@@ -56,6 +56,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Free = Company,
         // ... and the dossier template management's names of the user's own folders and of the company's.
         OT_USERSPECIFIC = User,
-        OT_COMPANYSPECIFIC = Company
+        OT_COMPANYSPECIFIC = Company,
+        [EnumMember]
+        Application = 3
     }
 }

@@ -39,5 +39,41 @@ namespace Fenlalio.Translator.Mvc.Core.Models
             }
             return list;
         }
+
+        // The horizontal languages a search found, added to the list given (a new list when none is given).
+        public static NodeBase<HorizontalLanguageSearchQueryResultSetModelValueNode> Transform(NodeBase<HorizontalLanguageSearchQueryResultSetModelValueNode> list, CustomListDataContract<HorizontalLanguageSearchQueryResultSetDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<HorizontalLanguageSearchQueryResultSetModelValueNode>();
+            if (dcs != null)
+            {
+                list.HasMoreChildNodes = dcs.HasMoreEntities;
+                foreach (HorizontalLanguageSearchQueryResultSetDataContract dc in dcs)
+                {
+                    var model = new HorizontalLanguageSearchQueryResultSetModel();
+                    model.Id.Value = dc.Id;
+                    model.Code.Value = dc.Code;
+                    model.Name.Value = dc.Name;
+                    model.Description.Value = dc.Description;
+                    list.AddChildNode(new HorizontalLanguageSearchQueryResultSetModelValueNode(model));
+                }
+            }
+            return list;
+        }
+
+        // The criteria of a horizontal language search (the model given when the service sent none).
+        public static HorizontalLanguageSearchQueryParametersModel Transform(HorizontalLanguageSearchQueryParametersModel model, HorizontalLanguageSearchQueryParametersDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            model = new HorizontalLanguageSearchQueryParametersModel();
+            model.AllWords2Search.Value = dc.AllWords2Search;
+            model.Name.Value = dc.Name;
+            model.Code.Value = dc.Code;
+            model.OrderParam.Value = dc.OrderParam;
+            model.StartIdx.Value = dc.StartIdx;
+            model.EndIdx.Value = dc.EndIdx;
+            return model;
+        }
     }
 }
