@@ -26,7 +26,8 @@
 // the security way and the user has a question (the simple way asks none). The passwords of the user accesses' histories (their
 // hashes) are kept in memory by id too (their CUD, get by id, and those of a user access). The active users of a company (the users
 // of its accepted memberships, not deactivated) are found by the words of their names, less those excluded, in the window asked.
-// The backend's other operations answer empty.
+// The user edit's init answers the stored user of its id (none on Create or for an id not stored), and the user accesses of a user
+// name are found among those stored. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -530,6 +531,21 @@ namespace ServiceHost.Community
             int first = Math.Max(request.StartIdx ?? 1, 1);
             int count = Math.Max(0, (request.EndIdx ?? int.MaxValue) - first + 1);
             return new MembershipGetCompaniesAccessesInAdminModeSearchResponseMessage { QueryResult = new CustomListDataContract<MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetDataContract>(found.Skip(first - 1).Take(count)) { HasMoreEntities = found.Count > first - 1 + count } };
+        }
+
+        public InitUserEditModelResponseMessage InitUserEditModel(InitUserEditModelRequestMessage request)
+        {
+            UserDataContract user = null;
+            lock (gate)
+                if (request.ControllerInitActionName == "Update")
+                    users.TryGetValue(request.Id, out user);
+            return new InitUserEditModelResponseMessage { CurrentUser = user };
+        }
+
+        public GetUserAccessByUserNameResponseMessage GetUserAccessByUserName(GetUserAccessByUserNameRequestMessage request)
+        {
+            lock (gate)
+                return new GetUserAccessByUserNameResponseMessage { QueryResult = new CustomListDataContract<UserAccessDataContract>(userAccesses.Values.Where(a => a.UserName == request.UserName).ToList()) };
         }
     }
 }

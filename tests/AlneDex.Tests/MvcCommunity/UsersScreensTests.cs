@@ -802,5 +802,67 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("/Events/EventSubscriptionEdit/AddToRecipientList?mkey=" + openerKey, WebApplication.Post("Users/ChooseOwners/Confirm", key + "&name=Ana+Adhoc&email=ana%40example.com", out status));
             StringAssert.Contains("Ana Adhoc", WebApplication.Get("Events/EventSubscriptionEdit/AddToRecipientList?__ModelKey=" + openerKey, out status));
         }
+
+        // The user edit opens on Create with its sections and the access's password fields; a Save of the empty form is refused with
+        // the user model's required messages and stays on the screen.
+        [Test]
+        public void UserEditCreateOpensAndAnEmptySaveIsRefused()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/UserEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Create New User", page);
+            StringAssert.Contains("name=\"pwdUserPasswordConfirmation\"", page);
+
+            string refused = WebApplication.Post("Users/UserEdit/Save", ModelKey(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("<li>Fix this node.Surname</li>", refused);
+            StringAssert.DoesNotContain("window.location.href = '/Users/UserManagement/Index'", refused);
+        }
+
+        // Update opens on the stored user of its id, without the access section (its user name and password are not edited there).
+        [Test]
+        public void UserEditUpdateOpensAStoredUserWithoutItsAccessSection()
+        {
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var user = new AlneDex.Services.Community.Contracts.Users.CUDUserRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.UserCreateDataContract>() };
+            user.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.UserCreateDataContract { CompleteName = "Marta", Surname = "Edited", Contact = new AlneDex.Services.Community.Contracts.Common.ContactDataContract { EmailAddress = "marta@example.org" } });
+            long id = users.CreateChannel().CUDUser(user).CreatedEntities.Items.Single().Id.Value;
+            users.Close();
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/UserEdit/Update?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("value=\"Edited\"", page);
+            StringAssert.Contains("value=\"marta@example.org\"", page);
+            StringAssert.DoesNotContain("name=\"pwdUserPassword\"", page);
+        }
+
+        // A user name that a stored access already holds is refused; another passes that rule.
+        [Test]
+        public void UserEditRefusesAUserNameAnAccessAlreadyHolds()
+        {
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var access = new AlneDex.Services.Community.Contracts.Users.CUDUserAccessRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract>() };
+            access.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract { UserName = "ana.taken" });
+            users.CreateChannel().CUDUserAccess(access);
+            users.Close();
+
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Users/UserEdit/Create", out status));
+            StringAssert.Contains("<li>node.CurrentUserAccess</li>", WebApplication.Post("Users/UserEdit/Save", key + "&txttxtUserName=ana.taken", out status));
+            StringAssert.DoesNotContain("<li>node.CurrentUserAccess</li>", WebApplication.Post("Users/UserEdit/Save", key + "&txttxtUserName=ana.free", out status));
+        }
+
+        // The culture chosen shows its examples: the number format with that culture's separators.
+        [Test]
+        public void UserEditShowsTheChosenCulturesNumberFormat()
+        {
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Users/UserEdit/Create", out status));
+            string examples = WebApplication.Get("Users/UserEdit/ChangedCulture?defaultCultureSelected=es-ES&" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), examples);
+            StringAssert.Contains("#.##0,00", examples);
+        }
     }
 }

@@ -104,7 +104,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				var txtZipCodehelpText = new StringValueWrapper("");
 				// ValueNode is a delegate that is resolved later. Value is read from the model
 				// now. MaxLength limits the input to 50 characters.
-				this._txtZipCode = new MVCViewTextBox(id: "Community.Users.UserEdit.txtZipCode") { Controller = this, Id = "txtZipCode", Name = "txtZipCode", ValueNode = () => this.Model.CurrentUser.Value.Contact.Value.ZipCode, ParentElement = this._tdcell1234FdsUserContactSectionFieldSetTblUserContactSectionTableTrRow3TdCell2, HelpText = txtZipCodehelpText, Title = txtZipCodehelpText, Value = this.Model.CurrentUser.Value.Contact.Value.ZipCode, MaxLength = 50 };
+				this._txtZipCode = new MVCViewTextBox("Community.Users.UserEdit.txtZipCode") { Controller = this, Id = "txtZipCode", Name = "txtZipCode", ValueNode = () => this.Model.CurrentUser.Value.Contact.Value.ZipCode, ParentElement = this._tdcell1234FdsUserContactSectionFieldSetTblUserContactSectionTableTrRow3TdCell2, HelpText = txtZipCodehelpText, Title = txtZipCodehelpText, Value = this.Model.CurrentUser.Value.Contact.Value.ZipCode, MaxLength = 50 };
 				// This reads _lblZipCodeLabel as it stands now. The row builds cell 1, which holds
 				// the label, before cell 2, so the label already exists here. Initializing this
 				// textbox on its own first would leave AssociatedLabel null.

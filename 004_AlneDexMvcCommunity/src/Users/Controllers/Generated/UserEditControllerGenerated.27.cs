@@ -49,21 +49,21 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
                 // Header columns are added in display order. Each row adds its cells in that same
                 // order and refers to them by HeaderId, so any reordering has to change both
                 // places together.
-                var col_0 = new MVCViewGridHeaderColumn(name: "Community.Users.UserEdit.tdFiscalID@") { Id = "grdMembershipGrid_thFiscalID", Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Fiscal ID"), DisplayOrderBy = false };
+                var col_0 = new MVCViewGridHeaderColumn("Community.Users.UserEdit.tdFiscalID@") { Id = "grdMembershipGrid_thFiscalID", Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Fiscal ID"), DisplayOrderBy = false };
                 _grdMembershipGrid.HeaderColumns.Add(col_0);
-                var col_1 = new MVCViewGridHeaderColumn(name: "Community.Users.UserEdit.tdCompanyName@") { Id = "grdMembershipGrid_thCompanyName", Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Company Name"), DisplayOrderBy = false };
+                var col_1 = new MVCViewGridHeaderColumn("Community.Users.UserEdit.tdCompanyName@") { Id = "grdMembershipGrid_thCompanyName", Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Company Name"), DisplayOrderBy = false };
                 _grdMembershipGrid.HeaderColumns.Add(col_1);
-                var col_2 = new MVCViewGridHeaderColumn(name: "Community.Users.UserEdit.tdColMemberShipStatus@") { Id = "grdMembershipGrid_thColMemberShipStatus", Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Membership Status"), DisplayOrderBy = false };
+                var col_2 = new MVCViewGridHeaderColumn("Community.Users.UserEdit.tdColMemberShipStatus@") { Id = "grdMembershipGrid_thColMemberShipStatus", Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Membership Status"), DisplayOrderBy = false };
                 _grdMembershipGrid.HeaderColumns.Add(col_2);
-                var col_3 = new MVCViewGridHeaderColumn(name: "Community.Users.UserEdit.tdcolChkResponsable@") { Id = "grdMembershipGrid_thcolChkResponsable", Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Responsible"), DisplayOrderBy = false };
+                var col_3 = new MVCViewGridHeaderColumn("Community.Users.UserEdit.tdcolChkResponsable@") { Id = "grdMembershipGrid_thcolChkResponsable", Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Responsible"), DisplayOrderBy = false };
                 _grdMembershipGrid.HeaderColumns.Add(col_3);
                 // The three link columns have no name and empty header text, so their headers
                 // render blank.
-                var col_4 = new MVCViewGridHeaderColumn(name: null) { Id = "grdMembershipGrid_thColLinkMakeMember", Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(string.Empty), DisplayOrderBy = false };
+                var col_4 = new MVCViewGridHeaderColumn(null) { Id = "grdMembershipGrid_thColLinkMakeMember", Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(string.Empty), DisplayOrderBy = false };
                 _grdMembershipGrid.HeaderColumns.Add(col_4);
-                var col_5 = new MVCViewGridHeaderColumn(name: null) { Id = "grdMembershipGrid_thColLinkSendRequest", Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(string.Empty), DisplayOrderBy = false };
+                var col_5 = new MVCViewGridHeaderColumn(null) { Id = "grdMembershipGrid_thColLinkSendRequest", Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(string.Empty), DisplayOrderBy = false };
                 _grdMembershipGrid.HeaderColumns.Add(col_5);
-                var col_6 = new MVCViewGridHeaderColumn(name: null) { Id = "grdMembershipGrid_thColLinkCancel", Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(string.Empty), DisplayOrderBy = false };
+                var col_6 = new MVCViewGridHeaderColumn(null) { Id = "grdMembershipGrid_thColLinkCancel", Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(string.Empty), DisplayOrderBy = false };
                 _grdMembershipGrid.HeaderColumns.Add(col_6);
                 // Called once per item with its row index. The index is passed to every cell
                 // initializer so that child element ids come out unique per row.

@@ -358,9 +358,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
 			// stored one. The order of the hooks and default values matters.
 			if (base.ModelStorageEnabled) {
 				BeforeModelInstanciation();
-				// Create falls back to the Default perspective when none was requested. Update
-				// falls back to Modify.
-				Model = new UserEditModel(UserEditInitActionEnum.Create, _currentPerspective.HasValue ? _currentPerspective.Value : UserEditPerspectiveEnum.Default);
+				// Create falls back to the Create perspective when none was requested. Update
+				// falls back to Update.
+				Model = new UserEditModel(UserEditInitActionEnum.Create, _currentPerspective.HasValue ? _currentPerspective.Value : UserEditPerspectiveEnum.Create);
 				AfterModelInstanciation();
 				InitializeModelAttributes();
 				SetModelDefaultValues();
@@ -440,7 +440,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated {
 			_updateId = id;
 			if (base.ModelStorageEnabled) {
 				BeforeModelInstanciation();
-				Model = new UserEditModel(UserEditInitActionEnum.Update, _currentPerspective.HasValue ? _currentPerspective.Value : UserEditPerspectiveEnum.Modify);
+				Model = new UserEditModel(UserEditInitActionEnum.Update, _currentPerspective.HasValue ? _currentPerspective.Value : UserEditPerspectiveEnum.Update);
 				AfterModelInstanciation();
 				InitializeModelAttributes();
 				// Bound arguments are applied before the default values are set.

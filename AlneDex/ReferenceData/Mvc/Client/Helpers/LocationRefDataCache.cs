@@ -74,6 +74,12 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return SearchTreeNodes(searchText).Where(e => IsUnder(e, parentCode)).ToList();
         }
 
+        // The same, with the search text first (the user edit's locations of the user's country).
+        public List<LocationRefDataModel> SearchTreeNodes(string searchText, string parentCode)
+        {
+            return SearchTreeNodesInParent(parentCode, searchText);
+        }
+
         private bool IsUnder(LocationRefDataModel entry, string parentCode)
         {
             for (var parent = Get(entry.ParentCode.Value); parent != null; parent = parent == null ? null : Get(parent.ParentCode.Value))

@@ -1302,5 +1302,41 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 Channel.AfterRequest("Community.Companies.GetCompanyByVATAndCountry", request);
             }
         }
+
+        public GetCompanyDefaultValuesByCodeResponseMessage GetCompanyDefaultValuesByCode(GetCompanyDefaultValuesByCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.GetCompanyDefaultValuesByCode", request);
+                return Channel.Service.GetCompanyDefaultValuesByCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.GetCompanyDefaultValuesByCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.GetCompanyDefaultValuesByCode", request);
+            }
+        }
+
+        public CompanyUpdatePrimaryContactResponseMessage CompanyUpdatePrimaryContact(CompanyUpdatePrimaryContactRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyUpdatePrimaryContact", request);
+                return Channel.Service.CompanyUpdatePrimaryContact(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyUpdatePrimaryContact", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyUpdatePrimaryContact", request);
+            }
+        }
     }
 }

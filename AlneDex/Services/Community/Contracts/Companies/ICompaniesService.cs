@@ -227,5 +227,11 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         GetCompanyByVATAndCountryResponseMessage GetCompanyByVATAndCountry(GetCompanyByVATAndCountryRequestMessage request);
+
+        [OperationContract]
+        GetCompanyDefaultValuesByCodeResponseMessage GetCompanyDefaultValuesByCode(GetCompanyDefaultValuesByCodeRequestMessage request);
+
+        [OperationContract]
+        CompanyUpdatePrimaryContactResponseMessage CompanyUpdatePrimaryContact(CompanyUpdatePrimaryContactRequestMessage request);
     }
 }

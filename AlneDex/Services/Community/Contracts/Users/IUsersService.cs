@@ -259,5 +259,20 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         GetActiveUsersByCompanyCodeResponseMessage GetActiveUsersByCompanyCode(GetActiveUsersByCompanyCodeRequestMessage request);
+
+        [OperationContract]
+        InitUserEditModelResponseMessage InitUserEditModel(InitUserEditModelRequestMessage request);
+
+        [OperationContract]
+        MembershipAcceptResponseMessage MembershipAccept(MembershipAcceptRequestMessage request);
+
+        [OperationContract]
+        SendUserMembershipEmailRequestResponseMessage SendUserMembershipEmailRequest(SendUserMembershipEmailRequestRequestMessage request);
+
+        [OperationContract]
+        GetUserAccessByUserNameResponseMessage GetUserAccessByUserName(GetUserAccessByUserNameRequestMessage request);
+
+        [OperationContract]
+        GetIDCardByNumberAndDocumentTypeResponseMessage GetIDCardByNumberAndDocumentType(GetIDCardByNumberAndDocumentTypeRequestMessage request);
     }
 }

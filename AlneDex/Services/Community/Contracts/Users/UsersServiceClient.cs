@@ -1503,5 +1503,95 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.GetActiveUsersByCompanyCode", request);
             }
         }
+
+        public InitUserEditModelResponseMessage InitUserEditModel(InitUserEditModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitUserEditModel", request);
+                return Channel.Service.InitUserEditModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitUserEditModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitUserEditModel", request);
+            }
+        }
+
+        public MembershipAcceptResponseMessage MembershipAccept(MembershipAcceptRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.MembershipAccept", request);
+                return Channel.Service.MembershipAccept(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.MembershipAccept", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.MembershipAccept", request);
+            }
+        }
+
+        public SendUserMembershipEmailRequestResponseMessage SendUserMembershipEmailRequest(SendUserMembershipEmailRequestRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.SendUserMembershipEmailRequest", request);
+                return Channel.Service.SendUserMembershipEmailRequest(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.SendUserMembershipEmailRequest", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.SendUserMembershipEmailRequest", request);
+            }
+        }
+
+        public GetUserAccessByUserNameResponseMessage GetUserAccessByUserName(GetUserAccessByUserNameRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.GetUserAccessByUserName", request);
+                return Channel.Service.GetUserAccessByUserName(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.GetUserAccessByUserName", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.GetUserAccessByUserName", request);
+            }
+        }
+
+        public GetIDCardByNumberAndDocumentTypeResponseMessage GetIDCardByNumberAndDocumentType(GetIDCardByNumberAndDocumentTypeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.GetIDCardByNumberAndDocumentType", request);
+                return Channel.Service.GetIDCardByNumberAndDocumentType(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.GetIDCardByNumberAndDocumentType", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.GetIDCardByNumberAndDocumentType", request);
+            }
+        }
     }
 }

@@ -114,5 +114,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         VALIDATION_FAILED_INCORRECT_EMAIL = InvalidEmail,
         // An error, as the recognized certificate edit's rules name it.
         ERROR_MESSAGE = Error,
+        // A password used before and a value that does not match its pattern, as the user edit's rules name them.
+        PasswordHasAlreadyBeenUsedException,
+        RegularExpressionMismatch,
     }
 }

@@ -412,6 +412,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
+        // ... the same, in the form without the scroll flag.
+        protected void WriteElementChangeInstructions(HtmlTextWriter writer, MVCViewElement element, bool replace, bool evaluateScripts, bool focus)
+        {
+        }
+
         // ... the same, in the form with the flags left to their defaults.
         protected void WriteElementChangeInstructions(HtmlTextWriter writer, MVCViewElement element)
         {
@@ -517,6 +522,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected string[] GetServiceActionConfiguration(string[] actionCodes, MVCViewElement element)
         {
             return actionCodes;
+        }
+
+        // The same with the flag another generator version passes beside the element (the user edit's save); with no configuration
+        // service, the element stays as built.
+        protected string[] GetServiceActionConfiguration(string[] actionCodes, MVCViewElement element, bool flag)
+        {
+            return GetServiceActionConfiguration(actionCodes, element);
         }
 
         // The sentence code an element is built with, as another generator version writes it (the award bulk action's buttons): the

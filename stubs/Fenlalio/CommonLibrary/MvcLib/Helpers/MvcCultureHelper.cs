@@ -17,5 +17,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
 
         // The culture of the request under the name other screens read.
         public static CultureInfo Current => CurrentLanguage;
+
+        // The pattern a date and time is written in in the culture (its short date and time).
+        public static string GetDateTimePattern(CultureInfo culture)
+        {
+            return culture.DateTimeFormat.ShortDatePattern + " " + culture.DateTimeFormat.ShortTimePattern;
+        }
+
+        // The mask of a number in the culture (its group and decimal separators), with the decimals given (the culture's when none).
+        public static string GetDoubleMask(CultureInfo culture, int? decimals)
+        {
+            NumberFormatInfo format = culture.NumberFormat;
+            return "#" + format.NumberGroupSeparator + "##0" + format.NumberDecimalSeparator + new string('0', decimals ?? format.NumberDecimalDigits);
+        }
     }
 }

@@ -52,7 +52,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         /// <summary>The name of the company the user signed in for (the setting "SignedInCompanyName"; none when not set).</summary>
         public string CurrentCompanyName { get; private set; }
 
-        public string UserTimeZoneCode { get; private set; }
+        public string UserTimeZoneCode { get; set; }
 
         /// <summary>The skin (look) the user signed in with; the signed-in user of the stand-in has none.</summary>
         public string OriginalSkinCode { get; private set; }
@@ -71,14 +71,27 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
 
         private string LanguageCode { get; set; }
 
-        // The language of the signed-in user (its code).
-        public string CurrentLanguage => LanguageCode;
+        // The language of the signed-in user (its code); the user edit sets it when the user edits their own.
+        public string CurrentLanguage
+        {
+            get { return LanguageCode; }
+            set { LanguageCode = value; }
+        }
 
         // The language a text of the user's gets where it names none: the user's.
         public string DefaultLanguage => LanguageCode;
 
-        // The culture the user's texts are shown in (the code of the user's language).
-        public string CultureCode => LanguageCode;
+        // The culture the user's texts are shown in (the code of the user's language, until the user edit sets another).
+        public string CultureCode
+        {
+            get { return cultureCode ?? LanguageCode; }
+            set { cultureCode = value; }
+        }
+
+        private string cultureCode;
+
+        // The id of the access the user signed in with: the sign-in stand-in signs in by codes, with none.
+        public string UserAccessId { get; private set; }
 
         // The same, as the contract detail modification view asks it.
         public string GetCultureCode()

@@ -114,5 +114,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         // The node's value (another generator version's grid links read it so).
         public T GetValue() => Value;
+
+        // Sets the node's value (the user edit's membership flags and states are set so).
+        public void SetValue(T value)
+        {
+            Value = value;
+        }
     }
 }

@@ -75,6 +75,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewLabel AssociatedLabel { get; set; }
 
+        // The years the browser's calendar offers, relative to this year ("-70:+0": the last seventy), sent to the browser.
+        public string YearRangePattern { get; set; }
+
         protected override string TagName => "input";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
@@ -84,6 +87,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             var node = Value ?? ValueNode?.Invoke() as DateTimeValueNode;
             if (node != null && node.Value.HasValue)
                 writer.AddAttribute(HtmlTextWriterAttribute.Value, node.Value.Value.ToString(Pattern != DatePattern.YearMonthDay && Pattern != DatePattern.Default ? "yyyy-MM-dd HH:mm" : "yyyy-MM-dd", CultureInfo.InvariantCulture));
+            if (YearRangePattern != null)
+                writer.AddAttribute("data-yearrange", YearRangePattern);
             base.AddAttributesToRender(writer);
         }
     }

@@ -108,5 +108,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         AUTO = Auto,
         // The dossier template management's state select: no orientation chosen.
         Undefined = Default,
+        // The user edit's lists: the default orientation (its marketplace), the user's preferred one (its calling code) and below
+        // the field, aligned on its left (its educational level).
+        @default = Default,
+        LoadPreferred = Default,
+        bottom_left = BottomLeft,
     }
 }

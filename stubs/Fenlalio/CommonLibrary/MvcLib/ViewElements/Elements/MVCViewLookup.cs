@@ -55,7 +55,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public MVCViewElementCallActionTrigger BindTrigger { get; set; }
 
         // What runs when an item is chosen (in the text's suggestions or in the dialog).
-        public System.Collections.Generic.List<MVCViewElementTrigger> OnSelectTriggers { get; } = new System.Collections.Generic.List<MVCViewElementTrigger>();
+        public Fenlalio.CommonLibrary.Collections.CustomList<MVCViewElementTrigger> OnSelectTriggers { get; } = new Fenlalio.CommonLibrary.Collections.CustomList<MVCViewElementTrigger>();
 
         protected override string TagName => RenderAsDiv ? "div" : "span";
 

@@ -225,6 +225,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
                 model.Id.Value = dc.Id;
                 model.ParentCode.Value = dc.ParentCode;
                 model.Level.Value = dc.Level;
+                model.CallingCode.Value = dc.CallingCode;
                 list.AddChildNode(new LocationRefDataModelValueNode(model));
             }
             return list;
@@ -263,6 +264,16 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
             if (model == null)
                 return null;
             return new LocationRefDataDataContract { Code = model.Code.Value, Id = model.Id.Value, ParentCode = model.ParentCode.Value, Level = model.Level.Value };
+        }
+
+        // The time zones of the list, each added to the node (a new node when none is given).
+        public static NodeBase<TimeZoneRefDataModelValueNode> Transform(NodeBase<TimeZoneRefDataModelValueNode> list, CustomListDataContract<TimeZoneRefDataDataContract> dcs)
+        {
+            list = list ?? new NodeBase<TimeZoneRefDataModelValueNode>();
+            if (dcs != null)
+                foreach (TimeZoneRefDataDataContract dc in dcs.Items)
+                    list.AddChildNode(new TimeZoneRefDataModelValueNode(Transform((TimeZoneRefDataModel)null, dc)));
+            return list;
         }
     }
 }

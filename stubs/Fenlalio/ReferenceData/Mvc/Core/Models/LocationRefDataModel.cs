@@ -33,5 +33,8 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
 
         // The entry above this one (none at the top of the tree).
         public Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<LocationRefDataModel> ParentLocation { get; set; } = new Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<LocationRefDataModel>();
+
+        // The country's telephone calling code (the user edit's SMS number offers them).
+        public StringValueNode CallingCode { get; set; } = new StringValueNode();
     }
 }

@@ -20,5 +20,8 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
 
         [DataMember]
         public int? Level { get; set; }
+
+        [DataMember]
+        public string CallingCode { get; set; }
     }
 }

@@ -1,0 +1,12 @@
+// Stand-in for the product's own code: the response message of the Community users service's MembershipAccept, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Users
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The memberships accepted.</summary>
+    [MessageContract]
+    public class MembershipAcceptResponseMessage : ResponseMessageDataContract
+    {
+    }
+}
