@@ -274,5 +274,23 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         GetIDCardByNumberAndDocumentTypeResponseMessage GetIDCardByNumberAndDocumentType(GetIDCardByNumberAndDocumentTypeRequestMessage request);
+
+        [OperationContract]
+        InitLoginModelResponseMessage InitLoginModel(InitLoginModelRequestMessage request);
+
+        [OperationContract]
+        UserAccessLoggingGetLatestByUserCodeAndCompanyCodeResponseMessage UserAccessLoggingGetLatestByUserCodeAndCompanyCode(UserAccessLoggingGetLatestByUserCodeAndCompanyCodeRequestMessage request);
+
+        [OperationContract]
+        GetUserBlockStateByUserCodeResponseMessage GetUserBlockStateByUserCode(GetUserBlockStateByUserCodeRequestMessage request);
+
+        [OperationContract]
+        GetAdminIpsResponseMessage GetAdminIps(GetAdminIpsRequestMessage request);
+
+        [OperationContract]
+        RepeatedFailedAuthenticationLimitationProcessResponseMessage RepeatedFailedAuthenticationLimitationProcess(RepeatedFailedAuthenticationLimitationProcessRequestMessage request);
+
+        [OperationContract]
+        PasswordRecoveryResetUserAttemptsCountToRecoverPasswordResponseMessage PasswordRecoveryResetUserAttemptsCountToRecoverPassword(PasswordRecoveryResetUserAttemptsCountToRecoverPasswordRequestMessage request);
     }
 }

@@ -1593,5 +1593,113 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.GetIDCardByNumberAndDocumentType", request);
             }
         }
+
+        public InitLoginModelResponseMessage InitLoginModel(InitLoginModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitLoginModel", request);
+                return Channel.Service.InitLoginModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitLoginModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitLoginModel", request);
+            }
+        }
+
+        public UserAccessLoggingGetLatestByUserCodeAndCompanyCodeResponseMessage UserAccessLoggingGetLatestByUserCodeAndCompanyCode(UserAccessLoggingGetLatestByUserCodeAndCompanyCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.UserAccessLoggingGetLatestByUserCodeAndCompanyCode", request);
+                return Channel.Service.UserAccessLoggingGetLatestByUserCodeAndCompanyCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.UserAccessLoggingGetLatestByUserCodeAndCompanyCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.UserAccessLoggingGetLatestByUserCodeAndCompanyCode", request);
+            }
+        }
+
+        public GetUserBlockStateByUserCodeResponseMessage GetUserBlockStateByUserCode(GetUserBlockStateByUserCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.GetUserBlockStateByUserCode", request);
+                return Channel.Service.GetUserBlockStateByUserCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.GetUserBlockStateByUserCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.GetUserBlockStateByUserCode", request);
+            }
+        }
+
+        public GetAdminIpsResponseMessage GetAdminIps(GetAdminIpsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.GetAdminIps", request);
+                return Channel.Service.GetAdminIps(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.GetAdminIps", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.GetAdminIps", request);
+            }
+        }
+
+        public RepeatedFailedAuthenticationLimitationProcessResponseMessage RepeatedFailedAuthenticationLimitationProcess(RepeatedFailedAuthenticationLimitationProcessRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.RepeatedFailedAuthenticationLimitationProcess", request);
+                return Channel.Service.RepeatedFailedAuthenticationLimitationProcess(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.RepeatedFailedAuthenticationLimitationProcess", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.RepeatedFailedAuthenticationLimitationProcess", request);
+            }
+        }
+
+        public PasswordRecoveryResetUserAttemptsCountToRecoverPasswordResponseMessage PasswordRecoveryResetUserAttemptsCountToRecoverPassword(PasswordRecoveryResetUserAttemptsCountToRecoverPasswordRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.PasswordRecoveryResetUserAttemptsCountToRecoverPassword", request);
+                return Channel.Service.PasswordRecoveryResetUserAttemptsCountToRecoverPassword(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.PasswordRecoveryResetUserAttemptsCountToRecoverPassword", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.PasswordRecoveryResetUserAttemptsCountToRecoverPassword", request);
+            }
+        }
     }
 }
