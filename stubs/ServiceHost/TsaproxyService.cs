@@ -18,7 +18,10 @@
 // and the init of the rules management model answer the stored rules that match the criteria (words and pattern of the name, the
 // patterns of a parameter's provider and event, the state; by name or the last stored first), each with its parameters' providers;
 // the init of the rules bulk action model the same. The rules' activate and deactivate set the state of the rules of the ids (a fault
-// for a rule it does not hold). The other operations (the TSA events, which no screen stores, among them) answer empty.
+// for a rule it does not hold). The init of the provider bulk action model answers as the provider management's, the provider get by
+// id the stored provider of the id (a fault for one it does not hold); the providers' activate and deactivate set the state of the
+// providers of the ids (a fault for a provider it does not hold). The other operations (the TSA events, which no screen stores, among
+// them) answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -170,6 +173,40 @@ namespace ServiceHost.Community
             lock (rules)
                 foreach (long id in ids ?? Enumerable.Empty<long>())
                     FindRule(id).ActivationState = state;
+        }
+
+        public TSAProviderGetByIdResponseMessage TSAProviderGetById(TSAProviderGetByIdRequestMessage request)
+        {
+            lock (providers)
+                return new TSAProviderGetByIdResponseMessage { QueryResult = Find(request.Id) };
+        }
+
+        public InitTSAProviderManagementBulkActionModelResponseMessage InitTSAProviderManagementBulkActionModel(InitTSAProviderManagementBulkActionModelRequestMessage request)
+        {
+            lock (providers)
+                return new InitTSAProviderManagementBulkActionModelResponseMessage
+                {
+                    MatchingResult = Rows(request.InitialSearchParameters), SearchCriteria = request.InitialSearchParameters, TimeStampModess = Modes(), Default = defaultProvider,
+                };
+        }
+
+        public TSAProviderActivateResponseMessage TSAProviderActivate(TSAProviderActivateRequestMessage request)
+        {
+            SetProvidersState(request.TSAProvidersToActivate, BaseStateDataContract.Active);
+            return new TSAProviderActivateResponseMessage();
+        }
+
+        public TSAProviderDeactivateResponseMessage TSAProviderDeactivate(TSAProviderDeactivateRequestMessage request)
+        {
+            SetProvidersState(request.TSAProvidersToDeactivate, BaseStateDataContract.Inactive);
+            return new TSAProviderDeactivateResponseMessage();
+        }
+
+        private static void SetProvidersState(IEnumerable<long> ids, BaseStateDataContract state)
+        {
+            lock (providers)
+                foreach (long id in ids ?? Enumerable.Empty<long>())
+                    Find(id).ActivationState = state;
         }
 
         public TSARuleIndexedSearchResponseMessage TSARuleIndexedSearch(TSARuleIndexedSearchRequestMessage request)

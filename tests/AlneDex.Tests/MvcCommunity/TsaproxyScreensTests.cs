@@ -10,7 +10,7 @@ namespace AlneDex.Tests.MvcCommunity
 
     // Part 004's Tsaproxy area in the web application: its test page (the ping of the Community Tsaproxy service, whose backend is the
     // service host's plain stand-in), the TSA management screen, the TSA provider display and edit, the TSA rule edit with its add
-    // rule parameter and lookups dialogs, and the TSA rule display.
+    // rule parameter and lookups dialogs, the TSA rule display, and the rules' and providers' bulk actions.
     [TestFixture]
     public class TsaproxyScreensTests
     {
@@ -165,6 +165,66 @@ namespace AlneDex.Tests.MvcCommunity
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
             StringAssert.Contains("TSARule: select at least one to delete.", refused);
+        }
+
+        // The provider bulk action's Activate lists the providers not active yet; its ActivateTSAProviders activates those selected and
+        // refuses an empty selection with its warning.
+        [Test]
+        public void TheTsaProviderBulkActivateRunsOnTheSelectedProviders()
+        {
+            long[] ids;
+            using (var client = new TsaproxyServiceClient())
+            {
+                var providers = new[] { "Quayside one", "Quayside two", "Quayside three" }.Select(n => new TSAProviderCreateDataContract { ProviderName = n, ServerURL = "http://127.0.0.1/quayside", ActivationState = BaseStateDataContract.Inactive });
+                ids = client.CUDTSAProvider(new CUDTSAProviderRequestMessage { EntitiesToCreate = new CustomListDataContract<TSAProviderCreateDataContract>(providers) }).CreatedEntities.Select(p => p.Id).ToArray();
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tsaproxy/TSAProviderManagementBulkAction/Activate?perspective=Activate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Quayside two", page);
+            string action = "Tsaproxy/TSAProviderManagementBulkAction/ActivateTSAProviders?perspective=Activate&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+
+            string done = WebApplication.Post(action + ids[0] + "%2C" + ids[1], "", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+            StringAssert.Contains("TSAProvider: the operation was successful.", done);
+            using (var client = new TsaproxyServiceClient())
+            {
+                var found = client.TSAProviderIndexedSearch(new TSAProviderIndexedSearchRequestMessage { QueryParameters = new TSAProviderIndexedSearchQueryParametersDataContract { AllWords2Search = "quayside", State = BaseStateDataContract.Active } }).QueryResult;
+                Assert.That(found.Select(p => p.Id), Is.EquivalentTo(ids.Take(2)));
+            }
+
+            string refused = WebApplication.Post(action, "", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("TSAProvider: select at least one to activate.", refused);
+        }
+
+        // The provider bulk action's SetDefaultTSAProviders makes the one provider selected the default one, by its name; two selected
+        // are refused with its own message.
+        [Test]
+        public void TheTsaProviderBulkSetDefaultTakesOneProviderOnly()
+        {
+            long[] ids;
+            using (var client = new TsaproxyServiceClient())
+            {
+                var providers = new[] { "Lighthouse one", "Lighthouse two" }.Select(n => new TSAProviderCreateDataContract { ProviderName = n, ServerURL = "http://127.0.0.1/lighthouse", ActivationState = BaseStateDataContract.Active });
+                ids = client.CUDTSAProvider(new CUDTSAProviderRequestMessage { EntitiesToCreate = new CustomListDataContract<TSAProviderCreateDataContract>(providers) }).CreatedEntities.Select(p => p.Id).ToArray();
+            }
+            HttpStatusCode status;
+            string action = "Tsaproxy/TSAProviderManagementBulkAction/SetDefaultTSAProviders?perspective=SetDefault&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+
+            string done = WebApplication.Post(action + ids[1], "", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+            StringAssert.Contains("Lighthouse two successfully set as default provider", done);
+            using (var client = new TsaproxyServiceClient())
+                Assert.That(client.InitTSAProviderManagementModel(new InitTSAProviderManagementModelRequestMessage()).Default, Is.EqualTo("Lighthouse two"));
+
+            string refused = WebApplication.Post(action + ids[0] + "%2C" + ids[1], "", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("Select only one TSA Provider", refused);
         }
 
         private static string ModelKey(string page)

@@ -10,13 +10,10 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Base;
-using Fenlalio.CommonLibrary.Base.Messages;
 using Fenlalio.CommonLibrary.Serializers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.LocalizationH;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.STS.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -44,15 +41,7 @@ using AlneDex.Archive.Client;
 
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
-using AlneDex.Mvc.Community.ViewElements;
-using AlneDex.Mvc.Community.STS;
-using AlneDex.Mvc.Community.STS.Petitions;
-using AlneDex.Mvc.Community.Translator;
 using AlneDex.Mvc.Community.Helpers;
-using AlneDex.Mvc.Community.Helpers.Petitions;
-using AlneDex.Mvc.Community.ContentManagementSystem;
-using AlneDex.Mvc.Community.AppEvents;
-using AlneDex.Mvc.Community.AppEvents.Models;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers
 {

@@ -16,7 +16,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     /// <summary>
     ///     Partial class of the generated main controller sub-class 
     /// </summary>
-    public abstract partial class TSAProviderManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.BaseController.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementBulkActionModel>
+    public abstract partial class TSAProviderManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementBulkActionModel>
     {
         /// <summary>
         /// Builds the result grid once and caches it in its backing field; later calls return at

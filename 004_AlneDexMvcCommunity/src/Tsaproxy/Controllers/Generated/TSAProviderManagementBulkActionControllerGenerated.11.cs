@@ -7,27 +7,19 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.Communities.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.Proxies;
 	using Fenlalio.CommonLibrary.MvcLib.Screens;
 	using Fenlalio.CommonLibrary.MvcLib.Skins;
-	using Fenlalio.CommonLibrary.MvcLib.StarterSTS;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.StandardActions;
 	using Fenlalio.CommonLibrary.Services.Contracts.Notifications;
-	using Fenlalio.CommonLibrary.Services.Contracts.Screens;
-	using Fenlalio.CommonLibrary.Services.Contracts.Sts;
-	using ReferenceData.Mvc;
 	using System.Web;
 	using System.Web.Mvc;
 	using System.ComponentModel.DataAnnotations.Schema;
 	using Expressions = Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using ServicesContracts = Fenlalio.CommonLibrary.Services.Contracts;
-	using Platform = Fenlalio.CommonLibrary.MvcLib.Platform;
 	using ViewElements = Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	
 	using AlneDex.Mvc.Community.Tsaproxy.Models;

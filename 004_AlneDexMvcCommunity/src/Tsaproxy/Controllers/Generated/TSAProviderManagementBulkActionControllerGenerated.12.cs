@@ -7,7 +7,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated {
     /// <summary>
     /// Controller TSAProviderManagementBulkAction
     /// </summary>
-    public abstract partial class TSAProviderManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementBulkActionModel> {          
+    public abstract partial class TSAProviderManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementBulkActionModel> {          
         
         /// <summary>
         /// Initializes element backupProviderName2 - Row[Middle].Cell[1].Form.GridRow.Cell[1].ResultList.BackupProviderName2Col.MatchingResult.BackupProviderName2

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Web;
-using Fenlalio.CommonLibrary.MetaModels.Metadata.BusinessLogicDescriptors.Counts;
-using Fenlalio.CommonLibrary.MetaModels.Metadata.BusinessLogicDescriptors.DataTypes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
-using Fenlalio.CommonLibrary.MvcLib.JqueryUI.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -27,44 +24,14 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 	public abstract partial class TSAProviderManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementBulkActionModel>
     {
         
-		private const string AREA_NAME = "Tsaproxy";
 
         #region Constructor
         
-        /// <summary>
-        /// These three names identify the controller for routing. The AJAX trigger above repeats
-        /// "Tsaproxy" and "TSAProviderManagementBulkAction" as literals, so renaming one of them
-        /// requires changing both.
-        /// </summary>
-        public override string ReleaseName { get { return  "Community"; } }
-        public override string AreaName { get { return AREA_NAME; } }
-        public override string ControllerName { get { return "TSAProviderManagementBulkAction"; } }
         
         #endregion
 
         #region Elements
 
-        protected MVCViewTable _tblMainTable;
-        protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtProviderName;
-        protected MVCViewTextBox _txtServerURL;
-        protected MVCViewSelect _selTimeStampMode;
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
-        protected MVCViewTableRow _tblMainTableTrRowBottom;
-        protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1;
-        protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv;
-        protected MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopActivate;
-        protected MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopDeactivate;
-        protected MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopDelete;
-        protected MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopPrint;
-        protected MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopSetDefault;
-        protected MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnClosePopUp;
-        protected MVCViewLink _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack;
 
         #endregion
 

@@ -5,59 +5,21 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DTO;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Logging.Contracts;
-using Fenlalio.CommonLibrary.MetaModels.Member.Contracts;
-using Fenlalio.CommonLibrary.MetaModels.Member.Contracts.Errors;
-using Fenlalio.CommonLibrary.MetaModels.Member.Contracts.Operations;
-using Fenlalio.CommonLibrary.MetaModels.Model.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Calendar;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Combos;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Editors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FileUploaders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.BarcodeScanner;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.QRCodeScanner;
-using Fenlalio.CommonLibrary.Services.Contracts.Web;
-using Fenlalio.CommonLibrary.Services.Contracts.Web.Data;
-using Fenlalio.CommonLibrary.WebExtensions;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
-using Fenlalio.CommonLibrary.DAL.BO;
-using Fenlalio.CommonLibrary.MetaModels.Model.Enums;
 using Fenlalio.CommonLibrary.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.Core.Data;
-using Fenlalio.Translator.Mvc.Pages.TranslationAdministration;
-using Fenlalio.Translator.Services.Contracts.Web.Data;
-using Fenlalio.Translator.Services.Contracts.Web;
-using AlneDex.CommonBusiness.Mvc.Reports;
 using System.Web.UI;
-using Fenlalio.ReferenceData.Mvc.Widgets;
-using Fenlalio.ReferenceData.Services.Contracts.Web;
-using AlneDex.CommonBusiness.Mvc.Widgets.LookupWidgets;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
-using Fenlalio.CommonLibrary.OPA.Widgets;
-using AlneDex.ReferenceData.Mvc.Widgets.CLookupWidgets;
 using Fenlalio.CommonLibrary.Services.Contracts.Communication;
-using AlneDex.CommonBusiness.Mvc.Widgets.Search;
-using AlneDex.Services.Community.Contracts.Tsaproxy.Web.Data;
-using Fenlalio.Receiver.Services.Contracts.Web.Data;
-using AlneDex.Services.Community.Contracts.Tsaproxy.Web.Data.Thin;
-using Fenlalio.Translator.Mvc.Widgets;
-using AlneDex.CommonBusiness.Mvc.Widgets.Attachments;
-using Fenlalio.CommonLibrary.Services.Contracts.Exceptions.WebServiceExceptions.Reasons;
-using Fenlalio.CommonLibrary.Services.Contracts.Web.Configuration;
-using Fenlalio.Translator.Services.Contracts.Web.Data.Thin;
-using Fenlalio.Translator.Services.Contracts.Core.Cache;
-using Fenlalio.Translator.Services.Contracts.Core.Data;
-using Fenlalio.CommonLibrary.WS.Contracts;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {
@@ -119,7 +81,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 				// The grid selection is sent with MultiSelection enabled, so the action receives
 				// every checked row; the current perspective and InitAction travel with the post
 				// so the server can rebuild the same screen after the call.
-				temp.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger{ AreaName=this.AREA_NAME, ControllerName="TSAProviderManagementBulkAction", ActionName="SetDefaultTSAProviders", UseAjax=true, BlockForm=true, Method=HttpVerbs.Post, Arguments=new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument[]{new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {Name="tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection", Value=new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewSelectionArgumentValue(){GridId=this.GetId("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList"), MultiSelection=true}}, new MVCViewArgument() {Name="perspective", Value=new StringValueWrapper(this.Model.CurrentPerspective.ToString())}, new MVCViewArgument() {Name="initAction", Value=new StringValueWrapper(this.Model.InitAction.ToString())}})});
+				temp.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger{ AreaName=AREA_NAME, ControllerName="TSAProviderManagementBulkAction", ActionName="SetDefaultTSAProviders", UseAjax=true, BlockForm=true, Method=HttpVerbs.Post, Arguments=new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument[]{new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {Name="tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection", Value=new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewSelectionArgumentValue(){GridId=this.GetId("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList"), MultiSelection=true}}, new MVCViewArgument() {Name="perspective", Value=new StringValueWrapper(this.Model.CurrentPerspective.ToString())}, new MVCViewArgument() {Name="initAction", Value=new StringValueWrapper(this.Model.InitAction.ToString())}})});
 				// Links the button to the service action permission, so the button's availability
 				// follows the configuration of SetDefaultTSAProviders.
 				this.GetServiceActionConfiguration(new string[] { "TSAProviderManagementBulkAction.SetDefaultTSAProviders" }, this._tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopSetDefault);

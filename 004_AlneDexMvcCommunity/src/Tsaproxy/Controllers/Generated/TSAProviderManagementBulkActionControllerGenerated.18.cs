@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
-using AlneDex.Services.Community.Contracts.Listables;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
 
 

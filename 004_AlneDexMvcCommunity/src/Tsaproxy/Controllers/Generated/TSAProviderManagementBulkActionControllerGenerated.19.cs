@@ -1,18 +1,12 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using EntityMetaModel = Fenlalio.CommonLibrary.Common.MetaModel.EntityMetaModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.Common.Navigation;
-using ReferenceDataTermViewModel = Fenlalio.ReferenceData.Mvc.Models.Term.TermViewModel;
 using ReferenceDataContract = Fenlalio.ReferenceData.Contracts;
 using ReferenceDataService = Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Client;
-using Fenlalio.CommonLibrary.MetaModels.Client;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.AjaxRetrieval;
-using Fenlalio.CommonLibrary.Common.Navigation.ApplicationNavigation;
 using System.ComponentModel.DataAnnotations;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
 using AlneDex.Services.Community.Contracts.Tsaproxy;

@@ -30,24 +30,6 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                      
         #region Fields
                  
-        protected  MVCViewForm _frmMainForm;
-        protected  MVCViewTable _tblMainTable;
-        protected  MVCViewTableRow _tblMainTableTrRowTop;
-        protected  MVCViewTableCell _tblMainTableTrRowTopTdCell1;
-        protected  MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-        protected  MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopActivate;
-        protected  MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDeactivate;
-        protected  MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDelete;
-        protected  MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopPrint;
-        protected  MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopSetDefault;
-        protected  MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
-        protected  MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
-        protected  MVCViewTableRow _tblMainTableTrRowMiddle;
-        protected  MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected  MVCViewTextBox _txtProviderName;
-        protected  MVCViewTextBox _txtServerURL;
-        protected  MVCViewSelect _selTimeStampMode;
-        protected  MVCViewTableRow _tblMainTableTrRowBottom;
         #endregion
         #region Properties
                  
@@ -158,7 +140,6 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             });
         }
                  
-        private string _saveSearchAjaxPopupModelKey;
         public string SaveSearchAjaxPopupModelKey
         {
             set
@@ -171,34 +152,8 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             }  
         } 
                  
-        /// <summary>
-        /// Release, area and controller names identify this controller for routing and for the
-        /// screen codes used above.
-        /// </summary>
-        public override string ReleaseName 
-        {
-            get
-            {
-                return "Community";
-            }
-        }
                  
-        public override string AreaName 
-        {
-            get
-            {
-                return "Tsaproxy";
-            }
-        }
                  
-        public override string ControllerName 
-        {
-               
-            get
-            {
-                return "TSAProviderManagementBulkAction";
-            }
-        }
         #endregion
         #region Methods
                  
@@ -257,7 +212,6 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             }
         }
                  
-        private List<string> availableScreenCodes ; 
         /// <summary>
         /// Filled on first call and reused afterwards. It lists the dashboard and the TSA provider
         /// management screen; callers receive the same list instance, so changes they make persist.

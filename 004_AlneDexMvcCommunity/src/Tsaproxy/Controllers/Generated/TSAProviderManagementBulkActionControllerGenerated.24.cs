@@ -4,11 +4,9 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Widgets;
-using Fenlalio.CommonLibrary.MvcBase.Widgets.ColumnManagement;
 using Fenlalio.CommonLibrary.MvcBase.Widgets.Pager;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Binding;
-using Fenlalio.CommonLibrary.MvcLib.ExpressionBuilder;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filtering;
 using Fenlalio.CommonLibrary.MvcLib.MetaModel;
@@ -17,25 +15,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.ServerSideExceptions.ExceptionTypes;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.NullableWrappers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Exporters;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Exporters;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.ExportActions;
 using Fenlalio.Translator.Services.Contracts.Common;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
-using AlneDex.LinqToSqlDataLayer.DataLayer.Translator.Sentences.Community;
 using Fenlalio.Translator.Mvc.Helpers;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using System;
-using Fenlalio.ReferenceData.Mvc.Cache;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Activation;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Files;
 using AlneDex.CertificateValidator.Client;
 using Fenlalio.CommonLibrary.Utils;
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
@@ -46,31 +35,6 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     /// </summary>
     public abstract partial class TSAProviderManagementBulkActionControllerGenerated : CommunityManagementControllerBase<TSAProviderManagementBulkActionModel>
     {
-        /// <summary>
-        /// Reference to TSAProviderManagementBulkAction model's "search"
-        /// widget element.
-        /// </summary>
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-        /// <summary>
-        /// Reference to TSAProviderManagementBulkAction model's "Title, FrmSrchAdvancedTitle SpanElement"
-        /// viewElement.
-        /// </summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-        /// <summary>
-        /// Reference to TSAProviderManagementBulkAction model's "Title, FrmSrchTitle SpanElement"
-        /// viewElement.
-        /// </summary>
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-        /// <summary>
-        /// Keeps the model stored between requests, which the paging and reset logic relies on.
-        /// </summary>
-        public override bool ModelStorageEnabled
-        {
-            get
-            {
-                return true;
-            }
-        }
         protected virtual ActionResult QuickSearchAjaxInternal()
         {
             Model.DisplayAdvancedParams.Value = false;
@@ -218,16 +182,16 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
         protected virtual ActionResult ActivateTSAProvidersInternal()
         {
             // Each bulk action passes a delegate that receives the service client and the selected
-            // ids. It also passes the success and warning messages, built with the singular and
-            // plural entity names and the MasculineOne gender strategy.
+            // ids. It also passes the success and warning messages, built with the entity's sentence
+            // code and name and the action's number.
             return this.InvokeMultipleTSAProviderService((client, selectedIds) =>
             {
                 var request = new TSAProviderActivateRequestMessage(UserContext.CurrentUserContext);
                 request.TSAProvidersToActivate = new EntityIdListDataRecord(selectedIds);
-                client.TSAProviders.TSAProviderActivate(request);
+                client.TSAProviderActivate(request);
             },
-            BuildEntitiesSuccessMessages(CommunitySentences.Tsaproxy.TSAProvider, CommunitySentences.Tsaproxy.TSAProviderPlural, CorrectionGenderStrategy.StrategyEnum.MasculineOne),
-            this.BuildBulkActionsWarningMessage(CommunitySentences.Tsaproxy.TSAProvider, CommunitySentences.Tsaproxy.TSAProviderPlural, CorrectionGenderStrategy.StrategyEnum.MasculineOne)
+            BuildEntitiesSuccessMessages("Community.Tsaproxy.TSAProvider", "TSAProvider", 0),
+            this.BuildBulkActionsWarningMessage("Community.Tsaproxy.TSAProvider", "TSAProvider", 0)
             );
         }
 
@@ -237,10 +201,10 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
             {
                 var request = new TSAProviderDeactivateRequestMessage(UserContext.CurrentUserContext);
                 request.TSAProvidersToDeactivate = new EntityIdListDataRecord(selectedIds);
-                client.TSAProviders.TSAProviderDeactivate(request);
+                client.TSAProviderDeactivate(request);
             },
-            BuildEntitiesSuccessMessages(CommunitySentences.Tsaproxy.TSAProvider, CommunitySentences.Tsaproxy.TSAProviderPlural, CorrectionGenderStrategy.StrategyEnum.MasculineOne),
-            this.BuildBulkActionsWarningMessage(CommunitySentences.Tsaproxy.TSAProvider, CommunitySentences.Tsaproxy.TSAProviderPlural, CorrectionGenderStrategy.StrategyEnum.MasculineOne)
+            BuildEntitiesSuccessMessages("Community.Tsaproxy.TSAProvider", "TSAProvider", 3),
+            this.BuildBulkActionsWarningMessage("Community.Tsaproxy.TSAProvider", "TSAProvider", 3)
             );
         }
 
@@ -251,11 +215,11 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
                 // Deletion goes through the combined create/update/delete call, with only the
                 // delete list filled in.
                 var request = new CUDTSAProviderRequestMessage(UserContext.CurrentUserContext);
-                request.EntitiesToDelete = new AlneDex.Services.Community.Contracts.Tsaproxy.TSAProviderCUDEntitiesListDataContract(selectedIds);
-                client.TSAProviders.CUDTSAProvider(request);
+                request.EntitiesToDelete = new CustomListDataContract<long>(selectedIds);
+                client.CUDTSAProvider(request);
             },
-            BuildEntitiesSuccessMessages(CommunitySentences.Tsaproxy.TSAProvider, CommunitySentences.Tsaproxy.TSAProviderPlural, CorrectionGenderStrategy.StrategyEnum.MasculineOne),
-            this.BuildBulkActionsWarningMessage(CommunitySentences.Tsaproxy.TSAProvider, CommunitySentences.Tsaproxy.TSAProviderPlural, CorrectionGenderStrategy.StrategyEnum.MasculineOne)
+            BuildEntitiesSuccessMessages("Community.Tsaproxy.TSAProvider", "TSAProvider", 4),
+            this.BuildBulkActionsWarningMessage("Community.Tsaproxy.TSAProvider", "TSAProvider", 4)
             );
         }
 

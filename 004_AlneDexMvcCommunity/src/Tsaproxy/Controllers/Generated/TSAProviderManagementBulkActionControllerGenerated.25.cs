@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.DocumentsManager.Attachment.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -10,16 +9,12 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Services.ReferenceData.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Events;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Schemes;
-using Fenlalio.CommonLibrary.Common.Schemes.Comparable;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
@@ -35,35 +30,8 @@ using System.Web;
 using System.Web.Mvc;
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {
-    public abstract class TSAProviderManagementBulkActionControllerGenerated : CommunityManagementControllerBase<TSAProviderManagementBulkActionModel>
+    public abstract partial class TSAProviderManagementBulkActionControllerGenerated : CommunityManagementControllerBase<TSAProviderManagementBulkActionModel>
     {
-        private TSAProviderManagementBulkActionPerspectiveEnum? _currentPerspective;
-        private TSAProviderManagementBulkActionInitActionEnum? _currentInitAction;
-        private string _advancedSearchAjaxAllWords2Search;
-        private int? _advancedSearchAjaxPageNumber;
-        private long? _advancedSearchAjaxStartIdx;
-        private long? _advancedSearchAjaxEndIdx;
-        private int? _advancedSearchAjaxCurrentPagingStyle;
-        private bool? _advancedSearchAjaxDisplayAdvancedParams;
-        private TSAProviderIndexedSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
-        private bool? _advancedSearchAjaxSearchExecuted;
-        private string _advancedSearchAjaxProviderName;
-        private string _advancedSearchAjaxServerURL;
-        private TimeStampModesDataContract? _advancedSearchAjaxTimeStampMode;
-        public override string ScreenCode
-        {
-            get
-            {
-                return "NXWY_TSA_TSPR_BUK";
-            }
-        }
-        public override bool ModelStorageEnabled
-        {
-            get
-            {
-                return false;
-            }
-        }
         protected virtual ActionResult ResultListOrderByInternal(string columnId, string sort, string tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection, TSAProviderManagementBulkActionPerspectiveEnum? perspective, TSAProviderManagementBulkActionInitActionEnum? currentInitAction, string allWords2Search, int? pageNumber, long? startIdx, long? endIdx, int? currentPagingStyle, bool? displayAdvancedParams, TSAProviderIndexedSearchOrderParamDataContract? orderParam, bool? searchExecuted, string providerName, string serverURL, TimeStampModesDataContract? timeStampMode)
         {
             this._advancedSearchAjaxAllWords2Search = allWords2Search;

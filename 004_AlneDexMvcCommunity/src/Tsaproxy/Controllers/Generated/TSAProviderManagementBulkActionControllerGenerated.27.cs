@@ -9,7 +9,6 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     using AlneDex.Services.Community.Contracts.Tsaproxy;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.SOA.Qos;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
     using System.Configuration;
     using Fenlalio.CommonLibrary.Messages;

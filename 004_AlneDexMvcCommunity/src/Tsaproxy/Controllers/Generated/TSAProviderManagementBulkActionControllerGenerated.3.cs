@@ -19,18 +19,12 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Reflection;
 using Microsoft.CSharp.RuntimeBinder;
 
-using Fenlalio.CommonLibrary.Date;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.BusinessLogic;
-using Fenlalio.ReferenceData.Mvc.BusinessWrappers;
 using Fenlalio.ReferenceData.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Managers;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Mvc.Community.Tsaproxy.Controllers;
 using AlneDex.Mvc.Community.Tsaproxy.Models;
-using AlneDex.Services.Community.Contracts.BusinessLogic;
 
-using TemplateResources = AlneDex.Mvc.Community.Tsaproxy.Resources;
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {
 	public abstract partial class TSAProviderManagementBulkActionControllerGenerated : CommunityManagementControllerBase<TSAProviderManagementBulkActionModel>

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcLib.FormGeneration.Attributes;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {

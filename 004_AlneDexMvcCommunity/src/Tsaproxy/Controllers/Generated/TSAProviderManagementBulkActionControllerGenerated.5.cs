@@ -10,29 +10,9 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
     {
      #region Fields
 
-        /// <summary> Holds the reference to the <c>AllWords2SearchAdvanced</c> Text Box of the <c>TSAProviderManagementBulkAction</c> Screen Model.
-        /// You can use this field to modify all the atributes of the Text Box in your own Controller, override 
-        /// <c>TSAProviderManagementBulkActionControllerGenerated.InitializeAllWords2SearchAdvancedElement()</c> method or do something in the 
-        /// <c>ExecutePostPreparingActions</c> method. You can also replace this element with your own implementation.</summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2SearchAdvanced;
          
-        /// <summary> Holds the reference to the <c>ProviderName</c> Text Box of the <c>TSAProviderManagementBulkAction</c> Screen Model.
-        /// You can use this field to modify all the atributes of the Text Box in your own Controller, override 
-        /// <c>TSAProviderManagementBulkActionControllerGenerated.InitializeProviderNameElement()</c> method or do something in the 
-        /// <c>ExecutePostPreparingActions</c> method. You can also replace this element with your own implementation.</summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtProviderName;
          
-        /// <summary> Holds the reference to the <c>ServerURL</c> Text Box of the <c>TSAProviderManagementBulkAction</c> Screen Model.
-        /// You can use this field to modify all the atributes of the Text Box in your own Controller, override 
-        /// <c>TSAProviderManagementBulkActionControllerGenerated.InitializeServerURLElement()</c> method or do something in the 
-        /// <c>ExecutePostPreparingActions</c> method. You can also replace this element with your own implementation.</summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtServerURL;
          
-        /// <summary> Holds the reference to the <c>TimeStampMode</c> Drop Down List of the <c>TSAProviderManagementBulkAction</c> Screen Model.
-        /// You can use this field to modify all the atributes of the Drop Down List in your own Controller, override 
-        /// <c>TSAProviderManagementBulkActionControllerGenerated.InitializeTimeStampModeElement()</c> method or do something in the 
-        /// <c>ExecutePostPreparingActions</c> method. You can also replace this element with your own implementation.</summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selTimeStampMode;
          #endregion
                 
         public virtual void InitializeAllWords2SearchAdvancedElement()

@@ -7,17 +7,13 @@ using System.Web.Routing;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Context;
-using Fenlalio.CommonLibrary.Context.Extensions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Services.Parameters.Translator;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HttpHandlers;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.MvcLib.MenuElements;
 using Fenlalio.CommonLibrary.MvcLib.Search;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -25,13 +21,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Content;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ToolPanels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Presets;
-using Fenlalio.CommonLibrary.OutputCaching;
-using Vortal.Translator.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
-using Vortal.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Community.Tsaproxy;
@@ -39,21 +30,8 @@ using AlneDex.Mvc.Community.Tsaproxy.Models;
 using AlneDex.Mvc.Community.Tsaproxy.Controllers;
 using AlneDex.CommonBusiness.Mvc.Attributes;
 using AlneDex.CommonBusiness.Mvc.Extensions;
-using AlneDex.Mvc.Community.Tsaproxy.Models.Entities;
-using AlneDex.Mvc.Community.Tsaproxy.Models.Manipulations;
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated {
     public abstract partial class TSAProviderManagementBulkActionControllerGenerated : CommunityManagementControllerBase<TSAProviderManagementBulkActionModel> {
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        protected MVCViewLink _lnkAdvancedSearch;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
         /// <summary>
         /// Builds the advanced-search link only once. Later calls return without change because the
         /// field is no longer null, so the click triggers below are never added twice.

@@ -24,7 +24,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
 using AlneDex.Mvc.Community.Helpers;
-using Fenlalio.ReferenceData.Services.Contracts.Message.Operational;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {

@@ -1,4 +1,3 @@
-using AlneDex.Mvc.Community.CustomControls;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Tsaproxy.Controllers;

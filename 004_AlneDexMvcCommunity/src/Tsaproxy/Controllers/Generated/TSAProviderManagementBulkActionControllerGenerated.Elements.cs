@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.Translator.Services.Messages;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -12,14 +11,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Columns;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MetaModels.ModelBuilders;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Common;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Communication;
 using System.ServiceModel;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {
-    public abstract partial class TSAProviderManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Tsaproxy.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementBulkActionModel>
+    public abstract partial class TSAProviderManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tsaproxy.Models.TSAProviderManagementBulkActionModel>
     {
         #region Methods
         public virtual void InitializeMainTableRowMiddleCell1FormElement()

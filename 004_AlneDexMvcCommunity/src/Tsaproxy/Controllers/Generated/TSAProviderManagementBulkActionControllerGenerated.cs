@@ -3,19 +3,11 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ControllerResult;
-using Fenlalio.CommonLibrary.MvcLib.Charts.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.Charts.Chart;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.ControlBundles;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.ControlBundles.Args;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.ControlBundles.Callbacks;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.ControlBundles.CallbackMembers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CommonAttributes;
 using AlneDex.CommonBusiness.Mvc;
 namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 {
@@ -40,27 +32,6 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Controllers.Generated
 		private const string CONTROLLER_NAME = "TSAProviderManagementBulkAction";
 		private const string VIEW_NAME = "TSAProviderManagementBulkAction";
 
-		/// <summary>
-		/// Items of the top and bottom toolbars. The numeric values start at 1, so no member has
-		/// the value zero. Code that converts a raw integer to this enum cannot land on a valid
-		/// item by accident through default(int).
-		/// </summary>
-		public enum PerpectiveFoldersEnum : int {
-			/// <summary>
-			/// The literal is the caption shown for the toolbar item. Every item passes false as
-			/// the second argument, so all five are configured the same way.
-			/// </summary>
-			[MVCDropDownItemLitAttribute("Activate", false)]
-			TopActivate = 1,
-			[MVCDropDownItemLitAttribute("Deactivate", false)]
-			TopDeactivate = 2,
-			[MVCDropDownItemLitAttribute("Delete", false)]
-			TopDelete = 3,
-			[MVCDropDownItemLitAttribute("Print", false)]
-			TopPrint = 4,
-			[MVCDropDownItemLitAttribute("Set Default", false)]
-			TopSetDefault = 5,
-		}
 		#endregion
 		#region CONTROLS
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTable;

@@ -67,5 +67,14 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
 
         [OperationContract]
         InitTSARuleDisplayModelResponseMessage InitTSARuleDisplayModel(InitTSARuleDisplayModelRequestMessage request);
+
+        [OperationContract]
+        InitTSAProviderManagementBulkActionModelResponseMessage InitTSAProviderManagementBulkActionModel(InitTSAProviderManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        TSAProviderActivateResponseMessage TSAProviderActivate(TSAProviderActivateRequestMessage request);
+
+        [OperationContract]
+        TSAProviderDeactivateResponseMessage TSAProviderDeactivate(TSAProviderDeactivateRequestMessage request);
     }
 }

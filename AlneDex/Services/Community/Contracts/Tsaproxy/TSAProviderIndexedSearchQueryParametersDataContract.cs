@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the data contract TSAProviderIndexedSearchQueryParametersDataContract of the Community Tsaproxy service, which no part ships (the members the provider management and its models adapter name).
+// Stand-in for the product's own code: the data contract TSAProviderIndexedSearchQueryParametersDataContract of the Community Tsaproxy service, which no part ships (its members are in its generated base).
 namespace AlneDex.Services.Community.Contracts.Tsaproxy
 {
     using System;
@@ -8,33 +8,7 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Tsaproxy")]
-    public class TSAProviderIndexedSearchQueryParametersDataContract : MVCManSearchQueryParametersDataContractBase
+    public class TSAProviderIndexedSearchQueryParametersDataContract : Generated.TSAProviderIndexedSearchQueryParametersDataContractGenerated
     {
-        [DataMember]
-        public string ProviderName { get; set; }
-
-        [DataMember]
-        public string ServerURL { get; set; }
-
-        [DataMember]
-        public TimeStampModesDataContract? TimeStampMode { get; set; }
-
-        [DataMember]
-        public DateTime? CreateDateFrom { get; set; }
-
-        [DataMember]
-        public DateTime? CreateDateTo { get; set; }
-
-        [DataMember]
-        public BaseStateDataContract? State { get; set; }
-
-        [DataMember]
-        public long? StartIdx { get; set; }
-
-        [DataMember]
-        public long? EndIdx { get; set; }
-
-        [DataMember]
-        public TSAProviderIndexedSearchOrderParamDataContract? OrderParam { get; set; }
     }
 }

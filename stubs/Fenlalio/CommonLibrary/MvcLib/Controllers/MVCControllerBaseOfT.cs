@@ -187,6 +187,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             InitializeModel(true, initializeModel, null, null);
         }
 
+        // The form the TSA provider bulk action's paging writes by name: the model loaded from the services, the action's bound
+        // arguments put into it (processBoundParameters); the stand-in checks no access (validateAccess: its callers pass false). The
+        // optional formOfTheCall, which no call passes, keeps it apart from the forms of the same two arguments.
+        protected void InitializeModel(bool validateAccess, Action processBoundParameters, byte formOfTheCall = 0)
+        {
+            InitializeModel(true, processBoundParameters, null, null);
+        }
+
         // The form the generated search screens write by name: the model loaded from the services (initializeModelAttributes), the
         // action's bound arguments put into it (processBoundArguments).
         protected void InitializeModel(bool initializeModelAttributes, Action processBoundArguments, short formOfTheCall = 0)

@@ -262,6 +262,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the award bulk action's other style beside Number (its 0): its 1.
         USN = Pagination,
         Array = Normal,
-        JumpToPages = Pagination
+        JumpToPages = Pagination,
+        // ... and the TSA provider bulk action's previous/next (its 1; its 0 is Numbered).
+        PreviousNextOnly = Pagination
     }
 }

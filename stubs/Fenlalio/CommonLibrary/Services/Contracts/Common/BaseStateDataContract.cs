@@ -59,6 +59,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Stopped = Inactive,
         // The names the ad zone bulk action searches the zones not active yet under (to activate or delete them).
         Draft = Inactive,
-        INSTANCE = Inactive
+        INSTANCE = Inactive,
+        // The names the TSA provider bulk action searches the providers under: not active yet (Valid: to activate or delete them) and
+        // active (NotValid: to deactivate them or set the default one), as its other pieces search them.
+        Valid = Inactive,
+        NotValid = Active
     }
 }
