@@ -11,7 +11,10 @@
 // of the ad zone edit model answers the stored zone of the id asked for (none for a create), every stored type and the active
 // types to choose from; the init of the ad zone detail model the stored zone of the id asked for, every stored type and the types
 // the zone allows. The campaigns are kept the same way (their CUD); the init of the ad campaign display model answers the stored
-// campaign of the id asked for (a fault for one it does not hold) and every campaign target type. The ad instances are kept the same
+// campaign of the id asked for (a fault for one it does not hold) and every campaign target type; the campaign search and the inits
+// of the campaign management and bulk action models answer the campaigns that match the criteria (words and pattern of the name,
+// target, state, start and end date bounds; by name or the last modified first), with the target types and states to choose; the
+// campaigns' activate and deactivate set the state of the campaigns of the ids (a fault for one it does not hold). The ad instances are kept the same
 // way (their CUD); the init of the ad instance display model answers the stored instance of the id asked for (a fault for one it does
 // not hold), every stored zone and type, the types its zone allows and its campaign; the init of the ad instance edit model the same
 // (no instance for a create), the active types besides and the campaign asked for. The instance search by campaign and the init of
@@ -432,6 +435,81 @@ namespace ServiceHost.Community
                     CurrentCampaign = Find(campaigns, c => c.Id, request.Id ?? 0),
                     CampaignTargetTypes = new CustomListDataContract<AdCampaignTargetTypeDataContract>((AdCampaignTargetTypeDataContract[])Enum.GetValues(typeof(AdCampaignTargetTypeDataContract))),
                 };
+        }
+
+        public InitAdCampaignManagementModelResponseMessage InitAdCampaignManagementModel(InitAdCampaignManagementModelRequestMessage request)
+        {
+            lock (types)
+                return new InitAdCampaignManagementModelResponseMessage
+                {
+                    MatchingResult = CampaignRows(request.InitialSearchParameters), SearchCriteria = request.InitialSearchParameters,
+                    AdCampaignTargetTypes = TargetTypes(), BaseStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }),
+                };
+        }
+
+        public AdCampaignIndexedSearchResponseMessage AdCampaignIndexedSearch(AdCampaignIndexedSearchRequestMessage request)
+        {
+            lock (types)
+                return new AdCampaignIndexedSearchResponseMessage { QueryResult = CampaignRows(request.QueryParameters) };
+        }
+
+        public InitAdCampaignManagementBulkActionModelResponseMessage InitAdCampaignManagementBulkActionModel(InitAdCampaignManagementBulkActionModelRequestMessage request)
+        {
+            lock (types)
+                return new InitAdCampaignManagementBulkActionModelResponseMessage
+                {
+                    MatchingResult = CampaignRows(request.InitialSearchParameters), SearchCriteria = request.InitialSearchParameters,
+                    AdCampaignTargetTypes = TargetTypes(), BaseStates = new CustomListDataContract<BaseStateDataContract>(new[] { BaseStateDataContract.Active, BaseStateDataContract.Inactive }),
+                };
+        }
+
+        public AdCampaignActivateResponseMessage AdCampaignActivate(AdCampaignActivateRequestMessage request)
+        {
+            SetCampaignsState(request.AdCampaignsToActivate, BaseStateDataContract.Active);
+            return new AdCampaignActivateResponseMessage();
+        }
+
+        public AdCampaignDeactivateResponseMessage AdCampaignDeactivate(AdCampaignDeactivateRequestMessage request)
+        {
+            SetCampaignsState(request.AdCampaignsToDeactivate, BaseStateDataContract.Inactive);
+            return new AdCampaignDeactivateResponseMessage();
+        }
+
+        private static void SetCampaignsState(IEnumerable<long> ids, BaseStateDataContract state)
+        {
+            lock (types)
+                foreach (long id in ids ?? Enumerable.Empty<long>())
+                {
+                    Find(campaigns, c => c.Id, id).ActivationState = state;
+                    Touch(id);
+                }
+        }
+
+        private static CustomListDataContract<AdCampaignTargetTypeDataContract> TargetTypes()
+        {
+            return new CustomListDataContract<AdCampaignTargetTypeDataContract>((AdCampaignTargetTypeDataContract[])Enum.GetValues(typeof(AdCampaignTargetTypeDataContract)));
+        }
+
+        // The campaigns that match the criteria (every word typed in the name, the name's pattern, target, state, start and end date
+        // bounds), by name or the last modified first, in the rows asked for (from 1). Their owners' names are the companies
+        // service's, which this backend does not hold: none is given (nor matched).
+        private static CustomListDataContract<AdCampaignIndexedSearchQueryResultSetDataContract> CampaignRows(AdCampaignIndexedSearchQueryParametersDataContract c)
+        {
+            c = c ?? new AdCampaignIndexedSearchQueryParametersDataContract();
+            string[] words = (c.AllWords2Search ?? string.Empty).ToLowerInvariant().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            IEnumerable<AdCampaignDataContract> found = campaigns.Where(a => words.All((a.Name ?? string.Empty).ToLowerInvariant().Contains)
+                && (c.Name == null || Like(a.Name, c.Name)) && (c.Target == null || a.Target == c.Target) && (c.State == null || a.ActivationState == c.State)
+                && (c.StartDateFrom == null || a.StartDate >= c.StartDateFrom) && (c.StartDateTo == null || a.StartDate <= c.StartDateTo)
+                && (c.EndDateFrom == null || a.EndDate >= c.EndDateFrom) && (c.EndDateTo == null || a.EndDate <= c.EndDateTo));
+            string order = c.OrderParam.ToString();
+            List<AdCampaignDataContract> all = (order.StartsWith("Name") ? (order.EndsWith("DESC") || order.EndsWith("Desc") ? found.OrderByDescending(a => a.Name) : found.OrderBy(a => a.Name))
+                : found.OrderByDescending(a => modified.IndexOf(a.Id))).ToList();
+            int first = (int)Math.Max(c.StartIdx ?? 1, 1);
+            int count = (int)Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
+            return new CustomListDataContract<AdCampaignIndexedSearchQueryResultSetDataContract>(all.Skip(first - 1).Take(count).Select(a => new AdCampaignIndexedSearchQueryResultSetDataContract
+            {
+                InternalUID = a.InternalUID, Id = a.Id, Name = a.Name, Target = a.Target, StartDate = a.StartDate, EndDate = a.EndDate,
+            })) { HasMoreEntities = all.Count > first - 1 + count };
         }
 
         private static AdCampaignDataContract Campaign(Guid uid, long id, string name, string description, AdCampaignTargetTypeDataContract? target, DateTime? start, DateTime? end, decimal? plafond, string currency, long? owner, BaseStateDataContract? state)

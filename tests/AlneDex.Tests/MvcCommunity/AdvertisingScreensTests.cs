@@ -291,6 +291,39 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("SmartyTip: select at least one to activate.", refused);
         }
 
+        // The ad campaign bulk Activate lists the campaigns not active yet; run on two of them it activates those two only; with none
+        // selected it is refused with its warning.
+        [Test]
+        public void TheAdCampaignBulkActivateRunsOnTheSelectedCampaigns()
+        {
+            long[] ids;
+            using (var client = new AdvertisingServiceClient())
+            {
+                var campaigns = new[] { "Harvest fair", "Harvest market", "Harvest moon" }.Select(n => new AdCampaignCreateDataContract { Name = n, ActivationState = BaseStateDataContract.Inactive });
+                ids = client.CUDAdCampaign(new CUDAdCampaignRequestMessage { EntitiesToCreate = new CustomListDataContract<AdCampaignCreateDataContract>(campaigns) }).CreatedEntities.Select(c => c.Id).ToArray();
+            }
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/AdCampaignManagementBulkAction/Activate?perspective=Activate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Harvest market", page);
+            string action = "Advertising/AdCampaignManagementBulkAction/ActivateAdCampaigns?perspective=Activate&initAction=Activate&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+
+            string done = WebApplication.Post(action + ids[0] + "%2C" + ids[1], ModelKey(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+            StringAssert.Contains("AdCampaign: the operation was successful.", done);
+            using (var client = new AdvertisingServiceClient())
+            {
+                var found = client.AdCampaignIndexedSearch(new AdCampaignIndexedSearchRequestMessage { QueryParameters = new AdCampaignIndexedSearchQueryParametersDataContract { AllWords2Search = "harvest", State = BaseStateDataContract.Active } }).QueryResult;
+                Assert.That(found.Select(c => c.Id), Is.EquivalentTo(ids.Take(2).Cast<long?>()));
+            }
+
+            string refused = WebApplication.Post(action, ModelKey(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("AdCampaign: select at least one to activate.", refused);
+        }
+
         // The ad instance bulk Deactivate lists a campaign's active instances; run on two of them it deactivates those two only; with
         // none selected it is refused with its warning.
         [Test]

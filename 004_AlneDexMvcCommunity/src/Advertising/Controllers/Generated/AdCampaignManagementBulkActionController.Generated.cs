@@ -9,32 +9,23 @@ using System.ServiceModel;
 using System.ServiceModel.Description;
 using StarterSTSLib;
 
-using Fenlalio.CommonLibrary.MvcLib.Attribute;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ListConversion;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 
-using Fenlalio.CommonLibrary.CommonInfo;
 
-using Fenlalio.Translator.Mvc.Helper;
 
-using Fenlalio.CommonLibrary.Common.Objects;
 using Fenlalio.CommonLibrary.Common.Service;
 using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.Common.SecurityTokens;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Extensions.ModelBinders;
 using Fenlalio.CommonLibrary.MvcBase.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.ViewDataContracts;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
 
-using AlneDex.Mvc.Common.CommonInfo;
 using AlneDex.CommonBusiness.Mvc.Security;
 
 using AlneDex.Mvc.Common;
@@ -42,75 +33,38 @@ using AlneDex.Mvc.Common;
 using AlneDex.Archive.Client;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.References;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.References.Finance;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Wizard;
 
-using Fenlalio.CommonLibrary.ServiceRef;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.Security;
 
-using ReferenceData = Fenlalio.CommonLibrary.Services.Contracts.Common.References;
 
 
 using AlneDex.CommonBusiness.Services.Contracts;
 
 
-using AlneDex.CertificateValidator.Client;
 
-using NoSqlAdapter.RavenDB.Contracts;
 
-using Fenlalio.CommonLibrary.NoSQL.Client.Contracts;
 
 using AlneDex.ReferenceData.Mvc.Client;
 
-using Fenlalio.CommonLibrary.Mvc.Client;
 
-using Fenlalio.ReferenceData.Common.Service;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Beneficiary;
-using Fenlalio.ReferenceData.Services.Contracts.Employee;
-using Fenlalio.ReferenceData.Services.Contracts.Organisation;
-using Fenlalio.ReferenceData.Services.Contracts.Product;
-using Fenlalio.ReferenceData.Services.Contracts.Tax;
 
 using Fenlalio.ReferenceData.Mvc;
 
 using Fenlalio.Receiver.Common;
-using Fenlalio.Receiver.Envelope;
-using Fenlalio.Receiver.Mvc.Controllers;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.Notifications;
 
-using Models = Fenlalio.CommonLibrary.Services.Contracts.Common.Notifications;
 
-using ContractsManagementLib.Base.Objects.Development;
 
-using Fenlalio.Web.UI;
-using Fenlalio.Web.UI.Extension;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.MetaData;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Notifications;
-using Fenlalio.Web.UI.Extension.Utils;
 
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Object;
 using Fenlalio.Translator.Services.Contracts.Translation;
 using Fenlalio.Translator.Mvc.Controllers;
 
 using Fenlalio.CommonLibrary.MetaModels;
 
-using AlneDex.Services.Community.Contracts.General;
-using AlneDex.Services.Community.Contracts.Group;
 using AlneDex.Services.Community.Contracts.User;
-using AlneDex.Services.Community.Contracts.WallMessage;
 using AlneDex.Services.Community.Contracts.Advertising;
-using AlneDex.Services.Community.Contracts.Administration.Organization;
-using AlneDex.Services.Community.Contracts.Administration.Technical;
-using AlneDex.Services.Community.Contracts.Exchange.Excel;
-using ReferenceDataContracts = Fenlalio.CommonLibrary.Services.Contracts.Common.References;
-using AlneDex.Mvc.Community.Advertising.Application.Facade;
-using AlneDex.Mvc.Community.Advertising.Application.Facade.Implementation;
-using AlneDex.Mvc.Community.Advertising.Common.CommonInfo;
-using AlneDex.Mvc.Community.Advertising.Common;
 
 
 using AlneDex.Mvc.Community.Advertising.Models;

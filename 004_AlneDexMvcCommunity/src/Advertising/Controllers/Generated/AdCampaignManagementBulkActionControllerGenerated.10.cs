@@ -10,19 +10,12 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Batches;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Hierarchy;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.Common;
-    using Vortal.ReferenceData.Common;
-    using Vortal.ReferenceData.MvcLib;
-    using Vortal.Receiver.Common;
-    using Vortal.Translator.Constants;
-    using Vortal.Translator.Common;
     using Fenlalio.CommonLibrary.Helpers;
     using AlneDex.Mvc.Community.Advertising.Models;
-    using AlneDex.Mvc.Community.Core.Controllers;
 
     ///<summary>
     ///The code for controller: AdCampaignManagementBulkAction.

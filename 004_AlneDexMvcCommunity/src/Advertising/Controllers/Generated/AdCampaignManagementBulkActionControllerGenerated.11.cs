@@ -13,32 +13,24 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.StructuralObjectsCommon;
 using Fenlalio.CommonLibrary.Collections;
 using System.Web.UI.WebControls;
 using Fenlalio.DocumentsManager.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.CommonBusiness.Mvc.StructuralObjectsCommon;
-using AlneDex.CommonBusiness.Mvc.Members;
 using AlneDex.ReferenceData.Contracts;
-using AlneDex.Mvc.Community.Members;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.ContentHandling;
-using AlneDex.CommonBusiness.Mvc.Advertising;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Receiver.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Notifications;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Handlers;
-using AlneDex.CommonBusiness.Services.Contracts.Advertising;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Features.ChartHelper;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
     #region Generated
 
-	public abstract class AdCampaignManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdCampaignManagementBulkActionModel>
+	public abstract partial class AdCampaignManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdCampaignManagementBulkActionModel>
 	{ 
 
         public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListElement()
@@ -602,7 +594,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                     // The row creator runs once per result item and receives the row index. That
                     // index is appended to per-row element Ids so that the checkbox and hidden
                     // field Ids stay unique across the page.
-                    MVCViewGridRowCreator<AdCampaignIndexedSearchQueryResultSetModelValueNode> createRowGridResultListElement = (rowIdxResultList, item) =>
+                    MVCViewGridRowCreator<AdCampaignIndexedSearchQueryResultSetModelValueNode> createRowGridResultListElement = new MVCViewGridRowCreator<AdCampaignIndexedSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
                     {
                         // Row visibility is copied from the grid's visibility at the moment the
                         // row is created. It does not follow later changes to the grid.
@@ -735,7 +727,7 @@ colCheckGridResultListElement.Elements.Add(hiddenGridResultListChkCheckTblMainTa
                         // The finished row holds its cells in the same order as the header
                         // columns, starting with check and ending with manage.
                         return rowGridResultListElement;
-                    };
+                    });
 
                 // Rows are produced from the MatchingResult collection node through the creator
                 // above, one row per child node.

@@ -13,19 +13,15 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.CommonLibrary.Valuers;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.ApplicationComponents;
 using Fenlalio.Translator.Common;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.ApplicationComponents;
 
 
 using AlneDex.Mvc.Community.Advertising.Models;
 using AlneDex.Mvc.Community.Advertising.Controllers;
 using AlneDex.Mvc.Community.Models;
-using Fenlalio.CommonLibrary.MvcLib.DataBuilders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 using AlneDex.Mvc.Community.Controllers;

@@ -52,7 +52,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                                     Value = this.Model.CurrentUrl});
             // The URL is built with the controller's area, so the target is assumed to be in the
             // same area as this controller.
-            tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdDetailsCol_lnkDetailsColLink.Href = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl(actionName: "Index", controllerName: "AdCampaignDisplay", areaName: AREA_NAME, queryArgList: queryArgList));
+            tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdDetailsCol_lnkDetailsColLink.Href = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl(actionName: "Index", controllerName: "AdCampaignDisplay", areaName: AREA_NAME, arguments: queryArgList));
             // Passes the target action's key together with the link. The configuration for
             // "AdCampaignDisplay.Index" is applied to this element, so the key must match the
             // action used in the Href above.
@@ -99,7 +99,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                                     Value = item.Value.Id});
             // Points at AdInstanceManagement.Index in the same area. The query argument names must
             // match that action's parameters.
-            tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdManageCol_lnkManageColLink.Href = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl(actionName: "Index", controllerName: "AdInstanceManagement", areaName: AREA_NAME, queryArgList: queryArgList));
+            tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdManageCol_lnkManageColLink.Href = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl(actionName: "Index", controllerName: "AdInstanceManagement", areaName: AREA_NAME, arguments: queryArgList));
             // The key "AdInstanceManagement.Index" must stay in step with the controller and
             // action in the Href.
             this.GetServiceActionConfiguration(new string[] {

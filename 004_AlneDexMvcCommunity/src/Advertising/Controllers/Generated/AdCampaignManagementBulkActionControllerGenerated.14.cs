@@ -19,94 +19,27 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     {
         #region Fields
 
-        /// <summary>
-        /// The area name is shared by AreaName and the click trigger's AreaName, so both always
-        /// point to the same area.
-        /// </summary>
-        private const string AREA_NAME = "Advertising";
         
-        /// <summary>
-        ///Generated field for the control 'tblMainTable'.
-        /// </summary>
-        protected MVCViewTable _tblMainTable;
         
-        /// <summary>
-        ///Generated field for the control 'tblMainTable_trRowMiddle_tdCell1_tblForm'.
-        /// </summary>
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
         
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
         
-        protected MVCViewTextBox _txtName;
         
-        protected MVCViewTextBox _txtOwnerName;
         
-        protected MVCViewSelect _selTarget;
         
-        protected MVCViewDateTimeBox _dtmbStartDateFrom;
         
-        protected MVCViewDateTimeBox _dtmbStartDateTo;
         
-        protected MVCViewDateTimeBox _dtmbEndDateFrom;
         
-        protected MVCViewDateTimeBox _dtmbEndDateTo;
         
-        protected MVCViewSelect _selState;
         
-        /// <summary>
-        ///Generated field for the control 'tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList'.
-        /// </summary>
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
         
-        /// <summary>
-        ///Generated field for the control 'tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_lnkLinkChangePagingStyle'.
-        /// </summary>
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
         
-        /// <summary>
-        ///Generated field for the control 'tblMainTable_trRowMiddle_tdCell1_tblForm_trFormSeparator2'.
-        /// </summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
         
-        /// <summary>
-        ///Generated field for the control 'tblMainTable_trRowMiddle_tdCell1_tblForm_trFormSeparator2_tdCell1'.
-        /// </summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
         
-        /// <summary>
-        ///Generated field for the control 'tblMainTable_trRowBottom'.
-        /// </summary>
-        protected MVCViewTableRow _tblMainTableTrRowBottom;
         
-        /// <summary>
-        ///Generated field for the control 'tblMainTable_trRowBottom_tdCell1'.
-        /// </summary>
-        protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1;
         
-        /// <summary>
-        ///Generated field for the control 'tblMainTable_trRowBottom_tdCell1_tbDivBottomButtonsDiv'.
-        /// </summary>
-        protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv;
         #endregion
         
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
         
-        public override string ControllerName
-        {
-            get
-            {
-                // This controller name is used in element routing and has to match the
-                // "AdCampaignManagementBulkAction" names used in the trigger and the configuration
-                // key.
-                return "AdCampaignManagementBulkAction";
-            }
-        }
         
         // 
         // Initialization for the control 'tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_lnkLinkChangePagingStyle'.

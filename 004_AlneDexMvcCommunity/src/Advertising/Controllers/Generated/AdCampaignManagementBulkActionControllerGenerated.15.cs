@@ -6,35 +6,19 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	using System.Web.UI;
 	using AlneDex.CommonBusiness.Services.Contracts.Enums;
 	using AlneDex.Core;
-	using AlneDex.Mvc.Community.Advertising.Models.SubModels;
-	using Fenlalio.CommonLibrary.Collections.Slim;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Collections;
-	using Fenlalio.CommonLibrary.Common.ExtensionHelpers;
-	using Fenlalio.CommonLibrary.Dal.Requests;
-	using Fenlalio.CommonLibrary.Dal.Validation;
-	using Fenlalio.CommonLibrary.DocumentsManager.Controllers;
-	using Fenlalio.CommonLibrary.DocumentsManager.Interface;
 	using Fenlalio.CommonLibrary.DocumentsManager.Models;
-	using Fenlalio.CommonLibrary.DocumentsManager.Proxies;
-	using Fenlalio.CommonLibrary.DocumentsManager.Storages;
-	using Fenlalio.CommonLibrary.DocumentsManager.Wrappers;
-	using Fenlalio.CommonLibrary.MetaModels.Filters;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.DebugConsole;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Models.ChartModels;
-	using Fenlalio.CommonLibrary.MvcLib.Models.FilterWrappers;
 	using Fenlalio.CommonLibrary.MvcLib.Paging;
 	using Fenlalio.CommonLibrary.MvcLib.Result;
-	using Fenlalio.CommonLibrary.MvcLib.ServiceAdapter;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charts;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factories;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-	using Fenlalio.CommonLibrary.ServiceAdapter.Contracts.Calls;
 	using AlneDex.Mvc.Community.Advertising.Models;
 
     /// <summary>

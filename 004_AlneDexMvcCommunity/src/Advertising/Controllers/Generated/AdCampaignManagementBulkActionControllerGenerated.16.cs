@@ -8,13 +8,11 @@ using Fenlalio.CommonLibrary.MvcLib.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.GridColumns;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.ReferenceData.Mvc.Search.ViewElements;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
-    public abstract class AdCampaignManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdCampaignManagementBulkActionModel>
+    public abstract partial class AdCampaignManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdCampaignManagementBulkActionModel>
     {
 
         // Elements Initialization Methods

@@ -10,13 +10,9 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.MetaModel;
-using Fenlalio.CommonLibrary.MvcLib.MetaModel.ScreenModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.MetaModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.WorkflowEngine.Actions;
-using Fenlalio.CommonLibrary.Services.Contracts.WorkflowEngine.States;
-using Fenlalio.CommonLibrary.Services.Contracts.WorkflowEngine.Transitions;
 using Fenlalio.Receiver.Services.Contracts;
 
 using AlneDex.Mvc.Community.Advertising.Models;
@@ -26,7 +22,6 @@ using AlneDex.Mvc.Community.Common.Helpers;
 using AlneDex;
 
 using AlneDex.Services.Community.Contracts.Advertising;
-using AlneDex.CommonBusiness.Services.Contracts.Advertising;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {

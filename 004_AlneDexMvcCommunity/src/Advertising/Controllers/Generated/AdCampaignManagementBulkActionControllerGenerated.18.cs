@@ -10,17 +10,11 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.Translator.Services.Contracts.TranslatorService;
-    using Fenlalio.ReferenceData.Services.Contracts.ReferenceDataService;
     using Fenlalio.Receiver.Services.Contracts.Receiver;
-    using Fenlalio.CommonLibrary.Services.Contracts.CommonLibraryWCFService;
-    using Fenlalio.CommonLibrary.Services.Contracts.AlneDexBase;
     using AlneDex.Services.Community.Contracts.Advertising;
-    using Fenlalio.CommonLibrary.MvcBase.Processors;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.Mvc.Community.Advertising.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.StaticHelpers;
     using Fenlalio.CommonLibrary.Services.Contracts.Authentication;
     
     
@@ -202,10 +196,10 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
             this._deleteState = state;
             if (this.ModelStorageEnabled) {
                 this.BeforeModelInstanciation();
-                // On this path a missing perspective falls back to AdCampaignIndexedSearch. The
+                // On this path a missing perspective falls back to Default. The
                 // path below falls back to Delete instead, so the two paths can produce different
                 // perspectives for the same request.
-                this.Model = new AdCampaignManagementBulkActionModel(AdCampaignManagementBulkActionInitActionEnum.Delete, ((Nullable<AdCampaignManagementBulkActionPerspectiveEnum>)((AdCampaignManagementBulkActionPerspectiveEnum?)(this._currentPerspective ?? AdCampaignManagementBulkActionPerspectiveEnum.AdCampaignIndexedSearch))));
+                this.Model = new AdCampaignManagementBulkActionModel(AdCampaignManagementBulkActionInitActionEnum.Delete, ((Nullable<AdCampaignManagementBulkActionPerspectiveEnum>)((AdCampaignManagementBulkActionPerspectiveEnum?)(this._currentPerspective ?? AdCampaignManagementBulkActionPerspectiveEnum.Default))));
                 this.AfterModelInstanciation();
                 // The order matters here. Attributes are initialised first, then the bound Delete
                 // arguments are copied in, then defaults are applied. Only after that is the

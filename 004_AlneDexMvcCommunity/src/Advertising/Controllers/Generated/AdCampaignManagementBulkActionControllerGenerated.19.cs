@@ -230,7 +230,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             {
                 // Each perspective maps to its own page id. A perspective outside these four
                 // leaves the id null.
-                if (Model.CurrentPerspective == Advertising.Models.AdCampaignManagementBulkActionPerspectiveEnum.Main) 
+                if (Model.CurrentPerspective == Advertising.Models.AdCampaignManagementBulkActionPerspectiveEnum.Default) 
                   retPageId = "12000793";
                 else if (Model.CurrentPerspective == Advertising.Models.AdCampaignManagementBulkActionPerspectiveEnum.Activate) 
                   retPageId = "12000809";
@@ -261,7 +261,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             {
                 // Package ids are the page ids prefixed with "advertising.", so a change to one
                 // table must be made in the other as well.
-                if (Model.CurrentPerspective == Advertising.Models.AdCampaignManagementBulkActionPerspectiveEnum.Main) 
+                if (Model.CurrentPerspective == Advertising.Models.AdCampaignManagementBulkActionPerspectiveEnum.Default) 
                    retPackageId = "advertising.12000793";
                 else if (Model.CurrentPerspective == Advertising.Models.AdCampaignManagementBulkActionPerspectiveEnum.Activate) 
                    retPackageId = "advertising.12000809";

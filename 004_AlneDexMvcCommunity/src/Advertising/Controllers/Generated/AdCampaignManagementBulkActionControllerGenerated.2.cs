@@ -4,11 +4,9 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Bases;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Services.Attributes;
 using Fenlalio.CommonLibrary.Services.Queries;
 using Fenlalio.ReferenceData.Mvc;
 using System.Collections.Generic;
@@ -19,7 +17,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	///<summary>
 	///	Community.Advertising.AdCampaignManagementBulkAction controller
 	///</summary>
-	public abstract partial class AdCampaignManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementBulkActionModel>
+	public abstract partial class AdCampaignManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementBulkActionModel>
 	{
 		protected override string MasterPageName { get { return "Dashboard";} }
 

@@ -10,16 +10,11 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using Microsoft.CSharp;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.DataTransferObjects;
-    using Fenlalio.CommonLibrary.Common.DataTransferObjects.Infrastructure;
-    using Fenlalio.CommonLibrary.Common.DataTransferObjects.MetaModel;
     using Fenlalio.CommonLibrary.Configuration;
     using Fenlalio.CommonLibrary.DataAccess;
-    using Fenlalio.CommonLibrary.DataAccess.HQL;
     using Fenlalio.CommonLibrary.DataModel;
-    using Fenlalio.CommonLibrary.DataModel.Infrastructure;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.Logging.Services.Contracts;
     using Fenlalio.CommonLibrary.MetaModels.MetaModel;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -27,7 +22,6 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Primitives;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -35,19 +29,11 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Infrastructure;
     using Fenlalio.CommonLibrary.Services.Contracts.MetaModel;
-    using Fenlalio.CommonLibrary.Services.Contracts.MetaModel.Business;
-    using Fenlalio.CommonLibrary.Utils.Common;
-    using Fenlalio.CommonLibrary.Utils.Documents;
-    using Fenlalio.CommonLibrary.WEB;
     using Fenlalio.Translator.Mvc.Client;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.CommonBusiness.Mvc.Client;
     using AlneDex.Community.Common;
-    using AlneDex.Community.Common.Contracts;
-    using AlneDex.Community.Mvc.Client;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using AlneDex.Mvc.Community.Settings.Models.Generated;
-    using AlneDex.Services.Community.Contracts.Settings;
     using System.Linq.Dynamic;
     
     

@@ -17,16 +17,12 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Util;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.ReferenceData.Mvc.Util;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MetaModels.Generated;
 using AlneDex.Services.Community.Contracts.Advertising;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Contributors.Controllers;
 using AlneDex.Mvc.Community.Advertising.Controllers;
-using AlneDex.Mvc.Community.Util.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Databinding.PickerAndDropDowns;
 using AlneDex.Mvc.Community.Notifications.Controllers;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated

@@ -24,12 +24,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.ReferenceData.Mvc.Client.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.FileUpload;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Messages.ExceptionMessages;
-using Fenlalio.CommonLibrary.MvcLib.FormElements;
-using Fenlalio.CommonLibrary.MvcLib.FormElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using AlneDex.Services.Community.Contracts.Advertising.Generated;
-using Fenlalio.CommonLibrary.Concurrency;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {	

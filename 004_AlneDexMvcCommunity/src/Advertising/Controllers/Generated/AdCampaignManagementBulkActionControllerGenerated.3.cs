@@ -17,7 +17,7 @@ using AlneDex.CommonBusiness.Mvc;
 
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
-	public abstract partial class  AdCampaignManagementBulkActionControllerGenerated : AlneDex.CommonBusiness.Mvc.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementBulkActionModel>
+	public abstract partial class  AdCampaignManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementBulkActionModel>
 	{
 		/// <summary>
        /// Generated method for Activate element
@@ -35,7 +35,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 					Controller = this,
 					Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnTopActivate",
 					CssClass="btn btn-secondary btn-sm",
-					IsVisible= new DelegateValueWrapper<bool?>(() => Equals(this.Model.CurrentPerspective, Mvc.Community.Advertising.Models.AdCampaignManagementBulkActionPerspectiveEnum.Activate)),
+					IsVisible= new DelegateValueWrapper<bool?>(() => Equals(this.Model.CurrentPerspective, AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementBulkActionPerspectiveEnum.Activate)),
 					ParentElement = _tblMainTableTrRowTopTdCell1TbPerpectiveFolders,
 					HelpText=tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopActivateText,
 					Title=tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopActivateText,
@@ -99,7 +99,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 					Controller = this,
 					Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnTopDeactivate",
 					CssClass="btn btn-secondary btn-sm",
-					IsVisible= new DelegateValueWrapper<bool?>(() => Equals(this.Model.CurrentPerspective, Mvc.Community.Advertising.Models.AdCampaignManagementBulkActionPerspectiveEnum.Deactivate)),
+					IsVisible= new DelegateValueWrapper<bool?>(() => Equals(this.Model.CurrentPerspective, AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementBulkActionPerspectiveEnum.Deactivate)),
 					ParentElement = _tblMainTableTrRowTopTdCell1TbPerpectiveFolders,
 					HelpText=tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDeactivateText,
 					Title=tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDeactivateText,
@@ -156,7 +156,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 					Controller = this,
 					Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnTopDelete",
 					CssClass="btn btn-secondary btn-sm",
-					IsVisible= new DelegateValueWrapper<bool?>(() => Equals(this.Model.CurrentPerspective, Mvc.Community.Advertising.Models.AdCampaignManagementBulkActionPerspectiveEnum.Delete)),
+					IsVisible= new DelegateValueWrapper<bool?>(() => Equals(this.Model.CurrentPerspective, AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementBulkActionPerspectiveEnum.Delete)),
 					ParentElement = _tblMainTableTrRowTopTdCell1TbPerpectiveFolders,
 					HelpText=tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDeleteText,
 					Title=tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDeleteText,

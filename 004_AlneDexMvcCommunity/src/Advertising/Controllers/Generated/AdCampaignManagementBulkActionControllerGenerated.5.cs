@@ -1,16 +1,11 @@
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     using AlneDex.Mvc.Community.Advertising.Models;
     using AlneDex.Services.Community.Contracts.Advertising;
-    using AlneDex.Services.Community.Contracts.Screening;
     using System;
     using System.Linq;
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Core;
-    using Fenlalio.CommonLibrary.Core.Data;
-    using Fenlalio.CommonLibrary.Core.Logic;
-    using Fenlalio.CommonLibrary.Core.Service;
-    using Fenlalio.CommonLibrary.Core.Service.ServiceProxy;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -30,19 +25,9 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
     /// <remarks>Should act as a backend Controller with all the logic to handle clients events and a number of API options from server side.
     /// This class defines all possible actions and states of objects.
     /// </remarks>
-    public abstract class AdCampaignManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdCampaignManagementBulkActionModel> {
+    public abstract partial class AdCampaignManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdCampaignManagementBulkActionModel> {
         
         #region Fields
-        /// <summary> Backing field for AllWords2Search</summary>
-        protected MVCViewTextBox _txtAllWords2Search;
-        /// <summary> Backing field for AllWords2SearchAdvanced</summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        /// <summary> Backing field for Name</summary>
-        protected MVCViewTextBox _txtName;
-        /// <summary> Backing field for OwnerName</summary>
-        protected MVCViewTextBox _txtOwnerName;
-        /// <summary> Backing field for Target</summary>
-        protected MVCViewSelect _selTarget;
         #endregion Fields
         
         #region Element Initializors

@@ -1,27 +1,12 @@
 #pragma warning disable 1591
 #region Imports...
 using System.Collections.Generic;
-using AlneDex.CommonBusiness.Auxiliaries;
-using AlneDex.CommonBusiness.Auxiliaries.Enumerators;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.SearchClasses;
-using AlneDex.Contracts.ProxyBase;
-using AlneDex.Mvc.AddressesValidator;
-using AlneDex.Mvc.Administration.MenuConfiguration;
 using AlneDex.Mvc.Administration.Models;
-using AlneDex.Mvc.Administration.ReportEngine;
-using AlneDex.Mvc.Administration.ReportEngine.Models;
 using AlneDex.Mvc.Community.Advertising.Models;
-using AlneDex.Mvc.Community.Advertising.WorkingClasses;
-using AlneDex.Mvc.Community.Cms.MenuConfiguration;
-using AlneDex.Mvc.Community.CommunityService;
-using AlneDex.Mvc.Community.FirstAccess.Models;
-using AlneDex.Mvc.MenuConfiguration;
-using AlneDex.Mvc.Shared.Filters;
 using AlneDex.Services.Archive.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Files;
-using AlneDex.Services.Community.Contracts.Search.Messages;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
@@ -35,9 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewHelpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Auxiliary;
-using Fenlalio.Translator.Mvc.WorkingClasses;
-using Fenlalio.Translator.Services.Contracts.Auxiliaries;
 #endregion
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {

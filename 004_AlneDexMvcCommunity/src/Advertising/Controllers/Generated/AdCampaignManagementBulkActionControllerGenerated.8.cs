@@ -8,51 +8,23 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 	
 
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Common.CoreObjects.Resources;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;    
 	using Fenlalio.CommonLibrary.MvcLib.Enums;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.PopupMenus;
-	using Fenlalio.CommonLibrary.MvcLib.PopupMenus.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Results;
 	using Fenlalio.CommonLibrary.MvcLib.Validation;
-	using Fenlalio.CommonLibrary.MvcLib.Validation.Annotations;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataElementsContracts.Core;
-	using Fenlalio.CommonLibrary.MvcLib.Popups.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Saveable;
     
     using AlneDex.Mvc.Community.Advertising.Models;
-    using AlneDex.Mvc.Community.BaseObjects.Models;
-	using AlneDex.Mvc.Community.BaseObjects.Videos.Models;
 	
 	using AlneDex.Mvc.Community.Advertising.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     
     public abstract partial class AdCampaignManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AdCampaignManagementBulkActionModel>
     {
-    /// <summary>
-    /// These fields cache the view elements. Each Initialize method builds its element only while
-    /// the field is null, so repeated calls reuse the same instance and keep any changes made to it
-    /// after the first call.
-    /// </summary>
-    protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyText;
-		protected MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
-		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
-		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
 		
 		/// <summary>
 		/// Builds the "Filtering over: " prefix. ParentElement takes the title row cell field as it

@@ -13,30 +13,22 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Conditions;
     using Fenlalio.CommonLibrary.MvcLib.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.Constants;
-    using Fenlalio.CommonLibrary.MvcLib.Constants.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Constants.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.Controls.Layout;
-    using Fenlalio.CommonLibrary.MvcLib.Controls.VTOneGridView;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.StyleManagers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using AlneDex.Mvc.Community.BusinessEntities;
     using AlneDex.Mvc.Community.Controllers;
     using AlneDex.Mvc.Community.Advertising.Models;
-    using AlneDex.Mvc.Community.Advertising.ServiceAgents;
-    using AlneDex.Mvc.Community.Advertising.ServiceAgents.Generated;
     
     
     /// <summary>
     /// Base class for the controller 'AdCampaignManagementBulkActionController'
     /// </summary>
-    public abstract partial class AdCampaignManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementBulkActionModel>
+    public abstract partial class AdCampaignManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementBulkActionModel>
     {
         #region Virtual Methods
         

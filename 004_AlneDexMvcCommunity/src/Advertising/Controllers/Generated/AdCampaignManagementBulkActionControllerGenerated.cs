@@ -6,43 +6,29 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
    using System.Web.Mvc;
    
    using Fenlalio.CommonLibrary.Common;
-   using AlneDex.CommonBusiness.Mvc.Validation;
    using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
    using System.ServiceModel;
 
-   using AlneDex.CommonBusiness.Services.Common;
-   using AlneDex.CommonBusiness.Mvc.Handlers;
-   using AlneDex.CommonBusiness.Mvc.ModelPageSync.Enums;
-   using AlneDex.CommonBusiness.Constants.Services;
-   using AlneDex.CommonBusiness.Constants.Mvc;
    using AlneDex.CommonBusiness.Mvc.Controllers;
    using AlneDex.CommonBusiness.Services.Contracts;
 
    
    using AlneDex.Mvc.Community.Advertising.Models;
-      using AlneDex.Mvc.Community.Advertising.Services.AdminService;
             
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TableExtensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
    using Fenlalio.CommonLibrary.Services.Contracts.Common;
-   using Fenlalio.CommonLibrary.Services.Contracts.CodeBookSection;
-   using Fenlalio.CommonLibrary.Services.Contracts.Common.SystemObjects;
 
    using Fenlalio.CommonLibrary.Constants.Common;
 
    using AlneDex.Services.Community.Contracts.Advertising;
-   using AlneDex.Services.Community.Contracts.ExchangeEmail;
-   using AlneDex.CommonBusiness.Services.Exchange;
    using AlneDex.Mvc.Community.Constants;
-   using AlneDex.Services.Community.Contracts.AccountRegistration.Attributes;
-   using AlneDex.Services.Community.Contracts.AccountRegistration;
-   using AlneDex.Services.Community.Contracts.MemberShipPackage;using AlneDex.Mvc.Community.Advertising.Controllers;
+   using AlneDex.Mvc.Community.Advertising.Controllers;
      
     
     [ViewControllerMapping("Community", "Advertising" , "AdCampaignManagementBulkAction", "AdCampaignManagementBulkAction", "Community.Advertising.AdCampaignManagementBulkAction", false)]

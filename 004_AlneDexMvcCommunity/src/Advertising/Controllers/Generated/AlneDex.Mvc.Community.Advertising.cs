@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
     /// <summary>
     /// Base MVC Controller for AdCampaignManagementBulkAction. Contains all standard methods for communication between view and model. Only regenerated per mvc controller element change. See "GenerationWarning.cs" for more information.
     /// </summary>
-    public abstract partial class AdCampaignManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Advertising.HttpHandlers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementBulkActionModel>
+    public abstract partial class AdCampaignManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Advertising.Models.AdCampaignManagementBulkActionModel>
     {
         
         /// <summary>

@@ -28,5 +28,8 @@ namespace AlneDex.Services.Community.Contracts.Advertising
         TargetDESC,
         [EnumMember]
         TargetDesc,
+
+        [EnumMember]
+        Id_Desc,
     }
 }

@@ -693,5 +693,59 @@ namespace AlneDex.Services.Community.Contracts.Advertising
                 Channel.AfterRequest("Community.Advertising.AdCampaignIndexedSearch", request);
             }
         }
+
+        public InitAdCampaignManagementBulkActionModelResponseMessage InitAdCampaignManagementBulkActionModel(InitAdCampaignManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.InitAdCampaignManagementBulkActionModel", request);
+                return Channel.Service.InitAdCampaignManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.InitAdCampaignManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.InitAdCampaignManagementBulkActionModel", request);
+            }
+        }
+
+        public AdCampaignActivateResponseMessage AdCampaignActivate(AdCampaignActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.AdCampaignActivate", request);
+                return Channel.Service.AdCampaignActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.AdCampaignActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.AdCampaignActivate", request);
+            }
+        }
+
+        public AdCampaignDeactivateResponseMessage AdCampaignDeactivate(AdCampaignDeactivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Advertising.AdCampaignDeactivate", request);
+                return Channel.Service.AdCampaignDeactivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Advertising.AdCampaignDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Advertising.AdCampaignDeactivate", request);
+            }
+        }
     }
 }

@@ -124,5 +124,14 @@ namespace AlneDex.Services.Community.Contracts.Advertising
 
         [OperationContract]
         AdCampaignIndexedSearchResponseMessage AdCampaignIndexedSearch(AdCampaignIndexedSearchRequestMessage request);
+
+        [OperationContract]
+        InitAdCampaignManagementBulkActionModelResponseMessage InitAdCampaignManagementBulkActionModel(InitAdCampaignManagementBulkActionModelRequestMessage request);
+
+        [OperationContract]
+        AdCampaignActivateResponseMessage AdCampaignActivate(AdCampaignActivateRequestMessage request);
+
+        [OperationContract]
+        AdCampaignDeactivateResponseMessage AdCampaignDeactivate(AdCampaignDeactivateRequestMessage request);
     }
 }

@@ -1,11 +1,12 @@
-// Stand-in for the maker's framework: a node of the model tree whose value is a model.
+// Stand-in for the maker's framework: a node of the model tree whose value is a model (a value node of its model, as the generated
+// controllers cast it).
 namespace Fenlalio.CommonLibrary.MvcLib.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     [Serializable]
-    public abstract class MVCModelValueNodeBase<T> : ValueNodeBase<T, INode> where T : IMVCModel
+    public abstract class MVCModelValueNodeBase<T> : ValueNodeBase<T> where T : IMVCModel
     {
         protected MVCModelValueNodeBase()
         {

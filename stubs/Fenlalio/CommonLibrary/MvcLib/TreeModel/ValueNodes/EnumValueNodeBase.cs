@@ -1,10 +1,11 @@
-// Stand-in for the maker's framework: a value node holding a value of an enumeration.
+// Stand-in for the maker's framework: a value node holding a value of an enumeration (a value node of the nullable value, as the
+// generated controllers cast it).
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 {
     using System;
 
     [Serializable]
-    public abstract class EnumValueNodeBase<TEnum> : ValueNodeBase<TEnum?, INode>, Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> where TEnum : struct
+    public abstract class EnumValueNodeBase<TEnum> : ValueNodeBase<TEnum?>, Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> where TEnum : struct
     {
         protected EnumValueNodeBase()
         {

@@ -108,5 +108,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         AUTO = Auto,
         // The dossier template management's state select: no orientation chosen.
         Undefined = Default,
+        // The ad campaign bulk action's target select: no orientation chosen (the options show their values' captions).
+        EnumValueCaptionAsDisplayName = Default,
     }
 }

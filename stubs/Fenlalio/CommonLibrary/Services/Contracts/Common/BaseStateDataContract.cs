@@ -63,6 +63,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // The names the TSA provider bulk action searches the providers under: not active yet (Valid: to activate or delete them) and
         // active (NotValid: to deactivate them or set the default one), as its other pieces search them.
         Valid = Inactive,
-        NotValid = Active
+        NotValid = Active,
+        // The names the ad campaign bulk action searches the campaigns under: not active yet (to activate or delete them) and active
+        // (to deactivate them).
+        InActiveState = Inactive,
+        ActiveState = Active
     }
 }
