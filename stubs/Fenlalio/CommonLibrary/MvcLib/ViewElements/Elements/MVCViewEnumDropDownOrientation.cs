@@ -113,5 +113,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         @default = Default,
         LoadPreferred = Default,
         bottom_left = BottomLeft,
+        // The ad campaign bulk action's target select: no orientation chosen (the options show their values' captions).
+        EnumValueCaptionAsDisplayName = Default,
     }
 }
