@@ -91,6 +91,40 @@ namespace AlneDex.Tests.MvcCommunity
                 Assert.That(client.OperationTypeGetById(new OperationTypeGetByIdRequestMessage { Id = created.Items[1].Id }).QueryResult.ActivationState, Is.EqualTo(BaseStateDataContract.Active));
         }
 
+        // The operation type management opens on its folders and searches; its quick search lists the stored types that hold the
+        // words, and in the Active folder only the active ones.
+        [Test]
+        public void TheOperationTypeManagementSearchesTheStoredTypesByFolder()
+        {
+            string code = "MGMT" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (var client = new OperationsServiceClient())
+            {
+                var request = new CUDOperationTypeRequestMessage { EntitiesToCreate = new CustomListDataContract<OperationTypeCreateDataContract>() };
+                foreach (string suffix in new[] { "-on", "-off" })
+                    request.EntitiesToCreate.Add(new OperationTypeCreateDataContract
+                    {
+                        Code = code + suffix, DefaultLanguage = "en", ActivationState = suffix == "-on" ? BaseStateDataContract.Active : BaseStateDataContract.Inactive,
+                        Name = new MultiLanguageDataContractValueCollection<string> { new MultiLanguageDataContractValue<string> { Language = "en", Value = "Managed " + suffix } },
+                    });
+                client.CUDOperationType(request);
+            }
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Operations/OperationTypeManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("Business Operation Type Management", page);
+
+            string all = WebApplication.Post("Operations/OperationTypeManagement/QuickSearchAjax", "perspective=All&allWords2Search=" + code, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), all);
+            StringAssert.Contains(code + "-on", all);
+            StringAssert.Contains(code + "-off", all);
+
+            string active = WebApplication.Post("Operations/OperationTypeManagement/QuickSearchAjax", "perspective=Active&allWords2Search=" + code, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), active);
+            StringAssert.Contains(code + "-on", active);
+            StringAssert.DoesNotContain(code + "-off", active);
+        }
+
         // A bulk activation asked with no row selected is refused with the screen's warning.
         [Test]
         public void TheOperationTypeBulkActionRefusesAnActivationWithNoRowSelected()

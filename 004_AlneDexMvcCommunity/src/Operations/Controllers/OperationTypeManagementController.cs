@@ -1,16 +1,11 @@
 using AlneDex.Services.Community.Contracts.Operations;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.Mvc.Attributes;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Mvc.Helpers;
-using Fenlalio.CommonLibrary.Mvc.Constants;
-using Fenlalio.CommonLibrary.Mvc.Components.Filtering;
 using System.Web;
 using System.Web.Management;
-using Fenlalio.CommonLibrary.Mvc.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Mvc.Components;
 using AlneDex.Mvc.Community.Operations.Controllers.Generated;
 
 namespace AlneDex.Mvc.Community.Operations.Controllers

@@ -8,14 +8,12 @@ using System.Web.SessionState;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.MvcLib.Views.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Community.Operations.Models;
 using AlneDex.Mvc.Community.Operations.Controllers;
-using AlneDex.Mvc.Community.Operations.Controllers.Proxies;
 using AlneDex.Mvc.Community.Operations.Views.Generated;
 
 namespace AlneDex.Mvc.Community.Operations.Views

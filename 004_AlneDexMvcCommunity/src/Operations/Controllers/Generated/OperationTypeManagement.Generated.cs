@@ -9,10 +9,8 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Parameters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MessagesBar;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TextElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Settings;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
@@ -344,7 +342,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
                 // row reuses the grid's visibility wrapper, so rows hide together with the grid in
                 // custom-search mode. Cells are added in the same order as the header columns:
                 // reference, name, activation state, edit, detail. Keep the two orders aligned.
-                MVCViewGridRowCreator<OperationTypeSearchQueryResultSetModelValueNode> rowCreatorLamda = (rowIdxResultList, item) => {
+                MVCViewGridRowCreator<OperationTypeSearchQueryResultSetModelValueNode> rowCreatorLamda = new MVCViewGridRowCreator<OperationTypeSearchQueryResultSetModelValueNode>((rowIdxResultList, item) => {
                     MVCViewGridRow MVCViewGridRow = new MVCViewGridRow (_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList, null) {
                         Controller = this,
                         IsVisible = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.IsVisible
@@ -397,7 +395,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
                     MVCViewLink detailColDetailColLinkElement = InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListDetailColDetailColLinkElement (detailtdMVCViewGridColumn, item, rowIdxResultList);
                     detailtdMVCViewGridColumn.Elements.Add (detailColDetailColLinkElement);
                     return MVCViewGridRow;
-                };
+                });
                 // Rows are produced from Model.MatchingResult through the lambda above. The rows
                 // therefore come from the same node the grid's ValueNode delegate returns.
                 _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<OperationTypeSearchQueryResultSetModelValueNode, OperationTypeSearchQueryResultSetModel> (Model.MatchingResult, rowCreatorLamda);

@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcBase.Control;
-using Fenlalio.CommonLibrary.MvcBase.Control.Paging;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.Control.Constraints;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -16,40 +13,11 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcBase.Control.Inputs;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Filters;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Handler;
 using Fenlalio.CommonLibrary.DocumentsManager.Model;
-using Fenlalio.CommonLibrary.MetaModels.CommonEnum.Document;
 using Fenlalio.CommonLibrary.MvcBase.Documents;
 using AlneDex.CommonBusiness.Services.Contracts.Models;
-using AlneDex.CommonBusiness.Services.Contracts.Models.Constants;
-using AlneDex.Services.Community.Contracts.Models.ConfigurationDetails;
-using AlneDex.Services.Community.Contracts.Models.CustomQuery;
-using AlneDex.Services.Community.Contracts.Models.CustomTableGeneratorMessageObjects;
-using AlneDex.Services.Community.Contracts.Models.DocumentRequests;
-using AlneDex.Services.Community.Contracts.Models.Domains;
-using AlneDex.Services.Community.Contracts.Models.FieldsConfiguration;
-using AlneDex.Services.Community.Contracts.Models.Gateway;
-using AlneDex.Services.Community.Contracts.Models.GatewayQueryCustom;
-using AlneDex.Services.Community.Contracts.Models.GuaranteeRegimes;
-using AlneDex.Services.Community.Contracts.Models.ImportExportFiles;
-using AlneDex.Services.Community.Contracts.Models.InstitutionKeys;
-using AlneDex.Services.Community.Contracts.Models.ListValues;
-using AlneDex.Services.Community.Contracts.Models.ListValues.Request;
-using AlneDex.Services.Community.Contracts.Models.LogMessages;
-using AlneDex.Services.Community.Contracts.Models.OperationTypes;
-using AlneDex.Services.Community.Contracts.Models.OperationTypes.Request;
-using AlneDex.Services.Community.Contracts.Models.Oversight;
-using AlneDex.Services.Community.Contracts.Models.RequestResponsePairs;
-using AlneDex.Services.Community.Contracts.Models.SearchQuery.RequestResponse;
-using AlneDex.Services.Community.Contracts.Models.SearchQuery.SearchResults;
-using AlneDex.Services.Community.Contracts.Models.Trustees;
-using AlneDex.Services.Models;
-using AlneDex.Services.Models.Businesses;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.Common.Control;
 using AlneDex.Mvc.Community.Common.ViewElements;
 using AlneDex.Mvc.Community.Operations.Models;
 
@@ -60,57 +28,21 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
     /// Abstract base for the operation type management screen. Its initializers build view elements
     /// lazily and wire their triggers to this controller's actions.
     /// </summary>
-    public abstract class OperationTypeManagementControllerGenerated : CommunityManagementControllerBase<OperationTypeManagementModel>
+    public abstract partial class OperationTypeManagementControllerGenerated : CommunityManagementControllerBase<OperationTypeManagementModel>
     {
         #region Constants
 
-        /// <summary>
-        /// Used as the area of every trigger built here, so changing it reroutes the paging link
-        /// and both paginators together.
-        /// </summary>
-        private const string AREA_NAME = "Operations";
 
         #endregion
 
         #region Declarations
 
-        /// <summary>
-        /// These fields stay null until their initializers run. The paging link's form arguments
-        /// read the search inputs through lambdas, so those inputs only need to exist when the
-        /// arguments are evaluated.
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtReference;
-        protected MVCViewTextBox _txtName;
-        protected MVCViewSelect _selState;
-        /// <summary>
-        /// Taken by value as the custom grid's ParentElement, so it must be initialized before
-        /// InitializeCustomQueryResultGridElement runs or the grid gets a null parent.
-        /// </summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-        /// <summary>
-        /// Taken by value as the paging link's ParentElement, so initialize the result list first.
-        /// </summary>
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-        protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
-        protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
 
         #endregion
 
         #region Properties
 
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        public override string ControllerName
-        {
-            // Must stay equal to the ControllerName literals written into the triggers below,
-            // which repeat this value instead of reading the property.
-            get { return "OperationTypeManagement"; }
-        }
 
         #endregion
 

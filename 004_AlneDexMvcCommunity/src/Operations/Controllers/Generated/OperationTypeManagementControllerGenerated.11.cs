@@ -9,9 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Web.Mvc;
-using AlneDex.Common.Solver.Infrastructure.Contracts.Page.Items;
-using AlneDex.Common.Solver.Infrastructure.Contracts.Page.Settings;
-using AlneDex.Common.Solver.Infrastructure.Contracts.Page.Enums;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 

@@ -1,31 +1,16 @@
-using Community.Resource;
-using AlneDex.CommonBusiness.Mvc.Ajax;
 using AlneDex.Mvc.Community.Operations.Controllers;
 using AlneDex.Mvc.Community.Operations.Models;
-using AlneDex.Mvc.Community.Operations.Services;
-using AlneDex.Services.CommunityOperations.Contracts.Perspectives;
-using AlneDex.Services.CommunityOperations.Contracts.Services.OperationTypeManagementServiceClasses;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Web.UI.WebControls;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.ServiceResults;
-using Fenlalio.CommonLibrary.JsonContract;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Mvc.Expressions;
-using Fenlalio.CommonLibrary.Mvc.Toolkit;
-using Fenlalio.CommonLibrary.Mvc.ViewElements;
-using Fenlalio.CommonLibrary.Mvc.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Mvc.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Mvc.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Client;
-using Fenlalio.ReferenceData.Models.WeakTypes;
-using Fenlalio.ReferenceData.Services.WeakType;
 
 namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 {

@@ -1,7 +1,6 @@
 // --- NOTICE --- //
 // This class is a GENERATED file by MetaUI, please DO NOT modify this file. //
 
-using AlneDex.Mvc.Community.Operations.ControllersHelpers;
 using AlneDex.Mvc.Community.Operations.Models;
 using AlneDex.Services.Community.Contracts.Operations;
 using System;
@@ -9,32 +8,10 @@ using System.Linq;
 using System.Text;
 using System.Web.Mvc;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.MvcBase.Expressions.functions.@string;
-using Fenlalio.CommonLibrary.MvcBase.Expressions.operators.integer;
-using Fenlalio.CommonLibrary.MvcBase.Expressions.operators.string2;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ActionResult;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.functions.boolean;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.functions.conversion;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.functions.integer;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.functions.list;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.functions.@object;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.functions.page;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.functions.@string;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.operators.@boolean;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.operators.dateTime;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.operators.doublePrecision;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.operators.integer;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.operators.@object;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.operators.@reference;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.operators.string2;
 using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.MvcLib.JS;
-using Fenlalio.CommonLibrary.MvcLib.Models.DataContracts;
-using Fenlalio.CommonLibrary.MvcLib.Screen;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Core;
-using Fenlalio.ReferenceData.Services.Core;
 using Fenlalio.Translator.Services.Core;
 
 namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
@@ -46,7 +23,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
    /// on data. OperationTypeManagementControllerGenerated determines what Screen will be shown, based on the actions and input recevied, always providing
    /// a screen for the User, which is also know as Presentation layer in the system</remarks>
    public abstract partial class OperationTypeManagementControllerGenerated:
-      AlneDex.Mvc.Community.Operations.ControllersHelpers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Operations.Models.OperationTypeManagementModel>
+      CommunityManagementControllerBase<AlneDex.Mvc.Community.Operations.Models.OperationTypeManagementModel>
    {
       /// <summary>
       /// Returns the hyperlink for the index action for the Business Operation Type Management for this screen's action
@@ -148,7 +125,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
          string hyperlink = null;
          // A link is produced only for the Index start action. Any other start action, or a
          // missing model, yields null.
-         if(Model!=null && this.Model.InitAction == AlneDex.Mvc.Community.Operations.Models.OperationTypeManagementActionsEnum.Index)
+         if(Model!=null && this.Model.InitAction == AlneDex.Mvc.Community.Operations.Models.OperationTypeManagementInitActionEnum.Index)
          {
             hyperlink=GetIndexHyperLink();
          }

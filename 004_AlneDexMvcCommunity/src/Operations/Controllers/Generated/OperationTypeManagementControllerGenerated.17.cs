@@ -28,69 +28,28 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 {
     public abstract partial class OperationTypeManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Operations.Models.OperationTypeManagementModel>
     {
-        private System.Nullable<AlneDex.Mvc.Community.Operations.Models.OperationTypeManagementPerspectiveEnum> _currentPerspective;
         
-        /// <summary>
-        /// Assigned when the search widget element is initialized. ToggleAdvancedSearchInternal
-        /// initializes it right before use.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
         
-        /// <summary>
-        /// Bound fields for the advanced search Ajax action.
-        /// ProcessAdvancedSearchAjaxBoundArguments copies them into the model.
-        /// </summary>
-        private string _advancedSearchAjaxAllWords2Search;
         
-        private System.Nullable<int> _advancedSearchAjaxPageNumber;
         
-        private System.Nullable<long> _advancedSearchAjaxStartIdx;
         
-        private System.Nullable<long> _advancedSearchAjaxEndIdx;
         
-        private System.Nullable<int> _advancedSearchAjaxCurrentPagingStyle;
         
-        private System.Nullable<bool> _advancedSearchAjaxDisplayAdvancedParams;
         
-        private System.Nullable<AlneDex.Services.Community.Contracts.Operations.OperationTypeSearchOrderParamDataContract> _advancedSearchAjaxOrderParam;
         
-        private System.Nullable<bool> _advancedSearchAjaxSearchExecuted;
         
-        private string _advancedSearchAjaxReference;
         
-        private string _advancedSearchAjaxName;
         
-        private System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract> _advancedSearchAjaxState;
         
-        private string _folderFolderName;
 
-        private string _folderFolderCode;
 
-        private string _deleteFolderFolderName;
 
-        private string _deleteFolderFolderCode;
 
         #region ControllerBaseProperties
 
-        public override string ViewName
-        {
-            get
-            {
-                return "Community/Operations/OperationTypeManagement/OperationTypeManagement";
-            }
-        }
 
-        public override string ScreenCode
-        {
-            get
-            {
-                return "CB_Operation_Types_Management";
-            }
-        }
 
         // Controls wether the model is stored in viewstate.
         // By default, model is stored in viewstate if parameters dictate it (CallbackStorage MVC Settings for actions and/or storing model between requests on site). Therefore, you should
@@ -99,10 +58,6 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
         // execution scenarios and therefore you can,depending on the url of the request, use this property to turn the model storing on and off.
         // This has the added benefit that the model is not required to be intialized or loaded from viewstate if it is not used, so it is not a bad idea in some cases to turn this off.
         // For example, you might have to turn this off for controllers that require highsecurity - in those cases the model cant ever be stored in session/staticstorage
-        public override  bool ModelStorageEnabled
-        {
-           get { return true; }
-        }
         #endregion
         
         #region AdvancedSearchAjax
@@ -171,7 +126,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
                    // "CB_Operation_Types_Management.OperationTypeManagement.Folder".
                    if (this.IsActionSuccesful())
                    {
-                      this.CreditViewAction(ScreenCode + ".OperationTypeManagement.Folder","OperationTypeManagement", "Community");
+                      CreditManagementHelper.CreditViewAction(this, ScreenCode + ".OperationTypeManagement.Folder","OperationTypeManagement", "Community");
                    }
 
                 }
@@ -256,7 +211,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
                       // Credited under
                       // "CB_Operation_Types_Management.OperationTypeManagement.DeleteFolder", only
                       // when the action succeeded.
-                      this.CreditViewAction(ScreenCode + ".OperationTypeManagement.DeleteFolder","OperationTypeManagement", "Community");
+                      CreditManagementHelper.CreditViewAction(this, ScreenCode + ".OperationTypeManagement.DeleteFolder","OperationTypeManagement", "Community");
                    }
 
                 }

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Widgets.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
@@ -179,7 +178,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
                 // DefaultSelectedFolderName "LastModified" must match the Name of one of the
                 // folders below. SelectedFolderName is taken from the model once, at build time,
                 // and is null when no folder was selected, so the default applies.
-                _tblMainTableTrRowTopTdCell1TbPerpectiveFolders = new MVCViewToolBarWidget<PerpectiveFoldersEnum>(PerpectiveFoldersTrueLabel)
+                _tblMainTableTrRowTopTdCell1TbPerpectiveFolders = new MVCViewToolBarWidget<PerpectiveFoldersEnum>("")
                 {
                     Controller = this,
                     Id = "tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders",

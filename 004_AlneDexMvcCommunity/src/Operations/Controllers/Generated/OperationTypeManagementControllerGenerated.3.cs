@@ -10,37 +10,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.StateItems.PropertyControllers.MVCViewElementRegionElementPropertyControllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.StateItems.PropertyControllers.MVCViewElementPropertyControllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.StateItems.PropertyControllers.MVCViewElementRegionPropertyControllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.StateItems.PropertyControllers.MVCViewElementRegionCollectionElementPropertyControllers;
 
 namespace AlneDex.Mvc.Community.Operations.Controllers.Generated {
  #pragma warning disable 169
 	public abstract partial class OperationTypeManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Operations.Models.OperationTypeManagementModel>{
-		protected MVCViewTable _tblMainTable; //Community.Operations.OperationTypeManagement.tblMainTable
-		protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders; //Community.Operations.OperationTypeManagement.tblMainTable.tbPerpectiveFolders
-		protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack; //Community.Operations.OperationTypeManagement.tblMainTable.tbPerpectiveFolders.lnkBack
-		protected MVCViewTableRow _tblMainTableTrRowMiddle; //Community.Operations.OperationTypeManagement.tblMainTable.trRowMiddle
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1; //Community.Operations.OperationTypeManagement.tblMainTable.trRowMiddle.tdCell1
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm; //Community.Operations.OperationTypeManagement.tblMainTable.trRowMiddle.tdCell1.tblForm
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow; //Community.Operations.OperationTypeManagement.tblMainTable.trRowMiddle.tdCell1.tblForm.trWidgetRow
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1; //Community.Operations.OperationTypeManagement.tblMainTable.trRowMiddle.tdCell1.tblForm.trWidgetRow.tdCell1
-		protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget; //Community.Operations.OperationTypeManagement.tblMainTable.trRowMiddle.tdCell1.tblForm.trWidgetRow.tdCell1.srchSearchWidget
-		protected MVCViewTextBox _txtAllWords2Search; //Community.Operations.OperationTypeManagement.txtAllWords2Search
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced; //Community.Operations.OperationTypeManagement.txtAllWords2SearchAdvanced
-		protected MVCViewTextBox _txtReference; //Community.Operations.OperationTypeManagement.txtReference
-		protected MVCViewTextBox _txtName; //Community.Operations.OperationTypeManagement.txtName
-		protected MVCViewSelect _selState; //Community.Operations.OperationTypeManagement.selState
-		protected MVCViewButton _btnGoButton; //Community.Operations.OperationTypeManagement.btnGoButton
-		protected MVCViewButton _btnSearchButton; //Community.Operations.OperationTypeManagement.btnSearchButton
-		protected MVCViewLink _lnkCollapseFields; //Community.Operations.OperationTypeManagement.lnkCollapseFields
-		protected MVCViewLink _lnkAdvancedSearch; //Community.Operations.OperationTypeManagement.lnkAdvancedSearch
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1; //Community.Operations.OperationTypeManagement.tblMainTable.trRowMiddle.tdCell1.tblForm.trFormSeparator1
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow; //Community.Operations.OperationTypeManagement.tblMainTable.trRowMiddle.tdCell1.tblForm.trTitleRow
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText; //Community.Operations.OperationTypeManagement.tblMainTable.trRowMiddle.tdCell1.tblForm.trSearchFriendlyText
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow; //Community.Operations.OperationTypeManagement.tblMainTable.trRowMiddle.tdCell1.tblForm.trGridRow
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2; //Community.Operations.OperationTypeManagement.tblMainTable.trRowMiddle.tdCell1.tblForm.trFormSeparator2
 		
 		public virtual void InitializeMainTableRowTopCell1PerpectiveFoldersBackElement(){
 			if (this._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack == null){

@@ -9,20 +9,14 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 	using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.LocalContext;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.Generic;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.CommunicationLayer.ServiceValidation;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelTyping;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.AjaxCalls;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.WebResources.CodeMirrorAssistant;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Utils;
     using System.ServiceModel;
@@ -34,9 +28,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using AlneDex.Services.Community.Contracts.Operations;
-	using AlneDex.Services.Community.Contracts.Operations.DataContracts;
 	using AlneDex.Mvc.Community.Operations.Models;
-	using AlneDex.Mvc.Community.Operations.Models.MetaModels;
     
 	/// <summary>
 	/// This is a generated controller base for the OperationTypeManagementController.

@@ -4,19 +4,15 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Emailer;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Enumerations;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.TreeModel.ItemList;
-using Fenlalio.CommonLibrary.MvcBase.TreeModel.ItemListRow;
 using Fenlalio.CommonLibrary.MvcLib.Applications;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Perspectives;
 using Fenlalio.CommonLibrary.MvcLib.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filtering;
@@ -25,35 +21,13 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utilities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Enumerations;
-using NW.AlneDex.MVC.CommonBusiness;
-using NW.AlneDex.MVC.CommonBusiness.Controllers;
-using NW.AlneDex.MVC.CommonBusiness.Controllers.Perspectives;
-using NW.AlneDex.MVC.CommonBusiness.Models;
-using NW.AlneDex.MVC.CommonBusiness.Models.ViewElements;
-using NW.AlneDex.MVC.CommonBusiness.Models.ViewElements.Elements;
-using AlneDex.CommonBusiness.Services.Contracts.Enumerations;
 using AlneDex.Services.Community.Contracts.Enumerations;
-using AlneDex.Services.Community.Contracts.Models.Feeds;
-using AlneDex.Services.Community.Contracts.Models.Members;
-using AlneDex.Services.Community.Contracts.Models.Operations;
-using AlneDex.Services.Community.Contracts.Models.Searching;
-using AlneDex.Services.Community.BusinessLayer;
-using NW.AlneDex.MVC.ReferenceData;
-using AlneDex.ReferenceData.Services.Contracts.Models.Enumerations;
-using AlneDex.ReferenceData.Services.Contracts.Models.Geography;
-using NW.AlneDex.MVC.Backbone;
 
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Controllers.Generated;
 using AlneDex.Mvc.Community.Operations.Models;
-using AlneDex.Mvc.Community.Operations.Strings;
-using Fenlalio.CommonLibrary.MvcBase.Attributes.ModelAttributes;
-using Fenlalio.CommonLibrary.MvcBase.Enumerations.MetaModel;
-using Fenlalio.CommonLibrary.MvcLib.CSS.ModelExtender;
 
 namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 {

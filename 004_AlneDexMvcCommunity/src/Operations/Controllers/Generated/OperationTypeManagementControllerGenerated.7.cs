@@ -6,9 +6,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.RuntimePolicies;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.DocumentsManager.Configuration;
 
 namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 {

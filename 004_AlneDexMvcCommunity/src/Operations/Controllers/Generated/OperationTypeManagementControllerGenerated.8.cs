@@ -9,21 +9,16 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModelChangeTracker;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using AlneDex.Mvc.Community.Operations.Models;
-using Fenlalio.CommonLibrary.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Query;
-using Fenlalio.CommonLibrary.Common.Library.Profiling;
 using AlneDex.CommonBusiness.Services.Contracts.Entities;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community.ReferenceData.Models.Generated;
 using AlneDex.Mvc.Community.ReferenceData.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.CommonBusiness.Services.Contracts.Entities;
 using AlneDex.Mvc.Community.ReferenceData.Controllers.Generated;
-using Fenlalio.CommonLibrary.TranslatorMvc.Models.Generated;
 namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 {
     /// <summary>
@@ -31,87 +26,9 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
     /// </summary>
     public abstract partial class OperationTypeManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Operations.Models.OperationTypeManagementModel>
     {
-        /// <summary>
-        /// Gets the area name
-        /// </summary>
-        private const string AREA_NAME = "Operations";
-        /// <summary>
-        /// Gets the area name override.
-        /// </summary>
-        /// <value>
-        /// The area name.
-        /// </value>
-        public override string AreaName
-        {
-            get
-            {
-                // This returns the same value as AREA_NAME. The callback URL is built from the
-                // constant, so the two must stay equal.
-                return "Operations";
-            }
-        }
-        /// <summary>
-        /// Gets the controller name override.
-        /// </summary>
-        /// <value>
-        /// The controller name.
-        /// </value>
-        public override string ControllerName
-        {
-            get
-            {
-                // This must match the controller name written literally in the save-search
-                // callback URL.
-                return "OperationTypeManagement";
-            }
-        }
 
         #region Fields
         #region Elements
-        /// <summary>
-        /// MVCViewTable, declared at page source OperationTypeManagement.aspx
-        /// </summary>
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        /// <summary>
-        /// MVCViewTextBox, declared at page source OperationTypeManagement.aspx
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        /// <summary>
-        /// MVCViewTextBox, declared at page source OperationTypeManagement.aspx
-        /// </summary>
-        protected MVCViewTextBox _txtReference;
-        /// <summary>
-        /// MVCViewTextBox, declared at page source OperationTypeManagement.aspx
-        /// </summary>
-        protected MVCViewTextBox _txtName;
-        /// <summary>
-        /// MVCViewSelect, declared at page source OperationTypeManagement.aspx
-        /// </summary>
-        protected MVCViewSelect _selState;
-        /// <summary>
-        /// MVCViewTableCell, declared at page source OperationTypeManagement.aspx
-        /// </summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
-        /// <summary>
-        /// MVCViewLink, declared at page source OperationTypeManagement.aspx
-        /// </summary>
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
-        /// <summary>
-        /// MVCViewTableRow, declared at page source OperationTypeManagement.aspx
-        /// </summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-        /// <summary>
-        /// MVCViewTableCell, declared at page source OperationTypeManagement.aspx
-        /// </summary>
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-        /// <summary>
-        /// MVCViewGrid, declared at page source OperationTypeManagement.aspx
-        /// </summary>
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-        /// <summary>
-        /// <see cref="Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewDynamicGrid"/>
-        /// </summary>
-        protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
         #endregion
         #endregion
 

@@ -1,6 +1,3 @@
-using AlneDex.Services.Community.Contract.Contracts.DataContract.Operations.OperationType;
-using AlneDex.Services.Community.Contract.Contracts.Operations;
-using AlneDex.CertificateValidator.Client.Configuration;
 using AlneDex.Mvc.Community.Operations.Models;
 using System;
 using System.Collections.Generic;
@@ -9,24 +6,14 @@ using System.Web.Mvc;
 using System.Web.UI;
 using System.Xml.XPath;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Common.OperationPipeline;
-using Fenlalio.CommonLibrary.Common.OperationPipeline.PipelineComponents;
 using Fenlalio.CommonLibrary.Common.Reflection;
-using Fenlalio.CommonLibrary.Common.ServiceLocator;
 using Fenlalio.CommonLibrary.Common.Diagnostics;
 using Fenlalio.CommonLibrary.Common.Serialization;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Configuration.Session;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Client;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Sections.Message;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Sections.User;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Sections.Message.Types;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Sections.Screen;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Sections.Screen.Types;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Sections.Error;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -34,25 +21,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.JSRules;
-using Fenlalio.CommonLibrary.MvcLib.ServiceResults;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewRules;
-using Fenlalio.CommonLibrary.MvcLib.ViewRules.Notifications;
-using Fenlalio.CommonLibrary.MvcLib.AutoBind;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Permissions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Translation.State;
-using Fenlalio.CommonLibrary.Common.Serialization.Json;
-using Fenlalio.CommonLibrary.Common.Serialization.Json.Converters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rules;
 namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
 {
     /// <summary>
     /// Base class of generated "Community.OperationTypeManagement" controller.
     /// </summary>
-    public abstract partial class OperationTypeManagementControllerGenerated : AlneDex.Mvc.Community.Operations.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Operations.Models.OperationTypeManagementModel>
+    public abstract partial class OperationTypeManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Operations.Models.OperationTypeManagementModel>
     {
 
         /// <summary>

@@ -1,21 +1,12 @@
 using System;
 using System.Collections.Generic;
 
-using AlneDex.Archive.Contracts.Files;
 using AlneDex.CertificateValidator.Client;
+using BaseStateDataContract = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract;
 
-using AlneDex.CommonBusiness.Contracts.Notifications;
-using AlneDex.CommonBusiness.Contracts.Notifications.Email;
-using AlneDex.CommonBusiness.Services.Contracts.Notifications;
 
-using AlneDex.Mvc.Community.Operations.Queries.Custom;
-using AlneDex.Mvc.Community.Operations.Queries.Filtered;
 
 using AlneDex.Mvc.Community.Operations.Models;
-using AlneDex.Mvc.Community.Operations.ViewModels;
-using AlneDex.Mvc.Community.Operations.Models.Builders;
-using AlneDex.Mvc.Community.Operations.Validators;
-using AlneDex.Mvc.Community.Operations.Components;
 using AlneDex.ReferenceData.Mvc.Client;
 
 
@@ -24,7 +15,6 @@ using Fenlalio.CommonLibrary.Common.Localization;
  
 using AlneDex.Services.Community.Contracts.Operations;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Base;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
 
@@ -36,7 +26,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.CommonBusiness.Contracts.Notifications.ApplicationMessages;
 
 namespace AlneDex.Mvc.Community.Operations.Controllers.Generated {
     //ControllerName: OperationTypeManagement, ViewName: OperationTypeManagement

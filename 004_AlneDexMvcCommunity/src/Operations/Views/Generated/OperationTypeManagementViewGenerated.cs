@@ -10,7 +10,6 @@ using System;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.MvcLib.Views.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -37,6 +37,9 @@ namespace AlneDex.Services.Community.Contracts.Operations
         InitOperationTypeManagementBulkActionModelResponseMessage InitOperationTypeManagementBulkActionModel(InitOperationTypeManagementBulkActionModelRequestMessage request);
 
         [OperationContract]
+        InitOperationTypeManagementModelResponseMessage InitOperationTypeManagementModel(InitOperationTypeManagementModelRequestMessage request);
+
+        [OperationContract]
         OperationTypeSearchResponseMessage OperationTypeSearch(OperationTypeSearchRequestMessage request);
 
         [OperationContract]

@@ -28,6 +28,24 @@ namespace AlneDex.Services.Community.Contracts.Operations
             }
         }
 
+        public InitOperationTypeManagementModelResponseMessage InitOperationTypeManagementModel(InitOperationTypeManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Operations.InitOperationTypeManagementModel", request);
+                return Channel.Service.InitOperationTypeManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Operations.InitOperationTypeManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Operations.InitOperationTypeManagementModel", request);
+            }
+        }
+
         public OperationTypeSearchResponseMessage OperationTypeSearch(OperationTypeSearchRequestMessage request)
         {
             try
