@@ -4,67 +4,31 @@ using System.Web;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Events.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ContextAwareness;
 using Fenlalio.CommonLibrary.Common.Configuration;
 using Fenlalio.CommonLibrary.Common.Security;
-using Fenlalio.CommonLibrary.Common.XmlFormats;
-using Fenlalio.CommonLibrary.Common.XmlFormats.DCF3_3;
-using Fenlalio.CommonLibrary.Common.XmlFormats.REAMonData;
-using Fenlalio.CommonLibrary.Common.XmlFormats.REAMonData.Requests;
-using Fenlalio.CommonLibrary.Common.XmlFormats.REAVisData.Requests;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.SQLEngine;
-using Fenlalio.CommonLibrary.Common.Notifications;
-using Fenlalio.CommonLibrary.MetaModels.DataRepositories;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Representations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PresentationStructures;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Security;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Remoting;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Warnings;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Footers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Headers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchCriteria;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Perspectives;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PresentationStructures.ValueNodePSCategory;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Perspectives.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Authorizations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.CommonServiceUtils.DynamicForm;
-using Fenlalio.CommonLibrary.MvcLib.CommonServiceUtils.DynamicForm.ContentModels;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
-using Fenlalio.CommonLibrary.MvcLib.CommonServiceUtils.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.CommonServiceUtils.DDL;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Mvc.Models.ServicePortals;
-using Fenlalio.CommonLibrary.MvcLib.CommonServiceUtils;
-using Fenlalio.CommonLibrary.Mvc.Controllers.CommonServiceUtils.Organizations;
 using Fenlalio.CommonLibrary.MvcLib.Globalization;
-using Fenlalio.CommonLibrary.Mvc.Models.CommonServiceUtils.Organizations;
 using Fenlalio.CommonLibrary.MvcLib.Contracts;
 using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Contracts.Common;
-using Fenlalio.CommonLibrary.Contracts.Common.ConfigurationManagement;
-using Fenlalio.CommonLibrary.Documents.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Contracts.DatabaseInteraction;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.ServicesConfiguration;
-using Fenlalio.CommonLibrary.Common.Configuration.Fields;
-using Fenlalio.CommonLibrary.Services.Components.Templating;
-using Fenlalio.CommonLibrary.Mvc.Models.DocumentsManager;
-using Fenlalio.CommonLibrary.Contracts.Threading;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.Mvc.Community.Events.Controllers.Generated
@@ -74,52 +38,8 @@ namespace AlneDex.Mvc.Community.Events.Controllers.Generated
     /// </summary>
 	public abstract partial class EventSubscriptionCommunityManagementBulkActionControllerGenerated : CommunityManagementControllerBase<EventSubscriptionCommunityManagementBulkActionModel>
     {
-		/// <summary>
-		/// Used as the area of the paging link's call action trigger.
-		/// </summary>
-		private const string AREA_NAME = "Events";
-		protected MVCViewTable _tblMainTable;
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		protected MVCViewTextBox _txtName;
-		protected MVCViewTextBox _txtEventName;
-		protected MVCViewTextBox _txtDescription;
-		protected MVCViewSelect _selJobType;
-		protected MVCViewDateTimeBox _dtmbBeginDate;
-		protected MVCViewDateTimeBox _dtmbEndDate;
-		protected MVCViewSelect _selState;
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1;
-		protected MVCViewTableRow _tblMainTableTrRowBottom;
-		protected MVCViewTableCell _tblMainTableTrRowBottomTdCell1;
-		protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv;
 
-		/// <summary>
-		/// Gets the Area this controller is associated with
-		/// </summary>
-        public override string AreaName 
-        {
-            get
-            {
-                // This must stay equal to AREA_NAME, which the paging trigger uses as its area.
-                return "Events";
-            }
-        }
 
-		/// <summary>
-		/// Gets the Controller name
-		/// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                // The paging trigger and its action configuration key use this same controller
-                // name, so all three must change together.
-                return "EventSubscriptionCommunityManagementBulkAction";
-            }
-        }
 
 		/// <summary>
 		/// Initializes the elements 'ChangePagingStyleElement'
