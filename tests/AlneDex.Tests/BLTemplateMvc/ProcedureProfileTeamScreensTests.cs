@@ -9,6 +9,7 @@ namespace AlneDex.Tests.BLTemplateMvc
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
+    using AlneDex.Mvc.Marketplace.Workflow.Models;
     using Moq;
     using NUnit.Framework;
 
@@ -67,6 +68,42 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.AvaiableRegions.Value.ChildNodesCount, Is.EqualTo(0));
         }
 
+        // The workflow dialog of a team's hook: opened in the web application without the team edit's stored model, it closes itself; on a
+        // team edit's model it asks the marketplace Workflow service for the active workflows (the stand-in: none). Selecting a workflow that
+        // another hook of the team holds gives this hook a new copy of it, of this hook's kind (then the dialog closes back to the team
+        // edit's OnWorkflowSelected); one that is not in the list clears the hook's workflow.
+        [Test]
+        public void TheWorkflowDialogGivesTheHookANewCopyOfTheWorkflowChosen()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("ProcedureProfile/SelectWorkflowSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Is.EqualTo("<script>window.close();</script>"));
+
+            var controller = OnTeamEdit(new SelectWorkflowSupportController());
+            ProcedureWorkflowHookModel opening = AddHook(controller.Model, "Opening", "ProposalOpenning");
+            ProcedureWorkflowHookModel award = AddHook(controller.Model, "Award", "Award");
+            award.RedefinedWorkflow.Value = new ApprovalWorkflowModel();
+            award.RedefinedWorkflow.Value.Id.Value = 7;
+            award.RedefinedWorkflow.Value.Name.Value = "Two signatures";
+            controller.Model.CurrentHookName.Value = "Opening";
+            controller.Model.CurrentHookType.Value = "ProposalOpenning";
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.AvaiableWorkflows.Value.ChildNodesCount, Is.EqualTo(0));
+
+            var row = new GetActiveApprovalWorkflowByCompanyAndGlobalQueryResultSetModel();
+            row.Id.Value = 7;
+            controller.Model.AvaiableWorkflows.Value.AddChildNode(new GetActiveApprovalWorkflowByCompanyAndGlobalQueryResultSetModelValueNode(row));
+            Assert.That(controller.SelectWorkflow(7), Is.InstanceOf<EmptyResult>());
+            ApprovalWorkflowModel copy = opening.RedefinedWorkflow.Value;
+            Assert.That(copy, Is.Not.SameAs(award.RedefinedWorkflow.Value));
+            Assert.That(copy.IsNew && copy.Name.Value == "Two signatures" && copy.HookType.Value == "ProposalOpenning", Is.True);
+            Assert.That(award.RedefinedWorkflow.Value.HookType.Value, Is.Null);
+
+            controller.SelectWorkflow(8);
+            Assert.That(opening.RedefinedWorkflow.Value, Is.Null);
+        }
+
         // The team's rule: each document (but the invoices and warranties) needs a member with full control, unless the team grants
         // control over all; the first document without one refuses the team with the rule's message on the team's documents.
         [Test]
@@ -97,6 +134,16 @@ namespace AlneDex.Tests.BLTemplateMvc
             region.Region.Value = name;
             region.Selected.Value = selected;
             return new ProcedureTeamDocumentRegionModelValueNode(region);
+        }
+
+        // A workflow hook of the team, of a kind.
+        private static ProcedureWorkflowHookModel AddHook(ProcedureProfileCatalogEditTeamModel model, string name, string type)
+        {
+            var hook = new ProcedureWorkflowHookModel();
+            hook.ProcedureHookName.Value = name;
+            hook.ProcedureHookType.Value = type;
+            model.CurrentTeam.Value.ApprovalWorkflowHooks.Value.AddChildNode(new ProcedureWorkflowHookModelValueNode(hook));
+            return hook;
         }
 
         // A document of the team with one member (no permission yet).

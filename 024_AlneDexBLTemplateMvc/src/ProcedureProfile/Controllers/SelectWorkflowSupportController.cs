@@ -6,30 +6,19 @@ using System.Web.UI;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
 using AlneDex.Services.Marketplace.Contracts.Workflow;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Utils.Extensions;
 using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utils.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Components;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Constants;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Input;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Selection;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.Sorting;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.Tree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Html;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.DataContracts.ProcedureTeams;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated;
-using AlneDex.Mvc.ProcedureTeams;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
 {

@@ -8,5 +8,24 @@ namespace AlneDex.Mvc.Marketplace.Workflow.Models
     [Serializable]
     public class GetActiveApprovalWorkflowByCompanyAndGlobalQueryResultSetModel : MVCEntityModelBase
     {
+        public GetActiveApprovalWorkflowByCompanyAndGlobalQueryResultSetModel()
+        {
+            AddChildNode(Name = new StringValueNode());
+            AddChildNode(Description = new StringValueNode());
+            AddChildNode(SkeletonCode = new StringValueNode());
+            AddChildNode(UniqueIdentifier = new StringValueNode());
+            AddChildNode(HookType = new StringValueNode());
+        }
+
+        public StringValueNode Name { get; set; }
+
+        public StringValueNode Description { get; set; }
+
+        public StringValueNode SkeletonCode { get; set; }
+
+        public StringValueNode UniqueIdentifier { get; set; }
+
+        // The kind of procedure hook the workflow is for.
+        public StringValueNode HookType { get; set; }
     }
 }

@@ -9,5 +9,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Workflow
     [DataContract]
     public class GetActiveApprovalWorkflowByCompanyAndGlobalQueryResultSetDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public string SkeletonCode { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        // The kind of procedure hook the workflow is for (ProposalOpenning: the opening of the proposals).
+        [DataMember]
+        public string HookType { get; set; }
     }
 }

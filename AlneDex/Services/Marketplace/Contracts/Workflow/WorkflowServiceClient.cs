@@ -9,5 +9,41 @@ namespace AlneDex.Services.Marketplace.Contracts.Workflow
         public WorkflowServiceClient()
         {
         }
+
+        public GetActiveApprovalWorkflowByCompanyAndGlobalResponseMessage GetActiveApprovalWorkflowByCompanyAndGlobal(GetActiveApprovalWorkflowByCompanyAndGlobalRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.Workflow.GetActiveApprovalWorkflowByCompanyAndGlobal", request);
+                return Channel.Service.GetActiveApprovalWorkflowByCompanyAndGlobal(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.Workflow.GetActiveApprovalWorkflowByCompanyAndGlobal", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.Workflow.GetActiveApprovalWorkflowByCompanyAndGlobal", request);
+            }
+        }
+
+        public ApprovalWorkflowGetByIdResponseMessage ApprovalWorkflowGetById(ApprovalWorkflowGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.Workflow.ApprovalWorkflowGetById", request);
+                return Channel.Service.ApprovalWorkflowGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.Workflow.ApprovalWorkflowGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.Workflow.ApprovalWorkflowGetById", request);
+            }
+        }
     }
 }

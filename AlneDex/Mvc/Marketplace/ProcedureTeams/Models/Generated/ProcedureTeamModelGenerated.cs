@@ -1,5 +1,6 @@
 // Stand-in for the product's own code: the generated base of a procedure team, holding the members that part 024's screens read
-// through this type (its name, catalog and version, whether it grants control over all, its documents and workflow hooks).
+// through this type (its name, unique identifier, owner company, catalog and version, whether it grants control over all, its documents and workflow
+// hooks).
 namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated
 {
     using System;
@@ -18,6 +19,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated
             AddChildNode(ProcedureVersion = new Int32ValueNode());
             AddChildNode(ProcedureDocuments = new ProcedureTeamDocumentModelValueNodeCollectionValueNode());
             AddChildNode(ApprovalWorkflowHooks = new AlneDex.Mvc.Marketplace.Workflow.Models.ProcedureWorkflowHookModelValueNodeCollectionValueNode());
+            AddChildNode(UniqueIdentifier = new StringValueNode());
+            AddChildNode(OwnerCompany = new StringValueNode());
         }
 
         public StringValueNode Name { get; set; }
@@ -35,5 +38,10 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated
 
         // The approval workflows hooked to the team (the buyer dossier creation shows its workflow part when the team has some).
         public AlneDex.Mvc.Marketplace.Workflow.Models.ProcedureWorkflowHookModelValueNodeCollectionValueNode ApprovalWorkflowHooks { get; set; }
+
+        public StringValueNode UniqueIdentifier { get; set; }
+
+        // The code of the company that owns the team.
+        public StringValueNode OwnerCompany { get; set; }
     }
 }

@@ -262,6 +262,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the award bulk action's other style beside Number (its 0): its 1.
         USN = Pagination,
         Array = Normal,
-        JumpToPages = Pagination
+        JumpToPages = Pagination,
+        // ... and the procedure team's workflow dialog's grid: the page numbers with the first and the last.
+        FirstAndLast = Normal
     }
 }
