@@ -8,6 +8,7 @@ namespace AlneDex.Tests.BLTemplateMvc
     using System.Web.Routing;
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
+    using AlneDex.Mvc.Marketplace.Businessunits.Models;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
     using AlneDex.Mvc.Marketplace.Workflow.Models;
     using Moq;
@@ -104,6 +105,30 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(opening.RedefinedWorkflow.Value, Is.Null);
         }
 
+        // The add-business-unit dialog of a team document: opened in the web application without the team edit's stored model, it closes
+        // itself; on a team edit's model it opens on the document. Add keeps of the ticked units those the search found and closes back
+        // to the team edit's OnBusinessUnitsAdded; with none it only closes.
+        [Test]
+        public void TheAddBusinessUnitDialogAddsTheTickedUnitsTheSearchFound()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("ProcedureProfile/ProcedureTeamAddBusinessUnitSupport/Index?procedureTeamDocumentName=TenderDocuments", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Is.EqualTo("<script>window.close();</script>"));
+
+            var controller = OnTeamEdit(new ProcedureTeamAddBusinessUnitSupportController());
+            AddDocument(controller.Model, "TenderDocuments");
+            Assert.That(controller.Index("TenderDocuments"), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.DocumentToAddTo.Value.DocumentName.Value, Is.EqualTo("TenderDocuments"));
+
+            controller.Model.BUsToAddSearchResult.Value.AddChildNode(BusinessUnit("BU-2"));
+            controller.Model.BUsToAddSearchResult.Value.AddChildNode(BusinessUnit("BU-3"));
+            var result = (ContentResult)controller.Add("BU-2,BU-9");
+            StringAssert.Contains("/ProcedureProfile/ProcedureProfileCatalogEditTeam/OnBusinessUnitsAdded", result.Content);
+            Assert.That(controller.Model.SelectedBUs.Value.Select(u => u.Value.UniqueIdentifier.Value), Is.EqualTo(new[] { "BU-2" }));
+            Assert.That(((ContentResult)controller.Add("BU-9")).Content, Does.Not.Contain("OnBusinessUnitsAdded"));
+        }
+
         // The team's rule: each document (but the invoices and warranties) needs a member with full control, unless the team grants
         // control over all; the first document without one refuses the team with the rule's message on the team's documents.
         [Test]
@@ -144,6 +169,14 @@ namespace AlneDex.Tests.BLTemplateMvc
             hook.ProcedureHookType.Value = type;
             model.CurrentTeam.Value.ApprovalWorkflowHooks.Value.AddChildNode(new ProcedureWorkflowHookModelValueNode(hook));
             return hook;
+        }
+
+        // A business unit found by the search.
+        private static GetBusinessUnitsByNameQueryResultSetModelValueNode BusinessUnit(string uniqueIdentifier)
+        {
+            var unit = new GetBusinessUnitsByNameQueryResultSetModel();
+            unit.UniqueIdentifier.Value = uniqueIdentifier;
+            return new GetBusinessUnitsByNameQueryResultSetModelValueNode(unit);
         }
 
         // A document of the team with one member (no permission yet).

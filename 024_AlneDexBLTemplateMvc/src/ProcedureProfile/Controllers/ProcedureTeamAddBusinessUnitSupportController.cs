@@ -8,19 +8,9 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Editors;
-using Fenlalio.CommonLibrary.MvcLib.Controls.UIElementParameters;
-using Fenlalio.CommonLibrary.LocalizationElements;
-using Fenlalio.CommonLibrary.DatasourceProvider;
-using Fenlalio.CommonLibrary.MvcLib.KeyValueSource;
-using Fenlalio.CommonLibrary.MvcLib.DataSourceProvider;
-using Fenlalio.CommonLibrary.MvcLib._Base;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DatasourceProvider.DSParameters;
-using Fenlalio.CommonLibrary.DatasourceProvider.DSParameters.Paging;
-using Fenlalio.CommonLibrary.Services.Contracts.GenericDataRowPersistance;
 using AlneDex.Services.Marketplace.Contracts.Businessunits;
 using AlneDex.Mvc.Marketplace.Businessunits;
 using AlneDex.Mvc.Marketplace.Businessunits.Models;
@@ -29,12 +19,7 @@ using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.MVC;
-using Fenlalio.CommonLibrary.SOA.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tree;
-using Fenlalio.CommonLibrary.DatasourceProvider.DSParameters.Sorting;
-using Fenlalio.CommonLibrary.MvcLib.Controls.UIElementParameters.Ajax;
-using Fenlalio.CommonLibrary.MvcLib.Controls.UIElementParameters.PopupBehavior;
-using Fenlalio.CommonLibrary.MvcLib.Controls.UIElementParameters.StandardElements;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
 {
@@ -50,7 +35,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
                 // reported by the check below.
                 ProcedureTeamDocumentModelValueNode documentItem =
                     (from o in Model.CurrentTeam.Value.ProcedureDocuments.Value
-                     where o.DocumentName.Value.Equals(IndexProcedureTeamDocumentName)
+                     where o.Value.DocumentName.Value.Equals(IndexProcedureTeamDocumentName)
                      select o)
                     .SingleOrDefault();
                 if (documentItem == null || !documentItem.HasValue)
@@ -117,10 +102,10 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
             {
                 foreach (var node in Model.SelectedBUsUI.Value.ChildNodes)
                 {
-                    if (Model.BUsToAddSearchResult.Value.Exists(o => { return o.UniqueIdentifier.Value == node.Value; }))
+                    if (Model.BUsToAddSearchResult.Value.Exists(o => { return o.Value.UniqueIdentifier.Value == node.Value; }))
                     {
                         // A new value node wraps the matched row's value for the selection list.
-                        Model.SelectedBUs.Value.AddChildNode(new GetBusinessUnitsByNameQueryResultSetModelValueNode((from o in Model.BUsToAddSearchResult.Value where o.UniqueIdentifier.Value == node.Value select o).First().Value));
+                        Model.SelectedBUs.Value.AddChildNode(new GetBusinessUnitsByNameQueryResultSetModelValueNode((from o in Model.BUsToAddSearchResult.Value where o.Value.UniqueIdentifier.Value == node.Value select o).First().Value));
                     }
                 }
             }
@@ -210,7 +195,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
                 List<GetBusinessUnitsByNameQueryResultSetModelValueNode> resultsToRemove = new List<GetBusinessUnitsByNameQueryResultSetModelValueNode>();
                 foreach (var result in results)
                 {
-                    ProcedureTeamMemberModelValueNode node = Model.DocumentToAddTo.Value.ProcedureMembers.Value.Where(o => o.KeyType.Value.Equals("1") && o.Key.Value.Equals(result.UniqueIdentifier.Value)).FirstOrDefault();
+                    ProcedureTeamMemberModelValueNode node = Model.DocumentToAddTo.Value.ProcedureMembers.Value.Where(o => o.Value.KeyType.Value.Equals("1") && o.Value.Key.Value.Equals(result.Value.UniqueIdentifier.Value)).FirstOrDefault();
                     if (node != null && node.HasValue)
                     {
                         resultsToRemove.Add(result);

@@ -5,7 +5,6 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using AlneDex.Mvc.Marketplace.Businessunits.Models;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.Handlers;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.Workflow;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
@@ -14,11 +13,8 @@ using Fenlalio.CommonLibrary.Common.Handlers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ActionTransitionArguments;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ECForms;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModalDialogModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Tools;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -628,7 +624,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
 				
 				// Builds one row per result. It has a selection cell with a checkbox and a hidden
 				// field carrying the unit's UniqueIdentifier, followed by a name cell.
-				MVCViewGridRowCreator<GetBusinessUnitsByNameQueryResultSetModelValueNode> rowCreatorBuilder1 = (rowIdxBUsSearchMatchingResults, item) => {
+				MVCViewGridRowCreator<GetBusinessUnitsByNameQueryResultSetModelValueNode> rowCreatorBuilder1 = new MVCViewGridRowCreator<GetBusinessUnitsByNameQueryResultSetModelValueNode>((rowIdxBUsSearchMatchingResults, item) => {
 					MVCViewGridRow trBusinessUnitsToAddGrid = new MVCViewGridRow(_grdBUsSearchMatchingResults, rowIdxBUsSearchMatchingResults) {
 						Controller = this,
 						IsVisible = _grdBUsSearchMatchingResults.IsVisible
@@ -672,7 +668,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
 					MVCViewSpan spnBUNameP2Gen = InitializeBUNameP2GenElement(tdBUNameP2Gen, item, rowIdxBUsSearchMatchingResults);
 					tdBUNameP2Gen.Elements.Add(spnBUNameP2Gen);
 					return trBusinessUnitsToAddGrid;
-				};
+				});
 				_grdBUsSearchMatchingResults.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<GetBusinessUnitsByNameQueryResultSetModelValueNode, GetBusinessUnitsByNameQueryResultSetModel> (this.Model.BUsToAddSearchResult, rowCreatorBuilder1);
 				
 				// The node id is attached only when the result node is enabled, which ties posted

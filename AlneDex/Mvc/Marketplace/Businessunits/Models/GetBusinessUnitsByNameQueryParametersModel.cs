@@ -8,5 +8,17 @@ namespace AlneDex.Mvc.Marketplace.Businessunits.Models
     [Serializable]
     public class GetBusinessUnitsByNameQueryParametersModel : MVCModelBase
     {
+        public GetBusinessUnitsByNameQueryParametersModel()
+        {
+            AddChildNode(Name = new StringValueNode());
+            AddChildNode(StartIdx = new Int32ValueNode());
+            AddChildNode(EndIdx = new Int32ValueNode());
+        }
+
+        public StringValueNode Name { get; set; }
+
+        public Int32ValueNode StartIdx { get; set; }
+
+        public Int32ValueNode EndIdx { get; set; }
     }
 }

@@ -8,5 +8,14 @@ namespace AlneDex.Mvc.Marketplace.Businessunits.Models
     [Serializable]
     public class GetBusinessUnitsByNameQueryResultSetModel : MVCEntityModelBase
     {
+        public GetBusinessUnitsByNameQueryResultSetModel()
+        {
+            AddChildNode(Name = new StringValueNode());
+            AddChildNode(UniqueIdentifier = new StringValueNode());
+        }
+
+        public StringValueNode Name { get; set; }
+
+        public StringValueNode UniqueIdentifier { get; set; }
     }
 }

@@ -12,6 +12,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
         {
             AddChildNode(PermissionLevel = new Int16ValueNode());
             AddChildNode(Key = new StringValueNode());
+            AddChildNode(KeyType = new StringValueNode());
             AddChildNode(HiddenRegions = new ProcedureTeamDocumentRegionModelValueNodeCollectionValueNode());
         }
 
@@ -19,6 +20,9 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
 
         // The member's key in the team (the document regions dialog finds the member by it).
         public StringValueNode Key { get; set; }
+
+        // What the key names: a business unit ("1"), a users group ("3"), a users group's role ("4").
+        public StringValueNode KeyType { get; set; }
 
         // The regions of the document hidden from the member.
         public ProcedureTeamDocumentRegionModelValueNodeCollectionValueNode HiddenRegions { get; set; }

@@ -9,5 +9,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
         public BusinessunitsServiceClient()
         {
         }
+
+        public GetBusinessUnitsByNameResponseMessage GetBusinessUnitsByName(GetBusinessUnitsByNameRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitsByName", request);
+                return Channel.Service.GetBusinessUnitsByName(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitsByName", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitsByName", request);
+            }
+        }
     }
 }

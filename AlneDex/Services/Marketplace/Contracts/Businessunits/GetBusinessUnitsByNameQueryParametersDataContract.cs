@@ -9,5 +9,17 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     [DataContract]
     public class GetBusinessUnitsByNameQueryParametersDataContract
     {
+        [DataMember]
+        public string CompanyCode { get; set; }
+
+        // The name searched, with the wildcards (%) of the search.
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public int? StartIdx { get; set; }
+
+        [DataMember]
+        public int? EndIdx { get; set; }
     }
 }

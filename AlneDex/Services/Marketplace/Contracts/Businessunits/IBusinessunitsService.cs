@@ -5,11 +5,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The Marketplace business units service. Its callers (the screens' integration checks) use only the operations that
-    /// every service answers (<see cref="IService"/>).
+    /// The Marketplace business units service: the screens' integration checks use the operations that every service answers
+    /// (<see cref="IService"/>); part 024's add-business-unit dialog of a procedure team searches a company's units by name.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/marketplace/Businessunits")]
     public interface IBusinessunitsService : IService
     {
+        [OperationContract]
+        GetBusinessUnitsByNameResponseMessage GetBusinessUnitsByName(GetBusinessUnitsByNameRequestMessage request);
     }
 }

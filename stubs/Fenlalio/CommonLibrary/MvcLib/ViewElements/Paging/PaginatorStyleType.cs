@@ -264,6 +264,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Array = Normal,
         JumpToPages = Pagination,
         // ... and the procedure team's workflow dialog's grid: the page numbers with the first and the last.
-        FirstAndLast = Normal
+        FirstAndLast = Normal,
+        // ... and the procedure team's add-business-unit dialog's grid: previous and next buttons.
+        ByButtons = Pagination
     }
 }
