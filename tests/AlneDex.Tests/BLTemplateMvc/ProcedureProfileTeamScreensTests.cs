@@ -129,6 +129,32 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(((ContentResult)controller.Add("BU-9")).Content, Does.Not.Contain("OnBusinessUnitsAdded"));
         }
 
+        // The add-user dialog of a team: in the web application, without the team edit's stored model, its Cancel closes it (its Index
+        // sets the model's perspective first and fails); on a team edit's model it opens with empty criteria. Add keeps of the ticked users those the search found (the community users service's
+        // active members of the company) and closes back to the team edit's OnUsersAdded.
+        [Test]
+        public void TheAddUserDialogAddsTheTickedUsersTheSearchFound()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("ProcedureProfile/ProcedureTeamAddUserSupport/Cancel", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Is.EqualTo("<script>window.close();</script>"));
+
+            var controller = OnTeamEdit(new ProcedureTeamAddUserSupportController());
+            Assert.That(controller.Index(null), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.UsersToAddSearchCriteria.HasValue, Is.True);
+
+            foreach (string code in new[] { "U-2", "U-3" })
+            {
+                var user = new AlneDex.Mvc.Community.Users.Models.UserGetActiveMembersByCompanyCodeSearchQueryResultSetModel();
+                user.UserCode.Value = code;
+                controller.Model.UsersToAddSearchResult.Value.AddChildNode(new AlneDex.Mvc.Community.Users.Models.UserGetActiveMembersByCompanyCodeSearchQueryResultSetModelValueNode(user));
+            }
+            var result = (ContentResult)controller.Add("U-3,U-9");
+            StringAssert.Contains("/ProcedureProfile/ProcedureProfileCatalogEditTeam/OnUsersAdded", result.Content);
+            Assert.That(controller.Model.SelectedUsers.Value.Select(u => u.Value.UserCode.Value), Is.EqualTo(new[] { "U-3" }));
+        }
+
         // The team's rule: each document (but the invoices and warranties) needs a member with full control, unless the team grants
         // control over all; the first document without one refuses the team with the rule's message on the team's documents.
         [Test]

@@ -4,12 +4,9 @@ using System.Linq;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeAdapters;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Services.Community.Contracts.Users.Generated;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeVisitors;
-using AlneDex.Mvc.Community._Common.Download;
 
 
 namespace AlneDex.Mvc.Community.Users.Models 

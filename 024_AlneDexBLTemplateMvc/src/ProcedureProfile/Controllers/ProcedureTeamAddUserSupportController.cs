@@ -63,7 +63,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
 			{
 				var selectedTeamDocumentToAddTo =
 					this.Model.CurrentTeam.Value.ProcedureDocuments.Value.SingleOrDefault(
-						inDoc => inDoc.DocumentName.Value.Equals(this.IndexProcedureTeamDocumentName));
+						inDoc => inDoc.Value.DocumentName.Value.Equals(this.IndexProcedureTeamDocumentName));
 
 				if (selectedTeamDocumentToAddTo == null || !selectedTeamDocumentToAddTo.HasValue)
 				{
@@ -207,11 +207,11 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
 			{
 				foreach (var node in this.Model.SelectedUsersCodes.Value.ChildNodes)
 				{
-					if (this.Model.UsersToAddSearchResult.Value.Exists(x => x.UserCode.Value == node.Value))
+					if (this.Model.UsersToAddSearchResult.Value.Exists(x => x.Value.UserCode.Value == node.Value))
 					{
 						this.Model.SelectedUsers.Value.AddChildNode(
 							new UserGetActiveMembersByCompanyCodeSearchQueryResultSetModelValueNode(
-								this.Model.UsersToAddSearchResult.Value.First(o => o.UserCode.Value == node.Value).Value));
+								this.Model.UsersToAddSearchResult.Value.First(o => o.Value.UserCode.Value == node.Value).Value));
 					}
 				}
 			}
@@ -236,11 +236,11 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
 			{
 				foreach (var node in this.Model.SelectedUsersCodes.Value.ChildNodes)
 				{
-					if (this.Model.UsersToAddSearchResult.Value.Exists(o => o.UserCode.Value == node.Value))
+					if (this.Model.UsersToAddSearchResult.Value.Exists(o => o.Value.UserCode.Value == node.Value))
 					{
 						this.Model.SelectedUsers.Value.AddChildNode(
 							new UserGetActiveMembersByCompanyCodeSearchQueryResultSetModelValueNode(
-								this.Model.UsersToAddSearchResult.Value.First(o => o.UserCode.Value == node.Value).Value));
+								this.Model.UsersToAddSearchResult.Value.First(o => o.Value.UserCode.Value == node.Value).Value));
 					}
 				}
 			}
@@ -408,7 +408,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
 				{
 					var found = 
 						this.Model.DocumentToAddTo.Value.ProcedureMembers.Value.FirstOrDefault(
-						o => o.KeyType.Value.Equals("0") && o.Key.Value.Equals(result.UserCode.Value));
+						o => o.Value.KeyType.Value.Equals("0") && o.Value.Key.Value.Equals(result.Value.UserCode.Value));
 
 					if (found != null && found.HasValue)
 					{

@@ -19,27 +19,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Groups;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Areas.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.SearchCriterias;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.SearchCriterias.Generated;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.ViewBags;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.ViewBags.Generated;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
-using AlneDex.Mvc.Marketplace.Workflow.Models.Generated;
-using AlneDex.Mvc.Marketplace.Workflow.SearchCriterias;
-using AlneDex.Mvc.Marketplace.Workflow.SearchCriterias.Generated;
-using AlneDex.Mvc.Marketplace.Workflow.ViewBags;
-using AlneDex.Mvc.Marketplace.Workflow.ViewBags.Generated;
-using AlneDex.Mvc.ProcurementProcedureProfile.Profile.Models;
-using AlneDex.Mvc.ProcurementProcedureProfile.Profile.Models.Generated;
-using AlneDex.Mvc.ProcurementProcedureProfile.Profile.SearchCriterias;
-using AlneDex.Mvc.ProcurementProcedureProfile.Profile.SearchCriterias.Generated;
-using AlneDex.Mvc.ProcurementProcedureProfile.Profile.ViewBags;
-using AlneDex.Mvc.ProcurementProcedureProfile.Profile.ViewBags.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {

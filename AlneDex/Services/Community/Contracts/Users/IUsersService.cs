@@ -259,5 +259,8 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         GetActiveUsersByCompanyCodeResponseMessage GetActiveUsersByCompanyCode(GetActiveUsersByCompanyCodeRequestMessage request);
+
+        [OperationContract]
+        UserGetActiveMembersByCompanyCodeSearchResponseMessage UserGetActiveMembersByCompanyCodeSearch(UserGetActiveMembersByCompanyCodeSearchRequestMessage request);
     }
 }

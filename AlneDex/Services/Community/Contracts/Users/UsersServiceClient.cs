@@ -1503,5 +1503,23 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.GetActiveUsersByCompanyCode", request);
             }
         }
+
+        public UserGetActiveMembersByCompanyCodeSearchResponseMessage UserGetActiveMembersByCompanyCodeSearch(UserGetActiveMembersByCompanyCodeSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.UserGetActiveMembersByCompanyCodeSearch", request);
+                return Channel.Service.UserGetActiveMembersByCompanyCodeSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.UserGetActiveMembersByCompanyCodeSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.UserGetActiveMembersByCompanyCodeSearch", request);
+            }
+        }
     }
 }
