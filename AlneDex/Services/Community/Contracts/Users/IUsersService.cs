@@ -292,5 +292,8 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         PasswordRecoveryResetUserAttemptsCountToRecoverPasswordResponseMessage PasswordRecoveryResetUserAttemptsCountToRecoverPassword(PasswordRecoveryResetUserAttemptsCountToRecoverPasswordRequestMessage request);
+
+        [OperationContract]
+        UserGetActiveMembersByCompanyCodeSearchResponseMessage UserGetActiveMembersByCompanyCodeSearch(UserGetActiveMembersByCompanyCodeSearchRequestMessage request);
     }
 }
