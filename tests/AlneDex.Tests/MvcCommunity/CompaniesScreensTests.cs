@@ -158,6 +158,27 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         [Test]
+        public void TheCompanyRegistrationConfirmationManagementSearchesAndOpensItsFoldersOnTheEmptyBackend()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyRegistrationConfirmationManagement/Index", out status);
+            Assert.That(page, Does.Contain("spnGridTitle\">LAST MODIFIED<").And.Contain("Company Registration Confirmation"));
+            string key = ModelKeyOf(page);
+
+            string search = WebApplication.Get("Companies/CompanyRegistrationConfirmationManagement/QuickSearchAjax?__ModelKey=" + key + "&perspective=LastModified&initAction=Index&allWords2Search=acme&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), search);
+            Assert.That(search, Does.Contain("SEARCH RESULTS FOR &#39;acme&#39;"));
+
+            string advanced = WebApplication.Get("Companies/CompanyRegistrationConfirmationManagement/AdvancedSearchAjax?__ModelKey=" + key + "&perspective=LastModified&allWords2Search=acme&name=north&displayAdvancedParams=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), advanced);
+            Assert.That(advanced, Does.Contain("name=\"txtName\" maxlength=\"100\" value=\"north\""));
+
+            string folder = WebApplication.Get("Companies/CompanyRegistrationConfirmationManagement/Folder?__ModelKey=" + key + "&perspective=LastModified&initAction=Index&folderName=Active", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), folder);
+            Assert.That(folder, Does.Contain("spnGridTitle\">ACTIVE<"));
+        }
+
+        [Test]
         public void TheCompanyRegistryConfigManagementSearchesAndOpensItsFoldersOnTheEmptyBackend()
         {
             HttpStatusCode status;

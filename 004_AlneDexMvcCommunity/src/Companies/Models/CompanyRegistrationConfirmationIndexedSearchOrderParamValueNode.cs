@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.Common.Olap;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Services.Community.Contracts.Companies;

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using FENLALIO_EnumHelper = Fenlalio.CommonLibrary.Common.EnumHelper;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {

@@ -8,58 +8,38 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.View;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Dynamic;
-using Fenlalio.CommonLibrary.MvcLib.View.Accessories;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Main;
 using Fenlalio.CommonLibrary.MvcLib.Session;
 using Fenlalio.CommonLibrary.MvcLib.Translation;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TextBoxElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Log;
-using Fenlalio.CommonLibrary.Notification.Services.MVC;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.Services.Contracts.User;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.ViewElements.Widgets.Grid;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.ViewElements.Widgets;
-using JsConfigurationEngineImpl = Fenlalio.CommonLibrary.MvcLib.ViewElements.JsEngine.JsConfigurationEngine;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Persisters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.FileWidget;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.Loaders.Grid;
-using Fenlalio.ReferenceData.Mvc.Loaders;
-using Fenlalio.ReferenceData.Mvc.Loaders.Default;
 using Fenlalio.ReferenceData.Mvc;
-using FenlalioDataReportConfiguration = Fenlalio.CommonLibrary.MvcLib.ViewElements.JsEngine.FenlalioDataReportConfiguration;
-using AlneDex.Mvc.Community.Companies.Controllers.Validators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.Translator.Services.Contracts.Users;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Contracts.Common.ModelRepeaterData;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts.Common;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Services.Community.Contracts.Common.Country;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
     /// <summary>
     /// Provides a generated base controller for the controller MVC/CompanyRegistrationConfirmationManagement
     /// </summary>
-    public  abstract partial class CompanyRegistrationConfirmationManagementControllerGenerated : AlneDex.Mvc.Community.Companies.Controllers.Community.CommunityManagementControllerBase<CompanyRegistrationConfirmationManagementModel>
+    public  abstract partial class CompanyRegistrationConfirmationManagementControllerGenerated : CommunityManagementControllerBase<CompanyRegistrationConfirmationManagementModel>
     {
 		#region Elements
 		
@@ -116,7 +96,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             }
             // The grid is defined before its state is applied, and extra folders are added last so
             // that they are placed after the standard perspective folders.
-            InitializeGridDefinition();
+            InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListElement();
             SetGridState();
             AddExtraFolders();
             //==== CUSTOM CODE START =================== FILE: CompanyRegistrationConfirmationManagementView.AfterInitializeElements.cs %BEGIN% ====

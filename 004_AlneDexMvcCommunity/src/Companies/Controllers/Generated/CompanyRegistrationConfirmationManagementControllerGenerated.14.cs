@@ -6,7 +6,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	using System.Resources;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Common.Documents;
-	using Fenlalio.CommonLibrary.Common.Documents.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Properties;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -123,7 +122,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 			string returnLink = null;
 			// A link is built only when the screen was started through Index. Any other start, or
 			// a null model, yields null.
-			if (this.Model != null && this.Model.InitAction == InitActionEnum.Index)
+			if (this.Model != null && this.Model.InitAction == CompanyRegistrationConfirmationManagementInitActionEnum.Index)
 			{
 				returnLink = GetIndexHyperLink();
 			}

@@ -140,7 +140,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 		        return new EmptyResult();
 		    }
 
-            PerformSearch(isAdvanced : false);
+            PerformSearch(mantainPreviousValues : false);
 
 			InitializeFieldsPartial();
 			
@@ -169,7 +169,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 		        return new EmptyResult();
 		    }
 
-            PerformSearch(isAdvanced : false);
+            PerformSearch(mantainPreviousValues : false);
 
 			InitializeFieldsPartial();
 			

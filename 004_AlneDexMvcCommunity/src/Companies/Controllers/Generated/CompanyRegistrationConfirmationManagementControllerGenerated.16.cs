@@ -4,19 +4,13 @@ using System.Linq;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using AlneDex.Mvc.Community.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.EditTable;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ViewTable;
-using Fenlalio.CommonLibrary.MvcLib.SkinApplier;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Eav;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Eav.Generated;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {

@@ -20,30 +20,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
 	public abstract partial class CompanyRegistrationConfirmationManagementControllerGenerated : CommunityManagementControllerBase<CompanyRegistrationConfirmationManagementModel>
 	{
-		private CompanyRegistrationConfirmationManagementPerspectiveEnum? _currentPerspective;
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-		private string _advancedSearchAjaxAllWords2Search;
-		private int? _advancedSearchAjaxPageNumber;
-		private long? _advancedSearchAjaxStartIdx;
-		private long? _advancedSearchAjaxEndIdx;
-		private int? _advancedSearchAjaxCurrentPagingStyle;
-		private bool? _advancedSearchAjaxDisplayAdvancedParams;
-		private CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
-		private bool? _advancedSearchAjaxSearchExecuted;
-		private string _advancedSearchAjaxName;
-		private BaseStateDataContract? _advancedSearchAjaxState;
-	
-		public override string ScreenCode {
-			get
-			{
-				return "Company Registration Confirmation";
-			}
-		}
-		
-
-		public string FolderFolderName { get; set; }
-
 
 		protected virtual void SetSelectedFolderAdvancedSearchParameters()
 		{

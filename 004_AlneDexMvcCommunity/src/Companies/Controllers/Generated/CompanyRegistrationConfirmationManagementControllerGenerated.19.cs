@@ -2,7 +2,6 @@ using System;
 using System.Configuration;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Tree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Services.Community.Contracts.Companies;

@@ -9,32 +9,25 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.DataManager;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Session;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Document;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArguments;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Localization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UI.Charting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Wizards.ViewElements;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.Translator.Mvc;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Helpers;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Community.Common.Controllers;
 using AlneDex.Mvc.Community.Companies.Models;
-using Breadcrumb = Fenlalio.CommonLibrary.MvcLib.ViewElements.Breadcrumb;
 
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated

@@ -14,34 +14,16 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Areas;
-using Fenlalio.CommonLibrary.MvcLib.Execution;
-using Fenlalio.CommonLibrary.MvcLib.Mailing;
-using Fenlalio.CommonLibrary.MvcLib.Mailing.Containers;
-using Fenlalio.CommonLibrary.MvcLib.Mailing.Elements;
 using AlneDex.Mvc.Community.Companies.Controllers;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Personalization.Controllers;
-using AlneDex.Mvc.Community.Personalization.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bindings;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus.ContextMenuItems;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus.DirectMenuItems;
-using AlneDex.Mvc.AuthenticationService;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Functions;
-using Fenlalio.CommonLibrary.MvcLib.App_LocalResources;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Filters.Base;
 using Fenlalio.CommonLibrary.Services.Base;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.DocumentsManager.Descriptors.Base;
-using Fenlalio.CommonLibrary.DocumentsManager.Security;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Services.Community.Contracts.Messages.Requests;
-using AlneDex.Services.Community.Contracts.Messages.Responses;
-using AlneDex.Mvc.Community.Responses.Models;
-using AlneDex.Mvc.Community.Companies.Utilities;
 
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated

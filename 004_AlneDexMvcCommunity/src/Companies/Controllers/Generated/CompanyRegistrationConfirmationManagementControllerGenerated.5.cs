@@ -1,28 +1,20 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Controllers;
-using Fenlalio.CommonLibrary.Controllers.Generated;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Bindings;
-using Fenlalio.CommonLibrary.MvcLib.SearchButtonPanel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ImageGallery;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.ServiceClient.DataModels;
 using Fenlalio.Receiver.Mvc;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.CommonExport.ValuePairValuesComboBox.Models;
-using Fenlalio.CommonLibrary.MvcLib.CommonExport.ValuePairValuesComboBox.Factories;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Permissions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Companies.Models;
-using Fenlalio.Receiver.Services.Contracts.Commands;
 using Fenlalio.Receiver.Services.Contracts.Queries;
-using AlneDex.Services.Community.Contracts.Commands;
 using AlneDex.Services.Community.Contracts.Queries;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
@@ -213,7 +205,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 						})
 					});;
 				}
-				if (_lnkAdvancedSearch == null || _lnkAdvancedSearch.OnClick == null || _lnkAdvancedSearch.OnClick.Count == 0 || _lnkAdvancedSearch.OnClick.Find(x => x.MethodName == "toggleVisibility" && x.Arguments != null && x.Arguments.Count > 0 && x.Arguments[0].Value is MVCViewLiteralArgumentValue && ((MVCViewLiteralArgumentValue)x.Arguments[0].Value).Value != null && ((MVCViewLiteralArgumentValue)x.Arguments[0].Value).Value.ToString() == "#trQuickSearchParams") == null)
+				if (_lnkAdvancedSearch != null && (_lnkAdvancedSearch.OnClick == null || _lnkAdvancedSearch.OnClick.Count == 0 || _lnkAdvancedSearch.OnClick.Find(x => x.MethodName == "toggleVisibility" && x.Arguments != null && x.Arguments.Count > 0 && x.Arguments[0].Value is MVCViewLiteralArgumentValue && ((MVCViewLiteralArgumentValue)x.Arguments[0].Value).Value != null && ((MVCViewLiteralArgumentValue)x.Arguments[0].Value).Value.ToString() == "#trQuickSearchParams") == null))
 				{
 					_lnkAdvancedSearch.OnClick.Add(new MVCViewElementJavascriptMethodCallTrigger
 					{

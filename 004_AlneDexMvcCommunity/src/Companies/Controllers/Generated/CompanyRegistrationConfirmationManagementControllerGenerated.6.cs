@@ -8,12 +8,10 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Enums;
-	using Fenlalio.CommonLibrary.Common.Enums.Grid;
 	using Fenlalio.CommonLibrary.Extensions;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Actions;
-	using Fenlalio.CommonLibrary.MvcLib.Actions.Grid;
 	using Fenlalio.CommonLibrary.MvcLib.Base;
 	using Fenlalio.CommonLibrary.MvcLib.Collections;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -28,11 +26,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 	using Fenlalio.CommonLibrary.MvcLib.Web;
 	using Fenlalio.CommonLibrary.MvcLib.Web.Security;
-	using Fenlalio.CommonLibrary.MvcLib.Web.Support;
-	using Fenlalio.CommonLibrary.MvcLib.Web.ValidationEngine;
 	using AlneDex.Mvc.Community.Companies.Models;
-	using Fenlalio.CommonLibrary.Common.ReferenceDataSevices.Interfaces.MethodResults;
-	using Vortal.Receiver.Services.Contracts.MethodResults;
 	
 	public abstract partial class CompanyRegistrationConfirmationManagementControllerGenerated : CommunityManagementControllerBase<CompanyRegistrationConfirmationManagementModel>
 	{

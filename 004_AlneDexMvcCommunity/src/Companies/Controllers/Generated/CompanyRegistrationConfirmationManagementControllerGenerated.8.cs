@@ -5,13 +5,11 @@ using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.Translator.Services.Contracts.DataContracts;
 using AlneDex.Archive.Client;
-using AreaStrings = AlneDex.Common.AreasStrings;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
-using WorkflowStrings = Fenlalio.ReferenceData.Services.Contracts.WorkflowStrings;
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
     public abstract partial class CompanyRegistrationConfirmationManagementControllerGenerated : CommunityManagementControllerBase<CompanyRegistrationConfirmationManagementModel>
@@ -29,10 +27,10 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                     Controller = this,
                     Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trSearchFriendlyText_tdCell1_tblFriendlySearchTable_trRow1_tdButtons_lnkSaveSearch",
                     ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons,
-                    HelpText = /*toTranslate*/ "Save your search",
-                    Title = /*toTranslate*/ "Save your search",
-                    Text = /*toTranslate*/ "Save your search",
-                    OpenInNewWindow = () => false,
+                    HelpText = new StringValueWrapper(/*toTranslate*/ "Save your search"),
+                    Title = new StringValueWrapper(/*toTranslate*/ "Save your search"),
+                    Text = new StringValueWrapper(/*toTranslate*/ "Save your search"),
+                    OpenInNewWindow = new DelegateValueWrapper<bool>(() => false),
                 };
                 
                 // The "as" cast yields null when Text is not a StringFormatValueWrapper, and the

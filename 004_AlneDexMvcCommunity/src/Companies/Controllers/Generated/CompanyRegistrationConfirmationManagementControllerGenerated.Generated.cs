@@ -41,7 +41,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated{
                 {
                     // Both paginators get the same child count and more-rows flag, so either style
                     // can be shown for the current result without another query.
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid numberedPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(base.Model.CustomQueryResult.Value.ChildNodesCount, base.Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid numberedPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(base.Model.CustomQueryResult.Value.ChildNodesCount, base.Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
                     numberedPaginator.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     numberedPaginator.PostBackTrigger.AreaName = AREA_NAME;
                     numberedPaginator.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";
@@ -50,7 +50,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated{
                     // is built.
                     numberedPaginator.PostBackTrigger.Arguments = GetAllMvcViewArguments();
                     _grdCustomQueryResultGrid.Paginators.Add(numberedPaginator);
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid gradualBindPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(base.Model.CustomQueryResult.Value.ChildNodesCount, base.Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid gradualBindPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(base.Model.CustomQueryResult.Value.ChildNodesCount, base.Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
                     gradualBindPaginator.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     gradualBindPaginator.PostBackTrigger.AreaName = AREA_NAME;
                     gradualBindPaginator.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";
@@ -134,10 +134,10 @@ new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {
 // further down send an empty string when they have no value, e.g. a null PageNumber is posted as
 // "".
 Name = "perspective", 
-                                                Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(((Fenlalio.CommonLibrary.Common.Component.CommunityPerspective)(base.Model.CurrentPerspective)).ToString())}, 
+                                                Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(base.Model.CurrentPerspective.ToString())}, 
 new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {
 Name = "initAction", 
-                                                Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(((System.Nullable<Fenlalio.CommonLibrary.Common.View.ViewInitAction>)(base.Model.InitAction)).ToString())}, 
+                                                Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(base.Model.InitAction.ToString())}, 
 new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {
 Name = "allWords2Search", 
                                                 Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewFormElementArgumentValue() {
@@ -153,7 +153,7 @@ Name = "endIndex",
                                                 Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(((int)(base.Model.EndIndex)).ToString())}, 
 new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {
 Name = "currentPagingStyle", 
-                                                Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(((Fenlalio.CommonLibrary.Common.View.BaseEnums.PaginatorStyle)(base.Model.CurrentPagingStyle)).ToString())}, 
+                                                Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(base.Model.CurrentPagingStyle.ToString())}, 
 new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {
 Name = "displayAdvancedParams", 
                                                 Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewLiteralArgumentValue("$(\'#trAdvancedSearchParams\').is(\':visible\')") {

@@ -1,19 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.MvcBase.AdministrationSystem;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.ContextManagement;
-using Fenlalio.CommonLibrary.SDK.ContextManager;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.MessageHandling;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewStates;
-using Fenlalio.CommonLibrary.SDK;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -21,11 +15,8 @@ using Fenlalio.CommonLibrary.MvcLib.MvcExtensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Companies.Models;
-using Fenlalio.CommonLibrary.SDK.Logging;
 using Fenlalio.CommonLibrary.Services.Contracts.Administration;
 using Fenlalio.CommonLibrary.Services.Contracts.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.ContentVersioning;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Administration;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated

@@ -1302,5 +1302,41 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 Channel.AfterRequest("Community.Companies.GetCompanyByVATAndCountry", request);
             }
         }
+
+        public InitCompanyRegistrationConfirmationManagementModelResponseMessage InitCompanyRegistrationConfirmationManagementModel(InitCompanyRegistrationConfirmationManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.InitCompanyRegistrationConfirmationManagementModel", request);
+                return Channel.Service.InitCompanyRegistrationConfirmationManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.InitCompanyRegistrationConfirmationManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.InitCompanyRegistrationConfirmationManagementModel", request);
+            }
+        }
+
+        public CompanyRegistrationConfirmationIndexedSearchResponseMessage CompanyRegistrationConfirmationIndexedSearch(CompanyRegistrationConfirmationIndexedSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyRegistrationConfirmationIndexedSearch", request);
+                return Channel.Service.CompanyRegistrationConfirmationIndexedSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyRegistrationConfirmationIndexedSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyRegistrationConfirmationIndexedSearch", request);
+            }
+        }
     }
 }

@@ -11,5 +11,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
     {
         [DataMember]
         public StringListDataRecord Codes { get; set; }
+
+        [DataMember]
+        public Guid InternalUID { get; set; }
     }
 }

@@ -227,5 +227,11 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         GetCompanyByVATAndCountryResponseMessage GetCompanyByVATAndCountry(GetCompanyByVATAndCountryRequestMessage request);
+
+        [OperationContract]
+        InitCompanyRegistrationConfirmationManagementModelResponseMessage InitCompanyRegistrationConfirmationManagementModel(InitCompanyRegistrationConfirmationManagementModelRequestMessage request);
+
+        [OperationContract]
+        CompanyRegistrationConfirmationIndexedSearchResponseMessage CompanyRegistrationConfirmationIndexedSearch(CompanyRegistrationConfirmationIndexedSearchRequestMessage request);
     }
 }

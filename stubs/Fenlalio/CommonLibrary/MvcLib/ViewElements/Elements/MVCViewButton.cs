@@ -37,6 +37,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             Controller = controller;
         }
 
+        // The element with the controller of its screen, its id and its sentence code (as another generator version names them).
+        public MVCViewButton(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string id, string elementName)
+            : this(elementName, controller)
+        {
+            Id = id;
+        }
+
         public IValueWrapper<string> Text { get; set; }
 
         // Writes the values of the text's placeholders (a format text's) into the data-sentencevalues attribute, as the generated

@@ -26,6 +26,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             Controller = controller;
         }
 
+        // The element with the controller of its screen, its id and its sentence code (as another generator version names them).
+        public MVCViewLink(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string id, string elementName)
+            : this(elementName, controller)
+        {
+            Id = id;
+        }
+
+        // The codes of the service actions the link is configured by (as the service action configuration answers them).
+        public System.Collections.Generic.List<string> ElementIds { get; set; }
+
         public IValueWrapper<string> Text { get; set; }
 
         public IValueWrapper<string> NavigateUrl { get; set; }

@@ -262,6 +262,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the award bulk action's other style beside Number (its 0): its 1.
         USN = Pagination,
         Array = Normal,
-        JumpToPages = Pagination
+        JumpToPages = Pagination,
+        // ... and the company registration confirmation management's other style beside Paginator (its 0): its 1.
+        Datapager = Pagination
     }
 }

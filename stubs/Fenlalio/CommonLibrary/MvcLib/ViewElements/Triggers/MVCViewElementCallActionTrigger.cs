@@ -14,6 +14,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         {
         }
 
+        // The codes of the service actions the trigger's element is configured by (as the service action configuration answers them).
+        public System.Collections.Generic.List<string> ElementIds { get; set; }
+
         // The name of the page's own form, which has none: the action posts the form the element is in (or the page's first).
         public const string UnnamedFormName = "";
 

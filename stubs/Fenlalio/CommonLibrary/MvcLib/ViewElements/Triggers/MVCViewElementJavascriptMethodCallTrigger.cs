@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
     public class MVCViewElementJavascriptMethodCallTrigger : MVCViewElementTrigger
     {
-        public string MethodName { get; set; }
+        public override string MethodName { get; set; }
 
         // The element clicked (the script's "this") goes to the function before the arguments.
         public bool InsertThisLiteralAsFirstArgument { get; set; }

@@ -16,6 +16,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         // The question the browser asks before the action or function is called; it is not called when it is declined.
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> ConfirmationMessage { get; set; }
 
+        // The script function the trigger calls: none but for a script call's (read on any trigger of an element, as the company
+        // registration confirmation management's search elements look for one already added).
+        public virtual string MethodName { get; set; }
+
         // Render writes the script in a script element (an ajax answer that runs it), else as it is.
         public bool WrapWithScriptTags { get; set; }
 

@@ -112,6 +112,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         FT_SEARCH = Search,
         // ... and the connect users management's: the folder of the standard reset and the query builder folder.
         Normal = Search,
-        CustomSearch = Custom
+        CustomSearch = Custom,
+        // ... and the company registration confirmation management's: the saved search, the standard folder (its reset is the
+        // standard one) and the custom saved folder (the custom path).
+        Searching = Search,
+        OwnerBaseFolder = Search,
+        CustomName = Custom
     }
 }

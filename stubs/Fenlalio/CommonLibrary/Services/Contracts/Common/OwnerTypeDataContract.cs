@@ -58,6 +58,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         OT_USERSPECIFIC = User,
         OT_COMPANYSPECIFIC = Company,
         [EnumMember]
-        Application = 3
+        Application = 3,
+        // ... and the company registration confirmation management's name of the company's folders (listed with a delete link,
+        // as its user's own are).
+        ForeignOwner = Company
     }
 }

@@ -1,0 +1,27 @@
+// Stand-in for the product's own code: the data contract GetCompanyInfoForAutocompleteQueryParametersDataContract (the company
+// auto-complete's search criteria) of the Community companies service, which no part ships (the members the models adapter names).
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
+    public class GetCompanyInfoForAutocompleteQueryParametersDataContract
+    {
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public string QuickSearch { get; set; }
+
+        [DataMember]
+        public long? StartIdx { get; set; }
+
+        [DataMember]
+        public long? EndIdx { get; set; }
+
+        [DataMember]
+        public GetCompanyInfoForAutocompleteOrderParamDataContract? OrderParam { get; set; }
+    }
+}
