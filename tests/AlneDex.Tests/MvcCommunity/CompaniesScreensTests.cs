@@ -226,6 +226,20 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         [Test]
+        public void TheCompanyRegistrationConfirmationBulkActionActivatesTwoSelectedConfirmations()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyRegistrationConfirmationManagementBulkAction/Activate?perspective=Activate&currentInitAction=Activate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("Modification Date"));
+
+            string body = WebApplication.Post("Companies/CompanyRegistrationConfirmationManagementBulkAction/ActivateCompanyRegistrationConfirmations?tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=11%2C12&perspective=Activate&initAction=Activate", "__ModelKey=" + ModelKeyOf(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Does.Contain("CompanyRegistrationConfirmation: the operation was successful."));
+        }
+
+        [Test]
         public void TheCompanyTypeProfileBulkActivationUnderACreditsRuleIsRefusedWithoutCredits()
         {
             var request = new Mock<HttpRequestBase>();

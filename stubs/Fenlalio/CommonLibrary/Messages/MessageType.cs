@@ -71,6 +71,8 @@ namespace Fenlalio.CommonLibrary.Messages
         INFORMATION = Information,
         // ... and the success of a bulk action, as the smarty tip bulk action names it.
         Informational = Information,
-        Fail = Error
+        Fail = Error,
+        // ... and the refusal of a search too short, as the company registration confirmation bulk action names it (an error).
+        Critical = Error
     }
 }

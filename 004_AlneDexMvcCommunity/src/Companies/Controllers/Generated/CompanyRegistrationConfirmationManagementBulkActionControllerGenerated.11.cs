@@ -1,36 +1,23 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Serializable;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.SessionPersistence.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Factories;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PartialViews;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.BaseElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Session;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Models.SAJAX;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.ControllerResult;
-using Fenlalio.CommonLibrary.MvcLib.Processes;
-using Fenlalio.CommonLibrary.MvcLib.Models.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Select;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.SelectOptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.ManyToMany;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Log.DataContracts;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Services.Community.Companies.Contracts.DataContracts.Company.CompanyRegistrationConfirmation;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {

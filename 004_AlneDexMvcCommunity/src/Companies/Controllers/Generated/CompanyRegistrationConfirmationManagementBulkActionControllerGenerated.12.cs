@@ -4,7 +4,6 @@ using System.Web.Mvc;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.WebBase.Builders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -12,17 +11,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FooterTemplates;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.TabControlWidgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.StaticTexts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Paginations;
-using Fenlalio.CommonLibrary.MetaModels.Document;
-using Fenlalio.CommonLibrary.Services.Document.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
-using AlneDex.Mvc.Community.Companies.Contracts;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Enums;
-using AlneDex.Mvc.Community.Companies.Bundles;
 using AlneDex.Mvc.Community.Companies.Constants;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated

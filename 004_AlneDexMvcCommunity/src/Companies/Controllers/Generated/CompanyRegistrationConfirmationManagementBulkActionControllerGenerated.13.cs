@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Collections;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.KeyValue;
 using Fenlalio.CommonLibrary.Common.Utilities;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -19,8 +18,6 @@ using AlneDex.Mvc.Community.Companies;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.Companies.Converters;
-using AlneDex.Mvc.Community.ControllerHelpers;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {

@@ -1,23 +1,15 @@
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Translation;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Translation.Companies.DataContracts;
 using System;
 using System.Linq;
 using System.Web;
 using System.Text;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Handlers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.DataContracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.WidgetDescriptorModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Security.Sessions;
-using Fenlalio.CommonLibrary.Services.Contracts.Security.Tokens;
-using Fenlalio.CommonLibrary.Services.Contracts.Security.Users;
-using StarterSTSLib = AlneDex.Security.StarterSTS.Common;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated

@@ -6,64 +6,17 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
   using Fenlalio.CommonLibrary.MvcBase;
   using System.Web.Mvc;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionTarget;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
   using Fenlalio.CommonLibrary.Services.Contracts.Common;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.FormControlElements;
   
   /// <summary>
   ///  Class <c>CompanyRegistrationConfirmationManagementBulkActionControllerGenerated</c> that was generated from business object
   /// </summary>  
-  public abstract class CompanyRegistrationConfirmationManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CompanyRegistrationConfirmationManagementBulkActionModel>
+  public abstract partial class CompanyRegistrationConfirmationManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CompanyRegistrationConfirmationManagementBulkActionModel>
   {
-    /// <summary>
-    /// Holds the perspective from the latest request. Each action sets it on entry, before any
-    /// model binding.
-    /// </summary>
-    private CompanyRegistrationConfirmationManagementBulkActionPerspectiveEnum? _currentPerspective;
-  
-    protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-    protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-  
-    private string _advancedSearchAjaxAllWords2Search;
-  
-    private int? _advancedSearchAjaxPageNumber;
-  
-    private long? _advancedSearchAjaxStartIdx;
-  
-    private long? _advancedSearchAjaxEndIdx;
-  
-    private int? _advancedSearchAjaxCurrentPagingStyle;
-  
-    private bool? _advancedSearchAjaxDisplayAdvancedParams;
-  
-    private CompanyRegistrationConfirmationIndexedSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
-  
-    private bool? _advancedSearchAjaxSearchExecuted;
-  
-    private string _advancedSearchAjaxName;
-  
-    private BaseStateDataContract? _advancedSearchAjaxState;
-  
-    public override string ViewName
-    {  
-      get 
-      {
-        return "CompanyRegistrationConfirmationManagementBulkAction";
-      }
-    }
-
-    public override string ScreenCode
-    {
-      get
-      {
-        return "F039808";
-      }
-    }
-  
     /// <summary>
     /// AdvancedSearchAjax action (ajax).
     /// </summary>

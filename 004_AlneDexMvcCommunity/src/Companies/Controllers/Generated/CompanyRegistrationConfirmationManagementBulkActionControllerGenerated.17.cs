@@ -13,9 +13,7 @@ using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Entities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DocumentBases;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -23,15 +21,9 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Mvc.Community.Companies.Models;
 using CommonLibBase = Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
-using Fenlalio.CommonLibrary.Workflow.Services.Contracts;
-using Fenlalio.CommonLibrary.Workflow.Services.Contracts.WorkflowAssociations;
-using Vortal.Translator.Services.Contracts.Messages;
-using Vortal.ReferenceData.Services.Contracts.Queries;
-using Vortal.ReferenceData.Services.Contracts.Entities;
-using Vortal.ReferenceData.Services.Contracts.Queries.Trees;
-using Vortal.ReferenceData.Mvc.Client;
-using Vortal.ReferenceData.Services.Contracts.StringRepresentations;
-using Vortal.Translator.Mvc.Editors;
+using Fenlalio.Translator.Services.Contracts.Messages;
+using Fenlalio.ReferenceData.Services.Contracts.Entities;
+using Fenlalio.ReferenceData.Mvc.Client;
 using AlneDex.Services.Community.Contracts.Companies;
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {

@@ -16,48 +16,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcBase.ExtendedEntities;
-using Fenlalio.CommonLibrary.MvcLib.Authentication.AuthenticationServices;
 using System.ServiceModel;
-using GrpcFenlalioCertificateValidator;
-using Fenlalio.ReferenceData.Services.ContractsBase.Entities;
-using Fenlalio.ReferenceData.Services.ContractsBase;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc._UI._C.Controllers;
-using Fenlalio.ReferenceData.Mvc._UI._C.Models;
-using Fenlalio.ReferenceData.Mvc._UI._C.HTMLHelpers;
-using Fenlalio.ReferenceData.Mvc._UI._C.Resources;
-using Fenlalio.ReferenceData.Mvc._UI._C.RelatedControllers.BulkActionControllers;
-using Fenlalio.ReferenceData.Mvc._UI._C.RelatedControllers.GridControllers;
-using Fenlalio.ReferenceData.Mvc._UI._C.RelatedControllers.PopupControllers;
-using Fenlalio.ReferenceData.Mvc._UI._C.RelatedControllers.ReportControllers;
-using Community.Companies.ViewModels;
-using Community.ViewModels;
-using Services.ReferenceData.CommonDataModel.ContractsBase.Entities;
-using Services.ReferenceData.CommonDataModel.ContractsBase;
-using Services.ReferenceData.CommonDataModel.Contracts;
-using AlneDex.CommonBusiness.Mvc._UI._C.Controllers;
-using AlneDex.CommonBusiness.Mvc._UI._C.Models;
-using AlneDex.CommonBusiness.Mvc._UI._C.HTMLHelpers;
-using AlneDex.CommonBusiness.Mvc._UI._C.Resources;
-using Services.Community.Contractuals.ContractsBase.Entities;
-using Services.Community.Contractuals.ContractsBase;
-using Services.Community.Contractuals.Contracts;
-using Fenlalio.Translator.Services.ContractsBase.Enums;
-using Fenlalio.Translator.Services.ContractsBase.Results;
 using Fenlalio.Translator.Services.Contracts;
-using Services.ReferenceData.BaseDataModel.ContractsBase.Entities;
-using Services.ReferenceData.BaseDataModel.ContractsBase;
-using Services.ReferenceData.BaseDataModel.Contracts;
-using Services.CommonBusiness.CommonDataModel.ContractsBase.Entities;
-using Services.CommonBusiness.CommonDataModel.ContractsBase.Extensions;
-using Services.CommonBusiness.CommonDataModel.ContractsBase;
 using System.Collections.Concurrent;
-using Fenlalio.CommonLibrary.MvcLib.Graphs;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.CommonObjects;
 
-using AreaBaseController = Fenlalio.ReferenceData.Mvc._UI._C.Controllers.ApplicationController;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {

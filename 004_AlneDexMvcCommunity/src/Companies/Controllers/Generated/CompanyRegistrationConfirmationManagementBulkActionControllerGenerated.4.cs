@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Core.DeclarativeConfiguration;
 using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -7,6 +6,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
@@ -15,18 +15,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     {
         #region Managed UI elements
 
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtName;
-        protected MVCViewSelect _selState;
-        protected MVCViewButton _btnGoButton;
-        protected MVCViewButton _btnSearchButton;
-        protected MVCViewLink _lnkCollapseFields;
-        protected MVCViewLink _lnkAdvancedSearch;
 
         #endregion
 

@@ -10,16 +10,13 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.RendererModels;
     using Fenlalio.CommonLibrary.Models;
-    using Fenlalio.CommonLibrary.Models.Contracts;
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
     using System.Collections.Concurrent;
     using Newtonsoft.Json;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.WebUtlility;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Helpers;

@@ -1,4 +1,3 @@
-using AlneDex.CommonBusiness.Client;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Services.Community.Contracts.Companies;
@@ -20,12 +19,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Combo;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FileTransfer;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Group;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HTML;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modal;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

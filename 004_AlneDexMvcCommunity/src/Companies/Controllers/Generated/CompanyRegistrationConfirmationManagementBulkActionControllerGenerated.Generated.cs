@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -18,17 +17,7 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.Searching;
-using Fenlalio.CommonLibrary.Common.Searching;
-using Fenlalio.CommonLibrary.Common.PrintingDelivery;
-using PrintDataEvent = Fenlalio.CommonLibrary.Common.PrintingDelivery.PrintDataEvent;
 using Fenlalio.CommonLibrary.Common.Localization;
-using Fenlalio.CommonLibrary.Services.Contracts.Reporting.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Auditing;
-using Fenlalio.CommonLibrary.MvcBase.Common.Utilities.Auditing;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Utilities.Auditing;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Submitting;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.StaticValidation;
-using MvcModel;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {

@@ -6,14 +6,6 @@ namespace AlneDex.Mvc.Community.Companies.Views.Generated {
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Forms;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Tables;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections.BaseValues;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections.BaseValues.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections.QueryCollections;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections.StringValues;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections.StringValues.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ControlInternals.ValidationManagement;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Views;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

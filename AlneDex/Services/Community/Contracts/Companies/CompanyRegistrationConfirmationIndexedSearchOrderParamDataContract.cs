@@ -31,6 +31,27 @@ namespace AlneDex.Services.Community.Contracts.Companies
         CompanyVersionDateToApproveAsc,
 
         [EnumMember]
-        CompanyVersionDateToApproveDesc
+        CompanyVersionDateToApproveDesc,
+
+        [EnumMember]
+        CreationDateDesc,
+
+        [EnumMember]
+        Name_ASC,
+
+        [EnumMember]
+        Name_DESC,
+
+        [EnumMember]
+        CreateDate_ASC,
+
+        [EnumMember]
+        CreateDate_DESC,
+
+        [EnumMember]
+        VersionDate_ASC,
+
+        [EnumMember]
+        VersionDate_DESC
     }
 }

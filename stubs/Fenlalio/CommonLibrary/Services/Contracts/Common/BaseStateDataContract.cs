@@ -59,6 +59,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Stopped = Inactive,
         // The names the ad zone bulk action searches the zones not active yet under (to activate or delete them).
         Draft = Inactive,
-        INSTANCE = Inactive
+        INSTANCE = Inactive,
+        // The name the company registration confirmation bulk action's deactivation searches under.
+        InActive = Inactive
     }
 }
