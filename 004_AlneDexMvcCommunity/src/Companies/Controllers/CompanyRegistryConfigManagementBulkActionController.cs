@@ -2,40 +2,26 @@ namespace AlneDex.Mvc.Community.Companies.Controllers
 {
     using AlneDex.Services.Community.Contracts.Companies;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Common.PatternSpecification;
     using Fenlalio.CommonLibrary.Messages;
 
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.BulkAction;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Service;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.MvcLib.TransitionConditions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.CompositeNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constants;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.STS.ActionFiltering;
 
 
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.Receiver.Services.Contracts;
-    using ReferenceDataMessages = Fenlalio.ReferenceData.Services.Contracts.Messages.Resources.welcome;
-    using ReceiverMessages = Fenlalio.Receiver.Services.Contracts.Messages.Resources.welcome;
-    using Fenlalio.CommonLibrary.MvcLib.DataRecords;
-    using Fenlalio.Translator.Services.Contracts.WordTranslations;
-    using Fenlalio.Translator.Services.Contracts.SentenceTranslations;
-    using REP_Ref = Fenlalio.ReferenceData.Services.Contracts.Resources.welcome;
-    using Fenlalio.Translator.Services.Contracts.Enumerations;
-    using Fenlalio.Translator.Services.Contracts.WordSentenceTranslations;
     using Fenlalio.CommonLibrary.Collections;
     using AlneDex.Mvc.Community.Companies.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using AlneDex.Services.Community.Contracts.Messages.Resources;
     using AlneDex.Mvc.Community.Helpers;
 
     /// <summary>

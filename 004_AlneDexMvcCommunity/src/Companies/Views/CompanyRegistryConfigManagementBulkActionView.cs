@@ -3,11 +3,8 @@ using System.Xml.Serialization;
 using Newtonsoft.Json;
 using AlneDex.Mvc.Community.Companies.Controllers;
 using AlneDex.Mvc.Community.Companies.Views.Generated;
-using AlneDex.Mvc.Community.Companies.Helper;
-using AlneDex.CommonBusiness.BusinessEntities.Extensions;
 using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.ReferenceData.BusinessEntities.Extensions;
 
 using AlneDex.Mvc.Community.Companies.Views;
 namespace AlneDex.Mvc.Community.Companies.Views

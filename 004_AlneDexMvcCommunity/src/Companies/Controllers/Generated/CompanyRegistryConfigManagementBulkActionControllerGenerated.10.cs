@@ -10,23 +10,16 @@ using Newtonsoft.Json;
 
 using AlneDex.Archive.Client;
 using AlneDex.CommonBusiness.Contracts;
-using AlneDex.CommonBusiness.Controllers;
 using AlneDex.CommonBusiness.Services;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Web;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Mvc.ViewElements;
 using AlneDex.CommonBusiness.Mvc.ViewElements.Elements;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Triggers;
-using AlneDex.CommonBusiness.Mvc.DataSources;
-using AlneDex.CommonBusiness.Mvc.MetaModels;
-using AlneDex.CommonBusiness.Mvc.Presenters;
 using AlneDex.Mvc.Community.Companies.Helpers;
 using AlneDex.Mvc.Community.Companies.Controllers;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Localization;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.DataContracts;
 using AlneDex.ReferenceData.Mvc.Client;
@@ -47,7 +40,6 @@ using Fenlalio.CommonLibrary.MvcLib.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.DragDropFeature;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
@@ -57,12 +49,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     public abstract partial class CompanyRegistryConfigManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CompanyRegistryConfigManagementBulkActionModel>
     {
         #region Constants
-        /// <summary>
-        /// This constant is shared by the AreaName property and the reset link's trigger. The
-        /// trigger reads the constant, not the virtual property, so a derived class that overrides
-        /// AreaName does not change where the reset call goes.
-        /// </summary>
-        private const string AREA_NAME = "Companies";
         #endregion
         
         #region Protected Fields
@@ -71,68 +57,17 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 		// View elements
 		//
         
-		/// <summary>
-		/// Represents the form holding the controls for the current view. MVCViewTable element.
-		/// </summary>
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 		
-		/// <summary>
-		/// This table cell holds CompanyRegistryConfigManagementBulkActionModel.Title StringValueWrapper. MVCViewTableCell element.
-		/// </summary>
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
 		
-		/// <summary>
-		/// Grid title end. MVCViewSpan element.
-		/// </summary>
-        [LocalizeAttribute("Community.Companies.CompanyRegistryConfigManagementBulkAction.tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnGridTitleEnd_", ConstantValue = ")")]
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
 		
-		/// <summary>
-		/// Search text element table row. Holds friendly search table and action binding buttons. MVCViewTableRow element.
-		/// </summary>
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
 		
-		/// <summary>
-		/// Holds friendly search table and buttons. MVCViewTableCell element.
-		/// </summary>
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
 		
-		/// <summary>
-		/// Friendly search table. MVCViewTable element.
-		/// </summary>
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
 		
-		/// <summary>
-		/// Friendly search table row. Holds pretty search text and control buttons. MVCViewTableRow element.
-		/// </summary>
-		protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
 		
-		/// <summary>
-		/// Holds friendlySearchText MVCViewTableCell element.
-		/// </summary>
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyText;
 		
-		/// <summary>
-		/// Ellipsis span containing search query text. MVCViewSpanEllipsis element.
-		/// </summary>
-        [LocalizeAttribute("Community.Companies.CompanyRegistryConfigManagementBulkAction.tblMainTable_trRowMiddle_tdCell1_tblForm_trSearchFriendlyText_tdCell1_tblFriendlySearchTable_trRow1_tdSearchFriendlyText_spnSearchResultText_sentence", UseCurrentCulture = true)]
-		protected MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
 
-		/// <summary>
-		/// Holds search buttons. MVCViewTableCell element.
-		/// </summary>
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
 		
-		/// <summary>
-		/// Link that handles search query resetting. MVCViewLink element.
-		/// </summary>
-        [LocalizeAttribute("Community.Companies.CompanyRegistryConfigManagementBulkAction.tblMainTable_trRowMiddle_tdCell1_tblForm_trSearchFriendlyText_tdCell1_tblFriendlySearchTable_trRow1_tdButtons_lnkResetSearch_", ConstantValue = "Reset search")]
-		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
 		
-		/// <summary>
-		/// Link that handles search query saving. MVCViewLink element.
-		/// </summary>
-		protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
         
         
         #endregion
@@ -149,29 +84,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
         
         #region Public Properties
         
-        /// <summary>
-        /// Gets the AreaName value for the current controller.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
         
-        /// <summary>
-        /// Gets the ControllerName value for the current controller.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                // The same controller name is written out as a literal in the reset trigger and in
-                // the service action key. A rename must update all three places.
-                return "CompanyRegistryConfigManagementBulkAction";
-            }
-        }
         #endregion
         
         #region InitializeControls implementation

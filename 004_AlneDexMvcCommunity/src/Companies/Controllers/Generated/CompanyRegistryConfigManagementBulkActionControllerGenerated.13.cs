@@ -6,7 +6,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using System.Linq;
     using System.Web;
     using System.Web.UI.WebControls;
-    using Fenlalio.CommonLibrary.Collections.Comparers;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -9,14 +9,10 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.Common;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Expression;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.MetaModel;
-    using Fenlalio.CommonLibrary.MvcLib.MetaModel.Metadata;
-    using Fenlalio.CommonLibrary.MvcLib.MetaModel.Model;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.MetaModel.Services;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
@@ -24,20 +20,9 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exceptions;
 
 
-    using CommunityServiceTreeModelHelper = AlneDex.Mvc.Community.Helpers.CommunityServiceTreeModelHelper;
 
-    using ConnectorConfigModel = AlneDex.Mvc.Community.Companies.Models.ConnectorConfigModel;
-    using ConnectorConfigSearchModel = AlneDex.Mvc.Community.Companies.Models.ConnectorConfigSearchModel;
-    using ConnectorConfigSearchModelHelper = AlneDex.Mvc.Community.Companies.Models.ConnectorConfigSearchModelHelper;
-    using ConnectorConfigSearchModelValidator = AlneDex.Mvc.Community.Companies.Models.ConnectorConfigSearchModelValidator;
     using CompanyRegistryConfigModel = AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigModel;
-    using CompanyRegistryConfigSearchModel = AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigSearchModel;
-    using CompanyRegistryConfigSearchModelHelper = AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigSearchModelHelper;
-    using CompanyRegistryConfigSearchModelValidator = AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigSearchModelValidator;
-    using CompanyUserMasterSearchModelHelper = AlneDex.Mvc.Community.Companies.Models.CompanyUserMasterSearchModelHelper;
-    using CompanyUserMasterSearchModelValidator = AlneDex.Mvc.Community.Companies.Models.CompanyUserMasterSearchModelValidator;
     using CompanyRegistryConfigManagementBulkActionModel = AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigManagementBulkActionModel;
-    using CompanyRegistryConfigManagementBulkActionModelHelper = AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigManagementBulkActionModelHelper;
     using CompanyRegistryConfigManagementBulkActionModelValidator = AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigManagementBulkActionModelValidator;
 
 

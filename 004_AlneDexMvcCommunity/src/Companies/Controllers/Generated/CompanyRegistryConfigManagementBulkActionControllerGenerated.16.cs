@@ -4,21 +4,9 @@ using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Models.Providers;
-using AlneDex.Mvc.Community.Companies.ViewModels.Providers;
-using AlneDex.Services.Community.Companies.Client;
-using AlneDex.Services.Community.Companies.Client.CompanyRegistryConfigBusiness;
-using AlneDex.Services.Community.Companies.Client.CompanyRegistryConfigManagementBusiness;
-using AlneDex.Services.Community.Companies.Client.CompanyRegistryConfigManagementBulkActionBusiness;
-using AlneDex.Services.Community.Companies.Datacontracts.CompanyRegistryConfigBusiness;
-using AlneDex.Services.Community.Companies.Datacontracts.CompanyRegistryConfigManagementBusiness;
-using AlneDex.Services.Community.Companies.Datacontracts.CompanyRegistryConfigManagementBulkActionBusiness;
-using Fenlalio.CommonLibrary.DocumentsManager.Data.Arguments;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels.Models;
-using Fenlalio.CommonLibrary.MetaModels.Providers;
-using Fenlalio.CommonLibrary.MetaModels.Serializers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Converters;
@@ -28,7 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Vortal.Translator.MvcLibrary.Controllers;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
@@ -40,44 +27,18 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     {
         #region Constants
         
-        /// <summary>
-        /// Routes built from AreaName use this value. The click triggers repeat "Companies"
-        /// literally, so the two must change together.
-        /// </summary>
-        private const string AREA_NAME = "Companies";
         
         #endregion
 
         #region Folders Fields
 
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowBottomTdCell1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDiv;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopActivate;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopDeactivate;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnTopDelete;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivBtnClosePopUp;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowBottomTdCell1TbDivBottomButtonsDivLnkBack;
         
         #endregion
         
         #region Constructors & release info
 
-        public override string ReleaseName
-        {
-            // The release name must match the ReleaseName given to the button bar, "Community".
-            get { return "Community"; }
-        }
 
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        public override string ControllerName
-        {
-            get { return "CompanyRegistryConfigManagementBulkAction"; }
-        }
 
         #endregion
 

@@ -16,15 +16,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Table;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceDataHandler;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceDataHandler.ClientWrappers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Attachments;
-using Fenlalio.CommonLibrary.MvcLib.ProcessHelpers;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LinqExpressionsHelpers;
 
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated

@@ -9,9 +9,7 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcBase.Authorizations.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.MetaModels;
 
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
@@ -19,51 +17,17 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 	public abstract partial class CompanyRegistryConfigManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CompanyRegistryConfigManagementBulkActionModel>
 	{
 		#region Custom_Action_Execution_Fields	
-		/// <summary>
-		/// Read by CreateModel; they are set only during Activate, so other entry points see their
-		/// last values or null.
-		/// </summary>
-		private CompanyRegistryConfigManagementBulkActionPerspectiveEnum? _currentPerspective;		
-		private CompanyRegistryConfigManagementBulkActionInitActionEnum? _currentInitAction;		
 		
 		
 		#endregion	
 		#region Custom_Action_Parameter_Fields
 		
-		private string _activateAllWords2Search;
-		private int? _activatePageNumber;
-		private long? _activateStartIdx;
-		private long? _activateEndIdx;
-		private int? _activateCurrentPagingStyle;
-		private bool? _activateDisplayAdvancedParams;
-		private CompanyRegistryConfigSearchOrderParamDataContract? _activateOrderParam;
-		private bool? _activateSearchExecuted;
-		private long? _activateId;	
-		private string _activatePortalCode;
-		private string _activatePortalCodeText;
-		private BaseStateDataContract? _activateState;		
-		private DateTime? _activateCreateDateFrom;		
-		private DateTime? _activateCreateDateTo;		
-		private DateTime? _activateVersionDateFrom;		
-		private DateTime? _activateVersionDateTo;		
 		
 		
 		#endregion
 
-		public override string ViewName
-		{
-			get { return "CompanyRegistryConfigManagementBulkAction"; }
-		}
 
-		public override string ScreenCode
-		{
-			get { return "S-VTL-Community-BA-001"; }
-		}
 
-		public override bool ModelStorageEnabled
-		{
-			get { return true; }
-		}
 
 		protected override void InitializeModelAttributes()
 		{

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.ServicesGateway.Services.Common;
-using Fenlalio.CommonLibrary.ServicesGateway.MasterData;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.HelperClasses;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -10,22 +8,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
-using Fenlalio.CommonLibrary.Configuration.Client;
 using AlneDex.Mvc.Community.Companies.Controllers.Generated;
 using AlneDex.Services.Community.Contracts.DataContracts;
 using AlneDex.Services.Community.Contracts.Parameters;
-using AlneDex.Services.Community.Contracts.DataContracts.Companies;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.Services.Community.Contracts.DataContracts.Companies.Portal;
-using AlneDex.Services.Community.Contracts.Parameters.Companies.Portal;
-using Fenlalio.Receiver.Services.Contracts.Parameters;
 using Fenlalio.Receiver.Services.Contracts.DataContracts;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {

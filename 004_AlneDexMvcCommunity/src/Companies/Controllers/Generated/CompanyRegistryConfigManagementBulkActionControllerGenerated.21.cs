@@ -6,27 +6,14 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using AlneDex.Mvc.Community.Companies.Models;
-    using AlneDex.Mvc.Community.Companies.ServiceClients;
     using Fenlalio.CommonLibrary.Common.Classes;
     using Fenlalio.CommonLibrary.Common.Enums;
     using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.CommonLibrary.Common.Messages;
     using Fenlalio.CommonLibrary.Common.Types;
     using Fenlalio.CommonLibrary.Common.Utilities;
-    using Fenlalio.CommonLibrary.Documents.Contracts;
     using Fenlalio.CommonLibrary.DocumentsManager.Managers;
-    using Fenlalio.CommonLibrary.Filter.FilterDefinitions;
-    using Fenlalio.CommonLibrary.Filter.KeyGeneration;
-    using Fenlalio.CommonLibrary.Filter.MetaModels.FilterModels;
-    using Fenlalio.CommonLibrary.MetaModel.FilterNodes;
-    using Fenlalio.CommonLibrary.MetaModel.Process;
-    using Fenlalio.CommonLibrary.Metamodels.BorderNodes;
-    using Fenlalio.CommonLibrary.Metamodels.DataReaders;
-    using Fenlalio.CommonLibrary.Metamodels.DataWriters;
-    using Fenlalio.CommonLibrary.Metamodels.Initializers;
-    using Fenlalio.CommonLibrary.Metamodels.Validators;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Tasks;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Results;
@@ -35,23 +22,16 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.CommonLibrary;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.TypedExceptions;
-    using Fenlalio.Mvc.Community.Helpers.Common;
-    using Fenlalio.Mvc.Community.Helpers.Interfaces;
     using AlneDex.Archive.Client.ArchiveService;
-    using AlneDex.ReferenceData.Mvc.Client.ReferenceData;
     using AlneDex.Services.Community.Contracts.Companies;
-    using Fenlalio.CommonLibrary.MvcBase.LinkGenerationStrategy;
     using Fenlalio.CommonLibrary.MvcBase.Extensions;
     using Fenlalio.CommonLibrary.MvcBase.Filter;
-    using Fenlalio.CommonLibrary.MvcBase.Fenlalio;
-    using Fenlalio.CommonLibrary.MvcBase.Fenlalio.InteractionDataContracts;
     
     
     /// <summary>
     /// This controller was generated to manage Screen CompanyRegistryConfigManagementBulkAction
     /// </summary>
-    public abstract partial class CompanyRegistryConfigManagementBulkActionControllerGenerated : Fenlalio.Mvc.Community.Controllers.CommunityManagementControllerBase<CompanyRegistryConfigManagementBulkActionModel>
+    public abstract partial class CompanyRegistryConfigManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CompanyRegistryConfigManagementBulkActionModel>
     {
         protected virtual string GetDeleteHyperLink()
         {

@@ -6,12 +6,9 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Render;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Plugable;
 
 
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Converters;
-using AlneDex.Services.Community.Clients.Companies;
 using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Common.Extensions;
@@ -20,29 +17,22 @@ using Fenlalio.CommonLibrary.Common.Config;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Cache;
 using Fenlalio.CommonLibrary.MvcLib.Render;
-using Fenlalio.CommonLibrary.MvcLib.ContentMerger;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Metadata;
 using Fenlalio.CommonLibrary.MvcLib.Documents;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Common.FaultExceptions;
 using Fenlalio.CommonLibrary.Common.Cache;
 using Fenlalio.CommonLibrary.Common.Comparers;
 using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.Cache.Models;
-using Fenlalio.CommonLibrary.Common.Config.Models;
 using Fenlalio.CommonLibrary.Common.Validation;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcBase.Cams;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Metadata;
 using AlneDex.Mvc.Community.Controllers;
 
 using AlneDex.Mvc.Community.Companies.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models.NotificationPanelModels;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
 using Fenlalio.CommonLibrary.MvcLib.Alerts;
 

@@ -5,14 +5,10 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.Mvc.Community.Companies.Controllers.Interface;
 using System.Security.Principal;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Constants=Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Services.Contracts.ScreeningText;
 using Fenlalio.CommonLibrary.Common;
-using WebTransaction = Fenlalio.CommonLibrary.MvcLib.TransactionManagement.WebTransaction;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {

@@ -7,14 +7,9 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.HtmlComponentsModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.UI;
-using Fenlalio.CommonLibrary.MvcLib.UI.Filters;
-using Fenlalio.CommonLibrary.MvcLib.UI.Filters.Models;
-using Fenlalio.CommonLibrary.MvcLib.UI.Models.BreadCrumbModel;
-using Fenlalio.CommonLibrary.MVCModelState;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Utils;
 using System;
@@ -25,44 +20,11 @@ using System.Web.Mvc;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
-    public abstract class CompanyRegistryConfigManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Companies.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigManagementBulkActionModel>
+    public abstract partial class CompanyRegistryConfigManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Companies.Models.CompanyRegistryConfigManagementBulkActionModel>
     {
 
-        private CompanyRegistryConfigManagementBulkActionPerspectiveEnum? _currentPerspective = default(CompanyRegistryConfigManagementBulkActionPerspectiveEnum?);
 
-        private CompanyRegistryConfigManagementBulkActionInitActionEnum? _currentInitAction = default(CompanyRegistryConfigManagementBulkActionInitActionEnum?);
-        private string _advancedSearchAjaxAllWords2Search = default(string);
-        private int? _advancedSearchAjaxPageNumber = default(int?);
-        private long? _advancedSearchAjaxStartIdx = default(long?);
-        private long? _advancedSearchAjaxEndIdx = default(long?);
-        private int? _advancedSearchAjaxCurrentPagingStyle = default(int?);
-        private bool? _advancedSearchAjaxDisplayAdvancedParams = default(bool?);
-        private AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigSearchOrderParamDataContract? _advancedSearchAjaxOrderParam = default(AlneDex.Services.Community.Contracts.Companies.CompanyRegistryConfigSearchOrderParamDataContract?);
-        private bool? _advancedSearchAjaxSearchExecuted = default(bool?);
-        private long? _advancedSearchAjaxId = default(long?);
-        private string _advancedSearchAjaxPortalCode = default(string);
-        private string _advancedSearchAjaxPortalCodeText = default(string);
-        private Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract? _advancedSearchAjaxState = default(Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract?);
-        private DateTime? _advancedSearchAjaxCreateDateFrom = default(DateTime?);
-        private DateTime? _advancedSearchAjaxCreateDateTo = default(DateTime?);
-        private DateTime? _advancedSearchAjaxVersionDateFrom = default(DateTime?);
-        private DateTime? _advancedSearchAjaxVersionDateTo = default(DateTime?);
 
-        public override string ScreenCode
-        {
-            get { return CompanyRegistryConfigControllerBase.ManagementBulkActionScreenCode; }
-
-        }
-        /// <summary>
-        /// Model storage is tied to the same setting that allows this bulk-action screen.
-        /// </summary>
-        public override bool ModelStorageEnabled
-        {
-            get
-            {
-                return CompanyRegistryConfigControllerBase.AllowManagementBulkAction;
-            }
-        }
         #region BulkActions
 
         protected virtual ActionResult DeleteCompanyRegistryConfigsInternal()

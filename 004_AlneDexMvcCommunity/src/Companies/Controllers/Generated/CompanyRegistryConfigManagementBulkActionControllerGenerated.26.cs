@@ -2,54 +2,25 @@ using System;
 
 using AlneDex.Services.Community.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Services;
-using static Fenlalio.CommonLibrary.MvcBase.Common.CommonConstants;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ConventionBased;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcBase.ContextModel;
-using AppFramework.Contracts;
-using static Fenlalio.CommonLibrary.MvcLib.Api.Controllers.AbstractController.Constants;
-using static Fenlalio.CommonLibrary.MvcLib.Api.Controllers.SecurityConstants;
-using static Fenlalio.CommonLibrary.MvcBase.Common.CommonConstants;
 using Fenlalio.CommonLibrary.MvcLib.Api;
-using Fenlalio.CommonLibrary.MvcLib.Api.DI;
-using Fenlalio.CommonLibrary.MvcLib.Api.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Api.Models;
-using Fenlalio.CommonLibrary.MvcLib.Api.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Api.Security;
-using Fenlalio.CommonLibrary.MvcLib.Api.Services;
 
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.ViewModels;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Services;
-using static Fenlalio.CommonLibrary.MvcBase.Querybuilder.QuerybuilderConstants;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.CommonValues;
-using Fenlalio.Translator.Mvc.Handlers.strings;
-using Fenlalio.Translator.Mvc.Resources.Messages.Classes;
-using static Fenlalio.Translator.Mvc.TranslatorConstants;
 using Fenlalio.ReferenceData.Mvc.Services;
-using static Fenlalio.ReferenceData.Services.Contracts.ReferenceDataConstants;
 using System.Web.Mvc;
 using Fenlalio.Translator.Mvc;
 
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.Companies.Adapters;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Services;
-using AlneDex.Mvc.Community.Companies.Resources.Messages.Classes;
-using static AlneDex.Services.Community.Contracts.Companies.CompaniesConstants;
-using static AlneDex.Mvc.Community.Companies.CompaniesConstants;
-using AlneDex.Mvc.Community.Companies.Resources.TreeActions;
 
 //:y namespaces
-using Fenlalio.CommonLibrary.MvcBase.FileContainer;
 using AlneDex.Mvc.Community.Companies.Controllers.Generated;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.CustomTagHelpers;
-using Fenlalio.CommonLibrary.MvcBase.DataSources;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Services;
 //:~

@@ -8,9 +8,7 @@ using System.Web.Mvc;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 
-using Stsl = StarterSTSLib.STSLib;
 using Cs = Fenlalio.CommonLibrary.Common.CommonSettings;
-using Cm = Fenlalio.ReferenceData.Mvc.CMManagement;
 
 using Cm_ = Fenlalio.ReferenceData.Mvc;
 
@@ -28,15 +26,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.WorkflowTools;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.Translator.Services.Contracts.Common;
 using Fenlalio.Receiver.Services.Contracts.Common;
 
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.CMManagementDC;
-using Fenlalio.ReferenceData.Services.Contracts.CMManagementDC.Common;
-using Fenlalio.ReferenceData.Services.Contracts.CMManagementDC.Sorting;
 
 using AlneDex.Mvc.Community.Companies.Controllers;
 using AlneDex.Mvc.Community.Companies.Models;

@@ -5,10 +5,8 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using AlneDex.Services.Community.Contracts.Companies;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.PatternSpecification;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.BulkAction;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Service;
     using Fenlalio.CommonLibrary.MvcLib.STS;
@@ -17,22 +15,12 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.Translator.Services.Contracts.WordSentenceTranslations;
     using AlneDex.Mvc.Community.Companies.Models;
     using AlneDex.Mvc.Community.Helpers;
-    using Fenlalio.ReferenceData.Mvc.ViewBags;
-    using Fenlalio.ReferenceData.Mvc.STS;
     using Fenlalio.CommonLibrary.MvcLib.Grid;
-    using Fenlalio.Translator.Services.Contracts.SentenceTranslations;
-    using Fenlalio.Translator.Services.Contracts.WordTranslations;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.Receiver.Services.Contracts;
-    using Fenlalio.Translator.Services.Contracts.Enumerations;
-    using Fenlalio.CommonLibrary.MvcLib.STS.ActionFiltering;
     using System.Linq;
-    using Fenlalio.CommonLibrary.MvcLib.DataRecords;
-    using Fenlalio.CommonLibrary.Services.Contracts.Errors;
-    using Fenlalio.CommonLibrary.Services.Contracts.Errors.Enumerations;
     using Fenlalio.CommonLibrary.Utils;
     using Fenlalio.CommonLibrary.Exceptions;
 
@@ -65,11 +53,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
             ClosePopUp,
         }
 
-		#region Constructor
-        protected CompanyRegistryConfigManagementBulkActionControllerGenerated() : base()
-        {
-        }
-		#endregion Constructor
 
         #region Conditions Methods
 

@@ -1,33 +1,20 @@
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
-    using Common.Constants;
     using Constants;
     using Helpers;
     using Models;
     using AlneDex.CommonBusiness.Mvc;
-    using AlneDex.CommonBusiness.Service.Contracts;
-    using AlneDex.CommonBusiness.Service.Contracts.Models;
-    using AlneDex.ReferenceData.Mvc.Client.Tools;
     using AlneDex.Services.Community.Contracts.Data;
     using AlneDex.Services.Community.Contracts.Model;
-    using AlneDex.Services.Community.Contracts.Service;
     using System;
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.AuthExtensions;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Enums;
     using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.CommonLibrary.Common.MVCDelegates;
-    using Fenlalio.CommonLibrary.Common.MVCTools;
-    using Fenlalio.CommonLibrary.Common.ServiceModels;
-    using Fenlalio.CommonLibrary.Common.ValidationResult;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Mvc.Extensions;
-    using Fenlalio.CommonLibrary.Mvc.Tools;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.ClientScripts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -37,16 +24,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.Services.Contracts.Data;
-    using Fenlalio.CommonLibrary.Services.Contracts.Data.MetaModels;
-    using Fenlalio.CommonLibrary.Services.Contracts.Data.Sorting;
-    using Fenlalio.CommonLibrary.Services.Contracts.Services.Hosting;
-    using Fenlalio.CommonLibrary.Services.Contracts.Services.Hosting.Base;
-    using Fenlalio.CommonLibrary.Services.Contracts.Services.Messages;
-    using Fenlalio.CommonLibrary.Services.FaultContracts;
     using Fenlalio.ReferenceData.Mvc.Controllers;
-    using Fenlalio.ReferenceData.Mvc.ViewElements.Triggers;
-    using Fenlalio.ReferenceData.Mvc.ViewElements.Widgets;
-    using Fenlalio.ReferenceData.Services.Contracts.Services.Translator;
     using Fenlalio.Translator.Mvc;
     
     /// <summary>

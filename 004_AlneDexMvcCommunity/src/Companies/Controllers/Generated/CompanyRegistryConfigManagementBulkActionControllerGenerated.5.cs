@@ -1,13 +1,10 @@
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
     using AlneDex.Mvc.Community.Companies;
-    using AlneDex.Mvc.Community.Companies.Areas;
     using AlneDex.Mvc.Community.Companies.Models;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Areas;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Abstracts;
     using Fenlalio.CommonLibrary.MvcLib.ActionResults;
     using Fenlalio.CommonLibrary.MvcLib.Assets;
     using Fenlalio.CommonLibrary.MvcLib.Contracts;
@@ -22,8 +19,6 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Views;
     using Fenlalio.CommonLibrary.Services.Contracts.Querying;
-    using Fenlalio.ReferenceData.Services.Contracts.Expressions;
-    using Fenlalio.ReferenceData.Services.Contracts.Querying;
     
     
     public abstract partial class CompanyRegistryConfigManagementBulkActionControllerGenerated : CommunityManagementControllerBase<CompanyRegistryConfigManagementBulkActionModel> {

@@ -1,7 +1,6 @@
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
     using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using global::Fenlalio.CommonLibrary.MvcLib.Core.Contracts.AuthServices;
     using global::Fenlalio.CommonLibrary.MvcLib.Trace;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

@@ -4,17 +4,12 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
      using System.Web;
      using System.Web.Mvc;
      using Fenlalio.CommonLibrary.Helpers;
-     using Fenlalio.CommonLibrary.MvcLib.Authorization.Service;
      using Fenlalio.CommonLibrary.MvcLib.ViewElements;
      using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
      using Fenlalio.CommonLibrary.MvcLib.ViewElements.Groups;
-     using Fenlalio.CommonLibrary.MvcLib.MenuHandling;
      using Fenlalio.CommonLibrary.MvcLib.Expressions;
      using Fenlalio.CommonLibrary.MvcLib.TreeModel;
      using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-     using Fenlalio.Archive.Services.Contracts;
-     using AlneDex.Services.Companies.Contracts.Client;
-     using Fenlalio.CommonLibrary.Services.Contracts.OperationResults;
      using AlneDex.Mvc.Community.Companies.Controllers;
      using AlneDex.Mvc.Community.Companies.Helpers;
      using AlneDex.Mvc.Community.Companies.Models;

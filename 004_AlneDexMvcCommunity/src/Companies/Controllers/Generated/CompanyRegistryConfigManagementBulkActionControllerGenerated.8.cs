@@ -9,8 +9,6 @@ using System.Runtime.CompilerServices;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Objects;
-using Fenlalio.CommonLibrary.Common.Works.Objects;
 using Fenlalio.CommonLibrary.Common.Interfaces;
 
 using Constants = Fenlalio.CommonLibrary.Common.Constants;
@@ -18,18 +16,12 @@ using Constants = Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Tools;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
-using Fenlalio.CommonLibrary.MvcLib.ControllerResults.Security;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models.Security;
 
-using Fenlalio.CommonLibrary.MvcLib.Tools.Records;
-using Fenlalio.CommonLibrary.MvcLib.Tools.Records.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Records;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resolvers;
 
 using Fenlalio.CommonLibrary.Helpers;
 
@@ -37,7 +29,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using AlneDex.Services.Community.Contracts.Enums;
 using AlneDex.Services.Community.Contracts.Interfaces;
-using AlneDex.Services.Community.Contracts.ComplexModels;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
@@ -46,8 +37,6 @@ using AlneDex.Services.Community.Contracts.Model;
 
 using Fenlalio.CommonLibrary.Collections;
 using System.Web.Security;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewStates;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewStates.SessionStates;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using AlneDex.ReferenceData.Mvc.Client;

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Actions;
 using AlneDex.Mvc.Community.Companies.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Actions.Validators;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
