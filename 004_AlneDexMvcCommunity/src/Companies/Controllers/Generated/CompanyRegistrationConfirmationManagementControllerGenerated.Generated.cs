@@ -130,7 +130,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated{
                                     Method = System.Web.Mvc.HttpVerbs.Post, 
                                     Arguments = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument[] {
 new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {
-// Casting to the enum makes ToString send the member name for a defined value. Nullable arguments
+// The perspective and init action are sent by their member names. Nullable arguments
 // further down send an empty string when they have no value, e.g. a null PageNumber is posted as
 // "".
 Name = "perspective", 
