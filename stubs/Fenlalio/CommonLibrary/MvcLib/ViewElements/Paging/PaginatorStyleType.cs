@@ -268,6 +268,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the procedure team's workflow dialog's grid: the page numbers with the first and the last.
         FirstAndLast = Normal,
         // ... and the procedure team's add-business-unit dialog's grid: previous and next buttons.
-        ByButtons = Pagination
+        ByButtons = Pagination,
+        // ... and the company registration confirmation management's other style beside Paginator (its 0): its 1.
+        Datapager = Pagination
     }
 }
