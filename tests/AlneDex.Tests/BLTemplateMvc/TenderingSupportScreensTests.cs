@@ -31,6 +31,23 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("<td", body);
         }
 
+        // The full company search searches the Community Interests service (the service host's plain stand-in): it finds no company.
+        [Test]
+        public void TheFullCompanySearchFindsNoCompanyWhereTheInterestsServiceHoldsNone()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("TenderingSupport/CompanySearchViewFull/Single", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Select Company", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("TenderingSupport/CompanySearchViewFull/SearchCompanies?companyName=Acme&__ModelKey=" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"grdCompaniesMatchingResults_thSupplierBusinessCard\">Supplier</th>", body);
+            StringAssert.DoesNotContain("<td", body);
+        }
+
         // A buyer's comparative analysis configuration is stored through the marketplace tendering support service (the service host's
         // in-memory stand-in) and the dialog opens it again with the answers saved.
         [Test]

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Interests;
-using AlneDex.Services.Community.Contracts.Interests.Generated;
 
 namespace AlneDex.Mvc.Community.Interests.Models
 {

@@ -1,9 +1,5 @@
 using System.Linq;
 using AlneDex.Services.Community.Contracts.Interests;
-using AlneDex.Services.Community.Contracts.Interests.Generated;
-using Fenlalio.CommonLibrary.Sequencing;
-using Fenlalio.CommonLibrary.TokenExpressions;
-using Fenlalio.CommonLibrary.TokenExpressions.Execution;
 using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
 using Fenlalio.CommonLibrary.SOA;

@@ -23,6 +23,8 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Models {
         Single = 0,
         
         Multiple = 1,
+        
+        Undefined = 2,
     }
     
     

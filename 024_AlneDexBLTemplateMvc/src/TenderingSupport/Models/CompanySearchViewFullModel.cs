@@ -1,12 +1,10 @@
 using System;
-using Fenlalio.ReferenceData.Mvc.Core.Helpers;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using Fenlalio.ReferenceData.Services.Contracts.Helpers;
 using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.Common.ExceptionHandling.DataExceptions;
 using Fenlalio.CommonLibrary.Common.ExceptionHandling;
-using Fenlalio.ReferenceData.Services.Enumerators;
 namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Models
 {
   /// <summary>

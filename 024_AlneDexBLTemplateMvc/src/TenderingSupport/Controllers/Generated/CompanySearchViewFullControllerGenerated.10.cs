@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Requests;
 using Fenlalio.CommonLibrary.Services.Contracts.Responses;
 using Fenlalio.CommonLibrary.DocumentsManager.MetaModel;
-using Fenlalio.CommonLibrary.DocumentsManager.MetaModel.ControlRenderers;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Data;
 using AlneDex.BLTemplate.Mvc.TenderingSupport.Models;

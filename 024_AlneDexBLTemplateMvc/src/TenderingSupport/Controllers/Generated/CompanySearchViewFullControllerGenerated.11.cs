@@ -4,11 +4,7 @@ using System.Text;
 using System.Web.Mvc.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewEvents.ClientEvents;
-using Fenlalio.CommonLibrary.MvcLib.ViewEvents.ServerEvents;
-using Fenlalio.CommonLibrary.MvcLib.ViewEvents.DataEntry;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.MVCGrid.CommandBuilders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web.Mvc;
 using System.Web.UI;
@@ -17,11 +13,6 @@ using System.Configuration;
 
 using Fenlalio.CommonLibrary.Models;
 using AlneDex.BLTemplate.Mvc.TenderingSupport.Models;
-using AlneDex.BLTemplate.Mvc.TenderingSupport.Models.Exception;
-using AlneDex.BLTemplate.Mvc.TenderingSupport.Models.Meta;
-using AlneDex.BLTemplate.Mvc.TenderingSupport.Helpers;
-using AlneDex.BLTemplate.Mvc.TenderingSupport.Providers.Mocks;
-using AlneDex.BLTemplate.Mvc.TenderingSupport.Providers;
 using AlneDex.Mvc.Community.Interests.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 

@@ -7,21 +7,12 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
     using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ClientModel.Business;
-    using Fenlalio.CommonLibrary.MvcLib.ClientModel.Reconstruction;
-    using Fenlalio.CommonLibrary.MvcLib.ClientModel.ReferenceData;
-    using Fenlalio.CommonLibrary.MvcLib.ClientModel.Technical;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.Controls.CommonMessages;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Singletons;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Rules;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModelGeneration;
-    using Fenlalio.CommonLibrary.MvcLib.XsdGeneration;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.BI.MvcLib;
     using AlneDex.BLTemplate.Mvc.TenderingSupport.Models;
@@ -362,6 +353,10 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
             // Paging is not checked against usage credits and is never charged; it goes straight
             // to the internal handler, unlike the button actions.
             return this.CompaniesSearchMatchingResultsGoToPageInternal(startIdx, endIdx, pageNumber);
+        }
+        protected virtual ActionResult CompaniesSearchMatchingResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+            return new EmptyResult();
         }
         [AcceptVerbs(HttpVerbs.Get)]
         public ActionResult CompaniesSearchMatchingResultsOrderBy(string columnId, string sort, string grdCompaniesMatchingResultsSelection)

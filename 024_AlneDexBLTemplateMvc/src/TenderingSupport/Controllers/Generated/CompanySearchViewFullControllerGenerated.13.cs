@@ -5,14 +5,12 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.CustomDelegates;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewManagers;
 using AlneDex.Mvc.Community.Interests.Models;
 using AlneDex.BLTemplate.Mvc.TenderingSupport.Models;
 using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
@@ -26,7 +24,7 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
     /// <summary>
     /// This is auto-generated code. Do not modify by hand. Any changes here will be overwritten by the code generator.
     /// </summary>
-    public abstract partial class CompanySearchViewFullControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.TenderingSupport.Models.CompanySearchViewFullModel>
+    public abstract partial class CompanySearchViewFullControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.TenderingSupport.Models.CompanySearchViewFullModel>
     {
         #region FillModel
         /// <summary>

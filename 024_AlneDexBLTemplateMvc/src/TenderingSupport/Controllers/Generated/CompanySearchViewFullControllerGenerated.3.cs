@@ -1,12 +1,10 @@
 using System.Collections.Generic;
 using System.Web;
 using AlneDex.BLTemplate.Mvc.TenderingSupport.Models;
-using AlneDex.BLTemplate.Mvc.ModelComponents;
 using AlneDex.BLTemplate.Services.Contracts.Data;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ManSearchBehavior.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 

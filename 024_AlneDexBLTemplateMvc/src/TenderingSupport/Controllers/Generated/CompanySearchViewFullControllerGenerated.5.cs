@@ -9,11 +9,9 @@ using Fenlalio.CommonLibrary.MvcLib.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
-using Fenlalio.CommonLibrary.MvcLib.ValueProviders;
 using Fenlalio.CommonLibrary.MvcLib.ViewData;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewEvents;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

@@ -1,5 +1,4 @@
 using AlneDex.BLTemplate.Mvc.TenderingSupport.Models;
-using AlneDex.BLTemplate.Services.Contracts.BusinessLines;
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;

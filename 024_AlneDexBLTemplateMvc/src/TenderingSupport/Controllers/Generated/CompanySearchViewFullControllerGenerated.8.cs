@@ -12,106 +12,36 @@ using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Contexts;
-using Fenlalio.CommonLibrary.Data.DBExecution;
-using Fenlalio.CommonLibrary.Data.QueryExecution;
-using Fenlalio.CommonLibrary.Data.QueryExecution.Squence;
-using Fenlalio.CommonLibrary.Data.ResultSpecifications;
-using Fenlalio.CommonLibrary.Data.Validators;
-using Fenlalio.CommonLibrary.DocumentTypes;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
-using Fenlalio.CommonLibrary.Events;
-using Fenlalio.CommonLibrary.EventsExecution;
-using Fenlalio.CommonLibrary.ExecutionResult;
-using Fenlalio.CommonLibrary.ExecutionResult.Messages;
-using Fenlalio.CommonLibrary.ExpressionResolvers;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.ExtensionMethods;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Identifiers;
-using Fenlalio.CommonLibrary.IndexSpecification;
-using Fenlalio.CommonLibrary.MetadataProviders;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MvcEntities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contexts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExecutionResult;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.InlineEditing;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Maps;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rules.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rules.Conditions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rules.Conditions.FieldTypes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rules.Converters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rules.DBActions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rules.Operators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rules.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewProviders;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager.Providers;
-using Fenlalio.CommonLibrary.DocumentsManager.RuleActions;
-using Fenlalio.CommonLibrary.DocumentsManager.GlobalConfiguration;
 
 using AlneDex.BLTemplate.Mvc.TenderingSupport.Models.Generated;
 using AlneDex.BLTemplate.Mvc.TenderingSupport.Models;
-using AlneDex.BLTemplate.Mvc.TenderingSupport.ViewModels;
-using AlneDex.BLTemplate.Mvc.TenderingSupport.ViewModels.Generated;
 namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
 {
     public abstract partial class CompanySearchViewFullControllerGenerated : BusinessLineControllerBase<CompanySearchViewFullModel>
     {
-        /// <summary>
-        /// Returned by AreaName; the trigger repeats the same literal, so both must change
-        /// together.
-        /// </summary>
-        private const string AREA_NAME = "TenderingSupport";
-
-        protected MVCViewForm _frmMainForm;
-        protected MVCViewTable _frmMainFormTblContainerTableTrRow1TdCell1TblMainTable;
-        protected MVCViewTable _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow1TdCell1TblSearchWidget;
-        protected MVCViewTextBox _txtAllWords2SearchGen;
-        protected MVCViewTextBox _txtCompanyName1Gen;
-        protected MVCViewTextBox _txtVATGen;
-        protected MVCViewTextBox _txtDUNS1Gen;
-        protected MVCViewSelect _selCountryFId;
-        protected MVCViewTableRow _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow1TdCell1TblSearchWidgetTrRow7;
-        protected MVCViewTableCell _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow1TdCell1TblSearchWidgetTrRow7TdCell1;
-        protected MVCViewTableCell _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow1TdCell1TblSearchWidgetTrRow7TdCell2;
-        protected MVCViewButton _btnSearchButton;
-        protected MVCViewTableCell _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow1TdCell1TblSearchWidgetTrRow7TdCell3;
-        protected MVCViewTableRow _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRowSeparator2;
-        protected MVCViewTableCell _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRowSeparator2TdCell1;
-        protected MVCViewBreakline _frmMainFormBrkbreak1;
-        protected MVCViewDiv _frmMainFormDivResultsSection;
-        protected MVCViewGrid _grdCompaniesMatchingResults;
-
-        public override string AreaName
-        {
-            get
-            { 
-                return AREA_NAME;
-            }
-        }
-        
-        public override string ControllerName
-        {
-            get
-            { 
-                // This name is used for routing and must match the ControllerName and service
-                // action key given to the Search button.
-                return "CompanySearchViewFull";
-            }
-        }
+        // The prefix of the names of this component's elements (its release, area and controller), which no piece declared.
+        private const string COMPONENT_ID = "BusinessLine.TenderingSupport.CompanySearchViewFull";
 
         /// <summary>
         /// Every Initialize method returns early when its field is already set, so calling it

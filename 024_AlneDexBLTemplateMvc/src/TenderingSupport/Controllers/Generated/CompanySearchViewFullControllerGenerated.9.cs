@@ -12,7 +12,6 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MvcLib.EntityListAdapters;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Logging;
@@ -27,10 +26,7 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.Translator.Services.Contracts;
     using System.Web.UI.HtmlControls;
-    using Fenlalio.CommonLibrary.MvcLib.ServicesContracts;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.MvcLib.BusinessLine;
-    using Fenlalio.CommonLibrary.MvcLib.Logging.Logging;
     using AlneDex.BLTemplate.Mvc.TenderingSupport.Models;
     using AlneDex.Mvc.Community.Interests.Models;
     
@@ -165,7 +161,7 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
 				// Runs once per result item. It adds cells in the order business card, contacts,
 				// select, which is the order of the last three header columns. The check header
 				// column gets no cell here.
-				MVCViewGridRowCreator<AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryResultSetModelValueNode> rowCreator = (h, valueNode, item) =>
+				MVCViewGridRowCreator<AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryResultSetModelValueNode> rowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryResultSetModelValueNode>((h, valueNode, item) =>
 				{
 			// The incoming creator is cast with as. If it is not of this generic type, h1 is null
 			// and the first Cells.Add throws.
@@ -247,7 +243,7 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
 
 				
 					return h1;
-				};
+				});
 				
 				// The row creator walks the items of CompaniesSearchResult and calls rowCreator
 				// for each one.

@@ -3,15 +3,10 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Agents;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.Communication;
-using Fenlalio.CommonLibrary.Common.Communication.Interfaces;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Globalization;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Operation;
-using Fenlalio.CommonLibrary.Operation.Commands;
 using MetaModel = Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -20,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Actions;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Platform.Interfaces;
 using Fenlalio.CommonLibrary.Security;
 
 namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated {

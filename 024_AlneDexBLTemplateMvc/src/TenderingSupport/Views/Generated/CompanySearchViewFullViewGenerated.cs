@@ -18,6 +18,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
+using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Validator;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.MenuObjects;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Skins;

@@ -62,6 +62,12 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return entries.Where(e => e.ParentCode.Value == parentCode);
         }
 
+        // The entries under the given one at any depth (a country: its regions, their towns ...).
+        public IEnumerable<LocationRefDataModel> GetChildrenByParentLocationRecursively(string parentCode)
+        {
+            return entries.Where(e => IsUnder(e, parentCode));
+        }
+
         // Entries whose code or text contains the search text.
         public List<LocationRefDataModel> SearchTreeNodes(string searchText)
         {

@@ -9,5 +9,23 @@ namespace AlneDex.Services.Community.Contracts.Interests
         public InterestsServiceClient()
         {
         }
+
+        public CompanySearchWithInterestsResponseMessage CompanySearchWithInterests(CompanySearchWithInterestsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Interests.CompanySearchWithInterests", request);
+                return Channel.Service.CompanySearchWithInterests(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Interests.CompanySearchWithInterests", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Interests.CompanySearchWithInterests", request);
+            }
+        }
     }
 }

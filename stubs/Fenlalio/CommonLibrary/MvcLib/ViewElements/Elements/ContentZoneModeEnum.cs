@@ -43,6 +43,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         LoadNow = InvokeAction,
         // The company feedback review's name of a zone that shows another screen's action as one of its elements (the supplier's
         // business card).
-        IntegratedPAC = ElementZone
+        IntegratedPAC = ElementZone,
+        // The full company search's name of a zone loaded by the page's script after the page (its companies' business cards).
+        LazyLoad = Ajax
     }
 }

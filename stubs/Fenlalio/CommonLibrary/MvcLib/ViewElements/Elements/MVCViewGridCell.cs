@@ -21,6 +21,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             cell?.Elements.Add(this);
         }
 
+        // A cell of the column under the header given, whose element the cell creator makes when its row is made (as the full
+        // company search's generator version builds it: MVCViewGridRowCreator's Cells); it shows while its header column does.
+        public MVCViewGridCell(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, MVCViewGridHeaderColumn headerColumn, object creatorData, System.Delegate cellCreator)
+            : base((MVCViewGridRow)null)
+        {
+            Controller = controller;
+            IsVisible = headerColumn?.IsVisible;
+            CellCreator = cellCreator;
+        }
+
+        // Makes the cell's element (an MVCViewGridCellCreator of the row's advanced creator).
+        public System.Delegate CellCreator { get; }
+
+        // The item of the row the cell shows.
+        public new Fenlalio.CommonLibrary.MvcLib.TreeModel.INode ValueNode { get; set; }
+
         // The element the cell shows (after its parts).
         public MVCViewElement Element { get; set; }
 

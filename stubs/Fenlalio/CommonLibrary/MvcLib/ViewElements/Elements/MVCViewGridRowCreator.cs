@@ -4,6 +4,7 @@
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System;
+    using System.Collections.Generic;
 
     public class MVCViewGridRowCreator<TNode>
     {
@@ -30,6 +31,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.fill = fill;
         }
 
+        private readonly Func<object, TNode, TNode, object> addCells;
+
+        // The row whose cells the function given adds to Cells (as the full company search's generator version builds it: it is
+        // given this creator, the item's node and the item); each cell then makes its element (MVCViewGridCell's cell creator).
+        public MVCViewGridRowCreator(Func<object, TNode, TNode, object> addCells)
+        {
+            this.addCells = addCells;
+        }
+
+        // The cells of the row being made.
+        public List<MVCViewGridCell> Cells { get; private set; } = new List<MVCViewGridCell>();
+
         public MVCViewGridRow Create(int rowIndex, TNode item) => Create(null, rowIndex, item);
 
         // The row of the item in the grid.
@@ -37,6 +50,21 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             if (create != null)
                 return create(rowIndex, item);
+            if (addCells != null)
+            {
+                Cells = new List<MVCViewGridCell>();
+                addCells(this, item, item);
+                var cellsRow = new MVCViewGridRow(grid, rowIndex) { Controller = grid?.Controller };
+                foreach (MVCViewGridCell cell in Cells)
+                {
+                    cell.ParentElement = cellsRow;
+                    var createElement = cell.CellCreator as MVCViewGridCellCreator<MVCViewGridRowAdvancedCreator<TNode>, object>;
+                    if (createElement != null)
+                        cell.Element = createElement(new MVCViewGridRowAdvancedCreator<TNode> { MVCElement = cell, RowCounter = rowIndex }, cell.ValueNode) as MVCViewElement;
+                    cellsRow.Columns.Add(cell);
+                }
+                return cellsRow;
+            }
             if (fill != null)
             {
                 var filled = new MVCViewGridRow(grid, rowIndex) { Controller = grid?.Controller };

@@ -26,6 +26,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             Controller = controller;
         }
 
+        // The element with the resources context its texts are read in (as the full company search's generator version builds it):
+        // its sentence code, as no translator service is rebuilt here to read them.
+        public MVCViewLink(string sentenceCode = null, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller = null, string resourcesContext = null)
+            : this(sentenceCode ?? resourcesContext, controller)
+        {
+        }
+
         public IValueWrapper<string> Text { get; set; }
 
         public IValueWrapper<string> NavigateUrl { get; set; }
