@@ -45,6 +45,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // business card).
         IntegratedPAC = ElementZone,
         // The user edit's name of a zone loaded by invoking its action (the user's photo).
-        Partial = InvokeAction
+        Partial = InvokeAction,
+        // The full company search's name of a zone loaded by the page's script after the page (its companies' business cards).
+        LazyLoad = Ajax
     }
 }
