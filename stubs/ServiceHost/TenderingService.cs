@@ -24,7 +24,9 @@
 // found with its dates and observations and, as the item lines it receives, the stored item lines of that plan (their CUD stores
 // them as the plans'), each with the plan's dates and observations. The opportunities widget configuration's init answers a new
 // widget for Create (the backend keeps no widget: an id is refused with a fault). It keeps the procedure profile catalogs (their CUD
-// stores them as the amendments'), which the catalogs search dialog's search finds by label. The backend's other operations answer empty.
+// stores them as the amendments'), which the catalogs search dialog's search finds by label. It keeps the contract detail modifications
+// that their CUD creates (a new one gets the next id): the modification view's init answers the modification of the id, with its
+// changes split into the buyer's and the supplier's, or none. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -49,6 +51,8 @@ namespace ServiceHost.Community
         private static long lastPlanLineId;
         private static readonly List<PPCatalogDataContract> catalogs = new List<PPCatalogDataContract>();
         private static long lastCatalogId;
+        private static readonly List<ContractDetailModificationDataContract> modifications = new List<ContractDetailModificationDataContract>();
+        private static long lastModificationId;
 
         public CUDPublicityAmendmentResponseMessage CUDPublicityAmendment(CUDPublicityAmendmentRequestMessage request)
         {
@@ -620,6 +624,35 @@ namespace ServiceHost.Community
             int count = Math.Max(0, (c.EndIdx ?? int.MaxValue) - first + 1);
             var rows = found.Skip(first - 1).Take(count).Select(p => new PPCatalogsSearchQueryQueryResultSetDataContract { InternalUID = Guid.NewGuid(), PPCatalogId = p.Id, Label = p.Label });
             return new PPCatalogsSearchQueryResponseMessage { QueryResult = new CustomListDataContract<PPCatalogsSearchQueryQueryResultSetDataContract>(rows) { HasMoreEntities = found.Count > first - 1 + count } };
+        }
+
+        public CUDContractDetailModificationResponseMessage CUDContractDetailModification(CUDContractDetailModificationRequestMessage request)
+        {
+            var response = new CUDContractDetailModificationResponseMessage { CreatedEntities = new CustomListDataContract<ContractDetailModificationDataContract>() };
+            lock (modifications)
+                foreach (ContractDetailModificationCreateDataContract modification in request.EntitiesToCreate ?? Enumerable.Empty<ContractDetailModificationCreateDataContract>())
+                {
+                    modification.Id = ++lastModificationId;
+                    modifications.Add(modification);
+                    response.CreatedEntities.Add(modification);
+                }
+            return response;
+        }
+
+        public InitContractDetailModificationViewModelResponseMessage InitContractDetailModificationViewModel(InitContractDetailModificationViewModelRequestMessage request)
+        {
+            ContractDetailModificationDataContract modification;
+            lock (modifications)
+                modification = modifications.FirstOrDefault(m => m.Id == request.Id);
+            if (modification == null)
+                return new InitContractDetailModificationViewModelResponseMessage();
+            var details = (IEnumerable<ContractDetailModificationDetailDataContract>)modification.Details ?? Enumerable.Empty<ContractDetailModificationDetailDataContract>();
+            return new InitContractDetailModificationViewModelResponseMessage
+            {
+                CurrentModification = modification,
+                BuyerDetails = new CustomListDataContract<ContractDetailModificationDetailDataContract>(details.Where(d => d.IsBuyerSide == true)),
+                SupplierDetails = new CustomListDataContract<ContractDetailModificationDetailDataContract>(details.Where(d => d.IsBuyerSide != true))
+            };
         }
 
         private static ContractExecutionPlanDataContract Plan(long? id, string uniqueIdentifier)

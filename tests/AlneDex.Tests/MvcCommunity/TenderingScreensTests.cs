@@ -524,6 +524,23 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(download, Does.Contain("window.location.replace('/Archive/Home/RetrieveFile/7?fromCommunity=True"));
         }
 
+        // A contract modification stored through the backend's CUD, with a change of the buyer: its view shows the modification's
+        // identifier and purpose and the changed field's old and new values.
+        [Test]
+        public void TheContractDetailModificationViewShowsTheStoredModification()
+        {
+            var change = new ContractDetailModificationDetailDataContract { InternalUID = Guid.NewGuid(), TargetFieldName = ContractDetailModificationDetailFieldTypeDataContract.ContractPaymentTerm, ChangeType = ContractDetailModificationDetailChangeTypeDataContract.Changed, OldValue = "30 days", NewValue = "60 days", IsBuyerSide = true };
+            var modification = new ContractDetailModificationCreateDataContract { InternalUID = Guid.NewGuid(), UniqueIdentifier = "MOD-41", Type = ContractDetailModificationTypeDataContract.Amend, BaseState = ContractDetailModificationStateDataContract.Draft, CreationDate = new DateTime(2091, 3, 2), ModificationPurpose = "Rail transport only", HasSupplierWorkflow = false, Details = new CustomListDataContract<ContractDetailModificationDetailDataContract>(new[] { change }) };
+            long id;
+            using (var client = new TenderingServiceClient())
+                id = client.CUDContractDetailModification(new CUDContractDetailModificationRequestMessage { EntitiesToCreate = new CustomListDataContract<ContractDetailModificationCreateDataContract>(new[] { modification }) }).CreatedEntities.Single().Id.Value;
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/ContractDetailModificationView/View?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("value=\"MOD-41\"").And.Contain("Rail transport only").And.Contain("30 days").And.Contain("60 days"));
+        }
+
         private static string SaveRedirection(string title, string from, string until)
         {
             HttpStatusCode status;

@@ -9,6 +9,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     /// <summary>A modification of a contract detail: its kind, state, dates, purpose and changes.</summary>
     [Serializable]
     [DataContract]
+    [KnownType(typeof(ContractDetailModificationCreateDataContract))]
     public class ContractDetailModificationDataContract : EntityDataContract
     {
         [DataMember]

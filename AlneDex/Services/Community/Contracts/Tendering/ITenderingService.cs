@@ -178,5 +178,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         GetLastContractDetailModificationByContractUniqueIdentifierAndModificationTypeResponseMessage GetLastContractDetailModificationByContractUniqueIdentifierAndModificationType(GetLastContractDetailModificationByContractUniqueIdentifierAndModificationTypeRequestMessage request);
+
+        [OperationContract()]
+        CUDContractDetailModificationResponseMessage CUDContractDetailModification(CUDContractDetailModificationRequestMessage request);
     }
 }

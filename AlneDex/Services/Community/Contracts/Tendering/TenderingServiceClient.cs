@@ -1032,5 +1032,23 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 Channel.AfterRequest("Community.Tendering.GetLastContractDetailModificationByContractUniqueIdentifierAndModificationType", request);
             }
         }
+
+        public virtual CUDContractDetailModificationResponseMessage CUDContractDetailModification(CUDContractDetailModificationRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.CUDContractDetailModification", request);
+                return Channel.Service.CUDContractDetailModification(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("Community.Tendering.CUDContractDetailModification", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.CUDContractDetailModification", request);
+            }
+        }
     }
 }
