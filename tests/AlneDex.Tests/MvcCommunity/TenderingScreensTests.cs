@@ -525,7 +525,7 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         // A contract modification stored through the backend's CUD, with a change of the buyer: its view shows the modification's
-        // identifier and purpose and the changed field's old and new values.
+        // identifier and purpose and the changed field's old and new values; a document's download goes to the archive's file.
         [Test]
         public void TheContractDetailModificationViewShowsTheStoredModification()
         {
@@ -539,6 +539,8 @@ namespace AlneDex.Tests.MvcCommunity
             string page = WebApplication.Get("Tendering/ContractDetailModificationView/View?id=" + id, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             Assert.That(page, Does.Contain("value=\"MOD-41\"").And.Contain("Rail transport only").And.Contain("30 days").And.Contain("60 days"));
+            string download = WebApplication.Get("Tendering/ContractDetailModificationView/DownloadDocument?documentId=7&__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(download, Does.Contain("/Archive/Home/RetrieveFile/7"), download);
         }
 
         private static string SaveRedirection(string title, string from, string until)
