@@ -1,7 +1,8 @@
 // Stand-in for the Community companies backend (AlneDex.Services.Community.Contracts.Companies.ICompaniesService), which no
 // part ships: a company's data for the events (GetCompanyEventDataByCode, which part 006's notifications read) from the
 // company references kept in the "Marketplace" database (CompanyRef.Repository): its name; the marketplace, language and main
-// market that the backend keeps of a company are not kept there and stay empty. A code no reference has answers no data.
+// market that the backend keeps of a company are not kept there and stay empty. A code no reference has answers no data. The
+// Marketplace companies service's gateway to a company's defaults (GetCompanyDefaultValuesByCodeGateway) answers from them too.
 // Company types (CUDCompanyType) are kept in memory while the host runs: a created type gets the next id, an update replaces
 // the stored type, a delete removes it; the company type display's init (InitCompanyTypeDisplayModel) answers the stored type
 // of its id (none for an id not stored). The company type edit's create (CreateCompanyType) stores a type under the next id, its
@@ -231,6 +232,18 @@ namespace ServiceHost
                 if (property.CanWrite)
                     property.SetValue(copy, property.GetValue(source));
             return copy;
+        }
+
+        // The Marketplace companies service's gateway to a company's defaults (part 024's buyer dossier creation), from the same company
+        // references: a company's row holds its name; its default language and currency are not kept there and stay empty. A code no
+        // reference has answers no row.
+        public GetCompanyDefaultValuesByCodeResponseMessage GetCompanyDefaultValuesByCodeGateway(GetCompanyDefaultValuesByCodeRequestMessage request)
+        {
+            var rows = new CustomList<GetCompanyDefaultValuesByCodeQueryResultSetDataContract>();
+            CompanyRef company = request.QueryParameters == null ? null : CompanyRef.Repository.GetCompanyRefByCode(request.QueryParameters.Code);
+            if (company != null)
+                rows.Add(new GetCompanyDefaultValuesByCodeQueryResultSetDataContract { Name = company.Name });
+            return new GetCompanyDefaultValuesByCodeResponseMessage { QueryResult = new CustomListDataContract<GetCompanyDefaultValuesByCodeQueryResultSetDataContract> { Items = rows } };
         }
 
         public GetCompanyEventDataByCodeResponseMessage GetCompanyEventDataByCode(GetCompanyEventDataByCodeRequestMessage request)

@@ -1,6 +1,7 @@
 namespace AlneDex.Tests.BLTemplateMvc
 {
     using System.Collections.Specialized;
+    using System.Configuration;
     using System.Net;
     using System.Text.RegularExpressions;
     using System.Web;
@@ -19,6 +20,7 @@ namespace AlneDex.Tests.BLTemplateMvc
     using Fenlalio.CommonLibrary.MvcLib.Tags.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Moq;
+    using Npgsql;
     using NUnit.Framework;
 
     // Part 024's Tendering screens B in the web application (stubs/WebHost), the business-line services in stubs/ServiceHost.
@@ -240,6 +242,33 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(all.State, Is.EqualTo(BaseStateDataContract.INVALID));
             Assert.That(all.CatalogTitle, Is.EqualTo("%gravel roads%"));
             Assert.That(all.CatalogReference, Is.EqualTo("%BC-7%"));
+        }
+
+        // The creation of a buyer dossier of a procedure profile: it opens on the dossier's form. It reads the defaults of the signed-in
+        // company through the Marketplace companies gateway, which the service host answers from the company references.
+        [Test]
+        public void TheBuyerDossierCreationOpensOnItsForm()
+        {
+            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Marketplace"].ConnectionString))
+            {
+                connection.Open();
+                using (var command = new NpgsqlCommand(System.IO.File.ReadAllText(System.IO.Path.Combine(WebApplication.Root, "006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql")), connection))
+                    command.ExecuteNonQuery();
+                using (var command = new NpgsqlCommand("INSERT INTO dbo.companyref (code, name) VALUES (@code, @name) ON CONFLICT (code) DO NOTHING", connection))
+                {
+                    // The company the web application signs in with (009's Web.config).
+                    command.Parameters.AddWithValue("code", "company1");
+                    command.Parameters.AddWithValue("name", "Signed-in company");
+                    command.ExecuteNonQuery();
+                }
+            }
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerDossierCreate/Create?pPI=PPI-1&profileName=Open&profileVersion=1&docUniqueName=BuyerDossier", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<input type=\"text\" name=\"txtProcedureName\" maxlength=\"200\" id=\"txtProcedureName\"", body);
+            StringAssert.Contains("<input type=\"text\" name=\"txtProcedureReference\" maxlength=\"50\" id=\"txtProcedureReference\"", body);
+            // The business operation's selection opens on the step's profile.
+            StringAssert.Contains("&#39;&amp;profileName=&#39;+&#39;Open&#39;", body);
         }
 
         private static BuyerCatalogIndexedSearchQueryParametersDataContract CatalogQuery(BuyerCatalogManagementPerspectiveEnum folder)

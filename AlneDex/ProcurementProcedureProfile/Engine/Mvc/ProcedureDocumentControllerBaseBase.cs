@@ -31,5 +31,12 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
 
         // Refreshes the page's placeholders after a step's action has changed the document.
         public abstract void RefresPageElements();
+
+        // The nodes of the document that the step (its name) or the action about to run (an action type name of the procedure documents'
+        // configuration) requires valid: the engine's regions of a step are not rebuilt, so it names none; the screen adds its own.
+        public virtual System.Collections.Generic.IEnumerable<INode> GetDocumentNodesForValidation(string stepName = null, System.Enum action = null)
+        {
+            return new System.Collections.Generic.List<INode>();
+        }
     }
 }

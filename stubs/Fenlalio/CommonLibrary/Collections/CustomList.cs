@@ -29,6 +29,17 @@ namespace Fenlalio.CommonLibrary.Collections
         /// <summary>True when the source holds more entities than this page.</summary>
         public bool HasMoreEntities { get; set; }
 
+        // Told of each item added through Add (a list that stands for another, see MessageList).
+        [NonSerialized]
+        internal Action<T> Added;
+
+        /// <summary>Adds the item at the end.</summary>
+        public new void Add(T item)
+        {
+            base.Add(item);
+            Added?.Invoke(item);
+        }
+
         /// <summary>The items that match, as a list of the same kind.</summary>
         public new CustomList<T> FindAll(Predicate<T> match)
         {

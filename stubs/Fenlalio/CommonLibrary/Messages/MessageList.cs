@@ -10,6 +10,18 @@ namespace Fenlalio.CommonLibrary.Messages
             Add(message?.Text);
         }
 
+        // The list as messages (a screen's code adds a message to it so): a message added there adds its text here.
+        public static explicit operator Fenlalio.CommonLibrary.Collections.CustomList<IMessage>(MessageList list)
+        {
+            if (list == null)
+                return null;
+            var messages = new Fenlalio.CommonLibrary.Collections.CustomList<IMessage>();
+            foreach (string text in list)
+                messages.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewMessage { Text = text });
+            messages.Added = list.Add;
+            return messages;
+        }
+
         // The first message that matches, read as a message of its text (none: null).
         public IMessage Find(System.Predicate<IMessage> match)
         {

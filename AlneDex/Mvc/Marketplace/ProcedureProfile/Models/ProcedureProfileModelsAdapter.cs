@@ -12,13 +12,19 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
         {
             if (model == null)
                 model = new StepMetaDataModel();
+            if (dataContract != null)
+            {
+                model.ProfileName.Value = dataContract.ProfileName;
+                model.ProfileVersion.Value = dataContract.ProfileVersion;
+                model.DocUniqueName.Value = dataContract.DocUniqueName;
+            }
             return model;
         }
 
-        // The step, as the services take it (none for no model): its data contract carries none of its members yet.
+        // The step, as the services take it (none for no model): its profile, the profile's version and its document.
         public static StepMetaDataDataContract Transform(StepMetaDataModel model)
         {
-            return model == null ? null : new StepMetaDataDataContract();
+            return model == null ? null : new StepMetaDataDataContract { ProfileName = model.ProfileName.Value, ProfileVersion = model.ProfileVersion.Value, DocUniqueName = model.DocUniqueName.Value };
         }
 
         // The buyer dossier as the procedure document the services take (none for no model): its data contract carries none of its

@@ -17,6 +17,18 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         {
         }
 
+        // The screen's dossier as the service saves it (part 024's buyer dossier creation): the contract holds its team, given by its id
+        // (none while the dossier has no team).
+        public static BuyerDossierDataContract Transform(BuyerDossierModel model)
+        {
+            if (model == null)
+                return null;
+            var dataContract = new BuyerDossierDataContract();
+            if (model.Team != null && model.Team.HasValue && model.Team.Value.Id.HasValue)
+                dataContract.Team = new AlneDex.Services.Marketplace.Contracts.ProcedureTeams.ProcedureTeamDataContract { Id = model.Team.Value.Id.Value.Value };
+            return dataContract;
+        }
+
         // The rows of a search page: added to the given list (a new one when none is given), which
         // says whether the service holds more rows than it sent.
         public static NodeBase<SalesContractIntegrationSearchQueryResultSetModelValueNode> Transform(

@@ -9,5 +9,14 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [DataContract]
     public class StepMetaDataDataContract
     {
+        // The procedure profile of the step, its version, and the procedure document the step works on (its unique name).
+        [DataMember]
+        public string ProfileName { get; set; }
+
+        [DataMember]
+        public int? ProfileVersion { get; set; }
+
+        [DataMember]
+        public string DocUniqueName { get; set; }
     }
 }

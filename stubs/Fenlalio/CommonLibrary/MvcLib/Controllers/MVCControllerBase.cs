@@ -503,6 +503,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // An action succeeded when it left no message.
         protected virtual bool IsActionSuccesful() => Messages.Count == 0;
 
+        // The messages the action left, as an ajax action answers them.
+        protected MessageList ActionMessages => Messages;
+
         // False for the answers of ajax actions that carry no page around them.
         protected bool RenderCommonAjaxElements { get; set; } = true;
 

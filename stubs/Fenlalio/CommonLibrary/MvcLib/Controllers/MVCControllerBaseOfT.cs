@@ -335,6 +335,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             string callBackUrl = Request.QueryString[CallBackUrlField];
             if (Model != null && Model.ModelKey.Value != requestModelKey && !string.IsNullOrEmpty(callBackUrl) && Model.CallBackUrl != null && !Model.CallBackUrl.HasValue)
                 Model.CallBackUrl.Value = callBackUrl;
+            // A model made by this request names the controller that made it.
+            if (Model != null && Model.ModelKey.Value != requestModelKey && Model.CurrentControllerName == null)
+                Model.CurrentControllerName = GetType().FullName;
             if (Model != null && ModelStorageEnabled)
                 HttpContext.Cache.Insert(CacheKey(typeof(T), Model.ModelKey.Value), Model, null, Cache.NoAbsoluteExpiration, ModelLifetime);
         }

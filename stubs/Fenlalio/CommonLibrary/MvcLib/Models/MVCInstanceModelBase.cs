@@ -24,6 +24,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
 
         public IValueWrapper<string> CurrentPageName { get; set; }
 
+        // The full name of the controller that made the model (a screen on another screen's model tells its opener by it).
+        public string CurrentControllerName { get; set; }
+
         // The URL of the screen's current state, which the screens it opens come back to.
         public UrlValueWrapper CurrentUrl { get; set; } = new UrlValueWrapper();
 

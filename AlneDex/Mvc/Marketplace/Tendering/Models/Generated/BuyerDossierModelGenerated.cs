@@ -1,6 +1,6 @@
 // Stand-in for the product's own code: the generated base of the marketplace buyer dossier, holding the members that part 024's
 // dossier screens read through this type (its identity, business operation, team, legal framework, country, currencies, base price,
-// duration and places).
+// duration, places and commercial agreements).
 namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 {
     using System;
@@ -62,6 +62,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(CommercialAgreement);
             DismissWorkflow = new BooleanValueNode();
             AddChildNode(DismissWorkflow);
+            CommercialAgreements = new CommercialAgreementModelValueNodeCollectionValueNode();
+            AddChildNode(CommercialAgreements);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -121,5 +123,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // Whether the dossier goes without the team's approval workflow.
         public BooleanValueNode DismissWorkflow { get; set; }
+
+        // The commercial agreements the dossier falls under (required while CommercialAgreement is set).
+        public CommercialAgreementModelValueNodeCollectionValueNode CommercialAgreements { get; set; }
     }
 }
