@@ -19,8 +19,8 @@
 // it answers the inbox with its phases and the phase asked for (else its first) selected, and no to each of its yes-or-no states
 // (nothing has happened in it yet).
 // The init of the buyer dossier creation: the procedure profiles and their steps are kept by the engine, which no part ships, so it
-// answers the step of the profile, version and document asked for; the procedure teams are kept by the marketplace backend, which no
-// part ships either, so the company has none and uses none.
+// answers the step of the profile, version and document asked for, and a new dossier (under no commercial agreement); the procedure
+// teams are kept by the marketplace backend, which no part ships either, so the company has none and uses none.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -124,12 +124,13 @@ namespace ServiceHost.BLTemplate
             return new InitProcedureRequestCancelationIncludeModelResponseMessage { CurrentRequest = new ProcedureRequestDataContract() };
         }
 
-        /// <summary>Answers the step of the profile, version and document asked for, with no team used.</summary>
+        /// <summary>Answers the step of the profile, version and document asked for and a new dossier, with no team used.</summary>
         public InitBuyerDossierCreateModelResponseMessage InitBuyerDossierCreateModel(InitBuyerDossierCreateModelRequestMessage request)
         {
             return new InitBuyerDossierCreateModelResponseMessage
             {
                 CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { ProfileName = request.ProfileName, ProfileVersion = request.ProfileVersion, DocUniqueName = request.DocUniqueName },
+                CurrentDossier = new BuyerDossierDataContract { CommercialAgreement = false },
                 UsingTeams = false,
             };
         }

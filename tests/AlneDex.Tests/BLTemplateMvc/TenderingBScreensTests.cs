@@ -244,10 +244,11 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(all.CatalogReference, Is.EqualTo("%BC-7%"));
         }
 
-        // The creation of a buyer dossier of a procedure profile: it opens on the dossier's form. It reads the defaults of the signed-in
-        // company through the Marketplace companies gateway, which the service host answers from the company references.
+        // The creation of a buyer dossier of a procedure profile: it opens on the dossier's form, and refuses to save a dossier without its
+        // name. It reads the defaults of the signed-in company through the Marketplace companies gateway, which the service host answers
+        // from the company references.
         [Test]
-        public void TheBuyerDossierCreationOpensOnItsForm()
+        public void TheBuyerDossierCreationOpensOnItsFormAndRefusesADossierWithoutName()
         {
             using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Marketplace"].ConnectionString))
             {
@@ -269,6 +270,12 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("<input type=\"text\" name=\"txtProcedureReference\" maxlength=\"50\" id=\"txtProcedureReference\"", body);
             // The business operation's selection opens on the step's profile.
             StringAssert.Contains("&#39;&amp;profileName=&#39;+&#39;Open&#39;", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            body = WebApplication.Post("Tendering/BuyerDossierCreate/Save", "__ModelKey=" + key + "&txtProcedureReference=R-1&txtProcedureName=", out status);
+            // Its save, with the name left empty, is refused: the page comes back with the name and the business operation required.
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<li>The field txtProcedureName is required.", body);
+            StringAssert.Contains("<li>The field txtBusinessOperationText is required.", body);
         }
 
         private static BuyerCatalogIndexedSearchQueryParametersDataContract CatalogQuery(BuyerCatalogManagementPerspectiveEnum folder)

@@ -13,6 +13,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (resp == null)
                 return;
             if (resp.CurrentStep != null) Model.CurrentStep.Value = AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileModelsAdapter.Transform(null, resp.CurrentStep);
+            if (resp.CurrentDossier != null) AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(Model.CurrentDossier.Value, resp.CurrentDossier);
             if (resp.TaskApprovalModelKey != null) Model.TaskApprovalModelKey.Value = resp.TaskApprovalModelKey;
             if (resp.EProcurementProfile != null) Model.EProcurementProfile.Value = resp.EProcurementProfile;
             if (resp.BusinessOperationName != null) Model.BusinessOperationName.Value = resp.BusinessOperationName;

@@ -12,18 +12,20 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     public static partial class TenderingModelsAdapter
     {
         // A buyer dossier read from the service into the screen's dossier model (the procedure inbox's award and comparative
-        // analysis read it so); neither side holds a member that the callers read yet, so nothing is copied.
+        // analysis read it so, and the buyer dossier creation): whether it falls under a commercial agreement, when the service says.
         public static void Transform(BuyerDossierModel model, BuyerDossierDataContract dataContract)
         {
+            if (model != null && dataContract != null && dataContract.CommercialAgreement.HasValue)
+                model.CommercialAgreement.Value = dataContract.CommercialAgreement;
         }
 
         // The screen's dossier as the service saves it (part 024's buyer dossier creation): the contract holds its team, given by its id
-        // (none while the dossier has no team).
+        // (none while the dossier has no team), and whether it falls under a commercial agreement.
         public static BuyerDossierDataContract Transform(BuyerDossierModel model)
         {
             if (model == null)
                 return null;
-            var dataContract = new BuyerDossierDataContract();
+            var dataContract = new BuyerDossierDataContract { CommercialAgreement = model.CommercialAgreement.Value };
             if (model.Team != null && model.Team.HasValue && model.Team.Value.Id.HasValue)
                 dataContract.Team = new AlneDex.Services.Marketplace.Contracts.ProcedureTeams.ProcedureTeamDataContract { Id = model.Team.Value.Id.Value.Value };
             return dataContract;

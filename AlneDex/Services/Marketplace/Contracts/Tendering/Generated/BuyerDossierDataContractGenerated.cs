@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the generated base of the data contract AlneDex.Services.Marketplace.Contracts.Tendering.BuyerDossierDataContract (a buyer dossier, a procedure document: the procedure team it was saved with), which no part ships.
+// Stand-in for the product's own code: the generated base of the data contract AlneDex.Services.Marketplace.Contracts.Tendering.BuyerDossierDataContract (a buyer dossier, a procedure document: the procedure team it was saved with, whether it falls under a commercial agreement), which no part ships.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
 {
     using System;
@@ -10,5 +10,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
     {
         [DataMember]
         public AlneDex.Services.Marketplace.Contracts.ProcedureTeams.ProcedureTeamDataContract Team { get; set; }
+
+        // Whether the dossier falls under a commercial agreement.
+        [DataMember]
+        public bool? CommercialAgreement { get; set; }
     }
 }
