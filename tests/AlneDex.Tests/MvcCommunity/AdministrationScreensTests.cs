@@ -107,6 +107,17 @@ namespace AlneDex.Tests.MvcCommunity
             body = WebApplication.Post("Administration/SkinLogoUploader/Save", "__ModelKey=" + key, out status);
             StringAssert.Contains("window.close();", body);
         }
+
+        // The skin edition's menu option dialog works on the skin edition's model, which no screen in the build keeps: opened at its
+        // URL with none, it closes itself.
+        [Test]
+        public void TheMenuOptionDialogClosesWithNoSkinEditionOpen()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/CreateMenuOptionModalSupport/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Is.EqualTo("<script>window.close();</script>"));
+        }
     
         // The portal lookup's search lists the active portals whose name holds the text typed (the portals its stored scope criteria
         // name), its SelectSingle on a listed portal calls the opener back, and its Cancel closes the dialog.

@@ -17,14 +17,11 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Type;
-using Fenlalio.CommonLibrary.MvcLib.Type.ExpressionChainElements;
 using System.Configuration;
 using System.Xml.Serialization;
-using AlneDex.Mvc.Community.Administration.Controllers.ModalSupport;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
-using AlneDex.Mvc.Community.Helpers.CommunitySentences;
+using static AlneDex.Mvc.Community.Helpers.CommunitySentences;
 
 #endregion
 

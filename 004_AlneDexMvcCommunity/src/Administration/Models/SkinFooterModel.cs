@@ -4,7 +4,6 @@ using System.Linq;
 using AlneDex.Mvc.Community.Administration.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Services.Community.Contracts.Administration;
-using AlneDex.CommonBusiness.Mvc.Administration.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 
 namespace AlneDex.Mvc.Community.Administration.Models

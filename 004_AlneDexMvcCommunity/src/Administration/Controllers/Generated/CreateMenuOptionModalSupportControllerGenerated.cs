@@ -19,8 +19,6 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Mvc.Community.Administration.Models;
-using AlneDex.Mvc.Community.Services.Contracts.Administration;
-using AlneDex.Mvc.Community.Services.Contracts.Administration.DataContracts.Skins;
 
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
@@ -945,13 +943,13 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 		[AcceptVerbs(HttpVerbs.Get)]
 		public ActionResult Create()
 		{
-			if (ModelStorageEnabled)
-			{
-				Model.CurrentPerspective_CreateMenuOptionModal = SkinEditionCreateMenuOptionModalPerspectiveEnum.Create;
-			}
 			if (Model == null)
 			{
 				return CloseModal();
+			}
+			if (ModelStorageEnabled)
+			{
+				Model.CurrentPerspective_CreateMenuOptionModal = SkinEditionCreateMenuOptionModalPerspectiveEnum.Create;
 			}
 		    ActionResult ret = new EmptyResult();
 			if (HasCreditsToPerformAction(CONTROLLER_NAME + ".Create"))
@@ -1008,6 +1006,10 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 		public ActionResult Update(int? position)
 		{
 		    _updatePosition = position;
+			if (Model == null)
+			{
+				return CloseModal();
+			}
             if (ModelStorageEnabled)
 			{
 				Model.CurrentPerspective_CreateMenuOptionModal = SkinEditionCreateMenuOptionModalPerspectiveEnum.Update;
@@ -1016,10 +1018,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 			    // does nothing.
 			    ProcessUpdateBoundArguments();
                 UpdateCurrentContextUrl();
-			}
-			if (Model == null)
-			{
-				return CloseModal();
 			}
 			ActionResult ret = new EmptyResult();
 			if (HasCreditsToPerformAction(CONTROLLER_NAME + ".Update"))

@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Web.Validation;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
@@ -106,12 +104,12 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
         }
 
         private System.Collections.Generic.List<string> availableScreenCodes;
-		private AlneDex.Mvc.Community.Administration.Models.Generated.SkinModelValueNode _currentSkin;
+		private AlneDex.Mvc.Community.Administration.Models.SkinModelValueNode _currentSkin;
 		/// <summary>
 		/// Node tree members have protected setters. Outside code edits their values but cannot
 		/// swap the nodes, which keeps the tree built in the constructor intact.
 		/// </summary>
-		public virtual AlneDex.Mvc.Community.Administration.Models.Generated.SkinModelValueNode CurrentSkin 
+		public virtual AlneDex.Mvc.Community.Administration.Models.SkinModelValueNode CurrentSkin 
 		{ 
 			 get 
 			 { 
@@ -122,8 +120,8 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
 			 	 _currentSkin = value;
 			 } 
 		}
-		private AlneDex.Mvc.Community.Administration.Models.Generated.SkinMenuModelValueNodeCollectionValueNode _currentSkinMenuList;
-		public virtual AlneDex.Mvc.Community.Administration.Models.Generated.SkinMenuModelValueNodeCollectionValueNode CurrentSkinMenuList 
+		private AlneDex.Mvc.Community.Administration.Models.SkinMenuModelValueNodeCollectionValueNode _currentSkinMenuList;
+		public virtual AlneDex.Mvc.Community.Administration.Models.SkinMenuModelValueNodeCollectionValueNode CurrentSkinMenuList 
 		{ 
 			 get 
 			 { 
@@ -137,8 +135,8 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
 		/// <summary>
 		/// Holds the single menu being edited, separate from the list in CurrentSkinMenuList.
 		/// </summary>
-		private AlneDex.Mvc.Community.Administration.Models.Generated.SkinMenuModelValueNode _currentSkinMenuItem;
-		public virtual AlneDex.Mvc.Community.Administration.Models.Generated.SkinMenuModelValueNode CurrentSkinMenuItem 
+		private AlneDex.Mvc.Community.Administration.Models.SkinMenuModelValueNode _currentSkinMenuItem;
+		public virtual AlneDex.Mvc.Community.Administration.Models.SkinMenuModelValueNode CurrentSkinMenuItem 
 		{ 
 			 get 
 			 { 
@@ -149,8 +147,8 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
 			 	 _currentSkinMenuItem = value;
 			 } 
 		}
-		private AlneDex.Mvc.Community.Administration.Models.Generated.SkinFooterModelValueNodeCollectionValueNode _currentSkinFooterList;
-		public virtual AlneDex.Mvc.Community.Administration.Models.Generated.SkinFooterModelValueNodeCollectionValueNode CurrentSkinFooterList 
+		private AlneDex.Mvc.Community.Administration.Models.SkinFooterModelValueNodeCollectionValueNode _currentSkinFooterList;
+		public virtual AlneDex.Mvc.Community.Administration.Models.SkinFooterModelValueNodeCollectionValueNode CurrentSkinFooterList 
 		{ 
 			 get 
 			 { 
@@ -164,8 +162,8 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
 		/// <summary>
 		/// Holds the single footer being edited, separate from the list in CurrentSkinFooterList.
 		/// </summary>
-		private AlneDex.Mvc.Community.Administration.Models.Generated.SkinFooterModelValueNode _currentSkinFooterItem;
-		public virtual AlneDex.Mvc.Community.Administration.Models.Generated.SkinFooterModelValueNode CurrentSkinFooterItem 
+		private AlneDex.Mvc.Community.Administration.Models.SkinFooterModelValueNode _currentSkinFooterItem;
+		public virtual AlneDex.Mvc.Community.Administration.Models.SkinFooterModelValueNode CurrentSkinFooterItem 
 		{ 
 			 get 
 			 { 
@@ -229,8 +227,8 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
 			 	 _originalSkinCompanies = value;
 			 } 
 		}
-		private AlneDex.Mvc.Community.Administration.Models.Generated.PortalModelValueNode _portal;
-		public virtual AlneDex.Mvc.Community.Administration.Models.Generated.PortalModelValueNode Portal 
+		private AlneDex.Mvc.Community.Administration.Models.PortalModelValueNode _portal;
+		public virtual AlneDex.Mvc.Community.Administration.Models.PortalModelValueNode Portal 
 		{ 
 			 get 
 			 { 
@@ -241,8 +239,8 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
 			 	 _portal = value;
 			 } 
 		}
-		private AlneDex.Mvc.Community.Administration.Models.Generated.PortalModelValueNodeCollectionValueNode _portals;
-		public virtual AlneDex.Mvc.Community.Administration.Models.Generated.PortalModelValueNodeCollectionValueNode Portals 
+		private AlneDex.Mvc.Community.Administration.Models.PortalModelValueNodeCollectionValueNode _portals;
+		public virtual AlneDex.Mvc.Community.Administration.Models.PortalModelValueNodeCollectionValueNode Portals 
 		{ 
 			 get 
 			 { 
@@ -296,8 +294,8 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
 			 	 _canEditMarket = value;
 			 } 
 		}
-		private AlneDex.Mvc.Community.Administration.Models.Generated.MarketModelValueNode _market;
-		public virtual AlneDex.Mvc.Community.Administration.Models.Generated.MarketModelValueNode Market 
+		private AlneDex.Mvc.Community.Administration.Models.MarketModelValueNode _market;
+		public virtual AlneDex.Mvc.Community.Administration.Models.MarketModelValueNode Market 
 		{ 
 			 get 
 			 { 
@@ -308,8 +306,8 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
 			 	 _market = value;
 			 } 
 		}
-		private AlneDex.Mvc.Community.Administration.Models.Generated.MarketModelValueNodeCollectionValueNode _markets;
-		public virtual AlneDex.Mvc.Community.Administration.Models.Generated.MarketModelValueNodeCollectionValueNode Markets 
+		private AlneDex.Mvc.Community.Administration.Models.MarketModelValueNodeCollectionValueNode _markets;
+		public virtual AlneDex.Mvc.Community.Administration.Models.MarketModelValueNodeCollectionValueNode Markets 
 		{ 
 			 get 
 			 { 
@@ -395,8 +393,8 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
 			 	 _iWantToStylesDefinition = value;
 			 } 
 		}
-		private AlneDex.Mvc.Community.Administration.Models.Generated.SkinContactsModelValueNode _currentContacts;
-		public virtual AlneDex.Mvc.Community.Administration.Models.Generated.SkinContactsModelValueNode CurrentContacts 
+		private AlneDex.Mvc.Community.Administration.Models.SkinContactsModelValueNode _currentContacts;
+		public virtual AlneDex.Mvc.Community.Administration.Models.SkinContactsModelValueNode CurrentContacts 
 		{ 
 			 get 
 			 { 
@@ -552,23 +550,23 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
 			// Each node is created and then attached with AddChildNode. IsDirty depends on every
 			// one of these fields being assigned here, so a node must not be dropped from this
 			// list while IsDirty still reads it.
-			CurrentSkin = new AlneDex.Mvc.Community.Administration.Models.Generated.SkinModelValueNode();
+			CurrentSkin = new AlneDex.Mvc.Community.Administration.Models.SkinModelValueNode();
 			this.AddChildNode(CurrentSkin);
             
 			
-			CurrentSkinMenuList = new AlneDex.Mvc.Community.Administration.Models.Generated.SkinMenuModelValueNodeCollectionValueNode();
+			CurrentSkinMenuList = new AlneDex.Mvc.Community.Administration.Models.SkinMenuModelValueNodeCollectionValueNode();
 			this.AddChildNode(CurrentSkinMenuList);
             
 			
-			CurrentSkinMenuItem = new AlneDex.Mvc.Community.Administration.Models.Generated.SkinMenuModelValueNode();
+			CurrentSkinMenuItem = new AlneDex.Mvc.Community.Administration.Models.SkinMenuModelValueNode();
 			this.AddChildNode(CurrentSkinMenuItem);
             
 			
-			CurrentSkinFooterList = new AlneDex.Mvc.Community.Administration.Models.Generated.SkinFooterModelValueNodeCollectionValueNode();
+			CurrentSkinFooterList = new AlneDex.Mvc.Community.Administration.Models.SkinFooterModelValueNodeCollectionValueNode();
 			this.AddChildNode(CurrentSkinFooterList);
             
 			
-			CurrentSkinFooterItem = new AlneDex.Mvc.Community.Administration.Models.Generated.SkinFooterModelValueNode();
+			CurrentSkinFooterItem = new AlneDex.Mvc.Community.Administration.Models.SkinFooterModelValueNode();
 			this.AddChildNode(CurrentSkinFooterItem);
             
 			
@@ -588,11 +586,11 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
 			this.AddChildNode(OriginalSkinCompanies);
             
 			
-			Portal = new AlneDex.Mvc.Community.Administration.Models.Generated.PortalModelValueNode();
+			Portal = new AlneDex.Mvc.Community.Administration.Models.PortalModelValueNode();
 			this.AddChildNode(Portal);
             
 			
-			Portals = new AlneDex.Mvc.Community.Administration.Models.Generated.PortalModelValueNodeCollectionValueNode();
+			Portals = new AlneDex.Mvc.Community.Administration.Models.PortalModelValueNodeCollectionValueNode();
 			this.AddChildNode(Portals);
             
 			
@@ -608,11 +606,11 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
 			this.AddChildNode(CanEditMarket);
             
 			
-			Market = new AlneDex.Mvc.Community.Administration.Models.Generated.MarketModelValueNode();
+			Market = new AlneDex.Mvc.Community.Administration.Models.MarketModelValueNode();
 			this.AddChildNode(Market);
             
 			
-			Markets = new AlneDex.Mvc.Community.Administration.Models.Generated.MarketModelValueNodeCollectionValueNode();
+			Markets = new AlneDex.Mvc.Community.Administration.Models.MarketModelValueNodeCollectionValueNode();
 			this.AddChildNode(Markets);
             
 			
@@ -640,7 +638,7 @@ namespace AlneDex.Mvc.Community.Administration.Models.Generated
 			this.AddChildNode(IWantToStylesDefinition);
             
 			
-			CurrentContacts = new AlneDex.Mvc.Community.Administration.Models.Generated.SkinContactsModelValueNode();
+			CurrentContacts = new AlneDex.Mvc.Community.Administration.Models.SkinContactsModelValueNode();
 			this.AddChildNode(CurrentContacts);
             
 			

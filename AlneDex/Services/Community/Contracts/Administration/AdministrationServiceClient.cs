@@ -728,5 +728,23 @@ namespace AlneDex.Services.Community.Contracts.Administration
                 Channel.AfterRequest("Community.Administration.MarketSearch", request);
             }
         }
+
+        public CUDSkinFooterResponseMessage CUDSkinFooter(CUDSkinFooterRequestMessage request)
+        {
+            Channel.BeforeRequest("CUDSkinFooter", request);
+            try
+            {
+                return Channel.Service.CUDSkinFooter(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("CUDSkinFooter", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CUDSkinFooter", request);
+            }
+        }
     }
 }

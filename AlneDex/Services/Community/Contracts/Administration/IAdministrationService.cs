@@ -165,5 +165,9 @@ namespace AlneDex.Services.Community.Contracts.Administration
 
         [OperationContract]
         MarketSearchResponseMessage MarketSearch(MarketSearchRequestMessage request);
+
+        /// <summary>Creates, changes and deletes skin footer options.</summary>
+        [OperationContract]
+        CUDSkinFooterResponseMessage CUDSkinFooter(CUDSkinFooterRequestMessage request);
     }
 }

@@ -117,5 +117,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         // A password used before and a value that does not match its pattern, as the user edit's rules name them.
         PasswordHasAlreadyBeenUsedException,
         RegularExpressionMismatch,
+        // A limit passed that the user may confirm (the skin edition's active menu options).
+        ConfirmationOverride1,
     }
 }

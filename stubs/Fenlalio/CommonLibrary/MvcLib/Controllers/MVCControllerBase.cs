@@ -924,6 +924,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return CallOpener(areaName, controllerName, actionName, url);
         }
 
+        // The same, with no flag (the skin option dialogs).
+        protected ActionResult CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName, string modelKey, IDictionary<string, object> parameters)
+        {
+            return CloseModalAndCallOpenerAction(areaName, controllerName, actionName, modelKey, parameters, false);
+        }
+
         // The script that closes the dialog after its opener called the action at the (script-encoded) url.
         private ActionResult CallOpener(string areaName, string controllerName, string actionName, string url)
         {

@@ -27,6 +27,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         // Whether the node is offered (an option of a list the screen shows, ...).
         public bool IsVisible { get; set; } = true;
 
+        // The step of a screen in steps that the node's field (or list) belongs to (for its messages).
+        public string StepName { get; set; }
+
         // A numeric node's bounds, as the plan edit's grids read them through the node's base (a decimal node's own bounds).
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper MinValue => ((object)this as ValueNodes.DecimalValueNode)?.MinValue;
 

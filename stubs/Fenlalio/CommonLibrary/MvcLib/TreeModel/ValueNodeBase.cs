@@ -49,9 +49,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public virtual T OriginalValue { get; set; }
 
-        // The step of a screen in steps that the node's field belongs to (for its messages).
-        public string StepName { get; set; }
-
         public virtual bool HasValue => value != null;
 
         // Whether the screen requires the node's field (set by its model's FillRequiredModelAttributes).

@@ -14,5 +14,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 
         // The code of the text's language.
         public string Language { get; set; }
+
+        // The node read as its text (no node: no text).
+        public static implicit operator string(LocalizedStringValueNode node) => node?.Value;
     }
 }

@@ -33,12 +33,21 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The colour of the text (a CSS colour).
         public string FontColor { get; set; }
 
+        // The style and weight of the text (CSS font-style and font-weight).
+        public string FontStyle { get; set; }
+
+        public string FontWeight { get; set; }
+
         protected override string TagName => "span";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             if (!string.IsNullOrEmpty(FontColor))
                 writer.AddStyleAttribute(HtmlTextWriterStyle.Color, FontColor);
+            if (!string.IsNullOrEmpty(FontStyle))
+                writer.AddStyleAttribute(HtmlTextWriterStyle.FontStyle, FontStyle);
+            if (!string.IsNullOrEmpty(FontWeight))
+                writer.AddStyleAttribute(HtmlTextWriterStyle.FontWeight, FontWeight);
             if (TextOf(Alt) != null)
                 writer.AddAttribute("alt", TextOf(Alt));
             base.AddAttributesToRender(writer);

@@ -57,6 +57,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The hint shown in the empty box.
         public IValueWrapper<string> PlaceHolder { get; set; }
 
+        // The alternative text of the box, written as its alt attribute.
+        public IValueWrapper<string> Alt { get; set; }
+
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
@@ -69,6 +72,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddAttribute(HtmlTextWriterAttribute.ReadOnly, "readonly");
             if (TextOf(PlaceHolder) != null)
                 writer.AddAttribute("placeholder", TextOf(PlaceHolder));
+            if (TextOf(Alt) != null)
+                writer.AddAttribute(HtmlTextWriterAttribute.Alt, TextOf(Alt));
             if (OnChange.Count > 0)
                 writer.AddAttribute("onchange", Triggers.MVCViewElementTrigger.Script(OnChange, this));
             string value = ValueNode != null ? ValueNode()?.ToString() : TextOf(Text) ?? TextOf(otherValue);

@@ -67,6 +67,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // The names the ad campaign bulk action searches the campaigns under: not active yet (to activate or delete them) and active
         // (to deactivate them).
         InActiveState = Inactive,
-        ActiveState = Active
+        ActiveState = Active,
+        // The state a new skin menu option starts in (active).
+        DefaultActive = Active
     }
 }

@@ -201,5 +201,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of the sentences kept with the data (the names of an enumeration's values: the contract detail modification
         // view's changed fields).
         Db,
+        // The scope of a form's labels (the skin option dialogs' language selector).
+        FormLabel,
     }
 }
