@@ -118,6 +118,16 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             Assert.That(page, Is.EqualTo("<script>window.close();</script>"));
         }
+
+        // The footer option dialog, on the same model, closes itself too when asked to change an option with no skin edition open.
+        [Test]
+        public void TheFooterOptionDialogClosesWithNoSkinEditionOpen()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/CreateFooterOptionModalSupport/Update?position=1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Is.EqualTo("<script>window.close();</script>"));
+        }
     
         // The portal lookup's search lists the active portals whose name holds the text typed (the portals its stored scope criteria
         // name), its SelectSingle on a listed portal calls the opener back, and its Cancel closes the dialog.

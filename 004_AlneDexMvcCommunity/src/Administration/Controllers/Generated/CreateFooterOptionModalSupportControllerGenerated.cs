@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.CommonExceptions;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
@@ -14,40 +13,19 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Decorations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Decorations.TextBoxDecorations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Security.Cryptography;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.GridViews;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.Report.DataContracts;
 using AlneDex.Mvc.Community.Administration.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Common.GridViews;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.QueryObjects;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Preferences;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.EldeDexche;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.PopupMessages;
-using Fenlalio.CommonLibrary.MvcBase.MenuConfiguration;
-using Fenlalio.CommonLibrary.MvcBase.MetaActionConfiguration;
-using Fenlalio.CommonLibrary.MvcBase.MetaActionConfiguration.MetaActions;
-using Fenlalio.CommonLibrary.MvcBase.Models.UserPreference;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.ApplicationMessages;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.ApplicationMessages.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.CultureHelpers;
-using Fenlalio.CommonLibrary.MvcBase.EmailConfigurations;
-using Fenlalio.CommonLibrary.CommonGenericExceptions.ServiceContracts;
-using Fenlalio.CommonLibrary.SecurityManagement.ServiceContracts.Faults;
-using Fenlalio.CommonLibrary.SecurityManagement.DataContracts;
 using System.IO;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.FileProcesses;
-using Fenlalio.CommonLibrary.MvcLib.FileProcesses.FileHandlers;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
@@ -958,15 +936,14 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
         [AcceptVerbs(HttpVerbs.Get)]
         public ActionResult Create()
         {
-            // Create also sets its perspective only when model storage is on. This happens before
-            // the null check, so it relies on Model being present whenever storage is enabled.
+            // A null model closes the dialog instead of rendering an empty form.
+            if (Model == null) { return CloseModal(); }
+
+            // Create also sets its perspective only when model storage is on.
             if (ModelStorageEnabled)
             {
                 Model.CurrentPerspective_CreateFooterOptionModal = SkinEditionCreateFooterOptionModalPerspectiveEnum.Create;
             }
-
-            // A null model closes the dialog instead of rendering an empty form.
-            if (Model == null) { return CloseModal(); }
 
             ActionResult result = new EmptyResult();
             if (HasCreditsToPerformAction("CreateFooterOptionModalSupport.Create"))
@@ -1024,6 +1001,10 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
             // The position is stored before the model check so that ProcessUpdateBoundArguments
             // and later overrides can see it. A null position is kept as null.
             _updatePosition = position;
+            // A missing model closes the modal before any credit check, so no credits are tested
+            // or booked for that request.
+            if (Model == null) { return CloseModal(); }
+
             // The perspective and the bound arguments are set only when model storage is enabled.
             // Without storage the Update perspective is never assigned here.
             if (ModelStorageEnabled)
@@ -1032,10 +1013,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 ProcessUpdateBoundArguments();
                 UpdateCurrentContextUrl();
             }
-
-            // A missing model closes the modal before any credit check, so no credits are tested
-            // or booked for that request.
-            if (Model == null) { return CloseModal(); }
 
             ActionResult result = new EmptyResult();
             if (HasCreditsToPerformAction("CreateFooterOptionModalSupport.Update"))

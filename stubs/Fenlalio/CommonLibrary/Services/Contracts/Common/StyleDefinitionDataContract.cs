@@ -12,6 +12,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember] FILLED,
         [EnumMember] ImageLogoAndColor,
         [EnumMember] LightStyle,
-        [EnumMember] Modern
+        [EnumMember] Modern,
+        [EnumMember] DW220Style
     }
 }

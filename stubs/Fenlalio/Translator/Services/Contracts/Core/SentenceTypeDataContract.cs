@@ -203,5 +203,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Db,
         // The scope of a form's labels (the skin option dialogs' language selector).
         FormLabel,
+        // A sentence of no given scope (the skin footer option dialog's language selector).
+        UndefinedType,
     }
 }
