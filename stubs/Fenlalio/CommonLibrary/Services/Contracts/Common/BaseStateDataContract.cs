@@ -69,6 +69,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         InActiveState = Inactive,
         ActiveState = Active,
         // The name the company registration confirmation bulk action's deactivation searches under.
-        InActive = Inactive
+        InActive = Inactive,
+        // The state a new skin menu option starts in (active).
+        DefaultActive = Active
     }
 }
