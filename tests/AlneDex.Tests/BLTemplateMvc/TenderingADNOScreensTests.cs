@@ -336,6 +336,22 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.DeleteBudgetsSuccess.Value));
         }
 
+        // The dialog on an award with an e-auction not finished works on the award edit's model (its screen is out of the build): without
+        // it, it closes; on it, it opens, and Confirm closes it and has the award edit go on creating the award.
+        [Test]
+        public void TheUnfinishedEAuctionDialogConfirmsTheAwardCreationToTheAwardEdit()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/NoFinishedEAuctionSupport/Index", out status));
+
+            var controller = InRequest(new NoFinishedEAuctionSupportController(), new NameValueCollection());
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+            var result = (ContentResult)controller.ConfirmAwardCreation(new FormCollection());
+            StringAssert.Contains("/Tendering/AwardEdit/AfterConfirmAwardCreation", result.Content);
+            StringAssert.Contains("window.close()", result.Content);
+        }
+
         // The lot edit (the buyer catalogue edit's lot dialog): Create opens its form, and OK with a name and a content type closes it back
         // to its opener; the view perspective shows the lot disabled, without OK.
         [Test]

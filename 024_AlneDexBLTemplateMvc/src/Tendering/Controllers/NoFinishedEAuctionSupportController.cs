@@ -4,9 +4,7 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.LocalizationContract;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelope;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -1,13 +1,11 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.ExternalIntegration.BudgetOriginEnumDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.ExternalIntegration.BudgetOriginEnumDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
 {
-    using System;
     using System.Runtime.Serialization;
 
     /// <summary>The budget origin enum on the wire.</summary>
-    [Serializable]
     [DataContract]
-    public class BudgetOriginEnumDataContract
+    public enum BudgetOriginEnumDataContract
     {
     }
 }

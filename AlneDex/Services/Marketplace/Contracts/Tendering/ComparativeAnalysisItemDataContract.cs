@@ -9,5 +9,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ComparativeAnalysisItemDataContract
     {
+        [DataMember]
+        public ComparativeAnalysisItemTypeDataContract Type { get; set; }
+
+        [DataMember]
+        public string LineIdentifier { get; set; }
     }
 }

@@ -1,13 +1,11 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.ObjectionDecisionTargetDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.ObjectionDecisionTargetDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
     /// <summary>The objection decision target on the wire.</summary>
-    [Serializable]
     [DataContract]
-    public class ObjectionDecisionTargetDataContract
+    public enum ObjectionDecisionTargetDataContract
     {
     }
 }

@@ -1,13 +1,11 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractTypeDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractTypeDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
     /// <summary>The procurement contract type on the wire.</summary>
-    [Serializable]
     [DataContract]
-    public class ProcurementContractTypeDataContract
+    public enum ProcurementContractTypeDataContract
     {
     }
 }

@@ -1,0 +1,14 @@
+// Stand-in for the product's own generated code (not in the first commit): the perspectives of the AwardEdit screen,
+// as its generated controller and model name them.
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    public enum AwardEditPerspectiveEnum
+    {
+        Default,
+        Main,
+        Public,
+        CreateAward,
+        UpdateAward,
+        ViewAward
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the product's own code: a non-compliance of an award qualification item, as part 024's award edit model holds it.
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    [Serializable]
+    public class AwardQualificationItemNonComplianceModel : MVCModelBase
+    {
+    }
+}
