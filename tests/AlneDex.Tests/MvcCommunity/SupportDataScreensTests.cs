@@ -37,5 +37,24 @@ namespace AlneDex.Tests.MvcCommunity
             item.Description.SetValueFromCulture("en", "Public company");
             Assert.That(new BaseCompanyTypeItemModelValidator().Validate(item), Is.True);
         }
+
+        // A page of documents type class search results refreshes the row it already holds (same InternalUID) in place, appends the
+        // others and keeps whether the service holds more.
+        [Test]
+        public void ASearchResultsPageRefreshesTheRowsItHoldsAndAppendsTheOthers()
+        {
+            var known = new DocumentsTypeClassSearchQueryResultSetDataContract { InternalUID = System.Guid.NewGuid(), Id = 1, Name = "Old" };
+            var list = SupportDataModelsAdapter.Transform(null, new Fenlalio.CommonLibrary.SOA.CustomListDataContract<DocumentsTypeClassSearchQueryResultSetDataContract>(new[] { known }));
+            var row = list.ChildNodes.Single().Value;
+
+            var page = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<DocumentsTypeClassSearchQueryResultSetDataContract>(new[] {
+                new DocumentsTypeClassSearchQueryResultSetDataContract { InternalUID = known.InternalUID, Id = 1, Name = "Renamed" },
+                new DocumentsTypeClassSearchQueryResultSetDataContract { InternalUID = System.Guid.NewGuid(), Id = 2, Name = "Other" } }) { HasMoreEntities = true };
+            Assert.That(SupportDataModelsAdapter.Transform(list, page), Is.SameAs(list));
+
+            Assert.That(list.ChildNodes.Select(n => n.Value.Name.Value), Is.EqualTo(new[] { "Renamed", "Other" }));
+            Assert.That(list.ChildNodes.First().Value, Is.SameAs(row));
+            Assert.That(list.HasMoreChildNodes, Is.True);
+        }
     }
 }

@@ -269,7 +269,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
 								
 				// The document type entries are converted into a create/update/delete list so the
 				// service receives per-entry changes rather than a full replacement.
-				if (model.TypeOfDocuments != null) dc.TypeOfDocuments = model.TypeOfDocuments.TransformToCUDList();
+				if (model.TypeOfDocuments != null) dc.TypeOfDocuments = TransformToCUDList(model.TypeOfDocuments);
 				
 				
 				if (model.Id != null && model.Id.HasValue) dc.Id = model.Id.Value.Value;

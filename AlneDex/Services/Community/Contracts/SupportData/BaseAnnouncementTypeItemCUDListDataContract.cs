@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class BaseAnnouncementTypeItemCUDListDataContract : EntityDataContract
+    public class BaseAnnouncementTypeItemCUDListDataContract : CUDListDataContract<BaseAnnouncementTypeItemCreateDataContract, BaseAnnouncementTypeItemUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<BaseAnnouncementTypeItemUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<BaseAnnouncementTypeItemCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -9,43 +9,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class BaseAnnouncementTypeItemDataContract : EntityDataContract
+    public class BaseAnnouncementTypeItemDataContract : Generated.BaseAnnouncementTypeItemDataContractGenerated, ISupportDataItemDataContract
     {
-
-        [DataMember]
-        public long? BaseAnnouncementTypesId { get; set; }
-
-        [DataMember]
-        public string BaseDescription { get; set; }
-
-        [DataMember]
-        public string BaseId { get; set; }
-
-        [DataMember]
-        public string DefaultLanguage { get; set; }
-
-        [DataMember]
-        public CustomList<MultiLanguageDataContractValue<string>> Description { get; set; }
-
-        [DataMember]
-        public bool Disabled { get; set; }
-
-        [DataMember]
-        public string ExternalID { get; set; }
-
-        [DataMember]
-        public string FenlalioId { get; set; }
-
-        [DataMember]
-        public long Id { get; set; }
-
-        [DataMember]
-        public bool? IsFallback { get; set; }
-
-        [DataMember]
-        public string MappingID { get; set; }
-
-        [DataMember]
-        public string UniqueIdentifier { get; set; }
     }
 }

@@ -10,5 +10,8 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [MessageContract]
     public class BaseAnnouncementTypeItemGetByIdResponseMessage : ResponseMessageDataContract
-    {    }
+    {
+        [MessageBodyMember]
+        public BaseAnnouncementTypeItemDataContract QueryResult { get; set; }
+    }
 }

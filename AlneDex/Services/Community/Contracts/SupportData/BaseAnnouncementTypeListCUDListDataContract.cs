@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class BaseAnnouncementTypeListCUDListDataContract : EntityDataContract
+    public class BaseAnnouncementTypeListCUDListDataContract : CUDListDataContract<BaseAnnouncementTypeListCreateDataContract, BaseAnnouncementTypeListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<BaseAnnouncementTypeListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<BaseAnnouncementTypeListCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class BaseCompanyTypeItemCUDListDataContract : EntityDataContract
+    public class BaseCompanyTypeItemCUDListDataContract : CUDListDataContract<BaseCompanyTypeItemCreateDataContract, BaseCompanyTypeItemUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<BaseCompanyTypeItemUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<BaseCompanyTypeItemCreateDataContract> NewEntities { get; set; }
     }
 }

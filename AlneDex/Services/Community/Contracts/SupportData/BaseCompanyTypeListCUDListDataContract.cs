@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class BaseCompanyTypeListCUDListDataContract : EntityDataContract
+    public class BaseCompanyTypeListCUDListDataContract : CUDListDataContract<BaseCompanyTypeListCreateDataContract, BaseCompanyTypeListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<BaseCompanyTypeListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<BaseCompanyTypeListCreateDataContract> NewEntities { get; set; }
     }
 }

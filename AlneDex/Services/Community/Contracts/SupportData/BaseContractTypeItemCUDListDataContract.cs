@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class BaseContractTypeItemCUDListDataContract : EntityDataContract
+    public class BaseContractTypeItemCUDListDataContract : CUDListDataContract<BaseContractTypeItemCreateDataContract, BaseContractTypeItemUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<BaseContractTypeItemUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<BaseContractTypeItemCreateDataContract> NewEntities { get; set; }
     }
 }

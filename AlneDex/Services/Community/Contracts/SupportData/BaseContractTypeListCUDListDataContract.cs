@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class BaseContractTypeListCUDListDataContract : EntityDataContract
+    public class BaseContractTypeListCUDListDataContract : CUDListDataContract<BaseContractTypeListCreateDataContract, BaseContractTypeListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<BaseContractTypeListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<BaseContractTypeListCreateDataContract> NewEntities { get; set; }
     }
 }

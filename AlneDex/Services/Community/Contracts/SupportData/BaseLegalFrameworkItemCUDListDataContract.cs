@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class BaseLegalFrameworkItemCUDListDataContract : EntityDataContract
+    public class BaseLegalFrameworkItemCUDListDataContract : CUDListDataContract<BaseLegalFrameworkItemCreateDataContract, BaseLegalFrameworkItemUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<BaseLegalFrameworkItemUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<BaseLegalFrameworkItemCreateDataContract> NewEntities { get; set; }
     }
 }

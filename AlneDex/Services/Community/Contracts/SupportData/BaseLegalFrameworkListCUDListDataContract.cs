@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class BaseLegalFrameworkListCUDListDataContract : EntityDataContract
+    public class BaseLegalFrameworkListCUDListDataContract : CUDListDataContract<BaseLegalFrameworkListCreateDataContract, BaseLegalFrameworkListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<BaseLegalFrameworkListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<BaseLegalFrameworkListCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class BaseProcedureTypeItemCUDListDataContract : EntityDataContract
+    public class BaseProcedureTypeItemCUDListDataContract : CUDListDataContract<BaseProcedureTypeItemCreateDataContract, BaseProcedureTypeItemUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<BaseProcedureTypeItemUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<BaseProcedureTypeItemCreateDataContract> NewEntities { get; set; }
     }
 }

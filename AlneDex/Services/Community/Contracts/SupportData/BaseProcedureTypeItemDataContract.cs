@@ -9,7 +9,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class BaseProcedureTypeItemDataContract : EntityDataContract
+    public class BaseProcedureTypeItemDataContract : EntityDataContract, ISupportDataItemDataContract
     {
 
         [DataMember]

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class BaseProcedureTypeListCUDListDataContract : EntityDataContract
+    public class BaseProcedureTypeListCUDListDataContract : CUDListDataContract<BaseProcedureTypeListCreateDataContract, BaseProcedureTypeListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<BaseProcedureTypeListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<BaseProcedureTypeListCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class ClarificationQuestionTypeCUDListDataContract : EntityDataContract
+    public class ClarificationQuestionTypeCUDListDataContract : CUDListDataContract<ClarificationQuestionTypeCreateDataContract, ClarificationQuestionTypeUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<ClarificationQuestionTypeUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<ClarificationQuestionTypeCreateDataContract> NewEntities { get; set; }
     }
 }

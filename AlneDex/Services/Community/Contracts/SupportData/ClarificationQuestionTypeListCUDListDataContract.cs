@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class ClarificationQuestionTypeListCUDListDataContract : EntityDataContract
+    public class ClarificationQuestionTypeListCUDListDataContract : CUDListDataContract<ClarificationQuestionTypeListCreateDataContract, ClarificationQuestionTypeListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<ClarificationQuestionTypeListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<ClarificationQuestionTypeListCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class CommercialAgreementListCUDListDataContract : EntityDataContract
+    public class CommercialAgreementListCUDListDataContract : CUDListDataContract<CommercialAgreementListCreateDataContract, CommercialAgreementListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<CommercialAgreementListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<CommercialAgreementListCreateDataContract> NewEntities { get; set; }
     }
 }

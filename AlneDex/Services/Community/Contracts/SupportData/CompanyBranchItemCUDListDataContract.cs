@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class CompanyBranchItemCUDListDataContract : EntityDataContract
+    public class CompanyBranchItemCUDListDataContract : CUDListDataContract<CompanyBranchItemCreateDataContract, CompanyBranchItemUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<CompanyBranchItemUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<CompanyBranchItemCreateDataContract> NewEntities { get; set; }
     }
 }

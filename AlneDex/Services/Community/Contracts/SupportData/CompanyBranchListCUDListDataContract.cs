@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class CompanyBranchListCUDListDataContract : EntityDataContract
+    public class CompanyBranchListCUDListDataContract : CUDListDataContract<CompanyBranchListCreateDataContract, CompanyBranchListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<CompanyBranchListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<CompanyBranchListCreateDataContract> NewEntities { get; set; }
     }
 }

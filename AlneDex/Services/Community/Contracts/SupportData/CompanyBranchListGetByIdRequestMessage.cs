@@ -18,5 +18,8 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public CompanyBranchListGetByIdRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
+
+        [MessageBodyMember]
+        public long Id { get; set; }
     }
 }

@@ -10,5 +10,8 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [MessageContract]
     public class CompanyBranchListGetByIdResponseMessage : ResponseMessageDataContract
-    {    }
+    {
+        [MessageBodyMember]
+        public CompanyBranchListDataContract QueryResult { get; set; }
+    }
 }

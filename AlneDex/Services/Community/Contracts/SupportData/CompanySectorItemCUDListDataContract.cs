@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class CompanySectorItemCUDListDataContract : EntityDataContract
+    public class CompanySectorItemCUDListDataContract : CUDListDataContract<CompanySectorItemCreateDataContract, CompanySectorItemUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<CompanySectorItemUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<CompanySectorItemCreateDataContract> NewEntities { get; set; }
     }
 }

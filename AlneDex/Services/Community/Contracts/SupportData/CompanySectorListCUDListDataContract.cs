@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class CompanySectorListCUDListDataContract : EntityDataContract
+    public class CompanySectorListCUDListDataContract : CUDListDataContract<CompanySectorListCreateDataContract, CompanySectorListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<CompanySectorListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<CompanySectorListCreateDataContract> NewEntities { get; set; }
     }
 }

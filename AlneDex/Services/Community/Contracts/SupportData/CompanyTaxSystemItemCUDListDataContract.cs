@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class CompanyTaxSystemItemCUDListDataContract : EntityDataContract
+    public class CompanyTaxSystemItemCUDListDataContract : CUDListDataContract<CompanyTaxSystemItemCreateDataContract, CompanyTaxSystemItemUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<CompanyTaxSystemItemUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<CompanyTaxSystemItemCreateDataContract> NewEntities { get; set; }
     }
 }

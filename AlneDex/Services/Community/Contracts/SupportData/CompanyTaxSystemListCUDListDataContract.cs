@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class CompanyTaxSystemListCUDListDataContract : EntityDataContract
+    public class CompanyTaxSystemListCUDListDataContract : CUDListDataContract<CompanyTaxSystemListCreateDataContract, CompanyTaxSystemListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<CompanyTaxSystemListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<CompanyTaxSystemListCreateDataContract> NewEntities { get; set; }
     }
 }

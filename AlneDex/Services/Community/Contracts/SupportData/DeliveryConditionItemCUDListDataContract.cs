@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class DeliveryConditionItemCUDListDataContract : EntityDataContract
+    public class DeliveryConditionItemCUDListDataContract : CUDListDataContract<DeliveryConditionItemCreateDataContract, DeliveryConditionItemUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<DeliveryConditionItemUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<DeliveryConditionItemCreateDataContract> NewEntities { get; set; }
     }
 }

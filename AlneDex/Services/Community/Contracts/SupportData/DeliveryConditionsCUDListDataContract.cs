@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class DeliveryConditionsCUDListDataContract : EntityDataContract
+    public class DeliveryConditionsCUDListDataContract : CUDListDataContract<DeliveryConditionsCreateDataContract, DeliveryConditionsUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<DeliveryConditionsUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<DeliveryConditionsCreateDataContract> NewEntities { get; set; }
     }
 }

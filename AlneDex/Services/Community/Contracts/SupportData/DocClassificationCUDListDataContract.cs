@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class DocClassificationCUDListDataContract : EntityDataContract
+    public class DocClassificationCUDListDataContract : CUDListDataContract<DocClassificationCreateDataContract, DocClassificationUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<DocClassificationUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<DocClassificationCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -10,5 +10,8 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [MessageContract]
     public class DocClassificationGetByIdResponseMessage : ResponseMessageDataContract
-    {    }
+    {
+        [MessageBodyMember]
+        public DocClassificationDataContract QueryResult { get; set; }
+    }
 }

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class DocClassificationListCUDListDataContract : EntityDataContract
+    public class DocClassificationListCUDListDataContract : CUDListDataContract<DocClassificationListCreateDataContract, DocClassificationListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<DocClassificationListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<DocClassificationListCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -10,5 +10,8 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [MessageContract]
     public class DocClassificationListGetByIdResponseMessage : ResponseMessageDataContract
-    {    }
+    {
+        [MessageBodyMember]
+        public DocClassificationListDataContract QueryResult { get; set; }
+    }
 }

@@ -11,5 +11,14 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
     public class DocClassificationsSelectSearchNoPagingQueryResultSetDataContract : EntityDataContract
-    {    }
+    {
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+    }
 }

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class DocumentsTypeClassCUDListDataContract : EntityDataContract
+    public class DocumentsTypeClassCUDListDataContract : CUDListDataContract<DocumentsTypeClassCreateDataContract, DocumentsTypeClassUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<DocumentsTypeClassUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<DocumentsTypeClassCreateDataContract> NewEntities { get; set; }
     }
 }

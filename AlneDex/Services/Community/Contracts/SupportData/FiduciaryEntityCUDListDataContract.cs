@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class FiduciaryEntityCUDListDataContract : EntityDataContract
+    public class FiduciaryEntityCUDListDataContract : CUDListDataContract<FiduciaryEntityCreateDataContract, FiduciaryEntityUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<FiduciaryEntityUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<FiduciaryEntityCreateDataContract> NewEntities { get; set; }
     }
 }

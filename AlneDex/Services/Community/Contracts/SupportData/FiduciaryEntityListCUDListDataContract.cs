@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class FiduciaryEntityListCUDListDataContract : EntityDataContract
+    public class FiduciaryEntityListCUDListDataContract : CUDListDataContract<FiduciaryEntityListCreateDataContract, FiduciaryEntityListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<FiduciaryEntityListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<FiduciaryEntityListCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class FrameworkAgreementPillarItemCUDListDataContract : EntityDataContract
+    public class FrameworkAgreementPillarItemCUDListDataContract : CUDListDataContract<FrameworkAgreementPillarItemCreateDataContract, FrameworkAgreementPillarItemUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<FrameworkAgreementPillarItemUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<FrameworkAgreementPillarItemCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class FrameworkAgreementPillarListCUDListDataContract : EntityDataContract
+    public class FrameworkAgreementPillarListCUDListDataContract : CUDListDataContract<FrameworkAgreementPillarListCreateDataContract, FrameworkAgreementPillarListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<FrameworkAgreementPillarListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<FrameworkAgreementPillarListCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -10,5 +10,8 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [MessageContract]
     public class FrameworkAgreementPillarListGetByIdResponseMessage : ResponseMessageDataContract
-    {    }
+    {
+        [MessageBodyMember]
+        public FrameworkAgreementPillarListDataContract QueryResult { get; set; }
+    }
 }

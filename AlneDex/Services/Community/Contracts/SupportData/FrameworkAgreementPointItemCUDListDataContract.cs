@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class FrameworkAgreementPointItemCUDListDataContract : EntityDataContract
+    public class FrameworkAgreementPointItemCUDListDataContract : CUDListDataContract<FrameworkAgreementPointItemCreateDataContract, FrameworkAgreementPointItemUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<FrameworkAgreementPointItemUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<FrameworkAgreementPointItemCreateDataContract> NewEntities { get; set; }
     }
 }

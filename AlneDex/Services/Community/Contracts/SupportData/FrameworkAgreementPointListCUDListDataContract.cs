@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class FrameworkAgreementPointListCUDListDataContract : EntityDataContract
+    public class FrameworkAgreementPointListCUDListDataContract : CUDListDataContract<FrameworkAgreementPointListCreateDataContract, FrameworkAgreementPointListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<FrameworkAgreementPointListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<FrameworkAgreementPointListCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -13,7 +13,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     public class GetActiveBaseLegalFrameworkListQueryParametersDataContract : EntityDataContract
     {
         [DataMember]
-        public SupportDataAccessTypeDataContract AccessType { get; set; }
+        public SupportDataAccessTypeDataContract? AccessType { get; set; }
 
         [DataMember]
         public bool? GetAuditFields { get; set; }

@@ -13,7 +13,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     public class GetActiveDocClassificationListIdQueryParametersDataContract : EntityDataContract
     {
         [DataMember]
-        public SupportDataAccessTypeDataContract AccessType { get; set; }
+        public SupportDataAccessTypeDataContract? AccessType { get; set; }
 
         [DataMember]
         public string OwnerCompanyCode { get; set; }

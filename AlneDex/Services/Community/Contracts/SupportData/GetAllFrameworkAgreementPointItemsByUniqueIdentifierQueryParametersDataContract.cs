@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class GetAllFrameworkAgreementPointItemsByUniqueIdentifierQueryParametersDataContract : EntityDataContract
+    public class GetAllFrameworkAgreementPointItemsByUniqueIdentifierQueryParametersDataContract : Generated.GetAllFrameworkAgreementPointItemsByUniqueIdentifierQueryParametersDataContractGenerated
     {
-        [DataMember]
-        public bool? GetAuditFields { get; set; }
-
-        [DataMember]
-        public string ParentCode { get; set; }
-
-        [DataMember]
-        public string UniqueIdentifier { get; set; }
     }
 }

@@ -11,5 +11,14 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
     public class GetBestMatchSupportDataQueryParametersDataContract : EntityDataContract
-    {    }
+    {
+        [DataMember]
+        public string CompanyCode { get; set; }
+
+        [DataMember]
+        public string PortalCode { get; set; }
+
+        [DataMember]
+        public SupportDataTypeDataContract SupportDataType { get; set; }
+    }
 }

@@ -1,15 +1,8 @@
-// Stand-in for the product's own code: the data contract ISupportDataItemDataContract of the Community support data service, which no part ships (the members that
-// part 004's SupportData models and their models adapter name).
+// Stand-in for the product's own code: the data contract ISupportDataItemDataContract of the Community support data service, which no part ships: the
+// interface that each of the 25 kinds of support data item implements (part 004's models adapter tells them apart by their type).
 namespace AlneDex.Services.Community.Contracts.SupportData
 {
-    using System;
-    using System.Runtime.Serialization;
-    using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common;
-
-    [Serializable]
-    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class ISupportDataItemDataContract : EntityDataContract
-    {    }
+    public interface ISupportDataItemDataContract
+    {
+    }
 }

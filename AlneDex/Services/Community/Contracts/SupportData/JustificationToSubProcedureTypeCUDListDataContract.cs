@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class JustificationToSubProcedureTypeCUDListDataContract : EntityDataContract
+    public class JustificationToSubProcedureTypeCUDListDataContract : CUDListDataContract<JustificationToSubProcedureTypeCreateDataContract, JustificationToSubProcedureTypeUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<JustificationToSubProcedureTypeUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<JustificationToSubProcedureTypeCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class JustificationToTypeOfContractCUDListDataContract : EntityDataContract
+    public class JustificationToTypeOfContractCUDListDataContract : CUDListDataContract<JustificationToTypeOfContractCreateDataContract, JustificationToTypeOfContractUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<JustificationToTypeOfContractUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<JustificationToTypeOfContractCreateDataContract> NewEntities { get; set; }
     }
 }

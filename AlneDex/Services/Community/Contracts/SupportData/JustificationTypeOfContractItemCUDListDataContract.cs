@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class JustificationTypeOfContractItemCUDListDataContract : EntityDataContract
+    public class JustificationTypeOfContractItemCUDListDataContract : CUDListDataContract<JustificationTypeOfContractItemCreateDataContract, JustificationTypeOfContractItemUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<JustificationTypeOfContractItemUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<JustificationTypeOfContractItemCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class JustificationTypeOfContractListCUDListDataContract : EntityDataContract
+    public class JustificationTypeOfContractListCUDListDataContract : CUDListDataContract<JustificationTypeOfContractListCreateDataContract, JustificationTypeOfContractListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<JustificationTypeOfContractListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<JustificationTypeOfContractListCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class LegalFrameworkItemCUDListDataContract : EntityDataContract
+    public class LegalFrameworkItemCUDListDataContract : CUDListDataContract<LegalFrameworkItemCreateDataContract, LegalFrameworkItemUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<LegalFrameworkItemUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<LegalFrameworkItemCreateDataContract> NewEntities { get; set; }
     }
 }

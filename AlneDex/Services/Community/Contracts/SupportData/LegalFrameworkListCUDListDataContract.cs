@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class LegalFrameworkListCUDListDataContract : EntityDataContract
+    public class LegalFrameworkListCUDListDataContract : CUDListDataContract<LegalFrameworkListCreateDataContract, LegalFrameworkListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<LegalFrameworkListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<LegalFrameworkListCreateDataContract> NewEntities { get; set; }
     }
 }

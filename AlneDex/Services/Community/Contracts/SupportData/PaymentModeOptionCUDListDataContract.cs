@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class PaymentModeOptionCUDListDataContract : EntityDataContract
+    public class PaymentModeOptionCUDListDataContract : CUDListDataContract<PaymentModeOptionCreateDataContract, PaymentModeOptionUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<PaymentModeOptionUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<PaymentModeOptionCreateDataContract> NewEntities { get; set; }
     }
 }

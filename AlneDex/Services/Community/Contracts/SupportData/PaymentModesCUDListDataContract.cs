@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class PaymentModesCUDListDataContract : EntityDataContract
+    public class PaymentModesCUDListDataContract : CUDListDataContract<PaymentModesCreateDataContract, PaymentModesUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<PaymentModesUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<PaymentModesCreateDataContract> NewEntities { get; set; }
     }
 }

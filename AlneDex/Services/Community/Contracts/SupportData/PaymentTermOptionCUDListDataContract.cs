@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class PaymentTermOptionCUDListDataContract : EntityDataContract
+    public class PaymentTermOptionCUDListDataContract : CUDListDataContract<PaymentTermOptionCreateDataContract, PaymentTermOptionUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<PaymentTermOptionUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<PaymentTermOptionCreateDataContract> NewEntities { get; set; }
     }
 }

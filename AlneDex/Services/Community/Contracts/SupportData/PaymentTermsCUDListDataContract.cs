@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class PaymentTermsCUDListDataContract : EntityDataContract
+    public class PaymentTermsCUDListDataContract : CUDListDataContract<PaymentTermsCreateDataContract, PaymentTermsUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<PaymentTermsUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<PaymentTermsCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -10,5 +10,8 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [MessageContract]
     public class PaymentTermsGetByIdResponseMessage : ResponseMessageDataContract
-    {    }
+    {
+        [MessageBodyMember]
+        public PaymentTermsDataContract QueryResult { get; set; }
+    }
 }

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class PillarToAgreementPointCUDListDataContract : EntityDataContract
+    public class PillarToAgreementPointCUDListDataContract : CUDListDataContract<PillarToAgreementPointCreateDataContract, PillarToAgreementPointUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<PillarToAgreementPointUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<PillarToAgreementPointCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class ScopeOfInfluenceItemCUDListDataContract : EntityDataContract
+    public class ScopeOfInfluenceItemCUDListDataContract : CUDListDataContract<ScopeOfInfluenceItemCreateDataContract, ScopeOfInfluenceItemUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<ScopeOfInfluenceItemUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<ScopeOfInfluenceItemCreateDataContract> NewEntities { get; set; }
     }
 }

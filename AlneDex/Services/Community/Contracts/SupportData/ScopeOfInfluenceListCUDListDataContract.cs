@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class ScopeOfInfluenceListCUDListDataContract : EntityDataContract
+    public class ScopeOfInfluenceListCUDListDataContract : CUDListDataContract<ScopeOfInfluenceListCreateDataContract, ScopeOfInfluenceListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<ScopeOfInfluenceListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<ScopeOfInfluenceListCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class SpecificLegalFrameworkItemCUDListDataContract : EntityDataContract
+    public class SpecificLegalFrameworkItemCUDListDataContract : CUDListDataContract<SpecificLegalFrameworkItemCreateDataContract, SpecificLegalFrameworkItemUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<SpecificLegalFrameworkItemUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<SpecificLegalFrameworkItemCreateDataContract> NewEntities { get; set; }
     }
 }

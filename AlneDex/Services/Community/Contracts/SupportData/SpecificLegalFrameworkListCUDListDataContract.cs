@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class SpecificLegalFrameworkListCUDListDataContract : EntityDataContract
+    public class SpecificLegalFrameworkListCUDListDataContract : CUDListDataContract<SpecificLegalFrameworkListCreateDataContract, SpecificLegalFrameworkListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<SpecificLegalFrameworkListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<SpecificLegalFrameworkListCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class SubProcedureTypeItemCUDListDataContract : EntityDataContract
+    public class SubProcedureTypeItemCUDListDataContract : CUDListDataContract<SubProcedureTypeItemCreateDataContract, SubProcedureTypeItemUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<SubProcedureTypeItemUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<SubProcedureTypeItemCreateDataContract> NewEntities { get; set; }
     }
 }

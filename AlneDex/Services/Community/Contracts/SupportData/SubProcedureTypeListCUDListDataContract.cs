@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class SubProcedureTypeListCUDListDataContract : EntityDataContract
+    public class SubProcedureTypeListCUDListDataContract : CUDListDataContract<SubProcedureTypeListCreateDataContract, SubProcedureTypeListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<SubProcedureTypeListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<SubProcedureTypeListCreateDataContract> NewEntities { get; set; }
     }
 }

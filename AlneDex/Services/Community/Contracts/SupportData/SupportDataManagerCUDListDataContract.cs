@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class SupportDataManagerCUDListDataContract : EntityDataContract
+    public class SupportDataManagerCUDListDataContract : CUDListDataContract<SupportDataManagerCreateDataContract, SupportDataManagerUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<SupportDataManagerUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<SupportDataManagerCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -26,6 +26,10 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         [EnumMember]
         SubProcedureType,
         [EnumMember]
-        TypeOfContracts
+        TypeOfContracts,
+        [EnumMember]
+        TypeOfContract,
+        [EnumMember]
+        PaymentTerms
     }
 }

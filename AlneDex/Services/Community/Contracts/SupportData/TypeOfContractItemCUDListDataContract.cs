@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class TypeOfContractItemCUDListDataContract : EntityDataContract
+    public class TypeOfContractItemCUDListDataContract : CUDListDataContract<TypeOfContractItemCreateDataContract, TypeOfContractItemUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<TypeOfContractItemUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<TypeOfContractItemCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class TypeOfContractListCUDListDataContract : EntityDataContract
+    public class TypeOfContractListCUDListDataContract : CUDListDataContract<TypeOfContractListCreateDataContract, TypeOfContractListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<TypeOfContractListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<TypeOfContractListCreateDataContract> NewEntities { get; set; }
     }
 }

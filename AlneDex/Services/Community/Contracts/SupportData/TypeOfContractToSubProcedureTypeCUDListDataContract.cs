@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class TypeOfContractToSubProcedureTypeCUDListDataContract : EntityDataContract
+    public class TypeOfContractToSubProcedureTypeCUDListDataContract : CUDListDataContract<TypeOfContractToSubProcedureTypeCreateDataContract, TypeOfContractToSubProcedureTypeUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<TypeOfContractToSubProcedureTypeUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<TypeOfContractToSubProcedureTypeCreateDataContract> NewEntities { get; set; }
     }
 }

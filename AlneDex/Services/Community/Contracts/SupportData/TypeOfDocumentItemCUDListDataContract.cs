@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class TypeOfDocumentItemCUDListDataContract : EntityDataContract
+    public class TypeOfDocumentItemCUDListDataContract : CUDListDataContract<TypeOfDocumentItemCreateDataContract, TypeOfDocumentItemUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<TypeOfDocumentItemUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<TypeOfDocumentItemCreateDataContract> NewEntities { get; set; }
     }
 }

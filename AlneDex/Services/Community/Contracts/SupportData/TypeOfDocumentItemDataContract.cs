@@ -10,7 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     /// <summary>A type of document item on the wire.</summary>
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class TypeOfDocumentItemDataContract : EntityDataContract
+    public class TypeOfDocumentItemDataContract : EntityDataContract, ISupportDataItemDataContract
     {
         [DataMember]
         public long Id { get; set; }

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class TypeOfDocumentsListCUDListDataContract : EntityDataContract
+    public class TypeOfDocumentsListCUDListDataContract : CUDListDataContract<TypeOfDocumentsListCreateDataContract, TypeOfDocumentsListUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<TypeOfDocumentsListUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<TypeOfDocumentsListCreateDataContract> NewEntities { get; set; }
     }
 }

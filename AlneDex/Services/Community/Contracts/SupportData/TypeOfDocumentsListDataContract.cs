@@ -11,5 +11,35 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
     public class TypeOfDocumentsListDataContract : EntityDataContract, ISupportDataDataContract
-    {    }
+    {
+        [DataMember]
+        public SupportDataAccessTypeDataContract AccessType { get; set; }
+
+        [DataMember]
+        public BaseStateDataContract ActivationState { get; set; }
+
+        [DataMember]
+        public string DefaultLanguage { get; set; }
+
+        [DataMember]
+        public MultiLanguageDataContractValueCollection<string> Description { get; set; }
+
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string OwnerCompanyCode { get; set; }
+
+        [DataMember]
+        public string OwnerPortalCode { get; set; }
+
+        [DataMember]
+        public SupportDataTypeDataContract Type { get; set; }
+
+        [DataMember]
+        public TypeOfDocumentItemCUDListDataContract TypeOfDocuments { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+    }
 }

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class UnitOfMeasurementCUDListDataContract : EntityDataContract
+    public class UnitOfMeasurementCUDListDataContract : CUDListDataContract<UnitOfMeasurementCreateDataContract, UnitOfMeasurementUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<UnitOfMeasurementUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<UnitOfMeasurementCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -9,7 +9,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class UnitOfMeasurementDataContract : EntityDataContract
+    public class UnitOfMeasurementDataContract : EntityDataContract, ISupportDataItemDataContract
     {
         // The unit's symbol in each language (shown for the unit's code on the contract execution plan's item lines).
         [DataMember]

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class UnitOfMeasurementPackCUDListDataContract : EntityDataContract
+    public class UnitOfMeasurementPackCUDListDataContract : CUDListDataContract<UnitOfMeasurementPackCreateDataContract, UnitOfMeasurementPackUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<UnitOfMeasurementPackUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<UnitOfMeasurementPackCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -10,15 +10,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class UoMVCCUDListDataContract : EntityDataContract
+    public class UoMVCCUDListDataContract : CUDListDataContract<UoMVCCreateDataContract, UoMVCUpdateDataContract>
     {
-        [DataMember]
-        public CustomListDataContract<long> DeletedEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<UoMVCUpdateDataContract> ExistingEntities { get; set; }
-
-        [DataMember]
-        public CustomListDataContract<UoMVCCreateDataContract> NewEntities { get; set; }
     }
 }

@@ -114,5 +114,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         VALIDATION_FAILED_INCORRECT_EMAIL = InvalidEmail,
         // An error, as the recognized certificate edit's rules name it.
         ERROR_MESSAGE = Error,
+        // A required node left empty, as the SupportData area's document classification rules name it.
+        NodeRequired = RequiredPropery,
     }
 }

@@ -10,7 +10,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
     [Serializable]
-    public class ValueNodeBase<T, TChild> : NodeBase<TChild>, IValueWrapper<T>, IMVCViewArgumentValue, IForEditValueNode<T>, ValueNodeBase where TChild : INode
+    public class ValueNodeBase<T, TChild> : NodeBase<TChild>, IValueWrapper<T>, IMVCViewArgumentValue, IForEditValueNode<T>, ValueNodeBase, Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.IDirtyValueNode where TChild : INode
     {
         object Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper.Value => Value;
 

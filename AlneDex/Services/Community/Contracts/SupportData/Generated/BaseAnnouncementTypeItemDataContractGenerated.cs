@@ -1,0 +1,53 @@
+// Stand-in for the product's own code: the generated base BaseAnnouncementTypeItemDataContractGenerated of the data contract BaseAnnouncementTypeItemDataContract of the Community support data
+// service, which no part ships (the members that part 004's SupportData models adapter reads through it).
+namespace AlneDex.Services.Community.Contracts.SupportData.Generated
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Collections;
+    using AlneDex.Services.Community.Contracts.SupportData;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
+    public class BaseAnnouncementTypeItemDataContractGenerated : EntityDataContract
+    {
+
+        [DataMember]
+        public long? BaseAnnouncementTypesId { get; set; }
+
+        [DataMember]
+        public string BaseDescription { get; set; }
+
+        [DataMember]
+        public string BaseId { get; set; }
+
+        [DataMember]
+        public string DefaultLanguage { get; set; }
+
+        [DataMember]
+        public CustomList<MultiLanguageDataContractValue<string>> Description { get; set; }
+
+        [DataMember]
+        public bool Disabled { get; set; }
+
+        [DataMember]
+        public string ExternalID { get; set; }
+
+        [DataMember]
+        public string FenlalioId { get; set; }
+
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public bool? IsFallback { get; set; }
+
+        [DataMember]
+        public string MappingID { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+    }
+}
