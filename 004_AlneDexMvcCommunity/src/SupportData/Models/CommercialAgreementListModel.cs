@@ -39,13 +39,13 @@ namespace AlneDex.Mvc.Community.SupportData.Models
             {
                 request.EntitiesToCreate = new CustomListDataContract<CommercialAgreementListCreateDataContract>();
                 request.EntitiesToCreate.Items = new CustomList<CommercialAgreementListCreateDataContract>();
-                request.EntitiesToCreate.Items.Add(this.TransformToCreate());
+                request.EntitiesToCreate.Items.Add(SupportDataModelsAdapter.TransformToCreate(this));
             }
             else
             {
                 request.EntitiesToUpdate = new CustomListDataContract<CommercialAgreementListUpdateDataContract>();
                 request.EntitiesToUpdate.Items = new CustomList<CommercialAgreementListUpdateDataContract>();
-                request.EntitiesToUpdate.Items.Add(this.TransformToUpdate());
+                request.EntitiesToUpdate.Items.Add(SupportDataModelsAdapter.TransformToUpdate(this));
             }
 
             CUDCommercialAgreementListResponseMessage response = null;
@@ -59,11 +59,11 @@ namespace AlneDex.Mvc.Community.SupportData.Models
             {
                 // First() throws if the service returns no created entity; only one was sent, so
                 // only the first result is read.
-                this.Transform(response.CreatedEntities.Items.First());
+                SupportDataModelsAdapter.Transform(this, response.CreatedEntities.Items.First());
             }
             else
             {
-                this.Transform(response.UpdatedEntities.Items.First());
+                SupportDataModelsAdapter.Transform(this, response.UpdatedEntities.Items.First());
             }
         }
 
@@ -124,7 +124,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
 
             // The returned model is built from the query result and carries whatever state
             // Transform gives it.
-            return new CommercialAgreementListModel().Transform(response.QueryResult);
+            return SupportDataModelsAdapter.Transform(new CommercialAgreementListModel(), response.QueryResult);
         }
     }
 }

@@ -37,13 +37,13 @@ namespace AlneDex.Mvc.Community.SupportData.Models
             {
                 request.EntitiesToCreate = new CustomListDataContract<CompanyBranchItemCreateDataContract>();
                 request.EntitiesToCreate.Items = new CustomList<CompanyBranchItemCreateDataContract>();
-                request.EntitiesToCreate.Items.Add(this.TransformToCreate());
+                request.EntitiesToCreate.Items.Add(SupportDataModelsAdapter.TransformToCreate(this));
             }
             else
             {
                 request.EntitiesToUpdate = new CustomListDataContract<CompanyBranchItemUpdateDataContract>();
                 request.EntitiesToUpdate.Items = new CustomList<CompanyBranchItemUpdateDataContract>();
-                request.EntitiesToUpdate.Items.Add(this.TransformToUpdate());
+                request.EntitiesToUpdate.Items.Add(SupportDataModelsAdapter.TransformToUpdate(this));
             }
 
             CUDCompanyBranchItemResponseMessage response = null;
@@ -59,11 +59,11 @@ namespace AlneDex.Mvc.Community.SupportData.Models
             {
                 // Only one entity was sent, so First() reads the sole result and throws if the
                 // list is empty.
-                this.Transform(response.CreatedEntities.Items.First());
+                SupportDataModelsAdapter.Transform(this, response.CreatedEntities.Items.First());
             }
             else
             {
-                this.Transform(response.UpdatedEntities.Items.First());
+                SupportDataModelsAdapter.Transform(this, response.UpdatedEntities.Items.First());
             }
         }
 
@@ -120,7 +120,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
                 response = serviceClient.CompanyBranchItemGetById(request);
             }
 
-            return new CompanyBranchItemModel().Transform(response.QueryResult);
+            return SupportDataModelsAdapter.Transform(new CompanyBranchItemModel(), response.QueryResult);
         }
     }
 }

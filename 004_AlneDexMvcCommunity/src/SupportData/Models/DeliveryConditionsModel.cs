@@ -28,13 +28,13 @@ namespace AlneDex.Mvc.Community.SupportData.Models
 			{
 				request.EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<DeliveryConditionsCreateDataContract>();
 				request.EntitiesToCreate.Items = new Fenlalio.CommonLibrary.Collections.CustomList<DeliveryConditionsCreateDataContract>();
-				request.EntitiesToCreate.Items.Add(this.TransformToCreate());
+				request.EntitiesToCreate.Items.Add(SupportDataModelsAdapter.TransformToCreate(this));
             }
 			else
 			{
 				request.EntitiesToUpdate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<DeliveryConditionsUpdateDataContract>();
 				request.EntitiesToUpdate.Items = new Fenlalio.CommonLibrary.Collections.CustomList<DeliveryConditionsUpdateDataContract>();
-				request.EntitiesToUpdate.Items.Add(this.TransformToUpdate());
+				request.EntitiesToUpdate.Items.Add(SupportDataModelsAdapter.TransformToUpdate(this));
 			}
 
 			// The client is disposed right after the call, so each persist opens and closes its
@@ -46,9 +46,9 @@ namespace AlneDex.Mvc.Community.SupportData.Models
 			// First throws if the service returns an empty result list. The model is then left
 			// without the server's values.
 			if (this.IsNew)
-				this.Transform(response.CreatedEntities.Items.First());
+				SupportDataModelsAdapter.Transform(this, response.CreatedEntities.Items.First());
 			else
-				this.Transform(response.UpdatedEntities.Items.First());
+				SupportDataModelsAdapter.Transform(this, response.UpdatedEntities.Items.First());
 		}
 
 		/// <summary>
@@ -90,7 +90,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
 			using (SupportDataServiceClient client = new SupportDataServiceClient())
 				response = client.DeliveryConditionsGetById(request);
 
-			return new DeliveryConditionsModel().Transform(response.QueryResult);
+			return SupportDataModelsAdapter.Transform(new DeliveryConditionsModel(), response.QueryResult);
 		}
 	}
 

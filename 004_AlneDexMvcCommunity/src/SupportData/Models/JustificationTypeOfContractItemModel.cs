@@ -22,7 +22,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
             // includes it in the data it sends.
             DefaultLanguage.Value = defaultLanguage;
 
-            CUDJustificationTypeOfContractItemRequestMessage req = new CUDJustificationTypeOfContractItemRequestMessage(STS.UserContext.CurrentUserContext);
+            CUDJustificationTypeOfContractItemRequestMessage req = new CUDJustificationTypeOfContractItemRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext);
 
             // A single request carries exactly one entity, either in the create list or in the
             // update list, never both.
@@ -65,7 +65,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
         public void Delete()
         {
 
-            CUDJustificationTypeOfContractItemRequestMessage req = new CUDJustificationTypeOfContractItemRequestMessage(STS.UserContext.CurrentUserContext);
+            CUDJustificationTypeOfContractItemRequestMessage req = new CUDJustificationTypeOfContractItemRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext);
             req.EntitiesToDelete = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<long>();
             req.EntitiesToDelete.Items = new Fenlalio.CommonLibrary.Collections.CustomList<long>();
 
@@ -82,7 +82,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
 
         public static void Delete(IEnumerable<long> ids)
         {
-            CUDJustificationTypeOfContractItemRequestMessage req = new CUDJustificationTypeOfContractItemRequestMessage(STS.UserContext.CurrentUserContext);
+            CUDJustificationTypeOfContractItemRequestMessage req = new CUDJustificationTypeOfContractItemRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext);
             req.EntitiesToDelete = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<long>();
             req.EntitiesToDelete.Items = new Fenlalio.CommonLibrary.Collections.CustomList<long>();
 
@@ -98,7 +98,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
 
         public static JustificationTypeOfContractItemModel GetById(long id)
         {
-            JustificationTypeOfContractItemGetByIdRequestMessage req = new JustificationTypeOfContractItemGetByIdRequestMessage(STS.UserContext.CurrentUserContext);
+            JustificationTypeOfContractItemGetByIdRequestMessage req = new JustificationTypeOfContractItemGetByIdRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext);
             req.Id = id;
 
             JustificationTypeOfContractItemGetByIdResponseMessage res = null;

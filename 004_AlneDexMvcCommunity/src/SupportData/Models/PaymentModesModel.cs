@@ -30,13 +30,13 @@ namespace AlneDex.Mvc.Community.SupportData.Models
 			{
 				request.EntitiesToCreate = new CustomListDataContract<PaymentModesCreateDataContract>();
 				request.EntitiesToCreate.Items = new Fenlalio.CommonLibrary.Collections.CustomList<PaymentModesCreateDataContract>();
-				request.EntitiesToCreate.Items.Add(this.TransformToCreate());
+				request.EntitiesToCreate.Items.Add(SupportDataModelsAdapter.TransformToCreate(this));
 			}
 			else
 			{
 				request.EntitiesToUpdate = new CustomListDataContract<PaymentModesUpdateDataContract>();
 				request.EntitiesToUpdate.Items = new Fenlalio.CommonLibrary.Collections.CustomList<PaymentModesUpdateDataContract>();
-				request.EntitiesToUpdate.Items.Add(this.TransformToUpdate());
+				request.EntitiesToUpdate.Items.Add(SupportDataModelsAdapter.TransformToUpdate(this));
 			}
 
 			CUDPaymentModesResponseMessage response = null;
@@ -50,9 +50,9 @@ namespace AlneDex.Mvc.Community.SupportData.Models
 			// The model is refreshed from the first returned entity, which picks up values the
 			// service assigned.
 			if (IsNew)
-				this.Transform(response.CreatedEntities.Items.First());
+				SupportDataModelsAdapter.Transform(this, response.CreatedEntities.Items.First());
 			else
-				this.Transform(response.UpdatedEntities.Items.First());
+				SupportDataModelsAdapter.Transform(this, response.UpdatedEntities.Items.First());
 		}
 
 		/// <summary>
@@ -108,7 +108,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
 			}
 
 			// The query result is mapped onto a new model instance.
-			return new PaymentModesModel().Transform(resp.QueryResult);
+			return SupportDataModelsAdapter.Transform(new PaymentModesModel(), resp.QueryResult);
 		}
 	}
 }

@@ -1,5 +1,6 @@
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Services.Community.Contracts.SupportData;
 using Fenlalio.CommonLibrary.Collections;
 using System.Linq;

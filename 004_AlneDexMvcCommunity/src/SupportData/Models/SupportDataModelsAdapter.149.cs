@@ -105,7 +105,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
         {
             // The service reply is merged into the on-screen list by the helper, with the
             // overloads for this item type passed in as the per-item conversions.
-            return ModelsAdapterHelper.TransformLists(dc, list, new NodeBase<SpecificLegalFrameworkItemModelValueNode>(), Transform, Transform);
+            return ModelsAdapterHelper.TransformLists<SpecificLegalFrameworkItemCUDListDataContract, SpecificLegalFrameworkItemCreateDataContract, SpecificLegalFrameworkItemUpdateDataContract, SpecificLegalFrameworkItemModelValueNode, SpecificLegalFrameworkItemModel>(dc, list, new NodeBase<SpecificLegalFrameworkItemModelValueNode>(), Transform, Transform);
         }
     }
 }

@@ -103,7 +103,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
         {
             // The reply contract is merged back into the current list by the shared helper, using
             // this type's Transform overloads for each item.
-            return ModelsAdapterHelper.TransformLists(dc, list, new NodeBase<CompanySectorListModelValueNode>(), Transform, Transform);
+            return ModelsAdapterHelper.TransformLists<CompanySectorListCUDListDataContract, CompanySectorListCreateDataContract, CompanySectorListUpdateDataContract, CompanySectorListModelValueNode, CompanySectorListModel>(dc, list, new NodeBase<CompanySectorListModelValueNode>(), Transform, Transform);
         }
     }
 }

@@ -103,7 +103,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models
         {
             // The shared helper merges the service's reply into the list, given this type's
             // per-item Transform overloads.
-            return ModelsAdapterHelper.TransformLists(dc, list, new NodeBase<DeliveryConditionItemModelValueNode>(), Transform, Transform);
+            return ModelsAdapterHelper.TransformLists<DeliveryConditionItemCUDListDataContract, DeliveryConditionItemCreateDataContract, DeliveryConditionItemUpdateDataContract, DeliveryConditionItemModelValueNode, DeliveryConditionItemModel>(dc, list, new NodeBase<DeliveryConditionItemModelValueNode>(), Transform, Transform);
         }
     }
 }

@@ -225,7 +225,7 @@ namespace AlneDex.Mvc.Community.SupportData.Models.Generated
         /// </summary>
         ISupportDataModel ISupportDataModel.Clone()
         {
-            return Clone();
+            return Clone(false);
         }
 
         ISupportDataModel ISupportDataModel.Clone(bool markAsNew)

@@ -1,6 +1,7 @@
 // Stand-in for the product's own code: the support data items' cache of the active reference lists (delivery conditions, payment
 // terms and modes, framework agreement points and pillars), which the contract detail modification view reads to show an item's
-// description for its identifier. It reads them from the Community support data service at each call (none when it answers none).
+// description for its identifier, and the support data models' lists of a company. It reads them from the Community support data
+// service at each call (none when it answers none).
 namespace AlneDex.Services.Community.Contracts.Caching
 {
     using System;
@@ -34,6 +35,19 @@ namespace AlneDex.Services.Community.Contracts.Caching
         public CustomListDataContract<FrameworkAgreementPillarItemDataContract> GetAllActiveFrameworkAgreementPillarItems(IRequestCaller caller)
         {
             return Read(client => client.GetAllActiveFrameworkAgreementPillars(new GetAllActiveFrameworkAgreementPillarsRequestMessage(caller))?.QueryResult);
+        }
+
+        // The active items of a kind that a company's screens list (the support data value nodes ask so): the framework agreement
+        // points and pillars are read from the support data service for the signed-in user; for the other kinds (type of contracts,
+        // sub procedure types, justifications) the service offers no list here, so the cache holds none of them.
+        public object Get(SupportDataTypeDataContract type, string companyCode)
+        {
+            var caller = Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext;
+            if (type == SupportDataTypeDataContract.FW_AGREEMENT_POINTS)
+                return GetAllActiveFrameworkAgreementPointItems(caller);
+            if (type == SupportDataTypeDataContract.FrameworkAgreementPillarItem)
+                return GetAllActiveFrameworkAgreementPillarItems(caller);
+            return null;
         }
 
         private static T Read<T>(Func<SupportDataServiceClient, T> read)

@@ -19,7 +19,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public string BaseId { get; set; }
 
         [DataMember]
-        public string BaseLegalFrameworksId { get; set; }
+        public long? BaseLegalFrameworksId { get; set; }
 
         [DataMember]
         public string DefaultLanguage { get; set; }

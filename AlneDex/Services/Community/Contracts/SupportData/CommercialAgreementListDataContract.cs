@@ -19,7 +19,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public BaseStateDataContract ActivationState { get; set; }
 
         [DataMember]
-        public CompanyBranchListCUDListDataContract Agreements { get; set; }
+        public CommercialAgreementItemCUDListDataContract Agreements { get; set; }
 
         [DataMember]
         public string DefaultLanguage { get; set; }

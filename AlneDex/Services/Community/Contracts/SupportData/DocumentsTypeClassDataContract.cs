@@ -20,6 +20,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public string Name { get; set; }
 
         [DataMember]
-        public string PPCatalogsIds { get; set; }
+        public CustomListDataContract<long> PPCatalogsIds { get; set; }
     }
 }

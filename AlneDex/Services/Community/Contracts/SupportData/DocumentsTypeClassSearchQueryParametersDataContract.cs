@@ -22,7 +22,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public string Name { get; set; }
 
         [DataMember]
-        public DocumentsTypeClassSearchOrderParamDataContract OrderParam { get; set; }
+        public DocumentsTypeClassSearchOrderParamDataContract? OrderParam { get; set; }
 
         [DataMember]
         public long? StartIdx { get; set; }

@@ -28,7 +28,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public string ExternalID { get; set; }
 
         [DataMember]
-        public string FiduciaryEntitiesId { get; set; }
+        public long? FiduciaryEntitiesId { get; set; }
 
         [DataMember]
         public long Id { get; set; }

@@ -25,7 +25,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public MultiLanguageDataContractValueCollection<string> Description { get; set; }
 
         [DataMember]
-        public CompanyBranchListCUDListDataContract FrameworkAgreementPillars { get; set; }
+        public FrameworkAgreementPillarItemCUDListDataContract FrameworkAgreementPillars { get; set; }
 
         [DataMember]
         public long Id { get; set; }

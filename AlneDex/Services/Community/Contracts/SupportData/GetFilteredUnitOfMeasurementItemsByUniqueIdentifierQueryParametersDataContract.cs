@@ -19,6 +19,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public string UniqueIdentifier { get; set; }
 
         [DataMember]
-        public string UnitsList { get; set; }
+        public StringListDataRecord UnitsList { get; set; }
     }
 }

@@ -28,7 +28,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public long Id { get; set; }
 
         [DataMember]
-        public SpecificLegalFrameworkItemCUDListDataContract LegalFrameworks { get; set; }
+        public LegalFrameworkItemCUDListDataContract LegalFrameworks { get; set; }
 
         [DataMember]
         public string OwnerCompanyCode { get; set; }

@@ -13,7 +13,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     {
 
         [DataMember]
-        public string BASECode { get; set; }
+        public short? BASECode { get; set; }
 
         [DataMember]
         public string CountryCode { get; set; }
@@ -46,7 +46,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public MultiLanguageDataContractValueCollection<string> Name { get; set; }
 
         [DataMember]
-        public string SpecificLegalFrameworksId { get; set; }
+        public long? SpecificLegalFrameworksId { get; set; }
 
         [DataMember]
         public string UniqueIdentifier { get; set; }

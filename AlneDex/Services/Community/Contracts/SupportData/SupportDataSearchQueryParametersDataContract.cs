@@ -46,7 +46,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public string OneOrMoreWords2Search { get; set; }
 
         [DataMember]
-        public DocumentsTypeClassSearchOrderParamDataContract OrderParam { get; set; }
+        public SupportDataSearchOrderParamDataContract? OrderParam { get; set; }
 
         [DataMember]
         public long? StartIdx { get; set; }

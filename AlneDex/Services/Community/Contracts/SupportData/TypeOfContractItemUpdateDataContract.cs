@@ -13,10 +13,10 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     public class TypeOfContractItemUpdateDataContract : EntityDataContract
     {
         [DataMember]
-        public string AllowedJustifications { get; set; }
+        public JustificationToTypeOfContractCUDListDataContract AllowedJustifications { get; set; }
 
         [DataMember]
-        public JustificationTypeOfContractItemCUDListDataContract ChildElements { get; set; }
+        public TypeOfContractItemCUDListDataContract ChildElements { get; set; }
 
         [DataMember]
         public string DefaultLanguage { get; set; }

@@ -37,7 +37,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public SupportDataTypeDataContract Type { get; set; }
 
         [DataMember]
-        public JustificationTypeOfContractItemCUDListDataContract TypeOfContracts { get; set; }
+        public TypeOfContractItemCUDListDataContract TypeOfContracts { get; set; }
 
         [DataMember]
         public string UniqueIdentifier { get; set; }

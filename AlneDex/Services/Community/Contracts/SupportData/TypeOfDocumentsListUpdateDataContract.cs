@@ -37,7 +37,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public SupportDataTypeDataContract Type { get; set; }
 
         [DataMember]
-        public string TypeOfDocuments { get; set; }
+        public TypeOfDocumentItemCUDListDataContract TypeOfDocuments { get; set; }
 
         [DataMember]
         public string UniqueIdentifier { get; set; }
