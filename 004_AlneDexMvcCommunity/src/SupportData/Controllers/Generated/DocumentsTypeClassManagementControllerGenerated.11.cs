@@ -23,7 +23,6 @@ using Fenlalio.CommonLibrary.Helpers.Filters;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
 using Fenlalio.CommonLibrary.MVCViewHelpers;
-using ViewDesigner.Helpers;
 using AlneDex.Mvc.Community.Controllers;
 using Fenlalio.Translator.Common;
 // ViewModel namespaces.

@@ -26,11 +26,6 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
     {
         #region Member(s) - Element(s)
 
-        /// <summary>
-        /// Text box for full-word search in the advanced search area; it is kept even though the
-        /// derived screen hides the advanced search link.
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
         #endregion
 
         #region Enum(s)

@@ -33,7 +33,7 @@ using Fenlalio.Translator.Services.Contracts.Constants;
 using Fenlalio.Translator.Services.Contracts.ProxyServices;
 using Fenlalio.Translator.Services.Contracts.ServiceInterfaces;
 namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated {
-	public abstract partial class DocumentsTypeClassManagementControllerGenerated : AlneDex.Mvc.Community.SupportData.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.SupportData.Models.DocumentsTypeClassManagementModel> {
+	public abstract partial class DocumentsTypeClassManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.SupportData.Models.DocumentsTypeClassManagementModel> {
 		
 		
 		/// <summary>

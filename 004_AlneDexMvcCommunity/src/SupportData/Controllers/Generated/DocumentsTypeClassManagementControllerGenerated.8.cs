@@ -17,7 +17,6 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
     
     using AjaxUpdateArgument = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument;
     using AjaxUpdateArgumentCollection = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection;
-    using MVCDropDownListHelper = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCDropDownListHelper;
     using CommonControllers = Fenlalio.CommonLibrary.Services.Paging;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.TranslatorService.Services;
@@ -47,29 +46,6 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 		
     public abstract partial class DocumentsTypeClassManagementControllerGenerated : CommunityManagementControllerBase<MODEL.Models.DocumentsTypeClassManagementModel>
     {
-	private const string AREA_NAME = "SupportData";
-	
-	protected Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-            protected Elements.MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-            protected Elements.MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListLnkLinkChangePagingStyle;
-            /// <summary>
-            /// AreaName and ControllerName repeat the literals used in the triggers below; if the
-            /// area or controller is renamed, those triggers must change too.
-            /// </summary>
-            public override string AreaName
-		{
-            	get
-	            {
-		                return "SupportData";
-		            }
-            }
-            public override string ControllerName
-            {
-                get
-                {
-                    return "DocumentsTypeClassManagement";
-                }
-            }
 
 public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListElement()
 {
