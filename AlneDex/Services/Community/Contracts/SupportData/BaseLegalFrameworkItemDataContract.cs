@@ -9,7 +9,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class BaseLegalFrameworkItemDataContract : EntityDataContract
+    public class BaseLegalFrameworkItemDataContract : EntityDataContract, ISupportDataItemDataContract
     {
 
         [DataMember]
@@ -19,7 +19,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public string BaseId { get; set; }
 
         [DataMember]
-        public string BaseLegalFrameworksId { get; set; }
+        public long? BaseLegalFrameworksId { get; set; }
 
         [DataMember]
         public string DefaultLanguage { get; set; }

@@ -13,7 +13,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     public class SpecificLegalFrameworkItemUpdateDataContract : EntityDataContract
     {
         [DataMember]
-        public short BASECode { get; set; }
+        public short? BASECode { get; set; }
 
         [DataMember]
         public string CountryCode { get; set; }

@@ -9,14 +9,14 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
-    public class TypeOfContractItemDataContract : EntityDataContract
+    public class TypeOfContractItemDataContract : EntityDataContract, ISupportDataItemDataContract
     {
 
         [DataMember]
-        public string AllowedJustifications { get; set; }
+        public JustificationToTypeOfContractCUDListDataContract AllowedJustifications { get; set; }
 
         [DataMember]
-        public JustificationTypeOfContractItemCUDListDataContract ChildElements { get; set; }
+        public TypeOfContractItemCUDListDataContract ChildElements { get; set; }
 
         [DataMember]
         public string DefaultLanguage { get; set; }

@@ -119,5 +119,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         RegularExpressionMismatch,
         // A limit passed that the user may confirm (the skin edition's active menu options).
         ConfirmationOverride1,
+        // A required node left empty, as the SupportData area's document classification rules name it.
+        NodeRequired = RequiredPropery,
     }
 }
