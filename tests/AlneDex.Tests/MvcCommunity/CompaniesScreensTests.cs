@@ -240,6 +240,34 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         [Test]
+        public void TheCompanyRegistryConfigBulkActionDeactivatesTwoSelectedConfigurations()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyRegistryConfigManagementBulkAction/Deactivate?perspective=Deactivate&currentInitAction=Deactivate", out status);
+            Assert.That(page, Does.Contain("COMPANYREGISTRYCONFIGS AVAILABLE FOR DEACTIVATION"));
+
+            string body = WebApplication.Post("Companies/CompanyRegistryConfigManagementBulkAction/DeactivateCompanyRegistryConfigs?tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=11%2C12&perspective=Deactivate&initAction=Deactivate", "__ModelKey=" + ModelKeyOf(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Does.Contain("CompanyRegistryConfig: the operation was successful."));
+        }
+
+        // The activation first asks the backend whether the selected configurations leave one active configuration a portal; the
+        // host's plain stand-in answers without success, so nothing is activated and the screen says why.
+        [Test]
+        public void TheCompanyRegistryConfigBulkActivationIsRefusedWhenThePortalCheckDoesNotPass()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Companies/CompanyRegistryConfigManagementBulkAction/Activate?perspective=Activate&currentInitAction=Activate", out status);
+            Assert.That(page, Does.Contain("COMPANYREGISTRYCONFIGS AVAILABLE FOR ACTIVATION"));
+
+            string body = WebApplication.Post("Companies/CompanyRegistryConfigManagementBulkAction/ActivateCompanyRegistryConfigs?tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=11%2C12&perspective=Activate&initAction=Activate", "__ModelKey=" + ModelKeyOf(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Does.Contain("Only one configuration per portal can be choosen for activation.").And.Not.Contain("the operation was successful"));
+        }
+
+        [Test]
         public void TheCompanyTypeProfileBulkActivationUnderACreditsRuleIsRefusedWithoutCredits()
         {
             var request = new Mock<HttpRequestBase>();

@@ -27,7 +27,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers
     /// <summary>
     /// Controller partial designed to perform bulk actions over search results
     /// </summary>
-    public class CompanyRegistryConfigManagementBulkActionController : AlneDex.Mvc.Community.Companies.Controllers.Generated.CompanyRegistryConfigManagementBulkActionControllerGenerated
+    public partial class CompanyRegistryConfigManagementBulkActionController : AlneDex.Mvc.Community.Companies.Controllers.Generated.CompanyRegistryConfigManagementBulkActionControllerGenerated
     {
 
         #region Shortcuts Methods

@@ -20,6 +20,8 @@ namespace AlneDex.Mvc.Community.Companies.Models
         /// Default is the zero value, so an unset perspective selects none of the three registry
         /// config bulk actions.
         /// </summary>
-        Default, Activate, Deactivate, Delete
+        Default, Activate, Deactivate, Delete,
+        // The screen's own page (its page and package ids read the default perspective under the name Read).
+        Read = Default
     }
 }

@@ -58,7 +58,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 {
                     // The child count and the more-rows flag are read once here. Both paginators
                     // keep these numbers even if the result is later replaced.
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid paginatorGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(base.Model.MatchingResult.Value.ChildNodesCount, base.Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid paginatorGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(base.Model.MatchingResult.Value.ChildNodesCount, base.Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
                     paginatorGrid.PostBackTrigger = new MVCViewElementPostBackTrigger();
                     paginatorGrid.PostBackTrigger.AreaName = AREA_NAME;
                     paginatorGrid.PostBackTrigger.ActionName = "ResultListGoToPage";
@@ -69,7 +69,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                     _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Paginators.Add(paginatorGrid);
                     // Both paginators post to the same action. Only the active one decides how the
                     // rows are bound.
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid gradualBindPaginatorGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(base.Model.MatchingResult.Value.ChildNodesCount, base.Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid gradualBindPaginatorGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(base.Model.MatchingResult.Value.ChildNodesCount, base.Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
                     gradualBindPaginatorGrid.PostBackTrigger = new MVCViewElementPostBackTrigger();
                     gradualBindPaginatorGrid.PostBackTrigger.AreaName = AREA_NAME;
                     gradualBindPaginatorGrid.PostBackTrigger.ActionName = "ResultListGoToPage";
@@ -556,7 +556,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                 }
                 // Called once per bound item with its row index. Cells are added in the same order
                 // as the header columns, and each HeaderId ties a cell to its header.
-                MVCViewGridRowCreator<CompanyRegistryConfigSearchQueryResultSetModelValueNode> rowCreator = (rowIdxResultList, item) =>
+                MVCViewGridRowCreator<CompanyRegistryConfigSearchQueryResultSetModelValueNode> rowCreator = new MVCViewGridRowCreator<CompanyRegistryConfigSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
                 {
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow row = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList);
                     row.Controller = this;
@@ -637,7 +637,7 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink detailColLink = this.InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListDetailColDetailColLinkElement(detailColColumn, item, rowIdxResultList);
                     detailColColumn.Elements.Add(detailColLink);
                     return row;
-                };
+                });
                 // Rows are produced from MatchingResult by the row creator only when the grid
                 // binds, not here.
                 _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<CompanyRegistryConfigSearchQueryResultSetModelValueNode, CompanyRegistryConfigSearchQueryResultSetModel>(base.Model.MatchingResult, rowCreator);

@@ -11,6 +11,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.UI;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.Utils;
 using System;
 using System.Collections.Generic;

@@ -14,6 +14,8 @@ namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
     using System.Collections.Generic;
     using AlneDex.Mvc.Community.Companies.Models;
     using global::Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using global::Fenlalio.CommonLibrary.MvcLib.Helpers;
+    using global::Fenlalio.CommonLibrary.Helpers;
     
     
     /// <summary>

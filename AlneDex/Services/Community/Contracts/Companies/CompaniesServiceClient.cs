@@ -457,6 +457,78 @@ namespace AlneDex.Services.Community.Contracts.Companies
             }
         }
 
+        public InitCompanyRegistryConfigManagementBulkActionModelResponseMessage InitCompanyRegistryConfigManagementBulkActionModel(InitCompanyRegistryConfigManagementBulkActionModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.InitCompanyRegistryConfigManagementBulkActionModel", request);
+                return Channel.Service.InitCompanyRegistryConfigManagementBulkActionModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.InitCompanyRegistryConfigManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.InitCompanyRegistryConfigManagementBulkActionModel", request);
+            }
+        }
+
+        public CheckCompanyRegistryConfigPortalToActivateResponseMessage CheckCompanyRegistryConfigPortalToActivate(CheckCompanyRegistryConfigPortalToActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CheckCompanyRegistryConfigPortalToActivate", request);
+                return Channel.Service.CheckCompanyRegistryConfigPortalToActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CheckCompanyRegistryConfigPortalToActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CheckCompanyRegistryConfigPortalToActivate", request);
+            }
+        }
+
+        public CompanyRegistryConfigActivateResponseMessage CompanyRegistryConfigActivate(CompanyRegistryConfigActivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyRegistryConfigActivate", request);
+                return Channel.Service.CompanyRegistryConfigActivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyRegistryConfigActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyRegistryConfigActivate", request);
+            }
+        }
+
+        public CompanyRegistryConfigDeactivateResponseMessage CompanyRegistryConfigDeactivate(CompanyRegistryConfigDeactivateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.CompanyRegistryConfigDeactivate", request);
+                return Channel.Service.CompanyRegistryConfigDeactivate(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.CompanyRegistryConfigDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.CompanyRegistryConfigDeactivate", request);
+            }
+        }
+
         public InitCompaniesManagementModelResponseMessage InitCompaniesManagementModel(InitCompaniesManagementModelRequestMessage request)
         {
             try

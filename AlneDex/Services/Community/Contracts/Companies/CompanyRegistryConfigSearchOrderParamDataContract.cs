@@ -37,6 +37,37 @@ namespace AlneDex.Services.Community.Contracts.Companies
         UpdateDate,
 
         [EnumMember]
-        Code
+        Code,
+
+        // The orders under the names the registry configuration bulk action's grid and its other pieces read them.
+        [EnumMember]
+        id_sort,
+
+        [EnumMember]
+        id_sort_desc,
+
+        [EnumMember]
+        state_sort,
+
+        [EnumMember]
+        state_sort_desc,
+
+        [EnumMember]
+        create_date_sort,
+
+        [EnumMember]
+        create_date_sort_desc,
+
+        [EnumMember]
+        version_date_sort,
+
+        [EnumMember]
+        version_date_sort_desc,
+
+        [EnumMember]
+        CompanyRegistryConfigId_Desc,
+
+        [EnumMember]
+        OrderByNothing
     }
 }

@@ -262,6 +262,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // ... and with no default text given, none.
         public string GetScreenLabelSentenceValue(string screenCode) => null;
 
+        // The translated sentence of a code (the registry configuration bulk action's Cancel link); null when the translator
+        // holds none.
+        public string GetSentence(string sentenceCode) => Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue(sentenceCode);
+
         // The text of a tool bar's folder from its name and label (the tool bar's TranslatedTextFunction): its label, else its name.
         public IValueWrapper<string> TranslatedName<TEnum>(string folderName, string folderLabel) where TEnum : struct
             => new StringValueWrapper(folderLabel ?? folderName);

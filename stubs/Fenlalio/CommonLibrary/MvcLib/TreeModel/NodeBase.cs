@@ -7,7 +7,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     [Serializable]
     public abstract class NodeBase
     {
-        public abstract bool IsDirty { get; }
+        // Whether the node changed: its own mark here, which a model may set or clear (the registry configuration bulk action's
+        // model passes its IsDirty setter down to it); the derived nodes add what their values and children tell.
+        private bool markedDirty;
+
+        public virtual bool IsDirty
+        {
+            get { return markedDirty; }
+            set { markedDirty = value; }
+        }
 
         // The node's identifier (its name, label and sentence code), which a screen's element gives it; read and set on any node,
         // also through this untyped base.

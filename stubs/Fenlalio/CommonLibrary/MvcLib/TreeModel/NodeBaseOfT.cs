@@ -88,8 +88,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             });
         }
 
-        // A node is dirty when one of its children is; value nodes add their own value.
-        public override bool IsDirty => childNodes.Any(child => child != null && child.IsDirty);
+        // A node is dirty when it is marked so or one of its children is; value nodes add their own value.
+        public override bool IsDirty => base.IsDirty || childNodes.Any(child => child != null && child.IsDirty);
 
         public virtual void AddChildNode(T node)
         {

@@ -23,6 +23,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, for the callers that name the sentence code key (the registry configuration bulk action's); the optional
+        // keyForm, which no call passes, keeps it apart from the forms above.
+        public MVCViewButton(string key, bool keyForm = false)
+            : this(key)
+        {
+        }
+
         // The button with its value, and the code of its sentence when one is given (as another generator version builds it).
         public MVCViewButton(IValueWrapper<string> value, string CommandName = null)
             : base(CommandName)

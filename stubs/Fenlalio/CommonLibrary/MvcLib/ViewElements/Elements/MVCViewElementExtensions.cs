@@ -12,5 +12,29 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             action(element);
             return element;
         }
+
+        // Writes the values of the button's text placeholders into its data attribute (GenerateSentenceLiteralsForDataAttributes)
+        // and answers the button (the registry configuration bulk action's portal button).
+        public static T AddTextTransformation<T>(this T button) where T : MVCViewButton
+        {
+            button.GenerateSentenceLiteralsForDataAttributes();
+            return button;
+        }
+
+        // Adds to the element's click the opening of the action's popup, which calls the call-back URL back when its value is
+        // chosen, and answers the element.
+        public static T AddOpenPopupViewTriggerOnClick<T>(this T element, string areaName, string controllerName, string actionName, bool showScrollBars, bool popupResizable, string callBackUrl) where T : MVCViewElement
+        {
+            element.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementOpenPopupViewTrigger
+            {
+                AreaName = areaName,
+                ControllerName = controllerName,
+                ActionName = actionName,
+                ShowScrollBars = showScrollBars,
+                PopupResizable = popupResizable,
+                CallBackUrl = callBackUrl
+            });
+            return element;
+        }
     }
 }

@@ -21,6 +21,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, for the callers that name the sentence code screenCode (the registry configuration bulk action's breadcrumb);
+        // the optional screenCodeForm, which no call passes, keeps it apart from the forms above.
+        public MVCViewLabel(string screenCode, bool screenCodeForm = false)
+            : this(screenCode)
+        {
+        }
+
         // Id of the field the label is for.
         public string AssociatedElementId { get; set; }
 

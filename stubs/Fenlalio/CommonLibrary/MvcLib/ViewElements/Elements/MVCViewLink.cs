@@ -26,6 +26,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             Controller = controller;
         }
 
+        // The same, for the callers that name the sentence code screenCode (the registry configuration bulk action's breadcrumb);
+        // the optional screenCodeForm, which no call passes, keeps it apart from the forms above.
+        public MVCViewLink(string screenCode, bool screenCodeForm = false)
+            : this(screenCode)
+        {
+        }
+
         // The element with the controller of its screen, its id and its sentence code (as another generator version names them).
         public MVCViewLink(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string id, string elementName)
             : this(elementName, controller)

@@ -270,6 +270,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the procedure team's add-business-unit dialog's grid: previous and next buttons.
         ByButtons = Pagination,
         // ... and the company registration confirmation management's other style beside Paginator (its 0): its 1.
-        Datapager = Pagination
+        Datapager = Pagination,
+        // ... and the company registry configuration bulk action's: the full paginator (its 0) and the pages from the current
+        // one (its 1).
+        FullPaging = Normal,
+        FromCurrent = Pagination
     }
 }

@@ -25,6 +25,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         {
         }
 
+        // The same, for the callers that name the sentence code screenCode (the registry configuration bulk action's top bar); the
+        // optional screenCodeForm, which no call passes, keeps it apart from the form above.
+        public MVCViewToolBarWidget(string screenCode, bool screenCodeForm = false)
+            : this(screenCode)
+        {
+        }
+
+        // The bar with its id (the registry configuration bulk action's bottom bar, which sets its id after); the optional
+        // idForm, which no call passes, keeps it apart from the forms above.
+        public MVCViewToolBarWidget(string id, int idForm = 0)
+        {
+            Id = id;
+        }
+
         // The item marked when Selected answers none.
         public TEnum DefaultSelected { get; set; }
 
