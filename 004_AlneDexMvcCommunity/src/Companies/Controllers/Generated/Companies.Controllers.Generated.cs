@@ -11,8 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Setters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Transformers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Model;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -22,9 +20,7 @@ using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.Model.JsonModels;
 using AlneDex.Mvc.Community.Models;
-using Fenlalio.CommonLibrary.MvcBase.Tab.ViewElements;
 
 namespace AlneDex.Mvc.Community.Companies.Controllers.Generated
 {
