@@ -352,6 +352,36 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", result.Content);
         }
 
+        // The company documents dialog works on the award edit's model (its screen is out of the build): without it, it closes; on it,
+        // it opens, Confirm is refused with the dialog's message while no document is selected and with the document helper's while a
+        // selected one is not available (the documents service's plain stand-in holds none), no document going to the award's
+        // decision; a search asks the documents service for the company's documents with the words typed and shows none.
+        [Test]
+        public void TheCompanyDocumentsDialogRefusesToConfirmWithoutAnAvailableDocument()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/AddCompanyDocumentSupport/Index", out status));
+
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new AddCompanyDocumentSupportController(), new NameValueCollection(), output);
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+
+            Assert.That(controller.ConfirmAddDocuments(""), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.MessagesMessages.AddCompanyDocumentSupportConfirmSelectionValidation.Value));
+
+            Assert.That(controller.ConfirmAddDocuments("7"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member("CommonLibrary.DocHelper.DocumentNotAvailable"));
+            Assert.That(controller.Model.CurrentObjectionDecisionDocuments.Value.ChildNodesCount, Is.EqualTo(0));
+
+            // (Mono's System.Web, once it encodes HTML in this process, reads the configuration as a web application's: the service
+            // calls come first.)
+            Assert.That(controller.Search("contract"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Model.CompanyDocumentsInputText.Value, Is.EqualTo("contract"));
+            Assert.That(controller.Model.CompanyDocuments.Value.ChildNodesCount, Is.EqualTo(0));
+            StringAssert.Contains("id=\"grdGridAddCompanyDocuments\"", output.ToString());
+        }
+
         // The lot edit (the buyer catalogue edit's lot dialog): Create opens its form, and OK with a name and a content type closes it back
         // to its opener; the view perspective shows the lot disabled, without OK.
         [Test]
@@ -507,6 +537,20 @@ namespace AlneDex.Tests.BLTemplateMvc
         {
             InRequest(controller, new NameValueCollection());
             controller.Model = new ProcedureInboxEditModel(null, null);
+            return controller;
+        }
+
+        // The controller in a request with the given headers, whose response writes to the given writer.
+        private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output) where T : ControllerBase
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(headers);
+            var response = new Mock<HttpResponseBase>();
+            response.Setup(r => r.Output).Returns(output);
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            context.Setup(c => c.Response).Returns(response.Object);
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
             return controller;
         }
 

@@ -56,6 +56,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             // the sentences' codes).
             public static TranslatorValueWrapper TimestampsBalanceBuyMessage => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.MessagesMessages.TimestampsBalanceBuyMessage", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.MessagesMessages.TimestampsBalanceBuyMessage") };
             public static TranslatorValueWrapper TimestampsBalanceBuyMessageHere => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.MessagesMessages.TimestampsBalanceBuyMessageHere", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.MessagesMessages.TimestampsBalanceBuyMessageHere") };
+
+            // The award edit's company documents dialog confirmed with no document selected (its text answers the sentence's code).
+            public static TranslatorValueWrapper AddCompanyDocumentSupportConfirmSelectionValidation => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.MessagesMessages.AddCompanyDocumentSupportConfirmSelectionValidation", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.MessagesMessages.AddCompanyDocumentSupportConfirmSelectionValidation") };
         }
 
         public static class DocumentsMessages

@@ -52,5 +52,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             message = "CommonLibrary.DocHelper.DocumentNotAvailable";
             return false;
         }
+
+        // The same check with two more flags, which every caller of the first commit passes off (false); their meaning is not in the
+        // first commit, and off the check is the one above.
+        public static bool DocumentsAvailableWithMessage(Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> documentIds, out MessageType messageType, out string message, bool flag1, bool flag2)
+        {
+            return DocumentsAvailableWithMessage(documentIds, out messageType, out message);
+        }
     }
 }

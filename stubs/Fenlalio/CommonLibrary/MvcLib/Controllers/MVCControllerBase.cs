@@ -688,6 +688,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return request != null && request.IsAjaxRequest();
         }
 
+        // The same, for the request being handled.
+        protected bool IsAjaxRequest()
+        {
+            return IsAjaxRequest(Request);
+        }
+
         // The entries of a schedule summary's period (start to end) as JSON, for a controller that provides them
         // (IMVCViewScheduleSummaryDataProvider: the summary asks them at this action); none for another controller.
         public ActionResult GetMonthData(DateTime? start, DateTime? end)

@@ -76,6 +76,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
             return this.Call("GetDocumentsZIP", request, () => Channel.Service.GetDocumentsZIP(request));
         }
 
+        public SearchDocumentsResponseMessage SearchDocuments(SearchDocumentsRequestMessage request)
+        {
+            return this.Call("SearchDocuments", request, () => Channel.Service.SearchDocuments(request));
+        }
+
         private TResponse Call<TResponse>(string operationName, object request, Func<TResponse> operation)
         {
             Channel.BeforeRequest(operationName, request);

@@ -36,5 +36,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 
         [OperationContract]
         GetDocumentsZIPResponseMessage GetDocumentsZIP(GetDocumentsZIPRequestMessage request);
+
+        [OperationContract]
+        SearchDocumentsResponseMessage SearchDocuments(SearchDocumentsRequestMessage request);
     }
 }
