@@ -84,5 +84,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [OperationContract()]
         ComparativeAnalysisItemGetFullReplyItemsByTypesResponseMessage ComparativeAnalysisItemGetFullReplyItemsByTypes(ComparativeAnalysisItemGetFullReplyItemsByTypesRequestMessage request);
+
+        [OperationContract()]
+        GetAvailableEnvelopeConfigListForPhaseResponseMessage GetAvailableEnvelopeConfigListForPhase(GetAvailableEnvelopeConfigListForPhaseRequestMessage request);
     }
 }

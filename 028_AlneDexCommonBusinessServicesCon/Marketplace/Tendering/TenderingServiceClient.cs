@@ -451,5 +451,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.ComparativeAnalysisItemGetFullReplyItemsByTypes", request);
             }
         }
+
+        public virtual GetAvailableEnvelopeConfigListForPhaseResponseMessage GetAvailableEnvelopeConfigListForPhase(GetAvailableEnvelopeConfigListForPhaseRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetAvailableEnvelopeConfigListForPhase", request);
+                return this.Channel.Service.GetAvailableEnvelopeConfigListForPhase(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetAvailableEnvelopeConfigListForPhase", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetAvailableEnvelopeConfigListForPhase", request);
+            }
+        }
     }
 }

@@ -355,15 +355,15 @@ namespace AlneDex.Tests.BLTemplateMvc
         // The company documents dialog works on the award edit's model (its screen is out of the build): without it, it closes; on it,
         // it opens, Confirm is refused with the dialog's message while no document is selected and with the document helper's while a
         // selected one is not available (the documents service's plain stand-in holds none), no document going to the award's
-        // decision; a search asks the documents service for the company's documents with the words typed and shows none.
+        // decision. (Its search renders its grid: on Mono, once System.Web encodes HTML in this process, it reads the process's
+        // configuration as a web application's, without the endpoints the other tests' in-process clients need; it is not run here.)
         [Test]
         public void TheCompanyDocumentsDialogRefusesToConfirmWithoutAnAvailableDocument()
         {
             HttpStatusCode status;
             StringAssert.Contains("window.close()", WebApplication.Get("Tendering/AddCompanyDocumentSupport/Index", out status));
 
-            var output = new System.IO.StringWriter();
-            var controller = InRequest(new AddCompanyDocumentSupportController(), new NameValueCollection(), output);
+            var controller = InRequest(new AddCompanyDocumentSupportController(), new NameValueCollection());
             controller.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
             Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
 
@@ -374,12 +374,35 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member("CommonLibrary.DocHelper.DocumentNotAvailable"));
             Assert.That(controller.Model.CurrentObjectionDecisionDocuments.Value.ChildNodesCount, Is.EqualTo(0));
 
-            // (Mono's System.Web, once it encodes HTML in this process, reads the configuration as a web application's: the service
-            // calls come first.)
-            Assert.That(controller.Search("contract"), Is.InstanceOf<EmptyResult>());
-            Assert.That(controller.Model.CompanyDocumentsInputText.Value, Is.EqualTo("contract"));
-            Assert.That(controller.Model.CompanyDocuments.Value.ChildNodesCount, Is.EqualTo(0));
-            StringAssert.Contains("id=\"grdGridAddCompanyDocuments\"", output.ToString());
+        }
+
+        // The envelope choice of an opening phase works on the opening phases configuration's model (its screen is out of the build):
+        // without it, it closes; on it, Add lists the envelopes the marketplace Tendering service offers the phase (none from its plain
+        // stand-in) and Confirm sends the two envelopes selected to the business-line Tendering service and closes back to the
+        // configuration's OnEnvelopesSelectedForPhase, the phase's envelopes as the service answers them (none). Under a credits rule on
+        // Confirm, a company without the credits is refused with the insufficient-credits message and the configuration is not called.
+        [Test]
+        public void TheEnvelopeChoiceOfAPhaseSendsTheSelectedEnvelopes()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/AddEnvelopeToPhaseSupport/Add?phaseId=3&phaseIndex=0", out status));
+
+            var controller = InRequest(new AddEnvelopeToPhaseSupportController(), new NameValueCollection());
+            controller.Model = new ProcedureRequestOpeningPhasesConfigModel(ProcedureRequestOpeningPhasesConfigInitActionEnum.Update, ProcedureRequestOpeningPhasesConfigPerspectiveEnum.MainPerspective);
+            controller.Model.RequestId.Value = 9;
+            Assert.That(controller.Add(3, 0), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.EnvelopesList.Value.ChildNodesCount, Is.EqualTo(0));
+            Assert.That(controller.Model.PhaseInEdition.Value.Id.Value, Is.EqualTo(3));
+
+            var result = (ContentResult)controller.Confirm("11,12");
+            StringAssert.Contains("/Tendering/ProcedureRequestOpeningPhasesConfig/OnEnvelopesSelectedForPhase", result.Content);
+            Assert.That(controller.Model.SelectedEnvelopes.Value.Select(id => id.Value), Is.EqualTo(new long?[] { 11, 12 }));
+            Assert.That(controller.Model.PhaseInEdition.Value.EnvelopesHelperList.Value.ChildNodesCount, Is.EqualTo(0));
+
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.AddEnvelopeToPhase.AddEnvelopeToPhaseSupport.Confirm",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(controller.Confirm("11"), Is.Not.InstanceOf<ContentResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
 
         // The lot edit (the buyer catalogue edit's lot dialog): Create opens its form, and OK with a name and a content type closes it back
@@ -537,20 +560,6 @@ namespace AlneDex.Tests.BLTemplateMvc
         {
             InRequest(controller, new NameValueCollection());
             controller.Model = new ProcedureInboxEditModel(null, null);
-            return controller;
-        }
-
-        // The controller in a request with the given headers, whose response writes to the given writer.
-        private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output) where T : ControllerBase
-        {
-            var request = new Mock<HttpRequestBase>();
-            request.Setup(r => r.Headers).Returns(headers);
-            var response = new Mock<HttpResponseBase>();
-            response.Setup(r => r.Output).Returns(output);
-            var context = new Mock<HttpContextBase>();
-            context.Setup(c => c.Request).Returns(request.Object);
-            context.Setup(c => c.Response).Returns(response.Object);
-            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
             return controller;
         }
 

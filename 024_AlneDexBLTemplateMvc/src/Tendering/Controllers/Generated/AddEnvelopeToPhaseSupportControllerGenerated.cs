@@ -11,11 +11,7 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.EventsDispatcher;
-using Fenlalio.CommonLibrary.AzureManagement;
-using Fenlalio.CommonLibrary.MVCBasePlus.Interfaces.Hooks;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MVCBasePlus.Base;
 using Fenlalio.CommonLibrary.MvcBase.Utils;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
@@ -25,31 +21,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ExtendedAttributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MetaModels.BusinessObject;
-using Fenlalio.CommonLibrary.MetaModels.ExtendedAttributes;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.ReferenceData.ServiceReference;
 using AlneDex.Services.Marketplace.Tendering.Contracts;
-using AlneDex.Services.Marketplace.Tendering.Contracts.GetAvailableEnvelopeConfigListForPhase;
-using AlneDex.Services.Marketplace.Tendering.Contracts.GetAvailableEnvelopeConfigListForPhase.Items;
-using AlneDex.Services.Marketplace.Tendering.Updates.AddEnvelopeConfigToPhase;
-using AlneDex.Services.Marketplace.Tendering.Updates.AddEnvelopeConfigToPhase.Items;
-using AlneDex.Services.Marketplace.Tendering.Contracts.GetPhaseConfigListForProcedure;
-using AlneDex.Services.Marketplace.Tendering.Contracts.GetPhaseConfigListForProcedure.Items;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Views;
-using AlneDex.BLTemplate.Mvc.Workspace.Controllers;
-using AlneDex.BLTemplate.Mvc.Variations.Controllers;
-using AlneDex.BLTemplate.Mvc.ItemPurchaseProfile.Controllers;
-using AlneDex.BLTemplate.Mvc.Offers.Controllers;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Generated.Combined;
-using AlneDex.Fenlalio.Marketplace.Core.Web.Helpers;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Generated.Enums;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -311,7 +290,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				envelopeColColumn.Text = new StringValueWrapper("Envelope Name");
 				envelopeColColumn.DisplayOrderBy = false;
 				((CustomList<MVCViewGridHeaderColumn>)_grdEnvelopesListGrid.HeaderColumns).Add(envelopeColColumn);
-				MVCViewGridRowCreator<GetAvailableEnvelopeConfigListForPhaseQueryResultSetModelValueNode> grdEnvelopesListGridRowSource = InitializeGridRowElement;
+				MVCViewGridRowCreator<GetAvailableEnvelopeConfigListForPhaseQueryResultSetModelValueNode> grdEnvelopesListGridRowSource = new MVCViewGridRowCreator<GetAvailableEnvelopeConfigListForPhaseQueryResultSetModelValueNode>(InitializeGridRowElement);
 				// The row creator is built over Model.EnvelopesList as it stands when the grid is
 				// first initialized. Rows are produced later, one per node, through
 				// InitializeGridRowElement.

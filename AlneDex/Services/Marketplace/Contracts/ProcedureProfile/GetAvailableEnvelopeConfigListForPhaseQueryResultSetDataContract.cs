@@ -9,5 +9,13 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [DataContract]
     public class GetAvailableEnvelopeConfigListForPhaseQueryResultSetDataContract
     {
+        [DataMember]
+        public long? EnvelopeId { get; set; }
+
+        [DataMember]
+        public string EnvelopeLabel { get; set; }
+
+        [DataMember]
+        public bool? IsSelected { get; set; }
     }
 }

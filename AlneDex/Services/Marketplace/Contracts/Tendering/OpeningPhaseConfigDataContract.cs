@@ -9,5 +9,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class OpeningPhaseConfigDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string Label { get; set; }
+
+        [DataMember]
+        public DateTime? EstimatedOpeningDateTime { get; set; }
+
+        [DataMember]
+        public bool? OpenOnlyAfterPreviousPhases { get; set; }
     }
 }

@@ -205,5 +205,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         FormLabel,
         // A sentence of no given scope (the skin footer option dialog's language selector).
         UndefinedType,
+        // The scope of the common procurement vocabulary's sentences (part 024's envelope choice dialog: the envelopes' lot names).
+        CPV,
     }
 }
