@@ -352,6 +352,59 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", result.Content);
         }
 
+        // The company documents dialog works on the award edit's model (its screen is out of the build): without it, it closes; on it,
+        // it opens, Confirm is refused with the dialog's message while no document is selected and with the document helper's while a
+        // selected one is not available (the documents service's plain stand-in holds none), no document going to the award's
+        // decision. (Its search renders its grid: on Mono, once System.Web encodes HTML in this process, it reads the process's
+        // configuration as a web application's, without the endpoints the other tests' in-process clients need; it is not run here.)
+        [Test]
+        public void TheCompanyDocumentsDialogRefusesToConfirmWithoutAnAvailableDocument()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/AddCompanyDocumentSupport/Index", out status));
+
+            var controller = InRequest(new AddCompanyDocumentSupportController(), new NameValueCollection());
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+
+            Assert.That(controller.ConfirmAddDocuments(""), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.MessagesMessages.AddCompanyDocumentSupportConfirmSelectionValidation.Value));
+
+            Assert.That(controller.ConfirmAddDocuments("7"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member("CommonLibrary.DocHelper.DocumentNotAvailable"));
+            Assert.That(controller.Model.CurrentObjectionDecisionDocuments.Value.ChildNodesCount, Is.EqualTo(0));
+
+        }
+
+        // The envelope choice of an opening phase works on the opening phases configuration's model (its screen is out of the build):
+        // without it, it closes; on it, Add lists the envelopes the marketplace Tendering service offers the phase (none from its plain
+        // stand-in) and Confirm sends the two envelopes selected to the business-line Tendering service and closes back to the
+        // configuration's OnEnvelopesSelectedForPhase, the phase's envelopes as the service answers them (none). Under a credits rule on
+        // Confirm, a company without the credits is refused with the insufficient-credits message and the configuration is not called.
+        [Test]
+        public void TheEnvelopeChoiceOfAPhaseSendsTheSelectedEnvelopes()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/AddEnvelopeToPhaseSupport/Add?phaseId=3&phaseIndex=0", out status));
+
+            var controller = InRequest(new AddEnvelopeToPhaseSupportController(), new NameValueCollection());
+            controller.Model = new ProcedureRequestOpeningPhasesConfigModel(ProcedureRequestOpeningPhasesConfigInitActionEnum.Update, ProcedureRequestOpeningPhasesConfigPerspectiveEnum.MainPerspective);
+            controller.Model.RequestId.Value = 9;
+            Assert.That(controller.Add(3, 0), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.EnvelopesList.Value.ChildNodesCount, Is.EqualTo(0));
+            Assert.That(controller.Model.PhaseInEdition.Value.Id.Value, Is.EqualTo(3));
+
+            var result = (ContentResult)controller.Confirm("11,12");
+            StringAssert.Contains("/Tendering/ProcedureRequestOpeningPhasesConfig/OnEnvelopesSelectedForPhase", result.Content);
+            Assert.That(controller.Model.SelectedEnvelopes.Value.Select(id => id.Value), Is.EqualTo(new long?[] { 11, 12 }));
+            Assert.That(controller.Model.PhaseInEdition.Value.EnvelopesHelperList.Value.ChildNodesCount, Is.EqualTo(0));
+
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.AddEnvelopeToPhase.AddEnvelopeToPhaseSupport.Confirm",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(controller.Confirm("11"), Is.Not.InstanceOf<ContentResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
         // The lot edit (the buyer catalogue edit's lot dialog): Create opens its form, and OK with a name and a content type closes it back
         // to its opener; the view perspective shows the lot disabled, without OK.
         [Test]
