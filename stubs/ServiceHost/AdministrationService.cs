@@ -40,7 +40,7 @@ namespace ServiceHost.Community
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.Translator.Services.Contracts.Core;
 
-    public class AdministrationService
+    public partial class AdministrationService
     {
         private static readonly List<ScopeCriteriaDataContract> criteria = new List<ScopeCriteriaDataContract>();
         // The codes of the horizontal languages, in the order they first came (a language's id is its place, from 1).

@@ -629,6 +629,13 @@ namespace ServiceHost.Community
             return Regex.IsMatch(text ?? string.Empty, "^" + string.Join(".*", pattern.Split('%').Select(Regex.Escape)) + "$", RegexOptions.IgnoreCase);
         }
 
+        // The stored smarty tip of the id (a fault for one it does not hold): the smarty tip edit's init reads it.
+        internal static SmartyTipDataContract Tip(long id)
+        {
+            lock (types)
+                return Find(tips, t => t.Id, id);
+        }
+
         private static T Find<T>(List<T> store, Func<T, long> id, long key)
         {
             T entry = store.FirstOrDefault(e => id(e) == key);

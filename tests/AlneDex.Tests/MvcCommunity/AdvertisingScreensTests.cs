@@ -8,6 +8,7 @@ namespace AlneDex.Tests.MvcCommunity
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using System.Text.RegularExpressions;
     using NUnit.Framework;
+    using Administration = AlneDex.Services.Community.Contracts.Administration;
 
     // Part 004's Advertising area in the web application: its test page (the ping of the Community Advertising service, whose backend is the
     // service host's plain stand-in), the ad type edit and the
@@ -554,6 +555,102 @@ namespace AlneDex.Tests.MvcCommunity
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), selected);
             StringAssert.Contains("/Advertising/AdCampaignEdit/RefreshCompanies", selected);
+        }
+
+        // The smarty tip edit's Create opens the empty form; a Save without title and description is refused with the validator's
+        // messages; a complete one is stored and the screen goes on to its Update, which shows the stored tip.
+        [Test]
+        public void TheSmartyTipEditRefusesAnEmptyTipAndStoresACompleteOne()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Advertising/SmartyTipEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("name=\"txtTitleValue\"", page);
+
+            string refused = WebApplication.Post("Advertising/SmartyTipEdit/Save", ModelKey(page) + "&txtTitleValue=&rtxaDescriptionValue=", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("Fix this node.Title", refused);
+            StringAssert.Contains("Tip description is required.", refused);
+
+            string saved = WebApplication.Post("Advertising/SmartyTipEdit/Save", ModelKey(page) + "&txtTitleValue=Lantern+tip&rtxaDescriptionValue=Answer+before+the+deadline", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
+            StringAssert.Contains("Smarty Tip Successfully created.", saved);
+            string id = Regex.Match(saved, "/Advertising/SmartyTipEdit/Update\\?Id=(\\d+)").Groups[1].Value;
+            string update = WebApplication.Get("Advertising/SmartyTipEdit/Update?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), update);
+            StringAssert.Contains("value=\"Lantern tip\"", update);
+            StringAssert.Contains("Answer before the deadline", update);
+        }
+
+        private static long StoreMarketplaceConfiguration(string code, string name)
+        {
+            using (var client = new Administration.AdministrationServiceClient())
+            {
+                var configuration = new Administration.MarketplaceConfigurationCreateDataContract { Code = code, Name = name };
+                return client.CUDMarketplaceConfiguration(new Administration.CUDMarketplaceConfigurationRequestMessage { EntitiesToCreate = new CustomListDataContract<Administration.MarketplaceConfigurationCreateDataContract>(new[] { configuration }) }).CreatedEntities.Single().Id;
+            }
+        }
+
+        // The marketplace ids a stored tip holds, as the tip edit's init answers them.
+        private static long[] StoredMarketplaceIds(string savedPage)
+        {
+            long id = long.Parse(Regex.Match(savedPage, "/Advertising/SmartyTipEdit/Update\\?Id=(\\d+)").Groups[1].Value);
+            using (var client = new AdvertisingSmartyTipEditServiceClient())
+            {
+                var tip = client.InitSmartyTipEditModel(new InitSmartyTipEditModelRequestMessage { Id = id, ControllerInitActionName = "Update" }).CurrentSmartyTip;
+                return tip.TipMarketplaceIds == null ? new long[0] : tip.TipMarketplaceIds.Items.ToArray();
+            }
+        }
+
+        // The tip edit's marketplace dialog opens on the edit's model; its search lists the configurations whose code or name holds
+        // the text; selecting one closes it and has the edit refresh its marketplace grid, which then shows it; the tip is saved
+        // with it.
+        [Test]
+        public void TheMarketplaceDialogSelectsAConfigurationForTheTip()
+        {
+            long nordic = StoreMarketplaceConfiguration("MKT-NORDIC", "Nordic market");
+            StoreMarketplaceConfiguration("MKT-BALTIC", "Baltic market");
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Advertising/SmartyTipEdit/Create", out status));
+            WebApplication.Get("Advertising/SmartyTipEdit/SelectSmartyTipByMarketplace?" + key, out status);
+            string dialog = WebApplication.Get("Advertising/MarketplaceConfigurationsSupportViewSupport/Index?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            StringAssert.Contains("id=\"txtSearchInputText\"", dialog);
+
+            string found = WebApplication.Get("Advertising/MarketplaceConfigurationsSupportViewSupport/Search?inputText=Nordic&" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("Nordic market", found);
+            StringAssert.DoesNotContain("Baltic market", found);
+
+            string selected = WebApplication.Get("Advertising/MarketplaceConfigurationsSupportViewSupport/SelectSingle?elementCode=MKT-NORDIC&" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), selected);
+            StringAssert.Contains("/Advertising/SmartyTipEdit/RefreshMarketplaceGrid", selected);
+            string grid = WebApplication.Get("Advertising/SmartyTipEdit/RefreshMarketplaceGrid?" + key, out status);
+            StringAssert.Contains("Nordic market", grid);
+            string saved = WebApplication.Post("Advertising/SmartyTipEdit/Save", key + "&txtTitleValue=Nordic+tip&rtxaDescriptionValue=For+the+north", out status);
+            StringAssert.Contains("Smarty Tip Successfully created.", saved);
+            Assert.That(StoredMarketplaceIds(saved), Is.EqualTo(new[] { nordic }));
+        }
+
+        // A marketplace chosen while the by-marketplace filter was on is dropped when the filter is switched off again before the
+        // Save: the tip is stored with no marketplace.
+        [Test]
+        public void ASmartyTipSavedWithItsMarketplaceFilterOffKeepsNoMarketplace()
+        {
+            StoreMarketplaceConfiguration("MKT-IBERIA", "Iberian market");
+            HttpStatusCode status;
+            string key = ModelKey(WebApplication.Get("Advertising/SmartyTipEdit/Create", out status));
+            WebApplication.Get("Advertising/SmartyTipEdit/SelectSmartyTipByMarketplace?" + key, out status);
+            WebApplication.Get("Advertising/MarketplaceConfigurationsSupportViewSupport/SelectSingle?elementCode=MKT-IBERIA&" + key, out status);
+            WebApplication.Get("Advertising/SmartyTipEdit/SelectSmartyTipByMarketplace?" + key, out status);
+
+            string saved = WebApplication.Post("Advertising/SmartyTipEdit/Save", key + "&txtTitleValue=Iberian+tip&rtxaDescriptionValue=For+the+south", out status);
+
+            StringAssert.Contains("Smarty Tip Successfully created.", saved);
+            Assert.That(StoredMarketplaceIds(saved), Is.Empty);
         }
 
         // Create opens the empty form; Save with every required field left empty is refused with the validator's messages.

@@ -20,6 +20,7 @@ namespace AlneDex.Mvc.Community.Advertising.Models
         /// Default is the zero value, so each perspective is one higher than its init action
         /// namesake.
         /// </summary>
-        Default, Create, Update, Display
+        Default, Create, Update, Display,
+        Generic = Default
     }
 }

@@ -1,7 +1,7 @@
 namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 {
     /// <summary>Represents the MVC ASP.NET controller <see cref="SmartyTipEditController" />, that handles the screen <see cref="SmartyTipEdit" />.</summary>
-    public abstract partial class SmartyTipEditControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Advertising.Models.SmartyTipEditModel>
+    public abstract partial class SmartyTipEditControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Advertising.Models.SmartyTipEditModel>
     {
         /// <summary>Represents the initialization method for the template element 'p2Gen:displayResourceType'.</summary>
         /// <param name="resourceTypeColumnDisplayColumn">Parent element of the element to be initialized.</param>

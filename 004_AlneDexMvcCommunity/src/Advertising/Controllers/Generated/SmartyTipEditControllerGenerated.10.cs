@@ -192,7 +192,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 					column.Attributes.Add("style", "text-align:left;");
 					this._grdResourcesGridDisplay.HeaderColumns.Add(column);
 				}
-				MVCViewGridRowCreator<ResourceModelValueNode> rowCreator = (rowIdxResourcesGridDisplay, item) =>
+				MVCViewGridRowCreator<ResourceModelValueNode> rowCreator = new MVCViewGridRowCreator<ResourceModelValueNode>((rowIdxResourcesGridDisplay, item) =>
 				{
 					// Each row reuses the grid's own visibility wrapper, so rows hide whenever the
 					// grid is hidden.
@@ -227,7 +227,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 						column.Elements.Add(element);
 					}
 					return row;
-				};
+				});
 				// Rows are produced from the children of Model.Resources, with one row per child
 				// node, built through rowCreator.
 				this._grdResourcesGridDisplay.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<ResourceModelValueNode, ResourceModel>(Model.Resources, rowCreator);

@@ -62,7 +62,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 				// before this method, or GetId gets a null grid.
 				this._btnRemoveGen.OnClick.Add(new MVCViewElementCallActionTrigger()
 				{
-					AreaName = Community.Advertising.Generated.AdvertisingMvcModuleGenerator.AREA_NAME,
+					AreaName = AREA_NAME,
 					ControllerName = "SmartyTipEdit",
 					ActionName = "SmartyRemoveTargetCompany",
 					UseAjax = true,

@@ -142,7 +142,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
                 // wording changes all three; the resource key can replace it with a translated
                 // value.
                 StringValueWrapper value = new StringValueWrapper("Define the Tip description to appear to costumers:");
-                _lblDescription2Label = new MVCViewLabel(resourceKey: "Community.Advertising.SmartyTipEdit.lblDescription2Label") {
+                _lblDescription2Label = new MVCViewLabel(sentenceCode: "Community.Advertising.SmartyTipEdit.lblDescription2Label") {
                         Controller = this,
                         Id = "lblDescription2Label",
                         ParentElement = _divDescriptionContentDiv,
@@ -188,7 +188,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
                 // The editor starts from the tip text for the current culture, while ValueNode
                 // binds the same TipDescription node, so what is shown and what is posted back
                 // refer to one model value; MaxLength caps the text at 500 characters.
-                _rtxaDescriptionValue = new MVCViewRichTextArea(resourceKey: "Community.Advertising.SmartyTipEdit.rtxaDescriptionValue") {
+                _rtxaDescriptionValue = new MVCViewRichTextArea(sentenceCode: "Community.Advertising.SmartyTipEdit.rtxaDescriptionValue") {
                         Controller = this,
                         Id = "rtxaDescriptionValue",
                         Name = "rtxaDescriptionValue",
@@ -213,7 +213,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
                 // This label is not added to any child collection; it is reachable only through
                 // AssociatedLabel and shares its text wrapper with the node label, so both show
                 // the same caption.
-                MVCViewLabel lblDescriptionValueAssociatedLabel = new MVCViewLabel(resourceKey: "Community.Advertising.SmartyTipEdit.rtxaDescriptionValue") {
+                MVCViewLabel lblDescriptionValueAssociatedLabel = new MVCViewLabel(sentenceCode: "Community.Advertising.SmartyTipEdit.rtxaDescriptionValue") {
                         Id = "DescriptionValueLabel",
                         Controller = this,
                         Text = nodeModelDescriptionValue.Label};
@@ -262,7 +262,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
                 // As with the prompt, one wrapper supplies help text, title and text for the
                 // display caption.
                 StringValueWrapper value = new StringValueWrapper("Tip description to appear to costumers:");
-                _lblDescriptionDisplayLabel = new MVCViewLabel(resourceKey: "Community.Advertising.SmartyTipEdit.lblDescriptionDisplayLabel") {
+                _lblDescriptionDisplayLabel = new MVCViewLabel(sentenceCode: "Community.Advertising.SmartyTipEdit.lblDescriptionDisplayLabel") {
                         Controller = this,
                         Id = "lblDescriptionDisplayLabel",
                         ParentElement = _divDescriptionValueLabAreaDiv,

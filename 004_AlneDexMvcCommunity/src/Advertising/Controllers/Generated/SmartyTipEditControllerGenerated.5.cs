@@ -551,7 +551,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
 				_grdMarketplaceConfigurationsGrid.HeaderColumns.Add(thMarketplaceConfigurationNameColumnGen);
                 #endregion
                 #region Options Row
-                MVCViewGridRowCreator<MarketplaceConfigurationModelValueNode> gridFieldDataCustomerParametersGridModel = (rowIdxMarketplaceConfigurationsGrid, item) =>
+                MVCViewGridRowCreator<MarketplaceConfigurationModelValueNode> gridFieldDataCustomerParametersGridModel = new MVCViewGridRowCreator<MarketplaceConfigurationModelValueNode>((rowIdxMarketplaceConfigurationsGrid, item) =>
                 {
                     MVCViewGridRow row = new MVCViewGridRow(_grdMarketplaceConfigurationsGrid, rowIdxMarketplaceConfigurationsGrid) { Controller = this };
 
@@ -613,7 +613,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
                     #endregion
 
                     return row;
-                };
+                });
 
 
 

@@ -136,7 +136,7 @@ _grdMarketplaceConfigurationsGridDisplay = new Fenlalio.CommonLibrary.MvcLib.Vie
 			var marketplaceConfigurationNameColumn = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn("Community.Advertising.SmartyTipEdit.tdMarketplaceConfigurationNameColumnP2GenDisplay@") { Id = @"grdMarketplaceConfigurationsGridDisplay_thMarketplaceConfigurationNameColumnDisplay", Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(@"Marketplace"), DisplayOrderBy = false };
 			marketplaceConfigurationNameColumn.Attributes.Add(@"style", @"text-align:left;");
 			_grdMarketplaceConfigurationsGridDisplay.HeaderColumns.Add(marketplaceConfigurationNameColumn);
-			Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<MarketplaceConfigurationModelValueNode> marketplaceConfigurationsGridDisplayRowCreator = ((int rowIdxMarketplaceConfigurationsGridDisplay, MarketplaceConfigurationModelValueNode item) => {
+			MVCViewGridRowCreator<MarketplaceConfigurationModelValueNode> marketplaceConfigurationsGridDisplayRowCreator = new MVCViewGridRowCreator<MarketplaceConfigurationModelValueNode>(((int rowIdxMarketplaceConfigurationsGridDisplay, MarketplaceConfigurationModelValueNode item) => {
 			// Each row gets the grid's own IsVisible wrapper rather than a copy of its value, so
 			// rows appear and disappear with the grid under the same marketplace condition.
 			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow marketplaceConfigurationsGridDisplayRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(_grdMarketplaceConfigurationsGridDisplay, rowIdxMarketplaceConfigurationsGridDisplay, null) { Controller = this, IsVisible = _grdMarketplaceConfigurationsGridDisplay.IsVisible };
@@ -150,7 +150,7 @@ _grdMarketplaceConfigurationsGridDisplay = new Fenlalio.CommonLibrary.MvcLib.Vie
 			
 			 
 								return marketplaceConfigurationsGridDisplayRow;
-				});
+				}));
 			// Rows are built lazily, one per node in MarketplaceConfigurations, through the row
 			// creator delegate. The row index it passes becomes the suffix of each cell span's Id.
 			_grdMarketplaceConfigurationsGridDisplay.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<MarketplaceConfigurationModelValueNode, MarketplaceConfigurationModel>(this.Model.MarketplaceConfigurations, marketplaceConfigurationsGridDisplayRowCreator);

@@ -155,7 +155,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
         _grdTargetCompaniesGridDisplay.HeaderColumns.Add(_grdTargetCompaniesGridDisplayThCompanyVATColumnColumnDisplay);
         #line default
         #line hidden
-        MVCViewGridRowCreator<AlneDex.Mvc.Community.Companies.Models.CompanyModelValueNode> _grdTargetCompaniesGridDisplayRowCreator = (rowIdxTargetCompaniesGridDisplay, item) => {
+        MVCViewGridRowCreator<AlneDex.Mvc.Community.Companies.Models.CompanyModelValueNode> _grdTargetCompaniesGridDisplayRowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Community.Companies.Models.CompanyModelValueNode>((rowIdxTargetCompaniesGridDisplay, item) => {
             MVCViewGridRow _grdTargetCompaniesGridDisplayTrRow = new MVCViewGridRow(_grdTargetCompaniesGridDisplay, rowIdxTargetCompaniesGridDisplay) {
                 Controller = this,
                 IsVisible = _grdTargetCompaniesGridDisplay.IsVisible
@@ -183,7 +183,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated {
             #line default
             #line hidden
             return _grdTargetCompaniesGridDisplayTrRow;
-        };
+        });
         _grdTargetCompaniesGridDisplay.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Community.Companies.Models.CompanyModelValueNode, AlneDex.Mvc.Community.Companies.Models.CompanyModel>(Model.ActiveCompanies, _grdTargetCompaniesGridDisplayRowCreator);
         #line default
         #line hidden

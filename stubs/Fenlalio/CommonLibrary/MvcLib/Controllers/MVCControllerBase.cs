@@ -253,6 +253,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // The id under which an element is rendered.
         public string GetId(string id) => id;
 
+        // The id under which an element is rendered (its own; none for an element not built yet, as the smarty tip edit's remove
+        // button names its grid before building it).
+        public string GetId(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement element) => element == null ? null : element.Id;
+
         // The translated label of the screen; with no translation, the default text.
         public string GetScreenLabelSentenceValue(string screenCode, string defaultValue) => defaultValue;
 

@@ -18,5 +18,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         // The buyer dossier creation's modes: its reference written out, and its name as the element itself (both rendered as Default).
         Out = Replace + 1,
         Element,
+        // The smarty tip edit's description: the model node's value (rendered as Default).
+        ModelValue,
     }
 }

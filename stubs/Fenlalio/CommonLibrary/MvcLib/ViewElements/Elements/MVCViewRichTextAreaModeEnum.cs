@@ -15,6 +15,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The TinyMCE editor (the registry configuration's field group dialog's warning message).
         TinyMCE,
         // The editor with every tool (the skin edition content item's login HTML).
-        Full
+        Full,
+        // The editor with the document tools (the smarty tip edit's description).
+        Documents
     }
 }

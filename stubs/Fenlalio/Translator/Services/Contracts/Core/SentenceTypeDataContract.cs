@@ -205,5 +205,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         FormLabel,
         // A sentence of no given scope (the skin footer option dialog's language selector).
         UndefinedType,
+        // The scope of the notifications of an error (the smarty tip edit's confirmation before adding a resource).
+        NOTIFICATIONERROR,
     }
 }
