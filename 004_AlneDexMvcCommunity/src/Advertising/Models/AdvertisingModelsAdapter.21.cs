@@ -78,7 +78,7 @@ namespace AlneDex.Mvc.Community.Advertising.Models
 				{
 					// Resources are converted as a list of create, update and delete entries
 					// rather than copied as plain values.
-					createDC.TipResource = model.TipResource.TransformToCUDList();
+					createDC.TipResource = TransformToCUDList(model.TipResource);
 				}
 
 				if (model.ByCompany != null && model.ByCompany.HasValue)
@@ -211,7 +211,7 @@ namespace AlneDex.Mvc.Community.Advertising.Models
 
 				if (model.TipResource != null)
 				{
-					updateDC.TipResource = model.TipResource.TransformToCUDList();
+					updateDC.TipResource = TransformToCUDList(model.TipResource);
 				}
 
 				if (model.ByCompany != null && model.ByCompany.HasValue)

@@ -5,7 +5,7 @@ using AlneDex.Services.Community.Contracts.Advertising;
 
 namespace AlneDex.Mvc.Community.Advertising.Models
 {
-    public static class AdvertisingModelsAdapter
+    public static partial class AdvertisingModelsAdapter
     {
         #region SmartyTipIndexedSearchOrderParam Transformers
 

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MVC;
-using Fenlalio.CommonLibrary.MVC.Models;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.ReferenceData.Mvc.Client;
 using Newtonsoft.Json;
