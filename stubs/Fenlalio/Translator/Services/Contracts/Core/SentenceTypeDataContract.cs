@@ -207,5 +207,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         UndefinedType,
         // The scope of the common procurement vocabulary's sentences (part 024's envelope choice dialog: the envelopes' lot names).
         CPV,
+        // The scope of the notifications of an error (the smarty tip edit's confirmation before adding a resource).
+        NOTIFICATIONERROR,
     }
 }
