@@ -51,6 +51,9 @@ namespace WebHost
         public void Header(string name, string value)
         {
             if (name.Equals("Content-Type", StringComparison.OrdinalIgnoreCase)) context.Response.ContentType = value;
+            // Each cookie the application sets is its own Set-Cookie header (AddHeader would keep the last one only: the session's was lost
+            // behind the anti-forgery one).
+            else if (name.Equals("Set-Cookie", StringComparison.OrdinalIgnoreCase)) context.Response.AppendHeader(name, value);
             else if (!name.Equals("Content-Length", StringComparison.OrdinalIgnoreCase)) context.Response.AddHeader(name, value);
         }
         public void Write(byte[] data, int offset, int count) => context.Response.OutputStream.Write(data, offset, count);

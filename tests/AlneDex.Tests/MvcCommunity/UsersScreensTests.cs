@@ -864,5 +864,63 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), examples);
             StringAssert.Contains("#.##0,00", examples);
         }
+
+        // The failure message's span as the login answers it, and whether it is shown (written without display:none).
+        private static bool ShowsTheLoginFailure(string answer)
+        {
+            System.Text.RegularExpressions.Match span = Regex.Match(answer, "<span[^>]*id=\"spnlblFailureText\"[^>]*>");
+            Assert.That(span.Success, answer);
+            return !span.Value.Contains("display:none");
+        }
+
+        // The login opens with its user name and password fields and the failure message hidden; a sign-in with an empty user name
+        // is refused with that message shown.
+        [Test]
+        public void LoginOpensAndRefusesAnEmptyUserName()
+        {
+            HttpStatusCode status;
+            var session = new CookieContainer();
+            string page = WebApplication.Get("Users/Login/Index", session, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("id=\"txtUserName\"", page);
+            StringAssert.Contains("id=\"txtPassword\"", page);
+            Assert.That(ShowsTheLoginFailure(page), Is.False);
+
+            string refused = WebApplication.Post("Users/Login/LoginAuthenticate", ModelKey(page) + "&username=&password=Secret1", session, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("Your login attempt was not successful. Please try again.", refused);
+            Assert.That(ShowsTheLoginFailure(refused), Is.True);
+        }
+
+        // The membership check: a stored, confirmed and active access signs in with its own password only (the page greets its
+        // user); a wrong password is refused with the failure message.
+        [Test]
+        public void LoginSignsInAStoredAccessWithItsPasswordOnly()
+        {
+            var users = new System.ServiceModel.ChannelFactory<AlneDex.Services.Community.Contracts.Users.IUsersService>(new System.ServiceModel.BasicHttpBinding(), "http://127.0.0.1:18090/AlneDex.Services.Community.Contracts.Users.IUsersService");
+            var access = new AlneDex.Services.Community.Contracts.Users.CUDUserAccessRequestMessage { EntitiesToCreate = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract>() };
+            access.EntitiesToCreate.Add(new AlneDex.Services.Community.Contracts.Users.UserAccessCreateDataContract
+            {
+                UserName = "lena.login",
+                Code = "LENA",
+                Password = Fenlalio.CommonLibrary.Helpers.SignatureHelper.PasswordHash("Secret1!"),
+                IsConfirmed = true,
+                ActivationState = Fenlalio.CommonLibrary.Services.Contracts.Common.BaseStateDataContract.Active,
+            });
+            users.CreateChannel().CUDUserAccess(access);
+            users.Close();
+
+            HttpStatusCode status;
+            var session = new CookieContainer();
+            string key = ModelKey(WebApplication.Get("Users/Login/Index", session, out status));
+            string wrong = WebApplication.Post("Users/Login/LoginAuthenticate", key + "&username=lena.login&password=Secret2!", session, out status);
+            Assert.That(ShowsTheLoginFailure(wrong), Is.True, wrong);
+
+            key = ModelKey(WebApplication.Get("Users/Login/Index", session, out status));
+            string signedIn = WebApplication.Post("Users/Login/LoginAuthenticate", key + "&username=lena.login&password=Secret1!", session, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), signedIn);
+            Assert.That(ShowsTheLoginFailure(signedIn), Is.False, signedIn);
+            StringAssert.Contains(">Hi lena.login</span>", signedIn);
+        }
     }
 }

@@ -13,6 +13,8 @@ namespace AlneDex.Mvc.Community.Users.Controllers
     using AlneDex.Mvc.Community.Users.Controllers.Generated;
     using AlneDex.Services.Community.Contracts.Users;
     using AlneDex.Services.Community.Contracts.Users.Generated;
+    using AlneDex.STS.Security;
+    using Thinktecture.IdentityServer;
     using AlneDex.Services.Community.Contracts.Companies;
     using AlneDex.Mvc.Community.Users.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -764,7 +766,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
 
                 string selectedAdminMode = Model.AdminModeSelected.Value;
 
-                string selectedUserCode = Model.OnBehalfSelected.Value ?? _seldpOnbehalf.Options.First(o => !string.IsNullOrEmpty(o.Value.Value)).Value.Value;
+                string selectedUserCode = Model.OnBehalfSelected.Value ?? _seldpOnbehalf.Options.First(o => !string.IsNullOrEmpty(o.Value.Value as string)).Value.Value as string;
 
                 Session["http://www.alnedex.com/AlneDex.STS.Claim/LoggedInUserCode"] = selectedUserCode;
                 Session["http://www.alnedex.com/AlneDex.STS.Claim/LoggedInUserName"] = loggedInUsers[selectedUserCode].Name;
@@ -1144,11 +1146,11 @@ namespace AlneDex.Mvc.Community.Users.Controllers
             }
             else if (_seldpCompany.Options != null && _seldpCompany.Options.Any())
             {
-                if (_seldpCompany.Options.FirstOrDefault(o => !string.IsNullOrEmpty(o.Value.Value)) != null)
+                if (_seldpCompany.Options.FirstOrDefault(o => !string.IsNullOrEmpty(o.Value.Value as string)) != null)
                 {
 
                     selectedCompanyCode =
-                        _seldpCompany.Options.FirstOrDefault(o => !string.IsNullOrEmpty(o.Value.Value)).Value.Value;
+                        _seldpCompany.Options.FirstOrDefault(o => !string.IsNullOrEmpty(o.Value.Value as string)).Value.Value as string;
                 }
             }
 

@@ -44,7 +44,7 @@ namespace AlneDex.Mvc.Community.Users.Views
 
             // A skin is used only when a folder with that name exists under ~/App_Themes.
             // Otherwise the page falls back to a default theme.
-            bool dirExists = Directory.Exists(Server.MapPath("~/App_Themes/" + skinName));
+            bool dirExists = System.IO.Directory.Exists(Server.MapPath("~/App_Themes/" + skinName));
 
             // The fallback is either "Default" or "Default" plus the PortalCode app setting. For
             // example, PortalCode "X1" gives theme "DefaultX1". ViewData["IsCCE"] must be a boxed

@@ -11,6 +11,7 @@ namespace Fenlalio.CommonLibrary.AOP
         private static readonly Dictionary<Type, object> Services = new Dictionary<Type, object>
         {
             { typeof(IThreadManager), new ThreadManager() },
+            { typeof(IStaticContentHelper), new StaticContentHelper() },
         };
 
         /// <summary>The service registered under T; an unknown one is an error of the caller.</summary>

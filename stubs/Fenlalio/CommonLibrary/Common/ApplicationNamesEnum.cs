@@ -49,5 +49,7 @@ namespace Fenlalio.CommonLibrary.Common
         [EnumMember] MarketplaceUser = 40,
         [EnumMember] CommunityAlneDexClient = 41,
         [EnumMember] Home = 42,
+        // The community screens' web application (part 004's screens, under part 009).
+        [EnumMember] CommunityMVC = 43,
     }
 }

@@ -107,7 +107,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				// Passes the fully qualified CompanySelectedIndexChanged action name so its
 				// service configuration is applied to the picker.
 				GetServiceActionConfiguration(new[] {
-					nameof(Login) + "." +
+					"Login" + "." +
 					nameof(CompanySelectedIndexChanged)
 				}, _seldpCompany);
 			}
@@ -209,7 +209,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 					Model.AdminModeSelected.NodeId = seldpAdminModeNodeId;
 				}
 				GetServiceActionConfiguration(new[] {
-					nameof(Login) + "." +
+					"Login" + "." +
 					nameof(ChangeAdminMode)
 				}, _seldpAdminMode);
 			}

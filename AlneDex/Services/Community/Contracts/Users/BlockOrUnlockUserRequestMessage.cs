@@ -25,5 +25,13 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [MessageBodyMember]
         public DateTime? UnlockDate { get; set; }
+
+        // Why the user is blocked (the login blocks one that a blocking policy's time limit passed), and the address of the
+        // administrator who can unblock it.
+        [MessageBodyMember]
+        public UserBlockReasonDataContract? BlockReason { get; set; }
+
+        [MessageBodyMember]
+        public string AdminEmail { get; set; }
     }
 }

@@ -207,6 +207,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // Whether MasterPageName names a layout shared by the portals (not one of the screen's own part).
         protected virtual bool IsSharedMaster => false;
 
+        // The set of style sheets the layout loads for the screen (null for the full set; a login page names a smaller one).
+        public virtual string CSSTagToLoad => null;
+
+        // The skin the screen is shown in, when the screen looks it up (the login page does, by the skin its model names).
+        public Fenlalio.CommonLibrary.MvcBase.Helpers.SkinItem SkinObjectItem { get; set; }
+
         // The screen's breadcrumb, built by InitializeBreadCrumbElement (null for a screen without one).
         protected MVCViewBreadCrumb _breadcrumb;
 

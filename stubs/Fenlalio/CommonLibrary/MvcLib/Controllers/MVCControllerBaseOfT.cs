@@ -26,7 +26,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         private static readonly TimeSpan ModelLifetime = TimeSpan.FromMinutes(30);
 
-        public new T Model { get; set; }
+        public new T Model
+        {
+            get { return model; }
+            set
+            {
+                model = value;
+                // A model made for this request takes the URL of the screen's state: the address it was opened at.
+                if (model != null && model.CurrentUrl != null && model.CurrentUrl.Value == null && HttpContext != null && HttpContext.Request != null)
+                    model.CurrentUrl.Value = HttpContext.Request.RawUrl;
+            }
+        }
+
+        private T model;
 
         internal override MVCInstanceModelBase ScreenModel => Model;
 
@@ -315,6 +327,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                     SetModelDefaultValues();
                 }
             }
+            // The session holds the signed-in user's context under "UserContext" (the login page records its skin there).
+            if (Session != null && Session["UserContext"] == null)
+                Session["UserContext"] = CurrentUserContext;
             base.OnActionExecuting(filterContext);
         }
 

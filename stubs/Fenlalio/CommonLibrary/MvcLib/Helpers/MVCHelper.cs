@@ -26,6 +26,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return asScriptText ? "'" + HttpUtility.JavaScriptStringEncode(url) + "'" : url;
         }
 
+        // "/Area/Controller/Action", without a model key.
+        public static string CreateUrl(string areaName, string controllerName, string actionName)
+        {
+            return CreateUrl(null, areaName, controllerName, actionName, false);
+        }
+
         // The same, as a URL relative to the site (relativeUrl) or an absolute one, with the current request's scheme and host.
         public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool relativeUrl, bool asScriptText = false)
         {
@@ -56,6 +62,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         public static string CreateFullUrl(string basePath, string modelKey, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, bool asScriptText)
         {
             string url = (basePath ?? "").TrimEnd('/') + CreateUrl(modelKey, areaName, controllerName, actionName, arguments);
+            return asScriptText ? "'" + HttpUtility.JavaScriptStringEncode(url) + "'" : url;
+        }
+
+        // The same, with the parameters in its query string too.
+        public static string CreateFullUrl(string basePath, string modelKey, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, bool asScriptText, System.Collections.Generic.IDictionary<string, object> parameters)
+        {
+            string url = CreateFullUrl(basePath, modelKey, areaName, controllerName, actionName, arguments, false);
+            if (parameters != null)
+                foreach (var parameter in parameters)
+                    url += (url.Contains("?") ? "&" : "?") + HttpUtility.UrlEncode(parameter.Key) + "=" + HttpUtility.UrlEncode(System.Convert.ToString(parameter.Value, System.Globalization.CultureInfo.InvariantCulture));
             return asScriptText ? "'" + HttpUtility.JavaScriptStringEncode(url) + "'" : url;
         }
 

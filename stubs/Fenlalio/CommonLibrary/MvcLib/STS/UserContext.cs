@@ -55,7 +55,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         public string UserTimeZoneCode { get; set; }
 
         /// <summary>The skin (look) the user signed in with; the signed-in user of the stand-in has none.</summary>
-        public string OriginalSkinCode { get; private set; }
+        public string OriginalSkinCode { get; set; }
 
         /// <summary>The scope of the translations the user sees; the signed-in user has none of their own (the common scope).</summary>
         public string CurrentScope { get; private set; }

@@ -58,8 +58,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public IValueWrapper<string> Title { get; set; }
 
-        // Hidden when this answers false; shown when it is not set or has no value.
-        public IValueWrapper<bool?> IsVisible { get; set; }
+        // Hidden when this answers false; shown when it is not set or has no value. Not set, an element whose Display was set
+        // answers whether that display shows it (a Hidden or None one is still written, with display:none, for the page's
+        // scripts to show).
+        public IValueWrapper<bool?> IsVisible
+        {
+            get
+            {
+                if (isVisible != null || Display == null)
+                    return isVisible;
+                return new DelegateValueWrapper<bool?>(() => Display != MVCViewElementDisplay.Hidden && Display != MVCViewElementDisplay.None);
+            }
+            set { isVisible = value; }
+        }
+
+        private IValueWrapper<bool?> isVisible;
+
+        // How the element is laid out (hidden, inline, inline block ...); unset, the page's CSS decides.
+        public MVCViewElementDisplay? Display { get; set; }
 
         // Whether the user can change the element's value (a field not enabled is shown disabled).
         public bool IsEnabled { get; set; } = true;
@@ -116,7 +132,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         {
             get
             {
-                bool? visible = IsVisible == null ? null : IsVisible.Value;
+                bool? visible = isVisible == null ? null : isVisible.Value;
                 return visible != false;
             }
         }
@@ -166,6 +182,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
                 writer.AddAttribute(HtmlTextWriterAttribute.Title, Title.Value);
             if (!Width.IsEmpty)
                 writer.AddStyleAttribute(HtmlTextWriterStyle.Width, Width.ToString());
+            if (Display == MVCViewElementDisplay.None || Display == MVCViewElementDisplay.Hidden)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "none");
+            else if (Display == MVCViewElementDisplay.InlineBlock)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "inline-block");
+            else if (Display == MVCViewElementDisplay.Block)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "block");
+            else if (Display == MVCViewElementDisplay.Inline)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Display, "inline");
             if (onClick != null && onClick.Count > 0)
                 writer.AddAttribute(HtmlTextWriterAttribute.Onclick, MVCViewElementTrigger.Script(onClick, this));
             if (onKeyPress != null && onKeyPress.Count > 0)

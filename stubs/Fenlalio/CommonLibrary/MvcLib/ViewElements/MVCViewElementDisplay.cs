@@ -8,5 +8,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         // Shown as a block; and as the page's CSS lays it out (part 024's procedure inbox).
         Block,
         Default,
+        // Shown (the login page shows and hides its messages and areas by these two).
+        Visible,
+        Hidden,
+        // Shown in line with the text around it.
+        Inline,
+        // Laid out at the medium width of a large screen (the layout's CSS).
+        LargeMedium,
     }
 }

@@ -28,6 +28,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             return GetValueFromCulture(DesiredLanguage, useFirstAsDefault);
         }
 
+        // The text in the given culture's language.
+        public string GetValueFromCulture(System.Globalization.CultureInfo culture)
+        {
+            return GetValueFromCulture(culture?.Name);
+        }
+
         // The text in the given language; with none, the first text there is when useFirstAsDefault.
         public string GetValueFromCulture(string languageCode, bool useFirstAsDefault = false)
         {

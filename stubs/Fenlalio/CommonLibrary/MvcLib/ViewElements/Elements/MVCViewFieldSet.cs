@@ -27,13 +27,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The style class the fieldset takes while it is hidden.
         public string InvisibleCssClass { get; set; }
 
+        // The style class of the legend, and whether the legend is written at all (it is, unless set false).
+        public string LegendCssClass { get; set; }
+
+        public bool ShowLegend { get; set; } = true;
+
         protected override string TagName => "fieldset";
 
         protected override void WriteChildren(HtmlTextWriter writer)
         {
             string legend = TextOf(Legend);
-            if (!string.IsNullOrEmpty(legend))
+            if (ShowLegend && !string.IsNullOrEmpty(legend))
             {
+                if (!string.IsNullOrEmpty(LegendCssClass))
+                    writer.AddAttribute(HtmlTextWriterAttribute.Class, LegendCssClass);
                 writer.RenderBeginTag(HtmlTextWriterTag.Legend);
                 writer.WriteEncodedText(legend);
                 writer.RenderEndTag();

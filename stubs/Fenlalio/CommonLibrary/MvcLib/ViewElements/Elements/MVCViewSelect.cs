@@ -15,7 +15,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        public MVCViewElementCollection<MVCViewOption> Options { get; set; }
+        // The options given; none given, those made from the model as it is now (a screen reads the options its drop-down offers).
+        public MVCViewElementCollection<MVCViewOption> Options
+        {
+            get
+            {
+                if (options == null && ItemCreator != null)
+                    return new MVCViewElementCollection<MVCViewOption>(ItemCreator.CreateElements());
+                return options;
+            }
+            set { options = value; }
+        }
+
+        private MVCViewElementCollection<MVCViewOption> options;
 
         // Makes the options from the model when the drop-down renders, after those of Options.
         public IMVCViewElementCreator<MVCViewOption> ItemCreator { get; set; }
@@ -67,8 +79,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             if (AddDefaultOption)
                 new MVCViewOption { Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(string.Empty), Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(DefaultFirstOptionText) }.Render(writer);
-            if (Options != null)
-                foreach (MVCViewOption option in Options)
+            if (options != null)
+                foreach (MVCViewOption option in options)
                     option?.Render(writer);
             if (ItemCreator != null)
                 foreach (MVCViewOption option in ItemCreator.CreateElements())

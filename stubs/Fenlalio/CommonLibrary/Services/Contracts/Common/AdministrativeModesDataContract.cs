@@ -28,6 +28,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // Working on behalf of a company or user chosen by the administrator (the event subscription recipients' dialog).
         [EnumMember]
         ResourceOnBehalf,
+        // A membership of a company that the user does not administer (the login offers no administrative mode for it).
+        [EnumMember]
+        NotAdmin,
         // The community administrator's mode: acting for the company it chooses.
         COMMUNITY = InAdminMode,
     }
