@@ -640,6 +640,49 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.CommercialAgreementsSelected.Value.Select(a => a.Value.UniqueIdentifier.Value), Is.EqualTo(new[] { "CA2" }));
         }
 
+        // The restriction of an event subscription (a dialog of the events subscription, whose screen is not in the build): opened
+        // without its opener's model, Index and Cancel close it at once.
+        [Test]
+        public void TheEventSubscriptionRestrictionClosesWithoutItsOpenersModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/RestrictProcedureEventSubscriptionSupport/Index?eventTypeName=Published&eventSourceType=Request", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            body = WebApplication.Get("Tendering/RestrictProcedureEventSubscriptionSupport/Cancel", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On its opener's model, the restriction dialog preselects the available event whose name and source type both match the ones
+        // it is opened with (the first of several), and leaves the current subscription as it was when none matches.
+        [Test]
+        public void TheEventSubscriptionRestrictionPreselectsTheMatchingEvent()
+        {
+            var controller = InRequest(new RestrictProcedureEventSubscriptionSupportController(), new NameValueCollection());
+            controller.Model = new ProcedureEventsSubscriptionModel(null, null);
+            controller.Model.CurrentPPI.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileInstanceModel();
+            controller.Model.CurrentPPI.Value.UniqueIdentifier.Value = "PPI1";
+            controller.Model.AvailableEvents.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.CommonBusiness.Mvc.Events.Models.EventForSubscriptionModelValueNode>();
+            var events = new[] { new[] { "Published", "Contract" }, new[] { "Published", "Request" }, new[] { "Published", "Request" } }.Select(e =>
+            {
+                var ev = new AlneDex.CommonBusiness.Mvc.Events.Models.EventForSubscriptionModel();
+                ev.EventName.Value = e[0];
+                ev.EventSourceType.Value = e[1];
+                controller.Model.AvailableEvents.Value.AddChildNode(new AlneDex.CommonBusiness.Mvc.Events.Models.EventForSubscriptionModelValueNode(ev));
+                return ev;
+            }).ToArray();
+            var current = new AlneDex.CommonBusiness.Mvc.Events.Models.EventForSubscriptionModel();
+            controller.Model.CurrentSubscription.Value = current;
+
+            Assert.That(controller.Index("Closed", "Request"), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.CurrentSubscription.Value, Is.SameAs(current));
+
+            Assert.That(controller.Index("Published", "Request"), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.CurrentSubscription.Value, Is.SameAs(events[1]));
+        }
+
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
         {
             // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.

@@ -2,22 +2,17 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.ScreenCodeTranslator;
 using Fenlalio.CommonLibrary.MvcLib;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Admin.MetaModelManager;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.UserInterface.Menus.Providers;
-using Fenlalio.CommonLibrary.UserInterface.Menus.Providers.Proxies.Processors.Security;
-using Fenlalio.CommonLibrary.UserInterface.Security;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
@@ -30,7 +25,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// before/after action hooks.
     /// </summary>
     public abstract class RestrictProcedureEventSubscriptionSupportControllerGenerated :
-                                  AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineSupportControllerBase<ProcedureEventsSubscriptionModel>
+                                  AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<ProcedureEventsSubscriptionModel>
     {
          #region Generated Fields
 
