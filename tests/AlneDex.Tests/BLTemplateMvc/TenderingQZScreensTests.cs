@@ -683,6 +683,22 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.CurrentSubscription.Value, Is.SameAs(events[1]));
         }
 
+        // The contracting authority's company group choice of a buyer dossier's first step (whose screen is not in the build): opened
+        // without its opener's model, Index and the choice of a group close it at once.
+        [Test]
+        public void TheCompanyGroupChoiceOfADossierClosesWithoutItsOpenersModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectCompaniesSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            body = WebApplication.Get("Tendering/SelectCompaniesSupport/SelectCompanyGroup?groupId=7&groupName=Group+A", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+            StringAssert.DoesNotContain("RefreshCompaniesLookup", body);
+        }
+
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
         {
             // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.

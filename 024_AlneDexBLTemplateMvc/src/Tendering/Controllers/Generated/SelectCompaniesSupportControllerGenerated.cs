@@ -24,13 +24,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcBase.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Models.MetaModel;
     using Fenlalio.CommonLibrary.MvcBase.Services;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements.Generated;
     using Fenlalio.BI.MvcLib;
-    using Fenlalio.BI.MvcBase.Models;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.Helpers.JQGridHelper;
     using System.Web.UI.WebControls;
     using Fenlalio.ReferenceData.Mvc;
     using AlneDex.CommonBusiness.Mvc;
@@ -710,7 +706,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // up.
                 selectGroupColColumn.Width = new Unit("10%");
                 this._grdCompanies.HeaderColumns.Add(selectGroupColColumn);
-                MVCViewGridRowCreator<GetAllGroupCompaniesQueryResultSetModelValueNode> localRowCreatorCompanies = ((rowIdxCompanies, item) =>
+                MVCViewGridRowCreator<GetAllGroupCompaniesQueryResultSetModelValueNode> localRowCreatorCompanies = new MVCViewGridRowCreator<GetAllGroupCompaniesQueryResultSetModelValueNode>((rowIdxCompanies, item) =>
                     {
                         MVCViewGridRow localGridRow = new MVCViewGridRow(this._grdCompanies, rowIdxCompanies);
                         localGridRow.Controller = this;

@@ -12,7 +12,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-	using Vortal.ReferenceData.Mvc.Core.Models;
+	using Fenlalio.ReferenceData.Mvc.Core.Models;
 	
 	/// <summary>
 	/// Model <see cref="BuyerDossierEditFirstStepModel" /> generated automatically

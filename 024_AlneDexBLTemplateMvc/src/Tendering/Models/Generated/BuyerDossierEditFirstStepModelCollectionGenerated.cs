@@ -3,22 +3,15 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.LogService.Contracts;
-using Fenlalio.CommonLibrary.DataServices.Contracts;
-using Vortal.ReferenceData.Mvc.Client.Controllers;
+using Fenlalio.ReferenceData.Mvc.Client.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Vortal.ReferenceData.Mvc.Client;
-using Fenlalio.CommonLibrary.MvcBase.JavaScript.AdditionalAttributes;
+using Fenlalio.ReferenceData.Mvc.Client;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.MvcEntityObject;
-using Vortal.Archive.Client.Controllers;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Client.Config;
-using Fenlalio.CommonLibrary.MvcLib.Client.Controllers;
 using System.Web.Routing;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated {
 	/// <summary>

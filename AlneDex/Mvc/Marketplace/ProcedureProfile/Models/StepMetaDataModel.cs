@@ -17,6 +17,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(ExecutedActionName);
             Actions = new StepMetaDataActionModelValueNodeCollectionValueNode();
             AddChildNode(Actions);
+            Properties = new StepMetaDataRegionPropertyModelValueNodeCollectionValueNode();
+            AddChildNode(Properties);
         }
 
         public StringValueNode DocState { get; set; }
@@ -24,6 +26,9 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
         public StringValueNode ExecutedActionName { get; set; }
 
         public StepMetaDataActionModelValueNodeCollectionValueNode Actions { get; set; }
+
+        // The properties of the step's regions (whether each is shown, the values its options are restricted to).
+        public StepMetaDataRegionPropertyModelValueNodeCollectionValueNode Properties { get; set; }
 
         // The value of a parameter of the step's action of that type (an action type name of the procedure documents' configuration, as
         // the profile configures it), or null when the step has no such

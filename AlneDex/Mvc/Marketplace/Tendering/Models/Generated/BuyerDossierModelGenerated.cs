@@ -64,6 +64,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(DismissWorkflow);
             CommercialAgreements = new CommercialAgreementModelValueNodeCollectionValueNode();
             AddChildNode(CommercialAgreements);
+            SubProcedureTypeCode = new StringValueNode();
+            AddChildNode(SubProcedureTypeCode);
+            TypeOfContractCode = new StringValueNode();
+            AddChildNode(TypeOfContractCode);
+            JustificationTypeOfContractFreeText = new StringValueNode();
+            AddChildNode(JustificationTypeOfContractFreeText);
+            ManagingAuthorityGroupId = new Int64ValueNode();
+            AddChildNode(ManagingAuthorityGroupId);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -126,5 +134,17 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // The commercial agreements the dossier falls under (required while CommercialAgreement is set).
         public CommercialAgreementModelValueNodeCollectionValueNode CommercialAgreements { get; set; }
+
+        // The subprocedure type chosen (the contract types offered follow it).
+        public StringValueNode SubProcedureTypeCode { get; set; }
+
+        // The type of contract chosen (the justifications offered follow it).
+        public StringValueNode TypeOfContractCode { get; set; }
+
+        // The free text of the justification of the type of contract (required where the justification asks for it).
+        public StringValueNode JustificationTypeOfContractFreeText { get; set; }
+
+        // The company group of the managing authority.
+        public Int64ValueNode ManagingAuthorityGroupId { get; set; }
     }
 }
