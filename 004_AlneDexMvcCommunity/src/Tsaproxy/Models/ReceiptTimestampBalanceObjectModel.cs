@@ -4,20 +4,14 @@ using System.Linq;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.Datastore.Filtering;
-using Fenlalio.CommonLibrary.Datastore.Sorting;
-using Fenlalio.CommonLibrary.MOM.ReferenceData.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Models.Security;
-using Fenlalio.CommonLibrary.MvcLib.NodeValidationRules;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
-using AlneDex.Services.Community.Contracts.Tsaproxy.Interfaces;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Models
 {

@@ -1,14 +1,11 @@
 using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Contracts.Generic.Bll.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ServiceCaller;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.BaseNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Events;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Security.ServiceContracts;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
 using AlneDex.Mvc.Community.Tsaproxy.Models.Generated;
 

@@ -13,7 +13,7 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Models
     /// Maps tender-procedure reply timestamp balance records between page models and service
     /// contracts; every method returns null when given null or, for lists, no entries.
     /// </summary>
-    public static class TsaproxyModelsAdapter
+    public static partial class TsaproxyModelsAdapter
     {
         #region To Contract
 

@@ -1,12 +1,11 @@
 using System.Linq;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
-using AlneDex.Services.Community.Contracts.Tsaproxy.Resources;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Models
 {
-    public static class TsaproxyModelsAdapter
+    public static partial class TsaproxyModelsAdapter
     {
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib;
+using TreeModel = Fenlalio.CommonLibrary.MvcLib.TreeModel;
 namespace AlneDex.Mvc.Community.Tsaproxy.Models
 {
 	/// <summary>

@@ -12,7 +12,7 @@ using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Models
 {
-    public static class TsaproxyModelsAdapter
+    public static partial class TsaproxyModelsAdapter
     {
 		/// <summary>
 		/// Copies a create contract into a model and sets each OriginalValue equal to Value, so the

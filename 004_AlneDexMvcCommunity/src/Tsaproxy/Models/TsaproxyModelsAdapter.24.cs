@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.Translator.CustomEntities;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Models
 {

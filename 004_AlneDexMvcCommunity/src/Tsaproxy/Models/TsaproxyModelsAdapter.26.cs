@@ -10,13 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
-using AlneDex.Services.Community.Contracts.Crm;
-using AlneDex.Services.Community.Contracts.Taxonomy.Upload2GO;
-using AlneDex.Services.Community.Contracts.Utilities;
-using AlneDex.Mvc.Community.Crm.Models;
-using AlneDex.Mvc.Community.Taxonomy.Upload2GO.Models;
-using AlneDex.Mvc.Community.Utilities.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Filter;
 
 namespace AlneDex.Mvc.Community.Tsaproxy.Models
 {

@@ -1,4 +1,5 @@
 using Fenlalio.CommonLibrary.MvcLib;
+using TreeModel = Fenlalio.CommonLibrary.MvcLib.TreeModel;
 namespace AlneDex.Mvc.Community.Tsaproxy.Models
 {
 	/// <summary>

@@ -3,10 +3,7 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Services.Contracts.SOA;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.GlobalizationMetadataLib;
-using Fenlalio.CommonLibrary.Unity;
 using Fenlalio.CommonLibrary.MetaModels;
 
 

@@ -6,7 +6,6 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Models {
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels.Md.Elements;
 
     public static partial class TsaproxyModelsAdapter {
 		    

@@ -1,23 +1,17 @@
 using System.Linq; 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Extensions.String;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Configuration;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Models.AdvancedSearch;
 using Fenlalio.CommonLibrary.MvcLib.Models.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Models.Lookups;
-using Fenlalio.CommonLibrary.MvcLib.Models.Lookups.Items;
-using Fenlalio.CommonLibrary.MvcLib.Models.Query;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using System.Linq.Expressions;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
-using static Fenlalio.CommonLibrary.MetaModels.PropertyHelper;
 using AlneDex.Services.Community.Contracts.Tsaproxy;
 using DCS = AlneDex.Services.Community.Contracts.Tsaproxy;
 namespace AlneDex.Mvc.Community.Tsaproxy.Models

@@ -8,29 +8,10 @@ namespace AlneDex.Mvc.Community.Tsaproxy.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.Perspectives;
-    using Fenlalio.CommonLibrary.MetaModels.Columns;
-    using Fenlalio.CommonLibrary.MetaModels.Logic;
-    using Fenlalio.CommonLibrary.MetaModels.SizeUnits;
-    using Fenlalio.CommonLibrary.MethodContext;
-    using Fenlalio.CommonLibrary.ServiceComponent;
-    using Fenlalio.CommonLibrary.ServiceState;
-    using Fenlalio.CommonLibrary.ORM;
     using Fenlalio.CommonLibrary.Authorization;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.CommonLibrary.WorkflowManagement;
-    using Fenlalio.CommonLibrary.MailEngine;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.EmailIntegration.Contracts;
-    using Fenlalio.CommonLibrary.IDGC;
-    using Vortal.Receiver.Cache;
-    using Vortal.Receiver.DataAccess.TransactionHelper;
-    using Vortal.Receiver.Entity;
-    using Vortal.Receiver.Entity.ConfigurationManagement;
-    using Vortal.Receiver.Notifications;
-    using Vortal.Translator.Business.PersistenceLayer;
     using Fenlalio.CommonLibrary.MvcLib.UI;
-    using AlneDex.Mvc.Community.Segments;
     
     /// <summary>
     /// Links a contract notice, by its unique identifier, to the id of a timestamp-authority rule.

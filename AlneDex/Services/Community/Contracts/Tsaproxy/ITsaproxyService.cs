@@ -76,5 +76,29 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
 
         [OperationContract]
         TSAProviderDeactivateResponseMessage TSAProviderDeactivate(TSAProviderDeactivateRequestMessage request);
+
+        [OperationContract]
+        CUDDocumentTimestampBalanceObjectResponseMessage CUDDocumentTimestampBalanceObject(CUDDocumentTimestampBalanceObjectRequestMessage request);
+
+        [OperationContract]
+        DocumentTimestampBalanceObjectGetByIdResponseMessage DocumentTimestampBalanceObjectGetById(DocumentTimestampBalanceObjectGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDMessageTimestampBalanceObjectResponseMessage CUDMessageTimestampBalanceObject(CUDMessageTimestampBalanceObjectRequestMessage request);
+
+        [OperationContract]
+        MessageTimestampBalanceObjectGetByIdResponseMessage MessageTimestampBalanceObjectGetById(MessageTimestampBalanceObjectGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDProcedureReplyTimestampBalanceObjectResponseMessage CUDProcedureReplyTimestampBalanceObject(CUDProcedureReplyTimestampBalanceObjectRequestMessage request);
+
+        [OperationContract]
+        ProcedureReplyTimestampBalanceObjectGetByIdResponseMessage ProcedureReplyTimestampBalanceObjectGetById(ProcedureReplyTimestampBalanceObjectGetByIdRequestMessage request);
+
+        [OperationContract]
+        CUDReceiptTimestampBalanceObjectResponseMessage CUDReceiptTimestampBalanceObject(CUDReceiptTimestampBalanceObjectRequestMessage request);
+
+        [OperationContract]
+        ReceiptTimestampBalanceObjectGetByIdResponseMessage ReceiptTimestampBalanceObjectGetById(ReceiptTimestampBalanceObjectGetByIdRequestMessage request);
     }
 }

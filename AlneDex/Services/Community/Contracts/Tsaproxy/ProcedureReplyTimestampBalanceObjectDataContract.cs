@@ -8,7 +8,7 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
 
     [Serializable]
     [DataContract]
-    public class ProcedureReplyTimestampBalanceObjectDataContract
+    public class ProcedureReplyTimestampBalanceObjectDataContract : EntityDataContract, ITimestampBalanceObjectDataContract
     {
         [DataMember]
         public int NumberOfReplies { get; set; }
@@ -21,5 +21,8 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
 
         [DataMember]
         public CustomListDataContract<string> TSAEvents { get; set; }
+
+        [DataMember]
+        public long Id { get; set; }
     }
 }

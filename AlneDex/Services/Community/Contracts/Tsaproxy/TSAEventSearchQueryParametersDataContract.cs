@@ -15,5 +15,29 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
 
         [DataMember]
         public long? EndIdx { get; set; }
+
+        [DataMember]
+        public string ExactPhrase2Search { get; set; }
+
+        [DataMember]
+        public string OneOrMoreWords2Search { get; set; }
+
+        [DataMember]
+        public string WordsToExclude2Search { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDateFrom { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDateTo { get; set; }
+
+        [DataMember]
+        public TSAEventSearchOrderParamDataContract? OrderParam { get; set; }
     }
 }

@@ -18,5 +18,32 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
 
         [DataMember]
         public long? EndIdx { get; set; }
+
+        [DataMember]
+        public string ExactPhrase2Search { get; set; }
+
+        [DataMember]
+        public string OneOrMoreWords2Search { get; set; }
+
+        [DataMember]
+        public string WordsToExclude2Search { get; set; }
+
+        [DataMember]
+        public string ProviderName { get; set; }
+
+        [DataMember]
+        public string ServerURL { get; set; }
+
+        [DataMember]
+        public TimeStampModesDataContract? TimeStampMode { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDateFrom { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDateTo { get; set; }
+
+        [DataMember]
+        public TSAProviderSearchOrderParamDataContract? OrderParam { get; set; }
     }
 }

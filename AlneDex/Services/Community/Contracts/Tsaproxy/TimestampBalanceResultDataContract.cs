@@ -4,10 +4,11 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
 
     [Serializable]
     [DataContract]
-    public class TimestampBalanceResultDataContract
+    public class TimestampBalanceResultDataContract : EntityDataContract
     {
         [DataMember]
         public bool CanExecuteAction { get; set; }
@@ -26,5 +27,11 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
 
         [DataMember]
         public int? TimestampsOwned { get; set; }
+
+        [DataMember]
+        public string Message { get; set; }
+
+        [DataMember]
+        public long Id { get; set; }
     }
 }

@@ -405,5 +405,149 @@ namespace AlneDex.Services.Community.Contracts.Tsaproxy
                 Channel.AfterRequest("Community.Tsaproxy.TSAProviderDeactivate", request);
             }
         }
+
+        public CUDDocumentTimestampBalanceObjectResponseMessage CUDDocumentTimestampBalanceObject(CUDDocumentTimestampBalanceObjectRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.CUDDocumentTimestampBalanceObject", request);
+                return Channel.Service.CUDDocumentTimestampBalanceObject(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.CUDDocumentTimestampBalanceObject", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.CUDDocumentTimestampBalanceObject", request);
+            }
+        }
+
+        public DocumentTimestampBalanceObjectGetByIdResponseMessage DocumentTimestampBalanceObjectGetById(DocumentTimestampBalanceObjectGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.DocumentTimestampBalanceObjectGetById", request);
+                return Channel.Service.DocumentTimestampBalanceObjectGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.DocumentTimestampBalanceObjectGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.DocumentTimestampBalanceObjectGetById", request);
+            }
+        }
+
+        public CUDMessageTimestampBalanceObjectResponseMessage CUDMessageTimestampBalanceObject(CUDMessageTimestampBalanceObjectRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.CUDMessageTimestampBalanceObject", request);
+                return Channel.Service.CUDMessageTimestampBalanceObject(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.CUDMessageTimestampBalanceObject", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.CUDMessageTimestampBalanceObject", request);
+            }
+        }
+
+        public MessageTimestampBalanceObjectGetByIdResponseMessage MessageTimestampBalanceObjectGetById(MessageTimestampBalanceObjectGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.MessageTimestampBalanceObjectGetById", request);
+                return Channel.Service.MessageTimestampBalanceObjectGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.MessageTimestampBalanceObjectGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.MessageTimestampBalanceObjectGetById", request);
+            }
+        }
+
+        public CUDProcedureReplyTimestampBalanceObjectResponseMessage CUDProcedureReplyTimestampBalanceObject(CUDProcedureReplyTimestampBalanceObjectRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.CUDProcedureReplyTimestampBalanceObject", request);
+                return Channel.Service.CUDProcedureReplyTimestampBalanceObject(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.CUDProcedureReplyTimestampBalanceObject", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.CUDProcedureReplyTimestampBalanceObject", request);
+            }
+        }
+
+        public ProcedureReplyTimestampBalanceObjectGetByIdResponseMessage ProcedureReplyTimestampBalanceObjectGetById(ProcedureReplyTimestampBalanceObjectGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.ProcedureReplyTimestampBalanceObjectGetById", request);
+                return Channel.Service.ProcedureReplyTimestampBalanceObjectGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.ProcedureReplyTimestampBalanceObjectGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.ProcedureReplyTimestampBalanceObjectGetById", request);
+            }
+        }
+
+        public CUDReceiptTimestampBalanceObjectResponseMessage CUDReceiptTimestampBalanceObject(CUDReceiptTimestampBalanceObjectRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.CUDReceiptTimestampBalanceObject", request);
+                return Channel.Service.CUDReceiptTimestampBalanceObject(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.CUDReceiptTimestampBalanceObject", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.CUDReceiptTimestampBalanceObject", request);
+            }
+        }
+
+        public ReceiptTimestampBalanceObjectGetByIdResponseMessage ReceiptTimestampBalanceObjectGetById(ReceiptTimestampBalanceObjectGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tsaproxy.ReceiptTimestampBalanceObjectGetById", request);
+                return Channel.Service.ReceiptTimestampBalanceObjectGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tsaproxy.ReceiptTimestampBalanceObjectGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tsaproxy.ReceiptTimestampBalanceObjectGetById", request);
+            }
+        }
     }
 }

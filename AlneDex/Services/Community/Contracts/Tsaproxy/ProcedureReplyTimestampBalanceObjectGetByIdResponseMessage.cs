@@ -1,0 +1,14 @@
+// Stand-in for the product's own code: the response message of the Community Tsaproxy service's ProcedureReplyTimestampBalanceObjectGetById, which no part ships.
+namespace AlneDex.Services.Community.Contracts.Tsaproxy
+{
+    using System;
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class ProcedureReplyTimestampBalanceObjectGetByIdResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public ProcedureReplyTimestampBalanceObjectDataContract QueryResult { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+// Stand-in for the product's own code: the data contract TSACertificatesUpdateDataContract of the Community Tsaproxy service, which no part ships (the members the screens' models adapter names).
+namespace AlneDex.Services.Community.Contracts.Tsaproxy
+{
+    using System;
+    using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Tsaproxy")]
+    public class TSACertificatesUpdateDataContract : EntityDataContract
+    {
+        [DataMember]
+        public string Value { get; set; }
+
+        [DataMember]
+        public long? RFC3161TSACertificatesId { get; set; }
+
+        [DataMember]
+        public long Id { get; set; }
+    }
+}
