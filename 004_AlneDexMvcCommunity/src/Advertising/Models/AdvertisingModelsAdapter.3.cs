@@ -7,11 +7,9 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.RepositoryService;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Utils;
 using AlneDex.Services.Community.Contracts.Advertising;
-using AlneDex.Mvc.Community.App_GlobalResources;
 using Fenlalio.Translator.Mvc;
 using AlneDex.CommonBusiness.Mvc;
 
@@ -27,7 +25,7 @@ namespace AlneDex.Mvc.Community.Advertising.Models
     /// Adapts ad-instance-by-campaign search filters between the form's tree model and the service
     /// contract, in both directions.
     /// </summary>
-    public static class AdvertisingModelsAdapter
+    public static partial class AdvertisingModelsAdapter
     {
         /// <summary>
         /// Builds a contract from the form model and returns null for a null model. A field is
