@@ -160,5 +160,18 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", body);
             StringAssert.DoesNotContain("incChangeReplyAssessment", body);
         }
+
+        // The reply assessment change hosted in its own dialog works on the comparative evaluation edit's stored model; the edit screen
+        // is not in the build, so no such model is kept: with a key nobody stored, the dialog closes itself and includes nothing.
+        [Test]
+        public void TheReplyAssessmentSupportDialogClosesItselfWithoutTheEvaluationModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ChangeReplyAssessmentSupport/Index?mkey=0123abcd", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+            StringAssert.DoesNotContain("incChangeReplyAssessment", body);
+        }
     }
 }
