@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels.Objects;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.TreeRendererNet4;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using System.ServiceModel.Channels;

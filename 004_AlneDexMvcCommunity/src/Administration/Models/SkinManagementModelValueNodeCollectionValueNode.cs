@@ -5,13 +5,10 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels.Objects;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.TreeRendererNet4;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using System.ServiceModel.Channels;
-using Fenlalio.CommonLibrary.MvcLib.Models.ResponseModel;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using AlneDex.Mvc.Community.Characteristics.Models;
 using AlneDex.Mvc.Community.Administration.Models.Generated;
 using AlneDex.Mvc.Community.Administration.Models;
 

@@ -33,57 +33,13 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     /// This file has been automatically generated.
     /// DO NOT CHANGE ANY CODE in this file, as it can be regenerated at any time. Only the methods marked as GENERATED can be changed because they will not be regenerated later. Use inheritance (in a separate place) for others.
     /// </remarks>
-    public abstract class SkinManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinManagementModel>
+    public abstract partial class SkinManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinManagementModel>
     {
         #region Declare
-
-        private SkinManagementPerspectiveEnum? _currentPerspective;
-
-        protected MVCViewToolBarWidget<SkinManagementControllerGenerated.PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
-
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-
-        protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
-
-        private string _marketIdAutoCompleteActionInputString;
 
         #endregion Declare
 
         #region Unique
-
-        /// <summary>
-        /// UNIQUE
-        /// Gets the view name.
-        /// </summary>
-        public override string ViewName
-        {
-            get
-            {
-                return "SkinManagement";
-            }
-        }
-
-        /// <summary>
-        /// UNIQUE
-        /// Gets the screenCode.
-        /// </summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                return "Community.Administration.Skin.Management";
-            }
-        }
-
-        /// <summary>
-        /// UNIQUE
-        /// Gets or sets the save search ajax pop up model key.
-        /// </summary>
-        public string SaveSearchAjaxPopupModelKey { get; set; }
 
         #endregion Unique
 

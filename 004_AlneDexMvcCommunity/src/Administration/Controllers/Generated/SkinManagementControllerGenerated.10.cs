@@ -3,12 +3,8 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using System.Collections.Generic;
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Export;
-    using Fenlalio.CommonLibrary.Common.Import;
-    using Fenlalio.CommonLibrary.Contexts;
     using Fenlalio.CommonLibrary.Core;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Logging.Logging;
     using Fenlalio.CommonLibrary.MvcLib.ActionResults;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -21,10 +17,8 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewResult;
     using Fenlalio.CommonLibrary.Security.Authentication;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Filters;
     using Fenlalio.CommonLibrary.Services.Paging;
     using Fenlalio.CommonLibrary.Translator;
-    using Vortal.Translator.Services.Contracts.MessageCatalogServices;
 
     using AlneDex.Mvc.Community.Administration.Models;
 

@@ -3,10 +3,10 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.ReferenceData;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Translations;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -14,8 +14,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using AlneDex.Mvc.Community.Administration;
-    using AlneDex.Mvc.Community.Administration.ViewModels.Base;
-    using AlneDex.Mvc.Community.Administration.ViewModels.Models;
     using AlneDex.Mvc.Community.Models;
     using AlneDex.Services.Community.Contracts;
 

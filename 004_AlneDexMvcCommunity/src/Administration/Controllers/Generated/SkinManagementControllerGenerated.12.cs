@@ -2,17 +2,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Columns;
 using System.Collections.Generic;
 using AlneDex.Mvc.Community.Administration.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.Mvc.Community.Administration.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using System.Web.Mvc;
-using AlneDex.CommonBusiness.DTO.Persistance;
-using AlneDex.CommonBusiness.DTO.Persistance.WhereParams;
-using AlneDex.CommonBusiness.DTO.Persistance.WhereParams.Enums;
-using AlneDex.Portal.Common.PortalConstants;
-using Fenlalio.ExtensionMethods;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Helpers.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -22,19 +15,7 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Common.ErrorHandling;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.ReferenceData.Common.TranslationKeys.Schemas;
-using AlneDex.Services.Community.Contracts.DataContexts;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.Receiver.Common.CommonMessage;
-using AlneDex.Services.Community.Contracts.ServiceContracts.CommunityService;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContexts;
-using AlneDex.Services.Community.Contracts.ServiceMessages.SkinServiceMessages;
-using AlneDex.Services.Community.Contracts.ServiceContracts.SkinService;
-using AlneDex.Services.Community.Contracts.DataContexts.Enums;
-using AlneDex.CommonBusiness.Web.ClientProvider;
-using Fenlalio.CommonLibrary.MvcLib.Localizator;
-using AlneDex.Mvc.Community.Administration.Resources.Pages;
-using AlneDex.Mvc.Common.Permissions.ActionPermissions;
 #pragma warning disable 1591
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {

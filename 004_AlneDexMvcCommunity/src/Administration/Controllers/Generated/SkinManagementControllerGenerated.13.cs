@@ -11,14 +11,10 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using AlneDex.CommonBusiness.Localization.LocalizationService.Service;
-    using AlneDex.CommonBusiness.LocalizationService.Service;
-    using AlneDex.CommonStructure.Pagination;
     using AlneDex.Mvc.Community.Administration.Models;
     using AlneDex.Services.Community.Contracts.Administration;
     using AlneDex.Services.Community.Contracts.Base;
     using Fenlalio.CommonLibrary.Collections;
-    using AlneDex.Services.Community.Contracts.Community.Data;
     
     
     /// <summary>
@@ -95,7 +91,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                     // not run again for the same instance.
                     mvcViewNumberedPaginatorGrid0 = new MVCViewNumberedPaginatorGrid(base.Model.MatchingResult.Value.ChildNodesCount, base.Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
                     mvcViewNumberedPaginatorGrid0.PostBackTrigger = new MVCViewElementPostBackTrigger();
-                    mvcViewNumberedPaginatorGrid0.PostBackTrigger.AreaName = this.AREA_NAME;
+                    mvcViewNumberedPaginatorGrid0.PostBackTrigger.AreaName = this.AreaName;
                     mvcViewNumberedPaginatorGrid0.PostBackTrigger.ActionName = "ResultListGoToPage";
                     mvcViewNumberedPaginatorGrid0.PostBackTrigger.ControllerName = "SkinManagement";
                     // The argument list is taken now, so a page request carries the view state as
@@ -107,7 +103,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                     // style sent the request.
                     mvcViewGradualBindPaginatorGrid0 = new MVCViewGradualBindPaginatorGrid(base.Model.MatchingResult.Value.ChildNodesCount, base.Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
                     mvcViewGradualBindPaginatorGrid0.PostBackTrigger = new MVCViewElementPostBackTrigger();
-                    mvcViewGradualBindPaginatorGrid0.PostBackTrigger.AreaName = this.AREA_NAME;
+                    mvcViewGradualBindPaginatorGrid0.PostBackTrigger.AreaName = this.AreaName;
                     mvcViewGradualBindPaginatorGrid0.PostBackTrigger.ActionName = "ResultListGoToPage";
                     mvcViewGradualBindPaginatorGrid0.PostBackTrigger.ControllerName = "SkinManagement";
                     mvcViewGradualBindPaginatorGrid0.PostBackTrigger.Arguments = this.GetAllMvcViewArguments();
@@ -135,7 +131,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 mvcViewGridHeaderColumn0.OrderByButton.Controller = this;
                 mvcViewGridHeaderColumn0.OrderByButton.Text = new StringValueWrapper("&nbsp;");
                 mvcViewElementCallActionTrigger0 = new MVCViewElementCallActionTrigger();
-                mvcViewElementCallActionTrigger0.AreaName = this.AREA_NAME;
+                mvcViewElementCallActionTrigger0.AreaName = this.AreaName;
                 mvcViewElementCallActionTrigger0.ControllerName = "SkinManagement";
                 mvcViewElementCallActionTrigger0.ActionName = "ResultListOrderBy";
                 // Sorting is requested asynchronously instead of by a full post, so the current
@@ -256,7 +252,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 mvcViewGridHeaderColumn1.OrderByButton.Controller = this;
                 mvcViewGridHeaderColumn1.OrderByButton.Text = new StringValueWrapper("&nbsp;");
                 mvcViewElementCallActionTrigger1 = new MVCViewElementCallActionTrigger();
-                mvcViewElementCallActionTrigger1.AreaName = this.AREA_NAME;
+                mvcViewElementCallActionTrigger1.AreaName = this.AreaName;
                 mvcViewElementCallActionTrigger1.ControllerName = "SkinManagement";
                 mvcViewElementCallActionTrigger1.ActionName = "ResultListOrderBy";
                 mvcViewElementCallActionTrigger1.UseAjax = true;
@@ -354,7 +350,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 mvcViewGridHeaderColumn2.OrderByButton.Controller = this;
                 mvcViewGridHeaderColumn2.OrderByButton.Text = new StringValueWrapper("&nbsp;");
                 mvcViewElementCallActionTrigger2 = new MVCViewElementCallActionTrigger();
-                mvcViewElementCallActionTrigger2.AreaName = this.AREA_NAME;
+                mvcViewElementCallActionTrigger2.AreaName = this.AreaName;
                 mvcViewElementCallActionTrigger2.ControllerName = "SkinManagement";
                 mvcViewElementCallActionTrigger2.ActionName = "ResultListOrderBy";
                 mvcViewElementCallActionTrigger2.UseAjax = true;

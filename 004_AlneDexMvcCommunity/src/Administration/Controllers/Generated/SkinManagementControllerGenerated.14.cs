@@ -28,11 +28,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
     public abstract partial class SkinManagementControllerGenerated : CommunityManagementControllerBase<SkinManagementModel> {
 
         /// <summary>
-        /// The area name constant.
-        /// </summary>
-        private const string AREA_NAME = "Administration";
-
-        /// <summary>
         /// Initializes MainTable&#95;trRowMiddle&#95;tdCell1&#95;frmForm&#95;trGridRow&#95;tdCell1&#95;grdResultList&#95;tdCodeCol&#95;spnMatchingResultCode partial element.
         /// </summary>
         /// <param name="codeColColumn">The codeColColumn parameter.</param>

@@ -4,22 +4,13 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using System.Linq;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Datagrid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Ajax;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Properties;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.Translator.Mvc.Controls;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using MvcViewDataElementsDefinitionList = System.Collections.Generic.List<Fenlalio.CommonLibrary.MvcLib.ViewElements.Dependency.MVCViewDataElementsDependencyDefinition>;
-	using MvcViewElementsMetaDataDictionary = System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<Fenlalio.CommonLibrary.MvcLib.Models.MVCViewElementMetaData>>;
 	using MvcViewElementsDataDictionary = System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<string>>;
-	using MvcViewValidationException = Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators.MVCViewValidationException;
     using MvcViewElement = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement;
-    using MvcViewElementIdentifier = Fenlalio.CommonLibrary.MvcLib.Common.MVCViewElementIdentifier;
-    using MvcViewElementType = Fenlalio.CommonLibrary.MvcLib.Common.MVCViewElementType;
-    using MvcViewModel = Fenlalio.CommonLibrary.MvcLib.ViewModels.MVCViewModel;
     using MvcController = Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase;
     using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Mvc.Community.Administration.Controllers;
@@ -57,7 +48,7 @@ using AlneDex.Mvc.Community.Administration.Controllers;
 					// Both paginators get the same child count and more-rows flag, and post back
 					// to the same action. Either paging style therefore lands in
 					// CustomQueryResultGridGoToPage.
-					var _prgCustomQueryResultGridPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+					var _prgCustomQueryResultGridPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
 				_prgCustomQueryResultGridPaginator.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
 				_prgCustomQueryResultGridPaginator.PostBackTrigger.AreaName = AREA_NAME;
 				_prgCustomQueryResultGridPaginator.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";
@@ -67,7 +58,7 @@ using AlneDex.Mvc.Community.Administration.Controllers;
 				_prgCustomQueryResultGridPaginator.PostBackTrigger.Arguments = GetAllMvcViewArguments();
 					_grdCustomQueryResultGrid.Paginators.Add(_prgCustomQueryResultGridPaginator);
 					
-				var _prgCustomQueryResultGridGradualBindPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+				var _prgCustomQueryResultGridGradualBindPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
 				_prgCustomQueryResultGridGradualBindPaginator.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
 				_prgCustomQueryResultGridGradualBindPaginator.PostBackTrigger.AreaName = AREA_NAME;
 				_prgCustomQueryResultGridGradualBindPaginator.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";

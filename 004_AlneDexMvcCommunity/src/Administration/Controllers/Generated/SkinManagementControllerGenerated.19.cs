@@ -23,9 +23,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.ReferenceData.Mvc;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Mvc.Community.Administration.Areas.Community.Controllers;
     using AlneDex.Mvc.Community.Administration.Models;
-    using AlneDex.Mvc.Community.Administration.Converters;
 
 
     public abstract partial class SkinManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinManagementModel>

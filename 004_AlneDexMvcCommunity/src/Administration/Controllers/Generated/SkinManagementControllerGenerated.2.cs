@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.ReversableModels.ModelBuilding;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -10,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.CustomDictionaries;
 using Fenlalio.CommonLibrary.Collections;
 using System.Web.Mvc;
 using System.Web;

@@ -13,12 +13,8 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Routing;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.CtrlGeneration;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcBase.PopupWindows;
-    using Fenlalio.CommonLibrary.MvcLib.HelperControllers;
-    using Fenlalio.CommonLibrary.MvcLib.CrossPlatform;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.CommonLibrary.DocumentsManager;

@@ -6,14 +6,11 @@ using Fenlalio.CommonLibrary.Common.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
-using Fenlalio.CommonLibrary.MvcLib.MVCMetaActions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Translations;
-using Fenlalio.ReferenceData.Services.Contracts.CurrencyRate.Implementation;
 using Fenlalio.Translator.Mvc.Helpers;
-using AlneDex.Mvc.Community.Administration.ActionStructure;
 using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Services.Community.Contracts.Administration;
 

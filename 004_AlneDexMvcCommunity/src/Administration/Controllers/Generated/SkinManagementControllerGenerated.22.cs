@@ -11,7 +11,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     /// 	<see cref = "ResetSearchAjax"/>
     /// 	<see cref = "SaveSearchAjax"/>
     /// </summary>
-    public abstract partial class SkinManagementControllerGenerated : AlneDex.Mvc.Community.Administration.Controllers.Base.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinManagementModel>
+    public abstract partial class SkinManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinManagementModel>
     {
         /// <summary>
         /// This copies the stored ChangePagingStyle arguments into the model in the same field

@@ -10,20 +10,9 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ModelHelper.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.ModelHelperExtension;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElementsExtension;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes.Controller;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Cell;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Form;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.LinkBox;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Message;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Table;
-    using Fenlalio.CommonLibrary.MvcLib.ViewTypes;
     using model = AlneDex.Mvc.Community.Administration.Models;
-    using resources = AlneDex.Mvc.Community.Administration.Resources;
     using serviceContracts = AlneDex.Services.Community.Contracts.Administration;
     using commonContracts = Fenlalio.CommonLibrary.Services.Contracts.Common;
     

@@ -1,15 +1,12 @@
 using System;
 using System.Linq;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.Administration.Contracts.Service;
 using AlneDex.Mvc.Community.Administration.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Community.Administration.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Administration;
 using Fenlalio.CommonLibrary.MvcLib.Template;
-using Fenlalio.CommonLibrary.Services.Contracts.Log;
-using Fenlalio.CommonLibrary.Common.Logging.Log4Net;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;

@@ -15,12 +15,10 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated;
 	using Fenlalio.CommonLibrary.MvcLib.ModelBindings;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.TreeMutation;
 	using Fenlalio.CommonLibrary.MvcBase.Services.Contracts;
 	using Fenlalio.CommonLibrary.MvcBase.Common;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Generated;
 	using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
-	using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Generated;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using AlneDex.Mvc.Community.Administration.Models;
 	using AlneDex.Mvc.Community.Administration.Models.Generated;
@@ -28,7 +26,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 	using AlneDex.CommonBusiness.Services.Contracts;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.Services.Community.Contracts.Generated;
-	using Fenlalio.CommonLibrary.Tools;
 
 	public abstract partial class SkinManagementControllerGenerated : CommunityManagementControllerBase<SkinManagementModel>
 	{

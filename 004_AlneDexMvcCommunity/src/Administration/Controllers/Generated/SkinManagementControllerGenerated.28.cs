@@ -5,10 +5,8 @@ using System.Web.Mvc;
 using System.Configuration;
 using Fenlalio.CommonLibrary.STS;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.BusinessFlowEntryPoints;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ScreenManagement;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
@@ -19,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Windows;
 using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.Mvc.Community.Administration.Models;
-using AlneDex.Mvc.Community.Models.Translation;
 
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated

@@ -14,9 +14,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Instrumentation;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Common.Models.Enumerations;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -24,15 +22,11 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popups;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.Services.Contracts.AccessControl;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.CommunicationManagements;
     using Fenlalio.CommonLibrary.Services.Contracts.Localization;
     using Fenlalio.CommonLibrary.Services.Contracts.Reporting;
-    using Fenlalio.CommonLibrary.Services.Contracts.Sys;
 
     using AlneDex.Mvc.Community;
-    using AlneDex.Mvc.Community.AccessControl;
     using AlneDex.Mvc.Community.Administration.Models;
 
     // Generated class please do not modify. All changes will be overwritten

@@ -14,10 +14,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Common.StarterSTSService;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Mvp.Mvc;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {

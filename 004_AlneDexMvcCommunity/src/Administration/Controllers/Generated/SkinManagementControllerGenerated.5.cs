@@ -10,23 +10,12 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Confirmation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchResults;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Menu;
-using SampleAccessControlLib;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Converters;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.DomainModels;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Converter;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controller;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controller.MVCEntitySearchGrid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchResults.MVCEntitySearchGrid;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.Services.Community.Contracts.Skins;
 using System;
 
 

@@ -7,13 +7,11 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Context;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Sorting;
-using Fenlalio.CommonLibrary.Kendo;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MVC;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.Entities.Generated;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
@@ -26,17 +24,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Collections.Generic;
-using AlneDex.Services.Community.Contracts.Commands;
-using AlneDex.Services.Community.Contracts.Commands.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Context;
-using Fenlalio.Receiver.Services.Contracts.Commands;
 using AlneDex.Services.Community.Contracts.Enums;
-using Fenlalio.CommonLibrary.MVC.PDF;
-using Fenlalio.CommonLibrary.Encoding;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using AlneDex.Mvc.Community.Administration.Models.Generated;
 using AlneDex.Mvc.Community.Administration.Models;
-using AlneDex.CommonLibrary.Mvc.Context;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 
@@ -45,7 +37,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 	/// <summary>
 	/// Base class for the view : 'Skin Management'.
 	/// </summary>
-	public abstract partial class SkinManagementControllerGenerated :  AlneDex.Mvc.Community.Administration.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinManagementModel>{
+	public abstract partial class SkinManagementControllerGenerated :  AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinManagementModel>{
 
   #region Element initialization programatically.
 

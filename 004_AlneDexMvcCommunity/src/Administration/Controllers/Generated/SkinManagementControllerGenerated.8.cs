@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Common;
-using Fenlalio.CommonLibrary.MvcLib.Models.ManageSearch;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Community.Administration.Models;
@@ -20,8 +19,6 @@ using Fenlalio.Translator.Services;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Builders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.GridTableData;
-using AlneDex.Services.Community.Enums;
 using Fenlalio.CommonLibrary.Helpers;
 
  
@@ -31,9 +28,8 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     /// Generated base for the skin management screen; derived controllers override the virtual
     /// Initialize methods to change the elements.
     /// </summary>
-    public abstract class  SkinManagementControllerGenerated  : CommunityManagementControllerBase<SkinManagementModel> 
+    public abstract partial class  SkinManagementControllerGenerated  : CommunityManagementControllerBase<SkinManagementModel> 
     {
-        private const string AREA_NAME = "Administration";
         
         #region :: Declared elements - properties ::
         protected MVCViewTextBox _txtAllWords2Search;
@@ -43,8 +39,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 
 
         #region :: Replaceable descriptors ::
-        public override string AreaName => "Administration";
-        public override string ControllerName => "SkinManagement";
         #endregion
 
         #region :: InitializePortalNameElement ::

@@ -8,25 +8,19 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-    using Fenlalio.CommonLibrary.MvcLib.ActionResults.AjaxActions;
-    using Fenlalio.CommonLibrary.MvcLib.ActionResults.ServerActions;
     using Fenlalio.CommonLibrary.MvcLib.Common;
     using Fenlalio.CommonLibrary.MvcLib.Common.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DataMapping;
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.PageInformation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.MvcLib.WidgetModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using AlneDex.Mvc.Community.Administration.Models;
     using AlneDex.Services.Community.Contracts.Administration;
     using AlneDex.Mvc.Community.Controllers;
-    using static AlneDex.Services.Community.Contracts.Administration.CommunityAdministrationServicesConstants.Methods;
     
     
     /// <summary>
@@ -96,25 +90,13 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
         
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
         
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-        
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRow;
         
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
         
         protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
         
-        protected MVCViewTextBox _txtAllWords2Search;
-        
         protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        
-        protected MVCViewTextBox _txtCode;
-        
-        protected MVCViewTextBox _txtName;
-        
-        protected MVCViewTextBox _txtDescription;
-        
-        protected MVCViewSelect _selState;
         
         protected MVCViewLookup _lkpCompanyId;
         
@@ -136,33 +118,9 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
         
         protected MVCViewSpan _lkpMarketIdAcplAutoComplete1SpnItemMarketName;
         
-        protected MVCViewSelect _selPortalName;
-        
-        protected MVCViewButton _btnGoButton;
-        
         protected MVCViewButton _btnSearchButton;
         
         protected MVCViewLink _lnkCollapseFields;
-        
-        protected MVCViewLink _lnkAdvancedSearch;
-        
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
-        
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
-        
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
-        
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-        
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-        
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-        
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-        
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-        
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
         
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
         

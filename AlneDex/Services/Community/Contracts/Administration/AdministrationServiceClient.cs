@@ -746,5 +746,41 @@ namespace AlneDex.Services.Community.Contracts.Administration
                 Channel.AfterRequest("CUDSkinFooter", request);
             }
         }
+
+        public InitSkinManagementModelResponseMessage InitSkinManagementModel(InitSkinManagementModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitSkinManagementModel", request);
+            try
+            {
+                return Channel.Service.InitSkinManagementModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitSkinManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitSkinManagementModel", request);
+            }
+        }
+
+        public SkinSearchResponseMessage SkinSearch(SkinSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("SkinSearch", request);
+            try
+            {
+                return Channel.Service.SkinSearch(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("SkinSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("SkinSearch", request);
+            }
+        }
     }
 }

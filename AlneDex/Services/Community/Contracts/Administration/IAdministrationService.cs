@@ -169,5 +169,13 @@ namespace AlneDex.Services.Community.Contracts.Administration
         /// <summary>Creates, changes and deletes skin footer options.</summary>
         [OperationContract]
         CUDSkinFooterResponseMessage CUDSkinFooter(CUDSkinFooterRequestMessage request);
+
+        /// <summary>The SkinManagement screen's init (its search on the criteria given).</summary>
+        [OperationContract]
+        InitSkinManagementModelResponseMessage InitSkinManagementModel(InitSkinManagementModelRequestMessage request);
+
+        /// <summary>Searches the skins on the parameters given.</summary>
+        [OperationContract]
+        SkinSearchResponseMessage SkinSearch(SkinSearchRequestMessage request);
     }
 }

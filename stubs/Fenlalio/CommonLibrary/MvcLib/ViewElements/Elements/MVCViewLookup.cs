@@ -81,5 +81,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 OpenViewButton?.Render(writer);
             AutoComplete.Render(writer);
         }
+
+        // The parts of the lookup that belong in the page's modal layer, written after the lookup when it is rendered again
+        // alone: none here, since its suggestions list renders inside it.
+        public void RenderModalItems(HtmlTextWriter writer)
+        {
+        }
     }
 }
