@@ -24,8 +24,14 @@
 // every word searched for and is of the target asked for (none is published: a published version or publication date asked for
 // matches none), in the order asked for
 // (the latest stored first for the latest-modified orders), rows StartIdx to EndIdx (from 1) when given, telling whether more follow. The
-// skin edition content item's init answers a new skin (no skin is stored: the skins are the skin management's, which is not rebuilt)
-// in edition, with no login HTML yet. The horizontal language search (the scope management's) answers the languages known whose code
+// skin edition content item's init answers a new skin in edition, with no login HTML yet. The skins (the skin management's) are kept in
+// memory through the skin CUD (a created skin stored under a new id with its code, name, description, activation state and lock, an
+// updated one replaced, the deleted ids removed); the skin management's init answers the skin search on its first parameters and every
+// state; the skin activation and deactivation set the state of the ids given (an id it does not
+// hold is refused with a fault); the skin search answers those whose code, name and description match the patterns given, whose code,
+// name or description holds every word searched for, and of the state and lock asked for (the stand-in keeps no skin's company, market
+// or portal: one asked for matches none), in the order asked for (the latest stored first for the latest-modified and latest-id
+// orders), rows StartIdx to EndIdx (from 1) when given, telling whether more follow. The horizontal language search (the scope management's) answers the languages known whose code
 // matches the code pattern and holds every word searched for (a name asked for matches none), in the order asked for (the latest
 // known first for the latest-modified order), rows StartIdx to EndIdx (from 1) when given. The other operations answer empty.
 namespace ServiceHost.Community
@@ -51,6 +57,7 @@ namespace ServiceHost.Community
         private static readonly List<MarketDataContract> markets = new List<MarketDataContract>();
         private static readonly List<TermsOfUseDataContract> terms = new List<TermsOfUseDataContract>();
         private static readonly List<TermsOfUseVersionDataContract> versions = new List<TermsOfUseVersionDataContract>();
+        private static readonly List<SkinSearchQueryResultSetDataContract> skins = new List<SkinSearchQueryResultSetDataContract>();
 
         public InitScopeDisplayModelResponseMessage InitScopeDisplayModel(InitScopeDisplayModelRequestMessage request)
         {
@@ -402,6 +409,101 @@ namespace ServiceHost.Community
             if (entry == null)
                 throw new FaultException("ScopeCriteria " + id + " does not exist.");
             return entry;
+        }
+
+        public CUDSkinResponseMessage CUDSkin(CUDSkinRequestMessage request)
+        {
+            var response = new CUDSkinResponseMessage { CreatedEntities = new CustomListDataContract<SkinCreateDataContract>(), UpdatedEntities = new CustomListDataContract<SkinUpdateDataContract>() };
+            lock (skins)
+            {
+                if (request.EntitiesToDelete != null)
+                    skins.RemoveAll(k => request.EntitiesToDelete.Contains(k.Id ?? 0));
+                foreach (SkinUpdateDataContract u in request.EntitiesToUpdate ?? new CustomListDataContract<SkinUpdateDataContract>())
+                {
+                    SkinSearchQueryResultSetDataContract skin = FindSkin(u.Id);
+                    skin.Code = u.Code;
+                    skin.Name = u.Name;
+                    skin.Description = u.Description;
+                    skin.State = u.ActivationState;
+                    skin.IsLocked = u.IsLocked;
+                    response.UpdatedEntities.Add(u);
+                }
+                foreach (SkinCreateDataContract c in request.EntitiesToCreate ?? new CustomListDataContract<SkinCreateDataContract>())
+                {
+                    c.Id = System.Threading.Interlocked.Increment(ref lastId);
+                    skins.Add(new SkinSearchQueryResultSetDataContract { InternalUID = Guid.NewGuid(), Id = c.Id, Code = c.Code, Name = c.Name, Description = c.Description, State = c.ActivationState ?? BaseStateDataContract.Active, IsLocked = c.IsLocked ?? false });
+                    response.CreatedEntities.Add(c);
+                }
+            }
+            return response;
+        }
+
+        // The skin management's init: its first search, on the parameters given, and the states offered.
+        public InitSkinManagementModelResponseMessage InitSkinManagementModel(InitSkinManagementModelRequestMessage request)
+        {
+            return new InitSkinManagementModelResponseMessage
+            {
+                MatchingResult = SkinSearch(new SkinSearchRequestMessage { QueryParameters = request.InitialSearchParameters }).QueryResult,
+                BaseStates = new CustomListDataContract<BaseStateDataContract>(((BaseStateDataContract[])Enum.GetValues(typeof(BaseStateDataContract))).ToList())
+            };
+        }
+
+        public ResponseMessageDataContract SkinActivate(SkinActivateRequestMessage request)
+        {
+            return SetSkinsState(request.SkinsToActivate, BaseStateDataContract.Active);
+        }
+
+        public ResponseMessageDataContract SkinDeactivate(SkinDeactivateRequestMessage request)
+        {
+            return SetSkinsState(request.SkinsToDeactivate, BaseStateDataContract.Inactive);
+        }
+
+        public SkinSearchResponseMessage SkinSearch(SkinSearchRequestMessage request)
+        {
+            SkinSearchQueryParametersDataContract q = request.QueryParameters ?? new SkinSearchQueryParametersDataContract();
+            string[] words = (q.AllWords2Search ?? string.Empty).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            lock (skins)
+            {
+                IEnumerable<SkinSearchQueryResultSetDataContract> rows = skins.Where(k => Like(k.Code, q.Code) && Like(k.Name, q.Name) && Like(k.Description, q.Description)
+                    && (q.State == null || k.State == q.State) && (q.IsLocked == null || k.IsLocked == q.IsLocked)
+                    && q.CompanyId == null && q.MarketId == null && q.PortalName == null
+                    && words.All(w => new[] { k.Code, k.Name, k.Description }.Any(t => t != null && t.IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0)));
+                switch (q.OrderParam)
+                {
+                    case SkinSearchOrderParamDataContract.CodeAsc: rows = rows.OrderBy(k => k.Code); break;
+                    case SkinSearchOrderParamDataContract.CodeDesc: rows = rows.OrderByDescending(k => k.Code); break;
+                    case SkinSearchOrderParamDataContract.NameAsc: rows = rows.OrderBy(k => k.Name); break;
+                    case SkinSearchOrderParamDataContract.NameDesc: rows = rows.OrderByDescending(k => k.Name); break;
+                    case SkinSearchOrderParamDataContract.DescriptionAsc: rows = rows.OrderBy(k => k.Description); break;
+                    case SkinSearchOrderParamDataContract.DescriptionDesc: rows = rows.OrderByDescending(k => k.Description); break;
+                    case SkinSearchOrderParamDataContract.DateTimeModifiedDescending: case SkinSearchOrderParamDataContract.SkinIdDescending: rows = rows.Reverse(); break;
+                }
+                var list = rows.ToList();
+                if (q.StartIdx != null && q.EndIdx != null)
+                {
+                    var page = list.Skip((int)q.StartIdx.Value - 1).Take((int)(q.EndIdx.Value - q.StartIdx.Value + 1)).ToList();
+                    return new SkinSearchResponseMessage { QueryResult = new CustomListDataContract<SkinSearchQueryResultSetDataContract>(page) { HasMoreEntities = list.Count > q.EndIdx.Value } };
+                }
+                return new SkinSearchResponseMessage { QueryResult = new CustomListDataContract<SkinSearchQueryResultSetDataContract>(list) };
+            }
+        }
+
+        private static ResponseMessageDataContract SetSkinsState(IEnumerable<long> ids, BaseStateDataContract state)
+        {
+            lock (skins)
+            {
+                foreach (long id in ids ?? new long[0])
+                    FindSkin(id).State = state;
+            }
+            return new ResponseMessageDataContract();
+        }
+
+        private static SkinSearchQueryResultSetDataContract FindSkin(long id)
+        {
+            SkinSearchQueryResultSetDataContract skin = skins.FirstOrDefault(k => k.Id == id);
+            if (skin == null)
+                throw new FaultException("Skin " + id + " does not exist.");
+            return skin;
         }
     }
 }

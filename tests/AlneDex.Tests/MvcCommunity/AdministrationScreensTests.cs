@@ -384,6 +384,40 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains(language, page);
         }
 
+        // The skin management opens on the latest modified skins; its quick search finds the skins whose code, name or description
+        // holds the words typed.
+        [Test]
+        public void TheSkinManagementFindsTheSkinsByTheirWords()
+        {
+            string word = StoreBlueAndGreenSkins();
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/SkinManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">Blue " + word + "<", page);
+
+            page = WebApplication.Get("Administration/SkinManagement/QuickSearchAjax?perspective=LastModifiedSkins&initAction=Index&allWords2Search=" + word + "&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">BLUE" + word + "<", page);
+            StringAssert.Contains(">GREEN" + word + "<", page);
+        }
+
+        // The active skins folder searches the active skins alone, whatever state the criteria hold; the inactive skins folder the
+        // inactive ones.
+        [Test]
+        public void TheSkinManagementsStateFoldersKeepTheirStateOnly()
+        {
+            string word = StoreBlueAndGreenSkins();
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/SkinManagement/Folder?perspective=LastModifiedSkins&initAction=Index&folderName=ActiveSkins", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">BLUE" + word + "<", page);
+            StringAssert.DoesNotContain("GREEN" + word, page);
+
+            page = WebApplication.Get("Administration/SkinManagement/Folder?perspective=LastModifiedSkins&initAction=Index&folderName=InactiveSkins", out status);
+            StringAssert.Contains(">GREEN" + word + "<", page);
+            StringAssert.DoesNotContain("BLUE" + word, page);
+        }
+
         // Terms of use of the target Entity, with one version, stored through the service.
         private static long StoreTermsOfUse(string title)
         {
@@ -393,6 +427,18 @@ namespace AlneDex.Tests.MvcCommunity
             request.EntitiesToCreate.Add(new TermsOfUseCreateDataContract { Name = new MultiLanguageDataContractValueCollection<string> { new MultiLanguageDataContractValue<string> { Language = "en", Value = title } }, Target = TargetTypesDataContract.Entity, DefaultLanguage = "en", Versions = versions });
             using (var client = new AdministrationServiceClient())
                 return client.CUDTermsOfUse(request).CreatedEntities.Single().Id.Value;
+        }
+
+        // An active blue skin and an inactive green one, stored through the service, whose codes and names hold the word answered.
+        private static string StoreBlueAndGreenSkins()
+        {
+            string word = "W" + System.Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            var request = new CUDSkinRequestMessage { EntitiesToCreate = new CustomListDataContract<SkinCreateDataContract>() };
+            request.EntitiesToCreate.Add(new SkinCreateDataContract { Code = "BLUE" + word, Name = "Blue " + word, Description = "Blue skin", ActivationState = BaseStateDataContract.Active });
+            request.EntitiesToCreate.Add(new SkinCreateDataContract { Code = "GREEN" + word, Name = "Green " + word, Description = "Green skin", ActivationState = BaseStateDataContract.Inactive });
+            using (var client = new AdministrationServiceClient())
+                client.CUDSkin(request);
+            return word;
         }
 
         private static string Key(string page)

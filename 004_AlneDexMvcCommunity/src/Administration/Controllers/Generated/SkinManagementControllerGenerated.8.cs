@@ -103,6 +103,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 {
                     Controller = this,
                     Id="btnGoButton",
+                    Name="btnGoButton",
                     CssClass= "btn btn-main btn-sm",
                     HelpText = defaultTooltip,
                     Title = defaultTooltip,

@@ -782,5 +782,41 @@ namespace AlneDex.Services.Community.Contracts.Administration
                 Channel.AfterRequest("SkinSearch", request);
             }
         }
+
+        public ResponseMessageDataContract SkinActivate(SkinActivateRequestMessage request)
+        {
+            Channel.BeforeRequest("SkinActivate", request);
+            try
+            {
+                return Channel.Service.SkinActivate(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("SkinActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("SkinActivate", request);
+            }
+        }
+
+        public ResponseMessageDataContract SkinDeactivate(SkinDeactivateRequestMessage request)
+        {
+            Channel.BeforeRequest("SkinDeactivate", request);
+            try
+            {
+                return Channel.Service.SkinDeactivate(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("SkinDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("SkinDeactivate", request);
+            }
+        }
     }
 }

@@ -177,5 +177,13 @@ namespace AlneDex.Services.Community.Contracts.Administration
         /// <summary>Searches the skins on the parameters given.</summary>
         [OperationContract]
         SkinSearchResponseMessage SkinSearch(SkinSearchRequestMessage request);
+
+        /// <summary>Activates the skins of the ids given.</summary>
+        [OperationContract]
+        ResponseMessageDataContract SkinActivate(SkinActivateRequestMessage request);
+
+        /// <summary>Deactivates the skins of the ids given.</summary>
+        [OperationContract]
+        ResponseMessageDataContract SkinDeactivate(SkinDeactivateRequestMessage request);
     }
 }
