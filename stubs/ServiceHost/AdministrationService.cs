@@ -26,8 +26,8 @@
 // (the latest stored first for the latest-modified orders), rows StartIdx to EndIdx (from 1) when given, telling whether more follow. The
 // skin edition content item's init answers a new skin in edition, with no login HTML yet. The skins (the skin management's) are kept in
 // memory through the skin CUD (a created skin stored under a new id with its code, name, description, activation state and lock, an
-// updated one replaced, the deleted ids removed); the skin management's init answers the skin search on its first parameters and every
-// state; the skin activation and deactivation set the state of the ids given (an id it does not
+// updated one replaced, the deleted ids removed); the skin management's init (and its bulk action's) answers the skin search on its first
+// parameters and every state; the skin activation and deactivation set the state of the ids given (an id it does not
 // hold is refused with a fault); the skin search answers those whose code, name and description match the patterns given, whose code,
 // name or description holds every word searched for, and of the state and lock asked for (the stand-in keeps no skin's company, market
 // or portal: one asked for matches none), in the order asked for (the latest stored first for the latest-modified and latest-id
@@ -442,6 +442,16 @@ namespace ServiceHost.Community
         public InitSkinManagementModelResponseMessage InitSkinManagementModel(InitSkinManagementModelRequestMessage request)
         {
             return new InitSkinManagementModelResponseMessage
+            {
+                MatchingResult = SkinSearch(new SkinSearchRequestMessage { QueryParameters = request.InitialSearchParameters }).QueryResult,
+                BaseStates = new CustomListDataContract<BaseStateDataContract>(((BaseStateDataContract[])Enum.GetValues(typeof(BaseStateDataContract))).ToList())
+            };
+        }
+
+        // The skin management bulk action's init: the same, its first search (the skins of the state it activates or deactivates).
+        public InitSkinManagementBulkActionModelResponseMessage InitSkinManagementBulkActionModel(InitSkinManagementBulkActionModelRequestMessage request)
+        {
+            return new InitSkinManagementBulkActionModelResponseMessage
             {
                 MatchingResult = SkinSearch(new SkinSearchRequestMessage { QueryParameters = request.InitialSearchParameters }).QueryResult,
                 BaseStates = new CustomListDataContract<BaseStateDataContract>(((BaseStateDataContract[])Enum.GetValues(typeof(BaseStateDataContract))).ToList())

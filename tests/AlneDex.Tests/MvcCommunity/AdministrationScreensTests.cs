@@ -418,6 +418,34 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("BLUE" + word, page);
         }
 
+        // The skin bulk action (entered by the skin management's Activate) lists the skins not active and activates the two selected,
+        // which its Deactivate then lists; a deactivation with no skin selected is refused with the screen's message.
+        [Test]
+        public void TheSkinBulkActionActivatesTheSelectedSkinsAndRefusesAnEmptySelection()
+        {
+            string word = "W" + System.Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            var request = new CUDSkinRequestMessage { EntitiesToCreate = new CustomListDataContract<SkinCreateDataContract>() };
+            request.EntitiesToCreate.Add(new SkinCreateDataContract { Code = "RED" + word, Name = "Red " + word, Description = "Red skin", ActivationState = BaseStateDataContract.Inactive });
+            request.EntitiesToCreate.Add(new SkinCreateDataContract { Code = "GOLD" + word, Name = "Gold " + word, Description = "Gold skin", ActivationState = BaseStateDataContract.Inactive });
+            string ids;
+            using (var client = new AdministrationServiceClient())
+                ids = string.Join(",", client.CUDSkin(request).CreatedEntities.Select(c => c.Id.ToString()));
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/SkinManagementBulkAction/Activate?perspective=LastModifiedSkins&initAction=Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains(">RED" + word + "<", page);
+            StringAssert.Contains(">GOLD" + word + "<", page);
+
+            string body = WebApplication.Post("Administration/SkinManagementBulkAction/ActivateSkins", Key(page) + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=" + ids, out status);
+            StringAssert.Contains("Skin: the operation was successful", body);
+            page = WebApplication.Get("Administration/SkinManagementBulkAction/Deactivate?perspective=LastModifiedSkins&initAction=Index", out status);
+            StringAssert.Contains(">RED" + word + "<", page);
+            StringAssert.Contains(">GOLD" + word + "<", page);
+
+            body = WebApplication.Post("Administration/SkinManagementBulkAction/DeactivateSkins", Key(page) + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=", out status);
+            StringAssert.Contains("Skin: select at least one to deactivate", body);
+        }
+
         // Terms of use of the target Entity, with one version, stored through the service.
         private static long StoreTermsOfUse(string title)
         {

@@ -73,6 +73,8 @@ namespace Fenlalio.CommonLibrary.Messages
         Informational = Information,
         Fail = Error,
         // ... and the refusal of a search too short, as the company registration confirmation bulk action names it (an error).
-        Critical = Error
+        Critical = Error,
+        // ... and the warning of a search too short, as the skin management bulk action names it.
+        Insufficient = Warning
     }
 }

@@ -9,9 +9,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Paging;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.Core.Enumerators;
 	using Fenlalio.CommonLibrary.Resources;
-	using Fenlalio.CommonLibrary.Enumerators;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	
 	public abstract partial class SkinManagementBulkActionControllerGenerated :
@@ -120,7 +118,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
 	                Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1",
 	                CssClass = "SingleTD",
 	                ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow,
-	                ChildElements = new MVCViewElementCollection<MVCViewElement>()
+	                ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>()
 	            };
                 // Children are added in order: the paging-style link first, then the result list.
                 // Each initializer runs just before its Add, so the field is set when it is added.

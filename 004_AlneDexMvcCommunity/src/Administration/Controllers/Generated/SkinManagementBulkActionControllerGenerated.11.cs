@@ -34,11 +34,7 @@ using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Mvc.Community;
 
 using AlneDex.Mvc.Community.Administration.Controllers;
-using AlneDex.Services.Community.Contracts.WebApi.Generated;
 using Fenlalio.ReferenceData.Services.Client;
-using AlneDex.Services.Community.Contracts.BusinessEntities.Generated;
-using Fenlalio.ReferenceData.Services.Contracts.BusinessEntities.Generated;
-using AlneDex.Services.Community.Contracts.WebApi;
 
 
 

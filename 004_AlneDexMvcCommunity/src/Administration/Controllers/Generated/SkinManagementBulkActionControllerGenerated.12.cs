@@ -21,7 +21,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     /// SkinManagementBulkActionModel, and the members are virtual so a derived controller can
     /// replace any element.
     /// </summary>
-    public abstract class SkinManagementBulkActionControllerGenerated : CommunityManagementControllerBase<SkinManagementBulkActionModel>
+    public abstract partial class SkinManagementBulkActionControllerGenerated : CommunityManagementControllerBase<SkinManagementBulkActionModel>
     {
         /// <summary>
         /// Builds the result grid with paging, multi-select checkboxes, three sortable header
@@ -42,7 +42,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
             MVCViewElementCallActionTrigger trigger3;
             MVCViewGridHeaderColumn column5;
             MVCViewGridHeaderColumn column6;
-            Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<SkinSearchQueryResultSetModelValueNode> rowCreator = null;
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<SkinSearchQueryResultSetModelValueNode> rowCreator = null;
             // The whole grid is built only once per controller instance. A later call finds the
             // field already set and returns without rebuilding anything, so any model change made
             // after the first call is not reflected in headers, sort arguments or paginators.
@@ -68,7 +68,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 // ChangePagingStyleButton stays unset.
                 if ((this.Model.MatchingResult.Value != null))
                 {
-                    grid1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+                    grid1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
                     grid1.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     grid1.PostBackTrigger.AreaName = AREA_NAME;
                     grid1.PostBackTrigger.ActionName = "ResultListGoToPage";
@@ -77,7 +77,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                     // the arguments present when the grid was first created.
                     grid1.PostBackTrigger.Arguments = this.GetAllMvcViewArguments();
                     this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Paginators.Add(grid1);
-                    grid2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+                    grid2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
                     grid2.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     grid2.PostBackTrigger.AreaName = AREA_NAME;
                     grid2.PostBackTrigger.ActionName = "ResultListGoToPage";
@@ -501,7 +501,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 {
                     // This lambda runs later, once per result item. It reads Model and the grid
                     // field at row-creation time, not at the time it was assigned.
-                    rowCreator = ((rowIdxResultList, item) => {
+                    rowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<SkinSearchQueryResultSetModelValueNode>((int rowIdxResultList, SkinSearchQueryResultSetModelValueNode item) => {
                         MVCViewGridRow row = new MVCViewGridRow(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList);
                         row.Controller = this;
                         // A row is shown only when the grid itself is visible.
@@ -575,7 +575,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                         return row;
                     });
                 }
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<SkinSearchQueryResultSetModelValueNode> rowsCreator1 = rowCreator;
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<SkinSearchQueryResultSetModelValueNode> rowsCreator1 = rowCreator;
                 // Rows are produced from the MatchingResult node, one call of the row creator per
                 // child item, and the row index is passed through to every element id.
                 this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<SkinSearchQueryResultSetModelValueNode, SkinSearchQueryResultSetModel>(this.Model.MatchingResult, rowsCreator1);

@@ -30,9 +30,8 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     /// Builds the per-row cells of the result grid. Every Id gets the row index as a suffix, so the
     /// same column in different rows never shares an Id.
     /// </summary>
-    public abstract class SkinManagementBulkActionControllerGenerated:CommunityManagementControllerBase<SkinManagementBulkActionModel>
+    public abstract partial class SkinManagementBulkActionControllerGenerated:CommunityManagementControllerBase<SkinManagementBulkActionModel>
     {
-		private const string AREA_NAME = "Administration";
 				//Element Block Start
 		public virtual MVCViewSpan InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListCodeColMatchingResultCodeElement(MVCViewElement codeColColumn, SkinSearchQueryResultSetModelValueNode item, int rowIdxResultList)
 		{

@@ -6,20 +6,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.Mvc.Community.Administration.Models;
-using AlneDex.Mvc.Community.Common.Enums;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Entity.Models.Documents;
-using Fenlalio.CommonLibrary.Common.Entity.Models.References;
-using Fenlalio.CommonLibrary.Common.Entity.Services;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.Translator.Services.Contracts.Operations;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.CertificateValidator.Client;
-using Fenlalio.CommonLibrary.Common.Entity.Models.Security;
 using System.Collections.Generic;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated

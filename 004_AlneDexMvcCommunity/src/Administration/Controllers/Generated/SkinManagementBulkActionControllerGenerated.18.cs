@@ -29,23 +29,23 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
         /// </summary>
         protected virtual void ProcessDeactivateBoundArguments()
         {
-            ((ValueNode<String>)Model.SearchCriteria.Value.AllWords2Search).Value = _deactivateAllWords2Search;
-            ((ValueNode<Int32?>)Model.PageNumber).Value = _deactivatePageNumber;
-            ((ValueNode<Int64?>)Model.SearchCriteria.Value.StartIdx).Value = _deactivateStartIdx;
-            ((ValueNode<Int64?>)Model.SearchCriteria.Value.EndIdx).Value = _deactivateEndIdx;
-            ((ValueNode<Int32?>)Model.CurrentPagingStyle).Value = _deactivateCurrentPagingStyle;
-            ((ValueNode<Boolean?>)Model.DisplayAdvancedParams).Value = _deactivateDisplayAdvancedParams;
-            ((ValueNode<SkinSearchOrderParamDataContract?>)Model.SearchCriteria.Value.OrderParam).Value = _deactivateOrderParam;
-            ((ValueNode<Boolean?>)Model.SearchExecuted).Value = _deactivateSearchExecuted;
-            ((ValueNode<String>)Model.SearchCriteria.Value.Code).Value = _deactivateCode;
-            ((ValueNode<String>)Model.SearchCriteria.Value.Name).Value = _deactivateName;
-            ((ValueNode<String>)Model.SearchCriteria.Value.Description).Value = _deactivateDescription;
-            ((ValueNode<BaseStateDataContract?>)Model.SearchCriteria.Value.State).Value = _deactivateState;
-            ((ValueNode<Int64?>)Model.SearchCriteria.Value.CompanyId).Value = _deactivateCompanyId;
-            ((ValueNode<String>)Model.CompanyIdText).Value = _deactivateCompanyIdText;
-            ((ValueNode<Int64?>)Model.SearchCriteria.Value.MarketId).Value = _deactivateMarketId;
-            ((ValueNode<String>)Model.MarketIdText).Value = _deactivateMarketIdText;
-            ((ValueNode<String>)Model.SearchCriteria.Value.PortalName).Value = _deactivatePortalName;
+            Model.SearchCriteria.Value.AllWords2Search.Value = _deactivateAllWords2Search;
+            Model.PageNumber.Value = _deactivatePageNumber;
+            Model.SearchCriteria.Value.StartIdx.Value = _deactivateStartIdx;
+            Model.SearchCriteria.Value.EndIdx.Value = _deactivateEndIdx;
+            Model.CurrentPagingStyle.Value = _deactivateCurrentPagingStyle;
+            Model.DisplayAdvancedParams.Value = _deactivateDisplayAdvancedParams;
+            Model.SearchCriteria.Value.OrderParam.Value = _deactivateOrderParam;
+            Model.SearchExecuted.Value = _deactivateSearchExecuted;
+            Model.SearchCriteria.Value.Code.Value = _deactivateCode;
+            Model.SearchCriteria.Value.Name.Value = _deactivateName;
+            Model.SearchCriteria.Value.Description.Value = _deactivateDescription;
+            Model.SearchCriteria.Value.State.Value = _deactivateState;
+            Model.SearchCriteria.Value.CompanyId.Value = _deactivateCompanyId;
+            Model.CompanyIdText.Value = _deactivateCompanyIdText;
+            Model.SearchCriteria.Value.MarketId.Value = _deactivateMarketId;
+            Model.MarketIdText.Value = _deactivateMarketIdText;
+            Model.SearchCriteria.Value.PortalName.Value = _deactivatePortalName;
         }
 
         #endregion

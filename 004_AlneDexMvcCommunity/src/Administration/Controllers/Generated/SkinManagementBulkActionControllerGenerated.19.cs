@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Inputs;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated

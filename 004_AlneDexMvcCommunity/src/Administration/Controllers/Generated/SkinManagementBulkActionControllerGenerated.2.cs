@@ -8,22 +8,11 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using AlneDex.Mvc.Common.Controllers;//used in generated code
     using Fenlalio.CommonLibrary.Expressions;//used in generated code
     using AlneDex.CommonBusiness.Contracts;//used in generated code
-	using AlneDex.CommonBusiness.Contracts.Attribute;//used in generated code
-	using AlneDex.CommonBusiness.Contracts.ServiceCommon;//used in generated code
     using Fenlalio.CommonLibrary.Helpers;//used in generated code
-    using Fenlalio.CommonLibrary.MetaModels.Parameters;//used in generated code
-    using AlneDex.CommonBusiness.Constants;//used in generated code
-    using Fenlalio.CommonLibrary.Core.Shared;//used in generated code
-    using AlneDex.CommonBusiness.ServiceCommon;//used in generated code
     using Fenlalio.CommonLibrary.Contracts;//used in generated code
     using System.ServiceModel;//used in generated code
-    using AlneDex.Activity.Contracts.Common;//used in generated code
-    using AlneDex.Mvc.Community.Administration.Constants.Generated;//used in generated code
     using AlneDex.Mvc.Community.Administration.Models;//used in generated code
-    using AlneDex.Mvc.Community.Administration.ViewModels.Generated;//used in generated code
     using Fenlalio.CommonLibrary.MvcLib.Controllers;//used in generated code
-    using AlneDex.Mvc.Common.Models;//used in generated code
-    using AlneDex.Mvc.Common.Bundling;//used in generated code
     using AlneDex.Mvc.Common;//used in generated code
     using Fenlalio.CommonLibrary.Collections;//used in generated code
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -299,7 +288,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 					Id = "tblMainTable_trRowMiddle_tdCell1",
 					ParentElement = this._tblMainTableTrRowMiddle
 				};
-		this._tblMainTableTrRowMiddleTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+		this._tblMainTableTrRowMiddleTdCell1.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
 		// The form is created by its own initializer before being added, which keeps the
 		// parent-then-child build order.
 		InitializeMainTableRowMiddleCell1FormElement();

@@ -5,7 +5,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using System.Web.UI;
     using System.Web.Script.Serialization;
     using Fenlalio.CommonLibrary.Exception;
-    using Fenlalio.CommonLibrary.MvcLib.DataAccess;
     using Fenlalio.CommonLibrary.MvcBase.Authentication;
     using Fenlalio.CommonLibrary.MvcBase.Localization;
     using AlneDex.Mvc.Community.Administration.Models;

@@ -18,7 +18,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     
     
-    public abstract partial class SkinManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Administration.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinManagementBulkActionModel>
+    public abstract partial class SkinManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinManagementBulkActionModel>
     {
         
         /// <summary>

@@ -13,8 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Application;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Categories;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeCommands;
 using AlneDex.Mvc.Community.Administration;
 using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Mvc.Community.Administration.Controllers;

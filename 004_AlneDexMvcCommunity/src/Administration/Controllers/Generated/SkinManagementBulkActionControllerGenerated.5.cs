@@ -25,8 +25,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Library;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Column;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
 
@@ -137,8 +135,8 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 					new MVCViewAutoCompleteValueNodeRowsCreator<Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModelValueNode, Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModel>(this.Model.CompanyIdAutoCompleteDatasource, rowCreatorArgumentLkpCompanyIdAcpl);
 
                 
-                TreeModel.MVCViewElementNodeIdentifier identifierArgumentLkpCompanyIdLabel = null;
-                identifierArgumentLkpCompanyIdLabel = new TreeModel.MVCViewElementNodeIdentifier(this.Model.CompanyIdText);
+                Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier identifierArgumentLkpCompanyIdLabel = null;
+                identifierArgumentLkpCompanyIdLabel = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CompanyIdText);
                 identifierArgumentLkpCompanyIdLabel.Name = "lkpCompanyId";
                 
 
@@ -187,8 +185,8 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 // it already had. The name used is the text box's, not the hidden field's.
                 if (this.Model.SearchCriteria.HasValue && this.Model.SearchCriteria.Value.CompanyId != null && this.Model.SearchCriteria.Value.CompanyId.IsEnabled)
                 {
-                    TreeModel.MVCViewElementNodeIdentifier identifierArgumentInputViewElement = null;
-                    identifierArgumentInputViewElement = new TreeModel.MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.CompanyId);
+                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier identifierArgumentInputViewElement = null;
+                    identifierArgumentInputViewElement = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.CompanyId);
                     identifierArgumentInputViewElement.Name = "txtCompanyIdText";
                      
                     this.Model.SearchCriteria.Value.CompanyId.NodeId = identifierArgumentInputViewElement;
@@ -220,8 +218,8 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 // When `CompanyIdText` is null or disabled, no identifier is assigned here.
                 if (this.Model.CompanyIdText != null && this.Model.CompanyIdText.IsEnabled)
                 {
-                    TreeModel.MVCViewElementNodeIdentifier identifierArgumentInputViewElement = null;
-                    identifierArgumentInputViewElement = new TreeModel.MVCViewElementNodeIdentifier(this.Model.CompanyIdText);
+                    Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier identifierArgumentInputViewElement = null;
+                    identifierArgumentInputViewElement = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.CompanyIdText);
                     identifierArgumentInputViewElement.Name = "txtCompanyIdText";
                      
                     this.Model.CompanyIdText.NodeId = identifierArgumentInputViewElement;
@@ -313,8 +311,8 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
             // left untouched.
             if (item.HasValue && item.Value.Value != null && item.Value.Value.IsEnabled)
             {
-                TreeModel.MVCViewElementNodeIdentifier identifierArgument = null;
-                identifierArgument = new TreeModel.MVCViewElementNodeIdentifier(item.Value.Value);
+                Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier identifierArgument = null;
+                identifierArgument = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(item.Value.Value);
                 identifierArgument.Name = String.Format("lkpCompanyId_acplAutoComplete1_spnItemCompanyName", rowIdxAutoComplete1);
                  
                 item.Value.Value.NodeId = identifierArgument;

@@ -10,51 +10,24 @@ using System.Web.Security;
 using System.Web.UI.WebControls;
 
 using Fenlalio.CommonLibrary.Models;
-using Fenlalio.CommonLibrary.BusinessObjects;
-using Fenlalio.CommonLibrary.BusinessObjects.Actions;
-using Fenlalio.CommonLibrary.BusinessObjects.Actions.Objects;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Enumerations;
-using Fenlalio.CommonLibrary.Common.Structs;
-using Fenlalio.CommonLibrary.Controls;
-using Fenlalio.CommonLibrary.Controls.Bindings;
 using Fenlalio.CommonLibrary.Database;
-using Fenlalio.CommonLibrary.DataExtractionModule;
-using Fenlalio.CommonLibrary.DataExtractionModule.DBStructure;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Exports;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.FilteringRules;
-using Fenlalio.CommonLibrary.FilteringRules.Entities;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Common;
-using Fenlalio.CommonLibrary.MetaModels.FieldDefinitions;
-using Fenlalio.CommonLibrary.Models.EnumerationModule;
-using Fenlalio.CommonLibrary.Models.EnumerationModule.Enumerations;
-using Fenlalio.CommonLibrary.Models.ViewCustomizationModule;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Security.AdvancedSecurity;
-using Fenlalio.CommonLibrary.Security.Common;
-using Fenlalio.CommonLibrary.DataStorage;
-using Fenlalio.CommonLibrary.ViewCustomization;
-using Fenlalio.CommonLibrary.ViewCustomization.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Models.Other;
-using Fenlalio.CommonLibrary.ReportDefinition;
-using Fenlalio.CommonLibrary.ReportDefinition.Entities;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.Actions;
 using Fenlalio.CommonLibrary.DependencyInjection;
-using Fenlalio.CommonLibrary.Transactions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Community.Administration.Models;
-using AlneDex.Mvc.Community.Administration.Models.Collections.SkinManagementBulkAction;
-using AlneDex.CommonBusiness.Models.Objects;
 
 #endregion Using Directives
 
@@ -65,7 +38,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
   /// Initialize method per element. It wires each element to this controller, its parent and its
   /// children.
   /// </summary>
-  public abstract class SkinManagementBulkActionControllerGenerated : CommunityManagementControllerBase<SkinManagementBulkActionModel>
+  public abstract partial class SkinManagementBulkActionControllerGenerated : CommunityManagementControllerBase<SkinManagementBulkActionModel>
   {
     /// <summary>
     /// The click trigger uses this constant, while AreaName returns its own literal. Both must name

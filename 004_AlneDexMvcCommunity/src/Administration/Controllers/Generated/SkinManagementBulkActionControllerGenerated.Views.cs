@@ -5,17 +5,13 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using System.Web.Routing;
-    using NWCommon = AlneDex.Mvc.Community.Administration.Common;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controls;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Grid;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.WebProfile; 
     using TreeModelCore = Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using ControllerManager = Fenlalio.CommonLibrary.MvcBase.ControllerManager;
-    using WebAppConfig = Fenlalio.CommonLibrary.MvcBase.WebAppCoreConfig;
     using Microsoft.Web.Infrastructure.DynamicValidationHelper;
     using Fenlalio.CommonLibrary.DocumentsManager.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels;
@@ -23,9 +19,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.Common.Metadata;
     using NWCommunityMpc = AlneDex.Mvc.Community.Administration;
     using C = AlneDex.Mvc.Community.Administration.Controllers;
-    using I = AlneDex.Mvc.Community.Administration.Interfaces;
     using M = AlneDex.Mvc.Community.Administration.Models;
-    using V = AlneDex.Mvc.Community.Administration.Views.SkinManagementBulkAction;
 
             public abstract partial class SkinManagementBulkActionControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinManagementBulkActionModel>
             {

@@ -14,21 +14,14 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Chart;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.RedirectActions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Scripts;
     using Fenlalio.CommonLibrary.Services.Contracts.Client;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.WindowsService.Client.Proxy;
-    using AlneDex.CommonBusiness.Core;
-    using AlneDex.CommonBusiness.Core.Context;
     using AlneDex.CommonBusiness.Mvc;
 
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Community.Administration.Models;
-    using AlneDex.Services.Community.Contracts.Client;
 
     public abstract partial class SkinManagementBulkActionControllerGenerated : CommunityManagementControllerBase<SkinManagementBulkActionModel> {
 

@@ -12,7 +12,7 @@ using System;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {
-	public abstract partial class SkinManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.Administration.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinManagementBulkActionModel>
+	public abstract partial class SkinManagementBulkActionControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinManagementBulkActionModel>
 	{
 		// Add non-generated code to this function in the partial class if needed
 		protected virtual void ProcessChangePagingStyleBoundArguments()

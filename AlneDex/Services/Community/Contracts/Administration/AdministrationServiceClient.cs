@@ -818,5 +818,23 @@ namespace AlneDex.Services.Community.Contracts.Administration
                 Channel.AfterRequest("SkinDeactivate", request);
             }
         }
+
+        public InitSkinManagementBulkActionModelResponseMessage InitSkinManagementBulkActionModel(InitSkinManagementBulkActionModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitSkinManagementBulkActionModel", request);
+            try
+            {
+                return Channel.Service.InitSkinManagementBulkActionModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitSkinManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitSkinManagementBulkActionModel", request);
+            }
+        }
     }
 }

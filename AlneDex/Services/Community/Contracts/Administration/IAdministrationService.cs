@@ -185,5 +185,9 @@ namespace AlneDex.Services.Community.Contracts.Administration
         /// <summary>Deactivates the skins of the ids given.</summary>
         [OperationContract]
         ResponseMessageDataContract SkinDeactivate(SkinDeactivateRequestMessage request);
+
+        /// <summary>The SkinManagementBulkAction screen's init (its search on the criteria given).</summary>
+        [OperationContract]
+        InitSkinManagementBulkActionModelResponseMessage InitSkinManagementBulkActionModel(InitSkinManagementBulkActionModelRequestMessage request);
     }
 }

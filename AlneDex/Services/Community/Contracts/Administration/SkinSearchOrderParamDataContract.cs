@@ -23,8 +23,9 @@ namespace AlneDex.Services.Community.Contracts.Administration
         DescriptionDesc,
         [EnumMember]
         DateTimeModifiedDescending,
+        // The latest skins first: the order the bulk action's reset sets, and the one it defaults to by its number (11).
         [EnumMember]
-        SkinIdDescending,
+        SkinIdDescending = 11,
         CodeCol2 = CodeAsc,
         CodeCol3 = CodeDesc,
         NameCol4 = NameAsc,

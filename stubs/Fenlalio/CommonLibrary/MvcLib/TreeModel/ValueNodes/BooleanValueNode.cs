@@ -18,6 +18,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         // The flag the node holds (false when it holds none).
         public static explicit operator bool(BooleanValueNode node) => node.Value.GetValueOrDefault();
 
+        // 1 when true, else 0 (a bulk action's links carry the flag as a number).
+        public static explicit operator int(BooleanValueNode node) => node.Value.GetValueOrDefault() ? 1 : 0;
+
         // As a wrapper of its flag (the generated toolbars read a node so).
         public static explicit operator Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<bool?>(BooleanValueNode node) => new Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<bool?> { Value = node?.Value };
 

@@ -272,6 +272,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the company registration confirmation management's other style beside Paginator (its 0): its 1.
         Datapager = Pagination,
         // ... and the skin management's: its 0 (the pages clicked; its 1 is Scroll).
-        ClickPage = Normal
+        ClickPage = Normal,
+        // ... and its bulk action's other style (its 1).
+        SimpleCarousel = Pagination
     }
 }

@@ -71,6 +71,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // The name the company registration confirmation bulk action's deactivation searches under.
         InActive = Inactive,
         // The state a new skin menu option starts in (active).
-        DefaultActive = Active
+        DefaultActive = Active,
+        // The names the skin management bulk action gives the states: its Activate searches the skins not active (its init
+        // under Locked, its advanced search under Undefined), its Deactivate the active ones (its init under Validated).
+        Locked = Inactive,
+        Validated = Active,
+        Undefined = Inactive
     }
 }
