@@ -746,5 +746,95 @@ namespace AlneDex.Services.Community.Contracts.Administration
                 Channel.AfterRequest("CUDSkinFooter", request);
             }
         }
+
+        public InitSkinManagementModelResponseMessage InitSkinManagementModel(InitSkinManagementModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitSkinManagementModel", request);
+            try
+            {
+                return Channel.Service.InitSkinManagementModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitSkinManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitSkinManagementModel", request);
+            }
+        }
+
+        public SkinSearchResponseMessage SkinSearch(SkinSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("SkinSearch", request);
+            try
+            {
+                return Channel.Service.SkinSearch(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("SkinSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("SkinSearch", request);
+            }
+        }
+
+        public ResponseMessageDataContract SkinActivate(SkinActivateRequestMessage request)
+        {
+            Channel.BeforeRequest("SkinActivate", request);
+            try
+            {
+                return Channel.Service.SkinActivate(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("SkinActivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("SkinActivate", request);
+            }
+        }
+
+        public ResponseMessageDataContract SkinDeactivate(SkinDeactivateRequestMessage request)
+        {
+            Channel.BeforeRequest("SkinDeactivate", request);
+            try
+            {
+                return Channel.Service.SkinDeactivate(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("SkinDeactivate", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("SkinDeactivate", request);
+            }
+        }
+
+        public InitSkinManagementBulkActionModelResponseMessage InitSkinManagementBulkActionModel(InitSkinManagementBulkActionModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitSkinManagementBulkActionModel", request);
+            try
+            {
+                return Channel.Service.InitSkinManagementBulkActionModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitSkinManagementBulkActionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitSkinManagementBulkActionModel", request);
+            }
+        }
     }
 }

@@ -274,6 +274,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the company registry configuration bulk action's: the full paginator (its 0) and the pages from the current
         // one (its 1).
         FullPaging = Normal,
-        FromCurrent = Pagination
+        FromCurrent = Pagination,
+        // ... and the skin management's: its 0 (the pages clicked; its 1 is Scroll).
+        ClickPage = Normal,
+        // ... and its bulk action's other style (its 1).
+        SimpleCarousel = Pagination
     }
 }
