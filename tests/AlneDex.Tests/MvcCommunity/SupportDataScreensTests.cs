@@ -1,14 +1,81 @@
 namespace AlneDex.Tests.MvcCommunity
 {
+    using System.Collections.Specialized;
     using System.Linq;
+    using System.Net;
+    using System.Text.RegularExpressions;
+    using System.Web;
+    using System.Web.Mvc;
+    using System.Web.Routing;
+    using AlneDex.Mvc.Community.SupportData.Controllers;
     using AlneDex.Mvc.Community.SupportData.Models;
     using AlneDex.Services.Community.Contracts.SupportData;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Moq;
     using NUnit.Framework;
 
-    // Part 004's SupportData area: its models and models adapter (no screen of the area is in the build yet).
+    // Part 004's SupportData area: its screens in the web application (the Community SupportData service behind them is the
+    // service host's plain stand-in: it answers no documents type class), its models and models adapter.
     [TestFixture]
     public class SupportDataScreensTests
     {
+        [OneTimeSetUp]
+        public void StartServiceHost()
+        {
+            ServiceHosting.EnsureStarted();
+        }
+
+        private static string ModelKeyOf(string page)
+        {
+            return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+        }
+
+        // The controller as the web application makes it, on a request of its own (no Ajax).
+        private static T ControllerOnARequest<T>() where T : Controller, new()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new T();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            return controller;
+        }
+
+        // The documents type class management searches the words typed and opens its folder of all classes; the stand-in backend
+        // answers no class, so the results grid has no row.
+        [Test]
+        public void TheDocumentsTypeClassManagementSearchesTheWordsTypedAndOpensItsFolder()
+        {
+            HttpStatusCode status;
+            string found = WebApplication.Get("SupportData/DocumentsTypeClassManagement/QuickSearchAjax?perspective=Default&allWords2Search=invoice", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("Search for Documents Type Class", found);
+            StringAssert.Contains("value=\"invoice\" id=\"txtAllWords2Search\"", found);
+
+            string folder = WebApplication.Get("SupportData/DocumentsTypeClassManagement/Folder?folderName=All&folderCode=Folder", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), folder);
+            StringAssert.Contains("<li class=\"Selected\"><a href=\"/SupportData/DocumentsTypeClassManagement/Folder?folderName=All&amp;folderCode=Folder\">All Documents Type Class</a></li>", folder);
+            StringAssert.Contains("_grdResultList_thName\">Name", folder);
+        }
+
+        // A folder opened under a credits rule, by a company with fewer credits than the rule asks, is refused with the insufficient
+        // credits message (the page shown again, no folder opened).
+        [Test]
+        public void TheDocumentsTypeClassFolderUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = ControllerOnARequest<DocumentsTypeClassManagementController>();
+            controller.Index();
+            string company = controller.CurrentUserContext.CurrentCompanyCode;
+            CreditManagementHelper.SetCreditsRule(controller.ScreenCode + ".DocumentsTypeClassManagement.Folder", CreditManagementHelper.CompanyCredits(company) + 1);
+
+            var result = controller.Folder(DocumentsTypeClassManagementPerspectiveEnum.All, "All", "Folder") as ViewResult;
+
+            Assert.That(result, Is.Not.Null);
+            Assert.That(controller.Messages, Is.EqualTo(new[] { MVCControllerBase.InsufficientCreditsMessage }));
+        }
+
         // The active doc classification list's filter goes to the service with only the fields that hold a value: the others stay unset.
         [Test]
         public void TheDocClassificationListFilterSendsOnlyTheFieldsThatHoldAValue()

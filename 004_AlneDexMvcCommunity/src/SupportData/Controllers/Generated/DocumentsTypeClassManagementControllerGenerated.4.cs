@@ -109,12 +109,12 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
                                         // member name, not its number; an undefined value would go
                                         // out as digits.
                                         Name = "perspective",
-										Value = new StringValueWrapper(((Fenlalio.Receiver.Contracts.Common.enumPerspective)Model.CurrentPerspective).ToString())
+										Value = new StringValueWrapper(Model.CurrentPerspective.ToString())
                                     }
 									,									new MVCViewArgument
 									{
                                         Name = "initAction",
-										Value = new StringValueWrapper(((string)Model.InitAction).ToString())
+										Value = new StringValueWrapper(Model.InitAction.ToString())
                                     }
 									,									new MVCViewArgument
 									{
@@ -190,12 +190,12 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 								,Method = (HttpVerbs.Get)								,Arguments = new MVCViewArgumentCollection(new [] {									new MVCViewArgument
 									{
                                         Name = "perspective",
-										Value = new StringValueWrapper(((Fenlalio.Receiver.Contracts.Common.enumPerspective)Model.CurrentPerspective).ToString())
+										Value = new StringValueWrapper(Model.CurrentPerspective.ToString())
                                     }
 									,									new MVCViewArgument
 									{
                                         Name = "initAction",
-										Value = new StringValueWrapper(((string)Model.InitAction).ToString())
+										Value = new StringValueWrapper(Model.InitAction.ToString())
                                     }
 									,									new MVCViewArgument
 									{
@@ -220,7 +220,7 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 									,									new MVCViewArgument
 									{
                                         Name = "currentPagingStyle",
-										Value = new StringValueWrapper(((AlneDex.Mvc.Community.SupportData.Models.DocumentsTypeClassManagementModel.enumCommunityPagingStyle)Model.CurrentPagingStyle).ToString())
+										Value = new StringValueWrapper(((int)Model.CurrentPagingStyle).ToString())
                                     }
 									,									new MVCViewArgument
 									{

@@ -82,7 +82,7 @@ public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListE
 		// still gets headers and a row creator but no paging controls.
 		if (Model.MatchingResult.Value != null)
 		{
-		Paging.MVCViewNumberedPaginatorGrid numberedPaginator = new Paging.MVCViewNumberedPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+		Elements.MVCViewNumberedPaginatorGrid numberedPaginator = new Elements.MVCViewNumberedPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
 		numberedPaginator.PostBackTrigger = new Triggers.MVCViewElementPostBackTrigger();
 		numberedPaginator.PostBackTrigger.AreaName = AREA_NAME;
 		numberedPaginator.PostBackTrigger.ActionName = "ResultListGoToPage";
@@ -91,7 +91,7 @@ public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListE
 		// triggers do not share one list.
 		numberedPaginator.PostBackTrigger.Arguments = GetAllMvcViewArguments();
 		_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Paginators.Add(numberedPaginator);
-		Paging.MVCViewGradualBindPaginatorGrid gradualBindPaginator = new Paging.MVCViewGradualBindPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+		Elements.MVCViewGradualBindPaginatorGrid gradualBindPaginator = new Elements.MVCViewGradualBindPaginatorGrid(Model.MatchingResult.Value.ChildNodesCount, Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
 		gradualBindPaginator.PostBackTrigger = new Triggers.MVCViewElementPostBackTrigger();
 		gradualBindPaginator.PostBackTrigger.AreaName = AREA_NAME;
 		gradualBindPaginator.PostBackTrigger.ActionName = "ResultListGoToPage";

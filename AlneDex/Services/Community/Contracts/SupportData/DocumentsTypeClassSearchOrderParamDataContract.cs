@@ -15,5 +15,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
         [EnumMember]
         SortByNameDesc,
+
+        // The documents type class management's default order of every folder (its GetDefaultSearchOrderByFolder).
+        [EnumMember]
+        Code,
     }
 }

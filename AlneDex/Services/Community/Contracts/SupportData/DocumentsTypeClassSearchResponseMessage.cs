@@ -12,6 +12,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     public class DocumentsTypeClassSearchResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public string QueryResult { get; set; }
+        public CustomListDataContract<DocumentsTypeClassSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

@@ -269,6 +269,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         InitDocumentsTypeClassManagementBulkActionModelResponseMessage InitDocumentsTypeClassManagementBulkActionModel(InitDocumentsTypeClassManagementBulkActionModelRequestMessage request);
 
         [OperationContract]
+        InitDocumentsTypeClassManagementModelResponseMessage InitDocumentsTypeClassManagementModel(InitDocumentsTypeClassManagementModelRequestMessage request);
+
+        [OperationContract]
         InitSupportDataEditModelResponseMessage InitSupportDataEditModel(InitSupportDataEditModelRequestMessage request);
 
         [OperationContract]

@@ -7,8 +7,48 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 
     [MessageContract]
     public class InitDocumentsTypeClassManagementModelResponseMessage : ResponseMessageDataContract
-    {    }
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<DocumentsTypeClassSearchQueryResultSetDataContract> MatchingResult { get; set; }
+
+        [MessageBodyMember]
+        public DocumentsTypeClassSearchQueryParametersDataContract SearchCriteria { get; set; }
+
+        [MessageBodyMember]
+        public bool? DisplayAdvancedParams { get; set; }
+
+        [MessageBodyMember]
+        public bool? SearchExecuted { get; set; }
+
+        [MessageBodyMember]
+        public int? PageNumber { get; set; }
+
+        [MessageBodyMember]
+        public int? StartIndex { get; set; }
+
+        [MessageBodyMember]
+        public int? EndIndex { get; set; }
+
+        [MessageBodyMember]
+        public int? CurrentPagingStyle { get; set; }
+
+        [MessageBodyMember]
+        public bool? CustomSearchMode { get; set; }
+
+        [MessageBodyMember]
+        public FolderDataContract SelectedFolder { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<FolderDataContract> ExtraFolders { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<QueryResultRowDataContract> CustomQueryResult { get; set; }
+
+        [MessageBodyMember]
+        public CustomListDataContract<QueryResultColumnDataContract> CustomQueryColumns { get; set; }
+    }
 }

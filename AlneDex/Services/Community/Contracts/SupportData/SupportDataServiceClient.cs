@@ -1558,6 +1558,24 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
+        public InitDocumentsTypeClassManagementModelResponseMessage InitDocumentsTypeClassManagementModel(InitDocumentsTypeClassManagementModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.InitDocumentsTypeClassManagementModel", request);
+                return Channel.Service.InitDocumentsTypeClassManagementModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.InitDocumentsTypeClassManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.InitDocumentsTypeClassManagementModel", request);
+            }
+        }
+
         public InitSupportDataEditModelResponseMessage InitSupportDataEditModel(InitSupportDataEditModelRequestMessage request)
         {
             try

@@ -24,6 +24,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         // The number the node holds (0 when it holds none).
         public static explicit operator int(Int32ValueNode node) => node.Value.GetValueOrDefault();
 
+        // The number as a text, none when it holds none (the documents type class management's search button sends its paging so).
+        public static explicit operator string(Int32ValueNode node) => node?.Value?.ToString(System.Globalization.CultureInfo.InvariantCulture) ?? string.Empty;
+
         // The same number as a paging style (the ad type bulk action's search button casts its paging style node to it).
         public static explicit operator Fenlalio.CommonLibrary.MvcLib.Controllers.PagingStyleTypeEnum(Int32ValueNode node) => (Fenlalio.CommonLibrary.MvcLib.Controllers.PagingStyleTypeEnum)node.Value.GetValueOrDefault();
 

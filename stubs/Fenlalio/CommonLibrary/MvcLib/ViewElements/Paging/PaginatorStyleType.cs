@@ -270,6 +270,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the procedure team's add-business-unit dialog's grid: previous and next buttons.
         ByButtons = Pagination,
         // ... and the company registration confirmation management's other style beside Paginator (its 0): its 1.
-        Datapager = Pagination
+        Datapager = Pagination,
+        // ... and the documents type class management's: its 0 (a range of rows) and its 1 (a page).
+        Range = Normal,
+        Page = Pagination
     }
 }

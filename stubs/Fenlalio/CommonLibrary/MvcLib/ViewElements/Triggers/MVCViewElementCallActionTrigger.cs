@@ -69,6 +69,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         // Id of the page the action opens (for reporting).
         public string PageId { get; set; }
 
+        // The controller of the screen that holds the element (the documents type class management's folder links set it).
+        public Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase Controller { get; set; }
+
         /// <summary>Adds an argument of the action's URL (the list made when there is none) and answers this trigger, for a chain of them.</summary>
         public MVCViewElementCallActionTrigger WithArgument(string name, object value)
         {
