@@ -3,6 +3,8 @@ namespace AlneDex.Mvc.Community.SupportData.Models
 {
     public enum DocumentsTypeClassManagementBulkActionInitActionEnum
     {
-        Delete
+        Delete,
+        // The init action whose model the bulk action's hyperlink is given for (its GetHyperLink).
+        Content
     }
 }

@@ -76,6 +76,35 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(controller.Messages, Is.EqualTo(new[] { MVCControllerBase.InsufficientCreditsMessage }));
         }
 
+        // The bulk action's Delete of two classes selected in its grid sends them to the service's CUD and says so.
+        [Test]
+        public void TheDocumentsTypeClassBulkActionDeletesTheTwoClassesSelected()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Post("SupportData/DocumentsTypeClassManagementBulkAction/Delete?perspective=Delete", string.Empty, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(ModelKeyOf(page), Is.Not.Empty, page);
+
+            string done = WebApplication.Post("SupportData/DocumentsTypeClassManagementBulkAction/DeleteDocumentsTypeClasss?perspective=Delete", "__ModelKey=" + ModelKeyOf(page) + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=11%2C12", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+            StringAssert.Contains("DocumentsTypeClass: the operation was successful.", done);
+        }
+
+        // With no class selected, the bulk Delete calls no service and warns instead.
+        [Test]
+        public void TheDocumentsTypeClassBulkDeleteWithNothingSelectedWarns()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Post("SupportData/DocumentsTypeClassManagementBulkAction/Delete?perspective=Delete", string.Empty, out status);
+
+            string done = WebApplication.Post("SupportData/DocumentsTypeClassManagementBulkAction/DeleteDocumentsTypeClasss?perspective=Delete", "__ModelKey=" + ModelKeyOf(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+            StringAssert.Contains("DocumentsTypeClass: select at least one to delete.", done);
+            StringAssert.DoesNotContain("the operation was successful", done);
+        }
+
         // The active doc classification list's filter goes to the service with only the fields that hold a value: the others stay unset.
         [Test]
         public void TheDocClassificationListFilterSendsOnlyTheFieldsThatHoldAValue()

@@ -1,6 +1,5 @@
 namespace AlneDex.Mvc.Community.SupportData.Controllers {
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Generated =AlneDex.Mvc.Community.SupportData.Controllers.Generated;
 	/// <summary>
 	/// Page for bulk actions on document type classes; keeps generated behaviour but always hides
 	/// the advanced-search link.

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Text;
+using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewData;
@@ -28,87 +29,33 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 public abstract partial class DocumentsTypeClassManagementBulkActionControllerGenerated : CommunityManagementControllerBase<DocumentsTypeClassManagementBulkActionModel>
 {
 
-	/// <summary>
-	/// Set from the request by every action, including ResetSearchAjax, before any other work is
-	/// done.
-	/// </summary>
-	private Nullable<DocumentsTypeClassManagementBulkActionPerspectiveEnum> _currentPerspective;
 
-	/// <summary>
-	/// Each action keeps its own copy of the bound request values in the fields below. These values
-	/// reach the model only through that action's Process...BoundArguments method.
-	/// </summary>
-	private String _changePagingStyleAllWords2Search;
 
-	private Nullable<Int32> _changePagingStylePageNumber;
 
-	private Nullable<Int64> _changePagingStyleStartIdx;
 
-	private Nullable<Int64> _changePagingStyleEndIdx;
 
-	private Nullable<Int32> _changePagingStyleCurrentPagingStyle;
 
-	private Nullable<Boolean> _changePagingStyleDisplayAdvancedParams;
 
-	private Nullable<DocumentsTypeClassSearchOrderParamDataContract> _changePagingStyleOrderParam;
 
-	private Nullable<Boolean> _changePagingStyleSearchExecuted;
 
-	private String _resultListGoToPageAllWords2Search;
 
-	private Nullable<Int32> _resultListGoToPagePageNumber;
 
-	private Nullable<Int64> _resultListGoToPageStartIdx;
 
-	private Nullable<Int64> _resultListGoToPageEndIdx;
 
-	private Nullable<Int32> _resultListGoToPageCurrentPagingStyle;
 
-	private Nullable<Boolean> _resultListGoToPageDisplayAdvancedParams;
 
-	private Nullable<DocumentsTypeClassSearchOrderParamDataContract> _resultListGoToPageOrderParam;
 
-	private Nullable<Boolean> _resultListGoToPageSearchExecuted;
 
-	private String _saveSearchAjaxPopupModelKey;
 
-	private String _saveSearchAjaxAllWords2Search;
 
-	private Nullable<Int32> _saveSearchAjaxPageNumber;
 
-	private Nullable<Int64> _saveSearchAjaxStartIdx;
 
-	private Nullable<Int64> _saveSearchAjaxEndIdx;
 
-	private Nullable<Int32> _saveSearchAjaxCurrentPagingStyle;
 
-	private Nullable<Boolean> _saveSearchAjaxDisplayAdvancedParams;
 
-	private Nullable<DocumentsTypeClassSearchOrderParamDataContract> _saveSearchAjaxOrderParam;
 
-	private Nullable<Boolean> _saveSearchAjaxSearchExecuted;
 
-	/// <summary>
-	/// <see cref="MVCControllerBase.ViewName"/>
-	/// </summary>
-	public override String ViewName
-	{
-		get
-		{
-			return "/GeneratedCode/Mvc/Generated/Controllers/../../../Views/SupportData/DocumentsTypeClassManagementBulkAction.aspx";
-		}
-	}
 
-	/// <summary>
-	/// <see cref="MVCControllerBase.ScreenCode"/>
-	/// </summary>
-	public override String ScreenCode
-	{
-		get
-		{
-			return "12003765";
-		}
-	}
 
 
 	/// <summary>
@@ -211,7 +158,7 @@ public abstract partial class DocumentsTypeClassManagementBulkActionControllerGe
 
 		// A link is produced only for content-initialised models. A null model or any other
 		// InitAction gives null.
-		if((Model != null) && (Model.InitAction == InitActionEnum.Content))
+		if((Model != null) && (Model.InitAction == DocumentsTypeClassManagementBulkActionInitActionEnum.Content))
 		{
 			retVal =  GetDeleteHyperLink();
 		}

@@ -6,11 +6,7 @@ using System.Web;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Common.Helpers;
 using AlneDex.Services.Community.Contracts;
-using ServiceDoc = AlneDex.Services.Community.Contracts.Generated.ServiceDocFilesDataContractGenerated;
 using CommunityData = AlneDex.Services.Community.Contracts;
-using AllianceData = AlneDex.Services.Alliance.Contracts;
-using vExcel = Fenlalio.Excel;
-using ClosedXML = ClosedXML.Excel;
 using AlneDex.Mvc.Community.SupportData.Controllers;
 using AlneDex.Mvc.Community.SupportData.Helpers;
 using AlneDex.Mvc.Community.SupportData.Models;
@@ -81,7 +77,6 @@ using AlneDex.Mvc.Community.FinancialControl.Helpers;
 using AlneDex.Mvc.Community.FinancialControl.Models;
 using Fenlalio.CommonLibrary.Log;
 using Fenlalio.ReferenceData.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 using Fenlalio.CommonLibrary.MvcBase.Helpers.DropdownMenuHelper;
 using Fenlalio.CommonLibrary.MvcBase.Helpers.DropdownMenuHelper.DropdownMenu;
 using AlneDex.BusinessLib.Entities;
@@ -99,8 +94,6 @@ using AlneDex.BusinessLib.Helpers;
 using AlneDex.Services.ConfigurationManagement.Client;
 using Fenlalio.CommonLibrary.SOA.Metadata;
 using System.ServiceModel.Channels;
-using Namotion;
-using Namotion.Dynamic;
 using AlneDex.Services.Community.Contracts.Generated;
 using System.Web.Mvc.Filters;
 using Fenlalio.ReferenceData.Services.Contracts.Generated;
@@ -592,7 +585,7 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 			// The success and warning messages are built from the same entity keys with the Delete
 			// action type. The after-action controller and area names are passed so the invoker
 			// can route the follow-up step.
-			return InvokeMultipleDocumentsTypeClassService(invoker, BuildEntitiesSuccessMessages("Community.SupportData.DocumentsTypeClass", "DocumentsTypeClass", ActionTypeEnum.Delete), BuildBulkActionsWarningMessage("Community.SupportData.DocumentsTypeClass", "DocumentsTypeClass", ActionTypeEnum.Delete), "AfterActionController", "DocumentsTypeClassManagementBulkAction","Community");		
+			return InvokeMultipleDocumentsTypeClassService(invoker, BuildEntitiesSuccessMessages("Community.SupportData.DocumentsTypeClass", "DocumentsTypeClass", ActionsTypesEnum.DELETE), BuildBulkActionsWarningMessage("Community.SupportData.DocumentsTypeClass", "DocumentsTypeClass", ActionsTypesEnum.DELETE));		
 		}
 		#endregion
 

@@ -36,7 +36,6 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated {
     using Fenlalio.CommonLibrary.Domain;
     using Fenlalio.CommonLibrary.DataContracts.Interfaces;
     using Fenlalio.CommonLibrary.Interfaces;
-    using log4net;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Mvc.ViewElements.Binders;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
@@ -62,67 +61,19 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated {
     /// </summary>
     public abstract partial class DocumentsTypeClassManagementBulkActionControllerGenerated : CommunityManagementControllerBase<DocumentsTypeClassManagementBulkActionModel> {
         
-        /// <summary>
-        /// The name of the view area where the DocumentsTypeClassManagementBulkAction controller resides
-        /// </summary>
-        private const string AREA_NAME = "SupportData";
         
-        /// <summary>
-        /// Each element field stays null until its initializer runs. Every initializer tests its
-        /// field for null, so the field also records whether that element has already been built.
-        /// </summary>
-        protected MVCViewTable _tblMainTable;
 
-        protected MVCViewTableRow _tblMainTableTrRowTop;
 
-        protected MVCViewTableCell _tblMainTableTrRowTopTdCell1;
 
-        protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
 
-        protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnTopDelete;
 
-        protected MVCViewButton _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp;
 
-        protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
 
-        protected MVCViewTableRow _tblMainTableTrRowMiddle;
 
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
 
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 
-        /// <summary>
-        /// The name of the release in which this controller is present
-        /// </summary>
-        public override string ReleaseName {
-            // DebuggerStepThrough makes the debugger step over these fixed-value getters.
-            [DebuggerStepThrough()]
-            get {
-                return "Community";
-            }
-        }
         
-        /// <summary>
-        /// The name of the area in which this controller is present
-        /// </summary>
-        public override string AreaName {
-            [DebuggerStepThrough()]
-            get {
-                // This value equals AREA_NAME and the AreaName set on each trigger. All of them
-                // must change together.
-                return "SupportData";
-            }
-        }
         
-        /// <summary>
-        /// The name of this controller without the trailing 'Controller'
-        /// </summary>
-        public override string ControllerName {
-            [DebuggerStepThrough()]
-            get {
-                return "DocumentsTypeClassManagementBulkAction";
-            }
-        }
         
         /// <summary>
         /// Initializer method for the TrRowTopTdCell1 element in DocumentsTypeClassManagementBulkAction

@@ -19,5 +19,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         // The documents type class management's default order of every folder (its GetDefaultSearchOrderByFolder).
         [EnumMember]
         Code,
+
+        // The names the documents type class bulk action reads the name orders under (not members of the contract).
+        NAME_ASC = SortByNameAsc,
+        NAME_DESC = SortByNameDesc,
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: the message InitDocumentsTypeClassManagementBulkActionModelResponseMessage of the Community support data service, which no part ships (the members that
-// part 004's SupportData models and their models adapter name).
+// part 004's SupportData models and their models adapter name; the fields its bulk action screen's init fills its model from).
 namespace AlneDex.Services.Community.Contracts.SupportData
 {
     using System;
@@ -7,50 +7,51 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 
     [MessageContract]
     public class InitDocumentsTypeClassManagementBulkActionModelResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public string CurrentPagingStyle { get; set; }
+        public int? CurrentPagingStyle { get; set; }
 
         [MessageBodyMember]
-        public string CustomQueryColumns { get; set; }
+        public CustomListDataContract<QueryResultColumnDataContract> CustomQueryColumns { get; set; }
 
         [MessageBodyMember]
-        public string CustomQueryResult { get; set; }
+        public CustomListDataContract<QueryResultRowDataContract> CustomQueryResult { get; set; }
 
         [MessageBodyMember]
-        public string CustomSearchMode { get; set; }
+        public bool? CustomSearchMode { get; set; }
 
         [MessageBodyMember]
-        public string DisplayAdvancedParams { get; set; }
+        public bool? DisplayAdvancedParams { get; set; }
 
         [MessageBodyMember]
         public CustomListDataContract<long> DocumentsTypeClasssSelected { get; set; }
 
         [MessageBodyMember]
-        public string EndIndex { get; set; }
+        public int? EndIndex { get; set; }
 
         [MessageBodyMember]
-        public string ExtraFolders { get; set; }
+        public CustomListDataContract<FolderDataContract> ExtraFolders { get; set; }
 
         [MessageBodyMember]
-        public string MatchingResult { get; set; }
+        public CustomListDataContract<DocumentsTypeClassSearchQueryResultSetDataContract> MatchingResult { get; set; }
 
         [MessageBodyMember]
-        public string PageNumber { get; set; }
+        public int? PageNumber { get; set; }
 
         [MessageBodyMember]
-        public string SearchCriteria { get; set; }
+        public DocumentsTypeClassSearchQueryParametersDataContract SearchCriteria { get; set; }
 
         [MessageBodyMember]
-        public string SearchExecuted { get; set; }
+        public bool? SearchExecuted { get; set; }
 
         [MessageBodyMember]
-        public string SelectedFolder { get; set; }
+        public FolderDataContract SelectedFolder { get; set; }
 
         [MessageBodyMember]
-        public string StartIndex { get; set; }
+        public int? StartIndex { get; set; }
     }
 }

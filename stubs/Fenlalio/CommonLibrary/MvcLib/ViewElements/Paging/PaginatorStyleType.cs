@@ -273,6 +273,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Datapager = Pagination,
         // ... and the documents type class management's: its 0 (a range of rows) and its 1 (a page).
         Range = Normal,
-        Page = Pagination
+        Page = Pagination,
+        // ... and its bulk action's 1 (its 0 is Pager).
+        ScrollingLoader = Normal
     }
 }
