@@ -105,6 +105,39 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("the operation was successful", done);
         }
 
+        // The support data management searches the words typed and opens its folder of all lists; the stand-in backend answers no
+        // list, so the results grid has no row.
+        [Test]
+        public void TheSupportDataManagementSearchesTheWordsTypedAndOpensItsFolder()
+        {
+            HttpStatusCode status;
+            string found = WebApplication.Get("SupportData/SupportDataManagement/QuickSearchAjax?perspective=Default&allWords2Search=units", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("Search for Support Data Lists", found);
+            StringAssert.Contains("value=\"units\" id=\"txtAllWords2Search\"", found);
+
+            string folder = WebApplication.Get("SupportData/SupportDataManagement/Folder?folderName=All&folderCode=Folder", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), folder);
+            StringAssert.Contains("_spnGridTitle\">ALL SUPPORT DATA LISTS</span>", folder);
+            StringAssert.Contains("_grdResultList_thUniqueIdentifierCol\">Reference", folder);
+        }
+
+        // Its folder opened under a credits rule, by a company with fewer credits than the rule asks, is refused with the
+        // insufficient credits message.
+        [Test]
+        public void TheSupportDataFolderUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = ControllerOnARequest<SupportDataManagementController>();
+            controller.Index();
+            string company = controller.CurrentUserContext.CurrentCompanyCode;
+            CreditManagementHelper.SetCreditsRule(controller.ScreenCode + ".SupportDataManagement.Folder", CreditManagementHelper.CompanyCredits(company) + 1);
+
+            var result = controller.Folder(SupportDataManagementPerspectiveEnum.All, "All", "Folder") as ViewResult;
+
+            Assert.That(result, Is.Not.Null);
+            Assert.That(controller.Messages, Is.EqualTo(new[] { MVCControllerBase.InsufficientCreditsMessage }));
+        }
+
         // The active doc classification list's filter goes to the service with only the fields that hold a value: the others stay unset.
         [Test]
         public void TheDocClassificationListFilterSendsOnlyTheFieldsThatHoldAValue()

@@ -24,6 +24,7 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers
   using Fenlalio.CommonLibrary.Threading;
   using Generated;
   using AlneDex.Services.Community.Contracts.SupportData;
+  using AlneDex.Mvc.Community.SupportData.Models;
   
   public class SupportDataManagementController : SupportDataManagementControllerGenerated
   {

@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Configuration;
 using AlneDex.Mvc.Community.SupportData.Models;
-using AlneDex.Mvc.Community.SupportData.Models.Services;
 using Fenlalio.CommonLibrary.Common.ComplexTypes;
 using Fenlalio.CommonLibrary.Common.QueryLanguage.SpecificationPatternItems;
 using Fenlalio.CommonLibrary.MvcBase.Grid.Models;

@@ -154,7 +154,7 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
             {
                 switch (Model.InitAction)
                 {
-                    case ActionEnum.Index:
+                    case SupportDataManagementInitActionEnum.Index:
                         _result = GetIndexHyperLink();
                         break;
                 }

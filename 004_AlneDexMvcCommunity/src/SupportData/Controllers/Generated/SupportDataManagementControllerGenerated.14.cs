@@ -92,7 +92,7 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
     ///             </description></item><item><description>
     ///             Searching the supportData database
     ///             </description></item></list> </summary>
-    public abstract partial class SupportDataManagementControllerGenerated : AlneDex.Mvc.Community.SupportData.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.SupportData.Models.SupportDataManagementModel>
+    public abstract partial class SupportDataManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.SupportData.Models.SupportDataManagementModel>
     {
         #region  Action:SaveSearchAjax 
         

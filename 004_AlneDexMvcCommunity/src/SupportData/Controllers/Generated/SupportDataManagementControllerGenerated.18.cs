@@ -17,7 +17,7 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated {
     /// <summary>
     /// Class <see cref="SupportDataManagementControllerGenerated"/> is the generated base class for SupportDataManagementController controller implementation.
     /// </summary>
-    public abstract partial class SupportDataManagementControllerGenerated : AlneDex.CommonBusiness.Mvc.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.SupportData.Models.SupportDataManagementModel> {
+    public abstract partial class SupportDataManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.SupportData.Models.SupportDataManagementModel> {
 
         /// <summary>
         /// Each title span gets a new empty wrapper, so titles from an earlier search are not shown

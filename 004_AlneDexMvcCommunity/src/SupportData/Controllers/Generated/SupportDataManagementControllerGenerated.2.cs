@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization; 
 using StarterSTSLib;
 using AlneDex.Mvc.Community.SupportData.Models;
-using PageTemplateEnum = AlneDex.Mvc.Community.SupportData.Controllers.SupportDataManagementController.PageTemplateEnum;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

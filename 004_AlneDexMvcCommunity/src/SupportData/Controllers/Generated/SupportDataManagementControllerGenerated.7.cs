@@ -30,8 +30,6 @@ using AlneDex.Mvc.Community.SupportData.Models.Results;
 using AlneDex.Mvc.Community.SupportData.ViewModels;
 using AlneDex.Mvc.Community.SupportData.ViewModels.Validation;
 using AlneDex.Mvc.Community.SupportData.ViewModels.Results;
-using AlneDex.Mvc.Community.SupportData.Services;
-using AlneDex.Mvc.Community.SupportData.Services.ViewData;
 
 
 namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated

@@ -436,7 +436,7 @@ public abstract partial class SupportDataManagementControllerGenerated : Communi
         // The row creator runs once for each result item and is given the item's row index. It
         // builds one cell for each header, in header order, and each cell's content comes from
         // that item.
-        MVCViewGridRowCreator<SupportDataSearchQueryResultSetModelValueNode> __CreateMatchingResultElement = (rowIdxResultList, item) => {
+        MVCViewGridRowCreator<SupportDataSearchQueryResultSetModelValueNode> __CreateMatchingResultElement = new MVCViewGridRowCreator<SupportDataSearchQueryResultSetModelValueNode>((rowIdxResultList, item) => {
                     // Each row takes its visibility from the grid, so a hidden grid produces
                     // hidden rows.
                     MVCViewGridRow MainTableRowMiddleCell1FormGridRowCell1ResultListRow = new MVCViewGridRow(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList) {
@@ -495,7 +495,7 @@ public abstract partial class SupportDataManagementControllerGenerated : Communi
                     MainTableRowMiddleCell1FormGridRowCell1ResultListtdViewTd.Elements.Add(MainTableRowMiddleCell1FormGridRowCell1ResultListViewViewLinkElement);
             // The finished row holds six cells, the same number as the header columns.
             return MainTableRowMiddleCell1FormGridRowCell1ResultListRow;
-        };
+        });
     var __MatchingResultColMapper = __CreateMatchingResultElement;
         // The rows creator is bound to Model.MatchingResult as it stands here. It maps each child
         // node to a row through the creator above.

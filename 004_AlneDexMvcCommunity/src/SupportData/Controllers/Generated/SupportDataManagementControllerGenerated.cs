@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 {
-    public abstract partial class SupportDataManagementControllerGenerated : AlneDex.Mvc.Community.SupportData.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.SupportData.Models.SupportDataManagementModel>
+    public abstract partial class SupportDataManagementControllerGenerated : AlneDex.Mvc.Community.CommunityManagementControllerBase<AlneDex.Mvc.Community.SupportData.Models.SupportDataManagementModel>
     {
         /// <summary>
         /// These three names are returned by AreaName, ControllerName and ViewName. Routing and

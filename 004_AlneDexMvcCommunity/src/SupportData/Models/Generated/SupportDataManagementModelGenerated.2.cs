@@ -13,43 +13,6 @@ using AlneDex.Mvc.Community.SupportData.Models;
 namespace AlneDex.Mvc.Community.SupportData.Models.Generated
 {
 	/// <summary>
-	/// Generated model. To make changes modify the SupportDataManagementModel.   
-	/// </summary>   
-	[Serializable]
-	public abstract class SupportDataManagementModelGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCModelRootNodeBase
-	{
-        /// <summary>
-        /// Base constructor runs first with both nullable arguments; null for either is passed
-        /// through unchanged.
-        /// </summary>
-        public SupportDataManagementModelGenerated(Nullable<SupportDataManagementInitActionEnum> initAction,Nullable<SupportDataManagementPerspectiveEnum> initPerspective ):
-       base(initAction, initPerspective)
-{
-			// Each instance gets its own validator, so validation of this model always goes
-			// through SupportDataManagementModelValidator.
-			Validator = new SupportDataManagementModelValidator();
-
-		}
-		/// <summary>
-		/// The parameterless clone is the same as Clone(false).
-		/// </summary>
-		public override object Clone()
-		{
-			return Clone(false);
-		}
-		/// <summary>
-		/// The markAsNew flag is never read here, so true and false return the same result: a fresh
-		/// model built with null action and perspective, with no state copied from this instance.
-		/// </summary>
-		public SupportDataManagementModel Clone(bool markAsNew)
-		{
-			return new SupportDataManagementModel(null, null) 
-			{
-			};
-		}
-	}
-
-	/// <summary>
 	/// Generated validator. To make changes modify the SupportDataManagementModelValidator.
 	/// </summary>
 	[Serializable]

@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: the message InitSupportDataManagementModelResponseMessage of the Community support data service, which no part ships (the members that
-// part 004's SupportData models and their models adapter name).
+// part 004's SupportData models and their models adapter name; the fields its support data management's init fills its model from).
 namespace AlneDex.Services.Community.Contracts.SupportData
 {
     using System;
@@ -7,53 +7,54 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
+    using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 
     [MessageContract]
     public class InitSupportDataManagementModelResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public string CurrentPagingStyle { get; set; }
+        public int? CurrentPagingStyle { get; set; }
 
         [MessageBodyMember]
-        public string CustomQueryColumns { get; set; }
+        public CustomListDataContract<QueryResultColumnDataContract> CustomQueryColumns { get; set; }
 
         [MessageBodyMember]
-        public string CustomQueryResult { get; set; }
+        public CustomListDataContract<QueryResultRowDataContract> CustomQueryResult { get; set; }
 
         [MessageBodyMember]
-        public string CustomSearchMode { get; set; }
+        public bool? CustomSearchMode { get; set; }
 
         [MessageBodyMember]
-        public string DisplayAdvancedParams { get; set; }
+        public bool? DisplayAdvancedParams { get; set; }
 
         [MessageBodyMember]
-        public string EndIndex { get; set; }
+        public int? EndIndex { get; set; }
 
         [MessageBodyMember]
-        public string ExtraFolders { get; set; }
+        public CustomListDataContract<FolderDataContract> ExtraFolders { get; set; }
 
         [MessageBodyMember]
-        public string MatchingResult { get; set; }
+        public CustomListDataContract<SupportDataSearchQueryResultSetDataContract> MatchingResult { get; set; }
 
         [MessageBodyMember]
-        public string PageNumber { get; set; }
+        public int? PageNumber { get; set; }
 
         [MessageBodyMember]
-        public string SearchCriteria { get; set; }
+        public SupportDataSearchQueryParametersDataContract SearchCriteria { get; set; }
 
         [MessageBodyMember]
-        public string SearchExecuted { get; set; }
+        public bool? SearchExecuted { get; set; }
 
         [MessageBodyMember]
-        public string SelectedFolder { get; set; }
+        public FolderDataContract SelectedFolder { get; set; }
 
         [MessageBodyMember]
-        public string StartIndex { get; set; }
+        public int? StartIndex { get; set; }
 
         [MessageBodyMember]
-        public string SupportDataAccessTypes { get; set; }
+        public CustomListDataContract<SupportDataAccessTypeDataContract> SupportDataAccessTypes { get; set; }
 
         [MessageBodyMember]
-        public string SupportDataTypes { get; set; }
+        public CustomListDataContract<SupportDataTypeDataContract> SupportDataTypes { get; set; }
     }
 }

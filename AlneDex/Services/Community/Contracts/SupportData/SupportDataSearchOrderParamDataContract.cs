@@ -6,5 +6,34 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SupportData")]
     public enum SupportDataSearchOrderParamDataContract
-    {    }
+    {
+        // The orders the support data management sorts its results by: the upload date (every folder's default) and each column
+        // up and down.
+        [EnumMember]
+        DateUpload,
+
+        [EnumMember]
+        UniqueIdentifierAsc,
+
+        [EnumMember]
+        UniqueIdentifierDesc,
+
+        [EnumMember]
+        DescriptionAsc,
+
+        [EnumMember]
+        DescriptionDesc,
+
+        [EnumMember]
+        TypeAsc,
+
+        [EnumMember]
+        TypeDesc,
+
+        [EnumMember]
+        AccessTypeAsc,
+
+        [EnumMember]
+        AccessTypeDesc,
+    }
 }

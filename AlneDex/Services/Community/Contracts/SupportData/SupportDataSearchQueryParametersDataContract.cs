@@ -13,7 +13,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     public class SupportDataSearchQueryParametersDataContract : EntityDataContract
     {
         [DataMember]
-        public SupportDataAccessTypeDataContract AccessType { get; set; }
+        public SupportDataAccessTypeDataContract? AccessType { get; set; }
 
         [DataMember]
         public StringListDataRecord AllTheseWords { get; set; }
@@ -55,7 +55,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public string ThisExactWordingOrPhrase { get; set; }
 
         [DataMember]
-        public SupportDataTypeDataContract Type { get; set; }
+        public SupportDataTypeDataContract? Type { get; set; }
 
         [DataMember]
         public string UniqueIdentifier { get; set; }

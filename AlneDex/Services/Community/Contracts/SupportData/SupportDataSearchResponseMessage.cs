@@ -12,6 +12,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     public class SupportDataSearchResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public string QueryResult { get; set; }
+        public CustomListDataContract<SupportDataSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

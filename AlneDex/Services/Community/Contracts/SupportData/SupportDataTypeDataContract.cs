@@ -30,6 +30,17 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         [EnumMember]
         TypeOfContract,
         [EnumMember]
-        PaymentTerms
+        PaymentTerms,
+        // The kinds that the support data management keeps out of its type list on one portal.
+        [EnumMember]
+        ReferenceDataSupportData,
+        [EnumMember]
+        InvalidClosingDataSupportData,
+        [EnumMember]
+        ProfileSupportData,
+        [EnumMember]
+        AnnouncementTypeItemSupportData,
+        [EnumMember]
+        BaseAnnouncementTypeItemSupportData
     }
 }

@@ -13,5 +13,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         {
             return new IntValueWrapper(value);
         }
+
+        // A text (the support data management's breadcrumb labels).
+        public static StringValueWrapper ToValueWrapper(this string value)
+        {
+            return new StringValueWrapper(value);
+        }
     }
 }

@@ -275,6 +275,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Range = Normal,
         Page = Pagination,
         // ... and its bulk action's 1 (its 0 is Pager).
-        ScrollingLoader = Normal
+        ScrollingLoader = Normal,
+        // ... and the support data management's 1 (its 0 is None).
+        Multipage = Normal
     }
 }

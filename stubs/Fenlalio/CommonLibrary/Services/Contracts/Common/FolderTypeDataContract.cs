@@ -117,6 +117,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // standard one) and the custom saved folder (the custom path).
         Searching = Search,
         OwnerBaseFolder = Search,
-        CustomName = Custom
+        CustomName = Custom,
+        // ... and the support data management's: a folder a user saves (the standard reset) and the system's (the custom path).
+        UserFolder = Search,
+        SystemFolder = Custom
     }
 }
