@@ -138,6 +138,23 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(controller.Messages, Is.EqualTo(new[] { MVCControllerBase.InsufficientCreditsMessage }));
         }
 
+        // The documents type class edit opens on Create; a class saved without its name is refused with the screen's own message on
+        // the name, and nothing is saved.
+        [Test]
+        public void TheDocumentsTypeClassEditRefusesAClassWithoutName()
+        {
+            HttpStatusCode status;
+            string form = WebApplication.Get("SupportData/DocumentsTypeClassEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), form);
+            StringAssert.Contains("Create New Document Type Class", form);
+
+            string body = WebApplication.Post("SupportData/DocumentsTypeClassEdit/Save", "__ModelKey=" + ModelKeyOf(form) + "&txtName1Gen=", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Fix this node.Name", body);
+            StringAssert.DoesNotContain("Documents class type saved.", body);
+        }
+
         // The active doc classification list's filter goes to the service with only the fields that hold a value: the others stay unset.
         [Test]
         public void TheDocClassificationListFilterSendsOnlyTheFieldsThatHoldAValue()

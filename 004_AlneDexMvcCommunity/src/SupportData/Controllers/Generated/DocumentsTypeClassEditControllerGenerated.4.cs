@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 {    
-    public abstract partial class DocumentsTypeClassEditControllerGenerated : Mvc.Community.SupportData.Controllers.CommunityControllerBase<Mvc.Community.SupportData.Models.DocumentsTypeClassEditModel>
+    public abstract partial class DocumentsTypeClassEditControllerGenerated : Mvc.Community.CommunityControllerBase<Mvc.Community.SupportData.Models.DocumentsTypeClassEditModel>
     {
         /// <summary>
         /// Builds the outer row once; later calls return early while the field is non-null. Cells
@@ -177,7 +177,7 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
                 // rowIdxConditionsList is the row index and is the only thing that makes per-row
                 // Ids distinct, so every Id built from it (checkbox, hidden field, name span)
                 // stays unique within the page.
-                var rowCreatorGroup_ConditionsList = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.PPCatalogModelValueNode>((rowIdxConditionsList, item) =>
+                var rowCreatorGroup_ConditionsList = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.PPCatalogModelValueNode>((rowIdxConditionsList, item) =>
                 {
                     // Each row copies the grid's IsVisible at the time the row is created, so a
                     // later change to the grid does not carry over to rows already built.

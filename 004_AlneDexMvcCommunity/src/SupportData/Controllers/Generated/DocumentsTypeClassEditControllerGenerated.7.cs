@@ -398,7 +398,7 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 				BeforeModelInstanciation();
 
 				// Without an explicit perspective, Create opens in Edit.
-				Model = new DocumentsTypeClassEditModel(DocumentsTypeClassEditInitActionEnum.Create, (DocumentsTypeClassEditPerspectiveEnum)(_currentPerspective.HasValue ? (int) _currentPerspective.Value : (int) DocumentsTypeClassEditPerspectiveEnum.Edit));
+				Model = new DocumentsTypeClassEditModel(DocumentsTypeClassEditInitActionEnum.Create, (DocumentsTypeClassEditPerspectiveEnum)(_currentPerspective.HasValue ? (int) _currentPerspective.Value : (int) DocumentsTypeClassEditPerspectiveEnum.Create));
 
 				AfterModelInstanciation();
 

@@ -31,7 +31,6 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
   using AlneDex.Mvc.Community.SupportData.Models;
   using AlneDex.Mvc.Community.SupportData.ViewModels.Elements.Documents;
   
-  using MvcLookupSettings = Fenlalio.CommonLibrary.MvcLib.Settings.LookupSettings;
   
   /// <summary>
   /// Базовый класс контроллера обработки HTML запросов от формы.

@@ -23,6 +23,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public string ControllerInitActionName { get; set; }
 
         [MessageBodyMember]
-        public long Id { get; set; }
+        public long? Id { get; set; }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: the message InitDocumentsTypeClassEditModelResponseMessage of the Community support data service, which no part ships (the members that
-// part 004's SupportData models and their models adapter name).
+// part 004's SupportData models and their models adapter name; the fields its documents type class edit's init fills its model from).
 namespace AlneDex.Services.Community.Contracts.SupportData
 {
     using System;
@@ -18,27 +18,27 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public string AdministrativeModeSelectedUserCode { get; set; }
 
         [MessageBodyMember]
-        public string Conditions { get; set; }
+        public CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.PPCatalogDataContract> Conditions { get; set; }
 
         [MessageBodyMember]
         public string CurrentCompanyCode { get; set; }
 
         [MessageBodyMember]
-        public string CurrentDocTypeClass { get; set; }
+        public DocumentsTypeClassDataContract CurrentDocTypeClass { get; set; }
 
         [MessageBodyMember]
         public string CurrentUserCode { get; set; }
 
         [MessageBodyMember]
-        public string EndIndex { get; set; }
+        public int? EndIndex { get; set; }
 
         [MessageBodyMember]
-        public string PageNumber { get; set; }
+        public int? PageNumber { get; set; }
 
         [MessageBodyMember]
         public CustomListDataContract<string> SelectedConditions { get; set; }
 
         [MessageBodyMember]
-        public string StartIndex { get; set; }
+        public int? StartIndex { get; set; }
     }
 }
