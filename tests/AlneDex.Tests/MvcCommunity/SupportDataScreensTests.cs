@@ -1,14 +1,160 @@
 namespace AlneDex.Tests.MvcCommunity
 {
+    using System.Collections.Specialized;
     using System.Linq;
+    using System.Net;
+    using System.Text.RegularExpressions;
+    using System.Web;
+    using System.Web.Mvc;
+    using System.Web.Routing;
+    using AlneDex.Mvc.Community.SupportData.Controllers;
     using AlneDex.Mvc.Community.SupportData.Models;
     using AlneDex.Services.Community.Contracts.SupportData;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Moq;
     using NUnit.Framework;
 
-    // Part 004's SupportData area: its models and models adapter (no screen of the area is in the build yet).
+    // Part 004's SupportData area: its screens in the web application (the Community SupportData service behind them is the
+    // service host's plain stand-in: it answers no documents type class), its models and models adapter.
     [TestFixture]
     public class SupportDataScreensTests
     {
+        [OneTimeSetUp]
+        public void StartServiceHost()
+        {
+            ServiceHosting.EnsureStarted();
+        }
+
+        private static string ModelKeyOf(string page)
+        {
+            return Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+        }
+
+        // The controller as the web application makes it, on a request of its own (no Ajax).
+        private static T ControllerOnARequest<T>() where T : Controller, new()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new T();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            return controller;
+        }
+
+        // The documents type class management searches the words typed and opens its folder of all classes; the stand-in backend
+        // answers no class, so the results grid has no row.
+        [Test]
+        public void TheDocumentsTypeClassManagementSearchesTheWordsTypedAndOpensItsFolder()
+        {
+            HttpStatusCode status;
+            string found = WebApplication.Get("SupportData/DocumentsTypeClassManagement/QuickSearchAjax?perspective=Default&allWords2Search=invoice", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("Search for Documents Type Class", found);
+            StringAssert.Contains("value=\"invoice\" id=\"txtAllWords2Search\"", found);
+
+            string folder = WebApplication.Get("SupportData/DocumentsTypeClassManagement/Folder?folderName=All&folderCode=Folder", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), folder);
+            StringAssert.Contains("<li class=\"Selected\"><a href=\"/SupportData/DocumentsTypeClassManagement/Folder?folderName=All&amp;folderCode=Folder\">All Documents Type Class</a></li>", folder);
+            StringAssert.Contains("_grdResultList_thName\">Name", folder);
+        }
+
+        // A folder opened under a credits rule, by a company with fewer credits than the rule asks, is refused with the insufficient
+        // credits message (the page shown again, no folder opened).
+        [Test]
+        public void TheDocumentsTypeClassFolderUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = ControllerOnARequest<DocumentsTypeClassManagementController>();
+            controller.Index();
+            string company = controller.CurrentUserContext.CurrentCompanyCode;
+            CreditManagementHelper.SetCreditsRule(controller.ScreenCode + ".DocumentsTypeClassManagement.Folder", CreditManagementHelper.CompanyCredits(company) + 1);
+
+            var result = controller.Folder(DocumentsTypeClassManagementPerspectiveEnum.All, "All", "Folder") as ViewResult;
+
+            Assert.That(result, Is.Not.Null);
+            Assert.That(controller.Messages, Is.EqualTo(new[] { MVCControllerBase.InsufficientCreditsMessage }));
+        }
+
+        // The bulk action's Delete of two classes selected in its grid sends them to the service's CUD and says so.
+        [Test]
+        public void TheDocumentsTypeClassBulkActionDeletesTheTwoClassesSelected()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Post("SupportData/DocumentsTypeClassManagementBulkAction/Delete?perspective=Delete", string.Empty, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(ModelKeyOf(page), Is.Not.Empty, page);
+
+            string done = WebApplication.Post("SupportData/DocumentsTypeClassManagementBulkAction/DeleteDocumentsTypeClasss?perspective=Delete", "__ModelKey=" + ModelKeyOf(page) + "&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=11%2C12", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+            StringAssert.Contains("DocumentsTypeClass: the operation was successful.", done);
+        }
+
+        // With no class selected, the bulk Delete calls no service and warns instead.
+        [Test]
+        public void TheDocumentsTypeClassBulkDeleteWithNothingSelectedWarns()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Post("SupportData/DocumentsTypeClassManagementBulkAction/Delete?perspective=Delete", string.Empty, out status);
+
+            string done = WebApplication.Post("SupportData/DocumentsTypeClassManagementBulkAction/DeleteDocumentsTypeClasss?perspective=Delete", "__ModelKey=" + ModelKeyOf(page), out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+            StringAssert.Contains("DocumentsTypeClass: select at least one to delete.", done);
+            StringAssert.DoesNotContain("the operation was successful", done);
+        }
+
+        // The support data management searches the words typed and opens its folder of all lists; the stand-in backend answers no
+        // list, so the results grid has no row.
+        [Test]
+        public void TheSupportDataManagementSearchesTheWordsTypedAndOpensItsFolder()
+        {
+            HttpStatusCode status;
+            string found = WebApplication.Get("SupportData/SupportDataManagement/QuickSearchAjax?perspective=Default&allWords2Search=units", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("Search for Support Data Lists", found);
+            StringAssert.Contains("value=\"units\" id=\"txtAllWords2Search\"", found);
+
+            string folder = WebApplication.Get("SupportData/SupportDataManagement/Folder?folderName=All&folderCode=Folder", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), folder);
+            StringAssert.Contains("_spnGridTitle\">ALL SUPPORT DATA LISTS</span>", folder);
+            StringAssert.Contains("_grdResultList_thUniqueIdentifierCol\">Reference", folder);
+        }
+
+        // Its folder opened under a credits rule, by a company with fewer credits than the rule asks, is refused with the
+        // insufficient credits message.
+        [Test]
+        public void TheSupportDataFolderUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = ControllerOnARequest<SupportDataManagementController>();
+            controller.Index();
+            string company = controller.CurrentUserContext.CurrentCompanyCode;
+            CreditManagementHelper.SetCreditsRule(controller.ScreenCode + ".SupportDataManagement.Folder", CreditManagementHelper.CompanyCredits(company) + 1);
+
+            var result = controller.Folder(SupportDataManagementPerspectiveEnum.All, "All", "Folder") as ViewResult;
+
+            Assert.That(result, Is.Not.Null);
+            Assert.That(controller.Messages, Is.EqualTo(new[] { MVCControllerBase.InsufficientCreditsMessage }));
+        }
+
+        // The documents type class edit opens on Create; a class saved without its name is refused with the screen's own message on
+        // the name, and nothing is saved.
+        [Test]
+        public void TheDocumentsTypeClassEditRefusesAClassWithoutName()
+        {
+            HttpStatusCode status;
+            string form = WebApplication.Get("SupportData/DocumentsTypeClassEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), form);
+            StringAssert.Contains("Create New Document Type Class", form);
+
+            string body = WebApplication.Post("SupportData/DocumentsTypeClassEdit/Save", "__ModelKey=" + ModelKeyOf(form) + "&txtName1Gen=", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Fix this node.Name", body);
+            StringAssert.DoesNotContain("Documents class type saved.", body);
+        }
+
         // The active doc classification list's filter goes to the service with only the fields that hold a value: the others stay unset.
         [Test]
         public void TheDocClassificationListFilterSendsOnlyTheFieldsThatHoldAValue()

@@ -278,6 +278,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the skin management's: its 0 (the pages clicked; its 1 is Scroll).
         ClickPage = Normal,
         // ... and its bulk action's other style (its 1).
-        SimpleCarousel = Pagination
+        SimpleCarousel = Pagination,
+        // ... and the documents type class management's: its 0 (a range of rows) and its 1 (a page).
+        Range = Normal,
+        Page = Pagination,
+        // ... and its bulk action's 1 (its 0 is Pager).
+        ScrollingLoader = Normal,
+        // ... and the support data management's 1 (its 0 is None).
+        Multipage = Normal
     }
 }
