@@ -64,6 +64,30 @@ namespace AlneDex.Tests
             return Send(path, string.Empty, out status, null, "multipart/form-data; boundary=" + boundary, body.ToArray());
         }
 
+        // Gets the path without following a redirect: the address the page sends the browser to (null when it sends it nowhere).
+        public static string RedirectOf(string path, out HttpStatusCode status)
+        {
+            if (host == null)
+                Start();
+            var request = (HttpWebRequest)WebRequest.Create("http://127.0.0.1:" + Port + "/" + path);
+            request.KeepAlive = false;
+            request.AllowAutoRedirect = false;
+            try
+            {
+                using (var response = (HttpWebResponse)request.GetResponse())
+                {
+                    status = response.StatusCode;
+                    return response.Headers["Location"];
+                }
+            }
+            catch (WebException e) when (e.Response is HttpWebResponse)
+            {
+                var response = (HttpWebResponse)e.Response;
+                status = response.StatusCode;
+                return response.Headers["Location"];
+            }
+        }
+
         private static string Send(string path, string form, out HttpStatusCode status, CookieContainer cookies = null, string contentType = "application/x-www-form-urlencoded", byte[] raw = null)
         {
             if (host == null)

@@ -469,5 +469,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.GetAvailableEnvelopeConfigListForPhase", request);
             }
         }
+
+        public virtual GetProcedureRequestByUniqueIdentifierResponseMessage GetProcedureRequestByUniqueIdentifier(GetProcedureRequestByUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetProcedureRequestByUniqueIdentifier", request);
+                return this.Channel.Service.GetProcedureRequestByUniqueIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetProcedureRequestByUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetProcedureRequestByUniqueIdentifier", request);
+            }
+        }
     }
 }

@@ -166,5 +166,18 @@ namespace AlneDex.Tests.BLTemplateMvc
             body = WebApplication.Get("Tendering/ProcedurePublicMessageDisplay/DownloadFile?documentId=7", out status);
             Assert.That(body, Does.Contain("window.location.replace('/Archive/Home/RetrieveFile/7?fromCommunity=True"));
         }
+
+        // The procedure message edit, opened from a supplier's messages widget on a message the backend does not give (the plain
+        // stand-in of the business-line Tendering service answers none), is refused: the browser goes to the error page with the
+        // code of no data or access denied (1002) and the address it came from, to go back to.
+        [Test]
+        public void TheProcedureMessageEditSendsAMessageTheServiceDoesNotGiveToTheErrorPage()
+        {
+            HttpStatusCode status;
+            string location = WebApplication.RedirectOf("Tendering/ProcedureMessage/Edit?Id=5&PrevCtxLbl=Messages&PrevCtxUrl=/Tendering/OpportunityDossierWorkArea/Index&OpportunityDossierUniqueIdentifier=OD-1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.Found));
+            Assert.That(location, Does.EndWith("/Common/ErrorPage/Index?ErrorCode=1002&prevCtxUrl=%2fTendering%2fOpportunityDossierWorkArea%2fIndex").IgnoreCase);
+        }
     }
 }

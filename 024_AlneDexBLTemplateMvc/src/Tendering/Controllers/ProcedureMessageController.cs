@@ -120,7 +120,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 		protected override Fenlalio.CommonLibrary.Services.Contracts.Messages.SendMessageResponseMessage SendMessageService(Fenlalio.CommonLibrary.Services.Contracts.Messages.SendMessageRequestMessage p_request) 
 		{
 			SendProcedureMessageResponseMessage response = null;
-			using (var service = new MessagesServiceClient())
+			using (var service = new AlneDex.Services.Marketplace.Contracts.Messages.MessagesServiceClient())
 			{
 				var request = new SendProcedureMessageRequestMessage(this.CurrentUserContext);
 				request.Message = p_request.Message;

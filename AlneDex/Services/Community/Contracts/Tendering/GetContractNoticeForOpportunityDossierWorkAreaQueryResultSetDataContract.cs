@@ -9,5 +9,24 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     [DataContract]
     public class GetContractNoticeForOpportunityDossierWorkAreaQueryResultSetDataContract
     {
+        // The procedure request the notice publishes.
+        [DataMember]
+        public string RequestUniqueIdentifier { get; set; }
+
+        // Set when the notice is closed (or open) for clarifications whatever its dates.
+        [DataMember]
+        public bool? ClosedForClarifications { get; set; }
+
+        [DataMember]
+        public DateTime DueDateForReceivingClarifications { get; set; }
+
+        [DataMember]
+        public DateTime DeadlineToSubmitClarificationsAboutReplies { get; set; }
+
+        [DataMember]
+        public DateTime Deadline2SubmitClarificationsAboutFinalSpecs { get; set; }
+
+        [DataMember]
+        public DateTime DueDateForReceivingObservations { get; set; }
     }
 }

@@ -181,5 +181,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         CUDContractDetailModificationResponseMessage CUDContractDetailModification(CUDContractDetailModificationRequestMessage request);
+
+        [OperationContract()]
+        GetContractNoticeForOpportunityDossierWorkAreaResponseMessage GetContractNoticeForOpportunityDossierWorkArea(GetContractNoticeForOpportunityDossierWorkAreaRequestMessage request);
     }
 }

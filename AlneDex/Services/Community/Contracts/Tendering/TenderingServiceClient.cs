@@ -1050,5 +1050,23 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 Channel.AfterRequest("Community.Tendering.CUDContractDetailModification", request);
             }
         }
+
+        public virtual GetContractNoticeForOpportunityDossierWorkAreaResponseMessage GetContractNoticeForOpportunityDossierWorkArea(GetContractNoticeForOpportunityDossierWorkAreaRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.GetContractNoticeForOpportunityDossierWorkArea", request);
+                return this.Channel.Service.GetContractNoticeForOpportunityDossierWorkArea(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.GetContractNoticeForOpportunityDossierWorkArea", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.GetContractNoticeForOpportunityDossierWorkArea", request);
+            }
+        }
     }
 }

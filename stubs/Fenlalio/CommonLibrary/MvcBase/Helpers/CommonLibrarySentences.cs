@@ -48,6 +48,21 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             public static TranslatorValueWrapper ProcedureDataAdvancedSearchPlaceHolder => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.ProcedureDataAdvancedSearchPlaceHolder", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.CommonMessages.ProcedureDataAdvancedSearchPlaceHolder") };
 
             public static TranslatorValueWrapper SampleEmailSuccess => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.SampleEmailSuccess", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.CommonMessages.SampleEmailSuccess") };
+
+            // A supplier's message about a procedure that is cancelled, refused (its text answers the sentence's code).
+            public static TranslatorValueWrapper MessageDisplayProcedureCancelled => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.MessageDisplayProcedureCancelled", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.CommonMessages.MessageDisplayProcedureCancelled") };
+
+            // A supplier's message about a procedure past its clarification deadlines, refused (its text answers the sentence's code).
+            public static TranslatorValueWrapper ClarificationDueDateFinish => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.ClarificationDueDateFinish", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.CommonMessages.ClarificationDueDateFinish") };
+
+            // The message edit screen asked to send with no message (its text answers the sentence's code).
+            public static TranslatorValueWrapper MessageEditNoMessage => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.MessageEditNoMessage", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.CommonMessages.MessageEditNoMessage") };
+
+            // The message edit screen: the message is sent (its text answers the sentence's code).
+            public static TranslatorValueWrapper MessageEditSent => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.MessageEditSent", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.CommonMessages.MessageEditSent") };
+
+            // The message edit screen: the messages service did not send the message (its text answers the sentence's code).
+            public static TranslatorValueWrapper MessageEditNotSent => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.MessageEditNotSent", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.CommonMessages.MessageEditNotSent") };
         }
 
         public static class MessagesMessages

@@ -802,6 +802,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             IsRequestBeingRedirected = true;
         }
 
+        // The same, with a standard error code (StandardErrorCodes) and the address to go back to.
+        protected void RedirectToErrorPage(int errorCode, string backUrl = null)
+        {
+            RedirectToErrorPage(errorCode.ToString(System.Globalization.CultureInfo.InvariantCulture), null, backUrl);
+        }
+
         // Writes the script that sends the browser back to the page it came from (the request's referrer; without one, this page).
         protected void WriteRedirectToReferer(HtmlTextWriter htmlTextWriter)
         {

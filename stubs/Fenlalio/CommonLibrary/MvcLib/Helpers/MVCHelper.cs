@@ -51,6 +51,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return asScriptText ? "'" + HttpUtility.JavaScriptStringEncode(url) + "'" : url;
         }
 
+        // The same, as the message edit asks for it (includeDomain: the address with the site's scheme and host).
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, System.Collections.Generic.IDictionary<string, object> parameters, bool includeDomain)
+        {
+            return CreateUrl(modelKey, areaName, controllerName, actionName, includeDomain, false, parameters);
+        }
+
         // The same, as the plan edit's export poll asks for it (its last flag: the parameters encoded, as they always are).
         public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool absolute, bool asScriptText, System.Collections.Generic.IDictionary<string, object> parameters, bool encodeParameters)
         {

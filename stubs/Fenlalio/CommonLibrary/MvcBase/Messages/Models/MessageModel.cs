@@ -23,5 +23,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
         public DocumentModelValueNodeCollectionValueNode Attachments { get; set; } = new DocumentModelValueNodeCollectionValueNode();
 
         public MessageRecipientModelValueNodeCollectionValueNode DistributionList { get; set; } = new MessageRecipientModelValueNodeCollectionValueNode();
+
+        // Whether the message is sent (the message edit screen shows a sent message in its display instead).
+        public BooleanValueNode isSent { get; set; } = new BooleanValueNode();
+
+        public MessageTypeDataContractValueNode MessageType { get; set; } = new MessageTypeDataContractValueNode();
+
+        // The procedure the message is about.
+        public StringValueNode ProcedureUniqueIdentifier { get; set; } = new StringValueNode();
     }
 }

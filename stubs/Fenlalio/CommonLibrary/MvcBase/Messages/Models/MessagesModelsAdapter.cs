@@ -90,6 +90,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
             model.Body.Value = dc.Body;
             model.BuyerPPI.Value = dc.BuyerPPI;
             model.ObjectReference.Value = dc.ObjectReference;
+            model.isSent.Value = dc.IsSent;
+            model.MessageType.Value = dc.MessageType;
+            model.ProcedureUniqueIdentifier.Value = dc.ProcedureUniqueIdentifier;
             model.Attachments.Value = new NodeBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode>();
             foreach (var document in dc.Attachments ?? new System.Collections.Generic.List<Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentDataContract>())
                 model.Attachments.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode(Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentsModelsAdapter.Transform(null, document)));
@@ -102,6 +105,24 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
                 model.DistributionList.Value.AddChildNode(new MessageRecipientModelValueNode(recipientModel));
             }
             return model;
+        }
+
+        /// <summary>The message of a model on the wire (its id, subject, text, reference, type and procedure; none for no model).</summary>
+        public static MessageDataContract Transform(MessageModel model)
+        {
+            if (model == null)
+                return null;
+            return new MessageDataContract
+            {
+                Id = model.Id.Value.GetValueOrDefault(),
+                Subject = model.Subject.Value,
+                Body = model.Body.Value,
+                BuyerPPI = model.BuyerPPI.Value,
+                ObjectReference = model.ObjectReference.Value,
+                IsSent = model.isSent.Value,
+                MessageType = model.MessageType.Value,
+                ProcedureUniqueIdentifier = model.ProcedureUniqueIdentifier.Value,
+            };
         }
     }
 }

@@ -13,5 +13,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
     {
         [OperationContract]
         GetMessagesByMessageBoxAddressResponseMessage GetMessagesByMessageBoxAddress(GetMessagesByMessageBoxAddressRequestMessage request);
+
+        [OperationContract]
+        SendMessageResponseMessage SendMessage(SendMessageRequestMessage request);
     }
 }

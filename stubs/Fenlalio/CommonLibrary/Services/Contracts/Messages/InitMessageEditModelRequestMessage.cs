@@ -22,5 +22,12 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
         public InitMessageEditModelRequestMessage(RequestMessageInfo reqInfo) : base(reqInfo)
         {
         }
+
+        // The message edited (by its id, or by its unique identifier).
+        [MessageBodyMember]
+        public long? MessageId { get; set; }
+
+        [MessageBodyMember]
+        public string MessageUniqueIdentifier { get; set; }
     }
 }

@@ -8,5 +8,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
     [MessageContract]
     public class InitMessageEditModelResponseMessage : ResponseMessageDataContract
     {
+        // The message asked for (none when no message has the id).
+        [MessageBodyMember]
+        public MessageDataContract Message { get; set; }
     }
 }

@@ -32,5 +32,16 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
 
         [DataMember]
         public System.Collections.Generic.List<MessageRecipientDataContract> Recipients { get; set; }
+
+        // Whether the message is sent (a sent message is no longer edited).
+        [DataMember]
+        public bool? IsSent { get; set; }
+
+        [DataMember]
+        public MessageTypeDataContract? MessageType { get; set; }
+
+        // The procedure the message is about.
+        [DataMember]
+        public string ProcedureUniqueIdentifier { get; set; }
     }
 }

@@ -27,5 +27,23 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
                 Channel.AfterRequest("Framework.Messages.GetMessagesByMessageBoxAddress", request);
             }
         }
+
+        public SendMessageResponseMessage SendMessage(SendMessageRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Framework.Messages.SendMessage", request);
+                return Channel.Service.SendMessage(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Framework.Messages.SendMessage", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Framework.Messages.SendMessage", request);
+            }
+        }
     }
 }

@@ -1,0 +1,18 @@
+// Stand-in for the product's own contracts (no part ships them): a procedure request read by its unique identifier.
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract]
+    public class GetProcedureRequestByUniqueIdentifierQueryResultSetDataContract
+    {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        // The request's state (Cancelled ...).
+        [DataMember]
+        public ProcedureRequestStateDataContract? BaseState { get; set; }
+    }
+}
