@@ -155,6 +155,42 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.SelectedUsers.Value.Select(u => u.Value.UserCode.Value), Is.EqualTo(new[] { "U-3" }));
         }
 
+        // The users groups dialog of a team document: opened in the web application without the team edit's stored model, it closes
+        // itself; on a team edit's model it opens with the document's members ticked and the groups in a tree, each group's roles under
+        // it. Ticking a group drops its roles ticked alone, unticking takes the key out; Add replaces the document's members by the keys
+        // ticked (a group as its name, a role as "group :: role", each with full permissions) and closes back to the team edit.
+        [Test]
+        public void TheUsersGroupsDialogMakesTheTickedGroupsAndRolesTheDocumentsMembers()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("ProcedureProfile/SelectUsersGroupsSupport/Index?procedureTeamDocumentName=TenderDocuments", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Is.EqualTo("<script>window.close();</script>"));
+
+            var controller = OnTeamEdit(new SelectUsersGroupsSupportController());
+            AddDocument(controller.Model, "TenderDocuments").Key.Value = "UG-1";
+            controller.Model.UsersGroups.Value.AddChildNode(UsersGroup("UG-1", "Buyers", "R-1", "Manager"));
+            controller.Model.UsersGroups.Value.AddChildNode(UsersGroup("UG-2", "Finance", "R-2", "Clerk"));
+            Assert.That(controller.Index("TenderDocuments"), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.SelectedUsersGroupRoles.ToValueList(), Is.EqualTo(new[] { "UG-1" }));
+
+            var tree = (Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.MVCViewFlatTreeData)controller.Model.GetElementData(SelectUsersGroupsSupportController.TEAMS_FLAT_TREE_DATA_KEY);
+            var buyers = tree.Rows.ElementAt(0);
+            var finance = tree.Rows.ElementAt(1);
+            controller.OnCheckChanged(finance.AllChildRows[0], null);
+            controller.OnCheckChanged(finance, null);
+            Assert.That(controller.Model.SelectedUsersGroupRoles.ToValueList(), Is.EqualTo(new[] { "UG-1", "UG-2" }));
+            controller.OnCheckChanged(buyers, null);
+            controller.OnCheckChanged(buyers.AllChildRows[0], null);
+            Assert.That(controller.Model.SelectedUsersGroupRoles.ToValueList(), Is.EqualTo(new[] { "UG-2", "R-1" }));
+
+            var result = (ContentResult)controller.Add();
+            StringAssert.Contains("/ProcedureProfile/ProcedureProfileCatalogEditTeam/OnUsersGroupsRolesAdded", result.Content);
+            var members = controller.Model.CurrentTeam.Value.ProcedureDocuments.Value.Single().Value.ProcedureMembers.Value.Select(m => m.Value).ToList();
+            Assert.That(members.Select(m => m.Key.Value + "|" + m.KeyType.Value + "|" + m.Label.Value + "|" + m.PermissionLevel.Value),
+                Is.EqualTo(new[] { "UG-2|3|Finance|31", "R-1|4|Buyers :: Manager|31" }));
+        }
+
         // The team's rule: each document (but the invoices and warranties) needs a member with full control, unless the team grants
         // control over all; the first document without one refuses the team with the rule's message on the team's documents.
         [Test]
@@ -195,6 +231,19 @@ namespace AlneDex.Tests.BLTemplateMvc
             hook.ProcedureHookType.Value = type;
             model.CurrentTeam.Value.ApprovalWorkflowHooks.Value.AddChildNode(new ProcedureWorkflowHookModelValueNode(hook));
             return hook;
+        }
+
+        // A users group with one role.
+        private static UsersGroupModelValueNode UsersGroup(string key, string name, string roleKey, string roleName)
+        {
+            var group = new UsersGroupModel();
+            group.UniqueIdentifier.Value = key;
+            group.Name.Value = name;
+            var role = new UsersGroupRoleModel();
+            role.UniqueIdentifier.Value = roleKey;
+            role.Name.Value = roleName;
+            group.Roles.Value.AddChildNode(new UsersGroupRoleModelValueNode(role));
+            return new UsersGroupModelValueNode(group);
         }
 
         // A business unit found by the search.

@@ -4,27 +4,16 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.Common.DateTimeUtilities;
-using Fenlalio.CommonLibrary.Common.EnumsBase;
-using Fenlalio.CommonLibrary.Common.ReferenceData.Common;
-using Fenlalio.CommonLibrary.MVCApplicationPartsBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CalendarControl;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridView;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MetaModels.CatalogManager.MetaExpressions;
-using Fenlalio.CommonLibrary.MetaModels.CatalogManager.MetaModel;
-using Fenlalio.CommonLibrary.ViewElementLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FileUpload;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CarouselControl;
 
 
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.FlatTreeRowCreators;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Web;
-using Fenlalio.CommonLibrary.Common.ViewSupport;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -16,10 +15,7 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.Messages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.Extended;
-using AlneDex.Mvc.Marketplace.Account.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
 using AlneDex.Mvc.Marketplace.Businessunits.Models;

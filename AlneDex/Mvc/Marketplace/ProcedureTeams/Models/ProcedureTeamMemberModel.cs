@@ -14,6 +14,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
             AddChildNode(Key = new StringValueNode());
             AddChildNode(KeyType = new StringValueNode());
             AddChildNode(HiddenRegions = new ProcedureTeamDocumentRegionModelValueNodeCollectionValueNode());
+            AddChildNode(Label = new StringValueNode());
         }
 
         public Int16ValueNode PermissionLevel { get; set; }
@@ -26,5 +27,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
 
         // The regions of the document hidden from the member.
         public ProcedureTeamDocumentRegionModelValueNodeCollectionValueNode HiddenRegions { get; set; }
+
+        // What the member is shown as (a users group's name, or the group's and role's names).
+        public StringValueNode Label { get; set; }
     }
 }

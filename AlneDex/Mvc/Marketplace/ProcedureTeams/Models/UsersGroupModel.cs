@@ -8,5 +8,19 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
     [Serializable]
     public class UsersGroupModel : MVCEntityModelBase
     {
+        public UsersGroupModel()
+        {
+            AddChildNode(UniqueIdentifier = new StringValueNode());
+            AddChildNode(Name = new StringValueNode());
+            AddChildNode(Roles = new UsersGroupRoleModelValueNodeCollectionValueNode());
+        }
+
+        // The group's key (a team member's key when the whole group is a member).
+        public StringValueNode UniqueIdentifier { get; set; }
+
+        public StringValueNode Name { get; set; }
+
+        // The roles of the group (each may be a team member on its own).
+        public UsersGroupRoleModelValueNodeCollectionValueNode Roles { get; set; }
     }
 }

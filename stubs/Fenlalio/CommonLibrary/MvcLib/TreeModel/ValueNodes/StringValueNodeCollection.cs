@@ -28,12 +28,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             return Value != null && Value.Any(node => node.Value == value);
         }
 
-        // Takes the text (each node holding it) out of the list.
-        public void Remove(string value)
+        // Takes the text (each node holding it) out of the list; answers whether the list held it.
+        public bool Remove(string value)
         {
+            bool removed = false;
             if (Value != null)
                 foreach (StringValueNode node in Value.Where(node => node.Value == value).ToList())
+                {
                     Value.RemoveChildNode(node);
+                    removed = true;
+                }
+            return removed;
         }
 
         // The texts held, in their order.

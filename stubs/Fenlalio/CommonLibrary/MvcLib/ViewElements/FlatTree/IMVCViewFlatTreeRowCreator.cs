@@ -19,5 +19,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         IMVCViewFlatTreeNode GetTag();
 
         void SetTag(IMVCViewFlatTreeNode tag);
+
+        // The row creator of the row this one is shown under (null for a top row).
+        IMVCViewFlatTreeRowCreator ParentRow { get; }
     }
 }

@@ -59,7 +59,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
                 checkCell.ChildElements.Add(new MVCViewLiteralElement
                 {
                     Content = string.Format("<input type=\"checkbox\" name=\"{0}\" value=\"{1}\"{2} />", HttpUtility.HtmlAttributeEncode(data.CheckBoxName),
-                        HttpUtility.HtmlAttributeEncode(rowData.Key), rowData.IsChecked ? " checked=\"checked\"" : string.Empty)
+                        HttpUtility.HtmlAttributeEncode(rowData.Key), rowData.IsChecked.Value == true ? " checked=\"checked\"" : string.Empty)
                 });
             if (rowData.ShowExpandCollapseBox.Value == true && expandable)
                 checkCell.ChildElements.Add(new MVCViewLiteralElement { Content = rowData.IsExpanded.Value == true ? "<span class=\"FltCollapse\">-</span>" : "<span class=\"FltExpand\">+</span>" });

@@ -28,6 +28,21 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         // Whether rows may be dropped under other rows (drag and drop); the rows keep their places otherwise.
         public BooleanValueWrapper DroppableChildrens { get; set; } = BooleanValueWrapper.FALSE;
 
+        // Whether the rows may be sorted by their header (this data keeps them in the order added).
+        public BooleanValueWrapper EnableSort { get; set; } = BooleanValueWrapper.FALSE;
+
+        // Whether the rows added start expanded (showing the rows under them).
+        public BooleanValueWrapper IsExpanded { get; set; } = BooleanValueWrapper.FALSE;
+
+        // Whether the rows added show their check boxes.
+        public BooleanValueWrapper ShowRowsCheckBoxes { get; set; } = BooleanValueWrapper.FALSE;
+
+        // Whether the rows added show the box that expands and collapses their child rows.
+        public BooleanValueWrapper ShowRowsExpandCollapseBoxes { get; set; } = BooleanValueWrapper.FALSE;
+
+        // Whether the rows are shown a page at a time (this data shows them all).
+        public BooleanValueWrapper UsePaging { get; set; } = BooleanValueWrapper.FALSE;
+
         // The rows as one tree (this data keeps them as one list).
         public MVCViewFlatTreeData TreeData => this;
 
@@ -53,9 +68,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         {
             var rowData = new MVCViewFlatTreeRowData(rowCreator, (++lastKey).ToString()) { Data = this };
             rows.Insert(Math.Max(0, Math.Min(index, rows.Count)), rowData);
+            // The tree's switches for its rows, where set.
+            if (IsExpanded.Value == true)
+                rowData.IsExpanded = BooleanValueWrapper.TRUE;
+            if (ShowRowsCheckBoxes.Value == true)
+                rowData.ShowCheckBox = BooleanValueWrapper.TRUE;
+            if (ShowRowsExpandCollapseBoxes.Value == true)
+                rowData.ShowExpandCollapseBox = BooleanValueWrapper.TRUE;
             if (check)
             {
-                rowData.IsChecked = true;
+                rowData.IsChecked = BooleanValueWrapper.TRUE;
                 controller?.OnCheckChanged(rowData, CheckBoxName);
             }
             return rowData;
@@ -74,9 +96,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             {
                 string[] keys = context.Request.Form.GetValues(CheckBoxName) ?? new string[0];
                 foreach (MVCViewFlatTreeRowData row in rows)
-                    row.IsChecked = keys.Contains(row.Key);
+                    row.IsChecked = (BooleanValueWrapper)keys.Contains(row.Key);
             }
-            return rows.Where(r => r.IsChecked).ToList();
+            return rows.Where(r => r.IsChecked.Value == true).ToList();
         }
     }
 }

@@ -10,6 +10,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     {
         public T Tag { get; set; }
 
+        // The row creator of the row this one is shown under (null for a top row).
+        public IMVCViewFlatTreeRowCreator ParentRow { get; set; }
+
         // The content cell as the flat tree makes it (empty); the row creators fill it.
         public virtual void AddContent(MVCViewTableCell contentCell)
         {

@@ -22,7 +22,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 
         public BooleanValueWrapper ShowCheckBox { get; set; } = BooleanValueWrapper.FALSE;
 
-        public bool IsChecked { get; set; }
+        public BooleanValueWrapper IsChecked { get; set; } = BooleanValueWrapper.FALSE;
 
         // Whether the row shows the box that expands and collapses its child rows.
         public BooleanValueWrapper ShowExpandCollapseBox { get; set; } = BooleanValueWrapper.FALSE;
@@ -32,6 +32,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 
         // Whether the row counts in the tree's hierarchy (its check state follows its parent's).
         public BooleanValueWrapper IncludeInHierarchy { get; set; } = BooleanValueWrapper.TRUE;
+
+        // The rows its row creator gives under it (keyed after it, as the flat tree renders them).
+        public System.Collections.Generic.List<MVCViewFlatTreeRowData> AllChildRows
+        {
+            get
+            {
+                var childRows = new System.Collections.Generic.List<MVCViewFlatTreeRowData>();
+                int index = 0;
+                foreach (IMVCViewFlatTreeRowCreator child in RowCreator.GetChildNodes(this))
+                    childRows.Add(new MVCViewFlatTreeRowData(child, Key + "_" + (++index)) { Data = Data, RenderAsChild = true });
+                return childRows;
+            }
+        }
 
         // The flat tree data the row stands in.
         internal MVCViewFlatTreeData Data { get; set; }
