@@ -2,14 +2,12 @@ using System;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.CommonBusiness.Mvc.ViewProperties;
 using System.Web;
 
 
 
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using AlneDex.Mvc.Community;
-using AlneDex.CertificateValidator.Client.Util;
 using AlneDex.Archive.Client;
 
 

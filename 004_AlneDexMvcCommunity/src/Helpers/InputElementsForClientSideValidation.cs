@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.CommonBusiness.Mvc.ViewProperties;
 using System.Web;
 
 
 
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using AlneDex.Mvc.Community;
-using AlneDex.CertificateValidator.Client.Util;
 using AlneDex.Archive.Client;
 
 

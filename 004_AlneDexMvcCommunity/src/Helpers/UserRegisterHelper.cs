@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Threading;
-using Fenlalio.CommonLibrary.Threading.Model;
 
 namespace AlneDex.Mvc.Community.Helpers
 {

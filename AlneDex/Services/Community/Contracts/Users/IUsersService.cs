@@ -295,5 +295,8 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         UserGetActiveMembersByCompanyCodeSearchResponseMessage UserGetActiveMembersByCompanyCodeSearch(UserGetActiveMembersByCompanyCodeSearchRequestMessage request);
+
+        [OperationContract]
+        InitUserPortugueseRegisterModelResponseMessage InitUserPortugueseRegisterModel(InitUserPortugueseRegisterModelRequestMessage request);
     }
 }

@@ -1719,5 +1719,23 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.UserGetActiveMembersByCompanyCodeSearch", request);
             }
         }
+
+        public InitUserPortugueseRegisterModelResponseMessage InitUserPortugueseRegisterModel(InitUserPortugueseRegisterModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitUserPortugueseRegisterModel", request);
+                return Channel.Service.InitUserPortugueseRegisterModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitUserPortugueseRegisterModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitUserPortugueseRegisterModel", request);
+            }
+        }
     }
 }
