@@ -2,14 +2,7 @@ namespace AlneDex.Mvc.Community.Users.Models
 {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;  // MVCModel related BASE classes.
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using DocumentsManagerDomain = Fenlalio.CommonLibrary.DocumentsManager.DomainModel;  // DomainModel, Underlying.
-    using DocumentsManagerService = Fenlalio.CommonLibrary.DocumentsManager.ServiceFacade.Service;                // Result service interface.
     using MVCModelBase = Fenlalio.CommonLibrary.MvcLib.Models.MVCModelBase;  
-    using Container = Fenlalio.CommonLibrary.ServiceLocator.Container;  // Container.Resolve
-    using ValidationMessage = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValidationMessage;  
-    using Language = Fenlalio.CommonLibrary.DocumentsManager.DomainModel.Language;  
-    using ValidationMessageSeverityValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValidationMessageSeverityValueNode;
-    using ValidationMessageValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValidationMessageValueNode;
     using System;
 
     /// <summary>

@@ -1,7 +1,5 @@
-using AlneDex.Mvc.Community.AdvertisementPlatform.AdvertismentPlatformConfigurationCompanyAssociation.Models;
 using AlneDex.Services.Community.Contracts.Users;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Architecture.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

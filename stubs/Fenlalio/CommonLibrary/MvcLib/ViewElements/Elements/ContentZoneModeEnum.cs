@@ -47,6 +47,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The user edit's name of a zone loaded by invoking its action (the user's photo).
         Partial = InvokeAction,
         // The full company search's name of a zone loaded by the page's script after the page (its companies' business cards).
-        LazyLoad = Ajax
+        LazyLoad = Ajax,
+        // The registrations' name of a zone loaded by invoking its action (the user's photo).
+        Custom = InvokeAction
     }
 }

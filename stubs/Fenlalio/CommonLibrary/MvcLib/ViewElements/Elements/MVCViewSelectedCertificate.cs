@@ -39,5 +39,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             InitializeInnerElements();
             SelectedCertificate.Render(writer);
         }
+
+        // The warning shown under the certificate chosen (why it can't be used).
+        public MVCViewSelectedCertificateSubject WarningMessage => warningMessage ?? (warningMessage = new MVCViewSelectedCertificateSubject { Controller = Controller, Id = Id + "_WarningMessage", ParentElement = this });
+
+        private MVCViewSelectedCertificateSubject warningMessage;
     }
 }
