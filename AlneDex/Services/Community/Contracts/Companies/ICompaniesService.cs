@@ -260,5 +260,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         CompanyRegistrationConfirmationDeactivateResponseMessage CompanyRegistrationConfirmationDeactivate(CompanyRegistrationConfirmationDeactivateRequestMessage request);
+
+        [OperationContract]
+        GetCompanyInfoForAutocompleteResponseMessage GetCompanyInfoForAutocomplete(GetCompanyInfoForAutocompleteRequestMessage request);
     }
 }
