@@ -183,9 +183,19 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
         // The screens the bread crumb may lead back to, filled on first use.
         private System.Collections.Generic.List<string> availableScreenCodes;
 
-        // The folder of the tool bar selected: none (the tool bar's Back then).
+        // The folder of the tool bar selected: the perspective's (Activate, Deactivate), as the first commit's piece of this
+        // controller (src/Administration/Controllers/Generated/QueryUserSearchControllerGenerated.Build.cs) selects it; else none
+        // (the tool bar's Back then).
         protected virtual System.Nullable<PerpectiveFoldersEnum> GetPerpectiveFoldersSelectedItem()
         {
+            if (Model.CurrentPerspective == SkinManagementBulkActionPerspectiveEnum.Activate)
+            {
+                return PerpectiveFoldersEnum.TopActivate;
+            }
+            if (Model.CurrentPerspective == SkinManagementBulkActionPerspectiveEnum.Deactivate)
+            {
+                return PerpectiveFoldersEnum.TopDeactivate;
+            }
             return null;
         }
     }
