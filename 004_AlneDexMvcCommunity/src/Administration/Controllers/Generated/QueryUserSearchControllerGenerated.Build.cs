@@ -16,7 +16,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
         /// Area route segment; it is also the middle part of ScreenCode, so changing it renames the
         /// screen for permissions as well.
         /// </summary>
-        private const string AREA_NAME = "Administration";
 
         /// <summary>
         /// Controller route name; it is also the last part of ScreenCode. It matches VIEW_NAME, so
@@ -61,7 +60,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
         protected MVCViewLink _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack;
         protected MVCViewTableRow _tblMainTableTrRowMiddle;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRow;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1;
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrPageTitleRowTdCell1SpnPageTitle;
@@ -104,21 +102,10 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator1TdCell1;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1;
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTable;
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyText;
-        protected MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
         protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1LnkLinkChangePagingStyle;
@@ -292,9 +279,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
         /// </summary>
         public override string ReleaseName { get { return "Community"; } }
 
-        public override string AreaName { get { return AREA_NAME; } }
 
-        public override string ControllerName { get { return CONTROLLER_NAME; } }
 
         public override string ViewName { get { return VIEW_NAME; } }
 
