@@ -115,13 +115,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         // An error, as the recognized certificate edit's rules name it.
         ERROR_MESSAGE = Error,
         // A password used before and a value that does not match its pattern, as the user edit's rules name them.
-        PasswordHasAlreadyBeenUsedException,
+        PasswordHasAlreadyBeenUsedException = UserDialogMessage + 1,
         RegularExpressionMismatch,
         // A limit passed that the user may confirm (the skin edition's active menu options).
         ConfirmationOverride1,
         // A required node left empty, as the SupportData area's document classification rules name it.
         NodeRequired = RequiredPropery,
         // A value given that is not valid (the registrations' password).
-        InvalidArgument,
+        InvalidArgument = ConfirmationOverride1 + 1,
     }
 }

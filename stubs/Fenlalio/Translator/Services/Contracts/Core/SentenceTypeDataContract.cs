@@ -200,7 +200,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         EXPRESSION = Expression,
         // The scope of the sentences kept with the data (the names of an enumeration's values: the contract detail modification
         // view's changed fields).
-        Db,
+        Db = Actions + 1,
         // The scope of a form's labels (the skin option dialogs' language selector).
         FormLabel,
         // A sentence of no given scope (the skin footer option dialog's language selector).
