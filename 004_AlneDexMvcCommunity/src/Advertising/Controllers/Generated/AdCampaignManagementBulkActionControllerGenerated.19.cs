@@ -242,7 +242,7 @@ namespace AlneDex.Mvc.Community.Advertising.Controllers.Generated
             }else
                 retPageId = "12000793";
             
-            // Without a model the Main page id is returned, so a request that failed to bind still
+            // Without a model the Default page id is returned, so a request that failed to bind still
             // gets a page.
             return retPageId;
         }

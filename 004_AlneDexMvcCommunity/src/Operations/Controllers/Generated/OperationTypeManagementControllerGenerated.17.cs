@@ -123,7 +123,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
                    ExecuteAfterActionMetaAction("Folder");
                    // The view is credited only after a successful action. The key joins ScreenCode
                    // and the action, e.g.
-                   // "CB_Operation_Types_Management.OperationTypeManagement.Folder".
+                   // "Community.Operations.OperationTypeManagement.OperationTypeManagement.Folder".
                    if (this.IsActionSuccesful())
                    {
                       CreditManagementHelper.CreditViewAction(this, ScreenCode + ".OperationTypeManagement.Folder","OperationTypeManagement", "Community");
@@ -209,7 +209,7 @@ namespace AlneDex.Mvc.Community.Operations.Controllers.Generated
                    if (this.IsActionSuccesful())
                    {
                       // Credited under
-                      // "CB_Operation_Types_Management.OperationTypeManagement.DeleteFolder", only
+                      // "Community.Operations.OperationTypeManagement.OperationTypeManagement.DeleteFolder", only
                       // when the action succeeded.
                       CreditManagementHelper.CreditViewAction(this, ScreenCode + ".OperationTypeManagement.DeleteFolder","OperationTypeManagement", "Community");
                    }

@@ -397,7 +397,7 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 			{
 				BeforeModelInstanciation();
 
-				// Without an explicit perspective, Create opens in Edit.
+				// Without an explicit perspective, Create opens in Create.
 				Model = new DocumentsTypeClassEditModel(DocumentsTypeClassEditInitActionEnum.Create, (DocumentsTypeClassEditPerspectiveEnum)(_currentPerspective.HasValue ? (int) _currentPerspective.Value : (int) DocumentsTypeClassEditPerspectiveEnum.Create));
 
 				AfterModelInstanciation();
