@@ -583,8 +583,7 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 			};
 			
 			// The success and warning messages are built from the same entity keys with the Delete
-			// action type. The after-action controller and area names are passed so the invoker
-			// can route the follow-up step.
+			// action type.
 			return InvokeMultipleDocumentsTypeClassService(invoker, BuildEntitiesSuccessMessages("Community.SupportData.DocumentsTypeClass", "DocumentsTypeClass", ActionsTypesEnum.DELETE), BuildBulkActionsWarningMessage("Community.SupportData.DocumentsTypeClass", "DocumentsTypeClass", ActionsTypesEnum.DELETE));		
 		}
 		#endregion
