@@ -354,10 +354,6 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
             // to the internal handler, unlike the button actions.
             return this.CompaniesSearchMatchingResultsGoToPageInternal(startIdx, endIdx, pageNumber);
         }
-        protected virtual ActionResult CompaniesSearchMatchingResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
-        {
-            return new EmptyResult();
-        }
         [AcceptVerbs(HttpVerbs.Get)]
         public ActionResult CompaniesSearchMatchingResultsOrderBy(string columnId, string sort, string grdCompaniesMatchingResultsSelection)
         {

@@ -40,8 +40,6 @@ namespace AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers.Generated
 {
     public abstract partial class CompanySearchViewFullControllerGenerated : BusinessLineControllerBase<CompanySearchViewFullModel>
     {
-        // The prefix of the names of this component's elements (its release, area and controller), which no piece declared.
-        private const string COMPONENT_ID = "BusinessLine.TenderingSupport.CompanySearchViewFull";
 
         /// <summary>
         /// Every Initialize method returns early when its field is already set, so calling it
