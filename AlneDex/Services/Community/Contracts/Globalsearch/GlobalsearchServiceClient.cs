@@ -9,5 +9,23 @@ namespace AlneDex.Services.Community.Contracts.Globalsearch
         public GlobalsearchServiceClient()
         {
         }
+
+        public InitGlobalSearchModelResponseMessage InitGlobalSearchModel(InitGlobalSearchModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Globalsearch.InitGlobalSearchModel", request);
+                return Channel.Service.InitGlobalSearchModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Globalsearch.InitGlobalSearchModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Globalsearch.InitGlobalSearchModel", request);
+            }
+        }
     }
 }

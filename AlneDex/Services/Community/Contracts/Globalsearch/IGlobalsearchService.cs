@@ -5,11 +5,13 @@ namespace AlneDex.Services.Community.Contracts.Globalsearch
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>
-    /// The Community Globalsearch service. Its callers (part 004's integration checks and Ping page) use only the operations
-    /// that every service answers (<see cref="IService"/>).
+    /// The Community Globalsearch service: the operations that every service answers (<see cref="IService"/>, part 004's
+    /// integration checks and Ping page call them) and the init of the global search screen.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/Globalsearch")]
     public interface IGlobalsearchService : IService
     {
+        [OperationContract]
+        InitGlobalSearchModelResponseMessage InitGlobalSearchModel(InitGlobalSearchModelRequestMessage request);
     }
 }

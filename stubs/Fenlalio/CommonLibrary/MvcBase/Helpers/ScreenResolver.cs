@@ -12,5 +12,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             string[] names = screenCode.Split('.');
             return VirtualPathUtility.ToAbsolute("~/" + names[names.Length - 2] + "/" + names[names.Length - 1] + "/" + action);
         }
+
+        // The path the application's screens answer under: this web application's own (none at the site's root).
+        public static string GetApplicationBasePath(ApplicationNamesEnum application)
+        {
+            return (HttpRuntime.AppDomainAppVirtualPath ?? "/").TrimEnd('/');
+        }
     }
 }

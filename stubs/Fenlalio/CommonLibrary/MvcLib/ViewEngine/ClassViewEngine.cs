@@ -1,7 +1,8 @@
 // Stand-in for the maker's framework: finds a screen's view class: for a controller in
 // "X.Area.Controllers", the view "Name" is the class "X.Area.Views.NameView" of its assembly; a view
 // named by its markup path ("~/Areas/A/Views/C/NameView.aspx") is the class "X.Area.Views.NameView";
-// a view named by its release and area ("Release/Area/Name") is the class "X.Area.Views.NameView".
+// a view named by its release and area ("Release/Area/Name") is the class "X.Area.Views.NameView". A screen with no view of its
+// own that derives from a screen of another assembly (the framework's) shows that screen's view.
 namespace Fenlalio.CommonLibrary.MvcLib.ViewEngine
 {
     using System;
@@ -21,6 +22,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewEngine
         public ViewEngineResult FindPartialView(ControllerContext controllerContext, string partialViewName, bool useCache)
         {
             Type controller = controllerContext.Controller.GetType();
+            ViewEngineResult result = FindView(controller, partialViewName);
+            for (Type screen = controller.BaseType; result.View == null && screen != null; screen = screen.BaseType)
+            {
+                ViewEngineResult inherited = screen.Assembly == controller.Assembly ? null : FindView(screen, partialViewName);
+                if (inherited != null && inherited.View != null)
+                    result = inherited;
+            }
+            return result;
+        }
+
+        private ViewEngineResult FindView(Type controller, string partialViewName)
+        {
             string ns = controller.Namespace ?? string.Empty;
             if (ns.EndsWith(".Controllers"))
                 ns = ns.Substring(0, ns.Length - ".Controllers".Length);
@@ -29,7 +42,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewEngine
                 name = ns + ".Views." + System.IO.Path.GetFileNameWithoutExtension(partialViewName);
             else if (partialViewName.Contains("/"))
                 name = ns + ".Views." + partialViewName.Substring(partialViewName.LastIndexOf('/') + 1) + "View";
-            Type view = views.GetOrAdd(name, n => controller.Assembly.GetType(n));
+            Type view = views.GetOrAdd(name + ", " + controller.Assembly.FullName, n => controller.Assembly.GetType(name));
             if (view == null || view.IsAbstract || !typeof(IClassView).IsAssignableFrom(view))
                 return new ViewEngineResult(new[] { name });
             return new ViewEngineResult(new ClassView(view), this);

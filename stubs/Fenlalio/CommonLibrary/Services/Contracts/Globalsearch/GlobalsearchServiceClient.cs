@@ -9,5 +9,23 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Globalsearch
         public GlobalsearchServiceClient()
         {
         }
+
+        public GlobalSearchResponseMessage GlobalSearch(GlobalSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Framework.Globalsearch.GlobalSearch", request);
+                return Channel.Service.GlobalSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Framework.Globalsearch.GlobalSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Framework.Globalsearch.GlobalSearch", request);
+            }
+        }
     }
 }

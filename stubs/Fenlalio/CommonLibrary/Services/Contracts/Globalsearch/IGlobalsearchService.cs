@@ -4,9 +4,12 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Globalsearch
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
 
-    /// <summary>Its callers (part 004's integration checks) use only the operations that every service answers (<see cref="IService"/>).</summary>
+    /// <summary>The operations that every service answers (<see cref="IService"/>, part 004's integration checks call them) and the
+    /// search of the global search screen.</summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/framework/Globalsearch")]
     public interface IGlobalsearchService : IService
     {
+        [OperationContract]
+        GlobalSearchResponseMessage GlobalSearch(GlobalSearchRequestMessage request);
     }
 }
