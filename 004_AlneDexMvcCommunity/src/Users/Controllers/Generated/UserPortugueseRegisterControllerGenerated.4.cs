@@ -6,6 +6,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using global::Fenlalio.CommonLibrary.Attributes;
     using global::Fenlalio.CommonLibrary.Collections;
     using global::Fenlalio.CommonLibrary.Common;
+    using global::Fenlalio.CommonLibrary.CommonObjects;
     using global::Fenlalio.CommonLibrary.Helpers;
     using global::Fenlalio.CommonLibrary.Localization;
     using global::Fenlalio.CommonLibrary.MvcLib.Context;

@@ -14,6 +14,7 @@ using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Common.Controllers;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {
