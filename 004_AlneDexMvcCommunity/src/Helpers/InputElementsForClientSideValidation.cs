@@ -10,6 +10,7 @@ using System.Web;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using AlneDex.Mvc.Community;
 using AlneDex.Archive.Client;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 
 namespace AlneDex.Mvc.Community.Helpers
@@ -82,14 +83,14 @@ namespace AlneDex.Mvc.Community.Helpers
             int num;
 
             val = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewScript();
-            val.AddAttributes["type"] = "text/javascript";
+            val.AddAttributes["type"] = new StringValueWrapper("text/javascript");
             // The id starts as "scr" plus the container client id, and each validation name is
             // appended. For example "scrdiv1" with Mandatory then Email gives
             // "scrdiv1_Mandatory_Email".
             val.Id = "scr" + this.containerElement.ClientId;
             num = 0;
 
-            val.Text = "$(\"#" + this.inputElement.ClientId + "\").change(function() { var result = false;";
+            val.Text = new StringValueWrapper("$(\"#" + this.inputElement.ClientId + "\").change(function() { var result = false;");
 
             foreach (ClientSideValidationType item in this.validationsTypes)
             {

@@ -13,6 +13,7 @@ using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Threading;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlneDex.Mvc.Community.Helpers
 {
@@ -203,11 +204,11 @@ namespace AlneDex.Mvc.Community.Helpers
             string json = Fenlalio.CommonLibrary.Helpers.JsonHelper.JsonSerializer<List<KeyValuePair<string, string>>>(validationMessagesList);
 
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewScript script = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewScript();
-            script.AddAttributes["type"] = ("text/javascript");
+            script.AddAttributes["type"] = (new StringValueWrapper("text/javascript"));
             script.Id = "scr_ContextualErrorMessages";
             // The JSON becomes the argument of activateContextualErrorMessages, which runs once
             // the page is ready. Pairs hold the node name and the message.
-            script.Text = ("$( function () { activateContextualErrorMessages(" + json + ") });");
+            script.Text = (new StringValueWrapper("$( function () { activateContextualErrorMessages(" + json + ") });"));
 
             if (_nodesToClear != null && _nodesToClear.Count > 0)
             {
@@ -222,9 +223,9 @@ namespace AlneDex.Mvc.Community.Helpers
             string json = Fenlalio.CommonLibrary.Helpers.JsonHelper.JsonSerializer<List<KeyValuePair<string, string>>>(kvpList);
 
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewScript script = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewScript();
-            script.AddAttributes["type"] = ("text/javascript");
+            script.AddAttributes["type"] = (new StringValueWrapper("text/javascript"));
             script.Id = "scr_ContextualErrorMessages";
-            script.Text = ("$( function () { activateContextualErrorMessages(" + json + ") });");
+            script.Text = (new StringValueWrapper("$( function () { activateContextualErrorMessages(" + json + ") });"));
             return script;
         }
         public static Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewScript CleanContextualErrorMessage(List<string> idsList)
@@ -232,9 +233,9 @@ namespace AlneDex.Mvc.Community.Helpers
             string json = Fenlalio.CommonLibrary.Helpers.JsonHelper.JsonSerializer<List<String>>(idsList);
 
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewScript script = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewScript();
-            script.AddAttributes["type"] = ("text/javascript");
+            script.AddAttributes["type"] = (new StringValueWrapper("text/javascript"));
             script.Id = "scr_CleanContextualErrorMessage";
-            script.Text = ("$( function () { cleanContextualErrorMessage(" + json + ") });");
+            script.Text = (new StringValueWrapper("$( function () { cleanContextualErrorMessage(" + json + ") });"));
             return script;
         }
         /// <summary>

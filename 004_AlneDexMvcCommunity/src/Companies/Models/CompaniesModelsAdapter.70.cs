@@ -11,7 +11,7 @@ namespace AlneDex.Mvc.Community.Companies.Models
     /// <summary>
     /// CompanyManagment Models Adapter Class
     /// </summary>
-    public static class CompaniesModelsAdapter
+    public static partial class CompaniesModelsAdapter
     {
         #region --GetCompanyByCodeInMarketplaceQueryResultSetModel--
         /// <summary>

@@ -7,7 +7,6 @@ using AlneDex.Services.Community.Contracts.Companies;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Helpers;
 
 namespace AlneDex.Mvc.Community.Companies.Models
 {

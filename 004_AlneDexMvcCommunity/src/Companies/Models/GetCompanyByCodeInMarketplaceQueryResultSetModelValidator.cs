@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Common;
 
 using CommonTypes = Fenlalio.CommonLibrary.Common.CommonTypes;
-using ThreadsConstants = Fenlalio.CommonLibrary.Common.ThreadsConstants;
-using LibDefaultValues = Fenlalio.CommonLibrary.Common.LibDefaultValues;
 
 namespace AlneDex.Mvc.Community.Companies.Models
 {

@@ -10,6 +10,7 @@ using System.Xml;
 
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Common.Helpers;
+using StaticStrings = Fenlalio.CommonLibrary.Common.Helpers.StaticStrings;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
@@ -261,7 +262,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
                             InitializeContainer_FullName_FieldElement();
                         }
 
-                        _spnContainer_FullName_Field.Text = Model.UserToRegister.Value.CompleteName.Value;
+                        _spnContainer_FullName_Field.Text = new StringValueWrapper(Model.UserToRegister.Value.CompleteName.Value);
                     }
 
                     string sFirstName = "";
@@ -391,7 +392,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
 
                 // After the content is rendered, the script unblocks the UI and re-applies the
                 // field validity marks.
-                _scrResizeScriptFix.Text = "\n$(function(){UserRegistrationFormResizeFixHandler();$.unblockUI();FixOwnSecurityQuestionMessage();});\n" + SetClientSideValidationValidFieldsScript();
+                _scrResizeScriptFix.Text = new StringValueWrapper("\n$(function(){UserRegistrationFormResizeFixHandler();$.unblockUI();FixOwnSecurityQuestionMessage();});\n" + SetClientSideValidationValidFieldsScript());
 
                 _scrResizeScriptFix.Render(cWriter);
             }
@@ -588,7 +589,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
             cScrErrorMessages.AddAttributes[new StringValueWrapper("type")] = new StringValueWrapper("text/javascript");
             cScrErrorMessages.Id = "scr_ErrorMessages";
 
-            cScrErrorMessages.Text = "var validationErrorMessages = " + sErrorMessageScript + ";\n";
+            cScrErrorMessages.Text = new StringValueWrapper("var validationErrorMessages = " + sErrorMessageScript + ";\n");
 
             int notUserTyping = 1;
             cScrErrorMessages.Text.Value += "var typeOfErrorMessageMandatory = " + Convert.ToInt32(ErrorMessageTypeForClientSideValidation.Mandatory) + ";\n";
@@ -754,14 +755,14 @@ namespace AlneDex.Mvc.Community.Users.Controllers
 
             // The own-question container counts toward fieldsUnderValidation only while visible.
             // The display checks keep repeated change events from adding or removing it twice.
-            _scrShowHideOwnSecurityQuestion.Text = "$(\"#" + _selContainer_SecurityQuestion_Field.Id + "\").change(function() { if($(\"#" + _selContainer_SecurityQuestion_Field.Id + "\").val() == \"" + (int)UserRegisterSecurityQuestionDataContract.OwnOption + "\") {  if( document.getElementById(\"divContainer_OwnSecurityQuestion\").style.display == \"none\")  fieldsUnderValidation++;   $(\"#" + _divContainer_OwnSecurityQuestion.Id + "\").show(); } else { if( document.getElementById(\"divContainer_OwnSecurityQuestion\").style.display != \"none\")  fieldsUnderValidation--; $(\"#" + _divContainer_OwnSecurityQuestion.Id + "\").hide();\n }});";
+            _scrShowHideOwnSecurityQuestion.Text = new StringValueWrapper("$(\"#" + _selContainer_SecurityQuestion_Field.Id + "\").change(function() { if($(\"#" + _selContainer_SecurityQuestion_Field.Id + "\").val() == \"" + (int)UserRegisterSecurityQuestionDataContract.OwnOption + "\") {  if( document.getElementById(\"divContainer_OwnSecurityQuestion\").style.display == \"none\")  fieldsUnderValidation++;   $(\"#" + _divContainer_OwnSecurityQuestion.Id + "\").show(); } else { if( document.getElementById(\"divContainer_OwnSecurityQuestion\").style.display != \"none\")  fieldsUnderValidation--; $(\"#" + _divContainer_OwnSecurityQuestion.Id + "\").hide();\n }});");
 
             SetClientSideValidation();
 
             MVCViewScript cResizeFixScript = new MVCViewScript(null);
             cResizeFixScript.AddAttributes[new StringValueWrapper("type")] = new StringValueWrapper("text/javascript");
             cResizeFixScript.Id = "scr_UserRegistrationFormResizeFixScript";
-            cResizeFixScript.Text = "\n$(function(){UserRegistrationFormResizeFix();});\n";
+            cResizeFixScript.Text = new StringValueWrapper("\n$(function(){UserRegistrationFormResizeFix();});\n");
             _frmMainForm.ChildElements.Add(cResizeFixScript);
         }
 
@@ -783,7 +784,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
             {
                 if (cLocation.Value.Code.Value == Model.UserToRegister.Value.CountryCode.Value)
                 {
-                    _spnContainer_Country_Field.Text = cLocation.Value.Description.Value;
+                    _spnContainer_Country_Field.Text = new StringValueWrapper(cLocation.Value.Description.Value);
                     break;
                 }
             }
@@ -792,7 +793,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers
         public override void InitializeLimitInputCharsElement()
         {
             base.InitializeLimitInputCharsElement();
-            _scrLimitInputChars.Text = "$( function () { limitInputToNumbers(\"" + _txtContainer_SecurityMobilePhone_Field.Id + "\");});";
+            _scrLimitInputChars.Text = new StringValueWrapper("$( function () { limitInputToNumbers(\"" + _txtContainer_SecurityMobilePhone_Field.Id + "\");});");
         }
 
         public override void InitializeContainer_SecurityMobilePhone_CallingCode_FieldElement()

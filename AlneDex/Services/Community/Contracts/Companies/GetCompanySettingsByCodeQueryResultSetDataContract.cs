@@ -10,5 +10,14 @@ namespace AlneDex.Services.Community.Contracts.Companies
     {
         [DataMember]
         public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public string Code { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string LanguageCode { get; set; }
     }
 }
