@@ -77,12 +77,6 @@ namespace AlneDex.Archive.Client
             return Call(archive => archive.RetrievePublicFileURI(fileHashName, fileName));
         }
 
-        /// <summary>The public address under which the archive serves the file with the given name, cropped as the crop data says.</summary>
-        public string RetrievePublicFileURICrop(string fileHashName, string fileName, string cropData)
-        {
-            return Call(archive => archive.RetrievePublicFileURICrop(fileHashName, fileName, cropData));
-        }
-
         /// <summary>Whether the archive holds the file in the location of the given key ("Public", "File" ...).</summary>
         public bool FileExists(string fileHashName, string keyLocation)
         {

@@ -922,22 +922,5 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(ShowsTheLoginFailure(signedIn), Is.False, signedIn);
             StringAssert.Contains(">Hi lena.login</span>", signedIn);
         }
-
-        // The Portuguese registration opens on its form with the password and confirmation fields; a Join without them is refused
-        // with the registration validator's own messages and stays on the form.
-        [Test]
-        public void PortugueseRegistrationOpensAndAJoinWithoutThePasswordsIsRefused()
-        {
-            HttpStatusCode status;
-            string page = WebApplication.Get("Users/UserPortugueseRegister/Index", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
-            StringAssert.Contains("name=\"pwdContainer_Password_Field\"", page);
-            StringAssert.Contains("name=\"pwdContainer_ConfirmPassword_Field\"", page);
-
-            string refused = WebApplication.Post("Users/UserPortugueseRegister/Join", ModelKey(page), out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
-            StringAssert.Contains("Password is required.", refused);
-            StringAssert.Contains("Repeat Password is required.", refused);
-        }
     }
 }

@@ -10,14 +10,5 @@ namespace AlneDex.Services.Community.Contracts.Companies
     {
         [DataMember]
         public Guid InternalUID { get; set; }
-
-        [DataMember]
-        public string Code { get; set; }
-
-        [DataMember]
-        public string Name { get; set; }
-
-        [DataMember]
-        public string LanguageCode { get; set; }
     }
 }
