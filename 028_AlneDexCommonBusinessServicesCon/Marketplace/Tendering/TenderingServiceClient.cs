@@ -487,5 +487,59 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.GetProcedureRequestByUniqueIdentifier", request);
             }
         }
+
+        public virtual GetCompaniesAvailableToSendMessageResponseMessage GetCompaniesAvailableToSendMessage(GetCompaniesAvailableToSendMessageRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetCompaniesAvailableToSendMessage", request);
+                return this.Channel.Service.GetCompaniesAvailableToSendMessage(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetCompaniesAvailableToSendMessage", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetCompaniesAvailableToSendMessage", request);
+            }
+        }
+
+        public virtual GetAwardeesByPPIResponseMessage GetAwardeesByPPI(GetAwardeesByPPIRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetAwardeesByPPI", request);
+                return this.Channel.Service.GetAwardeesByPPI(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetAwardeesByPPI", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetAwardeesByPPI", request);
+            }
+        }
+
+        public virtual GetBiddersByPPIResponseMessage GetBiddersByPPI(GetBiddersByPPIRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetBiddersByPPI", request);
+                return this.Channel.Service.GetBiddersByPPI(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetBiddersByPPI", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetBiddersByPPI", request);
+            }
+        }
     }
 }

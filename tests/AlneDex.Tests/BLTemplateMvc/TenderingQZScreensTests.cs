@@ -699,6 +699,60 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("RefreshCompaniesLookup", body);
         }
 
+        // The choice of the recipients of a procedure message: it opens on the dossier's procedure with its choice of a group of
+        // recipients; a search of the companies by name (the marketplace Tendering service's plain stand-in finds none) redraws the
+        // companies grid empty; adding with no company ticked is refused with the screen's warning.
+        [Test]
+        public void TheMessageRecipientsChoiceSearchesAndRefusesToAddNoCompany()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectMessageRecipients/Index?pPI=P1&buyerDossierUniqueIdentifier=D1&requestUniqueIdentifier=R1&sendMessageRecipientsGroupPublic=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"selselSelectGroupRecipients\"", body);
+            StringAssert.Contains("id=\"tbToolBarSelectRecipients\"", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("Tendering/SelectMessageRecipients/SearchCompanies?companyName=Acme&vAT=&countryCode=&__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("grdCompaniesMatchingResults", body);
+            StringAssert.DoesNotContain("tdSupplierBusinessCardP2Gen_ctzSupplierBusinessCard_0", body);
+
+            body = WebApplication.Post("Tendering/SelectMessageRecipients/Add", "__ModelKey=" + key + "&grdCompaniesMatchingResultsSelection=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BusinessLine.Tendering.TenderingMessages.BuyerDossierWorkAreaSelectCompany", body);
+        }
+
+        // Composing the message: the business-line Tendering service decides whether the procedure takes a new message; its plain
+        // stand-in does not validate the request, so the dialog stays open with the screen's "new message not allowed" warning.
+        [Test]
+        public void TheMessageRecipientsChoiceRefusesToComposeWhenTheProcedureTakesNoNewMessage()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectMessageRecipients/Index?pPI=P1&buyerDossierUniqueIdentifier=D1&requestUniqueIdentifier=R1&sendMessageRecipientsGroupPublic=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("Tendering/SelectMessageRecipients/Compose?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BusinessLine.Tendering.TenderingMessages.NewMessageNotAllowed", body);
+            StringAssert.DoesNotContain("window.close()", body);
+        }
+
+        // Under a credits rule the choice of the recipients opens with the insufficient-credits message while the company holds fewer
+        // credits than the view costs.
+        [Test]
+        public void TheMessageRecipientsChoiceUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = InRequest(new SelectMessageRecipientsController(), new NameValueCollection());
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.SelectMessageRecipients.SelectMessageRecipients.Index",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            var result = controller.Index("P1", "D1", "R1", null) as ViewResult;
+
+            Assert.That(result, Is.Not.Null);
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
         {
             // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.

@@ -8,6 +8,7 @@ using System.Web.UI;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;

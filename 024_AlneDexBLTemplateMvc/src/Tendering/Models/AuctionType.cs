@@ -91,12 +91,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     public enum SelectMessageRecipientsInitActionEnum {
         
         Index = 0,
+        // The name the dialog's generated controller gives its Index (added: the first commit's file lacks it).
+        InitAction_Index = Index,
     }
     
     
     public enum SelectMessageRecipientsPerspectiveEnum {
         
         Default = 0,
+        // The perspective the dialog's generated controller names (added: the first commit's file lacks it).
+        PublicSection,
     }
     
     

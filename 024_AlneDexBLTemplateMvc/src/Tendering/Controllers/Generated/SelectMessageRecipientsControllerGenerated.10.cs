@@ -6,7 +6,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>
     /// Default implementation of SelectMessageRecipients
     /// </summary>
-    public abstract partial class SelectMessageRecipientsControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SelectMessageRecipientsModel> {
+    public abstract partial class SelectMessageRecipientsControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SelectMessageRecipientsModel> {
         
         public virtual void InitializeCompaniesMessageRecipientsTableCompaniesMessageRecipientsRepeaterElement() {
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeaterElementCreator<AlneDex.Mvc.Marketplace.Tendering.Models.SelectedMessageRecipientModelValueNode> creator = null;

@@ -215,7 +215,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 _grdCompaniesMatchingResults.HeaderColumns.Add(col_tdSupplierBusinessCardP2Gen);
                 // Rows are built per value node of the companies query result using the vap row
                 // definition.
-                MVCViewGridRowCreator<GetCompaniesAvailableToSendMessageQueryResultSetModelValueNode> rowCreator = new MVCViewGridRowCreator<GetCompaniesAvailableToSendMessageQueryResultSetModelValueNode>(vap);
+                MVCViewGridRowCreator<GetCompaniesAvailableToSendMessageQueryResultSetModelValueNode> rowCreator = new MVCViewGridRowCreator<GetCompaniesAvailableToSendMessageQueryResultSetModelValueNode>(RowVargrdCompaniesMatchingResults);
                 // Rows are produced from the child nodes of the search result node.
                 _grdCompaniesMatchingResults.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<GetCompaniesAvailableToSendMessageQueryResultSetModelValueNode, GetCompaniesAvailableToSendMessageQueryResultSetModel>(Model.CompaniesMessageRecipientsSearchResult, rowCreator);
                 // The null check here comes after the node has already been dereferenced above, so

@@ -45,8 +45,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Session;
     using AlneDex.BLTemplate;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Security;
-    using AlneDex.BLTemplate.Mvc.Tendering.Services;
-    using AlneDex.BLTemplate.Mvc.Tendering.Services.Contracts;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;

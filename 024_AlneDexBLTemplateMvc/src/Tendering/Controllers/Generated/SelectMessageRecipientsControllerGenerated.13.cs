@@ -28,8 +28,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models.Rules;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated.Rules;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Metadata;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers.Translations;
 using AlneDex.BLTemplate.Mvc.Tendering.PluginServices;
 using AlneDex.Mvc.Common.Rules;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;

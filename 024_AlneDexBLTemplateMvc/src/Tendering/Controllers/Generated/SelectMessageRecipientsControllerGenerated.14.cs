@@ -43,7 +43,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Paging;
 using Fenlalio.CommonLibrary.Services.Contracts.Services;
 using Fenlalio.CommonLibrary.Services.Contracts.Sorting;
 using Fenlalio.CommonLibrary.Services.Contracts.Workflows;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.ProcurementProcedureSubmissions;

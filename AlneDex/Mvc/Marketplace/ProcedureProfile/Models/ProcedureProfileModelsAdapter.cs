@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
 
-    public static class ProcedureProfileModelsAdapter
+    public static partial class ProcedureProfileModelsAdapter
     {
         // The step: the given model (a new one when none is given) with the data contract's members.
         public static StepMetaDataModel Transform(StepMetaDataModel model, StepMetaDataDataContract dataContract)

@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.References.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
 
-    public static class ReferencesModelsAdapter
+    public static partial class ReferencesModelsAdapter
     {
         // Adds a model per market to the list (a new list when none is given).
         public static NodeBase<MarketRefModelValueNode> Transform(NodeBase<MarketRefModelValueNode> list, CustomListDataContract<MarketRefDataContract> dcs)

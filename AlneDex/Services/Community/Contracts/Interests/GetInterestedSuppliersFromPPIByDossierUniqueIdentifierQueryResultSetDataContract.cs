@@ -9,5 +9,11 @@ namespace AlneDex.Services.Community.Contracts.Interests
     [DataContract]
     public class GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetDataContract
     {
+        // The code and name of the interested company.
+        [DataMember]
+        public string InterestedCompanyCode { get; set; }
+
+        [DataMember]
+        public string InterestedCompanyName { get; set; }
     }
 }

@@ -11,5 +11,8 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [ServiceContract(Namespace = "http://www.alnedex.example/marketplace/ProcedureProfile")]
     public interface IProcedureProfileService : IService
     {
+        // The suppliers interested in a dossier's procedure (part 024's message recipients selection).
+        [OperationContract()]
+        GetInterestedSuppliersFromPPIByDossierUniqueIdentifierResponseMessage GetInterestedSuppliersFromPPIByDossierUniqueIdentifier(GetInterestedSuppliersFromPPIByDossierUniqueIdentifierRequestMessage request);
     }
 }

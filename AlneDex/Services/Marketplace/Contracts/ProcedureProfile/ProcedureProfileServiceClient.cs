@@ -1,6 +1,7 @@
 // Stand-in for the product's own code: the client of the Marketplace procedure profile service.
 namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
 {
+    using System;
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>The client of <see cref="IProcedureProfileService"/>; the endpoint comes from the configuration.</summary>
@@ -8,6 +9,24 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     {
         public ProcedureProfileServiceClient()
         {
+        }
+
+        public virtual GetInterestedSuppliersFromPPIByDossierUniqueIdentifierResponseMessage GetInterestedSuppliersFromPPIByDossierUniqueIdentifier(GetInterestedSuppliersFromPPIByDossierUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.ProcedureProfile.GetInterestedSuppliersFromPPIByDossierUniqueIdentifier", request);
+                return this.Channel.Service.GetInterestedSuppliersFromPPIByDossierUniqueIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.ProcedureProfile.GetInterestedSuppliersFromPPIByDossierUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.ProcedureProfile.GetInterestedSuppliersFromPPIByDossierUniqueIdentifier", request);
+            }
         }
     }
 }

@@ -11,5 +11,17 @@ namespace AlneDex.Services.Marketplace.Contracts.References
     {
         [DataMember]
         public string Code { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string CountryOriginCode { get; set; }
+
+        [DataMember]
+        public string CountryOriginVersion { get; set; }
+
+        [DataMember]
+        public string CountryTenderNorm { get; set; }
     }
 }

@@ -9,5 +9,31 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class GetCompaniesAvailableToSendMessageQueryParametersDataContract
     {
+        [DataMember]
+        public string PPI { get; set; }
+
+        [DataMember]
+        public long? InvitationConfigId { get; set; }
+
+        [DataMember]
+        public string CompanyName { get; set; }
+
+        [DataMember]
+        public string VAT { get; set; }
+
+        [DataMember]
+        public string CountryCode { get; set; }
+
+        [DataMember]
+        public int? StartIdx { get; set; }
+
+        [DataMember]
+        public int? EndIdx { get; set; }
+
+        [DataMember]
+        public bool UseCompanyCodesFilter { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.Collections.StringListDataRecord CompanyCodes { get; set; }
     }
 }

@@ -285,6 +285,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and its bulk action's 1 (its 0 is Pager).
         ScrollingLoader = Normal,
         // ... and the support data management's 1 (its 0 is None).
-        Multipage = Normal
+        Multipage = Normal,
+        // ... and part 024's message recipients selection's: the page numbers in a line.
+        NumberLine = Normal
     }
 }

@@ -1,0 +1,31 @@
+// Stand-in for the product's own code: the transform of the companies of the marketplace references that part 024's message
+// recipients selection reads (the invited companies of its init answer).
+namespace AlneDex.Mvc.Marketplace.References.Models
+{
+    using AlneDex.Services.Marketplace.Contracts.References;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    public static partial class ReferencesModelsAdapter
+    {
+        // Adds a model per company to the list (a new list when none is given).
+        public static NodeBase<CompanyRefModelValueNode> Transform(NodeBase<CompanyRefModelValueNode> list, CustomListDataContract<CompanyRefDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<CompanyRefModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (CompanyRefDataContract dc in dcs)
+            {
+                var model = new CompanyRefModel();
+                model.Code.Value = dc.Code;
+                model.Name.Value = dc.Name;
+                model.CountryOriginCode.Value = dc.CountryOriginCode;
+                model.CountryOriginVersion.Value = dc.CountryOriginVersion;
+                model.CountryTenderNorm.Value = dc.CountryTenderNorm;
+                list.AddChildNode(new CompanyRefModelValueNode(model));
+            }
+            return list;
+        }
+    }
+}
