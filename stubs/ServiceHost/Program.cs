@@ -150,7 +150,9 @@ namespace ServiceHost
             behavior.ConcurrencyMode = ConcurrencyMode.Multiple;
             behavior.IncludeExceptionDetailInFaults = true;
             var binding = new BasicHttpBinding("AlneDex");
-            host.AddServiceEndpoint(contract, binding, address);
+            ServiceEndpoint endpoint = host.AddServiceEndpoint(contract, binding, address);
+            // Mono's WCF gives a synchronous operation's known types to no serializer: the framework's behavior gives them, as the clients do.
+            Fenlalio.CommonLibrary.SOA.OperationKnownTypesSerializerBehavior.ApplyTo(endpoint.Contract);
             host.Open();
             return host;
         }

@@ -155,6 +155,24 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("Documents class type saved.", body);
         }
 
+        // The support data edit opens on Create of a kind of list (the stand-in backend answers a new, empty list of that kind); a
+        // list saved without its description is refused with the screen's own message on the description, and nothing is saved.
+        [Test]
+        public void TheSupportDataEditRefusesAListWithoutDescription()
+        {
+            HttpStatusCode status;
+            string form = WebApplication.Get("SupportData/SupportDataEdit/Create?supportDataType=TypeOfDocuments", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), form);
+            StringAssert.Contains("Create Support Data", form);
+            StringAssert.Contains("Support Data Details", form);
+
+            string body = WebApplication.Post("SupportData/SupportDataEdit/Save", "__ModelKey=" + ModelKeyOf(form) + "&txaDescription=", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Fix this node.Description", body);
+            StringAssert.DoesNotContain("The support data was successfully created.", body);
+        }
+
         // The active doc classification list's filter goes to the service with only the fields that hold a value: the others stay unset.
         [Test]
         public void TheDocClassificationListFilterSendsOnlyTheFieldsThatHoldAValue()

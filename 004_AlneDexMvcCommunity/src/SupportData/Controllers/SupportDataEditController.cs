@@ -758,9 +758,9 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers
         protected override ActionResult DownloadFileInternal() {
             // The redirect is written only after the document service reports the file as
             // available. Otherwise its message goes to the panel.
-            if (CheckAvailability((long)Model.DownloadFileItemId.Value)) {
+            if (CheckAvailability((long)DownloadFileItemId.Value)) {
                 using (HtmlTextWriter htmlWriter = this.CreateHtmlTextWriter()) {
-                    this.WriteRedirectToUrl(htmlWriter, Fenlalio.CommonLibrary.MvcLib.Helpers.ArchiveHelper.GetRetrieveFileURL(Model.DownloadFileItemId.Value), true, false, false);
+                    this.WriteRedirectToUrl(htmlWriter, Fenlalio.CommonLibrary.MvcLib.Helpers.ArchiveHelper.GetRetrieveFileURL(DownloadFileItemId.Value), true, false, false);
                 }
             }
             return new EmptyResult();

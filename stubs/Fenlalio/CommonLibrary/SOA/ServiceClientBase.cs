@@ -8,6 +8,7 @@ namespace Fenlalio.CommonLibrary.SOA
     /// <summary>
     /// A WCF client of the service contract T. The endpoint comes from the configuration
     /// (system.serviceModel/client, by contract or by name), an address, or a binding and address.
+    /// Its operations' serializers know the operations' known types (<see cref="OperationKnownTypesSerializerBehavior"/>).
     /// The generated operations call through <see cref="Channel"/>, which wraps each call with
     /// BeforeRequest, OnError and AfterRequest.
     /// </summary>
@@ -17,22 +18,27 @@ namespace Fenlalio.CommonLibrary.SOA
 
         protected ServiceClientBase()
         {
+            OperationKnownTypesSerializerBehavior.ApplyTo(this.Endpoint.Contract);
         }
 
         protected ServiceClientBase(string endpointConfigurationName) : base(endpointConfigurationName)
         {
+            OperationKnownTypesSerializerBehavior.ApplyTo(this.Endpoint.Contract);
         }
 
         protected ServiceClientBase(EndpointAddress address) : base(ServiceClientBase<T>.ConfigurationNameOf(), address)
         {
+            OperationKnownTypesSerializerBehavior.ApplyTo(this.Endpoint.Contract);
         }
 
         protected ServiceClientBase(string endpointConfigurationName, EndpointAddress address) : base(endpointConfigurationName, address)
         {
+            OperationKnownTypesSerializerBehavior.ApplyTo(this.Endpoint.Contract);
         }
 
         protected ServiceClientBase(EndpointAddress address, Binding binding) : base(binding, address)
         {
+            OperationKnownTypesSerializerBehavior.ApplyTo(this.Endpoint.Contract);
         }
 
         /// <summary>The service channel with the request hooks of this client.</summary>

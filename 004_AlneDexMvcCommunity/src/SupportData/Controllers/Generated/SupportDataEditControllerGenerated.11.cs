@@ -33,7 +33,7 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 	/// By declaring your partial controller class, you must EXTEND this specific generated class, and not 
 	/// CommunityControllerBase or any other specific base class. 
 	/// </summary>
-	public abstract partial class SupportDataEditControllerGenerated : AlneDex.Mvc.Community.SupportData.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.SupportData.Models.SupportDataEditModel>
+	public abstract partial class SupportDataEditControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.SupportData.Models.SupportDataEditModel>
 	{
 		/// <summary>
 		/// Builds the Create save button once; later calls do nothing while the field is set. It is

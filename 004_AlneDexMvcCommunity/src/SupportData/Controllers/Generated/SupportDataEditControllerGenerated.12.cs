@@ -337,7 +337,7 @@ validationContext.AddNode(Model.CurrentData.Value.OwnerCompanyCode);
             {
                 BeforeModelInstanciation();
                 
-                Model = new SupportDataEditModel(SupportDataEditInitActionEnum.Create, (SupportDataEditPerspectiveEnum?)(_currentPerspective.HasValue ? _currentPerspective.Value : SupportDataEditPerspectiveEnum.Gen));
+                Model = new SupportDataEditModel(SupportDataEditInitActionEnum.Create, (SupportDataEditPerspectiveEnum?)(_currentPerspective.HasValue ? _currentPerspective.Value : SupportDataEditPerspectiveEnum.Create));
                 
                 AfterModelInstanciation();
                 
@@ -429,7 +429,7 @@ validationContext.AddNode(Model.CurrentData.Value.OwnerCompanyCode);
             {
                 BeforeModelInstanciation();
                 
-                Model = new SupportDataEditModel(SupportDataEditInitActionEnum.Update, (SupportDataEditPerspectiveEnum?)(_currentPerspective.HasValue ? _currentPerspective.Value : SupportDataEditPerspectiveEnum.Gen));
+                Model = new SupportDataEditModel(SupportDataEditInitActionEnum.Update, (SupportDataEditPerspectiveEnum?)(_currentPerspective.HasValue ? _currentPerspective.Value : SupportDataEditPerspectiveEnum.Update));
                 
                 AfterModelInstanciation();
                 
@@ -521,7 +521,7 @@ validationContext.AddNode(Model.CurrentData.Value.OwnerCompanyCode);
             {
                 BeforeModelInstanciation();
                 
-                Model = new SupportDataEditModel(SupportDataEditInitActionEnum.View, (SupportDataEditPerspectiveEnum?)(_currentPerspective.HasValue ? _currentPerspective.Value : SupportDataEditPerspectiveEnum.Gen));
+                Model = new SupportDataEditModel(SupportDataEditInitActionEnum.View, (SupportDataEditPerspectiveEnum?)(_currentPerspective.HasValue ? _currentPerspective.Value : SupportDataEditPerspectiveEnum.View));
                 
                 AfterModelInstanciation();
                 

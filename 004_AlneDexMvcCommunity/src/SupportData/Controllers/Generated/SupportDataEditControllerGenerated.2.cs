@@ -53,7 +53,6 @@ using AlneDex.Mvc.Community.SupportData.Models.Generated;
 using AlneDex.Mvc.Community.SupportData.Models.Lists;
 using AlneDex.Mvc.Community.SupportData.Providers;
 using AlneDex.Mvc.Community.SupportData.Validations;
-using AlneDex.Mvc.TreeModel.CommunityModel.Nodes;
 using AlneDex.ReferenceData.Mvc.Models;
 using AlneDex.Services.Community.Contracts.v1_2_0;
 using AlneDex.Services.Community.Contracts.v1_2_0.Messages;
@@ -69,8 +68,6 @@ using AlneDex.Services.Community.Contracts.v1_2_0.Types.SupportData.SupportDataC
 
 using StarterSTSLib.Repository;
 using Fenlalio.CommonLibrary.MvcLib.Debugging;
-using FontAwesome;
-using DocumentFormat.OpenXml.Packaging;
 using AlneDex.Common.Notizia;
 using StarterSTSLib.Helpers.Client;
 using StarterSTSLib.Entities;

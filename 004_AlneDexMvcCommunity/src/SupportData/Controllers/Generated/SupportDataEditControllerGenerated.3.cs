@@ -24,22 +24,6 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 	public abstract partial class SupportDataEditControllerGenerated:CommunityControllerBase<AlneDex.Mvc.Community.SupportData.Models.SupportDataEditModel> 
 	
 	{
-	  protected MVCViewTableCell _frmMainFormTblContainerTrRow2TdCell1;
-	  protected MVCViewTable _frmMainFormTblContainerTrRow2TdCell1TblForm;
-	  protected MVCViewTableRow _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4;
-	  protected MVCViewTableCell _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1;
-	  protected MVCViewTable _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1;
-	  protected MVCViewTableRow _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRowTitle;
-	  protected MVCViewTableCell _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRowTitleTdCell1;
-	  protected MVCViewSpan _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRowTitleTdCell1SpnPageTitle;
-	  protected MVCViewTableRow _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrMutliLanguageRow;
-	  protected MVCViewTableCell _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrMutliLanguageRowTdMutliLanguageCell;
-	  protected MVCViewDiv _divMultiLanguageElementsContainer;
-	  protected MVCViewSpan _spnMultiLanguageChangeSpan;
-	  protected MVCViewSelect _selMultiLanguageSelect;
-	  protected MVCViewTableRow _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrSeparatorRow;
-	  protected MVCViewTableRow _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRow1;
-	  protected MVCViewTableRow _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow4TdCell1TblTable1TrRow2;
 	  
 		public virtual void InitializeMainFormContainerRow2Cell1FormElement()
 		{

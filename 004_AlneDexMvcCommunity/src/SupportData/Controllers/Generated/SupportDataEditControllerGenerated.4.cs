@@ -34,8 +34,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Validator.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Services.Web;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using MCC = AlneDex.Mvc.Community.SupportData.Models.SupportDataEditCommandsEnum;
-using MCS = Fenlalio.CommonLibrary.MvcLib.Mementos.Historian.SnapshotCollectionStore<AlneDex.Mvc.Community.SupportData.Models.SupportDataEditCommandsEnum>;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Translator.Exceptions;

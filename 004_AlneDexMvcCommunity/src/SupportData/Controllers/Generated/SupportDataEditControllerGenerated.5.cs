@@ -40,14 +40,10 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.ResultHolders;
-using SupportDataEdit = AlneDex.Mvc.Community.SupportData.Models.SupportDataEdit;
 
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.SupportData.Models;
-using AlneDex.Mvc.Community.Translator.Controllers;
-using AlneDex.Mvc.Community.Translator.Models;
 using AlneDex.Services.Community.Contracts.Receiver;
-using AlneDex.Services.Community.Contracts.Translator;
 using AlneDex.Services.Community.Contracts.TranslatorManagement;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels.SolutionMetaModel;

@@ -44,7 +44,6 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.AutoComplete;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Const;
-    using AlneDex.Client.Services.Fenlalio.SupportData;
     using AlneDex.Contracts.Fenlalio.SupportData;
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Community.SupportData.Models;

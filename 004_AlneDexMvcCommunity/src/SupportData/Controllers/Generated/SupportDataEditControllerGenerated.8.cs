@@ -9,15 +9,12 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 	using System.Web;
 	using System.Web.Mvc;
 	using System.Web.UI.WebControls;
-	using Client = AlneDex.CommonBusiness.Services.Contracts.Client;
 	using Fenlalio.CommonLibrary.Base;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Expressions;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MVC;
 	using Fenlalio.CommonLibrary.MVC.Filters;
-	using Fenlalio.CommonLibrary.MVC.Translator;
-	using Fenlalio.CommonLibrary.MVC.Translator.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.CommonModels;
 	using Fenlalio.CommonLibrary.MvcLib.Contracts;
@@ -57,7 +54,6 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 	using Fenlalio.ReferenceData.Helpers;
 	using StarterSTSLib;
     using AlneDex.Services.Community.Contracts.Base;
-    using AlneDex.Services.Community.Contracts.Client;
     using AlneDex.ReferenceData.Mvc.Client.Filters;
 
 using AlneDex.Mvc.Community.Companies.Models;

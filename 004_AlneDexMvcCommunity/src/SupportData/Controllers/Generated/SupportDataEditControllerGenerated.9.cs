@@ -36,7 +36,7 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn hdrColumn6;
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn hdrColumn7;
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn hdrColumn8;
-            Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.SupportData.Models.ISupportDataItemModelValueNode> gridRowCreatorElementsGrid = null;
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.SupportData.Models.ISupportDataItemModelValueNode> gridRowCreatorElementsGrid = null;
             Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier elementNodeIdElementsGrid;
             // The grid is built once and kept in _grdElementsGrid; later calls return without
             // changes, so any change to columns or row creation only takes effect when the field
@@ -131,7 +131,7 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
                 // passes and the delegate is created on every first initialization.
                 if ((gridRowCreatorElementsGrid == null))
                 {
-                    gridRowCreatorElementsGrid = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.SupportData.Models.ISupportDataItemModelValueNode>(delegate(int rowIdxElementsGrid, AlneDex.Mvc.Community.SupportData.Models.ISupportDataItemModelValueNode item)
+                    gridRowCreatorElementsGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.SupportData.Models.ISupportDataItemModelValueNode>(delegate(int rowIdxElementsGrid, AlneDex.Mvc.Community.SupportData.Models.ISupportDataItemModelValueNode item)
                     {
                         // Each row takes its visibility from the grid, so hiding the grid also
                         // hides its rows.

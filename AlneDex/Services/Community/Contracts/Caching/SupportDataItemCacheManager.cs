@@ -50,6 +50,13 @@ namespace AlneDex.Services.Community.Contracts.Caching
             return null;
         }
 
+        // The key of a support data list's cached instances, by its kind and unique identifier (the support data edit invalidates
+        // them under it once a list is saved).
+        public static string GetKey(SupportDataTypeDataContract type, string uniqueIdentifier)
+        {
+            return type + "|" + uniqueIdentifier;
+        }
+
         private static T Read<T>(Func<SupportDataServiceClient, T> read)
         {
             using (var client = new SupportDataServiceClient())

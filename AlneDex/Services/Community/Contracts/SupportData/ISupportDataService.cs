@@ -8,6 +8,33 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     /// <summary>The Community support data service: the operations that every service answers, a type of document by its id, and the
     /// type of document items (created, updated and deleted, read by their id).</summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/SupportData")]
+    // The kinds of list that the support data edit's init and save carry as a list of any kind (ISupportDataDataContract): each
+    // kind that the models adapter tells apart.
+    [ServiceKnownType(typeof(BaseAnnouncementTypeListDataContract))]
+    [ServiceKnownType(typeof(BaseCompanyTypeListDataContract))]
+    [ServiceKnownType(typeof(BaseContractTypeListDataContract))]
+    [ServiceKnownType(typeof(BaseLegalFrameworkListDataContract))]
+    [ServiceKnownType(typeof(BaseProcedureTypeListDataContract))]
+    [ServiceKnownType(typeof(ClarificationQuestionTypeListDataContract))]
+    [ServiceKnownType(typeof(CommercialAgreementListDataContract))]
+    [ServiceKnownType(typeof(CompanyBranchListDataContract))]
+    [ServiceKnownType(typeof(CompanySectorListDataContract))]
+    [ServiceKnownType(typeof(CompanyTaxSystemListDataContract))]
+    [ServiceKnownType(typeof(DeliveryConditionsDataContract))]
+    [ServiceKnownType(typeof(DocClassificationListDataContract))]
+    [ServiceKnownType(typeof(FiduciaryEntityListDataContract))]
+    [ServiceKnownType(typeof(FrameworkAgreementPillarListDataContract))]
+    [ServiceKnownType(typeof(FrameworkAgreementPointListDataContract))]
+    [ServiceKnownType(typeof(JustificationTypeOfContractListDataContract))]
+    [ServiceKnownType(typeof(LegalFrameworkListDataContract))]
+    [ServiceKnownType(typeof(PaymentModesDataContract))]
+    [ServiceKnownType(typeof(PaymentTermsDataContract))]
+    [ServiceKnownType(typeof(ScopeOfInfluenceListDataContract))]
+    [ServiceKnownType(typeof(SpecificLegalFrameworkListDataContract))]
+    [ServiceKnownType(typeof(SubProcedureTypeListDataContract))]
+    [ServiceKnownType(typeof(TypeOfContractListDataContract))]
+    [ServiceKnownType(typeof(TypeOfDocumentsListDataContract))]
+    [ServiceKnownType(typeof(UnitOfMeasurementPackDataContract))]
     public interface ISupportDataService : IService
     {
         [OperationContract]
@@ -308,7 +335,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         SaveSupportDataResponseMessage SaveSupportData(SaveSupportDataRequestMessage request);
 
         [OperationContract]
-        SaveSupportDataResponseMessage SaveSupportDataItem(SaveSupportDataRequestMessage request);
+        SaveSupportDataItemResponseMessage SaveSupportDataItem(SaveSupportDataItemRequestMessage request);
 
         [OperationContract]
         ScopeOfInfluenceItemGetByIdResponseMessage ScopeOfInfluenceItemGetById(ScopeOfInfluenceItemGetByIdRequestMessage request);

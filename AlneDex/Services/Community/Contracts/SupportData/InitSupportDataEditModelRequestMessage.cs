@@ -23,7 +23,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public string ControllerInitActionName { get; set; }
 
         [MessageBodyMember]
-        public string SupportDataType { get; set; }
+        public SupportDataTypeDataContract? SupportDataType { get; set; }
 
         [MessageBodyMember]
         public string UniqueIdentifier { get; set; }

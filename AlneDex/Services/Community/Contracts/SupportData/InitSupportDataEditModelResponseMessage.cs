@@ -12,24 +12,24 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     public class InitSupportDataEditModelResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public string AutoCompleteCompanies { get; set; }
+        public CustomListDataContract<AlneDex.Services.Community.Contracts.Companies.CompanySearchQueryQueryResultSetDataContract> AutoCompleteCompanies { get; set; }
 
         [MessageBodyMember]
-        public string CurrentData { get; set; }
+        public ISupportDataDataContract CurrentData { get; set; }
 
         [MessageBodyMember]
-        public string CurrentDataItems { get; set; }
+        public CustomListDataContract<ISupportDataItemDataContract> CurrentDataItems { get; set; }
 
         [MessageBodyMember]
         public string OwnerCompanyName { get; set; }
 
         [MessageBodyMember]
-        public string Portals { get; set; }
+        public CustomListDataContract<AlneDex.Services.Community.Contracts.Administration.PortalDataContract> Portals { get; set; }
 
         [MessageBodyMember]
-        public string SupportDataAccessTypes { get; set; }
+        public CustomListDataContract<SupportDataAccessTypeDataContract> SupportDataAccessTypes { get; set; }
 
         [MessageBodyMember]
-        public string SupportDataTypes { get; set; }
+        public CustomListDataContract<SupportDataTypeDataContract> SupportDataTypes { get; set; }
     }
 }

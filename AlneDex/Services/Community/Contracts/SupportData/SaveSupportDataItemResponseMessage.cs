@@ -15,6 +15,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public ISupportDataItemDataContract SavedDataItem { get; set; }
 
         [MessageBodyMember]
-        public string Success { get; set; }
+        public bool Success { get; set; }
     }
 }

@@ -20,9 +20,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         }
 
         [MessageBodyMember]
-        public GetActiveDocClassificationListQueryParametersDataContract DataItemsToSave { get; set; }
+        public CustomListDataContract<ISupportDataItemDataContract> DataItemsToSave { get; set; }
 
         [MessageBodyMember]
-        public GetActiveDocClassificationListQueryParametersDataContract DataToSave { get; set; }
+        public ISupportDataDataContract DataToSave { get; set; }
     }
 }

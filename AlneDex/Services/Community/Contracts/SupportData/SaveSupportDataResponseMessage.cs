@@ -12,12 +12,12 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     public class SaveSupportDataResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public string SavedData { get; set; }
+        public ISupportDataDataContract SavedData { get; set; }
 
         [MessageBodyMember]
-        public string SavedItems { get; set; }
+        public CustomListDataContract<ISupportDataItemDataContract> SavedItems { get; set; }
 
         [MessageBodyMember]
-        public string Success { get; set; }
+        public bool Success { get; set; }
     }
 }

@@ -39,6 +39,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         [EnumMember]
         PrivatePortal,
         [EnumMember]
-        Public
+        Public,
+        // The private access of the support data edit's lists (a company's own list).
+        [EnumMember]
+        Private
     }
 }

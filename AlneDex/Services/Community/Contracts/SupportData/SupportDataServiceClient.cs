@@ -1792,7 +1792,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
-        public SaveSupportDataResponseMessage SaveSupportDataItem(SaveSupportDataRequestMessage request)
+        public SaveSupportDataItemResponseMessage SaveSupportDataItem(SaveSupportDataItemRequestMessage request)
         {
             try
             {

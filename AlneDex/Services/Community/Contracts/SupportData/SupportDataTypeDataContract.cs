@@ -41,6 +41,53 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         [EnumMember]
         AnnouncementTypeItemSupportData,
         [EnumMember]
-        BaseAnnouncementTypeItemSupportData
+        BaseAnnouncementTypeItemSupportData,
+        // The kinds that the support data edit names (its list per kind, its kinds shown without items).
+        [EnumMember]
+        Activation,
+        [EnumMember]
+        ClarificationQuestionType,
+        [EnumMember]
+        CommercialAgreement,
+        [EnumMember]
+        CompanyBranch,
+        [EnumMember]
+        CompanySector,
+        [EnumMember]
+        CompanyTaxSystem,
+        [EnumMember]
+        Country,
+        [EnumMember]
+        DeliveryConditions,
+        [EnumMember]
+        DocClassification,
+        [EnumMember]
+        DocType,
+        [EnumMember]
+        DocumentSection,
+        [EnumMember]
+        DocumentTemplate,
+        [EnumMember]
+        FiduciaryEntity,
+        [EnumMember]
+        FrameworkAgreementPillars,
+        [EnumMember]
+        FrameworkAgreementPoints,
+        [EnumMember]
+        JustificationTypeOfContract,
+        [EnumMember]
+        LegalFramework,
+        [EnumMember]
+        PartMapping,
+        [EnumMember]
+        PaymentMode,
+        [EnumMember]
+        ProductCodeTranslation,
+        [EnumMember]
+        ScopeOfInfluence,
+        [EnumMember]
+        SectionOfLegalFramework,
+        [EnumMember]
+        TypeOfDocuments
     }
 }

@@ -20,6 +20,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         {
         }
 
+        // A wrapper of the empty text, a new one each time (a caller may set its value): the support data edit's item columns that
+        // an item's kind leaves blank.
+        public static StringValueWrapper Empty
+        {
+            get { return new StringValueWrapper(string.Empty); }
+        }
+
         public StringValueWrapper(string value)
         {
             Value = value;

@@ -26,12 +26,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewGrid Grid { get; set; }
 
+        // The order of the rows: when set, the items are shown sorted by it (items it finds equal keep their order); else in the
+        // collection's order.
+        public IComparer<TNode> SortComparer { get; set; }
+
         public IEnumerable<MVCViewGridRow> CreateRows()
         {
             if (collection == null || collection.Value == null)
                 yield break;
             int index = 0;
-            foreach (TNode item in collection.Value)
+            IEnumerable<TNode> items = collection.Value;
+            if (SortComparer != null)
+                items = System.Linq.Enumerable.OrderBy(items, node => node, SortComparer);
+            foreach (TNode item in items)
                 yield return rowCreator.Create(Grid, index++, item);
         }
     }

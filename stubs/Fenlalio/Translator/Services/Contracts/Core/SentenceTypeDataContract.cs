@@ -211,5 +211,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         NOTIFICATIONERROR,
         // The scope of the messages of a field's error shown beside it (the registrations' contextual errors).
         CONTEXTUAL_ERROR,
+        // The scope of published sentences (the support data edit's activation states).
+        PublishedSentence,
+        // The scope of the baseline sentences (the support data edit's items grid: its disabled items' texts).
+        Baseline_7,
     }
 }
