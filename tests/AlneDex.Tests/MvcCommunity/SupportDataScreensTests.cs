@@ -173,6 +173,28 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("The support data was successfully created.", body);
         }
 
+        // The support data edit's item dialog opens from a new list of the edit (its pmkey) on Create of an item of that list; an item
+        // confirmed without its description is refused with the screen's own message, and one with a description is taken: the dialog
+        // closes.
+        [Test]
+        public void TheSupportDataItemDialogRefusesAnItemWithoutDescription()
+        {
+            HttpStatusCode status;
+            string list = WebApplication.Get("SupportData/SupportDataEdit/Create?supportDataType=TypeOfDocuments", out status);
+            string form = WebApplication.Get("SupportData/SupportDataItemEdit/Create?pmkey=" + ModelKeyOf(list) + "&supportDataType=TypeOfDocuments&selectedLanguage=en", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), form);
+            StringAssert.Contains("List Element Edition", form);
+
+            string refused = WebApplication.Post("SupportData/SupportDataItemEdit/Confirm", "__ModelKey=" + ModelKeyOf(form) + "&txaDescription=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("Fix this node.Description", refused);
+            StringAssert.DoesNotContain("window.close()", refused);
+
+            string taken = WebApplication.Post("SupportData/SupportDataItemEdit/Confirm", "__ModelKey=" + ModelKeyOf(form) + "&txaDescription=Invoice", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), taken);
+            StringAssert.Contains("window.close()", taken);
+        }
+
         // The active doc classification list's filter goes to the service with only the fields that hold a value: the others stay unset.
         [Test]
         public void TheDocClassificationListFilterSendsOnlyTheFieldsThatHoldAValue()

@@ -50,5 +50,7 @@ namespace Fenlalio.CommonLibrary.Common
         Price = Currency,
         // The number with its group separators and decimals (the contract detail modification view's changed prices).
         Full,
+        // A plain number, without grouping (the support data item dialog's term quantity).
+        Simple = Numeric,
     }
 }

@@ -13,18 +13,7 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated {
     /// <summary>
     /// The generated base controller for editing a support data item.
     /// </summary>
-    public abstract class SupportDataItemEditControllerGenerated : CommunityControllerBase<SupportDataItemEditModel> {
-
-        /// <summary>
-        /// The create data 
-        /// </summary>
-        private string _createSelectedLanguage;
-
-        /// <summary>
-        /// The update data 
-        /// </summary>
-        private long? _updateId;
-        private string _updateSelectedLanguage;
+    public abstract partial class SupportDataItemEditControllerGenerated : CommunityControllerBase<SupportDataItemEditModel> {
 
         /// <summary>
         /// Implements filling the model from the contract.

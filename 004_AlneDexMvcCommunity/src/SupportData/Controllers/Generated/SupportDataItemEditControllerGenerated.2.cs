@@ -36,7 +36,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.Mvc.Community.SupportData.Models;
-using AlneDex.Mvc.Community.Controller.Models;
 
 namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 {

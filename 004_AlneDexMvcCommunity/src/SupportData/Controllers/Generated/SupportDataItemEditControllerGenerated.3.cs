@@ -28,7 +28,6 @@ using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Data;
 using AlneDex.CommonBusiness.Mvc.Base.Controllers;
 using AlneDex.Mvc.Community.SupportData.Models;
-using AlneDex.Mvc.Community.TreeModel;
 
 namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
 {

@@ -35,10 +35,6 @@ namespace AlneDex.Mvc.Community.SupportData.Controllers.Generated
     /// </remarks>
     public abstract partial class SupportDataItemEditControllerGenerated : CommunityControllerBase<SupportDataItemEditModel>
     {
-        /// <summary>
-        /// Represents the related element "trRowParentType".
-        /// </summary>
-        protected MVCViewTableRow _trRowParentType;
 
         /// <summary>
         /// Method responsible for initializing the related element "trRowParentType_tdCell2".

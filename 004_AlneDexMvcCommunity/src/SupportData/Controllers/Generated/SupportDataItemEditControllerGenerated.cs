@@ -43,7 +43,6 @@ using Fenlalio.CommonLibrary.Entity;
 using Fenlalio.CommonLibrary.Common.ApiProvider;
 using AlneDex.Mvc.Community.SupportData.Models;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Client.CertValidator;
 using Newtonsoft.Json;
 using AlneDex.Archive.Client;
 using AlneDex.CommonBusiness.Mvc.Models;

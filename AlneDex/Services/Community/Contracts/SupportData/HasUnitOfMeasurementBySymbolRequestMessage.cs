@@ -20,7 +20,7 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         }
 
         [MessageBodyMember]
-        public long Id { get; set; }
+        public long? Id { get; set; }
 
         [MessageBodyMember]
         public MultiLanguageDataContractValueCollection<string> Symbol { get; set; }

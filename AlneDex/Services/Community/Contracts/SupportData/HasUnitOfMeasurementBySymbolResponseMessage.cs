@@ -12,6 +12,6 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     public class HasUnitOfMeasurementBySymbolResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public string QueryResult { get; set; }
+        public HasUnitOfMeasurementBySymbolQueryResultSetDataContract QueryResult { get; set; }
     }
 }

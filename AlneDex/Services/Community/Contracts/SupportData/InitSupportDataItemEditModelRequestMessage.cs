@@ -23,12 +23,12 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         public string ControllerInitActionName { get; set; }
 
         [MessageBodyMember]
-        public long Id { get; set; }
+        public long? Id { get; set; }
 
         [MessageBodyMember]
         public string SelectedLanguage { get; set; }
 
         [MessageBodyMember]
-        public string SupportDataType { get; set; }
+        public SupportDataTypeDataContract? SupportDataType { get; set; }
     }
 }

@@ -12,27 +12,27 @@ namespace AlneDex.Services.Community.Contracts.SupportData
     public class InitSupportDataItemEditModelResponseMessage : ResponseMessageDataContract
     {
         [MessageBodyMember]
-        public string ActivationStates { get; set; }
+        public CustomListDataContract<BaseStateDataContract> ActivationStates { get; set; }
 
         [MessageBodyMember]
-        public string CurrentDataItemInEdition { get; set; }
+        public ISupportDataItemDataContract CurrentDataItemInEdition { get; set; }
 
         [MessageBodyMember]
-        public string CurrentDataItemInEditionId { get; set; }
+        public long? CurrentDataItemInEditionId { get; set; }
 
         [MessageBodyMember]
-        public string PaymentTermUnits { get; set; }
+        public CustomListDataContract<PaymentTermUnitDataContract> PaymentTermUnits { get; set; }
 
         [MessageBodyMember]
         public string SelectedLanguage { get; set; }
 
         [MessageBodyMember]
-        public string SelectedParentType { get; set; }
+        public long? SelectedParentType { get; set; }
 
         [MessageBodyMember]
-        public string SupportDataType { get; set; }
+        public SupportDataTypeDataContract? SupportDataType { get; set; }
 
         [MessageBodyMember]
-        public string TypeContractParents { get; set; }
+        public CustomListDataContract<TypeOfContractItemDataContract> TypeContractParents { get; set; }
     }
 }

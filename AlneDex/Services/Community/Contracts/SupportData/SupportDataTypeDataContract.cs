@@ -88,6 +88,41 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         [EnumMember]
         SectionOfLegalFramework,
         [EnumMember]
-        TypeOfDocuments
+        TypeOfDocuments,
+        // The kinds of item that the support data item dialog names (one of a list per kind).
+        [EnumMember]
+        LicenseDistributionZone,
+        [EnumMember]
+        LegalFrameworkItem,
+        [EnumMember]
+        BaseLegalFrameworkItem,
+        [EnumMember]
+        CommodityLabel,
+        [EnumMember]
+        TermUnit,
+        [EnumMember]
+        PaymentTerm,
+        [EnumMember]
+        SpecificLegalFramework,
+        [EnumMember]
+        TypeOfContractWithIntupValidation,
+        [EnumMember]
+        BaseAnnouncementTypeWithIntupValidation,
+        [EnumMember]
+        BaseCompanyType,
+        [EnumMember]
+        BaseContractType,
+        [EnumMember]
+        BaseLegalFramework,
+        [EnumMember]
+        BaseProcedureType,
+        [EnumMember]
+        TypeOfDocument,
+        [EnumMember]
+        FrameworkAgreementPoint,
+        [EnumMember]
+        FrameworkAgreementPillar,
+        [EnumMember]
+        DeliveryConditionTerm,
     }
 }

@@ -17,5 +17,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 
         // The node read as its text (no node: no text).
         public static implicit operator string(LocalizedStringValueNode node) => node?.Value;
+
+        // The node read as a text node of its text (no node: none; the support data item dialog reads a description so).
+        public static explicit operator StringValueNode(LocalizedStringValueNode node) => node == null ? null : new StringValueNode(node.Value);
     }
 }

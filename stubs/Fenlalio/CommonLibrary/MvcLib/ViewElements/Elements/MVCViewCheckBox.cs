@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using System.Web.UI;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-    public class MVCViewCheckBox : MVCViewElement
+    public class MVCViewCheckBox : MVCViewElement, MVCViewInputBase
     {
         public MVCViewCheckBox()
         {

@@ -28,6 +28,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, for the callers that name the sentence code key (the support data item dialog's); the optional keyForm,
+        // which no call passes, keeps it apart from the forms above (C# can't overload on names alone).
+        public MVCViewLabel(string key, long keyForm = 0L)
+            : this(key)
+        {
+        }
+
         // Id of the field the label is for.
         public string AssociatedElementId { get; set; }
 

@@ -15,6 +15,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, for the callers that name the sentence code key (the support data item dialog's); the optional keyForm,
+        // which no call passes, keeps it apart from the forms above (C# can't overload on names alone).
+        public MVCViewSelect(string key, bool keyForm = false)
+            : this(key)
+        {
+        }
+
         // The options given; none given, those made from the model as it is now (a screen reads the options its drop-down offers).
         public MVCViewElementCollection<MVCViewOption> Options
         {

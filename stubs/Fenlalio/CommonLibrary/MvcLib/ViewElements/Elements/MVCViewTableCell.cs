@@ -15,6 +15,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, for the callers that name the sentence code key (the support data item dialog's); the optional keyForm,
+        // which no call passes, keeps it apart from the forms above (C# can't overload on names alone).
+        public MVCViewTableCell(string key, bool keyForm = false)
+            : this(key)
+        {
+        }
+
         // The element with the controller of its screen (as another generator version builds it).
         public MVCViewTableCell(string sentenceCode, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller)
             : this(sentenceCode)

@@ -17,6 +17,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             ChildElements = new MVCViewElementCollection<MVCViewElement>();
         }
 
+        // The same, for the callers that name the sentence code key (the support data item dialog's); the optional keyForm,
+        // which no call passes, keeps it apart from the forms above (C# can't overload on names alone).
+        public MVCViewTableRow(string key, bool keyForm = false)
+            : this(key)
+        {
+        }
+
         // The element with the controller of its screen (as another generator version builds it).
         public MVCViewTableRow(string sentenceCode, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller)
             : this(sentenceCode)

@@ -215,5 +215,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         PublishedSentence,
         // The scope of the baseline sentences (the support data edit's items grid: its disabled items' texts).
         Baseline_7,
+        // The scope of the options of a drop-down (the support data item dialog's parent types and term units).
+        ComboOption,
     }
 }
