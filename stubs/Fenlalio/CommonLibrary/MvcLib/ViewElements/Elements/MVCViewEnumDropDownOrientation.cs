@@ -117,5 +117,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         EnumValueCaptionAsDisplayName = Default,
         // Part 024's message recipients selection's group select: the list opens below the field.
         BELOW = Below,
+        // The support data edit's type select: the list opens below the field.
+        BOTTOM = Bottom,
     }
 }
