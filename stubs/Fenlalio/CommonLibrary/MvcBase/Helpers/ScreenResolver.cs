@@ -16,7 +16,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         // The path the application's screens answer under: this web application's own (none at the site's root).
         public static string GetApplicationBasePath(ApplicationNamesEnum application)
         {
-            return (HttpRuntime.AppDomainAppVirtualPath ?? "/").TrimEnd('/');
+            return HttpContext.Current == null ? string.Empty : HttpContext.Current.Request.ApplicationPath.TrimEnd('/');
         }
     }
 }
