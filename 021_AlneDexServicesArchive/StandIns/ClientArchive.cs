@@ -77,6 +77,12 @@ namespace AlneDex.Archive.Client
             return Call(archive => archive.RetrievePublicFileURI(fileHashName, fileName));
         }
 
+        /// <summary>The public address of a file of the archive, cut as the crop data says (the archive's RetrievePublicFileURICrop).</summary>
+        public string RetrievePublicFileURICrop(string fileHashName, string fileName, string cropData)
+        {
+            return Call(archive => archive.RetrievePublicFileURICrop(fileHashName, fileName, cropData));
+        }
+
         /// <summary>Whether the archive holds the file in the location of the given key ("Public", "File" ...).</summary>
         public bool FileExists(string fileHashName, string keyLocation)
         {

@@ -36,7 +36,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers
     using Fenlalio.CommonLibrary.Collections;
     using AlneDex.Mvc.Community.Helpers;
 
-    public class SkinEditionController : SkinEditionControllerGenerated
+    public partial class SkinEditionController : SkinEditionControllerGenerated
     {
         private const string MainButtonCSS = "btn btn-sm btn-main";
 

@@ -16,7 +16,7 @@ namespace AlneDex.Mvc.Community.Administration.Models
     /// <summary>
     /// Defines logic for transforming model to data contracts and vice versa
     /// </summary>
-    public static class AdministrationModelsAdapter
+    public static partial class AdministrationModelsAdapter
 
     {
 

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 
 using Drawing = System.Drawing;
-using Skin = Fenlalio.CommonLibrary.MvcLib.Models.GenericModels.SkinModel;
 
 using Fenlalio.CommonLibrary.MvcLib.License;
 using Fenlalio.CommonLibrary.MvcLib.Skins;

@@ -8,7 +8,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.ValidationRules;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Permissions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -19,12 +18,10 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Translations;
-    using Fenlalio.CommonLibrary.Web.ConfigurationModels;
 
     using AlneDex.Mvc.Community.Administration.Models;
     
-    public abstract partial class SkinEditionControllerGenerated : Fenlalio.CommonLibrary.MvcLib.CommunityControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinEditionModel>
+    public abstract partial class SkinEditionControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinEditionModel>
     {
         /// <summary>
         ///  Generic virtual ViewElement implementation 

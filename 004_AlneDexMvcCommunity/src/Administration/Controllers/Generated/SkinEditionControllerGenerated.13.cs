@@ -3,8 +3,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using AlneDex.Mvc.Community.Administration.Models;
-	using Fenlalio.CommonLibrary.MvcLib.ObjectDescriptors;
-	using Fenlalio.CommonLibrary.MvcLib.PerspectiveModels;
 	using AlneDex.Mvc.Community.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using AlneDex.Mvc.Community.Administration.Controllers;
@@ -16,15 +14,11 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 	using System;
 	using Fenlalio.CommonLibrary.DataContracts;
 	using Fenlalio.CommonLibrary.Services;
-	using Fenlalio.CommonLibrary.IdentityServices;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
-	using Fenlalio.CommonLibrary.MvcLib.Reporting;
 	using Fenlalio.CommonLibrary.MvcLib.Tables;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-	using Fenlalio.CommonLibrary.Helpers.Data;
-	using Fenlalio.CommonLibrary.MvcLib.TemplateBundling;
 	using AlneDex.CommonBusiness.Services.Contracts.Common;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 

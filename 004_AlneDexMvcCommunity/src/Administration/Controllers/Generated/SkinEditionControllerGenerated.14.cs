@@ -4,8 +4,6 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.LogoGeneration;
-using Fenlalio.CommonLibrary.Common.SpecialClasses;
 using Fenlalio.CommonLibrary.Documents;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
@@ -15,31 +13,24 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.GridExport;
 using Fenlalio.CommonLibrary.MvcLib.Grids;
 using Fenlalio.CommonLibrary.MvcLib.Menus;
-using Fenlalio.CommonLibrary.MvcLib.Reporting;
 using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.MvcLib.ScreenNavigation;
 using Fenlalio.CommonLibrary.MvcLib.Search;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.StyleDefinition;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GridVewElements;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.ConfigurationProviders.ConfigurationProviders;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.StsWrapper;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Administration.Models;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {
-	public abstract class SkinEditionControllerGenerated : CommunityControllerBase<SkinEditionModel>
+	public abstract partial class SkinEditionControllerGenerated : CommunityControllerBase<SkinEditionModel>
 	{
 			protected MVCViewFieldSet _fdsSkinHeaderDefinition;  
 			protected MVCViewDiv _divSkinHeaderColor_Container;

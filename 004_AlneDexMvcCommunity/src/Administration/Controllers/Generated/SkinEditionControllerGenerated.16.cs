@@ -76,20 +76,8 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 
 		#region Properties
 		
-		/// <summary>
-		/// <see cref="IMVCController.AreaName" />
-		/// </summary>
-		public override string AreaName { get { return "Administration"; } }
 
-		/// <summary>
-		/// <see cref="IMVCController.ControllerName" />
-		/// </summary>
-		public override string ControllerName { get { return "SkinEdition"; } }
 
-		/// <summary>
-		/// <see cref="IMVCController.ScreenCode" />
-		/// </summary>
-		public override string ScreenCode { get { return "Community.Administration.SkinEdition"; } }
 
 		#endregion
 

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementParameters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated{

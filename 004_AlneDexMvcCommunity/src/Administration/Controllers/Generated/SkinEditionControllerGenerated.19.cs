@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Master;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -59,7 +58,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                         Value = mValue.HasValue ? mValue.Value : string.Empty
                     });
                 }
-                result.Attributes["data-sentencevalues"] = (object)JsonHelper.SerializeToHtmlAttribute<List<object>>(source);
+                result.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(source);
             }
             // Posts through Ajax to RemoveMenuItem and blocks the form while the request runs. The
             // user must first accept the confirmation message.
@@ -150,7 +149,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                         Value = mValue.HasValue ? mValue.Value : string.Empty
                     });
                 }
-                this._btnCreateMenuOption.Attributes["data-sentencevalues"] = (object)JsonHelper.SerializeToHtmlAttribute<List<object>>(source);
+                this._btnCreateMenuOption.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(source);
             }
             // Opens a 600 by 400 dialog. Neither Esc nor a click on the backdrop closes it. The
             // iframe may scroll, but the outer dialog may not.
@@ -159,11 +158,11 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 ModalDialogId = "CreateMenuOptionModal",
                 DialogHeight = 400,
                 DialogWidth = 600,
-                ScrollBar = new bool?(false),
-                EscClose = new bool?(false),
-                ModalClose = new bool?(false),
-                ShowTitle = new bool?(true),
-                IframeScrollBar = new bool?(true),
+                ScrollBar = false,
+                EscClose = false,
+                ModalClose = false,
+                ShowTitle = true,
+                IframeScrollBar = true,
                 AreaName = "Administration",
                 ControllerName = "CreateMenuOptionModalSupport",
                 ActionName = "Create"
@@ -247,7 +246,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                     Value = mValue.HasValue ? mValue.Value : string.Empty
                 });
             }
-            this._lblSkinMenuStyle_Label.Attributes["data-sentencevalues"] = (object)JsonHelper.SerializeToHtmlAttribute<List<object>>(source);
+            this._lblSkinMenuStyle_Label.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute<List<object>>(source);
         }
     }
 }

@@ -7,7 +7,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     /// <summary>
     /// SkinEditionController generated base class
     /// </summary>
-    public abstract partial class SkinEditionControllerGenerated:AlneDex.Mvc.Community.Administration.Controllers.CommunityControllerBase<Models.SkinEditionModel>
+    public abstract partial class SkinEditionControllerGenerated:AlneDex.Mvc.Community.CommunityControllerBase<Models.SkinEditionModel>
     {
         /// <summary>
         /// Builds the dialog's content table once and caches it in the field. Later calls find the

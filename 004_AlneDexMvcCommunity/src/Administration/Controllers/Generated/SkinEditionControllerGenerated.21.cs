@@ -3,24 +3,18 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.CommonSite;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.CommunicationProxies;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Controls.Configuration;
-using Fenlalio.CommonLibrary.MvcBase.PerspectiveControlConfigurations;
-using Fenlalio.CommonLibrary.MvcBase.ProxiesConfiguration;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ServiceClients;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	
-	public abstract partial class SkinEditionControllerGenerated : AlneDex.Mvc.Community.Administration.Controllers.CommunityControllerBase<Community.Administration.Models.SkinEditionModel>
+	public abstract partial class SkinEditionControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<Community.Administration.Models.SkinEditionModel>
 	{
 		
 		/// <summary>

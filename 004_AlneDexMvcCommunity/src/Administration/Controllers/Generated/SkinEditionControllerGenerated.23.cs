@@ -16,15 +16,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EasyUIElements;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.ReferenceData.Services.Contracts.Data.Namespace;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Metrics;
-using Fenlalio.CommonLibrary.MvcLib.Bots;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated

@@ -7,29 +7,21 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Facade;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Base;
-    using Fenlalio.CommonLibrary.MvcLib.ComplexErrorsModel;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.ActionsModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popup;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewMenu;
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.Services.Contracts.ActionReporting;
     using Fenlalio.CommonLibrary.Services.Contracts.Localization;
-    using Fenlalio.CommonLibrary.Services.Contracts.Specifications.Facade;
-    using AlneDex.Mvc.Community.Administration.Helpers;
     using AlneDex.Mvc.Community.Administration.Models;
-    using AlneDex.Mvc.Community.Administration.ViewElements.Pages;
 
     public abstract partial class SkinEditionControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinEditionModel>
     {

@@ -5,26 +5,12 @@ using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LookupValues;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LookupValues.LookupParameters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Powers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Powers.Scopes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.MvcBase.LookupResult;
-using Fenlalio.CommonLibrary.MvcBase.TreeModel.Http;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Http;
 using Fenlalio.CommonLibrary.MvcLib.UI;
-using S = Fenlalio.CommonLibrary.MvcLib.Comparers.ValueWrapperComparer;
-using ActionDoneArgs = Fenlalio.CommonLibrary.MvcLib.TreeModel.ActionDoneArgs;
-using DialogArgs = Fenlalio.CommonLibrary.MvcLib.TreeModel.DialogArgs;
 using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Mvc.Community.Companies.Models;
-using G = Fenlalio.CommonLibrary.MvcLib.Generics;
-using ScopeNames_Sum_Enum_Type = AlneDex.Mvc.Community.Administration.Models.Sum_Enum_Types.ScopeNames_Sum_Enum_Type;
-using CN = AlneDex.Mvc.Community.Administration.Controllers.ControllerNames;
-using P = AlneDex.Mvc.Community.ParameterNames;
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {
     public abstract partial class SkinEditionControllerGenerated : CommunityControllerBase<SkinEditionModel>

@@ -16,7 +16,6 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Binders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.UIComponents;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -26,12 +25,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions;
 using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts.Request;
-using Fenlalio.CommonLibrary.Services.Contracts.Response;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-using AlneDex.Services.Community.Contracts.Data.Generated;
 
-using Fenlalio.CommonLibrary.DocumentsManager.Models.Icon;
 using Fenlalio.CommonLibrary.Services.Contracts.Data;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated

@@ -13,93 +13,22 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.Common.Security;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MetaModels.Enums;
-    using Fenlalio.CommonLibrary.Services.Contracts.BusinessRules;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
-    using Fenlalio.CommonLibrary.MvcLib.DataElements.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.DataElements.Controls.Builders;
-    using Fenlalio.CommonLibrary.MvcLib.DataElements.DataGrid;
     using Fenlalio.CommonLibrary.MvcLib.Fields;
-    using Fenlalio.CommonLibrary.MvcLib.Fields.Builders;
-    using Fenlalio.CommonLibrary.MvcLib.DataElements.DataGrid.Builders;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.DataElements;
-    using Fenlalio.CommonLibrary.MvcLib.DataElements.DataGrid.StateStorage;
-    using Fenlalio.CommonLibrary.MvcLib.DataElements.Sections;
-    using Fenlalio.CommonLibrary.MvcLib.DataElements.Sections.DataGridExtensibility;
     using Fenlalio.CommonLibrary.MvcLib;
-    using StarterSTSLib.Security;
 
     public abstract partial class SkinEditionControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinEditionModel>
     {
         
         
-            /// <summary>
-            /// Stores the position(starting at 0) of the item of the dataGrid  whitch caused the action in the list
-            /// <remarks><para>This field is required by action method RemoveMenuItem</para>
-            /// <para>Position of the item in the list is received as a form parameter with name menuItemPosition</para>
-            /// </remarks>
-            /// </summary>
-            private int? _removeMenuItemMenuItemPosition = null;
             
-            /// <summary>
-            /// Stores the position(starting at 0) of the item of the dataGrid  whitch caused the action in the list
-            /// <remarks><para>This field is required by action method RemoveFooterItem</para>
-            /// <para>Position of the item in the list is received as a form parameter with name footerItemPosition</para>
-            /// </remarks>
-            /// </summary>
-            private int? _removeFooterItemFooterItemPosition = null;
             
-            /// <summary>
-            /// Stores the position(starting at 0) of the item of the dataGrid  whitch caused the action in the list
-            /// <remarks><para>This field is required by action method MenuDefinitionGridStateCheckBoxChange</para>
-            /// <para>Position of the item in the list is received as a form parameter with name menuItemPosition</para>
-            /// </remarks>
-            /// </summary>
-            private int? _menuDefinitionGridStateCheckBoxChangeMenuItemPosition = null;
             
-            /// <summary>
-            /// Stores the position(starting at 0) of the item of the dataGrid  whitch caused the action in the list
-            /// <remarks><para>This field is required by action method FooterDefinitionGridStateCheckBoxChange</para>
-            /// <para>Position of the item in the list is received as a form parameter with name footerItemPosition</para>
-            /// </remarks>
-            /// </summary>
-            private int? _footerDefinitionGridStateCheckBoxChangeFooterItemPosition = null;
             
-            /// <summary>
-            /// Stores the position(starting at 0) of the item of the dataGrid  whitch caused the action in the list
-            /// <remarks><para>This field is required by action method MenuItemMoveUp</para>
-            /// <para>Position of the item in the list is received as a form parameter with name menuItemPosition</para>
-            /// </remarks>
-            /// </summary>
-            private int? _menuItemMoveUpMenuItemPosition = null;
-            /// <summary>
-            /// Gets the view name.
-            /// </summary>
-            /// <value>Name of the view related to this controller</value>
-            public override string ViewName
-            {
-                get
-                {
-                    // The view path is relative to the view root and is shared by every action and
-                    // every fallback view on this screen.
-                    return "Administration/SkinEdition";
-                }
-            }
             
-            /// <summary>
-            /// Gets the name of the associated screen
-            /// </summary>
-            /// <value>Name of the associated screen</value>
-            public override string ScreenCode
-            {
-                get
-                {
-                    // The screen code is the prefix of every credit key recorded through
-                    // CreditManagementHelper on this screen.
-                    return "SkinEdition";
-                }
-            }
             
             /// <summary>
             /// Handles request which are processed when action PreSaveSkin is executed

@@ -5,22 +5,15 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.Mvc.Community.Administration.Models;
-using PresentationSrv = AlneDex.Services.Community.Contracts.PresentationSrv;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Types;
-using Fenlalio.CommonLibrary.JS;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
-using Fenlalio.CommonLibrary.Common.LinqHelpers;
-using Fenlalio.CommonLibrary.Common.Selectors;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.SOAWrappers;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.MetaModels.StepManager;
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {
     public abstract partial class SkinEditionControllerGenerated : CommunityControllerBase<SkinEditionModel>
@@ -28,80 +21,31 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
         #region Controller-Scope Variables
 
 
-        /// <summary>
-        /// Stays null unless set elsewhere. The GET actions then use their own default perspective.
-        /// </summary>
-        private SkinEditionPerspectiveEnum? _currentPerspective;
-        private SkinEditionInitActionEnum? _currentInitAction;
      
 
-                                 /// <summary>
-                                 /// Assigned by InitializeSkinFooterContactsEmail_FieldElement.
-                                 /// That must run before Render, or the field is null.
-                                 /// </summary>
-                                 protected MVCViewTextBox _txtSkinFooterContactsEmail_Field;
          
-                                 /// <summary>
-                                 /// Assigned by
-                                 /// InitializeSkinFooterContactsScheduleInfo_FieldElement before it
-                                 /// is rendered.
-                                 /// </summary>
-                                 protected MVCViewTextBox _txtSkinFooterContactsScheduleInfo_Field;
          
 
-/// <summary>
-/// Holds the parsed position for the current request only. It is null until MenuItemMoveDown reads
-/// the form.
-/// </summary>
-private int? _menuItemMoveDownMenuItemPosition;
  
          
-/// <summary>
-/// Set by FooterItemMoveUp from "footerItemPosition".
-/// </summary>
-private int? _footerItemMoveUpFooterItemPosition;
  
          
-/// <summary>
-/// Set by FooterItemMoveDown from the same form field name as the move-up action.
-/// </summary>
-private int? _footerItemMoveDownFooterItemPosition;
  
  
                  
-    private long? _updateId = null;
                     
          
-    private long? _viewId = null;
                     
                  
          
-    private string _getPhotoImageHash = null;
              
-    private string _getPhotoPhotoImage = null;
              
-    private string _getPhotoCropData = null;
              
                               #endregion
 
 
         #region Abstract and Virtual Methods
-        /// <summary>
-        /// Get the view name, without extension, to use for this controller. 
-        /// </summary>
-        public override String ViewName
-        {
-            get { return "SkinEdition"; }
-        }
 
-        /// <summary>
-        /// Defines the screen code associated with this controller. 
-        /// </summary>
-        public override String ScreenCode
-        {
-            // Prefix of every recorded credit key for this screen.
-            get { return "12000180"; }
-        }
 
 
         #endregion

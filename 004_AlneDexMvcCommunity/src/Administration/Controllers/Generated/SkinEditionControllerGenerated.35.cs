@@ -7,8 +7,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Actions;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.Contracts.ServiceOperation;
-    using Fenlalio.CommonLibrary.Contracts.Callback;
     #region Translator  Service Imports
 	using Fenlalio.Translator.Mvc;
 	using Fenlalio.Translator.Services.Contracts.Translations;
@@ -19,17 +17,10 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 	using AlneDex.Mvc.Community.Administration;
 	using AlneDex.Mvc.Community.Companies.Models;
 	using AlneDex.Mvc.Community.Companies;
-	using AlneDex.Mvc.Community.News.Models;
-	using AlneDex.Mvc.Community.News;
-	using AlneDex.Mvc.Community.Products.Models;
-	using AlneDex.Mvc.Community.Products;
 	using AlneDex.Mvc.Community.Administration;
 	using AlneDex.Mvc.Community.Companies;
-	using AlneDex.Mvc.Community.News;
-	using AlneDex.Mvc.Community.Products;
 	using AlneDex.Mvc.Community.Administration;
 	using AlneDex.Mvc.Community.Companies;
-	using AlneDex.Mvc.Community.News;
 	using AlneDex.Mvc.Community.Administration;
 	using AlneDex.Mvc.Community.Administration;
 	using AlneDex.Mvc.Community.Administration;
@@ -40,10 +31,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 	using AlneDex.Mvc.Community.Administration;
 	using AlneDex.Mvc.Community.Companies.Models;
 	using AlneDex.Mvc.Community.Companies;
-	using AlneDex.Mvc.Community.News.Models;
-	using AlneDex.Mvc.Community.News;
-	using AlneDex.Mvc.Community.Products.Models;
-	using AlneDex.Mvc.Community.Products;
 	using AlneDex.Services.Community.Contracts.Administration.Generated;
 	using AlneDex.Services.Community.Contracts.Administration;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeExtensions;
 using System.ServiceModel;
 using System.Web;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -25,7 +24,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     /// <summary>
     /// Base class for the generated controllers.
     /// </summary>
-    public abstract partial class SkinEditionControllerGenerated : AlneDex.Mvc.Community.Administration.CommunityControllerBase<SkinEditionModel>
+    public abstract partial class SkinEditionControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<SkinEditionModel>
     {
         /// <summary>
         /// Each init action sets only the fields it needs; GetPhoto sends no SkinId. An init action

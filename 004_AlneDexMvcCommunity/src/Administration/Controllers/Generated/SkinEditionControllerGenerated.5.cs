@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQuery.Runtime.AjaxMethods;
 using System;
 using System.Resources;
 using System.Web;
@@ -14,12 +13,9 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Entity.DataSource;
-using Fenlalio.CommonLibrary.Entity;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.JQuery;
 using System.Collections.Generic;
 
 namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
@@ -27,20 +23,12 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 	using AlneDex.CommonBusiness.Mvc.Helpers;
 	using AlneDex.CommonBusiness.Services.Contracts;
 	using Fenlalio.CommonLibrary.Common;
-	using NewsClient= AlneDex.Mvc.Community.News;
 	using CompanyClient= AlneDex.Mvc.Community.Companies;
-	using BatchClient= AlneDex.Mvc.Community.Batch;
 	using OfferClient= AlneDex.Mvc.Community.Offers;
-	using PublicBatchClient= AlneDex.Mvc.Batch;
 	using AlneDex.Mvc.Community.Administration.Models;
-	using AlneDex.Mvc.Community.Administration.SAL;
 	using AlneDex.Mvc.Community.Companies.Models;
 	using AlneDex.CommonBusiness.Mvc;
-	using CommonLibSAL = Fenlalio.CommonLibrary.SAL;
-	using AlneDex.Community.ServicesStateMachines;
-	using AlneDex.Mvc.Community.Administration.Control;
 	using Fenlalio.Translator.Services.Contracts;
-	using adminControl = AlneDex.Mvc.Community.Administration.Control;
 	using AlneDex.Services.Community.Contracts;
 
 	public abstract partial class SkinEditionControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinEditionModel>

@@ -6,10 +6,7 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.FilterPagination;
-using Fenlalio.CommonLibrary.MetaModels.FilterPagination.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Components;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -17,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.Search;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Container;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tabs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
@@ -216,7 +212,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
                 {
                     var autoCompleteRow = new MVCViewAutoCompleteRow(
                         autoComplete: _lkpSkinMarket_Field.AutoComplete,
-                        id: rowIdxMarketLookupId);
+                        rowIndex: rowIdxMarketLookupId);
                     var autoCompleteColumn = new MVCViewAutoCompleteColumn(
                         row: autoCompleteRow);
                     // HiddenValue and TextValue carry the market Id and Name that a selected row

@@ -11,7 +11,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Vortal.Translator.Classes;
 	
 	
 	/// <summary>

@@ -19,7 +19,6 @@ using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Mvc.Community.Administration.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.ServiceMetadata;
 
 #endregion
 

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Delegates;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Exporting;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -80,7 +79,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 		}
 		
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewStepManager _stpmStepManager;
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewStep _stpSkinHeader;
 		
@@ -176,7 +174,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox _chkSkinShouldIgnoreWaterfallSteps_Field;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsSkinHeaderDefinition;
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divSkinLogo_Container;
 		
@@ -218,19 +215,12 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgSkinHeaderStyle_Field;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divSkinHeaderColor_Container;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblSkinHeaderColor_Label;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewColor _colorSkinHeaderColor_Field;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnSkinHeaderColorFieldRequiredIndicator;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divSkinHeaderLabelsStyle_Container;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblSkinHeaderLabelsStyle_Label;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgSkinHeaderLabelsStyle_Field;
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divSkinHeaderLabelsColor_Container;
 		
@@ -240,17 +230,11 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnSkinHeaderLabelsColorFieldRequiredIndicator;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewStep _stpSkinMenu;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsSkinMenuDefinitionLogin;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divSkinMenuStandardOptions_Container;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox _chkSkinMenuStandardOptions_Field;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnSkinMenuStandardOptions_Span;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divSkinMenuDefinitionGrid_Container;
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdSkinMenuDefinitionGrid;
 		
@@ -258,7 +242,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnCreateMenuOption;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsSkinMenuDefinition;
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divSkinMenuStyle_Container;
 		
@@ -282,7 +265,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnSkinMenuItemsColorFieldRequiredIndicator;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsSkinMenuIWantTo;
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divSkinIWantToBackStyle_Container;
 		
@@ -332,7 +314,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnCreateFooterOption;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsSkinFooterContactsDefinition;
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divSkinFooterContactsPhoneNumber_Container;
 		
@@ -350,33 +331,17 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selMultiLanguageSelect;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divSkinFooterContactsEmail_Container;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblSkinFooterContactsEmail_Label;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtSkinFooterContactsEmail_Field;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divSkinFooterContactsScheduleInfo_Container;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblSkinFooterContactsScheduleInfo_Label;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtSkinFooterContactsScheduleInfo_Field;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteral _litMasterPageTransformationJS;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmMainForm;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTable;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRow1;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRow1TdCell1;
 		
-		/// <summary>
-		/// Top toolbar. Its buttons mirror those on the bottom toolbar placeholder, so a button
-		/// added to one usually needs a match on the other.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewToolBarWidget<ToolBarEnum> _tblMainTableTrRow1TdCell1TbToolBar;
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnPreSaveSkin;
 		
@@ -390,7 +355,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRow1TdCell1TbToolBarLnkBack;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRow2;
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRow2TdCell1;
 		
@@ -400,12 +364,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRow2TdCell1TblContentTrMainTdCell1;
 		
-		/// <summary>
-		/// Placeholder where the step manager renders the step that is currently active.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewStepsPlaceHolder _stphStepPlace;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRow3;
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRow3TdCell1;
 		

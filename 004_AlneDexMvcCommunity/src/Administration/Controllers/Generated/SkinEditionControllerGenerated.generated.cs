@@ -9,7 +9,7 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     /// <summary>
     /// SkinEditionController
     /// </summary>
-    public abstract partial class SkinEditionControllerGenerated : AlneDex.Mvc.Community.Administration.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinEditionModel>
+    public abstract partial class SkinEditionControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Administration.Models.SkinEditionModel>
     {
 
         public virtual void InitializeSkinFooterContactsPhoneNumber_FieldElement()

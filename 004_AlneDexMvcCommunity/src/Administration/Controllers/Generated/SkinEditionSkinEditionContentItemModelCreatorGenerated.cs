@@ -2,7 +2,6 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
 {
     using System.Web;
     using System.Web.UI;
-    using ActivityExpressions = AlneDex.Mvc.Community.Administration.ExpressionsGenerated.ActivityExpressions;
     using SkinEditionContentItemModel = AlneDex.Mvc.Community.Administration.Models.SkinEditionContentItemModel;
     using SkinEditionModel = AlneDex.Mvc.Community.Administration.Models.SkinEditionModel;
     using Fenlalio.CommonLibrary.Common;
@@ -10,12 +9,10 @@ namespace AlneDex.Mvc.Community.Administration.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Est.ViewElements.Elements;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.RequestHandles;
 
     /// <summary>
     /// Алтернативен начин за зареждане на модел за включване от друг контролер. Позволява се наследяване, с цел реализиране начин за зареждане на модел

@@ -2,7 +2,6 @@ using System;
 
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.MvcLib.Controls.ControlBase;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -100,6 +100,132 @@ namespace AlneDex.Services.Community.Contracts.Administration
             }
         }
 
+        public InitSkinEditionModelResponseMessage InitSkinEditionModel(InitSkinEditionModelRequestMessage request)
+        {
+            Channel.BeforeRequest("InitSkinEditionModel", request);
+            try
+            {
+                return Channel.Service.InitSkinEditionModel(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("InitSkinEditionModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("InitSkinEditionModel", request);
+            }
+        }
+
+        public SystemNotificationRecipientGetByIdResponseMessage SystemNotificationRecipientGetById(SystemNotificationRecipientGetByIdRequestMessage request)
+        {
+            Channel.BeforeRequest("SystemNotificationRecipientGetById", request);
+            try
+            {
+                return Channel.Service.SystemNotificationRecipientGetById(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("SystemNotificationRecipientGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("SystemNotificationRecipientGetById", request);
+            }
+        }
+
+        public CUDSystemNotificationRecipientResponseMessage CUDSystemNotificationRecipient(CUDSystemNotificationRecipientRequestMessage request)
+        {
+            Channel.BeforeRequest("CUDSystemNotificationRecipient", request);
+            try
+            {
+                return Channel.Service.CUDSystemNotificationRecipient(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("CUDSystemNotificationRecipient", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("CUDSystemNotificationRecipient", request);
+            }
+        }
+
+        public GetMarketByNameSearchResponseMessage GetMarketByNameSearch(GetMarketByNameSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("GetMarketByNameSearch", request);
+            try
+            {
+                return Channel.Service.GetMarketByNameSearch(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("GetMarketByNameSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetMarketByNameSearch", request);
+            }
+        }
+
+        public GetPortalByNameSearchResponseMessage GetPortalByNameSearch(GetPortalByNameSearchRequestMessage request)
+        {
+            Channel.BeforeRequest("GetPortalByNameSearch", request);
+            try
+            {
+                return Channel.Service.GetPortalByNameSearch(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("GetPortalByNameSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetPortalByNameSearch", request);
+            }
+        }
+
+        public HasAssociatedSkinsResponseMessage HasAssociatedSkins(HasAssociatedSkinsRequestMessage request)
+        {
+            Channel.BeforeRequest("HasAssociatedSkins", request);
+            try
+            {
+                return Channel.Service.HasAssociatedSkins(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("HasAssociatedSkins", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("HasAssociatedSkins", request);
+            }
+        }
+
+        public SkinSaveResponseMessage SkinSave(SkinSaveRequestMessage request)
+        {
+            Channel.BeforeRequest("SkinSave", request);
+            try
+            {
+                return Channel.Service.SkinSave(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("SkinSave", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("SkinSave", request);
+            }
+        }
+
         public PortalGetByCodeResponseMessage PortalGetByCode(PortalGetByCodeRequestMessage request)
         {
             Channel.BeforeRequest("PortalGetByCode", request);

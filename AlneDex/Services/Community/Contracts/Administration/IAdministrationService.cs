@@ -27,6 +27,34 @@ namespace AlneDex.Services.Community.Contracts.Administration
         [OperationContract]
         InitSkinEditionContentItemModelResponseMessage InitSkinEditionContentItemModel(InitSkinEditionContentItemModelRequestMessage request);
 
+        /// <summary>The SkinEdition screen's init: the skin it opens on (none on Create) and what it offers.</summary>
+        [OperationContract]
+        InitSkinEditionModelResponseMessage InitSkinEditionModel(InitSkinEditionModelRequestMessage request);
+
+        /// <summary>Creates, changes and deletes the recipients of the system notifications (a recipient model's Persist).</summary>
+        [OperationContract]
+        CUDSystemNotificationRecipientResponseMessage CUDSystemNotificationRecipient(CUDSystemNotificationRecipientRequestMessage request);
+
+        /// <summary>Reads a recipient of the system notifications by its id.</summary>
+        [OperationContract]
+        SystemNotificationRecipientGetByIdResponseMessage SystemNotificationRecipientGetById(SystemNotificationRecipientGetByIdRequestMessage request);
+
+        /// <summary>Looks for the markets whose name matches a text.</summary>
+        [OperationContract]
+        GetMarketByNameSearchResponseMessage GetMarketByNameSearch(GetMarketByNameSearchRequestMessage request);
+
+        /// <summary>Looks for the portals whose name matches a text.</summary>
+        [OperationContract]
+        GetPortalByNameSearchResponseMessage GetPortalByNameSearch(GetPortalByNameSearchRequestMessage request);
+
+        /// <summary>Which of the companies, markets and portals given already have a skin.</summary>
+        [OperationContract]
+        HasAssociatedSkinsResponseMessage HasAssociatedSkins(HasAssociatedSkinsRequestMessage request);
+
+        /// <summary>Saves a skin with its options, contacts and the companies, markets and portals it is given to.</summary>
+        [OperationContract]
+        SkinSaveResponseMessage SkinSave(SkinSaveRequestMessage request);
+
         /// <summary>Reads the portal of a code.</summary>
         [OperationContract]
         PortalGetByCodeResponseMessage PortalGetByCode(PortalGetByCodeRequestMessage request);

@@ -41,6 +41,23 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 Channel.AfterRequest("Community.Companies.GetCompanyNamesByCodes", request);
             }
         }
+        public GetCompanyByNameSearchResponseMessage GetCompanyByNameSearch(GetCompanyByNameSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Companies.GetCompanyByNameSearch", request);
+                return Channel.Service.GetCompanyByNameSearch(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Companies.GetCompanyByNameSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Companies.GetCompanyByNameSearch", request);
+            }
+        }
 
         public CompanySearchQueryResponseMessage CompanySearchQuery(CompanySearchQueryRequestMessage request)
         {

@@ -175,6 +175,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // Prefix of the sentence codes of the screen's elements: "<release>.<area>.<controller>".
         public string ControllerKey => ReleaseName + "." + AreaName + "." + ControllerName;
 
+        // The release and area part of the screen's key (what a content zone's MVCInstance puts before a controller's name).
+        public string ControllerClientPart => ReleaseName + "." + AreaName;
+
+        // The action that the screen's buttons trigger, when the screen sets one (a button built for another action then gets no
+        // trigger); none by default.
+        public System.Enum ButtonTriggeredAction { get; set; }
+
+        // What the translator holds of one of the screen's elements, by the element's sentence code (its label in the user's
+        // language, none where the translator has none).
+        public Fenlalio.CommonLibrary.MvcLib.Localization.ScreenElementLocalization GetScreenElementLocalizationInformation(string screenElementCode)
+            => new Fenlalio.CommonLibrary.MvcLib.Localization.ScreenElementLocalization
+            {
+                ScreenElementCode = screenElementCode,
+                Label = Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue(screenElementCode)
+            };
+
         // The controller of the screen that shows this one inside it (none for a screen of its own).
         public MVCControllerBase ParentController { get; set; }
 
@@ -209,6 +225,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         // The set of style sheets the layout loads for the screen (null for the full set; a login page names a smaller one).
         public virtual string CSSTagToLoad => null;
+
+        // The set of scripts the layout loads for the screen (null for the full set; a wizard names the step manager's).
+        public virtual string JavascriptTagToLoad => null;
 
         // The skin the screen is shown in, when the screen looks it up (the login page does, by the skin its model names).
         public Fenlalio.CommonLibrary.MvcBase.Helpers.SkinItem SkinObjectItem { get; set; }

@@ -9,6 +9,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         PARTIAL,
         Contiguous,
         // The plan edit's name of the wizard (its steps as a trail above the step shown).
-        Breadcrumb = Wizard
+        Breadcrumb = Wizard,
+        // The skin edition's names of the steps all shown one under the other (its previous step button is then hidden).
+        Masterlist = Contiguous,
+        ContinuosShow = Contiguous,
+        AllSteps = Contiguous
     }
 }

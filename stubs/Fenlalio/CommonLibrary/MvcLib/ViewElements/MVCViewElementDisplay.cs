@@ -15,5 +15,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         Inline,
         // Laid out at the medium width of a large screen (the layout's CSS).
         LargeMedium,
+        // Shown (the skin edition's script literal).
+        Show = Visible,
     }
 }

@@ -43,6 +43,21 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             return list;
         }
 
+        // A list of style definitions (the styles a skin edition offers) as their value nodes (a new list when some are given).
+        public static NodeBase<StyleDefinitionValueNode> Transform(NodeBase<StyleDefinitionValueNode> list, CustomListDataContract<StyleDefinitionDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<StyleDefinitionValueNode>();
+            if (dcs != null && dcs.Count > 0)
+            {
+                list = new NodeBase<StyleDefinitionValueNode>();
+                list.HasMoreChildNodes = dcs.HasMoreEntities;
+                foreach (StyleDefinitionDataContract dc in dcs.Items)
+                    list.AddChildNode(new StyleDefinitionValueNode(dc));
+            }
+            return list;
+        }
+
         public static NodeBase<PageIdentificationModelValueNode> Transform(NodeBase<PageIdentificationModelValueNode> list, CustomListDataContract<PageIdentificationDataContract> dcs)
         {
             if (list == null)

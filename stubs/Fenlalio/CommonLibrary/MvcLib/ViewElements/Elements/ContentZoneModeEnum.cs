@@ -49,6 +49,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The full company search's name of a zone loaded by the page's script after the page (its companies' business cards).
         LazyLoad = Ajax,
         // The registrations' name of a zone loaded by invoking its action (the user's photo).
-        Custom = InvokeAction
+        Custom = InvokeAction,
+        // The skin edition's logo zones: loaded by invoking their action (Post), or by the page's script once the page is ready
+        // (OnReady).
+        Post = InvokeAction,
+        OnReady = Ajax
     }
 }

@@ -115,5 +115,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         bottom_left = BottomLeft,
         // The ad campaign bulk action's target select: no orientation chosen (the options show their values' captions).
         EnumValueCaptionAsDisplayName = Default,
+        // The skin edition's selects: the list opens below the field.
+        DropBottom = Down,
     }
 }

@@ -76,6 +76,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // under Locked, its advanced search under Undefined), its Deactivate the active ones (its init under Validated).
         Locked = Inactive,
         Validated = Active,
+        // The name the skin edition gives a removed menu or footer option.
+        Deleted = DELETED,
         Undefined = Inactive
     }
 }

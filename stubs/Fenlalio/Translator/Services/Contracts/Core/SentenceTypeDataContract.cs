@@ -211,5 +211,11 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         NOTIFICATIONERROR,
         // The scope of the messages of a field's error shown beside it (the registrations' contextual errors).
         CONTEXTUAL_ERROR,
+        // The skin edition's scopes: the definitions of its steps, the labels of a skin's menu and footer options, the suffix of
+        // its texts.
+        Definition,
+        Menu,
+        Footer,
+        Suffix,
     }
 }
