@@ -446,6 +446,44 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Skin: select at least one to deactivate", body);
         }
 
+        // The skin edition opens on a new skin where the skin management's Create leads (Update with no id), in its steps; its save
+        // (PreSaveSkin) with the skin's logo and the colours of its "I want to" option left empty is refused with the screen's own
+        // messages, and no skin is stored.
+        [Test]
+        public void TheSkinEditionOpensANewSkinAndRefusesASaveWithoutItsRequiredFields()
+        {
+            int stored;
+            using (var client = new AdministrationServiceClient())
+                stored = client.SkinSearch(new SkinSearchRequestMessage()).QueryResult.Count;
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/SkinEdition/Update", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("id=\"stpSkinHeader\"", page);
+            StringAssert.Contains("id=\"btnPreSaveSkin\"", page);
+
+            string body = WebApplication.Post("Administration/SkinEdition/PreSaveSkin", Key(page), out status);
+            StringAssert.Contains("Need to select a Logo", body);
+            StringAssert.Contains("Need to define the Color of the title ", body);
+            using (var client = new AdministrationServiceClient())
+                Assert.That(client.SkinSearch(new SkinSearchRequestMessage()).QueryResult.Count, Is.EqualTo(stored));
+        }
+
+        // The skin edition opens a stored skin on its id (Update?id=, as the skin management's edit link builds it) with its code and
+        // name in their fields.
+        [Test]
+        public void TheSkinEditionOpensAStoredSkinOnItsId()
+        {
+            string word = StoreBlueAndGreenSkins();
+            long id;
+            using (var client = new AdministrationServiceClient())
+                id = client.SkinSearch(new SkinSearchRequestMessage()).QueryResult.Single(k => k.Code == "BLUE" + word).Id.Value;
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/SkinEdition/Update?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("value=\"BLUE" + word + "\"", page);
+            StringAssert.Contains("value=\"Blue " + word + "\"", page);
+        }
+
         // Terms of use of the target Entity, with one version, stored through the service.
         private static long StoreTermsOfUse(string title)
         {

@@ -17,14 +17,20 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             node.ValidationMessages.Add(new ValidationMessage
             {
                 Type = type,
-                // A dialog's message: the node named first, the text shown after it.
-                Message = (type == ValidationMessagesTypeEnum.UserDialog || type == ValidationMessagesTypeEnum.UserDialogMessage) && defaultMessage != null ? defaultMessage : message ?? defaultMessage,
+                // A dialog's message: the node named first, the text shown after it. So too a message given as the node's path
+                // (a dotted name without spaces, "node.CurrentSkin.Value.Code", as the generated validators name it) with its text.
+                Message = (type == ValidationMessagesTypeEnum.UserDialog || type == ValidationMessagesTypeEnum.UserDialogMessage || IsNodePath(message)) && defaultMessage != null ? defaultMessage : message ?? defaultMessage,
                 SentenceCode = sentenceCode,
                 NodeName = node.NodeId?.Name
             });
         }
 
         // The form the generated validators write: the sentence's key and the values it is formatted with.
+        private static bool IsNodePath(string message)
+        {
+            return message != null && message.IndexOf('.') > 0 && !message.Any(char.IsWhiteSpace);
+        }
+
         public static void AddValidationErrorMessage(INode node, ValidationMessagesTypeEnum type, string message, string defaultMessage,
             object parameters, object valueToTranslate, string key, List<object> values)
         {
