@@ -277,7 +277,7 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
             StringAssert.Contains("<li>node.Name</li>", refused);
             StringAssert.Contains("<li>node.TSARuleParameters</li>", refused);
-            StringAssert.Contains("<li>node.PortalId</li>", refused);
+            StringAssert.Contains("<li>You need to enter atleast one of the following items: Portal, Market, Catalog Name, Company.</li>", refused);
 
             long id;
             using (var client = new TsaproxyServiceClient())

@@ -431,7 +431,7 @@ namespace AlneDex.Tests.MvcCommunity
 
             string refused = WebApplication.Post("Users/PasswordPolicyEdit/Save", ModelKey(page), out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
-            StringAssert.Contains("<li>node.Name</li><li>node.PasswordLength</li><li>node.PasswordValidationPeriod</li><li>node.PasswordValidationPeriodType</li><li>node.ContainLetters</li>", refused);
+            StringAssert.Contains("<li>node.Name</li><li>node.PasswordLength</li><li>node.PasswordValidationPeriod</li><li>node.PasswordValidationPeriodType</li><li>Password configuartion must contain at least one type of characters</li>", refused);
 
             // Filled, the validation period's unit (Days) is bound from its select; the recovery blocking unit, which has no value to
             // choose, is still refused.
@@ -850,8 +850,8 @@ namespace AlneDex.Tests.MvcCommunity
 
             HttpStatusCode status;
             string key = ModelKey(WebApplication.Get("Users/UserEdit/Create", out status));
-            StringAssert.Contains("<li>node.CurrentUserAccess</li>", WebApplication.Post("Users/UserEdit/Save", key + "&txttxtUserName=ana.taken", out status));
-            StringAssert.DoesNotContain("<li>node.CurrentUserAccess</li>", WebApplication.Post("Users/UserEdit/Save", key + "&txttxtUserName=ana.free", out status));
+            StringAssert.Contains("<li>Username already exists.</li>", WebApplication.Post("Users/UserEdit/Save", key + "&txttxtUserName=ana.taken", out status));
+            StringAssert.DoesNotContain("<li>Username already exists.</li>", WebApplication.Post("Users/UserEdit/Save", key + "&txttxtUserName=ana.free", out status));
         }
 
         // The culture chosen shows its examples: the number format with that culture's separators.
