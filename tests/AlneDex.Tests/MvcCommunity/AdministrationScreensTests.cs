@@ -469,7 +469,7 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         // The skin edition opens a stored skin on its id (Update?id=, as the skin management's edit link builds it) with its code and
-        // name in their fields.
+        // name in their fields, and read only (View?id=, as the management's name link builds it).
         [Test]
         public void TheSkinEditionOpensAStoredSkinOnItsId()
         {
@@ -482,6 +482,10 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             StringAssert.Contains("value=\"BLUE" + word + "\"", page);
             StringAssert.Contains("value=\"Blue " + word + "\"", page);
+
+            page = WebApplication.Get("Administration/SkinEdition/View?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("BLUE" + word, page);
         }
 
         // Terms of use of the target Entity, with one version, stored through the service.
