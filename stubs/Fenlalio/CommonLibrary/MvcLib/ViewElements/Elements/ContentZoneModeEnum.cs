@@ -52,6 +52,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Custom = InvokeAction,
         // Part 024's message recipients selection's name of a zone pulled from another screen's action as one of its elements (a
         // company's business card in a grid's cell).
-        ServicePull = ElementZone
+        ServicePull = ElementZone,
+        // The skin edition's logo zones: loaded by invoking their action (Post), or by the page's script once the page is ready
+        // (OnReady).
+        Post = InvokeAction,
+        OnReady = Ajax
     }
 }

@@ -119,5 +119,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         BELOW = Below,
         // The support data edit's type select: the list opens below the field.
         BOTTOM = Bottom,
+        // The skin edition's selects: the list opens below the field.
+        DropBottom = Down,
     }
 }

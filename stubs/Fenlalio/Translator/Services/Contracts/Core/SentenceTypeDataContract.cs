@@ -217,5 +217,11 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Baseline_7,
         // The scope of the options of a drop-down (the support data item dialog's parent types and term units).
         ComboOption,
+        // The skin edition's scopes: the definitions of its steps, the labels of a skin's menu and footer options, the suffix of
+        // its texts.
+        Definition,
+        Menu,
+        Footer,
+        Suffix,
     }
 }
