@@ -18,15 +18,15 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
 
             // The last child node is treated as the current phase, so this relies on the
             // collection being ordered oldest to newest; an empty collection makes Last() throw.
-            if (item.Value.UniqueIdentifier.Value == Model.ContractNotices.ChildNodes.Last().Value.UniqueIdentifier.Value)//current tender
+            if (item.Value.UniqueIdentifier.Value == Model.ContractNotices.Value.ChildNodes.Last().Value.UniqueIdentifier.Value)//current tender
             {
                 // Both branches set the same font size so the bold current phase differs from
                 // older phases only in weight.
-                link.AddAttributes["style"] = "font-weight: bold; font-size: 16px";
+                link.AddAttributes["style"] = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("font-weight: bold; font-size: 16px");
             }
             else
             {
-                link.AddAttributes["style"] = "font-size: 16px";
+                link.AddAttributes["style"] = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("font-size: 16px");
             }
             var argumentCollection = new MVCViewArgumentCollection(new MVCViewArgument
             {
@@ -44,7 +44,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
 
             // The label's text is the full URL to that phase's opportunity details page, flagged
             // as public and non-modal.
-            link.Text = MVCHelper.CreateFullUrl(UrlResolver.GetApplicationBasePath(ApplicationNamesEnum.Community), controller: "Tendering", action: "OpportunityDetail", querystringArguments: argumentCollection);
+            link.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper(MVCHelper.CreateFullUrl(UrlResolver.GetApplicationBasePath(ApplicationNamesEnum.Community), controller: "Tendering", action: "OpportunityDetail", querystringArguments: argumentCollection));
             // Keeps client-side translation from rewriting the URL text.
             link.PreventClientSideTranslation = true;
 

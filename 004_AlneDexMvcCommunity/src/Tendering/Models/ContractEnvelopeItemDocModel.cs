@@ -4,7 +4,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models
     using Fenlalio.CommonLibrary.MvcLib.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Serializer;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.Query;
     

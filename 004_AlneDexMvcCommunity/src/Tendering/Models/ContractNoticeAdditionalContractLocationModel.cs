@@ -1,4 +1,3 @@
-using AlneDex.Mvc.Community.Tendering.Services;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts.Tendering;
 using System;
@@ -7,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.EnumExtensions;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {

@@ -5,8 +5,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Translation;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Security;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.TreeModel;
 	using System;

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Rules;
 using AlneDex.Services.Community.Contracts.Tendering;
 
 namespace AlneDex.Mvc.Community.Tendering.Models {

@@ -2,7 +2,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 {
     using AlneDex.Services.Community.Contracts.Tendering;
     using AlneDex.Services.Community.Contracts.Tendering.Generated;
-    using AlneDex.Services.Community.Contracts.Tendering.Requests;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.SOA;
     public static partial class TenderingModelsAdapter

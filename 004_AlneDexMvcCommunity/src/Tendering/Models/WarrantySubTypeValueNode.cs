@@ -1,8 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcBase.Transactions.Providers;
 using Fenlalio.CommonLibrary.Common.DataContracts;
-using Fenlalio.CommonLibrary.Common.BaseClasses;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 namespace AlneDex.Mvc.Community.Tendering.Models

@@ -7,37 +7,17 @@ using System.Web.SessionState;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.Entities;
-using Fenlalio.CommonLibrary.Common.Entities.Criteria;
 using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Requests;
-using Fenlalio.CommonLibrary.Common.Responses;
-using Fenlalio.CommonLibrary.CommonContracts;
-using Fenlalio.CommonLibrary.CommonEntities;
-using Fenlalio.CommonLibrary.CommonEntities.Metadata;
-using Fenlalio.CommonLibrary.MetaModels.Contracts.METADataDictionary;
-using Fenlalio.CommonLibrary.MetaModels.Contracts.METASentences;
-using Fenlalio.CommonLibrary.MetaModels.Entities.Criteria;
-using Fenlalio.CommonLibrary.MetaModels.Entities.DataDictionary;
-using Fenlalio.CommonLibrary.MetaModels.Entities.Sentences;
-using Fenlalio.CommonLibrary.ModelStorage.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Models;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.ViewElementsFacade;
 using Fenlalio.CommonLibrary.MvcBase.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Controls.DCT;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Search.ElasticSearch.Entities;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SystemManager;
-using Fenlalio.CommonLibrary.Tools.Routing;
-using Fenlalio.CommonLibrary.WebUtilities.Support.Constants;
-using Fenlalio.CommonLibrary.WebUtilities.Support.Exceptions;
-using Fenlalio.CommonLibrary.DocumentsManager.Constants;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
@@ -50,28 +30,18 @@ using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.Entities;
-using Fenlalio.CommonLibrary.Common.Entities.Criteria;
 using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Requests;
-using Fenlalio.CommonLibrary.Common.Responses;
-using Fenlalio.CommonLibrary.CommonContracts;
-using Fenlalio.CommonLibrary.ModelStorage.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Models;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.ViewElementsFacade;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListPaginationHelpers;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MVCPlus.Helpers;
-using Fenlalio.CommonLibrary.Tools.Routing;
-using Fenlalio.CommonLibrary.WebUtilities.Support.Helpers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -83,59 +53,35 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.Requests;
-using Fenlalio.CommonLibrary.Common.Responses;
-using Fenlalio.CommonLibrary.CommonContracts;
-using Fenlalio.CommonLibrary.ModelStorage.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Models;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.ViewElementsFacade;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Tools.Routing;
-using Fenlalio.CommonLibrary.WebUtilities.Support.Exceptions;
 
 using AlneDex.Mvc.Community.Tendering;
 using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListPaginationHelpers;
 
 using AlneDex.Mvc.Community.Tendering.Models; 
 using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Community.Tendering;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.Responses;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Models;
-using Fenlalio.CommonLibrary.Common.Entities.ScreenTrees;
 using Fenlalio.CommonLibrary.MvcBase.Validation;
 using Fenlalio.CommonLibrary.MvcBase.Json;
-using App_RuntimeCache;
-using Fenlalio.CommonLibrary.Common.Entities.Criteria;
 using Fenlalio.CommonLibrary.Common.Entities;
 using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Requests;
-using Fenlalio.CommonLibrary.DocumentsManager.Constants;
-using Fenlalio.CommonLibrary.MetaModels.Contracts.METADataDictionary;
-using Fenlalio.CommonLibrary.MetaModels.Contracts.METASentences;
-using Fenlalio.CommonLibrary.MetaModels.Entities.DataDictionary;
-using Fenlalio.CommonLibrary.MetaModels.Entities.Sentences;
-using Fenlalio.CommonLibrary.MetaModels.Metadata.Model;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.ViewElementsFacade;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.SystemManager;
-using Fenlalio.CommonLibrary.CommonEntities;
 using Fenlalio.CommonLibrary.Common.Entities;
 using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.CommonContracts;
 using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.Common.Responses;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 	public abstract class ContractNoticePhasesControllerGenerated: CommunityControllerBase<ContractNoticePhasesModel>
@@ -1027,7 +973,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			string result = null;
 			// A link is only produced for a model opened with the View init action; otherwise null
 			// is returned.
-			if((this.Model != null) && this.Model.InitAction == ModelInitializationActionEnum.View)
+			if((this.Model != null) && this.Model.InitAction == ContractNoticePhasesInitActionEnum.View)
 			{
 				result = GetViewHyperLink();
 			}
@@ -1123,7 +1069,7 @@ FillInitModelRequestMessage(req);
 
 		protected virtual void FillInitModelRequestMessage(AlneDex.Services.Community.Contracts.Tendering.InitContractNoticePhasesModelRequestMessage req)
 		{
-			if (this.Model.InitAction == ModelInitializationActionEnum.View)
+			if (this.Model.InitAction == ContractNoticePhasesInitActionEnum.View)
 			{
 					
 					req.PPI = _viewPPI;

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ListModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System.Resources;
 using System.Resources;

@@ -1,7 +1,6 @@
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Serializer;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     
     /// <summary>

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Mvc.Community.Tendering;
-using AlneDex.Mvc.Community.Tendering.Services;
 using AlneDex.Mvc.Community.Tendering.Models;
 
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated

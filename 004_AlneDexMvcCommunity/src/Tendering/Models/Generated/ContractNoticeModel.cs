@@ -9,22 +9,10 @@ using Fenlalio.Translator.Mvc;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.MVCContracts.Filter;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.Services.Contracts.SystemResult;
-using Fenlalio.Translator.Services.Contracts.SystemResult;
-using Fenlalio.ReferenceData.Services.Contracts.SystemResult;
-using Fenlalio.Translator.Services.Contracts.SystemResult.Filter;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.MetaModels.Filter;
-using Fenlalio.ReferenceData.Services.Contracts.SystemFilter;
-using Fenlalio.CommonLibrary.MetaModels.SystemFilter;
-using Fenlalio.CommonLibrary.MetaModels.SystemResult;
-using Fenlalio.ReferenceData.Services.Contracts.SystemResult.Filter;
-using Fenlalio.Translator.Services.Contracts.SystemFilter;
-using Fenlalio.CommonLibrary.MvcLib.MVCContracts.PlankFilter;
 using AlneDex.Archive.Client;
 using AlneDex.CommonBusiness.Mvc.Client;
 using AlneDex.Mvc.Community.Tendering;
@@ -136,7 +124,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 namespace AlneDex.Mvc.Community.Tendering.Models
 {
     [Serializable]
-    public class ContractNoticeModel : AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated
+    public partial class ContractNoticeModel : AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGenerated
     {
         /// <summary>
         /// A label that we can show in the web site for ProcedureProfile

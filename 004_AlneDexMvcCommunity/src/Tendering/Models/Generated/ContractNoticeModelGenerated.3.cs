@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Base;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated

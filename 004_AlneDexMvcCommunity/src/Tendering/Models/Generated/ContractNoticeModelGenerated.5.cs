@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.EntityNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 

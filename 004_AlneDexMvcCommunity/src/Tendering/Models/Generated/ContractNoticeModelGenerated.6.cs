@@ -6,9 +6,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Locale;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using AlneDex.Mvc.Community.Tendering.Models.Validator;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using AlneDex.Mvc.Community.Common.Models;
     using AlneDex.CommonBusiness.Mvc.Categories.Models;

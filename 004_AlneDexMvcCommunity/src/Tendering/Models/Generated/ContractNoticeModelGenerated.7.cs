@@ -4,17 +4,14 @@ using System.Web;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Rules;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
-using Fenlalio.CommonLibrary.MvcLib.Models.Formatters;
 using Fenlalio.CommonLibrary.DataContracts;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts.DataContracts;
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 {
-    [Serializable]
     public abstract partial class ContractNoticeModelGenerated : MVCEntityModelBase
     {
 				/// <summary>

@@ -10,8 +10,7 @@ using AlneDex.Mvc.Community.Common.Models;
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated {
     //Component: ContractNoticeModel declaration: Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase
 
-    [System.Serializable]
-    public abstract class ContractNoticeModelGenerated:Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase {
+    public abstract partial class ContractNoticeModelGenerated:Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase {
         /// <summary>
         /// Builds a new ContractNoticeModel from this one. Child models and list entries are copied
         /// through their own Clone(markAsNew), so the flag reaches every nested object. Scalar

@@ -5,14 +5,12 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.Helpers.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Resources.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     
     
     
-    [System.SerializableAttribute()]
     public abstract partial class ContractNoticeModelGenerated : Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase    {
         
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.Mvc.Community.Tendering.MetaModel.Generated;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Collections;

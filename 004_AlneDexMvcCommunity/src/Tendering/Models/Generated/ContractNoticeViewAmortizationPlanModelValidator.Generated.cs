@@ -4,7 +4,6 @@ using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Rules;
 
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated {
     /// <summary>

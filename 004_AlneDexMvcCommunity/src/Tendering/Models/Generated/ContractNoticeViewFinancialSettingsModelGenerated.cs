@@ -3,39 +3,17 @@ using System.Linq;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ImmutableValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
-using ValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNode;
-using EnumValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.EnumValueNode;
 using StringValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode;
-using NumericValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.NumericValueNode;
 using Int64ValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode;
 using Int32ValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode;
 using Int16ValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int16ValueNode;
-using Int8ValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int8ValueNode;
-using DoubleValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DoubleValueNode;
 using DecimalValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode;
-using SingleValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.SingleValueNode;
 using DateTimeValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode;
 using BooleanValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode;
 using GuidValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.GuidValueNode;
-using SecureStringValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.SecureStringValueNode;
 
-using ImmutableValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ImmutableValueNodes.ImmutableValueNode;
-using ImmutableEnumValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ImmutableValueNodes.ImmutableEnumValueNode;
-using ImmutableStringValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ImmutableValueNodes.ImmutableStringValueNode;
-using ImmutableNumericValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ImmutableValueNodes.ImmutableNumericValueNode;
-using ImmutableInt64ValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ImmutableValueNodes.ImmutableInt64ValueNode;
-using ImmutableInt32ValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ImmutableValueNodes.ImmutableInt32ValueNode;
-using ImmutableInt16ValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ImmutableValueNodes.ImmutableInt16ValueNode;
-using ImmutableInt8ValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ImmutableValueNodes.ImmutableInt8ValueNode;
-using ImmutableDoubleValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ImmutableValueNodes.ImmutableDoubleValueNode;
-using ImmutableDecimalValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ImmutableValueNodes.ImmutableDecimalValueNode;
-using ImmutableSingleValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ImmutableValueNodes.ImmutableSingleValueNode;
-using ImmutableDateTimeValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ImmutableValueNodes.ImmutableDateTimeValueNode;
-using ImmutableBooleanValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ImmutableValueNodes.ImmutableBooleanValueNode;
-using ImmutableGuidValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ImmutableValueNodes.ImmutableGuidValueNode;
 
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 {

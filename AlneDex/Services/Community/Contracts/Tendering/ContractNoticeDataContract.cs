@@ -24,5 +24,12 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [DataMember]
         public string Code { get; set; }
+
+        // The notice's own identifier and the name of the procedure's phase it publishes (the contract notice phases screen lists them).
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string PhaseName { get; set; }
     }
 }

@@ -4,10 +4,17 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The contract notice type on the wire.</summary>
+    /// <summary>The contract notice type on the wire (an enumeration, as part 029's client of the service declares it).</summary>
     [Serializable]
     [DataContract]
-    public class ContractNoticeTypeDataContract
+    public enum ContractNoticeTypeDataContract : int
     {
+        [EnumMember] RFB = 0,
+        [EnumMember] RFI = 1,
+        [EnumMember] RFP = 2,
+        [EnumMember] RFQ = 3,
+        [EnumMember] RTP = 4,
+        [EnumMember] RFS = 5,
+        [EnumMember] RFA = 6,
     }
 }

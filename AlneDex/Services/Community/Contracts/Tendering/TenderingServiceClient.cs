@@ -727,6 +727,114 @@ namespace AlneDex.Services.Community.Contracts.Tendering
             }
         }
 
+        public virtual InitContractNoticePhasesModelResponseMessage InitContractNoticePhasesModel(InitContractNoticePhasesModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitContractNoticePhasesModel", request);
+                return this.Channel.Service.InitContractNoticePhasesModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitContractNoticePhasesModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitContractNoticePhasesModel", request);
+            }
+        }
+
+        public virtual ContractNoticeViewAmortizationPlanGetByIdResponseMessage ContractNoticeViewAmortizationPlanGetById(ContractNoticeViewAmortizationPlanGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.ContractNoticeViewAmortizationPlanGetById", request);
+                return this.Channel.Service.ContractNoticeViewAmortizationPlanGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.ContractNoticeViewAmortizationPlanGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.ContractNoticeViewAmortizationPlanGetById", request);
+            }
+        }
+
+        public virtual ContractNoticeViewFinancialSettingsGetByIdResponseMessage ContractNoticeViewFinancialSettingsGetById(ContractNoticeViewFinancialSettingsGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.ContractNoticeViewFinancialSettingsGetById", request);
+                return this.Channel.Service.ContractNoticeViewFinancialSettingsGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.ContractNoticeViewFinancialSettingsGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.ContractNoticeViewFinancialSettingsGetById", request);
+            }
+        }
+
+        public virtual ContractNoticeOpeningPhaseConfigGetByIdResponseMessage ContractNoticeOpeningPhaseConfigGetById(ContractNoticeOpeningPhaseConfigGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.ContractNoticeOpeningPhaseConfigGetById", request);
+                return this.Channel.Service.ContractNoticeOpeningPhaseConfigGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.ContractNoticeOpeningPhaseConfigGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.ContractNoticeOpeningPhaseConfigGetById", request);
+            }
+        }
+
+        public virtual SupplierWarrantiesGetByIdResponseMessage SupplierWarrantiesGetById(SupplierWarrantiesGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.SupplierWarrantiesGetById", request);
+                return this.Channel.Service.SupplierWarrantiesGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.SupplierWarrantiesGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.SupplierWarrantiesGetById", request);
+            }
+        }
+
+        public virtual WarrantyModificationGetByIdResponseMessage WarrantyModificationGetById(WarrantyModificationGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.WarrantyModificationGetById", request);
+                return this.Channel.Service.WarrantyModificationGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.WarrantyModificationGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.WarrantyModificationGetById", request);
+            }
+        }
+
         public virtual InitOpportunitiesWidgetModelResponseMessage InitOpportunitiesWidgetModel(InitOpportunitiesWidgetModelRequestMessage request)
         {
             try

@@ -81,6 +81,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return asScriptText ? "'" + HttpUtility.JavaScriptStringEncode(url) + "'" : url;
         }
 
+        // The URL of a controller's action of the application whose base path is given, with the arguments in its query string (the
+        // contract notice phases screen names the area as the controller and the screen as the action: Tendering/OpportunityDetail).
+        public static string CreateFullUrl(string basePath, string controller, string action, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection querystringArguments)
+        {
+            string url = (basePath ?? "").TrimEnd('/') + "/" + controller + "/" + action;
+            if (querystringArguments != null)
+                foreach (var argument in querystringArguments)
+                    url += (url.Contains("?") ? "&" : "?") + HttpUtility.UrlEncode(argument.Name) + "=" + HttpUtility.UrlEncode(Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger.ValueOf(argument.Value));
+            return url;
+        }
+
         // The same, not as script text.
         public static string CreateFullUrl(string basePath, string modelKey, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments)
         {

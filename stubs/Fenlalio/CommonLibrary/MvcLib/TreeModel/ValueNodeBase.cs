@@ -45,7 +45,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         // Raised when a value is set, with the value it replaces.
         [field: NonSerialized]
-        public event Action<ValueNodeValueChangedEventArguments<T, TChild>> TypedValueChanged;
+        public event ValueNodeValueChangedEventHandler<T, TChild> TypedValueChanged;
 
         public virtual T OriginalValue { get; set; }
 

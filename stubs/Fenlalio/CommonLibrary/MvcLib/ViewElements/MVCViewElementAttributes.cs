@@ -19,5 +19,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
                 Add(new StringValueWrapper(name), value);
             }
         }
+
+        // An attribute given by its plain name and value (the generated elements' initializers: { "style", "..." }).
+        public void Add(string name, string value)
+        {
+            this[name] = new StringValueWrapper(value);
+        }
     }
 }

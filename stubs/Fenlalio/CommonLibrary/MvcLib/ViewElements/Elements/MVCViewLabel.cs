@@ -31,12 +31,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Id of the field the label is for.
         public string AssociatedElementId { get; set; }
 
+        // Whether the browser's translation must leave its text as it is (a URL shown as text): written as translate="no".
+        public bool PreventClientSideTranslation { get; set; }
+
         protected override string TagName => "label";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             if (!string.IsNullOrEmpty(AssociatedElementId))
                 writer.AddAttribute(HtmlTextWriterAttribute.For, AssociatedElementId);
+            if (PreventClientSideTranslation)
+                writer.AddAttribute("translate", "no");
             base.AddAttributesToRender(writer);
         }
     }

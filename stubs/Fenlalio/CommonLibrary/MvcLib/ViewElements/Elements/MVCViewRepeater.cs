@@ -17,6 +17,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IMVCViewRepeaterElementsCreator ElementCreator { get; set; }
 
+        // The height the repeater is given (it has no tag of its own, so nothing shows it).
+        public System.Web.UI.WebControls.Unit Height { get; set; }
+
         protected override string TagName => null;
 
         protected override void RenderInternal(HtmlTextWriter writer)

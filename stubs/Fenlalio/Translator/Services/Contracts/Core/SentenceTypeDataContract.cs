@@ -211,5 +211,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         NOTIFICATIONERROR,
         // The scope of the messages of a field's error shown beside it (the registrations' contextual errors).
         CONTEXTUAL_ERROR,
+        // The scope of the labels of a list's values (the contract notice model's procedure profile label).
+        List,
     }
 }
