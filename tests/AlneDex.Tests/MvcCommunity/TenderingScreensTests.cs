@@ -550,6 +550,19 @@ namespace AlneDex.Tests.MvcCommunity
             return WebApplication.Post("Tendering/PageRedirectionEdit/Save", "__ModelKey=" + ModelKeyOf(page) + "&txtTitle=" + title + "&dtmbActiveFrom_txt=" + from + "&dtmbActiveUntil_txt=" + until + "&rdbgRecurrence=0&rdbgRedirectionScope=0", out status);
         }
 
+        // The contract notice phases of a procedure: the backend's stand-in knows no phase of it, so the screen shows its explanation
+        // under its "Public URL(s)" title and no phase's URL.
+        [Test]
+        public void TheContractNoticePhasesOfAnUnknownProcedureListNoPhase()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/ContractNoticePhases/View?pPI=PPI-2091-77", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("Public URL(s)").And.Contain("Below you can find the public detail URL of the procedures, for each phase."));
+            Assert.That(page, Does.Not.Contain("lblDisplayPhaseLink_0").And.Not.Contain("Tendering/OpportunityDetail"));
+        }
+
         private static long StoreHoliday(string name, DateTime date)
         {
             using (var client = new TenderingServiceClient())
