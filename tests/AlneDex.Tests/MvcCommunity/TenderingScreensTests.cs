@@ -563,6 +563,18 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(page, Does.Not.Contain("lblDisplayPhaseLink_0").And.Not.Contain("Tendering/OpportunityDetail"));
         }
 
+        // The payment details dialog of the contract notice view opened with no notice's model stored for it (its opener, the contract
+        // notice view, is not in the build): it closes itself, before any credits check.
+        [Test]
+        public void ThePaymentDetailsDialogWithoutItsNoticeClosesItself()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/PaymentDetailsViewSupport/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Is.EqualTo("<script>window.close();</script>"));
+        }
+
         private static long StoreHoliday(string name, DateTime date)
         {
             using (var client = new TenderingServiceClient())

@@ -20,21 +20,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using StarterSTSLib;
 
-using AlneDex.CommonBusiness.Mvc.CalendarEvents.Controllers;
-using AlneDex.CommonBusiness.Mvc.CalendarEvents.Models;
 using AlneDex.CommonBusiness.Mvc.Categories.Controllers;
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
 using AlneDex.CommonBusiness.Mvc.Common.Controllers;
 using AlneDex.CommonBusiness.Mvc.Common.Models;
 using AlneDex.CommonBusiness.Mvc.Constants;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Feedback.Controllers;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.Identity.Controllers;
-using AlneDex.CommonBusiness.Mvc.Identity.Models;
-using AlneDex.CommonBusiness.Mvc.Identity.Models.Generated;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.Utils.Controllers.TemporaryMt;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Controllers.Generated;

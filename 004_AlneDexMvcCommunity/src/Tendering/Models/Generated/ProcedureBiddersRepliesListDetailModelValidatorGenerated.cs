@@ -1,24 +1,17 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ObjectScope;
 using Fenlalio.CommonLibrary.MvcLib.Service;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controller;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Resources;
 using Fenlalio.CommonLibrary.Common.Configuration;
-using Fenlalio.CommonLibrary.ServicesContracts.Client;
-using Fenlalio.CommonLibrary.ServicesContracts.Auth;
 using AlneDex.CommonBusiness.MvcLib;
 using AlneDex.Archive.Client;
-using AlneDex.CommonBusiness.ServicesContracts.MapPoint;
 using AlneDex.CertificateValidator.Client;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Client.Configuration;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.CommonBusiness.ServicesContracts.Contacts;
-using Fenlalio.Translator.ServicesContracts.Client;
 
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 {

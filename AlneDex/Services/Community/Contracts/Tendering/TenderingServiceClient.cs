@@ -835,6 +835,42 @@ namespace AlneDex.Services.Community.Contracts.Tendering
             }
         }
 
+        public virtual ProcedureBiddersRepliesListItemGetByIdResponseMessage ProcedureBiddersRepliesListItemGetById(ProcedureBiddersRepliesListItemGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.ProcedureBiddersRepliesListItemGetById", request);
+                return this.Channel.Service.ProcedureBiddersRepliesListItemGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.ProcedureBiddersRepliesListItemGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.ProcedureBiddersRepliesListItemGetById", request);
+            }
+        }
+
+        public virtual ProcedureBiddersRepliesListItemNonComplianceGetByIdResponseMessage ProcedureBiddersRepliesListItemNonComplianceGetById(ProcedureBiddersRepliesListItemNonComplianceGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.ProcedureBiddersRepliesListItemNonComplianceGetById", request);
+                return this.Channel.Service.ProcedureBiddersRepliesListItemNonComplianceGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.ProcedureBiddersRepliesListItemNonComplianceGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.ProcedureBiddersRepliesListItemNonComplianceGetById", request);
+            }
+        }
+
         public virtual InitOpportunitiesWidgetModelResponseMessage InitOpportunitiesWidgetModel(InitOpportunitiesWidgetModelRequestMessage request)
         {
             try

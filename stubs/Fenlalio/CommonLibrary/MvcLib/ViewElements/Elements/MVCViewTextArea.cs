@@ -32,6 +32,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The hint shown in the empty area (its placeholder attribute).
         public IValueWrapper<string> PlaceHolder { get; set; }
 
+        // The height of the box (the payment details dialog's), written as its style's height.
+        public System.Web.UI.WebControls.Unit Height { get; set; }
+
         public MVCViewLabel AssociatedLabel { get; set; }
 
         // Text: the area shows its Value (e.g. one culture's text of a multi-language node) rather than its node.
@@ -52,6 +55,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddAttribute(HtmlTextWriterAttribute.ReadOnly, "readonly");
             if (PlaceHolder != null)
                 writer.AddAttribute("placeholder", TextOf(PlaceHolder));
+            if (!Height.IsEmpty)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Height, Height.ToString());
             base.AddAttributesToRender(writer);
         }
 
