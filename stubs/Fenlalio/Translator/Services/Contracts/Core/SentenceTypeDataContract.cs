@@ -223,5 +223,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Menu,
         Footer,
         Suffix,
+        // The scope of the labels of a list's values (the contract notice model's procedure profile label).
+        List,
     }
 }
