@@ -19,6 +19,8 @@ namespace AlneDex.Tests.BLTemplateMvc
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using BoundaryType = AlneDex.Services.Marketplace.Contracts.TenderingSupport.BoundaryDefinitionTypeDataContract;
+    using ScoreType = AlneDex.Services.Marketplace.Contracts.TenderingSupport.ScoreDefinitionTypeDataContract;
     using Moq;
     using NUnit.Framework;
 
@@ -555,6 +557,78 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("%7cSuccess", done.Replace("%7C", "%7c"));
         }
 
+        // The scale dialog of the question evaluation configuration works on the configuration's model (its matrix's scales): without
+        // it, it closes; on it, Update opens the scale asked for, AddInterval adds an interval with its boundaries and score, editable
+        // as the dialog is, and redraws the intervals, and Confirm closes back to the configuration's OnScaleEditionCLosed. Under a
+        // credits rule on adding an interval, a company without the credits is refused with the insufficient-credits message and the
+        // scale gets no other interval.
+        [Test]
+        public void TheScaleDialogAddsAnIntervalAndConfirmsToTheConfiguration()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/EditAssociatedQuestionScaleSupport/Update?scaleId=5", out status));
+
+            // The redraw encodes its attributes: set the encoder, so that Mono does not read it from a web configuration (see the Q-Z tests).
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var controller = OnScaleOfAConfiguration(new EditAssociatedQuestionScaleSupportController(), output, 5);
+            Assert.That(controller.Update(5), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.ScaleInEdition.Value.Id.Value, Is.EqualTo(5));
+
+            Assert.That(controller.AddInterval(), Is.InstanceOf<EmptyResult>());
+
+            var interval = controller.Model.ScaleInEdition.Value.Intervals.Value.ChildNodes.Single().Value;
+            Assert.That(interval.RightBoundary.Value, Is.Not.Null);
+            Assert.That(interval.MatchingScore.Value.FromValueNumeric.IsEnabled, Is.True);
+            StringAssert.Contains("rpteIntervals_trRow1_0", output.ToString());
+            var result = (ContentResult)controller.Confirm(new FormCollection());
+            StringAssert.Contains("/Tendering/QuestionEvaluationConfig/OnScaleEditionCLosed", result.Content);
+
+            CreditManagementHelper.SetCreditsRule(controller.ScreenCode + ".EditAssociatedQuestionScaleSupport.AddInterval",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(controller.AddInterval(), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(controller.Model.ScaleInEdition.Value.Intervals.Value.ChildNodesCount, Is.EqualTo(1));
+        }
+
+        // The scale dialog's choices: on a scale scored as a score evaluation it offers no ideal, referential or numeric boundary and no
+        // exact match score; on another scale every boundary type but the numeric one and every score type.
+        [Test]
+        public void TheScaleDialogOffersTheBoundaryAndScoreTypesOfTheScalesInput()
+        {
+            var controller = OnScaleOfAConfiguration(new EditAssociatedQuestionScaleSupportController(), null, 5, 6);
+            var scales = controller.Model.EvalMatrix.Value.Scales.Value.ChildNodes;
+            scales[0].Value.InputType.Value = AlneDex.Services.Marketplace.Contracts.TenderingSupport.ScaleInputTypeDataContract.ScoreEvaluation;
+            scales[1].Value.InputType.Value = AlneDex.Services.Marketplace.Contracts.TenderingSupport.ScaleInputTypeDataContract.Numeric;
+            foreach (var type in new[] { BoundaryType.Ideal, BoundaryType.Included, BoundaryType.Numeric })
+                controller.Model.BoundaryDefinitionTypesOriginal.Value.AddChildNode(new BoundaryDefinitionTypeValueNode(type));
+            foreach (var type in new[] { ScoreType.MatchExact, ScoreType.FixedValue })
+                controller.Model.ScoreDefinitionTypes.Value.AddChildNode(new ScoreDefinitionTypeValueNode(type));
+
+            controller.Update(5);
+            Assert.That(controller.Model.BoundaryDefinitionTypes.Value.ChildNodes.Select(n => n.Value), Is.EqualTo(new BoundaryType?[] { BoundaryType.Included }));
+            Assert.That(controller.Model.FilteredScoreDefinitionTypes.Value.ChildNodes.Select(n => n.Value), Is.EqualTo(new ScoreType?[] { ScoreType.FixedValue }));
+
+            controller.Update(6);
+            Assert.That(controller.Model.BoundaryDefinitionTypes.Value.ChildNodes.Select(n => n.Value), Is.EqualTo(new BoundaryType?[] { BoundaryType.Ideal, BoundaryType.Included }));
+            Assert.That(controller.Model.FilteredScoreDefinitionTypes.Value.ChildNodes.Select(n => n.Value), Is.EqualTo(new ScoreType?[] { ScoreType.MatchExact, ScoreType.FixedValue }));
+        }
+
+        // The controller in an ajax request, on a question evaluation configuration's model whose matrix holds scales of the given ids.
+        private static EditAssociatedQuestionScaleSupportController OnScaleOfAConfiguration(EditAssociatedQuestionScaleSupportController controller, System.IO.TextWriter output, params long[] scaleIds)
+        {
+            InRequest(controller, new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = new QuestionEvaluationConfigModel(QuestionEvaluationConfigInitActionEnum.Update, null);
+            controller.Model.EvalMatrix.Value = new EvaluationMatrixModel();
+            foreach (long id in scaleIds)
+            {
+                var scale = new RelativeEvaluationScaleModel();
+                scale.Id.Value = id;
+                controller.Model.EvalMatrix.Value.Scales.Value.AddChildNode(new RelativeEvaluationScaleModelValueNode(scale));
+            }
+            return controller;
+        }
+
         // The controller in a request, on an inbox's model.
         private static T OnInbox<T>(T controller) where T : Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase<ProcedureInboxEditModel>
         {
@@ -563,13 +637,19 @@ namespace AlneDex.Tests.BLTemplateMvc
             return controller;
         }
 
-        // The controller in a request with the given headers.
-        private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
+        // The controller in a request with the given headers (and the response's output, when given).
+        private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();
             request.Setup(r => r.Headers).Returns(headers);
             var context = new Mock<HttpContextBase>();
             context.Setup(c => c.Request).Returns(request.Object);
+            if (output != null)
+            {
+                var response = new Mock<HttpResponseBase>();
+                response.Setup(r => r.Output).Returns(output);
+                context.Setup(c => c.Response).Returns(response.Object);
+            }
             controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
             return controller;
         }

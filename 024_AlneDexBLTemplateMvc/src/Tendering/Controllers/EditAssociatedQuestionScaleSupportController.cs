@@ -63,7 +63,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     // Ideal, Referential and Numeric are offered.
                     if (node.Value.Value != BoundaryDefinitionTypeDataContract.Ideal && node.Value.Value != BoundaryDefinitionTypeDataContract.Referential && node.Value.Value != BoundaryDefinitionTypeDataContract.Numeric)
                     {
-                        base.Model.BoundaryDefinitionTypes.Value.AddChildNode(new BoundaryDefinitionTypeValueNode(node.Value.Value.Value));
+                        base.Model.BoundaryDefinitionTypes.Value.AddChildNode(new BoundaryDefinitionTypeValueNode(node.Value.Value));
                     }
                 }
             }
@@ -74,7 +74,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     // For other scales, every boundary type except Numeric is offered.
                     if (node.Value.Value != BoundaryDefinitionTypeDataContract.Numeric)
                     {
-                        var n = new BoundaryDefinitionTypeValueNode(node.Value.Value.Value);
+                        var n = new BoundaryDefinitionTypeValueNode(node.Value.Value);
 
                         base.Model.BoundaryDefinitionTypes.Value.AddChildNode(n);
                     }
@@ -97,7 +97,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     // types.
                     if (node.Value.Value != ScoreDefinitionTypeDataContract.MatchExact)
                     {
-                        base.Model.FilteredScoreDefinitionTypes.Value.AddChildNode(new ScoreDefinitionTypeValueNode(node.Value.Value.Value));
+                        base.Model.FilteredScoreDefinitionTypes.Value.AddChildNode(new ScoreDefinitionTypeValueNode(node.Value.Value));
                     }
                 }
             }
@@ -105,7 +105,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 foreach (var node in base.Model.ScoreDefinitionTypes.Value.ChildNodes)
                 {
-                    var n = new ScoreDefinitionTypeValueNode(node.Value.Value.Value);
+                    var n = new ScoreDefinitionTypeValueNode(node.Value.Value);
 
                     base.Model.FilteredScoreDefinitionTypes.Value.AddChildNode(n);
                 }

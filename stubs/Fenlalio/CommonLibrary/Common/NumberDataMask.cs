@@ -50,5 +50,7 @@ namespace Fenlalio.CommonLibrary.Common
         Price = Currency,
         // The number with its group separators and decimals (the contract detail modification view's changed prices).
         Full,
+        // A price in the European way, at most five decimals (part 024's scale edit dialog's interval scores).
+        NA_EuPriceRestricted5,
     }
 }

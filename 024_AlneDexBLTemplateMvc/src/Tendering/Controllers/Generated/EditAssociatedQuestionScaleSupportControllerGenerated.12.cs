@@ -1,10 +1,7 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    using Marketplace.Common.ResourceManagers.LanguageResources;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.PageConfiguration.Controllers;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.PageConfiguration.Models;
     using System;
     using System.Collections.Generic;
     using System.Web;
@@ -13,15 +10,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ApplicationManagers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.ReusableComponents;
     using Fenlalio.CommonLibrary.MvcLib.Export;
-    using Fenlalio.CommonLibrary.MvcLib.ModalDialogs;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Designs;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

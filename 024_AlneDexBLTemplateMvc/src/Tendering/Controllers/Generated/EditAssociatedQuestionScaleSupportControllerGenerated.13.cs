@@ -7,14 +7,11 @@ using System.Web.UI.WebControls;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 
-using Fenlalio.CommonLibrary.MVCBase.Contracts;
-using Fenlalio.CommonLibrary.Main.Common;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Security;
 
 using Fenlalio.CommonLibrary.MvcLib.Contexts;
-using Fenlalio.CommonLibrary.MvcLib.Dependencies;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Translations;
@@ -34,20 +31,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// This is the generated base for the scale-editing support controller, bound to
 	/// QuestionEvaluationConfigModel.
 	/// </summary>
-	public abstract class EditAssociatedQuestionScaleSupportControllerGenerated : BusinessLineSupportControllerBase<QuestionEvaluationConfigModel>
+	public abstract partial class EditAssociatedQuestionScaleSupportControllerGenerated : BusinessLineSupportControllerBase<QuestionEvaluationConfigModel>
 	{
-		/// <summary>
-		/// AreaName and ControllerName also route the change postback back to this controller.
-		/// </summary>
-		public override string AreaName
-		{
-			get { return "BusinessLine"; }
-		}
 
-		public override string ControllerName
-		{
-			get { return "EditAssociatedQuestionScaleSupport"; }
-		}
 		
 		/// <summary>
 		/// The box edits the fixed upper boundary of one interval row. Id and Name carry the row

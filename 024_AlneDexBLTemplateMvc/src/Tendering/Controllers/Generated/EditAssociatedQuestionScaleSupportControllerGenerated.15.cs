@@ -8,17 +8,12 @@ using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Diagnostics;
 
 using Fenlalio.CommonLibrary.Business;
-using AlneDex.BusinessItemLibrary.Mvc.Controllers;
 
 using Fenlalio.CommonLibrary.Mvc.ViewElements;
-using Fenlalio.CommonLibrary.Mvc.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.WebElements;
 
 using AlneDex.BLTemplate.Mvc.Controllers;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.BLTemplate.Profile;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Tendering.Client;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 
@@ -28,15 +23,10 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Mvc.Icons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementsDynamic;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewWebUtilities;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Localization.Models;
-using Fenlalio.CommonLibrary.MvcLib.DataSupport;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
@@ -50,7 +40,7 @@ using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	#region Controllers
-	public abstract partial class EditAssociatedQuestionScaleSupportControllerGenerated : global::AlneDex.BLTemplate.Mvc.Controllers.BusinessLineSupportControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.QuestionEvaluationConfigModel>
+	public abstract partial class EditAssociatedQuestionScaleSupportControllerGenerated : global::AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.QuestionEvaluationConfigModel>
 	{
 		public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeFromGenElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationScaleIntervalModelValueNode item, int rowIdxIntervals)
 		{

@@ -11,13 +11,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Classes;
     using Fenlalio.CommonLibrary.Common.Generated;
-    using Fenlalio.CommonLibrary.Common.Generated.Helpers;
-    using Fenlalio.CommonLibrary.Common.Generated.Helpers.Services;
     using Fenlalio.CommonLibrary.MvcLib.Constants;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.JsonContracts;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Translations;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -25,8 +22,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.MvcLib.Views.PartialViews;
-    using Fenlalio.CommonLibrary.MvcLib.Views.PartialViews.Exception_Page_Resource;
 
     #region Controller Class
 
@@ -34,33 +29,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     {
         #region Properties
 
-        /// <summary>
-        /// Gets the name of the area the current controller is a part of. 
-        /// </summary>
-        /// <value>The name of the area.</value>
-        public override string AreaName
-        {
-            get
-            {
-                // An empty area places the post-back route at the application root. The trigger
-                // reads this property.
-                return string.Empty;
-            }
-        }
 
-        /// <summary>
-        /// Gets the name of the controller the current object represents.
-        /// </summary>
-        /// <value>The name of the controller.</value>
-        public override string ControllerName
-        {
-            get
-            {
-                // The post-back trigger builds its route from this name, so it must match the
-                // routed controller.
-                return "EditAssociatedQuestionScaleSupport";
-            }
-        }
         #endregion Properties
 
         #region InitializeElements

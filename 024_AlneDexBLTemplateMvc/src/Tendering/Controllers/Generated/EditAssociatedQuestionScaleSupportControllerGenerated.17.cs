@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.EntitiesBase.Patterns;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Helpers;
@@ -177,7 +176,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                     // This Name is built exactly as the box's Name, "nbxFixedValueNumeric3Gen_"
                     // plus the row index, so row 2 gives "nbxFixedValueNumeric3Gen_2". The node
                     // and the posted field then share one key. Change both together or neither.
-                    var newNodeIdentifier = new MVCViewElementNodeIdentifier(NodeModel: item.Value.MatchingScore.Value.ToValueNumeric) {
+                    var newNodeIdentifier = new MVCViewElementNodeIdentifier(item.Value.MatchingScore.Value.ToValueNumeric) {
                         Name = "nbxFixedValueNumeric3Gen_" + rowIdxIntervals
                     };
                     // This sets NodeId on the shared model node, not on the view element, so the

@@ -16,11 +16,8 @@ using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcBase.ActionFilters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Binders;
-using Fenlalio.CommonLibrary.Common.WarningsAndErrors;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.PipelineAdapters;
-using Fenlalio.CommonLibrary.Common.ActionHandling;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -9,19 +9,11 @@ using System.Web;
 using Newtonsoft.Json;
 
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.ViewModel;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Requests;
-using AlneDex.CommonBusiness.Services.Contracts.TechnicalService;
-using AlneDex.CommonBusiness.Services.ProxyClient;
-using AlneDex.CommonBusiness.Services.Requests.DefaultRequests;
 
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.ReferenceData.Mvc.Client.View;
 
-using AlneDex.BusinessItemLibrary.MVC.ViewModel;
-using AlneDex.BusinessItemLibrary.MVC.ViewModel.Confirmation;
-using AlneDex.BusinessItemLibrary.MVC.ViewModel.Generated;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts;
@@ -35,20 +27,14 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.EntitiesBase.Metamodels;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Vortal.ReferenceData.Mvc;
 using Vortal.ReferenceData.Mvc.Client;
-using Vortal.ReferenceData.Services.Contracts;
-using Vortal.Archive.Client;
-using Vortal.Archive.Client.ReferenceDataExtension;
-using Vortal.Archive.Azure.Storage;
 using Vortal.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.MvcExtensions;
-using Vortal.BI.MvcLib;
 
 #endregion
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -10,18 +10,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class EditAssociatedQuestionScaleSupportControllerGenerated : BusinessLineSupportControllerBase<QuestionEvaluationConfigModel>
     {
-        /// <summary>
-        /// Holds the header cells of the interval table and the repeater of its rows. Each is built
-        /// at most once by its Initialize method.
-        /// </summary>
-        protected MVCViewTable _tblIntervalsTrRow1TdCell1TblIntervals;
-        protected MVCViewTableRow _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottom;
-        protected MVCViewTableCell _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottomTdRightBoundary;
-        protected MVCViewSpan _spnInputRightBoundaryexclusiveGen;
-        protected MVCViewTableCell _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottomTdMatchingScore;
-        protected MVCViewSpan _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottomTdMatchingScoreSpnMatchingScore;
-        protected MVCViewTableCell _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottomTdAssignLabels;
-        protected MVCViewRepeater _tblIntervalsTrRow1TdCell1TblIntervalsRptIntervals;
 
         #region Initialize Elements
 

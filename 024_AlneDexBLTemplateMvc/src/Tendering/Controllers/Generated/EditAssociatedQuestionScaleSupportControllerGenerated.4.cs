@@ -3,9 +3,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineSupport;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.BusinessRule;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Services.Contracts;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
@@ -13,13 +11,11 @@ using AlneDex.Mvc.Marketplace.TenderingSupport;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Transformers.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ControlProperties;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -14,38 +14,20 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Client;
-using Fenlalio.CommonLibrary.MvcLib.Client.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
-using AlneDex.Services.Marketplace.Contracts.ProcurementProcedureDocuments;
-using AlneDex.Services.Marketplace.Contracts.ProcurementProcedureDocuments.Commands;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 
-using AlneDex.Mvc.Marketplace.TenderingSupport.Requests;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers.Generated.Actions;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Requests;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Helpers;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.Actions;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.Sections;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated.ScaleMainTemplateSupport;
 
-using AlneDex.Mvc.Marketplace.TenderingSupport.Actions;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class EditAssociatedQuestionScaleSupportControllerGenerated : BusinessLineSupportControllerBase<QuestionEvaluationConfigModel>
     {
-        /// <summary>
-        /// The table and the top header row are the ParentElement values copied by the cells below.
-        /// They need to be set before those cells are first built.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblIntervalsTrRow1TdCell1TblIntervals;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderTop;
         #region _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderTopTdMatchingScore
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderTopTdMatchingScore;
         public virtual void InitializeIntervalsRow1Cell1IntervalsHeaderTopMatchingScoreElement()
         {
             // Builds the cell only once. Later calls keep the existing instance and its children,
@@ -71,7 +53,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         }
         #endregion
         #region _spnMatchingScoreGen
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnMatchingScoreGen;
         /// <summary>
         /// Virtual like the other initializers, so a subclass can replace how the span is built. An
         /// override still has to assign the field, because the caller adds it right after this call
@@ -107,7 +88,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         }
         #endregion
         #region _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderTopTdAssignLabels
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderTopTdAssignLabels;
         public virtual void InitializeIntervalsRow1Cell1IntervalsHeaderTopAssignLabelsElement()
         {
             if (_tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderTopTdAssignLabels == null)
@@ -128,7 +108,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         }
         #endregion
         #region _spnScoreLabelsGen
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnScoreLabelsGen;
         public virtual void InitializeScoreLabelsGenElement()
         {
             if (_spnScoreLabelsGen == null)
@@ -152,7 +131,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         }
         #endregion
         #region _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottom
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottom;
         public virtual void InitializeIntervalsRow1Cell1IntervalsHeaderBottomElement()
         {
             if (_tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottom == null)
@@ -181,7 +159,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         }
         #endregion
         #region _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottomTdSelection
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottomTdSelection;
         /// <summary>
         /// This cell sets no IsVisible and gets no children, so the selection column has an empty
         /// header cell.
@@ -201,7 +178,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         }
         #endregion
         #region _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottomTdLeftBoundary
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottomTdLeftBoundary;
         public virtual void InitializeIntervalsRow1Cell1IntervalsHeaderBottomLeftBoundaryElement()
         {
             if (_tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottomTdLeftBoundary == null)
@@ -221,7 +197,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         }
         #endregion
         #region _spnInputLeftBoundaryinclusiveGen
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnInputLeftBoundaryinclusiveGen;
         public virtual void InitializeInputLeftBoundaryinclusiveGenElement()
         {
             if (_spnInputLeftBoundaryinclusiveGen == null)
@@ -246,13 +221,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         }
         #endregion
         #region _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottomTdRightBoundary
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottomTdRightBoundary;
         #endregion
         #region _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottomTdMatchingScore
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottomTdMatchingScore;
         #endregion
         #region _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottomTdAssignLabels
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblIntervalsTrRow1TdCell1TblIntervalsTrHeaderBottomTdAssignLabels;
         #endregion
 	}
 }

@@ -80,5 +80,39 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
                 VariableId = { Value = boundary.VariableId.Value },
             };
         }
+
+        // Fixes the scale's intervals for its edit dialog (part 024's EditAssociatedQuestionScaleSupport, after an interval is added or
+        // changed): each interval gets the boundaries and the score its rows read (empty ones where it has none), and its selection,
+        // boundaries and score are editable as the dialog is (read-only when the dialog is).
+        public virtual void FixIntervals(bool isEnabled)
+        {
+            if (!Intervals.HasValue)
+                return;
+            foreach (var node in Intervals.Value.ChildNodes)
+            {
+                var interval = node.Value;
+                if (interval == null)
+                    continue;
+                if (interval.LeftBoundary.Value == null)
+                    interval.LeftBoundary.Value = new EvaluationScaleIntervalBoundaryModel();
+                if (interval.RightBoundary.Value == null)
+                    interval.RightBoundary.Value = new EvaluationScaleIntervalBoundaryModel();
+                if (interval.MatchingScore.Value == null)
+                    interval.MatchingScore.Value = new EvaluationScaleIntervalScoreModel();
+                interval.IsSelected.IsEnabled = isEnabled;
+                foreach (var boundary in new[] { interval.LeftBoundary.Value, interval.RightBoundary.Value })
+                {
+                    boundary.DefinitionType.IsEnabled = isEnabled;
+                    boundary.FixedValueNumeric.IsEnabled = isEnabled;
+                    boundary.FixedValueDateTime.IsEnabled = isEnabled;
+                    boundary.FixedValueText.IsEnabled = isEnabled;
+                }
+                var score = interval.MatchingScore.Value;
+                score.DefinitionType.IsEnabled = isEnabled;
+                score.FromValueNumeric.IsEnabled = isEnabled;
+                score.ToValueNumeric.IsEnabled = isEnabled;
+                score.Label.IsEnabled = isEnabled;
+            }
+        }
     }
 }

@@ -12,5 +12,10 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [EnumMember] VMURATEABLE,
         // A scale given as a table of values and scores (drawn as bars).
         [EnumMember] Table,
+        // The definitions the scale edit dialog of part 024 tells apart (scored automatically, by similarity, suggested, by values).
+        [EnumMember] Automatic,
+        [EnumMember] SimilarityDefined,
+        [EnumMember] Suggested,
+        [EnumMember] Values,
     }
 }

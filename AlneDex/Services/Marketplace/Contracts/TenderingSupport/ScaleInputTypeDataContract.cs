@@ -24,5 +24,15 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         // Inputs given as a percentage or as characters (their scales drawn as bars).
         [EnumMember] Percentage,
         [EnumMember] Characters,
+        // The inputs the scale edit dialog of part 024 tells apart (none yet, a score, a relative or absolute scale, a price, a
+        // qualitative or yes/no answer).
+        [EnumMember] None,
+        [EnumMember] ScoreEvaluation,
+        [EnumMember] Relative,
+        [EnumMember] PRICE,
+        [EnumMember] RelativeScale,
+        [EnumMember] AbsoluteScale,
+        [EnumMember] Qualitative,
+        [EnumMember] Boolean,
     }
 }

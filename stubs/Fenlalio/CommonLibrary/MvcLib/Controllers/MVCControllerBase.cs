@@ -25,6 +25,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         public const string InsufficientCreditsMessage = "The operation could not be performed due to insufficient credits.";
 
+        // The prefix of a trigger's action named as "Controller.Action" (part 024's scale edit dialog posts its form to its own PostForm
+        // so): the trigger calls that action of that controller, in the trigger's area.
+        public const string TriggerActionMethod = "TriggerActionMethod:";
+
         private readonly Dictionary<string, MVCViewElement> viewElementInstances = new Dictionary<string, MVCViewElement>();
         private UserContext currentUserContext;
 

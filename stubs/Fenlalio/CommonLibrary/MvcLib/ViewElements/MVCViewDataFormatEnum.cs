@@ -5,6 +5,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
     {
         String,
         ASCII,
-        Number
+        Number,
+        // Text of several lines (a text area), and text shown as it is typed (part 024's scale edit dialog).
+        MultilineText,
+        UIText
     }
 }

@@ -26,6 +26,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public bool IsReadOnly { get; set; }
 
+        // The format of its text (MultilineText for an area; kept, the area renders its text as it is).
+        public MVCViewDataFormatEnum DataFormat { get; set; }
+
         // Whether the posted text may hold HTML (a currency's symbol written as HTML); the web host refuses no posted HTML, so it is only kept.
         public bool AllowHtmlContent { get; set; }
 

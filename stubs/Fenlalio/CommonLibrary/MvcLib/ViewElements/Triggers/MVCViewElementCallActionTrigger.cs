@@ -86,6 +86,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         public string UrlScript()
         {
             string url = "'" + HttpUtility.JavaScriptStringEncode("/" + AreaName + "/" + ControllerName + "/" + ActionName) + "'";
+            if (ActionName != null && ActionName.StartsWith(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase.TriggerActionMethod))
+            {
+                string[] method = ActionName.Substring(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase.TriggerActionMethod.Length).Split('.');
+                url = "'" + HttpUtility.JavaScriptStringEncode("/" + AreaName + "/" + method[0] + "/" + method[method.Length - 1]) + "'";
+            }
             if (Arguments == null || Arguments.Count == 0)
                 return url;
             return url + "+'?" + string.Join("+'&", Arguments.Select(a => HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(a.Name)) + "='+" + ArgumentScript(a))) ;
