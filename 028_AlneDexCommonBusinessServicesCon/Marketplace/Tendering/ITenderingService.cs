@@ -68,6 +68,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         GetInboxEnvelopeNotesByEnvelopeIdResponseMessage GetInboxEnvelopeNotesByEnvelopeId(GetInboxEnvelopeNotesByEnvelopeIdRequestMessage request);
 
         [OperationContract()]
+        GetNotesByAwardQualificationItemIdResponseMessage GetNotesByAwardQualificationItemId(GetNotesByAwardQualificationItemIdRequestMessage request);
+
+        [OperationContract()]
+        GetNonCompliancesByAwardQualificationItemIdResponseMessage GetNonCompliancesByAwardQualificationItemId(GetNonCompliancesByAwardQualificationItemIdRequestMessage request);
+
+        [OperationContract()]
+        GetInboxEnvelopeByAwardQualificationItemIdResponseMessage GetInboxEnvelopeByAwardQualificationItemId(GetInboxEnvelopeByAwardQualificationItemIdRequestMessage request);
+
+        [OperationContract()]
         GetInboxEnvelopeNonCompliancesByEnvelopeIdResponseMessage GetInboxEnvelopeNonCompliancesByEnvelopeId(GetInboxEnvelopeNonCompliancesByEnvelopeIdRequestMessage request);
 
         [OperationContract()]

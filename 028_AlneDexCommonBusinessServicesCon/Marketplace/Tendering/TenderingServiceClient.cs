@@ -344,6 +344,60 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             }
         }
 
+        public virtual GetNotesByAwardQualificationItemIdResponseMessage GetNotesByAwardQualificationItemId(GetNotesByAwardQualificationItemIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetNotesByAwardQualificationItemId", request);
+                return this.Channel.Service.GetNotesByAwardQualificationItemId(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetNotesByAwardQualificationItemId", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetNotesByAwardQualificationItemId", request);
+            }
+        }
+
+        public virtual GetNonCompliancesByAwardQualificationItemIdResponseMessage GetNonCompliancesByAwardQualificationItemId(GetNonCompliancesByAwardQualificationItemIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetNonCompliancesByAwardQualificationItemId", request);
+                return this.Channel.Service.GetNonCompliancesByAwardQualificationItemId(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetNonCompliancesByAwardQualificationItemId", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetNonCompliancesByAwardQualificationItemId", request);
+            }
+        }
+
+        public virtual GetInboxEnvelopeByAwardQualificationItemIdResponseMessage GetInboxEnvelopeByAwardQualificationItemId(GetInboxEnvelopeByAwardQualificationItemIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetInboxEnvelopeByAwardQualificationItemId", request);
+                return this.Channel.Service.GetInboxEnvelopeByAwardQualificationItemId(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetInboxEnvelopeByAwardQualificationItemId", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetInboxEnvelopeByAwardQualificationItemId", request);
+            }
+        }
+
         public virtual GetInboxEnvelopeNonCompliancesByEnvelopeIdResponseMessage GetInboxEnvelopeNonCompliancesByEnvelopeId(GetInboxEnvelopeNonCompliancesByEnvelopeIdRequestMessage request)
         {
             try

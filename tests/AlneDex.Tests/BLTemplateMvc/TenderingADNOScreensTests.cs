@@ -614,6 +614,40 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.FilteredScoreDefinitionTypes.Value.ChildNodes.Select(n => n.Value), Is.EqualTo(new ScoreType?[] { ScoreType.MatchExact, ScoreType.FixedValue }));
         }
 
+        // The award edit's notes and non-compliances dialog of a qualification item works on the award edit's model (its screen is out of
+        // the build): without it, AddNote fails (500: the given code sets the perspective on it unchecked); on an open award, AddNote opens it on the item with the item's notes and
+        // non-compliances and those of its inbox envelope (none from the marketplace Tendering service's plain stand-in), and Confirm
+        // refuses a non-compliance of type Other without its text, then one without its justification, with the screen's messages; with
+        // both, it goes to the business-line Tendering service, whose plain stand-in adds nothing, and the dialog closes.
+        [Test]
+        public void TheQualificationItemNotesDialogRefusesANonComplianceWithoutItsTextOrJustification()
+        {
+            HttpStatusCode status;
+            WebApplication.Get("Tendering/AddNoteAndNonComplianceToQualificationItemSupport/AddNote?awardQualificationItemId=3", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
+
+            var controller = InRequest(new AddNoteAndNonComplianceToQualificationItemSupportController(), new NameValueCollection());
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
+            controller.Model.CurrentAward.Value = new AwardModel();
+            controller.Model.CurrentAward.Value.BaseState.Value = AlneDex.Services.Marketplace.Contracts.Tendering.AwardStateDataContract.Opened;
+            Assert.That(controller.AddNote(3), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.SelectedAwardQualificationItemId.Value, Is.EqualTo(3));
+            Assert.That(controller.Model.AllAwardQualificationItemNotes.Value.ChildNodesCount, Is.EqualTo(0));
+
+            var nonCompliance = controller.Model.NonComplianceInEdition.Value;
+            nonCompliance.NonComplianceType.Value = AlneDex.Services.Marketplace.Contracts.Tendering.InboxEnvelopeNonComplianceTypeDataContract.OtherNonComplianceType;
+            Assert.That(controller.Confirm(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.AwardOtherNonComplianceTypeRequired.Value));
+
+            nonCompliance.OtherNonCompliance.Value = "Missing signature";
+            Assert.That(controller.Confirm(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.AwardNonComplianceJustificationRequired.Value));
+
+            nonCompliance.Notes.Value = "Not signed by the company's representative";
+            var result = (ContentResult)controller.Confirm(new FormCollection());
+            StringAssert.Contains("window.close()", result.Content);
+        }
+
         // The controller in an ajax request, on a question evaluation configuration's model whose matrix holds scales of the given ids.
         private static EditAssociatedQuestionScaleSupportController OnScaleOfAConfiguration(EditAssociatedQuestionScaleSupportController controller, System.IO.TextWriter output, params long[] scaleIds)
         {

@@ -12,7 +12,7 @@ using AlneDex.Mvc.Marketplace;
 using AlneDex.Services.Marketplace.Contracts.References;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using Fenlalio.CommonLibrary.MetaModels;
 using BLTenderingContracts = AlneDex.BLTemplate.Services.Contracts.Tendering;
 

@@ -7,27 +7,17 @@ using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Bundles;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Data;
-using Fenlalio.CommonLibrary.MvcLib.DeviceAwareView;
 using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Indexers;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Replicators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TableBuilder;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewEngines.Views;
-using Fenlalio.CommonLibrary.MvcModel.ModelInitializer;
-using Fenlalio.CommonLibrary.MvcModel.Models;
-using Fenlalio.CommonLibrary.MvcModel.Populators;
-using Fenlalio.CommonLibrary.MvcModel.States;
 using Fenlalio.ReferenceData.Mvc.Data;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -77,7 +67,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     Controller = this,
                     Id = @"tblRenderElement_trRow1_tdCell1_tblMainTable_trRow2_tdCell2_divButtons",
-                    CssClass = (new StringValueWrapper("FenlalioButtonLine")),
+                    CssClass = (new StringValueWrapper("FenlalioButtonLine")).Value,
                     ParentElement = _tblRenderElementTrRow1TdCell1TblMainTableTrRow2TdCell2,
                 };
                 _tblRenderElementTrRow1TdCell1TblMainTableTrRow2TdCell2DivButtons.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -104,7 +94,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     Controller = this,
                     Id = @"btnConfirmApproveButton",
-                    CssClass = (new StringValueWrapper("btn btn-main btn-sm pull-right")),
+                    CssClass = (new StringValueWrapper("btn btn-main btn-sm pull-right")).Value,
                     IsVisible = (new DelegateValueWrapper<bool?>(delegate()
                     {
                         // Recomputed through the delegate each time visibility is read, so the
@@ -164,7 +154,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     Controller = this,
                     Id = @"btnCloseGen",
-                    CssClass = (new StringValueWrapper("btn btn-link HeaderUnderline pull-right")),
+                    CssClass = (new StringValueWrapper("btn btn-link HeaderUnderline pull-right")).Value,
                     ParentElement = _tblRenderElementTrRow1TdCell1TblMainTableTrRow2TdCell2DivButtons,
                     HelpText = __title,
                     Title = __title,

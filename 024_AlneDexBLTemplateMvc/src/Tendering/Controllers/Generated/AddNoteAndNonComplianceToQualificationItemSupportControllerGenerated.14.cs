@@ -15,17 +15,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using Fenlalio.CommonLibrary.MvcBase.Converters;
-    using Fenlalio.CommonLibrary.MvcBase.ClientValidation;
     using Fenlalio.BI.MvcLib;
     using Fenlalio.BI.MvcLib.ViewElements;
     using Fenlalio.BI.MvcLib.ViewElements.Elements;
-    using Fenlalio.BI.MvcLib.ViewElements.Triggers;
     using Fenlalio.BI.MvcLib.Settings;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel.DataAnnotations;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Controllers.Converters;
     using System.Web;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.DocumentsManager;
@@ -240,7 +237,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // below, so this line assumes a note in edition is present.
                 _txaInputText.Value = Model.NoteInEdition.Value.Content;
                 // The text area accepts at most 1000 characters.
-                _txaInputText.MaxLength = ((System.Nullable<int>)(1000));
+                _txaInputText.MaxLength = ((System.Nullable<int>)(1000)).Value;
                 _txaInputText.Rows = ((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.Nullable<short>>)(new Fenlalio.CommonLibrary.MvcLib.Expressions.ShortValueWrapper(((short)(5)))));
                 // The node id is attached only when a note in edition exists and its Content is
                 // present and enabled. It ties the posted field named txaInputText back to

@@ -2,7 +2,6 @@ using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.MvcBase;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using Fenlalio.CommonLibrary.Mvc.Authentication;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Services.Marketplace.Contracts;
@@ -12,19 +11,14 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts;
 
-using AlneDex.Mvc.Marketplace.Dashboard.Models;
 
-using AlneDex.Mvc.Common.Configuration.Models;
 
-using AlneDex.Mvc.Configuration.Models;
 
 using AlneDex.Mvc.Marketplace.Helpers;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedureProfile;
 
-using AlneDex.ProcurementProcedureProfile.Engine.MetaModel.Mvc;
 
 
 
@@ -37,7 +31,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// findings to qualification items. It fixes the model type to AwardEditModel and supplies the
     /// two initialization hooks the base controller overrides.
     /// </summary>
-    public abstract class AddNoteAndNonComplianceToQualificationItemSupportControllerGenerated: Fenlalio.CommonLibrary.MvcBase.Controllers.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel> {
+    public abstract partial class AddNoteAndNonComplianceToQualificationItemSupportControllerGenerated: AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel> {
 
         /// <summary>
         /// Only options that are still unset get a default, so a value already present, including

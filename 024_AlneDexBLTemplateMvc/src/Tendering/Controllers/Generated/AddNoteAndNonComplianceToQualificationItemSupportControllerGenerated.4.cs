@@ -2,17 +2,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System.Collections.Generic;
     using System.Web;
-    using AlneDex.Services.Community.Contracts.Questionnaire;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.AwardStage;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.EvaluationProcess;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Tile;
     using Fenlalio.CommonLibrary.Common.Utilities;
-    using Fenlalio.CommonLibrary.Common.Utilities.Collections;
-    using Fenlalio.CommonLibrary.Common.Utilities.Encodings;
-    using Fenlalio.CommonLibrary.Contracts.Tile;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -20,36 +13,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.EntityApply;
-    using Fenlalio.CommonLibrary.MvcLib.ViewServices.Interfaces;
     using Fenlalio.BI.MvcLib;
-    using Fenlalio.CommonLibrary.Common.Utilities.EditorControl;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MVCFramework;
     using Fenlalio.CommonLibrary.MvcLib;
-    using AlneDex.Archive.Client.Objects.Sources;
-    using AlneDex.Mvc.Community.AdvanceFilter.Models;
-    using AlneDex.Mvc.Community.Calendar.Models;
-    using AlneDex.Mvc.Community.Questionnaire.Models;
-    using AlneDex.Mvc.Community.Surveys.Models;
     using AlneDex.Mvc.Marketplace;
-    using AlneDex.Mvc.Marketplace.Questionnaire;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
-    using AlneDex.ProcurementProcedureProfile.MetaModel.Layouts;
-    using Fenlalio.CommonLibrary.MvcLib.DocumentGenerator;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.AssessmentsPreview;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.CommisionViewConfiguration;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.InvoicingProcess;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.OpeningStage;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.QualificationProcess;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.RankingItemsProcess;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.TenderAssessment;
-    using AlneDex.Services.Marketplace.Contracts.Tile;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Service;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Services.ClientSide;
     using AlneDex.Mvc.Marketplace.Tendering;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     
@@ -58,10 +30,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Controller <c>AddNoteAndNonComplianceToQualificationItemSupportControllerGenerated</c> provides basic generated functionalities for elements initialization, 
     /// bussiness rules application (data values and activity states) and triggers execution.
     /// </summary>
-    public abstract class AddNoteAndNonComplianceToQualificationItemSupportControllerGenerated : BusinessLineSupportControllerBase<AwardEditModel>
+    public abstract partial class AddNoteAndNonComplianceToQualificationItemSupportControllerGenerated : BusinessLineSupportControllerBase<AwardEditModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsAssessmentItems;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewBreakline _brkInboxBreak;
         
         /// <summary>
         /// Method <c>InitializeInboxNonComplianceRowInboxDescriptionColInboxOtherDescriptionElement</c> initializes the element 

@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     
-    public abstract partial class AddNoteAndNonComplianceToQualificationItemSupportControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel>
+    public abstract partial class AddNoteAndNonComplianceToQualificationItemSupportControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel>
     {
         #region tblAllNonCompliancesTrHeader
         /// <summary>

@@ -7,9 +7,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using System;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.MenuModel;
-    using Fenlalio.CommonLibrary.MvcBase.PageModel;
-    using Fenlalio.CommonLibrary.MvcBase.UI;
     using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using Fenlalio.CommonLibrary.MvcLib.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -7,5 +7,18 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     [Serializable]
     public class GetAwardQualificationItemsByAwardUniqueIdentifierQueryResultSetModel : MVCModelBase
     {
+        public GetAwardQualificationItemsByAwardUniqueIdentifierQueryResultSetModel()
+        {
+            QualificationItemID = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode();
+            AddChildNode(QualificationItemID);
+            NotesAndNonCompliancesCount = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode();
+            AddChildNode(NotesAndNonCompliancesCount);
+        }
+
+        // The qualification item of the row (the notes and non-compliances dialog matches its selected item on it).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode QualificationItemID { get; set; }
+
+        // How many notes and non-compliances the item holds (the dialog counts those it adds and removes).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode NotesAndNonCompliancesCount { get; set; }
     }
 }

@@ -1,39 +1,12 @@
-// Stand-in for the product's own code: the marketplace inbox envelope note, as the screens' models hold it (part 024).
+// Stand-in for the product's own code: the marketplace inbox envelope note, as the screens' models hold it (part 024); its members are
+// in its generated base.
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
     [Serializable]
-    public class InboxEnvelopeNoteModel : MVCEntityModelBase
+    public class InboxEnvelopeNoteModel : InboxEnvelopeNoteModelGenerated
     {
-        public InboxEnvelopeNoteModel()
-        {
-            Index = new Int32ValueNode();
-            AddChildNode(Index);
-            InboxEnvelopeNotesId = new Int64ValueNode();
-            AddChildNode(InboxEnvelopeNotesId);
-            Content = new StringValueNode();
-            AddChildNode(Content);
-            EffectiveDateTime = new DateTimeValueNode();
-            AddChildNode(EffectiveDateTime);
-            RoleName = new StringValueNode();
-            AddChildNode(RoleName);
-        }
-
-        // The note's place in the envelope's list of notes (its row).
-        public Int32ValueNode Index { get; set; }
-
-        // The envelope the note is on.
-        public Int64ValueNode InboxEnvelopeNotesId { get; set; }
-
-        public StringValueNode Content { get; set; }
-
-        // When the note was written.
-        public DateTimeValueNode EffectiveDateTime { get; set; }
-
-        // The role of the note's author in the procedure.
-        public StringValueNode RoleName { get; set; }
     }
 }

@@ -18,5 +18,9 @@ namespace AlneDex.Services.Marketplace.Contracts.References
         // The company of a code.
         [OperationContract]
         GetCompanyRefByCodeResponseMessage GetCompanyRefByCode(GetCompanyRefByCodeRequestMessage request);
+
+        // The user of an id (part 024's notes and non-compliances dialog names the author of a non-compliance by it).
+        [OperationContract]
+        UserRefGetByIdResponseMessage UserRefGetById(UserRefGetByIdRequestMessage request);
     }
 }

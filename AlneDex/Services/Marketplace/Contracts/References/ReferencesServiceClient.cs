@@ -45,5 +45,23 @@ namespace AlneDex.Services.Marketplace.Contracts.References
                 this.Channel.AfterRequest("Marketplace.References.GetCompanyRefByCode", request);
             }
         }
+
+        public virtual UserRefGetByIdResponseMessage UserRefGetById(UserRefGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.References.UserRefGetById", request);
+                return Channel.Service.UserRefGetById(request);
+            }
+            catch (System.Exception ex)
+            {
+                this.Channel.OnError("Marketplace.References.UserRefGetById", request, ex);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.References.UserRefGetById", request);
+            }
+        }
     }
 }

@@ -9,5 +9,8 @@ namespace AlneDex.Services.Marketplace.Contracts.References
     [DataContract]
     public class UserRefDataContract
     {
+        // The user's code (part 024's notes and non-compliances dialog shows it as the author of a non-compliance).
+        [DataMember]
+        public string UserCode { get; set; }
     }
 }

@@ -9,5 +9,21 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class AwardQualificationItemNonComplianceDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public InboxEnvelopeNonComplianceTypeDataContract? NonComplianceType { get; set; }
+
+        // The non-compliance written out when its type is Other.
+        [DataMember]
+        public string OtherNonCompliance { get; set; }
+
+        [DataMember]
+        public string Notes { get; set; }
+
+        // The user who registered it (none for one the platform found).
+        [DataMember]
+        public long? UserId { get; set; }
     }
 }

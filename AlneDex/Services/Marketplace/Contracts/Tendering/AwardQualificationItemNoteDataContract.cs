@@ -9,5 +9,18 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class AwardQualificationItemNoteDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Content { get; set; }
+
+        // When the note was written.
+        [DataMember]
+        public DateTime? EffectiveDateTime { get; set; }
+
+        // The role of the note's author in the procedure.
+        [DataMember]
+        public string RoleName { get; set; }
     }
 }

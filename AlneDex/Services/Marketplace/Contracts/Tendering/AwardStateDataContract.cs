@@ -20,6 +20,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         Cancelled,
         [EnumMember]
-        Trashed
+        Trashed,
+        // The states part 024's notes and non-compliances dialog tells apart (an award opened to notes, a new one, one still editable).
+        [EnumMember]
+        Opened,
+        [EnumMember]
+        New,
+        [EnumMember]
+        Editable
     }
 }

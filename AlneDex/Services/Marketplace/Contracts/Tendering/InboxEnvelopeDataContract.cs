@@ -12,7 +12,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     {
         // The members the procedure inbox reads: the reply's envelope, its arrival, states, lots, notes, non-compliances and actions.
         [DataMember]
-        public long? Id { get; set; }
+        public long Id { get; set; }
 
         [DataMember]
         public InboxEnvelopeArrivalSituationDataContract? ArrivalSituation { get; set; }

@@ -49,6 +49,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The full company search's name of a zone loaded by the page's script after the page (its companies' business cards).
         LazyLoad = Ajax,
         // The registrations' name of a zone loaded by invoking its action (the user's photo).
-        Custom = InvokeAction
+        Custom = InvokeAction,
+        // Part 024's qualification item notes dialog's name of a zone that executes another screen's action (the user's business card).
+        EXECUTE = InvokeAction
     }
 }

@@ -53,7 +53,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             Calendar = Default,
             Standard = Default,
             // ... the day with its hour and minute, as the company feedback review's history names it.
-            FullDateWithHourAndMinutes = DateTimeHourAndMinuteInterval
+            FullDateWithHourAndMinutes = DateTimeHourAndMinuteInterval,
+            // ... the day with its hour and minute, as part 024's qualification item notes dialog names it.
+            DDMMYYYY_HHMM = DateTimeHourAndMinuteInterval
         }
 
         public MVCViewDateBox()

@@ -37,6 +37,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public static class DatePattern
         {
             public const MVCViewDateBox.DatePattern LongDatePattern = MVCViewDateBox.DatePattern.Default;
+
+            // The day with its time (part 024's qualification item notes dialog: when a note was written).
+            public const MVCViewDateBox.DatePattern DateTimeFromNow = MVCViewDateBox.DatePattern.DateTime;
         }
 
         // The time of day that a day chosen in the browser gets (sent to the browser), as the company feedback review's dates give it.

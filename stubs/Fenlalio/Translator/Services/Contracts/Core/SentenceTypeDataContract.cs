@@ -211,5 +211,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         NOTIFICATIONERROR,
         // The scope of the messages of a field's error shown beside it (the registrations' contextual errors).
         CONTEXTUAL_ERROR,
+        // The scopes of a screen's short sentences and of its texts (part 024's qualification item notes dialog).
+        ShortSentence,
+        ScreenText,
     }
 }
