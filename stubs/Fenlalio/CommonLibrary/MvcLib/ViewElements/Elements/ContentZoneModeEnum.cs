@@ -56,6 +56,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The skin edition's logo zones: loaded by invoking their action (Post), or by the page's script once the page is ready
         // (OnReady).
         Post = InvokeAction,
-        OnReady = Ajax
+        OnReady = Ajax,
+        // Part 024's qualification item notes dialog's name of a zone that executes another screen's action (the user's business card).
+        EXECUTE = InvokeAction
     }
 }

@@ -225,5 +225,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Suffix,
         // The scope of the labels of a list's values (the contract notice model's procedure profile label).
         List,
+        // The scopes of a screen's short sentences and of its texts (part 024's qualification item notes dialog).
+        ShortSentence,
+        ScreenText,
     }
 }
