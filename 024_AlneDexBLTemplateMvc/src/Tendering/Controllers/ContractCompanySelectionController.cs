@@ -329,7 +329,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     if (Model.InvitationConfigId.Value != null)
                     {
-                        using (TenderingServiceClient service = new TenderingServiceClient())
+                        using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient service = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                         {
                             GetInvitationConfigByIdRequestMessage request = new GetInvitationConfigByIdRequestMessage(CurrentUserContext);
                             request.InvitationId = Model.InvitationConfigId.Value.Value;

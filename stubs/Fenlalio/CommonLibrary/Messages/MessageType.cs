@@ -75,6 +75,8 @@ namespace Fenlalio.CommonLibrary.Messages
         // ... and the refusal of a search too short, as the company registration confirmation bulk action names it (an error).
         Critical = Error,
         // ... and the warning of a search too short, as the skin management bulk action names it.
-        Insufficient = Warning
+        Insufficient = Warning,
+        // ... and the refusal of part 024's contract company selection (no company selected, no contracting company).
+        NegativeFeedback = Error
     }
 }

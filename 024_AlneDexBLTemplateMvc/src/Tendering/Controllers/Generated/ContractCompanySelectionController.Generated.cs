@@ -197,16 +197,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
       herElement3.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper {
           FormatString = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("{0} - {1}"),
           Values = new Fenlalio.CommonLibrary.Collections.CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] {
-              ((Fenlalio.ReferenceData.Mvc.Core.Models.Generated.CategoryRefDataModelGenerated)item.Value).Code,
-              ((Fenlalio.ReferenceData.Mvc.Core.Models.Generated.CategoryRefDataModelGenerated)item.Value).Description
+              item.Value.Code,
+              item.Value.Description
           })
       };
       // The values are also written to a data-sentencevalues attribute as JSON. A missing code or
       // description becomes an empty string there, so the list always has exactly two entries.
       if ((herElement3.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)) {
         List<object> stringFormatValues0 = new List<object>(new object[] {
-              new g<string, string>(string.Empty, @item.Value.Code.HasValue ? @item.Value.Code.Value.ToString() : string.Empty),
-              new g<string, string>(string.Empty, @item.Value.Description.HasValue ? @item.Value.Description.Value.ToString() : string.Empty)
+              new { title = string.Empty, value = @item.Value.Code.HasValue ? @item.Value.Code.Value.ToString() : string.Empty },
+              new { title = string.Empty, value = @item.Value.Description.HasValue ? @item.Value.Description.Value.ToString() : string.Empty }
           });
         herElement3.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(stringFormatValues0);
       }
@@ -228,7 +228,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         List<object> stringFormatValues2 = new List<object>();
         Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper stringFormatValueWrapper0 = (herElement4.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
         foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> temp0 in stringFormatValueWrapper0.Values) {
-          stringFormatValues2.Add(new g<string, string>(string.Empty, (temp0.HasValue ? temp0.Value : string.Empty)));
+          stringFormatValues2.Add(new { title = string.Empty, value = (temp0.HasValue ? temp0.Value : string.Empty) });
         }
         herElement4.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(stringFormatValues2);
       }

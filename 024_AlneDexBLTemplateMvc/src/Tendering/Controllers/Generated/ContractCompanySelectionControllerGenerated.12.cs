@@ -36,7 +36,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// the page model and tells the service which start action the page is in. Derived controllers
     /// supply the model type's behaviour and can override both steps.
     /// </summary>
-    public abstract class ContractCompanySelectionControllerGenerated
+    public abstract partial class ContractCompanySelectionControllerGenerated
         : MarketplaceSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractCompanySelectionModel>
     {
         #region Private/Protected fields

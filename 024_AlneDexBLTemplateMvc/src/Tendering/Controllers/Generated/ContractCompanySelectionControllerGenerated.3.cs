@@ -42,7 +42,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Multilot;
     using AlneDex.Mvc.Community.Models.Company;
     using AlneDex.Services.Community;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.Search;
     using AlneDex.Mvc.SharedHistory.Models;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.BLTemplate.Mvc;

@@ -6,7 +6,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.DifferentialTree.Deserialization;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Metamodel;
     using Fenlalio.CommonLibrary.MvcLib.Selenium;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -15,7 +14,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewTemplates;
-    using AlneDex.BLTemplate.Mvc.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using System.Collections.Generic;
     using System.Web.Mvc;
@@ -62,9 +60,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     Id="spnUsualSuppliersSelectionLabel",
                     ParentElement=_trUsualSupplierInvitationRowTdUsualSupplierInvitationCell1,
-                    HelpText="Search over usual suppliers?",
-                    Title="Search over usual suppliers?",
-                    Text="Search over usual suppliers?",
+                    HelpText=new StringValueWrapper("Search over usual suppliers?"),
+                    Title=new StringValueWrapper("Search over usual suppliers?"),
+                    Text=new StringValueWrapper("Search over usual suppliers?"),
                     Controller=c,
                 };
 
@@ -142,8 +140,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Id="rdbgUsualSupplierInvitationRadioButton",
                     Name="rdbgUsualSupplierInvitationRadioButton",
                     ParentElement=_trUsualSupplierInvitationRowTdUsualSupplierInvitationCell2,
-                    HelpText="",
-                    Title="",
+                    HelpText=new StringValueWrapper(""),
+                    Title=new StringValueWrapper(""),
                     Controller=c,
                 };
                 // The item creator receives the node value now, while ValueNode above reads it
@@ -260,9 +258,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Id="btnSearchCompanies",
                     CssClass="btn btn-sm btn-main",
                     ParentElement=_frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrSearchOptionsRowTdCell1TblSearchWidgetTrSearchOptionsButtonsRowTdCell2,
-                    HelpText="Search",
-                    Title="Search",
-                    Text="Search",
+                    HelpText=new StringValueWrapper("Search"),
+                    Title=new StringValueWrapper("Search"),
+                    Text=new StringValueWrapper("Search"),
                     Controller=c,
                 };
 

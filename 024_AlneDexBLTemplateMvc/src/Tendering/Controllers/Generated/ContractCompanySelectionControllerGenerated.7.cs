@@ -23,10 +23,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Holds the grid setup for picking a single supplier company. Subclasses can override the
     /// virtual initialisers to change how the grid is built.
     /// </summary>
-    public abstract class ContractCompanySelectionControllerGenerated : AlneDex.Mvc.Marketplace.MarketplaceSupportControllerBase<ContractCompanySelectionModel>
+    public abstract partial class ContractCompanySelectionControllerGenerated : AlneDex.Mvc.Marketplace.MarketplaceSupportControllerBase<ContractCompanySelectionModel>
     {
 
-        private const string AREA_NAME = "Tendering";
 
         #region Private members
 
@@ -44,27 +43,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         #region Properties
 
-        /// <summary>
-        /// Gets the Area name.
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
-
-        /// <summary>
-        /// Gets the Controller Name.
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ContractCompanySelection";
-            }
-        }
 
         #endregion
 

@@ -125,12 +125,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         if(_grdCompaniesMatchingResults == null)
             {
                 Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper helpTooltipEmptyGridWrapper;
-                Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid mvcGridPaginator;
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid mvcGridPaginator;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn cellMvcElement;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn tdEvaluationColumnColumn;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn tdSupplierContactsColumn;
                 Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridHeaderColumn mvcElement;
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryResultSetModelValueNode> mVCViewGridRowCreator;
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryResultSetModelValueNode> mVCViewGridRowCreator;
                 Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier nodeHandlerIdentifierContractCompanySearchResult;
                 // One empty wrapper is shared by HelpText and Title, so both stay blank.
                 helpTooltipEmptyGridWrapper = new StringValueWrapper("");
@@ -152,7 +152,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // time.
                 if (Model.ContractCompanySearchResult.Value != null)
                 {
-                    mvcGridPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(Model.ContractCompanySearchResult.Value.ChildNodesCount, Model.ContractCompanySearchResult.Value.HasMoreChildNodes, _grdCompaniesMatchingResults);
+                    mvcGridPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.ContractCompanySearchResult.Value.ChildNodesCount, Model.ContractCompanySearchResult.Value.HasMoreChildNodes, _grdCompaniesMatchingResults);
                     mvcGridPaginator.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     mvcGridPaginator.PostBackTrigger.AreaName = AREA_NAME;
                     // A page change posts back to CompaniesSearchMatchingResultsGoToPage on the
@@ -196,7 +196,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 mvcElement.Width = new System.Web.UI.WebControls.Unit("15%");
                 _grdCompaniesMatchingResults.HeaderColumns.Add(mvcElement);
                 // Each result node is turned into a row by CreateCompaniesMatchingResultsRow.
-                mVCViewGridRowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryResultSetModelValueNode>(CreateCompaniesMatchingResultsRow);
+                mVCViewGridRowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryResultSetModelValueNode>(CreateCompaniesMatchingResultsRow);
                 // Rows are produced from Model.ContractCompanySearchResult, the same node the
                 // grid's ValueNode returns.
                 _grdCompaniesMatchingResults.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryResultSetModelValueNode, AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryResultSetModel>(Model.ContractCompanySearchResult, mVCViewGridRowCreator);

@@ -22,7 +22,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractCompanySelectionControllerGenerated : MarketplaceSupportControllerBase<ContractCompanySelectionModel>
     {
-        private const string AREA_NAME = "Tendering";
         private const string CONTROLLER_NAME = "ContractCompanySelection";
         private const string VIEW_NAME = "ContractCompanySelection";
         /// <summary>
@@ -48,12 +47,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableCell _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRowSeparatorTdCell1;
         protected MVCViewTableRow _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrSearchOptionsRow;
         protected MVCViewTableCell _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrSearchOptionsRowTdCell1;
-        protected MVCViewTable _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrSearchOptionsRowTdCell1TblSearchWidget;
         protected MVCViewTableRow _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrSearchOptionsRowTdCell1TblSearchWidgetTrSearchRow;
         protected MVCViewTableCell _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrSearchOptionsRowTdCell1TblSearchWidgetTrSearchRowTdCell1;
         protected MVCViewLabel _lblSearchGen;
         protected MVCViewTableCell _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrSearchOptionsRowTdCell1TblSearchWidgetTrSearchRowTdCell2;
-        protected MVCViewTextBox _txtAllWords2Search;
         protected MVCViewTableCell _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrSearchOptionsRowTdCell1TblSearchWidgetTrSearchRowTdCell3;
         protected MVCViewTableRow _trCategoryInvitationTableRow;
         protected MVCViewTableCell _trCategoryInvitationTableRowTdCell1;
@@ -71,20 +68,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableCell _trRegionInvitationTableRowTdCell1;
         protected MVCViewSpan _spnRegionInvitationTableLabel;
         protected MVCViewTableCell _trRegionInvitationTableRowTdCell2;
-        protected MVCViewTable _tblRegionInvitationTableGrid;
         protected MVCViewTableRow _trRegionsSearchRow;
-        protected MVCViewTableCell _trRegionsSearchRowTdCell1;
-        protected MVCViewTextBox _txtRegionSearch;
-        protected MVCViewLiteral _trRegionsSearchRowTdCell1LitSpacer;
-        protected MVCViewImage _imgRemoveRegionImg;
-        protected MVCViewTableRow _tblRegionInvitationTableGridTrRegionButtonsRow;
-        protected MVCViewTableCell _tblRegionInvitationTableGridTrRegionButtonsRowTdCell1;
-        protected MVCViewDiv _tblRegionInvitationTableGridTrRegionButtonsRowTdCell1DivDiv1;
-        protected MVCViewLink _lnkAddRegion;
-        protected MVCViewTableRow _trUsualSupplierInvitationRow;
-        protected MVCViewTableCell _trUsualSupplierInvitationRowTdUsualSupplierInvitationCell1;
         protected MVCViewSpan _spnUsualSuppliersSelectionLabel;
-        protected MVCViewTableCell _trUsualSupplierInvitationRowTdUsualSupplierInvitationCell2;
         protected MVCViewRadioButtonGroup _rdbgUsualSupplierInvitationRadioButton;
         protected MVCViewTableRow _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrSearchOptionsRowTdCell1TblSearchWidgetTrSearchOptionsButtonsRow;
         protected MVCViewTableCell _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrSearchOptionsRowTdCell1TblSearchWidgetTrSearchOptionsButtonsRowTdCell1;
@@ -95,8 +80,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableCell _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRowSeparator2TdCell1;
         protected MVCViewTableRow _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrSearchResultsRow;
         protected MVCViewTableCell _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrSearchResultsRowTdCell1;
-        protected MVCViewDiv _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrSearchResultsRowTdCell1DivSingleCompaniesSearchMatchingResultsDiv;
-        protected MVCViewGrid _grdSingleCompaniesMatchingResults;
         protected MVCViewDiv _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrSearchResultsRowTdCell1DivMultipleCompaniesSearchMatchingResultsDiv;
         protected MVCViewGrid _grdCompaniesMatchingResults;
         protected MVCViewTableRow _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRowSeparator3;
@@ -151,8 +134,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         private string _onCategorySelectedPopupModelKey;
 
         public override string ReleaseName { get { return "BusinessLine"; } }
-        public override string AreaName { get { return AREA_NAME; } }
-        public override string ControllerName { get { return CONTROLLER_NAME; } }
         public override string ViewName { get { return VIEW_NAME; } }
         /// <summary>
         /// The screen code combines the release name, the area and the controller name; it must

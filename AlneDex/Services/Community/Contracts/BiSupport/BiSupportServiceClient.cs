@@ -9,5 +9,23 @@ namespace AlneDex.Services.Community.Contracts.BiSupport
         public BiSupportServiceClient()
         {
         }
+
+        public CompanyUsualSuppliersListByBuyerCompanyCodeResponseMessage CompanyUsualSuppliersListByBuyerCompanyCode(CompanyUsualSuppliersListByBuyerCompanyCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.BiSupport.CompanyUsualSuppliersListByBuyerCompanyCode", request);
+                return Channel.Service.CompanyUsualSuppliersListByBuyerCompanyCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.BiSupport.CompanyUsualSuppliersListByBuyerCompanyCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.BiSupport.CompanyUsualSuppliersListByBuyerCompanyCode", request);
+            }
+        }
     }
 }

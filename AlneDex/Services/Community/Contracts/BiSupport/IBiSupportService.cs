@@ -11,5 +11,8 @@ namespace AlneDex.Services.Community.Contracts.BiSupport
     [ServiceContract(Namespace = "http://www.alnedex.example/community/BiSupport")]
     public interface IBiSupportService : IService
     {
+        // The usual suppliers of a buyer company (part 024's contract company selection).
+        [OperationContract]
+        CompanyUsualSuppliersListByBuyerCompanyCodeResponseMessage CompanyUsualSuppliersListByBuyerCompanyCode(CompanyUsualSuppliersListByBuyerCompanyCodeRequestMessage request);
     }
 }

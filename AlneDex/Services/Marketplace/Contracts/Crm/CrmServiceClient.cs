@@ -9,5 +9,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm
         public CrmServiceClient()
         {
         }
+
+        public GetAccountCompanyCodeByOwnerCompanyCodeResponseMessage GetAccountCompanyCodeByOwnerCompanyCode(GetAccountCompanyCodeByOwnerCompanyCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.Crm.GetAccountCompanyCodeByOwnerCompanyCode", request);
+                return Channel.Service.GetAccountCompanyCodeByOwnerCompanyCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.Crm.GetAccountCompanyCodeByOwnerCompanyCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.Crm.GetAccountCompanyCodeByOwnerCompanyCode", request);
+            }
+        }
     }
 }

@@ -11,5 +11,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Crm
     [ServiceContract(Namespace = "http://www.alnedex.example/marketplace/Crm")]
     public interface ICrmService : IService
     {
+        // The account companies of an owner company (part 024's contract company selection).
+        [OperationContract]
+        GetAccountCompanyCodeByOwnerCompanyCodeResponseMessage GetAccountCompanyCodeByOwnerCompanyCode(GetAccountCompanyCodeByOwnerCompanyCodeRequestMessage request);
     }
 }

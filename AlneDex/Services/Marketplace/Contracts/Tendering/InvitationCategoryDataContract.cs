@@ -9,5 +9,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class InvitationCategoryDataContract
     {
+        [DataMember]
+        public string CategoryCode { get; set; }
+
+        [DataMember]
+        public string CategoryTypeCode { get; set; }
     }
 }

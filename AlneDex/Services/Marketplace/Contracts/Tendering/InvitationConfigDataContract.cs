@@ -9,5 +9,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class InvitationConfigDataContract
     {
+        // The categories entered by hand on the invitation.
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<InvitationCategoryDataContract> ManuallyIntroducedCategories { get; set; }
     }
 }

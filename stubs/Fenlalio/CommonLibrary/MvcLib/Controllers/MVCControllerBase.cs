@@ -272,6 +272,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // ... and with no default text given, none.
         public string GetScreenLabelSentenceValue(string screenCode) => null;
 
+        // ... and with the screen code and the default text given together (part 024's contract company selection): the default text.
+        public string GetScreenLabelSentenceValue(string[] screenCodeAndDefaultValue)
+            => screenCodeAndDefaultValue == null || screenCodeAndDefaultValue.Length < 2 ? null : screenCodeAndDefaultValue[screenCodeAndDefaultValue.Length - 1];
+
         // The translated sentence of a code (the registry configuration bulk action's Cancel link); null when the translator
         // holds none.
         public string GetSentence(string sentenceCode) => Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue(sentenceCode);

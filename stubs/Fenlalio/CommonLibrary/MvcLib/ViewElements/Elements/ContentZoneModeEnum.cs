@@ -52,6 +52,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Custom = InvokeAction,
         // Part 024's message recipients selection's name of a zone pulled from another screen's action as one of its elements (a
         // company's business card in a grid's cell).
-        ServicePull = ElementZone
+        ServicePull = ElementZone,
+        // Part 024's contract company selection's names of a zone pulled from another screen's action as one of its elements (a
+        // company's business card, evaluation and contacts in a grid's cell).
+        Inline = ElementZone,
+        NamedInstance = ElementZone,
+        MvcInstance = ElementZone
     }
 }

@@ -32,6 +32,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // every row box of its grid (named after the header box's name plus "_chkCheck").
         public bool HasSelectAll { get; set; }
 
+        // Whether the box is drawn as a button (part 024's contract company selection's rows).
+        public bool RenderAsButton { get; set; }
+
         protected override string TagName => "input";
 
         // A box bound to a yes/no node is followed by a hidden field of its name holding "false", so that a box left unticked posts

@@ -32,6 +32,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, its texts given as plain text before the sentence codes (part 024's contract company selection).
+        public MVCViewRadioButtonBooleanCreator(MVCViewRadioButtonGroup group, BooleanValueNode node, string trueText, string falseText, string trueSentenceCode, string falseSentenceCode)
+            : this(group, node, new StringValueWrapper(trueText), new StringValueWrapper(falseText), trueSentenceCode, falseSentenceCode)
+        {
+        }
+
         public IEnumerable<MVCViewRadioButton> CreateRadioButtons()
         {
             yield return Button(true, trueText, trueSentenceCode);

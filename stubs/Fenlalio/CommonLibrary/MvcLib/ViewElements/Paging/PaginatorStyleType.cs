@@ -287,6 +287,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the support data management's 1 (its 0 is None).
         Multipage = Normal,
         // ... and part 024's message recipients selection's: the page numbers in a line.
-        NumberLine = Normal
+        NumberLine = Normal,
+        // ... and part 024's contract company selection's: the page numbers, each page fetched as it is reached.
+        MultiGoToPage = Normal
     }
 }

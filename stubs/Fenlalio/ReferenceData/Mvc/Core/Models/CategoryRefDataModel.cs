@@ -32,5 +32,8 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
 
         // Whether the tree shows the entry; no value counts as shown.
         public BooleanValueNode VisibleNode { get; set; } = new BooleanValueNode();
+
+        // The entry's number (part 024's contract company selection removes a search category by it).
+        public Int64ValueNode Id { get; set; } = new Int64ValueNode();
     }
 }
