@@ -173,5 +173,49 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", body);
             StringAssert.DoesNotContain("incChangeReplyAssessment", body);
         }
+
+        // The contract company selection opened for an invitation: it runs its company search (the Community Interests service's
+        // plain stand-in finds no company) and shows its companies grid without a row; adding companies with none selected is
+        // refused with the screen's own message.
+        [Test]
+        public void TheContractCompanySelectionSearchListsNoCompanyAndRefusesAnEmptySelection()
+        {
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Post("Tendering/ContractCompanySelection/CompanyInvitationSearch", "pPI=P1&supplierBusinessCardName=RequestViewBusinessCard&canShowEvaluationColumn=false", cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"grdCompaniesMatchingResults\"", body);
+            StringAssert.DoesNotContain("grdCompaniesMatchingResults_chkCheck_0", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string token = Regex.Match(body, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+
+            // The search button's own request: the grid is drawn again, still without a row.
+            body = WebApplication.Get("Tendering/ContractCompanySelection/SearchCompanies?allWords2Search=Acme&__ModelKey=" + key, cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"grdCompaniesMatchingResults_thCompanyBusinessCardColumn\"", body);
+            StringAssert.DoesNotContain("grdCompaniesMatchingResults_chkCheck_0", body);
+
+            body = WebApplication.Post("Tendering/ContractCompanySelection/AddCompanies", "__ModelKey=" + key + "&grdCompaniesMatchingResultsSelection=&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BusinessLine.Tendering.TenderingMessages.BuyerDossierWorkAreaSelectCompany", body);
+            StringAssert.DoesNotContain("window.close()", body);
+        }
+
+        // Opened to filter on the contracting companies, the selection searches only among the account companies of the user's
+        // company; the Marketplace CRM service's plain stand-in gives none, so the search is not run and the screen says so.
+        [Test]
+        public void TheContractCompanySelectionFilterSaysTheCompanyHasNoContractingCompanies()
+        {
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Post("Tendering/ContractCompanySelection/Filter", "", cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("Tendering/ContractCompanySelection/SearchCompanies?allWords2Search=Acme&__ModelKey=" + key, cookies, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BusinessLine.Tendering.TenderingMessages.ContractCompanyNoContractingCompaniesAssociatedToTheCurrentCompany", body);
+        }
     }
 }
