@@ -24,11 +24,5 @@ namespace Fenlalio.CommonLibrary.Helpers
             {
             }
         }
-
-        // JSON of the value (the registrations' contextual error messages for the page's script).
-        public static string JsonSerializer<T>(T value)
-        {
-            return new JavaScriptSerializer().Serialize(value);
-        }
     }
 }

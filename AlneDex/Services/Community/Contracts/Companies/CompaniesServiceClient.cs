@@ -1517,23 +1517,5 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 Channel.AfterRequest("Community.Companies.CompanyRegistrationConfirmationDeactivate", request);
             }
         }
-
-        public GetCompanyInfoForAutocompleteResponseMessage GetCompanyInfoForAutocomplete(GetCompanyInfoForAutocompleteRequestMessage request)
-        {
-            try
-            {
-                Channel.BeforeRequest("Community.Companies.GetCompanyInfoForAutocomplete", request);
-                return Channel.Service.GetCompanyInfoForAutocomplete(request);
-            }
-            catch (System.Exception e)
-            {
-                Channel.OnError("Community.Companies.GetCompanyInfoForAutocomplete", request, e);
-                throw;
-            }
-            finally
-            {
-                Channel.AfterRequest("Community.Companies.GetCompanyInfoForAutocomplete", request);
-            }
-        }
     }
 }

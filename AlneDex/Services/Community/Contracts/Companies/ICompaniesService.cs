@@ -264,8 +264,5 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         CompanyRegistrationConfirmationDeactivateResponseMessage CompanyRegistrationConfirmationDeactivate(CompanyRegistrationConfirmationDeactivateRequestMessage request);
-
-        [OperationContract]
-        GetCompanyInfoForAutocompleteResponseMessage GetCompanyInfoForAutocomplete(GetCompanyInfoForAutocompleteRequestMessage request);
     }
 }

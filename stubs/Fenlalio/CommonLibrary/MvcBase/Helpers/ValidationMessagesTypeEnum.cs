@@ -121,7 +121,5 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         ConfirmationOverride1,
         // A required node left empty, as the SupportData area's document classification rules name it.
         NodeRequired = RequiredPropery,
-        // A value given that is not valid (the registrations' password).
-        InvalidArgument = ConfirmationOverride1 + 1,
     }
 }
