@@ -18,7 +18,7 @@ using AlneDex.Services.Community.Contracts.Tendering;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers
 {
-	public class ContractNoticeViewController : AlneDex.Mvc.Community.Tendering.Controllers.Generated.ContractNoticeViewControllerGenerated
+	public partial class ContractNoticeViewController : AlneDex.Mvc.Community.Tendering.Controllers.Generated.ContractNoticeViewControllerGenerated
 	{
         public override void OnBeforeInitializeElements()
         {

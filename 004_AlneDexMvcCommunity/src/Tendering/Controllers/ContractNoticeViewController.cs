@@ -1,17 +1,12 @@
 namespace AlneDex.Mvc.Community.Tendering.Controllers
 {
-    using AlneDex.CommonBusiness.Mvc.Contracts.BaseInterfaces;
-    using AlneDex.Mvc.Community.Tendering.Client;
     using AlneDex.Mvc.Community.Tendering.Models;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Contracts;
     using Fenlalio.CommonLibrary.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Helpers.Enums;
-    using Fenlalio.CommonLibrary.Helpers.LanguageSupport;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Factory;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -20,9 +15,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Translator;
     using Fenlalio.CommonLibrary.TreeModel;
-    using Fenlalio.CommonLibrary.Validation.Contracts;
-    using Fenlalio.CommonLibrary.Validation.Framework;
-    using Fenlalio.Translator.Mvc.Contracts;
     using Fenlalio.Translator.Mvc.Models;
 
     public partial class ContractNoticeViewController : AlneDex.Mvc.Community.Tendering.Controllers.Generated.ContractNoticeViewControllerGenerated

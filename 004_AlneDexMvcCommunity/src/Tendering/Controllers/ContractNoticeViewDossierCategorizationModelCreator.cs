@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Common.Handler;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

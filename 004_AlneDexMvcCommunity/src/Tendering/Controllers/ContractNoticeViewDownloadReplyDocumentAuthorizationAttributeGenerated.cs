@@ -1,31 +1,19 @@
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
-using Fenlalio.CommonLibrary.Metamodels.Extensions;
 using StarterSTSLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Types;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-using Fenlalio.CommonLibrary.DataModels.Client;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.Types;
-using Fenlalio.CommonLibrary.MvcLib.Types.TableViewSupport;
-using Fenlalio.CommonLibrary.Metamodels.History;
 using Fenlalio.CommonLibrary.Authorization;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.ClassMaps;
-using AlneDex.Services.Community.Tendering.Contracts;
-using AlneDex.Mvc.Community.Tendering.Localization;
 using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.Services.Contracts.Utils;
-using AlneDex.CommonBusiness.Mvc.ClassMaps;
 using AlneDex.CommonBusiness.Mvc.Models;
-using Fenlalio.CommonLibrary.MetaModels.Basic;
-using Fenlalio.CommonLibrary.MetaModels.Regent;
-using Fenlalio.CommonLibrary.Dms.Types;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers
 {

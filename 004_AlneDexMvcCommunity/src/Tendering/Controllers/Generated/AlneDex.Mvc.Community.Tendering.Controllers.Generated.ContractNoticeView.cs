@@ -8,37 +8,18 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.HelpTexts;
     using Fenlalio.CommonLibrary.MvcLib.Mvc.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.Week;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventHandling;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventHandling.Arguments;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.SubViews;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.CallAction;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.OpenModal;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ToggleElement;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Filters.ActionResults;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Filters.ActionResults.Files;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Filters.ActionResults.Operations;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Filters.ActionResults.MultiRow;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Filters.Composite;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Filters.Contracts.DataIsland;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Filters.Contracts.MultiRow;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Filters.DataIsland;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Filters.Document;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Filters.General;
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.Archive.Client;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Support;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Filters.ActionResults.Grid;
     using Fenlalio.CommonLibrary.Services.Contracts.Core;
     using Fenlalio.CommonLibrary.Mvc.Models;
     
@@ -65,7 +46,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     // Text stays null unless the notice, its document list and IsPaid all have a value, so an
     // unset flag renders as no text rather than as "No".
     _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow7TdCell1SumRequestDocumentationTblDetailTrRow1TdCell2SpnIsPaid.Text = this.Model.CurrentNotice.HasValue && this.Model.CurrentNotice.Value.ContractNoticeDocumentList.HasValue && this.Model.CurrentNotice.Value.ContractNoticeDocumentList.Value.IsPaid.HasValue
-					? (this.Model.CurrentNotice.Value.ContractNoticeDocumentList.Value.IsPaid.Value 
+					? (this.Model.CurrentNotice.Value.ContractNoticeDocumentList.Value.IsPaid.Value.Value 
 					? new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper {
 						ScreenCode = "Global.Actions.Yes", 
 						ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Notice, 

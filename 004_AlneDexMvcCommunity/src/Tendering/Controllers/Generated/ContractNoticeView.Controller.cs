@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.EventLoggingUtilities;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -16,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.SearchAndSort.Documents;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Entities;
 

@@ -10,23 +10,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.Validation.Rules;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Charts;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MS;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering.Expression;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementFactories;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementFactories.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementFactories.Util;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElementFactories;
     using Fenlalio.CommonLibrary.MvcLib.Web;
-    using STSAuth.Extensions;
     using System.Security.Cryptography.X509Certificates;
-    using AlneDex.Mvc.Community.Tendering.Views.ContractNoticeView;
     using AlneDex.Mvc.Community.Tendering.Controllers;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using AlneDex.Mvc.Community.Menu.Controllers;
-    using AlneDex.Mvc.Community.Menu.Helpers;
 
 
 

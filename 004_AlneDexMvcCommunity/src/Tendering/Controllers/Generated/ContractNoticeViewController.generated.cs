@@ -13,41 +13,16 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.ListDataSources;
-	using Fenlalio.CommonLibrary.MvcLib.Data.DataAccess.Operations;
-	using Fenlalio.CommonLibrary.MvcLib.DataAccess;
-	using Fenlalio.CommonLibrary.MvcLib.OperationEvents;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.Gateways;
 	using Fenlalio.CommonLibrary.Services.Contracts.Entities;
-	using Fenlalio.CommonLibrary.ApplicationSettingsManager;
-	using Fenlalio.CommonLibrary.Ajax;
-	using Fenlalio.CommonLibrary.Ajax.Requests.List;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Filtering;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Ordering;
 	using Fenlalio.Translator.Mvc.Controllers;
 
 	public abstract partial class ContractNoticeViewControllerGenerated : CommunityControllerBase<ContractNoticeViewModel>
 	{
-		protected MVCViewTable _frmMainFormTblContainerTrRow2TdCell1TblForm;
-		protected MVCViewTable _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowDocumentsTypeClassTdCell1SumDocumentsTypeClassTblDocumentsTypeClass;
-		protected MVCViewTableRow _trHasDocumentsTypeClassRow;
-		protected MVCViewTableCell _tdHasDocumentsTypeClassFieldCell;
-		protected MVCViewSpan _spnHasDocumentsTypeClassFieldTrue;
-		protected MVCViewSpan _spnHasDocumentsTypeClassFieldFalse;
-		protected MVCViewSpan _spnDocumentTypeClassHelpTextSpan;
-		protected MVCViewTableCell _trHasDocumentsTypeClassRowTdCell3;
-		protected MVCViewTableRow _trDocumentsTypeClassRow;
-		protected MVCViewTableCell _tdDocumentsTypeClassLabelCell;
-		protected MVCViewLabel _lblDocumentsTypeClassLabel;
-		protected MVCViewTableCell _tdDocumentsTypeClassFieldCell;
-		protected MVCViewSpan _spnDocumentsTypeClassField;
-		protected MVCViewTableCell _trDocumentsTypeClassRowTdCell3;
-		protected MVCViewTableRow _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowComplyWithMinimalPurchase;
-		protected MVCViewTableCell _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowComplyWithMinimalPurchaseTdCell1;
 
 		/// <summary>
 		/// All Initialize methods are guarded by a null check, so repeated calls reuse the first

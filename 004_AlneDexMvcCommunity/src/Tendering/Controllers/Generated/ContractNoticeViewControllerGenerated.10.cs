@@ -11,12 +11,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.Identifiers;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements.Components;
-	using Fenlalio.CommonLibrary.MvcBase.ViewElements.Containers;
-	using Fenlalio.CommonLibrary.MvcBase.ViewElements.Personalization;
-	using Fenlalio.CommonLibrary.MvcBase.ViewElements.Toolbars;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;

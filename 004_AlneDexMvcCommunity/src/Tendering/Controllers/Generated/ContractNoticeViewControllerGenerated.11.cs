@@ -2,30 +2,22 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     using System.Collections.Generic;
     using System.Linq;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionResults;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using AlneDex.CommonBusiness.Mvc.Enumerations;
-    using Fenlalio.Mvc.Near.Application.Common.CommonModels;
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.HelperObjects;
-    using Fenlalio.CommonLibrary.MvcLib.Initialization;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Common.Services;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using Fenlalio.CommonLibrary.Layout.Mvc.MvcModels;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.ReferenceData.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Values;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Helpers;
 

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.Mvc.Community;
-using AlneDex.CommonBusiness.Mvc.Generated.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

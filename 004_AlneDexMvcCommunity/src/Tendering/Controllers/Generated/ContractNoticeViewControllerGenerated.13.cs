@@ -4,26 +4,18 @@ using System.Collections.Generic;
 using System.Security.Claims;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.TemplateDocument;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ExceptionManagement;
-using Fenlalio.CommonLibrary.MvcLib.InformaticView;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinderNamespace;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinderNamespace.ModelBinderTypes;
-using Fenlalio.CommonLibrary.MvcLib.Frameworks.Routing;
 using Fenlalio.CommonLibrary.MvcLib.State;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.TabularData;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.StateImages;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Reporting;
-using Fenlalio.CommonLibrary.Locking;
 
 
 using AlneDex.Mvc.Community.Tendering.Models;

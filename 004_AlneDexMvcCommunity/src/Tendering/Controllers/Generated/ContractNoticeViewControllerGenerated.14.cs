@@ -6,98 +6,42 @@ using System.Collections.Generic;
 using System.ServiceModel.Description;
 
 
-using Fenlalio.Translator.Services.Contracts.MeaningServices;
-using Fenlalio.Translator.Services.Contracts.SubjectServices;
-using Fenlalio.CommonLibrary.Services.Contracts.TaskManager;
-using Fenlalio.Translator.Services.Contracts.CommandServices;
-using Fenlalio.Translator.Services.Contracts.ClientServices;
-using Fenlalio.CommonLibrary.Services.Contracts.MailManager;
-using Fenlalio.CommonLibrary.Services.Contracts.TimerProcessMainLicenseServices;
-using Fenlalio.Translator.Services.Contracts.WordServices;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.NomenclatureServices;
-using Fenlalio.Translator.Services.Contracts.ContextServices;
-using Fenlalio.Translator.Services.Contracts.LanguageServices;
-using Fenlalio.Translator.Services.Contracts.JobServices;
-using Fenlalio.Translator.Services.Contracts.ThesaurusServices;
-using AlneDex.Services.Community.Contracts.Procurement.TenderingService;
-using AlneDex.Services.Community.Contracts.Procurement.ContractNotice;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.CommonBusiness.Mvc.Categories.Controllers;
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
 
-using Fenlalio.CommonLibrary.Common.DynamicControl;
-using Fenlalio.CommonLibrary.Common.PageRendering;
-using Fenlalio.CommonLibrary.Common.Web.UI;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions.Models.LinksList;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.ViewFilters;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.FileServices;
-using Fenlalio.CommonLibrary.Services.Contracts.MenuElementsServiceContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.MenuElementsServiceContracts.MenuElements;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.ReferenceData;
-using Fenlalio.ReferenceData.Http;
-using Fenlalio.ReferenceData.MetaModels;
 using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.ReferenceData.Services.Contracts.HierarchyServices;
-using Fenlalio.ReferenceData.Services.Contracts.NomenclatureServices;
-using Fenlalio.Translator.Services.Contracts.ContextServices;
-using CategoryCollectionServices = Fenlalio.ReferenceData.Services.Contracts.CategoryCollectionServices;
-using CollectionServices = Fenlalio.Receiver.Services.Contracts.CollectionServices;
 using Fenlalio.CommonLibrary.Common.Web;
-using Fenlalio.CommonLibrary.Services.Contracts.Web;
-using Fenlalio.CommonLibrary.MvcLib.Sort;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    public abstract partial class ContractNoticeViewControllerGenerated : AlneDex.Mvc.Community.Controllers.Generated.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewModel>
     {
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumObjectOfTheContractTblDetail;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumObjectOfTheContractTblDetailTrRow9;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumObjectOfTheContractTblDetailTrRow9TdCell1;
         
-        /// <summary>
-        /// Обект на поле MainSiteOrLocationOfWorksPlace (none)
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblMainSiteOrLocationOfWorksPlaceGen;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumObjectOfTheContractTblDetailTrRow9TdCell2;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumObjectOfTheContractTblDetailTrRow9TdCell2SpnLocation;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowCategorization;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowCategorizationTdCell1;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInclude<AlneDex.CommonBusiness.Mvc.Categories.Controllers.CategorizationEditController, AlneDex.CommonBusiness.Mvc.Categories.Models.CategorizationEditModel, AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewModel> _trRowCategorizationTdCell1IncDossierCategorization;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumObjectOfTheContractTblDetailTrRow14;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumObjectOfTheContractTblDetailTrRow14TdCell1;
         
-        /// <summary>
-        /// Обект на поле BasePrice (none)
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblBasePriceGen;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumObjectOfTheContractTblDetailTrRow14TdCell2;
         
-        /// <summary>
-        /// Обект на поле BasePrice (computed)
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxBasePrice;
         
         /// <summary>
         /// Builds the label for the main site or location of works once. Later calls leave the

@@ -23,7 +23,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.Receiver.Services.Contracts;
 	using Fenlalio.Translator.Services.Contracts;
 	using Fenlalio.CommonLibrary.Contracts;
-	using Fenlalio.CommonLibrary.Contracts.Templates;
 	using Fenlalio.ReferenceData.Mvc.Contracts;
 	using Fenlalio.ReferenceData.Mvc.Helpers;
 	

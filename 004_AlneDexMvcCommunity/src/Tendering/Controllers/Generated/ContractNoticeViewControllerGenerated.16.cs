@@ -4,16 +4,13 @@ using System.Web;
 using System.Web.UI.WebControls;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.AssociativeEntities.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Builders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Configuration.Elements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MetaModels;
-using VatIdentificationServiceContracts = StarterSTSLib.Services.Identification.Contracts;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

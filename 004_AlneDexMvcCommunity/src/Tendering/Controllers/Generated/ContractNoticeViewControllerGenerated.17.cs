@@ -12,65 +12,37 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Translator;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.ReferenceDataService.Entities;
     using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.Logging.CommonEvents;
-    using Fenlalio.CommonLibrary.Common.Tools;
     using Fenlalio.CommonLibrary.Modeling;
-    using Fenlalio.CommonLibrary.Collections.Generic;
-    using Fenlalio.CommonLibrary.BusinessContracts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Newtonsoft.Json;
-    using AlneDex.CertificateValidator.Client.ValidationService;
-    using Fenlalio.EAuction.Business;
-    using Fenlalio.EAuction.Business.ContactPerson;
-    using Fenlalio.Archive.Client.Administration;
     using Fenlalio.CommonLibrary.CommonModels;
     using Fenlalio.ReferenceData.Mvc;
-    using Fenlalio.ReferenceData.Mvc.UI.Controls;
     using Fenlalio.ReferenceData.Mvc.Models;
-    using Fenlalio.CommonLibrary.Basic.Mvc.Models;
     using Fenlalio.CommonLibrary.Constants;
     using Fenlalio.CommonLibrary.Mvc.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using AlneDex.Community.Services.Contracts.Models.Content;
-    using AlneDex.Community.Services.Contracts.Tendering.Models;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Extensiones;
     
     
     public abstract partial class ContractNoticeViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewModel>
     {
         
-        protected MVCViewTable _frmMainFormTblContainerTrRow2TdCell1TblForm;
         
-        protected MVCViewTableCell _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowProcessAssociatedWithSentenceT302TdCell1;
         
-        protected MVCViewFieldSet _fdsProcessAssociatedWithSentenceT302;
         
-        protected MVCViewTable _fdsProcessAssociatedWithSentenceT302TblProcessAssociatedWithSentenceT302Table;
         
-        protected MVCViewTableRow _trProcessAssociatedWithSentenceT302Row;
         
-        protected MVCViewTableCell _tdProcessAssociatedWithSentenceT302LabelCell;
         
-        protected MVCViewLabel _lblProcessAssociatedWithSentenceT302Label;
         
-        protected MVCViewTableCell _tdProcessAssociatedWithSentenceT302FieldCell;
         
-        protected MVCViewSpan _spnProcessAssociatedWithSentenceT302FieldTrue;
         
-        protected MVCViewSpan _spnProcessAssociatedWithSentenceT302FieldFalse;
         
-        protected MVCViewSpan _spnProcessAssociatedWithSentenceT302HelpTextSpan;
         
-        protected MVCViewTableCell _trProcessAssociatedWithSentenceT302RowTdCell3;
         
-        protected MVCViewTableRow _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow6;
         
-        protected MVCViewTableCell _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow6TdCell1;
         
         public virtual void InitializeProcessAssociatedWithSentenceT302Element()
         {

@@ -2,17 +2,12 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Options;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Error;
-using Fenlalio.TranslationsLib.Models.Structure;
-using Fenlalio.CommonLibrary.WebServer;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Placeholders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
 using Fenlalio.CommonLibrary.MvcLib.ModelMappers;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -24,7 +19,7 @@ using System.Web.Mvc;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 { 
-    public abstract partial class ContractNoticeViewControllerGenerated: global::AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<global::AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewModel> 
+    public abstract partial class ContractNoticeViewControllerGenerated: global::AlneDex.Mvc.Community.CommunityControllerBase<global::AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewModel> 
     {
         #region Connected page elements
 

@@ -6,12 +6,10 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Domain;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.VX.EditMode;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Exceptions.Aggregated;
 using AlneDex.Mvc.Community.Tendering.Models;
 
 

@@ -10,29 +10,17 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Page;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Controls;
 using System.Linq.Expressions;
-using SolutionsContracts.Generated.Common.Entities;
-using SolutionsContracts.Generated.Common.Services;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community.Tendering.Models;
-using SolutionsContracts.Generated.Common.Entities.Enumerations;
-using AlneDex.Services.Community.Contracts.Impl.Ashx;
-using AlneDex.Services.Community.Contracts.Dtos;
 using AlneDex.Services.Community.Contracts.Entities;
 using System.Web.Script.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.ReferenceData.Mvc.Controllers;
-using Fenlalio.CommonLibrary.Security.Permissions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewRequest;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using Fenlalio.CommonLibrary.Collections.AuxiliaryCollections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Controls.Rte;
-using AlneDex.Mvc.Community.Tendering.Models.Enums;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

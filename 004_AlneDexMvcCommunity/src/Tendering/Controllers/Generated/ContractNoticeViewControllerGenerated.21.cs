@@ -9,8 +9,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.DocumentManagerCommons.BusinessObjects;
-    using Fenlalio.CommonLibrary.DocumentManagerCommons.BusinessObjects.MetaData;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Host;
     using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -21,11 +19,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.MetaModels;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ModelTranslation;
-    using Fenlalio.CommonLibrary.MvcLib.Models.AccessTree;
-    using Fenlalio.CommonLibrary.MvcLib.Models.NodeValidation;
-    using Fenlalio.CommonLibrary.MvcLib.PageControls;
-    using Fenlalio.CommonLibrary.MvcLib.CollectionFilters;
     using Trans=Fenlalio.Translator.Services.Contracts.Translation;
     using Fenlalio.ReferenceData.Services.Contracts;    
     using Fenlalio.CommonBusiness.Mvc;
@@ -36,26 +29,14 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     public abstract partial class ContractNoticeViewControllerGenerated : CommunityControllerBase<Models.ContractNoticeViewModel>
     {
         #region Members
-            protected MVCViewTable _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow6TdCell1SumSchedulingTblDetail;
     
-        protected MVCViewTableRow _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow6TdCell1SumSchedulingTblDetailTrRow4;
     
-        protected MVCViewTableCell _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow6TdCell1SumSchedulingTblDetailTrRow4TdCell1;
     
-        protected MVCViewLabel _lblInternationalOfficialPublishinGen;
-        protected MVCViewTableCell _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow6TdCell1SumSchedulingTblDetailTrRow4TdCell2;
     
-        protected MVCViewDateTimeBox _dtmbInternationalOfficialPublishin1Gen;
-        protected MVCViewTableRow _trColombiaPublicAnnouncementPublishingDateRow;
     
-        protected MVCViewTableCell _trColombiaPublicAnnouncementPublishingDateRowTdCell1;
     
-        protected MVCViewLabel _lblColombiaPublicAnnouncementPublishingDateLabel;
-        protected MVCViewTableCell _trColombiaPublicAnnouncementPublishingDateRowTdCell2;
     
-        protected MVCViewDateTimeBox _dtmbColombiaPublicAnnouncementPublishingDateBox;
     
-        protected MVCViewTableCell _trColombiaPublicAnnouncementPublishingDateRowTdCell3;
             #endregion
         #region Methods
         public virtual void InitializeMainFormContainerRow2Cell1FormRow6Cell1SchedulingDetailRow4Element()

@@ -2,16 +2,12 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Community.Tendering;
-    using AlneDex.Mvc.Community.Tendering.Managers;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using AlneDex.Mvc.Community.Tendering.Utils;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Base;
-    using Fenlalio.CommonLibrary.Common.ComponentModels;
     using Fenlalio.CommonLibrary.Common.Consts;
     using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.CommonLibrary.Common.ObjectBase;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
@@ -28,8 +24,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renders;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.Translator;
-    using Fenlalio.ReferenceData.Services.Contracts.TypeValidation;
     using System.Collections.Generic;
     
     

@@ -3,15 +3,11 @@ using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Services.Community.Tendering.Contracts;
-using AlneDex.Services.Community.Tendering.Contracts.DataContracts;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Behaviors;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.MessageBoxes;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     /// <summary>

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.Binding.Result;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Util;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -16,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
-using Fenlalio.CommonLibrary.Schedule;
 
 using AlneDex.Mvc.Community.Tendering.Models;
 
@@ -26,21 +24,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	/// Generated base for the contract notice view. Each Initialize method lazily builds one
 	/// element of the scheduling table and wires it to its parent by field.
 	/// </summary>
-	public abstract class ContractNoticeViewControllerGenerated : CommunityControllerBase<ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : CommunityControllerBase<ContractNoticeViewModel>
 	{
-		protected MVCViewTable _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow6TdCell1SumSchedulingTblDetail;
-		protected MVCViewTableRow _trRiskAssessmentMeetingDateRow;
-		protected MVCViewTableCell _trRiskAssessmentMeetingDateRowTdCell1;
-		protected MVCViewLabel _lblRiskAssessmentMeetingDateLabel;
-		protected MVCViewTableCell _trRiskAssessmentMeetingDateRowTdCell2;
-		protected MVCViewDateTimeBox _dtmbRiskAssessmentMeetingDateBox;
-		protected MVCViewTableCell _trRiskAssessmentMeetingDateRowTdCell3;
-		protected MVCViewTableRow _trDeadlineToMakeAmendmentsRow;
-		protected MVCViewTableCell _trDeadlineToMakeAmendmentsRowTdCell1;
-		protected MVCViewLabel _lblDeadlineToMakeAmendmentsLabel;
-		protected MVCViewTableCell _trDeadlineToMakeAmendmentsRowTdCell2;
-		protected MVCViewDateTimeBox _dtmbDeadlineToMakeAmendmentsBox;
-		protected MVCViewTableCell _trDeadlineToMakeAmendmentsRowTdCell3;
 
 	/// <summary>
 	/// Each initializer builds its element only when the field is still null. Repeated calls return

@@ -148,14 +148,14 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     ParentElement = (MVCViewElement)this._trOfficialStartDateForSelectionProcessRowTdCell2,
                     HelpText = (IValueWrapper<string>)stringValueWrapper,
                     Title = (IValueWrapper<string>)stringValueWrapper,
-                    Value = (IValueWrapper<DateTime?>)this.Model.CurrentNotice.Value.OfficialStartDateForSelectionProcess
+                    Value = this.Model.CurrentNotice.Value.OfficialStartDateForSelectionProcess
                 };
                 // The cast assumes the label field is already set. If cell 2 is built before cell
                 // 1, this link is null.
                 this._dtmbOfficialStartDateForSelectionProcess.AssociatedLabel = (MVCViewLabel)this._lblOfficialStartDateForSelectionProcessLabel;
                 // The key names the model path that ValidateWorkingHours is looked up by. The
                 // result is computed once and stored as a fixed boolean.
-                this._dtmbOfficialStartDateForSelectionProcess.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours((MVCViewInputBase)this._dtmbOfficialStartDateForSelectionProcess, "Model_CurrentNotice_OfficialStartDateForSelectionProcess"));
+                this._dtmbOfficialStartDateForSelectionProcess.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(this._dtmbOfficialStartDateForSelectionProcess, "Model_CurrentNotice_OfficialStartDateForSelectionProcess"));
                 // The node id is attached only when the notice exists, the node is present and the
                 // node reports itself enabled. Disabled or missing nodes keep whatever NodeId they
                 // had.

@@ -12,41 +12,29 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Calculations;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Documents;
-using Fenlalio.CommonLibrary.Common.Documents.Guides;
-using Fenlalio.CommonLibrary.Common.Documents.Tables;
 using AlneDex.CommonBusiness.Common;
-using AlneDex.CommonBusiness.Common.Licences;
-using AlneDex.CommonBusiness.Common.Importers.Command;
-using AlneDex.CommonBusiness.Common.Guides;
 using AlneDex.CommonBusiness.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Guides;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc.Validators;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.Expressions;
 using AlneDex.CommonBusiness.Mvc.ViewElements.Elements;
-using AlneDex.CommonBusiness.Mvc.DocumentGuideViews;
 using Fenlalio.CommonLibrary.MvcLib.Filter;
 using Fenlalio.Receiver.Services.Contracts;
 using AlneDex.ReferenceData.Client;
 using AlneDex.Archive.Client;
 using AlneDex.CommonBusiness.Mvc.Security;
-using AlneDex.CommonBusiness.Mvc.ViewElements.ReferenceData;
 using System.Net.Cache;
-using AlneDex.CommonBusiness.Common.Documents;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Newtonsoft.Json;
 using Fenlalio.Translator.Mvc.Helpers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.CommonBusiness.Common.Licences.Booklets;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     //Community.Tendering.ContractNoticeView
@@ -54,26 +42,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     public abstract partial class ContractNoticeViewControllerGenerated : CommunityControllerBase<ContractNoticeViewModel>
     {
 		
-		/// <summary>
-		/// Schedule detail table that the optional date rows below attach to as their parent.
-		/// </summary>
-		protected MVCViewTable _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow6TdCell1SumSchedulingTblDetail;
-		protected MVCViewTableRow _trRepliesListPublishingDateRow;
-		protected MVCViewLabel _lblRepliesListPublishingDateLabel;
-		protected MVCViewTableCell _trRepliesListPublishingDateRowTdCell2;
-		protected MVCViewDateTimeBox _dtmbRepliesListPublishingDateBox;
-		protected MVCViewTableCell _trRepliesListPublishingDateRowTdCell3;
-		protected MVCViewTableRow _trEvaluationReportPublishingDateRow;
-		protected MVCViewTableCell _trEvaluationReportPublishingDateRowTdCell1;
-		protected MVCViewLabel _lblEvaluationReportPublishingDateLabel;
-		protected MVCViewTableCell _trEvaluationReportPublishingDateRowTdCell2;
-		protected MVCViewDateTimeBox _dtmbEvaluationReportPublishingDateBox;
-		protected MVCViewTableCell _trEvaluationReportPublishingDateRowTdCell3;
-		protected MVCViewTableRow _trDeadlineToSubmitObjectionsToEvaluationReportRow;
-		protected MVCViewTableCell _trDeadlineToSubmitObjectionsToEvaluationReportRowTdCell1;
-		protected MVCViewLabel _lblDeadlineToSubmitObjectionsToEvaluationReportLabel;
-		protected MVCViewTableCell _trDeadlineToSubmitObjectionsToEvaluationReportRowTdCell2;
-		protected MVCViewTableCell _trDeadlineToSubmitObjectionsToEvaluationReportRowTdCell3;
         /// <summary>
         /// Builds the read-only date box for the replies-list publishing date. The null guard makes
         /// repeat calls do nothing, so the box is created at most once per controller instance.

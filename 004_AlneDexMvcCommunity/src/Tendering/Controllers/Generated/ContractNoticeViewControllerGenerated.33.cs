@@ -3,7 +3,6 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.LogProvider;
 using Fenlalio.CommonLibrary.Mvc.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -26,20 +25,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     {
         #region Declare Elements
 
-        protected MVCViewTable _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow6TdCell1SumSchedulingTblDetail = null;
 
-        protected MVCViewTableRow _trAwardDecisionMeetingDateRow = null;
-        protected MVCViewTableCell _trAwardDecisionMeetingDateRowTdCell1 = null;
-        protected MVCViewLabel _lblAwardDecisionMeetingDateLabel = null;
-        protected MVCViewTableCell _trAwardDecisionMeetingDateRowTdCell2 = null;
-        protected MVCViewDateTimeBox _dtmbAwardDecisionMeetingDateBox = null;
-        protected MVCViewTableCell _trAwardDecisionMeetingDateRowTdCell3 = null;
-        protected MVCViewTableRow _trAwardDecisioPublishingDateRow = null;
-        protected MVCViewTableCell _trAwardDecisioPublishingDateRowTdCell1 = null;
-        protected MVCViewLabel _lblAwardDecisioPublishingDateLabel = null;
-        protected MVCViewTableCell _trAwardDecisioPublishingDateRowTdCell2 = null;
-        protected MVCViewDateTimeBox _dtmbAwardDecisioPublishingDateBox = null;
-        protected MVCViewTableCell _trAwardDecisioPublishingDateRowTdCell3 = null;
 
         #endregion
 

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Contracts.Expressions;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

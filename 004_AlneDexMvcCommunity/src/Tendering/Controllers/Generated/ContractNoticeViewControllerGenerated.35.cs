@@ -2,10 +2,8 @@ using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Logs;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.Services.Community.Contracts.CommunityModels;
 using Fenlalio.CommonLibrary.Common.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -13,15 +11,11 @@ using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using Fenlalio.CommonLibrary.MvcLib.Serializers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerActions;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using System.Web.Script.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ProjectMvcController;
-using Fenlalio.CommonLibrary.MvcLib.Config.Models;
-using Fenlalio.CommonLibrary.MvcLib.Hierarchies;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

@@ -4,17 +4,14 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary;
 using system = Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Controls.Items;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewBuilding;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
-using Fenlalio.CommonLibrary.DocumentsManager.Contracts.Requests;
-using Vortal.Receiver.Services.Contracts;
+using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Models.ViewModels;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.Translator.Mvc.Controllers;
@@ -13,17 +12,9 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Uploadify.JSonModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.AdvancedBox;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.PropertyGrid;
-using Fenlalio.CommonLibrary.Services.Contracts.DTO;
-using Fenlalio.CommonLibrary.Tasks;
-using Fenlalio.Translator.Services.Contracts.DTO;
-using Fenlalio.Receiver.Services.Contracts.DTO;
 using Fenlalio.ReferenceData.Services.Contracts.DTO;
-using AlneDex.CommonBusiness.Services.Contracts.DTO;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

@@ -3,36 +3,17 @@ using System.Collections.Generic;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.DataAccess;
-using Fenlalio.CommonLibrary.MvcLib.ViewElementRenderers.HtmlRenderers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ConditionalFormatting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Selectors;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ClientSideActions;
-using Fenlalio.CommonLibrary.MvcLib.ModelSerializers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Default.Common.BusinessEntities;
 using Fenlalio.CommonLibrary.MvcLib.Scripting;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Proxies;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Contracts;
-using Fenlalio.CommonLibrary.Common.Default;
-using Fenlalio.CommonLibrary.Common.Default.Assemble;
-using Fenlalio.CommonLibrary.DocumentsManager.Customization;
-using Fenlalio.CommonLibrary.Services.Contracts.Default.Common.BaseBusinessEntities;
-using Fenlalio.ReferenceData.Mvc.Controllers.Selectors.NomenclatureSelectors.Generated;
-using Fenlalio.ReferenceData.Mvc.Controllers.Selectors.CustomGridExtensions.Generated;
-using Fenlalio.ReferenceData.Mvc.Controllers.Selectors.EntitySelectors.Generated;
-using Fenlalio.ReferenceData.Mvc.Controllers.Selectors.Generated;
-using Fenlalio.ReferenceData.Mvc.Controllers.Selectors.CustomGridExtensions;
-using Fenlalio.ReferenceData.Mvc.Controllers.Selectors.NomenclatureSelectors;
-using Fenlalio.ReferenceData.Mvc.Controllers.Selectors.EntitySelectors;
-using AlneDex.CommonBusiness.Mvc.Validation;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
@@ -41,19 +22,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	
 	    #region "Protected members"
 	
-	    protected MVCViewTable _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow6TdCell1SumSchedulingTblDetail;
-	    protected MVCViewTableRow _trExecutionOfContractTermRow;
-	    protected MVCViewTableCell _trExecutionOfContractTermRowTdCell1;
-	    protected MVCViewLabel _lblExecutionOfContractTermLabel;
-	    protected MVCViewTableCell _trExecutionOfContractTermRowTdCell2;
-	    protected MVCViewDateTimeBox _dtmbExecutionOfContractTermBox;
-	    protected MVCViewTableCell _trExecutionOfContractTermRowTdCell3;
-	    protected MVCViewTableRow _trDeadlineToSubmitDocumentsRow;
-	    protected MVCViewTableCell _trDeadlineToSubmitDocumentsRowTdCell1;
-	    protected MVCViewLabel _lblDeadlineToSubmitDocumentsLabel;
-	    protected MVCViewTableCell _trDeadlineToSubmitDocumentsRowTdCell2;
-	    protected MVCViewDateTimeBox _dtmbDeadlineToSubmitDocumentsBox;
-	    protected MVCViewTableCell _trDeadlineToSubmitDocumentsRowTdCell3;
 	
 	    #endregion
 	

@@ -4,7 +4,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     /// <summary>
     /// Represents the CommunityControllerBase for the ContractNoticeView view.
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : global::AlneDex.CommonBusiness.Mvc.Controllers.CommunityControllerBase<global::AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewModel> {
+    public abstract partial class ContractNoticeViewControllerGenerated : global::AlneDex.Mvc.Community.CommunityControllerBase<global::AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewModel> {
         
         /// <summary>
         /// <para>Name - trQualifyingRequirmentsReportPublishingDateRow</para>

@@ -2,53 +2,31 @@ using System.Collections.Generic;
 using System.Web;
 using StarterSTSLib;
 using AlneDex.Archive.Client;
-using AlneDex.Mvc.Community.Tendering.Localization;
-using AlneDex.Community.Tendering.Contracts.Entities;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.DataTypes;
-using Fenlalio.CommonLibrary.MetaModels.MetaData;
-using Fenlalio.CommonLibrary.Operations.Args;
-using Fenlalio.CommonLibrary.Operations.ServiceResult;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Operations;
-using Fenlalio.CommonLibrary.MvcLib.Operations.ServiceResult;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElementData;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using CLM = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Operations.ServiceCallArgs;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Security.Client;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.Entities;
 using Fenlalio.CommonLibrary.Communication;
 using Fenlalio.CommonLibrary.DataStructures;
-using Fenlalio.CommonLibrary.DataStructures.QueryArguments;
 using Fenlalio.CommonLibrary.Helpers;
 
 using AlneDex.Community.Contracts;
 using AlneDex.Community.Contracts.Entities;
-using AlneDex.Community.Contracts.ServiceContext;
-using AlneDex.Community.Crm.Contracts;
-using AlneDex.Community.Crm.Contracts.Entities;
-using AlneDex.Community.Crm.Contracts.ServiceContext;
-using AlneDex.Community.Tendering.Contracts;
-using AlneDex.Community.Tendering.Contracts.ServiceContext;
 using AlneDex.Mvc.Community.Tendering.Models;
 
-using ServiceContracts = AlneDex.Community.Tendering.Contracts;
-using EntitiesContracts = AlneDex.Community.Tendering.Contracts.Entities;
-using ResultContracts = AlneDex.Community.Tendering.Contracts.ServiceResults;
-using Arguments = AlneDex.Community.Tendering.Contracts.Arguments;
 
 
 
@@ -63,35 +41,18 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	{
 		#region Properties
 		
-		/// <summary>
-		/// Parent table of both date rows. The publishing-date row reads this field when it is
-		/// built, so the table must exist first or the row gets a null parent.
-		/// </summary>
-		protected MVCViewTable _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow6TdCell1SumSchedulingTblDetail;
 		
-		protected MVCViewTableRow _trDeadlineToEvaluateInterestedSuppliersRow;
 		
-		protected MVCViewTableCell _trDeadlineToEvaluateInterestedSuppliersRowTdCell1;
 		
-		protected MVCViewLabel _lblDeadlineToEvaluateInterestedSuppliersLabel;
 		
-		protected MVCViewTableCell _trDeadlineToEvaluateInterestedSuppliersRowTdCell2;
 		
-		protected MVCViewDateTimeBox _dtmbDeadlineToEvaluateInterestedSuppliersBox;
 		
-		protected MVCViewTableCell _trDeadlineToEvaluateInterestedSuppliersRowTdCell3;
 		
-		protected MVCViewTableRow _trShortlistReportPublishingDateRow;
 		
-		protected MVCViewTableCell _trShortlistReportPublishingDateRowTdCell1;
 		
-		protected MVCViewLabel _lblShortlistReportPublishingDateLabel;
 		
-		protected MVCViewTableCell _trShortlistReportPublishingDateRowTdCell2;
 		
-		protected MVCViewDateTimeBox _dtmbShortlistReportPublishingDateBox;
 		
-		protected MVCViewTableCell _trShortlistReportPublishingDateRowTdCell3;
 		#endregion Properties
 		
 		#region Methods

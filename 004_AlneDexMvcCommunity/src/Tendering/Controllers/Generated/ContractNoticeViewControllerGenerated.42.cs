@@ -12,24 +12,8 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Filtering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Admin;
 using Fenlalio.CommonLibrary.Security.Contracts;
-using Fenlalio.MetaModel.JQuery;
-using Fenlalio.MetaModel.DataTypes.Collections;
-using Fenlalio.MetaModel.DataTypes;
-using Fenlalio.MetaModel.DataTypes.Inputs;
-using Fenlalio.MetaModel.Collections;
-using Fenlalio.MetaModel.Abstraction;
-using Fenlalio.MetaModel.Abstraction.Collections;
-using Fenlalio.MetaModel.CommonData;
-using Fenlalio.MetaModel.Helpers.Annotations.Collections;
-using Fenlalio.MetaModel.Helpers.Annotations.DataTypes;
-using Fenlalio.MetaModel.Helpers.Values;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.MvcActions.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.MvcActions.ActionResults.Base;
-using Fenlalio.CommonLibrary.MvcLib.MvcActions.ActionResults;
-using Fenlalio.CommonLibrary.ExportDataProviders.Contracts;
 
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

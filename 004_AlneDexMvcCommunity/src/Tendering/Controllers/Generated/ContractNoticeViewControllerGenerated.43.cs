@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.LocalCache;
 using Fenlalio.CommonLibrary.ServiceFactory;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

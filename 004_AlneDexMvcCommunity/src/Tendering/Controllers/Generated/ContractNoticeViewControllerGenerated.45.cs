@@ -4,28 +4,16 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Common.MultiInstancing;
-    using Fenlalio.CommonLibrary.Common.StateManagement;
     using Fenlalio.CommonLibrary.DocumentsManager.Services;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.HelpAndTooltipService;
-    using Fenlalio.CommonLibrary.MvcLib.MasterPageModels;
-    using Fenlalio.CommonLibrary.MvcLib.StateContainer;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Mvc;
-    using Fenlalio.CommonLibrary.Services.Context;
-    using Fenlalio.CommonLibrary.Services.Data;
-    using Fenlalio.CommonLibrary.Services.Methods;
-    using Fenlalio.ReferenceData.Mvc.Controllers.ReferenceData;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.FastReport.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ProcessPanel;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.Common.Logging;
     using Fenlalio.CommonLibrary.Common.Extensions;
@@ -33,18 +21,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using AlneDex.Mvc.Community.Tendering.Models;
 
 
-    public abstract partial class ContractNoticeViewControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewModel>
     {
-        /// <summary>
-        /// Table that holds the document-price rows; set before any Initialize method here reads it
-        /// as a ParentElement.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow7TdCell1SumRequestDocumentationTblDetail;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdDetailTableR2Cell2;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxPrice;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trtableDetailsRow3;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trtableDetailsRow3TdCell1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdGridDocumentList;
 
         /// <summary>
         /// Builds the read-only price box once per controller instance; later calls return without
@@ -190,7 +168,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // Called for each document with its zero-based index. Each row carries two cells
                 // whose HeaderIds must match the header Ids above, so column Ids and header Ids
                 // have to change together.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeDocumentModelValueNode> __vgridRowCreatorFunc4 = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeDocumentModelValueNode>((int rowIdxGridDocumentList, 
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeDocumentModelValueNode> __vgridRowCreatorFunc4 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeDocumentModelValueNode>((int rowIdxGridDocumentList, 
                         AlneDex.Mvc.Community.Tendering.Models.ContractNoticeDocumentModelValueNode item) =>
                     {
                         Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow __tmpInitValue1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._grdGridDocumentList, rowIdxGridDocumentList, null);

@@ -1,57 +1,35 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.AuthProvider;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.FiltersRequestElements;
-using Fenlalio.CommonLibrary.MvcLib.FiltersRequestElements.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.ServiceContainer;
-using Fenlalio.CommonLibrary.Services.Tasks;
 using CommonBusinessMvc = Fenlalio.CommonLibrary.MvcLib;
 using CommunityServiceContracts = AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ClickActions;
 using Fenlalio.CommonLibrary.MvcLib.Events;
-using Fenlalio.CommonLibrary.MvcLib.SubResourceContents;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementActions;
 using DocManagerServiceContracts = Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
 using ArchiveServiceContracts = AlneDex.Archive.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Auth;
 using Fenlalio.CommonLibrary.Controllers;
-using Fenlalio.CommonLibrary.ImageServer.Client.DownloadImage;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.MvcLib.Results.InFiles;
-using Fenlalio.CommonLibrary.MvcLib.Results.OutFiles.Common;
-using Fenlalio.CommonLibrary.MvcLib.Results.OutFiles.Excel;
-using Fenlalio.CommonLibrary.MvcLib.Results.OutFiles.Pdf;
-using Fenlalio.CommonLibrary.MvcLib.Results.OutFiles.Pdf.Chunks;
-using Fenlalio.CommonLibrary.MvcLib.Results.OutFiles.Pdf.Visual;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCDesignerElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCVisioElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCWebEditorElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using DocManagerContracts = Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
 using ArchiveContracts = AlneDex.Archive.Services.Contracts;
-using AlneDex.Mvc.Community.Tendering.Controllers.Base;
 using AlneDex.CommonBusiness.Mvc.Business;
 using CommonBussinesCommon = AlneDex.CommonBusiness.Mvc.Common;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Models.Common;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : CommunityControllerBase<ContractNoticeViewModel>
     {
-        protected MVCViewSummaryWidget _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow8TdCell1SumRequestDocumentation;
-        protected MVCViewGrid _grdGridAwards;
 
         public virtual void InitializeGridAwardsElement()
         {
@@ -111,7 +89,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				MVCViewGridRowCreator<AwardSupplierReportContractNoticeViewModelValueNode> creator = null;
 				if (creator == null)
 				{
-				creator = (rowIdxGridAwards, item) =>
+				creator = new MVCViewGridRowCreator<AwardSupplierReportContractNoticeViewModelValueNode>((rowIdxGridAwards, item) =>
 				{
 				// A row takes its visibility from the grid when the row is built, so later changes
 				// to the grid's visibility do not reach rows already made.
@@ -155,7 +133,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 					MVCViewSpan awardLotColAwardLotField = InitializeAwardLotColAwardLotFieldElement(col_awardLotCol, item, rowIdxGridAwards);
 					col_awardLotCol.Elements.Add(awardLotColAwardLotField);
 				return row;
-				};
+				});
 				}
 
 				// Rows come from the awards collection in the model; the creator receives each

@@ -9,25 +9,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
-using Fenlalio.CommonLibrary.MvcLib.UIEvents;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.ServicesContracts;
-using Fenlalio.ReceiverServices.Contracts;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.SearchCriteria;
 using Fenlalio.CommonLibrary;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.Tendering.SearchCriteria;
-using AlneDex.Services.Tendering.Contracts;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Tendering.DataContracts;
-using AlneDex.Mvc.Community.Tendering.TreeModel;
-using AlneDex.Mvc.Community.Tendering.UIEvents;
-using AlneDex.Mvc.Community.Tendering.ViewDefinitions;
-using AlneDex.Services.ReferenceDataMaintenance.Mvc.Contracts;
 using AlneDex.Services.Contracts;
-using AlneDex.Services.DataContracts;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     /// <summary>

@@ -4,17 +4,13 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Activation;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DataTypes;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessException;
-using Fenlalio.CommonLibrary.Exports.Excel.ExcelModel;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.Reports.Metamodels;
 using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -23,41 +19,15 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.Tabs;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.Receiver.Services.Contracts.Entities;
-using Fenlalio.Receiver.Services.Contracts.Entities.Requests;
-using Fenlalio.Receiver.Services.Contracts.Entities.Responses;
 using System.ServiceModel;
-using Fenlalio.ReferenceData.Services.Contracts.Entities.Responses;
-using Fenlalio.ReferenceData.Services.Contracts.Entities.Requests;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.Entities;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Entities;
-using Fenlalio.Translator.Services.Contracts.Entities.Requests;
-using Fenlalio.Translator.Services.Contracts.Entities.Responses;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.Documents.Services.Contracts;
-using Fenlalio.CommonLibrary.Documents.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Documents.Services.Contracts.Entities.Responses;
-using Fenlalio.CommonLibrary.Documents.Services.Contracts.Entities.Requests;
 using Fenlalio.CommonLibrary.MvcBase.Communications;
-using Fenlalio.CommonLibrary.Communications.Services.Contracts;
-using Fenlalio.CommonLibrary.Communications.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Communications.Services.Contracts.Entities.Responses;
-using Fenlalio.CommonLibrary.Communications.Services.Contracts.Entities.Requests;
 using Fenlalio.CommonLibrary.MvcBase.Properties;
-using Fenlalio.CommonLibrary.Properties.Services.Contracts;
-using Fenlalio.CommonLibrary.Properties.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Properties.Services.Contracts.Entities.Responses;
-using Fenlalio.CommonLibrary.Properties.Services.Contracts.Entities.Requests;
-using Fenlalio.CommonLibrary.MvcBase.Emails;
-using Fenlalio.CommonLibrary.Emails.Services.Contracts;
-using Fenlalio.CommonLibrary.Emails.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Emails.Services.Contracts.Entities.Responses;
-using Fenlalio.CommonLibrary.Emails.Services.Contracts.Entities.Requests;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
@@ -101,7 +71,7 @@ public virtual void InitializeGridAwardDocumentListElement(){if(_grdGridAwardDoc
   _grdGridAwardDocumentList.HeaderColumns.Add(tdColumnDownloadDocument1P2Gen);
 // Called once per document with its zero-based row index; the index makes each row's element ids
 // unique, for example row 2 yields "lnkDownloadLink1P3Gen_2".
-MVCViewGridRowCreator<DocumentModelValueNode> grdGridAwardDocumentListCreator=(rowIdxGridAwardDocumentList,item)=>{
+MVCViewGridRowCreator<DocumentModelValueNode> grdGridAwardDocumentListCreator=new MVCViewGridRowCreator<DocumentModelValueNode>((rowIdxGridAwardDocumentList,item)=>{
   MVCViewGridRow row=new MVCViewGridRow(_grdGridAwardDocumentList,rowIdxGridAwardDocumentList,null)
   {
   Controller=this,
@@ -123,7 +93,7 @@ MVCViewGridRowCreator<DocumentModelValueNode> grdGridAwardDocumentListCreator=(r
   var tdColumnDownloadDocument1P3GenDownloadLink= InitializeDownloadLink1P3GenElement(columnDownloadDocument,item,rowIdxGridAwardDocumentList);
   columnDownloadDocument.Elements.Add(tdColumnDownloadDocument1P3GenDownloadLink);
   return row;
-  };
+  });
   // The rows creator takes Model.AwardDocuments as it stands now, unlike ValueNode above, which is
   // re-read through its delegate.
   _grdGridAwardDocumentList.RowCreator=new MVCViewGridCollectionValueNodeRowsCreator<DocumentModelValueNode,DocumentModel>(Model.AwardDocuments,grdGridAwardDocumentListCreator);

@@ -6,44 +6,19 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Credentials;
-using Fenlalio.CommonLibrary.FenlalioConfig;
-using Fenlalio.CommonLibrary.DataTypes.Interception;
 using AlneDex.CommonBusiness.Mvc;
-using Fenlalio.CommonLibrary.WCFClient;
-using Fenlalio.CommonLibrary.FenlalioConfig.XSDImplementationClasses;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Element;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ElementsGen.Layouts;
 using Fenlalio.CommonLibrary.DataTypes;
-using Fenlalio.CommonLibrary.DataTypes.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.FenlalioConfig.Mcfg;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.ServiceContract;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.JsBehavior;
-using Fenlalio.CommonLibrary.DataTypesSerializers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.CustomElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.CustomElements.Bindings;
-using Fenlalio.CommonLibrary.MvcLib.ProgramFlow;
-using Fenlalio.CommonLibrary.MetaModels.ServiceContracts.Generic;
-using Fenlalio.CommonLibrary.MetaModels.WebCredentials.Implementation;
 using Fenlalio.CommonLibrary.MetaModels.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.EventHandling;
-using Fenlalio.CommonLibrary.Common.Tree;
-using Fenlalio.CommonLibrary.Common.ValueTypes.Implementation;
-using Fenlalio.CommonLibrary.MetaModels.ServiceContracts.Conditional;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ElementsGen.DataGrid;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.ClientAttributes;
 using Fenlalio.CommonLibrary.MvcLib.Chart;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ElementsGen.Chart;
 using Fenlalio.CommonLibrary.MetaModels.Reporting;
-using Fenlalio.CommonLibrary.MvcLib.ReportHelper;
 
-using Fenlalio.CommonLibrary.MvcLib.Tools.Caching.DiskCache;
 
 
 using AlneDex.Services.Community.Contracts;
@@ -61,13 +36,11 @@ using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts;
 
-using AlneDex.CommonBusiness.Mvc.Extenders;
 
 using Fenlalio.Translator.Services.Contracts;
 
 
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Community.Contracts.Components;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 public abstract partial class ContractNoticeViewControllerGenerated : CommunityControllerBase<ContractNoticeViewModel>

@@ -14,17 +14,13 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using AlneDex.ReferenceData.Mvc.Client.Controllers;
-	using Fenlalio.Translator.Services.Contracts.Operacional;
 	using Fenlalio.ReferenceData.Mvc.Interfaces;
 	using Fenlalio.ReferenceData.Mvc.Controllers;
 	using Fenlalio.ReferenceData.Mvc.ViewModels;
-	using Fenlalio.ReferenceData.Services.Contracts.Operational;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary;
-	using Fenlalio.CommonLibrary.Services.Contracts.Operational;
 	using AlneDex.CommonBusiness.Mvc.Controllers;
 	using AlneDex.CommonBusiness.Mvc.Models;
-	using AlneDex.Services.Community.Contracts.Operacional;
 	using AlneDex.Mvc.Community.Tendering.Models;
 	using Fenlalio.Translator.Mvc.Controllers;
 	using Fenlalio.Translator.Mvc.Models;

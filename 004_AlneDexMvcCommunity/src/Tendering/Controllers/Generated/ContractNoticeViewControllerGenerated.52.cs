@@ -4,12 +4,10 @@ using System.Text;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.CommonBusiness.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MVCTemplatesLib;
 using Fenlalio.CommonLibrary.Services.Contracts.Document;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using AlneDex.Mvc.Community.Tendering.Models;
@@ -23,47 +21,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         
     {
         
-        /// <summary>
-        /// Field that holds the current value (CurrentPerspective) variable in the controller
-        /// </summary>
-        private ContractNoticeViewPerspectiveEnum? _currentPerspective;
         
-        /// <summary>
-        /// Field that holds the notice (Index) variable in the controller
-        /// </summary>
-        private long? _indexNotice;
         
-        /// <summary>
-        /// Field that holds the documentFileId (DownloadDocuments) variable in the controller
-        /// </summary>
-        private long? _downloadDocumentsDocumentFileId;
         
-        /// <summary>
-        /// Field that holds the replyListId (DownloadReplyDocument) variable in the controller
-        /// </summary>
-        private long? _downloadReplyDocumentReplyListId;
         
-        /// <summary>
-        /// Property holding the view name of the controller
-        /// </summary>
-        public override string ViewName
-        {
-            get
-            {
-                return "ContractNoticeView";
-            }
-        }
         
-        /// <summary>
-        /// Property holding the Package Screen Code of the controller
-        /// </summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                return "Tendering.12003994";
-            }
-        }
         
         /// <summary>
         /// Sets default values for the current model instance

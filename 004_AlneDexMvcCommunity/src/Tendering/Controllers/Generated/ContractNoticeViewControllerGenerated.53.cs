@@ -7,11 +7,9 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Nullables.Parsers;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Mvc.Community.Tendering.Controllers.Filters;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.CommonBusiness.Mvc.Categories.Controllers;
 

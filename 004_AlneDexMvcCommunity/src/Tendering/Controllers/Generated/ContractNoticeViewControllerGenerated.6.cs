@@ -22,18 +22,12 @@ using Fenlalio.Translator.Services.Contracts;
 
 using AlneDex.Archive.Client;
 using AlneDex.CertificateValidator.Client;
-using AlneDex.CommonBusiness.Common.Helpers;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Controllers.Contracts;
-using AlneDex.CommonBusiness.Mvc.Controllers.Hashes;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Elements.PsbCertificateViewer;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.ReferenceData.UI.Core;
 using AlneDex.Services.Community.Contracts;
 
 using AlneDex.Mvc.Community.Common.ViewElements;
-using AlneDex.Mvc.Community.Tendering.Commands;
 using AlneDex.Mvc.Community.Tendering.ViewElements.Widgets;
 
 #endregion

@@ -1,12 +1,8 @@
-using AlneDex.CommonBusiness.Services.Contracts.Site;
-using AlneDex.ReferenceData.Repository;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.SearchFilters;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Users;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Dispatchers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -17,39 +13,19 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Access;
 using Fenlalio.CommonLibrary.Services.Contracts.Audit;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.JobId;
 using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Languages;
 using Fenlalio.CommonLibrary.Services.Contracts.Localization;
 using Fenlalio.CommonLibrary.Services.Contracts.Notifications;
-using Fenlalio.CommonLibrary.Services.Contracts.Permissions;
-using Fenlalio.CommonLibrary.Services.Contracts.RBaC;
-using Fenlalio.CommonLibrary.Services.Contracts.Registrations;
 using Fenlalio.CommonLibrary.Services.Contracts.Reporting;
 using Fenlalio.CommonLibrary.Services.Contracts.Search;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.Security.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.StarterSTS;
 using Fenlalio.CommonLibrary.Services.Contracts.Translations;
 using Fenlalio.CommonLibrary.Services.Exceptions;
-using Fenlalio.Receiver.Services.Contracts.v2;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Data.Queries;
-using Fenlalio.ReferenceData.Services.Contracts.RefrenceData;
-using Fenlalio.ReferenceData.Services.Contracts.RefrenceData.Queries;
 using Fenlalio.Translator.Mvc;
-using Fenlalio.Translator.Services.Contracts.Language;
-using Fenlalio.Translator.Services.Contracts.ModuleTranslation;
-using Fenlalio.Translator.Services.Contracts.TranslationUI;
 using Fenlalio.Translator.Services.Contracts.Translator;
-using AlneDex.Mvc.Common.Base;
-using AlneDex.Mvc.Common.Models.JsonModels;
-using AlneDex.Mvc.Community.Common.Menu.MenuComponents;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Mvc.Community.Tendering.Generated.HelpTexts;
 using AlneDex.Mvc.Community.Tendering.Models;
 using System;
 using System.Collections.Generic;
@@ -61,15 +37,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     public abstract partial class ContractNoticeViewControllerGenerated : CommunityControllerBase<ContractNoticeViewModel>
     {
       #region ElementVariables
-      protected MVCViewTable _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowBiddersRepliesListTdCell1SumBiddersListSummaryinfoTblDetail;
-      protected MVCViewTableRow _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowBiddersRepliesListTdCell1SumBiddersListSummaryinfoTblDetailTrRow1;
-      protected MVCViewTableCell _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowBiddersRepliesListTdCell1SumBiddersListSummaryinfoTblDetailTrRow1TdCell1;
-        protected MVCViewLabel _lblPublishDateLabelP2Gen;
-      protected MVCViewTableCell _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowBiddersRepliesListTdCell1SumBiddersListSummaryinfoTblDetailTrRow1TdCell2;
-        protected MVCViewDateTimeBox _dtmbPublishDateDateTime;
-      protected MVCViewTableRow _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowBiddersRepliesListTdCell1SumBiddersListSummaryinfoTblDetailTrRow2;
-      protected MVCViewTableCell _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowBiddersRepliesListTdCell1SumBiddersListSummaryinfoTblDetailTrRow2TdCell1;
-        protected MVCViewGrid _grdBiddersList;
         #endregion
 
         #region EventHandlers

@@ -9,12 +9,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Extensions;
-    using Fenlalio.CommonLibrary.MvcBase.Programs;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Constants;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Containers;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Documents;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Wizards;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -22,9 +17,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Documents;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Editors;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Full;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.Reflection;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -70,7 +63,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     // The page count is fixed from ChildNodesCount and HasMoreChildNodes as they
                     // are at this moment. If the list is reloaded later in the request, the
                     // paginator keeps the old figures.
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid grdBiddersListPaginator1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(base.Model.CurrentBiddersRepliesList.Value.BiddersRepliesList.Value.ChildNodesCount, base.Model.CurrentBiddersRepliesList.Value.BiddersRepliesList.Value.HasMoreChildNodes, _grdBiddersList);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid grdBiddersListPaginator1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(base.Model.CurrentBiddersRepliesList.Value.BiddersRepliesList.Value.ChildNodesCount, base.Model.CurrentBiddersRepliesList.Value.BiddersRepliesList.Value.HasMoreChildNodes, _grdBiddersList);
                     // Page clicks post back to ContractNoticeView.BiddersListGoToPage in this
                     // controller's area. Renaming that action means changing the string here as
                     // well.
@@ -115,7 +108,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // Called once per list item with the row index. The index feeds the element Ids,
                 // so each row's controls get distinct Ids such as
                 // tdPositionColP2Gen_spnPosition_0, _1 and so on.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.ProcedureBiddersRepliesListItemModelValueNode> rowCreator = ((int rowIdxBiddersList, AlneDex.Mvc.Community.Tendering.Models.ProcedureBiddersRepliesListItemModelValueNode item) => {
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.ProcedureBiddersRepliesListItemModelValueNode> rowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.ProcedureBiddersRepliesListItemModelValueNode>(((int rowIdxBiddersList, AlneDex.Mvc.Community.Tendering.Models.ProcedureBiddersRepliesListItemModelValueNode item) => {
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow currentGrdBiddersListRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(_grdBiddersList, rowIdxBiddersList);
                     ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(currentGrdBiddersListRow)).Controller = ((Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)(this));
                     ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(currentGrdBiddersListRow)).IsVisible = ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)(_grdBiddersList)).IsVisible;
@@ -155,7 +148,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink tdDownloadReplyP2GenReplyDocumentDownloadElement = InitializeReplyDocumentDownloadP2GenElement(tdDownloadReplycurrentGrdBiddersListRow, item, rowIdxBiddersList);
                     tdDownloadReplycurrentGrdBiddersListRow.Elements.Add(tdDownloadReplyP2GenReplyDocumentDownloadElement);
                     return currentGrdBiddersListRow;
-                });
+                }));
                 // Rows are produced from the BiddersRepliesList node through rowCreator. This line
                 // reads CurrentBiddersRepliesList.Value without any check, unlike the guarded
                 // block that follows.

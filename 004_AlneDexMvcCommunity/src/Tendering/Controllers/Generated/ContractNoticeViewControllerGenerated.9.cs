@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.Mvc.Community.Tendering.Common;
 using AlneDex.Mvc.Community.Tendering.Models;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

@@ -1,75 +1,42 @@
-using AlneDex.Archive.Contracts.Types;
-using AlneDex.Archive.Types;
-using AlneDex.CertificateValidator.Contracts.Results;
-using AlneDex.CertificateValidator.Contracts.Types.Results;
-using AlneDex.CommonBusinessModel.Security;
-using AlneDex.CommonBusinessModel.Tendering;
-using AlneDex.CommonBusinessModel.UserModels;
 using AlneDex.Community;
 using AlneDex.Mvc.Community.Common.Controllers;
 using AlneDex.Mvc.Community.Common.Helpers;
-using AlneDex.Mvc.Community.Identity.Controllers;
 using AlneDex.Mvc.Community.Resources;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Models.Services;
-using AlneDex.Mvc.Generated;
-using AlneDex.Util;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Extensions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Templates;
-using Fenlalio.CommonLibrary.MvcLib.Templates.Base;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UploadPanels;
-using Fenlalio.CommonLibrary.MvcLib.WorkflowDefinition;
-using Fenlalio.CommonLibrary.MvcLib.Xaml;
 using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Types;
-using Fenlalio.ReferenceData.Types.Exceptions;
-using Fenlalio.ReferenceData.Types.MappedElements;
-using Fenlalio.ReferenceData.Types.Predicates;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractNoticeViewControllerGenerated : CommunityControllerBase<ContractNoticeViewModel>
 	{
-		protected MVCViewTable _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow6TdCell1SumSchedulingTblDetail;
 		
-		protected MVCViewTableRow _trDeadlineToRequireSMELimitationRow;
 		
-		protected MVCViewTableCell _trDeadlineToRequireSMELimitationRowTdCell1;
 		
-		protected MVCViewLabel _lblDeadlineToRequireSMELimitationLabel;
 		
-		protected MVCViewTableCell _trDeadlineToRequireSMELimitationRowTdCell2;
 		
-		protected MVCViewDateTimeBox _dtmbDeadlineToRequireSMELimitationBox;
 		
-		protected MVCViewTableCell _trDeadlineToRequireSMELimitationRowTdCell3;
 		
-		protected MVCViewTableRow _trDueDateForReplyObservationsRow;
 		
-		protected MVCViewTableCell _trDueDateForReplyObservationsRowTdCell1;
 		
-		protected MVCViewLabel _lblDueDateForReplyObservationsLabel;
 		
-		protected MVCViewTableCell _trDueDateForReplyObservationsRowTdCell2;
 		
-		protected MVCViewDateTimeBox _dtmbDueDateForReplyObservations;
 		
-		protected MVCViewTableCell _trDueDateForReplyObservationsRowTdCell3;
 		
 		
 		/// <summary>

@@ -4,11 +4,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     public abstract partial class ContractNoticeViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeViewModel>
     {
         
-        /// <summary>
-        /// This is the detail table of the published-interested summary. It is created lazily by
-        /// its initializer and holds the rows of the summary.
-        /// </summary>
-        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowPublishedInterestedListTdCell1SumPublishedInterestedSummaryinfoTblDetail;
 
         /// <summary>
         /// Inicializator for: _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowPublishedInterestedListTdCell1SumPublishedInterestedSummaryinfoTblDetail
@@ -51,11 +46,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             }
         }
 
-        /// <summary>
-        /// This is the first detail row, with the publishing-date caption and the publish-date
-        /// value of the current list entry.
-        /// </summary>
-        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowPublishedInterestedListTdCell1SumPublishedInterestedSummaryinfoTblDetailTrRow1;
 
         /// <summary>
         /// Inicializator for: _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowPublishedInterestedListTdCell1SumPublishedInterestedSummaryinfoTblDetailTrRow1
@@ -83,7 +73,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             }
         }
 
-        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowPublishedInterestedListTdCell1SumPublishedInterestedSummaryinfoTblDetailTrRow1TdCell1;
 
         /// <summary>
         /// Inicializator for: _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowPublishedInterestedListTdCell1SumPublishedInterestedSummaryinfoTblDetailTrRow1TdCell1
@@ -110,7 +99,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             }
         }
 
-        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblPublishedInterestedDateLabel;
 
         /// <summary>
         /// Inicializator for: _lblPublishedInterestedDateLabel
@@ -157,7 +145,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             }
         }
 
-        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowPublishedInterestedListTdCell1SumPublishedInterestedSummaryinfoTblDetailTrRow1TdCell2;
 
         /// <summary>
         /// Inicializator for: _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowPublishedInterestedListTdCell1SumPublishedInterestedSummaryinfoTblDetailTrRow1TdCell2
@@ -183,10 +170,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             }
         }
 
-        /// <summary>
-        /// This span shows PublishDate of the current published-interested list entry.
-        /// </summary>
-        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowPublishedInterestedListTdCell1SumPublishedInterestedSummaryinfoTblDetailTrRow1TdCell2SpnPublishDate;
 
         /// <summary>
         /// Inicializator for: _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowPublishedInterestedListTdCell1SumPublishedInterestedSummaryinfoTblDetailTrRow1TdCell2SpnPublishDate
@@ -252,11 +235,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             }
         }
 
-        /// <summary>
-        /// This is the second detail row, with the realized-lottery caption cell and its value
-        /// cell.
-        /// </summary>
-        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowPublishedInterestedListTdCell1SumPublishedInterestedSummaryinfoTblDetailTrRow2;
 
         /// <summary>
         /// Inicializator for: _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowPublishedInterestedListTdCell1SumPublishedInterestedSummaryinfoTblDetailTrRow2
@@ -285,7 +263,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             }
         }
 
-        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowPublishedInterestedListTdCell1SumPublishedInterestedSummaryinfoTblDetailTrRow2TdCell1;
 
         /// <summary>
         /// Inicializator for: _frmMainFormTblContainerTrRow2TdCell1TblFormTrRowPublishedInterestedListTdCell1SumPublishedInterestedSummaryinfoTblDetailTrRow2TdCell1
@@ -309,7 +286,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             }
         }
 
-        private Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblRealizedLotteryLabel;
 
         /// <summary>
         /// Inicializator for: _lblRealizedLotteryLabel

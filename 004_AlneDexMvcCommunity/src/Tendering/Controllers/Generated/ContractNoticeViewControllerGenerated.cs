@@ -11,7 +11,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.Services.Contracts.CLServices;
     using Newtonsoft.Json;
     using System.Web.Mvc;
     

@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Common.Handler;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -73,7 +72,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // own transaction or building elements, which happen later in this method.
                 includeElement.IncludedController.AvoidCallingInitTransaction = true;
                 includeElement.IncludedController.AvoidInitializingElements = true;
-                includeElement.IncludedController.View();
+                includeElement.IncludedController.View(null);
                 // Hook for subclasses to fill the new model before it is attached to the parent.
                 InitIncludeModel(includeElement);
                 ParentModel.AddChildModel(includeElement.IncludedController.Model);

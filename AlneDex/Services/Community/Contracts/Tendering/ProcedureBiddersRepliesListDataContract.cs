@@ -9,5 +9,13 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     [DataContract]
     public class ProcedureBiddersRepliesListDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public int? ListVersion { get; set; }
+
+        [DataMember]
+        public long? ContractNoticeBiddersRepliesListId { get; set; }
     }
 }

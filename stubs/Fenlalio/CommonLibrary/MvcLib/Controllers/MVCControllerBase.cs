@@ -1040,5 +1040,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected virtual void IntegrationTestInternal(HtmlTextWriter writer)
         {
         }
+
+        // Writes the rows given, in their order, to the writer (an action that answers rows of its form, shown or hidden, itself).
+        protected void WriteRows(HtmlTextWriter writer, System.Collections.Generic.IEnumerable<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow> rows)
+        {
+            foreach (var row in rows)
+                row.Render(writer);
+        }
     }
 }

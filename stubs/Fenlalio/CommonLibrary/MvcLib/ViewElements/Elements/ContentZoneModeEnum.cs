@@ -63,6 +63,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // company's business card, evaluation and contacts in a grid's cell).
         Inline = ElementZone,
         NamedInstance = ElementZone,
-        MvcInstance = ElementZone
+        MvcInstance = ElementZone,
+        // ... as part 004's contract notice view names them: the zone loaded by an action through ajax, and one shown open.
+        AjaxAction = Ajax,
+        OPENED = ElementZone
     }
 }

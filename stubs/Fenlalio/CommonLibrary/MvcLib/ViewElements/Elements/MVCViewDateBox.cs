@@ -55,7 +55,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... the day with its hour and minute, as the company feedback review's history names it.
             FullDateWithHourAndMinutes = DateTimeHourAndMinuteInterval,
             // ... the day with its hour and minute, as part 024's qualification item notes dialog names it.
-            DDMMYYYY_HHMM = DateTimeHourAndMinuteInterval
+            DDMMYYYY_HHMM = DateTimeHourAndMinuteInterval,
+            // ... the day alone, as part 004's contract notice view names it.
+            PatternDefault1 = Default
         }
 
         public MVCViewDateBox()

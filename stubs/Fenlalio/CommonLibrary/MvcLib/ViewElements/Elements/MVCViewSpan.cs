@@ -38,6 +38,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public string FontWeight { get; set; }
 
+        // The style class the span takes while it is hidden (kept, as the fieldset's: a hidden span is not written).
+        public string InvisibleCssClass { get; set; }
+
         protected override string TagName => "span";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)

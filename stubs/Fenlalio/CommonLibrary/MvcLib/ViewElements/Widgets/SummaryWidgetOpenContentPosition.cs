@@ -14,6 +14,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         AboveSummaryWidget,
         Left,
         Auto,
-        TOP
+        TOP,
+        // ... as part 004's contract notice view names them: its summaries open beside, above the form, on the control or on the title bar.
+        RIGHT = Right,
+        LEFT = Left,
+        ABOVE_FORM = AboveSummaryWidget,
+        OnControl = Content,
+        TitleBar = BelowTitle
     }
 }

@@ -81,6 +81,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
             return this.Call("SearchDocuments", request, () => Channel.Service.SearchDocuments(request));
         }
 
+        public DocumentGetByIdResponseMessage DocumentGetById(DocumentGetByIdRequestMessage request)
+        {
+            return this.Call("DocumentGetById", request, () => Channel.Service.DocumentGetById(request));
+        }
+
         private TResponse Call<TResponse>(string operationName, object request, Func<TResponse> operation)
         {
             Channel.BeforeRequest(operationName, request);

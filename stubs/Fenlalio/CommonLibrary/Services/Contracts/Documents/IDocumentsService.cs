@@ -39,5 +39,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 
         [OperationContract]
         SearchDocumentsResponseMessage SearchDocuments(SearchDocumentsRequestMessage request);
+
+        [OperationContract]
+        DocumentGetByIdResponseMessage DocumentGetById(DocumentGetByIdRequestMessage request);
     }
 }

@@ -228,5 +228,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scopes of a screen's short sentences and of its texts (part 024's qualification item notes dialog).
         ShortSentence,
         ScreenText,
+        // The scope of the contract notice view's sentences (its Yes and No), and the translations' scope as that view names it.
+        Notice,
+        TRANSLATION = SentenceTypeTranslation
     }
 }
