@@ -563,8 +563,8 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(page, Does.Not.Contain("lblDisplayPhaseLink_0").And.Not.Contain("Tendering/OpportunityDetail"));
         }
 
-        // The payment details dialog of the contract notice view opened with no notice's model stored for it (its opener, the contract
-        // notice view, is not in the build): it closes itself, before any credits check.
+        // The payment details dialog of the contract notice view opened with no notice's model stored for it (no model key of its
+        // opener): it closes itself, before any credits check.
         [Test]
         public void ThePaymentDetailsDialogWithoutItsNoticeClosesItself()
         {
@@ -573,6 +573,22 @@ namespace AlneDex.Tests.MvcCommunity
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             Assert.That(page, Is.EqualTo("<script>window.close();</script>"));
+        }
+
+        // The contract notice view of a notice that the backend's stand-in does not know: it opens on its empty notice (its sections
+        // with empty fields, no payment details button) and the payment details dialog opened on the view's model key shows its
+        // payment details form on that model, where without a model key it closes itself (above).
+        [Test]
+        public void TheContractNoticeViewOpensAndItsPaymentDetailsDialogOpensOnItsModel()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/ContractNoticeView/Index?notice=41", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("Contract documents").And.Contain("<span id=\"spnRequestTitleField\"></span>").And.Not.Contain("btnPaymentDetailsGen"));
+
+            string dialog = WebApplication.Get("Tendering/PaymentDetailsViewSupport/Index?__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            Assert.That(dialog, Does.Contain("id=\"tblRenderPaymentDetailsElement\"").And.Contain("id=\"txaPaymentDetailsTxtGen\""));
         }
 
         private static long StoreHoliday(string name, DateTime date)
