@@ -446,7 +446,8 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("Skin: select at least one to deactivate", body);
         }
 
-        // The skin edition opens on a new skin where the skin management's Create leads (Update with no id), in its steps; its save
+        // The skin edition opens on a new skin where the skin management's Create leads (Update with no id), in its steps, its company
+        // field's button opening the company search dialog; its save
         // (PreSaveSkin) with the skin's logo and the colours of its "I want to" option left empty is refused with the screen's own
         // messages, and no skin is stored.
         [Test]
@@ -460,6 +461,8 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             StringAssert.Contains("id=\"stpSkinHeader\"", page);
             StringAssert.Contains("id=\"btnPreSaveSkin\"", page);
+            // Its company field's button opens the company search dialog.
+            StringAssert.IsMatch("id=\"btnSkinCompany_FieldButton\"[^>]*onclick=\"[^\"]*/Companies/CompanySearchView/Single", page);
 
             string body = WebApplication.Post("Administration/SkinEdition/PreSaveSkin", Key(page), out status);
             StringAssert.Contains("Need to select a Logo", body);
@@ -486,6 +489,34 @@ namespace AlneDex.Tests.MvcCommunity
             page = WebApplication.Get("Administration/SkinEdition/View?id=" + id, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
             StringAssert.Contains("BLUE" + word, page);
+        }
+
+        // The skin edition saves a stored skin that holds its logo (the logo dialog's upload is the framework's document upload screen,
+        // which the stand-in lacks): with the colours of its "I want to" option filled, PreSaveSkin stores it with the screen's own
+        // message and sends the browser to its view; opened again on Update?id= it shows the description and colours saved, and its
+        // logo is kept.
+        [Test]
+        public void TheSkinEditionSavesASkinWithItsLogoAndOpensItAgain()
+        {
+            string word = "W" + System.Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            long id;
+            using (var client = new AdministrationServiceClient())
+                id = client.SkinSave(new SkinSaveRequestMessage { Skin = new SkinDataContract { Code = "LOGO" + word, Name = "Logo " + word, ActivationState = BaseStateDataContract.Active, LogoImage = "logo.png", LogoFileId = "F" + word } }).SavedSkin.Id;
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/SkinEdition/Update?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+
+            string body = WebApplication.Post("Administration/SkinEdition/PreSaveSkin", Key(page) + "&txtSkinDescription_Field=Saved+" + word + "&colorSkinIWantToBackgroundColor_Field=%23123456&colorSkinIWantToTitleColor_Field=%23ABCDEF", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Skin: the operation was successful", body);
+            StringAssert.Contains("SkinEdition/View", body);
+
+            page = WebApplication.Get("Administration/SkinEdition/Update?id=" + id, out status);
+            StringAssert.Contains("value=\"Saved " + word + "\"", page);
+            StringAssert.Contains("value=\"#123456\"", page);
+            StringAssert.Contains("value=\"#ABCDEF\"", page);
+            using (var client = new AdministrationServiceClient())
+                Assert.That(client.InitSkinEditionModel(new InitSkinEditionModelRequestMessage { SkinId = id }).CurrentSkin.LogoFileId, Is.EqualTo("F" + word));
         }
 
         // Terms of use of the target Entity, with one version, stored through the service.
