@@ -1,13 +1,23 @@
 // Stand-in for the Community SupportData backend (AlneDex.Services.Community.Contracts.SupportData.ISupportDataService), which no
-// part ships: the init of part 004's support data edit. On Create of a kind it answers a new, empty list of that kind (the data
-// contract that carries the kind, as the edit's own switch of kinds pairs them; nothing filled but its kind); a kind that no list
-// carries, and Update or View (no list is kept), are answered empty. The item dialog's init answers the kind of item of the list
-// asked. The backend's other operations answer empty.
+// part ships: the init and saves of part 004's support data edit and its item dialog, the lists kept in memory. On Create of a kind
+// the edit's init answers a new, empty list of that kind (the data contract that carries the kind, as the edit's own switch of kinds
+// pairs them; nothing filled but its kind), on Create without a kind a new list of the contract's first kind (its Type's default),
+// and on every init the kinds of list it knows and the access types of a list whose owner the edit asks (a portal, a company: its
+// choosers list them; the portals are the portal management's, which no part holds: none). The save of a list stores it (a new list under
+// a new id and unique identifier "SD<id>"), with its items (each new item under a new id), in place of the list stored under the
+// same unique identifier, and answers them as stored; the init of Update or View answers the list stored under the unique identifier
+// asked for with its items (one it does not hold is refused with a fault). The save of one item replaces the stored item of its id,
+// or adds a new one (under a new id) to the stored list that one of its parent ids (a number named "...Id") names, and answers it.
+// The item dialog's init answers the kind of item of the list asked and, on an id, the stored item of that id. The backend's other
+// operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
     using System.Collections.Generic;
+    using System.Linq;
+    using System.ServiceModel;
     using AlneDex.Services.Community.Contracts.SupportData;
+    using Fenlalio.CommonLibrary.SOA;
 
     public class SupportDataService
     {
@@ -48,29 +58,134 @@ namespace ServiceHost.Community
             { SupportDataTypeDataContract.FrameworkAgreementPillars, SupportDataTypeDataContract.FrameworkAgreementPillar },
         };
 
+        // The lists saved, by their unique identifier, and the items of each.
+        private static readonly Dictionary<string, ISupportDataDataContract> lists = new Dictionary<string, ISupportDataDataContract>();
+        private static readonly Dictionary<string, List<ISupportDataItemDataContract>> items = new Dictionary<string, List<ISupportDataItemDataContract>>();
+        private static long lastId;
+
         public InitSupportDataEditModelResponseMessage InitSupportDataEditModel(InitSupportDataEditModelRequestMessage request)
         {
-            var response = new InitSupportDataEditModelResponseMessage();
-            Type list;
-            if (request.ControllerInitActionName == "Create" && request.SupportDataType.HasValue
-                && Lists.TryGetValue(request.SupportDataType.Value, out list))
+            var response = new InitSupportDataEditModelResponseMessage
             {
-                var created = (ISupportDataDataContract)Activator.CreateInstance(list);
-                list.GetProperty("Type").SetValue(created, request.SupportDataType.Value);
-                response.CurrentData = created;
+                SupportDataTypes = new CustomListDataContract<SupportDataTypeDataContract>(Lists.Keys),
+                SupportDataAccessTypes = new CustomListDataContract<SupportDataAccessTypeDataContract>(new[] { SupportDataAccessTypeDataContract.Portal, SupportDataAccessTypeDataContract.Company })
+            };
+            Type list;
+            if (request.ControllerInitActionName == "Create")
+            {
+                SupportDataTypeDataContract kind = request.SupportDataType ?? default(SupportDataTypeDataContract);
+                if (Lists.TryGetValue(kind, out list))
+                {
+                    var created = (ISupportDataDataContract)Activator.CreateInstance(list);
+                    list.GetProperty("Type").SetValue(created, kind);
+                    response.CurrentData = created;
+                }
+            }
+            else if (request.ControllerInitActionName == "Update" || request.ControllerInitActionName == "View")
+            {
+                lock (lists)
+                {
+                    ISupportDataDataContract stored;
+                    if (request.UniqueIdentifier == null || !lists.TryGetValue(request.UniqueIdentifier, out stored))
+                        throw new FaultException("SupportData " + request.UniqueIdentifier + " does not exist.");
+                    response.CurrentData = stored;
+                    response.CurrentDataItems = new CustomListDataContract<ISupportDataItemDataContract>(items[request.UniqueIdentifier]);
+                }
             }
             return response;
         }
 
-        // The item dialog's init: the kind of item of the list asked (the dialog makes the new item itself); no item is kept, so an
-        // Update finds none.
+        public SaveSupportDataResponseMessage SaveSupportData(SaveSupportDataRequestMessage request)
+        {
+            ISupportDataDataContract data = request.DataToSave;
+            if (data == null)
+                return new SaveSupportDataResponseMessage();
+            lock (lists)
+            {
+                if (Id(data) == 0)
+                    SetId(data, ++lastId);
+                string uniqueIdentifier = (string)data.GetType().GetProperty("UniqueIdentifier").GetValue(data);
+                if (string.IsNullOrEmpty(uniqueIdentifier))
+                {
+                    uniqueIdentifier = "SD" + Id(data);
+                    data.GetType().GetProperty("UniqueIdentifier").SetValue(data, uniqueIdentifier);
+                }
+                var saved = new List<ISupportDataItemDataContract>();
+                foreach (ISupportDataItemDataContract item in request.DataItemsToSave ?? new CustomListDataContract<ISupportDataItemDataContract>())
+                {
+                    if (Id(item) == 0)
+                        SetId(item, ++lastId);
+                    saved.Add(item);
+                }
+                lists[uniqueIdentifier] = data;
+                items[uniqueIdentifier] = saved;
+                return new SaveSupportDataResponseMessage
+                {
+                    Success = true,
+                    SavedData = data,
+                    SavedItems = new CustomListDataContract<ISupportDataItemDataContract>(saved)
+                };
+            }
+        }
+
+        public SaveSupportDataItemResponseMessage SaveSupportDataItem(SaveSupportDataItemRequestMessage request)
+        {
+            ISupportDataItemDataContract item = request.DataItemToSave;
+            if (item == null)
+                return new SaveSupportDataItemResponseMessage();
+            lock (lists)
+            {
+                long id = Id(item);
+                List<ISupportDataItemDataContract> list = id == 0 ? null : items.Values.FirstOrDefault(l => l.Any(i => Id(i) == id));
+                if (list != null)
+                {
+                    list[list.FindIndex(i => Id(i) == id)] = item;
+                }
+                else
+                {
+                    var parentIds = item.GetType().GetProperties()
+                        .Where(p => p.Name != "Id" && p.Name.EndsWith("Id", StringComparison.Ordinal) && (p.PropertyType == typeof(long) || p.PropertyType == typeof(long?)))
+                        .Select(p => p.GetValue(item)).OfType<long>().ToList();
+                    string parent = lists.Where(l => parentIds.Contains(Id(l.Value))).Select(l => l.Key).FirstOrDefault();
+                    if (parent == null)
+                        return new SaveSupportDataItemResponseMessage();
+                    SetId(item, ++lastId);
+                    items[parent].Add(item);
+                }
+                return new SaveSupportDataItemResponseMessage { Success = true, SavedDataItem = item };
+            }
+        }
+
+        // The item dialog's init: the kind of item of the list asked (the dialog makes a new item itself) and, on an id, the stored
+        // item of that id.
         public InitSupportDataItemEditModelResponseMessage InitSupportDataItemEditModel(InitSupportDataItemEditModelRequestMessage request)
         {
             var response = new InitSupportDataItemEditModelResponseMessage { SelectedLanguage = request.SelectedLanguage };
             SupportDataTypeDataContract item;
             if (request.SupportDataType.HasValue)
                 response.SupportDataType = ItemKinds.TryGetValue(request.SupportDataType.Value, out item) ? item : request.SupportDataType.Value;
+            if (request.Id.HasValue)
+            {
+                lock (lists)
+                    response.CurrentDataItemInEdition = items.Values.SelectMany(l => l).FirstOrDefault(i => Id(i) == request.Id.Value);
+                if (response.CurrentDataItemInEdition != null)
+                    response.CurrentDataItemInEditionId = request.Id;
+            }
             return response;
+        }
+
+        // A list's or an item's id (a number, optional in one kind of item; none: 0).
+        private static long Id(object entity)
+        {
+            var id = entity.GetType().GetProperty("Id");
+            return id == null ? 0L : Convert.ToInt64(id.GetValue(entity) ?? 0L);
+        }
+
+        private static void SetId(object entity, long id)
+        {
+            var property = entity.GetType().GetProperty("Id");
+            if (property != null)
+                property.SetValue(entity, id);
         }
     }
 }

@@ -173,6 +173,20 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.DoesNotContain("The support data was successfully created.", body);
         }
 
+        // The support data edit opened without a kind (the management's Create) opens on a new list of the first kind, its chooser
+        // offering the other kinds.
+        [Test]
+        public void TheSupportDataEditOpensWithoutAKindOnItsKindChooser()
+        {
+            HttpStatusCode status;
+            string form = WebApplication.Get("SupportData/SupportDataEdit/Create", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), form);
+            StringAssert.Contains("Create Support Data", form);
+            StringAssert.IsMatch("<option value=\"0\" selected=\"selected\">\\s*UnitOfMeasurement", form);
+            StringAssert.IsMatch("<option value=\"[0-9]+\">\\s*TypeOfDocuments", form);
+        }
+
         // The support data edit's item dialog opens from a new list of the edit (its pmkey) on Create of an item of that list; an item
         // confirmed without its description is refused with the screen's own message, and one with a description is taken: the dialog
         // closes.
@@ -193,6 +207,38 @@ namespace AlneDex.Tests.MvcCommunity
             string taken = WebApplication.Post("SupportData/SupportDataItemEdit/Confirm", "__ModelKey=" + ModelKeyOf(form) + "&txaDescription=Invoice", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), taken);
             StringAssert.Contains("window.close()", taken);
+        }
+
+        // An item confirmed in the edit's item dialog (opened by the edit's Add Element, with its call-back URL) is called back to
+        // the edit with the dialog's model key and joins the edit's list of items; the list saved with its description (and the portal
+        // that owns it, which its default access type asks for) is created, with the screen's own message, and its Update shows it with
+        // its item.
+        [Test]
+        public void TheSupportDataEditSavesTheItemConfirmedInItsDialog()
+        {
+            HttpStatusCode status;
+            string list = WebApplication.Get("SupportData/SupportDataEdit/Create?supportDataType=TypeOfDocuments", out status);
+            string callBack = Regex.Match(list, "SupportDataItemEdit/Create.*?CallBackUrl=([%0-9A-Za-z]+)").Groups[1].Value;
+            Assert.That(callBack, Is.Not.Empty, list);
+            string form = WebApplication.Get("SupportData/SupportDataItemEdit/Create?pmkey=" + ModelKeyOf(list) + "&supportDataType=TypeOfDocuments&selectedLanguage=en&CallBackUrl=" + callBack, out status);
+
+            string taken = WebApplication.Post("SupportData/SupportDataItemEdit/Confirm", "__ModelKey=" + ModelKeyOf(form) + "&txaDescription=Invoice", out status);
+            string calledBack = Regex.Unescape(Regex.Match(taken, "'(/SupportData/SupportDataEdit/OnSupportDataItemConfirm[^']*)'").Groups[1].Value);
+            StringAssert.Contains("popupModelKey=" + ModelKeyOf(form), calledBack, taken);
+            string grid = WebApplication.Get(calledBack.Substring(1), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), grid);
+            StringAssert.Contains("Invoice", grid);
+
+            string saved = WebApplication.Post("SupportData/SupportDataEdit/Save", "__ModelKey=" + ModelKeyOf(list) + "&txaDescription=Document+types&selOwnerPortalCode=PT", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
+            StringAssert.Contains("The support data was successfully created.", saved);
+            string uniqueIdentifier = Regex.Match(saved, ">(SD[0-9]+)<").Groups[1].Value;
+            Assert.That(uniqueIdentifier, Is.Not.Empty, saved);
+
+            string update = WebApplication.Get("SupportData/SupportDataEdit/Update?uniqueIdentifier=" + uniqueIdentifier, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), update);
+            StringAssert.Contains("Document types", update);
+            StringAssert.Contains("Invoice", update);
         }
 
         // The active doc classification list's filter goes to the service with only the fields that hold a value: the others stay unset.

@@ -903,18 +903,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         // A dialog closes and its opener calls the call-back URL of the dialog's model (an action of the opener's screen, on its
-        // model by the URL's "mkey"), as below; with no such URL the opener reloads.
+        // model by the URL's "mkey"), as below, telling it the dialog's model key when the action takes it ("popupModelKey", by
+        // which the call-back actions read the dialog's model); with no such URL the opener reloads.
         protected ActionResult CloseModalAndCallOpenerCallBackAction()
         {
             string url = CurrentCallBackUrl;
             if (!string.IsNullOrEmpty(url) && url.StartsWith("/", StringComparison.Ordinal))
             {
                 string[] path = url.Split('?')[0].Trim('/').Split('/');
+                if (path.Length == 3 && !string.IsNullOrEmpty(CurrentModelKey) && TakesPopupModelKey(path[0], path[1], path[2]))
+                    url += (url.Contains("?") ? "&" : "?") + PopupModelKeyArgument + "=" + HttpUtility.UrlEncode(CurrentModelKey);
                 if (path.Length == 3)
                     return CallOpener(path[0], path[1], path[2], HttpUtility.JavaScriptStringEncode(url));
             }
             return Content("<script>if(window.opener&&window.opener.location){window.opener.location.reload();}window.close();</script>", "text/html");
         }
+
+        // The argument by which a dialog's call-back action is given the dialog's model key.
+        public const string PopupModelKeyArgument = "popupModelKey";
 
         // A support dialog closes and its opener (working on the same model) calls the given action.
         protected ActionResult CloseAndCallOpenerAction(string areaName, string controllerName, string actionName)
@@ -1019,6 +1025,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 .SelectMany(t => t.GetMethods().Where(m => m.Name == actionName)).ToList();
             return actions.Count > 0 && actions.All(m => m.IsDefined(typeof(HttpGetAttribute), true)
                 || m.GetCustomAttributes(typeof(AcceptVerbsAttribute), true).Cast<AcceptVerbsAttribute>().Any(v => !v.Verbs.Contains("POST")));
+        }
+
+        // Whether the named action of the area's controller takes the dialog's model key (PopupModelKeyArgument).
+        private static bool TakesPopupModelKey(string areaName, string controllerName, string actionName)
+        {
+            return AppDomain.CurrentDomain.GetAssemblies().Where(a => !a.IsDynamic)
+                .SelectMany(a => { try { return a.GetTypes(); } catch (System.Reflection.ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
+                .Where(t => t.Name == controllerName + "Controller" && t.Namespace != null && t.Namespace.Contains("." + areaName + ".") && !t.IsAbstract && typeof(Controller).IsAssignableFrom(t))
+                .SelectMany(t => t.GetMethods().Where(m => m.Name == actionName))
+                .Any(m => m.GetParameters().Any(p => string.Equals(p.Name, PopupModelKeyArgument, StringComparison.OrdinalIgnoreCase)));
         }
 
         // An ajax action that writes its part of the page itself (an empty result) also writes the

@@ -3,7 +3,8 @@
 // a list of texts the values chosen. A text in several languages
 // takes the posted text in the language its field shows (DesiredLanguage). A node is found under the name its identifier gives, or
 // else under the name its field was last rendered with (a field may be named otherwise than its node's identifier, or its node may
-// have none).
+// have none). A node whose field was last rendered by another screen's model (a dialog's item that its opener's list took in) is
+// not bound to the form of this one: a screen's form posts the fields that it rendered.
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 {
     using System;
@@ -19,34 +20,51 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         // The name under which each node's field was last rendered (kept as long as the node lives).
         private static readonly ConditionalWeakTable<INode, string> renderedNames = new ConditionalWeakTable<INode, string>();
 
+        // The key of the model of the screen whose field last showed each node (none: not known).
+        private static readonly ConditionalWeakTable<INode, string> renderedModelKeys = new ConditionalWeakTable<INode, string>();
+
         // A field shows the node and posts its value under the name given.
         internal static void RenderedUnder(INode node, string name)
+        {
+            RenderedUnder(node, name, null);
+        }
+
+        // The same, by a screen working on the model of the key given.
+        internal static void RenderedUnder(INode node, string name, string modelKey)
         {
             lock (renderedNames)
             {
                 renderedNames.Remove(node);
                 renderedNames.Add(node, name);
+                renderedModelKeys.Remove(node);
+                if (modelKey != null)
+                    renderedModelKeys.Add(node, modelKey);
             }
         }
 
         public static void Bind(INode root, NameValueCollection form)
         {
-            Bind(root, form, new HashSet<INode>());
+            var model = root as Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase;
+            Bind(root, form, new HashSet<INode>(), model != null && model.ModelKey != null ? model.ModelKey.Value : null);
         }
 
-        private static void Bind(INode node, NameValueCollection form, HashSet<INode> seen)
+        private static void Bind(INode node, NameValueCollection form, HashSet<INode> seen, string modelKey)
         {
             if (node == null || !seen.Add(node))
                 return;
-            var id = node.NodeId as MVCViewElementNodeIdentifier;
-            string text = id != null && id.Name != null ? form[id.Name] : null;
-            string rendered;
-            if (text == null && renderedNames.TryGetValue(node, out rendered))
-                text = form[rendered];
-            if (text != null)
-                SetValue(node, text);
+            string renderedBy;
+            if (modelKey == null || !renderedModelKeys.TryGetValue(node, out renderedBy) || renderedBy == modelKey)
+            {
+                var id = node.NodeId as MVCViewElementNodeIdentifier;
+                string text = id != null && id.Name != null ? form[id.Name] : null;
+                string rendered;
+                if (text == null && renderedNames.TryGetValue(node, out rendered))
+                    text = form[rendered];
+                if (text != null)
+                    SetValue(node, text);
+            }
             foreach (INode child in node.Children)
-                Bind(child, form, seen);
+                Bind(child, form, seen, modelKey);
         }
 
         private static void SetValue(INode node, string text)

@@ -166,7 +166,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
                 // the node's owner is not there (yet): nothing to bind
             }
             if (node != null && name != null)
-                ValueNodeBinder.RenderedUnder(node, name);
+                ValueNodeBinder.RenderedUnder(node, name, Controller?.CurrentModelKey);
             return name;
         }
 
