@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 	using HtmlTextWriter = System.Web.UI.HtmlTextWriter;
-    using Vortal.Translator.Services.Contracts.Core;
+    using Fenlalio.Translator.Services.Contracts.Core;
 
 
 

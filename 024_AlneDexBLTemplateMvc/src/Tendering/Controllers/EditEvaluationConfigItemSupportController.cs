@@ -5,21 +5,17 @@ using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Security;
 using Fenlalio.CommonLibrary.DocumentsManager.MetaModel;
-using AlneDex.Mvc.Marketplace.Tendering.ActionResults;
 using Fenlalio.CommonLibrary.MvcBase.Navigation;
 using Fenlalio.CommonLibrary.MvcBase.Configuration;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Navigation.Builders;
-using Fenlalio.CommonLibrary.DocumentsManager.MetaModel.Enumerations;
 
-using Fenlalio.CommonLibrary.DocumentsManager.MVCExtension.HTML;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Resources;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using AlneDex.BLTemplate.Mvc.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
@@ -38,7 +34,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         {
             AddEvaluationConfigItemResponseMessage responseMsg = null;
 
-            using (var svcClient = new TenderingServiceClient())
+            using (var svcClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 var requestMessage = new AddEvaluationConfigItemRequestMessage(base.CurrentUserContext);
                 requestMessage.EvaluationConfig = TenderingModelsAdapter.Transform(Model.CurrentEval.Value);

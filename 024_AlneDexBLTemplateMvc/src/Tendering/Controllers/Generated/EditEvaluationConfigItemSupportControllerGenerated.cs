@@ -7,7 +7,6 @@ using System.ServiceModel;
 using System.ServiceModel.Channels;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
-using Fenlalio.CommonLibrary.MvcLib.MetaModel.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Search;
@@ -16,14 +15,11 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Acceptables;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 
-using Fenlalio.Services.Generated.Contracts;
-using Fenlalio.CommonBusiness.Mvc.Enums;
 using Fenlalio.CommonBusiness.Services.Contracts;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -31,30 +27,9 @@ using AlneDex.Mvc.Marketplace.Community.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
-using AlneDex.BLTemplate.Services.Contracts.Contracts;
 using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.Contracts.CommonLibrary.Common.Query;
-using Fenlalio.CommonLibrary.Services.Contracts.Contracts.CommonLibrary.Common.Trigger;
-using AlneDex.BLTemplate.Services.Contracts.Contracts.Processing;
-using AlneDex.BLTemplate.Services.Contracts.Contracts.Presentation;
-using AlneDex.BLTemplate.Services.Contracts.Contracts.Reporting;
-using AlneDex.BLTemplate.Services.Contracts.Contracts.ServiceData;
-using AlneDex.BLTemplate.Services.Contracts.Contracts.Engine;
-using AlneDex.BLTemplate.Services.Contracts.Contracts.Processing.Elements;
-using AlneDex.BLTemplate.Services.Contracts.Contracts.Processing.Triggers;
-using AlneDex.BLTemplate.Services.Contracts.Contracts.Triggers.ActivityTriggers;
-using AlneDex.BLTemplate.Services.Contracts.Contracts.Supply.Matching;
-using AlneDex.BLTemplate.Services.Contracts.Contracts.AutomaticMatching.Matching;
-using AlneDex.BLTemplate.Services.Contracts.Contracts.Procurement.Matching;
-using AlneDex.BLTemplate.Services.Contracts.Contracts.Processing.Graphical;
-using AlneDex.CommonBusiness.Services.Contracts.Contracts.Extensibility;
-using AlneDex.CommonBusiness.Services.Contracts.Contracts.Notifications;
-using AlneDex.BLTemplate.Services.Contracts.Contracts.SupplyMarketplace;
 
-using AlneDex.BLTemplate.Mvc.Services.Generated.Controls.Processing;
-using AlneDex.BLTemplate.Mvc.Services.Generated.Controls.Processing.Graphical;
 using AlneDex.CommonBusiness.Mvc.ViewElements.Elements;
-using AlneDex.BLTemplate.Mvc.Services.Generated.Controls.SupplyMarketplace;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -1,7 +1,6 @@
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
-using AlneDex.BLTemplate.Mvc.ReferenceData;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models;

@@ -9,5 +9,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class EvaluationConfigDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public EvaluationConfigDefinitionTypeDataContract? DefinitionType { get; set; }
     }
 }

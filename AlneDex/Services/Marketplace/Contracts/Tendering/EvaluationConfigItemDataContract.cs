@@ -9,5 +9,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class EvaluationConfigItemDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string LotIdentifier { get; set; }
+
+        [DataMember]
+        public string DivisionIdentifier { get; set; }
     }
 }

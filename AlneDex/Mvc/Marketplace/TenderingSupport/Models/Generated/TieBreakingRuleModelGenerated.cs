@@ -16,6 +16,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(CriteriaId = new Int64ValueNode());
             AddChildNode(CriteriaDescription = new StringValueNode());
             AddChildNode(EvaluationSystemTieBreakingRulesId = new Int64ValueNode());
+            AddChildNode(CriterionId = new Int64ValueNode());
+            AddChildNode(EvaluationConfigItemTieBreakingRulesId = new Int64ValueNode());
         }
 
         public TieBreakRuleTypeValueNode RuleType { get; set; }
@@ -31,5 +33,11 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         // The evaluation system the rule belongs to.
         public Int64ValueNode EvaluationSystemTieBreakingRulesId { get; set; }
+
+        // As part 024's evaluation configuration edit holds the rule: the criterion it compares (of the configuration item's criteria)
+        // and the configuration item it belongs to.
+        public Int64ValueNode CriterionId { get; set; }
+
+        public Int64ValueNode EvaluationConfigItemTieBreakingRulesId { get; set; }
     }
 }

@@ -121,5 +121,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         BOTTOM = Bottom,
         // The skin edition's selects: the list opens below the field.
         DropBottom = Down,
+        // Part 024's tie-breaking rule dialog's selects: the list opens above or below the field, where there is room.
+        TopOrBottom = Auto,
     }
 }

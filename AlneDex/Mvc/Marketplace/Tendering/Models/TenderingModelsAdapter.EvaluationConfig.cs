@@ -1,0 +1,48 @@
+// Stand-in for the product's own code: the transforms of an evaluation configuration and of its items, between the marketplace data
+// contracts and part 024's models (the evaluation configuration edit's item dialog sends the configuration and reads back the item
+// created and the configuration after the add).
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
+
+    public static partial class TenderingModelsAdapter
+    {
+        // The configuration to send: its id and definition type.
+        public static EvaluationConfigDataContract Transform(EvaluationConfigModel model)
+        {
+            if (model == null)
+                return null;
+            return new EvaluationConfigDataContract
+            {
+                Id = model.Id.Value,
+                DefinitionType = model.DefinitionType.Value
+            };
+        }
+
+        // The configuration received: into the given model (a new one when none is given).
+        public static EvaluationConfigModel Transform(EvaluationConfigModel model, EvaluationConfigDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            if (model == null)
+                model = new EvaluationConfigModel();
+            model.Id.Value = dataContract.Id;
+            model.DefinitionType.Value = dataContract.DefinitionType;
+            return model;
+        }
+
+        // An item received: into the given model (a new one when none is given).
+        public static EvaluationConfigItemModel Transform(EvaluationConfigItemModel model, EvaluationConfigItemDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            if (model == null)
+                model = new EvaluationConfigItemModel();
+            model.Id.Value = dataContract.Id;
+            model.Name.Value = dataContract.Name;
+            model.LotIdentifier.Value = dataContract.LotIdentifier;
+            model.DivisionIdentifier.Value = dataContract.DivisionIdentifier;
+            return model;
+        }
+    }
+}
