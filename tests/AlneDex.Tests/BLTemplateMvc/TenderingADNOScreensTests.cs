@@ -648,6 +648,84 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", result.Content);
         }
 
+        // The tie-breaking rule dialog works on the evaluation configuration edit's model (its screen is out of the build): without it,
+        // it closes; on it, Create opens a new rule, Confirm is refused while the rule has no type, while a criterion rule names no
+        // criterion and while it has no description; with both, the rule takes the criterion's text, the first level and the
+        // configuration item, and the dialog closes calling the configuration edit back.
+        [Test]
+        public void TheTieBreakingRuleDialogRefusesARuleWithoutTypeOrCriterion()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/EditConfigTieBreakingRuleSupport/Create", out status));
+
+            var controller = InRequest(new EditConfigTieBreakingRuleSupportController(), new NameValueCollection());
+            controller.Model = new EvaluationConfigEditModel(EvaluationConfigEditInitActionEnum.Update, null);
+            var item = new EvaluationConfigItemModel();
+            item.Id.Value = 40;
+            var criterion = new EvaluationConfigCriterionModel();
+            criterion.Id.Value = 7;
+            criterion.Descriptor.Value = "Price";
+            item.Criteria.Value = new NodeBase<EvaluationConfigCriterionModelValueNode>();
+            item.Criteria.Value.AddChildNode(new EvaluationConfigCriterionModelValueNode(criterion));
+            controller.Model.CurrentEvalItem.Value = item;
+
+            Assert.That(controller.Create(), Is.InstanceOf<ViewResult>());
+            var rule = controller.Model.TieBreakingRuleInEdition.Value;
+            Assert.That(controller.Confirm(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Count.EqualTo(1));
+
+            rule.RuleType.Value = AlneDex.Services.Marketplace.Contracts.TenderingSupport.TieBreakRuleTypeDataContract.Criterion;
+            controller.Messages.Clear();
+            Assert.That(controller.Confirm(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Count.EqualTo(1));
+
+            rule.CriterionId.Value = 7;
+            controller.Messages.Clear();
+            Assert.That(controller.Confirm(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Count.EqualTo(1));
+
+            rule.Description.Value = "Lowest price first";
+            controller.Messages.Clear();
+            var result = (ContentResult)controller.Confirm(new FormCollection());
+            StringAssert.Contains("/Tendering/EvaluationConfigEdit/OnRuleAdded", result.Content);
+            Assert.That(rule.CriteriaDescription.Value, Is.EqualTo("Price"));
+            Assert.That(rule.RuleLevel.Value, Is.EqualTo(1));
+            Assert.That(rule.EvaluationConfigItemTieBreakingRulesId.Value, Is.EqualTo(40));
+        }
+
+        // The item dialog works on the evaluation configuration edit's model (its screen is out of the build): without it, it closes; on
+        // it (as the configuration edit holds it after a tie-breaking rule was added: the dialog's validation takes in the rule in
+        // edition), Create opens a new item whose name is required: an item without a name is refused and stays in the dialog; with one, it
+        // goes to the business-line Tendering service's AddEvaluationConfigItem, whose plain stand-in reports no success, and the dialog
+        // stays open with the configuration as it was.
+        [Test]
+        public void TheEvaluationConfigItemDialogRefusesAnItemWithoutName()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/EditEvaluationConfigItemSupport/Create", out status));
+
+            var controller = InRequest(new EditEvaluationConfigItemSupportController(), new NameValueCollection());
+            controller.Model = new EvaluationConfigEditModel(EvaluationConfigEditInitActionEnum.Update, null);
+            controller.Model.CurrentEval.Value = new EvaluationConfigModel();
+            controller.Model.CurrentEval.Value.DefinitionType.Value = AlneDex.Services.Marketplace.Contracts.Tendering.EvaluationConfigDefinitionTypeDataContract.CHARACTERISTIC;
+            var rule = new TieBreakingRuleModel();
+            rule.RuleType.Value = AlneDex.Services.Marketplace.Contracts.TenderingSupport.TieBreakRuleTypeDataContract.Criterion;
+            rule.CriterionId.Value = 7;
+            rule.Description.Value = "Lowest price first";
+            controller.Model.TieBreakingRuleInEdition.Value = rule;
+            Assert.That(controller.Create(), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.EvalItemInEdition.HasValue, Is.True);
+
+            Assert.That(controller.CreateEvaluationItem(new FormCollection()), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.IsValid, Is.False);
+            Assert.That(NodeValidation.Messages(controller.Model).Select(m => m.NodeName), Is.EqualTo(new[] { "txtEvalItemInEditionName" }));
+
+            controller.Model.EvalItemInEdition.Value.Name.Value = "Quality";
+            controller.Model.IsValid = true;
+            Assert.That(controller.CreateEvaluationItem(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Model.IsEditingItem.Value, Is.Not.True);
+        }
+
         // The controller in an ajax request, on a question evaluation configuration's model whose matrix holds scales of the given ids.
         private static EditAssociatedQuestionScaleSupportController OnScaleOfAConfiguration(EditAssociatedQuestionScaleSupportController controller, System.IO.TextWriter output, params long[] scaleIds)
         {
