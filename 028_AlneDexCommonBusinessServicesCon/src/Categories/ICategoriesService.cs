@@ -171,5 +171,12 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Categories
         // The rule the budget group dialog's CALVALIO category search names (no entry is kept from it).
         [EnumMemberAttribute()]
         OR,
+
+        // The rules the contract notice management's main category search names (no entry is kept from them).
+        [EnumMemberAttribute()]
+        soloNoAncestorsBlockSave,
+
+        [EnumMemberAttribute()]
+        Leaf,
     }
 }

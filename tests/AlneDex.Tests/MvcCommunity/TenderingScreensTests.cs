@@ -575,6 +575,21 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(page, Is.EqualTo("<script>window.close();</script>"));
         }
 
+        // The contract notice management in a frame opens on its search of contract notices; its quick search runs on the words typed
+        // against the backend's stand-in, which finds none: the grid of the notices found holds no row.
+        [Test]
+        public void TheContractNoticeManagementInAFrameSearchesAndFindsNoNotice()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/ContractNoticeManagementIFrame/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("Search for Contract Notices").And.Contain("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList"));
+
+            string found = WebApplication.Post("Tendering/ContractNoticeManagementIFrame/QuickSearchAjax?perspective=All&allWords2Search=bridge+works&displayAdvancedParams=false", "__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            Assert.That(found, Does.Contain("SEARCH RESULTS FOR &#39;bridge works&#39;").And.Contain("grdResultList").And.Not.Contain("spnMatchingResultReference_0"));
+        }
+
         private static long StoreHoliday(string name, DateTime date)
         {
             using (var client = new TenderingServiceClient())

@@ -5,24 +5,15 @@ using System.Web.Mvc;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.CommonSentences;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.MvcContextSettings;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.Navigation;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Services;
-using AlneDex.Mvc.Community.Tendering.Controllers.CommunityTechnicalSpecifications;
 using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.PageProcessing.States;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.ContextSettings;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewSettings;
-using AlneDex.CommunityBusinessServices.Services.Models;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers
 {

@@ -7,31 +7,19 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Informative;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.InformativeCollections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.TechServices.Contracts.Models.Communication;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Helpers.ObjectService;
 using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Messages.Request.Search;
-using Fenlalio.ReferenceData.Services.Contracts.Messages.Response.Search;
 using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Community.Contracts.Messages.Request.Tendering;
-using AlneDex.Services.Community.Contracts.Messages.Request.Tendering.AdvancedSearch;
-using AlneDex.Services.Community.Contracts.Messages.Request.Tendering.PublicSearch;
-using AlneDex.Services.Community.Contracts.Messages.Response.Tendering;
-using AlneDex.Services.Community.Contracts.Messages.Response.Tendering.PublicSearch;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Models.ViewElements;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers
 {
@@ -54,9 +42,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
                     Controller = this,
                     Id = "btnSearchButton",
                     CssClass = "btn btn-main btn-sm",
-                    HelpText = "Go",
-                    Title = "Go",
-                    Text = "Go"
+                    HelpText = new StringValueWrapper("Go"),
+                    Title = new StringValueWrapper("Go"),
+                    Text = new StringValueWrapper("Go")
                 };
 
                 // Text is assigned a plain string just above, so this branch only runs if the Text

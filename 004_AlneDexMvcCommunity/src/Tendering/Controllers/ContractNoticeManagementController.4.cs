@@ -5,7 +5,6 @@ using System.Web.Mvc;
 using System.Web.Routing;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.JSONSerializerSettings;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -13,23 +12,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Builders;
 using Fenlalio.CommonLibrary.DocumentsManager.Documents;
-using Fenlalio.CommonLibrary.DocumentsManager.Documents.Generated;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Mvc.Community.Tendering.Models;  
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceData.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Extras;
-using Fenlalio.CommonLibrary.Services.Contracts.Fields.Translations;
-using Fenlalio.CommonLibrary.MvcBase.Common.Managers;
-using AlneDex.CommonBusiness.Services.Contracts.Restrictions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Common.FileControl;
-using Fenlalio.CommonLibrary.DocumentsManager.Documents.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.SortFilter;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.Common;
 
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers 

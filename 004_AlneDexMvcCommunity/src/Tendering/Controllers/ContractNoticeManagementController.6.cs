@@ -19,8 +19,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using System.Text.RegularExpressions;
-using AlneDex.Mvc.Community.Validator.Models.Validations;
-using AlneDex.Mvc.Community.Validator.Models;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers
 {

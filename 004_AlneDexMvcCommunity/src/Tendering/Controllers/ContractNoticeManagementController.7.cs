@@ -1,6 +1,5 @@
 #region Using section
 
-using AlneDex.CommonBusiness.Mvc.Address.Models;
 
 using System;
 using System.Linq;
@@ -20,7 +19,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.STS.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Trace;
@@ -30,7 +28,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Calendar;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collection;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 
@@ -44,18 +41,11 @@ using AlneDex.CommonBusiness.Services.Contracts.Categories;
 
 using AlneDex.Services.Community.Contracts.Tendering;
 
-using AlneDex.Archive.TS;
-using AlneDex.Archive.Client.WCF;
 
 using AlneDex.CertificateValidator.Client;
-using AlneDex.CertificateValidator.Services.Contracts.CertificateValidationQuery;
 
-using Fenlalio.Receiver.Services.Contracts.Exchange;
 
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Models.Exchange;
-using AlneDex.Mvc.Community.Tendering.Models.CertificateValidator;
-using AlneDex.Mvc.Community.Tendering.Models.Administrator;
 using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Community.Companies.Models;
 
@@ -237,7 +227,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
         {
             if (Model == null)
                 Model = new ContractNoticeManagementModel(initAction: ContractNoticeManagementInitActionEnum.Index,
-                                                          perspective: ContractNoticeManagementPerspectiveEnum.All);
+                                                          initPerspective: ContractNoticeManagementPerspectiveEnum.All);
 
             if (Model.SearchCriteria.Value == null)
                 Model.SearchCriteria.Value = new ContractNoticePublicSearchQueryParametersModel();

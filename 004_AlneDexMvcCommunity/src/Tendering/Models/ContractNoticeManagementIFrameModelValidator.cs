@@ -1,7 +1,6 @@
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeValidationRules;
 namespace AlneDex.Mvc.Community.Tendering.Models
 {
     // ========================================================

@@ -1,7 +1,6 @@
 using System;
 
 using Fenlalio.CommonLibrary.Common.Models;
-using Fenlalio.CommonLibrary.Common.ModelsAttributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib;

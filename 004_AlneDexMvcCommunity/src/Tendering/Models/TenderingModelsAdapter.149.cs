@@ -11,7 +11,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
     /// the form actually set it. An unset filter leaves the contract property at its default, so
     /// the service can tell "not filtered" apart from a filter with an empty value.
     /// </summary>
-    public static class TenderingModelsAdapter
+    public static partial class TenderingModelsAdapter
     {
         /// <summary>
         /// Returns null when model is null, so callers must null-check the result before sending it

@@ -26,7 +26,7 @@ namespace Fenlalio.CommonLibrary.Helpers
 
         // The languages the texts of the application are kept in: the setting "AllowedLanguageCodes" (comma separated), or
         // the signed-in user's language alone.
-        public static System.Collections.Generic.IEnumerable<string> AllowedLanguageCodes
+        public static string[] AllowedLanguageCodes
         {
             get
             {

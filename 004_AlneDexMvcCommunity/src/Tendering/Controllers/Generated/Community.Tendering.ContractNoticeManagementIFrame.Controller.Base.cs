@@ -3,14 +3,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using AlneDex.Mvc.Community.Tendering.Models;
     using System;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Mvc.Resources.Pages;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using AlneDex.Mvc.Community.Tendering.Models.Resources;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.Mvc.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Common.Resources;
     
     
@@ -18,7 +15,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// Builds the read-only cells of one result-grid row. Every element id and name carries the row
     /// index, so rows never clash within one grid.
     /// </summary>
-    public abstract class ContractNoticeManagementIFrameControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeManagementIFrameModel>
+    public abstract partial class ContractNoticeManagementIFrameControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeManagementIFrameModel>
     {
         /// <summary>
         /// Method for Element 'dtmbRequestOnlinePublishingDate'

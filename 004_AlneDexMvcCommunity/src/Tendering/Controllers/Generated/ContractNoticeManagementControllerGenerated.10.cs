@@ -7,21 +7,13 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Models.EntityAttributes;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Views;
 using Fenlalio.CommonLibrary.MvcLib.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.ViewResources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using StringValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper;
-using BoolValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.BoolValueWrapper;
-using BoolExpressionValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.BoolExpressionValueWrapper;
-using BooleanOperationValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanOperationValueWrapper;
 using IValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper;
 using IValueWrapperGeneric = Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper;
-using DateTimeValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.DateTimeValueWrapper;
-using StringResourcesWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.StringResourcesWrapper;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractNoticeManagementControllerGenerated : CommunityManagementControllerBase<ContractNoticeManagementModel>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Expressions.SqlExpressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -11,22 +10,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.WebAddress;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.CommonBusiness.Services.Contracts.FilterCriterias.MarketPlace.ContractNotice;
-using AlneDex.CommonBusiness.Services.Contracts.HelperDataModels;
-using AlneDex.CommonBusiness.Services.Contracts.Containers.ContractDocuments;
-using AlneDex.CommonBusiness.Services.Contracts.Containers;
-using AlneDex.CommonBusiness.Services.Contracts.Containers.ContractNotice;
 using Fenlalio.CommonLibrary.Documents;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.Mvc.Community.Common;
-using AlneDex.Mvc.Community.Web;
-using AlneDex.Mvc.Community.Tendering.Constants;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
@@ -79,7 +70,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 						// A placeholder without a value is sent as an empty string rather than
 						// skipped, so every entry keeps the position of its placeholder in the
 						// format string.
-						sentenceValues.Add(new b<string, string>(String.Empty, x.HasValue ? (x.Value) : String.Empty));
+						sentenceValues.Add(new { Key = String.Empty, Value = x.HasValue ? (x.Value) : String.Empty });
 					}
 					// The values go out as an HTML-attribute-encoded JSON list so that client
 					// script can fill the sentence placeholders.

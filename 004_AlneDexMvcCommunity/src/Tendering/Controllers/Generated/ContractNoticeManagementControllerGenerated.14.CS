@@ -1,35 +1,14 @@
 using Newtonsoft.Json;
-using AlneDex.Common.Community.Models;
-using AlneDex.Community.BusinessContext;
-using AlneDex.Community.Enums;
-using AlneDex.Community.Library;
-using AlneDex.Community.Search.Client;
-using AlneDex.Community.SecurityRules;
-using AlneDex.Community.Tendering.BusinessController;
-using AlneDex.Community.Tendering.BusinessEntities;
-using AlneDex.Community.Tendering.Models.Constants;
-using AlneDex.Community.Translator.Client.Helpers;
-using AlneDex.Community.Validations;
-using AlneDex.Community.Validations.EvaluationAware;
-using AlneDex.Community.Validations.Rules.Validators;
-using AlneDex.Community.Validations.Rules.Validators.Organizational;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using AlneDex.Services.Provider.Client;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Exporting.XLSX;
-using Fenlalio.CommonLibrary.Exporting.XLSX.Cell.Style;
-using Fenlalio.CommonLibrary.Exporting.XLSX.Row;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.AzureCDN;
-using Fenlalio.CommonLibrary.MvcLib.BusinessAspects;
 using Fenlalio.CommonLibrary.MvcLib.Components;
-using Fenlalio.CommonLibrary.MvcLib.DataPopulation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extentions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -38,10 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Access;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Settings;
-using Fenlalio.CommonLibrary.MvcLib.WCFServices;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 using Fenlalio.Translator.Mvc.Models;
@@ -54,9 +29,6 @@ using System.Web.Script.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Common.MetaModels;
-using AlneDex.Community.Translator.Client;
-using Fenlalio.CommonLibrary.DocumentsManager.Common.Models;
 using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -65,7 +37,7 @@ using System.Web.UI;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    public abstract partial class ContractNoticeManagementControllerGenerated : AlneDex.CommonBusiness.Mvc.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeManagementModel>
+    public abstract partial class ContractNoticeManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeManagementModel>
     {
 
         public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListCountryColumnCountryElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement countryColumnColumn, AlneDex.Mvc.Community.Tendering.Models.ContractNoticePublicSearchQueryResultSetModelValueNode item, int rowIdxResultList)

@@ -11,7 +11,7 @@ using AlneDex.Mvc.Community.Tendering.Models;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    public abstract class ContractNoticeManagementControllerGenerated : CommunityManagementControllerBase<ContractNoticeManagementModel>
+    public abstract partial class ContractNoticeManagementControllerGenerated : CommunityManagementControllerBase<ContractNoticeManagementModel>
     {
         public virtual MVCViewDateTimeBox InitializeRequestOnlinePublishingDateElement(MVCViewElement publishDateColColumn, ContractNoticePublicSearchQueryResultSetModelValueNode item, int rowIdxResultList)
         {

@@ -10,12 +10,9 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations.Errors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Languages;
 using Fenlalio.Translator.Mvc.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Helpers;
@@ -24,23 +21,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeManagementControllerGenerated : CommunityManagementControllerBase<global::AlneDex.Mvc.Community.Tendering.Models.ContractNoticeManagementModel>
     {
-        private const string AREA_NAME = "Tendering";
 
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "ContractNoticeManagement";
-            }
-        }
 
         /// <summary>
         /// Initializes element with ID: contractNoticeStateElement

@@ -14,11 +14,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.ObjectModel.Community.Managers;
-    using Fenlalio.CommonLibrary.ObjectModel.Community.Model;
     using Fenlalio.CommonLibrary.Queries;
     using Fenlalio.CommonLibrary.ServiceModel;
-    using Fenlalio.CommonLibrary.ServiceModel.Validation; using AlneDex.CertificateValidator.Client; using AlneDex.CommonBusiness.Mvc.Upload; using AlneDex.Mvc.Community.AttachedProperties; using AlneDex.Mvc.Community.Areas.Community.TemporaryImplementations; using Newtonsoft.Json;
+    using AlneDex.CertificateValidator.Client; using Newtonsoft.Json;
     /// <summary>
     /// 
     ///             <!--[Mixin/Partial] CommunityManagementControllerBase-->

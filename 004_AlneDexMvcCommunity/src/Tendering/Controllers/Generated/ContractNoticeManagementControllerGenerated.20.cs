@@ -4,83 +4,28 @@ using System;
 using System.Web;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ModalWindows;
-using Fenlalio.CommonLibrary.MvcLib.Button;
-using Fenlalio.CommonLibrary.MvcLib.Button.Events;
-using Fenlalio.CommonLibrary.MvcLib.Button.States;
-using Fenlalio.CommonLibrary.MvcLib.ContainerTab;
-using Fenlalio.CommonLibrary.MvcLib.Native;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Anchor;
-using Fenlalio.CommonLibrary.MvcLib.Anchor.Events;
-using Fenlalio.CommonLibrary.MvcLib.Combo;
-using Fenlalio.CommonLibrary.MvcLib.Combo.DataSource;
-using Fenlalio.CommonLibrary.MvcLib.Combo.Events;
-using Fenlalio.CommonLibrary.MvcLib.Combo.Options;
-using Fenlalio.CommonLibrary.MvcLib.Combo.States;
-using Fenlalio.CommonLibrary.MvcLib.DateTime;
-using Fenlalio.CommonLibrary.MvcLib.DateTime.States;
-using Fenlalio.CommonLibrary.MvcLib.Div;
-using Fenlalio.CommonLibrary.MvcLib.File;
-using Fenlalio.CommonLibrary.MvcLib.File.Events;
-using Fenlalio.CommonLibrary.MvcLib.File.States;
-using Fenlalio.CommonLibrary.MvcLib.NumericBox;
-using Fenlalio.CommonLibrary.MvcLib.NumericBox.States;
-using Fenlalio.CommonLibrary.MvcLib.HiddenField;
-using Fenlalio.CommonLibrary.MvcLib.Label;
-using Fenlalio.CommonLibrary.MvcLib.Listbox;
-using Fenlalio.CommonLibrary.MvcLib.Listbox.DataSource;
-using Fenlalio.CommonLibrary.MvcLib.Listbox.Options;
-using Fenlalio.CommonLibrary.MvcLib.Listbox.States;
 using Fenlalio.CommonLibrary.MvcLib.Logging;
-using Fenlalio.CommonLibrary.MvcLib.LookupText;
-using Fenlalio.CommonLibrary.MvcLib.LookupText.Events;
-using Fenlalio.CommonLibrary.MvcLib.LookupText.States;
-using Fenlalio.CommonLibrary.MvcLib.Span;
-using Fenlalio.CommonLibrary.MvcLib.Span.SentenceCode;
-using Fenlalio.CommonLibrary.MvcLib.Span.SentenceCode.Parameter;
-using Fenlalio.CommonLibrary.MvcLib.RadioButton;
-using Fenlalio.CommonLibrary.MvcLib.RadioButton.Events;
-using Fenlalio.CommonLibrary.MvcLib.RadioButton.States;
 using Fenlalio.CommonLibrary.MvcLib.Report;
-using Fenlalio.CommonLibrary.MvcLib.Report.States;
-using Fenlalio.CommonLibrary.MvcLib.Report.Reference;
 using Fenlalio.CommonLibrary.MvcLib.Table;
-using Fenlalio.CommonLibrary.MvcLib.Table.TableRows;
-using Fenlalio.CommonLibrary.MvcLib.Table.TableRows.DataSource;
-using Fenlalio.CommonLibrary.MvcLib.Table.TableRows.Options;
-using Fenlalio.CommonLibrary.MvcLib.Table.TableRows.Options.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Table.TableRows.States;
-using Fenlalio.CommonLibrary.MvcLib.Tab;
-using Fenlalio.CommonLibrary.MvcLib.TabElement;
-using Fenlalio.CommonLibrary.MvcLib.TabElement.Events;
-using Fenlalio.CommonLibrary.MvcLib.TabElement.States;
-using Fenlalio.CommonLibrary.MvcLib.TextBox;
-using Fenlalio.CommonLibrary.MvcLib.TextBox.Events;
-using Fenlalio.CommonLibrary.MvcLib.TextBox.States;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Tendering;
 using AlneDex.Mvc.Community.Tendering.Models;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Services.Community.Contracts.Tendering.Subscriptions;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.Requests;
 using Fenlalio.Translator.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using AlneDex.Services.Community.Contracts.Business;
-using AlneDex.Mvc.Community.Relationships;
 using Newtonsoft.Json;
 using Fenlalio.Translator;
-using filtering=AlneDex.Mvc.Community.Tendering.Filtering;
 #pragma warning restore 0105
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     /// <summary>Abstract Controller @c ContractNoticeManagementControllerGenerated is a generated MVC controller, which serves as a superclass for the @c ContractNoticeManagementController. @remarks</summary>
-    public abstract class ContractNoticeManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeManagementModel>
+    public abstract partial class ContractNoticeManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeManagementModel>
     {
         /// <summary>
         /// Perspective placeholder value initialization method

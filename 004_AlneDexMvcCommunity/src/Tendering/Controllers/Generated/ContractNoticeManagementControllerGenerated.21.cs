@@ -1,7 +1,6 @@
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Profiling;
-using AlneDex.Services.Community.Contracts.Profiling.Actions;
 using AlneDex.Services.Community.Contracts.Tendering;
 using System;
 using System.Web.Mvc;
@@ -16,7 +15,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
   /// <summary>
   /// Controller responsible for ContractNoticeManagement page.
   /// </summary>
-    public abstract partial class ContractNoticeManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeManagementModel>
+    public abstract partial class ContractNoticeManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeManagementModel>
     {
         /// <summary>
         /// Method responsible for manual model bind (Index controller).

@@ -6,13 +6,11 @@ using System.Text;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Proxies;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Result;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.SimpleData;
 using Fenlalio.Translator.Mvc;
 
 #endregion
@@ -22,7 +20,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// <summary>
     /// Contract Notice Management controller
     /// </summary>
-    public abstract class ContractNoticeManagementControllerGenerated : CommunityManagementControllerBase<ContractNoticeManagementModel>
+    public abstract partial class ContractNoticeManagementControllerGenerated : CommunityManagementControllerBase<ContractNoticeManagementModel>
     {
         #region protected methods
 
@@ -280,7 +278,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             string hyperLink = null;
             // The link is built only for the View initial action. For any other action, or when
             // there is no model, this returns null.
-            if (Model != null && Model.InitAction == InitActionEnum.View)
+            if (Model != null && Model.InitAction == ContractNoticeManagementInitActionEnum.View)
             {
                 hyperLink = GetIndexHyperLink();
             }

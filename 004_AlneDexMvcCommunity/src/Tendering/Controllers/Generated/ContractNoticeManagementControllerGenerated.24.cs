@@ -9,10 +9,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Services.Contracts.Cdb.CertificateDatabase;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Encryption;
-    using Fenlalio.CommonLibrary.Services.Contracts.Signatures;
     using Fenlalio.ReferenceData.Mvc.Controllers.Generated;
     using Fenlalio.ReferenceData.Mvc.Helpers;
     using Fenlalio.ReferenceData.Services.Contracts;

@@ -4,7 +4,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
   using System.Web;
   using System.Web.Mvc;
   using Fenlalio.CommonLibrary.Common.Helper;
-  using Fenlalio.CommonLibrary.Services.ServiceExtensions;
   using Fenlalio.CommonLibrary.Properties;
   using Fenlalio.CommonLibrary.MvcBase.Helpers;
   using Fenlalio.CommonLibrary.MvcLib;
@@ -293,41 +292,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         return this.AdvancedSearchAjax(ContractNoticeManagementPerspectiveEnum.Default, default(string), default(string), default(bool?), default(string), default(string), default(int?), default(long?), default(long?), default(int?), default(bool?), default(ContractNoticePublicSearchOrderParamDataContract?), default(bool?), default(string), default(string), default(string), default(string), default(string), default(string), default(string), default(ContractNoticeStateDataContract?), default(string), default(string), default(string), default(string), default(string), default(string));
     }
 
-    /// <summary>
-    /// This runs only when model storage is enabled. Every criterion is overwritten, including with
-    /// null, so anything absent from the request clears the matching model value.
-    /// </summary>
-    protected virtual void ProcessAdvancedSearchAjaxBoundArguments()
-    {
-        Model.ExternalId.Value = this._advancedSearchAjaxExternalId;
-        Model.LogicalId.Value = this._advancedSearchAjaxLogicalId;
-        Model.FromMarketplace.Value = this._advancedSearchAjaxFromMarketplace;
-        Model.AuthorityVatNumbers.Value = this._advancedSearchAjaxAuthorityVat;
-        // Quick and advanced search both write the free-text words into the same criteria object,
-        // so the two searches share this value.
-        Model.SearchCriteria.Value.AllWords2Search.Value = this._advancedSearchAjaxAllWords2Search;
-        Model.PageNumber.Value = this._advancedSearchAjaxPageNumber;
-        Model.SearchCriteria.Value.StartIdx.Value = this._advancedSearchAjaxStartIdx;
-        Model.SearchCriteria.Value.EndIdx.Value = this._advancedSearchAjaxEndIdx;
-        Model.CurrentPagingStyle.Value = this._advancedSearchAjaxCurrentPagingStyle;
-        Model.DisplayAdvancedParams.Value = this._advancedSearchAjaxDisplayAdvancedParams;
-        Model.SearchCriteria.Value.OrderParam.Value = this._advancedSearchAjaxOrderParam;
-        Model.SearchExecuted.Value = this._advancedSearchAjaxSearchExecuted;
-        Model.SearchCriteria.Value.Reference.Value = this._advancedSearchAjaxReference;
-        Model.SearchCriteria.Value.Description.Value = this._advancedSearchAjaxDescription;
-        Model.SearchCriteria.Value.MainCategory.Value = this._advancedSearchAjaxMainCategory;
-        Model.MainCategoryText.Value = this._advancedSearchAjaxMainCategoryText;
-        Model.SearchCriteria.Value.CategorizationSystemCode.Value = this._advancedSearchAjaxCategorizationSystemCode;
-        Model.SearchCriteria.Value.Region.Value = this._advancedSearchAjaxRegion;
-        Model.SearchCriteria.Value.Regulation.Value = this._advancedSearchAjaxRegulation;
-        Model.SearchCriteria.Value.RequestStatus.Value = this._advancedSearchAjaxRequestStatus;
-        Model.SearchCriteria.Value.PublishDateFrom.Value = this._advancedSearchAjaxPublishDateFrom;
-        Model.SearchCriteria.Value.PublishDateTo.Value = this._advancedSearchAjaxPublishDateTo;
-        Model.SearchCriteria.Value.TendersDeadlineFrom.Value = this._advancedSearchAjaxTendersDeadlineFrom;
-        Model.SearchCriteria.Value.TendersDeadlineTo.Value = this._advancedSearchAjaxTendersDeadlineTo;
-        Model.SearchCriteria.Value.OpenDateFrom.Value = this._advancedSearchAjaxOpenDateFrom;
-        Model.SearchCriteria.Value.OpenDateTo.Value = this._advancedSearchAjaxOpenDateTo;
-    }
 
   }
 }

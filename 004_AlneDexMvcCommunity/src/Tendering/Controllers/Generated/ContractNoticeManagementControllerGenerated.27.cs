@@ -1,8 +1,6 @@
-using AlneDex.Mvc.Community.Tendering.Parts.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
 using System.Web.Mvc;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Models;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -18,17 +16,13 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.UserContexts;
 using System.Web.Security;
 using System;
-using Fenlalio.CommonLibrary.MvcLib.EventArgs;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 using System.Configuration;
 using Fenlalio.CommonLibrary.Exceptions;
-using AlneDex.Mvc.Community.Tendering.Parts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Lists;
@@ -90,7 +84,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			// reset, but no search or grid refresh happens.
 			if( !ValidateSearchModel() )
 			{
-				AddMessageToPanel(MessageType.ERROR, string.Format(CommonMessages.SimpleSearchMinCharacters.Value, CommonSettings.SimpleSearchMinCharacters));
+				AddMessageToPanel(MessageType.ERROR, string.Format(Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.CommonMessages.SimpleSearchMinCharacters.Value, CommonSettings.SimpleSearchMinCharacters));
 				return new EmptyResult();
 			}
 
@@ -124,7 +118,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
 			if( !ValidateSearchModel() )
 			{
-				AddMessageToPanel(MessageType.ERROR, string.Format(CommonMessages.SimpleSearchMinCharacters.Value, CommonSettings.SimpleSearchMinCharacters));
+				AddMessageToPanel(MessageType.ERROR, string.Format(Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences.CommonMessages.SimpleSearchMinCharacters.Value, CommonSettings.SimpleSearchMinCharacters));
 				return new EmptyResult();
 			}
 

@@ -10,7 +10,6 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;

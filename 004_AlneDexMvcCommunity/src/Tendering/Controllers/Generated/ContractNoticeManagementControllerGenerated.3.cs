@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Base;
 using Fenlalio.CommonLibrary.MvcLib.Binding;
-using Fenlalio.CommonLibrary.MvcLib.Binding.Expressions;
 using  Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -14,17 +13,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
-using static Fenlalio.CommonLibrary.MvcLib.Binding.Expressions.Literals;
 
-using AlneDex.Archive.Client.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Enums;
-using AlneDex.Mvc.Community.UnderContruction;
-using AlneDex.Mvc.Community.Tendering.Controllers.Validators;
-using AlneDex.Mvc.Community.Tendering.Models.Validators;
 using AlneDex.ReferenceData.Mvc.Client.Contracts;
 using AlneDex.ReferenceData.Services.Contracts.Enums;
 using AlneDex.Services.Community.Contracts.Tendering.Enums;
-using Fenlalio.CommonLibrary.Binding.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
 using Fenlalio.CommonLibrary.Helpers;
@@ -46,7 +39,7 @@ using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-	public abstract partial class ContractNoticeManagementControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeManagementModel>
+	public abstract partial class ContractNoticeManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeManagementModel>
 	{
 				#region BreadCrumb elements
 				/// <summary>

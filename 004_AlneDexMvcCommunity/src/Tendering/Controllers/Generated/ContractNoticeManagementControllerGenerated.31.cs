@@ -2,18 +2,12 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.Customisation;
-using Fenlalio.CommonLibrary.Automation.Execution;
-using Fenlalio.CommonLibrary.MvcBase.Customisation;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.CommonBusiness.Services.Contracts.Trails.Requests;
-using AlneDex.CommonBusiness.Services.Contracts.Trails.Responses;
 using Common = Fenlalio.CommonLibrary.MvcLib.Common;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.Messages;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

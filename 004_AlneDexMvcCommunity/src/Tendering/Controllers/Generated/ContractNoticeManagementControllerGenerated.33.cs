@@ -9,21 +9,14 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementBuilders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizards;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DefaultWidgets;
-using Fenlalio.CommonLibrary.MvcLib.WebProcessConfiguration;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.TreeValidation;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LabelProviders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Selectors;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-using Fenlalio.TranslatorMvc.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementLoaders;
 
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc.Controllers.Generated;
@@ -36,7 +29,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	/// <summary>
 	/// Base class for ContractNoticeManagementController.
 	/// </summary>
-	public abstract partial class ContractNoticeManagementControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityManagementControllerBase<ContractNoticeManagementModel>
+	public abstract partial class ContractNoticeManagementControllerGenerated : CommunityManagementControllerBase<ContractNoticeManagementModel>
 	{
 		protected virtual void FillQueryParameters(ContractNoticePublicSearchQueryParametersDataContract queryPrms)
 		{

@@ -12,22 +12,14 @@ using AlneDex.CommonBusiness.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Authentication;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Core;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Pagination;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Sort;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Tables;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Checks;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Formatting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SqlValueProviders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configurators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Objects;
 
 // Enhancement namespaces
 using AlneDex.Mvc.Community.Tendering.Models;

@@ -5,57 +5,32 @@ using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using ToolUIElements = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Navigation.Menus;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.FormGenerators;
 using Fenlalio.CommonLibrary.MvcLib.Reports;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationEnvironment;
-using Fenlalio.CommonLibrary.MvcLib.Reporting;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Services.Community.Contracts.BusinessProfile;
-using AlneDex.Services.Community.Contracts.ContractNotices;
-using AlneDex.Services.Community.Contracts.CompanyNews;
-using AlneDex.Services.Community.Contracts.Tenders;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Enumerations;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentArchive;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Criteria;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;
 using AlneDex.CertificateValidator.Client;
-using Fenlalio.ReferenceData.Services.Contracts.ParameterMgr;
-using Fenlalio.ReferenceData.Services.Contracts.DataTypes;
 using AlneDex.Mvc.Community.Common;
-using AlneDex.CommonBusiness.Mvc.Inspectors.BusinessRelatedInspectors;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.CommonBusiness.Mvc.Inspectors.SecurityModelInspectors;
 using System.Web.Mvc;
-using AlneDex.Mvc.Community.Tendering.Views.Easyread;
-using Fenlalio.CommonLibrary.Services.Contracts.Source;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Requests;
-using Fenlalio.CommonLibrary.MvcLib.Processing.Inspectors;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Views.ContractNoticeManagement;
-using AlneDex.Mvc.Community.CommonInspectors;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Services.Community.Contracts.Tenders.Operations;
-using AlneDex.Mvc.Community.Tendering.Views.Easyread.ContractNoticeManagement;
-using AlneDex.Mvc.Community.Tendering.Views.ContractNoticeManagement.CommonParts;
-using AlneDex.Mvc.Community.Tendering.Views.Easyread.ContractNoticeManagement.CommonParts;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Enumerations.DataTypes;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     /// <summary>
     /// Controller for ContractNoticeManagement Form
     /// </summary>
-    public abstract partial class ContractNoticeManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Common.Controllers.CommunityManagementControllerBase<ContractNoticeManagementModel>
+    public abstract partial class ContractNoticeManagementControllerGenerated : CommunityManagementControllerBase<ContractNoticeManagementModel>
     {
 
     /// <summary>

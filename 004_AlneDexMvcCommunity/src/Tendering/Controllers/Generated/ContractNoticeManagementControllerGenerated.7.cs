@@ -8,13 +8,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Mvc.Models;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Caching;
-	using Fenlalio.CommonLibrary.MvcLib.Chroma;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.HTML;
-	using Fenlalio.CommonLibrary.MvcLib.LayoutEngine;
-	using Fenlalio.CommonLibrary.MvcLib.LanguageEngine;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.TreeParser;
 	using Fenlalio.CommonLibrary.MvcLib.Translator;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
@@ -24,50 +20,26 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using AlneDex.Mvc.Community.Tendering.Models;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Community.Contracts.Views;
-	using Fenlalio.Receiver.Services.Contracts.BLL;
-	using Fenlalio.ReferenceData.Services.Contracts.DataContracts.View;
 	using Fenlalio.Translator.Services.Contracts.MetaData;
 	using System.Collections.Generic;
-	using System.Runtime.Caching;
 	using System.Web;
 	using System.Web.Mvc;
-	using DocumentArchiveFileDocument = Fenlalio.CommonLibrary.DocumentsManager.Contracts.Entities.ArchiveFileDocument;
 	
 	/// <summary>
 	/// Represents the Mvc Controller <see cref="ContractNoticeManagementControllerGenerated" /> for the object <see cref="ContractNoticeManagement"/>.
 	/// </summary>
-	public abstract class ContractNoticeManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeManagementModel>
+	public abstract partial class ContractNoticeManagementControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeManagementModel>
 	{
 	    
 		/// <summary>
 		/// The same area name is reused by the button's trigger, so the routes stay aligned.
 		/// </summary>
-		private const string AREA_NAME = "Tendering";
 		
-		protected MVCViewTextBox _txtAllWords2Search;
 		
-		protected MVCViewDateTimeBox _dtmbOpenDateFrom;
 		
-		protected MVCViewDateTimeBox _dtmbOpenDateTo;
 		
-		protected MVCViewButton _btnGoButton;
 		
-		public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
 		
-		public override string ControllerName
-		{
-            get
-            {
-                return "ContractNoticeManagement";
-            }
-        }
 		
 		/// <summary>
 		/// Initializes the <see cref="dtmbOpenDateFrom"/> instance.

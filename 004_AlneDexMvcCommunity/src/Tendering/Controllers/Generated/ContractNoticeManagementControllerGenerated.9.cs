@@ -19,15 +19,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Localization.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationLogic.ModelHandlers.ModelHandlerParams;
 using Fenlalio.CommonLibrary.Request;
-using AlneDex.Mvc.Community.AlneDexControllers;
-using Fenlalio.CommonLibrary.Extensibility.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationExceptions;
 using AlneDex.CertificateValidator.Client;
-using AlneDex.Mvc.Community.General.Controllers;
-using AlneDex.Services.Tendering.Contracts;
 using AlneDex.CommonBusiness.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Community.General;
@@ -49,8 +42,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
 			// Each initializer builds its element only when the field is still null, so calling it
 			// more than once keeps the first instance and does not add its triggers twice.
 			if(_lnkCollapseFields == null) {
-				var clickableTextCollapseTooltip = new StringValueWrapper(text: "(Back to simple search)");
-				_lnkCollapseFields = new MVCViewLink(id: "Community.Tendering.ContractNoticeManagement.lnkCollapseFields") {
+				var clickableTextCollapseTooltip = new StringValueWrapper("(Back to simple search)");
+				_lnkCollapseFields = new MVCViewLink("Community.Tendering.ContractNoticeManagement.lnkCollapseFields") {
 					Controller = this,
 					Id = "lnkCollapseFields",
 					HelpText = clickableTextCollapseTooltip,
@@ -100,8 +93,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
 		/// </summary>
 		public virtual void InitializeAdvancedSearchElement() {
 			if(_lnkAdvancedSearch == null) {
-				var clickableTextTooltip = new StringValueWrapper(text: "(Advanced search)");
-				_lnkAdvancedSearch = new MVCViewLink(id: "Community.Tendering.ContractNoticeManagement.lnkAdvancedSearch") {
+				var clickableTextTooltip = new StringValueWrapper("(Advanced search)");
+				_lnkAdvancedSearch = new MVCViewLink("Community.Tendering.ContractNoticeManagement.lnkAdvancedSearch") {
 					Controller = this,
 					Id = "lnkAdvancedSearch",
 					CssClass = "AdvancedSearchText",
@@ -234,8 +227,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
 			if(_selProcedureType == null) {
 				// The dropdown's help text and title are set to an empty wrapper, so the control
 				// shows no tooltip text.
-				StringValueWrapper clickableTextTooltip1 = new StringValueWrapper(text: "");
-				_selProcedureType = new MVCViewSelect(id: "Community.Tendering.ContractNoticeManagement.selProcedureType") {
+				StringValueWrapper clickableTextTooltip1 = new StringValueWrapper("");
+				_selProcedureType = new MVCViewSelect("Community.Tendering.ContractNoticeManagement.selProcedureType") {
 					Controller = this,
 					Id = "selProcedureType",
 					Name = "selProcedureType",

@@ -11,9 +11,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.Visibility;
     using Fenlalio.CommonLibrary.Model;
-    using Fenlalio.ReferenceData.Mvc.Log;
     using CommonControllers = AlneDex.Mvc.Community.Tendering.Controllers;
     using System.Collections.Generic;
     using System.Web;
@@ -366,7 +364,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     {
                         labelValues.Add(new
                         {
-                            keyExpression = value.HasExpression ? value.Expression : string.Empty,
+                            keyExpression = string.Empty,
                             value = value.HasValue ? value.Value : string.Empty
                         });
                     }

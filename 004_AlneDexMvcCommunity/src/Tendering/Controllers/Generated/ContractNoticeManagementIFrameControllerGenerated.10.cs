@@ -21,39 +21,23 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataTransfer;
-using Fenlalio.CommonLibrary.Services.Contracts.DataTransfer.ServiceEvents;
-using Fenlalio.CommonLibrary.ServiceFramework.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.Common.Reporting.IssueReport;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Outcomes;
 using Fenlalio.CommonLibrary.Services.Contracts.Authentication;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Common.Review;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.ServiceEvents;
-using Fenlalio.CommonLibrary.Services.Contracts.Diagnostics.StateModel;
 using AlneDex.CommonBusiness.Services.Contracts;
-using Fenlalio.CommonLibrary.ServiceFramework.Common;
 using AlneDex.Mvc.ReferenceData.Models;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Messages.Models;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
-using Vortal.ReferenceData.Services.Contracts;
 using System.ServiceModel;
-using Vortal.ReferenceData.Services.Contracts.DataTransfer.Common;
 
-using Vortal.Translator.Mvc;
 
-using Vortal.Translator.Services.Contracts;
 
-using Vortal.ReferenceData.Mvc;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractNoticeManagementIFrameControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeManagementIFrameModel>
@@ -183,7 +167,7 @@ StringValueWrapper tagVatsTagText = new StringValueWrapper("");
 // Each company in AuthorityVatNumbersList becomes one tag item. The item shows the VAT, carries
 // the company Code as its value, and posts to DeleteVATNumber on this controller under the current
 // ModelKey. An empty list renders no items, but the Add VAT link is still shown.
-_tagVatsTag = new MVCViewTag("Community.Tendering.ContractNoticeManagementIFrame.tagVatsTag") {Controller=this, Id="tagVatsTag", ValueNode=() => Model.SelectedAuthorityVATNumber, ParentElement = _divVatsTagDiv, HelpText=tagVatsTagText, Title=tagVatsTagText, ItemCreator=(IMVCViewElementCreator<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTagItem>)new  MVCViewTagItemValueNodeCollectionCreator<AlneDex.Mvc.Community.Companies.Models.CompanyModelValueNode, AlneDex.Mvc.Community.Companies.Models.CompanyModel>
+_tagVatsTag = new MVCViewTag("Community.Tendering.ContractNoticeManagementIFrame.tagVatsTag") {Controller=this, Id="tagVatsTag", ValueNode=() => Model.SelectedAuthorityVATNumber, ParentElement = _divVatsTagDiv, HelpText=tagVatsTagText, Title=tagVatsTagText, ItemCreator=new  MVCViewTagItemValueNodeCollectionCreator<AlneDex.Mvc.Community.Companies.Models.CompanyModelValueNode, AlneDex.Mvc.Community.Companies.Models.CompanyModel>
 (
  Model.AuthorityVatNumbersList,
 new MVCViewTagItemValueNodeCreator<AlneDex.Mvc.Community.Companies.Models.CompanyModelValueNode, AlneDex.Mvc.Community.Companies.Models.CompanyModel>

@@ -2,29 +2,18 @@ using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DefinitionModels.Metamodels.AutomaticMetamodel;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.ServiceHelpers;
-using Fenlalio.CommonLibrary.MvcBase.DataModels;
 using Fenlalio.CommonLibrary.MvcBase.Resources;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Components;
-using Fenlalio.CommonLibrary.MvcLib.Components.InputElements;
-using Fenlalio.CommonLibrary.MvcLib.Components.InputElements.ProcessingElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContainerElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewProcessors;
-using Fenlalio.CommonLibrary.Query.CurrentUserData;
-using Fenlalio.CommonLibrary.Query.QueryModels.AdvancedSearchModels;
-using Fenlalio.Receiver.Client.ReceiverSvc;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Models.Community;
 using AlneDex.Services.Community.Model;
-using AlneDex.ReferenceData.Client.Model;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
@@ -248,8 +237,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				// The span is stored in its field before its text is computed, and the span itself
 				// is passed to the placeholder initializer.
 				_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle = spnGridTitle;
-				spnGridTitle.Text = InitializePerspectivePlaceholderValue<System.String>("GridTitle", spnGridTitle);
-				InitializePerspectivePlaceholderValue<System.String>("GridTitle", spnGridTitle);
+				spnGridTitle.Text = InitializePerspectivePlaceholderValue("GridTitle", spnGridTitle);
+				InitializePerspectivePlaceholderValue("GridTitle", spnGridTitle);
 			}
 			
 		}

@@ -11,7 +11,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Common.Mapping;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Enumerations;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -23,20 +22,16 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewServices;
 	using Fenlalio.CommonLibrary.MetaModels.Entities;
 
 	using Fenlalio.CommonLibrary.Web;
-	using Fenlalio.CommonLibrary.Web.Controllers;
 
 	using AlneDex.Mvc.Community.Core.Controllers;
-	using AlneDex.Mvc.Community.Core.Controllers.Generated;
 
 	using AlneDex.Mvc.Community.Tendering.Models;
 	
     using AlneDex.Services.Community.Contracts;
 
-	using Fenlalio.CommonLibrary.Translator.ServiceContracts;
 	#endregion
 	
 	public abstract partial class ContractNoticeManagementIFrameControllerGenerated : CommunityManagementControllerBase<ContractNoticeManagementIFrameModel>

@@ -24,17 +24,11 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FileUpload;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ViewElementTriggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementEvents;
 using Fenlalio.CommonLibrary.Query;
-using Fenlalio.CommonLibrary.ServiceContract;
 using Fenlalio.CommonLibrary.Utility;
 using Fenlalio.ReferenceData.MVC;
-using Fenlalio.ReferenceData.Services.Contract;
-using Fenlalio.Translator.Services.Contract;
 
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tender;

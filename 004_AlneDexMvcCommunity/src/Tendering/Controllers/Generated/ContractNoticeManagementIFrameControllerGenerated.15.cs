@@ -7,10 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Resources.Library;
-using Fenlalio.CommonLibrary.Services.Contracts.Result;
-using Fenlalio.CommonLibrary.Common.General.ErrorHandling;
-using Fenlalio.CommonLibrary.Common.General.Log;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -18,16 +14,11 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.General;
-using Fenlalio.H2Tender.Common.Helpers;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.ReferenceData.Mvc;
-using AlneDex.Services.Community.Contracts.Data.Tendering;
 using AlneDex.Services.Community.Contracts.Data;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Doc;
-using AlneDex.Services.Community.Contracts.Data.CollaboratorsAndServiceProviders;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using AlneDex.ReferenceData.Mvc.Client.Models;
@@ -38,7 +29,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	/// <summary>
 	/// The generated Controller class for the ContractNoticeManagementIFrame MVC view.
 	/// </summary>
-	public abstract class ContractNoticeManagementIFrameControllerGenerated : CommunityManagementControllerBase<ContractNoticeManagementIFrameModel>
+	public abstract partial class ContractNoticeManagementIFrameControllerGenerated : CommunityManagementControllerBase<ContractNoticeManagementIFrameModel>
 	{
 
 		#region MVC view elements controller initialization methods 

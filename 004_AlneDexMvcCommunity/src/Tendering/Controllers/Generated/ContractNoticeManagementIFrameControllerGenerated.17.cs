@@ -10,13 +10,12 @@ using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Community.Tendering.Models;
 
-using Fenlalio.CommonLibrary.TreeModel.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    public abstract partial class ContractNoticeManagementIFrameControllerGenerated : AlneDex.Mvc.Community.Common.Controllers.CommunityManagementControllerBase<ContractNoticeManagementIFrameModel>
+    public abstract partial class ContractNoticeManagementIFrameControllerGenerated : CommunityManagementControllerBase<ContractNoticeManagementIFrameModel>
     {
         /// <summary>
         /// Initialize all elements of main table row middle cell 1 form grid row cell 1. result list link change paging style.

@@ -8,22 +8,14 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Tendering;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.InputArguments;
-using Fenlalio.Translator.Services.Contracts.OutputArguments;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.InputArguments;
-using Fenlalio.ReferenceData.Services.Contracts.OutputArguments;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.InputArguments;
-using AlneDex.Services.Community.Contracts.OutputArguments;
-using DocumentManagerMvc = Fenlalio.CommonLibrary.DocumentsManager.DocumentManager;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.Mvc;
-using AlneDex.CommonBusiness.Mvc.HelperClasses;
 using System.Web.Mvc;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

@@ -10,14 +10,8 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.Common;
 using System.Resources;
-using AlneDex.CommonBusiness.Services.Contracts.Vat;
-using AlneDex.CommonBusines.Services.Contracts;
 using System.Linq;
 using Fenlalio.CommonLibrary.Services.Contracts.Localization;
-using AlneDex.CommonBusiness.Mvc.Reports;
-using Fenlalio.CommonLibrary.MvcBase.MetaActions;
-using AlneDex.Mvc.Community.Tendering.MetaActions.Config;
-using AlneDex.Mvc.Community.Tendering.MetaActions;
 using Fenlalio.CommonLibrary.MvcBase.Repositories;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.CommonBusiness.Mvc.Generated;
@@ -569,39 +563,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		
 		#region Index Variables
 		
-		private Nullable<ContractNoticeManagementIFramePerspectiveEnum> _currentPerspective;
 		
-		private string _indexExternalId;
-		private string _indexLogicalId;
-		private string _indexCompanyCode;
-		private string _indexLanguageCode;
-		private string _indexAuthorityVat;
-		private string _indexAllWords2Search;
-		private Nullable<int> _indexPageNumber;
-		private Nullable<long> _indexStartIdx;
-		private Nullable<long> _indexEndIdx;
-		private Nullable<int> _indexCurrentPagingStyle;
-		private Nullable<bool> _indexDisplayAdvancedParams;
-		private Nullable<AlneDex.Services.Community.Contracts.Tendering.ContractNoticePublicSearchOrderParamDataContract> _indexOrderParam;
-		private Nullable<bool> _indexSearchExecuted;
-		private string _indexAuthorityName;
-		private string _indexReference;
-		private string _indexDescription;
-		private string _indexMainCategory;
-		private string _indexMainCategoryText;
-		private string _indexCategorizationSystemCode;
-		private string _indexCountry;
-		private string _indexRegion;
-		private string _indexRegulation;
-		private string _indexRequestType;
-		private Nullable<Fenlalio.CommonLibrary.Services.Contracts.Common.ContractNoticeStateDataContract> _indexRequestStatus;
-		private string _indexProcedureType;
-		private Nullable<DateTime> _indexPublishDateFrom;
-		private Nullable<DateTime> _indexPublishDateTo;
-		private Nullable<DateTime> _indexTendersDeadlineFrom;
-		private Nullable<DateTime> _indexTendersDeadlineTo;
-		private Nullable<DateTime> _indexOpenDateFrom;
-		private Nullable<DateTime> _indexOpenDateTo;
 		#endregion
 		
 
@@ -643,7 +605,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 					null,
 					null,
 					null,
-					null);
+					null, null);
         }		
     }
 }

@@ -22,7 +22,6 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AttributeBase = Fenlalio.CommonLibrary.MetaModels.AttributeBase;
 using Controller = System.Web.Mvc.Controller;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

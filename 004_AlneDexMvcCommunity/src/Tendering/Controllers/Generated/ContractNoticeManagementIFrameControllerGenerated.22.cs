@@ -11,7 +11,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// <summary>
     /// Class that contains controller methods for ContractNoticeManagementIFrame section pages.
     /// </summary>
-    public abstract class ContractNoticeManagementIFrameControllerGenerated : CommunityManagementControllerBase<ContractNoticeManagementIFrameModel>
+    public abstract partial class ContractNoticeManagementIFrameControllerGenerated : CommunityManagementControllerBase<ContractNoticeManagementIFrameModel>
     {
         /// <summary>
         /// Implementation for "get" hyperlink method for "Default" model init action with "Tendering.ContractNoticeManagementIFrameController" controller.

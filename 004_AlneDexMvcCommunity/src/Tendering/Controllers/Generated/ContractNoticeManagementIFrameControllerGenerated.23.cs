@@ -10,17 +10,13 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 //Referenced classes
 using Fenlalio.ReferenceData.Services.Contracts.Country;
-using Fenlalio.ReferenceData.Services.Contracts.LanguageMapping;
-using Fenlalio.ReferenceData.Services.Contracts.NutsLocation;
 using Constants = Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.Translator.Services.Contracts.Node;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Translator;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.ReferenceData.MVC.Client;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Models.TargetOnChange;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
 using AlneDex.Mvc.Community.Tendering.Controllers;

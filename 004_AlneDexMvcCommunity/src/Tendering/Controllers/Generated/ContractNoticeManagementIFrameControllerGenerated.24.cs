@@ -9,15 +9,10 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Mvc.Localization;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Requesting;
-using Fenlalio.CommonLibrary.MvcLib.Requesting.Meta.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Requesting.Meta.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Requesting.Meta.Resultants;
 
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Tendering.Models;

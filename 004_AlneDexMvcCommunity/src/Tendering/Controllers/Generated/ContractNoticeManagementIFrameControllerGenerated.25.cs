@@ -1,43 +1,26 @@
-using Fenlalio.CommonLibrary.Common.EGov;
 using Fenlalio.CommonLibrary.Common.Security;
-using Fenlalio.CommonLibrary.Common.Security.Principal;
 using Fenlalio.CommonLibrary.Diagnostics;
-using Fenlalio.CommonLibrary.MvcBase.AdministrativeData;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Breadcrumb;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Templates;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Models.CallbackWindowNotifications;
 using Fenlalio.CommonLibrary.MvcLib.Notifications;
 using Fenlalio.CommonLibrary.MvcLib.Scripts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UrlSupport;
-using Fenlalio.CommonLibrary.PublicInterface.ServiceClient;
 using Fenlalio.CommonLibrary.Reporting;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.AdministrativeData;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.Security.Contracts;
 using Fenlalio.CommonLibrary.Translator.Contracts;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.Configuration.Services.Contracts;
 using AlneDex.Archive.Services.Contracts;
-using AlneDex.Security.Identity.STSLib.ClaimsProviders;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.AdministrativeData;
-using AlneDex.Services.Community.Contracts.Email;
 using AlneDex.Services.Community.Contracts.Security;
 using AlneDex.Services.Community.Contracts.Services;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Email;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Security;
-using AlneDex.CommonBusiness.MvcLib.UrlSupport;
-using AlneDex.CommonBusiness.Mvc.SecurityInfrastructure;
-using AlneDex.CommonBusiness.Mvc.WebSite;
 using System;
 using System.Web;
 using System.Web.Mvc;
@@ -344,43 +327,5 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 null, null,
                 null, null, null, null, null, null);
         }
-        /// <summary>
-        /// This copies all 31 advanced arguments into the model, including the already parsed dates
-        /// and the normalised country. It writes through Model.SearchCriteria.Value, so that object
-        /// must already exist when this runs.
-        /// </summary>
-        protected virtual void ProcessAdvancedSearchAjaxBoundArguments() {
-                    Model.ExternalId.Value = _advancedSearchAjaxExternalId;
-                    Model.LogicalId.Value = _advancedSearchAjaxLogicalId;
-                    Model.CompanyCode.Value = _advancedSearchAjaxCompanyCode;
-                    Model.LanguageCode.Value = _advancedSearchAjaxLanguageCode;
-                    Model.AuthorityVatNumbers.Value = _advancedSearchAjaxAuthorityVat;
-                    Model.SearchCriteria.Value.AllWords2Search.Value = _advancedSearchAjaxAllWords2Search;
-                    Model.PageNumber.Value = _advancedSearchAjaxPageNumber;
-                    Model.SearchCriteria.Value.StartIdx.Value = _advancedSearchAjaxStartIdx;
-                    Model.SearchCriteria.Value.EndIdx.Value = _advancedSearchAjaxEndIdx;
-                    Model.CurrentPagingStyle.Value = _advancedSearchAjaxCurrentPagingStyle;
-                    Model.DisplayAdvancedParams.Value = _advancedSearchAjaxDisplayAdvancedParams;
-                    Model.SearchCriteria.Value.OrderParam.Value = _advancedSearchAjaxOrderParam;
-                    Model.SearchExecuted.Value = _advancedSearchAjaxSearchExecuted;
-                    Model.SearchCriteria.Value.AuthorityName.Value = _advancedSearchAjaxAuthorityName;
-                    Model.SearchCriteria.Value.Reference.Value = _advancedSearchAjaxReference;
-                    Model.SearchCriteria.Value.Description.Value = _advancedSearchAjaxDescription;
-                    Model.SearchCriteria.Value.MainCategory.Value = _advancedSearchAjaxMainCategory;
-                    Model.MainCategoryText.Value = _advancedSearchAjaxMainCategoryText;
-                    Model.SearchCriteria.Value.CategorizationSystemCode.Value = _advancedSearchAjaxCategorizationSystemCode;
-                    Model.SearchCriteria.Value.Country.Value = _advancedSearchAjaxCountry;
-                    Model.SearchCriteria.Value.Region.Value = _advancedSearchAjaxRegion;
-                    Model.SearchCriteria.Value.Regulation.Value = _advancedSearchAjaxRegulation;
-                    Model.SearchCriteria.Value.RequestType.Value = _advancedSearchAjaxRequestType;
-                    Model.SearchCriteria.Value.RequestStatus.Value = _advancedSearchAjaxRequestStatus;
-                    Model.SearchCriteria.Value.ProcedureType.Value = _advancedSearchAjaxProcedureType;
-                    Model.SearchCriteria.Value.PublishDateFrom.Value = _advancedSearchAjaxPublishDateFrom;
-                    Model.SearchCriteria.Value.PublishDateTo.Value = _advancedSearchAjaxPublishDateTo;
-                    Model.SearchCriteria.Value.TendersDeadlineFrom.Value = _advancedSearchAjaxTendersDeadlineFrom;
-                    Model.SearchCriteria.Value.TendersDeadlineTo.Value = _advancedSearchAjaxTendersDeadlineTo;
-                    Model.SearchCriteria.Value.OpenDateFrom.Value = _advancedSearchAjaxOpenDateFrom;
-                    Model.SearchCriteria.Value.OpenDateTo.Value = _advancedSearchAjaxOpenDateTo;
-                }
     }
 }

@@ -13,11 +13,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.QueryElements;
     using Fenlalio.CommonLibrary.Querybuilder;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Util;
-    using Fenlalio.Framework.Message;
     using Fenlalio.Translator.Mvc;
     using System;
     using System.Collections.Generic;
@@ -92,7 +90,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             Model.PageNumber.Value = 0;
             Model.StartIndex.Value = 1;
             Model.EndIndex.Value = 10;
-            this.PerformSearch();
+            this.PerformSearch(false);
             // SearchExecuted is cleared after the reset search, so the result is marked as a
             // folder reset rather than a search started by the user.
             Model.SearchExecuted.Value = false;
@@ -166,7 +164,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // criteria StartIdx 10 and EndIdx 20 become StartIndex 11 and EndIndex 21.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)__lastEndIdxValue + 1;
-                this.PerformSearch(updateModelStorage: ModelStorageEnabled);
+                this.PerformSearch(true);
             }
 
             // PageNumber.Value.Value throws InvalidOperationException when PageNumber has no
@@ -530,7 +528,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
             // The search has to run before the grid refresh, because the grid is drawn from the
             // result the search produces.
-            this.PerformSearch();
+            this.PerformSearch(false);
             this.InitializeFieldsPartial();
             // A missing page number falls back to page 0.
             this.RefreshMatchingResultsGrid(Model.PageNumber.Value.GetValueOrDefault(0));
@@ -556,7 +554,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // StartIndex 1 and EndIndex 11.
                 Model.StartIndex.Value = (int)Model.SearchCriteria.Value.StartIdx.Value + 1;
                 Model.EndIndex.Value = (int)__lastEndIdxValue + 1;
-                this.PerformSearch(updateModelStorage: ModelStorageEnabled);
+                this.PerformSearch(true);
             }
 
             // Throws InvalidOperationException when PageNumber has no value.

@@ -13,14 +13,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewEngines;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewEngineContext;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewEngineContext.Generated;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

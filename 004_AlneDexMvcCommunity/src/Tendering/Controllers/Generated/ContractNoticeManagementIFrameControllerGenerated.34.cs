@@ -9,33 +9,17 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Newtonsoft.Json;
     using AlneDex.Archive.Client;
     using AlneDex.CertificateValidator.Client;
-    using AlneDex.Mvc.Community.Community.Controllers;
-    using AlneDex.Mvc.Community.Community.Models;
-    using AlneDex.Mvc.Community.Extensions;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using AlneDex.Mvc.Community.Tendering.Models.Component;
-    using AlneDex.Mvc.Community.Tendering.Models.ComponentTable;
-    using AlneDex.Mvc.Community.Tendering.Models.FormListMV;
-    using AlneDex.Mvc.Community.Tendering.Models.Tender_TendersListMV;
-    using AlneDex.Mvc.Community.Tendering.Models.TenderTablesMV;
-    using AlneDex.Mvc.Download;
     using AlneDex.Mvc.Helpers;
-    using AlneDex.ReferenceData.Mvc.Extensions;
-    using AlneDex.ReferenceData.WebClient.Extensions;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.Relations;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Response;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Compositions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Requests;
     using Fenlalio.CommonLibrary.Services.Contracts.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.Contracts;
     using AlneDex.CommonBusiness.Mvc.Controllers;
     using AlneDex.CommonBusiness.Mvc.Models;
     using Fenlalio.Receiver.Services.Contracts;
@@ -44,7 +28,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
     #endregion
 
-    public abstract partial class ContractNoticeManagementIFrameControllerGenerated : AlneDex.Mvc.Community.Community.Controllers.CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeManagementIFrameModel>
+    public abstract partial class ContractNoticeManagementIFrameControllerGenerated : CommunityManagementControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeManagementIFrameModel>
     {
         /// <summary>
         /// Generated enumerator with keys range

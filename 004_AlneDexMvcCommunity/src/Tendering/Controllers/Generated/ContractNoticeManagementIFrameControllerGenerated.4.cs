@@ -1,31 +1,22 @@
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Security;
-using AlneDex.Mvc.Community.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Models.Shared;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts.Search;
-using AlneDex.Mvc.Community.BaseTemplateModels;
 using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using AlneDex.Mvc.Community.Generic.Models.Shared;
-using AlneDex.Mvc.Community.Preferences.Models;
 using AlneDex.Mvc.Community.ReferenceData.Models;
-using AlneDex.Mvc.Community.Sectors.Models;
-using AlneDex.Mvc.Community.Sectors.Models.Shared;
 using Fenlalio.CommonLibrary.Common.Types;
 using Fenlalio.Translator.Mvc.Models;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using AlneDex.Mvc.Community.BaseTemplateModels.Shared.Validation;
-using AlneDex.Mvc.Community.Generic.Models;
 using Fenlalio.CommonLibrary.Common.Collections;
 using AlneDex.Mvc.Community.Common;
 using AlneDex.Mvc.Community.Tendering.Controllers;
@@ -34,31 +25,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeManagementIFrameControllerGenerated : CommunityManagementControllerBase<ContractNoticeManagementIFrameModel> {
 
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtAuthorityName;
-        protected MVCViewTextBox _txtReference;
-        protected MVCViewTextBox _txtDescription;
-        protected MVCViewLookup _lkpMainCategory;
-        protected MVCViewHidden _hdnCategorizationSystemCode;
-        protected MVCViewSelect _selCountry;
-        protected MVCViewTextBox _txtRegion;
-        protected MVCViewTextBox _txtRegulation;
-        protected MVCViewTextBox _txtRequestType;
-        protected MVCViewSelect _selRequestStatus;
-        protected MVCViewTextBox _txtProcedureType;
-        protected MVCViewDateTimeBox _dtmbPublishDateFrom;
-        protected MVCViewDateTimeBox _dtmbPublishDateTo;
-        protected MVCViewDateTimeBox _dtmbTendersDeadlineFrom;
-        protected MVCViewDateTimeBox _dtmbTendersDeadlineTo;
-        protected MVCViewDateTimeBox _dtmbOpenDateFrom;
-        protected MVCViewDateTimeBox _dtmbOpenDateTo;
-        protected MVCViewButton _btnGoButton;
-        protected MVCViewButton _btnSearchButton;
-        protected MVCViewLink _lnkCollapseFields;
-        protected MVCViewLink _lnkAdvancedSearch;
 
         /// <summary>
         /// Builds the contract notice search widget once per controller instance; later calls

@@ -1,10 +1,7 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.DocumentsLinks;
-using Fenlalio.CommonLibrary.MvcBase.DocumentsLinks.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Settings;
-using Fenlalio.CommonLibrary.MvcBase.Settings.Areas;
 using AlneDex.Mvc.Community.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -14,8 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Models.Reference_Data;
-using AlneDex.Mvc.Community.Tendering.Models.Tabular;
 
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Facade;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -22,39 +21,12 @@ using Fenlalio.CommonLibrary.MvcLib.Optimization;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Facade;
-using Fenlalio.CommonLibrary.MetaModels.XmlModels.Designer;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractNoticeManagementIFrameControllerGenerated : CommunityManagementControllerBase<ContractNoticeManagementIFrameModel>
 	{
-		/// <summary>
-		/// Area name shared by AreaName and the popup callback URL, so the callback is routed back
-		/// to this controller's area.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
-		public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
-		public override string ControllerName
-		{
-			get
-			{
-				return "ContractNoticeManagementIFrame";
-			}
-		}
-		protected MVCViewLookup _lkpMainCategory;
-		protected MVCViewButton _btnMainCategoryButton;
-		protected MVCViewHidden _hdnCategorizationSystemCode;
-		protected MVCViewSelect _selCountry;
-		protected MVCViewTextBox _txtRegion;
-		protected MVCViewTextBox _txtRegulation;
 		/// <summary>
 		/// Builds the main-category button once per controller instance; later calls keep the
 		/// existing button. The click opens the category tree popup, which posts the chosen
@@ -129,7 +101,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			};
 			// Text stays null when the item, or its inner value, has no value, so an empty row
 			// renders no friendly id.
-			_spnMainCategorySpanFriendlyId.Text = item.HasValue && item.Value.Value.HasValue ? item.Value.Value.Value : null;
+			_spnMainCategorySpanFriendlyId.Text = new StringValueWrapper(item.HasValue && item.Value.Value.HasValue ? item.Value.Value.Value : null);
 			if (_spnMainCategorySpanFriendlyId.Text is StringFormatValueWrapper)
 			{
 				List<Object> sentenceValues = new List<Object>();

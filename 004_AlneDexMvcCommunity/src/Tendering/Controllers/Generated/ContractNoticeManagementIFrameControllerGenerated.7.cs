@@ -6,27 +6,18 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Master;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.CommonLibrary.Services.Contracts.Translator;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.BusinessEntities.Common;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Translator.Fault;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Fault;
-using Fenlalio.CommonLibrary.Services.Contracts.Security.LearningCenter.Fault;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Books;
-using Fenlalio.CommonLibrary.Services.Contracts.Security.Fault;
-using Fenlalio.CommonLibrary.ProjectEntities.Tendering;
 
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
@@ -36,14 +27,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	/// by its own Initialize method, stored in a field and published to ViewData under its element
 	/// name.
 	/// </summary>
-	public abstract class ContractNoticeManagementIFrameControllerGenerated: CommunityManagementControllerBase<ContractNoticeManagementIFrameModel>
+	public abstract partial class ContractNoticeManagementIFrameControllerGenerated: CommunityManagementControllerBase<ContractNoticeManagementIFrameModel>
 	{
 		#region Controller Elements
-		protected MVCViewTextBox _txtRequestType;
-		protected MVCViewSelect _selRequestStatus;
-		protected MVCViewTextBox _txtProcedureType;
-		protected MVCViewDateTimeBox _dtmbPublishDateFrom;
-		protected MVCViewDateTimeBox _dtmbPublishDateTo;
 		#endregion //Controller Elements
 		
 		#region Controller Elements Methods

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Models.Conditions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ExtendableMetadata;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -11,22 +9,16 @@ using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.ExtendedTypes;
-using Fenlalio.Translator.Mvc.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Operator;
 using Fenlalio.CommonLibrary.Helpers.ExtensionMethods;
-using Fenlalio.CommonLibrary.ExtendedTypes.Conditions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExtendedTypes.Expressions;
-using Fenlalio.CommonLibrary.Helpers.RestApi;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     /// <summary>
     /// Base class for ContractNoticeManagementIFrameController controllers
     /// </summary>
  
-     public abstract partial class ContractNoticeManagementIFrameControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityManagementControllerBase<global::AlneDex.Mvc.Community.Tendering.Models.ContractNoticeManagementIFrameModel>
+     public abstract partial class ContractNoticeManagementIFrameControllerGenerated : CommunityManagementControllerBase<global::AlneDex.Mvc.Community.Tendering.Models.ContractNoticeManagementIFrameModel>
     {
         // Methods
 

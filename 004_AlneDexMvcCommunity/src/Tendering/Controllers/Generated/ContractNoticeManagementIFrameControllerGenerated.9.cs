@@ -1,24 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
-using Fenlalio.CommonLibrary.Actions.Contracts;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Contracts.Common;
-using Fenlalio.CommonLibrary.Contracts.Search;
-using Fenlalio.CommonLibrary.Dumps.Contracts;
 using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Language.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.HTMLHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
-using Fenlalio.CommonLibrary.MvcLib.Pager;
-using Fenlalio.CommonLibrary.MvcLib.Pager.Services.Objects;
 using Fenlalio.CommonLibrary.MvcLib.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -27,7 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Objects;
-using Fenlalio.CommonLibrary.Search.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Translation;
 using Fenlalio.Translator.Mvc.Controllers;
@@ -37,16 +29,12 @@ using Fenlalio.CommonLibrary.Actions;
 using Fenlalio.CommonLibrary.MvcLib;
 
 using AlneDex.Mvc.Community.Tendering.Filters;
-using Fenlalio.CommonLibrary.Extensions.ObjectProcessors;
 using Fenlalio.CommonLibrary.Extensions;
 
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.ViewElements.Grids;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Services;
-using AlneDex.Services.Community.Contracts.Models.Tendering;
 
-using Fenlalio.ReferenceData.Mvc.ModelBinders;
 using AlneDex.ReferenceData.Mvc.Client;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
 	public abstract partial class ContractNoticeManagementIFrameControllerGenerated:CommunityManagementControllerBase<ContractNoticeManagementIFrameModel> {

@@ -17,27 +17,10 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder;
     using Fenlalio.CommonLibrary.Services.Contracts.Cache;
-    using AlneDex.CommonBusiness.Services.Contracts.MajorState;
-    using AlneDex.CommonBusiness.Services.Contracts.MinorState;
-    using AlneDex.CommonBusiness.Services.Contracts.UserProcess;
-    using Fenlalio.CommonLibrary.Common.MappedSettings;
     using Fenlalio.CommonLibrary.MvcBase.Utility;
-    using AlneDex.CommonBusiness.Services.Contracts.UserAccount;
-    using AlneDex.CommonBusiness.Services.Contracts.ReferenceData.C;
-    using AlneDex.ReferenceData.Services.Contracts.C;
-    using AlneDex.ReferenceData.Services.Contracts.NUTS;
-    using AlneDex.ReferenceData.Services.Contracts.CountryCode;
-    using AlneDex.CommonBusiness.Services.Contracts.ReferenceData;
-    using AlneDex.ReferenceData.Services.Contracts.ProcedureType;
-    using AlneDex.Services.Community.Contracts.Bid;
-    using AlneDex.CommonBusiness.Services.Contracts.ProcessPeriod;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using AlneDex.CommonBusiness.Services.Contracts.UserNotificationServices;
-    using AlneDex.ReferenceData.Services.Contracts.C.CodeList;
     using AlneDex.ReferenceData.Services.Contracts;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Account;
-    using AlneDex.Services.Community.Contracts.ContractNotice;
     using AlneDex.Mvc.Community.Common;
     using AlneDex.Services.Community.Contracts.Tendering;
 

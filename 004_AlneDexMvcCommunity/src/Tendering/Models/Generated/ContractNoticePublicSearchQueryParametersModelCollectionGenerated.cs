@@ -8,8 +8,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 	using System.Web.UI.WebControls;
 
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ExtensionMethods;
-	using Fenlalio.CommonLibrary.MvcLib.ReferenceDataCommunication.ExtensionMethods;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -8,12 +8,10 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 	using System.Web.UI.WebControls;
 
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ExtensionMethods;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.MvcModelRendererNodes;
 	using Fenlalio.CommonLibrary.Common;
 
 	using Contracts = Fenlalio.CommonLibrary.Services.Contracts;

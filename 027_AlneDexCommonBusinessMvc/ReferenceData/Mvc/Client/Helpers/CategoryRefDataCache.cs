@@ -89,6 +89,14 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return SearchTreeNodesWithoutAncestors(searchText, categoryTypeCode, current, rule, int.MaxValue, false);
         }
 
+        // The entries of the latest catalogue version of the category type that match the search text and may be chosen under
+        // the rule, at most maxElems of them, each code once when distinctCode.
+        public List<CategoryRefDataModel> SearchTreeNodesWithoutAncestorsCurrentCatalogVersion(string searchText, string categoryTypeCode, CategorizationRulesDataContract rule, int maxElems, bool distinctCode)
+        {
+            string current = entries.Where(e => e.CategoryTypeCode.Value == categoryTypeCode).Select(e => e.Version.Value).OrderByDescending(v => v).FirstOrDefault();
+            return SearchTreeNodesWithoutAncestors(searchText, categoryTypeCode, current, rule, maxElems, distinctCode);
+        }
+
         private IEnumerable<CategoryRefDataModel> Of(string categoryTypeCode, string version)
         {
             return entries.Where(e => e.CategoryTypeCode.Value == categoryTypeCode && e.Version.Value == version);

@@ -1535,5 +1535,23 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 Channel.AfterRequest("Community.Companies.GetCompanyInfoForAutocomplete", request);
             }
         }
+
+        public virtual GetCompaniesByVATListResponseMessage GetCompaniesByVATList(GetCompaniesByVATListRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Companies.GetCompaniesByVATList", request);
+                return this.Channel.Service.GetCompaniesByVATList(request);
+            }
+            catch (System.Exception e)
+            {
+                this.Channel.OnError("Community.Companies.GetCompaniesByVATList", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Companies.GetCompaniesByVATList", request);
+            }
+        }
     }
 }

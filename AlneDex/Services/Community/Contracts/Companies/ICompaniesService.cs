@@ -267,5 +267,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         GetCompanyInfoForAutocompleteResponseMessage GetCompanyInfoForAutocomplete(GetCompanyInfoForAutocompleteRequestMessage request);
+
+        [OperationContract]
+        GetCompaniesByVATListResponseMessage GetCompaniesByVATList(GetCompaniesByVATListRequestMessage request);
     }
 }

@@ -208,5 +208,11 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         GetContractNoticeForOpportunityDossierWorkAreaResponseMessage GetContractNoticeForOpportunityDossierWorkArea(GetContractNoticeForOpportunityDossierWorkAreaRequestMessage request);
+
+        [OperationContract()]
+        ContractNoticePublicSearchResponseMessage ContractNoticePublicSearch(ContractNoticePublicSearchRequestMessage request);
+
+        [OperationContract()]
+        InitContractNoticeManagementIFrameModelResponseMessage InitContractNoticeManagementIFrameModel(InitContractNoticeManagementIFrameModelRequestMessage request);
     }
 }

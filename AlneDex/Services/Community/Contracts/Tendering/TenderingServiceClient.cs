@@ -1212,5 +1212,41 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.GetContractNoticeForOpportunityDossierWorkArea", request);
             }
         }
+
+        public virtual ContractNoticePublicSearchResponseMessage ContractNoticePublicSearch(ContractNoticePublicSearchRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.ContractNoticePublicSearch", request);
+                return this.Channel.Service.ContractNoticePublicSearch(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.ContractNoticePublicSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.ContractNoticePublicSearch", request);
+            }
+        }
+
+        public virtual InitContractNoticeManagementIFrameModelResponseMessage InitContractNoticeManagementIFrameModel(InitContractNoticeManagementIFrameModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitContractNoticeManagementIFrameModel", request);
+                return this.Channel.Service.InitContractNoticeManagementIFrameModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitContractNoticeManagementIFrameModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitContractNoticeManagementIFrameModel", request);
+            }
+        }
     }
 }

@@ -19,5 +19,21 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         {
             return new StringValueWrapper(value);
         }
+
+        // A value of any type (the contract notice management's category tree arguments name their literal's type).
+        public static IValueWrapper<T> ToValueWrapper<T>(this T value)
+        {
+            if (typeof(T) == typeof(string))
+                return (IValueWrapper<T>)(object)new StringValueWrapper((string)(object)value);
+            return new ValueWrapper<T> { Value = value };
+        }
+
+        // The selected value of the source when it is there and the condition holds; else the default (the contract notice
+        // management's friendly search texts).
+        public static TResult IfNotNull<TSource, TResult>(this TSource source, System.Func<TSource, bool> condition, System.Func<TSource, TResult> selector, TResult defaultValue)
+            where TSource : class
+        {
+            return source != null && condition(source) ? selector(source) : defaultValue;
+        }
     }
 }

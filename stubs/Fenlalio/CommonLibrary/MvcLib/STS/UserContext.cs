@@ -79,7 +79,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         }
 
         // The language a text of the user's gets where it names none: the user's.
-        public string DefaultLanguage => LanguageCode;
+        public string DefaultLanguage
+        {
+            get { return LanguageCode; }
+            // The contract notice management in a frame sets the visitor's language from its address.
+            set { LanguageCode = value; }
+        }
 
         // The culture the user's texts are shown in (the code of the user's language, until the user edit sets another).
         public string CultureCode

@@ -41,7 +41,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         public bool IsValid { get; set; } = true;
 
         // The label of the field the node is shown in, as its identifier names it (the screens show it in the field's label).
-        public IValueWrapper<string> Label => NodeId?.Label;
+        public IValueWrapper<string> Label
+        {
+            get { return NodeId?.Label; }
+            // The label given goes to the node's identifier (the contract notice management's procedure type names it after
+            // setting the identifier); without an identifier there is nowhere to keep it.
+            set { if (NodeId != null) NodeId.Label = value; }
+        }
 
         // Raised when a value is set, with the value it replaces.
         [field: NonSerialized]

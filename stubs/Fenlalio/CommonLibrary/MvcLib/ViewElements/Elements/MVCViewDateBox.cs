@@ -55,7 +55,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... the day with its hour and minute, as the company feedback review's history names it.
             FullDateWithHourAndMinutes = DateTimeHourAndMinuteInterval,
             // ... the day with its hour and minute, as part 024's qualification item notes dialog names it.
-            DDMMYYYY_HHMM = DateTimeHourAndMinuteInterval
+            DDMMYYYY_HHMM = DateTimeHourAndMinuteInterval,
+            // A day and a time, as the contract notice management's date filters name it.
+            DATEANDTIME = DateTime,
+            // A day with its hour, as the contract notice management's result rows show their dates.
+            DateHourPattern = DateTimeHourAndMinuteInterval
         }
 
         public MVCViewDateBox()

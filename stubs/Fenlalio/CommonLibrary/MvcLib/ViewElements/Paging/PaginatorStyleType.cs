@@ -289,6 +289,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and part 024's message recipients selection's: the page numbers in a line.
         NumberLine = Normal,
         // ... and part 024's contract company selection's: the page numbers, each page fetched as it is reached.
-        MultiGoToPage = Normal
+        MultiGoToPage = Normal,
+        Search = Normal,
+        Browse = Pagination,
+        ITEMS = Normal,
+        PAGES = Pagination
     }
 }

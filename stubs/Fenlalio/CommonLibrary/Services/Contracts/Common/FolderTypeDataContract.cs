@@ -120,6 +120,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         CustomName = Custom,
         // ... and the support data management's: a folder a user saves (the standard reset) and the system's (the custom path).
         UserFolder = Search,
-        SystemFolder = Custom
+        SystemFolder = Custom,
+        SCREENINSTANCEFOLDER = Custom,
+        DynamicFolder = Custom,
+        Management = Search
     }
 }
