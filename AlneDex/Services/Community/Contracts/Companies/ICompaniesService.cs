@@ -264,5 +264,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         CompanyRegistrationConfirmationDeactivateResponseMessage CompanyRegistrationConfirmationDeactivate(CompanyRegistrationConfirmationDeactivateRequestMessage request);
+
+        [OperationContract]
+        GetCompaniesByVATListResponseMessage GetCompaniesByVATList(GetCompaniesByVATListRequestMessage request);
     }
 }
