@@ -3,7 +3,6 @@ namespace Fenlalio.CommonLibrary.Common
 {
     public enum ControllerType
     {
-        None,
-        Public
+        None
     }
 }

@@ -77,7 +77,6 @@ namespace Fenlalio.CommonLibrary.Messages
         // ... and the warning of a search too short, as the skin management bulk action names it.
         Insufficient = Warning,
         // ... and the refusal of part 024's contract company selection (no company selected, no contracting company).
-        NegativeFeedback = Error,
-        Exception = Error
+        NegativeFeedback = Error
     }
 }
