@@ -8,6 +8,9 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Models
         CreateTeam,
         UpdateTeam,
         UpdateTeamFromExternal,
-        DetailTeam
+        DetailTeam,
+        Create,
+        Update,
+        EditTeam
     }
 }

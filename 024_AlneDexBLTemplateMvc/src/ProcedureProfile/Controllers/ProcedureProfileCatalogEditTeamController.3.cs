@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
     /// <summary>
     /// Controller for team edit operations in catalog mode
     /// </summary>
-    public class ProcedureProfileCatalogEditTeamController : Generated.ProcedureProfileCatalogEditTeamControllerGenerated
+    public partial class ProcedureProfileCatalogEditTeamController : Generated.ProcedureProfileCatalogEditTeamControllerGenerated
     {
         #region Methods
 

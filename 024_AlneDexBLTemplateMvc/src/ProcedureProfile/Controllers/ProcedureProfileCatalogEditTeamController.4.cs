@@ -4,18 +4,15 @@ using System.Web;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.FlatTreeRowCreators.TeamAccesses;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Generated;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.ViewData.Controllers.Generated;
 using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Marketplace.Businessunits.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.Mvcaspects;
 using AlneDex.Services.Marketplace.Contracts.References;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PageCenter;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers {

@@ -7,10 +7,10 @@ using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Marketplace.Businessunits.Models;
 using AlneDex.Services.Marketplace.Contracts.References;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Arguments;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.MvcLib.JavaScript.Arguments;
+using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
 {

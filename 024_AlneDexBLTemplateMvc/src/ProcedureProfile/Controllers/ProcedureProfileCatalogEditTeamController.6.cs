@@ -2,39 +2,34 @@ using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementConfigurations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Messages.Sentences;
 using Fenlalio.CommonLibrary.Messages;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using System;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.ViewElements;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-using ProcedureTeamModel = AlneDex.Mvc.Marketplace.ProcedureTeams.ProcedureTeamModel;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
 {
-    public class ProcedureProfileCatalogEditTeamController : ProcedureProfileCatalogEditTeamControllerGenerated
+    public partial class ProcedureProfileCatalogEditTeamController : ProcedureProfileCatalogEditTeamControllerGenerated
     {
         /// <summary>
         /// Key under which the team access tree keeps its element data in the model.
         /// </summary>
-        public const string TEAM_FLAT_TREE_DATA_KEY= "TeamTree";
 
         private void ChangeDocumentsSide()
         {
             //managing the avaiable documents
-            Model.CurrentTeam.Value.ProcedureDocuments.Value = new ProcedureTeamDocumentModelValueNode();
+            Model.CurrentTeam.Value.ProcedureDocuments.Value = new NodeBase<ProcedureTeamDocumentModelValueNode>();
             // The fresh node is cleared again so that RemovedIds ends up holding only the
             // documents dropped by this switch.
             Model.CurrentTeam.Value.ProcedureDocuments.Value.RemovedIds.Clear();

@@ -11,7 +11,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers
 {
-    public class ProcedureProfileCatalogEditTeamController : ProcedureProfileCatalogEditTeamControllerGenerated
+    public partial class ProcedureProfileCatalogEditTeamController : ProcedureProfileCatalogEditTeamControllerGenerated
     {
         protected override ActionResult OnWorkflowCreatedInternal()
         {

@@ -8,6 +8,26 @@ namespace AlneDex.Mvc.Marketplace.Helpers
 
     public static class MarketplaceSentences
     {
+        // The approval workflows' messages (part 024's procedure profile team edit).
+        public static class WorkflowMessages
+        {
+            public static TranslatorValueWrapper ApprovalWorkflowEditMissingTasks => Sentence("ApprovalWorkflowEditMissingTasks", "The approval workflow has no tasks.");
+
+            public static TranslatorValueWrapper ApprovalWorkflowIsEditableValidation => Sentence("ApprovalWorkflowIsEditableValidation", "The approval workflow is in use and cannot be changed.");
+
+            public static TranslatorValueWrapper CurrentModelVersionNumberOutdated => Sentence("CurrentModelVersionNumberOutdated", "The team was changed by another user meanwhile; open it again.");
+
+            private static TranslatorValueWrapper Sentence(string code, string defaultValue)
+            {
+                return new TranslatorValueWrapper
+                {
+                    ScreenCode = "Marketplace.Workflow.WorkflowMessages." + code,
+                    ScopeCode = SentenceTypeDataContract.Global,
+                    DefaultValue = new StringValueWrapper(defaultValue)
+                };
+            }
+        }
+
         public static class CommonMessages
         {
             public static TranslatorValueWrapper EvaluationSystemTENDER_VALUE => Sentence("EvaluationSystemTENDER_VALUE", "Tender Value");

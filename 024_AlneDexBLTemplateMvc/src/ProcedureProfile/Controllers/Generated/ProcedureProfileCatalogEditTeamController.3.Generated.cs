@@ -1,6 +1,4 @@
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.Mvc.Community.ProcedureTeams.Models.Generated;
-using AlneDex.Mvc.Community.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
@@ -13,12 +11,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-using Fenlalio.CommonLibrary.Rendering.Renderers;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using AlneDex.ProcurementProcedureProfile.MetaModel.MessageDescriptions.Generated;
-using Fenlalio.CommonLibrary.MetaModels.MessageDescriptions.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
-using Fenlalio.CommonLibrary.Tools.Medias;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.Generated;
 using System.Collections.Generic;
 

@@ -7,18 +7,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GanttChart;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.BLTemplate.Mvc;
-using AlneDex.BLTemplate.Mvc.Globals;
-using AlneDex.BLTemplate.Mvc.MvcUtils;
-using AlneDex.BLTemplate.Mvc.WorkspacesUtils;
-using AlneDex.BLTemplate.Mvc.AppearanceGuide;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Navigation.Themes;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Navigation.ProcedureProfileCatalogWebMenuFolder;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Navigation.ProcedureProfileCatalogWebMenuFolder.ProcedureProfileMWMenu;
 using AlneDex.BLTemplate.Services.Contracts;
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {

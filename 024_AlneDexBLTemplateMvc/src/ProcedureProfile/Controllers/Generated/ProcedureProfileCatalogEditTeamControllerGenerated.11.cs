@@ -1,26 +1,13 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Components;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Traces;
-using AlneDex.Mvc.Marketplace.Cartography.Models;
-using Fenlalio.CommonLibrary.MetaModels.Cartography.MetaModelStructure;
-using Fenlalio.CommonLibrary.MetaModels.ComplexTypesSupport;
-using Fenlalio.CommonLibrary.MetaModels.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels.ProceduralSelectors;
-using Fenlalio.CommonLibrary.MetaModels.Reflection.DiagnosticsExtensions;
 using Fenlalio.CommonLibrary.MetaModels.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Builders;
-using Fenlalio.CommonLibrary.MvcLib.Components.Panels.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Components.Tabs.Components;
-using Fenlalio.CommonLibrary.MvcLib.Components.Tabs.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Components.Tabs.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Factories;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Parsers.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Translations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -31,8 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Headers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Titles;
-using Fenlalio.CommonLibrary.ServicesContracts.ComplexTypes;
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated {
     public abstract partial class ProcedureProfileCatalogEditTeamControllerGenerated : BusinessLineControllerBase<ProcedureProfileCatalogEditTeamModel> {
         #region Methods

@@ -8,28 +8,16 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults.HttpStatus;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ProgressiveTabs;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonBusinessLine.Mvc.Grids;
 
-using Fenlalio.CommonLibrary.Common.Parameters.Entities;
-using Fenlalio.CommonLibrary.Common.Parameters.Parameters.ValueExtractors;
-using Fenlalio.CommonLibrary.Common.Parameters.Entities.Metadata;
 using Fenlalio.CommonLibrary.Common.Parameters;
-using Fenlalio.CommonLibrary.Common.Parameters.Entities.Navigators;
-using I_NAV = Fenlalio.CommonLibrary.Common.Parameters.Entities.Navigators;
-using Fenlalio.CommonLibrary.Common.Parameters.Entities.Values;
-using Fenlalio.CommonLibrary.Common.Parameters.Definitions;
 
 using Fenlalio.CommonLibrary.Common.Entities;
 using Fenlalio.CommonLibrary.Common.Definitions;
@@ -37,21 +25,11 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Parameters;
 using Fenlalio.CommonLibrary.Helpers;
 
-using AlneDex.BL.Template.Engine;
-using AlneDex.BL.Template.Engine.Models;
-using AlneDex.BL.Template.Engine.Models.Generated;
-using AlneDex.BL.Template.Services.Contracts;
-using AlneDex.BL.Template.Services.Contracts.Models;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 
-using Fenlalio.BI.MvcLib.Grid.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.MetaModels.Commons;
-using Fenlalio.CommonLibrary.MetaModels.DBDefinition;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Calendar;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.StepManager;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated

@@ -11,40 +11,22 @@ using Fenlalio.CommonLibrary.MvcLib.Translation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.FilterLine;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.ServiceHelpers;
-using Fenlalio.CommonLibrary.MvcBase.ViewContextModel;
-using Fenlalio.Messaging;
 
-using Fenlalio.ReferenceData.Mvc.Client.ReferenceDataProvider;
 using Fenlalio.ReferenceData.Contracts;
-using Fenlalio.ReferenceData.Driver.SharpRepository.Contracts.ServiceModel.Providers;
-using Fenlalio.ReferenceData.Driver.SharpRepository.Contracts.ServiceModel.Tasks;
-using Fenlalio.ReferenceData.Driver.SharpRepository.Contracts.ServiceModel.Queries;
-using Fenlalio.ReferenceData.Driver.SharpRepository.Contracts.ServiceModel.Admin;
-using Fenlalio.ReferenceData.Driver.SharpRepository.Contracts.ServiceModel.Build;
-using Fenlalio.ReferenceData.Client.ReferenceDataProvider;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.ViewElements;
 
-using AlneDex.Mvc.Marketplace.ProcedureProfiles.Services;
 
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Controllers;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.Services;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 
-using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.TreeModel.ValueNodes;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
-using AlneDex.Mvc.Marketplace.Users.Models;
 using AlneDex.Mvc.Marketplace.Businessunits.Models;
-using AlneDex.Mvc.Marketplace.Businessunits.Services;
-using AlneDex.Mvc.Marketplace.Workflow.Services;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {

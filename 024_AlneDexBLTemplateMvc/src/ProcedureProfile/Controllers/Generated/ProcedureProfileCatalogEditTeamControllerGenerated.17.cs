@@ -6,18 +6,13 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-    using AlneDex.BLTemplate.Mvc.ProcedureProfile.Bindings;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.Services.Contracts.QueryFilters.Enums;
-	using Fenlalio.CommonLibrary.DocumentsManager.Interface;
-	using Fenlalio.CommonLibrary.MvcLib.Interfaces.ModelMembers;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using System.IO;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Attributes;
 	using AlneDex.CommonBusiness.Mvc;
-	using AlneDex.CommonBusiness.Mvc.StaticModel;
 	using AlneDex.BusinessItemLibrary.MVC.Models;
 	using AlneDex.ProcurementProcedureProfile.Engine;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;

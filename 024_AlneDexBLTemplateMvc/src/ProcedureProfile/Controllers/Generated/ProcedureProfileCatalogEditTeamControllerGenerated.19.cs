@@ -12,11 +12,8 @@ using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MetaModels.UI;
 using Fenlalio.CommonLibrary.Documents.Services;
 using Fenlalio.CommonLibrary.Metadata.Services;
-using Fenlalio.CommonLibrary.MetaModels.GUI;
-using Fenlalio.Common.Audit;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
@@ -24,11 +21,7 @@ using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.Mvc.Marketplace.Businessunits.Models;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
-using AlneDex.Mvc.Operative.Models;
-using AlneDex.Mvc.Marketplace.Procedureform.Models;
-using AlneDex.Mvc.Marketplace.Dossiergroup.Models;
 using AlneDex.Mvc.Archive.Models;
-using AlneDex.Mvc.Marketplace.Statistics.Models;
 
 
 

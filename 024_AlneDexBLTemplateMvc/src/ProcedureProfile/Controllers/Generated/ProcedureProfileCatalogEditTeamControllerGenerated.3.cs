@@ -1,7 +1,7 @@
 #pragma warning disable 108
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
-    public abstract partial class ProcedureProfileCatalogEditTeamControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogEditTeamModel>
+    public abstract partial class ProcedureProfileCatalogEditTeamControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogEditTeamModel>
     {
         /// <summary>
         /// Builds the team name text box once, links it to its label and, when the model allows,

@@ -27,7 +27,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.Common.Resources;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.BI.MvcLib.BFC;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 

@@ -4,28 +4,21 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.DataSources.DataView.Filters;
-using Fenlalio.CommonLibrary.Entities.DataSources.DataView;
-using Fenlalio.CommonLibrary.MVCSupport.Methods;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Methods;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.ValidationActions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts.Searching;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.Versioning;
-using Fenlalio.CommonLibrary.MvcLib.CollectionGathering;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Security.Actions;
 using AlneDex.Mvc.Marketplace.Models;
 
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
-    public abstract partial class ProcedureProfileCatalogEditTeamControllerGenerated : AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogEditTeamModel>
+    public abstract partial class ProcedureProfileCatalogEditTeamControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.ProcedureProfile.Models.ProcedureProfileCatalogEditTeamModel>
     {
 		#region Element initialization
 		#region Element initialization of parent element page.BusinessLine.ProcedureProfile.ProcedureProfileCatalogEditTeam

@@ -5,8 +5,6 @@ using System.Web.UI.WebControls;
 
 using Newtonsoft.Json;
 
-using Fenlalio.CommonLibrary.AccessControl.OperationBase;
-using Fenlalio.CommonLibrary.BI.Contracts.Services.Contracts;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DataAccess;
@@ -15,42 +13,28 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.MetaModels.AccessControl.OperationBase;
-using Fenlalio.CommonLibrary.MetaModels.AccessControl.Providers.Contracts;
 using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.MetaModels.BusinessBase;
-using Fenlalio.CommonLibrary.MetaModels.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.BusinessProvider;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Resources.Culture;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.EventArg;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Exceptions;
-using Fenlalio.CommonLibrary.Templates.MVCOperationTemplates.MetaModels;
-using Fenlalio.CommonLibrary.Templates.MVCOperationTemplates.MetaModels.Provider.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.BI.Contracts;
 using Fenlalio.BI.Services.Contracts;
 using AlneDex.Archive.Azure.Storage;
 
-using AlneDex.BLTemplate.Mvc.Models.Common;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.Operation.Input.Catalog;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.Operation.Output.Catalog;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BusinessItemLibrary.Services.Contracts.OperationContracts.Operations;
 using AlneDex.Archive;
 using System.Linq.Expressions;
-using AlneDex.CommonBusiness.Services.Contracts.BusinessObjects;
 
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated

@@ -5,7 +5,6 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Ajax;
-	using Fenlalio.CommonLibrary.MvcLib.ClientService;
 	using Fenlalio.CommonLibrary.MvcLib.Constants;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -16,17 +15,11 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Items;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators.Functions;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators.Statistics;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Extensions;
 	using Fenlalio.CommonLibrary.Helpers;
-	using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated.Containers;
-	using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated.Menu;
-	using AlneDex.BLTemplate.Mvc.ProcedureProfile.Helpers;
 	using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 	using AlneDex.BLTemplate.Services.Contracts;
-	using AlneDex.BLTemplate.Services.Contracts.Contracts;
 
     /// <summary>
 	/// Generated Controller Base for ProcedureProfileCatalogEditTeamControllerGenerated

@@ -13,9 +13,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.UserPreferences;
     using Fenlalio.CommonLibrary.Helpers;
-    using AlneDex.BLTemplate.Mvc.ProcedureProfile.Helpers;
     using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
     
     /// <summary>        

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.DocumentsManager.Types;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MetaModels.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -16,17 +15,12 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Nodes;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Common.Reports;
 using Fenlalio.ReferenceData.Mvc.ViewModels;
 using Fenlalio.CommonLibrary.Model;
-using Fenlalio.CommonLibrary.Services.Response;
 using AlneDex.DataSheetManager.MetaModels;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Reports;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Init;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile.Router;
 
 
 

@@ -8,7 +8,6 @@ using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -2,19 +2,16 @@ using System;
 using AlneDex.Mvc.Marketplace.ProcedureTeams;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Controllers;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.MathEngine;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WebControlsApi;
 using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.MathEngine;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.FlatTreeRowCreators.TeamAccesses {
     [Serializable]

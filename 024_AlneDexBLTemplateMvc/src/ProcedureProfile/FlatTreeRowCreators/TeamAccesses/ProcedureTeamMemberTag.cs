@@ -1,7 +1,6 @@
 using System;
 using AlneDex.Mvc.Marketplace.ProcedureTeams;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;

@@ -1,17 +1,13 @@
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
-using AlneDex.Mvc.Marketplace.Workflow.Implementations.Actions;
-using AlneDex.Mvc.Marketplace.Workflow.Models.Generated;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using System;
 using System.Collections.Generic;
 using System.Web;
-using Fenlalio.CommonLibrary.Collections.DataSources;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MvcUtils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.Translator.Services.Contracts.Core;

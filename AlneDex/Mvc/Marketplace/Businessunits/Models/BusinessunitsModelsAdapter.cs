@@ -31,5 +31,17 @@ namespace AlneDex.Mvc.Marketplace.Businessunits.Models
             list.HasMoreChildNodes = dcs.HasMoreEntities;
             return list;
         }
+
+        // The criteria of a search of business units by name: its name and window put into the model (a new model when none is given).
+        public static GetBusinessUnitsByNameQueryParametersModel Transform(GetBusinessUnitsByNameQueryParametersModel model, GetBusinessUnitsByNameQueryParametersDataContract dc)
+        {
+            model = model ?? new GetBusinessUnitsByNameQueryParametersModel();
+            if (dc == null)
+                return model;
+            model.Name.Value = dc.Name;
+            model.StartIdx.Value = dc.StartIdx;
+            model.EndIdx.Value = dc.EndIdx;
+            return model;
+        }
     }
 }

@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class ProcedureTeamMemberModel : MVCEntityModelBase
+    public class ProcedureTeamMemberModel : MVCEntityModelBase, Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeNode
     {
         public ProcedureTeamMemberModel()
         {
@@ -30,5 +30,17 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
 
         // What the member is shown as (a users group's name, or the group's and role's names).
         public StringValueNode Label { get; set; }
+
+        // The member in a flat tree: its key type and key.
+        public string GetFlatTreeUniqueCode()
+        {
+            return string.Format("{0}_{1}", KeyType.Value, Key.Value);
+        }
+
+        // The prefix of the page's elements of the member under a document (its permission check boxes and their script model).
+        public string GetElementsPrefix(string documentName)
+        {
+            return string.Format("TeamMember_{0}_{1}", documentName, GetFlatTreeUniqueCode());
+        }
     }
 }

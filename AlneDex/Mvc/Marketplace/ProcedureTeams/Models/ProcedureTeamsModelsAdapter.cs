@@ -17,6 +17,22 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
             return model;
         }
 
+        // The team on the wire, to be stored: its id, catalog and version, its stored version and whether it is the default team.
+        public static ProcedureTeamDataContract Transform(ProcedureTeamModel model)
+        {
+            if (model == null)
+                return null;
+            var dataContract = new ProcedureTeamDataContract
+            {
+                ProcedureUniqueName = model.ProcedureUniqueName.Value,
+                ProcedureVersion = model.ProcedureVersion.Value,
+                VersionNumber = model.VersionNumber.Value,
+                Default = model.Default.Value
+            };
+            dataContract.Id = model.Id.Value ?? 0;
+            return dataContract;
+        }
+
         // A team found: its id, name, description, reference and procedure put into the model (a new model when none is given).
         public static ProcedureTeamIndexedSearchAllQueryResultSetModel Transform(ProcedureTeamIndexedSearchAllQueryResultSetModel model, ProcedureTeamIndexedSearchAllQueryResultSetDataContract dc)
         {
@@ -155,6 +171,48 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
                 return list;
             foreach (GetTeamMembersDetailsByIdQueryResultSetDataContract dc in dcs)
                 list.AddChildNode(new GetTeamMembersDetailsByIdQueryResultSetModelValueNode(Transform(null, dc)));
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            return list;
+        }
+
+        // A team document: the given model (a new one when none is given); the contract holds none of its members yet.
+        public static ProcedureTeamDocumentModel Transform(ProcedureTeamDocumentModel model, ProcedureTeamDocumentDataContract dc)
+        {
+            return model ?? new ProcedureTeamDocumentModel();
+        }
+
+        // A model per team document, added to the given list (a new list when none is given).
+        public static NodeBase<ProcedureTeamDocumentModelValueNode> Transform(NodeBase<ProcedureTeamDocumentModelValueNode> list, CustomListDataContract<ProcedureTeamDocumentDataContract> dcs)
+        {
+            list = list ?? new NodeBase<ProcedureTeamDocumentModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (ProcedureTeamDocumentDataContract dc in dcs)
+                list.AddChildNode(new ProcedureTeamDocumentModelValueNode(Transform(null, dc)));
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            return list;
+        }
+
+        // A team member: the given model (a new one when none is given); the contract holds none of its members yet.
+        public static ProcedureTeamMemberModel Transform(ProcedureTeamMemberModel model, ProcedureTeamMemberDataContract dc)
+        {
+            return model ?? new ProcedureTeamMemberModel();
+        }
+
+        // A users group: the given model (a new one when none is given); the contract holds none of its members yet.
+        public static UsersGroupModel Transform(UsersGroupModel model, UsersGroupDataContract dc)
+        {
+            return model ?? new UsersGroupModel();
+        }
+
+        // A model per users group, added to the given list (a new list when none is given).
+        public static NodeBase<UsersGroupModelValueNode> Transform(NodeBase<UsersGroupModelValueNode> list, CustomListDataContract<UsersGroupDataContract> dcs)
+        {
+            list = list ?? new NodeBase<UsersGroupModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (UsersGroupDataContract dc in dcs)
+                list.AddChildNode(new UsersGroupModelValueNode(Transform(null, dc)));
             list.HasMoreChildNodes = dcs.HasMoreEntities;
             return list;
         }

@@ -13,7 +13,19 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
             AddChildNode(UniqueIdentifier = new StringValueNode());
             AddChildNode(Name = new StringValueNode());
             AddChildNode(Roles = new UsersGroupRoleModelValueNodeCollectionValueNode());
+            AddChildNode(IsGlobal = new BooleanValueNode());
+            AddChildNode(OriginalUsersGroup = new StringValueNode());
+            AddChildNode(ProcedureTeamId = new Int64ValueNode());
         }
+
+        // Whether the group is the company's (global), not one team's own.
+        public BooleanValueNode IsGlobal { get; set; }
+
+        // The unique identifier of the group this one redefines for a team.
+        public StringValueNode OriginalUsersGroup { get; set; }
+
+        // The team that owns the group (none: a global group).
+        public Int64ValueNode ProcedureTeamId { get; set; }
 
         // The group's key (a team member's key when the whole group is a member).
         public StringValueNode UniqueIdentifier { get; set; }

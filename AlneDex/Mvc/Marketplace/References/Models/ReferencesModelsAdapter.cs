@@ -49,5 +49,12 @@ namespace AlneDex.Mvc.Marketplace.References.Models
                 dcs.Add(new MarketRefDataContract { Name = node.Value.Name.Value, MarketCode = node.Value.MarketCode.Value });
             return dcs;
         }
+
+        // The criteria of a search of user references: the given model (a new one when none is given); the contract holds none of its
+        // members yet.
+        public static UserRefSearchQueryQueryParametersModel Transform(UserRefSearchQueryQueryParametersModel model, UserRefSearchQueryQueryParametersDataContract dc)
+        {
+            return model ?? new UserRefSearchQueryQueryParametersModel();
+        }
     }
 }

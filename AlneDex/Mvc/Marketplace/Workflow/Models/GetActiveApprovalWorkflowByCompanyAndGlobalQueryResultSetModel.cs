@@ -27,5 +27,8 @@ namespace AlneDex.Mvc.Marketplace.Workflow.Models
 
         // The kind of procedure hook the workflow is for.
         public StringValueNode HookType { get; set; }
+
+        // Whether the line held a workflow valid for the team when it was listed (the team edit lists a workflow just made as not).
+        public bool WasValid { get; set; }
     }
 }

@@ -7,7 +7,7 @@ namespace AlneDex.Mvc.Marketplace.Workflow.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class ProcedureWorkflowHookModel : MVCEntityModelBase
+    public class ProcedureWorkflowHookModel : MVCEntityModelBase, Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeNode
     {
         public ProcedureWorkflowHookModel()
         {
@@ -15,6 +15,32 @@ namespace AlneDex.Mvc.Marketplace.Workflow.Models
             AddChildNode(ProcedureHookName);
             AddChildNode(ProcedureHookType = new StringValueNode());
             AddChildNode(RedefinedWorkflow = new ApprovalWorkflowModelValueNode());
+            AddChildNode(Workflow = new ApprovalWorkflowModelValueNode());
+            AddChildNode(BelongsTo = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureOriginSideValueNode());
+            AddChildNode(ProcedureHookLabel = new StringValueNode());
+            AddChildNode(MandatoryWorflow = new BooleanValueNode());
+            AddChildNode(IsEditable = new BooleanValueNode());
+        }
+
+        // The workflow the catalog gives the hook (the team edit clears it with the chosen one when the hook leaves the team's side).
+        public ApprovalWorkflowModelValueNode Workflow { get; set; }
+
+        // The side of the procedure the hook belongs to (the team edit shows the hooks of the team's side).
+        public AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureOriginSideValueNode BelongsTo { get; set; }
+
+        // The hook's label as shown (the team edit puts its translation in).
+        public StringValueNode ProcedureHookLabel { get; set; }
+
+        // Whether the hook must have a workflow (then the team edit offers no removal of it).
+        public BooleanValueNode MandatoryWorflow { get; set; }
+
+        // Whether the hook's workflow may be changed.
+        public BooleanValueNode IsEditable { get; set; }
+
+        // The hook in the team edit's workflow tree: its name.
+        public string GetFlatTreeUniqueCode()
+        {
+            return ProcedureHookName.Value;
         }
 
         public StringValueNode ProcedureHookName { get; set; }

@@ -52,5 +52,18 @@ namespace AlneDex.Mvc.Marketplace.Workflow.Models
             model.OwnerCompany.Value = dc.OwnerCompany;
             return model;
         }
-    }
+    
+        // A hook of a team's approval workflow on the wire: its id, name and kind.
+        public static ProcedureWorkflowHookDataContract Transform(ProcedureWorkflowHookModel model)
+        {
+            if (model == null)
+                return null;
+            return new ProcedureWorkflowHookDataContract
+            {
+                Id = model.Id.Value,
+                ProcedureHookName = model.ProcedureHookName.Value,
+                ProcedureHookType = model.ProcedureHookType.Value
+            };
+        }
+}
 }

@@ -19,5 +19,11 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
 
         [OperationContract]
         GetTeamMembersDetailsByIdResponseMessage GetTeamMembersDetailsById(GetTeamMembersDetailsByIdRequestMessage request);
+
+        [OperationContract]
+        GetDefaultProfileCatalogTeamResponseMessage GetDefaultProfileCatalogTeam(GetDefaultProfileCatalogTeamRequestMessage request);
+
+        [OperationContract]
+        UpdateProcedureTeamResponseMessage UpdateProcedureTeam(UpdateProcedureTeamRequestMessage request);
     }
 }

@@ -15,5 +15,12 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
 
         [DataMember]
         public int? ProcedureVersion { get; set; }
+
+        // The version of the team as stored (the team edit refuses to save over a newer one) and whether it is the catalog's default team.
+        [DataMember]
+        public int? VersionNumber { get; set; }
+
+        [DataMember]
+        public bool? Default { get; set; }
     }
 }

@@ -23,5 +23,40 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
                 Channel.AfterRequest("Marketplace.ProcedureTeams.ProcedureTeamGetByUniqueIdentifier", request);
             }
         }
-    }
+            public GetDefaultProfileCatalogTeamResponseMessage GetDefaultProfileCatalogTeam(GetDefaultProfileCatalogTeamRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.ProcedureTeams.GetDefaultProfileCatalogTeam", request);
+                return Channel.Service.GetDefaultProfileCatalogTeam(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.ProcedureTeams.GetDefaultProfileCatalogTeam", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.ProcedureTeams.GetDefaultProfileCatalogTeam", request);
+            }
+        }
+
+        public UpdateProcedureTeamResponseMessage UpdateProcedureTeam(UpdateProcedureTeamRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.ProcedureTeams.UpdateProcedureTeam", request);
+                return Channel.Service.UpdateProcedureTeam(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.ProcedureTeams.UpdateProcedureTeam", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.ProcedureTeams.UpdateProcedureTeam", request);
+            }
+        }
+}
 }

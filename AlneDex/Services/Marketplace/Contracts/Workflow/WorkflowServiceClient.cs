@@ -45,5 +45,40 @@ namespace AlneDex.Services.Marketplace.Contracts.Workflow
                 Channel.AfterRequest("Marketplace.Workflow.ApprovalWorkflowGetById", request);
             }
         }
-    }
+            public GetApprovalWorkflowByProcedureWorkflowHookRedefinedWorkflowIdResponseMessage GetApprovalWorkflowByProcedureWorkflowHookRedefinedWorkflowId(GetApprovalWorkflowByProcedureWorkflowHookRedefinedWorkflowIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.Workflow.GetApprovalWorkflowByProcedureWorkflowHookRedefinedWorkflowId", request);
+                return Channel.Service.GetApprovalWorkflowByProcedureWorkflowHookRedefinedWorkflowId(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.Workflow.GetApprovalWorkflowByProcedureWorkflowHookRedefinedWorkflowId", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.Workflow.GetApprovalWorkflowByProcedureWorkflowHookRedefinedWorkflowId", request);
+            }
+        }
+
+        public HasApprovalWorkflowInstanceByApprovalWorkflowAndPIIUniqueIdentifiersResponseMessage HasApprovalWorkflowInstanceByApprovalWorkflowAndPIIUniqueIdentifiers(HasApprovalWorkflowInstanceByApprovalWorkflowAndPIIUniqueIdentifiersRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.Workflow.HasApprovalWorkflowInstanceByApprovalWorkflowAndPIIUniqueIdentifiers", request);
+                return Channel.Service.HasApprovalWorkflowInstanceByApprovalWorkflowAndPIIUniqueIdentifiers(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.Workflow.HasApprovalWorkflowInstanceByApprovalWorkflowAndPIIUniqueIdentifiers", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.Workflow.HasApprovalWorkflowInstanceByApprovalWorkflowAndPIIUniqueIdentifiers", request);
+            }
+        }
+}
 }

@@ -334,6 +334,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return order.HasValue && order.Value.ToString().EndsWith("ASC", System.StringComparison.OrdinalIgnoreCase) ? "DESC" : "ASC";
         }
 
+        // The same for a grid whose order is kept as text: "DESC" when the order is the ascending one named, else "ASC".
+        protected string SwapSortOrder(string order, string ascendingOrder)
+        {
+            return string.Equals(order, ascendingOrder, System.StringComparison.OrdinalIgnoreCase) ? "DESC" : "ASC";
+        }
+
         // The order a grid's header posts ("ReferenceDesc" ...) as the search's order value (the callers store it in a nullable
         // order, or wrap it in one); the enumeration's first order for an unknown one.
         protected T GetSortOrder<T>(string sort) where T : struct
@@ -439,6 +445,23 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected string Translate(string sentenceCode, string defaultText)
         {
             return Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue(sentenceCode, Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Default, defaultText);
+        }
+
+        // A text named by itself: its sentence in the request's language, else the text (the team edit's cancel button).
+        protected string Translate(string text)
+        {
+            return Translate(text, text);
+        }
+
+        private readonly System.Collections.Generic.List<Fenlalio.CommonLibrary.MvcLib.JavaScript.JavaScriptActionItem> javaScriptActionItems =
+            new System.Collections.Generic.List<Fenlalio.CommonLibrary.MvcLib.JavaScript.JavaScriptActionItem>();
+
+        // The scripts the answer of the action carries for the page to run, in the order added.
+        public System.Collections.Generic.IList<Fenlalio.CommonLibrary.MvcLib.JavaScript.JavaScriptActionItem> JavaScriptActionItems => javaScriptActionItems;
+
+        public void AddJavaScriptActionItem(Fenlalio.CommonLibrary.MvcLib.JavaScript.JavaScriptActionItem item)
+        {
+            javaScriptActionItems.Add(item);
         }
 
         // A label named by its text: its sentence in the request's language, else the text itself.

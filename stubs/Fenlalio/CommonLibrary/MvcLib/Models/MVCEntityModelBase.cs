@@ -16,6 +16,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
             Id = new Int64ValueNode();
         }
 
+        // Whether the entity is to be removed from the store (Delete) rather than stored (Persist) when its screen saves.
+        public bool IsDeleted { get; private set; }
+
+        // Marks the entity to be stored when its screen saves (a deleted one is kept again).
+        public void Persist()
+        {
+            IsDeleted = false;
+            toStore = true;
+        }
+
+        private bool toStore;
+
+        // Marks the entity to be removed from the store when its screen saves.
+        public void Delete()
+        {
+            IsDeleted = true;
+        }
+
         // The version of the stored entity the model was loaded from.
         public Int32ValueNode VersionNumber { get; set; } = new Int32ValueNode();
 
@@ -47,7 +65,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
             isNew = false;
         }
 
-        public override bool IsDirty => isNew || base.IsDirty;
+        public override bool IsDirty => isNew || toStore || IsDeleted || base.IsDirty;
 
         // A temporary id for a new entity: negative, so it never meets a stored id.
         public static Int64ValueNode GenerateRandomId()

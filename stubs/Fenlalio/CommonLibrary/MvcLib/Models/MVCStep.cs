@@ -16,6 +16,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         // Set when the step is not to be stopped on (its view element is disabled or hidden): moving forward or back skips it.
         public bool StepOver { get; set; }
 
+        // A step shown is one not passed over.
+        public bool IsVisible
+        {
+            get { return !StepOver; }
+            set { StepOver = !value; }
+        }
+
         // The model nodes the step's fields show.
         public IList<INode> Nodes => nodes;
 

@@ -49,6 +49,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
             return steps.FirstOrDefault(s => s.Id == id);
         }
 
+        // The same, as the team edit names it (it shows or hides the step found).
+        public MVCStep GetStep(string id)
+        {
+            return GetStepById(id);
+        }
+
         public MVCStep GetFirstVisibleStep()
         {
             return steps.FirstOrDefault(s => !s.StepOver);

@@ -13,6 +13,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         // The skin edition's names of the steps all shown one under the other (its previous step button is then hidden).
         Masterlist = Contiguous,
         ContinuosShow = Contiguous,
-        AllSteps = Contiguous
+        AllSteps = Contiguous,
+        // The procedure profile team edit's names of the steps all shown at once, and of a preview of them.
+        ViewAll = Contiguous,
+        Preview = Summary
     }
 }

@@ -11,6 +11,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
     public class NodeBase<T> : NodeBase, INode, IEnumerable<T> where T : INode
     {
         private readonly List<T> childNodes = new NodeCollection<T, INode>();
+
+        // The ids of the stored entities taken out of the list, for the save to remove (the team edit's documents of another side).
+        public List<long> RemovedIds { get; } = new List<long>();
         private List<ValidationMessage> validationMessages;
 
         public NodeBase()
@@ -19,6 +22,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         }
 
         public INode ParentNode { get; set; }
+
+        // The node's place among the child nodes of the list it is in (a grid's row index); -1 outside a list.
+        public int GetEnclosingCollectionIndex()
+        {
+            var list = ParentNode as System.Collections.IEnumerable;
+            if (list == null)
+                return -1;
+            int index = 0;
+            foreach (object node in list)
+            {
+                if (ReferenceEquals(node, this))
+                    return index;
+                index++;
+            }
+            return -1;
+        }
 
         public INodeValidator Validator { get; set; }
 

@@ -22,6 +22,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.createColumn = createColumn;
         }
 
+        private readonly Func<TNode, MVCViewTableRow> createTableRow;
+
+        // The row as a table row of the item holding the row's elements (the team edit's users' document access grid), each element
+        // put into the one cell of the grid's row.
+        public MVCViewGridRowCreator(Func<TNode, MVCViewTableRow> createTableRow)
+        {
+            this.createTableRow = createTableRow;
+        }
+
         private readonly Action<MVCViewGridRow, TNode> fill;
 
         // The row made here and filled by the function given (its cells add themselves to it: MVCViewGridCell), as another
@@ -64,6 +73,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                     cellsRow.Columns.Add(cell);
                 }
                 return cellsRow;
+            }
+            if (createTableRow != null)
+            {
+                var tableRow = createTableRow(item);
+                var elementsRow = new MVCViewGridRow(grid, rowIndex) { Controller = grid?.Controller };
+                var elementsColumn = new MVCViewGridColumn(elementsRow) { ParentElement = elementsRow };
+                if (tableRow?.ChildElements != null)
+                    foreach (MVCViewElement element in tableRow.ChildElements)
+                        elementsColumn.Elements.Add(element);
+                elementsRow.Columns.Add(elementsColumn);
+                return elementsRow;
             }
             if (fill != null)
             {

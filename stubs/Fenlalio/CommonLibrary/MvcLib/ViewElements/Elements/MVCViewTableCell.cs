@@ -35,6 +35,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<int> RowSpan { get; set; }
 
+        // The cell's alternative text (written as its title).
+        public IValueWrapper<string> Alt { get; set; }
+
         public System.Web.UI.WebControls.Unit Height { get; set; }
 
         protected override string TagName => "td";
@@ -49,6 +52,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddAttribute(HtmlTextWriterAttribute.Rowspan, RowSpan.Value.ToString());
             if (!Height.IsEmpty)
                 writer.AddStyleAttribute(HtmlTextWriterStyle.Height, Height.ToString());
+            if (Alt != null && Alt.HasValue)
+                writer.AddAttribute(HtmlTextWriterAttribute.Title, Alt.Value);
             base.AddAttributesToRender(writer);
         }
     }

@@ -35,6 +35,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public System.Web.UI.WebControls.Unit Height { get; set; }
 
+        // A row that holds the context cells of a flat tree row (the team edit's member rows).
+        public bool IsContextElement { get; set; }
+
+        // Whether the row keeps the id it is given (not made unique by its container).
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper HasFixedId { get; set; }
+
         protected override string TagName => "tr";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)

@@ -21,6 +21,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Text { get; set; }
 
+        // Whether the value posted may hold HTML (the box writes it encoded either way).
+        public bool AllowHtmlContent { get; set; }
+
         // The format of the value the field takes.
         public MVCViewDataFormatEnum DataFormat { get; set; }
 

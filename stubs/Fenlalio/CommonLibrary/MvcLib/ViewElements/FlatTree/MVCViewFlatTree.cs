@@ -29,7 +29,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
                 return;
             data.CheckBoxName = (ClientId ?? "flatTree") + "_chk";
             writer.RenderBeginTag(HtmlTextWriterTag.Table);
-            var header = new MVCViewTableRow { Cells = new MVCViewTableCellCollection() };
+            var header = new MVCViewFlatTreeHeaderRow { Cells = new MVCViewTableCellCollection() };
+            data.FlatTreeHeaderRowCreator?.ConfigureRow(header);
             header.Cells.Add(new MVCViewTableHeaderCell());
             var headerContentCell = new MVCViewTableHeaderCell { Controller = Controller, ChildElements = new MVCViewElementCollection<MVCViewElement>() };
             data.FlatTreeHeaderRowCreator?.AddContent(headerContentCell);

@@ -49,7 +49,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         // The row whose row creator holds the node (by the node's code in the tree); null when none does.
         public MVCViewFlatTreeRowData GetRowData(IMVCViewFlatTreeNode node)
         {
-            string code = node?.GetFlatTreeUniqueCode();
+            return GetRowData(node?.GetFlatTreeUniqueCode());
+        }
+
+        // The row whose model has that unique code (the team edit finds a document's row by the document's name).
+        public MVCViewFlatTreeRowData GetRowData(string code)
+        {
             return rows.FirstOrDefault(r => r.RowCreator.GetTag() != null && r.RowCreator.GetTag().GetFlatTreeUniqueCode() == code);
         }
 

@@ -11,5 +11,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         public virtual void AddContent(MVCViewTableHeaderCell contentCell)
         {
         }
+
+        // The header row as the flat tree makes it; the screens' header row creators set its class.
+        public virtual void ConfigureRow(MVCViewFlatTreeHeaderRow row)
+        {
+        }
     }
 }

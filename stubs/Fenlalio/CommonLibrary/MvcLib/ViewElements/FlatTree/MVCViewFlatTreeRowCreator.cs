@@ -35,6 +35,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             return new CustomList<IMVCViewFlatTreeRowCreator>();
         }
 
+        // No header rows above the child rows unless the row creator gives some.
+        public virtual CustomList<IMVCViewFlatTreeRowCreator> GetHeaderNodes(MVCViewFlatTreeRowData rowData)
+        {
+            return new CustomList<IMVCViewFlatTreeRowCreator>();
+        }
+
         public virtual bool HasChildNodes()
         {
             return false;

@@ -27,6 +27,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         // Whether the row shows the box that expands and collapses its child rows.
         public BooleanValueWrapper ShowExpandCollapseBox { get; set; } = BooleanValueWrapper.FALSE;
 
+        // Whether the row's child rows come a page at a time.
+        public BooleanValueWrapper UsePaging { get; set; } = BooleanValueWrapper.FALSE;
+
         // A row shown under its parent row (marked with its parent's key in the page).
         public bool RenderAsChild { get; set; }
 
@@ -48,6 +51,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 
         // The flat tree data the row stands in.
         internal MVCViewFlatTreeData Data { get; set; }
+
+        // Answers a row just put under this one (its row creator's model already among the child rows' models) at the index among
+        // them, as a child row of this one, with the rows under it; the controller hears it checked when asked.
+        public MVCViewFlatTreeRowData AddRowAndExpand(IMVCViewFlatTreeRowCreator rowCreator, int index, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, bool check)
+        {
+            var rowData = new MVCViewFlatTreeRowData(rowCreator, Key + "_" + (index + 1)) { Data = Data, RenderAsChild = true, IsExpanded = BooleanValueWrapper.TRUE };
+            if (check)
+            {
+                rowData.IsChecked = BooleanValueWrapper.TRUE;
+                (controller as IMVCViewFlatTreeController)?.OnCheckChanged(rowData, Data?.CheckBoxName);
+            }
+            rowData.RenderRow(controller, true, true);
+            return rowData;
+        }
 
         // Answers the row again (an ajax action's answer, for the page to put in place of the row), with the rows under it when
         // withChildRows, as a child row of its parent when asChildRow.

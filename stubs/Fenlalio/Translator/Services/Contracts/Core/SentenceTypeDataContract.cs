@@ -228,5 +228,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scopes of a screen's short sentences and of its texts (part 024's qualification item notes dialog).
         ShortSentence,
         ScreenText,
+        // The procedure profile team edit's scopes: a step's name, a form section's texts, a list's values.
+        StepName,
+        FormSection,
+        ListOfValues,
     }
 }
