@@ -3,6 +3,7 @@ namespace AlneDex.Tests.BLTemplateMvc
     using System.Collections.Specialized;
     using System.Linq;
     using System.Net;
+    using System.Text.RegularExpressions;
     using System.Web;
     using System.Web.Mvc;
     using System.Web.Routing;
@@ -14,8 +15,8 @@ namespace AlneDex.Tests.BLTemplateMvc
     using Moq;
     using NUnit.Framework;
 
-    // Part 024's ProcedureProfile area: the dialogs on the procedure profile team edit's model (the team edit itself is out of the build,
-    // so in the web application they find no model of it; on a model that the test makes, they run in the test); the marketplace procedure
+    // Part 024's ProcedureProfile area: the procedure profile team edit and the dialogs on its model (in the web application the dialogs,
+    // opened alone, find no stored model of the team edit; on a model that the test makes, they run in the test); the marketplace procedure
     // teams service is the service host's plain stand-in.
     [TestFixture]
     public class ProcedureProfileTeamScreensTests
@@ -189,6 +190,49 @@ namespace AlneDex.Tests.BLTemplateMvc
             var members = controller.Model.CurrentTeam.Value.ProcedureDocuments.Value.Single().Value.ProcedureMembers.Value.Select(m => m.Value).ToList();
             Assert.That(members.Select(m => m.Key.Value + "|" + m.KeyType.Value + "|" + m.Label.Value + "|" + m.PermissionLevel.Value),
                 Is.EqualTo(new[] { "UG-2|3|Finance|31", "R-1|4|Buyers :: Manager|31" }));
+        }
+
+        // The team edit: a new team of a procedure profile opens on its first step, with no workflow hook (the business-line
+        // ProcedureProfile stand-in gives the team none); its Save refuses the team left without a name, and one whose document has no
+        // member with full control, with the team's rule's message (the page keeps the team as it is).
+        [Test]
+        public void TheTeamEditOpensEmptyAndItsSaveRefusesATeamItsValidatorRefuses()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("ProcedureProfile/ProcedureProfileCatalogEditTeam/Create?originSide=BUYER&catalogName=PP-1&catalogVersion=1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("class=\"CurrentStep\"><a href=\"#\" id=\"stpmStepManager_tblMainTable_trRow3_tdCell1_stphStepPlace_stpStepTeam\"", body);
+            StringAssert.Contains("id=\"HookTreeHeaderCellHookLabel\"", body);
+            Assert.That(Regex.Matches(body, "id=\"HookTree[^\"]*CellHookLabel\"").Count, Is.EqualTo(1));
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("ProcedureProfile/ProcedureProfileCatalogEditTeam/Save", "__ModelKey=" + key + "&txtName=&txtDescriptionBox=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("The field txtName is required.", body);
+
+            var controller = AjaxTeamEdit();
+            ProcedureTeamModel team = controller.Model.CurrentTeam.Value;
+            team.Name.Value = "Buyers";
+            AddDocument(controller.Model, "TenderDocuments").PermissionLevel.Value = (short)(PermissionFlagsEnum.View | PermissionFlagsEnum.Read);
+            Assert.That(controller.Save(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Model.IsValid, Is.False);
+            Assert.That(team.ProcedureDocuments.ValidationMessages.Select(m => m.Message),
+                Is.EqualTo(new[] { "All documents must have at least one full control permission level" }));
+            Assert.That(controller.Model.CurrentTeam.Value, Is.SameAs(team));
+        }
+
+        // The team edit in an ajax request (its refused Save answers nothing, the page keeps its messages), on a new team of a catalog's
+        // version.
+        private static ProcedureProfileCatalogEditTeamController AjaxTeamEdit()
+        {
+            var controller = OnTeamEdit(new ProcedureProfileCatalogEditTeamController());
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            request.Setup(r => r["X-Requested-With"]).Returns("XMLHttpRequest");
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            return controller;
         }
 
         // The team's rule: each document (but the invoices and warranties) needs a member with full control, unless the team grants
