@@ -228,6 +228,10 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ScreenText,
         // The scope of the contract notice view's sentences (its Yes and No), and the translations' scope as that view names it.
         Notice,
+        // The procedure profile team edit's scopes: a step's name, a form section's texts, a list's values.
+        StepName,
+        FormSection,
+        ListOfValues,
         TRANSLATION = SentenceTypeTranslation
     }
 }
