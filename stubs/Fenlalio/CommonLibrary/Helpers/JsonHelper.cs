@@ -24,5 +24,11 @@ namespace Fenlalio.CommonLibrary.Helpers
             {
             }
         }
+
+        // JSON of the value (the math engine's calculation model for the page's script).
+        public static string JsonSerializer<T>(T value)
+        {
+            return new JavaScriptSerializer().Serialize(value);
+        }
     }
 }
