@@ -192,8 +192,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
       herElement3.Controller = this;
       herElement3.Id = string.Format("trCategoryRow_{0}_tdCell1_spnCategoryCodeAndReferenceSpan", rowIdxCategoriesRepeater);
       herElement3.ParentElement = parent;
-      // The casts to the generated category model type fail at runtime if item.Value is some other
-      // type.
       herElement3.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper {
           FormatString = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("{0} - {1}"),
           Values = new Fenlalio.CommonLibrary.Collections.CustomList<IValueWrapper<string>>(new IValueWrapper<string>[] {

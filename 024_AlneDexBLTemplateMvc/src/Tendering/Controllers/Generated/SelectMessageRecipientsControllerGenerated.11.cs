@@ -213,7 +213,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // the company column as well.
                 MVCViewGridHeaderColumn col_tdSupplierBusinessCardP2Gen = new MVCViewGridHeaderColumn("BusinessLine.Tendering.SelectMessageRecipients.tdSupplierBusinessCardP2Gen@") { Id = "grdCompaniesMatchingResults_thSupplierBusinessCard", Text = new StringValueWrapper("Company"), DisplayOrderBy = false };
                 _grdCompaniesMatchingResults.HeaderColumns.Add(col_tdSupplierBusinessCardP2Gen);
-                // Rows are built per value node of the companies query result using the vap row
+                // Rows are built per value node of the companies query result using the RowVargrdCompaniesMatchingResults row
                 // definition.
                 MVCViewGridRowCreator<GetCompaniesAvailableToSendMessageQueryResultSetModelValueNode> rowCreator = new MVCViewGridRowCreator<GetCompaniesAvailableToSendMessageQueryResultSetModelValueNode>(RowVargrdCompaniesMatchingResults);
                 // Rows are produced from the child nodes of the search result node.
