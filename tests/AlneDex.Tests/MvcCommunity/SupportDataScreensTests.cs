@@ -188,8 +188,7 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         // The support data edit's item dialog opens from a new list of the edit (its pmkey) on Create of an item of that list; an item
-        // confirmed without its description is refused with the screen's own message, and one with a description is taken: the dialog
-        // closes.
+        // confirmed without its description is refused with the screen's own message (one with a description: the test below).
         [Test]
         public void TheSupportDataItemDialogRefusesAnItemWithoutDescription()
         {
@@ -203,10 +202,6 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
             StringAssert.Contains("Fix this node.Description", refused);
             StringAssert.DoesNotContain("window.close()", refused);
-
-            string taken = WebApplication.Post("SupportData/SupportDataItemEdit/Confirm", "__ModelKey=" + ModelKeyOf(form) + "&txaDescription=Invoice", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), taken);
-            StringAssert.Contains("window.close()", taken);
         }
 
         // An item confirmed in the edit's item dialog (opened by the edit's Add Element, with its call-back URL) is called back to
