@@ -52,7 +52,7 @@ namespace AlneDex.Mvc.Marketplace.Workflow.Models
             model.OwnerCompany.Value = dc.OwnerCompany;
             return model;
         }
-    
+
         // A hook of a team's approval workflow on the wire: its id, name and kind.
         public static ProcedureWorkflowHookDataContract Transform(ProcedureWorkflowHookModel model)
         {
@@ -65,5 +65,5 @@ namespace AlneDex.Mvc.Marketplace.Workflow.Models
                 ProcedureHookType = model.ProcedureHookType.Value
             };
         }
-}
+    }
 }
