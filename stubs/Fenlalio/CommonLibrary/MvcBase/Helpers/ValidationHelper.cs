@@ -25,12 +25,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             });
         }
 
-        // The form the generated validators write: the sentence's key and the values it is formatted with.
+        // Whether the message is a node's path (a dotted name without spaces) rather than a text.
         private static bool IsNodePath(string message)
         {
             return message != null && message.IndexOf('.') > 0 && !message.Any(char.IsWhiteSpace);
         }
 
+        // The form the generated validators write: the sentence's key and the values it is formatted with.
         public static void AddValidationErrorMessage(INode node, ValidationMessagesTypeEnum type, string message, string defaultMessage,
             object parameters, object valueToTranslate, string key, List<object> values)
         {
