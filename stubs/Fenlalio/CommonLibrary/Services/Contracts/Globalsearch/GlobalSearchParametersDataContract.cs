@@ -11,9 +11,5 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Globalsearch
         /// <summary>The words typed.</summary>
         [DataMember]
         public string Words { get; set; }
-
-        /// <summary>The key of the kind of object searched (none: every kind).</summary>
-        [DataMember]
-        public string SystemObject { get; set; }
     }
 }
