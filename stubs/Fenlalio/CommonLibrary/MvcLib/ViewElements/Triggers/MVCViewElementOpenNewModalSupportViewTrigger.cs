@@ -30,12 +30,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public int DialogHeight { get; set; }
 
-        // Whether the dialog window shows scroll bars.
-        public bool ScrollBar { get; set; }
-
-        // Whether the Esc key closes the dialog (a dialog window is closed by the browser's own means).
-        public bool EscClose { get; set; }
-
         public override string GetScript(MVCViewElement element)
         {
             return OpenScript(element?.Controller?.CurrentModelKey) + " return false;";
@@ -54,7 +48,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
                 features += "width=" + DialogWidth;
             if (DialogHeight > 0)
                 features += (features.Length > 0 ? "," : string.Empty) + "height=" + DialogHeight;
-            if (IframeScrollBar || ScrollBar)
+            if (IframeScrollBar == true || ScrollBar == true)
                 features += (features.Length > 0 ? "," : string.Empty) + "scrollbars=yes";
             // The support screen works on the model of the screen that opens it (its key goes along).
             string url = UrlScript();
