@@ -1,45 +1,16 @@
 using System;
-using AlneDex.Mvc.Community.Document.Models;
 using AlneDex.Mvc.Community.Helpers;
-using AlneDex.Mvc.Community.Helpers.CommunitySentences;
-using AlneDex.Mvc.Community.Helpers.GridView;
 using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Parameters;
-using AlneDex.Mvc.Community.Tendering.Parameters.Main;
-using AlneDex.Mvc.Community.Tendering.Views.RequestAmendment;
-using AlneDex.Mvc.Community.Tendering.Views.Tender;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.AppSchema;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.DocumentManager;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.ViewRegistration;
-using Fenlalio.CommonLibrary.MvcLib.ViewResults.Json;
-using Fenlalio.CommonLibrary.MvcLib.ViewResults.Json.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.ViewResults.Json.PostBackActions;
-using Fenlalio.CommonLibrary.MvcLib.ViewResults.Json.PostBackActions.AutoComplete;
-using Fenlalio.CommonLibrary.MvcLib.ViewResults.Json.PostBackActions.CommandEvents;
-using Fenlalio.CommonLibrary.MvcLib.ViewResults.Json.PostBackActions.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewResults.Json.PostBackActions.Tree;
-using Fenlalio.CommonLibrary.MvcLib.ViewResults.Json.PostBackActions.Tree.TreeModelObjects;
-using Fenlalio.CommonLibrary.MvcLib.ViewResults.Json.PostBackActions.Upload;
-using Fenlalio.CommonLibrary.MvcLib.ViewResults.Json.PostBackActions.Wizard;
-using Fenlalio.CommonLibrary.MvcLib.ViewResults.Json.UIComponents;
-using Fenlalio.CommonLibrary.MvcLib.ViewResults.Json.UIComponents.ControlModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewResults.Json.UIComponents.DropDownButton;
-using Fenlalio.CommonLibrary.MvcLib.ViewResults.Json.UIComponents.Sites;
-using Fenlalio.CommonLibrary.MvcLib.ViewResults.Json.UIComponents.Windows;
-using Fenlalio.CommonLibrary.MvcLib.ViewResults.Json.UIComponents.Wizard;
-using Fenlalio.CommonLibrary.MvcLib.ViewResults.ViewContexts;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.Receiver.Common.Context.ReceivedFiles.ExtractionData;
 using Fenlalio.Receiver.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Contexts.DataContracts.ReferenceData;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers
@@ -47,7 +18,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
     /// <summary>
     /// Controller for the RequestAmendment Views.
     /// </summary>
-    public class RequestAmendmentViewController : RequestAmendmentViewControllerGenerated
+    public partial class RequestAmendmentViewController : RequestAmendmentViewControllerGenerated
     {
         /// <summary>
         /// Appends the correct translatable value in case of boolean setting or percentage setting.
@@ -99,16 +70,16 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
                             // Sentence type 14 is used for every yes/no lookup, and the default
                             // text applies when no translation exists for the culture.
                             newValue = TranslatorManager.GetSentenceValue(
-                                TenderingMessages.FinancialSettingsYesText.ScreenCode,
+                                CommunitySentences.TenderingMessages.FinancialSettingsYesText.ScreenCode,
                                 (SentenceTypeDataContract)14,
-                                TenderingMessages.FinancialSettingsYesText.DefaultValue.Value);
+                                CommunitySentences.TenderingMessages.FinancialSettingsYesText.DefaultValue.Value);
                         }
                         else if (item.Value.NewValue.Value == "false")
                         {
                             newValue = TranslatorManager.GetSentenceValue(
-                                TenderingMessages.FinancialSettingsNoText.ScreenCode,
+                                CommunitySentences.TenderingMessages.FinancialSettingsNoText.ScreenCode,
                                 (SentenceTypeDataContract)14,
-                                TenderingMessages.FinancialSettingsNoText.DefaultValue.Value);
+                                CommunitySentences.TenderingMessages.FinancialSettingsNoText.DefaultValue.Value);
                         }
                         else
                         {
@@ -121,16 +92,16 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
                         if (item.Value.OldValue.Value == "true")
                         {
                             oldValue = TranslatorManager.GetSentenceValue(
-                                TenderingMessages.FinancialSettingsYesText.ScreenCode,
+                                CommunitySentences.TenderingMessages.FinancialSettingsYesText.ScreenCode,
                                 (SentenceTypeDataContract)14,
-                                TenderingMessages.FinancialSettingsYesText.DefaultValue.Value);
+                                CommunitySentences.TenderingMessages.FinancialSettingsYesText.DefaultValue.Value);
                         }
                         else if (item.Value.OldValue.Value == "false")
                         {
                             oldValue = TranslatorManager.GetSentenceValue(
-                                TenderingMessages.FinancialSettingsNoText.ScreenCode,
+                                CommunitySentences.TenderingMessages.FinancialSettingsNoText.ScreenCode,
                                 (SentenceTypeDataContract)14,
-                                TenderingMessages.FinancialSettingsNoText.DefaultValue.Value);
+                                CommunitySentences.TenderingMessages.FinancialSettingsNoText.DefaultValue.Value);
                         }
                         else
                         {

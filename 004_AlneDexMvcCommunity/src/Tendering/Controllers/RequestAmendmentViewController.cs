@@ -3,7 +3,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
     using Generated;
     using System.Web;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Expressions.Nodes;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -15,7 +14,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
     /// Partial subclass of the abstract generated controller; every factory method there is
     /// virtual, so overrides placed here change one element without touching the generated file.
     /// </summary>
-    public class RequestAmendmentViewController : RequestAmendmentViewControllerGenerated
+    public partial class RequestAmendmentViewController : RequestAmendmentViewControllerGenerated
     {
 
 

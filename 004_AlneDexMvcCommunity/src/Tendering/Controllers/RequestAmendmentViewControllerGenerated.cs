@@ -13,7 +13,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
 		/// <remarks>
 		/// For the custom logic implementation, modify RequestAmendmentViewController, which inherits this class.
 		/// </remarks>
-		public  abstract partial class RequestAmendmentViewControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.RequestAmendmentViewModel>
+		public  abstract partial class RequestAmendmentViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.RequestAmendmentViewModel>
 		{
 
 			

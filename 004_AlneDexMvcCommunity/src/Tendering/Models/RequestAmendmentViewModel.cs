@@ -1,13 +1,10 @@
 using System;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.HelperLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.SOA.ErrorHandling.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.ErrorHandling;
 using AlneDex.Services.Community.Contracts.Common;
 
 namespace AlneDex.Mvc.Community.Tendering.Models

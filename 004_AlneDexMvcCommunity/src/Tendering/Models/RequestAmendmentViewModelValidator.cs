@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.HelperLib;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Tendering.Models

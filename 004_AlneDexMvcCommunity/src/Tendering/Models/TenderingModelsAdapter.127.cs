@@ -5,7 +5,7 @@ using AlneDex.Mvc.Community.Tendering.Models;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {
-    public static class TenderingModelsAdapter
+    public static partial class TenderingModelsAdapter
     {
         /// <summary>
         /// Copies only the fields whose model value is set; a field left unset keeps the contract's

@@ -1,6 +1,5 @@
 namespace AlneDex.Mvc.Community.Tendering.Models {
     using CommonBusiness.Mvc.Models;
-    using AlneDex.Mvc.Community.Tendering.Services;
     using AlneDex.Services.Community.Contracts.Tendering;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
@@ -11,10 +10,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models {
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.ReferenceData.Mvc.Models;
     using Fenlalio.ReferenceData.Mvc.Models.ReferenceData;
-    using Fenlalio.ReferenceData.Services.DataContracts;
-    using Fenlalio.ReferenceData.Services.DataContracts.Enums;
     using Fenlalio.Translator.Mvc.Models;
-    using Fenlalio.Translator.Services.DataContracts;
 
     public static partial class TenderingModelsAdapter {
         #region Update

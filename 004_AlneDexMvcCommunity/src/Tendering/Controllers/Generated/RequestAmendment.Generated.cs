@@ -5,29 +5,20 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Linq;
     using System.Web;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Expressions.Nodes;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ResultWrappers;
-    using Fenlalio.CommonLibrary.MvcLib.UI.Enumerations;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewThemes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewThemes.DefaultTheme.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewZoneEnvelopes;
-    using Fenlalio.CommonLibrary.PagedList;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts.Entities;
-    using Fenlalio.CommonLibrary.Services.Contracts.Filter;
-    using Fenlalio.CommonLibrary.Services.Contracts.Services.MetaModels;
     using Fenlalio.CommonLibrary.Translation;
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.ReferenceData.Mvc.Services;
     using Fenlalio.Translator.Mvc;
 
-    public abstract partial class RequestAmendmentViewControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.RequestAmendmentViewModel>
+    public abstract partial class RequestAmendmentViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.RequestAmendmentViewModel>
     {
         #region Element Factory Methods
         /// <summary>

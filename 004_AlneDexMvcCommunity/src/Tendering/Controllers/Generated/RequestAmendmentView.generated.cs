@@ -4,7 +4,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     /// table. Every element id ends with, or includes, the row index so ids stay unique across rows
     /// of the same repeater.
     /// </summary>
-    public abstract class RequestAmendmentViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.RequestAmendmentViewModel> {
+    public abstract partial class RequestAmendmentViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.RequestAmendmentViewModel> {
         /// <summary>
         /// Cell 1 of a schedule-date row. It holds only the change icon. ChildElements is created
         /// before the image is added to it.

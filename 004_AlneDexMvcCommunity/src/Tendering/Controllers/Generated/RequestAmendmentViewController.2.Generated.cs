@@ -4,21 +4,15 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.CompositeViewEngine;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ServiceModelResolver;
-using BALCommunityServicesGen = AlneDex.Services.Community.Contracts.ServicesTypeResolver.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DM.Enums;
-using AlneDex.Community.Enums;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using SourcesService = AlneDex.Services.Community.Contracts.Sources;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated 
 {

@@ -15,7 +15,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     /// Abstract base whose element builders are all virtual, so a derived controller can override
     /// any single row, cell, icon or sentence without copying the rest of the table.
     /// </summary>
-    public abstract class RequestAmendmentViewControllerGenerated : CommunityControllerBase<RequestAmendmentViewModel> {
+    public abstract partial class RequestAmendmentViewControllerGenerated : CommunityControllerBase<RequestAmendmentViewModel> {
         
         /// <summary>
         /// Builds the text cell of a row whose amendment is a changed clarification due date. The

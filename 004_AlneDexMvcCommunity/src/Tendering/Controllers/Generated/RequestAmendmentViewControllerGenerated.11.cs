@@ -1,10 +1,8 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.Mvc.Community.Tendering.Services;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewRenderers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

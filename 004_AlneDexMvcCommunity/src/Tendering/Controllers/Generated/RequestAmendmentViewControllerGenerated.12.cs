@@ -5,7 +5,6 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Mvc.Community.Tendering.Classes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase;
@@ -16,17 +15,11 @@ using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonContracts.Common;
-using Fenlalio.CommonLibrary.Download;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.BaseElements;
-using Fenlalio.CommonLibrary.Html.Attributes;
 using Fenlalio.CommonLibrary.Html;
-using AlneDex.Mvc.Community.Classes;
-using AlneDex.Community.Tendering.Util;
-using AlneDex.Mvc.Community.Tendering.Util;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

@@ -4,12 +4,10 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.ExportObjects;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MultiTenancy;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
@@ -18,9 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.ServiceClient;
-using Fenlalio.CommonLibrary.ServiceClient.FaultTranslators;
-using Fenlalio.CommonLibrary.ServiceClient.ServiceHandlers;
 using Fenlalio.CommonLibrary.Services.Contracts.Services;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
@@ -43,7 +38,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		/// <summary>
 		/// Gets the screen code that uniquely identifies this view
 		/// </summary>		
-		public override string ScreenCode { get { return @"Community.Tendering.RequestAmendmentView"; } }
 
 
         /// <summary>

@@ -13,10 +13,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using ServicesContracts = Fenlalio.CommonLibrary.Services.Contracts;
     using Models = global::AlneDex.Mvc.Community.Tendering.Models;
     using ViewElements = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Assets.Contracts;
     using AlneDex.Mvc.Community.Tendering.Controllers;
     
-    public abstract partial class RequestAmendmentViewControllerGenerated : global::AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<Models.RequestAmendmentViewModel>
+    public abstract partial class RequestAmendmentViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<Models.RequestAmendmentViewModel>
     {
         
         /// <summary>

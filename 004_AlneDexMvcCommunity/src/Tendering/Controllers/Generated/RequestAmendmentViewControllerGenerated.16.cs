@@ -3,7 +3,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using global::Fenlalio.CommonLibrary.Collections;
     using global::Fenlalio.CommonLibrary.Common;
-    using global::Fenlalio.CommonLibrary.Helpers.Adapters;
     using global::Fenlalio.CommonLibrary.Helpers;
     using global::Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
     using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -11,21 +10,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using global::Fenlalio.ReferenceData.Mvc.Controllers;
-    using global::Fenlalio.ReferenceData.Mvc.Views;
-    using global::Fenlalio.ReferenceData.Resources;
-    using global::Fenlalio.ReferenceData.Services.Entities;
     using global::Fenlalio.Translator.Mvc;
-    using Localization = Fenlalio.Translator.Mvc.Localization;
     using AlneDex.Mvc.Community.Tendering.Models;
     using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using AlneDex.Services.Community.Common.Services.Entities;
-    using AlneDex.Services.Community.Core.Services.Entities;
-    using AlneDex.Services.Community.Enums;
-    using AlneDex.Services.Community.Tendering;
-    using AlneDex.Services.Community.Tendering.Services.Entities;
-    using AlneDex.Services.Community.Tendering.Services.Entities.Enums;
-    using AlneDex.Services.Community.Tendering.Services.Entities.Models;
-    using AlneDex.Services.Community.Tendering.Views;
     public abstract partial class RequestAmendmentViewControllerGenerated : CommunityControllerBase<RequestAmendmentViewModel>
     {
         

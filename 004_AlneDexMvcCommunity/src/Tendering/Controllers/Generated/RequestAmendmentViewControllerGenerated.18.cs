@@ -9,41 +9,26 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ComponentModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.MvcLib.Reflection;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
-using Fenlalio.CommonLibrary.MvcLib.Routing.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using Vortal.Vendors.BusinessWorkflowsManager.Models;
-using Vortal.Vendors.BusinessWorkflowsManager.Models.Enums;
-using Vortal.Vendors.BusinessWorkflowsManager.Models.ActionResults;
-using Vortal.Vendors.Community.APIManager.ModelsManager;
-using Vortal.Vendors.Community.Shared.Mvc;
-using Community.Models.CommonTypes.Enums;
-using Vortal.Vendors.Community.Shared.Models;
 using Fenlalio.CommonLibrary.Collections;
 
-using Vortal.Receiver.Common.Utilities;
 
-using Vortal.Vendors.Community.Shared.Mvc.ClientControllers;
 
-using AlneDex.CommonBusiness.Common.ComponentModel.ResourceLocalizations;
 
 using AlneDex.Mvc.Community.Constants;
 
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Community.Models.Constants;
-using AlneDex.Community.Models.CommonTypes.Classes.ValidationMessages;
-using AlneDex.Community.Models.CommonTypes.Enums;
 
 
 
@@ -53,7 +38,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	/// <summary>
 	/// RequestAmendmentView Controller (Generated)
 	/// </summary>
-	public abstract class RequestAmendmentViewControllerGenerated : CommunityControllerBase<RequestAmendmentViewModel>
+	public abstract partial class RequestAmendmentViewControllerGenerated : CommunityControllerBase<RequestAmendmentViewModel>
 	{
 		#region Controller Functionality
 

@@ -7,9 +7,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ControlModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ControlModel.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -17,32 +15,18 @@ using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Translation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utility;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Filters;
-using Fenlalio.CommonLibrary.MetaModels.OperationContract.Parameters.Query.WorkflowProcessInstance;
 using AlneDex.Mvc.Community.Tendering.Views;
-using AlneDex.Services.Community.Contracts.Tendering.Common;
-using AlneDex.Services.Community.Contracts.Tendering.OperationContract.Parameters;
-using AlneDex.Services.Community.Contracts.Tendering.DomainModel.Items;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.DomainModel.Items;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
 using StarterSTSLib;
-using Fenlalio.CommonLibrary.Services.Contracts.OperationContract.Parameters;
-using Fenlalio.CommonLibrary.Services.Contracts.OperationContract;
-using Fenlalio.CommonLibrary.Services.Contracts.DomainModel.Common;
-using AlneDex.Services.Community.Contracts.Tendering.DomainModel;
-using AlneDex.Mvc.Community.Tendering.ViewModel.RequestAmendmentView;
-using AlneDex.Mvc.Community.Tendering.Resources;
-using AlneDex.Mvc.Community.Tendering.ViewModel;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 	/// <summary>
 	/// Controller for generated web items for view RequestAmendmentView
 	/// </summary>
-	public abstract partial class RequestAmendmentViewControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.RequestAmendmentViewModel>
+	public abstract partial class RequestAmendmentViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.RequestAmendmentViewModel>
 	{
 		
 		// Initialize the Changes@P2GenTable.ChangesRepeater.ChangesChangedLimitRepliesToSmallCompaniesByLotField.ChangedLimitRepliesToSmallCompaniesByLot@.Cell1 control.

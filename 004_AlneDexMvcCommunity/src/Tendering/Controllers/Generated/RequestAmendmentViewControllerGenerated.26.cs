@@ -15,20 +15,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using AlneDex.Mvc.Community.Areas.WarningBoxArea;
-    using AlneDex.Mvc.Community.Companies.Area;
     using AlneDex.Mvc.Community.Documents;
     using AlneDex.Mvc.Community.Models;
-    using AlneDex.Mvc.Community.Services.Contracts;
-    using AlneDex.Mvc.Community.Services.Contracts.ReferenceData;
-    using AlneDex.Mvc.Community.Services.Contracts.Research;
-    using AlneDex.Mvc.Community.Tendering.Area;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using AlneDex.Mvc.Community.Tendering.ModelWrappers;
-    using AlneDex.Mvc.Community.Tendering.Models.Wrappers;
-    using AlneDex.Mvc.Community.Translations;
-    using AlneDex.Mvc.Community.Translator;
-    using AlneDex.Mvc.Community.Users.Area;
 
     public abstract partial class RequestAmendmentViewControllerGenerated : CommunityControllerBase<RequestAmendmentViewModel>
     {

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using Vortal.Translator.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Services;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -11,26 +9,14 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.RepeaterHelpers;
-using Fenlalio.CommonLibrary.MvcLib.SPADataProvider;
-using Vortal.Receiver.Services.Contracts.Classes;
-using Fenlalio.CommonLibrary.Receiver.Contracts;
-using Vortal.ReferenceData.Mvc;
-using Vortal.ReferenceData.Services.Contracts.Classes;
 using Fenlalio.CommonLibrary.ReferenceData.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Questionnaires.Models;
-using AlneDex.Services.Community.Contracts.Classes;
-using Fenlalio.CommonLibrary.Services.Contracts.Grids.Configuration;
 using AlneDex.Services.Community.Contracts.Constants;
-using AlneDex.Mvc.Community.Code.Controllers;
 using AlneDex.CommonBusiness.Mvc.Attributes;
 using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Toolbar;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Toolbar.Generated;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
@@ -40,7 +26,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	/// derived controller can replace any single row, cell, icon or sentence without rebuilding the
 	/// rest of the tree.
 	/// </summary>
-	public abstract class RequestAmendmentViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.RequestAmendmentViewModel>
+	public abstract partial class RequestAmendmentViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.RequestAmendmentViewModel>
 	{
 /// <summary>
 /// Builds the sentence span for a first-time change to the agreement points. It shows only the new

@@ -2,55 +2,26 @@ using AlneDex.Mvc.Community.Tendering.Models;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.RequestHandling;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLib.Parameters;
-using Fenlalio.CommonLibrary.MvcLib.Security.Policies;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Definition;
 using System.Web.Mvc;
 using System.Web.SessionState;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Definition.ValidationRules;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.BackActions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Mapping;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Data;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.Services.Contracts.Profile;
-using Fenlalio.CommonLibrary.Entities.Contracts.Abstracts;
-using Fenlalio.SearchResult.Client.Proxies;
 using Fenlalio.CommonLibrary.MvcLib.Security.Actions;
-using Fenlalio.CommonLibrary.MvcLib.RequestHandling.ExternalWebsite;
-using Fenlalio.CommonLibrary.MvcLib.ServiceUtil;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
-using Fenlalio.CommonLibrary.Helpers.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.GridViews;
 using Fenlalio.CommonLibrary.MetaModels.Entities;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using AlneDex.Services.Community.Contracts.Tendering.Data;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     public abstract partial class RequestAmendmentViewControllerGenerated : CommunityControllerBase<RequestAmendmentViewModel>
     {
-        protected MVCViewDiv _frmMainFormTblMainTableTrRow2TdCell1DivContent;
-        protected MVCViewTable _fdsAmendmentInfoP2GenTblTableInfo;
-        protected MVCViewTableRow _fdsAmendmentInfoP2GenTblTableInfoTrRow4;
-        protected MVCViewTableCell _fdsAmendmentInfoP2GenTblTableInfoTrRow4TdCell1;
-        protected MVCViewLabel _lblEffectiveDateGen;
-        protected MVCViewTableCell _fdsAmendmentInfoP2GenTblTableInfoTrRow4TdCell2;
-        protected MVCViewDateTimeBox _dtmbEffectiveDateBox;
-        protected MVCViewTableRow _fdsAmendmentInfoP2GenTblTableInfoTrRowReasonChange;
-        protected MVCViewTableCell _fdsAmendmentInfoP2GenTblTableInfoTrRowReasonChangeTdCell1;
-        protected MVCViewLabel _lblReasonGen;
-        protected MVCViewTableCell _fdsAmendmentInfoP2GenTblTableInfoTrRowReasonChangeTdCell2;
-        protected MVCViewTextArea _txatxtAReasonGen;
-        protected MVCViewFieldSet _fdsChangesP2Gen;
-        protected MVCViewTable _fdsChangesP2GenTblTableChanges;
-        protected MVCViewRepeater _fdsChangesP2GenTblTableChangesRptRepeaterChanges;
 
         /// <summary>
         /// Builds the "Effective Date" label once; later calls return without change because the

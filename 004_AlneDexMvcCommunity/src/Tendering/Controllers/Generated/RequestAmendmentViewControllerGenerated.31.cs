@@ -20,9 +20,7 @@ using Fenlalio.CommonLibrary.MvcLib.Core;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Common;
-using Fenlalio.ReferenceData.ServiceModel;
 
-using AlneDex.Mvc.Community.Tendering.ViewClasses;
 using AlneDex.Mvc.Community.Tendering;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;

@@ -1,36 +1,23 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.Common.AllBase;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.HelperClasses;
-using Fenlalio.CommonLibrary.MvcLib.Filters.ResourceIndexing;
 using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Metadata;
 using Fenlalio.Translator.Types;
 using Fenlalio.Translator.Mvc;
-using ResourceAttribute = Fenlalio.CommonLibrary.MvcLib.Filters.ResourceIndexing.ResourceAttribute;
 using Fenlalio.CommonLibrary.MetaModels.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Html.Attributes.Validation;
-using Fenlalio.CommonLibrary.Common.RenderingExtended.AttributesExtended;
-using ResourceProvider = Fenlalio.CommonLibrary.Resources.ResourceProvider;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.AlneDex.ReferenceData.Mvc.Client.BusinessRules.TreeNode;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Services.Community.Contracts.Messaging.Requests;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Community.Contracts.Messaging.Responses;
 using System.Security.Cryptography.X509Certificates;
-using AlneDex.Mvc.Community.Tendering.Mca;
-using AlneDex.Mvc.Community.Tendering.Mca.StarterStsMca;
-using StarterSTS.IdP.Authentication;
 
 
 

@@ -16,18 +16,11 @@ using AlneDex.Services.Community.Contracts.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders;
 using Fenlalio.CommonLibrary.Commands;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Overlay;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.QueryModels.Common;
 using Fenlalio.Translator.Services.Contracts.Models;
-using Fenlalio.Translator.Services.Contracts.QueryModels;
 using AlneDex.Services.Community.Contracts.Models;
-using AlneDex.Services.Community.Contracts.QueryModels;
-using AlneDex.Mvc.Community.Mime.Models;
-using Fenlalio.Translator.Services.Contracts.HelperCollectionModels;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     /// <summary>

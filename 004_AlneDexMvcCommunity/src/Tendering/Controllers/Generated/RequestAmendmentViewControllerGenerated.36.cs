@@ -10,7 +10,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Services.Base;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.DataBinder;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Results;
@@ -18,12 +17,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.WebDataBinding;
-    using Fenlalio.CommonLibrary.MvcLib.WebDataBinding.Funcs;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.MetaModel;
-    using Fenlalio.CommonLibrary.MetaModels.MetaModel.APIControl;
-    using Fenlalio.CommonLibrary.MetaModels.MetaModel.Specifications;
 
     using AlneDex.Mvc.Community.Tendering.Models;
     

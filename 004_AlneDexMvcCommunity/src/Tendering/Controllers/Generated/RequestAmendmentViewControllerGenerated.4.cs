@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Models;
-using AlneDex.CommonBusiness.Mvc.Providers;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;

@@ -21,7 +21,6 @@ using Fenlalio.CommonLibrary.Common.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Caching;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.Translator.Mvc.Translations;
 using Fenlalio.Translator.Mvc;
 
 
@@ -30,9 +29,7 @@ using Fenlalio.CommonLibrary.MetaModels;
 
 using System.Web.Helpers;
 using Fenlalio.CommonLibrary.Common.Config;
-using Fenlalio.CommonLibrary.MvcLib.DynamicForms;
 using Fenlalio.CommonLibrary.MvcLib.Model;
-using static Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapperHelpers;
 
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

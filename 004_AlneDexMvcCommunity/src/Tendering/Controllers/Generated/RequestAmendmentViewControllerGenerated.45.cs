@@ -4,18 +4,10 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.ClientCode.BusinessItems;
-	using Fenlalio.CommonLibrary.MvcLib.ClientCode.Resources;
-	using Fenlalio.CommonLibrary.MvcLib.CommonOperations.Navigation;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Extensions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Caching;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewOperations;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewOperations.ServerCallback;
-	using Fenlalio.CommonLibrary.Operations;
-	using Fenlalio.CommonLibrary.Operations.Contracts;
 	using Fenlalio.CommonLibrary.Services.Contracts.Enums;
 	using System.Linq;
 

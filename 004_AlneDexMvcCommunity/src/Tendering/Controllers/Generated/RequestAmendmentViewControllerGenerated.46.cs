@@ -6,33 +6,21 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Filter;
     using Fenlalio.CommonLibrary.Common.Filters;
     using Fenlalio.CommonLibrary.Common.Globalization;
-    using Fenlalio.CommonLibrary.DataBinding;
-    using Fenlalio.CommonLibrary.DataBinding.Views;
     using Fenlalio.CommonLibrary.Expressions;
-    using Fenlalio.CommonLibrary.Expressions.Comparison;
-    using Fenlalio.CommonLibrary.Expressions.LogicalOperators;
-    using Fenlalio.CommonLibrary.Expressions.Within;
-    using Fenlalio.CommonLibrary.ExtendedData;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.ClientValidation;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.NodeTypeSetters;
-    using Fenlalio.CommonLibrary.MvcLib.Runtime;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Validators;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ViewNodeRenderers;
-    using Fenlalio.CommonLibrary.SyntaxTree;
 
     /// <summary>
     /// Base class for the Request Amendment
     /// </summary>
-    public abstract partial class RequestAmendmentViewControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.RequestAmendmentViewModel> {
+    public abstract partial class RequestAmendmentViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.RequestAmendmentViewModel> {
         
         #region Methods
         

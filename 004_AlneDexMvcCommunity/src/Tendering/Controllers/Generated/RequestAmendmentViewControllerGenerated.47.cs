@@ -11,14 +11,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Security.MembershipProvider;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.DocumentsManager.DocumentsViewManagement;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Windows.Workflow;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.ViewDefinitions.Generated;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

@@ -5,28 +5,19 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Link;
 using Fenlalio.CommonLibrary.MvcBase.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Parameter;
-using Fenlalio.CommonLibrary.MvcBase.Script;
 using Fenlalio.CommonLibrary.MvcBase.Validation;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcBase.Knockout;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Script;
-using Fenlalio.CommonLibrary.MvcLib.Style;
 using Fenlalio.CommonLibrary.MvcLib.Configs;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MetaModels.MVC;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementSettings;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Knockout;
-using Fenlalio.CommonLibrary.MvcLib.ControllerUtilities;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Community;
@@ -87,7 +78,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         // The placeholder {0} gets its value from here as a string: a missing NewValue (HasValue
         // false) becomes an empty string, so the sentence ends after "changed to" rather than
         // showing a null marker.
-        parametersValues.Add(new Fenlalio.CommonLibrary.MvcBase.Parameter.Parameter<string, string>(string.Empty, item.Value.NewValue.HasValue ? item.Value.NewValue.Value.ToString() : string.Empty));
+        parametersValues.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, item.Value.NewValue.HasValue ? item.Value.NewValue.Value.ToString() : string.Empty));
         // The sentence values are stored on the element as a data-sentencevalues HTML attribute,
         // serialized by JsonHelper for use in an attribute, so the rendered markup carries the
         // value that fills {0}.
@@ -193,7 +184,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         var parametersValues = new List<object>();
         // An empty NewValue becomes an empty string, so the sentence reads "changed to" with
         // nothing after it.
-        parametersValues.Add(new Fenlalio.CommonLibrary.MvcBase.Parameter.Parameter<string, string>(string.Empty, item.Value.NewValue.HasValue ? item.Value.NewValue.Value.ToString() : string.Empty));
+        parametersValues.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, item.Value.NewValue.HasValue ? item.Value.NewValue.Value.ToString() : string.Empty));
         // The value for {0} is written to the data-sentencevalues attribute as JSON suited to an
         // HTML attribute.
         spnTheDocument0WhenWillSampleSubmissionBeRequired.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(parametersValues);

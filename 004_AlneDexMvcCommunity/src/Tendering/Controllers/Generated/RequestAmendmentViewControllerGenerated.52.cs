@@ -11,19 +11,14 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.DefaultResources;
 	using Fenlalio.CommonLibrary.MvcLib.Extensions;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.MetaModels;
-	using Fenlalio.CommonLibrary.MvcLib.NavigationModel;
 	using Fenlalio.CommonLibrary.MvcLib.ObjectModel;
-	using Fenlalio.CommonLibrary.MvcLib.Processors;
-	using Fenlalio.CommonLibrary.MvcLib.Processors.Base;
 	using Fenlalio.CommonLibrary.MvcLib.Resources;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArguments;
 	using Fenlalio.CommonLibrary.ObjectModel;
 	using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
@@ -35,7 +30,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	/// <summary>
 	/// The base class for the RequestAmendmentView controller.
 	/// </summary>
-	public abstract partial class RequestAmendmentViewControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.RequestAmendmentViewModel>
+	public abstract partial class RequestAmendmentViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.RequestAmendmentViewModel>
 	{
 	
 		/// <summary>

@@ -1,24 +1,13 @@
 using System.Web.Mvc;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ActionMethods;
-using Fenlalio.CommonLibrary.MvcLib.ControllerViews;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.DTO.UserDetails;
-using Fenlalio.CommonLibrary.DTO.Enums;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DTO.Validation;
-using Fenlalio.CommonLibrary.DTO.ExceptionTypes;
-using Fenlalio.CommonLibrary.Services.Contracts.SmartDTO;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ServiceClients.Core;
-using Fenlalio.CommonLibrary.DTO;
-using Vortal.Translator.Mvc.Helpers;
-using Vortal.ReferenceData.Mvc.Helpers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.Mvc;
 

@@ -9,19 +9,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 
 using Fenlalio.CommonLibrary.Common;
-using Vortal.Translator.Mvc;
-using Vortal.ReferenceData.Mvc;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;
 using AlneDex.CertificateValidator.Client;
-using Fenlalio.CommonLibrary.Common.ConventionBinding;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Community.Contracts.ServiceModels;
 using AlneDex.Services.Community.Contracts;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

@@ -7,15 +7,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelHelpers;
-    using Fenlalio.CommonLibrary.MvcLib.SystemFeatures;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModelManager;
-    using Fenlalio.ReferenceData.Mvc.Expressions;
-    using Fenlalio.Translator.Mvc.Expressions;
-    using AlneDex.CommonBusiness.Mvc.Models.NationalHoliday;
     using AlneDex.Mvc.Community.Tendering.Models;
     
     

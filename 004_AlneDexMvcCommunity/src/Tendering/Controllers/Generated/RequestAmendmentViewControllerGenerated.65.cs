@@ -15,42 +15,22 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.MvcInfrastructure.Common.Controllers;
-using AlneDex.MvcInfrastructure.Common;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Cpca;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Social;
-using AlneDex.Services.Community.Contracts.Business;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc.ViewElements;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.MetaData;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Vortal.Receiver.Services.Contracts;
-using Vortal.ReferenceData.Services.Contracts;
-using Vortal.Translator.Services.Contracts;
-using Vortal.Translator.Services.Contracts.Core;
-using Vortal.Translator.Mvc.ControllerHelper;
+using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     public abstract partial class RequestAmendmentViewControllerGenerated : CommunityControllerBase<RequestAmendmentViewModel>
 	{
-		/// <summary>
-		/// Element codes on this screen start with this prefix, and the trailing "@" appears in
-		/// each of them as well.
-		/// </summary>
-		public override string ScreenCode 
-		{
-		 get { 
-			 return "Community.Tendering.RequestAmendmentView.@";
-		 }
-		}
 		
 		public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan  InitializeAmortizationValueChangedDescElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Community.Tendering.Models.AmendmentNoticeDetailModelValueNode item, int rowIdxRepeaterChanges)
 		{

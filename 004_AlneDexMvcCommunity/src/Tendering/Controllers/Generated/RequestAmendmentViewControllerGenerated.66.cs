@@ -1,8 +1,6 @@
-using Fenlalio.CommonLibrary.ApplicationLogic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Monitoring;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -11,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Mvc.Community.Tendering.Models;
-using Fenlalio.CommonLibrary.MetaModels.MetaModelCache;
 using Fenlalio.CommonLibrary.MetaModels;
 using System;
 using System.Collections.Generic;

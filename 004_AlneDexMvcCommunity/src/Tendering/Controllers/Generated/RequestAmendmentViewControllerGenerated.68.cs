@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Views;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Mvc.Community.Tendering.Enums;
 using AlneDex.Services.Community.Contracts.Tendering;
 using System.Linq;
 

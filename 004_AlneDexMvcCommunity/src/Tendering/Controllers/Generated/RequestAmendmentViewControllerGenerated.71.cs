@@ -13,26 +13,18 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations.Facets;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Dual;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Results;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Metadata.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Metadata.Attributes;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Mvc.Community.Tendering.DataGrids;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Controllers.RequestAmendmentView;
-using AlneDex.Mvc.Community.Tendering.Controllers.RequestAmendmentView.Security;
-using AlneDex.Mvc.Community.Tendering.Servicing;
 using MemoryStream = System.IO.MemoryStream;
 using AlneDex.Services.Community.Contracts.Tendering;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    public abstract partial class RequestAmendmentViewControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.RequestAmendmentViewModel>
+    public abstract partial class RequestAmendmentViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.RequestAmendmentViewModel>
 	{
         #region " Form view elements "
 

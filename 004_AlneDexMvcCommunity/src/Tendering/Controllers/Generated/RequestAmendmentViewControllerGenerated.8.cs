@@ -9,7 +9,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.UI.ThemeManager;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     

@@ -11,55 +11,32 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Newtonsoft.Json;
 
     using Fenlalio.CommonLibrary;
-    using Fenlalio.CommonLibrary.BusinessServices;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Client;
-    using Fenlalio.CommonLibrary.ServicesContracts.DataContracts;
-    using Fenlalio.CommonLibrary.Translator.Modules;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Caching;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Common.Network;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     using Fenlalio.CommonLibrary.MvcLib.MenuModel;
-    using Fenlalio.CommonLibrary.MvcLib.DataBuilders;
-    using Fenlalio.CommonLibrary.MvcLib.Light;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Table;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Location;
-    using Fenlalio.CommonLibrary.Location.Contracts;
-    using Fenlalio.CommonLibrary.Location.Services.Client;
 
-    using Fenlalio.CommonLibrary.BusinessItem.Contracts;
-    using Fenlalio.CommonLibrary.User.Contracts;
-    using Fenlalio.CommonLibrary.User.Services.Client;
-    using Fenlalio.CommonLibrary.User.BusinessItem.Contracts;
-    using Fenlalio.CommonLibrary.Service.BusinessItem.Contracts;
-    using Fenlalio.CommonLibrary.Service.BusinessItem.Services.Client;
 
-    using Fenlalio.CommonLibrary.Expression;
 
     
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.Translator.Modules;
 
     using Fenlalio.CommonLibrary.Mvc;
 
-    using Fenlalio.Receiver.Core;
-    using Fenlalio.Receiver.Core.BusinessItemCommands;
     using Fenlalio.Receiver.Services.Contracts;
     using Fenlalio.Receiver.Services.Client;
-    using Fenlalio.Receiver.BusinessItem.Contracts;
 
     using AlneDex.Mvc.Community;
 
-    using AlneDex.Mvc.Community.Tendering.WebApi;
-    using AlneDex.Mvc.Community.Tendering.WebApi.Models;
-    using Fenlalio.CommonLibrary.Services.Translator.Modules;
     
     /// <summary>
     /// The class that control the messages for the Community.Tendering.RequestAmendmentView MVCControllerBase. Supplies the initialization methods of the elements in the MVCView elements hierarchy.

@@ -7,29 +7,21 @@ using System.ServiceModel;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Processing.BusinessLogic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelper;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Repeaters;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using StarterSTSLib;
 using AlneDex.CommonBusiness.Mvc.ViewElements;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.ReferenceData.Mvc.Models.ReferenceDataTree;
-using Fenlalio.ReferenceData.Mvc.Specifications.ReferenceData;
 using Fenlalio.ReferenceData.Models;
-using Fenlalio.ReferenceData.Models.UICodes;
-using Fenlalio.Archive.Mvc.Models;
-using Fenlalio.Archive.Mvc.Models.DocumentVersionsTree;
-using Fenlalio.Archive.Services.Models;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
-    public abstract partial class RequestAmendmentViewControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.RequestAmendmentViewModel> {
+    public abstract partial class RequestAmendmentViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.RequestAmendmentViewModel> {
           public virtual MVCViewSpan InitializeDrinkingWaterAndBasicSanitationCheckTextElement(MVCViewElement parent, AlneDex.Mvc.Community.Tendering.Models.AmendmentNoticeDetailModelValueNode item, int rowIdxRepeaterChanges) {
             // The format string fills {0} with the old value and {1} with the new one. The Text
             // format string on the next line must be edited in step with this one, or the tooltip

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.ErrorHandling.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.HelperLib;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
