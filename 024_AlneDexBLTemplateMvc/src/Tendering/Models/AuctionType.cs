@@ -17,6 +17,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
         AllLots = 1,
         
         SingleLot = 2,
+        
+        AvailableLotsForCatalog = 3,
     }
     
     

@@ -8,6 +8,7 @@
 // ------------------------------------------------------------------------------
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
+    using System.Web.Mvc;
     
     #pragma warning disable 1591
     
@@ -16,7 +17,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// This is the generated View Controller for the View "Select Buyer Catalog"
     /// </summary>
-    public abstract partial class SelectBuyerCatalogLotsControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SelectBuyerCatalogLotsModel>
+    public abstract partial class SelectBuyerCatalogLotsControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SelectBuyerCatalogLotsModel>
     {
         
         #region Controller Parameters

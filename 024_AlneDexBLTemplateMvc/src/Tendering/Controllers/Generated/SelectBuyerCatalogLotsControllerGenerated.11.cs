@@ -16,6 +16,7 @@ using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.Services.Actions;
 using Fenlalio.CommonLibrary.MvcLib.SystemUtils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
@@ -23,7 +24,6 @@ using Fenlalio.CommonLibrary.Resources;
 
 using AlneDex.Mvc.Community.Realtime.Client;
 
-using AlneDex.BLTemplate.Mvc.Tendering.Messages;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -37,11 +37,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// Important: Methods and variables from this class should not be called outside generated/View Instance files!
 	/// This controller belongs to SelectBuyerCatalogLots, which in application SelectBuyerCatalogLots 
 	/// </summary>
-	public abstract class SelectBuyerCatalogLotsControllerGenerated: BusinessLineControllerBase<SelectBuyerCatalogLotsModel>
+	public abstract partial class SelectBuyerCatalogLotsControllerGenerated: BusinessLineControllerBase<SelectBuyerCatalogLotsModel>
 	{
-		protected MVCViewTextBox _txtInputText;
-		protected MVCViewGrid _grdCatalogLotsGrid;
-		protected MVCViewGrid _grdCatalogAvailableLotsGrid;
 		#region API Calls
 		#region InitSelectBuyerCatalogLotsModel Call
 		/// <summary>

@@ -37,7 +37,6 @@ using Fenlalio.Archive.Client.Models;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 using AlneDex.Mvc.Common;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Services;

@@ -126,7 +126,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 lotDescColumnColumn1.Text = new StringValueWrapper("Description");
                 lotDescColumnColumn1.DisplayOrderBy = false;
                 ((CustomList<MVCViewGridHeaderColumn>)(_grdCatalogLotsGrid.HeaderColumns)).Add(lotDescColumnColumn1);
-                MVCViewGridRowCreator<GetAllBuyerCatalogLotsQueryResultSetModelValueNode> rowCreator1 = new MVCViewGridRowCreator<GetAllBuyerCatalogLotsQueryResultSetModelValueNode>(this.CreateCatalogLotsGridRow);
+                MVCViewGridRowCreator<GetAllBuyerCatalogLotsQueryResultSetModelValueNode> rowCreator1 = new MVCViewGridRowCreator<GetAllBuyerCatalogLotsQueryResultSetModelValueNode>(this.FgrdCatalogLotsGrid);
                 // The row creator captures Model.Lots as it is now, so replacing Model.Lots after
                 // this point leaves the row creator bound to the earlier collection, while
                 // ValueNode above reads the current value lazily.

@@ -27,19 +27,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	public abstract partial class SelectBuyerCatalogLotsControllerGenerated: BusinessLineControllerBase<SelectBuyerCatalogLotsModel>
 	{
 
-		protected MVCViewTable _tblRenderElementTrRow1TdCell1TblSingleLotMainTable;
-		protected MVCViewTableRow _fdsSelectRegionP2GenTblTableCatalogTrCalalogNameRow;
-		protected MVCViewTableCell _fdsSelectRegionP2GenTblTableCatalogTrCalalogNameRowTdCell1;
-		protected MVCViewLabel _lblBuyerCatalogNameTitleGen;
-		protected MVCViewTableCell _fdsSelectRegionP2GenTblTableCatalogTrCalalogNameRowTdCell2;
-		protected MVCViewTextArea _txaBuyerCatalogName;
-		protected MVCViewTableRow _tblRenderElementTrRow1TdCell1TblSingleLotMainTableTrBottomSingleLotRow;
-		protected MVCViewTableCell _tblRenderElementTrRow1TdCell1TblSingleLotMainTableTrBottomSingleLotRowTdCell1;
-		protected MVCViewFieldSet _fdsCatalogAvailableLotsList;
-		protected MVCViewTable _fdsCatalogAvailableLotsListTblLotsAvailableContentTable;
-		protected MVCViewTableRow _fdsCatalogAvailableLotsListTblLotsAvailableContentTableTrRow01;
-		protected MVCViewTableCell _fdsCatalogAvailableLotsListTblLotsAvailableContentTableTrRow01TdCell01;
-		protected MVCViewGrid _grdCatalogAvailableLotsGrid;
 
 		/// <summary>
 		/// Each Initialize method builds its element only while the field is still null, so

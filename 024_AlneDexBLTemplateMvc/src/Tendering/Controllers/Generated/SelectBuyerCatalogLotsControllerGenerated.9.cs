@@ -65,7 +65,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // radio, hidden field and spans stay unique, e.g. row 3 gets
             // "grdCatalogAvailableLotsGrid_rdbSelection_3".
             MVCViewGridRowCreator<GetAvailableBuyerCatalogLotsByRequestQueryResultSetModelValueNode> rowCreator =
-                (int rowIdxCatalogAvailableLotsGrid, GetAvailableBuyerCatalogLotsByRequestQueryResultSetModelValueNode item) =>
+                new MVCViewGridRowCreator<GetAvailableBuyerCatalogLotsByRequestQueryResultSetModelValueNode>((int rowIdxCatalogAvailableLotsGrid, GetAvailableBuyerCatalogLotsByRequestQueryResultSetModelValueNode item) =>
                 {
                     var row = new MVCViewGridRow(_grdCatalogAvailableLotsGrid, rowIdxCatalogAvailableLotsGrid, null);
                     row.Controller = this;
@@ -115,7 +115,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     descriptionColumn.Elements.Add(InitializeLotAvailableDescColumnP2GenLotTypeSpanElement(descriptionColumn, item, rowIdxCatalogAvailableLotsGrid));
 
                     return row;
-                };
+                });
 
             _grdCatalogAvailableLotsGrid.RowCreator =
                 new MVCViewGridCollectionValueNodeRowsCreator<GetAvailableBuyerCatalogLotsByRequestQueryResultSetModelValueNode, GetAvailableBuyerCatalogLotsByRequestQueryResultSetModel>(Model.AvailableLots, rowCreator);

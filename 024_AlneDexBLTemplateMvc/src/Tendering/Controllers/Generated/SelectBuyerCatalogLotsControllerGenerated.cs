@@ -13,10 +13,11 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Translator;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class SelectBuyerCatalogLotsControllerGenerated : Fenlalio.CommonLibrary.MvcBase.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SelectBuyerCatalogLotsModel>
+    public abstract partial class SelectBuyerCatalogLotsControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SelectBuyerCatalogLotsModel>
     {
         // Constants
         private const string AREA_NAME = "Tendering";

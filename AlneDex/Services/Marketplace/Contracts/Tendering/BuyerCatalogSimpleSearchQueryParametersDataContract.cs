@@ -1,5 +1,5 @@
 // Stand-in for the product's own contracts (no part ships them): the parameters of a buyer catalogs search, as part 024's buyer catalog
-// selection sets them.
+// selection and buyer catalog lots selection set them.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
     using System;
@@ -29,9 +29,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         /// <summary>The first and last rows of the page asked for (from 1).</summary>
         [DataMember]
-        public int? StartIdx { get; set; }
+        public long? StartIdx { get; set; }
 
         [DataMember]
-        public int? EndIdx { get; set; }
+        public long? EndIdx { get; set; }
     }
 }

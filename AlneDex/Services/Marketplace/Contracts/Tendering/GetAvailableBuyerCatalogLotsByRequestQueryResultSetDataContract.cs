@@ -9,5 +9,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class GetAvailableBuyerCatalogLotsByRequestQueryResultSetDataContract
     {
+        [DataMember]
+        public string LotIdentifier { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
     }
 }

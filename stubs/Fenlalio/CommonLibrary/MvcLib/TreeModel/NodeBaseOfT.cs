@@ -199,6 +199,33 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             return NodeValidation.Validate(this);
         }
 
+        // The child nodes that an XPath expression selects, the list read as a document <Items> of one <Item Value=".."/> a child node
+        // (its value as text): "//Item[@Value='x']" selects the child nodes holding x (the lot selection's ticked lots).
+        public IEnumerable<T> SelectNodes(string xpath)
+        {
+            var items = new System.Xml.Linq.XElement("Items");
+            foreach (T node in childNodes)
+            {
+                var item = new System.Xml.Linq.XElement("Item");
+                item.SetAttributeValue("Value", ValueText(node));
+                items.Add(item);
+            }
+            var document = new System.Xml.Linq.XDocument(items);
+            List<System.Xml.Linq.XElement> all = items.Elements().ToList();
+            return System.Xml.XPath.Extensions.XPathSelectElements(document, xpath)
+                .Select(element => all.IndexOf(element))
+                .Where(index => index >= 0)
+                .Select(index => childNodes[index])
+                .ToList();
+        }
+
+        // A child node's value as text (a string value node's value; none for another node).
+        private static string ValueText(T node)
+        {
+            var textNode = (object)node as Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>;
+            return textNode == null ? null : textNode.Value;
+        }
+
         public IEnumerator<T> GetEnumerator() => childNodes.GetEnumerator();
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();

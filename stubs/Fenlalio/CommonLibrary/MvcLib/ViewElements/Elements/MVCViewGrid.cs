@@ -45,6 +45,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 paginator.Style = style;
         }
 
+        // The events the request posted from the grid's elements: each field posted under a name of the grid's elements (its id
+        // followed by "_": a row's check box posts its row's value under the check box's name) is an event of that element, the
+        // values posted its arguments. None outside a request.
+        public IEnumerable<Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.MVCViewPostEvent> PostEvents
+        {
+            get
+            {
+                var events = new List<Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.MVCViewPostEvent>();
+                System.Web.HttpContext context = System.Web.HttpContext.Current;
+                if (context == null || string.IsNullOrEmpty(Id))
+                    return events;
+                foreach (string name in context.Request.Form.AllKeys)
+                    if (name != null && name.StartsWith(Id + "_", StringComparison.Ordinal))
+                        events.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.MVCViewPostEvent(name, context.Request.Form.GetValues(name)));
+                return events;
+            }
+        }
+
         protected override string TagName => "div";
 
         protected override void WriteChildren(HtmlTextWriter writer)

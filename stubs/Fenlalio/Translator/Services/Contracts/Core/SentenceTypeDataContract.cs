@@ -232,6 +232,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         StepName,
         FormSection,
         ListOfValues,
+        // The scope of the texts a screen processes beyond its own (part 024's buyer catalog lots selection: its confirmation).
+        TextProcessingExtra,
         TRANSLATION = SentenceTypeTranslation
     }
 }
