@@ -753,6 +753,92 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
 
+        // The buyer catalog lots selection: it opens on a search of the company's active catalogs (the marketplace Tendering service's
+        // plain stand-in finds none: an empty grid) and an empty lots grid; a search redraws the catalogs grid; choosing a catalog shows
+        // its name (the stand-in gives no lot: the lots grid stays); adding with no lot ticked is refused with the screen's message (the
+        // sentence's code), with one it closes the dialog and has its opener reload; Cancel only closes it. Opened on a request's
+        // catalog, it shows the catalog and the grid of the lots still available.
+        [Test]
+        public void TheBuyerCatalogLotsSelectionChoosesACatalogAndRefusesToAddNoLot()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectBuyerCatalogLots/Select?categorySystemCode=CPV", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"txtInputText\"", body);
+            StringAssert.IsMatch("<th id=\"grdFoundBuyerCatalogs_thSelect\"[^>]*></th>\\s*</tr>\\s*</table>", body);
+            StringAssert.IsMatch("<th id=\"grdCatalogLotsGrid_thLotDescColumn\">Description</th>\\s*</tr>\\s*</table>", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("Tendering/SelectBuyerCatalogLots/Search?inputText=office&__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.StartsWith("<div id=\"grdFoundBuyerCatalogs\">", body);
+            StringAssert.DoesNotContain("<td", body);
+
+            body = WebApplication.Get("Tendering/SelectBuyerCatalogLots/SelectBuyerCatalog?buyerCatalogId=5&buyerCatalogName=Office&__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"txaSelectedBuyerCatalogNameGen\" disabled=\"disabled\">Office</textarea>", body);
+
+            body = WebApplication.Post("Tendering/SelectBuyerCatalogLots/AddMultipleLotsBuyerCatalog", "__ModelKey=" + key + "&grdCatalogLotsGridSelection=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BusinessLine.Tendering.TenderingMessages.SelectBuyerCatalogLotsNoSelectedLots", body);
+            StringAssert.DoesNotContain("window.close()", body);
+
+            body = WebApplication.Post("Tendering/SelectBuyerCatalogLots/AddMultipleLotsBuyerCatalog", "__ModelKey=" + key + "&grdCatalogLotsGridSelection=L1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.opener.location.reload()", body);
+
+            body = WebApplication.Get("Tendering/SelectBuyerCatalogLots/Cancel?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.DoesNotContain("reload()", body);
+            StringAssert.Contains("window.close()", body);
+
+            body = WebApplication.Get("Tendering/SelectBuyerCatalogLots/ViewBuyerCatalogAvailableLots?requestId=7&buyerCatalogId=5&buyerCatalogName=Office", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"txaBuyerCatalogName\" disabled=\"disabled\">Office</textarea>", body);
+            StringAssert.Contains("id=\"grdCatalogAvailableLotsGrid\"", body);
+        }
+
+        // The lots grid of a chosen catalog: one row a lot, its check box ticked while the lot's identifier is among the selected lots,
+        // its hidden field carrying that identifier, its name and description shown.
+        [Test]
+        public void TheBuyerCatalogLotsGridTicksTheSelectedLots()
+        {
+            var controller = InRequest(new SelectBuyerCatalogLotsController(), new NameValueCollection());
+            controller.Model = new SelectBuyerCatalogLotsModel(SelectBuyerCatalogLotsInitActionEnum.Select, SelectBuyerCatalogLotsPerspectiveEnum.AllLots);
+            var lots = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<GetAllBuyerCatalogLotsQueryResultSetDataContract>();
+            lots.Add(new GetAllBuyerCatalogLotsQueryResultSetDataContract { LotIdentifier = "L1", Name = "Paper", Description = "A4 paper" });
+            lots.Add(new GetAllBuyerCatalogLotsQueryResultSetDataContract { LotIdentifier = "L2", Name = "Toner", Description = "Black toner" });
+            controller.Model.Lots.Value = TenderingModelsAdapter.Transform(null, lots);
+            controller.Model.LotsSelected.SetValueFromSelectionList(new[] { "L2" });
+
+            string body = Rendered(controller, "frmMainForm");
+            body = body.Substring(body.IndexOf("<div id=\"grdCatalogLotsGrid\""));
+            body = body.Substring(0, body.IndexOf("</div>"));
+
+            string[] rows = Regex.Split(body, "<td id=\"grdCatalogLotsGrid_tdCheck\"");
+            Assert.That(rows.Length, Is.EqualTo(3), body);
+            StringAssert.DoesNotContain("checked", rows[1]);
+            StringAssert.Contains("value=\"L1\"", rows[1]);
+            StringAssert.Contains(">Paper</span>", rows[1]);
+            StringAssert.Contains("checked=\"checked\"", rows[2]);
+            StringAssert.Contains("value=\"L2\"", rows[2]);
+            StringAssert.Contains(">Black toner</span>", rows[2]);
+        }
+
+        // Adding the ticked lots falls under the credits check of the action: under a rule, a company without the credits is refused
+        // with the insufficient-credits message (an ajax post answers nothing else).
+        [Test]
+        public void TheBuyerCatalogLotsAddUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = InRequest(new SelectBuyerCatalogLotsController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            controller.Model = new SelectBuyerCatalogLotsModel(SelectBuyerCatalogLotsInitActionEnum.Select, SelectBuyerCatalogLotsPerspectiveEnum.AllLots);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.SelectBuyerCatalogLots.SelectBuyerCatalogLots.AddMultipleLotsBuyerCatalog",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            Assert.That(controller.AddMultipleLotsBuyerCatalog("L1"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
         {
             // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.
