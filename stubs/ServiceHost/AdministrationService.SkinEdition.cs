@@ -1,5 +1,6 @@
 // Part of the stand-in for the Community Administration backend (AdministrationService.cs): the skin edition's init and save, on the
-// skins kept in memory (the skin management's). The init answers a new skin on Create, the stored skin of the id asked for on Update
+// skins kept in memory (the skin management's). The init answers a new skin on Create (under the id -1, the new entity's, by which
+// the screen opens its name, reference and description), the stored skin of the id asked for on Update
 // and View (one it does not hold is refused with a fault), with every style offered and its markets editable; the save stores a new skin under a new id (or
 // replaces the stored one of its id) and answers it as saved. A skin saved through the edition is kept whole: its logos, colours and
 // styles, login HTML, menu and footer options, contacts and the ids of the companies, markets and portals it is associated to, and
@@ -21,7 +22,7 @@ namespace ServiceHost.Community
 
         public InitSkinEditionModelResponseMessage InitSkinEditionModel(InitSkinEditionModelRequestMessage request)
         {
-            var skin = new SkinDataContract { InternalUID = Guid.NewGuid(), ActivationState = BaseStateDataContract.Active };
+            var skin = new SkinDataContract { Id = -1, InternalUID = Guid.NewGuid(), ActivationState = BaseStateDataContract.Active };
             SkinSaveRequestMessage saved = null;
             if (request.SkinId.HasValue)
             {

@@ -1,5 +1,6 @@
 // Stand-in for IIS: an HttpListener on 127.0.0.1 that hands each request to ASP.NET hosted over
-// a web root. Usage: mono WebHost.exe <web root> <port>
+// a web root. Usage: mono WebHost.exe <web root> <port> [<port> ...]: the application answers on each further port too
+// (another site's address that the services' settings name, e.g. the archive's public files site), where that port is free.
 namespace WebHost
 {
     using System;
@@ -17,10 +18,23 @@ namespace WebHost
             string self = Assembly.GetExecutingAssembly().Location;
             File.Copy(self, Path.Combine(root, "bin", Path.GetFileName(self)), true);
             var host = (AspNetHost)ApplicationHost.CreateApplicationHost(typeof(AspNetHost), "/", root);
+            for (int i = 2; i < args.Length; i++)
+            {
+                var further = new HttpListener();
+                further.Prefixes.Add("http://127.0.0.1:" + args[i] + "/");
+                try { further.Start(); }
+                catch (Exception e) { Console.Error.WriteLine("Port " + args[i] + " not taken: " + e.Message); continue; }
+                new System.Threading.Thread(() => Serve(further, host)) { IsBackground = true }.Start();
+            }
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + args[1] + "/");
             listener.Start();
             Console.WriteLine("Listening on http://127.0.0.1:" + args[1] + "/ for " + root);
+            Serve(listener, host);
+        }
+
+        private static void Serve(HttpListener listener, AspNetHost host)
+        {
             while (true)
             {
                 HttpListenerContext context = listener.GetContext();

@@ -15,6 +15,9 @@ namespace AlneDex.Tests
         // A free port, so that the web applications of tests run side by side do not meet.
         private static readonly int Port = FreePort();
 
+        // The port of the archive's public files page (stubs/ServiceHost's PublicRootURL), which the application answers on too.
+        private const int ArchivePublicPort = 18097;
+
         public static string Root
         {
             get
@@ -138,7 +141,7 @@ namespace AlneDex.Tests
             string root = Root;
             host = Process.Start(new ProcessStartInfo("mono")
             {
-                Arguments = $"\"{Path.Combine(root, "stubs/WebHost/bin/Debug/WebHost.exe")}\" \"{Path.Combine(root, "009_AlneDexWebPTExternalIntegration")}\" {Port}",
+                Arguments = $"\"{Path.Combine(root, "stubs/WebHost/bin/Debug/WebHost.exe")}\" \"{Path.Combine(root, "009_AlneDexWebPTExternalIntegration")}\" {Port} {ArchivePublicPort}",
                 // It runs in the web root, as IIS runs an application (relative settings such as part 021's bin/ArchiveResources.xml).
                 WorkingDirectory = Path.Combine(root, "009_AlneDexWebPTExternalIntegration"),
                 UseShellExecute = false,

@@ -491,8 +491,7 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("BLUE" + word, page);
         }
 
-        // The skin edition saves a stored skin that holds its logo (the logo dialog's upload is the framework's document upload screen,
-        // which the stand-in lacks): with the colours of its "I want to" option filled, PreSaveSkin stores it with the screen's own
+        // The skin edition saves a stored skin that holds its logo (stored through the service): with the colours of its "I want to" option filled, PreSaveSkin stores it with the screen's own
         // message and sends the browser to its view; opened again on Update?id= it shows the description and colours saved, and its
         // logo is kept.
         [Test]
@@ -540,6 +539,53 @@ namespace AlneDex.Tests.MvcCommunity
             using (var client = new AdministrationServiceClient())
                 client.CUDSkin(request);
             return word;
+        }
+
+        // A new skin (Update with no id, as the skin management's Create opens it) takes its logo through the logo dialog, whose upload
+        // is the framework's document upload (Documents/DocumentAlternateUpload/SingleInclude, as the dialog's button opens it): the
+        // file kept in the archive's public location, the dialog checks its size through the archive's public address and hands it
+        // to the edition; with its name, reference, description and colours filled, its Save (PreSaveSkin) stores it with the screen's
+        // own message and sends the browser to its view. Opened again on Update?id= it shows what was saved, and its logo is the one
+        // uploaded, which the archive's public address serves.
+        [Test]
+        public void TheSkinEditionSavesANewSkinWithTheLogoUploadedAndOpensItAgain()
+        {
+            string word = "N" + System.Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            HttpStatusCode status;
+            string page = WebApplication.Get("Administration/SkinEdition/Update", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            string callBack = Regex.Match(System.Net.WebUtility.HtmlDecode(page), "SkinLogoUploader/Index'\\+'\\?CallBackUrl=([^']*)'").Groups[1].Value;
+            string dialog = WebApplication.Get("Administration/SkinLogoUploader/Index?CallBackUrl=" + callBack, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            string upload = WebApplication.Get(Regex.Match(System.Net.WebUtility.HtmlDecode(dialog).Replace("'+'", ""), "/(Documents/DocumentAlternateUpload/SingleInclude[^']*)").Groups[1].Value, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), upload);
+
+            // A logo of 300 x 30 pixels (the dialog takes up to 650 x 40).
+            byte[] png = System.Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAASwAAAAeCAIAAAAZ2rQwAAAAXElEQVR42u3TQQkAAAgEwYtiFKMZ3RKCn4FJsLCpHuBRJAATggkBE4IJAROCCQETggkBE4IJAROCCQETggkBE4IJAROCCQETggkBE4IJAROCCQETggkBE4IJgRsLCHPEw0nlCMIAAAAASUVORK5CYII=");
+            string uploaded = WebApplication.PostFile("Documents/DocumentAlternateUpload/Upload", Key(upload), "logo.png", png, out status);
+            string body = WebApplication.Post(Regex.Match(uploaded, "f.action='/([^']*)'").Groups[1].Value, Key(dialog), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            body = WebApplication.Post("Administration/SkinLogoUploader/CheckLogo", Key(dialog) + "&tryNumber=1", out status);
+            StringAssert.Contains("logo was successfully validated", body);
+            string logoUrl = System.Net.WebUtility.HtmlDecode(Regex.Match(body, "src=\"(http://[^\"]*RetrieveFile.aspx[^\"]*)\"").Groups[1].Value);
+            string fileId = Regex.Match(logoUrl, "key=([0-9a-f]+)").Groups[1].Value;
+            string saved = WebApplication.Post("Administration/SkinLogoUploader/Save", Key(dialog), out status);
+            body = WebApplication.Post(Regex.Match(saved, "f.action='/([^']*)'").Groups[1].Value, Key(page), out status);
+            StringAssert.Contains("imageHash=" + fileId, body);
+
+            body = WebApplication.Post("Administration/SkinEdition/PreSaveSkin", Key(page) + "&txtSkinName_Field=Sky+" + word + "&txtSkinReference_Field=SKY" + word + "&txtSkinDescription_Field=Sky+blue&colorSkinIWantToBackgroundColor_Field=%23123456&colorSkinIWantToTitleColor_Field=%23ABCDEF", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Skin: the operation was successful", body);
+            string id = Regex.Match(body, "SkinEdition/View\\?Id=([0-9]+)").Groups[1].Value;
+
+            page = WebApplication.Get("Administration/SkinEdition/Update?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("value=\"Sky " + word + "\"", page);
+            StringAssert.Contains("value=\"SKY" + word + "\"", page);
+            StringAssert.Contains("value=\"#ABCDEF\"", page);
+            StringAssert.Contains("imageHash=" + fileId, page);
+            using (var client = new System.Net.WebClient())
+                Assert.That(client.DownloadData(logoUrl), Is.EqualTo(png));
         }
 
         private static string Key(string page)

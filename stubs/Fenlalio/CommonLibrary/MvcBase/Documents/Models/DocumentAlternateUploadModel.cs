@@ -15,5 +15,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
         public StringValueNode FileUploading { get; set; } = new StringValueNode();
 
         public StringValueNode FileId { get; set; } = new StringValueNode();
+
+        // The archive's storage location the upload keeps the file in (the storageType its opener names).
+        public StringValueNode StorageType { get; set; } = new StringValueNode();
     }
 }
