@@ -1,7 +1,18 @@
 namespace AlneDex.Tests.BLTemplateMvc
 {
+    using System.Collections.Generic;
+    using System.Collections.Specialized;
     using System.Net;
     using System.Text.RegularExpressions;
+    using System.Web;
+    using System.Web.Mvc;
+    using System.Web.Routing;
+    using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
+    using AlneDex.BLTemplate.Mvc.Tendering.Models;
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
+    using Fenlalio.CommonLibrary.MvcBase.Helpers;
+    using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Moq;
     using NUnit.Framework;
 
     // Part 024's Tendering screens C in the web application (stubs/WebHost), the business-line services in stubs/ServiceHost.
@@ -216,6 +227,44 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("BusinessLine.Tendering.TenderingMessages.ContractCompanyNoContractingCompaniesAssociatedToTheCurrentCompany", body);
+        }
+
+        // The reply assessment change of an award works on the award edit's model (its screen is out of the build): without it, it
+        // closes; on it, Index keeps the reply analysis, lot and chosen state for the change it includes, a state left out keeping the
+        // one it had. Under a credits rule on Index, a company without the credits is refused with the insufficient-credits message
+        // and nothing is kept.
+        [Test]
+        public void TheAwardReplyAssessmentChangeKeepsItsArgumentsOnTheAwardEdit()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/ChangeReplyAssessmentAwardSupport/Index?replyAnalysisIdentifier=RA1&lotIdentifier=L1", out status));
+
+            var controller = InRequest(new ChangeReplyAssessmentAwardSupportController(), new NameValueCollection());
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
+            Assert.That(controller.Index("RA1", "L1", AwardItemResultDataContract.AWARDED), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.ChangeReplyAssessmentArgs, Is.EquivalentTo(new Dictionary<string, string> { { "ReplyAnalysisIdentifier", "RA1" }, { "LotIdentifier", "L1" }, { "ChoosenAssessmentState", "AWARDED" } }));
+
+            controller.Index("RA2", "L2", null);
+            Assert.That(controller.Model.ChangeReplyAssessmentArgs, Is.EquivalentTo(new Dictionary<string, string> { { "ReplyAnalysisIdentifier", "RA2" }, { "LotIdentifier", "L2" }, { "ChoosenAssessmentState", "AWARDED" } }));
+
+            var refused = InRequest(new ChangeReplyAssessmentAwardSupportController(), new NameValueCollection());
+            refused.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ChangeReplyAssessmentAward.ChangeReplyAssessmentAwardSupport.Index",
+                CreditManagementHelper.CompanyCredits(refused.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(refused.Index("RA1", "L1", AwardItemResultDataContract.AWARDED), Is.InstanceOf<ViewResult>());
+            Assert.That(refused.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(refused.Model.ChangeReplyAssessmentArgs, Is.Null);
+        }
+
+        // The controller in a request with the given headers.
+        private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(headers);
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            return controller;
         }
     }
 }
