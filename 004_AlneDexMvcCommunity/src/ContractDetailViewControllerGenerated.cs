@@ -1,26 +1,16 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ASEExtended;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;     
-using Fenlalio.CommonLibrary.MvcLib.Reporting;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using TreeNodeWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.TreeNodeWrapper;
 using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.Translator.Services.Contracts.Proxy;
 using System.Collections.Generic;
 using global::System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.MenuContextAccessors;
-using Fenlalio.Translator.Mvc.Proxy;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Controllers.Parameters;
-using AlneDex.Mvc.Community.Tendering.Models.Reporting;
-using AlneDex.Mvc.Community.Tendering.Models.Selectors;
-using AlneDex.Mvc.Community.Tendering.JS.Controllers;
-using AlneDex.Mvc.Community.Tendering.JS.Controllers.Parameters;namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
+namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 
 	#pragma warning disable 618

@@ -12,13 +12,9 @@ using System.Web.Mvc;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ColorGeneratorLib.TemplatedCodes;
-using Fenlalio.CommonLibrary.ColorGeneratorLib;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.XmlModels;
 using Fenlalio.CommonLibrary.DocumentsManager.Common;
-using Fenlalio.CommonLibrary.DocumentsManager.DataClasses;
 using Fenlalio.CommonLibrary.DocumentsManager.Interfaces;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Utilities;
@@ -29,96 +25,20 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     /// <summary>This page should only be accessible by authenticated users
     /// Displays a page with the Contract data</summary>
-    public abstract class ContractDetailViewControllerGenerated: CommunityControllerBase<ContractDetailViewModel>
+    public abstract partial class ContractDetailViewControllerGenerated: CommunityControllerBase<ContractDetailViewModel>
     {
         #region Field declarations
         
-        /// <summary>
-        /// Section for table under UserApproval_IsApproved_NoticeTypeOptimumGroup
-        ///  element's scope.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable
-            _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTable;
         
-        /// <summary>
-        /// Section for table row under
-        ///  fdsApprovalIntervenientsSection_tblApprovalIntervenientsTable element's
-        ///  scope.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow
-            _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalBySupplierContentRowTdApprovalBySupplierContentCellTblApprovalBySupplierContentCellTableTrRow1;
         
-        /// <summary>
-        /// Section for table cell under
-        ///  fdsApprovalIntervenientsSection_tblApprovalIntervenientsTable_trApprovalBySupplierContentRow_tdApprovalBySupplierContentCell_tblApprovalBySupplierContentCellTable_trRow1
-        /// element's scope.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell
-            _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalBySupplierContentRowTdApprovalBySupplierContentCellTblApprovalBySupplierContentCellTableTrRow1TdSupplierNameCell;
         
-        /// <summary>
-        /// Section for label under
-        ///  fdsApprovalIntervenientsSection_tblApprovalIntervenientsTable_trApprovalBySupplierContentRow_tdApprovalBySupplierContentCell_tblApprovalBySupplierContentCellTable_trRow1_tdSupplierNameCell
-        /// element's scope.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel
-            _lblSupplierName;
         
-        /// <summary>
-        /// Section for table cell under
-        ///  fdsApprovalIntervenientsSection_tblApprovalIntervenientsTable_trApprovalBySupplierContentRow_tdApprovalBySupplierContentCell_tblApprovalBySupplierContentCellTable_trRow1
-        /// element's scope.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell
-            _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalBySupplierContentRowTdApprovalBySupplierContentCellTblApprovalBySupplierContentCellTableTrRow1TdSupplierDateLabelCell;
         
-        /// <summary>
-        /// Section for label under
-        ///  fdsApprovalIntervenientsSection_tblApprovalIntervenientsTable_trApprovalBySupplierContentRow_tdApprovalBySupplierContentCell_tblApprovalBySupplierContentCellTable_trRow1_tdSupplierDateLabelCell
-        /// element's scope.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel
-            _lblSupplierDateLabel;
         
-        /// <summary>
-        /// Section for table cell under
-        ///  fdsApprovalIntervenientsSection_tblApprovalIntervenientsTable_trApprovalBySupplierContentRow_tdApprovalBySupplierContentCell_tblApprovalBySupplierContentCellTable_trRow1
-        /// element's scope.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell
-            _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalBySupplierContentRowTdApprovalBySupplierContentCellTblApprovalBySupplierContentCellTableTrRow1TdSupplierApprovalCell;
         
-        /// <summary>
-        /// Section for datetimeselect under
-        ///  fdsApprovalIntervenientsSection_tblApprovalIntervenientsTable_trApprovalBySupplierContentRow_tdApprovalBySupplierContentCell_tblApprovalBySupplierContentCellTable_trRow1_tdSupplierApprovalCell
-        /// element's scope.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox
-            _dtmbSupplierApprovalDateTimeBox;
         
-        /// <summary>
-        /// Section for table row under
-        ///  fdsApprovalIntervenientsSection_tblApprovalIntervenientsTable element's
-        ///  scope.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow
-            _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalByBuyerHeaderRow;
         
-        /// <summary>
-        /// Section for table cell under
-        ///  fdsApprovalIntervenientsSection_tblApprovalIntervenientsTable_trApprovalByBuyerHeaderRow
-        /// element's scope.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell
-            _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTableTrApprovalByBuyerHeaderRowTdApprovalByBuyerHeaderCell;
         
-        /// <summary>
-        /// Section for label under
-        ///  fdsApprovalIntervenientsSection_tblApprovalIntervenientsTable_trApprovalByBuyerHeaderRow_tdApprovalByBuyerHeaderCell
-        /// element's scope.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel
-            _lblApprovalByBuyerHeaderLabel;
         #endregion
         #region Element Initializer Methods
         #region Element InitializeApprovalIntervenientsSectionApprovalIntervenientsTableApprovalBySupplierContentRowApprovalBySupplierContentCellApprovalBySupplierContentCellTableRow1SupplierNameCellElement

@@ -4,11 +4,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using AlneDex.CommonBusiness.Business;
-    using AlneDex.CommonBusiness.Mvc.AuditLog;
     using AlneDex.CommonBusiness.Mvc.Business;
-    using AlneDex.CommonBusiness.Mvc.DocumentsManagement;
-    using AlneDex.CommonBusiness.Mvc.Email;
-    using AlneDex.CommonBusiness.Mvc.Email.Controls;
     using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
     using AlneDex.Mvc.Community.Tendering.Models;
     using System.Collections.Generic;
@@ -18,12 +14,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Contracts.Services;
     using Fenlalio.CommonLibrary.Contracts;
-    using Fenlalio.CommonLibrary.DataContracts.Common;
-    using Fenlalio.CommonLibrary.DataContracts.Common.InformationSchema;
-    using Fenlalio.CommonLibrary.DataContracts.General;
-    using Fenlalio.CommonLibrary.DataContracts.General.DocumentsManagement;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
@@ -31,29 +22,21 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Constants;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.ElementSandwiching;
     using Fenlalio.CommonLibrary.MvcLib.Enumerations;
     using Fenlalio.CommonLibrary.MvcLib.Events;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Globals;
     using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
-    using Fenlalio.CommonLibrary.MvcLib.ModelStorage;
-    using Fenlalio.CommonLibrary.MvcLib.ModelStructure;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.WindowsManagement;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.Receiver;
     using Fenlalio.Receiver.DataContracts;
     using Fenlalio.Receiver.Services.Contracts;
     using Fenlalio.Receiver.Services.Contracts.Enums;
-    using Fenlalio.Receiver.Services.Contracts.Localization;
     using Fenlalio.Translator.DataContracts;
     using Fenlalio.Translator.Mvc;
-    using ENUM_DataContext_PhysPersonDetailView_GDPR = Fenlalio.CommonLibrary.Services.Contracts.ENUM_DataContext_PersonDetailView_GDPR;
-    using LogEntry = Fenlalio.CommonLibrary.Services.Contracts.LogEntry;
 
     
     public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>

@@ -13,9 +13,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Authorization;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.Sorting;
     using Fenlalio.CommonLibrary.MvcLib.Dialogs;
-    using Fenlalio.CommonLibrary.Common.Periodicity;
     using Fenlalio.CommonLibrary.Helpers;
 
     /// <summary>

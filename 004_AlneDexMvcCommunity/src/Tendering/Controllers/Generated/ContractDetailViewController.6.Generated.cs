@@ -4,35 +4,10 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	/// <summary>
 	/// Controller definition for the ContractDetailView controller.
 	/// </summary>
-	public abstract class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
+	public abstract partial class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
 	{
-        /// <summary>
-        /// Used as the area of both click triggers below. It must stay equal to the value returned
-        /// by AreaName so that the popup and download routes resolve within the same area.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
-		/// <summary>
-        /// Gets the controller Area
-		/// </summary>
-		public override string AreaName
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
         
-		/// <summary>
-        /// Gets the controller NAME.
-		/// </summary>
-		public override string ControllerName
-        {
-            get
-            {
-                return "ContractDetailView";
-            }
-        }	
 			
 			
 		/// <summary>

@@ -19,11 +19,10 @@ using Interfaces = Fenlalio.CommonLibrary.Services.Contracts;
 using ViewElements = Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using ViewModels = AlneDex.CommonBusiness.Mvc.ViewModels;
 using Views = Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using CommunityAuth = AlneDex.CommonBusiness.Mvc.CommunityAuth;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    public abstract partial class ContractDetailViewControllerGenerated : MVC.CommunityControllerBase<D.ContractDetailViewModel>
+    public abstract partial class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<D.ContractDetailViewModel>
     {
         // Initalize the AuthorizationCodeSpanElement.ViewElement
         /// <summary>

@@ -4,27 +4,20 @@ using Fenlalio.CommonLibrary;
 
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.RuntimeTypes;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Log;
-using Fenlalio.CommonLibrary.MetaModels.Constants;
-using Fenlalio.CommonLibrary.MetaModels.MDAs;
 using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Constants;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Localizer;
 using Fenlalio.CommonLibrary.MvcLib.ObjectModel;
-using Fenlalio.CommonLibrary.MvcLib.ObjectModel.Core.ServiceUtils;
-using Fenlalio.CommonLibrary.MvcLib.ObjectModel.ObjectLists;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.Models.Constants;
 
 using AlneDex.Mvc.Community;
 
@@ -35,16 +28,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
   public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>
   {
-    protected MVCViewTableRow _trComplianceWagesValueRow;
-    protected MVCViewTableRow _tdComplianceWagesValueFieldCellTblComplianceWagesValueTableTrRow1;
-    protected MVCViewTableCell _tdComplianceWagesValueFieldCellTblComplianceWagesValueTableTrRow1TdCell1;
-    protected MvcViewNumericBox _nbxComplianceWagesValueField;
-    protected MVCViewTableCell _tdComplianceWagesValueFieldCellTblComplianceWagesValueTableTrRow1TdCell2;
-    protected MVCViewTextBox _txtComplianceWagesValueCurrencyP3Gen;
-    protected MVCViewTableCell _tdComplianceWagesEndDateLabelCell;
-    protected MVCViewLabel _lblComplianceWagesEndDateLabel;
-    protected MVCViewTableCell _tdComplianceWagesEndDateFieldCell;
-    protected MVCViewDateTimeBox _dtmbComplianceWagesEndDateBox;
 
     /// <summary>
     /// Initializes the ComplianceWagesValueFieldElement element.

@@ -9,17 +9,11 @@ using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.SerializableElements.ScreenDefinition;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.DocumentsManager.DynamicReports;
-using Fenlalio.CommonLibrary.Framework.Helpers;
-using IDynamicReport = Fenlalio.CommonLibrary.Common.Helpers.Reports.IDynamicReport;
-using ReportHelper = Fenlalio.CommonLibrary.Common.Helpers.ReportHelper;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Reports;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 

@@ -9,12 +9,8 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FieldNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PageElements.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MVCViewElements.Search;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using Fenlalio.Translator.Mvc.Controllers.Frmk.ActionAutorization;
 
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
@@ -23,13 +19,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// Generated base for the contract detail view. Members are virtual so a derived controller can
     /// override element construction.
     /// </summary>
-    public abstract class ContractDetailViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
+    public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
     {
-        private const string AREA_NAME = "Tendering";
 
         #region fdsWarrantiesSectionP2Gen FieldSet
 
-        protected MVCViewFieldSet _fdsWarrantiesSectionP2Gen;
         public virtual MVCViewLink InitializeWarrantyDocumentDetailElement(MVCViewElement detailColColumn, DocumentModelValueNode item, int rowIdxWarrantyDocumentsGrid)
         {
             StringValueWrapper helpAndTitleText = new StringValueWrapper("Detail");
@@ -93,7 +87,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             return lnkWarrantyDocumentDetail;
         }
         #region fdsWarrantiesSectionP2Gen:BrkSupplierWarrantiesListBreak BreakLine
-        protected MVCViewBreakline _fdsWarrantiesSectionP2GenBrkSupplierWarrantiesListBreak;
         public virtual void InitializeWarrantiesSectionP2GenSupplierWarrantiesListBreakElement()
         {
             // Lazy and idempotent: repeated calls keep the first instance.
@@ -111,7 +104,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         }
 
         #endregion
-        protected MVCViewLabel _lblSupplierWarrantiesLabel;
         public virtual void InitializeSupplierWarrantiesLabelElement()
         {
             // Built once. Same rule as the break line: the fieldset must exist before the first
@@ -144,8 +136,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         }
         #endregion
 
-        public override string AreaName => AREA_NAME;
 
-        public override string ControllerName => "ContractDetailView";
     }
 }

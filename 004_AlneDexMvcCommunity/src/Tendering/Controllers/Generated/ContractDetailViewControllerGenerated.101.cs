@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Enumerators;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -11,8 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.WebPages;
-using Vortal.Translator.Mvc;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
@@ -22,36 +19,10 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     /// </summary>
     public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>
     {
-        /// <summary>
-        /// The Area name constant value for this Controller.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
-        /// <summary>
-        /// Community.Tendering.ContractDetailView`s member.
-        /// </summary>
-        protected MVCViewFieldSet _fdsWarrantiesSectionP2Gen;
 
-        /// <summary>
-        /// Community.Tendering.ContractDetailView`s member.
-        /// </summary>
-        protected MVCViewGrid _grdSupplierWarrantiesList;
 
-        /// <summary>
-        /// Gets the Area name of the controller area containing the main view.
-        /// </summary>
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        /// <summary>
-        /// Gets the controller name of the main view.
-        /// </summary>
-        public override string ControllerName
-        {
-            get { return "ContractDetailView"; }
-        }
 
         /// <summary>
         ///  Initializes the Community.Tendering.ContractDetailView`s MVCViewGrid element SupplierWarrantiesList.

@@ -2,23 +2,18 @@
 #pragma warning restore 1591
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DictionaryLib;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Mvc.Community.Tendering.Messages;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.CommonBusiness;
-using Fenlalio.CommonLibrary.MvcLib.DataManager;
-using Fenlalio.CommonLibrary.MvcLib.DataManager.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Validations;
-using Fenlalio.CommonLibrary.MvcLib.DataManager.Extensions.ProxyGenerator;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Security.Extensions;
@@ -29,10 +24,8 @@ using System.Web.Mvc;
 using System.Collections.Generic;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Security.Auditing;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Translator.Localization;
-using Fenlalio.CommonLibrary.ReceiverServices;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
@@ -44,23 +37,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>
 	{
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblContainerTrContentRowTdCell1TblFormTrContractConditionsRowTdCell1;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewBreakline _tblContainerTrContentRowTdCell1TblFormTrContractConditionsRowTdCell1BrkSupplierWarrantiesListBreak;
-		private const string AREA_NAME = @"Tendering";
-		public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
-		public override string ControllerName
-		{
-			get
-			{
-				return @"ContractDetailView";
-			}
-		}
 		
 		public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeIssuerIndependetFundSpanElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Community.Tendering.Models.SupplierWarrantiesModelValueNode item, int rowIdxSupplierWarrantiesList)
 		{

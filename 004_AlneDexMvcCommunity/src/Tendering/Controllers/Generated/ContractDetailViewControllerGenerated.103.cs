@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ModelSources;
 using Fenlalio.CommonLibrary.MvcLib.ModelValidators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
@@ -17,10 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.Translations;
 using AlneDex.CommonBusiness.Mvc.Extensions;
 using NW=AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.ModelSources;
-using AlneDex.Mvc.Community.Tendering.ModelValidators;
-using AlneDex.Mvc.Community.Tendering.Configurations;
-using AlneDex.Mvc.Community.Attributes;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

@@ -1,11 +1,9 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Common.Permissions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-using Fenlalio.CommunityBase.Mvc.Controllers;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.Translator.Mvc.Controllers;
 using AlneDex.Mvc.Community.Tendering.ViewElements;
@@ -17,13 +15,8 @@ using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Configuration.CommonBusinessConfiguration;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using Fenlalio.CommonLibrary.Common.Entities;
-using Fenlalio.CommonLibrary.Common.Actions;
-using Fenlalio.CommonLibrary.Common.States;
-using Fenlalio.CommonLibrary.Common.WorkflowInstance;
-using Fenlalio.CommonLibrary.Common.ExceptionHandling.Localizable;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

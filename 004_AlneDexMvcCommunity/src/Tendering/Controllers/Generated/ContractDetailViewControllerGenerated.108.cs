@@ -1,32 +1,21 @@
 using System;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.Mvc.Community.Tendering.Views.ContractDetailView;
 using AlneDex.Mvc.Community.Tendering.Models;
-using Fenlalio.CommonLibrary.CloningService;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.DataTypes;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ClientSideApi;
-using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers.Link;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueTypes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tables;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModelValidation;
-using Fenlalio.CommonLibrary.MvcLib.ViewsTree;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.ViewStates;
 using Fenlalio.CommonLibrary.MvcLib.Notifications;
-using Fenlalio.CommonLibrary.MvcLib.CustomPrincipal;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Serializator;
-using Fenlalio.CommonLibrary.Serializator.XmlSerialization;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

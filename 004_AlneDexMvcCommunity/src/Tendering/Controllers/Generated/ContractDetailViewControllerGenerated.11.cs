@@ -12,70 +12,18 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
     {
-        /// <summary>
-        /// Generated field
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblContractOptionsTable;
         
-        /// <summary>
-        /// Generated field
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trLiquidationDateRow;
         
-        /// <summary>
-        /// Generated field
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trLiquidationDateRowTdCell1;
         
-        /// <summary>
-        /// Generated field
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblLiquidationDateLabel;
         
-        /// <summary>
-        /// Generated field
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trLiquidationDateRowTdCell2;
         
-        /// <summary>
-        /// Generated field
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbLiquidationDateValue;
         
-        /// <summary>
-        /// Generated field
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnLiquidationDateNullValue;
         
-        /// <summary>
-        /// Generated field
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trLiquidationDateRowTdCell3;
         
-        /// <summary>
-        /// Generated field
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trLiquidationMinuteRow;
         
-        /// <summary>
-        /// Generated field
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trLiquidationMinuteRowTdCell1;
         
-        /// <summary>
-        /// Generated field
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblLiquidationMinuteLabel;
         
-        /// <summary>
-        /// Generated field
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trLiquidationMinuteRowTdCell2;
         
-        /// <summary>
-        /// Generated field
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trLiquidationMinuteRowTdCell3;
 
         /// <summary>
         /// Generated method designed to instantiate the children of <see cref="_trLiquidationDateRow"/>.

@@ -7,23 +7,12 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Configurator;
-    using Fenlalio.CommonLibrary.Services.ConfigurationModel;
-    using Fenlalio.Receiver.Services.Contracts.MessageBundle;
-    using Fenlalio.Receiver.Services.Contracts.ApplicationCommands;
-    using Fenlalio.Receiver.Services.Contracts.ExternalApplicationCommands;
     using Fenlalio.Receiver.Services.Contracts.Exceptions;
-    using Fenlalio.Receiver.Services.Contracts.Interceptors;
     using Fenlalio.Receiver.Services.Contracts.Messages;
-    using Fenlalio.Receiver.Services.Contracts.MessageReceiverHandler;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.Translator.Mvc;
-    using Fenlalio.Translator.Mvc.Controllers.MVC;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.UIContext;
     using Newtonsoft.Json;
-    using Fenlalio.CommonLibrary.Contracts.Models;
-    using StarterSTSLib.Classes.Models;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.ReferenceData.Mvc;
     using System.Web.SessionState;
@@ -31,76 +20,27 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcBase.Base;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Common.Expressions;
-    using Fenlalio.Security.Mvc.Enums;
-    using Fenlalio.Security.ServicesContracts.Contracts;
-    using Fenlalio.Security.Mvc.Base;
-    using Fenlalio.CommonLibrary.Mvc.Base;
     using CommonBusinessContracts = AlneDex.CommonBusiness.Services.Contracts;
     using MVC = AlneDex.Mvc.Community.Tendering.Models;
     using Client = AlneDex.ReferenceData.Mvc.Client;
     using AlneDex.Mvc.Community.Tendering.Controllers;
     using AlneDex.Mvc.Community.Tendering.Helpers;
-    using Fenlalio.CommonLibrary.DocumentsManager.Catalog;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     
     
     public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel> {
         
-        /// <summary>
-        /// Declaration of the _tblContainer_trContentRow_tdCell1_tblForm_trContractConditionsRow_tdCell1 MVCViewElement element.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblContainerTrContentRowTdCell1TblFormTrContractConditionsRowTdCell1;
         
-        /// <summary>
-        /// Declaration of the _trAmortizationPlanRow MVCViewElement element.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trAmortizationPlanRow;
         
-        /// <summary>
-        /// Declaration of the _trAmortizationPlanRow_tdAmortizationPlanCell2 MVCViewElement element.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trAmortizationPlanRowTdAmortizationPlanCell2;
         
-        /// <summary>
-        /// Declaration of the _divAmortizanPlanTotal MVCViewElement element.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divAmortizanPlanTotal;
         
-        /// <summary>
-        /// Declaration of the _spnAmortizanPlanTotalSpan MVCViewElement element.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnAmortizanPlanTotalSpan;
         
-        /// <summary>
-        /// Declaration of the _trAmortizationPlanRow_tdAmortizationPlanCell3 MVCViewElement element.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trAmortizationPlanRowTdAmortizationPlanCell3;
         
-        /// <summary>
-        /// Declaration of the _tblContainer_trContentRow_tdCell1_tblForm_trContractConditionsRow_tdCell1_brkFinancialSettingsAdvancePaymentsBreak MVCViewElement element.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewBreakline _tblContainerTrContentRowTdCell1TblFormTrContractConditionsRowTdCell1BrkFinancialSettingsAdvancePaymentsBreak;
         
-        /// <summary>
-        /// Declaration of the _fdsPaymentConditionsSection_P2_gen MVCViewElement element.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsPaymentConditionsSectionP2Gen;
         
-        /// <summary>
-        /// Declaration of the _fdsPaymentConditionsSection_P2_gen_tblPaymentConditionsTable MVCViewElement element.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTable;
         
-        /// <summary>
-        /// Declaration of the _fdsPaymentConditionsSection_P2_gen_tblPaymentConditionsTable_trPaymentMethodRow MVCViewElement element.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrPaymentMethodRow;
         
-        /// <summary>
-        /// Declaration of the _fdsPaymentConditionsSection_P2_gen_tblPaymentConditionsTable_trPaymentTermRow MVCViewElement element.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsPaymentConditionsSectionP2GenTblPaymentConditionsTableTrPaymentTermRow;
         
         /// <summary>
         /// Initialization of the AmortizationValue MVCViewElement element.

@@ -1,7 +1,5 @@
 using AlneDex.Mvc.Community.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults.MVCJsonNet;
-using Fenlalio.CommonLibrary.Operations.Contracts;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Core;
@@ -9,10 +7,8 @@ using System.Web.Security;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Serialization.Entities;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.CacheProvider.Responses;
 using Fenlalio.CommonLibrary.MvcLib.Classes;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
@@ -20,10 +16,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Support.ModelState;
-using Fenlalio.CommonLibrary.MvcLib.Support.JSON;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Action;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
@@ -36,7 +29,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// <summary>
     /// ContractDetailView controller implementation as a base class for view.
     /// </summary>
-    public abstract partial class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
+    public abstract partial class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
     {
         /// <summary>
         /// Method is intendend for initialize ContractMainLocationPCContractDetailsElement.

@@ -11,26 +11,18 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Common.Mail;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.StaticRepositoryEntities;
-using Fenlalio.CommonLibrary.EnterpriseServicesProxy.CommonServiceReference;
-using Fenlalio.CommonLibrary.Common.ServiceRepository;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Logging;
-using Fenlalio.CommonLibrary.EnterpriseServicesProxy;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Common.Models.ServiceContract;
 using Fenlalio.CommonLibrary.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Common.Security;
-using Fenlalio.CommonLibrary.Common.Models.ServiceContract.Scaffolding;
 using Fenlalio.CommonLibrary.MvcLib.Presentation;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.DocumentsManager.MVC;
 using AlneDex.Mvc.Community.Common;
-using Fenlalio.ReferenceData.Mvc.ReferenceDataServiceReference;
 using AlneDex.Mvc.Community.Common.Controllers;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Tendering.Controllers;
@@ -45,13 +37,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	/// <summary>Generated controller to handle ContractDetailView for Community</summary>
 	public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>
 	{
-		protected MVCViewTable _tblContainerTrContentRowTdCell1TblForm;
-		protected MVCViewTableRow _fdsAdditionalLocationPCTblAdditionalLocationsTableTrRow1;
-		protected MVCViewTableCell _fdsAdditionalLocationPCTblAdditionalLocationsTableTrRow1TdCell1;
-		protected MVCViewGrid _grdAdditionalLocationsGridPC;
-		protected MVCViewTableRow _tblContainerTrContentRowTdCell1TblFormTrContractCatalogueAnchorRow;
-		protected MVCViewTableCell _tblContainerTrContentRowTdCell1TblFormTrContractCatalogueAnchorRowTdCell1;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewAnchorBar _tblContainerTrContentRowTdCell1TblFormTrContractCatalogueAnchorRowTdCell1AncbarContractCatalogueAnchorBar;
 
 		public virtual void InitializeAdditionalLocationPCAdditionalLocationsTableRow1Cell1Element()
 		{

@@ -1,7 +1,4 @@
 using AlneDex.Mvc.Community;
-using St = AlneDex.CommonBusiness.Mvc.Codes.SentenceKeys.ApplicationSentencesCommon;
-using SR = AlneDex.Mvc.Community.Tendering.Codes.SentenceKeys.ApplicationSentencesGeneratedCodes.ApplicationSentencesStartsWithC.SentencesOfContractDetailView;
-using STG = AlneDex.Mvc.Community.Tendering.Codes.SentenceKeys.ApplicationSentencesGeneratedCodes;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.Exceptions;
@@ -11,8 +8,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Options;
-using Fenlalio.CommonLibrary.MvcBase.ReportingModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -20,13 +15,7 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Services.SiteConfigurationService.Contracts;
-using Vortal.Translator.Deprecated.Helpers.Contracts;
-using Vortal.Translator.Deprecated.Mvc;
-using Vortal.Translator.Services.Contracts;
-using Vortal.Translator.Services.Repository;
 using Fenlalio.CommonLibrary.Common.Services;
-using Fenlalio.CommonLibrary.Common.Options.PaginatedSearch;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
 	public abstract partial class ContractDetailViewControllerGenerated: CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel> {
 		

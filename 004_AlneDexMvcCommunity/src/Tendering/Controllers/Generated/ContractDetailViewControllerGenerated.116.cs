@@ -1,57 +1,32 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Model;
-using Fenlalio.CommonLibrary.Common.Model.Serializable;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Collections;
 using Fenlalio.CommonLibrary.Model;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventHandling;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Utils.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Utils.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Utils.DataHelpers;
-using Fenlalio.CommonLibrary.MvcLib.DataExchange;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.DataModel;
 using AlneDex.Mvc.Community.Tendering.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.MessageContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.GlobalResource.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Localization.Messages;
 using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
 using global::Fenlalio.CommonLibrary.Services.Contracts;
 using global::Fenlalio.CommonLibrary.MvcLib.Services;
 using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using global::System.Web.Mvc;
 using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.DataExchange;
 using global::Fenlalio.CommonLibrary.MvcLib.Grid;
 using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using global::Fenlalio.CommonLibrary.Services.Contracts.Configuration;
-using AlneDex.Mvc.Community.Tendering.Models.Components;
-using AlneDex.Mvc.Community.Tendering.Models.Grid;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 public abstract partial class ContractDetailViewControllerGenerated:CommunityControllerBase<ContractDetailViewModel>
 {
-	protected MVCViewTable _tblContainerTrContentRowTdCell1TblForm;
-	protected MVCViewTableRow _tblContainerTrContentRowTdCell1TblFormTrAttestationDocumentsAnchorRow;
-	protected MVCViewTableCell _tblContainerTrContentRowTdCell1TblFormTrAttestationDocumentsAnchorRowTdCell1;
-	protected MVCViewAnchorBar _tblContainerTrContentRowTdCell1TblFormTrAttestationDocumentsAnchorRowTdCell1AncbarAttestationDocumentsAnchorBar;
-	protected MVCViewTableRow _tblContainerTrContentRowTdCell1TblFormTrAttestationDocumentsRow;
-	protected MVCViewTableCell _tblContainerTrContentRowTdCell1TblFormTrAttestationDocumentsRowTdCell1;
-	protected MVCViewTable _tblContainerTrContentRowTdCell1TblFormTrAttestationDocumentsRowTdCell1TblTableDocumentsHeader;
-	protected MVCViewTableRow _tblContainerTrContentRowTdCell1TblFormTrAttestationDocumentsRowTdCell1TblTableDocumentsHeaderTrRow1;
-	protected MVCViewTableCell _tblContainerTrContentRowTdCell1TblFormTrAttestationDocumentsRowTdCell1TblTableDocumentsHeaderTrRow1TdCell1;
-	protected MVCViewTable _tblContainerTrContentRowTdCell1TblFormTrAttestationDocumentsRowTdCell1TblTableDocumentsHeaderTrRow1TdCell1TblTableContainer;
-	protected MVCViewRepeater _tblContainerTrContentRowTdCell1TblFormTrAttestationDocumentsRowTdCell1TblTableDocumentsHeaderTrRow1TdCell1TblTableContainerRptEnvelopeItemRepeater;
-	protected MVCViewDiv _tblContainerTrContentRowTdCell1TblFormTrAttestationDocumentsRowTdCell1DivAttestationDocumentsHistoryDiv;
 
 	public virtual void InitializeContainerContentRowCell1FormAttestationDocumentsAnchorRowCell1Element()
 	{

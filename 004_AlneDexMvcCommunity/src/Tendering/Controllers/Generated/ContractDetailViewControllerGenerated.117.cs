@@ -4,7 +4,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     using System;
     
     
-    public abstract partial class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel> {
+    public abstract partial class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel> {
         
         /// <summary>
         /// Builds the repeater over the current envelope's items only once; later calls leave the

@@ -8,7 +8,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// documents table. Each header cell gets its own virtual Initialize method, and each method
     /// builds one table cell holding one label span, so a subclass can override a single column.
     /// </summary>
-    public abstract class ContractDetailViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
+    public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
     {
 
         /// <summary>

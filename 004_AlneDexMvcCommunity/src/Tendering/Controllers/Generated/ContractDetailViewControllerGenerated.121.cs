@@ -11,53 +11,32 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Constants;
-    using Fenlalio.CommonLibrary.Constants.Messages;
-    using Fenlalio.CommonLibrary.ConversionHelpers;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MessageServices;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.RequestResponse;
-    using Fenlalio.CommonLibrary.MvcLib.ClientActions;
-    using Fenlalio.CommonLibrary.MvcLib.ClientActions.ClientSideDataBinding;
-    using Fenlalio.CommonLibrary.MvcLib.ClientActions.DataBinding;
-    using Fenlalio.CommonLibrary.MvcLib.ClientActions.Events.Validation;
     using Fenlalio.CommonLibrary.MvcLib.Consts;
-    using Fenlalio.CommonLibrary.MvcLib.ContextControllers;
     using Fenlalio.CommonLibrary.MvcLib.Contexts;
-    using Fenlalio.CommonLibrary.MvcLib.Contexts.Reporting;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Converters;
     using Fenlalio.CommonLibrary.MvcLib.DataBinding;
-    using Fenlalio.CommonLibrary.MvcLib.DataBinding.Models;
     using Fenlalio.CommonLibrary.MvcLib.Enumerations;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Html;
     using Fenlalio.CommonLibrary.MvcLib.Interfaces.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Ioc;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.General;
-    using Fenlalio.CommonLibrary.MvcLib.OutOfProcessSecurity;
     using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Fenlalio.CommonLibrary.MvcLib.StateMachine;
     using Fenlalio.CommonLibrary.MvcLib.Templates;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Type2Html;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TableRows;
-    using Fenlalio.CommonLibrary.Records;
     using Fenlalio.CommonLibrary.Validation;
-    using Fenlalio.CommonLibrary.XmlModels;
-    using Fenlalio.CommonLibrary.Locale;
-    using Fenlalio.CommonLibrary.Type;
 
 	/// <summary>
 	/// The generated part of <see cref="AlneDex.Mvc.Community.Tendering.Controllers.ContractDetailViewController"/> class.
 	/// </summary>
-	public abstract partial class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.Common.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
+	public abstract partial class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
     {
         #region View element structure initializers
         

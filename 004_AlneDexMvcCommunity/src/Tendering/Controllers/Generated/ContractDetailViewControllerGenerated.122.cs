@@ -9,7 +9,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.Common.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.MVC;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -18,14 +17,10 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.General;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Tables;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Tables.Cells;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Rows;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizard;
     using Fenlalio.CommonLibrary.MvcLib.Common;
     using System.Web;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Enums;
     using System.Web.Mvc;
     using AlneDex.Mvc.Community.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -35,7 +30,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.Common.Web;
     using Fenlalio.CommonLibrary.MvcLib.Cache;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Service;
     using AlneDex.Services.Community.Contracts.Tendering;
     
     /// <summary>

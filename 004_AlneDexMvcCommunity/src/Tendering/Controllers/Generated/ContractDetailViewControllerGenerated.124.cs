@@ -6,46 +6,20 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Converters;
 	using Fenlalio.CommonLibrary.MvcLib.DataSource;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ModelConverters;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.Common.Exceptions;
-	using Fenlalio.CommonLibrary.Services.Contracts.ServiceAops;
 
-	using AlneDex.CommonBusiness.Services.Contracts.Intake;
-	using AlneDex.CommonBusiness.Services.Contracts.Tendering;
-	using AlneDex.CommonBusiness.Services.Contracts.Construction;
-	using AlneDex.CommonBusiness.Services.Contracts.WorksOrder;
-	using AlneDex.CommonBusiness.Services.Contracts.Registry;
-	using AlneDex.CommonBusiness.Services.Contracts.Administration;
 
-	using AlneDex.ReferenceData.Services.Contracts.CommonTypes;
-	using AlneDex.ReferenceData.Services.Contracts.Local;
 
-	using AlneDex.CommonBusiness.Mvc.Converters.Intake;
-	using AlneDex.CommonBusiness.Mvc.Converters.Tendering;
-	using AlneDex.CommonBusiness.Mvc.Converters.Construction;
-	using AlneDex.CommonBusiness.Mvc.Converters.WorksOrder;
-	using AlneDex.CommonBusiness.Mvc.Converters.Registry;
-	using AlneDex.CommonBusiness.Mvc.Converters.Administration;
 
-	using AttributeMessages = Fenlalio.CommonLibrary.Common.Validation.Attributes.ValidationAttributeMessages;
 
 	using AlneDex.Mvc.Community.Tendering;  
 	using AlneDex.Mvc.Community.Tendering.Models;
 	using AlneDex.Mvc.Community.Tendering.Controllers;
-	using AlneDex.Mvc.Community.Tendering.ExpressionProviders;
-	using AlneDex.Mvc.Community.Tendering.Commands;
-	using AlneDex.Mvc.Community.Tendering.ViewValidationMessages; 
 
-	using AlneDex.CommonBusiness.Mvc.Exceptions;
-	using AlneDex.CommonBusiness.Common.Parameters;
 
-	using AlneDex.Mvc.Community.Main.Models;
-	using Fenlalio.CommonLibrary.Exceptions.Common;
-	using Fenlalio.CommonLibrary.Common.ReferenceDataTypes;
 	using Fenlalio.CommonLibrary.Common;
-	using AlneDex.CommonBusiness.Common.Attachments;
 	using Fenlalio.CommonLibrary.Helpers;
 
 	public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>

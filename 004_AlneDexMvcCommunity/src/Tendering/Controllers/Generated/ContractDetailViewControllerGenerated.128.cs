@@ -2,10 +2,7 @@ using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.ViewModels;
 using AlneDex.Mvc.Community.Tendering.Views;
-using AlneDex.CommonBusiness.Mvc.Menu.Helpers;
 using AlneDex.Mvc.Community.Common.Controllers;
-using AlneDex.Mvc.Community.Common.ViewModels;
-using AlneDex.Services.Community.Contracts.Tendering.DataContracts;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
@@ -15,83 +12,38 @@ using Fenlalio.CommonLibrary.MvcBase.Documents;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Conditions;
-using Fenlalio.CommonLibrary.MvcLib.Conditions.MVCViewElementConditions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Encryption;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.InputElements;
-using Fenlalio.CommonLibrary.MvcLib.InputElements.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.InputElements.MVCGridBase;
-using Fenlalio.CommonLibrary.MvcLib.InputElements.SimpleInputs;
-using Fenlalio.CommonLibrary.MvcLib.InputElements.Sorting;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Grouping;
 using Fenlalio.CommonLibrary.MvcLib.Logging;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
-using Fenlalio.CommonLibrary.MvcLib.Paging.ViewPagingContext;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Edocs;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.DocumentsManager.Selectors;
 using Fenlalio.CommonLibrary.Models;
-using Fenlalio.CommonLibrary.Models.Base.Edocs;
 using Fenlalio.CommonLibrary.MvcLib.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewClones;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewPlugins;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewPlugins.AuditTrail;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewPlugins.JqGrid;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     /// <summary>
     /// This is the generated base class for ContractDetailViewController presenter.
     /// </summary>
-    public abstract class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>
+    public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>
     {
     	#region Constants
     	
-    	private const string AREA_NAME = "Tendering";
     	
     	#endregion
     	
         #region Properties
         
-        /// <summary>
-        /// Gets the name of the area.
-        /// </summary>
-        /// <value>
-        /// The name of the area.
-        /// </value>
-		public override string AreaName
-		{
-			get
-			{
-				// Must stay equal to AREA_NAME, which the view-copy trigger uses for its area.
-				return "Tendering";
-			}
-		}
 
-        /// <summary>
-        /// Gets the name of the controller.
-        /// </summary>
-        /// <value>
-        /// The name of the controller.
-        /// </value>
-		public override string ControllerName
-		{
-			get
-			{
-				// Must stay equal to the controller name the view-copy trigger targets.
-				return "ContractDetailView";
-			}
-		}
 
         #endregion
 

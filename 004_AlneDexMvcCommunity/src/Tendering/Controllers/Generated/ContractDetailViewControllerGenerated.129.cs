@@ -5,14 +5,11 @@ using Fenlalio.CommonLibrary.MvcLib.Ajax;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.State;
-using Fenlalio.CommonLibrary.MvcLib.TagMetadata;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
@@ -21,16 +18,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     {
 		#region Declarations
     
-        protected MVCViewTable _tblContainerTrContentRowTdCell1TblForm;
-        protected MVCViewTableRow _tblContainerTrContentRowTdCell1TblFormTrContractDocumentsAnchorRow;
-        protected MVCViewTableCell _tblContainerTrContentRowTdCell1TblFormTrContractDocumentsAnchorRowTdCell1;
-        protected MVCViewAnchorBar _tblContainerTrContentRowTdCell1TblFormTrContractDocumentsAnchorRowTdCell1AncbarContractDocumentsAnchorBar;
         
-        /// <summary>
-        /// This code identifies the screen, and the checkbox and no-answer sentence keys are
-        /// prefixed with it.
-        /// </summary>
-        public override string ScreenCode { get {  return @"Community.Tendering.ContractDetailView";}}
 		
 		#endregion
 

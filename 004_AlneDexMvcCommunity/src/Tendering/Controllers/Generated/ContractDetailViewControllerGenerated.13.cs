@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.State;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Masks;
@@ -20,14 +19,9 @@ using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Modules;
 using AlneDex.Mvc.Community.Tendering;
-using AlneDex.Mvc.Community.Tendering.Masks;
 using AlneDex.Services.Community.Contracts;
 using StarterSTSLib;
-using Fenlalio.CommonLibrary.Common.Operations;
-using Fenlalio.CommonLibrary.Common.Operations.Polling;
-using Fenlalio.Translator.Services.Contracts.Utils;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

@@ -16,7 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.Services;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
-using AlneDex.Mvc.Community.Tendering.Behavior.Controllers;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.CommonBusiness.Mvc.Models;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Core;
 using Fenlalio.CommonLibrary.Common.ReferenceData;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Expressions;
@@ -19,11 +18,9 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements; 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ControllerModes;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.Receiver.Services.Contracts.TypesAndInterfaces;
 using AlneDex.Mvc.Community.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Formatters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Args;	
@@ -33,7 +30,7 @@ using Fenlalio.CommonLibrary.MvcLib.Extensions;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    public abstract partial class ContractDetailViewControllerGenerated: AlneDex.Mvc.Community.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
+    public abstract partial class ContractDetailViewControllerGenerated: AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
     {
 		
 		#region Element Initializations

@@ -13,7 +13,6 @@ using AlneDex.Services.Community.Contracts.Base;
 using Fenlalio.CommonLibrary.Business;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Community.Wrapper;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -21,83 +20,22 @@ using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Base;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Eventing;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ObjectProviders;
-using Fenlalio.CommonLibrary.MvcLib.ServiceProviders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers.Ajax;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers.Bootstrap;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers.BootstrapSpinner;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers.Html;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers.Html.Authorization;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers.Html.TableAuthentication;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers.Html.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers.Html.ValidationSummary;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Front.CommunityWeb.Wrappers.ModelWrappers;
-using Front.CommunityWeb.Wrappers.ModelContextWrappers;
 using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Community.Tendering.CommonLibrary.Contracts;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Mvc.Community.Tendering.ModelsWrapper;
-using AlneDex.Mvc.Community.ModelsWrapper;
-using AlneDex.Mvc.Community.ControlSets;
-using AlneDex.Mvc.Community.ObjectProviders;
-using AlneDex.Mvc.Community.Responsiveness.Components;
-using AlneDex.Mvc.Community.Responsiveness.EventHandlers;
-using AlneDex.Mvc.Community.Responsiveness.Models;
-using AlneDex.Mvc.Community.Responsiveness.ServiceProviders;
-using AlneDex.Mvc.Community.Tendering.ControlSets;
-using AlneDex.Mvc.Community.Tendering.ObjectProviders;
-using AlneDex.Mvc.Community.Translations;
-using AlneDex.Mvc.Community.Translations.Helpers;
-using Fenlalio.Translator.Mvc.Base.Strongs;
-using Fenlalio.Translator.Mvc.Base.Ajax;
-using Fenlalio.ReferenceData.Mvc.Base.Strongs;
-using Fenlalio.ReferenceData.Mvc.Base.Ajax;
 using Fenlalio.ReferenceData.Mvc.Controllers;
-using Fenlalio.Receiver.Wrapper;
-using Fenlalio.CommonLibrary.Archives.MVC.Controllers;
-using Fenlalio.CommonLibrary.Archives.MVC.Wrappers;
-using Fenlalio.CommonLibrary.Archives.MVC.ActionResults;
-using Fenlalio.CommonLibrary.Archives.MVC.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Archives.MVC.ViewElements.Elements.ImagesContainers;
-using Fenlalio.CommonLibrary.Archives.MVC.ViewElements.Elements.Documents;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.WrapperProviders;
-using Fenlalio.CommonLibrary.Documents.Common;
-using AlneDex.Mvc.Community.ModelsWrapper.SystemMessageCenter;
-using AlneDex.Mvc.Community.Authorization;
-using AlneDex.Mvc.Community.Tendering.DataProviders;
-using Fenlalio.ErrorLog.Mvc.ViewElements.Elements;
-using Fenlalio.ErrorLog.Mvc.ViewElements;
-using Fenlalio.ErrorLog.Mvc.ViewElements.Elements.ContainerComponents;
-using AlneDex.Mvc.Community.Private.TokenOperator;
-using AlneDex.Mvc.Community.PaymentService;
-using AlneDex.Mvc.Community.Tendering.PaymentServices;
-using Fenlalio.SelfRegistration.Mvc.ViewElements.Elements.ContainerElements;
 using Fenlalio.Receiver.Services.Contracts;
-using AlneDex.ReferenceData.Mvc.Controllers;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.Mvc.Community.Tendering.Models.SignDocument;
-using AlneDex.Mvc.Community.Tendering.ServiceProviders;
-using AlneDex.Mvc.Community.CSVCreatorService;
 using AlneDex.CertificateValidator.Client;
-using AlneDex.CertificateValidator.Client.WrapperProviders;
-using AlneDex.Mvc.Community.Tendering.Models.ZNSUpdateModel;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using AlneDex.Mvc.Community.Tendering.Models.NSDValidationModel;
-using AlneDex.Mvc.Community.Tendering.Models.ValidationModel;
-using AlneDex.Mvc.Community.EFinanceAPI;
 using AlneDex.Mvc.Community.Events;
-using AlneDex.Mvc.Community.SystemMessageCenter;
-using AlneDex.Mvc.Community.Tendering.Models.SendDataNotificationModel;
-using AlneDex.Mvc.Community.Tendering.DataExports;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
@@ -105,9 +43,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
   {
     
     #region View Elements
-    protected MVCViewTable _tblResponsiblesForPaymentAuthorizationTable;
 
-    protected MVCViewRepeater _rptResponsiblesForPaymentAuthorizationRepeater;
     #region rptResponsiblesForPaymentAuthorizationRepeater
 
     public virtual void InitializeResponsiblesForPaymentAuthorizationRepeaterElement()

@@ -16,27 +16,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     {
         #region View controls fields
 
-        /// <summary>
-        /// The table is the parent of both the reason row and the sustainability row. It is set
-        /// elsewhere and must exist before those rows are initialized, or their ParentElement is
-        /// null.
-        /// </summary>
-        protected MVCViewTable _tblContractOptionsTable;
-        protected MVCViewTableRow _trEnvironmentObligationDateRow;
-        protected MVCViewTableCell _trEnvironmentObligationDateRowTdCell2;
-        protected MVCViewSpan _spnEnvironmentObligationDateNullValue;
-        protected MVCViewTableCell _trEnvironmentObligationDateRowTdCell3;
-        protected MVCViewTableRow _trEnvironmentObligationReasonRow;
-        protected MVCViewTableCell _trEnvironmentObligationReasonRowTdCell1;
-        protected MVCViewSpan _spnEnvironmentObligationReasonLabel;
-        protected MVCViewTableCell _trEnvironmentObligationReasonRowTdCell2;
-        protected MVCViewTextArea _txaEnvironmentObligationReason;
-        protected MVCViewTableCell _trEnvironmentObligationReasonRowTdValidation;
-        protected MVCViewTableRow _trEnvironmentalSustainabilityRow;
-        protected MVCViewTableCell _trEnvironmentalSustainabilityRowTdCell1;
-        protected MVCViewLabel _lblEnvironmentalSustainabilityLabel;
-        protected MVCViewTableCell _trEnvironmentalSustainabilityRowTdCell2;
-        protected MVCViewTableCell _trEnvironmentalSustainabilityRowTdCell3;
         #endregion
         #region Sub-Controllers
 

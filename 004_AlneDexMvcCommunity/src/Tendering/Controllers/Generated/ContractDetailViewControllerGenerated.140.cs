@@ -23,23 +23,15 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     /// view. Every budget element is parented to the same table cell field, so that cell should
     /// exist before these initializers run.
     /// </summary>
-    public abstract class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.Generated.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel> {
+    public abstract partial class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel> {
         
-        protected MVCViewTableCell _tblContainerTrContentRowTdCell1TblFormTrBudgetInformationRowTdCell1;
         
-        protected MVCViewBreakline _tblContainerTrContentRowTdCell1TblFormTrBudgetInformationRowTdCell1BrkBudgetSettingsBreak1;
         
-        protected MVCViewLiteral _litBudgetSettingsHTMLLiteral;
         
-        protected MVCViewScript _scrBudgetSettingsHTMLScript;
         
-        protected MVCViewLiteral _litBudgetSettingsHTMLErrorMessage;
         
-        protected MVCViewDiv _tblContainerTrContentRowTdCell1TblFormTrBudgetInformationRowTdCell1DivBudgetSettingsHTML;
         
-        protected MVCViewBreakline _tblContainerTrContentRowTdCell1TblFormTrBudgetInformationRowTdCell1BrkBudgetSettingsBreak2;
         
-        protected MVCViewLiteral _litBudgetCommitmentSettingsHTMLLiteral;
         
         public virtual MVCViewDateTimeBox InitializeAssignationHistoryUserFollowUpDateElement(MVCViewElement followUpDateColColumn, AlneDex.Mvc.Community.Tendering.Models.GetAssignationHistoryItemsByContractDetailQueryResultSetModelValueNode item, int rowIdxAssignationHistoryGrid) {
             // One empty wrapper serves as both the help text and the title.

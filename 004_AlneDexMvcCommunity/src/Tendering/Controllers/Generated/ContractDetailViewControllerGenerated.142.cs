@@ -6,8 +6,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using System.Web.Mvc;
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.DataWrappers.ModelViews.Common.Language;
-	using Fenlalio.CommonLibrary.DocumentsManager.Collections;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -18,9 +16,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enumerations;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.Arguments;
 	using Fenlalio.Translator.Mvc.Extensions;
-	using Community.Extensions;
 
 	public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>
 	{

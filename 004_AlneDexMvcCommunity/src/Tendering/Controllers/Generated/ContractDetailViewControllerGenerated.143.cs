@@ -4,8 +4,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using System.Collections.Generic;
-    using AlneDex.Mvc.Community.Tendering.References;
-    using AlneDex.Mvc.Community.Tendering.References.Text;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Helpers;

@@ -14,7 +14,7 @@ using StarterSTSLib.Constants;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     public abstract partial class ContractDetailViewControllerGenerated
-        : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<ContractDetailViewModel>
+        : AlneDex.Mvc.Community.CommunityControllerBase<ContractDetailViewModel>
     {
         #region Overrided public methods
 

@@ -12,22 +12,12 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
     using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
     using global::Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using global::Fenlalio.CommonLibrary.MvcLib.ServicesContracts.DataContracts;
-    using global::Fenlalio.CommonLibrary.MvcLib.ServicesContracts.DataContracts.Navigation;
     using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Document.Definitions;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.ModelTemplate;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
     using global::Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using global::Fenlalio.CommonLibrary.Services.Contracts.Roles;
-    using global::Fenlalio.CommonLibrary.Security.Encryption;
-    using global::Vortal.Identity.Services.Contracts;
-    using global::Vortal.Logging.Services.Contracts;
-    using global::Vortal.Receiver.Services.Common.Errors;
-    using global::Vortal.ReferenceData.Services.Contracts.Constants;
 
     using AlneDex.Mvc.Community.Tendering.Models;
 

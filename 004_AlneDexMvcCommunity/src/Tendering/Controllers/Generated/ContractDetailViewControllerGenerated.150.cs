@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Core;
-using Fenlalio.CommonLibrary.Core.DataTransferObjects;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Models;

@@ -6,41 +6,24 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.UI;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using Fenlalio.CommonLibrary.Common.RuntimeServices;
-    using Fenlalio.CommonLibrary.ClientServices.RuntimeServices;
-    using Fenlalio.CommonLibrary.Configuration.Metadata;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Localization.Resources;
-    using Fenlalio.CommonLibrary.Localization.Sentences;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.AuthorizationHandlers;
-    using Fenlalio.CommonLibrary.MvcLib.ClientScripts;
     using Fenlalio.CommonLibrary.MvcLib.Context;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.CrossFormValuesManager;
-    using Fenlalio.CommonLibrary.MvcLib.Descriptors;
     using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.FormValuesTransport;
     using Fenlalio.CommonLibrary.MvcLib.Localization;
     using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
-    using Fenlalio.CommonLibrary.MvcLib.PageMapping;
-    using Fenlalio.CommonLibrary.MvcLib.PageMapping.Models;
     using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Fenlalio.CommonLibrary.MvcLib.Tenants;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.UserSession;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.StylingInformation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.WebRequestServices;
-    using Fenlalio.ReferenceData.Mvc.Client.ClientRuntimeServices;
-    using AlneDex.Mvc.Community.Tendering.ContractTypes;
     #endregion
     /// <summary>
     /// Represents the view controller "AlneDex.Mvc.Community.Tendering.ContractDetailViewController" generated code-behind class.

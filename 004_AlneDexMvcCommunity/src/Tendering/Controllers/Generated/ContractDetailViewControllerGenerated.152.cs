@@ -6,35 +6,18 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using AlneDex.Services.Community.Contracts;
     using System;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.CommonLib.Caching;
-    using Fenlalio.CommonLibrary.CommonLib.ExceptionHandling.ExceptionFormatting;
-    using Fenlalio.CommonLibrary.CommonLib.Globalization;
-    using Fenlalio.CommonLibrary.CommonLib.ProcessManagement;
-    using Fenlalio.CommonLibrary.CommonLib.ValueExpressionSource;
-    using Fenlalio.CommonLibrary.CommonLib.WizardSupport;
-    using Fenlalio.CommonLibrary.CommonLib.WizardSupport.WizardMultipleReturnSupport;
-    using Fenlalio.CommonLibrary.MetaModels.MetaModelManagement;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Caching;
     using Fenlalio.CommonLibrary.MvcLib.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Providers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Providers.Serialization;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Responses;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ModelState;
-    using Fenlalio.CommonLibrary.MvcLib.Models.ClientIntf;
-    using Fenlalio.CommonLibrary.MvcLib.Post.PostArgumentHandling;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.TreeNodeEventHandling;
     using Fenlalio.CommonLibrary.MvcLib.Util;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientIntf;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Masks;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Options;
-    using WizardSupport;
     
     public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>
     {

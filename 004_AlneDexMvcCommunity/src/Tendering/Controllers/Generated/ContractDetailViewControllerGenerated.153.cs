@@ -1,16 +1,13 @@
-using AlneDex.Mvc.Community.Shared.Controllers.Generated;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Localization.Base;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using FenlalioModel;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
@@ -18,7 +15,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// Each Initialize method builds one cell for row rowIdxContractInvoiceGrid and appends the row
     /// index to its ids, so all cells in a row share the same index.
     /// </summary>
-    public abstract class ContractDetailViewControllerGenerated
+    public abstract partial class ContractDetailViewControllerGenerated
         : CommunityControllerBase<ContractDetailViewModel>
     {
         public virtual MVCViewSpan InitializePaymentIdSpanElement(MVCViewElement paymentIdColColumn, ContractInvoiceModelValueNode item, int rowIdxContractInvoiceGrid)

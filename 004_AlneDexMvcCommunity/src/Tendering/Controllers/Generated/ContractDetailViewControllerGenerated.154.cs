@@ -16,15 +16,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>
     {
         #region Fields
-        protected MVCViewTableCell _tblContainerTrContentRowTdCell1TblFormTrContractExecutionRowTdCell1;
-        protected MVCViewFieldSet _fdsContractExecutionDocumentsSection;
-        protected MVCViewTable _tblContractExecutionDocumentTable;
-        protected MVCViewTableRow _tblContractExecutionDocumentTableTrContractExecutionBreakRow2;
-        protected MVCViewTableCell _tblContractExecutionDocumentTableTrContractExecutionBreakRow2TdContractExecutionBreakCell2;
-        protected MVCViewBreakline _tblContractExecutionDocumentTableTrContractExecutionBreakRow2TdContractExecutionBreakCell2BrkContractExecutionBreak2;
-        protected MVCViewTableRow _tblContractExecutionDocumentTableTrContractExecutionDocumentRow;
-        protected MVCViewTableCell _tblContractExecutionDocumentTableTrContractExecutionDocumentRowTdContractExecutionDocumentCell;
-        protected MVCViewGrid _grdContractExecutionDocument;
         #endregion
         #region Methods
     

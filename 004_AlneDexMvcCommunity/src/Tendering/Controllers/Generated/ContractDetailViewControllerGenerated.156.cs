@@ -1,30 +1,21 @@
 using System.Web;
 
-using Fenlalio.CommonLibrary.BusinessObjects.Documents;
 using Fenlalio.CommonLibrary.Common.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using AlneDex.Mvc.Community.Tendering.ComplexTypes;
 using AlneDex.Mvc.Community.Controllers;
 
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Form;
-using Fenlalio.CommonLibrary.Patterns.Data;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Tooltips;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using StarterSTSLib.ViewModels.Authentication;
-using Fenlalio.CommonLibrary.SentenceRendering;
-using AlneDex.Business;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

@@ -11,7 +11,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Grid;
 	using Fenlalio.CommonLibrary.Common.Translator;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Logging;
@@ -25,24 +24,12 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Basics;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bricks;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Canvas;
-    using Fenlalio.CommonLibrary.MvcLib.FilteringSortingPaging;
     using Fenlalio.CommonLibrary.MvcLib.Security;
 
-	using Fenlalio.CommonLibrary.MvcLib.MetaModel.ViewModel.Sql;
-	using Fenlalio.CommonLibrary.MvcLib.AccessControl.Tourist;
-	using Fenlalio.CommonLibrary.MvcLib.Excel;
-	using Fenlalio.CommonLibrary.MvcLib.Filters.Base;
-	using Fenlalio.CommonLibrary.MvcLib.Filters.TopLevel;
-	using Fenlalio.CommonLibrary.MvcLib.Filters.Fields;
-	using Fenlalio.CommonLibrary.MvcLib.Filters.FieldConditions;
 
-	using Fenlalio.CommonLibrary.MvcLib.Helpers.MvcLibSentencesSentences;
 
     using AlneDex.Mvc.Community.Tendering.Models;
 
@@ -51,58 +38,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>
 	{
-		/// <summary>
-		/// The name of the common application area this controller belongs to
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
-		/// <summary>
-		/// Gets name of the common application area this controller belongs to
-		/// </summary>
-		override public string AreaName
-		{
-			get { return "Tendering"; }
-		}
 		
-		/// <summary>
-		/// Gets name of this controller
-		/// </summary>
-		override public string ControllerName
-		{
-			get { return "ContractDetailView"; }
-		}
 
-		/// <summary>
-		/// The table element representing the markup body of the cell
-		/// </summary>
-		protected MVCViewTable _tblContainerTrContentRowTdCell1TblForm;
-		/// <summary>
-		/// The cell element representing the markup body of the row
-		/// </summary>
-		protected MVCViewTableCell _tblContainerTrContentRowTdCell1TblFormTrContractVersionRowTdCell1;
-		/// <summary>
-		/// The breakline element representing the markup body of the cell
-		/// </summary>
-		protected MVCViewBreakline _tblContainerTrContentRowTdCell1TblFormTrContractVersionRowTdCell1BrkContractVersionsBreak;
-		/// <summary>
-		/// The row element representing the markup body of the table
-		/// </summary>
-		protected MVCViewTableRow _trNonCompliancesAnchorRow;
-		/// <summary>
-		/// The cell element representing the markup body of the row
-		/// </summary>
-		protected MVCViewTableCell _trNonCompliancesAnchorRowTdCell1;
-		/// <summary>
-		/// The anchorbar element representing the markup body of the cell
-		/// </summary>
-		protected MVCViewAnchorBar _trNonCompliancesAnchorRowTdCell1AncbarNonCompliancesAnchorBar;
-		/// <summary>
-		/// The row element representing the markup body of the table
-		/// </summary>
-		protected MVCViewTableRow _trNonCompliancesRow;
-		/// <summary>
-		/// The cell element representing the markup body of the row
-		/// </summary>
-		protected MVCViewTableCell _trNonCompliancesRowTdCell1;
 
 		/// <summary>
 		/// Create all elements, configurations and triggers of the modification version no value element and add it to the parent element or replace existing

@@ -20,8 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Services.Contracts.Models;
 using Fenlalio.ReferenceData.Mvc.Client;
@@ -32,7 +30,6 @@ using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Community.Contracts;
-using StarterSTSLib.Client;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
 
@@ -43,65 +40,17 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>    
     {
-        /// <summary>
-        /// Element that is generated from tblContractOptionsTable MVC View element.
-        /// </summary>
-        protected MVCViewTable _tblContractOptionsTable;
         
-        /// <summary>
-        /// Element that is generated from tblContractOptionsTable ContractualObligationsAssociatedRow MVC View element.
-        /// </summary>
-        protected MVCViewTableRow _trContractualObligationsAssociatedRow;
         
-        /// <summary>
-        /// Element that is generated from tblContractOptionsTable ContractualObligationsAssociatedRow ContractualObligationsAssociatedRow_tdCell1 MVC View element.
-        /// </summary>
-        protected MVCViewTableCell _trContractualObligationsAssociatedRowTdCell1;
         
-        /// <summary>
-        /// Element that is generated from tblContractOptionsTable ContractualObligationsAssociatedRow ContractualObligationsAssociatedRow_tdCell1 lblContractualObligationsAssociatedLabel MVC View element.
-        /// </summary>
-        protected MVCViewLabel _lblContractualObligationsAssociatedLabel;
         
-        /// <summary>
-        /// Element that is generated from tblContractOptionsTable ContractualObligationsAssociatedRow ContractualObligationsAssociatedRow_tdCell2 MVC View element.
-        /// </summary>
-        protected MVCViewTableCell _trContractualObligationsAssociatedRowTdCell2;
         
-        /// <summary>
-        /// Element that is generated from tblContractOptionsTable ContractualObligationsAssociatedRow ContractualObligationsAssociatedRow_tdCell3 MVC View element.
-        /// </summary>
-        protected MVCViewTableCell _trContractualObligationsAssociatedRowTdCell3;
         
-        /// <summary>
-        /// Element that is generated from tblContractOptionsTable BidEvaluationCriteriaAssociatedRow MVC View element.
-        /// </summary>
-        protected MVCViewTableRow _trBidEvaluationCriteriaAssociatedRow;
         
-        /// <summary>
-        /// Element that is generated from tblContractOptionsTable BidEvaluationCriteriaAssociatedRow BidEvaluationCriteriaAssociatedRow_tdCell1 MVC View element.
-        /// </summary>
-        protected MVCViewTableCell _trBidEvaluationCriteriaAssociatedRowTdCell1;
         
-        /// <summary>
-        /// Element that is generated from tblContractOptionsTable BidEvaluationCriteriaAssociatedRow BidEvaluationCriteriaAssociatedRow_tdCell1 lblBidEvaluationCriteriaAssociatedLabel MVC View element.
-        /// </summary>
-        protected MVCViewLabel _lblBidEvaluationCriteriaAssociatedLabel;
         
-        /// <summary>
-        /// Element that is generated from tblContractOptionsTable BidEvaluationCriteriaAssociatedRow BidEvaluationCriteriaAssociatedRow_tdCell2 MVC View element.
-        /// </summary>
-        protected MVCViewTableCell _trBidEvaluationCriteriaAssociatedRowTdCell2;
         
-        /// <summary>
-        /// Element that is generated from tblContractOptionsTable BidEvaluationCriteriaAssociatedRow BidEvaluationCriteriaAssociatedRow_tdCell2 rdbgBidEvaluationCriteriaAssociatedValue MVC View element.
-        /// </summary>
-        protected MVCViewRadioButtonGroup _rdbgBidEvaluationCriteriaAssociatedValue;
         
-        /// <summary>
-        /// Element that is generated from tblContractOptionsTable BidEvaluationCriteriaAssociatedRow BidEvaluationCriteriaAssociatedRow_tdCell3 MVC View element.
-        /// </summary>
-        protected MVCViewTableCell _trBidEvaluationCriteriaAssociatedRowTdCell3;
         /// <summary>
         /// Initialized objects in BidEvaluationCriteriaAssociatedRow tree element.
         /// </summary>

@@ -5,11 +5,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.ClientLib2;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ClientLib2.Controls;
-using Fenlalio.CommonLibrary.DataSourceFirstLevel;
-using Fenlalio.CommonLibrary.ValidationAttributes;
 using System.Security.Principal;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.ReferenceData.Services.Contracts;
@@ -17,11 +13,9 @@ using Fenlalio.ReferenceData.Mvc;
 using AlneDex.Mvc.Community;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Services.Contracts.EntityChanges;
 using AlneDex.Services.Community.Contracts.Models;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.EntityChanges.Creators;
 using AlneDex.Mvc.Community.Tendering.Models;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

@@ -6,15 +6,12 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Automation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelProcessing;
 using Fenlalio.CommonLibrary.MvcLib.ModelState;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewManagers;
 using AlneDex.Mvc.Community.Tendering.Models;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
@@ -24,57 +21,41 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         #region Elements
         
 
-        protected MVCViewTable _tblContractOptionsTable;
           
         
 
-        protected MVCViewTableRow _trContractualObligationsAssociatedRow;
           
 
-        protected MVCViewTableCell _trContractualObligationsAssociatedRowTdCell2;
             
 
 
-        protected MVCViewRadioButtonGroup _rdbgContractualObligationsAssociatedValue;
                               
 
-        protected MVCViewTableCell _trContractualObligationsAssociatedRowTdCell3;
     
 
-        protected MVCViewTableRow _trEcoLabelingUsedRow;
           
 
-        protected MVCViewTableCell _trEcoLabelingUsedRowTdCell1;
             
 
 
-        protected MVCViewLabel _lblEcoLabelingUsedLabel;
                     
 
-        protected MVCViewTableCell _trEcoLabelingUsedRowTdCell2;
             
 
 
-        protected MVCViewRadioButtonGroup _rdbgEcoLabelingUsedValue;
                               
 
-        protected MVCViewTableCell _trEcoLabelingUsedRowTdCell3;
     
 
-        protected MVCViewTableRow _trPostConsumptionObligationRow;
           
 
-        protected MVCViewTableCell _trPostConsumptionObligationRowTdCell1;
             
 
 
-        protected MVCViewLabel _lblPostConsumptionObligationLabel;
                     
 
-        protected MVCViewTableCell _trPostConsumptionObligationRowTdCell2;
     
 
-        protected MVCViewTableCell _trPostConsumptionObligationRowTdCell3;
     
         #endregion
         

@@ -8,10 +8,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Authentication;
     using Fenlalio.CommonLibrary.MvcLib.Binding;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ErrorSystem;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.FileUpload;
-    using Fenlalio.CommonLibrary.MvcLib.MessagingSystem;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.State;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;

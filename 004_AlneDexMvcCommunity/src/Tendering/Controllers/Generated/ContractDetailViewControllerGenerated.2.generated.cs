@@ -3,32 +3,22 @@ using System.Web;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using Fenlalio.CommonLibrary.CommonResources;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Extensions.Model;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Services.ServiceClientUtils;
-using Fenlalio.CommonLibrary.Services.Wrappers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataRetrieval;
 using Fenlalio.CommonLibrary.Services.Contracts.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Models.DataRetrieval;
 using Fenlalio.CommonLibrary.Translation;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Caching;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Models;
-using AlneDex.CommonBusiness.Services.Contracts.Models.Archive;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Models;
-using Fenlalio.CommonLibrary.ExternalService;
 using Fenlalio.ReferenceData;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Models.ReferenceData;
 using Fenlalio.Receiver.Contracts;
-using Fenlalio.Receiver.Contracts.Models;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Models;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -38,7 +28,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.RequestResponseModel;
 using AlneDex.Common;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
@@ -47,31 +36,18 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     {
 		#region  ViewElements
 
-        protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
 
-        protected MVCViewTableRow _trWarrantiesRow;
 
-        protected MVCViewTableCell _tdWarrantiesLabelCell;
 
-        protected MVCViewLabel _lblWarrantiesLabel;
 
-        protected MVCViewTableCell _tdWarrantiesFieldCell;
 
-        protected MVCViewRadioButtonGroup _rdbgWarrantiesField;
 
-        protected MVCViewTableCell _trWarrantiesRowTdCell3;
 
-        protected MVCViewTableRow _trWarrantiesByLotsGroupsStagesRow;
 
-        protected MVCViewTableCell _tdWarrantiesByLotsGroupsStagesLabelCell;
 
-        protected MVCViewLabel _lblWarrantiesByLotsGroupsStagesLabel;
 
-        protected MVCViewTableCell _tdWarrantiesByLotsGroupsStagesFieldCell;
 
-        protected MVCViewRadioButtonGroup _rdbgWarrantiesByLotsGroupsStagesField;
 
-        protected MVCViewTableCell _trWarrantiesByLotsGroupsStagesRowTdCell3;
 
 		#endregion
 

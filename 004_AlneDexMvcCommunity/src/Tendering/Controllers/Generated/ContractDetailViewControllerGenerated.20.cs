@@ -5,13 +5,9 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Component;
-using Fenlalio.CommonLibrary.MvcLib.GenericSearch;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ExceptionHandling.MVC;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.Translator.Mvc;
-using Fenlalio.Translator.Mvc.Controllers.Base;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
@@ -19,9 +15,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Mvc.Community.Tendering.ViewElementEvents;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.Mvc.Community.Tendering.Controllers.Actions.Generated;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
@@ -30,22 +24,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// element is created lazily and only once, and each initializer returns early when its field
     /// is already set.
     /// </summary>
-    public abstract class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>
+    public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>
     {
         #region Element declarations
-        protected MVCViewTable _tblContractOptionsTable;
-        protected MVCViewTableRow _trPostConsumptionObligationReasonRow;
-        protected MVCViewTableCell _trPostConsumptionObligationReasonRowTdCell1;
-        protected MVCViewSpan _spnPostConsumptionObligationReasonLabel;
-        protected MVCViewTableCell _trPostConsumptionObligationReasonRowTdCell2;
-        protected MVCViewTextArea _txaPostConsumptionObligationReason;
-        protected MVCViewTableCell _trPostConsumptionObligationReasonRowTdValidation;
-        protected MVCViewTableRow _trReversionRow;
-        protected MVCViewTableCell _trReversionRowTdCell1;
-        protected MVCViewLabel _lblReversionLabel;
-        protected MVCViewTableCell _trReversionRowTdCell2;
-        protected MVCViewRadioButtonGroup _rdbgReversionValue;
-        protected MVCViewTableCell _trReversionRowTdCell3;
         #endregion
 
         #region Element initialization

@@ -5,64 +5,30 @@ using System.Web.Mvc;
 using System.ServiceModel;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Community.Contracts.Tendering.Args;
 using AlneDex.Services.Community.Contracts.Tendering.Models;
-using AlneDex.Services.Community.Contracts.Tendering.Enumerations;
-using AlneDex.Services.Community.Contracts.Tendering.Permissions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.MVC;
 using Fenlalio.Translator.Mvc.Translator;
-using Fenlalio.Translator.Mvc.Labels;
-using Fenlalio.Translator.Mvc.Tooltips;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Args;
 using Fenlalio.CommonLibrary.Services.Contracts.Enumerations;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Enumerations;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.Models;
-using Fenlalio.ReferenceData.Services.Contracts.Enumerations;
-using Fenlalio.Receiver.Services.Contracts.Args;
-using Fenlalio.ReferenceData.Services.Contracts.Enumerations.FilterOptions;
-using Fenlalio.ReferenceData.Mvc.Pickers;
 using AlneDex.Services.Contracts;
-using AlneDex.Services.Contracts.Enumerations;
-using AlneDex.Services.Contracts.Args;
-using AlneDex.Mvc.Common.Services.MasterData;
-using AlneDex.Mvc.Common.Services.MasterData.MasterDataModels;
-using AlneDex.Mvc.Common.Services.MasterData.System_Dials_Files_Format;
-using AlneDex.Mvc.Common.Services.MasterData.System_Dials_Plans;
-using AlneDex.Mvc.Common.Services.MasterData.System_DMDS_UOM;
-using AlneDex.Mvc.Common.Services.MasterData.System_MD_Plans;
-using AlneDex.Mvc.Common.Services.MasterData.System_Employee;
-using AlneDex.Mvc.Common.Services.MasterData.System_MD_RFCoefficient;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Enumerations;
-using AlneDex.CommonBusiness.Services.Contracts.Args;
 using AlneDex.CommonBusiness.Services.Contracts.Models;
-using AlneDex.CommonBusiness.Services.Contracts.Permissions;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.Login;
-using AlneDex.CommonBusiness.Mvc.Translator;
-using AlneDex.CommonBusiness.Mvc.Translator.Controls;
 using Fenlalio.ReferenceData.Mvc;
-using AlneDex.CommonBusiness.Helpers;
-using AlneDex.Mvc.Community.Tendering.Controllers.Modals;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>
 	{
-		 protected MVCViewTableCell _tblContainerTrContentRowTdCell1TblFormTrGenericContractInformationRowTdCell1;
-		 protected MVCViewBreakline _tblContainerTrContentRowTdCell1TblFormTrGenericContractInformationRowTdCell1BrkAwardedSupplierBankInformationBreak;
-		 protected MVCViewFieldSet _fdsApprovalIntervenientsSection;
-		 protected MVCViewTable _fdsApprovalIntervenientsSectionTblApprovalIntervenientsTable;
-		 protected MVCViewTable _fdsApprovalIntervenientsSectionTblPrintContractsTable;
 
 		/// <summary>
 		/// Builds the company name label for one row of the awarded supplier bank grid, showing

@@ -8,15 +8,12 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.MvcBase;
 
-using Fenlalio.CommonLibrary.MvcBase.Models.MVCToolbar;
 
 using Newtonsoft.Json;
 
-using Fenlalio.CommonLibrary.MvcBase.Models.TableFilters;
 
 using Fenlalio.CommonLibrary.MvcLib;
 
-using Fenlalio.CommonLibrary.MvcLib.Queries;
 
 using Fenlalio.CommonLibrary.MvcLib.Sentences;
 
@@ -34,7 +31,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueProviders;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
@@ -42,21 +38,15 @@ using Fenlalio.CommonLibrary.DocumentsManager.Models;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 
-using Fenlalio.CommonLibrary.MvcLib.Models.Services.Config;
 
 using Fenlalio.CommonLibrary.Model;
 
-using Fenlalio.Data.TypeBaseData.Models;
 
-using AlneDex.Mvc.Community.Collaboration.Models;
 
-using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 
 using Models_Documents = Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
-using RD_I_ContractDirectAwardingJtfRd = Fenlalio.ReferenceData.Models.RD_I_ContractDirectAwardingJtfRd;
 
-using BD_AL_Contract = AlneDex.Mvc.Community.Tendering.Models.BD_AL_Contract;
 
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 

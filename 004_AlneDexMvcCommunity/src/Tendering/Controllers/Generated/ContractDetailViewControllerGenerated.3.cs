@@ -1,11 +1,9 @@
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.CommonBusiness.Services.Contracts.Metamodels;
 
 using Fenlalio.CommonLibrary.MvcLib.Managers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.WebForms;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Newtonsoft.Json.Linq;

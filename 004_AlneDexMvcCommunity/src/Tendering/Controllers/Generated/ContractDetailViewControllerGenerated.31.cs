@@ -10,90 +10,22 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	public abstract partial class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
 	{
 		
-		/// <summary>
-		/// _fdsObjectInfoSectionP2GenTblObjectInfoTable
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsObjectInfoSectionP2GenTblObjectInfoTable;
 		
-		/// <summary>
-		/// _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBusinessOperationRow
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBusinessOperationRow;
 		
-		/// <summary>
-		/// _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBusinessOperationRowTdCell2
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBusinessOperationRowTdCell2;
 		
-		/// <summary>
-		/// _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBusinessOperationRowTdCell2SpnBusinessOperation
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBusinessOperationRowTdCell2SpnBusinessOperation;
 		
-		/// <summary>
-		/// _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBusinessOperationRowTdCell3
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBusinessOperationRowTdCell3;
 		
-		/// <summary>
-		/// _fdsObjectInfoSectionP2GenTblObjectInfoTableTrReplyRefRow
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsObjectInfoSectionP2GenTblObjectInfoTableTrReplyRefRow;
 		
-		/// <summary>
-		/// _fdsObjectInfoSectionP2GenTblObjectInfoTableTrReplyRefRowTdCell1
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrReplyRefRowTdCell1;
 		
-		/// <summary>
-		/// _lblReplyReferenceGen
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblReplyReferenceGen;
 		
-		/// <summary>
-		/// _fdsObjectInfoSectionP2GenTblObjectInfoTableTrReplyRefRowTdCell2
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrReplyRefRowTdCell2;
 		
-		/// <summary>
-		/// _fdsObjectInfoSectionP2GenTblObjectInfoTableTrReplyRefRowTdCell2SpnReplyUniqueIdentifier
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _fdsObjectInfoSectionP2GenTblObjectInfoTableTrReplyRefRowTdCell2SpnReplyUniqueIdentifier;
 		
-		/// <summary>
-		/// _fdsObjectInfoSectionP2GenTblObjectInfoTableTrReplyRefRowTdCell3
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrReplyRefRowTdCell3;
 		
-		/// <summary>
-		/// _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBuyerDOssierTypeOfContractRow
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBuyerDOssierTypeOfContractRow;
 		
-		/// <summary>
-		/// _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBuyerDOssierTypeOfContractRowTdCell1
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBuyerDOssierTypeOfContractRowTdCell1;
 		
-		/// <summary>
-		/// _lblBuyerDOssierTypeOfContractLabelBottom
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblBuyerDOssierTypeOfContractLabelBottom;
 		
-		/// <summary>
-		/// _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBuyerDOssierTypeOfContractRowTdCell2
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBuyerDOssierTypeOfContractRowTdCell2;
 		
-		/// <summary>
-		/// _txtBuyerDOssierTypeOfContractTextBottom
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtBuyerDOssierTypeOfContractTextBottom;
 		
-		/// <summary>
-		/// _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBuyerDOssierTypeOfContractRowTdCell3
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsObjectInfoSectionP2GenTblObjectInfoTableTrBuyerDOssierTypeOfContractRowTdCell3;
 		
 		/// <summary>
 		/// InitializeObjectInfoSectionP2GenObjectInfoTableBusinessOperationRowCell2Element

@@ -5,15 +5,9 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Areas.Actions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ActionAvailability;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Consts;
-using Fenlalio.CommonLibrary.MvcLib.EventRaising;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Areas;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Areas.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.EventRaising.EventParameters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Grids;
 

@@ -3,9 +3,6 @@
 using System;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Comparisons;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Comparisons;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Placeholders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -16,9 +13,7 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.General;
 using Fenlalio.CommonLibrary.MvcLib.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.BpmApi;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.Security.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 
 #endregion

@@ -1,19 +1,13 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Pagination;
-using Fenlalio.CommonLibrary.DatasourceBOs;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.Common.HelperModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.ServiceClient;
-using Fenlalio.CommonLibrary.ServiceClient.Configuration;
-using AlneDex.CommonBusiness.Mvc.Controllers.Community;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Community.Contracts.DataTransferObjects.Tendering;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
@@ -24,23 +18,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     /// Class that represents the generated controller for the MVC 'ContractDetailView'.
     /// </summary>
     public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel> {
-        protected MVCViewTableCell _tblContainerTrContentRowTdCell1TblFormTrContractConditionsRowTdCell1;
-        protected MVCViewTableRow _trDocumentsTypeClassRow;
-        protected MVCViewTableCell _tdDocumentsTypeClassFieldCell;
-        protected MVCViewSpan _spnDocumentsTypeClassField;
-        protected MVCViewTableCell _trDocumentsTypeClassRowTdCell3;
-        protected MVCViewBreakline _tblContainerTrContentRowTdCell1TblFormTrContractConditionsRowTdCell1BrkDocumentsTypeClassBreak;
-        protected MVCViewFieldSet _fdsComplyWithMinimalPurchase;
-        protected MVCViewTable _fdsComplyWithMinimalPurchaseTblComplyWithMinimalPurchaseTable;
-        protected MVCViewTableRow _trComplyWithMinimalPurchaseRow;
-        protected MVCViewTableCell _tdComplyWithMinimalPurchaseLabelCell;
-        protected MVCViewLabel _lblComplyWithMinimalPurchaseLabel;
-        protected MVCViewTableCell _tdComplyWithMinimalPurchaseFieldCell;
-        protected MVCViewSpan _spnComplyWithMinimalPurchaseFieldTrue;
-        protected MVCViewSpan _spnComplyWithMinimalPurchaseFieldFalse;
-        protected MVCViewSpan _spnComplyWithMinimalPurchaseHelpTextSpan;
-        protected MVCViewTableCell _trComplyWithMinimalPurchaseRowTdCell3;
-        protected MVCViewTableRow _trHasItemsNotRelatedRow;
         /// <summary>
         /// Initializes the 'DocumentsTypeClassField' element.
         /// </summary>

@@ -7,27 +7,18 @@ using System.Web.UI.WebControls;
 using System.Web.UI;
 using AlneDex.Mvc.Community;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Definitions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.MvcLib.CollectionWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DirectivesTrees;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementHandlers;
 using Fenlalio.CommonLibrary.MvcLib.Web;
-using Fenlalio.CommonLibrary.MvcLib.Web.ViewModel;
-using Fenlalio.CommonLibrary.MvcLib.Web.XamlViewBuilding;
 using Fenlalio.CommonLibrary.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.Core.Requests;
-using Fenlalio.CommonLibrary.Services.Contracts.Core.Responses;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.CommonBusiness.Mvc.Services.Contracts;
 using AlneDex.Mvc.Community.Tendering.Models;
 
 

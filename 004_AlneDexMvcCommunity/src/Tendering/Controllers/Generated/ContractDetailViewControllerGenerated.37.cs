@@ -9,19 +9,14 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.PageElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.Services;
 	using Fenlalio.CommonLibrary.Common.Contracts;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.EntityFormModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValidationRules;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSources;
 	using Fenlalio.CommonLibrary.MvcLib.Metadata;
-	using Fenlalio.CommonLibrary.MvcLib.Attributes.Metadata;
 	using AlneDex.Mvc.Community.Tendering.Controllers;
 	using AlneDex.Mvc.Community.Tendering.Models;
 	

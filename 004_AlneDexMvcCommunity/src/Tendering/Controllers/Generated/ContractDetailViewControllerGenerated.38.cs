@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcLib.LookupHandlers;
 using AlneDex.Mvc.Community.SupportData.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
 using System.Collections.Generic;
@@ -7,9 +6,7 @@ using Fenlalio.CommonLibrary.Common;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ReferenceData.Client;
-using AlneDex.ReferenceData.Client.ObjectHelpers;
 using Fenlalio.Receiver.Services.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.FormatProviders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

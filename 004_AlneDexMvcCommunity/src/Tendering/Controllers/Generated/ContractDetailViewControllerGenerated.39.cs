@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.HttpContext; 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -24,31 +23,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements; 
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.ReferenceData.BusinessObjects;
-using Fenlalio.Translator.BusinessObjects;
-using Fenlalio.CommonLibrary.BusinessObjects;
-using AlneDex.CommonAPI.BusinessObjects;
-using AlneDex.Contracts.BusinessObjects;
-using AlneDex.Contracts.Services.Contracts;
-using AlneDex.ReferenceData.BusinessObjects;
-using AlneDex.Project.BusinessObjects;
-using AlneDex.Project.Services.Contracts;
-using AlneDex.Tendering.BusinessObjects;
-using AlneDex.Tendering.Services.Contracts;
-using AlneDex.Activities.Services.Contracts;
 
 #endregion
 
 #region Other Namespaces
 
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Providers;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Models.Controls.Common;
-using AlneDex.Mvc.Community.Tendering.Enums;
-using AlneDex.Mvc.Community.Tendering.Search.Models;
-using AlneDex.Services.Community.Contracts.Services.Contracts;
 
 #endregion
 

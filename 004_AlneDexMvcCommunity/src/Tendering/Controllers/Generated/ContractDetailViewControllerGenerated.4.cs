@@ -5,12 +5,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using AlneDex.CommonBusiness.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Extenders.Interfaces;
-    using Fenlalio.CommonLibrary.Extenders.Interfaces.Collections;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.ActionsNotification;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

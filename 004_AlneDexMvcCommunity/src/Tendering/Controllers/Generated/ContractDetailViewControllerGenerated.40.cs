@@ -4,7 +4,7 @@ using System.Web;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    public abstract partial class ContractDetailViewControllerGenerated : global::AlneDex.Mvc.Community.Controllers.CommunityControllerBase<global::AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
+    public abstract partial class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<global::AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
     {
 		public virtual void InitializeContainerContentRowCell1FormContractConditionsRowCell1FinancialAndDeliveryConditionsBreakElement()
 		{

@@ -14,7 +14,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 	using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Webconfig;
 	using Fenlalio.CommonLibrary.MvcLib.Configuration;
 	using Fenlalio.CommonLibrary.Common.Logging;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -30,18 +29,13 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Utils;
 	using Fenlalio.CommonLibrary.Extensions;
-	using TOF.DocumentsManager;
-	using TOF.DocumentsManager.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Documents;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
 	using Fenlalio.ReferenceData.Services.Contracts;
-	using AlneDex.Mvc.Community.Tendering.Resources;
 	using Fenlalio.CommonLibrary.Common;
 	using AlneDex.Services.Community.Contracts;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Common.Profiling;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Utils;
 	using AlneDex.Mvc.Community.Tendering.Models;
 	using global::AlneDex.Mvc.Community;
 	using global::AlneDex.Mvc.Community.Controllers;

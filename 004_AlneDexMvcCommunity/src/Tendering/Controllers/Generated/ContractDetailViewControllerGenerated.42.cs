@@ -4,32 +4,23 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using MVCViewElementTrigger = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementTrigger;
-using MVCViewElementEvent = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementEvent;
 using MVCViewArgument = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument;
 using MVCViewArgumentCollection = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection;
 using IMVCViewArgumentValue = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue;
 using MVCViewElementTriggerCollection = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementTriggerCollection;
-using MVCViewNamedElementEventCollection = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewNamedElementEventCollection;
-using MVCClickEventTrigger = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCClickEventTrigger;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventTriggers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
-using Fenlalio.CommonLibrary.MvcLib.ModelMembers;
-using Fenlalio.CommonLibrary.MvcLib.ModelCollectionMembers;
-using Fenlalio.CommonLibrary.MvcLib.ModelReferenceMembers;
 using Fenlalio.CommonLibrary.DataType;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.ExpressionEvaluators.SimpleEvaluator;
 
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

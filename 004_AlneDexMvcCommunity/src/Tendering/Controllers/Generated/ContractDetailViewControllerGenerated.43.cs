@@ -4,39 +4,27 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
   using AlneDex.Mvc.Community.Tendering.Models;
   using System.Web.Mvc;
   using Fenlalio.CommonLibrary;
-  using Fenlalio.CommonLibrary.ClientConfigs;
   using Fenlalio.CommonLibrary.Collections;
   using Fenlalio.CommonLibrary.Common;
-  using Fenlalio.CommonLibrary.Common.OnlineAuction;
   using Fenlalio.CommonLibrary.DocumentsManager;
   using Fenlalio.CommonLibrary.Enums;
   using Fenlalio.CommonLibrary.Messages;
   using Fenlalio.CommonLibrary.MetaModels;
-  using Fenlalio.CommonLibrary.MetaModels.MetaProcesses;
-  using Fenlalio.CommonLibrary.MetaModels.MetaReports;
   using Fenlalio.CommonLibrary.MvcLib;
   using Fenlalio.CommonLibrary.MvcLib.Commands;
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
   using Fenlalio.CommonLibrary.MvcLib.Events;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-  using Fenlalio.CommonLibrary.MvcLib.ValuesParsing;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.BaseTypes;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.StitchPanel;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.StitchPanel.Styles;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
   using Fenlalio.CommonLibrary.MvcLib.Web;
   using Fenlalio.CommonLibrary.Results;
   using Fenlalio.CommonLibrary.Services.Contracts.Proxies;
-  using Fenlalio.CommonLibrary.XMLDataExchange;
-  using Fenlalio.CommonLibrary.XMLDataExchange.Converters;
-  using Fenlalio.CommonLibrary.XMLDataExchange.XMLModels;
-  using Fenlalio.CommonLibrary.XMLDataExchange.XMLModels.XMLExchange;
   
   
   public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>

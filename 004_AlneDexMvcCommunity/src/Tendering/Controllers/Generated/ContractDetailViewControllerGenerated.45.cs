@@ -1,10 +1,7 @@
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Exceptions.Codes;
-using Fenlalio.CommonLibrary.Exceptions.HandlingManagement;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.LocalizationManagement;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -12,14 +9,10 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.EventArguments;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-using Fenlalio.CommonLibrary.MVCRendering;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Services;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.Services.Foundation;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
@@ -32,15 +25,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	{
 		#region Visual Elements
 	
-		protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
-		protected MVCViewTableRow _trSeriousnessPercentageRow;
-		protected MVCViewTableCell _trSeriousnessPercentageRowTdEmptyCell1;
-		protected MVCViewTableCell _tdSeriousnessPercentageRBCell;
-		protected MVCViewDiv _tdSeriousnessPercentageRBCellDivSeriousnessPercentageRBDiv;
-		protected MVCViewRadioButton _tdSeriousnessPercentageRBCellDivSeriousnessPercentageRBDivRdbSeriousnessPercentageRB;
-		protected MVCViewTableCell _tdSeriousnessPercentageFieldCell;
-		protected MvcViewNumericBox _nbxSeriousnessPercentageField;
-		protected MVCViewTableCell _trSeriousnessPercentageRowTdCell3;
 
 
 		/// <summary>

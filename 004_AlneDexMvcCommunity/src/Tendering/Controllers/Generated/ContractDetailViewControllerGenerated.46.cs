@@ -1,36 +1,25 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Mvc.Community.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 using Fenlalio.CommonLibrary.MvcLib.Layouts;
-using Fenlalio.CommonLibrary.MvcLib.ButtonCollections;
-using AlneDex.Mvc.Community.Tendering.Controllers.Parameters;
 using AlneDex.Mvc.Community.Tendering.Models;
-using Fenlalio.CommonLibrary.Common.Business.Applications;
 using Fenlalio.CommonLibrary.MvcLib.SessionManagement;
 using Fenlalio.CommonLibrary.MvcLib.ContentProviders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ChartComponents;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Behaviours;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.ViewEngines;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Security.Statics;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.BreadCrumbNavigatorElements;
-using AlneDex.Mvc.Community.BusinessDelegates;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Mvc.Community.Tendering.Parameters;
-using AlneDex.Mvc.Community.Tendering.BusinessDelegates;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Resources;
-using WebsiteResources;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

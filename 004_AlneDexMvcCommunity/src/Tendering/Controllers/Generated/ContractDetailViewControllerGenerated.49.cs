@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utility;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.DataFetching;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Communication;
@@ -27,29 +26,17 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
       public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>
       {
             #region Fields
-            protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
     
-            protected MVCViewTableRow _trSeriousnessValueRow;
                 
-            protected MVCViewTableRow _tdSeriousnessValueFieldCellTblSeriousnessValueTableTrRow1;
 
-            protected MVCViewTableCell _tdSeriousnessValueFieldCellTblSeriousnessValueTableTrRow1TdCell1;
                   
-            protected MvcViewNumericBox _nbxSeriousnessValueField;
 
-            protected MVCViewTableCell _tdSeriousnessValueFieldCellTblSeriousnessValueTableTrRow1TdCell2;
                   
-            protected MVCViewTextBox _txtSeriousnessValueCurrencyP3Gen;
     
-            protected MVCViewTableCell _trSeriousnessValueRowTdCell3;
     
-            protected MVCViewTableRow _trComplianceRow;
     
-            protected MVCViewTableCell _tdComplianceLabelCell;
     
-            protected MVCViewTableCell _tdComplianceFieldCell;
     
-            protected MVCViewTableCell _trComplianceRowTdCell3;
 
             #endregion
 

@@ -4,7 +4,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ListBindOptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using System.Web.UI.WebControls;
     
@@ -15,85 +14,21 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
     {
         
-        /// <summary>
-        /// Protected _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable (MVCViewTable) Field holding the MVCViewElement structure
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
         
-        /// <summary>
-        /// Protected _trComplianceInvestmentRow (MVCViewTableRow) Field holding the MVCViewElement structure
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceInvestmentRow;
         
-        /// <summary>
-        /// Protected _tdComplianceInvestmentLabelCell (MVCViewTableCell) Field holding the MVCViewElement structure
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceInvestmentLabelCell;
         
-        /// <summary>
-        /// Protected _chkComplianceInvestmentCB (MVCViewCheckBox) Field holding the MVCViewElement structure
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCheckBox _chkComplianceInvestmentCB;
         
-        /// <summary>
-        /// Protected _tdComplianceInvestmentFieldCell (MVCViewTableCell) Field holding the MVCViewElement structure
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceInvestmentFieldCell;
         
-        /// <summary>
-        /// Protected _lblComplianceInvestmentLabel (MVCViewLabel) Field holding the MVCViewElement structure
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblComplianceInvestmentLabel;
         
-        /// <summary>
-        /// Protected _trComplianceInvestmentRowTdCell3 (MVCViewTableCell) Field holding the MVCViewElement structure
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceInvestmentRowTdCell3;
         
-        /// <summary>
-        /// Protected _trComplianceInvestPercentageRow (MVCViewTableRow) Field holding the MVCViewElement structure
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceInvestPercentageRow;
         
-        /// <summary>
-        /// Protected _trComplianceInvestPercentageRowTdEmptyCell1 (MVCViewTableCell) Field holding the MVCViewElement structure
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceInvestPercentageRowTdEmptyCell1;
         
-        /// <summary>
-        /// Protected _tdComplianceInvestPercentageRBCell (MVCViewTableCell) Field holding the MVCViewElement structure
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceInvestPercentageRBCell;
         
-        /// <summary>
-        /// Protected _tdComplianceInvestPercentageRBCellDivComplianceInvestPercentageRBDiv (MVCViewDiv) Field holding the MVCViewElement structure
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _tdComplianceInvestPercentageRBCellDivComplianceInvestPercentageRBDiv;
         
-        /// <summary>
-        /// Protected _tdComplianceInvestPercentageRBCellDivComplianceInvestPercentageRBDivRdbComplianceInvestPercentageRB (MVCViewRadioButton) Field holding the MVCViewElement structure
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButton _tdComplianceInvestPercentageRBCellDivComplianceInvestPercentageRBDivRdbComplianceInvestPercentageRB;
         
-        /// <summary>
-        /// Protected _tdComplianceInvestPercentageFieldCell (MVCViewTableCell) Field holding the MVCViewElement structure
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceInvestPercentageFieldCell;
         
-        /// <summary>
-        /// Protected _tdComplianceInvestStartDateLabelCell (MVCViewTableCell) Field holding the MVCViewElement structure
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceInvestStartDateLabelCell;
         
-        /// <summary>
-        /// Protected _tdComplianceInvestStartDateFieldCell (MVCViewTableCell) Field holding the MVCViewElement structure
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceInvestStartDateFieldCell;
         
-        /// <summary>
-        /// Protected _trComplianceInvestPercentageRowTdCell3 (MVCViewTableCell) Field holding the MVCViewElement structure
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceInvestPercentageRowTdCell3;
         
         /// <summary>
         /// Initialize element ComplianceInvestmentCB

@@ -6,20 +6,14 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MapperModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modifiers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.QueryResultRendering;
-using Fenlalio.CommonLibrary.Textual;
-using Fenlalio.ReferenceData.Mvc.Core.Resolvers;
 using Fenlalio.Translator.Mvc.Models;
-using Fenlalio.Translator.Services.Contracts.Proxies;
 using Fenlalio.Translator.Services.Contracts.Requests;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

@@ -7,14 +7,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Archive;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.DependencyResolution;
 	using Fenlalio.CommonLibrary.DocumentsManager;
 	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Enumerations;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Managers.GridColumnCell;
-	using Fenlalio.CommonLibrary.MvcLib.Managers.Notification;
 	using Fenlalio.CommonLibrary.MvcLib.MetaModels;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -22,11 +19,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.WebControl;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.WebForm;
 	using Fenlalio.CommonLibrary.Scripting;
-	using Fenlalio.ReferenceData.Base.Models.Mvc;
-	using Fenlalio.ReferenceData.Common.Extensions;
 	using Fenlalio.ReferenceData.Mvc;
 	using AlneDex.Mvc.Community.Tendering.Models;
 	using AlneDex.Mvc.Community.Tendering.Controllers;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Executables;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common.Exceptions;
@@ -14,50 +13,14 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
     {
-        /// <summary>
-        /// View element Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow 'trComplianceRepayValueRow'.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceRepayValueRow;
 
-        /// <summary>
-        /// View element Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv 'div'.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _tdComplianceRepayValueRBCellDivComplianceRepayValueRBDiv;
 
-        /// <summary>
-        /// View element Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButton 'radiobutton'.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButton _tdComplianceRepayValueRBCellDivComplianceRepayValueRBDivRdbComplianceRepayValueRB;
 
-        /// <summary>
-        /// View element Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell 'tdComplianceRepayValueFieldCell'.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceRepayValueFieldCell;
 
-        /// <summary>
-        /// View element Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable 'tblComplianceRepayValueTable'.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tdComplianceRepayValueFieldCellTblComplianceRepayValueTable;
 
-        /// <summary>
-        /// View element Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow 'trRow1'.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tdComplianceRepayValueFieldCellTblComplianceRepayValueTableTrRow1;
 
-        /// <summary>
-        /// View element Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell 'tdCell1'.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceRepayValueFieldCellTblComplianceRepayValueTableTrRow1TdCell1;
 
-        /// <summary>
-        /// View element Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox 'numericboxComplianceRepayValueField'.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxComplianceRepayValueField;
 
-        /// <summary>
-        /// View element Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell 'tdCell2'.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceRepayValueFieldCellTblComplianceRepayValueTableTrRow1TdCell2;
 
         /// <summary>
         /// Initializes the radiobutton view element 'radiobutton'.

@@ -4,7 +4,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 	// Community.Tendering.ContractDetailView
 	
-	public abstract partial class ContractDetailViewControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Community.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
+	public abstract partial class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
 	{
 		/// <summary>
 		/// Builds the read-only type-of-contract text box once. Later calls find the field set and

@@ -7,16 +7,11 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions.Linq;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.IO;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Traversal;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interaction;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.WebSecurity;
-using Vortal.Translator.Mvc;
-using Vortal.Translator.Services.Contracts;
 
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
@@ -25,31 +20,19 @@ using System.Collections.Generic;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    public abstract class ContractDetailViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
+    public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
     {
-        protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
 
-        protected MVCViewTableRow _trComplianceRepayValueRow;
 
-        protected MVCViewLabel _lblComplianceRepayEndDateLabel;
 
-        protected MVCViewTableCell _tdComplianceRepayEndDateFieldCell;
 
-        protected MVCViewDateTimeBox _dtmbComplianceRepayEndDateBox;
 
-        protected MVCViewTableCell _trComplianceRepayValueRowTdCell3;
 
-        protected MVCViewTableRow _trComplianceContractRow;
 
-        protected MVCViewTableCell _tdComplianceContractLabelCell;
 
-        protected MVCViewCheckBox _chkComplianceContractCB;
 
-        protected MVCViewTableCell _tdComplianceContractFieldCell;
 
-        protected MVCViewLabel _lblComplianceContractLabel;
 
-        protected MVCViewTableCell _trComplianceContractRowTdCell3;
 
         public virtual void InitializeComplianceRepayEndDateBoxElement()
         {

@@ -7,13 +7,11 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels.Data;
-using Fenlalio.CommonLibrary.MetaModels.Data.MetaDataAttributes;
 using Fenlalio.CommonLibrary.MetaModels.Validation;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewServices;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Messages;
 using Fenlalio.Translator.Services;
@@ -23,19 +21,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
   public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
   {
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceContractRow;
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceContractRowTdCell3;
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceContractPercentageRow;
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceContractPercentageRowTdEmptyCell1;
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceContractPercentageRBCell;
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _tdComplianceContractPercentageRBCellDivComplianceContractPercentageRBDiv;
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButton _tdComplianceContractPercentageRBCellDivComplianceContractPercentageRBDivRdbComplianceContractPercentageRB;
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceContractPercentageFieldCell;
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxComplianceContractPercentageField;
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceContractStartDateLabelCell;
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceContractStartDateFieldCell;
-    protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceContractPercentageRowTdCell3;
     /// <summary>
     /// Every Initialize method here creates its element only when the field is still null, so
     /// repeated calls return the same instance and keep its children from being added twice.

@@ -5,23 +5,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    public abstract partial class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.Generated.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
+    public abstract partial class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
     {
-        protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
-        protected MVCViewTableRow _trComplianceContractPercentageRow;
-        protected MVCViewLabel _lblComplianceContractStartDateLabel;
-        protected MVCViewTableCell _tdComplianceContractStartDateFieldCell;
-        protected MVCViewDateTimeBox _dtmbComplianceContractStartDateBox;
-        protected MVCViewTableCell _trComplianceContractPercentageRowTdCell3;
-        protected MVCViewTableRow _trComplianceContractValueRow;
-        protected MVCViewTableCell _trComplianceContractValueRowTdEmptyCell1;
-        protected MVCViewTableCell _tdComplianceContractValueRBCell;
-        protected MVCViewDiv _tdComplianceContractValueRBCellDivComplianceContractValueRBDiv;
-        protected MVCViewRadioButton _tdComplianceContractValueRBCellDivComplianceContractValueRBDivRdbComplianceContractValueRB;
-        protected MVCViewTableCell _tdComplianceContractValueFieldCell;
-        protected MVCViewTableCell _tdComplianceContractEndDateLabelCell;
-        protected MVCViewTableCell _tdComplianceContractEndDateFieldCell;
-        protected MVCViewTableCell _trComplianceContractValueRowTdCell3;
 
         /// <summary>
         /// Builds the read-only warranty start date box once. A second call does nothing because

@@ -17,51 +17,15 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
         #region Control Members
 
-        /// <summary>
-        /// Field _trComplianceContractValueRow backs the table row control that holds tdComplianceContractValueFieldCell.
-        /// </summary>
-        protected MVCViewTableRow _trComplianceContractValueRow;
-
-        /// <summary>
-        /// Field _tdComplianceContractValueRBCellDivComplianceContractValueRBDiv backs MVCViewDiv control tdComplianceContractValueRBCell_divComplianceContractValueRBDiv.
-        /// </summary>
-        protected MVCViewDiv _tdComplianceContractValueRBCellDivComplianceContractValueRBDiv;
-
-        /// <summary>
-        /// Field _tdComplianceContractValueRBCellDivComplianceContractValueRBDivRdbComplianceContractValueRB backs MVCViewRadioButton control tdComplianceContractValueRBCell_divComplianceContractValueRBDiv_rdbComplianceContractValueRB.
-        /// </summary>
-        protected MVCViewRadioButton _tdComplianceContractValueRBCellDivComplianceContractValueRBDivRdbComplianceContractValueRB;
 
 
-        /// <summary>
-        /// Field _tdComplianceContractValueFieldCell backs table cell control tdComplianceContractValueFieldCell.
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceContractValueFieldCell;
 
-        /// <summary>
-        /// Field _tdComplianceContractValueFieldCellTblComplianceContractValueTable backs MVCViewTable control tdComplianceContractValueFieldCell_tblComplianceContractValueTable.
-        /// </summary>
-        protected MVCViewTable _tdComplianceContractValueFieldCellTblComplianceContractValueTable;
 
-        /// <summary>
-        /// Field _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1 backs table row control tdComplianceContractValueFieldCell_tblComplianceContractValueTable_trRow1.
-        /// </summary>
-        protected MVCViewTableRow _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1;
 
-        /// <summary>
-        /// Field _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1TdCell1 backs table cell control tdComplianceContractValueFieldCell_tblComplianceContractValueTable_trRow1_tdCell1.
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1TdCell1;
 
-        /// <summary>
-        /// Field _nbxComplianceContractValueField backs the MvcViewNumericBox control inside tdComplianceContractValueFieldCell_tblComplianceContractValueTable_trRow1_tdCell1.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxComplianceContractValueField;
 
-        /// <summary>
-        /// Field _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1TdCell2 backs table cell control tdComplianceContractValueFieldCell_tblComplianceContractValueTable_trRow1_tdCell2.
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1TdCell2;
+
+
         #endregion
 
         #region Control initialization methods

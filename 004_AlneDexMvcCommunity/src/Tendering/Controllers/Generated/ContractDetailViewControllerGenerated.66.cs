@@ -4,11 +4,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Base;
-    using Fenlalio.CommonLibrary.Common.SharedModels;
-    using Fenlalio.CommonLibrary.Common.SharedModels.DocumentManager;
-    using Fenlalio.CommonLibrary.Common.SharedModels.Payment;
-    using Fenlalio.CommonLibrary.Common.SharedModels.Reporting;
-    using Fenlalio.CommonLibrary.Common.SharedModels.Vtm;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Helpers;
     using TreeModels = Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -17,7 +12,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Models.IModels;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;

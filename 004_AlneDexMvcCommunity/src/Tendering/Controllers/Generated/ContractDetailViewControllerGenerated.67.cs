@@ -13,35 +13,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// <summary>
     /// The base class for the ContractDetailView controller.
     /// </summary>
-    public abstract partial class ContractDetailViewControllerGenerated : global::AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<global::AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel> {
-        /// <summary>
-        /// Gets the _trComplianceWagesPercentageRow.
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceWagesPercentageRow;
-        /// <summary>
-        /// Gets the _tdComplianceWagesPercentageFieldCell.
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceWagesPercentageFieldCell;
-        /// <summary>
-        /// Gets the _nbxComplianceWagesPercentageField.
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxComplianceWagesPercentageField;
-        /// <summary>
-        /// Gets the _tdComplianceWagesStartDateLabelCell.
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceWagesStartDateLabelCell;
-        /// <summary>
-        /// Gets the _lblComplianceWagesStartDateLabel.
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblComplianceWagesStartDateLabel;
-        /// <summary>
-        /// Gets the _tdComplianceWagesStartDateFieldCell.
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceWagesStartDateFieldCell;
-        /// <summary>
-        /// Gets the _dtmbComplianceWagesStartDateBox.
-        /// </summary>
-        protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbComplianceWagesStartDateBox;
+    public abstract partial class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<global::AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel> {
         /// <summary>
         /// Initialize the _nbxComplianceWagesPercentageField element and its settings
         /// </summary>

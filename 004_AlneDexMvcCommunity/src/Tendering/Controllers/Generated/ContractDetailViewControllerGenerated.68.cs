@@ -6,143 +6,34 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using System.Linq;
 	using System.Web.UI.WebControls;
 	using Fenlalio.CommonLibrary.MvcBase.Expressions;
-	using Fenlalio.CommonLibrary.MvcBase.PageData;
 	using Fenlalio.CommonLibrary.MvcLib.Collections;
-	using Fenlalio.CommonLibrary.MvcLib.ContentData.XMLContentData;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.EventArguments;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.PageData;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.RazorCustomControls;
 	using Fenlalio.ReferenceData.Mvc.Models;
 	
 	/// <summary>
 	/// Controller class for ContractDetailView view
 	/// </summary>
-	public abstract partial class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
+	public abstract partial class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
 	{
-		/// <summary>
-		/// Backing variable for 'fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable' element.
-		/// </summary>
-		/// <remarks>
-		/// Use 'FdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable' element to refer to this element in code.
-		/// </remarks>
-		protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
 		
-		/// <summary>
-		/// Backing variable for 'trComplianceWagesPercentageRow' element.
-		/// </summary>
-		/// <remarks>
-		/// Use 'TrComplianceWagesPercentageRow' element to refer to this element in code.
-		/// </remarks>
-		protected MVCViewTableRow _trComplianceWagesPercentageRow;
 		
-		/// <summary>
-		/// Backing variable for 'lblComplianceWagesStartDateLabel' element.
-		/// </summary>
-		/// <remarks>
-		/// Use 'LblComplianceWagesStartDateLabel' element to refer to this element in code.
-		/// </remarks>
-		protected MVCViewLabel _lblComplianceWagesStartDateLabel;
 		
-		/// <summary>
-		/// Backing variable for 'tdComplianceWagesStartDateFieldCell' element.
-		/// </summary>
-		/// <remarks>
-		/// Use 'TdComplianceWagesStartDateFieldCell' element to refer to this element in code.
-		/// </remarks>
-		protected MVCViewTableCell _tdComplianceWagesStartDateFieldCell;
 		
-		/// <summary>
-		/// Backing variable for 'dtmbComplianceWagesStartDateBox' element.
-		/// </summary>
-		/// <remarks>
-		/// Use 'DtmbComplianceWagesStartDateBox' element to refer to this element in code.
-		/// </remarks>
-		protected MVCViewDateTimeBox _dtmbComplianceWagesStartDateBox;
 		
-		/// <summary>
-		/// Backing variable for 'trComplianceWagesPercentageRowTdCell3' element.
-		/// </summary>
-		/// <remarks>
-		/// Use 'TrComplianceWagesPercentageRowTdCell3' element to refer to this element in code.
-		/// </remarks>
-		protected MVCViewTableCell _trComplianceWagesPercentageRowTdCell3;
 		
-		/// <summary>
-		/// Backing variable for 'trComplianceWagesValueRow' element.
-		/// </summary>
-		/// <remarks>
-		/// Use 'TrComplianceWagesValueRow' element to refer to this element in code.
-		/// </remarks>
-		protected MVCViewTableRow _trComplianceWagesValueRow;
 		
-		/// <summary>
-		/// Backing variable for 'trComplianceWagesValueRowTdEmptyCell1' element.
-		/// </summary>
-		/// <remarks>
-		/// Use 'TrComplianceWagesValueRowTdEmptyCell1' element to refer to this element in code.
-		/// </remarks>
-		protected MVCViewTableCell _trComplianceWagesValueRowTdEmptyCell1;
 		
-		/// <summary>
-		/// Backing variable for 'tdComplianceWagesValueRBCell' element.
-		/// </summary>
-		/// <remarks>
-		/// Use 'TdComplianceWagesValueRBCell' element to refer to this element in code.
-		/// </remarks>
-		protected MVCViewTableCell _tdComplianceWagesValueRBCell;
 		
-		/// <summary>
-		/// Backing variable for 'tdComplianceWagesValueRBCellDivComplianceWagesValueRBDiv' element.
-		/// </summary>
-		/// <remarks>
-		/// Use 'TdComplianceWagesValueRBCellDivComplianceWagesValueRBDiv' element to refer to this element in code.
-		/// </remarks>
-		protected MVCViewDiv _tdComplianceWagesValueRBCellDivComplianceWagesValueRBDiv;
 		
-		/// <summary>
-		/// Backing variable for 'tdComplianceWagesValueRBCellDivComplianceWagesValueRBDivRdbComplianceWagesValueRB' element.
-		/// </summary>
-		/// <remarks>
-		/// Use 'TdComplianceWagesValueRBCellDivComplianceWagesValueRBDivRdbComplianceWagesValueRB' element to refer to this element in code.
-		/// </remarks>
-		protected MVCViewRadioButton _tdComplianceWagesValueRBCellDivComplianceWagesValueRBDivRdbComplianceWagesValueRB;
 		
-		/// <summary>
-		/// Backing variable for 'tdComplianceWagesValueFieldCell' element.
-		/// </summary>
-		/// <remarks>
-		/// Use 'TdComplianceWagesValueFieldCell' element to refer to this element in code.
-		/// </remarks>
-		protected MVCViewTableCell _tdComplianceWagesValueFieldCell;
 		
-		/// <summary>
-		/// Backing variable for 'tdComplianceWagesEndDateLabelCell' element.
-		/// </summary>
-		/// <remarks>
-		/// Use 'TdComplianceWagesEndDateLabelCell' element to refer to this element in code.
-		/// </remarks>
-		protected MVCViewTableCell _tdComplianceWagesEndDateLabelCell;
 		
-		/// <summary>
-		/// Backing variable for 'tdComplianceWagesEndDateFieldCell' element.
-		/// </summary>
-		/// <remarks>
-		/// Use 'TdComplianceWagesEndDateFieldCell' element to refer to this element in code.
-		/// </remarks>
-		protected MVCViewTableCell _tdComplianceWagesEndDateFieldCell;
 		
-		/// <summary>
-		/// Backing variable for 'trComplianceWagesValueRowTdCell3' element.
-		/// </summary>
-		/// <remarks>
-		/// Use 'TrComplianceWagesValueRowTdCell3' element to refer to this element in code.
-		/// </remarks>
-		protected MVCViewTableCell _trComplianceWagesValueRowTdCell3;
 
 		/// <summary>
 		/// Method that initializes the 'dtmbComplianceWagesStartDateBox' element.

@@ -4,27 +4,19 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.CustomBindings;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-	using Fenlalio.CommonLibrary.MvcLib.Protection;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.TemplateViewMarkup;
 	using Fenlalio.CommonLibrary.Handlers;
-	using Fenlalio.CommonLibrary.Values;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.TranslatorService.Interfaces;
-using Fenlalio.Archive.Client;
 using Fenlalio.CommonLibrary.Services;
 using System.ServiceModel;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.Documents;
-using Fenlalio.CommonLibrary.Logs;
-using Fenlalio.CommunityLibrary.Services.Contracts.Models.Notification;
 using Fenlalio.CommonLibrary.Exceptions;
     public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
     {

@@ -2,7 +2,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 	using AlneDex.Mvc.Community.Tendering.Controllers;
 	using AlneDex.Mvc.Community.Tendering.Models;
-	using Fenlalio.CommonLibrary.Common.DataTranferObjects;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.ExceptionHandling;
 	using Fenlalio.CommonLibrary.Extensions;
@@ -12,7 +11,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.KeyValueProviders;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

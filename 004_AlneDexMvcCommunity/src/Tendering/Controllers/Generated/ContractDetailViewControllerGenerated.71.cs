@@ -1,22 +1,15 @@
 using System.Collections.Generic;
 using System.Web.UI.WebControls;
-using AlneDex.Mvc.Community.Tendering.API.Views;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Community.Contracts.ServiceContracts.API.PL.TenderingMasterDataService;
-using AlneDex.Services.Community.Contracts.ServiceContracts.API.PL.TenderingPublicService;
-using AlneDex.Services.Community.Contracts.Tenering.DataContracts.Validation;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Conditions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions.Operators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.ObjectBuilder;
-using Fenlalio.CommonLibrary.Patterns.DelegateCommand;
 
 
 

@@ -4,28 +4,18 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Exceptions;
-	using Fenlalio.CommonLibrary.DocumentsManager.Providers.Repositories;
 	using Fenlalio.CommonLibrary.Helpers.Extensions;
-	using Fenlalio.CommonLibrary.MvcBase.MetaModel.Classes.Controllers.ViewElements;
-	using Fenlalio.CommonLibrary.MvcBase.MetaModel.Classes.EventArgs;
-	using Fenlalio.CommonLibrary.MvcBase.MetaModel.ElementTypeWrappers;
-	using Fenlalio.CommonLibrary.MvcBase.MetaModel.Interfaces.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Validation.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.Commands;
-	using Fenlalio.CommonLibrary.MvcLib.ConfigurationData;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Validations;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataExchange;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementBags;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Web;
-	using Fenlalio.CommonLibrary.MvcLib.Web.ViewProviders;
 	using Fenlalio.CommonLibrary.Services.Contracts.Helpers;
 
 	public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel> {

@@ -7,43 +7,17 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Expressions;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.Mvc.Controls;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bindings;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Types;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Types.Json;
     using Fenlalio.CommonLibrary.Security;
-    using Fenlalio.CommonLibrary.Security.Consts;
     using Fenlalio.CommonLibrary.Web;
-    using Fenlalio.Receiver.ConstsLib;
     using Fenlalio.Receiver.DataContracts;
-    using Fenlalio.Receiver.ServicesHelper;
-    using Fenlalio.Receiver.ServicesMetaModels;
     using Fenlalio.ReferenceData.Mvc.Models;
-    using Fenlalio.Translator.ServicesHelper;
-    using AlneDex.CommonBusiness.Mvc.Menu;
-    using AlneDex.Mvc.Community.Menu;
-    using AlneDex.ReferenceData.Mvc.Controls;
-    using AlneDex.ReferenceData.Mvc.Security;
 
-    public abstract partial class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
+    public abstract partial class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceWorksPercentageRow;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblComplianceWorksStartDateLabel;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceWorksStartDateFieldCell;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbComplianceWorksStartDateBox;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceWorksPercentageRowTdCell3;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceWorksValueRow;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceWorksValueRowTdEmptyCell1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceWorksValueRBCell;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _tdComplianceWorksValueRBCellDivComplianceWorksValueRBDiv;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButton _tdComplianceWorksValueRBCellDivComplianceWorksValueRBDivRdbComplianceWorksValueRB;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceWorksValueFieldCell;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceWorksEndDateLabelCell;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceWorksEndDateFieldCell;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceWorksValueRowTdCell3;
         
         public virtual void InitializeComplianceWorksStartDateBoxElement()
         {

@@ -7,72 +7,31 @@ using Fenlalio.CommonLibrary.Common.Context;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Metadata.Descriptors;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Base;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Abstract;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Localization;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Metadata;
-using Fenlalio.ReferenceData.Domain.Common;
 using AlneDex.CommonBusiness.Mvc.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.ViewModels;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.CommonBusiness.Domain;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>
 	{
-		/// <summary>
-		/// The class identifier element.
-		/// </summary>
-		protected MVCViewTableRow _trComplianceWorksValueRow;
 	
-		/// <summary>
-		/// The class identifier element.
-		/// </summary>
-		protected MVCViewDiv _tdComplianceWorksValueRBCellDivComplianceWorksValueRBDiv;
 	
-		/// <summary>
-		/// The class identifier element.
-		/// </summary>
-		protected MVCViewRadioButton _tdComplianceWorksValueRBCellDivComplianceWorksValueRBDivRdbComplianceWorksValueRB;
 	
-		/// <summary>
-		/// The class identifier element.
-		/// </summary>
-		protected MVCViewTableCell _tdComplianceWorksValueFieldCell;
 	
-		/// <summary>
-		/// The class identifier element.
-		/// </summary>
-		protected MVCViewTable _tdComplianceWorksValueFieldCellTblComplianceWorksValueTable;
 	
-		/// <summary>
-		/// The class identifier element.
-		/// </summary>
-		protected MVCViewTableRow _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1;
 	
-		/// <summary>
-		/// The class identifier element.
-		/// </summary>
-		protected MVCViewTableCell _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1TdCell1;
 	
-		/// <summary>
-		/// The class identifier element.
-		/// </summary>
-		protected MvcViewNumericBox _nbxComplianceWorksValueField;
 	
-		/// <summary>
-		/// The class identifier element.
-		/// </summary>
-		protected MVCViewTableCell _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1TdCell2;
 
 		/// <summary>
 		/// Initializes the model element.

@@ -4,13 +4,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Linq.Expressions;
     using System.Web;
     using System.Web.Mvc;
-    using AlneDex.Archive.Business.ObjectModel;
-    using AlneDex.Business.Common.ObjectModel;
-    using AlneDex.CommonBusiness.ObjectModel;
     using AlneDex.ReferenceData.Client;
-    using AlneDex.Mvc.Logging;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Mvc.Community.ServiceModel;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MetaModels;
@@ -26,8 +21,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.ServiceModel;
-    using Fenlalio.ReferenceDataLib.ObjectModel;
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.ReferenceData.Mvc.Models;
     using Fenlalio.Translator.Mvc;
@@ -36,10 +29,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Common.Controllers;
     using AlneDex.Mvc.Community.Common.Controllers;
     using AlneDex.Mvc.Community.Common.Models;
-    using Common.Models.Filtering;
-    using Common.Models.Filtering.Providers;
     using Common.Resources;
-    using Common.Generic;
     using Common.Models;
     using Common.ViewElements;
 
@@ -49,65 +39,17 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
     {
-        /// <summary>
-        /// ViewElement of type <see cref="MVCViewTable" />, defined in the view, with Id _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable.
-        /// </summary>
-        protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
 
-        /// <summary>
-        /// ViewElement of type <see cref="MVCViewTableRow" />, defined in the view, with Id _trComplianceWorksValueRow.
-        /// </summary>
-        protected MVCViewTableRow _trComplianceWorksValueRow;
 
-        /// <summary>
-        /// ViewElement of type <see cref="MVCViewLabel" />, defined in the view, with Id _lblComplianceWorksEndDateLabel.
-        /// </summary>
-        protected MVCViewLabel _lblComplianceWorksEndDateLabel;
 
-        /// <summary>
-        /// ViewElement of type <see cref="MVCViewTableCell" />, defined in the view, with Id _tdComplianceWorksEndDateFieldCell.
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceWorksEndDateFieldCell;
 
-        /// <summary>
-        /// ViewElement of type <see cref="MVCViewDateTimeBox" />, defined in the view, with Id _dtmbComplianceWorksEndDateBox.
-        /// </summary>
-        protected MVCViewDateTimeBox _dtmbComplianceWorksEndDateBox;
 
-        /// <summary>
-        /// ViewElement of type <see cref="MVCViewTableCell" />, defined in the view, with Id _trComplianceWorksValueRowTdCell3.
-        /// </summary>
-        protected MVCViewTableCell _trComplianceWorksValueRowTdCell3;
 
-        /// <summary>
-        /// ViewElement of type <see cref="MVCViewTableRow" />, defined in the view, with Id _trComplianceServiceQualityRow.
-        /// </summary>
-        protected MVCViewTableRow _trComplianceServiceQualityRow;
 
-        /// <summary>
-        /// ViewElement of type <see cref="MVCViewTableCell" />, defined in the view, with Id _tdComplianceServiceQualityLabelCell.
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceServiceQualityLabelCell;
 
-        /// <summary>
-        /// ViewElement of type <see cref="MVCViewCheckBox" />, defined in the view, with Id _chkComplianceServiceQualityCB.
-        /// </summary>
-        protected MVCViewCheckBox _chkComplianceServiceQualityCB;
 
-        /// <summary>
-        /// ViewElement of type <see cref="MVCViewTableCell" />, defined in the view, with Id _tdComplianceServiceQualityFieldCell.
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceServiceQualityFieldCell;
 
-        /// <summary>
-        /// ViewElement of type <see cref="MVCViewLabel" />, defined in the view, with Id _lblComplianceServiceQualityLabel.
-        /// </summary>
-        protected MVCViewLabel _lblComplianceServiceQualityLabel;
 
-        /// <summary>
-        /// ViewElement of type <see cref="MVCViewTableCell" />, defined in the view, with Id _trComplianceServiceQualityRowTdCell3.
-        /// </summary>
-        protected MVCViewTableCell _trComplianceServiceQualityRowTdCell3;
 
         /// <summary>
         /// Initializes _dtmbComplianceWorksEndDateBoxElement.

@@ -13,7 +13,6 @@ using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Community.Tendering.Parameters;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 
@@ -21,21 +20,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase <ContractDetailViewModel>
     {
-		protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
-		protected MVCViewTableRow _trComplianceServiceQualityRow;
-		protected MVCViewTableCell _tdComplianceServiceQualityFieldCell;
-		protected MVCViewLabel _lblComplianceServiceQualityLabel;
-		protected MVCViewTableCell _trComplianceServiceQualityRowTdCell3;
-		protected MVCViewTableRow _trComplianceServicePercentageRow;
-		protected MVCViewTableCell _trComplianceServicePercentageRowTdEmptyCell1;
-		protected MVCViewTableCell _tdComplianceServicePercentageRBCell;
-		protected MVCViewDiv _tdComplianceServicePercentageRBCellDivComplianceServicePercentageRBDiv;
-		protected MVCViewRadioButton _tdComplianceServicePercentageRBCellDivComplianceServicePercentageRBDivRdbComplianceServicePercentageRB;
-		protected MVCViewTableCell _tdComplianceServicePercentageFieldCell;
-		protected MvcViewNumericBox _nbxComplianceServicePercentageField;
-		protected MVCViewTableCell _tdComplianceServiceStartDateLabelCell;
-		protected MVCViewTableCell _tdComplianceServiceStartDateFieldCell;
-		protected MVCViewTableCell _trComplianceServicePercentageRowTdCell3;
 
         
         public virtual void InitializeComplianceServiceQualityLabelElement ()

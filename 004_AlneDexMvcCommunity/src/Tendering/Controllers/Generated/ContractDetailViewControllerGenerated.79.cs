@@ -5,46 +5,22 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Events;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.SentenceResource;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ControlSettings;
 using Fenlalio.CommonLibrary.MvcLib.Converters;
 using Fenlalio.CommonLibrary.MvcLib.DocumentManagement;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.Runtime.ViewsMapping;
-using Fenlalio.CommonLibrary.MvcLib.ServicesMapping;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Internal;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValidationChain;
-using Fenlalio.CommonLibrary.MvcLib.ViewTreeContext;
-using Fenlalio.CommonLibrary.Util.Log;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Contracts.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 using AlneDex.CommonBusiness.Mvc;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
 	public abstract partial class ContractDetailViewControllerGenerated: CommunityControllerBase<ContractDetailViewModel>
 	{
-		protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
-		protected MVCViewTableRow _trComplianceServicePercentageRow;
-		protected MVCViewLabel _lblComplianceServiceStartDateLabel;
-		protected MVCViewTableCell _tdComplianceServiceStartDateFieldCell;
-		protected MVCViewDateTimeBox _dtmbComplianceServiceStartDateBox;
-		protected MVCViewTableCell _trComplianceServicePercentageRowTdCell3;
-		protected MVCViewTableRow _trComplianceServiceValueRow;
-		protected MVCViewTableCell _trComplianceServiceValueRowTdEmptyCell1;
-		protected MVCViewTableCell _tdComplianceServiceValueRBCell;
-		protected MVCViewDiv _tdComplianceServiceValueRBCellDivComplianceServiceValueRBDiv;
-		protected MVCViewRadioButton _tdComplianceServiceValueRBCellDivComplianceServiceValueRBDivRdbComplianceServiceValueRB;
-		protected MVCViewTableCell _tdComplianceServiceValueFieldCell;
-		protected MVCViewTableCell _tdComplianceServiceEndDateLabelCell;
-		protected MVCViewTableCell _tdComplianceServiceEndDateFieldCell;
-		protected MVCViewTableCell _trComplianceServiceValueRowTdCell3;
 		/// <summary>
 		/// Builds the warranty start date box once; later calls return early while the field is
 		/// non-null.

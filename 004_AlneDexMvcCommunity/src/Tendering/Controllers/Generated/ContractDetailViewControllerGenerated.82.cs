@@ -26,64 +26,35 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ConversionProfile.UIProfiles;
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.FilterProfile;
     using Fenlalio.CommonLibrary.MvcLib.HelperMethods;
     using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
-    using Fenlalio.CommonLibrary.MvcLib.ModelBinding.Binders;
-    using Fenlalio.CommonLibrary.MvcLib.ModelBinding.Binders.SurrogateModels;
-    using Fenlalio.CommonLibrary.MvcLib.ModelBinding.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.TabSelectors;
     using Fenlalio.CommonLibrary.MvcLib.Tasks;
-    using Fenlalio.CommonLibrary.MvcLib.Tasks.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.Tasks.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.Tasks.Statuses;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Types;
-    using Fenlalio.CommonLibrary.MvcLib.Types.Rules;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.LibraryUI;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabSelectors.Tabs;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TableRowPresenters;
     using Fenlalio.CommonLibrary.Services.Contracts.Types;
-    using Fenlalio.CommonLibrary.Tasks;
     using Fenlalio.CommonLibrary.Types;
-    using Fenlalio.Receiver.Services.Contracts.Types;
     using Fenlalio.Translator.Services.Contracts.Types;
-    using Fenlalio.Translator.Services.Contracts.Types.Exceptions;
     using Expression = Fenlalio.CommonLibrary.MvcLib.Expressions.Expression;
 
     
     public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
     {
         #region Fields
-        protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
         
-        protected MVCViewTableRow _trComplianceServiceValueRow;
         
-        protected MVCViewLabel _lblComplianceServiceEndDateLabel;
         
-        protected MVCViewTableCell _tdComplianceServiceEndDateFieldCell;
         
-        protected MVCViewDateTimeBox _dtmbComplianceServiceEndDateBox;
         
-        protected MVCViewTableCell _trComplianceServiceValueRowTdCell3;
         
-        protected MVCViewTableRow _trComplianceGoodsQualityRow;
         
-        protected MVCViewTableCell _tdComplianceGoodsQualityLabelCell;
         
-        protected MVCViewCheckBox _chkComplianceGoodsQualityCB;
         
-        protected MVCViewTableCell _tdComplianceGoodsQualityFieldCell;
         
-        protected MVCViewLabel _lblComplianceGoodsQualityLabel;
         
-        protected MVCViewTableCell _trComplianceGoodsQualityRowTdCell3;
         #endregion
         
         public virtual void InitializeComplianceServiceEndDateBoxElement() {

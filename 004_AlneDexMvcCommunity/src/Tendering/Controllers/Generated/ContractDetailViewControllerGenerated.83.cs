@@ -8,13 +8,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.WebApplication;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationFlow.Tree;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationFlow.Tree.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationFlow.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Command;
 
 using Fenlalio.CommonLibrary.Helpers;
@@ -27,21 +22,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>
 	{
-		protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
-		protected MVCViewTableRow _trComplianceGoodsQualityRow;
-		protected MVCViewTableCell _tdComplianceGoodsQualityFieldCell;
-		protected MVCViewLabel _lblComplianceGoodsQualityLabel;
-		protected MVCViewTableCell _trComplianceGoodsQualityRowTdCell3;
-		protected MVCViewTableRow _trComplianceGoodsPercentageRow;
-		protected MVCViewTableCell _trComplianceGoodsPercentageRowTdEmptyCell1;
-		protected MVCViewTableCell _tdComplianceGoodsPercentageRBCell;
-		protected MVCViewDiv _tdComplianceGoodsPercentageRBCellDivComplianceGoodsPercentageRBDiv;
-		protected MVCViewRadioButton _tdComplianceGoodsPercentageRBCellDivComplianceGoodsPercentageRBDivRdbComplianceGoodsPercentageRB;
-		protected MVCViewTableCell _tdComplianceGoodsPercentageFieldCell;
-		protected MvcViewNumericBox _nbxComplianceGoodsPercentageField;
-		protected MVCViewTableCell _tdComplianceGoodsStartDateLabelCell;
-		protected MVCViewTableCell _tdComplianceGoodsStartDateFieldCell;
-		protected MVCViewTableCell _trComplianceGoodsPercentageRowTdCell3;
 
 		public virtual void InitializeComplianceGoodsQualityLabelElement()
 		{

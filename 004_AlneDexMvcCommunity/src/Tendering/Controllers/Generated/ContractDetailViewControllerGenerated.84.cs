@@ -1,8 +1,6 @@
 using System.Security;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Localization;
-using Fenlalio.CommonLibrary.Common.ModelEntities.DataQuerying.QueryEntities;
-using Fenlalio.CommonLibrary.Common.ModelEntities.DataQuerying.QueryProviders;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -14,29 +12,10 @@ using System.Web.Http;
 using System.Web.Mvc;
 using System.Collections.Generic;
 using System.Drawing.Imaging;
-using AlneDex.Services.Community.Enumerations;
-using Fenlalio.CommonLibrary.MvcLib.ApiResults;
-using Fenlalio.CommonLibrary.MvcLib.ApiResults.BaseResults;
-using Fenlalio.CommonLibrary.MvcLib.ApiResults.Results;
-using Fenlalio.CommonLibrary.MvcLib.ApiResults.Results.Forms;
-using Fenlalio.CommonLibrary.MvcLib.DataHandling;
-using Fenlalio.CommonLibrary.MvcLib.DataHandling.ApiRequests;
-using Fenlalio.CommonLibrary.MvcLib.DataHandling.ApiRequests.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.DataHandling.ApiRequests.GridRequests;
-using Fenlalio.CommonLibrary.MvcLib.DataHandling.ApiRequests.GridRequests.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.DataHandling.Common;
 using Fenlalio.CommonLibrary.MvcLib.Modals;
 using Fenlalio.CommonLibrary.MvcLib.ModelValidation;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ExtensionMethods;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.LayoutElements;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.ApiMediators;
-using AlneDex.Services.Community.Dtos.Generated;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Dtos;
-using AlneDex.Services.Community.Enumerations.Tendering;
-using AlneDex.Services.Community.ProxyProviders;
-using AlneDex.Services.Payment.ProxyProviders;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
@@ -44,13 +23,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     {
         #region View elements
 
-        protected MVCViewTableRow _trComplianceGoodsPercentageRow;
-        protected MVCViewTableCell _tdComplianceGoodsPercentageFieldCell;
-        protected MvcViewNumericBox _nbxComplianceGoodsPercentageField;
-        protected MVCViewTableCell _tdComplianceGoodsStartDateLabelCell;
-        protected MVCViewLabel _lblComplianceGoodsStartDateLabel;
-        protected MVCViewTableCell _tdComplianceGoodsStartDateFieldCell;
-        protected MVCViewDateTimeBox _dtmbComplianceGoodsStartDateBox;
 
         #region InitializeComplianceGoodsPercentageFieldElement
 

@@ -3,21 +3,8 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Vortal.Translator.Business.Constants;
-using Vortal.Translator.Services.Contracts.Constants;
-using Vortal.Translator.Services.Contracts;
-using Vortal.Translator.Business;
-using Vortal.Translator.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.BackgroundHandling;
-using Fenlalio.CommonLibrary.Common.BackgroundHandling.Models;
 using Fenlalio.CommonLibrary.Common.LocalizationSupport;
-using Fenlalio.CommonLibrary.Common.BusinessEntities.GenericBusinessEntity;
-using Fenlalio.CommonLibrary.Common.ObjectPropertiesAccess;
-using Fenlalio.CommonLibrary.Common.Attributes.Data;
-using Fenlalio.CommonLibrary.Common.Attributes.Xml;
-using Fenlalio.CommonLibrary.DocumentsManager.Attributes;
-using Vortal.Receiver.Business;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.CommonBusiness.Mvc.Pages;
 using AlneDex.Mvc.Community.Tendering.Models;
@@ -27,21 +14,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     public abstract partial class ContractDetailViewControllerGenerated: CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
     {
         #pragma warning disable 1591
-        protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
-        protected MVCViewTableRow _trComplianceGoodsPercentageRow;
-        protected MVCViewLabel _lblComplianceGoodsStartDateLabel;
-        protected MVCViewTableCell _tdComplianceGoodsStartDateFieldCell;
-        protected MVCViewDateTimeBox _dtmbComplianceGoodsStartDateBox;
-        protected MVCViewTableCell _trComplianceGoodsPercentageRowTdCell3;
-        protected MVCViewTableRow _trComplianceGoodsValueRow;
-        protected MVCViewTableCell _trComplianceGoodsValueRowTdEmptyCell1;
-        protected MVCViewTableCell _tdComplianceGoodsValueRBCell;
-        protected MVCViewDiv _tdComplianceGoodsValueRBCellDivComplianceGoodsValueRBDiv;
-        protected MVCViewRadioButton _tdComplianceGoodsValueRBCellDivComplianceGoodsValueRBDivRdbComplianceGoodsValueRB;
-        protected MVCViewTableCell _tdComplianceGoodsValueFieldCell;
-        protected MVCViewTableCell _tdComplianceGoodsEndDateLabelCell;
-        protected MVCViewTableCell _tdComplianceGoodsEndDateFieldCell;
-        protected MVCViewTableCell _trComplianceGoodsValueRowTdCell3;
         #pragma warning restore 1591
         
         

@@ -1,33 +1,19 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using AlneDex.CommonBusiness.Mvc.UiPermissions;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DateAndTime;
-using Fenlalio.CommonLibrary.Common.General;
 using Fenlalio.CommonLibrary.Common.Service;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Mapper;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HtmlGeneration.Common;
-using Fenlalio.CommonLibrary.MvcLib.HtmlGeneration.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ModelHandler;
-using Fenlalio.CommonLibrary.MvcLib.AlneDex.ALS.MvcBase.BaseClasses.CustomQbe;
-using Fenlalio.CommonLibrary.MvcLib.AlneDex.ALS.MvcBase.Controllers.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.RouteData;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ValidationHandler;
-using Fenlalio.CommonLibrary.MvcLib.VariableData.DataArea;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
-using Fenlalio.CommonLibrary.Proxy.RemoteCalls;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentManager.Resources;
 using Fenlalio.CommonLibrary.Proxy;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
@@ -37,16 +23,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         
         
         #region Element declarations
-        protected MVCViewTableRow _trComplianceGoodsValueRow;        
-        protected MVCViewTableRow _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1;        
-        protected MVCViewTableCell _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1TdCell1;        
-        protected MvcViewNumericBox _nbxComplianceGoodsValueField;        
-        protected MVCViewTableCell _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1TdCell2;        
-        protected MVCViewTextBox _txtComplianceGoodsValueCurrencyP3Gen;        
-        protected MVCViewTableCell _tdComplianceGoodsEndDateLabelCell;        
-        protected MVCViewLabel _lblComplianceGoodsEndDateLabel;        
-        protected MVCViewTableCell _tdComplianceGoodsEndDateFieldCell;        
-        protected MVCViewDateTimeBox _dtmbComplianceGoodsEndDateBox;        
         #endregion
         
         #region Initialization

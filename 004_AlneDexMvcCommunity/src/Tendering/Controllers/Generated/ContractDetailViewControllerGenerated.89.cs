@@ -20,7 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Model;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.ValueObjects.ServiceNodes;
 using Fenlalio.Translator.Mvc.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 
@@ -29,16 +28,9 @@ using StarterSTSLib.Models;
 using System.Security.Claims;
 
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Models.HelperClasses;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Services.Common.ValueObjects;
-using AlneDex.Services.Community.ValueObjects;
-using AlneDex.Services.Archive.ValueObjects;
 
 // Namespaces
-using AlneDex.Services.Community.ValueObjects.Generated;
-using AlneDex.Services.Community.Services.Contracts;
-using AlneDex.Services.Common.ValueObjects.Generated;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
@@ -54,72 +46,19 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// - Table 'fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable'. 
         /// </summary>
 
-		protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
 
-		/// <summary>
-		/// - Table row 'trComplianceOtherRow'. 
-		/// </summary>
-		protected MVCViewTableRow _trComplianceOtherRow;
 
-		/// <summary>
-		/// - Table cell 'tdComplianceOtherFieldCell'. 
-		/// </summary>
-		protected MVCViewTableCell _tdComplianceOtherFieldCell;
 		
-		/// <summary>
-		/// - Text box 'txtComplianceOtherDescriptionField'.
-		/// </summary>
-		protected MVCViewTextBox _txtComplianceOtherDescriptionField;
 
-		/// <summary>
-		/// - Table cell 'trComplianceOtherRow_tdCell3'.
-		/// </summary>
-		protected MVCViewTableCell _trComplianceOtherRowTdCell3;
 
-		/// <summary>
-		/// - Table row 'trComplianceOtherPercentageRow'.
-		/// </summary>
-		protected MVCViewTableRow _trComplianceOtherPercentageRow;
 
-		/// <summary>
-		/// - Table cell 'trComplianceOtherPercentageRow_tdEmptyCell1'.
-		/// </summary>
-		protected MVCViewTableCell _trComplianceOtherPercentageRowTdEmptyCell1;
 		
-		/// <summary>
-		/// - Table cell 'tdComplianceOtherPercentageRBCell'.
-		/// </summary>
-		protected MVCViewTableCell _tdComplianceOtherPercentageRBCell;
 
-		/// <summary>
-		/// - Div 'tdComplianceOtherPercentageRBCell_divComplianceOtherPercentageRBDiv'.
-		/// </summary>
-		protected MVCViewDiv _tdComplianceOtherPercentageRBCellDivComplianceOtherPercentageRBDiv;
 		
-		/// <summary>
-		/// - Radio button inside 'tdComplianceOtherPercentageRBCell_divComplianceOtherPercentageRBDiv'.
-		/// </summary>
-		protected MVCViewRadioButton _tdComplianceOtherPercentageRBCellDivComplianceOtherPercentageRBDivRdbComplianceOtherPercentageRB;
 
-		/// <summary>
-		/// - Table cell 'tdComplianceOtherPercentageFieldCell'.
-		/// </summary>
-		protected MVCViewTableCell _tdComplianceOtherPercentageFieldCell;
 
-		/// <summary>
-		/// - Table cell 'tdComplianceOtherStartDateLabelCell'. 
-		/// </summary>
-		protected MVCViewTableCell _tdComplianceOtherStartDateLabelCell;
 
-		/// <summary>
-		/// - Table cell 'tdComplianceOtherStartDateFieldCell'. 
-		/// </summary>
-		protected MVCViewTableCell _tdComplianceOtherStartDateFieldCell;
 
-		/// <summary>
-		/// - Table cell 'trComplianceOtherPercentageRow_tdCell3'. 
-		/// </summary>
-		protected MVCViewTableCell _trComplianceOtherPercentageRowTdCell3;
 
         #endregion
 

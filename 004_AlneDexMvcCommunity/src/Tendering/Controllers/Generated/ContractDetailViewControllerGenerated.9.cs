@@ -21,14 +21,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Communication;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 
 // Data types
 using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Services.Contracts;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

@@ -22,42 +22,19 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	public abstract partial class ContractDetailViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
 	{
 	
-		/// <summary>
-		/// The warranties table is the parent of the civil liability row. It has to be assigned
-		/// before InitializeCivilLiabilityRowElement runs, or ParentElement is set to null.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
 		
-		/// <summary>
-		/// The compliance row is the parent of its third cell and must exist before that cell is
-		/// initialized.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceOtherValueRow;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblComplianceOtherEndDateLabel;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceOtherEndDateFieldCell;
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbComplianceOtherEndDateBox;
 
 		
-		/// <summary>
-		/// This cell and _trCivilLiabilityRowTdCell3 differ only in their Id and parent.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceOtherValueRowTdCell3;
-
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trCivilLiabilityRow;
-		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdCivilLiabilityLabelCell;
-		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblCivilLiabilityLabel;
-		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdCivilLiabilityFieldCell;
-		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgCivilLiabilityField;
 
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trCivilLiabilityRowTdCell3;
+		
+		
+		
+
+		
 		#region ComplianceOtherEndDateBox
 
 		/// <summary>

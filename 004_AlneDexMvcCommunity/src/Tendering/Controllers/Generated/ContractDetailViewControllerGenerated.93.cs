@@ -20,37 +20,22 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.Mvc.Community.Tendering.ViewModels;
-using AlneDex.CommonBusiness.Mvc.Editors.Attachments;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.CommonBusiness.Mvc.ViewElements.Elements;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Context;
 using AlneDex.CommonBusiness.Mvc.Context;
-using Fenlalio.CommonLibrary.MvcLib.DataAccess;
 using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ChartsDataContext;
 using Fenlalio.Receiver.Services.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.MvcLib.Attachments;
 
 using AlneDex.CertificateValidator.Client;
-using AlneDex.Archive.Client.DataContracts;
-using Fenlalio.CommonLibrary.MvcLib.Cacheable;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     #region ContractDetailViewControllerGenerated
     public abstract partial class ContractDetailViewControllerGenerated: CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewModel>
 	{
-				protected MVCViewTable _fdsWarrantiesSectionP2GenTblFinancialSettingsWarrantiesTable;
-		protected MVCViewTableRow _trCivilLiabilityValueRow;
-		protected MVCViewTableCell _trCivilLiabilityValueRowTdEmptyCell1;
-		protected MVCViewTableCell _tdCivilLiabilityValueRBCell;
-		protected MVCViewRadioButton _tdCivilLiabilityValueRBCellRdbCivilLiabilityValueRB;
-		protected MVCViewTableCell _tdCivilLiabilityValueFieldCell;
-		protected MvcViewCurrencyBox _cbxCivilLiabilityValueField;
-		protected MVCViewTableCell _tdCivilLiabilityValueCurrencyCell;
-		protected MVCViewTableCell _trCivilLiabilityValueRowTdCell3;
 				
 				public virtual void InitializeCivilLiabilityValueRowElement()
 		{

@@ -10,18 +10,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewModelFilters;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.ReferenceData.Mvc.Shared.ReferenceData;
-using Fenlalio.ReferenceData.Mvc.Shared.ReferenceData.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Api;
-using Fenlalio.ReferenceData.Contracts.DataContracts.Helper;
 using Fenlalio.CommonLibrary.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.ReferenceData.Mvc.Shared.ReferenceData.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
@@ -29,19 +24,13 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// The fields below are the elements of the civil liability row: an amount cell, a currency
     /// cell spanning two columns, and a validation cell.
     /// </summary>
-    public abstract class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>
+    public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>
     {
-        protected MVCViewTableRow _trCivilLiabilityValueRow;
 
-        protected MVCViewTableCell _tdCivilLiabilityValueFieldCell;
 
-        protected MvcViewCurrencyBox _cbxCivilLiabilityValueField;
 
-        protected MVCViewTableCell _tdCivilLiabilityValueCurrencyCell;
 
-        protected MVCViewTextBox _txtCivilLiabilityValueCurrency;
 
-        protected MVCViewTableCell _trCivilLiabilityValueRowTdCell3;
 
         ///<summary>
         /// Method for initializing the "cbxCivilLiabilityValueField" element. 

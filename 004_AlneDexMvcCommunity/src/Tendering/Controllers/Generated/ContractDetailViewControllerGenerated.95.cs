@@ -7,29 +7,20 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.AjaxHandler;
-    using Fenlalio.CommonLibrary.MvcLib.AjaxHandler.JQuery.ExtenderEvents;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ClientStorage;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionActions.FilterCriteria;
     using Fenlalio.CommonLibrary.MvcLib.Handlers;
     using Fenlalio.CommonLibrary.MvcLib.Json;
     using Fenlalio.CommonLibrary.MvcLib.Log;
-    using Fenlalio.CommonLibrary.MvcLib.MasterDetail;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.MultiLanguage;
-    using Fenlalio.CommonLibrary.MvcLib.RuleEngine;
     using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Events;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Agregated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exceptions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.SystemControls;
-    using Fenlalio.CommonLibrary.ObjectMapper;
     using Fenlalio.CommonLibrary.Resources;
 
     public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<Models.ContractDetailViewModel>

@@ -3,7 +3,6 @@ using System.Web;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.EventManager;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -16,35 +15,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     /// </summary>
     public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel> {
 
-        /// <summary>
-        /// Name: trCivilLiabilityMinWagesRow
-        /// </summary>
-        protected MVCViewTableRow _trCivilLiabilityMinWagesRow;
 
-        /// <summary>
-        /// Name: tdCivilLiabilityMinWagesRBCell
-        /// </summary>
-        protected MVCViewTableCell _tdCivilLiabilityMinWagesRBCell;
 
-        /// <summary>
-        /// Name: tdCivilLiabilityMinWagesRBCell_rdbCivilLiabilityMinWagesRB
-        /// </summary>
-        protected MVCViewRadioButton _tdCivilLiabilityMinWagesRBCellRdbCivilLiabilityMinWagesRB;
 
-        /// <summary>
-        /// Name: tdCivilLiabilityMinWagesFieldCell
-        /// </summary>
-        protected MVCViewTableCell _tdCivilLiabilityMinWagesFieldCell;
 
-        /// <summary>
-        /// Name: nbxCivilLiabilityMinWagesField
-        /// </summary>
-        protected MvcViewNumericBox _nbxCivilLiabilityMinWagesField;
 
-        /// <summary>
-        /// Name: trCivilLiabilityMinWagesRow_tdCell3
-        /// </summary>
-        protected MVCViewTableCell _trCivilLiabilityMinWagesRowTdCell3;
         
         /// <summary>
         /// View element  CivilLiabilityMinWagesRB initialization method.

@@ -10,22 +10,13 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.EventHandlers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ExtendedWrappers;
-using Fenlalio.CommonLibrary.MvcLib.Http.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Lib;
-using Fenlalio.CommonLibrary.MvcLib.Modules.DataGrid.Models;
-using Fenlalio.CommonLibrary.MvcLib.ResourceProcessors;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Security.Headers;
-using Fenlalio.CommonLibrary.MvcLib.Security.Messages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.ResultMessages;
-using Fenlalio.CommonLibrary.SessionProvider;
 using Fenlalio.ReferenceData.Services.Contracts.DTO;
-using Fenlalio.Translator.Services.Contracts.DataHolders;
 using AlneDex.Mvc.Community.Tendering.Models;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

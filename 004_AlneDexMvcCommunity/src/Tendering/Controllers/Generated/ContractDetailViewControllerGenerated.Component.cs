@@ -2,42 +2,29 @@ using AlneDex.Mvc.Community.Tendering.Models;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.WebBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Filtering;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MetaModels.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.Filtering;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.ResponseActions.HttpResults;
-using Fenlalio.CommonLibrary.MvcLib.ResponseActions.AjaxResponses;
-using Fenlalio.CommonLibrary.Filtering.Contracts;
-using Fenlalio.CommonLibrary.Graphic;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
-using Fenlalio.CommonLibrary.MvcLib.ResponseActions.FileDownload;
 using System.Net.Mail;
 using Fenlalio.CommonLibrary.StarterSTSLib;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
 
 
 using System.ServiceModel;
-using AlneDex.Mvc.Community.Context;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using Fenlalio.CommonLibrary.MetaModels.TenderingPortal;
-using Fenlalio.CommonLibrary.GeMapping;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.Xml;
-using AlneDex.Business.Community.Common.VendorRegistration;
-using AlneDex.Mvc.Community.Common.VendorRegistration;
-using Fenlalio.CommonLibrary.Sts.Models;
 
 
 
@@ -52,15 +39,10 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
 	{
 
-		protected MVCViewTableRow _trComplianceInvestPercentageRow;
 
-		protected MVCViewDiv _tdComplianceInvestPercentageRBCellDivComplianceInvestPercentageRBDiv;
 
-		protected MVCViewRadioButton _tdComplianceInvestPercentageRBCellDivComplianceInvestPercentageRBDivRdbComplianceInvestPercentageRB;
 
-		protected MVCViewTableCell _tdComplianceInvestPercentageFieldCell;
 
-		protected MvcViewNumericBox _nbxComplianceInvestPercentageField;
 
 		public virtual void InitializeComplianceInvestPercentageRBCellComplianceInvestPercentageRBDivComplianceInvestPercentageRBElement()
 		{

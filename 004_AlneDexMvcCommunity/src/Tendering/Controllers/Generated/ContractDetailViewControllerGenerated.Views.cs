@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.Services.WebApi.Base;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
 using Fenlalio.CommonLibrary.MvcLib.Binding;
@@ -12,28 +11,13 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.Mvc.Community.Base.Constants;
-using AlneDex.Mvc.Community.Base.StaticInfo;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Resources;
-using AlneDex.Mvc.Community.Base.Extensions;
 using AlneDex.Mvc.Community.Base.Controllers;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    public abstract class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>
+    public abstract partial class ContractDetailViewControllerGenerated : CommunityControllerBase<ContractDetailViewModel>
     {        
-        protected MVCViewTable _fdsFinancialSettingsAdvancedPaymentsTblFinancialSettingsAdvancedPaymentsTable;
-        protected MVCViewTableRow _trAdvancePayBankAccountRow;
-        protected MVCViewTableCell _tdAdvancePayBankAccountFieldCell;
-        protected MVCViewSpan _spnAdvancePayBankAccountFieldFalse;
-        protected MVCViewTableCell _trAdvancePayBankAccountRowTdCell3;
-        protected MVCViewTableRow _trAdvancePayOtherRow;
-        protected MVCViewTableCell _tdAdvancePayOtherLabelCell;
-        protected MVCViewSpan _spnAdvancePayOtherSpan;
-        protected MVCViewTableCell _tdAdvancePayOtherFieldCell;
-        protected MVCViewSpan _spnAdvancePayOtherDescriptionField;
-        protected MVCViewTableCell _trAdvancePayOtherRowTdCell3;
         
         /// <summary>
         /// Each Initialize method builds its element once; the null check makes repeated calls do
