@@ -10,12 +10,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class SelectBuyerCatalogLotsControllerGenerated
     {
-        // Redraws the grid of the catalogs found at the page asked for.
-        protected virtual ActionResult FoundBuyerCatalogsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
-        {
-            RenderFoundBuyerCatalogs(pageNumber);
-            return new EmptyResult();
-        }
+        // The paging of the grid of the catalogs found: the screen's controller pages it.
+        protected abstract ActionResult FoundBuyerCatalogsGoToPageInternal(int startIdx, int endIdx, int pageNumber);
 
         // Orders the catalogs found by their title ("desc" for the descending order) and redraws the grid from its first page.
         protected virtual ActionResult FoundBuyerCatalogsOrderByInternal(string columnId, string sort)
