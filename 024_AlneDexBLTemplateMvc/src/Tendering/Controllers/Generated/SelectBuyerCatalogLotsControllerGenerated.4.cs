@@ -92,12 +92,10 @@ using Fenlalio.Translator.Services.Cache;
 using Fenlalio.CommonLibrary.MvcLib.Dialogs;
 using Fenlalio.CommonLibrary.MvcLib.Menus;
 using Fenlalio.Translator.Services.Models;
-using Ninject;
 using Fenlalio.CommonLibrary.MetaModels.ConditionEvaluators;
 using System.Web.Caching;
 using System.Xml.XPath;
 using System.Web.Hosting;
-using ClosedXML.Excel;
 using Fenlalio.CommonLibrary.Common.Utilities;
 using AlneDex.CommonBusiness.Services.Generated.Models;
 
