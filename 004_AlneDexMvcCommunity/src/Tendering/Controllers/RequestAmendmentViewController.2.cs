@@ -70,16 +70,16 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
                             // Sentence type 14 is used for every yes/no lookup, and the default
                             // text applies when no translation exists for the culture.
                             newValue = TranslatorManager.GetSentenceValue(
-                                CommunitySentences.TenderingMessages.FinancialSettingsYesText.ScreenCode,
+                                TenderingMessages.FinancialSettingsYesText.ScreenCode,
                                 (SentenceTypeDataContract)14,
-                                CommunitySentences.TenderingMessages.FinancialSettingsYesText.DefaultValue.Value);
+                                TenderingMessages.FinancialSettingsYesText.DefaultValue.Value);
                         }
                         else if (item.Value.NewValue.Value == "false")
                         {
                             newValue = TranslatorManager.GetSentenceValue(
-                                CommunitySentences.TenderingMessages.FinancialSettingsNoText.ScreenCode,
+                                TenderingMessages.FinancialSettingsNoText.ScreenCode,
                                 (SentenceTypeDataContract)14,
-                                CommunitySentences.TenderingMessages.FinancialSettingsNoText.DefaultValue.Value);
+                                TenderingMessages.FinancialSettingsNoText.DefaultValue.Value);
                         }
                         else
                         {
@@ -92,16 +92,16 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
                         if (item.Value.OldValue.Value == "true")
                         {
                             oldValue = TranslatorManager.GetSentenceValue(
-                                CommunitySentences.TenderingMessages.FinancialSettingsYesText.ScreenCode,
+                                TenderingMessages.FinancialSettingsYesText.ScreenCode,
                                 (SentenceTypeDataContract)14,
-                                CommunitySentences.TenderingMessages.FinancialSettingsYesText.DefaultValue.Value);
+                                TenderingMessages.FinancialSettingsYesText.DefaultValue.Value);
                         }
                         else if (item.Value.OldValue.Value == "false")
                         {
                             oldValue = TranslatorManager.GetSentenceValue(
-                                CommunitySentences.TenderingMessages.FinancialSettingsNoText.ScreenCode,
+                                TenderingMessages.FinancialSettingsNoText.ScreenCode,
                                 (SentenceTypeDataContract)14,
-                                CommunitySentences.TenderingMessages.FinancialSettingsNoText.DefaultValue.Value);
+                                TenderingMessages.FinancialSettingsNoText.DefaultValue.Value);
                         }
                         else
                         {
