@@ -15,9 +15,6 @@ namespace AlneDex.Tests
         // A free port, so that the web applications of tests run side by side do not meet.
         private static readonly int Port = FreePort();
 
-        // The port of the archive's public files page (stubs/ServiceHost's PublicRootURL), which the application answers on too.
-        private const int ArchivePublicPort = 18097;
-
         public static string Root
         {
             get
@@ -136,12 +133,23 @@ namespace AlneDex.Tests
             return port;
         }
 
+        // The port of the archive's public files page, as the service host's setting PublicRootURL names it (stubs/ServiceHost's
+        // App.config): the application answers on that port too.
+        private static int ArchivePublicPort(string root)
+        {
+            var config = System.Xml.Linq.XDocument.Load(Path.Combine(root, "stubs/ServiceHost/App.config"));
+            foreach (var setting in config.Descendants("add"))
+                if ((string)setting.Attribute("key") == "PublicRootURL")
+                    return new Uri((string)setting.Attribute("value")).Port;
+            throw new InvalidOperationException("stubs/ServiceHost/App.config names no PublicRootURL");
+        }
+
         private static void Start()
         {
             string root = Root;
             host = Process.Start(new ProcessStartInfo("mono")
             {
-                Arguments = $"\"{Path.Combine(root, "stubs/WebHost/bin/Debug/WebHost.exe")}\" \"{Path.Combine(root, "009_AlneDexWebPTExternalIntegration")}\" {Port} {ArchivePublicPort}",
+                Arguments = $"\"{Path.Combine(root, "stubs/WebHost/bin/Debug/WebHost.exe")}\" \"{Path.Combine(root, "009_AlneDexWebPTExternalIntegration")}\" {Port} {ArchivePublicPort(root)}",
                 // It runs in the web root, as IIS runs an application (relative settings such as part 021's bin/ArchiveResources.xml).
                 WorkingDirectory = Path.Combine(root, "009_AlneDexWebPTExternalIntegration"),
                 UseShellExecute = false,
