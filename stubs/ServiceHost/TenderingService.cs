@@ -655,6 +655,28 @@ namespace ServiceHost.Community
             };
         }
 
+        // The contract invoice view's init: the backend keeps no invoice, so the invoice of the id asked is answered with that id,
+        // not paid and not electronic, and no other field, seen from the supplier's side with no registration, advance payment,
+        // payment plan, code check or buyer's management (none without an id).
+        public InitContractInvoiceViewModelResponseMessage InitContractInvoiceViewModel(InitContractInvoiceViewModelRequestMessage request)
+        {
+            if (request.Id == null)
+                return new InitContractInvoiceViewModelResponseMessage();
+            return new InitContractInvoiceViewModelResponseMessage
+            {
+                CurrentInvoice = new ContractInvoiceDataContract { InternalUID = Guid.NewGuid(), Id = request.Id.Value, IsPaid = false, ObligedInvoiceElectronically = false },
+                RegistrationNeeded = false,
+                AdvancePayments = false,
+                IsBuyerSide = false,
+                InvoicesManagededByBuyer = false,
+                IsAssociatedToOtherContract = false,
+                IsPaymentPlan = false,
+                CUFEState = false,
+                IsFromContractNotice = request.IsFromContractNotice ?? false,
+                ShowSpreadsheets = request.ShowSpreadsheets ?? false
+            };
+        }
+
         private static ContractExecutionPlanDataContract Plan(long? id, string uniqueIdentifier)
         {
             lock (plans)

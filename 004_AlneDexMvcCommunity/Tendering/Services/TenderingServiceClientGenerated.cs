@@ -30,5 +30,10 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         {
             ((IDisposable)client).Dispose();
         }
+
+        public InitContractInvoiceViewModelResponseMessage InitContractInvoiceViewModel(InitContractInvoiceViewModelRequestMessage request)
+        {
+            return client.InitContractInvoiceViewModel(request);
+        }
     }
 }

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.SOA;
 
 using Fenlalio.CommonLibrary.MvcLib.STS;
 
-using Fenlalio.CommonLibrary.Validation.Validators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Filters;

@@ -2,7 +2,6 @@ using AlneDex.Mvc.Community;
 using AlneDex.Services.Community.Contracts.Helpers;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
-using Fenlalio.CommonLibrary.Common.General.Extensions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.SOA;
 
@@ -127,7 +126,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
                 {
                         // The node collection is rebuilt from the contract ids and replaces any
                         // previous collection on the model.
-                        model.InvoiceSupplierAttachmentsIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.InvoiceSupplierAttachmentsIds);
+                        model.InvoiceSupplierAttachmentsIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.InvoiceSupplierAttachmentsIds);
                         model.InvoiceSupplierAttachmentsIds.OriginalValue = model.InvoiceSupplierAttachmentsIds.Value;
                         // Flag node collection as not modified (property initialized with values) //
                         model.InvoiceSupplierAttachmentsIds.MarkAsSaved();
@@ -167,7 +166,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
                         // This follows the same rule as the supplier ids: the collection is
                         // rebuilt, its baseline is recorded, and it is marked as saved, so loading
                         // it does not count as a user change.
-                        model.InvoiceBuyerAttachmentsIds.Value = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.InvoiceBuyerAttachmentsIds);
+                        model.InvoiceBuyerAttachmentsIds.Value = Fenlalio.CommonLibrary.SOA.SOAAdapter.TransformToNodeCollectionBase(dc.InvoiceBuyerAttachmentsIds);
                         model.InvoiceBuyerAttachmentsIds.OriginalValue = model.InvoiceBuyerAttachmentsIds.Value;
                         // Flag node collection as not modified (property initialized with values) //
                         model.InvoiceBuyerAttachmentsIds.MarkAsSaved();

@@ -54,5 +54,8 @@ namespace Fenlalio.CommonLibrary.Common
         NA_EuPriceRestricted5,
         // A plain number, without grouping (the support data item dialog's term quantity).
         Simple = Numeric,
+        // A percentage with two decimals and a decimal number not below zero, as the contract invoice view names them.
+        P2EN = Numeric_Decimal_2,
+        PositiveDecimal = DecimalPositive,
     }
 }

@@ -11,7 +11,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.Dependancy;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.DocumentsManager.Models;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;

@@ -15,20 +15,8 @@ using System.Web.Mvc;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-	public abstract class ContractInvoiceViewControllerGenerated : CommunityControllerBase<ContractInvoiceViewModel>
+	public abstract partial class ContractInvoiceViewControllerGenerated : CommunityControllerBase<ContractInvoiceViewModel>
 	{
-		protected MVCViewTable _fdsBuyerInformationFieldsetTblGenericContractInformation;
-		protected MVCViewTableRow _fdsBuyerInformationFieldsetTblGenericContractInformationTrMarkAsPaidRow;
-		protected MVCViewTableCell _fdsBuyerInformationFieldsetTblGenericContractInformationTrMarkAsPaidRowTdCell2;
-		protected MVCViewCheckBox _chkMarkAsPaidValue;
-		protected MVCViewLabel _lblMarkAsPaidValueText;
-		protected MVCViewTableCell _fdsBuyerInformationFieldsetTblGenericContractInformationTrMarkAsPaidRowTdValidation;
-		protected MVCViewTableRow _fdsBuyerInformationFieldsetTblGenericContractInformationTrRealPaymentDateRow;
-		protected MVCViewTableCell _fdsBuyerInformationFieldsetTblGenericContractInformationTrRealPaymentDateRowTdCell1;
-		protected MVCViewSpan _spnRealPaymentDateLabel;
-		protected MVCViewTableCell _fdsBuyerInformationFieldsetTblGenericContractInformationTrRealPaymentDateRowTdCell2;
-		protected MVCViewDateTimeBox _dtmbRealPaymentDateValue;
-		protected MVCViewTableCell _fdsBuyerInformationFieldsetTblGenericContractInformationTrRealPaymentDateRowTdValidation;
 
 		public virtual void InitializeBuyerInformationFieldsetGenericContractInformationMarkAsPaidRowCell2Element()
 		{

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.Mvc.Community.Global.Helpers;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Xml.Serialization;
@@ -19,7 +18,6 @@ using Fenlalio.CommonLibrary.MetaModels.Attributes;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Contracts.Requesting;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     /// <summary>

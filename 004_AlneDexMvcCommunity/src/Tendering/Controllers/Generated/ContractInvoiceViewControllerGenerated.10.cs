@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
-using Fenlalio.CommonLibrary.MvcLib.RuleExecutionModel.Actions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Json;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

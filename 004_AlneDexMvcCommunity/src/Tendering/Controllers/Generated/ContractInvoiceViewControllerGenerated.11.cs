@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using AlneDex.Mvc.Community.Tendering.Enumerations;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Collections;
@@ -9,7 +8,6 @@ using Fenlalio.CommonLibrary.Helper;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Miscellaneous;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -20,47 +18,28 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
-using Fenlalio.CommonLibrary.Services.Contracts.Currencies;
 using Fenlalio.CommonLibrary.Services.Contracts.Localization;
 using Fenlalio.CommonLibrary.Services.Contracts.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.TenderingPackages;
 using Fenlalio.CommonLibrary.Services.Contracts.Users;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Elements;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     public  abstract partial class ContractInvoiceViewControllerGenerated: CommunityControllerBase<ContractInvoiceViewModel> {
         
-        protected MVCViewTable _fdsSupplierInformationFieldsetTblGenericContractInformation;
         
-        protected MVCViewTableRow _fdsSupplierInformationFieldsetTblGenericContractInformationTrTotalValueRow;
         
-        protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrTotalValueRowTdCell2;
         
-        protected MvcViewCurrencyBox _cbxTotalValueBox;
         
-        protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrTotalValueRowTdValidation;
         
-        protected MVCViewTableRow _fdsSupplierInformationFieldsetTblGenericContractInformationTrNotesRow;
         
-        protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrNotesRowTdCell1;
         
-        protected MVCViewSpan _spnNotesLabel;
         
-        protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrNotesRowTdCell2;
         
-        protected MVCViewTextArea _txaNotesValue;
         
-        protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrNotesRowTdValidation;
         
-        protected MVCViewTableRow _fdsSupplierInformationFieldsetTblGenericContractInformationTrOriginalDateRow;
         
-        protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrOriginalDateRowTdCell1;
         
-        protected MVCViewSpan _spnOriginalDateLabel;
         
-        protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrOriginalDateRowTdCell2;
         
-        protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrOriginalDateRowTdValidation;
 
         /// <summary>
         /// Initializes the _cbxTotalValueBox property with an MvcViewCurrencyBox instance.
@@ -262,7 +241,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
                 _txaNotesValue.Value = this.Model.CurrentInvoice.Value.Notes;
                 // Notes are limited to 250 characters on the text area, even though the area is
                 // shown disabled.
-                _txaNotesValue.MaxLength = new Nullable<int>(250);
+                _txaNotesValue.MaxLength = (int)new Nullable<int>(250);
                 // The node id is attached only when Notes exists and is enabled, using the same
                 // rule as the total value box.
                 if ((this.Model.CurrentInvoice.HasValue 

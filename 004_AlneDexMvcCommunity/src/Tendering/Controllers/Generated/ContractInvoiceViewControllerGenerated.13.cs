@@ -6,7 +6,6 @@ using System.Web.Mvc;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MasterdataDTO.Contracts.Data;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Binder;
@@ -19,7 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Mvc.Community.Tendering.BaseViewProxies;
 #endregion
 /*Your additional using directives goes here - WILL NEVER BE OVERWRITTEN*/
 
@@ -109,7 +107,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 _grdSupplierAttachments.HeaderColumns.Add(thSupplierDocumentsDetailLinkCol);
             
                 MVCViewGridRowCreator<DocumentModelValueNode>    
-               grdSupplierAttachmentsRow = (rowIdxSupplierAttachments, item) => 
+               grdSupplierAttachmentsRow = new MVCViewGridRowCreator<DocumentModelValueNode>((rowIdxSupplierAttachments, item) => 
                 {
                     MVCViewGridRow grdSupplierAttachmentsTableRow = new MVCViewGridRow(_grdSupplierAttachments, rowIdxSupplierAttachments)
                     {
@@ -180,7 +178,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     tdSupplierDocumentsDetailLinkColColumn.Elements.Add(SupplierDocumentsDetailLinkElement);
         
                     return grdSupplierAttachmentsTableRow;
-                };
+                });
                 
                 // Rows are built from the SupplierAttachments collection, one call of the row
                 // delegate per document with its index; the index makes element Ids unique per

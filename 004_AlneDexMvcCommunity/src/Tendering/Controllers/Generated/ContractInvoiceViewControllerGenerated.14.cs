@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Caching.Output;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
@@ -18,27 +17,17 @@ using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ModelValidators;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelValidators.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Groups;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FileManagers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Headers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables.Columns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables.ColumnGroups;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Swimlanes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using AlneDex.Mvc.Community;
 
-using AlneDex.Mvc.Community.Tendering.Controllers.Requests;
-using AlneDex.Mvc.Community.Tendering.Controllers.Responses;
 using AlneDex.Mvc.Community.Tendering.Helpers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.ModelValidators;
-using AlneDex.Mvc.Community.Tendering.ModelValidators.Attributes;
 
 using AlneDex.Mvc.Community.Tendering.Controllers;
 
@@ -46,12 +35,9 @@ using AlneDex.Mvc.Community.Tendering.Controllers;
 
 
 
-using AlneDex.Mvc.Community.Tendering.Models.Common;
-using AlneDex.Mvc.Community.Tendering.Controllers.Common;
 using AlneDex.Mvc.Community.Tendering.ViewElements;
 
 
-using ModelHelper = AlneDex.Mvc.Community.Tendering.Controllers.Common.ContractInvoiceViewHelper;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 /// <summary>

@@ -5,7 +5,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using AlneDex.CommonBusiness.Services.DTOs;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     
@@ -13,7 +12,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// <summary>
     /// ContractInvoiceViewController class generated from template
     /// </summary>
-    public abstract partial class ContractInvoiceViewControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractInvoiceViewModel>
+    public abstract partial class ContractInvoiceViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractInvoiceViewModel>
     {
         
         public virtual void InitializeSpreadsheetGridElement()
@@ -154,7 +153,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // Builds the row for one spreadsheet from its row index and its value node. The
                 // same steps run for every item in the collection, so changes here affect every
                 // row.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.SpreadsheetModelValueNode> grdSpreadsheetGridRow = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.SpreadsheetModelValueNode>((rowIdxSpreadsheetGrid, item) =>
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.SpreadsheetModelValueNode> grdSpreadsheetGridRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.SpreadsheetModelValueNode>((rowIdxSpreadsheetGrid, item) =>
                         {
                             // The row index passed in is the one the rows creator gives. Every
                             // element initializer below receives the same index, so one row's

@@ -18,7 +18,6 @@ using Fenlalio.CommonLibrary.Common.Constants;
 
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Services.Community.DataContracts;
 using Fenlalio.CommonLibrary.Common.Serialization;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
@@ -99,7 +98,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 Value = item.Value.Code,
                 MaxLength = 12,
             };
-            txtSpreadsheetCodeValueTextBox.AddAttributes["style"] = "float:left;";
+            txtSpreadsheetCodeValueTextBox.AddAttributes["style"] = new StringValueWrapper("float:left;");
             // A node identifier is attached only when the row has a value and the Code node exists
             // and is enabled. Otherwise the node keeps whatever NodeId it already had. The
             // identifier's Name must match the element's Id and Name for that row.
@@ -144,7 +143,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 }
                 lblContributorTypeLabel.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(data);
             }
-            lblContributorTypeLabel.AddAttributes["style"] = "text-align:left;float: left;";
+            lblContributorTypeLabel.AddAttributes["style"] = new StringValueWrapper("text-align:left;float: left;");
             // The ContributorType node is linked only when present and enabled. The identifier
             // Name repeats the label Id, so both must change together.
             if (item.HasValue && item.Value.ContributorType != null && item.Value.ContributorType.IsEnabled)
@@ -186,7 +185,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 }
                 lblSubtypeLabel.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(data);
             }
-            lblSubtypeLabel.AddAttributes["style"] = "text-align:left;float: left;";
+            lblSubtypeLabel.AddAttributes["style"] = new StringValueWrapper("text-align:left;float: left;");
             // The Subtype node is linked only when present and enabled. The identifier Name
             // repeats the label Id, so both must change together.
             if (item.HasValue && item.Value.Subtype != null && item.Value.Subtype.IsEnabled)
@@ -222,7 +221,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 Title = helpText,
                 Value = item.Value.PaymentDeadline,
             };
-            dtbPaymentDeadlineDateBox.AddAttributes["style"] = "float:left;";
+            dtbPaymentDeadlineDateBox.AddAttributes["style"] = new StringValueWrapper("float:left;");
             if (item.HasValue && item.Value.PaymentDeadline != null && item.Value.PaymentDeadline.IsEnabled)
             {
                 MVCViewElementNodeIdentifier id = new MVCViewElementNodeIdentifier(item.Value.PaymentDeadline);

@@ -11,19 +11,13 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementValueCollection;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementValueCollection.Strategies;
-    using Fenlalio.CommonLibrary.MvcLib.ViewHtmlParsing;
-    using Fenlalio.CommonLibrary.MvcLib.ViewPagedResult;
-    using Fenlalio.CommonLibrary.MvcLib.ViewPagedResult.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.ReferenceData.Mvc.Client.Integration;
     
 /// <summary>
 /// Base controller for the invoice view; each method below builds one read-only label for a single
 /// spreadsheet grid row and ties it to that row's value node.
 /// </summary>
-public abstract class ContractInvoiceViewControllerGenerated : CommunityControllerBase<ContractInvoiceViewModel>
+public abstract partial class ContractInvoiceViewControllerGenerated : CommunityControllerBase<ContractInvoiceViewModel>
 {
       /// <summary>
       /// Builds the period label for row rowIdxSpreadsheetGrid. The Id, RepeaterIdentifier and node

@@ -15,10 +15,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tables;
-    using Fenlalio.ReferenceData.Model.Configurations;
-    using Fenlalio.ReferenceData.Services.Contracts.Models.Configurations;
     using AlneDex.Mvc.Community.Tendering.Controllers;
-    using AlneDex.Mvc.Community.Tendering.Events;
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.Services.Community.Contracts.Tendering;
     using ElementsTables = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tables;

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Common.Entities.MetaData;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -19,14 +18,8 @@ using Fenlalio.CommonLibrary.Translator;
 using Fenlalio.CommonLibrary.Services;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Community.Contracts.DataContracts.Attachments;
-using AlneDex.Services.Community.Contracts.DataContracts.Entities;
-using AlneDex.Services.Community.Contracts.DataContracts.Tendering;
-using AlneDex.Mvc.Community.Tendering.Properties;
 using AlneDex.Services.Community.Contracts.ServiceContracts;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.DataContracts.Documents;
-using AlneDex.Services.Community.Contracts.DataContracts.General;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

@@ -11,14 +11,8 @@
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    using AlneDex.Community.Tendering.Common;
     using AlneDex.Mvc.Community.Models;
-    using Fenlalio.CommonLibrary.DataTransfer;
-    using Fenlalio.CommonLibrary.DataTransfer.Filters;
-    using Fenlalio.CommonLibrary.DataTransfer.Messages;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using AlneDex.Community.Tendering.Common.DataTransfer;
-    using AlneDex.Community.Tendering.Common.DataTransfer.Messages;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

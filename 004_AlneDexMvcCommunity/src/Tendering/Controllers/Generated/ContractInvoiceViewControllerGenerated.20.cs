@@ -5,13 +5,9 @@ using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.DataTypes;
-using Fenlalio.CommonLibrary.DataTypes.Exceptions;
-using Fenlalio.CommonLibrary.DataTypes.Security;
-using Fenlalio.CommonLibrary.Ecb;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FormviewTypeConversion;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -25,22 +21,13 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Responses;
-using Fenlalio.CommonLibrary.MvcLib.Ecb;
 using Fenlalio.CommonLibrary.MvcLib.References;
-using Fenlalio.CommonLibrary.ProxyAddress;
 using Fenlalio.CommonLibrary.Client;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager.Mvc;
 using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
-using Fenlalio.CommonLibrary.Helpers.Mvc;
-using Fenlalio.CommonLibrary.Tenants.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources.Result;
-using Fenlalio.CommonLibrary.MvcLib.BusinessParams;
-using Fenlalio.CommonLibrary.Settings.Mvc;
 using Fenlalio.CommonLibrary.Tenant;
 using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
-using Fenlalio.CommonLibrary.CommonServices.Contracts.ReferenceData;
-using Fenlalio.CommonLibrary.Authentication.Mvc;
 using Fenlalio.CommonLibrary.Authentication;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
@@ -84,7 +71,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // visible text all show the same string. The resourceKeyPrefix on the span below
                 // lets that text be localized.
                 var mvcValueWrapperPaymentEstimatedDateLabelText = new StringValueWrapper("Payment Estimated Date");
-                _spnPaymentEstimatedDateLabel = new MVCViewSpan(resourceKeyPrefix: "Community.Tendering.ContractInvoiceView.spnPaymentEstimatedDateLabel") { Controller = this, Id = "spnPaymentEstimatedDateLabel", ParentElement = _fdsBuyerInformationFieldsetTblGenericContractInformationTrPaymentEstimatedDateRowTdCell1, HelpText = mvcValueWrapperPaymentEstimatedDateLabelText, Title = mvcValueWrapperPaymentEstimatedDateLabelText, Text = mvcValueWrapperPaymentEstimatedDateLabelText };
+                _spnPaymentEstimatedDateLabel = new MVCViewSpan("Community.Tendering.ContractInvoiceView.spnPaymentEstimatedDateLabel") { Controller = this, Id = "spnPaymentEstimatedDateLabel", ParentElement = _fdsBuyerInformationFieldsetTblGenericContractInformationTrPaymentEstimatedDateRowTdCell1, HelpText = mvcValueWrapperPaymentEstimatedDateLabelText, Title = mvcValueWrapperPaymentEstimatedDateLabelText, Text = mvcValueWrapperPaymentEstimatedDateLabelText };
 
                 // Sentence serialization
                 if (_spnPaymentEstimatedDateLabel.Text is StringFormatValueWrapper)
@@ -137,7 +124,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // with no HasValue check. This element therefore assumes the current invoice is
                 // present whenever it is built, unlike the guarded block below. ValueNode is a
                 // delegate and is read again later, while Value is taken once here.
-                _dtmbPaymentEstimatedDateValue = new MVCViewDateTimeBox(resourceKeyPrefix: "Community.Tendering.ContractInvoiceView.dtmbPaymentEstimatedDateValue") { Controller = this, Id = "dtmbPaymentEstimatedDateValue", Name = "dtmbPaymentEstimatedDateValue", ValueNode = () => Model.CurrentInvoice.Value.PaymentEstimatedDate, IsEnabled = false, ParentElement = _fdsBuyerInformationFieldsetTblGenericContractInformationTrPaymentEstimatedDateRowTdCell2, HelpText = mvcValueWrapperDateValueSentence, Title = mvcValueWrapperDateValueSentence, Value = Model.CurrentInvoice.Value.PaymentEstimatedDate, Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.Date };
+                _dtmbPaymentEstimatedDateValue = new MVCViewDateTimeBox("Community.Tendering.ContractInvoiceView.dtmbPaymentEstimatedDateValue") { Controller = this, Id = "dtmbPaymentEstimatedDateValue", Name = "dtmbPaymentEstimatedDateValue", ValueNode = () => Model.CurrentInvoice.Value.PaymentEstimatedDate, IsEnabled = false, ParentElement = _fdsBuyerInformationFieldsetTblGenericContractInformationTrPaymentEstimatedDateRowTdCell2, HelpText = mvcValueWrapperDateValueSentence, Title = mvcValueWrapperDateValueSentence, Value = Model.CurrentInvoice.Value.PaymentEstimatedDate, Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.Date };
                 // Runs after the box is built, because ValidateWorkingHours takes the box itself
                 // together with the model path "Model_CurrentInvoice_PaymentEstimatedDate". The
                 // result is stored once as a fixed boolean and is not re-evaluated when the model
@@ -225,7 +212,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             {
                 // One wrapper is shared by HelpText, Title and Text, as with the date label.
                 var mvcValueWrapperPaymentEstimatedLabelText = new StringValueWrapper("Amortization %");
-                _spnAmortizationPercentageLabel = new MVCViewSpan(resourceKeyPrefix: "Community.Tendering.ContractInvoiceView.spnAmortizationPercentageLabel") { Controller = this, Id = "spnAmortizationPercentageLabel", ParentElement = _fdsBuyerInformationFieldsetTblGenericContractInformationTrAmortizationPercentageRowTdCell1, HelpText = mvcValueWrapperPaymentEstimatedLabelText, Title = mvcValueWrapperPaymentEstimatedLabelText, Text = mvcValueWrapperPaymentEstimatedLabelText };
+                _spnAmortizationPercentageLabel = new MVCViewSpan("Community.Tendering.ContractInvoiceView.spnAmortizationPercentageLabel") { Controller = this, Id = "spnAmortizationPercentageLabel", ParentElement = _fdsBuyerInformationFieldsetTblGenericContractInformationTrAmortizationPercentageRowTdCell1, HelpText = mvcValueWrapperPaymentEstimatedLabelText, Title = mvcValueWrapperPaymentEstimatedLabelText, Text = mvcValueWrapperPaymentEstimatedLabelText };
 
                 // Sentence serialization
                 if (_spnAmortizationPercentageLabel.Text is StringFormatValueWrapper)

@@ -5,7 +5,6 @@ using System.Web.Mvc;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using SystemException = Fenlalio.CommonLibrary.Common.Exceptions.SystemException;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

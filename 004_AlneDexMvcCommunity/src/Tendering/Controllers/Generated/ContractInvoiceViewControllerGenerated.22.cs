@@ -1,15 +1,5 @@
-using CommonBusiness.Security;
-using AlneDex.CommonBusiness.Security.Models;
-using AlneDex.Mvc.Community.Models.Administration.Fields;
-using AlneDex.Mvc.Community.Models.Administration.Operations;
-using AlneDex.Mvc.Community.Models.Administration.Security;
-using AlneDex.Mvc.Community.Services;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.MVCViewModels;
 using AlneDex.Mvc.Community.Tendering.ViewModels;
-using AlneDex.Mvc.Community.ViewModels.Administration;
-using AlneDex.Mvc.Community.I18Nexted;
-using AlneDex.Mvc.Community.Controllers.Administration;
 using System;
 using System.Collections.Generic;
 using System.Web;
@@ -20,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Attributes;
@@ -32,19 +21,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     public abstract partial class ContractInvoiceViewControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractInvoiceViewModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsBuyerInformationFieldsetTblGenericContractInformation;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsBuyerInformationFieldsetTblGenericContractInformationTrAmortizationValueRow;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsBuyerInformationFieldsetTblGenericContractInformationTrAmortizationValueRowTdCell2;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxAmortizationValueBox;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnAmortizationValueEmpty;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsBuyerInformationFieldsetTblGenericContractInformationTrAmortizationValueRowTdValidation;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsBuyerInformationFieldsetTblGenericContractInformationTrValueToPayRow;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsBuyerInformationFieldsetTblGenericContractInformationTrValueToPayRowTdCell1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnValueToPayLabel;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsBuyerInformationFieldsetTblGenericContractInformationTrValueToPayRowTdCell2;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxValueToPayBox;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnValueToPayEmpty;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsBuyerInformationFieldsetTblGenericContractInformationTrValueToPayRowTdValidation;
         
         
         public virtual void InitializeAmortizationValueBoxElement()

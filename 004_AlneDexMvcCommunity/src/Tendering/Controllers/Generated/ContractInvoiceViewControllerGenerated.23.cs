@@ -1,11 +1,8 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Options;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Models.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataGridModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Selectors;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

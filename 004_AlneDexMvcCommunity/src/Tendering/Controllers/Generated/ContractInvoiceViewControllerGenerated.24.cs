@@ -6,14 +6,10 @@ using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.RestClient;
 using Fenlalio.CommonLibrary.MvcLib.Settings;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.HtmlTypes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HtmlTypes;
-using Fenlalio.CommonLibrary.Services.Contracts.FieldDataService;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Mvc.Data;
 

@@ -7,9 +7,7 @@ using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Tendering;
 
-using Fenlalio.CommonLibrary.MvcLib.AuthorizationService;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.FocusEvaluators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contracts;
@@ -18,9 +16,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Generation.Embedding;
-using Fenlalio.CommonLibrary.Services.Generation.Embedding.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.FieldsetValidators;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
-using AlneDex.Archive.Common.Types;
 using AlneDex.CommonBusiness.Contracts;
-using AlneDex.CommonBusiness.Contracts.Data;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Types.Data;
-using AlneDex.CommonBusiness.Types.Lang;
-using AlneDex.CommonBusiness.Types.Reporting;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

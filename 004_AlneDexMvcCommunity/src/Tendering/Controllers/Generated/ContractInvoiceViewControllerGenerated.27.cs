@@ -16,10 +16,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// Base for the contract invoice view page. It holds the view elements as protected fields so
     /// that a derived controller can reach them or override the virtual Initialize methods.
     /// </summary>
-    public abstract class ContractInvoiceViewControllerGenerated : CommunityControllerBase<ContractInvoiceViewModel>
+    public abstract partial class ContractInvoiceViewControllerGenerated : CommunityControllerBase<ContractInvoiceViewModel>
     {
-        protected MVCViewFieldSet _fdsBuyerInformationFieldset;
-        protected MVCViewGrid _grdBuyerAttachments;
         /// <summary>
         /// Builds the buyer attachments grid once. Later calls do nothing while
         /// _grdBuyerAttachments is set, so the columns and row creator are never added twice.

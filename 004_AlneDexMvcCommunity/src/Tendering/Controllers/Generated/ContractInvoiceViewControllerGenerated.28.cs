@@ -1,11 +1,12 @@
 #pragma warning disable 1591
+using System.Web.Mvc;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 	
 	/// <summary>
 	/// Generated Controller from meta model
 	/// </summary>
-	public abstract class ContractInvoiceViewControllerGenerated : AlneDex.Mvc.Community.Base.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractInvoiceViewModel>
+	public abstract partial class ContractInvoiceViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractInvoiceViewModel>
 	{
 		/// <summary>
 		/// Clean UI Element's internal variable references

@@ -10,7 +10,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	/// <summary>
 	/// Application controller ContractInvoiceViewController.
 	/// </summary> 
-	public abstract partial class ContractInvoiceViewControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractInvoiceViewModel>
+	public abstract partial class ContractInvoiceViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractInvoiceViewModel>
 	{
 
 		public virtual void InitializeSupplierCUFEButtonsRow1Cell1Element()

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.Services.Contracts.MasterData;
-using Fenlalio.CommonLibrary.Services.Contracts.MasterData.DocumentAttachment;
 using AlneDex.Mvc.Community.Tendering.Extensions;
 using AlneDex.Mvc.Community.Tendering.Helpers;
 using AlneDex.Mvc.Community.Tendering.Models;
@@ -22,61 +21,50 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// <summary>
     /// Controller designed for all the View Operations.
     /// </summary>
-    public abstract class ContractInvoiceViewControllerGenerated : CommunityControllerBase<ContractInvoiceViewModel> {
+    public abstract partial class ContractInvoiceViewControllerGenerated : CommunityControllerBase<ContractInvoiceViewModel> {
         /// <summary>
         /// fdsSupplierInformationFieldset_tblGenericContractInformation
         /// </summary>
-        protected MVCViewTable _fdsSupplierInformationFieldsetTblGenericContractInformation;
 
         /// <summary>
         /// trSupplierCUFECodeRow
         /// </summary>
-        protected MVCViewTableRow _trSupplierCUFECodeRow;
 
         /// <summary>
         /// trSupplierCUFESubRow1_tdCell3
         /// </summary>
-        protected MVCViewTableCell _trSupplierCUFESubRow1TdCell3;
 
         /// <summary>
         /// lblSupplierCUFEStateNotValidLabel
         /// </summary>
-        protected MVCViewLabel _lblSupplierCUFEStateNotValidLabel;
 
         /// <summary>
         /// lblSupplierCUFEStateValidLabel
         /// </summary>
-        protected MVCViewLabel _lblSupplierCUFEStateValidLabel;
 
         /// <summary>
         /// trSupplierCUFECodeRow_tdCell3
         /// </summary>
-        protected MVCViewTableCell _trSupplierCUFECodeRowTdCell3;
 
         /// <summary>
         /// fdsSupplierInformationFieldset_tblGenericContractInformation_trPaymentPlanValueRow
         /// </summary>
-        protected MVCViewTableRow _fdsSupplierInformationFieldsetTblGenericContractInformationTrPaymentPlanValueRow;
 
         /// <summary>
         /// fdsSupplierInformationFieldset_tblGenericContractInformation_trPaymentPlanValueRow_tdCell1
         /// </summary>
-        protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrPaymentPlanValueRowTdCell1;
 
         /// <summary>
         /// spnPaymentPlanValueLabel
         /// </summary>
-        protected MVCViewSpan _spnPaymentPlanValueLabel;
 
         /// <summary>
         /// fdsSupplierInformationFieldset_tblGenericContractInformation_trPaymentPlanValueRow_tdCell2
         /// </summary>
-        protected MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrPaymentPlanValueRowTdCell2;
 
         /// <summary>
         /// nbxPaymentPlanValue
         /// </summary>
-        protected MvcViewNumericBox _nbxPaymentPlanValue;
 
 /// <summary>
 /// Builds the red label used when the invoice code failed validation. The null check makes repeated

@@ -4,41 +4,28 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     /// <summary>
     /// Controller class for ContractInvoiceView view.
     /// </summary>
-    public abstract partial class ContractInvoiceViewControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractInvoiceViewModel> {
+    public abstract partial class ContractInvoiceViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.ContractInvoiceViewModel> {
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsSupplierInformationFieldsetTblGenericContractInformation;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsSupplierInformationFieldsetTblGenericContractInformationTrInvoiceNumberRow;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrInvoiceNumberRowTdCell1;
         
         #region InvoiceNumberLabel
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnInvoiceNumberLabel;
         #endregion
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrInvoiceNumberRowTdCell2;
         
         #region InvoiceNumberValue
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtInvoiceNumberValue;
         #endregion
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrInvoiceNumberRowTdValidation;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsSupplierInformationFieldsetTblGenericContractInformationTrAuthorizationCodeRow;
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrAuthorizationCodeRowTdCell1;
         
         #region AuthorizationCodeLabel
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnAuthorizationCodeLabel;
         #endregion
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrAuthorizationCodeRowTdCell2;
         
         #region AuthorizationCodeValue
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnAuthorizationCodeValue;
         #endregion
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsSupplierInformationFieldsetTblGenericContractInformationTrAuthorizationCodeRowTdValidation;
 
         #region InvoiceNumberRow
         #region InvoiceNumberRowElement

@@ -15,7 +15,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.ReferenceData.Mvc.Client.ReferenceConstantsService;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

@@ -10,24 +10,15 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Persistence;
-using Fenlalio.CommonLibrary.MvcLib.ResponseMessages;
 using Fenlalio.CommonLibrary.MvcLib.View;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
-using Fenlalio.CommonLibrary.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions.EventManagement;
-using AlneDex.Mvc.CommonBusiness.Controllers;
-using AlneDex.Mvc.CommonBusiness.Models;
-using AlneDex.Community.Mvc.Tendering.Models;
-using AlneDex.Community.Mvc.Tendering.Controllers.Events;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Tendering;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Controllers.Events;            
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     public abstract partial class ContractInvoiceViewControllerGenerated : CommunityControllerBase<ContractInvoiceViewModel> {

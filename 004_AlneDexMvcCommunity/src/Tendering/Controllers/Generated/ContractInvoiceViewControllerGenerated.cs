@@ -11,15 +11,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.CommonLibrary.Services.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
-using Fenlalio.CommonLibrary.Services.Contracts.Messages.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Persistence.Context;
 using AlneDex.Mvc.Community;
 //*==CLOSED AREA==* using directives
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Clients.Mvc;
-using AlneDex.Common.Mvc.Autocomplete;
-using AlneDex.Common.Mvc.Autocomplete.Editors;
-using AlneDex.Common.Mvc.CustomMvcLib.ViewElements.Elements;
 //*== END OF: using directives
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

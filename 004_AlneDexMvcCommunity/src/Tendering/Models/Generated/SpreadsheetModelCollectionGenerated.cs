@@ -3,7 +3,6 @@ using System;
 using System.ServiceModel;
 				using Fenlalio.CommonLibrary.SOA;
 			using Fenlalio.CommonLibrary.MvcLib.STS;
-		using Fenlalio.CommonLibrary.Validation.Validators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Filters;

@@ -214,5 +214,17 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         InitContractNoticeManagementIFrameModelResponseMessage InitContractNoticeManagementIFrameModel(InitContractNoticeManagementIFrameModelRequestMessage request);
+
+        [OperationContract()]
+        InitContractInvoiceViewModelResponseMessage InitContractInvoiceViewModel(InitContractInvoiceViewModelRequestMessage request);
+
+        [OperationContract()]
+        ContractInvoiceGetByIdResponseMessage ContractInvoiceGetById(ContractInvoiceGetByIdRequestMessage request);
+
+        [OperationContract()]
+        SpreadsheetGetByIdResponseMessage SpreadsheetGetById(SpreadsheetGetByIdRequestMessage request);
+
+        [OperationContract()]
+        CUDSpreadsheetResponseMessage CUDSpreadsheet(CUDSpreadsheetRequestMessage request);
     }
 }

@@ -1248,5 +1248,77 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.InitContractNoticeManagementIFrameModel", request);
             }
         }
+
+        public virtual InitContractInvoiceViewModelResponseMessage InitContractInvoiceViewModel(InitContractInvoiceViewModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitContractInvoiceViewModel", request);
+                return this.Channel.Service.InitContractInvoiceViewModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitContractInvoiceViewModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitContractInvoiceViewModel", request);
+            }
+        }
+
+        public virtual ContractInvoiceGetByIdResponseMessage ContractInvoiceGetById(ContractInvoiceGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.ContractInvoiceGetById", request);
+                return this.Channel.Service.ContractInvoiceGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.ContractInvoiceGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.ContractInvoiceGetById", request);
+            }
+        }
+
+        public virtual SpreadsheetGetByIdResponseMessage SpreadsheetGetById(SpreadsheetGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.SpreadsheetGetById", request);
+                return this.Channel.Service.SpreadsheetGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.SpreadsheetGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.SpreadsheetGetById", request);
+            }
+        }
+
+        public virtual CUDSpreadsheetResponseMessage CUDSpreadsheet(CUDSpreadsheetRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.CUDSpreadsheet", request);
+                return this.Channel.Service.CUDSpreadsheet(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.CUDSpreadsheet", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.CUDSpreadsheet", request);
+            }
+        }
     }
 }

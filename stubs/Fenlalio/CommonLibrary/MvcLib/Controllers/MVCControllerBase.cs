@@ -865,9 +865,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             WriteRedirectToUrl(htmlTextWriter, referrer != null ? referrer.ToString() : (Request == null ? "/" : Request.RawUrl));
         }
 
-        // Writes the script that sends the browser to the url (replacing the current page in its history with noBackHistory).
-        public void WriteRedirectToUrl(HtmlTextWriter writer, string url, bool noBackHistory = false)
+        // Writes the script that sends the browser to the url (replacing the current page in its history with noBackHistory;
+        // with addNoCacheParameter, the url gets a parameter of the moment, so that no cached answer is shown).
+        public void WriteRedirectToUrl(HtmlTextWriter writer, string url, bool noBackHistory = false, bool addNoCacheParameter = false)
         {
+            if (addNoCacheParameter && url != null)
+                url += (url.Contains("?") ? "&" : "?") + "nocache=" + System.DateTime.UtcNow.Ticks;
             string target = System.Web.HttpUtility.JavaScriptStringEncode(url);
             writer.Write("<script type=\"text/javascript\">" + (noBackHistory ? "window.location.replace('" + target + "');" : "window.location.href = '" + target + "';") + "</script>");
         }

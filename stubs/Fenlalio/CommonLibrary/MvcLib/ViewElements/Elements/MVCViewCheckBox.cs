@@ -58,12 +58,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.AddAttribute(HtmlTextWriterAttribute.Value, "true");
             if (TextOf(Alt) != null)
                 writer.AddAttribute(HtmlTextWriterAttribute.Alt, TextOf(Alt));
-            if (IsChecked || (ValueNode != null && string.Equals(ValueNode()?.ToString(), "True", System.StringComparison.OrdinalIgnoreCase)))
+            if (IsChecked || (Value != null && Value.Value == true) || (ValueNode != null && string.Equals(ValueNode()?.ToString(), "True", System.StringComparison.OrdinalIgnoreCase)))
                 writer.AddAttribute(HtmlTextWriterAttribute.Checked, "checked");
             if (InsideColumnHeader && HasSelectAll)
                 writer.AddAttribute(HtmlTextWriterAttribute.Onclick,
                     "var b=document.getElementsByName('" + (Name ?? Id) + "_chkCheck');for(var i=0;i<b.length;i++){b[i].checked=this.checked;}");
             base.AddAttributesToRender(writer);
         }
+
+        // The yes/no node the box shows (the generated rows' form beside ValueNode): ticked when it holds yes.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode Value { get; set; }
     }
 }

@@ -59,7 +59,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... the day alone, as part 004's contract notice view names it.
             PatternDefault1 = Default,
             // A day with its hour, as the contract notice management's result rows show their dates.
-            DateHourPattern = DateTimeHourAndMinuteInterval
+            DateHourPattern = DateTimeHourAndMinuteInterval,
+            // ... the contract invoice view's dates: the day alone (with slashes), the day with its time (both times, full european,
+            // long) and the day with its hour and minute (short, short with minutes).
+            DDMMYYYYSlashes = Default,
+            BothTimes = DateTime,
+            FullEuropean = DateTime,
+            LongDateTime = DateTime,
+            ShortDateTime = DateTimeHourAndMinuteInterval,
+            DateShortWithMinutes = DateTimeHourAndMinuteInterval
         }
 
         public MVCViewDateBox()

@@ -51,5 +51,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddAttribute("translate", "no");
             base.AddAttributesToRender(writer);
         }
+
+        // The label's identifier within a grid's repeated row (its name and the row's index), which the generated rows give it.
+        public string RepeaterIdentifier { get; set; }
     }
 }

@@ -53,6 +53,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddStyleAttribute(HtmlTextWriterStyle.FontWeight, FontWeight);
             if (TextOf(Alt) != null)
                 writer.AddAttribute("alt", TextOf(Alt));
+            if (!PaddingLeft.IsEmpty)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.PaddingLeft, PaddingLeft.ToString());
             base.AddAttributesToRender(writer);
         }
 
@@ -67,5 +69,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (text != null)
                 writer.WriteEncodedText(text);
         }
+
+        // The space left of the text (the contract invoice view's value descriptions).
+        public System.Web.UI.WebControls.Unit PaddingLeft { get; set; }
     }
 }
