@@ -26,7 +26,8 @@
 // widget for Create (the backend keeps no widget: an id is refused with a fault). It keeps the procedure profile catalogs (their CUD
 // stores them as the amendments'), which the catalogs search dialog's search finds by label. It keeps the contract detail modifications
 // that their CUD creates (a new one gets the next id): the modification view's init answers the modification of the id, with its
-// changes split into the buyer's and the supplier's, or none. The backend's other operations answer empty.
+// changes split into the buyer's and the supplier's, or none. It keeps no contract invoice: the invoice view's init answers the invoice
+// of the id asked with no field filled, as the supplier's. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;

@@ -606,6 +606,44 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(found, Does.Contain("SEARCH RESULTS FOR &#39;bridge works&#39;").And.Contain("grdResultList").And.Not.Contain("spnMatchingResultReference_0"));
         }
 
+        // The contract invoice view of an invoice id: the backend's stand-in keeps no invoice and answers the invoice of that id with no
+        // field filled, so the view opens with its supplier's fields empty; its download of an attachment sends the browser to the
+        // archive's file, with a parameter that keeps a cached answer from being shown.
+        [Test]
+        public void TheContractInvoiceViewOpensOnItsInvoiceAndDownloadsAnAttachment()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/ContractInvoiceView/View?id=41", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("Invoice Number").And.Contain("id=\"txtInvoiceNumberValue\"").And.Contain("Obliged to Invoice Electronically").And.Contain("id=\"btnCancelLink\""));
+
+            string download = WebApplication.Get("Tendering/ContractInvoiceView/DownloadFile?fileId=7&__ModelKey=" + ModelKeyOf(page), out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), download);
+            Assert.That(download, Does.Contain("/Archive/Home/RetrieveFile/7").And.Contain("nocache="));
+        }
+
+        // The contract invoice view's download of an attachment under a credits rule that costs more than the company holds: the view
+        // opened on its invoice (no rule on it), the download is refused with the framework's message for insufficient credits and the
+        // view is shown again, without sending the browser to the archive.
+        [Test]
+        public void TheContractInvoiceViewsDownloadUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Moq.Mock<System.Web.HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new System.Collections.Specialized.NameValueCollection());
+            var context = new Moq.Mock<System.Web.HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new AlneDex.Mvc.Community.Tendering.Controllers.ContractInvoiceViewController();
+            controller.ControllerContext = new System.Web.Mvc.ControllerContext(context.Object, new System.Web.Routing.RouteData(), controller);
+            Assert.That(controller.View(41, null, null), Is.InstanceOf<System.Web.Mvc.ViewResult>());
+            string company = controller.CurrentUserContext.CurrentCompanyCode;
+            Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.SetCreditsRule(controller.ScreenCode + ".ContractInvoiceView.DownloadFile", Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CompanyCredits(company) + 1);
+
+            var result = controller.DownloadFile(7) as System.Web.Mvc.ViewResult;
+
+            Assert.That(result, Is.Not.Null);
+            Assert.That(controller.Messages, Has.Member(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase.InsufficientCreditsMessage));
+        }
+
         private static long StoreHoliday(string name, DateTime date)
         {
             using (var client = new TenderingServiceClient())
