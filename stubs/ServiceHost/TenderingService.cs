@@ -27,7 +27,8 @@
 // stores them as the amendments'), which the catalogs search dialog's search finds by label. It keeps the contract detail modifications
 // that their CUD creates (a new one gets the next id): the modification view's init answers the modification of the id, with its
 // changes split into the buyer's and the supplier's, or none. It keeps no contract invoice: the invoice view's init answers the invoice
-// of the id asked with no field filled, as the supplier's. The backend's other operations answer empty.
+// of the id asked with no field filled, as the supplier's; nor any supplier warranty: the warranty view's init answers the warranty
+// of the document asked in the contract asked, with no other field. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -675,6 +676,28 @@ namespace ServiceHost.Community
                 CUFEState = false,
                 IsFromContractNotice = request.IsFromContractNotice ?? false,
                 ShowSpreadsheets = request.ShowSpreadsheets ?? false
+            };
+        }
+
+        // The supplier warranty view's init: the backend keeps no warranty, so the warranty of the document asked is answered with the
+        // contract asked and no other field, seen from the side, origin and kind asked (the supplier's, not a marketplace's, not the
+        // offer's seriousness when not given), with no button available (none without a document).
+        public InitSupplierWarrantyViewModelResponseMessage InitSupplierWarrantyViewModel(InitSupplierWarrantyViewModelRequestMessage request)
+        {
+            if (string.IsNullOrEmpty(request.DocUniqueIdentifier))
+                return new InitSupplierWarrantyViewModelResponseMessage();
+            bool isBuyerSide = request.IsBuyerSide ?? false;
+            return new InitSupplierWarrantyViewModelResponseMessage
+            {
+                CurrentWarranty = new SupplierWarrantiesDataContract { InternalUID = Guid.NewGuid(), ContractUniqueIdentifier = request.ContractUniqueIdentifier, IsBuyerSide = isBuyerSide },
+                IsBuyerSide = isBuyerSide,
+                IsFromMarketplace = request.IsFromMarketplace ?? false,
+                IsSeriousnessOfTheOffer = request.IsSeriousnessOfTheOffer ?? false,
+                IsFromContractNotice = request.IsFromContractNotice ?? false,
+                ConfirmButtonAvailable = false,
+                ConfirmModificationButtonAvailable = false,
+                ApproveWarrantyButtonAvailable = false,
+                ConfirmApproveButtonAvailable = false
             };
         }
 

@@ -644,6 +644,37 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(controller.Messages, Has.Member(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase.InsufficientCreditsMessage));
         }
 
+        // The supplier warranty view of a warranty document: the backend's stand-in keeps no warranty and answers the warranty of that
+        // document with no field filled, so the view opens with its general information empty and its Close button.
+        [Test]
+        public void TheSupplierWarrantyViewOpensOnItsWarranty()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/SupplierWarrantyView/View?docUniqueIdentifier=W-41&contractUniqueIdentifier=C-41", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("Warranty ID").And.Contain("Warranty Type").And.Contain("Certificate Number").And.Contain("id=\"btnCloseGen\""));
+        }
+
+        // The supplier warranty view's download of a document that the documents service does not hold (its stand-in holds none): the
+        // file is not sent, the panel shows the framework's message that the document is not available.
+        [Test]
+        public void TheSupplierWarrantyViewRefusesTheDownloadOfADocumentNotHeld()
+        {
+            var request = new Moq.Mock<System.Web.HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new System.Collections.Specialized.NameValueCollection());
+            var context = new Moq.Mock<System.Web.HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new AlneDex.Mvc.Community.Tendering.Controllers.SupplierWarrantyViewController();
+            controller.ControllerContext = new System.Web.Mvc.ControllerContext(context.Object, new System.Web.Routing.RouteData(), controller);
+            Assert.That(controller.View("W-41", "C-41", null, null, null, null, null, null), Is.InstanceOf<System.Web.Mvc.ViewResult>());
+
+            var result = controller.DownloadFile(7);
+
+            Assert.That(result, Is.InstanceOf<System.Web.Mvc.EmptyResult>());
+            Assert.That(controller.Messages, Has.Member("CommonLibrary.DocHelper.DocumentNotAvailable"));
+        }
+
         private static long StoreHoliday(string name, DateTime date)
         {
             using (var client = new TenderingServiceClient())

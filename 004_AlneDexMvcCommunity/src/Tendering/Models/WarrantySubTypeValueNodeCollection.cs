@@ -3,8 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Common.DataContracts;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.BaseClasses;
-using Fenlalio.CommonLibrary.Common.BaseClasses.DataContracts.Abstracts;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 namespace AlneDex.Mvc.Community.Tendering.Models
 {

@@ -57,5 +57,7 @@ namespace Fenlalio.CommonLibrary.Common
         // A percentage with two decimals and a decimal number not below zero, as the contract invoice view names them.
         P2EN = Numeric_Decimal_2,
         PositiveDecimal = DecimalPositive,
+        // A money amount not below zero, as the supplier warranty view names it (a purpose's value of coverage).
+        PositiveMoney = Currency,
     }
 }

@@ -12,38 +12,22 @@ using System.ServiceModel;
 using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using Fenlalio.CommonLibrary.BusinessContext;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.MvcEnums;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MvcEnums;
-using SmoothBackgroundColor = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.SmoothBackgroundColor;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.GlobalContext;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Authentication;
-using Fenlalio.CommonLibrary.BusinessContext.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.CommonBusiness.DTO.Communications;
 using AlneDex.Mvc.ReferenceData.Client;
-using AlneDex.CommonBusiness.DTO.Communications.Enums;
-using AlneDex.CommonBusiness.DTO.Documents.Enums;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.Translator.Mvc.Client;
-using AlneDex.Mvc.Documents.DocumentsManagement;
 using AlneDex.Services.Community.Contracts;
-using DocumentsManagementContext = AlneDex.Mvc.Documents.DocumentsManagement.DocumentsManagementContext;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.ApplicationLogService.Common.Contracts.BusinessObjects;
-using ApplicationContext = Fenlalio.CommonLibrary.Common.GlobalContext.ApplicationContext;
-using Builder = Fenlalio.ReferenceData.Common.BusinessContext.ILanguageSupportedValue;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.CommonBusiness.DTO.Tendering.Enums;
-using AlneDex.CommonBusiness.DTO.Tendering;
 
 #endregion
 

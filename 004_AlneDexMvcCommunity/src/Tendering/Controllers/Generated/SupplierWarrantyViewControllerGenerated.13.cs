@@ -4,9 +4,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common.Exceptions;
-	using Fenlalio.CommonLibrary.Common.LookUps;
 	using Fenlalio.CommonLibrary.Common.Providers;
-	using Fenlalio.CommonLibrary.MvcBase.References.JsReferences;
 	using Fenlalio.CommonLibrary.MvcBase.Utilities;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;    
 	using Fenlalio.CommonLibrary.MvcBase.Workflow;
@@ -21,20 +19,15 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
 	using Fenlalio.CommonLibrary.Common.Utils;
-	using Fenlalio.CommonLibrary.Common.Exceptions.Classification;
 	using Fenlalio.Translator.Mvc;
-	using Fenlalio.CommonLibrary.MvcLib.Providers.Mappings;
-	using Fenlalio.CommonLibrary.DocumentsManager.DataContracts.Messages;
-	using AlneDex.Mvc.Community.Global.Controllers.Generated;
     using Fenlalio.CommonLibrary.Helpers;
 	
 	using AlneDex.Mvc.Community.Users.Models.Generated;
 
-	using AlneDex.Mvc.Community.Utils.MVC;
 	using Fenlalio.CommonLibrary.MvcLib.Controls;
 
 
-	public abstract partial class SupplierWarrantyViewControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.Concretes.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.SupplierWarrantyViewModel>
+	public abstract partial class SupplierWarrantyViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.SupplierWarrantyViewModel>
 	{
         /// <summary>
         /// Initializes txtCertificateNumberValue
@@ -158,7 +151,7 @@ MaxLength = 150                };
                 
                 _grdPurposesGrid.HeaderColumns.Add(grdPurposesGrid_thEditCol);
                 
-                MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.WarrantyPurposeModelValueNode> purposesGridDynRowCreator = (int rowIdxPurposesGrid, AlneDex.Mvc.Community.Tendering.Models.WarrantyPurposeModelValueNode item) =>
+                MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.WarrantyPurposeModelValueNode> purposesGridDynRowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.WarrantyPurposeModelValueNode>((int rowIdxPurposesGrid, AlneDex.Mvc.Community.Tendering.Models.WarrantyPurposeModelValueNode item) =>
                 {
                     var newRow = new MVCViewGridRow(
                     _grdPurposesGrid,
@@ -216,7 +209,7 @@ MaxLength = 150                };
                     var lnkRemovePurpose = InitializeEditPurposeElement(purposesGrid_removeColColumn, item, rowIdxPurposesGrid);
                     purposesGrid_removeColColumn.Elements.Add(lnkRemovePurpose);
                     return newRow;
-                };
+                });
                 // Rows come from Model.WarrantyPurposesAuxList, and purposesGridDynRowCreator runs
                 // once per item with its row index. An empty list gives a grid with headers and no
                 // rows.

@@ -1,39 +1,13 @@
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     using System;
-    using Fenlalio.CommonLibrary.Logging.Logger;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Exceptions;
     using System.Dynamic;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.ServiceCore.Contracts;
-    using Fenlalio.CommonLibrary.Exceptions.BusinessExceptions;
-    using Fenlalio.CommonLibrary.Exceptions.SecurityExceptions;
-    using Fenlalio.CommonLibrary.Exceptions.CommandExceptions;
-    using Fenlalio.CommonLibrary.Exceptions.QueryExceptions;
-    using Fenlalio.CommonLibrary.Exceptions.BpmExceptions;
-    using Fenlalio.CommonLibrary.Exceptions.WorkflowExceptions;
-    using Fenlalio.CommonLibrary.Exceptions.ReportExceptions;
-    using Fenlalio.CommonLibrary.Exceptions.PhaseExceptions;
-    using Fenlalio.CommonLibrary.Exceptions.ProcessExceptions;
-    using Fenlalio.CommonLibrary.Exceptions.ConstraintExceptions;
-    using Fenlalio.CommonLibrary.Exceptions.TrailExceptions;
-    using Fenlalio.CommonLibrary.Exceptions.ValidationExceptions;
-    using Fenlalio.CommonLibrary.Exceptions.ViewPointManipulationExceptions;
-    using Fenlalio.CommonLibrary.Exceptions.ConfigurationExceptions;
-    using Fenlalio.CommonLibrary.Exceptions.AdministratorSecurityExceptions;
-    using Fenlalio.CommonLibrary.Exceptions.Container;
-    using Fenlalio.CommonLibrary.Exceptions.FileExceptions;
-    using Fenlalio.CommonLibrary.Exceptions.Search;
-    using Fenlalio.CommonLibrary.Exceptions.EncryptionExceptions;
-    using Fenlalio.CommonLibrary.Exceptions.Localization;
-    using Fenlalio.CommonLibrary.Exceptions.ScopeExceptions;
-    using Fenlalio.CommonLibrary.Exceptions.InfrastructureExceptions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.Wrapper;
     using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Fenlalio.CommonLibrary.Exceptions.NotificationApiExceptions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Routing;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -44,27 +18,12 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// grid and is meant to be subclassed, with every builder virtual so a row element can be
     /// overridden.
     /// </summary>
-    public abstract class SupplierWarrantyViewControllerGenerated : CommunityControllerBase<global::AlneDex.Mvc.Community.Tendering.Models.SupplierWarrantyViewModel>
+    public abstract partial class SupplierWarrantyViewControllerGenerated : CommunityControllerBase<global::AlneDex.Mvc.Community.Tendering.Models.SupplierWarrantyViewModel>
     {
         /// <summary>
         /// The same area name is reused for the modal trigger, so the update dialog is always
         /// served from this area.
         /// </summary>
-        const string AREA_NAME = "Tendering";
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
-        public override string ControllerName
-        {
-            get
-            {
-                return "SupplierWarrantyView";
-            }
-        }
         /// <summary>
         /// Builds the dash shown in the coverage column when the amount is zero.
         /// </summary>

@@ -1,55 +1,29 @@
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    using CommonLibrary.ExceptionHandling.Exceptions;
     using global::Newtonsoft.Json;
-    using AlneDex.Community.Utils.Security;
-    using AlneDex.Mvc.Communaty.ManagerEntryPoints;
-    using AlneDex.Mvc.Community.Tendering.ActionMenuProviders;
-    using AlneDex.Mvc.Community.Tendering.ActionProviders;
-    using AlneDex.Mvc.Community.Tendering.ActionRenderers;
-    using AlneDex.Mvc.Community.Tendering.Actions.SupplierWarranty;
-    using AlneDex.Mvc.Community.Tendering.Globalization;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using AlneDex.Mvc.Community.Tendering.Shared;
-    using AlneDex.Mvc.Community.Tendering.Tigra;
-    using AlneDex.Mvc.Community.Tendering.Utils;
     using AlneDex.Services.Community.Contracts.Models;
-    using AlneDex.Web.Community.WebSecurityUtils;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Models.PaggingBase;
-    using Fenlalio.CommonLibrary.Common.Models.Quantities;
-    using Fenlalio.CommonLibrary.Common.Models.Sorting;
-    using Fenlalio.CommonLibrary.Common.StringFormat;
-    using Fenlalio.CommonLibrary.Common.TypeConverter;
     using Fenlalio.CommonLibrary.Common.UI;
-    using Fenlalio.CommonLibrary.Common.UI.Menus;
-    using Fenlalio.CommonLibrary.Common.UI.Tab;
     using Fenlalio.CommonLibrary.Common.Utils;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Log;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Cookies;
-    using Fenlalio.CommonLibrary.MvcLib.DownloadableFiles;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.Help;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Routing.Actions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.State;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents.Models;
-    using Fenlalio.CommonLibrary.ShellContracts;
 
 
     #region << Class: SupplierWarrantyViewControllerGenerated >>
@@ -164,7 +138,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // Builds one row with four cells. Each cell's content comes from a virtual
                 // Initialize method, so a derived controller can replace a single cell without
                 // rebuilding the row.
-                MVCViewGridRowCreator<DocumentModelValueNode> RowCreator = (rowIdxSupplierAttachments, item) =>
+                MVCViewGridRowCreator<DocumentModelValueNode> RowCreator = new MVCViewGridRowCreator<DocumentModelValueNode>((rowIdxSupplierAttachments, item) =>
                 {
                     MVCViewGridRow newRow = new MVCViewGridRow(this._grdSupplierAttachments, rowIdxSupplierAttachments)
                     {
@@ -230,7 +204,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     #endregion
 
                     return newRow;
-                };
+                });
 
                 #region Generated RowsCreator for grdSupplierAttachments
 

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.Common.Procedures.Callbacks;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Models;
@@ -8,86 +7,30 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Input;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Uploader;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.ServiceActionsInvoker;
-using Fenlalio.CommonLibrary.Server.Helper;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.Translator.Client;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Community.Contracts.Procedures;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EditorViewTemplates;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.PaginationInfo;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Conditions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Ensures;
-using Fenlalio.CommonLibrary.Services.Contracts.Procedures.Common;
-using Fenlalio.Translator.Services.Contracts.Procedures.Common;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Services.Contracts.Procedures.Login;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Services.Community.Contracts.Definitions.ChangeOrderRequests;
-using AlneDex.Services.Community.Contracts.Definitions.ClientWarranties;
-using AlneDex.Services.Community.Contracts.Definitions.ContractMilestones;
-using AlneDex.Services.Community.Contracts.Definitions.Contracts;
-using AlneDex.Services.Community.Contracts.Definitions.Milestones;
-using AlneDex.Services.Community.Contracts.Definitions.MyWarranties;
-using AlneDex.Services.Community.Contracts.Definitions.SupplierWarranties;
 using AlneDex.Services.Community.Contracts.Enums;
-using AlneDex.Services.Community.Contracts.Procedures.ChangeOrderRequests;
-using AlneDex.Services.Community.Contracts.Procedures.ClientWarranties;
-using AlneDex.Services.Community.Contracts.Procedures.ContractMilestones;
-using AlneDex.Services.Community.Contracts.Procedures.Contracts;
-using AlneDex.Services.Community.Contracts.Procedures.Milestones;
-using AlneDex.Services.Community.Contracts.Procedures.MyWarranties;
-using AlneDex.Services.Community.Contracts.Procedures.SupplierWarranties;
-using Fenlalio.Receiver.Services.Contracts.Common.Definitions.Receiver;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common.Documents;
-using ServiceArgument = Fenlalio.CommonLibrary.ServiceActionsInvoker.IServiceActionArgument;
 using Fenlalio.CommonLibrary.MetaModels.Model;
-using Fenlalio.CommonLibrary.MetaModels.Mvc;
 using System.Web.Mvc;
 using System.Web;
-using Fenlalio.Translator.MetaModel.Model;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     public abstract partial class SupplierWarrantyViewControllerGenerated : CommunityControllerBase<SupplierWarrantyViewModel>
     {
-        private const string AREA_NAME = "Tendering";
-                                                protected MVCViewFieldSet _fdsGeneralInformationFieldset;
-        protected MVCViewTable _fdsGeneralInformationFieldsetTblAuthorsTable;
-        protected MVCViewTableRow _trCreatedByRow;
-        protected MVCViewTableCell _trCreatedByRowTdCell1;
-        protected MVCViewSpan _spnCreatedByLabel;
-        protected MVCViewTableCell _trCreatedByRowTdCell2;
-        protected MVCViewSpan _spnCreatedByValue;
-        protected MVCViewTableRow _trModifiedByRow;
-        protected MVCViewTableCell _trModifiedByRowTdCell1;
-        protected MVCViewSpan _spnModifiedByLabel;
-        protected MVCViewTableCell _trModifiedByRowTdCell2;
-        protected MVCViewTableRow _trCanceledByRow;
-        protected MVCViewTableRow _trCancelationReasonRow;
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
-        public override string ControllerName
-        {
-            get
-            {
-                return "SupplierWarrantyView";
-            }
-        }
         public virtual MVCViewLink            InitializeSupplierDocumentDownloadFileElement(MVCViewElement supplierDocumentActionsColColumn, DocumentModelValueNode item, int rowIdxSupplierAttachments)
         {
             MVCViewLink            _return = null;

@@ -1,4 +1,3 @@
-using Com.Fenlalio.ReferenceData.Mvc.Client.Html;
 using AlneDex.Mvc.Community.Tendering.Models;
 using System.Collections.Generic;
 using System.Web;
@@ -9,8 +8,8 @@ using Fenlalio.CommonLibrary.Common.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Mvc.Community.Tendering.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.CommonObjects;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

@@ -9,7 +9,6 @@ using System.ComponentModel.DataAnnotations;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.SecuritySystemCore.Services.Utils;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Services.Contracts;

@@ -3,16 +3,7 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
-using AlneDex.CommonBusiness.Contracts.CommonData;
-using AlneDex.CommonBusiness.Contracts.Refdata;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.Community.CommonData;
-using AlneDex.Community.DocumentsData;
-using AlneDex.Community.Mvc.Tendering.Controllers;
-using AlneDex.Community.Mvc.Tendering.Models;
-using AlneDex.Community.RefData;
-using AlneDex.Community.Services.Contracts.Tendering;
-using AlneDex.Mvc.Community.Mvc;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
 using StarterSTSLib;
@@ -21,7 +12,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.BusinessLogic;
 using Fenlalio.CommonLibrary.Common.Entities;
 using Fenlalio.CommonLibrary.Common.Enumerations;
-using Fenlalio.CommonLibrary.Common.TypeHelpers;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager.Enums;
 using Fenlalio.CommonLibrary.Helpers;
@@ -34,13 +24,9 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Receiver;
-using Fenlalio.CommonLibrary.ReferenceData.Common.Commands;
-using Fenlalio.CommonLibrary.ReferenceData.Common.Entities;
-using Fenlalio.CommonLibrary.ReferenceData.Common.Xml;
 using Fenlalio.Translator.Common;
 #region Using directives (Custom)
 
-using AlneDex.Mvc.Community.Mvc.Controllers.Base;
 
 #endregion //End of using directives (Custom)
 

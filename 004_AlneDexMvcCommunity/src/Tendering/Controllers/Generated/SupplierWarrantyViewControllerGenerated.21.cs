@@ -38,7 +38,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	/// <summary>
 	/// Generated page view controller ( code behind ) for Supplier Warranty View page
 	/// </summary>
-	public abstract partial class SupplierWarrantyViewControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.SupplierWarrantyViewModel>
+	public abstract partial class SupplierWarrantyViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.SupplierWarrantyViewModel>
 	{
 		/// <summary>
 		/// Copies the view-mode input parameters onto the init request only when the page was

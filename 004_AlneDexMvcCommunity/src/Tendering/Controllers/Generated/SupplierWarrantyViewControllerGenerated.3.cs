@@ -4,34 +4,21 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.IDocuments;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.IBusiness;
-    using Fenlalio.CommonLibrary.MvcBase.IBusiness.IModels;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.RowDataSource;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.RowDataSource.Facades;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Document;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.DataContracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Membership;
-    using Fenlalio.ReferenceData.COMObjects.Extensions;
-    using Fenlalio.ReferenceData.Scales.Extensions;
-    using Fenlalio.Translator.Common.Constants;
-    using Fenlalio.Translator.Common.Extensions;
     using Fenlalio.Translator.Mvc;
-    using Fenlalio.Translator.Mvc.Components;
     using Fenlalio.Translator.Mvc.Helpers;
     
-    public abstract partial class SupplierWarrantyViewControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.SupplierWarrantyViewModel>
+    public abstract partial class SupplierWarrantyViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.SupplierWarrantyViewModel>
     {
         /// <summary>
         /// This method is used to initialize the 'Warranty purposes' element.
@@ -176,14 +163,14 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper stringFormatWrapper = (spnpurposeType.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
                 foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> itm in stringFormatWrapper.Values)
                 {
-                    Fenlalio.CommonLibrary.Common.Tuple<string, string> templateTuple;
+                    Fenlalio.CommonLibrary.Tuple<string, string> templateTuple;
                     if (itm.HasValue)
                     {
-                        templateTuple = new Fenlalio.CommonLibrary.Common.Tuple<string,string>(string.Empty, itm.Value);
+                        templateTuple = new Fenlalio.CommonLibrary.Tuple<string,string>(string.Empty, itm.Value);
                     }
                     else
                     {
-                        templateTuple = new Fenlalio.CommonLibrary.Common.Tuple<string,string>(string.Empty, string.Empty);
+                        templateTuple = new Fenlalio.CommonLibrary.Tuple<string,string>(string.Empty, string.Empty);
                     }
                     attributesLst.Add(templateTuple);
                 }

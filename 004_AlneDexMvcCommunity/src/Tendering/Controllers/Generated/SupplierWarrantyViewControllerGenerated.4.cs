@@ -16,18 +16,15 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using ML = Fenlalio.CommonLibrary.MvcLib;
     using ME = Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using MEE = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using MEC = Fenlalio.CommonLibrary.MvcLib.ViewElements.ChildElements;
     using MX = Fenlalio.CommonLibrary.MvcLib.Expressions;
     using MM = Fenlalio.CommonLibrary.MvcLib.Models;
     using PGA = Fenlalio.CommonLibrary.MvcLib.Models.Attributes;
-    using VEA = Fenlalio.CommonLibrary.ViewElementAttributes;
     
     using Fenlalio.CommonLibrary.MetaModels.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ChildElements;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Collections;
@@ -42,7 +39,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     #endregion
     
     
-    public abstract partial class SupplierWarrantyViewControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.SupplierWarrantyViewModel>
+    public abstract partial class SupplierWarrantyViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.SupplierWarrantyViewModel>
     {
         public virtual void InitializeWarrantySeriousnessOfferValueLabelElement()
         {
@@ -102,7 +99,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // The field cell holding the purposes repeater sits in the same row as the label
                 // cell. It must exist before the repeater is initialized, because the repeater
                 // takes this cell as its parent.
-                this._trWarrantySeriousnessOfferValueRowTdCell2 = new MVCViewTableCell(className: null)
+                this._trWarrantySeriousnessOfferValueRowTdCell2 = new MVCViewTableCell(null)
                 {
                     Controller = this,
                     Id = "trWarrantySeriousnessOfferValueRow_tdCell2",
@@ -125,7 +122,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         {
             if (this._rptWarrantySeriousnessOfferValue == null)
             {
-                this._rptWarrantySeriousnessOfferValue = new MVCViewRepeater(namepace: null)
+                this._rptWarrantySeriousnessOfferValue = new MVCViewRepeater(null)
                 {
                     Controller = this,
                     Id = "rptWarrantySeriousnessOfferValue",
@@ -234,7 +231,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         {
             if (_trWarrantySeriousnessOfferValueRowTdValidation == null)
             {
-                this._trWarrantySeriousnessOfferValueRowTdValidation = new MVCViewTableCell(className: null)
+                this._trWarrantySeriousnessOfferValueRowTdValidation = new MVCViewTableCell(null)
                 {
                     Controller = this,
                     Id = "trWarrantySeriousnessOfferValueRow_tdValidation",
@@ -248,7 +245,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         {
             if (_trWarrantySeriousnessOfferEndDateRow == null)
             {
-                this._trWarrantySeriousnessOfferEndDateRow = new MVCViewTableRow(namepace: null)
+                this._trWarrantySeriousnessOfferEndDateRow = new MVCViewTableRow(null)
                 {
                     Controller = this,
                     Id = "trWarrantySeriousnessOfferEndDateRow",
@@ -279,7 +276,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         {
             if (_trWarrantySeriousnessOfferEndDateRowTdCell1 == null)
             {
-                this._trWarrantySeriousnessOfferEndDateRowTdCell1 = new MVCViewTableCell(className: null)
+                this._trWarrantySeriousnessOfferEndDateRowTdCell1 = new MVCViewTableCell(null)
                 {
                     Controller = this,
                     Id = "trWarrantySeriousnessOfferEndDateRow_tdCell1",
@@ -346,7 +343,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         {
             if (_trWarrantySeriousnessOfferEndDateRowTdCell2 == null)
             {
-                this._trWarrantySeriousnessOfferEndDateRowTdCell2 = new MVCViewTableCell(className: null)
+                this._trWarrantySeriousnessOfferEndDateRowTdCell2 = new MVCViewTableCell(null)
                 {
                     Controller = this,
                     Id = "trWarrantySeriousnessOfferEndDateRow_tdCell2",

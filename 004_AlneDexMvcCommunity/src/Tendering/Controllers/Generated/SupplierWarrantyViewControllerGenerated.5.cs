@@ -8,25 +8,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.BindingContexts;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ValueHolders;
-using Fenlalio.CommonLibrary.Dynamics;
-using Fenlalio.CommonLibrary.MetaModels.SupplementaryModels;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.EdxlBuilder;
 using Fenlalio.Translator.Services.Contracts.Generated;
-using Fenlalio.Translator.Common.Extensions;
-using Fenlalio.ReferenceData.Common.Generated.Nuts;
-using AlneDex.Services.Community.Common.Masterdata.ECTenderingMasterdata;
-using AlneDex.ReferenceData.Mvc.Client.ListItems;
-using AlneDex.ReferenceData.Mvc.Client.References;
-using AlneDex.Archive.Client.References;
-using AlneDex.Archive.Client.Headers;
-using AlneDex.Archive.Client.ListItems;
 using AlneDex.Mvc.Community.Tendering.Models;
-using ArchiveClientChecksumAlgorithms = AlneDex.Archive.Client.Checksum.ChecksumAlgorithms;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

@@ -1,9 +1,6 @@
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     using AlneDex.Mvc.Community.Tendering.Models;
-    using AlneDex.Mvc.Community.Tendering.Models.Security;
-    using AlneDex.Mvc.Community.Tendering.Models.Translator;
-    using AlneDex.Mvc.Community.Tendering.Resources;
     using AlneDex.Services.Community.Contracts.Tendering;
     using System;
     using System.Collections.Generic;
@@ -87,7 +84,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             // configuration can be applied to it.
             this.GetServiceActionConfiguration
                 (
-                    actionNumbers: new List<string>() 
+                    actionCodes: new List<string>() 
                         { 
                             "SupplierWarrantyView.OnWarrantyTypeChanged" 
                         },

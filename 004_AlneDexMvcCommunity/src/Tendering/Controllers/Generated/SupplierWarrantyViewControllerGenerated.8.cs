@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Mvc.MessageDispackers;
 using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Extensions;
@@ -22,7 +21,6 @@ using Fenlalio.CommonLibrary.Extensions;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
-using AlneDex.Services.Community.ServiceWrappers;
 using AlneDex.Services.Community.Contracts.Tendering;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -1,29 +1,23 @@
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using AlneDex.CommonBusiness.Mvc.Models;
-using Fenlalio.CommonLibrary.Common.TypeConverters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering.Models;
 using Fenlalio.Receiver.Services.Contracts;
-using AlneDex.CommonBusinesss.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.DocumentsManager.DataProtocol;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.CommonBusiness.Mvc;
-using Fenlalio.Translator.Mvc.ViewHelpers;
 using Fenlalio.CommonLibrary.Common.Enums;
-using AlneDex.CommonBusinesss.Services.Contracts.References.Tenders;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts.Enums;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using Fenlalio.CommonLibrary.Common.Exceptions.Authentication;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 
@@ -34,21 +28,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	/// This is generated base class - DO NOT MODIFY!
 	/// Whole point of this thing is to enable easy switch of base class for SupplierWarrantyViewController - which will never be overwritten by generation.
     /// </summary>
-    public abstract partial class SupplierWarrantyViewControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityControllerBase<SupplierWarrantyViewModel>
+    public abstract partial class SupplierWarrantyViewControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<SupplierWarrantyViewModel>
     {
         #region child ui element fields
-        protected MVCViewTable _fdsGeneralInformationFieldsetTblGenericContractInformation;
-        protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsuranceBeneficiaryRow;
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsuranceBeneficiaryRowTdCell1;
-        protected MVCViewSpan _spnInsuranceBeneficiaryLabel;
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsuranceBeneficiaryRowTdCell2;
-        protected MVCViewTextBox _txtInsuranceBeneficiaryValue;
-        protected MVCViewSpan _spnspanRequiredInsuranceBeneficiary;
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsuranceBeneficiaryRowTdValidation;
-        protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrTrustCompanyRow;
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrTrustCompanyRowTdCell1;
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrTrustCompanyRowTdCell2;
-        protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrTrustCompanyRowTdValidation;
         #endregion
 
         /// <summary>
@@ -127,7 +109,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // The resource key lets the label be translated; "Insurance Beneficiary" is the
                 // text used when no translation applies. Text, Title and HelpText share one
                 // wrapper instance.
-                _spnInsuranceBeneficiaryLabel = new MVCViewSpan(resourceKey: "Community.Tendering.SupplierWarrantyView.spnInsuranceBeneficiaryLabel")
+                _spnInsuranceBeneficiaryLabel = new MVCViewSpan("Community.Tendering.SupplierWarrantyView.spnInsuranceBeneficiaryLabel")
                 {
                  Controller = this,
                  Id = "spnInsuranceBeneficiaryLabel",
@@ -188,7 +170,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // The empty help text is shared by HelpText and Title, so the box has no tooltip
                 // text of its own.
                 StringValueWrapper helpText = new StringValueWrapper("");
-                _txtInsuranceBeneficiaryValue = new MVCViewTextBox(resourceKey: "Community.Tendering.SupplierWarrantyView.txtInsuranceBeneficiaryValue")
+                _txtInsuranceBeneficiaryValue = new MVCViewTextBox("Community.Tendering.SupplierWarrantyView.txtInsuranceBeneficiaryValue")
                 {
                  Controller = this,
                  Id = "txtInsuranceBeneficiaryValue",
@@ -228,7 +210,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             if (_spnspanRequiredInsuranceBeneficiary == null)
             {
                 StringValueWrapper labelText = new StringValueWrapper(" *");
-                _spnspanRequiredInsuranceBeneficiary = new MVCViewSpan(resourceKey: "Community.Tendering.SupplierWarrantyView.spnspanRequiredInsuranceBeneficiary")
+                _spnspanRequiredInsuranceBeneficiary = new MVCViewSpan("Community.Tendering.SupplierWarrantyView.spnspanRequiredInsuranceBeneficiary")
                 {
                  Controller = this,
                  Id = "spnspanRequiredInsuranceBeneficiary",

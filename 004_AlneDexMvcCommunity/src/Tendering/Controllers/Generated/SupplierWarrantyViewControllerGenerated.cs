@@ -7,42 +7,21 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using System.Web.Routing;
 	using AlneDex.Mvc.Community.Tendering.Controllers;
 
-	using Fenlalio.CommonLibrary.Cal.ORM;
-	using ORMModels = Fenlalio.CommonLibrary.Cal.ORM.Models;
-	using Fenlalio.CommonLibrary.Cal.BL;
-	using Fenlalio.CommonLibrary.Cal.Services.Contracts;
-	using Fenlalio.CommonLibrary.Cal.Services.Implementation;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.ConfigurationExtension;
 	using Fenlalio.CommonLibrary.Database;
 	using Fenlalio.CommonLibrary.ExceptionHandling;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Messaging;
-	using Fenlalio.CommonLibrary.ModelValidation;
-	using Fenlalio.CommonLibrary.ModelValidation.MVCValidation;
 	using Fenlalio.CommonLibrary.MvcLib.Navigation;
-	using Fenlalio.CommonLibrary.MvcLib.Navigation.Navigation;
-	using Fenlalio.CommonLibrary.PagingGrid;
 	using Fenlalio.CommonLibrary.Paging;
-	using Fenlalio.CommonLibrary.Services.Metadata;
-	using Fenlalio.CommonLibrary.Services.Sanitize;
 	using Fenlalio.CommonLibrary.Settings;
-	using Fenlalio.CommonLibrary.Settings.Implementation;
 
 	using AlneDex.Mvc.Community.Tendering;
-	using AlneDex.Mvc.Community.Tendering.CustomConfig;
-	using AlneDex.Mvc.Community.Tendering.Authorisation;
 	using AlneDex.Mvc.Community.Tendering.Models;
-	using AlneDex.Mvc.Community.Tendering.Resources;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.Services.Community.DataContracts;
 	using AlneDex.Services.Community.Client;
 	using AlneDex.Services.Community.Contracts.Services;
 	using AlneDex.Services.Community.Contracts.DataContracts;
-	using AlneDex.Services.Community.CommonIdentityServer;
-	using AlneDex.Utils.Archive.Client;
-	using AlneDex.Utils.ReferenceData.Mvc.Client.ClientLib;
-	using AlneDex.Services.Community.Security;
 
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Configuration;
@@ -61,30 +40,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		/// <summary>
 		/// View elements. Variables definition.
 		/// </summary>
-		protected MVCViewFieldSet _fdsGeneralInformationFieldset;
-		protected MVCViewTable _fdsGeneralInformationFieldsetTblGenericContractInformation;
-		protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantyIdRow;
-		protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantyIdRowTdCell1;
-		protected MVCViewSpan _spnWarrantyIdLabel;
-		protected MVCViewTableCell _fdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantyIdRowTdCell2;
-		protected MVCViewSpan _spnWarrantyIdValueSupplierSide;
-		protected MVCViewSpan _spnWarrantyIdValueBuyerSide;
-		protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantyReferenceRow;
-		protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantyState;
-		protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantyNumberRow;
-		protected MVCViewTableRow _trWarrantyPurposeRow;
-		protected MVCViewTableRow _trWarrantySeriousnessOfferValueRow;
-		protected MVCViewTableRow _trWarrantySeriousnessOfferEndDateRow;
-		protected MVCViewTableRow _trWarrantyTypeRow;
-		protected MVCViewTableRow _trEmptyRow;
-		protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsuranceCompanyRow;
-		protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsurancePolicyNumberRow;
-		protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsuredCompanyRow;
-		protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrInsuranceBeneficiaryRow;
-		protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrTrustCompanyRow;
-		protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrBankWarrantyRow;
-		protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrWarrantySubTypeRow;
-		protected MVCViewTableRow _fdsGeneralInformationFieldsetTblGenericContractInformationTrCertificateNumberRow;
 
 		/// <summary>
 		/// Method creates the structure of child elements within view element.

@@ -64,5 +64,11 @@ namespace AlneDex.Services.Community.Contracts.Caching
                 return read(client);
             }
         }
+
+        // The active fiduciary entities (the supplier warranty view's choices), read as the lists above.
+        public CustomListDataContract<FiduciaryEntityDataContract> GetAllActiveFiduciaryEntities(IRequestCaller caller)
+        {
+            return Read(client => client.GetAllActiveFiduciaryEntities(new GetAllActiveFiduciaryEntitiesRequestMessage(caller))?.QueryResult);
+        }
     }
 }

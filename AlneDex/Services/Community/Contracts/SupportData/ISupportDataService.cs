@@ -434,5 +434,8 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
         [OperationContract()]
         GetUnitOfMeasurementByUniqueIdentifierResponseMessage GetUnitOfMeasurementByUniqueIdentifier(GetUnitOfMeasurementByUniqueIdentifierRequestMessage request);
+
+        [OperationContract()]
+        GetAllActiveFiduciaryEntitiesResponseMessage GetAllActiveFiduciaryEntities(GetAllActiveFiduciaryEntitiesRequestMessage request);
     }
 }

@@ -2241,5 +2241,23 @@ namespace AlneDex.Services.Community.Contracts.SupportData
                 Channel.AfterRequest("Community.SupportData.GetUnitOfMeasurementByUniqueIdentifier", request);
             }
         }
+
+        public virtual GetAllActiveFiduciaryEntitiesResponseMessage GetAllActiveFiduciaryEntities(GetAllActiveFiduciaryEntitiesRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.GetAllActiveFiduciaryEntities", request);
+                return Channel.Service.GetAllActiveFiduciaryEntities(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.GetAllActiveFiduciaryEntities", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.GetAllActiveFiduciaryEntities", request);
+            }
+        }
     }
 }

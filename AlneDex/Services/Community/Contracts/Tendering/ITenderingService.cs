@@ -226,5 +226,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         CUDSpreadsheetResponseMessage CUDSpreadsheet(CUDSpreadsheetRequestMessage request);
+
+        [OperationContract()]
+        InitSupplierWarrantyViewModelResponseMessage InitSupplierWarrantyViewModel(InitSupplierWarrantyViewModelRequestMessage request);
     }
 }

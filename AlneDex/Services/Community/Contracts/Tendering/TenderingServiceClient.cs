@@ -1320,5 +1320,23 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.CUDSpreadsheet", request);
             }
         }
+
+        public virtual InitSupplierWarrantyViewModelResponseMessage InitSupplierWarrantyViewModel(InitSupplierWarrantyViewModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitSupplierWarrantyViewModel", request);
+                return this.Channel.Service.InitSupplierWarrantyViewModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitSupplierWarrantyViewModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitSupplierWarrantyViewModel", request);
+            }
+        }
     }
 }

@@ -32,6 +32,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             return false;
         }
 
+        // The same, with the document's origin (a marketplace's document) and a further option that the callers pass (the supplier
+        // warranty view's download): the stand-in has one documents service, so the document is asked of it as above.
+        public static bool DocumentAvailableWithMessage(long? documentId, long? receiptAttachmentId, out MessageType messageType, out string message, bool isFromMarketplace, bool option)
+        {
+            return DocumentAvailableWithMessage(documentId, receiptAttachmentId, out messageType, out message);
+        }
+
         // The documents are available when the documents service returns each of them.
         public static bool DocumentsAvailableWithMessage(Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> documentIds, out MessageType messageType, out string message)
         {

@@ -67,7 +67,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             FullEuropean = DateTime,
             LongDateTime = DateTime,
             ShortDateTime = DateTimeHourAndMinuteInterval,
-            DateShortWithMinutes = DateTimeHourAndMinuteInterval
+            DateShortWithMinutes = DateTimeHourAndMinuteInterval,
+            // ... the supplier warranty view's dates: the day alone, and the day with its time.
+            ddmmyyyy = Default,
+            YearMonthDayTime = DateTime
         }
 
         public MVCViewDateBox()
