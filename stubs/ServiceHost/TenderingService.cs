@@ -26,7 +26,9 @@
 // widget for Create (the backend keeps no widget: an id is refused with a fault). It keeps the procedure profile catalogs (their CUD
 // stores them as the amendments'), which the catalogs search dialog's search finds by label. It keeps the contract detail modifications
 // that their CUD creates (a new one gets the next id): the modification view's init answers the modification of the id, with its
-// changes split into the buyer's and the supplier's, or none. The backend's other operations answer empty.
+// changes split into the buyer's and the supplier's, or none. It keeps no contract invoice: the invoice view's init answers the invoice
+// of the id asked with no field filled, as the supplier's; nor any supplier warranty: the warranty view's init answers the warranty
+// of the document asked in the contract asked, with no other field. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -652,6 +654,50 @@ namespace ServiceHost.Community
                 CurrentModification = modification,
                 BuyerDetails = new CustomListDataContract<ContractDetailModificationDetailDataContract>(details.Where(d => d.IsBuyerSide == true)),
                 SupplierDetails = new CustomListDataContract<ContractDetailModificationDetailDataContract>(details.Where(d => d.IsBuyerSide != true))
+            };
+        }
+
+        // The contract invoice view's init: the backend keeps no invoice, so the invoice of the id asked is answered with that id,
+        // not paid and not electronic, and no other field, seen from the supplier's side with no registration, advance payment,
+        // payment plan, code check or buyer's management (none without an id).
+        public InitContractInvoiceViewModelResponseMessage InitContractInvoiceViewModel(InitContractInvoiceViewModelRequestMessage request)
+        {
+            if (request.Id == null)
+                return new InitContractInvoiceViewModelResponseMessage();
+            return new InitContractInvoiceViewModelResponseMessage
+            {
+                CurrentInvoice = new ContractInvoiceDataContract { InternalUID = Guid.NewGuid(), Id = request.Id.Value, IsPaid = false, ObligedInvoiceElectronically = false },
+                RegistrationNeeded = false,
+                AdvancePayments = false,
+                IsBuyerSide = false,
+                InvoicesManagededByBuyer = false,
+                IsAssociatedToOtherContract = false,
+                IsPaymentPlan = false,
+                CUFEState = false,
+                IsFromContractNotice = request.IsFromContractNotice ?? false,
+                ShowSpreadsheets = request.ShowSpreadsheets ?? false
+            };
+        }
+
+        // The supplier warranty view's init: the backend keeps no warranty, so the warranty of the document asked is answered with the
+        // contract asked and no other field, seen from the side, origin and kind asked (the supplier's, not a marketplace's, not the
+        // offer's seriousness when not given), with no button available (none without a document).
+        public InitSupplierWarrantyViewModelResponseMessage InitSupplierWarrantyViewModel(InitSupplierWarrantyViewModelRequestMessage request)
+        {
+            if (string.IsNullOrEmpty(request.DocUniqueIdentifier))
+                return new InitSupplierWarrantyViewModelResponseMessage();
+            bool isBuyerSide = request.IsBuyerSide ?? false;
+            return new InitSupplierWarrantyViewModelResponseMessage
+            {
+                CurrentWarranty = new SupplierWarrantiesDataContract { InternalUID = Guid.NewGuid(), ContractUniqueIdentifier = request.ContractUniqueIdentifier, IsBuyerSide = isBuyerSide },
+                IsBuyerSide = isBuyerSide,
+                IsFromMarketplace = request.IsFromMarketplace ?? false,
+                IsSeriousnessOfTheOffer = request.IsSeriousnessOfTheOffer ?? false,
+                IsFromContractNotice = request.IsFromContractNotice ?? false,
+                ConfirmButtonAvailable = false,
+                ConfirmModificationButtonAvailable = false,
+                ApproveWarrantyButtonAvailable = false,
+                ConfirmApproveButtonAvailable = false
             };
         }
 
