@@ -3,11 +3,7 @@ using System.Web.Mvc;
 using AlneDex.CertificateValidator.Client;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.Mvc.Community.Configuration;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.CommunityWCF.Contracts_Extensions.Authentication;
-using AlneDex.Services.WebCommon.Utilities;
-using StarterSTS.Utils;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
 
