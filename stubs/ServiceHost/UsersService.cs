@@ -27,7 +27,9 @@
 // hashes) are kept in memory by id too (their CUD, get by id, and those of a user access). The active users of a company (the users
 // of its accepted memberships, not deactivated) are found by the words of their names, less those excluded, in the window asked.
 // The user edit's init answers the stored user of its id (none on Create or for an id not stored), and the user accesses of a user
-// name are found among those stored. The backend's other operations answer empty.
+// name are found among those stored. The general registration's init answers a new user to register (with a new contact and
+// identity card, none stored yet), a new access, and the choices of its lists that the contracts' enumerations hold (security
+// questions, genders, educational levels). The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -531,6 +533,24 @@ namespace ServiceHost.Community
             int first = Math.Max(request.StartIdx ?? 1, 1);
             int count = Math.Max(0, (request.EndIdx ?? int.MaxValue) - first + 1);
             return new MembershipGetCompaniesAccessesInAdminModeSearchResponseMessage { QueryResult = new CustomListDataContract<MembershipGetCompaniesAccessesInAdminModeSearchQueryResultSetDataContract>(found.Skip(first - 1).Take(count)) { HasMoreEntities = found.Count > first - 1 + count } };
+        }
+
+        public InitUserRegisterModelResponseMessage InitUserRegisterModel(InitUserRegisterModelRequestMessage request)
+        {
+            return new InitUserRegisterModelResponseMessage
+            {
+                UserToRegister = new UserDataContract
+                {
+                    InternalUID = Guid.NewGuid(),
+                    Contact = new AlneDex.Services.Community.Contracts.Common.ContactDataContract { InternalUID = Guid.NewGuid() },
+                    IDCard = new IDCardDataContract { InternalUID = Guid.NewGuid() },
+                },
+                UserAccess = new UserAccessDataContract { InternalUID = Guid.NewGuid() },
+                SecurityQuestionList = new CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.UserRegisterSecurityQuestionDataContract>(
+                    Enum.GetValues(typeof(Fenlalio.CommonLibrary.Services.Contracts.Common.UserRegisterSecurityQuestionDataContract)).Cast<Fenlalio.CommonLibrary.Services.Contracts.Common.UserRegisterSecurityQuestionDataContract>()),
+                GenderList = new CustomListDataContract<GendersDataContract>(Enum.GetValues(typeof(GendersDataContract)).Cast<GendersDataContract>()),
+                EducationalLevelList = new CustomListDataContract<EducationalLevelTypeDataContract>(Enum.GetValues(typeof(EducationalLevelTypeDataContract)).Cast<EducationalLevelTypeDataContract>()),
+            };
         }
 
         public InitUserEditModelResponseMessage InitUserEditModel(InitUserEditModelRequestMessage request)

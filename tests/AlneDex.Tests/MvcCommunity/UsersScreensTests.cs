@@ -922,5 +922,53 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(ShowsTheLoginFailure(signedIn), Is.False, signedIn);
             StringAssert.Contains(">Hi lena.login</span>", signedIn);
         }
+
+        // The general registration (Users/UserRegister/Index, as the login's register link opens it): the users stand-in answers a new
+        // user to register, so the join form opens; the location reference data is empty, so its country select offers no country.
+        [Test]
+        public void UserRegisterOpensItsJoinForm()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Users/UserRegister/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("I want to join!", page);
+            StringAssert.Contains("id=\"pwdContainer_ConfirmPassword_Field\"", page);
+            StringAssert.DoesNotContain("<option", Regex.Match(page, "<select[^>]*id=\"selContainer_Country_Field\".*?</select>", RegexOptions.Singleline).Value);
+        }
+
+        // Joining with the form left empty is refused by the registration's rules: the password (and the other required fields) missing.
+        [Test]
+        public void UserRegisterRefusesAJoinWithoutPassword()
+        {
+            HttpStatusCode status;
+            var session = new CookieContainer();
+            string page = WebApplication.Get("Users/UserRegister/Index", session, out status);
+            string refused = WebApplication.Post("Users/UserRegister/Join", ModelKey(page), session, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            CollectionAssert.Contains(ValidationMessages(refused), "node.Password");
+            CollectionAssert.Contains(ValidationMessages(refused), "node.RepeatPassword");
+        }
+
+        // A confirmation that differs from the password is refused with the rule's own message (the required one no longer shows).
+        [Test]
+        public void UserRegisterRefusesAConfirmationThatDiffersFromThePassword()
+        {
+            HttpStatusCode status;
+            var session = new CookieContainer();
+            string page = WebApplication.Get("Users/UserRegister/Index", session, out status);
+            string refused = WebApplication.Post("Users/UserRegister/Join", ModelKey(page) + "&pwdContainer_Password_Field=Secret1!&pwdContainer_ConfirmPassword_Field=Secret2!", session, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            CollectionAssert.Contains(ValidationMessages(refused), "Passwords must match.");
+            CollectionAssert.DoesNotContain(ValidationMessages(refused), "node.Password");
+        }
+
+        private static string[] ValidationMessages(string page)
+        {
+            string list = Regex.Match(page, "<ul class=\"ValidationMessages\">(.*?)</ul>", RegexOptions.Singleline).Groups[1].Value;
+            return Regex.Matches(list, "<li>(.*?)</li>").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value).ToArray();
+        }
     }
 }

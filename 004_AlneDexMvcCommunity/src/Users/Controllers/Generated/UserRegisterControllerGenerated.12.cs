@@ -8,14 +8,12 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Actions.Data;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DataAccess;
 using Fenlalio.CommonLibrary.Domain;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Session;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Business.Community;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Data;
 
@@ -27,44 +25,22 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     // Actions Controller Base
     #region UserRegister  Controller
     
-    public abstract class UserRegisterControllerGenerated : CommunityControllerBase<UserRegisterModel>
+    public abstract partial class UserRegisterControllerGenerated : CommunityControllerBase<UserRegisterModel>
     {
     
     
         #region Elements declaration of UserRegister
 
-        ///<summary>The Container_Main_Left of UserRegisterModel</summary>
-        protected MVCViewDiv _divContainer_Main_Left;
     
-        ///<summary>The Container_PasswordValidation of UserRegisterModel</summary>
-        protected MVCViewDiv _divContainer_PasswordValidation;
     
-        ///<summary>The Container_Password_Label of UserRegisterModel</summary>
-        protected MVCViewLabel _lblContainer_Password_Label;
     
-        ///<summary>The Container_Password_Field of UserRegisterModel</summary>
-        protected MVCViewPassword _pwdContainer_Password_Field;
     
-        ///<summary>The Container_Password_Mandatory of UserRegisterModel</summary>
-        protected MVCViewSpan _spnContainer_Password_Mandatory;
     
-        ///<summary>The Container_ConfirmPassword_Label of UserRegisterModel</summary>
-        protected MVCViewLabel _lblContainer_ConfirmPassword_Label;
     
-        ///<summary>The Container_ConfirmPassword_Field of UserRegisterModel</summary>
-        protected MVCViewPassword _pwdContainer_ConfirmPassword_Field;
     
-        ///<summary>The Container_ConfirmPassword_Mandatory of UserRegisterModel</summary>
-        protected MVCViewSpan _spnContainer_ConfirmPassword_Mandatory;
     
-        ///<summary>The Container_PasswordMeter of UserRegisterModel</summary>
-        protected MVCViewDiv _divContainer_PasswordMeter;
     
-        ///<summary>The Container_PasswordMeter_Label of UserRegisterModel</summary>
-        protected MVCViewDiv _divContainer_PasswordMeter_Label;
     
-        ///<summary>The Container_PasswordMeter_Value of UserRegisterModel</summary>
-        protected MVCViewPasswordMeter _pmContainer_PasswordMeter_Value;
     
     
 

@@ -18,22 +18,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     {
         #region Protected fields
 
-        protected MVCViewDiv _divContainer_Main_Left;
-        protected MVCViewDiv _divContainer_OwnSecurityQuestion;
-        protected MVCViewLabel _lblContainer_OwnSecurityQuestion_Label;
-        protected MVCViewTextBox _txtContainer_OwnSecurityQuestion_Field;
-        protected MVCViewSpan _spnContainer_OwnSecurityQuestion_Mandatory;
-        protected MVCViewDiv _divContainer_SecurityAnswer;
-        protected MVCViewLabel _lblContainer_SecurityAnswer_Label;
-        protected MVCViewTextBox _txtContainer_SecurityAnswer_Field;
-        protected MVCViewSpan _spnContainer_SecurityAnswer_Mandatory;
-        protected MVCViewDiv _divContainer_SecurityMobilePhone;
-        protected MVCViewLabel _lblContainer_SecurityMobilePhone_Label;
-        protected MVCViewSelect _selContainer_SecurityMobilePhone_CallingCode_Field;
-        protected MVCViewScript _scrRemoveInvalidCallingCodes;
-        protected MVCViewTextBox _txtContainer_SecurityMobilePhone_Field;
-        protected MVCViewSpan _spnContainer_SecurityMobilePhone_Mandatory;
-        protected MVCViewScript _scrLimitInputChars;
         #endregion
 
         #region Public methods

@@ -7,20 +7,11 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Description;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.Objects.Community.DataObject;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Models.ViewModels;
-using Fenlalio.CommonLibrary.WebHost;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataObject.Diagrams;
-using Fenlalio.CommonLibrary.DataObject.HistoryHarmonizer;
-using Fenlalio.CommonLibrary.DataObject.UserRole;
-using Fenlalio.CommonLibrary.Dynamics.GuiConfigurator;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.WebHost.Utils;
 using AlneDex.Mvc.Community.Users.Models;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated

@@ -15,7 +15,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 
-    public abstract class UserRegisterControllerGenerated : CommunityControllerBase<UserRegisterModel>
+    public abstract partial class UserRegisterControllerGenerated : CommunityControllerBase<UserRegisterModel>
     {
 		public virtual void InitializeContainer_Main_LeftElement()
 		{

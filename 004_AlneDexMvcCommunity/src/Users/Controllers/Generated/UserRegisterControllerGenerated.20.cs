@@ -7,10 +7,7 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Business;
-using Fenlalio.CommonLibrary.Business.Exceptions;
-using Fenlalio.CommonLibrary.Business.DataContracts;  
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DTO;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Enumerations;
@@ -23,56 +20,26 @@ using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.PerspectiveBase;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Menu;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MVCBase.PerspectiveBase;
-using Fenlalio.CommonLibrary.MvcLib.Common.AppNode;
 
 
-using AlneDex.CommonBusiness.Services.Contracts.Types.ServiceData.Responses.Types;
-using AlneDex.CommonBusiness.Services.Types.ServiceData.Requests.Types;
 using AlneDex.Mvc.Community.Common.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 using AlneDex.Mvc.Community.Users.Models;
-using Fenlalio.CommonLibrary.DocumentManagement.Mvc.Client.Helpers;
-
-using AlneDex.Services.Community.Contracts.User.ServiceData.Responses;
-using AlneDex.Services.Community.Contracts.Community.ServiceData.Responses;
 
 
-using AlneDex.CommonBusiness.Services.Types.Linq;
+
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using Fenlalio.CommonLibrary.Common.Helpers.Cache;
-using Fenlalio.ReferenceData.Services.Contracts.ServiceData.Requests;
-using AlneDex.Mvc.Community.Users.Routing;
-using AlneDex.Mvc.Community.Security;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Document;
-using Fenlalio.CommonLibrary.Translate.Core.Interfaces;
 using AlneDex.Mvc.Community.Common.Helpers;
-using AlneDex.Mvc.Community.Community.Models;
-using AlneDex.Mvc.Community.Users.Routing;
-using AlneDex.Services.Community.Contracts.Communities.ServiceData.Requests;
-using AlneDex.Services.Community.Contracts.UserTypes.ServiceData.Requests;
 
-using Fenlalio.Translator.Services.Contracts.Translate.ServiceData.Requests;
-using Fenlalio.Translator.Services.Contracts.Translator.ServiceData.Requests;
-using Fenlalio.CommonLibrary.DTO.Common.Context;
-using AlneDex.CommonBusiness.Services.Types.Common.ServiceData.Responses;
-using AlneDex.Services.Community.Contracts.Email.ServiceData.Requests;
-using AlneDex.Services.Community.Contracts.PetitionTypes.ServiceData.Requests;
-using Fenlalio.ReferenceData.Services.Contracts.RefData.ServiceData.Requests;
-using StarterSTSLib.Classes;
 using System.Web.SessionState;
-using Fenlalio.CommonLibrary.MvcLib.AppConstants;
-using Fenlalio.ReferenceData.Services.Contracts.RefData.ServiceData.ValidationRequests;
-using Fenlalio.ReferenceData.Mvc.MetaModels.Model.Generated;
-using Fenlalio.CommonLibrary.MetaModels.Mvc.Model.Generated;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Grid;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.SOA;
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
@@ -30,7 +29,7 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 				
 				// When no perspective has been chosen yet, the model opens on the registration
 				// form, so a first GET without Perspective still renders the sign-up screen.
-				Model = new UserRegisterModel(UserRegisterInitActionEnum.GetPhoto, _currentPerspective == null ? UserRegisterPerspectiveEnum.UserRegisterForm : (UserRegisterPerspectiveEnum) _currentPerspective, imageHash, photoImage, cropData);
+				Model = new UserRegisterModel(UserRegisterInitActionEnum.GetPhoto, _currentPerspective == null ? UserRegisterPerspectiveEnum.UserRegisterForm : (UserRegisterPerspectiveEnum) _currentPerspective);
 
 				this.AfterModelInstanciation();
 				this.InitializeModelAttributes();

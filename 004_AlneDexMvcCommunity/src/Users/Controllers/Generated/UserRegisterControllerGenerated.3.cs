@@ -3,14 +3,9 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     #region References
 
     using AlneDex.Mvc.Community.Users.Models;
-    using AlneDex.Mvc.Community.Users.Models.Base;
-    using AlneDex.Mvc.Community.Users.ViewData;
     using AlneDex.Services.Community.Contracts.Users;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Activity;
-    using Fenlalio.CommonLibrary.Common.XmlParsers;
-    using Fenlalio.CommonLibrary.Common.XmlParsers.Contracts;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;

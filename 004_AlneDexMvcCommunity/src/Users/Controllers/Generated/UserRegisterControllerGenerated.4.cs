@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections; 
 using Fenlalio.CommonLibrary.Common; 
 using Fenlalio.CommonLibrary.Constants; 
-using Fenlalio.CommonLibrary.Extensions.Enums; 
 using Fenlalio.CommonLibrary.Helpers; 
 using Fenlalio.CommonLibrary.MvcBase; 
 using Fenlalio.CommonLibrary.MvcLib; 
@@ -25,25 +24,15 @@ using AlneDex.Services.Community.Contracts.Users;
         public abstract partial class UserRegisterControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserRegisterModel>
         {
 
-protected MVCViewDiv _divContainer_Main_Left;
 
-protected MVCViewDiv _divContainer_Gender;
 
-protected MVCViewLabel _lblContainer_Gender_Label;
 
-protected MVCViewSelect _selContainer_Gender_Field;
             
-protected MVCViewSpan _spnContainer_Gender_Mandatory;
 
-protected MVCViewDiv _divContainer_HasDisabilities;
 
-protected MVCViewLabel _lblHasDisabilitiesLabel;
 
-protected MVCViewRadioButtonGroup _rdbgHasDisabilitiesField;
 
-protected MVCViewScript _scrShowHideDisabilities;
 
-protected MVCViewSpan _spnContainer_HasDisabilities_Mandatory;
             
 public virtual void InitializeContainer_Gender_FieldElement()
 {

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community.Common.Controllers;
 using AlneDex.Mvc.Community.Common.Models;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.AuthenticationStore.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DomainEvents;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -21,34 +20,22 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Provider;
-using Fenlalio.CommonLibrary.MvcLib.Collector;
-using Fenlalio.CommonLibrary.MvcLib.UriState;
 
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.DocumentsManagerService.Contracts.Models;
-using Fenlalio.CommonLibrary.Common.Exceptions.Authentication;
 using Fenlalio.CommonLibrary.Common.Contracts;
-using Fenlalio.CommonLibrary.Common.Exceptions.Validation;
 
 using Fenlalio.CommonLibrary.MvcBase.Security;
 using Fenlalio.CommonLibrary.Common.Configuration;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.Routes;
 using AlneDex.Mvc.Community.Users.Views;
-using AlneDex.Mvc.Community.Companies.Routes;
 using AlneDex.Mvc.Community.Users.Controllers;
-using AlneDex.Mvc.Community.Users.Views.UserRegister;
 using AlneDex.Mvc.Community.Companies.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.Common.Configuration.Sections;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Data;
-using AlneDex.Mvc.Community.Users.Views.UserRegister.Templates;
-using AlneDex.Mvc.Community.Users.Views.UserRegister.Templates.CompanyTemplate;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using AlneDex.Mvc.Community.Routes;
 
 #endregion
 

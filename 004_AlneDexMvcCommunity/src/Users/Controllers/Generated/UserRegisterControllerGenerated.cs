@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Permissions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.CommonLibrary.Helpers;
@@ -18,9 +17,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Validations.Controllers;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.DataContract;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
@@ -30,25 +27,15 @@ using System.Web.UI;
 using System.IO.Compression;
 using Fenlalio.CommonLibrary.Common.Extensions;
 
-using AlneDex.Mvc.Community.Users.Resources;
 
 
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.Models.Forms;
 
 
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Command;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Commands;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base.Properties;
-using Fenlalio.ReferenceData.Services.Contracts.DataInterfaces.Language.Enums;
 
-using AlneDex.Mvc.Community.Users.Common.Extensions;
-using Fenlalio.CommonLibrary.MVCLib._Reflection;
 
 using AlneDex.Mvc.Community.Common.Models;
 
-using Fenlalio.CommonLibrary.MvcLib.Permissions.Source;
-using Fenlalio.CommonLibrary.MvcLib.Permissions.Source.Parameters;
 
 
 
@@ -57,7 +44,7 @@ using Fenlalio.CommonLibrary.MvcLib.Permissions.Source.Parameters;
     namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     {
         
-        public abstract partial class UserRegisterControllerGenerated : AlneDex.Mvc.Community.Common.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserRegisterModel>
+        public abstract partial class UserRegisterControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Users.Models.UserRegisterModel>
         {
                                                 /// <summary>
                                                 /// Builds the three-step progress bar under the main

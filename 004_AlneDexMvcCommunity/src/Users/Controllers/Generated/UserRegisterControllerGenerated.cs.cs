@@ -5,7 +5,6 @@ namespace AlneDex.Mvc.Community.Users.Controllers.Generated
     using System;
     using System.Collections.Generic;
 
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ExtendedComposite;
 
     using System.Web.Mvc;
 

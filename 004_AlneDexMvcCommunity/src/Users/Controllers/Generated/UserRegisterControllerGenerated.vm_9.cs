@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.ExtensionMethods;
 using Fenlalio.CommonLibrary.MvcBase.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.CustomModelBinders;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
@@ -22,25 +21,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enumerations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Param;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Param.ContentZone;
-using Fenlalio.CommonLibrary.Services.Contracts.ContextService;
-using Fenlalio.CommonLibrary.Services.Contracts.ContextService.Param;
-using Fenlalio.CommonLibrary.Services.Contracts.ModuleDescriptorService;
-using Fenlalio.CommonLibrary.Services.Contracts.ModuleDescriptorService.Param;
-using Fenlalio.CommonLibrary.Services.Contracts.ScreenService.Param;
-using Fenlalio.ReferenceData.Mvc.DataObjects;
-using Fenlalio.ReferenceData.Services.Contracts.Params;
 using Fenlalio.Receiver.Services.Contracts.Params;
-using Fenlalio.Translator.Services.Contracts.Params;
-using Fenlalio.Translator.Mvc.MVCObjects;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Users.Models.MVCObjects;
 using AlneDex.Mvc.Community.Users.Controllers;
-using AlneDex.Services.Community.Contracts.Params;
-using AlneDex.Services.Community.Contracts.Service;
-using AlneDex.Services.Community.Contracts.Service.Params;
 
 namespace AlneDex.Mvc.Community.Users.Controllers.Generated
 {

@@ -7,7 +7,6 @@ namespace AlneDex.Mvc.Community.Users.Models.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Permissions;
     
     
     /// <summary>

@@ -23,5 +23,16 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             }
             return list;
         }
+
+        /// <summary>Every time zone, active or not, as the choices of a drop-down.</summary>
+        public NodeBase<TimeZoneRefDataModelValueNode> GetAllAsNodeList()
+        {
+            var list = new NodeBase<TimeZoneRefDataModelValueNode>();
+            foreach (var entry in entries)
+            {
+                list.AddChildNode(new TimeZoneRefDataModelValueNode(entry));
+            }
+            return list;
+        }
     }
 }

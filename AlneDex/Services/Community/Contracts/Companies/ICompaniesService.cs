@@ -267,5 +267,6 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         GetCompaniesByVATListResponseMessage GetCompaniesByVATList(GetCompaniesByVATListRequestMessage request);
+        GetCompanyInfoForAutocompleteResponseMessage GetCompanyInfoForAutocomplete(GetCompanyInfoForAutocompleteRequestMessage request);
     }
 }

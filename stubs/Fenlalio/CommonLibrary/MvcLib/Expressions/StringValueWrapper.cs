@@ -32,6 +32,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             Value = value;
         }
 
+        // A fixed text with the flag another generator version passes beside it (the general registration's labels, false): no
+        // texts file is held, so the text stands as given either way.
+        public StringValueWrapper(string value, bool translate)
+            : this(value)
+        {
+        }
+
         // The key of the text in the texts file: no texts file is held, so without a text set the key stands as the text (as the
         // translator's stand-in shows a sentence's code without its default).
         public string TextKey

@@ -11,5 +11,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         public INode Owner { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> Label { get; set; }
+
+        // Made once for each identifier.
+        public string Id { get; } = Guid.NewGuid().ToString("N");
     }
 }

@@ -378,5 +378,20 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
                 Query = model.Query.HasValue ? new QueryDataContract { QuerySQL = model.Query.Value.QuerySQL.Value, ResultColumns = QuerybuilderModelsAdapter.Transform(model.Query.Value.ResultColumns.Value) } : null
             };
         }
+
+        // A list of the security questions a user registering can choose, as their value nodes (a new list when some are given).
+        public static NodeBase<UserRegisterSecurityQuestionValueNode> Transform(NodeBase<UserRegisterSecurityQuestionValueNode> list, CustomListDataContract<UserRegisterSecurityQuestionDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<UserRegisterSecurityQuestionValueNode>();
+            if (dcs != null && dcs.Count > 0)
+            {
+                list = new NodeBase<UserRegisterSecurityQuestionValueNode>();
+                list.HasMoreChildNodes = dcs.HasMoreEntities;
+                foreach (UserRegisterSecurityQuestionDataContract dc in dcs.Items)
+                    list.AddChildNode(new UserRegisterSecurityQuestionValueNode(dc));
+            }
+            return list;
+        }
     }
 }

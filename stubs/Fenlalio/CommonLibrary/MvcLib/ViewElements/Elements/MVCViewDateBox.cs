@@ -97,5 +97,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddAttribute("data-yearrange", YearRangePattern);
             base.AddAttributesToRender(writer);
         }
+
+        // The alternative text of the field (what it asks, for a reader that does not show it; the general registration's birth date).
+        public IValueWrapper<string> Alt { get; set; }
     }
 }

@@ -123,5 +123,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DropBottom = Down,
         // Part 024's tie-breaking rule dialog's selects: the list opens above or below the field, where there is room.
         TopOrBottom = Auto,
+        // The registration's lists: the default orientation (its security question) and opening downwards (its company's country).
+        default_ = Default,
+        Cascade = Down,
     }
 }

@@ -87,5 +87,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public void RenderModalItems(HtmlTextWriter writer)
         {
         }
+
+        // The alternative text of the field (what it asks, for a reader that does not show it).
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> Alt { get; set; }
     }
 }

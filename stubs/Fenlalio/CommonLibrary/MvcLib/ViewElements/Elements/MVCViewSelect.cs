@@ -93,5 +93,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 foreach (MVCViewOption option in ItemCreator.CreateElements())
                     option?.Render(writer);
         }
+
+        // The alternative text of the field (what it asks, for a reader that does not show it).
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> Alt { get; set; }
     }
 }

@@ -1,0 +1,17 @@
+// Stand-in for the product's own code: the data contract DirectoryCompanySearchCountQueryQueryResultSetDataContract of the Community companies service, which no part ships (the members the models adapter names).
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
+    public class DirectoryCompanySearchCountQueryQueryResultSetDataContract
+    {
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public int Count { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for the product's own code: the data contract GetCompanyNameAndActivationStateByCodeQueryResultSetDataContract of the Community companies service, which no part ships (the members the models adapter names).
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Companies")]
+    public class GetCompanyNameAndActivationStateByCodeQueryResultSetDataContract
+    {
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public string CompanyName { get; set; }
+
+        [DataMember]
+        public bool IsActive { get; set; }
+    }
+}
