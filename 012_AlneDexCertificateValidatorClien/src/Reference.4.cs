@@ -496,16 +496,6 @@ namespace AlneDex.CertificateValidator.Client {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Valid = 3,
-        
-        // The validator's other answers, which the Community registrations read (their version of this reference has them).
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Invalid = 4,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        NoCRLDistributionPoint = 5,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        NotExists = 6,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -267,6 +267,5 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         GetCompaniesByVATListResponseMessage GetCompaniesByVATList(GetCompaniesByVATListRequestMessage request);
-        GetCompanyInfoForAutocompleteResponseMessage GetCompanyInfoForAutocomplete(GetCompanyInfoForAutocompleteRequestMessage request);
     }
 }

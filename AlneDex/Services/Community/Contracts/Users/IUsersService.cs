@@ -297,24 +297,6 @@ namespace AlneDex.Services.Community.Contracts.Users
         UserGetActiveMembersByCompanyCodeSearchResponseMessage UserGetActiveMembersByCompanyCodeSearch(UserGetActiveMembersByCompanyCodeSearchRequestMessage request);
 
         [OperationContract]
-        InitUserPortugueseRegisterModelResponseMessage InitUserPortugueseRegisterModel(InitUserPortugueseRegisterModelRequestMessage request);
-
-        [OperationContract]
         InitUserRegisterModelResponseMessage InitUserRegisterModel(InitUserRegisterModelRequestMessage request);
-
-        [OperationContract]
-        GetUserByUserNameResponseMessage GetUserByUserName(GetUserByUserNameRequestMessage request);
-
-        [OperationContract]
-        GetUserByEmailResponseMessage GetUserByEmail(GetUserByEmailRequestMessage request);
-
-        [OperationContract]
-        UserAccessCheckUnusedUsernamesResponseMessage UserAccessCheckUnusedUsernames(UserAccessCheckUnusedUsernamesRequestMessage request);
-
-        [OperationContract]
-        CreateUserAccessResponseMessage CreateUserAccess(CreateUserAccessRequestMessage request);
-
-        [OperationContract]
-        UserRegisterResponseMessage UserRegister(UserRegisterRequestMessage request);
     }
 }

@@ -121,7 +121,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         ConfirmationOverride1,
         // A required node left empty, as the SupportData area's document classification rules name it.
         NodeRequired = RequiredPropery,
-        // A value given that is not valid (the registrations' password).
+        // A value given that is not valid (the general registration's password).
         InvalidArgument = ConfirmationOverride1 + 1,
         // A required value missing, a confirmation that differs from the password and a password outside the security policy, as
         // the general registration's rules name them.

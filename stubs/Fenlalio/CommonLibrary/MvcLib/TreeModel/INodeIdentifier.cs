@@ -9,8 +9,5 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         // The text of the field the node is shown in (its messages name it).
         Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> Label { get; set; }
-
-        // A key of the node unique among the nodes (the registration's helper marks the nodes it visited by it).
-        string Id { get; }
     }
 }

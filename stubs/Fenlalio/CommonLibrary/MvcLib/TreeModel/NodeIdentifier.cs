@@ -11,8 +11,5 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         public INode Owner { get; set; }
 
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> Label { get; set; }
-
-        // Made once for each identifier.
-        public string Id { get; } = Guid.NewGuid().ToString("N");
     }
 }

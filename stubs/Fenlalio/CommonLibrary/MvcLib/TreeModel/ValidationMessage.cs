@@ -13,13 +13,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 
         public string SentenceCode { get; set; }
 
-        // The message's text (the name other versions give Message).
-        public string Text
-        {
-            get { return Message; }
-            set { Message = value; }
-        }
-
         // Id of the node (and so of the field) that the message is about.
         public string NodeName { get; set; }
     }

@@ -222,11 +222,5 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
                 return TextOf(text);
             return value != null && value.HasValue ? value.ToString() : null;
         }
-
-        // Links this element and its children to the nodes of the model they show; they find their nodes by the names they post,
-        // so there is nothing more to link.
-        public virtual void UpdateModelBinds()
-        {
-        }
     }
 }

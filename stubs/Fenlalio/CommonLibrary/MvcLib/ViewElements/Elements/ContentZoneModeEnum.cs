@@ -48,8 +48,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Partial = InvokeAction,
         // The full company search's name of a zone loaded by the page's script after the page (its companies' business cards).
         LazyLoad = Ajax,
-        // The registrations' name of a zone loaded by invoking its action (the user's photo).
-        Custom = InvokeAction,
         // Part 024's message recipients selection's name of a zone pulled from another screen's action as one of its elements (a
         // company's business card in a grid's cell).
         ServicePull = ElementZone,

@@ -209,8 +209,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         CPV,
         // The scope of the notifications of an error (the smarty tip edit's confirmation before adding a resource).
         NOTIFICATIONERROR,
-        // The scope of the messages of a field's error shown beside it (the registrations' contextual errors).
-        CONTEXTUAL_ERROR,
         // The scope of published sentences (the support data edit's activation states).
         PublishedSentence,
         // The scope of the baseline sentences (the support data edit's items grid: its disabled items' texts).

@@ -1,9 +1,0 @@
-// Stand-in for the maker's framework: what the selected certificate element does with the certificate chosen (Validate: sends it
-// to the screen's pre-validation and validation actions).
-namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
-{
-    public enum SelectedCertificateActionEnum
-    {
-        Validate
-    }
-}

@@ -1,8 +1,0 @@
-// Stand-in for the maker's framework: how the selected certificate element shows the certificate chosen.
-namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
-{
-    public enum SelectedCertificateModeEnum
-    {
-        Default
-    }
-}
