@@ -1719,5 +1719,23 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.UserGetActiveMembersByCompanyCodeSearch", request);
             }
         }
+
+        public InitUserRegisterModelResponseMessage InitUserRegisterModel(InitUserRegisterModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.InitUserRegisterModel", request);
+                return Channel.Service.InitUserRegisterModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.InitUserRegisterModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.InitUserRegisterModel", request);
+            }
+        }
     }
 }

@@ -64,6 +64,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         MvcInstance = ElementZone,
         // ... as part 004's contract notice view names them: the zone loaded by an action through ajax, and one shown open.
         AjaxAction = Ajax,
-        OPENED = ElementZone
+        OPENED = ElementZone,
+        // The general registration's name of a zone loaded by invoking its action (the user's photo).
+        PartialViewAction = InvokeAction
     }
 }
