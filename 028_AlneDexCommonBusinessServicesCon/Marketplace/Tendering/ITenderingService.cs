@@ -108,5 +108,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [OperationContract()]
         GetBiddersByPPIResponseMessage GetBiddersByPPI(GetBiddersByPPIRequestMessage request);
+
+        [OperationContract()]
+        EvaluationConfigItemGetByIdResponseMessage EvaluationConfigItemGetById(EvaluationConfigItemGetByIdRequestMessage request);
     }
 }

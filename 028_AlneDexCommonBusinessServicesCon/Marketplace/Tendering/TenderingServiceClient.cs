@@ -595,5 +595,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.GetBiddersByPPI", request);
             }
         }
+
+        public virtual EvaluationConfigItemGetByIdResponseMessage EvaluationConfigItemGetById(EvaluationConfigItemGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.EvaluationConfigItemGetById", request);
+                return this.Channel.Service.EvaluationConfigItemGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.EvaluationConfigItemGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.EvaluationConfigItemGetById", request);
+            }
+        }
     }
 }

@@ -21,6 +21,9 @@
 // The init of the buyer dossier creation: the procedure profiles and their steps are kept by the engine, which no part ships, so it
 // answers the step of the profile, version and document asked for, and a new dossier (under no commercial agreement); the procedure
 // teams are kept by the marketplace backend, which no part ships either, so the company has none and uses none.
+// The init of the evaluation configuration edit of a request: the evaluation configurations are kept by the marketplace backend, which
+// no part ships, so the request asked for has a configuration with no item yet, to be defined by the methods and definition types
+// there are; the modules a company holds are kept there too, so the user has no access to the evaluation module.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -203,6 +206,20 @@ namespace ServiceHost.BLTemplate
             {
                 return new DocumentGroupDetailDataContract { Id = Id, Places = new CustomListDataContract<DocumentGroupPlaceDataContract>(Places) };
             }
+        }
+
+        /// <summary>Answers the evaluation configuration of the request asked for: none defined yet, with no item.</summary>
+        public InitEvaluationConfigEditModelResponseMessage InitEvaluationConfigEditModel(InitEvaluationConfigEditModelRequestMessage request)
+        {
+            return new InitEvaluationConfigEditModelResponseMessage
+            {
+                CurrentEval = new EvaluationConfigDataContract(),
+                EvaluationConfigMethods = new CustomListDataContract<EvaluationConfigMethodDataContract>(System.Enum.GetValues(typeof(EvaluationConfigMethodDataContract)).Cast<EvaluationConfigMethodDataContract>().ToList()),
+                EvaluationConfigDefinitionTypes = new CustomListDataContract<EvaluationConfigDefinitionTypeDataContract>(System.Enum.GetValues(typeof(EvaluationConfigDefinitionTypeDataContract)).Cast<EvaluationConfigDefinitionTypeDataContract>().ToList()),
+                IsEditingItem = false,
+                HasAccessToEvaluationModule = false,
+                EvaluationEditable = true
+            };
         }
     }
 }

@@ -648,7 +648,68 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", result.Content);
         }
 
-        // The tie-breaking rule dialog works on the evaluation configuration edit's model (its screen is out of the build): without it,
+        // The evaluation configuration edit of a request (EvaluationConfigEdit: Update?requestId=..), on the procedure profile engine's
+        // stand-in: the service host's business-line Tendering stand-in answers a configuration with no item (and no access to the
+        // evaluation module), so it opens with no step and the grid of its evaluation items empty.
+        [Test]
+        public void TheEvaluationConfigEditOpensOnARequestWithNoItems()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/EvaluationConfigEdit/Update?requestId=5", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("rdbgDefineEvaluation", body);
+            StringAssert.DoesNotContain("grdGridEvaluationItems_", body);
+        }
+
+        // The edit's check of an item's criteria weights (CheckSum): the weights of the criteria of one level must add up to 100%; a
+        // level that does not is refused with the screen's own warning on the item's criteria, naming the level and the sum; with
+        // them at 100% the screen says all sums are correct.
+        [Test]
+        public void TheEvaluationConfigEditRefusesCriteriaWeightsNotAddingUpTo100()
+        {
+            var controller = InRequest(new EvaluationConfigEditController(), new NameValueCollection());
+            controller.Model = new EvaluationConfigEditModel(EvaluationConfigEditInitActionEnum.Update, null);
+            var item = new EvaluationConfigItemModel();
+            item.Criteria.Value = new NodeBase<EvaluationConfigCriterionModelValueNode>();
+            var price = NewCriterion("1.1", 30M);
+            var quality = NewCriterion("1.2", 50M);
+            item.Criteria.Value.AddChildNode(new EvaluationConfigCriterionModelValueNode(price));
+            item.Criteria.Value.AddChildNode(new EvaluationConfigCriterionModelValueNode(quality));
+            controller.Model.CurrentEvalItem.Value = item;
+
+            controller.CheckSum(new FormCollection());
+            Assert.That(item.Criteria.IsValid, Is.False);
+            Assert.That(item.Criteria.ValidationMessages.Select(m => m.Message), Has.Member("The sum of criteria '1','1' is 80% and should be 100%."));
+
+            quality.WeightPercentage.Value = 70M;
+            item.Criteria.ValidationMessages.Clear();
+            controller.CheckSum(new FormCollection());
+            Assert.That(item.Criteria.ValidationMessages, Is.Empty);
+            Assert.That(controller.Messages, Has.Member("All weights sums are correct!"));
+        }
+
+        private static EvaluationConfigCriterionModel NewCriterion(string level, decimal weight)
+        {
+            var criterion = new EvaluationConfigCriterionModel();
+            criterion.Level.Value = level;
+            criterion.Depth.Value = 1;
+            criterion.WeightPercentage.Value = weight;
+            return criterion;
+        }
+
+        // The read-only evaluation configuration of a request (EvaluationConfigView: View?requestId=..): with nothing answered by the
+        // business-line Tendering service's plain stand-in, it opens with no evaluation items.
+        [Test]
+        public void TheEvaluationConfigViewOpensOnARequestWithNoItems()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/EvaluationConfigView/View?requestId=5", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("fdsGeneralSettingsRegion", body);
+            StringAssert.DoesNotContain("RepeaterEvaluationItems", body);
+        }
+
+        // The tie-breaking rule dialog works on the evaluation configuration edit's model: without it,
         // it closes; on it, Create opens a new rule, Confirm is refused while the rule has no type, while a criterion rule names no
         // criterion and while it has no description; with both, the rule takes the criterion's text, the first level and the
         // configuration item, and the dialog closes calling the configuration edit back.
@@ -693,7 +754,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(rule.EvaluationConfigItemTieBreakingRulesId.Value, Is.EqualTo(40));
         }
 
-        // The item dialog works on the evaluation configuration edit's model (its screen is out of the build): without it, it closes; on
+        // The item dialog works on the evaluation configuration edit's model: without it, it closes; on
         // it (as the configuration edit holds it after a tie-breaking rule was added: the dialog's validation takes in the rule in
         // edition), Create opens a new item whose name is required: an item without a name is refused and stays in the dialog; with one, it
         // goes to the business-line Tendering service's AddEvaluationConfigItem, whose plain stand-in reports no success, and the dialog
@@ -754,6 +815,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         {
             var request = new Mock<HttpRequestBase>();
             request.Setup(r => r.Headers).Returns(headers);
+            request.Setup(r => r.Form).Returns(new NameValueCollection());
             var context = new Mock<HttpContextBase>();
             context.Setup(c => c.Request).Returns(request.Object);
             if (output != null)

@@ -27,7 +27,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             Model.EvaluationItems.Value = new NodeBase<EvaluationConfigItemModelValueNode>();
 
             EvaluationConfigChangeResponseMessage response = null;
-            using (TenderingServiceClient client = new TenderingServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 EvaluationConfigChangeRequestMessage request = new EvaluationConfigChangeRequestMessage(CurrentUserContext)
                 {

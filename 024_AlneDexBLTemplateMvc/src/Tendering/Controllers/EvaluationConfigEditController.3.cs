@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Mvc.ProcurementProcedure.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -16,17 +15,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.Translator.Services.Contracts.Core;
 using CriterionModel = AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationConfigCriterionModel;
 using CriterionModelValueNode = AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationConfigCriterionModelValueNode;
-using NotificationType = Fenlalio.CommonLibrary.MvcBase.Notification.NotificationType;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
-using AlneDex.Services.Marketplace.Contracts.Company.Models;
 using EvaluationSystemGetAllRequestMessage = AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemGetAllRequestMessage;
 using EvaluationSystemGetAllResponseMessage = AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemGetAllResponseMessage;
 using EvaluationConfigItemGetByIdResponseMessage = AlneDex.Services.Marketplace.Contracts.Tendering.EvaluationConfigItemGetByIdResponseMessage;
 using EvaluationConfigItemGetByIdRequestMessage = AlneDex.Services.Marketplace.Contracts.Tendering.EvaluationConfigItemGetByIdRequestMessage;
 using TenderingSupport = AlneDex.Mvc.Marketplace.TenderingSupport;
-using EvaluationSystemGetByTemplateIdRequestMessage = AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemGetByTemplateIdRequestMessage;
-using EvaluationSystemGetByTemplateIdResponseMessage = AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationSystemGetByTemplateIdResponseMessage;
 using TenderingServiceClient = AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient;
 using MarketplaceTenderingServiceClient = AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient;
 using TenderingSupportServiceClient = AlneDex.Services.Marketplace.Contracts.TenderingSupport.TenderingSupportServiceClient;
@@ -36,9 +31,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     public partial class EvaluationConfigEditController : EvaluationConfigEditControllerGenerated, IMVCViewFlatTreeController
     {
 
-        internal const string CRITERIA_FLAT_TREE_DATA_KEY = "RequestEvaluation";
 
-        public override StepMetaDataModel CurrentStep { get; set; }
 
         /// <summary>
         /// Returns the template name of the evaluation system whose template identifier matches,

@@ -10,56 +10,28 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Criteria;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts.EntitiesBase;
 using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
-using Fenlalio.CommonLibrary.Services.Contracts.EntityHelpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Indicators;
-using AlneDex.Services.Marketplace.Contracts.EvaluationConfigs;
-using AlneDex.Services.Marketplace.Contracts.EvaluationRules;
 using AlneDex.Services.Marketplace.Contracts.Common;
 using Fenlalio.CommonLibrary.Security;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.Controllers.Notifications;
 using AlneDex.Mvc.Community.Notifications;
-using AlneDex.Mvc.Community.Models.Translations;
-using AlneDex.Services.Marketplace.Contracts.BusinessSubscriptions;
-using AlneDex.ReferenceData.Client.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.Translations.Models;
-using AlneDex.Mvc.Marketplace.Translations.Support;
 using AlneDex.Services.Marketplace.Contracts.Documents;
-using AlneDex.Mvc.Marketplace.SelectionItems.Models;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Support;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Requests;
-using Fenlalio.CommonLibrary.MvcBase.Models.Hybrid;
-using Fenlalio.CommonLibrary.Services.Contracts.RelationBase;
-using Fenlalio.CommonLibrary.Services.Contracts.AccessControls.Common.Units;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Communication;
 using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.Translator.MvcLib.Translators;
-using AlneDex.Mvc.Community.Notifications.Components.Notifications;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewElements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.Procurement.ProcurementDocumentSections;
-using AlneDex.Services.Marketplace.Contracts.EvaluationSystem;
-using Fenlalio.CommonLibrary.Services.Contracts.Security.Constraints;
 using Fenlalio.CommonLibrary.Criteria;
 
 using Fenlalio.CommonLibrary.MvcLib.Components;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Modals;
-using AlneDex.Mvc.Marketplace.Tendering.Support;
 using System.Web.UI;
-using Fenlalio.Translator.Services.Contracts.ApplicationKeys;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Models.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
@@ -174,7 +146,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
                     // model carried variable values. In that case the service call is skipped.
                     if (variablesCollection != null && variablesCollection.Count > 0)
                     {
-                        using (TenderingServiceClient client = new TenderingServiceClient())
+                        using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                         {
                             SaveEvaluationVariablesValuesRequestMessage request = new SaveEvaluationVariablesValuesRequestMessage(UserContext.CurrentUserContext);
                             request.Values = variablesCollection;
@@ -190,7 +162,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
                     if ((descriptionCollection != null && descriptionCollection.Count > 0) ||
                         (weightsCollection != null && weightsCollection.Count > 0))
                     {
-                        using (TenderingServiceClient client = new TenderingServiceClient())
+                        using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                         {
                             SaveEvaluationCriteriaViewModelRequestMessage request = new SaveEvaluationCriteriaViewModelRequestMessage(UserContext.CurrentUserContext);
                             // This relies on CurrentEvalItem holding a value, since criteria

@@ -9,7 +9,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models; 
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
-    public class EvaluationConfigEditController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.EvaluationConfigEditControllerGenerated, IMVCViewFlatTreeController {
+    public partial class EvaluationConfigEditController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.EvaluationConfigEditControllerGenerated, IMVCViewFlatTreeController {
         protected override ActionResult DefineTieBreakingRulesChangedInternal(FormCollection frmData) {
             Services.Contracts.Tendering.ChangeEvaluationConfigDefineTieBreakingRulesResponseMessage response = null;
             using(TenderingServiceClient tenderingClient = new TenderingServiceClient()) {
@@ -42,7 +42,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
             // shows the model's current state.
             return RefreshRulesRulesGridInternal();
         }
-        internal const string CRITERIA_FLAT_TREE_DATA_KEY = "RequestEvaluation";
         protected override ActionResult AddItemUnderInternal(FormCollection frmData) {
             // The client's posted evaluation data is saved into the model first, so the lookup and
             // the request below see the user's unsaved edits.

@@ -1,31 +1,24 @@
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.SAMLLogin;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewData;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.BLTemplate.Mvc.ViewModels;
-using AlneDex.ProcurementProcedureProfile.Engine.MvcCls.Data;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Data;
 using AlneDex.BLTemplate.Services.Contracts.Common;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Messages;
-using Fenlalio.CommonLibrary.SOA.Messaging.ResponseMessage;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Marketplace;
-using Fenlalio.CommonLibrary.MvcLib.General.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class EvaluationConfigEditController:Generated.EvaluationConfigEditControllerGenerated, IMVCViewFlatTreeController
+    public partial class EvaluationConfigEditController:Generated.EvaluationConfigEditControllerGenerated, IMVCViewFlatTreeController
 	{
-        internal const string CRITERIA_FLAT_TREE_DATA_KEY = "RequestEvaluation";
 
 	    protected override ActionResult RemoveSelectedCriteriaItemsInternal(FormCollection frmData)
 	    {     

@@ -38,5 +38,30 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
         {
             return new System.Collections.Generic.List<INode>();
         }
+
+        // Applies the current step's region properties to the screen's model: each property names a node by its model attribute path
+        // ("Model_<Attribute>_..."), which the screen answers (GetModelAttributeByPath).
+        protected virtual void ShowHideProperties()
+        {
+            if (CurrentStep == null || CurrentStep.Properties == null || !CurrentStep.Properties.HasValue)
+                return;
+            foreach (var property in CurrentStep.Properties.Value.ChildNodes)
+            {
+                if (property.HasValue)
+                    OverrideProperty(property.Value);
+            }
+        }
+
+        // Applies one region property: the node it names is shown or hidden as the property says (left as it is when the property
+        // does not say, or the screen has no such node).
+        protected void OverrideProperty(AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataRegionPropertyModel property)
+        {
+            if (property == null || !property.Name.HasValue || !property.Visible.HasValue || !property.Visible.Value.HasValue)
+                return;
+            INode node = GetModelAttributeByPath(property.Name.Value);
+            var isVisible = node?.GetType().GetProperty("IsVisible", typeof(bool));
+            if (isVisible != null && isVisible.CanWrite)
+                isVisible.SetValue(node, property.Visible.Value.Value);
+        }
     }
 }

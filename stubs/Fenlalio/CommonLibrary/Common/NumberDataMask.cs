@@ -54,5 +54,7 @@ namespace Fenlalio.CommonLibrary.Common
         NA_EuPriceRestricted5,
         // A plain number, without grouping (the support data item dialog's term quantity).
         Simple = Numeric,
+        // A percentage (the evaluation criteria's weights), a value of its own.
+        Percentage = 100,
     }
 }

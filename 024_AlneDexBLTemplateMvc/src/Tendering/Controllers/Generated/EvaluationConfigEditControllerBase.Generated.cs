@@ -4,21 +4,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.EventArg;
-    using Fenlalio.CommonLibrary.Common.LinqSpecs;
-    using Fenlalio.CommonLibrary.Common.LinqSpecs.StringCriterias;
-    using Fenlalio.CommonLibrary.Common.LinqSpecs.BooleanCriterias;
-	using Fenlalio.CommonLibrary.Common.LinqSpecs.MinMaxCriterias;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.DataAccess;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.Reflection;
-	using Fenlalio.CommonLibrary.EntitiesBase.Converters;
     using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
-    using Fenlalio.CommonLibrary.EntitiesBase.Properties;
-    using Fenlalio.CommonLibrary.EntitiesBase.ListPagination;
-    using Fenlalio.CommonLibrary.EntitiesBase.PropertyFilterGenerator;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -30,13 +20,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Exceptions;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Exceptions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TableGenerator;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.Controllers;
 
     using System.Web;
     using System.Web.Mvc;
@@ -48,14 +32,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace;
     using AlneDex.ReferenceData.Mvc.Client.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using AlneDex.BusinessItemLibrary.MVC.Models.Lists.PrintElements;
     using AlneDex.CommonBusiness.Mvc;
-    using BusinessLine.Community.Mvc.Areas;
-    using BusinessLine.Community.Mvc.Areas.Community.Controllers;
     using AlneDex.ReferenceData.Mvc.Client.Controllers;
-    using Fenlalio.CommonLibrary.MetaModels.MetaModelDescriptors;
-	using Fenlalio.CommonLibrary.EntitiesBase.Interfaces.FileManager;
-    using Fenlalio.CommonLibrary.EntitiesBase.Interfaces.Properties;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.CommonBusiness.Services.Contracts;
     

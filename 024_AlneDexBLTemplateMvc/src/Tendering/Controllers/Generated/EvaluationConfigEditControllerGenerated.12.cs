@@ -7,15 +7,11 @@ using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.BinderExpressions;
-using Fenlalio.CommonLibrary.MvcLib.StringExpressions;
 using Fenlalio.CommonLibrary.MvcLib;
 
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Extensions;
 
-using AlneDex.ProcurementProcedureProfile.Client;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;

@@ -10,9 +10,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Models.ValueTypes;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.Grid;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Collections;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -70,7 +68,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// A null key with empty text leaves the edit column without a caption.
 				var headerColumn7 = new MVCViewGridHeaderColumn(null) {Id = @"grdVariablesGrid_thEditColumn", Text = headerColumn7StaticText, DisplayOrderBy = false};
 				_grdVariablesGrid.HeaderColumns.Add(headerColumn7);
-				var rowCreator1 = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator
+				var rowCreator1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator
 					<AlneDex.Mvc.Marketplace.TenderingSupport.Models.MathFunctionVariableModelValueNode
 					>((rowIdxVariablesGrid, item) =>
                     {

@@ -7,19 +7,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Configuration;
     using Fenlalio.CommonLibrary.Common.Logging;
-    using Fenlalio.CommonLibrary.Common.General;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MetaModel.Tendering.ProcurementProcedureProfile;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
     using AlneDex.Mvc.Community;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.DataContracts.SimpleEvaluationEvaluatorData;
     using System.Web.UI.WebControls;
     
     

@@ -14,17 +14,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.MetaModelMapping;
     using Fenlalio.CommonLibrary.Collections;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Dependancy;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Validation.Environments;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Validation.Properties;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.XmlElements;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using Fenlalio.CommonLibrary.Globalization;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Validation.Environments.Common;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Validation.Environments.Common.CommonLibrary;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Validation.Results;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
 
     /// <summary>

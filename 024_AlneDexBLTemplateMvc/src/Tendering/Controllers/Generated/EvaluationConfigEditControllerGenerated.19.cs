@@ -5,7 +5,6 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
-using Fenlalio.BL.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
@@ -21,13 +20,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Web;
 
-using AlneDex.Mvc.Marketplace.Common.Generated;
 
-using Fenlalio.BL.Mvc.ContentItemLoader;
-using Fenlalio.BL.Mvc.ContentItemLoader.TDM;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Common.Translator;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
@@ -44,65 +38,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #region ViewElementDefinitions for EvaluationConfigEdit
 
         #region Definitions for View Element: TableTieBreakingRules
-        /// <summary>
-        /// This is the definition of the node, for the element: TableTieBreakingRules.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsEvalRulesTblEvalCriteria;
         
-        /// <summary>
-        /// This is the definition of the node, for the element: EvalRulesEvalCriteriaRowTieBreakingRulesHelpText.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsEvalRulesTblEvalCriteriaTrRowTieBreakingRulesHelpText;
         
-        /// <summary>
-        /// This is the definition of the node, for the element: EvalRulesEvalCriteriaRowTieBreakingRulesHelpTextCell1.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsEvalRulesTblEvalCriteriaTrRowTieBreakingRulesHelpTextTdCell1;
         
-        /// <summary>
-        /// This is the definition of the node, for the element: EvalRulesEvalCriteriaRowTieBreakingRulesHelpTextCell1Span1.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnInCaseOfATieBetweenTwoOrMoreReGen;
         
-        /// <summary>
-        /// This is the definition of the node, for the element: RowTieBreakingRules.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowTieBreakingRules;
         
-        /// <summary>
-        /// This is the definition of the node, for the element: RowTieBreakingRulesCell1.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowTieBreakingRulesTdCell1;
         
-        /// <summary>
-        /// This is the definition of the node, for the element: RowTieBreakingRulesCell1TableTieBreakingRules.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _trRowTieBreakingRulesTdCell1TblTableTieBreakingRules;
         
-        /// <summary>
-        /// This is the definition of the node, for the element: RowTieBreakingRulesCell1TableTieBreakingRulesRow1.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowTieBreakingRulesTdCell1TblTableTieBreakingRulesTrRow1;
         
-        /// <summary>
-        /// This is the definition of the node, for the element: RowTieBreakingRulesCell1TableTieBreakingRulesRow1Cell1.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowTieBreakingRulesTdCell1TblTableTieBreakingRulesTrRow1TdCell1;
         
-        /// <summary>
-        /// This is the definition of the node, for the element: RowTieBreakingRulesCell1TableTieBreakingRulesRow1Cell2.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowTieBreakingRulesTdCell1TblTableTieBreakingRulesTrRow1TdCell2;
         
-        /// <summary>
-        /// This is the definition of the node, for the element: RowTieBreakingRulesCell1TableTieBreakingRulesRow1Cell3.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowTieBreakingRulesTdCell1TblTableTieBreakingRulesTrRow1TdCell3;
         
-        /// <summary>
-        /// This is the definition of the node, for the element: RowRowTieBreakingRulesGrid.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowRowTieBreakingRulesGrid;
         
         #endregion Definitions for View Element: TableTieBreakingRules
         #endregion ViewElementDefinitions for EvaluationConfigEdit

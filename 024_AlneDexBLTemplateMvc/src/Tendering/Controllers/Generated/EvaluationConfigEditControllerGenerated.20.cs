@@ -15,49 +15,27 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Invokes;
-using Fenlalio.CommonLibrary.MvcLib.Translate;
 using Fenlalio.CommonLibrary.MvcLib.FileManager;
-using Fenlalio.CommonLibrary.MvcLib.FileManager.Generators;
 using Fenlalio.CommonLibrary.MvcLib.Messaging;
-using Fenlalio.CommonLibrary.MvcLib.WorkFlow;
-using Fenlalio.CommonLibrary.MvcLib.Invokes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Services.GenericRequest;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.ViewColumns;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
-using AlneDex.BLTemplate.Mvc.Tendering.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.ModelsFactory;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewComponents.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Factory;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.ModelsCollections;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.ModelsCollections.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Validation.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewComponents.Factory;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.ControllersFactory;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.ModelsBinders.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.ModelsComparers;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Hierarchy.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.ControllersActions.Generated;
 
 using AlneDex.Services.Marketplace.Contracts;
 
 using Newtonsoft.Json;
 using System.Diagnostics.CodeAnalysis;
 
-using AlneDex.Services.Storage.Contracts;
-using AlneDex.Mvc.Marketplace.ProcurementProcedures.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Data;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewConfigurations.ViewConstants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common;
@@ -21,48 +20,28 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels.Models;
 using Fenlalio.CommonLibrary.Common.Messaging;
 using Fenlalio.CommonLibrary.Common.Data;
-using Fenlalio.CommonLibrary.Services.Utils;
 
 using AlneDex.Services.CommonBusiness.Contracts;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Services.Marketplace.Contracts;
-using TCDH = Fenlalio.CommonLibrary.Common.Data.ToolboxClientDataHolderExtensions;
 using AlneDex.Services;
 
-using AlneDex.Mvc.Marketplace.Cad.Models;
-using AlneDex.Mvc.Marketplace.Ptc.Models;
-using AlneDex.Services.Marketplace.Contracts.Cad;
-using AlneDex.Services.Marketplace.Contracts.Ptc;
-using AlneDex.DocumentTemplate.Mvc.Ptc.Controllers;
-using AlneDex.Services.Marketplace.Contracts.Ptc.Modules.Tender;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.DocumentTemplate.Mvc.Ptc.Models;
-using AlneDex.Mvc.Marketplace.Ptc;
-using AlneDex.DocumentTemplate.Services.Contracts;
-using AlneDex.Services.Marketplace.Contracts.TenderingFormats;
 using AlneDex.Services.Marketplace.Contracts.Administration;
-using AlneDex.Services.Marketplace.Contracts.ProcurementRealization;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.ProcurementProcedure.Models;
-using AlneDex.Services.Marketplace.Contracts.ProcurementPreparations;
 using AlneDex.Services.Marketplace.Contracts.References;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Tenders;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Consortium;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Supplier;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
     /// Part of the MVC Controller implementation for EvaluationConfigEdit inheriting the base implementation from <see cref="AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBaseBase{AlneDex.BLTemplate.Mvc.Tendering.Models.EvaluationConfigEditModel}"/> providing access to the MVC backend functionality.
     /// </summary>
-    public abstract class EvaluationConfigEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBaseBase<AlneDex.BLTemplate.Mvc.Tendering.Models.EvaluationConfigEditModel>
+    public abstract partial class EvaluationConfigEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBaseBase<AlneDex.BLTemplate.Mvc.Tendering.Models.EvaluationConfigEditModel>
     {
         #region ViewElement instance variables
 
-        protected MVCViewTableCell _trRowRowTieBreakingRulesGridTdCell1;
-        protected MVCViewGrid _grdGridRules;
 
         #endregion
 
@@ -114,7 +93,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // collection order.
                 _grdGridRules.RowCreator =
                     new MVCViewGridCollectionValueNodeRowsCreator<TieBreakingRuleModelValueNode, TieBreakingRuleModel>(Model.CurrentEvalItem.Value.TieBreakingRules,
-                        new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<TieBreakingRuleModelValueNode>(mrs));
+                        new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<TieBreakingRuleModelValueNode>(CreateGridRulesRow));
                 // A node id is attached only when the rules collection is present and enabled, so
                 // disabled or missing collections get no client-side identifier.
                 if (Model.CurrentEvalItem.HasValue && Model.CurrentEvalItem.Value.TieBreakingRules != null && Model.CurrentEvalItem.Value.TieBreakingRules.IsEnabled)

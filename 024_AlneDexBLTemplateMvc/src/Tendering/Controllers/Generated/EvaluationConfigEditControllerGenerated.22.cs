@@ -13,10 +13,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.Mvc;
-using Fenlalio.CommonLibrary.Sentences;
-using Fenlalio.CommonLibrary.BusinessObjects.Authentication;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Authentication;
-using Fenlalio.CommonLibrary.MvcBase.ModelPropertiesHelper;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
@@ -30,7 +26,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Configurations;
-using Fenlalio.CommonLibrary.MvcLib.ModelPropertiesHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Sentences;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -38,7 +33,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LkpAutocomplete;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 #endregion

@@ -9,11 +9,8 @@
 
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.DataModel;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedureProfileEngine.EvaluationConfig;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ModelUtilities;
 using Fenlalio.CommonLibrary.MvcLib.Binders;
 using System;
 using System.Web.Mvc;

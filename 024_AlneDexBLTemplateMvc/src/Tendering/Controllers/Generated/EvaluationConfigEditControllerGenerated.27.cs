@@ -2,23 +2,16 @@ using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using static Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaRender.Models.RenderMetadata;
 using Fenlalio.CommonLibrary;
-using static Fenlalio.CommonLibrary.CommonStatic;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaRender;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Cultures;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using static AlneDex.BLTemplate.Services.Contracts.Tendering.Constants.EvaluationRuleConstsBase;
-using RuleIdStrConst = AlneDex.BLTemplate.Services.Contracts.Tendering.Constants.ConstEvaluationRuleIdFieldName.EvaluationRuleIdFieldNameConstants;
-using AlneDex.ProcurementProcedureProfile.Engine.Metadata.Service.Contracts;
 
 
 

@@ -1,45 +1,27 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Sorted;
 using comModels = AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Scripts;
-using Fenlalio.CommonLibrary.Scripts.Actions;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.DataTransferObjects;
-using Fenlalio.CommonLibrary.Services.DataTransferObjects.Generated;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Web;
 using Fenlalio.CommonLibrary.MvcBase.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
-using Fenlalio.CommonLibrary.MvcLib.ElementCreators.CompositeElements;
-using Fenlalio.CommonLibrary.MvcLib.ElementCreators.CompositeElements.Builder;
-using Fenlalio.CommonLibrary.MvcLib.ElementCreators.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ElementCreators.Extenders.Criteria;
-using Fenlalio.CommonLibrary.MvcLib.ElementCreators.Extenders.Options;
 using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.ActionFilters;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.ModelBound;
-using Fenlalio.CommonLibrary.MvcLib.ModelManager;
 using Fenlalio.CommonLibrary.MvcLib.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.Settings;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataSheet;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Actions.Generic;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ChangeCollectionHandlers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trumbowyg;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TypedNodes;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

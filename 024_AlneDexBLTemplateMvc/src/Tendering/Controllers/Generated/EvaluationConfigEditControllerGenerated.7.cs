@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ColumnInfo;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Cache;
 using Fenlalio.CommonLibrary.Entities;
@@ -17,72 +16,28 @@ using Fenlalio.CommonLibrary.Globalization;
 using Fenlalio.CommonLibrary.LogManager;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Services.WebServices;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
+using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Settings;
-using Fenlalio.CommonLibrary.ViewEngine;
-using Fenlalio.CommonLibrary.ViewEngine.Controls;
-using Fenlalio.CommonLibrary.ViewEngine.Layout;
-using Fenlalio.CommonLibrary.Web.Alerts;
-using Fenlalio.CommonLibrary.Web.Common;
-using Fenlalio.CommonLibrary.Web.Controls;
-using Fenlalio.CommonLibrary.Web.Controls.Base;
-using Fenlalio.CommonLibrary.Web.Controls.Base.ExportHandlers;
-using Fenlalio.CommonLibrary.Web.Controls.Interfaces;
-using Fenlalio.CommonLibrary.Web.Controls.Panel;
-using Fenlalio.CommonLibrary.Wrapper;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.EditableElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.EditableElements.EditableGroup;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Behaviors;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Behaviors.ClientOneTimeBehaviors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Repeaters;
-using Fenlalio.CommonLibrary.Users;
-using Fenlalio.CommonLibrary.Users.Contracts.WCF;
-using Fenlalio.CommonLibrary.Users.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.Users.Contracts.DataContracts.UserProperties;
-using Fenlalio.CommonLibrary.Globalization.Translator;
-using Fenlalio.CommonLibrary.Globalization.Translator.WCF;
-using Fenlalio.CommonLibrary.Globalization.Translator.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.WF.ProcedureActions;
-using Fenlalio.CommonLibrary.WF.Contracts.WCF;
-using Fenlalio.CommonLibrary.WF.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.WF.DesignEntities;
-using Fenlalio.CommonLibrary.ReportLibrary;
-using Fenlalio.CommonLibrary.Xml.XsltUtility;
-using Fenlalio.CommonLibrary.XsdUtility;
-using Fenlalio.CommonLibrary.WorkflowHost;
-using Fenlalio.CommonLibrary.WorkflowHost.Runtime;
-using Fenlalio.CommonLibrary.WorkflowHost.Runtime.Activities;
-using Fenlalio.CommonLibrary.Drm;
-using Fenlalio.CommonLibrary.Drm.DataContracts;
-using Fenlalio.CommonLibrary.Drm.ServiceContracts;
 using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Caching.Contracts;
-using Fenlalio.CommonLibrary.Xml.XmlExtensions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviors.ClientOneTimeBehaviors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Repeaters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EditableElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EditableElements.EditableGroup;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.ContractManager.Resources;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using System.Data.SqlClient;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Marketplace.BusinessItemLibrary.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
@@ -91,34 +46,20 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Services.Marketplace.Contracts.DataContracts;
 using AlneDex.Services.Marketplace.Contracts.Enums;
 using System.Web.UI.WebControls;
-using AlneDex.BLTemplate.Mvc.CommonBusiness.Models;
-using AlneDex.Services.Common.Contracts.DataContracts.Permalinks;
-using Fenlalio.CommonLibrary.UIApplication;
 using AlneDex.Services.Tendering.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.PermaLinks;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.WebServices;
-using Fenlalio.CommonLibrary.Services.SharePointDataService;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class EvaluationConfigEditControllerGenerated : ProcedureDocumentControllerBaseBase<EvaluationConfigEditModel>
     {
-		protected MVCViewTableCell _trRowEvaluationItemsTdCell1;
 
-		protected MVCViewFieldSet _fdsEvaluationItemsP2Gen;
 
-		protected MVCViewTable _fdsEvaluationItemsP2GenTblTableEvaluationItems;
 
-		protected MVCViewTableRow _fdsEvaluationItemsP2GenTblTableEvaluationItemsTrRow1;
 
-		protected MVCViewTableCell _fdsEvaluationItemsP2GenTblTableEvaluationItemsTrRow1TdCell1;
 
-		protected MVCViewGrid _grdGridEvaluationItems;
 
-		protected MVCViewTableRow _fdsEvaluationItemsP2GenTblTableEvaluationItemsTrSeparator1;
 
-		protected MVCViewTableRow _fdsEvaluationItemsP2GenTblTableEvaluationItemsTrRowEvalRules;
 
 		public virtual void InitializeEvaluationItemsP2GenElement()
 		{
@@ -278,7 +219,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// four data columns must be added in the same order as the four header columns,
 				// and each HeaderId must equal the Id of its header column, so that cells line up
 				// under their headings.
-				MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.EvaluationConfigItemModelValueNode> rowCreatorGridEvaluationItems = (rowIdxGridEvaluationItems, item) =>
+				MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.EvaluationConfigItemModelValueNode> rowCreatorGridEvaluationItems = new MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.EvaluationConfigItemModelValueNode>((rowIdxGridEvaluationItems, item) =>
 				{
 					// The row index is passed to the row and to each cell initializer, so every
 					// element in a row can tell which item it belongs to.
@@ -318,7 +259,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					MVCViewLink elementGridEvaluationItemsDataColumn3 = this.InitializeEditItem1P3GenElement(dataColumnGridEvaluationItems3, item, rowIdxGridEvaluationItems);
 					((ICollection<MVCViewElement>)dataColumnGridEvaluationItems3.Elements).Add((MVCViewElement)elementGridEvaluationItemsDataColumn3);
 					return dataRowGridEvaluationItems;
-				};
+				});
 				((MVCViewGrid)this._grdGridEvaluationItems).RowCreator = (IMVCViewGridRowsCreator)new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.Tendering.Models.EvaluationConfigItemModelValueNode, AlneDex.Mvc.Marketplace.Tendering.Models.EvaluationConfigItemModel>(
 					this.Model.EvaluationItems,
 					rowCreatorGridEvaluationItems

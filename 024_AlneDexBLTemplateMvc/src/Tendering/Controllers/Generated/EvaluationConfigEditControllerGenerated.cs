@@ -21,10 +21,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Common;
     using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels.AjaxViewModels;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSources;
-    using Fenlalio.CommonLibrary.MvcLib.ElementResponses;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Base;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
     using Fenlalio.CommonLibrary.MvcLib.Common;
@@ -37,13 +34,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.EntitiesBase;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.ServiceContracts;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using AlneDex.BLTemplate.Mvc.Tendering.Common;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.MetaModels;
     using Fenlalio.BI.MvcLib.Models;
-    using Fenlalio.ReferenceData.Mvc.Common;
     using Fenlalio.ReferenceData.Services.Contracts;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.ReferenceData.Services.Contracts.Common;

@@ -11,17 +11,11 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessLineSystem;
-using Fenlalio.CommonLibrary.EntitiesBase.DataSheetSystem;
-using Fenlalio.CommonLibrary.EntitiesBase.SystemSettingsSystem;
-using Fenlalio.CommonLibrary.EntitiesBase.UserSystem;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.FormSettings;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionsTree;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -29,12 +23,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.HtmlElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.Xml;
-using Fenlalio.CommonLibrary.Resx;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.Services.Contracts;
-using Fenlalio.Services.Contracts.Extension;
 
 
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
@@ -44,7 +35,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 
-using Fenlalio.CommonLibrary.MvcBase.FormSettings;
 
 
 using AlneDex.BusinessItemLibrary.MVC.ViewElements;
@@ -61,29 +51,17 @@ using Fenlalio.CommonLibrary.DocumentsManager.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.DocumentsManager.Engines;
-using AlneDex.Acras.Tendering.Services.Contracts.Models;
-using AlneDex.Services.Contracts.Models.Community;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.EntitiesBase.RulesEngine;
 using Fenlalio.BI.MvcLib.Controllers;
-using AlneDex.Mvc.Marketplace.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.Services.Contracts.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.BusinessLineSystem;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.SystemSettingsSystem;
 using Fenlalio.CommonLibrary.Services.Contracts.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.ReportingSystem;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.Acras.Tendering.Systems.DocumentsManager.Engines;
 using AlneDex.BusinessItemLibrary.MVC;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
-using Fenlalio.CommonLibrary.EntitiesBase.RulesEngine.Condition;
-using Fenlalio.CommonLibrary.EntitiesBase.RulesEngine.Action;
 
-using AlneDex.Mvc.Marketplace.Common.Engines;
 
 
 

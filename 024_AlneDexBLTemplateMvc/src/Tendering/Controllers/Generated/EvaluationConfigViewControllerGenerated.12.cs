@@ -4,16 +4,12 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common.Structures;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Constants;
-using Fenlalio.CommonLibrary.Model.ServiceAdapter;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using Fenlalio.CommonLibrary.Common.Base;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Binders;
-using Fenlalio.Translator.Services.Contracts.DataContract;
 using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Services.Contracts.Base;
 using Fenlalio.ReferenceData.Services.Contracts.DataContract;
-using Fenlalio.ReferenceData.Services.Contracts.SearchCriteria;
 using AlneDex.Services.BLTemplate.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -23,11 +19,9 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.VisualComponents;
 using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.MvcLib.Mapping;
 using Fenlalio.CommonLibrary.Documents;
-using Fenlalio.CommonLibrary.DocumentsManager.ViewElements.ViewModels;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -7,7 +7,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-    using Fenlalio.CommonLibrary.MvcLib.ValueAccessor;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Helpers;
@@ -15,7 +14,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Validation;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ValueAccessor.Converters;
     using BusinessLine = AlneDex.Mvc.Marketplace.Tendering;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Html;
     using System.Collections.Generic;
@@ -79,7 +77,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // Runs once per item. Each of the four cells is added to the row before its
                 // element is created, which keeps the same left-to-right order as the header
                 // columns.
-                rowCreator = (rowIdxGridEvaluationItems, item) =>
+                rowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.EvaluationConfigItemModelValueNode>((rowIdxGridEvaluationItems, item) =>
                 {            
                 MVCViewGridRow rowGridEvaluationItems = new MVCViewGridRow(this._grdGridEvaluationItems, rowIdxGridEvaluationItems);
                 rowGridEvaluationItems.Controller = this;
@@ -118,7 +116,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 MVCViewLink EditItem1P3GenElement = this.InitializeEditItem1P3GenElement(EditItemColumn, item, rowIdxGridEvaluationItems);
                 EditItemColumn.Elements.Add(EditItem1P3GenElement);
                 return rowGridEvaluationItems;
-                };
+                });
                 // Rows are produced from the EvaluationItems collection through the row-creator
                 // delegate, one MVCViewGridRow per item, with its row index passed in.
                 this._grdGridEvaluationItems.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<EvaluationConfigItemModelValueNode, EvaluationConfigItemModel>(this.Model.EvaluationItems, rowCreator);

@@ -9,7 +9,6 @@ using System.Web.SessionState;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.DataSheetManager;
 using AlneDex.DataSheetManager.Client;
-using AlneDex.DataSheetManager.Client.Configuration;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -19,9 +18,6 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.BI.MvcLib.Helpers;
 using Fenlalio.BI.MvcLib.Models;
 using Fenlalio.BI.MvcLib.Models.Controls;
-using Fenlalio.BI.MvcLib.Models.Controls.Base;
-using Fenlalio.BI.MvcLib.Models.Directory;
-using Fenlalio.BI.MvcLib.ViewElements.Controls;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.EntitiesBase.Criteria;
@@ -47,7 +43,7 @@ using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class EvaluationConfigViewControllerGenerated : BusinessLineControllerBase<EvaluationConfigViewModel>
+    public abstract partial class EvaluationConfigViewControllerGenerated : BusinessLineControllerBase<EvaluationConfigViewModel>
     {
         /// <summary>
         /// Builds the variables grid for one evaluation item: five header columns, a row creator
@@ -237,7 +233,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     // Each tuple has an empty first element, and a value without content becomes
                     // an empty string, so the list always has one entry per format value.
-                    tupleList.Add(new Fenlalio.CommonLibrary.MvcLib.Expressions.Tuple<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
+                    tupleList.Add(new Fenlalio.CommonLibrary.Tuple<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
                 }
                 
                 // Add Attribute
@@ -274,7 +270,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 
                 foreach (IValueWrapper<string> value in sfValueWrapper.Values)
                 {
-                    tupleList.Add(new Fenlalio.CommonLibrary.MvcLib.Expressions.Tuple<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
+                    tupleList.Add(new Fenlalio.CommonLibrary.Tuple<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
                 }
                 
                 // Add Attribute

@@ -9,21 +9,17 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.Enumerations.IdioGrid;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.Enumerations.Kendo;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System.Web.Mvc;
-using AlneDex.CommonBusiness.Mvc.Archive.Models;
-using Fenlalio.BI.MvcLib.AntaresGridConfigs;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     [Fenlalio.CommonLibrary.Common.ControllerGen("AlneDex.BLTemplate.Mvc.Tendering/Controllers/EvaluationConfigViewController.cs", false)]
-    public abstract partial class EvaluationConfigViewControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.EvaluationConfigViewModel>
+    public abstract partial class EvaluationConfigViewControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.EvaluationConfigViewModel>
     {
 
         [Fenlalio.CommonLibrary.Common.ControllerGen("Controller/GenericElement/Generator.AddElementFactoryMethods", true)]

@@ -9,7 +9,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("HtmlElementGenerator", "13.11.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    public abstract partial class EvaluationConfigViewControllerGenerated : global::Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.EvaluationConfigViewModel> {
+    public abstract partial class EvaluationConfigViewControllerGenerated : global::AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.EvaluationConfigViewModel> {
         
         #region Constants
         
@@ -831,7 +831,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                         // string.Empty rather than being skipped, so the list keeps one entry per
                         // format value, in the same order. For example, three values where the
                         // second has no value give ["a", "", "c"].
-                        _tmpSentenceValuesList.Add(new Generic.Types.Shared.SentenceValue<string, string>(string.Empty, (_tmpSentenceValue.HasValue ? _tmpSentenceValue.Value : string.Empty)));
+                        _tmpSentenceValuesList.Add(new Fenlalio.CommonLibrary.Tuple<string, string>(string.Empty, (_tmpSentenceValue.HasValue ? _tmpSentenceValue.Value : string.Empty)));
                     }
                     // The list is serialized with the HTML-attribute helper so the JSON can sit
                     // inside the attribute value.

@@ -1,10 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.TreeModel.Framework;
 using System.Web.Mvc;
 using System.Web;
-using Fenlalio.CommonLibrary.CommonBusiness.Model.ReferenceData.Core;
 using System.Web.Routing;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated

@@ -2,18 +2,9 @@
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
 
     [Serializable]
-    public class EvaluationConfigModel : MVCEntityModelBase
+    public class EvaluationConfigModel : Generated.EvaluationConfigModelGenerated
     {
-        public EvaluationConfigModel()
-        {
-            AddChildNode(DefinitionType = new EvaluationConfigDefinitionTypeValueNode());
-        }
-
-        // How the configuration is defined (by characteristic, evaluation items, ...): a new item of a configuration by characteristic
-        // is given the lowest price model.
-        public EvaluationConfigDefinitionTypeValueNode DefinitionType { get; set; }
     }
 }

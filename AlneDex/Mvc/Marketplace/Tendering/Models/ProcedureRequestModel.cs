@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using System;
 
     [Serializable]
-    public class ProcedureRequestModel : Generated.ProcedureRequestModelGenerated
+    public class ProcedureRequestModel : Generated.ProcedureRequestModelGenerated, AlneDex.Mvc.Marketplace.ProcedureProfile.Models.IProcedureDocumentModel
     {
     }
 }

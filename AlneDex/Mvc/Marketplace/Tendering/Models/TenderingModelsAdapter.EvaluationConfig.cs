@@ -44,5 +44,45 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.DivisionIdentifier.Value = dataContract.DivisionIdentifier;
             return model;
         }
+
+        // An item as the configuration's grid shows it: into the given model (a new one when none is given).
+        public static EvaluationConfigItemModel Transform(EvaluationConfigItemModel model, EvaluationConfigItemGridViewDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            return model ?? new EvaluationConfigItemModel();
+        }
+
+        // The configuration's items: a node per item, added to the list (a new list when none is given).
+        public static Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<EvaluationConfigItemModelValueNode> Transform(Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<EvaluationConfigItemModelValueNode> list, Fenlalio.CommonLibrary.SOA.CustomListDataContract<EvaluationConfigItemGridViewDataContract> dataContracts)
+        {
+            if (list == null)
+                list = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<EvaluationConfigItemModelValueNode>();
+            if (dataContracts == null)
+                return list;
+            foreach (EvaluationConfigItemGridViewDataContract dataContract in dataContracts)
+                list.AddChildNode(new EvaluationConfigItemModelValueNode { Value = Transform((EvaluationConfigItemModel)null, dataContract) });
+            return list;
+        }
+
+        // The amendment of the request in course: into the given model (a new one when none is given).
+        public static RequestAmendmentModel Transform(RequestAmendmentModel model, RequestAmendmentDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            return model ?? new RequestAmendmentModel();
+        }
+
+        // The configuration's items as the service answers them: a node per item, added to the list (a new list when none is given).
+        public static Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<EvaluationConfigItemModelValueNode> Transform(Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<EvaluationConfigItemModelValueNode> list, Fenlalio.CommonLibrary.SOA.CustomListDataContract<EvaluationConfigItemDataContract> dataContracts)
+        {
+            if (list == null)
+                list = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<EvaluationConfigItemModelValueNode>();
+            if (dataContracts == null)
+                return list;
+            foreach (EvaluationConfigItemDataContract dataContract in dataContracts)
+                list.AddChildNode(new EvaluationConfigItemModelValueNode { Value = Transform((EvaluationConfigItemModel)null, dataContract) });
+            return list;
+        }
     }
 }

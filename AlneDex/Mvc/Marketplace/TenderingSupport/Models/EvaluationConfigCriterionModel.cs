@@ -2,18 +2,48 @@
 namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using System.Collections.Generic;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 
     [Serializable]
-    public class EvaluationConfigCriterionModel : MVCEntityModelBase
+    public class EvaluationConfigCriterionModel : Generated.EvaluationConfigCriterionModelGenerated, IMVCViewFlatTreeNode
     {
-        public EvaluationConfigCriterionModel()
+        // The criteria tree's rows know the criterion by its unique identifier.
+        public string GetFlatTreeUniqueCode()
         {
-            AddChildNode(Descriptor = new StringValueNode());
+            return UniqueIdentifier.Value;
         }
 
-        // The criterion's text, which a tie-breaking rule on the criterion takes as its description.
-        public StringValueNode Descriptor { get; set; }
+        // The criterion of that id among the criteria given and their sub-criteria, at any depth (none when no criterion has it).
+        public static EvaluationConfigCriterionModelValueNode GetItemById(long id, IEnumerable<EvaluationConfigCriterionModelValueNode> criteria)
+        {
+            return Find(criteria, c => c.Id.Value == id);
+        }
+
+        // The criterion of that unique identifier among the criteria given and their sub-criteria, at any depth.
+        public static EvaluationConfigCriterionModelValueNode GetItemByIdentifier(string uniqueIdentifier, IEnumerable<EvaluationConfigCriterionModelValueNode> criteria)
+        {
+            return Find(criteria, c => c.UniqueIdentifier.Value == uniqueIdentifier);
+        }
+
+        private static EvaluationConfigCriterionModelValueNode Find(IEnumerable<EvaluationConfigCriterionModelValueNode> criteria, Func<EvaluationConfigCriterionModel, bool> match)
+        {
+            if (criteria == null)
+                return null;
+            foreach (EvaluationConfigCriterionModelValueNode node in criteria)
+            {
+                if (!node.HasValue)
+                    continue;
+                if (match(node.Value))
+                    return node;
+                if (node.Value.SubItems.HasValue)
+                {
+                    EvaluationConfigCriterionModelValueNode found = Find(node.Value.SubItems.Value, match);
+                    if (found != null)
+                        return found;
+                }
+            }
+            return null;
+        }
     }
 }

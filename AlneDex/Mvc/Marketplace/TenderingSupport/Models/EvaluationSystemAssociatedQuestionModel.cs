@@ -14,6 +14,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             AddChildNode(ConsiderQuestionTotalValueOnly = new BooleanValueNode());
             AddChildNode(AllowManualIntervention = new BooleanValueNode());
             AddChildNode(MandatoryManualIntervention = new BooleanValueNode());
+            AddChildNode(Question = new QuestionHelperModelValueNode());
+            AddChildNode(QuestionPimId = new StringValueNode());
         }
 
         // The question is evaluated on its total value only, not item by item.
@@ -22,5 +24,10 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         // An evaluator may change the computed score; when that is mandatory, it is allowed.
         public BooleanValueNode AllowManualIntervention { get; set; }
         public BooleanValueNode MandatoryManualIntervention { get; set; }
+
+        // The question of the request the criterion reads, and its identifier in the questionnaire (the question is found by it when the configuration is read).
+        public QuestionHelperModelValueNode Question { get; set; }
+
+        public StringValueNode QuestionPimId { get; set; }
     }
 }

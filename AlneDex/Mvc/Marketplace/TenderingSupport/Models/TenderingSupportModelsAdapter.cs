@@ -621,5 +621,25 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         {
             return TransformModels(list, dcs, dc => new EvaluationMatrixTotalValueTypeValueNode(dc));
         }
+
+        // The questions of the request that an evaluation criterion can read (a new list when none is given).
+        public static NodeBase<QuestionHelperModelValueNode> Transform(NodeBase<QuestionHelperModelValueNode> list, CustomListDataContract<QuestionHelperDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc => new QuestionHelperModelValueNode(new QuestionHelperModel()));
+        }
+
+        // A criterion of the evaluation configuration: into the given model (a new one when none is given).
+        public static EvaluationConfigCriterionModel Transform(EvaluationConfigCriterionModel model, EvaluationConfigCriterionDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            return model ?? new EvaluationConfigCriterionModel();
+        }
+
+        // The criteria of the evaluation configuration (a new list when none is given).
+        public static NodeBase<EvaluationConfigCriterionModelValueNode> Transform(NodeBase<EvaluationConfigCriterionModelValueNode> list, CustomListDataContract<EvaluationConfigCriterionDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc => new EvaluationConfigCriterionModelValueNode(Transform((EvaluationConfigCriterionModel)null, dc)));
+        }
     }
 }

@@ -12,11 +12,15 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         {
             AddChildNode(Name = new StringValueNode());
             AddChildNode(IsMainModel = new BooleanValueNode());
+            AddChildNode(UniqueIdentifier = new StringValueNode());
         }
 
         public StringValueNode Name { get; set; }
 
         // Whether it is the evaluation system's main weighting model.
         public BooleanValueNode IsMainModel { get; set; }
+
+        // The identifier the weighting model is known by.
+        public StringValueNode UniqueIdentifier { get; set; }
     }
 }

@@ -9,5 +9,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Common
     [DataContract]
     public class DecimalValuePairDataContract
     {
+        // The id the value is for (a criterion), and the value (its weight).
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public decimal Key { get; set; }
     }
 }

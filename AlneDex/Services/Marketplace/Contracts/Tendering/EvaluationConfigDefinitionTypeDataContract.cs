@@ -20,6 +20,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         Simple,
         [EnumMember]
-        Standard
+        Standard,
+        [EnumMember]
+        LowestPrice,
+        [EnumMember]
+        trafficLight,
     }
 }

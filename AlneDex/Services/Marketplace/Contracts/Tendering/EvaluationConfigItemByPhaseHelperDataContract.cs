@@ -9,5 +9,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class EvaluationConfigItemByPhaseHelperDataContract
     {
+        // The phase's items of the evaluation configuration.
+        [DataMember]
+        public EvaluationConfigItemByPhaseItemHelperCUDListDataContract Items { get; set; }
     }
 }

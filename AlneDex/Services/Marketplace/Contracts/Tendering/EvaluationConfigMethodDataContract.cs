@@ -36,6 +36,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         USER_CRITERIA,
         [EnumMember]
-        VAOverall
+        VAOverall,
+        [EnumMember]
+        Manual
     }
 }

@@ -100,6 +100,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         TO_BE_APPROVED,
         [EnumMember]
-        WaitingForModification
+        WaitingForModification,
+        [EnumMember]
+        Terminated
     }
 }

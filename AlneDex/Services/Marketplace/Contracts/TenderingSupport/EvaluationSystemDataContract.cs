@@ -14,5 +14,9 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         // The identifier the template is known by (the edit screen opens a saved template by it).
         [DataMember]
         public string TemplateIdentifier { get; set; }
+
+        // The template's name, one text per language (the evaluation configuration edit shows it for the configuration's template).
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.MultiLanguageDataContractValueCollection<string> TemplateName { get; set; }
     }
 }

@@ -62,5 +62,9 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         [DataMember]
         public long? EndIdx { get; set; }
+
+        // Leaves out the systems whose functions read the other replies' least or greatest value.
+        [DataMember]
+        public bool? ExcludeResultsWithMaxOrMinFunctions { get; set; }
     }
 }

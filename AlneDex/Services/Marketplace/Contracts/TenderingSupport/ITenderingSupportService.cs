@@ -54,5 +54,13 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         // Stores a buyer's comparative analysis configuration (a new one when it has no id) and answers it as stored.
         [OperationContract]
         ComparativeAnalysisConfigSaveResponseMessage ComparativeAnalysisConfigSave(ComparativeAnalysisConfigSaveRequestMessage request);
+
+        // All the evaluation systems (their templates).
+        [OperationContract]
+        EvaluationSystemGetAllResponseMessage EvaluationSystemGetAll(EvaluationSystemGetAllRequestMessage request);
+
+        // The weighting models (of an evaluation system's template).
+        [OperationContract]
+        WeightingModelSearchResponseMessage WeightingModelSearch(WeightingModelSearchRequestMessage request);
     }
 }

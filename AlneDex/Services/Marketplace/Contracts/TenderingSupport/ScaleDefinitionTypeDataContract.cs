@@ -17,5 +17,6 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [EnumMember] SimilarityDefined,
         [EnumMember] Suggested,
         [EnumMember] Values,
+        [EnumMember] Numeric,
     }
 }

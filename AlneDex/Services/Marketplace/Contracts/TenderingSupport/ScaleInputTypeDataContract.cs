@@ -34,5 +34,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [EnumMember] AbsoluteScale,
         [EnumMember] Qualitative,
         [EnumMember] Boolean,
+        [EnumMember] Manual,
+        [EnumMember] List,
     }
 }

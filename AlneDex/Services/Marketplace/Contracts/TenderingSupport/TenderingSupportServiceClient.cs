@@ -225,5 +225,41 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
                 Channel.AfterRequest("Marketplace.TenderingSupport.MathFunctionSearch", request);
             }
         }
+
+        public virtual EvaluationSystemGetAllResponseMessage EvaluationSystemGetAll(EvaluationSystemGetAllRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.TenderingSupport.EvaluationSystemGetAll", request);
+                return Channel.Service.EvaluationSystemGetAll(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.TenderingSupport.EvaluationSystemGetAll", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.TenderingSupport.EvaluationSystemGetAll", request);
+            }
+        }
+
+        public virtual WeightingModelSearchResponseMessage WeightingModelSearch(WeightingModelSearchRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.TenderingSupport.WeightingModelSearch", request);
+                return Channel.Service.WeightingModelSearch(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.TenderingSupport.WeightingModelSearch", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.TenderingSupport.WeightingModelSearch", request);
+            }
+        }
     }
 }

@@ -18,5 +18,13 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         Date,
         [EnumMember]
         Currency,
+        [EnumMember]
+        Unknown,
+        [EnumMember]
+        Numeric,
+        [EnumMember]
+        OpenAnswer,
+        [EnumMember]
+        List,
     }
 }

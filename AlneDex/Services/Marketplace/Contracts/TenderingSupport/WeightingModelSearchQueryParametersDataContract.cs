@@ -30,5 +30,9 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         [DataMember]
         public long? EndIdx { get; set; }
+
+        // The weighting models of this evaluation system's template only.
+        [DataMember]
+        public string EvaluationSystemTemplateIdentifier { get; set; }
     }
 }

@@ -12,6 +12,9 @@ namespace Fenlalio.BI.MvcLib.Graphs
 
     public class MVCViewGraphElement : MVCViewElement
     {
+        // The mode the graph is drawn in whatever its screen's mode (a read-only screen shows it in detail); none: the screen's.
+        public Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementViewMode? ForceViewMode { get; set; }
+
         public MVCViewGraphElement()
         {
         }

@@ -12,7 +12,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.ValueWrappers
     {
         public string ScreenCode { get; set; }
 
-        public SentenceTypeDataContract ScopeCode { get; set; }
+        // The scope (none: the screen's own).
+        public SentenceTypeDataContract? ScopeCode { get; set; }
 
         // The code of the sentence and the kind of sentence it is (a step's name ...).
         public string SentenceCode { get; set; }

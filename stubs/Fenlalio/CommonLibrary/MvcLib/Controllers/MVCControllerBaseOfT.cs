@@ -78,6 +78,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // The model's node at a path ("Model_<Attribute>") that the screen names; a screen answers its own paths, none here.
         public virtual INode GetModelAttributeByPath(string modelAttributePath, bool searchInsideIncludes = true) => null;
 
+        // The page's client-side view models posted back as a JSON array (MVCViewGetViewModelsJSONArgumentValue), read as the screen's
+        // view model type (none when the text is empty).
+        protected Fenlalio.CommonLibrary.Collections.CustomList<TViewModel> GetViewModels<TViewModel>(string json) where TViewModel : MVCViewModelBase
+        {
+            if (string.IsNullOrWhiteSpace(json))
+                return null;
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Fenlalio.CommonLibrary.Collections.CustomList<TViewModel>>(json);
+        }
+
+        // The type of the screen's client-side view model of a name (a screen answers its own names, none here).
+        protected virtual Type GetViewModelType(string viewModelName) => null;
+
+        // Tells the page to forget its client-side view models once the controller has saved them.
+        protected void WriteClearViewModelsInstruction()
+        {
+            Response.Output.Write("<script type=\"text/javascript\">if(window.viewModels){window.viewModels={};}</script>");
+        }
+
         // The model of a screen opened without an entry action (none for a screen that works on
         // its opener's model).
         protected virtual T CreateModel() => null;

@@ -27,6 +27,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         }
 
         // "/Area/Controller/Action", without a model key.
+        // The url of an action with the route values of an object's properties, for a link of that status (a link back to the page
+        // it came from keeps its url as it is).
+        public static string CreateUrl(MVCUrlLinkStatus status, string areaName, string controllerName, string actionName, bool asScriptText, object routeValues)
+        {
+            return CreateUrl(null, areaName, controllerName, actionName, false, asScriptText, new System.Web.Routing.RouteValueDictionary(routeValues));
+        }
+
         public static string CreateUrl(string areaName, string controllerName, string actionName)
         {
             return CreateUrl(null, areaName, controllerName, actionName, false);

@@ -4,5 +4,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
     public interface IMVCViewElement
     {
         string Id { get; set; }
+
+        // The element's help text and title (its tooltip).
+        Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> HelpText { get; set; }
+
+        Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> Title { get; set; }
     }
 }

@@ -18,6 +18,13 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(DivisionIdentifier = new StringValueNode());
             AddChildNode(Criteria = new EvaluationConfigCriterionModelValueNodeCollectionValueNode());
             AddChildNode(TieBreakingRules = new TieBreakingRuleModelValueNodeCollectionValueNode());
+            AddChildNode(EvaluationSystemIdentifier = new StringValueNode());
+            AddChildNode(EvaluationSystemName = new StringValueNode());
+            AddChildNode(WeightingModelIdentifier = new StringValueNode());
+            AddChildNode(DefineTieBreakingRules = new BooleanValueNode());
+            AddChildNode(Variables = new MathFunctionVariableModelValueNodeCollectionValueNode());
+            AddChildNode(IsSelected = new BooleanValueNode());
+            AddChildNode(Scales = new RelativeEvaluationScaleModelValueNodeCollectionValueNode());
         }
 
         public StringValueNode Name { get; set; }
@@ -29,5 +36,25 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public EvaluationConfigCriterionModelValueNodeCollectionValueNode Criteria { get; set; }
 
         public TieBreakingRuleModelValueNodeCollectionValueNode TieBreakingRules { get; set; }
+
+        // The evaluation system (template) the item is evaluated by: its identifier and its name.
+        public StringValueNode EvaluationSystemIdentifier { get; set; }
+
+        public StringValueNode EvaluationSystemName { get; set; }
+
+        // The weighting model of the evaluation system that weighs the item's criteria.
+        public StringValueNode WeightingModelIdentifier { get; set; }
+
+        // Whether the item breaks ties by its tie-breaking rules.
+        public BooleanValueNode DefineTieBreakingRules { get; set; }
+
+        // The variables of the evaluation system's functions.
+        public MathFunctionVariableModelValueNodeCollectionValueNode Variables { get; set; }
+
+        // Whether the item is the one in edition (the grid marks it).
+        public BooleanValueNode IsSelected { get; set; }
+
+        // The scales the item's criteria are rated on.
+        public RelativeEvaluationScaleModelValueNodeCollectionValueNode Scales { get; set; }
     }
 }

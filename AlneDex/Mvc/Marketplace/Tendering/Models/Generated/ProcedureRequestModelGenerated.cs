@@ -16,6 +16,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(CancelReason);
             Justification = new StringValueNode();
             AddChildNode(Justification);
+            AddChildNode(UniqueIdentifier = new StringValueNode());
+            AddChildNode(PPI = new StringValueNode());
+            AddChildNode(State = new StringValueNode());
+            AddChildNode(BaseState = new ProcedureRequestStateValueNode());
         }
 
         // The reason the buyer gives for canceling the request.
@@ -23,5 +27,15 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // Why the procedure chosen for the request was chosen (asked for a procedure that needs one).
         public StringValueNode Justification { get; set; }
+
+        // The identifiers the request is known by: its own and its procedure's (PPI).
+        public StringValueNode UniqueIdentifier { get; set; }
+
+        public StringValueNode PPI { get; set; }
+
+        // The state of the request, as text and as the base state.
+        public StringValueNode State { get; set; }
+
+        public ProcedureRequestStateValueNode BaseState { get; set; }
     }
 }

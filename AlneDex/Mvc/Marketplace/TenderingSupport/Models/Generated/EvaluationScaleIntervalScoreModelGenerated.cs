@@ -14,6 +14,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(FromValueNumeric = new DecimalValueNode());
             AddChildNode(Label = new MultiLanguageStringValueNode());
             AddChildNode(ToValueNumeric = new DecimalValueNode());
+            AddChildNode(MathFunctionLabel = new StringValueNode());
         }
 
         public ScoreDefinitionTypeValueNode DefinitionType { get; set; }
@@ -24,5 +25,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
 
         // The upper end of the score of an interval scored by a range.
         public DecimalValueNode ToValueNumeric { get; set; }
+
+        // The formula the score is computed by, as text.
+        public StringValueNode MathFunctionLabel { get; set; }
     }
 }

@@ -27,6 +27,10 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(AssociatedFunction = new MathFunctionModelValueNode());
             AddChildNode(GivenValue = new DecimalValueNode());
             AddChildNode(GivenValueText = new StringValueNode());
+            AddChildNode(DefineBottomBoundary = new BooleanValueNode());
+            AddChildNode(BottomBoundary = new DecimalValueNode());
+            AddChildNode(DefineTopBoundary = new BooleanValueNode());
+            AddChildNode(TopBoundary = new DecimalValueNode());
         }
 
         public VariableDataTypeValueNode DataType { get; set; }
@@ -68,5 +72,14 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         public DecimalValueNode GivenValue { get; set; }
 
         public StringValueNode GivenValueText { get; set; }
+
+        // Whether the variable has a bottom and a top boundary, and those boundaries.
+        public BooleanValueNode DefineBottomBoundary { get; set; }
+
+        public DecimalValueNode BottomBoundary { get; set; }
+
+        public BooleanValueNode DefineTopBoundary { get; set; }
+
+        public DecimalValueNode TopBoundary { get; set; }
     }
 }

@@ -51,11 +51,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.RenderEndTag();
         }
 
+        // The value the box posts when ticked (true unless given).
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<bool?> Value { get; set; }
+
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "checkbox");
             writer.AddAttribute(HtmlTextWriterAttribute.Name, PostedName(Name ?? Id));
-            writer.AddAttribute(HtmlTextWriterAttribute.Value, "true");
+            writer.AddAttribute(HtmlTextWriterAttribute.Value, Value?.Value == null ? "true" : Value.Value.Value.ToString().ToLowerInvariant());
             if (TextOf(Alt) != null)
                 writer.AddAttribute(HtmlTextWriterAttribute.Alt, TextOf(Alt));
             if (IsChecked || (ValueNode != null && string.Equals(ValueNode()?.ToString(), "True", System.StringComparison.OrdinalIgnoreCase)))

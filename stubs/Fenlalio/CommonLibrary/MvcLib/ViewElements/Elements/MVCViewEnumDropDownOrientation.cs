@@ -123,5 +123,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DropBottom = Down,
         // Part 024's tie-breaking rule dialog's selects: the list opens above or below the field, where there is room.
         TopOrBottom = Auto,
+        // The evaluation configuration edit's selects: the list opens above the field.
+        Upwards = Up,
     }
 }

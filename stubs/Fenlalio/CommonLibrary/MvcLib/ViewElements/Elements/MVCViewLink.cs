@@ -108,6 +108,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The action the link goes to (when no NavigateUrl is set): its URL, or a script when an argument is read in the browser.
         public Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementUrlActionTrigger NavigateUrlTrigger { get; set; }
 
+        // The room left at the link's right (written as its style's padding-right when set).
+        public System.Web.UI.WebControls.Unit PaddingRight { get; set; }
+
         protected override string TagName => "a";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
@@ -124,6 +127,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddAttribute(HtmlTextWriterAttribute.Target, "_blank");
             if (!string.IsNullOrEmpty(TextOf(Alt)))
                 writer.AddAttribute("aria-label", TextOf(Alt));
+            if (!PaddingRight.IsEmpty)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.PaddingRight, PaddingRight.ToString());
             base.AddAttributesToRender(writer);
         }
 

@@ -11,6 +11,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     [Serializable]
     public class MVCViewFlatTreeData
     {
+        // Whether the tree's rows are all shown expanded (its rows' expanded state).
+        public BooleanValueWrapper AllwaysExpanded
+        {
+            get { return IsExpanded; }
+            set { IsExpanded = value; }
+        }
+
+        // Whether the tree offers to expand and collapse all its rows at once (the tree this stand-in writes offers no such links).
+        public BooleanValueWrapper ShowExpandCollapseAll { get; set; } = BooleanValueWrapper.FALSE;
+
         private readonly List<MVCViewFlatTreeRowData> rows = new List<MVCViewFlatTreeRowData>();
         private readonly List<IMVCViewFlatTreeContextCellCreator> contextCells = new List<IMVCViewFlatTreeContextCellCreator>();
         private int lastKey;

@@ -11,5 +11,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember] ANSWER_VALUE,
         [EnumMember] MinValue,
         [EnumMember] MaxValue,
+        [EnumMember] TENDERER,
+        [EnumMember] BUYER,
+        [EnumMember] NONE,
     }
 }

@@ -232,6 +232,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         StepName,
         FormSection,
         ListOfValues,
-        TRANSLATION = SentenceTypeTranslation
+        TRANSLATION = SentenceTypeTranslation,
+        Unknown = ListOfValues + 1,
+        Labels = ListOfValues + 2,
+        Activity = ListOfValues + 3,
     }
 }

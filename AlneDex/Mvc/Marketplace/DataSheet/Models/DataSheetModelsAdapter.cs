@@ -1,0 +1,23 @@
+// Stand-in for the product's own code: turns the data sheet data contracts of a service response into the models of a screen's model
+// (the evaluation configuration edit's data sheet divisions).
+namespace AlneDex.Mvc.Marketplace.DataSheet.Models
+{
+    using AlneDex.Services.Marketplace.Contracts.DataSheet;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    public static class DataSheetModelsAdapter
+    {
+        // A node per division received, added to the list (a new list when none is given).
+        public static NodeBase<DataSheetDivisionInformationModelValueNode> Transform(NodeBase<DataSheetDivisionInformationModelValueNode> list, CustomListDataContract<DataSheetDivisionInformationDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<DataSheetDivisionInformationModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (DataSheetDivisionInformationDataContract dc in dcs)
+                list.AddChildNode(new DataSheetDivisionInformationModelValueNode { Value = new DataSheetDivisionInformationModel() });
+            return list;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the maker's framework: how an element is drawn (as the screen shows it, in detail, for printing ...).
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
+{
+    public enum MVCViewElementViewMode
+    {
+        Default,
+        Edit,
+        ReadOnly,
+        DetailView,
+        Print,
+        Hidden
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the maker's framework: runs an action on an object and answers the object (generated code sets an element's
+// controller so, in the initializer's expression).
+namespace Fenlalio.CommonLibrary
+{
+    using System;
+
+    public static class ObjectExtensions
+    {
+        public static T Also<T>(this T value, Action<T> action)
+        {
+            action(value);
+            return value;
+        }
+    }
+}
