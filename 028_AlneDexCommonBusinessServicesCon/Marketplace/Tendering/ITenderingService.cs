@@ -114,5 +114,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [OperationContract()]
         GetAvailableBuyerCatalogLotsByRequestResponseMessage GetAvailableBuyerCatalogLotsByRequest(GetAvailableBuyerCatalogLotsByRequestRequestMessage request);
+
+        [OperationContract()]
+        EvaluationConfigItemGetByIdResponseMessage EvaluationConfigItemGetById(EvaluationConfigItemGetByIdRequestMessage request);
     }
 }

@@ -59,5 +59,7 @@ namespace Fenlalio.CommonLibrary.Common
         PositiveDecimal = DecimalPositive,
         // A money amount not below zero, as the supplier warranty view names it (a purpose's value of coverage).
         PositiveMoney = Currency,
+        // A percentage (the evaluation criteria's weights), a value of its own.
+        Percentage = 100,
     }
 }

@@ -126,5 +126,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The registration's lists: the default orientation (its security question) and opening downwards (its company's country).
         default_ = Default,
         Cascade = Down,
+        // The evaluation configuration edit's selects: the list opens above the field.
+        Upwards = Up,
     }
 }

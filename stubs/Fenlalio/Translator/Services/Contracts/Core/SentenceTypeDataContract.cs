@@ -234,6 +234,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ListOfValues,
         // The scope of the texts a screen processes beyond its own (part 024's buyer catalog lots selection: its confirmation).
         TextProcessingExtra,
-        TRANSLATION = SentenceTypeTranslation
+        TRANSLATION = SentenceTypeTranslation,
+        Unknown = TextProcessingExtra + 1,
+        Labels = TextProcessingExtra + 2,
+        Activity = TextProcessingExtra + 3,
     }
 }
