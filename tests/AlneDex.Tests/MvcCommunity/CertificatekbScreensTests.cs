@@ -267,6 +267,77 @@ namespace AlneDex.Tests.MvcCommunity
             StringAssert.Contains("name=\"hdnImportFileId\"", dialog);
         }
 
+        // The edit's add issuer dialog takes the issuer from a CA certificate uploaded through the document upload (the archive's
+        // public location, handed over by FTP): its subject becomes the issuer; Add lists it in the edit, whose Create then stores the certificate
+        // with its issuer, and the edit opens it again on Update.
+        [Test]
+        public void TheEditCreatesACertificateWithTheIssuerOfAnUploadedCertificate()
+        {
+            string word = Guid.NewGuid().ToString("N").Substring(0, 6).ToUpper();
+            var keys = new Org.BouncyCastle.Crypto.Generators.RsaKeyPairGenerator();
+            keys.Init(new Org.BouncyCastle.Crypto.KeyGenerationParameters(new Org.BouncyCastle.Security.SecureRandom(), 2048));
+            var pair = keys.GenerateKeyPair();
+            var generator = new Org.BouncyCastle.X509.X509V3CertificateGenerator();
+            var name = new Org.BouncyCastle.Asn1.X509.X509Name("CN=Acme Root " + word + ",O=Acme");
+            generator.SetSerialNumber(Org.BouncyCastle.Math.BigInteger.ValueOf(DateTime.UtcNow.Ticks));
+            generator.SetIssuerDN(name);
+            generator.SetSubjectDN(name);
+            generator.SetNotBefore(DateTime.UtcNow.AddDays(-1));
+            generator.SetNotAfter(DateTime.UtcNow.AddYears(1));
+            generator.SetPublicKey(pair.Public);
+            generator.AddExtension(Org.BouncyCastle.Asn1.X509.X509Extensions.BasicConstraints, true, new Org.BouncyCastle.Asn1.X509.BasicConstraints(true));
+            byte[] der = generator.Generate(new Org.BouncyCastle.Crypto.Operators.Asn1SignatureFactory("SHA256WITHRSA", pair.Private)).GetEncoded();
+
+            HttpStatusCode status;
+            string page = WebApplication.Get("Certificatekb/RecognizedCertificateEdit/Create", out status);
+            string key = ModelKey(page);
+            string dialog = WebApplication.Get("Certificatekb/AddIssuerInRCSupport/Index?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), dialog);
+            string upload = WebApplication.Get(Regex.Match(WebUtility.HtmlDecode(dialog).Replace("'+'", ""), "/(Documents/DocumentAlternateUpload/SingleInclude[^']*)").Groups[1].Value, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), upload);
+            string uploaded = WebApplication.PostFile("Documents/DocumentAlternateUpload/Upload", ModelKey(upload), "root.cer", der, out status);
+            string body = WebApplication.Post(Regex.Match(uploaded, "f.action='/([^']*)'").Groups[1].Value, key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("WaitForFileInArchive", body);
+            body = WebApplication.Post("Certificatekb/AddIssuerInRCSupport/CheckFileId", key, out status);
+            StringAssert.Contains("UseArchiveFile", body);
+            // The archive hands the public file over through the FTP server of the shared working folder (the web host's ArchiveFtpUrl).
+            var ftp = new AlneDex.Tests.ServicesArchive.FtpServer("/tmp/alnedex-archive") { UploadFolder = "MagicBucket" };
+            ftp.Start();
+            try
+            {
+                body = WebApplication.Post("Certificatekb/AddIssuerInRCSupport/ImportFileId", key, out status);
+            }
+            finally
+            {
+                ftp.Stop();
+            }
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("CN=Acme Root " + word, body);
+            string added = WebApplication.Get("Certificatekb/AddIssuerInRCSupport/Add?" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), added);
+            string grid = WebApplication.Post("Certificatekb/RecognizedCertificateEdit/AddIssuer", key, out status);
+            StringAssert.Contains("Acme Root " + word, grid);
+
+            string form = key + "&txtReference=RC-" + word + "&txtName=Acme+Root+" + word + "&selCertificateType=1";
+            foreach (string radio in new[] { "RegisterUser", "RegisterCompany", "AuthenticateUser", "SignDocuments", "SignDocumentsWithRepresentation", "DataEncryption" })
+                form += "&rdbg" + radio + "=true";
+            // The Create answers its message only; the Certificatekb stand-in numbers the certificates in turn, so the one stored
+            // follows a certificate stored just before.
+            long before;
+            var probe = new RecognizedCertificateCreateDataContract { InternalUID = Guid.NewGuid(), Reference = "RC-P" + word, Name = "Probe", CertificateType = CertificateTypeDataContract.CA };
+            using (var client = new CertificatekbServiceClient())
+                before = client.CUDRecognizedCertificate(new CUDRecognizedCertificateRequestMessage { EntitiesToCreate = new CustomListDataContract<RecognizedCertificateCreateDataContract>(new[] { probe }) }).CreatedEntities.Items[0].Id;
+            string saved = WebApplication.Post("Certificatekb/RecognizedCertificateEdit/Create", form, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
+            StringAssert.Contains("Recognized Certificate: the operation was successful", saved);
+            long id = before + 1;
+            string update = WebApplication.Get("Certificatekb/RecognizedCertificateEdit/Update?id=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), update);
+            StringAssert.Contains("value=\"Acme Root " + word + "\"", update);
+            StringAssert.Contains("CN=Acme Root " + word, update);
+        }
+
         // The display shows a certificate that the Certificatekb backend stand-in holds; its Delete removes it there and goes back to
         // the management.
         [Test]

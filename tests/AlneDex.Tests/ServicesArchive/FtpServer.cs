@@ -27,6 +27,12 @@ namespace AlneDex.Tests.ServicesArchive
 
         public string Root { get; private set; }
 
+        /// <summary>
+        /// A sub-folder of the server's folder where anonymous users may also store files (the archive hands its public files over so);
+        /// the folder itself stays read-only, as vsftpd requires of the root it confines them to.
+        /// </summary>
+        public string UploadFolder { get; set; }
+
         public string Url
         {
             get { return "ftp://127.0.0.1:" + Port; }
@@ -47,6 +53,12 @@ namespace AlneDex.Tests.ServicesArchive
                 "pasv_enable=YES", "pasv_address=127.0.0.1", "pasv_min_port=18022", "pasv_max_port=18040",
                 "secure_chroot_dir=/var/run/vsftpd/empty", "seccomp_sandbox=NO", "isolate=NO", "isolate_network=NO"
             });
+            if (this.UploadFolder != null)
+            {
+                File.AppendAllLines(config, new[] { "write_enable=YES", "anon_upload_enable=YES", "anon_umask=022" });
+                Directory.CreateDirectory(Path.Combine(this.Root, this.UploadFolder));
+                Process.Start("chmod", "777 \"" + Path.Combine(this.Root, this.UploadFolder) + "\"").WaitForExit();
+            }
             this.process = Process.Start(new ProcessStartInfo(File.Exists("/usr/sbin/vsftpd") ? "/usr/sbin/vsftpd" : "vsftpd", "\"" + config + "\"") { UseShellExecute = false });
             for (int i = 0; i < 50; i++)
             {
