@@ -51,7 +51,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.RenderEndTag();
         }
 
-        // The value the box posts when ticked (true unless given).
+        // The box's value: what it posts when ticked (true unless given); a box whose value holds yes shows ticked (the generated
+        // rows' form beside ValueNode, as the contract invoice view gives it its yes/no node).
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<bool?> Value { get; set; }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
@@ -68,8 +69,5 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                     "var b=document.getElementsByName('" + (Name ?? Id) + "_chkCheck');for(var i=0;i<b.length;i++){b[i].checked=this.checked;}");
             base.AddAttributesToRender(writer);
         }
-
-        // The yes/no node the box shows (the generated rows' form beside ValueNode): ticked when it holds yes.
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode Value { get; set; }
     }
 }
