@@ -3,6 +3,7 @@ using System.Web;
 
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.Common.Geography;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Common.Linq;
 
