@@ -121,12 +121,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         ConfirmationOverride1,
         // A required node left empty, as the SupportData area's document classification rules name it.
         NodeRequired = RequiredPropery,
-        // A value given that is not valid (the general registration's password).
-        InvalidArgument = ConfirmationOverride1 + 1,
         // A required value missing, a confirmation that differs from the password and a password outside the security policy, as
         // the general registration's rules name them.
         Base_required = RequiredPropery,
         User_confirmpassworddoesn_0027t_match_new_password = AreNotEqual,
-        User_passworddoesn_0027t_comply_with_security_policy = InvalidArgument,
+        User_passworddoesn_0027t_comply_with_security_policy = ConfirmationOverride1 + 1,
     }
 }
