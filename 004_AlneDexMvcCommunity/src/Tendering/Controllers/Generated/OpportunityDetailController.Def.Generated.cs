@@ -3,7 +3,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.CustomXmlSerializator;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -15,31 +14,18 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
     {
-        protected MVCViewTable _tblAuctionSettingsTable;
 
-        protected MVCViewTableRow _trAuctionPublishingDateRow;
 
-        protected MVCViewTableCell _trAuctionPublishingDateRowTdCell2;
 
-        protected MVCViewDateTimeBox _dtmbAuctionPublishingDateValue;
 
-        protected MVCViewTableCell _trAuctionPublishingDateRowTdCell3;
 
-        protected MVCViewTableRow _trAuctionSettingsRow;
 
-        protected MVCViewTableCell _trAuctionSettingsRowTdExtensionMethodLabelCell;
 
-        protected MVCViewLabel _lblExtensionMethodLabel;
 
-        protected MVCViewTableCell _trAuctionSettingsRowTdExtensionMethodFieldCell;
 
-        protected MVCViewRadioButtonGroup _rdbgExtensionMethodField;
 
-        protected MVCViewTableCell _trAuctionSettingsRowTdExtensionMethodValidationCell;
 
-        protected MVCViewTableRow _trRoundsRow;
 
-        protected MVCViewTableCell _trRoundsRowTdRoundsRowCell;
 
         public virtual void InitializeAuctionPublishingDateRowCell2Element()
         {

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Validators;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Mvc.Community.Tendering.Components;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.CommonBusiness.Mvc.Models;
@@ -12,11 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Community.Contracts;
-using Vortal.ReferenceData.Services.Contracts.DataContract.Search;
-using Vortal.Translator.Services.Contracts.DataContract.Search;
-using AlneDex.CommonBusiness.Services.Contracts.DataContract.Mvc;
-using AlneDex.CommonBusiness.Services.Contracts.DataContract.Legislation;
-using AlneDex.CommonBusiness.Services.Contracts.DataContract.Document;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

@@ -12,31 +12,14 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ClientSide;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.OptionsProviders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Services.Contracts.Caching;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
     {
-        protected MVCViewTable _fdsObjectOfTheContractTblDetail;
-        protected MVCViewTableRow _fdsObjectOfTheContractTblDetailTrRowContractDuration;
-        protected MVCViewTableCell _fdsObjectOfTheContractTblDetailTrRowContractDurationTdCell2;
-        protected MVCViewSpan _fdsObjectOfTheContractTblDetailTrRowContractDurationTdCell2SpnContractDuration;
-        protected MVCViewSpan _spnparenthesis1Gen;
-        protected MVCViewSpan _fdsObjectOfTheContractTblDetailTrRowContractDurationTdCell2SpnContractDurationType;
-        protected MVCViewSpan _fdsObjectOfTheContractTblDetailTrRowContractDurationTdCell2Spnparenthesis2;
-        protected MVCViewTableCell _fdsObjectOfTheContractTblDetailTrRowContractDurationTdCell3;
-        protected MVCViewTableRow _fdsObjectOfTheContractTblDetailTrRowContractEndDate;
-        protected MVCViewTableCell _fdsObjectOfTheContractTblDetailTrRowContractEndDateTdCell1;
-        protected MVCViewLabel _lblContractEndDateGen;
-        protected MVCViewTableCell _fdsObjectOfTheContractTblDetailTrRowContractEndDateTdCell2;
-        protected MVCViewDateTimeBox _dtmbContractEndDate;
-        protected MVCViewSpan _spnContractEndDateNA2Gen;
-        protected MVCViewTableCell _fdsObjectOfTheContractTblDetailTrRowContractEndDateTdCell3;
         
         /// <summary>
         /// Generates "_fdsObjectOfTheContractTblDetailTrRowContractDurationTdCell2SpnContractDuration" element.

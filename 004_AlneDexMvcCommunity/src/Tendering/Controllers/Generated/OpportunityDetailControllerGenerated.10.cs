@@ -6,31 +6,20 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
 using Fenlalio.CommonLibrary.Common;
 
-using Fenlalio.CommonLibrary.Controls;
 
-using Fenlalio.CommonLibrary.Controls.Collections;
 
-using Fenlalio.CommonLibrary.Controls.Controllers;
 
-using Fenlalio.CommonLibrary.Controls.Controls;
 
-using Fenlalio.CommonLibrary.Controls.ViewModels;
 
-using Fenlalio.CommonLibrary.DmsServices.Contracts;
 
-using Fenlalio.CommonLibrary.DmsServices.Contracts.Data;
 
-using Fenlalio.CommonLibrary.DocumentsManager.BusinessLogic;
 
 using Fenlalio.CommonLibrary.DocumentsManager.Client;
 
-using Fenlalio.CommonLibrary.DocumentsManager.Versions;
 
-using Fenlalio.CommonLibrary.FileGallery.Models;
 
 using Fenlalio.CommonLibrary.Helpers;
 
-using Fenlalio.CommonLibrary.LogManager.Contracts;
 
 using Fenlalio.CommonLibrary.MvcLib;
 
@@ -38,7 +27,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using Fenlalio.CommonLibrary.MvcLib.JsonResults;
 
 using Fenlalio.CommonLibrary.MvcLib.MetaModels;
 
@@ -54,43 +42,32 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sections;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tab;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tree;
 
 using Fenlalio.CommonLibrary.MvcLib.Wizards;
 
-using Fenlalio.CommonLibrary.Security.AdministrationTools;
 
-using Fenlalio.CommonLibrary.Security.Tokens;
 
 using Fenlalio.CommonLibrary.Services;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 
-using Fenlalio.CommonLibrary.Services.DataStructures;
 
-using Fenlalio.ReferenceData.Services.Contracts.Communication;
 
 using Fenlalio.ReferenceData.Services.Contracts.Data;
 
 using Fenlalio.ReferenceData.Services.Contracts.Items;
 
-using AlneDex.CertificateValidatorClient;
 using AlneDex.Archive.Client;
 using AlneDex.CommonBusiness.Services.Contracts;
 
 using AlneDex.CommonBusiness.Services.Contracts.Companies;
 
-using AlneDex.CommonBusiness.Services.Contracts.ContractNotice;
 
-using AlneDex.CommonBusiness.Services.Contracts.Members;
 
-using AlneDex.CommonBusiness.Services.Contracts.Profiles;
 
-using AlneDex.CommonBusiness.Services.Contracts.ProfileUser;
 
-using AlneDex.Receiver.Services.Contracts.Contracts.Data;
 
 using AlneDex.ReferenceData.Mvc.Client;
 
@@ -119,15 +96,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.AutoComplete;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Passwords;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sections;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tab.ElementsTab;
 
 using Fenlalio.CommonLibrary.MvcLib.Results;
 
@@ -143,17 +117,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.AutoComplete;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Passwords;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sections;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tab.ElementsTab;
 
-using AlneDex.Mvc.Community.Commons;
 
 using AlneDex.Mvc.Community.Tendering.ViewModels;
 
@@ -165,29 +135,22 @@ using AlneDex.Mvc.Community.Tendering.Models;
 
 using Fenlalio.CommonLibrary.Entities;
 
-using Fenlalio.CommonLibrary.Workers;
 
-using AlneDex.CommonBusiness.Services.Contracts.ContractNotice;
 
 using Fenlalio.ReferenceData.Mvc;
 
 using Fenlalio.ReferenceData.Services.Contracts.Items;
 
-using Fenlalio.CommonLibrary.DocumentsManager.BusinessLogic;
 
 using Fenlalio.CommonLibrary.DocumentsManager.Client;
 
-using Fenlalio.CommonLibrary.DocumentsManager.Versions;
 
-using Fenlalio.CommonLibrary.DmsServices.Contracts;
 
 using Fenlalio.CommonLibrary.Common;
 
-using Fenlalio.CommonLibrary.FileGallery.Models;
 
 using Fenlalio.CommonLibrary.Helpers;
 
-using Fenlalio.CommonLibrary.LogManager.Contracts;
 
 using Fenlalio.CommonLibrary.Services;
 
@@ -199,7 +162,6 @@ using StarterSTSLib;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 
-using AlneDex.CommonBusiness.Services.Contracts.ContractNotice;
 
 using Fenlalio.ReferenceData.Services.Contracts.Items;
     #endregion
@@ -208,33 +170,19 @@ using Fenlalio.ReferenceData.Services.Contracts.Items;
     {
         #region 
 
-protected MVCViewTable _tblContainerTrRowContentTdCell1TblTableContent;
 
-protected MVCViewTable _fdsRequestSummaryInfoTblDetail;
 
-protected MVCViewTableRow _fdsRequestSummaryInfoTblDetailTrRowLegalFrameWorkName;
 
-protected MVCViewTableCell _fdsRequestSummaryInfoTblDetailTrRowLegalFrameWorkNameTdCell2;
 
-protected MVCViewSpan _fdsRequestSummaryInfoTblDetailTrRowLegalFrameWorkNameTdCell2SpnLegalFrameWorkName;
 
-protected MVCViewTableCell _fdsRequestSummaryInfoTblDetailTrRowLegalFrameWorkNameTdCell3;
 
-protected MVCViewTableRow _fdsRequestSummaryInfoTblDetailTrRowProcedureType;
 
-protected MVCViewTableCell _fdsRequestSummaryInfoTblDetailTrRowProcedureTypeTdCell1;
 
-protected MVCViewLabel _lblProcedureTypeGen;
 
-protected MVCViewTableCell _fdsRequestSummaryInfoTblDetailTrRowProcedureTypeTdCell2;
 
-protected MVCViewSpan _fdsRequestSummaryInfoTblDetailTrRowProcedureTypeTdCell2SpnProcedureType;
 
-protected MVCViewTableCell _fdsRequestSummaryInfoTblDetailTrRowProcedureTypeTdCell3;
 
-protected MVCViewTableRow _tblContainerTrRowContentTdCell1TblTableContentTrMipymesRow;
 
-protected MVCViewTableCell _tblContainerTrRowContentTdCell1TblTableContentTrMipymesRowTdCell1;
         #endregion
 
         public virtual void InitializeRequestSummaryInfoDetailRowLegalFrameWorkNameCell2Element()

@@ -1,25 +1,15 @@
 using AlneDex.Archive.Client;
 using AlneDex.CertificateValidator.Client;
-using AlneDex.CommonBusiness.Constants;
-using AlneDex.CommonBusiness.Metamodels;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Mvc.Community.Content.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.ContractNoticeManagement;
-using AlneDex.Services.Community.Contracts.ContractNoticeManagement.Error;
-using AlneDex.Services.Community.Contracts.ContractNoticeManagement.Messages;
-using AlneDex.Services.Community.Contracts.ContractNoticeManagement.Requests;
-using AlneDex.Services.Community.Contracts.ContractNoticeManagement.Responses;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.DocumentsManager.JsonCreators;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Mvc.Authorization;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -27,15 +17,11 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Mvc;
-using Fenlalio.CommonLibrary.Services.Contracts.Mvc.Authorization;
-using Fenlalio.CommonLibrary.Services.Contracts.Mvc.CommunicationProtocol;
 using Fenlalio.ReferenceData.Services.Contracts.Models;
-using Fenlalio.StarterSTSLibrary;
-using Fenlalio.Translator.Services.Contracts.CommonContracts;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    public abstract partial class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<OpportunityDetailModel>
+    public abstract partial class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<OpportunityDetailModel>
     {
 		public virtual void InitializeComplianceOtherValueRBCellComplianceOtherValueRBDivComplianceOtherValueRBElement()
 		{

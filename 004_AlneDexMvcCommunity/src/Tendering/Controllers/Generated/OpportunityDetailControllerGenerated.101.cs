@@ -8,21 +8,18 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Container;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Globalization;
-using Fenlalio.CommonLibrary.Globalization.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Composition;
 using Fenlalio.CommonLibrary.MvcLib.Context;
 using Fenlalio.CommonLibrary.MvcLib.CustomAttributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.RenderingStrategy;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.ServicesContracts;
-using Vortal.Receiver.Services.Contracts.Models;
-using Vortal.Translator.Mvc;
-using Vortal.Translator.Services.Contracts.Models;
+using Fenlalio.Receiver.Services.Contracts.Models;
+using Fenlalio.Translator.Mvc;
+using Fenlalio.Translator.Services.Contracts.Models;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
@@ -31,16 +28,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
         #region ViewElements
 
-        protected MVCViewTableRow _trComplianceOtherValueRow;
-        protected MVCViewTableRow _tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1;
-        protected MVCViewTableCell _tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1TdCell1;
-        protected MvcViewNumericBox _nbxComplianceOtherValueField;
-        protected MVCViewTableCell _tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1TdCell2;
-        protected MVCViewTextBox _txtComplianceOtherValueCurrencyP3Gen;
-        protected MVCViewTableCell _tdComplianceOtherEndDateLabelCell;
-        protected MVCViewLabel _lblComplianceOtherEndDateLabel;
-        protected MVCViewTableCell _tdComplianceOtherEndDateFieldCell;
-        protected MVCViewDateTimeBox _dtmbComplianceOtherEndDateBox;
 
         #endregion ViewElements
 

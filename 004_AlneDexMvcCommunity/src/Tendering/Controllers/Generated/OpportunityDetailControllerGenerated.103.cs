@@ -5,44 +5,30 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.Translator.Mvc.Elements;
 using System.Web.UI;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Clients;
-using Fenlalio.CommonLibrary.MvcLib.Clients.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.DataProviders;
-using Fenlalio.CommonLibrary.MvcLib.DataProviders.Grid;
-using Fenlalio.CommonLibrary.MvcLib.DataProviders.List;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Factories;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Loaders;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Loaders.Type;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Mergers;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Mergers.Type;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.WebTabStrip;
-using Fenlalio.CommonLibrary.MvcLib.WebTabStrip.Elements;
 using Fenlalio.CommonLibrary.MvcLib.DependencyInjection;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Validations;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Loaders.Message;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Loaders.Model;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Extensions;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Models.Edit;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 	/// <summary>
 	/// The controller class for <see cref="OpportunityDetailModel"/>
 	/// </summary>
-	public abstract partial class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
+	public abstract partial class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
 	{
 		#region elements initialization
 		

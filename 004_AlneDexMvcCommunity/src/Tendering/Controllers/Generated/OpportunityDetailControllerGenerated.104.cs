@@ -5,46 +5,31 @@ using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using System.Collections.Generic;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Mvc.Community.Tendering.Security.Authorization;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Processing.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Processing.Search;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.Mvc.Community.Tendering.Resources;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Services;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Messages;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LayoutControls;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Resources;
-using System.Runtime.Caching;
-using Fenlalio.CommonLibrary.MvcLib.Processing.Captcha;
-using AlneDex.CommonBusiness.Mvc.Security.Authorization;
 using AlneDex.Mvc.Community.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Views.Components;
 using Fenlalio.CommonLibrary.Services.Messages;
-using Fenlalio.CommonLibrary.MvcLib.Processing.Attachments;
-using Fenlalio.CommonLibrary.MvcLib.Processing.Reporting;
-using Fenlalio.CommonLibrary.MvcLib.Processing.Exportation;
 using StarterSTSLib.Models;
 using AlneDex.Services.Community.Contracts.Types;
 using Fenlalio.CommonLibrary.MvcLib.Processing;
-using Fenlalio.CommonLibrary.DocumentsManager.Aws;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 	/// <summary>
 	/// Base generated class for OpportunityDetailController
 	/// </summary>
-	public abstract class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
+	public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
 	{
 
 
@@ -56,37 +41,30 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		/// <summary>
 		/// MVCViewTableRow _trCivilLiabilityPercentageRow
 		/// </summary>
-		protected MVCViewTableRow _trCivilLiabilityPercentageRow;
 
 		/// <summary>
 		/// MVCViewTableCell _trCivilLiabilityPercentageRowTdEmptyCell1
 		/// </summary>
-		protected MVCViewTableCell _trCivilLiabilityPercentageRowTdEmptyCell1;
 
 		/// <summary>
 		/// MVCViewTableCell _tdCivilLiabilityPercentageRBCell
 		/// </summary>
-		protected MVCViewTableCell _tdCivilLiabilityPercentageRBCell;
 
 		/// <summary>
 		/// MVCViewRadioButton _tdCivilLiabilityPercentageRBCellRdbCivilLiabilityPercentageRB
 		/// </summary>
-		protected MVCViewRadioButton _tdCivilLiabilityPercentageRBCellRdbCivilLiabilityPercentageRB;
 
 		/// <summary>
 		/// MVCViewTableCell _tdCivilLiabilityPercentageFieldCell
 		/// </summary>
-		protected MVCViewTableCell _tdCivilLiabilityPercentageFieldCell;
 
 		/// <summary>
 		/// MvcViewNumericBox _nbxCivilLiabilityPercentageField
 		/// </summary>
-		protected MvcViewNumericBox _nbxCivilLiabilityPercentageField;
 
 		/// <summary>
 		/// MVCViewTableCell _trCivilLiabilityPercentageRowTdCell3
 		/// </summary>
-		protected MVCViewTableCell _trCivilLiabilityPercentageRowTdCell3;
 
 
 

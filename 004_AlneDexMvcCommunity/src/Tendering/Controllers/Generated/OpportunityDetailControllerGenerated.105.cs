@@ -1,9 +1,7 @@
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.PostModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.Translator.Mvc.Providers;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -15,7 +13,6 @@ using System.Web.Mvc;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Filters;
-using Fenlalio.CommonLibrary.MvcLib.PostModels.DiagnosticBox;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Mvc.Community.Tendering.Helpers;

@@ -5,26 +5,12 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     using System.Web.Mvc;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DataGrids;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charting;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charting.Annotations;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charting.Axes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charting.Datas;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charting.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charting.Legends;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charting.Options;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charting.SubTitles;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charting.Titles;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charting.Tools;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charting.Tooltips;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charting.XAxis;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charting.YAxis;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Pagers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees;
     using AlneDex.Mvc.Community.Tendering.Models;
 

@@ -5,7 +5,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.ApplicationFramework;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Messages;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -14,19 +13,13 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.DataModel;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Models.ViewNodes;
     using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Registries;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Common.Errors;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.MvcBase.Session;
-    using Fenlalio.CommonLibrary.Common.Extensions.ExtensionsLib.ApplicationInstancesMetaManaging;
-    using Fenlalio.CommonLibrary.Common.Extensions.ExtensionsLib.ApplicationInstancesManaging;
     using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
-    using Fenlalio.CommonLibrary.DataModel.EntityFramework.EntityModel;
     using Fenlalio.CommonLibrary.MvcLib.Messages;
-    using Fenlalio.CommonLibrary.MvcLib.Models.ViewNodes;
     using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -34,15 +27,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Services.Contracts.DataWorkflowManaging;
-    using Fenlalio.CommonLibrary.ApplicationFramework.OperationStatus;
-    using Fenlalio.CommonLibrary.MvcBase.Contracts.ApplicationInstanceLockControllers.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ObjectCardElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ObjectCardElements.Rendering;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.ReferenceData.Common;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.ApplicationInstanceLockManaging;
     using AlneDex.Mvc.Community.Tendering.Session;
     
     /// <summary>
@@ -50,12 +37,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// its per-row cells. Members are virtual, so a derived controller can replace any single
     /// element without rebuilding the whole grid.
     /// </summary>
-    public abstract class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
+    public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
     {
         
-        private const string AREA_NAME = "Tendering";
-        protected MVCViewDiv _divWarrantyDocumentsDiv;
-        protected MVCViewGrid _grdWarrantyDocumentsGrid;
         
         public override string AreaName
         {

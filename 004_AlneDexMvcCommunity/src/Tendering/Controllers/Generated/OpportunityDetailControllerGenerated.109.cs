@@ -21,7 +21,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enumerators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FileDownload;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
 using AlneDex.Mvc.Community.Common.Filters;

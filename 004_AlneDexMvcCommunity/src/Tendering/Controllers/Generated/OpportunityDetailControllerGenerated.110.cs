@@ -4,18 +4,13 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common.Interfaces;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.AreaElements;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Areas;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Column;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Row;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Scripts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sets;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Mvc.Community.Tendering.Models;
@@ -23,23 +18,13 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts.Core;
 using Fenlalio.ReferenceData.Services.Contracts.Service;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.Service;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Formatters;
-using Fenlalio.CommonLibrary.MvcLib.Filters.Global;
-using Fenlalio.CommonLibrary.MvcLib.Filters.Navigation;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
     {
-        /// <summary>
-        ///     Gets the MVC screen code for the OpportunityDetail screen
-        /// </summary>
-        public override string ScreenCode
-        {
-            get { return "OpportunityDetail"; }
-        }
 
         public virtual MVCViewSpan InitializePositionColP2GenPositionElement(MVCViewElement positionColColumn, ProcedureBiddersRepliesListItemModelValueNode item, int rowIdxBiddersList)
         {

@@ -16,90 +16,35 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.ReferenceData.Mvc.Library.Element;
-using Fenlalio.Utils.Helpers;
-using Fenlalio.VersioningControlers.Mvc;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.UserManagement.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Screens;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.ElementCatalog.Services.Contracts;
-using Fenlalio.CommonLibrary.ExpandableGrid.Services.Contracts;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Translator.Mvc;
-using Fenlalio.CommonLibrary.TaskAgent.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.Components;
-using Fenlalio.RefDataHierarchy.Services.Contracts;
 
 using AlneDex.CertificateValidator.Client;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.Components.Controllers;
-using AlneDex.CommonBusiness.Services.Contracts.BusinessOperations;
-using CommonBusiness.Services.Contracts.Screening;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.Searchers;
-using AlneDex.Services.Community.Contracts.Designer;
-using AlneDex.Services.Community.Contracts.DocumentsManager;
-using AlneDex.Services.Community.Contracts.Requisitions;
-using AlneDex.Services.Community.Contracts.Requisitions.Searchers;
-using AlneDex.Services.Community.Contracts.Requisitions.Views;
-using AlneDex.Services.Community.Contracts.Requisitions.Editors;
-using AlneDex.Services.Community.Contracts.Requisitions.Filters;
-using CommonBusiness.Services.Contracts.BusinessOperations;
-using CommonBusiness.Services.Contracts.BusinessOperations.BasicOperationsModule.Tender;
-using AlneDex.Services.Community.Contracts.DocumentsAoq;
-using AlneDex.Services.Community.Contracts.DocumentsAoq.Searchers;
-using AlneDex.Services.Community.Contracts.Directives;
-using AlneDex.Services.Community.Contracts.Directives.Searchers;
-using AlneDex.Services.Community.Contracts.JsonMigrationDataSyncTasks;
-using AlneDex.Services.Community.Contracts.JsonMigrationDataSyncTasks.Searchers;
-using AlneDex.Services.Community.Contracts.BidOpeningCriterias;
-using AlneDex.Services.Community.Contracts.AssessmentCriterias;
-using AlneDex.Services.Community.Contracts.BudgetLines;
-using AlneDex.Services.Community.Contracts.ExternalIdentifiers;
-using AlneDex.Services.Community.Contracts.ExternalEntities;
-using AlneDex.Services.Community.Contracts.FastTrack;
-using AlneDex.Services.Community.Contracts.FastTrack.Views;
-using AlneDex.Services.Community.Contracts.FastTrack.Filters;
-using AlneDex.Services.Community.Contracts.OpenLetters;
-using AlneDex.Services.Community.Contracts.OpenLetters.Searchers;
-using AlneDex.Services.Community.Contracts.PqAoq;
-using AlneDex.Services.Community.Contracts.UserManagement.Ext.Searchers;
-using AlneDex.Services.Community.Contracts.PqAoq.Searchers;
 using AlneDex.Services.Community.Contracts.Notifications;
-using AlneDex.Services.Community.Contracts.Notifications.Searchers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Common;
 using AlneDex.Services.Community.Contracts.UserManagement;
-using AlneDex.Services.Community.Contracts.UserManagement.Exceptions.Common;
-using Fenlalio.RefDataHierarchy.Services.Contracts.Tools;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     /// <summary>
     /// Base for the opportunity detail controller; each Initialize method builds one view element
     /// for one row of the bidders' replies list, keyed by the row index so ids stay unique per row.
     /// </summary>
-    public abstract class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel> {
+    public abstract partial class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel> {
         
-        private const System.String AREA_NAME =  "Tendering";
         
-        public override System.String AreaName {
-            get {
-                return "Tendering";
-            }
-        }
         
-        public override System.String ControllerName {
-            get {
-                return "OpportunityDetail";
-            }
-        }
         
         public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeAssessmentStatePartiallyQualifiedLabelElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement assessmentStateColumn, AlneDex.Mvc.Community.Tendering.Models.ProcedureBiddersRepliesListItemModelValueNode item, System.Int32 rowIdxBiddersList) {
             this.IncludedScreenCodes.AddIfNew(@"Community.Tendering.AssessmentState");

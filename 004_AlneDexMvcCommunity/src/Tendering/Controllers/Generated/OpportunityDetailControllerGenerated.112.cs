@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.IO;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.ExceptionManagement;
-using Fenlalio.CommonLibrary.MvcLib.CommonServices;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -15,13 +14,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Logic;
-using Fenlalio.CommonLibrary.MvcLib.Rules;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.Models.Types;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

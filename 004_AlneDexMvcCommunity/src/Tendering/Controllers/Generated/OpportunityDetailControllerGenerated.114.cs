@@ -4,8 +4,6 @@ using System.Web.Security;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Entity.Constants;
-using Fenlalio.CommonLibrary.Common.Entity.Enumerations;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Interface;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
@@ -18,13 +16,10 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utility;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Tools.Logger;
-using Fenlalio.CommonLibrary.WCFUtil.AuthTokens;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using System.Web.Mvc;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Enumeration;
-using AlneDex.Mvc.Community.Tendering.ModelValueNodes;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 	/// <summary>
@@ -33,10 +28,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
 	{
 		#region Variables for Generated ViewElements
-		protected MVCViewTable _fdsContractDocumentsFieldsetTblDetail;
-		protected MVCViewTableCell _tdDetailTableR2Cell2;
 		#region _cbxPrice
-		protected MvcViewCurrencyBox _cbxPrice;
 		public virtual void InitializePriceElement ()
 		{
 			// Lazy creation: repeated calls return the element built on the first call, so later
@@ -85,8 +77,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		#endregion _cbxPrice
 
 		#region _trtableDetailsRow3
-		protected MVCViewTableRow _trtableDetailsRow3;
-		protected MVCViewTableCell _trtableDetailsRow3TdCell1;
 		public virtual void InitializetableDetailsRow3Element ()
 		{
 			// Cells must exist before the cell initializer runs, because the new cell is added to
@@ -126,7 +116,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		#endregion _trtableDetailsRow3
 
 		#region _grdGridDocumentList
-		protected MVCViewGrid _grdGridDocumentList;
 		public virtual void InitializeGridDocumentListElement ()
 		{
 			if (this._grdGridDocumentList == null) {

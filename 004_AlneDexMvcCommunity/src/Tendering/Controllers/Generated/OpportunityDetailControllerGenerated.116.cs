@@ -4,7 +4,6 @@ using System.Web.Mvc;
 using System.Collections.Generic;
 using System.Configuration;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Security.Impl;
 using AlneDex.Services.Community.Contracts;
 
 using Services = AlneDex.Services.Community;
@@ -15,16 +14,12 @@ using AlneDex.Mvc.Community.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.CacheManagement;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Messaging;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Mvc.Community.Tendering.Models;
-using Fenlalio.CommonLibrary.ComponentModel.TransactionManagement;
 using Fenlalio.CommonLibrary.Security;
-using Path = AlneDex.Mvc.Community.Configuration.Path;
-using ViewNameConstants = AlneDex.Mvc.Community.Configuration.ViewNameConstants;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

@@ -20,26 +20,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
     {
-        private const string AREA_NAME = "Tendering";
         
-        protected MVCViewTableCell _fdsCurrentPublishedInterestedListTblDetailTrRowListTdCell1;
-        protected MVCViewGrid _grdInterestedList;
 
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "OpportunityDetail";
-            }
-        }
 
         /// <summary>
         /// Basic function for initializing <see cref="grdInterestedList" element/>

@@ -16,20 +16,18 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     /// <summary>
     /// Class OpportunityDetailControllerGenerated.
     /// </summary>
-    public abstract class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel> {
+    public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel> {
         
         #region Fields
         
         /// <summary>
         /// Backing element for the summary table cell that hosts the contracts grid.
         /// </summary>
-        protected MVCViewTableCell _tblSummaryTableTrRow2TdCell2;
 
 
         /// <summary>
         /// Backing element for element MVCViewElements.OpportunityDetail.grdContractsGrid.
         /// </summary>
-        protected MVCViewGrid _grdContractsGrid;
         
 
         

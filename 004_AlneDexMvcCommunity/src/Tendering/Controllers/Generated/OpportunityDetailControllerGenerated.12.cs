@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.FormElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Permission;
 using System.Web.Mvc;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -15,17 +13,10 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.UserGroupHierarchy;
 using Fenlalio.CommonLibrary.MvcLib.Users;
 using System.Web.Security;
-using Fenlalio.CommonBusiness.Mvc.Library.Controllers;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using AlneDex.Mvc.Community.Tendering.StatusesAndTypes;
-using Fenlalio.CommonLibrary.MvcLib.HttpRequests;
-using Fenlalio.CommonLibrary.MvcLib.SPD;
-using Fenlalio.CommonLibrary.MvcLib.Announcements;
 using AlneDex.Mvc.Community.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.Reporting;
 using AlneDex.Services.Community.Contracts;
 
 
@@ -38,92 +29,74 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		/// <summary>
 		/// _fdsObjectOfTheContract fds
 		/// </summary>
-		protected MVCViewFieldSet _fdsObjectOfTheContract;
 
 		/// <summary>
 		/// _fdsObjectOfTheContractTblDetail Table element.
 		/// </summary>
-		protected MVCViewTable _fdsObjectOfTheContractTblDetail;
 
 		/// <summary>
 		/// _fdsObjectOfTheContractTblDetailTrRowTypeOfContract Row element.
 		/// </summary>
-		protected MVCViewTableRow _fdsObjectOfTheContractTblDetailTrRowTypeOfContract;
 
 		/// <summary>
 		/// _fdsObjectOfTheContractTblDetailTrRowTypeOfContractTdCell1 Cell element.
 		/// </summary>
-		protected MVCViewTableCell _fdsObjectOfTheContractTblDetailTrRowTypeOfContractTdCell1;
 
 		/// <summary>
 		/// _lblTypeOfContractGen Label element.
 		/// </summary>
-		protected MVCViewLabel _lblTypeOfContractGen;
 
 		/// <summary>
 		/// _fdsObjectOfTheContractTblDetailTrRowTypeOfContractTdCell2 Cell element.
 		/// </summary>
-		protected MVCViewTableCell _fdsObjectOfTheContractTblDetailTrRowTypeOfContractTdCell2;
 
 		/// <summary>
 		/// _fdsObjectOfTheContractTblDetailTrRowTypeOfContractTdCell2SpnTypeOfContract Span element.
 		/// </summary>
-		protected MVCViewSpan _fdsObjectOfTheContractTblDetailTrRowTypeOfContractTdCell2SpnTypeOfContract;
 
 		/// <summary>
 		/// _spnNA2Gen Span element.
 		/// </summary>
-		protected MVCViewSpan _spnNA2Gen;
 
 		/// <summary>
 		/// _fdsObjectOfTheContractTblDetailTrRowTypeOfContractTdCell3 Cell element.
 		/// </summary>
-		protected MVCViewTableCell _fdsObjectOfTheContractTblDetailTrRowTypeOfContractTdCell3;
 
 		/// <summary>
 		/// _fdsObjectOfTheContractTblDetailTrRowJustificationTypeOfContract Row element.
 		/// </summary>
-		protected MVCViewTableRow _fdsObjectOfTheContractTblDetailTrRowJustificationTypeOfContract;
 
 		/// <summary>
 		/// _fdsObjectOfTheContractTblDetailTrRowSubTypeOfContract Row element.
 		/// </summary>
-		protected MVCViewTableRow _fdsObjectOfTheContractTblDetailTrRowSubTypeOfContract;
 
 		/// <summary>
 		/// _fdsObjectOfTheContractTblDetailTrRowContractDuration Row element.
 		/// </summary>
-		protected MVCViewTableRow _fdsObjectOfTheContractTblDetailTrRowContractDuration;
 
 		/// <summary>
 		/// _fdsObjectOfTheContractTblDetailTrRowContractEndDate Row element.
 		/// </summary>
-		protected MVCViewTableRow _fdsObjectOfTheContractTblDetailTrRowContractEndDate;
 
 		/// <summary>
 		/// _fdsObjectOfTheContractTblDetailTrRowPlaceOfWorks Row element.
 		/// </summary>
-		protected MVCViewTableRow _fdsObjectOfTheContractTblDetailTrRowPlaceOfWorks;
 
 		/// <summary>
 		/// _fdsObjectOfTheContractTblDetailTrRowMainObjectCPV Row element.
 		/// </summary>
-		protected MVCViewTableRow _fdsObjectOfTheContractTblDetailTrRowMainObjectCPV;
 
 		/// <summary>
 		/// _fdsObjectOfTheContractTblDetailTrRowLots Row element.
 		/// </summary>
-		protected MVCViewTableRow _fdsObjectOfTheContractTblDetailTrRowLots;
 
 		/// <summary>
 		/// _fdsObjectOfTheContractTblDetailTrLimitRepliesToSmallCompaniesByLotRow Row element.
 		/// </summary>
-		protected MVCViewTableRow _fdsObjectOfTheContractTblDetailTrLimitRepliesToSmallCompaniesByLotRow;
 
 		/// <summary>
 		/// _fdsObjectOfTheContractTblDetailTrRowLotsList Row element.
 		/// </summary>
-		protected MVCViewTableRow _fdsObjectOfTheContractTblDetailTrRowLotsList;
 
 
 	

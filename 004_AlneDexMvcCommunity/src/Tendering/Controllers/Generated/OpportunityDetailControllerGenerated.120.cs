@@ -8,11 +8,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Business;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Utilities.Global;
-    using Fenlalio.CommonLibrary.Common.Utilities.Helper;
-    using Fenlalio.CommonLibrary.Common.Utilities.Logging;
-    using Fenlalio.CommonLibrary.Common.Utilities.Logging.Events;
-    using Fenlalio.CommonLibrary.Common.Utilities.Serialization;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -22,13 +17,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewResultBuilding;
-    using Fenlalio.CommonLibrary.MvcLib.ViewResultBuilding.AjaxInstructions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewResultBuilding.AjaxInstructions.AjaxInstructionSteps;
-    using Fenlalio.CommonLibrary.MvcLib.ViewResultBuilding.AjaxInstructions.AjaxInstructionSteps.Generic;
-    using Fenlalio.CommonLibrary.MvcLib.ViewResultBuilding.AjaxInstructions.AjaxInstructionSteps.Output;
-    using Fenlalio.CommonLibrary.MvcLib.ViewResultBuilding.AjaxInstructions.AjaxInstructionSteps.Processing;
-    using Fenlalio.CommonLibrary.MvcLib.ViewResultBuilding.Wizards;
 
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
     {

@@ -9,26 +9,14 @@ using System.Web.SessionState;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.AngularJs.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MenuModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.AjaxInputs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Enumerators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Objects;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MainModules;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValidatorModel;
-using Fenlalio.CommonLibrary.MvcLib.Views.MvcBaseViewPages;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.UserInput;
-using Fenlalio.CommonLibrary.MvcLib.UserInput.ExternalRequests;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.Translator.Mvc.Controllers;
 using Fenlalio.Translator.Mvc.Controllers;
@@ -40,35 +28,18 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Collections.Generic;
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Contracts.DestinationInfo.Contracts;
-    using Fenlalio.CommonLibrary.Enumerators;
-    using Fenlalio.CommonLibrary.Encryption;
-    using Fenlalio.CommonLibrary.ExceptionModels;
-    using Fenlalio.CommonLibrary.ExceptionModels.Models;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.Common;
-    using Fenlalio.CommonLibrary.MvcLib.AngularJs.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.MenuModels;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.UserInput;
-    using Fenlalio.CommonLibrary.MvcLib.UserInput.ExternalRequests;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.AjaxInputs;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Enumerators;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Objects;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MainModules;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValidatorModel;
     using Fenlalio.CommonLibrary.MetaModels.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Views.MvcBaseViewPages;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.Translator.Mvc.Controllers;
     using Fenlalio.Translator.Mvc.Controllers;
@@ -80,27 +51,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.ReferenceData.Services.Contracts;
     using AlneDex.CertificateValidator.Client;
     using AlneDex.CertificateValidator.Client;
-    using AlneDex.CommonBusiness.Mvc.Borders;
     using StarterSTSLib;
     using Fenlalio.Receiver.Services.Contracts;
-    using StarterSTSLib.CertificateExtensions;
 
     public abstract partial class OpportunityDetailControllerGenerated: CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblContainerTrRowContentTdCell1TblTableContent = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblContainerTrRowContentTdCell1TblTableContentTrRowVisits = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblContainerTrRowContentTdCell1TblTableContentTrRowVisitsTdCell1 = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsVisits = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsVisitsTblVisitsTable = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trAllowVisitsToThePlaceOfWorkRow = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdAllowVisitsToThePlaceOfWorkLabelCell = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblAllowVisitsToThePlaceOfWorkLabel = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdAllowVisitsToThePlaceOfWorkFieldCell = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnAllowVisitsToThePlaceOfWorkFieldTrue = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnAllowVisitsToThePlaceOfWorkFieldFalse = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trAllowVisitsToThePlaceOfWorkRowTdCell3 = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trDueDateForVisitsRow = null;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trAdditionalInformationRow = null;
 
         public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink InitializeViewSupplierEvaluationsLinkElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement viewBuyerEvaluationsColColumn, AlneDex.Mvc.Community.Tendering.Models.PublicContractDetailModelValueNode item, System.Int32 rowIdxContractsGrid)
         {

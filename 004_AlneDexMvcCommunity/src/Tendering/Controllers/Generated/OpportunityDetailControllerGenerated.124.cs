@@ -5,9 +5,7 @@ using System.Web;
 using System.Web.Mvc;
 using System.Diagnostics;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Exceptions;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.ViewElements.Elements;
 using AlneDex.Services.Community.Contracts.References;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
@@ -15,16 +13,11 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ModelData;
-using Fenlalio.CommonLibrary.MvcLib.ModelDataSources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewEngine;
-using Fenlalio.CommonLibrary.MvcLib.ViewEngine.ViewLocationStrategies;
-using Fenlalio.CommonLibrary.MvcLib.ViewTree;
 using Fenlalio.CommonLibrary.Serialization;
-using Fenlalio.CommonLibrary.ServiceContracts.Application;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

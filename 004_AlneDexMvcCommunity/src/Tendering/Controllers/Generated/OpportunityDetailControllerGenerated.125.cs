@@ -4,9 +4,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Common.Managers;
-using Fenlalio.CommonLibrary.MvcLib.Auditing;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Base;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -18,15 +16,11 @@ using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts.Models;
 using Fenlalio.Translator.Mvc;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Managers;
 using AlneDex.Mvc.Community.Tendering.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Credentials;
 using Fenlalio.CommonLibrary.Common.Contracts;
 using AlneDex.CommonBusiness.Mvc.Managers;
-using AlneDex.Services.Community.Contracts.BusinessCommand.Tendering;
-using AlneDex.Services.Community.Contracts.BusinessCommand;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 
 

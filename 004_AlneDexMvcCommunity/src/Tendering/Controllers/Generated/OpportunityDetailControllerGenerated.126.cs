@@ -15,12 +15,10 @@ using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels.Entities;
 using Fenlalio.CommonLibrary.MetaModels.Services;
-using Fenlalio.CommonLibrary.MetaModels.Services.Encoders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BindingModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
@@ -29,7 +27,7 @@ using Fenlalio.CommonLibrary.MvcLib.Ajax;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-	public abstract partial class OpportunityDetailControllerGenerated:AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<OpportunityDetailModel>
+	public abstract partial class OpportunityDetailControllerGenerated:AlneDex.Mvc.Community.CommunityControllerBase<OpportunityDetailModel>
 	{
 		#region Methods
 		#region InitializeElementFields

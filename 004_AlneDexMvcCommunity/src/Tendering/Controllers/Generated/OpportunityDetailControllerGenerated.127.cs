@@ -6,36 +6,23 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArgs;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.SecurityExtensions;
-    using Fenlalio.CommonLibrary.MvcLib.Folders;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementExtenders;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-    using Fenlalio.Receiver.Contracts.DataTransferObjects.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using AlneDex.Common.Base.Meta.DataTransferObjects.Meta;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Extenders;
     using Fenlalio.CommonLibrary.MvcLib.Results;
     using Fenlalio.CommonLibrary.MvcLib.Context;
-    using Fenlalio.CommonLibrary.MvcLib.Interconnectivity;
     using Fenlalio.CommonLibrary.MvcLib.Services;
-    using AlneDex.CommonBusiness.Mvc.Menu.Services;
-    using AlneDex.CommonBusiness.Mvc.Menu.Services.Binders;
-    using AlneDex.CommonBusiness.Mvc.Menu;
-    using AlneDex.CommonBusiness.VO;
-    using AlneDex.RuntimeMVC.Controllers;
-    using AlneDex.RuntimeMVC.Services;
     
     
     /// <summary>
     /// The OpportunityDetailControllerGenerated.
     /// </summary>
-    public abstract partial class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
+    public abstract partial class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
     {
         #region Protected methods
 

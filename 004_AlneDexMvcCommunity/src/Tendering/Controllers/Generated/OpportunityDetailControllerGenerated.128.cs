@@ -3,17 +3,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Models.BoolWrappers;
-using Fenlalio.CommonLibrary.MvcBase.Models.Converters;
-using Fenlalio.CommonLibrary.MvcBase.Models.StringMapWrappers;
-using Fenlalio.CommonLibrary.MvcBase.Models.SystemValues;
-using Fenlalio.CommonLibrary.MvcBase.Models.SystemValues.ResourceWrappers;
-using Fenlalio.CommonLibrary.MvcBase.Models.SystemValues.StringWrappers;
-using Fenlalio.CommonLibrary.MvcBase.Models.SystemValues.TextFormatWrappers.Static;
-using Fenlalio.CommonLibrary.MvcBase.Models.SystemValues.ViewElementsWrappers.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.Models.SystemValues.ViewElementsWrappers.CssClassWrappers;
-using Fenlalio.CommonLibrary.MvcBase.Models.SystemValues.ViewElementsWrappers.Static;
-using Fenlalio.CommonLibrary.MvcBase.Models.Validation;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -22,15 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.ServiceModels.DetailModels;
-using Fenlalio.CommonLibrary.ServiceModels.TreeModel;
-using Fenlalio.CommonLibrary.ServiceModels.TreeModel.DetailModels;
-using Fenlalio.CommonLibrary.ServiceModels.ViewModels;
-using Fenlalio.CommonLibrary.ServiceModels.ViewModels.EditorModels;
-using Fenlalio.CommonLibrary.ServiceModels.ViewModels.EditorModels.IModelWrappers;
-using Fenlalio.CommonLibrary.ServiceModels.ViewModels.ViewElements.BaseInterfaces;
-using Fenlalio.CommonLibrary.ServiceModels.ViewModels.ViewElements.Elements;
-using Fenlalio.CommonLibrary.ServiceModels.ViewModels.ViewElements.Elements.Wrappers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
 using Fenlalio.CommonLibrary.IO;
 using Fenlalio.CommonLibrary.Attributes;
@@ -42,12 +22,8 @@ using Fenlalio.CommonLibrary.Mapping;
 using Fenlalio.CommonLibrary.MvcLib.Configurations;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.ReferenceData_NW.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator_NW.Mvc;
-using Fenlalio.ReferenceData_NW.Mvc;
 using System.Xml.XPath;
-using Fenlalio.Receiver_NW.Services.Contracts;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     #region Model Converters
@@ -57,8 +33,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     /// </summary>
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<Models.OpportunityDetailModel> {
         #region Fields
-    	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRoundsGridRowTdRoundsFieldCell;
-    	protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _grdRoundsGrid;
         #endregion
         #region Properties
         #endregion

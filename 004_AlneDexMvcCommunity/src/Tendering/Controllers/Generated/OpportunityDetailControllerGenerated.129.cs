@@ -12,11 +12,10 @@ using Fenlalio.Translator.Mvc;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Integration;
-using Fenlalio.CommonLibrary.Common.Formatters;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    public abstract class OpportunityDetailControllerGenerated : AlneDex.CommonBusiness.Mvc.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
+    public abstract partial class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
     {
         
         public virtual MVCViewDateTimeBox InitializeExpectedRoundEndDateSpanGenElement(MVCViewElement expectedRoundEndDateColColumn, AuctionRoundModelValueNode item, int rowIdxRoundsGrid)

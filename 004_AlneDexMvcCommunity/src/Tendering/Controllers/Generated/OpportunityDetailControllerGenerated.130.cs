@@ -7,27 +7,16 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Models.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.PathFinders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.PathFinders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
-using Fenlalio.CommonLibrary.Primitives;
 using System.Collections.Generic;
 
 public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
 {
     #region Fields
 
-          protected MVCViewTable _tblAuctionSettingsTable;
-          protected MVCViewTableRow _trValuesChangeLimitsMinRow;
-          protected MVCViewTableCell _tdValuesChangeLimitsMinLabelCell;
-          protected MVCViewLabel _lblMinimumDifferencesForEachSubmiGen;
-          protected MVCViewTableCell _tdValuesChangeLimitsMinFieldCell;
-          protected MvcViewNumericBox _nbxValuesChangeLimitsMinField;
-          protected MVCViewTableCell _tdValuesChangeDefaultLimitsMinLabelCell;
-          protected MVCViewLabel _tdValuesChangeDefaultLimitsMinLabelCellLblValuesChangeDefaultLimitsMinLabel;
 
     #endregion Fields
 

@@ -2,11 +2,8 @@ using System.Collections.Generic;
 using System.Web;
 using System.ServiceModel;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.MenuItems;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Models;
-using AlneDex.CommonBusiness.Services.Contracts.Models.MenuItems;
-using AlneDex.CommonBusiness.Constants.Localization;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Models;
 using System.Xml.XPath;
@@ -18,23 +15,18 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 using Fenlalio.CommonLibrary.MvcLib.Data;
 using Fenlalio.CommonLibrary.MvcLib.DataSources;
-using Fenlalio.CommonLibrary.MvcLib.DataSources.Repository;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Inputs;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Rendering;
-using Fenlalio.CommonLibrary.MvcLib.ServiceBroker;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Enums;
 using Fenlalio.Translator.Services.Contracts.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Serializers;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
@@ -45,25 +37,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// This table is the parent of the auction setting rows. It must be set before the rows are
         /// initialized, because each row captures it as ParentElement when it is built.
         /// </summary>
-        protected MVCViewTable _tblAuctionSettingsTable;
         #region trAllowInfoRow
-        protected MVCViewTableCell _trAllowInfoRowTdAllowInfoLabelCell;
-        protected MVCViewLabel _lblAllowInfoLabel;
         #endregion trAllowInfoRow
         #region trAllowEachBidderToViewTheirCurrentSubmitedValuesRow
-        protected MVCViewTableRow _trAllowEachBidderToViewTheirCurrentSubmitedValuesRow;
-        protected MVCViewTableCell _trAllowEachBidderToViewTheirCurrentSubmitedValuesRowTdAllowEachBidderToViewTheirCurrentSubmitedValuesLabelCell;
-        protected MVCViewLabel _lblAllowEachBidderToViewTheirCurrentSubmitedValuesLabel;
-        protected MVCViewTableCell _trAllowEachBidderToViewTheirCurrentSubmitedValuesRowTdAllowEachBidderToViewTheirCurrentSubmitedValuesFieldCell;
-        protected MVCViewRadioButtonGroup _rdbgAllowEachBidderToViewTheirCurrentSubmitedValuesField;
-        protected MVCViewTableCell _trAllowEachBidderToViewTheirCurrentSubmitedValuesRowTdAllowEachBidderToViewTheirCurrentSubmitedValuesValidationCell;
         #endregion trAllowEachBidderToViewTheirCurrentSubmitedValuesRow
         #region trAllowEachBidderToViewTheirRankingPositionRow
-        protected MVCViewTableRow _trAllowEachBidderToViewTheirRankingPositionRow;
-        protected MVCViewTableCell _trAllowEachBidderToViewTheirRankingPositionRowTdAllowEachBidderToViewTheirRankingPositionLabelCell;
-        protected MVCViewLabel _lblAllowEachBidderToViewTheirRankingPositionLabel;
-        protected MVCViewTableCell _trAllowEachBidderToViewTheirRankingPositionRowTdAllowEachBidderToViewTheirRankingPositionCell;
-        protected MVCViewTableCell _trAllowEachBidderToViewTheirRankingPositionRowTdAllowEachBidderToViewTheirRankingPositionValidationCell;
         #endregion trAllowEachBidderToViewTheirRankingPositionRow
         #endregion UI Element Fields
 

@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.InvokingModel;
 using Fenlalio.CommonLibrary.MvcLib.Messaging;
 using Fenlalio.CommonLibrary.MvcLib.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

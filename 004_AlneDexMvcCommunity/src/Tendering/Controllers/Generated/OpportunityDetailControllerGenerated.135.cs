@@ -3,21 +3,15 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Support;
-using Fenlalio.CommonLibrary.MvcLib.ActionMethods;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Services.SiteMap;
-using Fenlalio.CommonLibrary.Services.SiteMap.SiteMapObject;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.FileResource;
 using Fenlalio.CommonLibrary.MetaModels;
 using MVC = Fenlalio.CommonLibrary.MvcLib;
 using Services = Fenlalio.CommonLibrary.Services.Contracts;
@@ -25,11 +19,8 @@ using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community;
 using Fenlalio.CommonLibrary.ExceptionHandling;
-using AlneDex.Services.Community.Contracts.Tendering.Json;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.Tendering.Contracts;
-using AlneDex.Mvc.Community.Tendering.Contracts.ServiceGateways;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
 	/// <summary>
 	/// Represents the base controller for the controller OpportunityDetailController.

@@ -9,66 +9,33 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     
     using Newtonsoft.Json;
     
-    using Fenlalio.Attachments.Model;
-    using Fenlalio.CommonLibrary.Api.Model;
-    using Fenlalio.CommonLibrary.Assemblies;
     using Fenlalio.CommonLibrary.Business;
-    using Fenlalio.CommonLibrary.Business.Clients;
-    using Fenlalio.CommonLibrary.Business.Exceptions;
-    using Fenlalio.CommonLibrary.Business.Formatters;
-    using Fenlalio.CommonLibrary.Business.Translator;
     using Fenlalio.CommonLibrary.Caching;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Core;
     using Fenlalio.CommonLibrary.DocumentsManager.Models;
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.File;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Messaging.Client;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Common;
-    using Fenlalio.CommonLibrary.MetaModels.DisplayModes;
-    using Fenlalio.CommonLibrary.MetaModels.Elements;
-    using Fenlalio.CommonLibrary.MetaModels.Exceptions;
     using Fenlalio.CommonLibrary.MetaModels.Services;
     using Fenlalio.CommonLibrary.MetaModels.Validation;
-    using Fenlalio.CommonLibrary.MvcBase.VirtualPath;
-    using Fenlalio.CommonLibrary.MvcBase.WebSecurity;
     using Fenlalio.CommonLibrary.MvcLib.Configurations;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ExportHandlers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.MetaModelExtensions;
-    using Fenlalio.CommonLibrary.MvcLib.MetaModels.DisplayModes;
-    using Fenlalio.CommonLibrary.MvcLib.MetaModels.GridConfiguration;
-    using Fenlalio.CommonLibrary.MvcLib.MetaModels.Utility;
     using Fenlalio.CommonLibrary.MvcLib.Session;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BusinessActions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModelBinding;
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Cookies;
-    using Fenlalio.CommonLibrary.MvcLib.Views.FileViews;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Forms;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Grids;
-    using Fenlalio.CommonLibrary.Network;
-    using Fenlalio.CommonLibrary.Network.Exceptions;
-    using Fenlalio.CommonLibrary.Network.PublicApi.Results;
-    using Fenlalio.CommonLibrary.Network.WebResponses;
     using Fenlalio.CommonLibrary.Resources;
     using Fenlalio.CommonLibrary.Services.Security;
     using Fenlalio.CommonLibrary.Settings;
     using Fenlalio.CommonLibrary.Utilities;
-    using Fenlalio.PDFGeneratorClient.Clients;
-    using Fenlalio.Translator.Controls;
-    using Fenlalio.Translator.Mvc.Contracts;
     
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.Mvc.Community.Tendering.Views;
-    using AlneDex.Mvc.Community.Tendering.Views.OpportunityDetailView;
     
     public abstract partial class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
     {

@@ -12,44 +12,26 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Editors;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ISelectors;
-    using static Fenlalio.CommonLibrary.MvcLib.Attributes.MVCActionHTTPVerb;
 
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<Models.OpportunityDetailModel>
     {
 
         #region " Private Vars "
 
-        protected MVCViewTable _tblContainerTrRowContentTdCell1TblTableContent;
 
-        protected MVCViewTableRow _tblContainerTrRowContentTdCell1TblTableContentTrRowEvaluation;
 
-        protected MVCViewTableCell _tblContainerTrRowContentTdCell1TblTableContentTrRowEvaluationTdCell1;
 
-        protected MVCViewFieldSet _fdsEvaluationFieldset;
 
-        protected MVCViewTable _fdsEvaluationFieldsetTblDetails;
 
-        protected MVCViewTableRow _fdsEvaluationFieldsetTblDetailsTrRow;
 
-        protected MVCViewTableCell _fdsEvaluationFieldsetTblDetailsTrRowTdCell;
 
-        protected MVCViewTable _fdsEvaluationFieldsetTblDetailsTrRowTdCellTblContainerTable;
 
-        protected MVCViewTableRow _fdsEvaluationFieldsetTblDetailsTrRowTdCellTblContainerTableTrRowEvaluationCriteria;
 
-        protected MVCViewTableCell _fdsEvaluationFieldsetTblDetailsTrRowTdCellTblContainerTableTrRowEvaluationCriteriaTdCellFromArchive;
 
-        protected MVCViewLiteral _litEvaluationHTMLLiteral;
 
-        protected MVCViewTableCell _fdsEvaluationFieldsetTblDetailsTrRowTdCellTblContainerTableTrRowEvaluationCriteriaTdCellFromBlob;
 
-        protected MVCViewScript _scrEvaluationHTMLScript;
 
-        protected MVCViewDiv _fdsEvaluationFieldsetTblDetailsTrRowTdCellTblContainerTableTrRowEvaluationCriteriaTdCellFromBlobDivEvaluationHTML;
 
-        protected MVCViewTableCell _fdsEvaluationFieldsetTblDetailsTrRowTdCellTblContainerTableTrRowEvaluationCriteriaTdCellErrorMessage;
 
         #endregion
 

@@ -20,7 +20,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using System.Collections.Generic;
 	using System.Collections.Concurrent;
 	using StarterSTSLib;
-	using StarterSTSLib.ServiceReference_STS;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using Fenlalio.Translator.Services.Contracts;
@@ -28,20 +27,15 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.Receiver.Services.Contracts.DataContracts;
 	using AlneDex.Services.Community.Contracts.DataContracts;
 	using AlneDex.Services.Community.Contracts.Tendering;
-	using AlneDex.Services.Community.Contracts.Portalshared;
-	using AlneDex.Services.Community.Contracts.Ewallet;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.CommonBusiness.Services.Contracts;
 	using AlneDex.Services.Community.Contracts.Common;
 	using AlneDex.Archive.Client.Services;
-	using AlneDex.Archive.Client.Services.Contracts.DataContracts;
-	using AlneDex.CertificateValidator.Client.DataContracts;
 	using AlneDex.Services.Community.Contracts.Catalog;
 	using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
 	using AlneDex.Services.Community.Contracts.ReferenceData;
-	using AlneDex.Services.Community.Contracts.Questionnaire;
 
-    public abstract partial class OpportunityDetailControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
+    public abstract partial class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
     {
         #region Elements Initializations
 

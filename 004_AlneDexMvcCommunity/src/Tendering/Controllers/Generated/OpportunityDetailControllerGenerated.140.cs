@@ -9,18 +9,14 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Web.UI;
     using System.Web.UI.WebControls;
     using AlneDex.Mvc.Community.Helpers;
-    using AlneDex.Mvc.Community.Shared.Controllers;
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Community.Contracts.Tendering;
-    using AlneDex.Services.Community.Contracts.Tendering.OpportunityCommunication.PublicMessagingForm;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Errors;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Fields;
-    using Fenlalio.CommonLibrary.MetaModels.Types;
-    using Fenlalio.CommonLibrary.Modules.ModuleColumn;
     using Fenlalio.CommonLibrary.MvcBase.Configuration;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -34,13 +30,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Messages;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Popups;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Portlets;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Screen;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-    using Fenlalio.Translator.Helpers;
 
     #endregion
 

@@ -6,13 +6,11 @@ using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.I18N;
-using Fenlalio.CommonLibrary.MvcBase.Stores;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Model;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Stores;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -21,21 +19,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Charts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Stores.Grid.JsonTable;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Stores.Grid.JsonTable.Metadata;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Stores.Grid.JsonTable.Editors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Stores.ServerCombo;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Stores.Tabs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters.SearchFilter;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementActions;
 using AlneDex.CommonBusiness.Contracts;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Community.Contracts.DTOs.Tendering;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-	public abstract partial class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.Controllers.CommunityControllerBase<OpportunityDetailModel>
+	public abstract partial class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<OpportunityDetailModel>
 	{
 		public virtual void InitializeToolBarPlaceholderCloseElement()
 		{

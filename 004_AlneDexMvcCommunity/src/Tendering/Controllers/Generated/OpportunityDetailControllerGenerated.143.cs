@@ -6,32 +6,16 @@ using Newtonsoft.Json;
 
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Service.Adapter;
-using Fenlalio.CommonLibrary.Common.WcfUtils;
-using Fenlalio.CommonLibrary.Common.Mvc.Binders;
-using Fenlalio.CommonLibrary.Common.Criteria;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Helper;
-using Fenlalio.CommonLibrary.MvcBase.Attachments;
-using Fenlalio.CommonLibrary.MvcBase.OutputPipe.Core;
-using Fenlalio.CommonLibrary.MvcBase.OutputPipe.Content;
-using Fenlalio.CommonLibrary.MvcBase.OutputPipe.Criteria;
 using Fenlalio.CommonLibrary.MvcBase.Messaging;
-using Fenlalio.CommonLibrary.MetaModels.domain.viewmetamodel;
 using Fenlalio.Receiver.Services.Contracts;
 
 using AlneDex.Mvc.Community.Tendering;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Helpers;
-using AlneDex.CommonBusiness.Mvc.CollapsiblePanel;
-using AlneDex.CommonBusiness.Mvc.CollapsiblePanel.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.Tendering.Models.RequestsCriteria;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Mvc.Community.Tendering.Models.Requests;
-using AlneDex.Mvc.Community.General.Services;
-using AlneDex.Mvc.Community.General.Models.Requests;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

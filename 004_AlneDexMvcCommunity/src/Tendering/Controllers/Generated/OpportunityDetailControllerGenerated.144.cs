@@ -5,79 +5,50 @@ using System.Resources;
 using System.Configuration;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ServiceContractsHelpers;
-using Fenlalio.CommonLibrary.Services.Contracts.AttributeProcessing;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Behaviors;
-using Fenlalio.CommonLibrary.MvcLib.Plugins;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
 using Fenlalio.CommonLibrary.MvcLib.Contexts;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Json;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.MetaAction;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.MetaAction.ModelActions;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Formatting;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.Navigation.Models;
-using Fenlalio.CommonLibrary.MvcBase.Translation.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.Receiver.Services.Contracts.Documents;
 
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Documents.Models;
 using AlneDex.CommonBusiness.Services.Contracts.Documents;
-using AlneDex.CommonBusiness.Services.Contracts.ExtensibleAttributes;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
-using AlneDex.Services.Community.Contracts.ExtensibleAttributes;
 
-using AlneDex.Mvc.Community.Attributes;
-using AlneDex.Mvc.Community.Behaviors;
 using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Community.Controllers.Json;
-using AlneDex.Mvc.Community.Controllers.MetaAction;
-using AlneDex.Mvc.Community.Controllers.MetaAction.ModelActions;
-using AlneDex.Mvc.Community.Managers;
-using AlneDex.Mvc.Community.Routines;
 using AlneDex.Mvc.Community.Utils;
-using AlneDex.Mvc.Community.Utils.Json;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Participation.Models;
 using AlneDex.Mvc.Community.SupportData.Models;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated //ATTENTION! Do not refactor namespace, it is correspondence with type declaration below
 {
 	//ATTENTION! Do not rename declaration, because this is will be used while processing (searching by name for finding place) by xslt
-	public abstract class OpportunityDetailControllerGenerated: CommunityControllerBase<OpportunityDetailModel> //ATTENTION! Do not refactor class declaration, it is used while processing by xslt
+	public abstract partial class OpportunityDetailControllerGenerated: CommunityControllerBase<OpportunityDetailModel> //ATTENTION! Do not refactor class declaration, it is used while processing by xslt
 	{
 		
         #region Index
         /// <summary>
 		/// Init method (perspective) to process method parameter requests 
 		/// </summary>
-		private OpportunityDetailPerspectiveEnum? _currentPerspective;
 
 		/// <summary>
 		/// Temporary storage for method's "noticeUID" parameter processing
 		/// </summary>
-		private string _indexNoticeUID;
 		/// <summary>
 		/// Temporary storage for method's "widgetGuid" parameter processing
 		/// </summary>
-		private string _indexWidgetGuid;
 		/// <summary>
 		/// Temporary storage for method's "isFromPublicArea" parameter processing
 		/// </summary>
-		private string _indexIsFromPublicArea;
 		/// <summary>
 		/// Temporary storage for method's "isModal" parameter processing
 		/// </summary>
-		private string _indexIsModal;
 		
 		
-		public override string ViewName { get { return "OpportunityDetail/Index"; } }
 		
 		/// <summary>
         /// Initialization and setting values of model for default 
@@ -465,11 +436,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated //ATTENTION! Do 
 		/// <summary>
 		/// Temporary storage for method's "documentFileId" parameter processing
 		/// </summary>
-		private long? _downloadFileDocumentFileId;
 		/// <summary>
 		/// Temporary storage for method's "documentId" parameter processing
 		/// </summary>
-		private long? _downloadDocumentReportDocumentId;
 
 		/// <summary>
 		/// Main action method that is called over HTTP GET method and this execution wrapped in Meta actions 
@@ -645,7 +614,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated //ATTENTION! Do 
 		/// <summary>
 		/// Temporary storage for method's "notice" parameter processing
 		/// </summary>
-		private string _redirectToContractNoticeViewNotice;
 
 		/// <summary>
 		/// Main action method that is called over HTTP GET method and this execution wrapped in Meta actions 

@@ -1,6 +1,3 @@
-using AlneDex.Mvc.Community.App.Helpers;
-using AlneDex.Mvc.Community.Master.Controllers;
-using AlneDex.Mvc.Community.Master.Models;
 using AlneDex.Mvc.Community.SupportData.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tendering;

@@ -1,10 +1,8 @@
 using AlneDex.CommonBusiness.Mvc.Categories.Controllers;
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
-using AlneDex.CommonBusiness.Services.Contracts.Utilities;
 using AlneDex.Mvc.Community.App.Models;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Tendering.Controllers.Exceptions;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
 using System.Web.Mvc;
@@ -15,8 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Messaging;
 using System.Web;
-using AlneDex.Mvc.Community.Application.Models;
-using Fenlalio.CommonLibrary.ModelsDescriptors;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 	public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
@@ -28,24 +24,15 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		/// Include element for the dossier categorization editor; created lazily by
 		/// GetDossierCategorizationController, so it may be null until first requested.
 		/// </summary>
-		protected MVCViewInclude<CategorizationEditController, CategorizationEditModel, OpportunityDetailModel> _fdsObjectOfTheContractTblDetailTrRowMainObjectCPVTdCellCatIncDossierCategorization;
 
 		#endregion
 
 		#region Handling request from InitializationOfReload
 		
 
-		/// <summary>
-		/// Values captured for the Index init action and copied into the init request; they stay
-		/// null unless set before the request is filled.
-		/// </summary>
-		string _indexNoticeUID;
 
-		string _indexWidgetGuid;
 
-		string _indexIsFromPublicArea;
 
-		string _indexIsModal;
 
 		/// <summary>
 		/// Only the Index init action copies anything; for any other init action the request is

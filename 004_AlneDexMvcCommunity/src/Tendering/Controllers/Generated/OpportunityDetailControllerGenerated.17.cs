@@ -7,38 +7,25 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         using Fenlalio.CommonLibrary.Helpers;
         using Fenlalio.CommonLibrary.Logging;
         using Fenlalio.CommonLibrary.Exceptions;
-        using Fenlalio.CommonLibrary.Rendering;
 
         using Fenlalio.CommonLibrary.MvcLib;
         using Fenlalio.CommonLibrary.MvcLib.Data;
-        using Fenlalio.CommonLibrary.MvcLib.Data.Adapters;
-        using Fenlalio.CommonLibrary.MvcLib.Data.CommandParameters;
         using Fenlalio.CommonLibrary.MvcLib.Expressions;
         using Fenlalio.CommonLibrary.MvcLib.Modules;
         using Fenlalio.CommonLibrary.MvcLib.Routing;
-        using Fenlalio.CommonLibrary.MvcLib.Database;
-        using Fenlalio.CommonLibrary.MvcLib.Database.Builders;
 
-        using Fenlalio.CommonLibrary.MvcLib.RulesEngine;
-        using Fenlalio.CommonLibrary.MvcLib.RulesEngine.Utils;
         using Fenlalio.CommonLibrary.MvcLib.TreeModel;
         using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
         using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-        using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.StronglyTyped;
         using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
         using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
         using Fenlalio.CommonLibrary.MvcLib.ViewElements.Model;
         using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 
-        using Fenlalio.CommonLibrary.MvcLib.Controllers.Repeater;
         using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
-        using global::AlneDex.Mvc.Community.Tendering.Data;
-        using global::AlneDex.Mvc.Community.Tendering.Specification;
-        using global::AlneDex.Mvc.Community.Tendering.Assemblers;
         using global::AlneDex.Mvc.Community.Tendering.Models;
-        using global::AlneDex.Mvc.Community.Tendering.Enums;
 
 
         
@@ -47,7 +34,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// Builds the cells of one lot row, each cell holding one label. Every method is virtual,
         /// so a derived controller can replace any single cell or label.
         /// </summary>
-        public abstract class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
+        public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
         {
                 
 

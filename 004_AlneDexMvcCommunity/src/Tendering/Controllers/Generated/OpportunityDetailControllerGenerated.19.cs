@@ -1,18 +1,10 @@
-using AlneDex.CommonBusiness.Common.Constants.ClassifierConstants;
-using AlneDex.CommonBusiness.Common.Constants.Mvc;
-using AlneDex.CommonBusiness.Common.Models.Business;
-using AlneDex.CommonBusiness.Common.Models.Enumerators;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Services;
 using AlneDex.Mvc.Community.App.Models;
-using AlneDex.Mvc.Community.Common.Constants;
 using AlneDex.Mvc.Community.SupportData.Constants;
 using AlneDex.Mvc.Community.SupportData.Models;
-using AlneDex.Mvc.Community.Tendering.Constants;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.ScreenControllers;
 using AlneDex.Mvc.Community.Tendering.ViewModels;
-using AlneDex.ReferenceData.Mvc.Common.Constants;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
@@ -24,11 +16,9 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Builders;
-using Fenlalio.CommonLibrary.MvcLib.Common.Lib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TypeHandlers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
@@ -39,22 +29,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
     {
-        protected MVCViewTable _tblContainerTrRowContentTdCell1TblTableContent;
-        protected MVCViewTableRow _trRowAPP;
-        protected MVCViewTableCell _trRowAPPTdCell1;
-        protected MVCViewFieldSet _fdsPAAInfo;
-        protected MVCViewTable _fdsPAAInfoTblAnnualPurchasingPlanDetails;
-        protected MVCViewTableRow _fdsPAAInfoTblAnnualPurchasingPlanDetailsTrRow1;
-        protected MVCViewTableCell _fdsPAAInfoTblAnnualPurchasingPlanDetailsTrRow1TdCell1;
-        protected MVCViewLabel _lblAcquisitionFromAnnualPurchasingPlanLabel;
-        protected MVCViewTableCell _fdsPAAInfoTblAnnualPurchasingPlanDetailsTrRow1TdCell2;
-        protected MVCViewRadioButtonGroup _rdbgAcquisitionFromAnnualPurchasingPlanRadio;
-        protected MVCViewTableRow _trRowApp_1;
-        protected MVCViewTableRow _trRowMissionVision;
-        protected MVCViewTableRow _trRowAcqEstTotalValue;
-        protected MVCViewTableRow _trRowMenorCuantiaContractLimit;
-        protected MVCViewTableRow _trRowMinimaCuantiaContractLimit;
-        protected MVCViewTableRow _trRowAnnualPurchasingPlanList;
         public virtual MVCViewSpan InitializeColumnCommercialAgreementDescriptionP2GenCommercialAgreementDescriptionElement(MVCViewElement columnCommercialAgreementDescriptionColumn, CommercialAgreementItemModelValueNode item, int rowIdxCommercialAgreementGrid) {
             // The row index goes into the Id so every grid row gets its own span. For example, row
             // 2 yields

@@ -12,55 +12,42 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// <summary>
         /// The _fdsPAAInfoTblAnnualPurchasingPlanDetails variable
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsPAAInfoTblAnnualPurchasingPlanDetails;
         /// <summary>
         /// The _trRowMenorCuantiaContractLimit variable
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowMenorCuantiaContractLimit;
         /// <summary>
         /// The _trRowMenorCuantiaContractLimitTdCell1 variable
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowMenorCuantiaContractLimitTdCell1;
         /// <summary>
         /// The _lblMenorCuantiaContractLimitLabel variable
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblMenorCuantiaContractLimitLabel;
         /// <summary>
         /// The _trRowMenorCuantiaContractLimitTdCell2 variable
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowMenorCuantiaContractLimitTdCell2;
         /// <summary>
         /// The _cbxMenorCuantiaContractLimitCBox variable
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxMenorCuantiaContractLimitCBox;
         /// <summary>
         /// The _trRowMenorCuantiaContractLimitTdCell3 variable
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowMenorCuantiaContractLimitTdCell3;
         /// <summary>
         /// The _trRowMinimaCuantiaContractLimit variable
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowMinimaCuantiaContractLimit;
         /// <summary>
         /// The _trRowMinimaCuantiaContractLimitTdCell1 variable
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowMinimaCuantiaContractLimitTdCell1;
         /// <summary>
         /// The _lblMinimaCuantiaContractLimitLabel variable
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblMinimaCuantiaContractLimitLabel;
         /// <summary>
         /// The _trRowMinimaCuantiaContractLimitTdCell2 variable
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowMinimaCuantiaContractLimitTdCell2;
         /// <summary>
         /// The _cbxMinimaCuantiaContractLimitCBox variable
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxMinimaCuantiaContractLimitCBox;
         /// <summary>
         /// The _trRowMinimaCuantiaContractLimitTdCell3 variable
         /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowMinimaCuantiaContractLimitTdCell3;
         /// <summary>
         /// The InitializeMenorCuantiaContractLimitLabelElement method
         /// </summary>

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exception;
-using Fenlalio.CommonLibrary.Mvc.Base.WebControls;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Web;
 using System.Web.Security;
@@ -12,16 +11,11 @@ using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ClientOperations.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ClientOperations;
-using Fenlalio.CommonLibrary.MvcLib.ClientOperations.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewEvents;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewWidgets;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels.Services;
 

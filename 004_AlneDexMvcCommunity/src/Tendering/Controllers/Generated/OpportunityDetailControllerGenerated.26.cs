@@ -6,7 +6,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-	public abstract partial class OpportunityDetailControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.CommunityControllerBase<Models.OpportunityDetailModel>
+	public abstract partial class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<Models.OpportunityDetailModel>
 	{
 
 		/// <summary>

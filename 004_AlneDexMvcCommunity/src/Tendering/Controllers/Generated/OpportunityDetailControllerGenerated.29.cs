@@ -6,26 +6,20 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Entity.Filtering;
-    using Fenlalio.CommonLibrary.Entity.Paging;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Metamodel;
-    using Fenlalio.CommonLibrary.Metamodel.Filtering;
     using Fenlalio.CommonLibrary.Mapping;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tags;
     using Fenlalio.CommonLibrary.MvcLib.Enumerations;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Results;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Filtering;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Paging;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Search;
 
     using AlneDex.Mvc.Community.Tendering.Filters;
     using AlneDex.Mvc.Community.Tendering.Models;
@@ -33,10 +27,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using AlneDex.Mvc.Community.Controllers;
     using AlneDex.Mvc.Community.Helpers;
     using AlneDex.Mvc.Community.Tendering.ViewElements;
-    using AlneDex.Mvc.Community.Tendering.ViewElements.Attributes;
-    using AlneDex.Mvc.Community.Tendering.ViewElements.Tags;
-    using AlneDex.Mvc.Community.Tendering.Enumerations;
-    using AlneDex.Mvc.Community.Tendering.Security;
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
     {
 

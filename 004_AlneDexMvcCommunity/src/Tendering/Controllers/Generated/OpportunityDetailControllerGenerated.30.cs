@@ -4,14 +4,10 @@ using System.Collections.Generic;
 #endregion
 #region External Modules
 using Newtonsoft.Json;
-using AlneDex.Mvc.Community.Tendering.Actions;
-using AlneDex.Mvc.Community.Tendering.Api;
 using AlneDex.Mvc.Community.Tendering.Helpers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Services;
 using AlneDex.Mvc.Community.Tendering.Validators;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Common.WebService;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Config;
 using Fenlalio.CommonLibrary.Helpers;
@@ -23,11 +19,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Trace;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.PaginatorWebService;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.StateWebService;
-using Fenlalio.FormEngine.New.ControllerInterfaces;
-using Fenlalio.FormEngine.WebService.FormZones.Contracts;
 #endregion
 #region Internal Modules
 #endregion

@@ -8,23 +8,17 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Actions;
 using Fenlalio.CommonLibrary.MetaModels.Models;
-using Fenlalio.CommonLibrary.MetaModels.Models.StarterAlias;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Values;
-using Fenlalio.CommonLibrary.SecurityManager;
 using Fenlalio.CommonLibrary.ServiceProvider;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Vortal.StarterSTS.Lib;
-using Vortal.Translator.Mvc.Security;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.StarterSTS.Lib;
+using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Mvc.Community.Tendering.Models;
-using Vortal.ReferenceData.Mvc.ValueProviders;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
@@ -33,20 +27,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	/// the process is linked to Sentence T-302 as a tree of view elements held in protected fields,
 	/// so a subclass can override any Initialize method or set a field before the tree is built.
 	/// </summary>
-	public abstract class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<OpportunityDetailModel>
+	public abstract partial class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<OpportunityDetailModel>
 	{
-		protected MVCViewTableRow _tblContainerTrRowContentTdCell1TblTableContentTrRowProcessAssociatedWithSentenceT302;
-		protected MVCViewTableCell _tblContainerTrRowContentTdCell1TblTableContentTrRowProcessAssociatedWithSentenceT302TdCell1;
-		protected MVCViewFieldSet _fdsProcessAssociatedWithSentenceT302;
-		protected MVCViewTable _fdsProcessAssociatedWithSentenceT302TblProcessAssociatedWithSentenceT302Table;
-		protected MVCViewTableRow _trProcessAssociatedWithSentenceT302Row;
-		protected MVCViewTableCell _tdProcessAssociatedWithSentenceT302LabelCell;
-		protected MVCViewLabel _lblProcessAssociatedWithSentenceT302Label;
-		protected MVCViewTableCell _tdProcessAssociatedWithSentenceT302FieldCell;
-		protected MVCViewSpan _spnProcessAssociatedWithSentenceT302FieldTrue;
-		protected MVCViewSpan _spnProcessAssociatedWithSentenceT302FieldFalse;
-		protected MVCViewSpan _spnProcessAssociatedWithSentenceT302HelpTextSpan;
-		protected MVCViewTableCell _trProcessAssociatedWithSentenceT302RowTdCell3;
 
 		/// <summary>
 		/// Every Initialize method first checks its own field for null and returns if it is already

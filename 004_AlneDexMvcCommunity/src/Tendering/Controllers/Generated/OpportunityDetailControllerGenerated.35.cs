@@ -4,7 +4,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using System.Collections.Generic;
 
 	using global::Fenlalio.CommonLibrary.Collections;
-	using global::Fenlalio.CommonLibrary.Common.PermissionsManagement;
 	using global::Fenlalio.CommonLibrary.Helpers;
 	using global::Fenlalio.CommonLibrary.Mvc;
 	using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -12,29 +11,14 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using global::Fenlalio.CommonLibrary.Services.Contracts.DataContract;
 	using global::Fenlalio.Translator;
 	using global::Fenlalio.Translator.Services.Contracts.DataContracts;
 
-	using AlneDex.Services.Community.Contracts.Tendering.OpportunityDetail;
 
 	public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<global::AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
 	{
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsFullSchedulingP2GenTblDetail;
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsFullSchedulingP2GenTblDetailTrRowBidMaintenanceTerm;
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsFullSchedulingP2GenTblDetailTrRowBidMaintenanceTermTdCell1;
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblTermMaintenanceProposalsGen;
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsFullSchedulingP2GenTblDetailTrRowBidMaintenanceTermTdCell2;
 		
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _fdsFullSchedulingP2GenTblDetailTrRowBidMaintenanceTermTdCell2SpnBidMaintenanceTerm;
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnparenthesis11Gen;
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _fdsFullSchedulingP2GenTblDetailTrRowBidMaintenanceTermTdCell2SpnContractDurationType;
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _fdsFullSchedulingP2GenTblDetailTrRowBidMaintenanceTermTdCell2Spnparenthesis2;
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsFullSchedulingP2GenTblDetailTrRowBidMaintenanceTermTdCell3;
 		
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowDueDateForBidMaintenanceTerm;
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowDueDateForBidMaintenanceTermTdCell1;protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblDueDateForBidMaintenanceTerm;
-		protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowDueDateForBidMaintenanceTermTdCell2;
 		/// <summary>
 		/// This builds the caption label for the term row once; later calls keep the existing
 		/// label. Help, title and text share one wrapper, so all three show the same string.

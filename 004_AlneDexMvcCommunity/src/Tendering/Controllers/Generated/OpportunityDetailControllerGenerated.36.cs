@@ -16,13 +16,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Security.Models;
-using Fenlalio.CommonLibrary.Security.Nodes;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.Both.Common.Helpers;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Routing;
-using AlneDex.Mvc.Community.Tendering.ViewModels.Mappers;
-using SR = AlneDex.Mvc.Community.Tendering.Resources.SR;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
@@ -33,17 +28,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     : CommunityControllerBase<OpportunityDetailModel>
   {
     #region View Elements Fields
-    protected MVCViewTable _fdsFullSchedulingP2GenTblDetail;
 
-    protected MVCViewTableRow _trRowDueDateForBidMaintenanceTerm;
 
-    protected MVCViewLabel _lblDueDateForBidMaintenanceTerm;
 
-    protected MVCViewTableCell _trRowDueDateForBidMaintenanceTermTdCell2;
 
-    protected MVCViewDateTimeBox _dtmbDueDateForBidMaintenanceTermDate;
 
-    protected MVCViewRepeater _fdsFullSchedulingP2GenTblDetailRptSchedule;
     #endregion
 
     #region Methods

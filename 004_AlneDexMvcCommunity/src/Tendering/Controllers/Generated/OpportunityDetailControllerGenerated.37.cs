@@ -4,14 +4,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcBase.ModelTransfer;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewValidations;
-    using Fenlalio.CommonLibrary.ServiceLogging;
 
     /// <summary>
     /// Generated class with additional metadata used for Opportunity Detail

@@ -74,24 +74,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
 
         }
-        /// <summary>
-        /// An empty cell with the "Validation" class, left for validation messages next to the date
-        /// field.
-        /// </summary>
-        public virtual void InitializeDueDateRenewingContractCell3Element()
-        {
-            if (_trDueDateRenewingContractTdCell3 == null)
-            {
-                _trDueDateRenewingContractTdCell3 = new MVCViewTableCell((string)null) 
-                { 
-                    Controller = this, 
-                    Id = "trDueDateRenewingContract_tdCell3", 
-                    CssClass = "Validation", 
-                    ParentElement = _trDueDateRenewingContract,
-                };
-                
-            }
-        }
         public virtual void InitializeContainerRowContentCell1TableContentRowFinancialSettingsElement()
         {
             

@@ -1,24 +1,16 @@
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
-    using Fenlalio.Translator.Model;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.Form;
     using Fenlalio.CommonLibrary.Tools;
     using Fenlalio.CommonLibrary.Dto;
-    using Fenlalio.Library.Mvc.Community.DataAccess.Entities;
-    using Fenlalio.Library.Mvc.Community.DataAccess.Types;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.MVCObject;
-    using Fenlalio.CommonLibrary.Tools.Domain;
-    using Fenlalio.CommonLibrary.Tools.Exceptions;
     using Fenlalio.CommonLibrary.Expressions;
-    using Fenlalio.Library.Mvc.Community.Models.Shared;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;

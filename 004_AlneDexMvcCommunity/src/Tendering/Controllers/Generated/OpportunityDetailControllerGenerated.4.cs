@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
-using AlneDex.Services.Community.Contracts.Tendering.Entities.Enums;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
@@ -14,7 +13,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// Represents a base-class {C} of the generated MVC Controller of a MVCView.
     /// <para>Instructions: In order to modify this code, create a file with the same class {C} under the non-generated folder.</para>
     /// </summary>
-    public abstract class OpportunityDetailControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
+    public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
     {
         /// <summary>
         /// Builds the summary fieldset once. The null check makes repeat calls no-ops, so an

@@ -3,14 +3,11 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Commands;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.CommonContracts;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.LocalizableLabels;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.ModelFields;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -24,12 +21,9 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields;
-using Fenlalio.CommonLibrary.MvcLib.ViewProxies;
 using Fenlalio.CommonLibrary.Parameters;
 using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Root;
-using Fenlalio.CommonLibrary.Services.Contracts.Root.Tree;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<global::AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel> {
 

@@ -5,91 +5,64 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Consumers;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.MetaData;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Binders;
     using Fenlalio.CommonLibrary.MvcLib.Constants;
-    using Fenlalio.CommonLibrary.MvcLib.Constants.LinkConstants;
     using Fenlalio.CommonLibrary.MvcLib.Context;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Localization.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Localization.Managers;
-    using Fenlalio.CommonLibrary.MvcLib.Renders;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Utility;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.EMail;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-    using Fenlalio.CommonLibrary.MvcLib.Virtualizers;
-    using Fenlalio.CommonLibrary.MvcLib.WorkspaceItems;
     using Fenlalio.CommonLibrary.Options;
     using Fenlalio.CommonLibrary.Serialization;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.SQL;
-    using Fenlalio.CommonLibrary.Strings;
-    using Fenlalio.Receiver.Contracts.BaseContracts;
-    using Fenlalio.Receiver.Contracts.ContractEntities;
     using Fenlalio.ReferenceData.Mvc.Helpers;
-    using Fenlalio.ReferenceData.Mvc.MetaModel;
-    using Fenlalio.ReferenceData.Mvc.Utility;
     using Fenlalio.Translator.Mvc.Helpers;
     using Fenlalio.Translator.Mvc.Models;
-    public abstract partial class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
+    public abstract partial class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
     {
         /// <summary>
         /// Generated Element
         /// </summary>
-        protected MVCViewTable _tblFinancialSettingsTable;
         /// <summary>
         /// Generated Element
         /// </summary>
-        protected MVCViewTableRow _trDefinePaymentPlanRow;
         /// <summary>
         /// Generated Element
         /// </summary>
-        protected MVCViewTableCell _tdDefinePaymentPlanFieldCell;
         /// <summary>
         /// Generated Element
         /// </summary>
-        protected MVCViewSpan _spnDefinePaymentPlanFieldFalse;
         /// <summary>
         /// Generated Element
         /// </summary>
-        protected MVCViewTableCell _trDefinePaymentPlanRowTdCell3;
         /// <summary>
         /// Generated Element
         /// </summary>
-        protected MVCViewTableRow _trAdvancePaymentsRow;
         /// <summary>
         /// Generated Element
         /// </summary>
-        protected MVCViewTableCell _tdAdvancePaymentsLabelCell;
         /// <summary>
         /// Generated Element
         /// </summary>
-        protected MVCViewLabel _lblAdvancePaymentsLabel;
         /// <summary>
         /// Generated Element
         /// </summary>
-        protected MVCViewTableCell _tdAdvancePaymentsFieldCell;
         /// <summary>
         /// Generated Element
         /// </summary>
-        protected MVCViewSpan _spnAdvancePaymentsFieldTrue;
         /// <summary>
         /// Generated Element
         /// </summary>
-        protected MVCViewSpan _spnAdvancePaymentsFieldFalse;
         /// <summary>
         /// Generated Element
         /// </summary>
-        protected MVCViewTableCell _trAdvancePaymentsRowTdCell3;
         /// <summary>
         /// Initializes the DefinePaymentPlanFieldFalse Element
         /// </summary>

@@ -2,7 +2,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     using AlneDex.Mvc.Community.Tendering.Controllers;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using AlneDex.Mvc.Community.Tendering.Resources;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -12,11 +11,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.Translator;
-    using Fenlalio.Translator.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using AlneDex.Mvc.Community.Tendering.Models.Binders;
     using AlneDex.Mvc.Community.Tendering.Controllers.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
         
@@ -25,27 +21,16 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
     {
-        protected MVCViewTable _tblFinancialSettingsTable;
 
-        protected MVCViewTableRow _trAdvancePaymentsRow;
 
-        protected MVCViewTableCell _tdAdvancePaymentsFieldCell;
 
-        protected MVCViewSpan _spnAdvancePaymentsFieldFalse;
 
-        protected MVCViewTableCell _trAdvancePaymentsRowTdCell3;
 
-        protected MVCViewTableRow _trAdvancePaymentsPercentageRow;
 
-        protected MVCViewTableCell _tdAdvancePaymentsPercentageLabelCell;
 
-        protected MVCViewLabel _lblAdvancePaymentsPercentageLabel;
 
-        protected MVCViewTableCell _tdAdvancePaymentsPercentageFieldCell;
 
-        protected MvcViewNumericBox _nbxAdvancePaymentsPercentageField;
 
-        protected MVCViewTableCell _trAdvancePaymentsPercentageRowTdCell3;
         
         public virtual void InitializeAdvancePaymentsFieldFalseElement()
         {

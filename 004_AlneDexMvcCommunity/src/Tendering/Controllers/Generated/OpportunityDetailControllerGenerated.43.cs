@@ -1,21 +1,16 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.CommonBusiness;
-using Fenlalio.CommonLibrary.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Authentication;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ModelHelpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.ReferenceData.Base;
-using Fenlalio.ReferenceData.Mvc.Common;
 using Fenlalio.Receiver.Entities;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.ViewModel;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
@@ -24,7 +19,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// <see cref="AlneDex.Mvc.Community.Tendering.Controllers.OpportunityDetailController" spa="OpportunityDetailController" />. Implements all serverside data and 
     /// controls for the <see cref="AlneDex.Mvc.Community.Tendering.Controllers.OpportunityDetailController" spa="OpportunityDetailController" /> class.
     /// </summary>
-    public abstract partial class OpportunityDetailControllerGenerated : Fenlalio.CommonLibrary.CommonBusiness.Mvc.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
+    public abstract partial class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
     {
         #region Region[ - Show/Hide Controls - ]
         /// <summary>

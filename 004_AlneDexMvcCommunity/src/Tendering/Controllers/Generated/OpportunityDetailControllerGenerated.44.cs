@@ -3,8 +3,6 @@
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     using AlneDex.Mvc.Community.Tendering.Models;
-    using AlneDex.Mvc.Community.Tendering.Models.ListTypes;
-    using AlneDex.Mvc.Community.Tendering.Routing;
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Base;
@@ -12,11 +10,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.List;
     using Fenlalio.CommonLibrary.MvcLib.Routing;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -32,67 +28,54 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// <summary>
         /// Initialize an element, MVCViewTable, with id FinancialSettingsTable.
         /// </summary>
-        protected MVCViewTable _tblFinancialSettingsTable;
         
         /// <summary>
         /// Initialize an element, MVCViewTableRow, with id AdvancePayIndependentPropertyRow.
         /// </summary>
-        protected MVCViewTableRow _trAdvancePayIndependentPropertyRow;
         
         /// <summary>
         /// Initialize an element, MVCViewTableCell, with id AdvancePayIndependentPropertyFieldCell.
         /// </summary>
-        protected MVCViewTableCell _tdAdvancePayIndependentPropertyFieldCell;
         
         /// <summary>
         /// Initialize an element, MVCViewSpan, with id AdvancePayIndependentPropertyFieldTrue.
         /// </summary>
-        protected MVCViewSpan _spnAdvancePayIndependentPropertyFieldTrue;
         
         /// <summary>
         /// Initialize an element, MVCViewSpan, with id AdvancePayIndependentPropertyFieldFalse.
         /// </summary>
-        protected MVCViewSpan _spnAdvancePayIndependentPropertyFieldFalse;
         
         /// <summary>
         /// Initialize an element, MVCViewTableCell, with id AdvancePayIndependentPropertyRow_tdCell3.
         /// </summary>
-        protected MVCViewTableCell _trAdvancePayIndependentPropertyRowTdCell3;
         
         /// <summary>
         /// Initialize an element, MVCViewTableRow, with id AdvancePayBankAccountRow.
         /// </summary>
-        protected MVCViewTableRow _trAdvancePayBankAccountRow;
         
         /// <summary>
         /// Initialize an element, MVCViewTableCell, with id AdvancePayBankAccountLabelCell.
         /// </summary>
-        protected MVCViewTableCell _tdAdvancePayBankAccountLabelCell;
         
         /// <summary>
         /// Initialize an element, MVCViewLabel, with id AdvancePayBankAccountLabel.
         /// </summary>
-        protected MVCViewLabel _lblAdvancePayBankAccountLabel;
         
         /// <summary>
         /// Initialize an element, MVCViewTableCell, with id AdvancePayBankAccountFieldCell.
         /// </summary>
-        protected MVCViewTableCell _tdAdvancePayBankAccountFieldCell;
         
         /// <summary>
         /// Initialize an element, MVCViewSpan, with id AdvancePayBankAccountFieldTrue.
         /// </summary>
-        protected MVCViewSpan _spnAdvancePayBankAccountFieldTrue;
         
         /// <summary>
         /// Initialize an element, MVCViewSpan, with id AdvancePayBankAccountFieldFalse.
         /// </summary>
-        protected MVCViewSpan _spnAdvancePayBankAccountFieldFalse;
         
         /// <summary>
         /// Initialize an element, MVCViewTableCell, with id AdvancePayBankAccountRow_tdCell3.
         /// </summary>
-        protected MVCViewTableCell _trAdvancePayBankAccountRowTdCell3;
         
         /// <summary>
         /// Initialize the element AdvancePayIndependentPropertyFieldTrue.

@@ -13,12 +13,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
-using Fenlalio.CommonLibrary.Common.EventProcessing;
 using Fenlalio.CommonLibrary.MvcLib.Metadata;
-using Fenlalio.CommonLibrary.MvcLib.Multimedia.Document.Models;
-using Fenlalio.CommonLibrary.MvcLib.Multimedia.Image.Models;
-using Fenlalio.CommonLibrary.MvcLib.Multimedia.Video.Models;
-using Fenlalio.CommonLibrary.MvcLib.Multimedia.Storage.Models;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

@@ -5,7 +5,6 @@ using System.Web.UI;
 using Newtonsoft.Json;
 using SerializationType = Newtonsoft.Json.TypeNameHandling;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Expan;
 using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -20,13 +19,8 @@ using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Mvc.Community.Tendering;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Controllers.Helpers;
-using AlneDex.Mvc.Community.Tendering.Controllers.Helpers.Paging;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Tendering.Models.Paging;
-using AlneDex.Services.Community.Contracts.Collections;
-using AlneDex.Services.Community.Contracts.Collections.Ordering;
-using AlneDex.Services.Community.Contracts.Collections.Paging;
 using AlneDex.Services.Community.Contracts.Data;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated

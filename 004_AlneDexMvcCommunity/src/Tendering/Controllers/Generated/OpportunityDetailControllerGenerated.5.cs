@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Annotations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Forms;
-using Fenlalio.CommonLibrary.MvcLib.Forms.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Results;
@@ -19,53 +18,22 @@ using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Iterators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.State;
-using Fenlalio.CommonLibrary.MvcLib.ViewProduction;
-using Fenlalio.CommonLibrary.MvcLib.ViewProduction.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Translator.Common;
-using Fenlalio.CommonLibrary.Translator.Controllers;
-using Fenlalio.CommonLibrary.Translator.Repositories;
 using Fenlalio.CommonLibrary.Business;
 using Fenlalio.CommonLibrary.Services.Contracts.Business;
-using Fenlalio.CommonLibrary.Business.Common;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Community.Contracts.DTOS.Tendering;
-using AlneDex.Services.Community.Contracts.DTOS.ARWS;
-using AlneDex.Services.Community.Contracts.Entities.ARWS;
 using AlneDex.Services.Community.Contracts.Entities;
-using AlneDex.Services.Community.Contracts.Entities.Tendering;
-using AlneDex.Services.Community.Contracts.Enums.Tendering;
 using AlneDex.Services.Community.Contracts.Managers;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Contracts.DataModels.Security;
-using VortalName = Fenlalio.CommonLibrary.Common.Name;
-using AlneDex.Services.Community.Contracts.DTOS;
-using AlneDex.Services.Community.Contracts.DTOS.Tendering.Criterion;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
 	public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
 	{
 		#region Declarations
-		protected MVCViewTable _fdsRequestSummaryInfoTblDetail;
-		protected MVCViewTableRow _fdsRequestSummaryInfoTblDetailTrRowBasePrice;
-		protected MVCViewTableCell _fdsRequestSummaryInfoTblDetailTrRowBasePriceTdCell2;
-		protected MVCViewDiv _fdsRequestSummaryInfoTblDetailTrRowBasePriceTdCell2DivBasePriceColElements;
-		protected MvcViewCurrencyBox _cbxBasePriceValue;
-		protected MVCViewTableCell _fdsRequestSummaryInfoTblDetailTrRowBasePriceTdCell3;
-		protected MVCViewTableRow _fdsRequestSummaryInfoTblDetailTrRowRef;
-		protected MVCViewTableCell _fdsRequestSummaryInfoTblDetailTrRowRefTdCell1;
-		protected MVCViewLabel _lblRequestReferenceGen;
-		protected MVCViewTableCell _fdsRequestSummaryInfoTblDetailTrRowRefTdCell2;
-		protected MVCViewSpan _fdsRequestSummaryInfoTblDetailTrRowRefTdCell2SpnRequestReference;
-		protected MVCViewSpan _spnNAGen;
-		protected MVCViewTableCell _fdsRequestSummaryInfoTblDetailTrRowRefTdCell3;
 		#endregion
 		#region InitializeTemplates
 		#region FSD Request - Summary Information Detail Row Base Price Cell2 Element

@@ -7,33 +7,19 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel> {
         
-        protected MVCViewTable _tblFinancialSettingsTable;
         
-        protected MVCViewTableRow _trSeriousnessRow;
         
-        protected MVCViewTableCell _tdSeriousnessLabelCell;
         
-        protected MVCViewLabel _lblSeriousnessLabel;
         
-        protected MVCViewTableCell _tdSeriousnessFieldCell;
         
-        protected MVCViewSpan _spnSeriousnessFieldTrue;
         
-        protected MVCViewSpan _spnSeriousnessFieldFalse;
         
-        protected MVCViewTableCell _trSeriousnessRowTdCell3;
         
-        protected MVCViewTableRow _trSeriousnessPercentageRow;
         
-        protected MVCViewTableCell _trSeriousnessPercentageRowTdEmptyCell1;
         
-        protected MVCViewTableCell _tdSeriousnessPercentageRBCell;
         
-        protected MVCViewRadioButton _tdSeriousnessPercentageRBCellRdbSeriousnessPercentageRB;
         
-        protected MVCViewTableCell _tdSeriousnessPercentageFieldCell;
         
-        protected MVCViewTableCell _trSeriousnessPercentageRowTdCell3;
         
         public virtual void InitializeSeriousnessLabelElement() {
             // Lazy, one-time build. Later calls keep the existing instance and its settings, so

@@ -13,22 +13,17 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.GeneratedProcess;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.DisplayFormat;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.GenericModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.PAL;
     using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
 
     using Fenlalio.Receiver.Services.Contracts;
 
-    using Fenlalio.ReferenceData.Entities.Model;
     using Fenlalio.ReferenceData.Mvc.Helpers;
 
     using AlneDex.ReferenceData.Mvc.Client;
@@ -39,17 +34,9 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 
     using AlneDex.Services.Community.Contracts.Model;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Mvc.City.Tendering.Helpers;
-    using Fenlalio.ReferenceData.Entities.ProxyModel;
 
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
     {
-        protected MVCViewTableRow _trSeriousnessPercentageRow;
-        protected MVCViewTableCell _tdSeriousnessPercentageRBCell;
-        protected MVCViewRadioButton _tdSeriousnessPercentageRBCellRdbSeriousnessPercentageRB;
-        protected MVCViewTableCell _tdSeriousnessPercentageFieldCell;
-        protected MvcViewNumericBox _nbxSeriousnessPercentageField;
-        protected MVCViewTableCell _trSeriousnessPercentageRowTdCell3;
 
 
         /// <summary>

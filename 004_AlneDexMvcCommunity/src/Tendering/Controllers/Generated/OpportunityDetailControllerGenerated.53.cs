@@ -3,11 +3,9 @@ using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Button;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Extensions;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Events;
-using Fenlalio.CommonLibrary.ServiceClientToolkit.Invoke;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using Fenlalio.CommonLibrary.MvcLib;
@@ -18,17 +16,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
     {
 
-        protected MVCViewTable _tblFinancialSettingsTable;
-        protected MVCViewTableRow _trSeriousnessMinWagesRow;
-        protected MVCViewTableCell _tdSeriousnessMinWagesRBCell;
-        protected MvcViewNumericBox _nbxSeriousnessMinWagesField;
-        protected MVCViewTableCell _trSeriousnessMinWagesRowTdCell3;
-        protected MVCViewTableRow _trSeriousnessValueRow;
-        protected MVCViewTableCell _trSeriousnessValueRowTdEmptyCell1;
-        protected MVCViewTableCell _tdSeriousnessValueRBCell;
-        protected MVCViewRadioButton _tdSeriousnessValueRBCellRdbSeriousnessMinWagesRB;
-        protected MVCViewTableCell _tdSeriousnessValueFieldCell;
-        protected MVCViewTableCell _trSeriousnessValueRowTdCell3;
         
         // OPPORTUNITYDETAIL Controller
         #region UI Element: <mvcViewNumericBox .../>

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.MvcLib.Common.TidyFlowStructures;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -10,12 +9,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
-using AlneDex.Mvc.Community.Tendering.Common;
-using AlneDex.Mvc.Community.Common.Menu;
 using AlneDex.Mvc.Community.Common;
 using AlneDex.Mvc.Community.Common.Generated;
 using AlneDex.Mvc.Community.Common.ViewElements;
-using AlneDex.Mvc.Community.Tendering.Common.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 

@@ -9,12 +9,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ApplicationSettings.Contracts;
-using Fenlalio.CommonLibrary.ApplicationSettings;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.ServiceFaults;
-using Fenlalio.CommonLibrary.Encryption;
 using Fenlalio.CommonLibrary.Utils;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

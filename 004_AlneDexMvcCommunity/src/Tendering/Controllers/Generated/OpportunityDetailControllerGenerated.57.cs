@@ -8,12 +8,10 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.ServicesBase;
-using Fenlalio.CommonLibrary.ServicesLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewActions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Mvc;
 using Newtonsoft.Json;
@@ -28,13 +26,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// <summary>
     /// Presentation Component Class - append only file that contains the generated base class for the controller.
     /// </summary>
-    public abstract class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
+    public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
     {
-        protected MVCViewTableRow _trComplianceInvestPercentageRow;
-        protected MVCViewDiv _tdComplianceInvestPercentageRBCellDivComplianceRepayPercentageRBDiv;
-        protected MVCViewRadioButton _tdComplianceInvestPercentageRBCellDivComplianceRepayPercentageRBDivRdbComplianceInvestPercentageRB;
-        protected MVCViewTableCell _tdComplianceInvestPercentageFieldCell;
-        protected MvcViewNumericBox _nbxComplianceInvestPercentageField;
 
         public virtual void InitializeComplianceInvestPercentageRBCellComplianceRepayPercentageRBDivComplianceInvestPercentageRBElement()
         {

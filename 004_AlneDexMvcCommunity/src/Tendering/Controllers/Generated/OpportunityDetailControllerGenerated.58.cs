@@ -15,9 +15,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Services;
-	using Fenlalio.CommonLibrary.MvcBase.Mvc.Validation;
 	using Fenlalio.CommonLibrary.Helpers;
 	using AlneDex.Mvc.Community.Tendering.Models;
 	using AlneDex.Mvc.Community;
@@ -29,35 +26,20 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	{
 		 
 
-		protected MVCViewTable _tblFinancialSettingsTable;
 		
-		protected MVCViewTableRow _trComplianceInvestPercentageRow;
 		
-		protected MVCViewTableCell _tdComplianceInvestStartDateLabelCell;
 		
-		protected MVCViewLabel _lblComplianceInvestStartDateLabel;
 		
-		protected MVCViewTableCell _tdComplianceInvestStartDateFieldCell;
 		
-		protected MVCViewDateTimeBox _dtmbComplianceInvestStartDateBox;
 		
-		protected MVCViewTableCell _trComplianceInvestPercentageRowTdCell3;
 		
-		protected MVCViewTableRow _trComplianceInvestValueRow;
 		
-		protected MVCViewTableCell _trComplianceInvestValueRowTdEmptyCell1;
 		
-		protected MVCViewTableCell _tdComplianceInvestValueRBCell;
 		
-		protected MVCViewDiv _tdComplianceInvestValueRBCellDivComplianceInvestValueRBDiv;
 		
-		protected MVCViewTableCell _tdComplianceInvestValueFieldCell;
 		
-		protected MVCViewTableCell _tdComplianceInvestEndDateLabelCell;
 		
-		protected MVCViewTableCell _tdComplianceInvestEndDateFieldCell;
 		
-		protected MVCViewTableCell _trComplianceInvestValueRowTdCell3;
 		
 		
 		

@@ -12,18 +12,14 @@ using Fenlalio.CommonLibrary.Caching;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 
-using WhereOriginType = Fenlalio.Receiver.Services.Enums.ECommonWhereOriginType;
-using WhereApplicationType = Fenlalio.Receiver.Services.Enums.ECommonWhereApplicationType;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.Mvc.Community.Tendering.Extensions;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Extension;
 using AlneDex.Services.Community.Contracts.Enums;
 using AlneDex.Services.Community.Contracts.Base;
-using AlneDex.Services.Community.Contracts.Client;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 

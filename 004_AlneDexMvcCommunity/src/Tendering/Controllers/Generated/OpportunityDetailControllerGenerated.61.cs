@@ -3,42 +3,26 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using AlneDex.Mvc.Community.Tendering.Models;
     using Fenlalio.CommonLibrary.Attributes;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcBase.ViewModel.MVCViewTreeModel.MVCViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.Parsing;
-    using Fenlalio.CommonLibrary.MvcLib.ErrorMessages.Sentences;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Parsing;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ValueGroupping;
 
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
     {
-        protected MVCViewTable _tblFinancialSettingsTable;
 
-        protected MVCViewTableRow _trComplianceInvestValueRow;
 
-        protected MVCViewLabel _lblComplianceInvestEndDateLabel;
 
-        protected MVCViewTableCell _tdComplianceInvestEndDateFieldCell;
 
-        protected MVCViewDateTimeBox _dtmbComplianceInvestEndDateBox;
 
-        protected MVCViewTableCell _trComplianceInvestValueRowTdCell3;
 
-        protected MVCViewTableRow _trComplianceRepaymentRow;
 
-        protected MVCViewTableCell _tdComplianceRepaymentLabelCell;
 
-        protected MVCViewCheckBox _chkComplianceRepaymentCB;
 
-        protected MVCViewTableCell _tdComplianceRepaymentFieldCell;
 
-        protected MVCViewLabel _lblComplianceRepaymentLabel;
 
-        protected MVCViewTableCell _trComplianceRepaymentRowTdCell3;
 
         /// <summary>
         /// Builds the disabled date box for the warranty end date once; later calls return early

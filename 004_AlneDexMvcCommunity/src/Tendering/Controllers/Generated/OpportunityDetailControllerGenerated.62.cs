@@ -11,23 +11,17 @@ using Fenlalio.CommonLibrary.MvcLib.ViewResult;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewMenu;
-using Fenlalio.CommonLibrary.MvcLib.ViewTable;
-using Fenlalio.CommonLibrary.MvcLib.ViewNavigationLink;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Web.Mvc;
 using Fenlalio.Translator.Mvc.Controllers;
-using Fenlalio.TranslatorCommon.Enums;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Binding;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Receiver.Entities;
-using AlneDex.Mvc.Community.Infrastructure;
 using Fenlalio.ReferenceData.Entities;
-using Fenlalio.CommonLibrary.MvcLib.FieldsDescriptions;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     /// <summary>

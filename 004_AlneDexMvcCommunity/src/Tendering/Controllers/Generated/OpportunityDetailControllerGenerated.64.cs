@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.History;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -15,8 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Buttons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees;
 using Fenlalio.CommonLibrary.ServiceContracts;
 using Fenlalio.CommonLibrary.Xml;
-using Fenlalio.Receiver.ServiceContracts;
-using Fenlalio.Receiver.ServiceContracts.DataContracts;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community.Controllers;
@@ -27,21 +24,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
     {
-        protected MVCViewTable _tblFinancialSettingsTable;
-        protected MVCViewTableRow _trComplianceRepayPercentageRow;
-        protected MVCViewLabel _lblComplianceRepayStartDateLabel;
-        protected MVCViewTableCell _tdComplianceRepayStartDateFieldCell;
-        protected MVCViewDateTimeBox _dtmbComplianceRepayStartDateBox;
-        protected MVCViewTableCell _trComplianceRepayPercentageRowTdCell3;
-        protected MVCViewTableRow _trComplianceRepayValueRow;
-        protected MVCViewTableCell _trComplianceRepayValueRowTdEmptyCell1;
-        protected MVCViewTableCell _tdComplianceRepayValueRBCell;
-        protected MVCViewDiv _tdComplianceRepayValueRBCellDivComplianceRepayValueRBDiv;
-        protected MVCViewRadioButton _tdComplianceRepayValueRBCellDivComplianceRepayValueRBDivRdbComplianceRepayValueRB;
-        protected MVCViewTableCell _tdComplianceRepayValueFieldCell;
-        protected MVCViewTableCell _tdComplianceRepayEndDateLabelCell;
-        protected MVCViewTableCell _tdComplianceRepayEndDateFieldCell;
-        protected MVCViewTableCell _trComplianceRepayValueRowTdCell3;
 
         public virtual void InitializeComplianceRepayStartDateBoxElement()
         {

@@ -4,7 +4,6 @@
     using System.Runtime.CompilerServices;
     using System.Web;
     using System.Web.Mvc;
-    using System.Web.Optimization;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Attributes;
@@ -20,7 +19,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Observers;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -28,7 +26,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using MVCViewElements = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using MVCViewElementsEnums = Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 using MVCViewElementsInterfaces = Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces.Groups;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
 using Fenlalio.CommonLibrary.MvcLib.Views;
     using AlneDex.Mvc.Community.Tendering.Models;
@@ -36,23 +33,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using AlneDex.Mvc.Community.Tendering.Properties;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TypeViews;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
     using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Mvc.Community.Tendering.Controllers.Minimal;
-using AlneDex.Mvc.Community.Tendering.Controllers.ValidatorHelpers;
-using AlneDex.Mvc.Community.Tendering.Controllers.ViewBuilders;
-using AlneDex.Mvc.Community.Tendering.Controllers.Security;
-using AlneDex.Mvc.Community.Tendering.Controllers.Search;
-using AlneDex.Mvc.Community.Tendering.Controllers.SearchValidatorHelpers;
-using AlneDex.Mvc.Community.Tendering.Controllers.Search.Results;
-using AlneDex.Mvc.Community.Tendering.Controllers.Search.ColumnCustomizer;
-using AlneDex.Mvc.Community.Tendering.Controllers.Search.Sorter;
-using AlneDex.Mvc.Community.Tendering.BusinessOperations.DataImport;
 
     #endregion
 

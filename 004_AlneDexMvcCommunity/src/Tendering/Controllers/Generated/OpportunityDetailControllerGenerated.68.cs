@@ -1,26 +1,18 @@
-using Fenlalio.CommonLibrary.MvcLib.Base.Data;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.WebMvcLib;
 using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.MessageUtilities;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewData;
-using AlneDex.ReferenceData.Mvc.Client.Data.Providers;
-using AlneDex.ReferenceData.Mvc.Client.Data.ControllerBase;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Designers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utility;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
-using Fenlalio.CommonLibrary.MetaModels.ClientDomain.EntityDescriptions.Base;
-using Fenlalio.CommonLibrary.MvcLib.EntityObjectElement;
 using Fenlalio.CommonLibrary.Collections;
 
 

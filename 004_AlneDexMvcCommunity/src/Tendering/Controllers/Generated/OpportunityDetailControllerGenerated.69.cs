@@ -8,21 +8,15 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ExpressionEvaluation;
-using Fenlalio.CommonLibrary.MvcLib.ExpressionEvaluation.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MVC;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Synchronization;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Web;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.FaultContracts;
 using Fenlalio.Translator.Services.Contracts;
 using StarterSTSLib;
-using AlneDex.Mvc.Community.Tendering.Resources;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 
@@ -33,13 +27,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	{
 		#region Fields
 
-		protected MVCViewTableRow _trComplianceContractPercentageRow;
-		protected MVCViewTableCell _tdComplianceContractPercentageFieldCell;
-		protected MvcViewNumericBox _nbxComplianceContractPercentageField;
-		protected MVCViewTableCell _tdComplianceContractStartDateLabelCell;
-		protected MVCViewLabel _lblComplianceContractStartDateLabel;
-		protected MVCViewTableCell _tdComplianceContractStartDateFieldCell;
-		protected MVCViewDateTimeBox _dtmbComplianceContractStartDateBox;
         #endregion
 
         #region Methods

@@ -3,34 +3,19 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.PageActions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.JQueryObjects;
-using Fenlalio.CommonLibrary.MvcLib.ActiveDialogActions.Elements.Notification;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 
 using Models = AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Mvc.Community.Tendering.Elements.Providers;
 using TreeModel = Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<Models::OpportunityDetailModel>
     {
-        protected MVCViewTable _fdsRequestSummaryInfoTblDetail;
-        protected MVCViewTableRow _fdsRequestSummaryInfoTblDetailTrRowPhase;
-        protected MVCViewTableCell _fdsRequestSummaryInfoTblDetailTrRowPhaseTdCell1;
-        protected MVCViewLabel _lblPhaseGen;
-        protected MVCViewTableCell _fdsRequestSummaryInfoTblDetailTrRowPhaseTdCell2;
-        protected MVCViewSpan _fdsRequestSummaryInfoTblDetailTrRowPhaseTdCell2SpnPhase;
-        protected MVCViewTableRow _fdsRequestSummaryInfoTblDetailTrRowState;
-        protected MVCViewTableCell _fdsRequestSummaryInfoTblDetailTrRowStateTdCell1;
-        protected MVCViewLabel _lblStateGen;
-        protected MVCViewTableCell _fdsRequestSummaryInfoTblDetailTrRowStateTdCell2;
-        protected MVCViewSpan _fdsRequestSummaryInfoTblDetailTrRowStateTdCell2SpnState;
 
         #region Initialize Method for Tr Rows
         #region Row Phase Initialization

@@ -4,22 +4,14 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Properties;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Utils;
 using AlneDex.Mvc.Community.Utilities;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Models.Opportunities;
-using AlneDex.Services.Community.Contracts.Models.Users;
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.AssemblyGeneration;
-using Fenlalio.CommonLibrary.Authorization.Filters;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Common.Messages;
-using Fenlalio.CommonLibrary.Common.Structs;
-using Fenlalio.CommonLibrary.Common.Toolkit;
-using Fenlalio.CommonLibrary.Common.TranslatorEngine;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -28,8 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.HttpClient;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ModelHelpers;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ModelHelpers.ClientValidationProcessors;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
@@ -103,20 +93,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             }
         }
 
-        /// @property _trComplianceContractValueRowTdCell3
-        /// 
-        /// <summary>
-        /// Description of trComplianceContractValueRow_tdCell3
-        /// </summary>
-        public virtual void InitializeComplianceContractValueRowCell3Element()
-        {
-            if (_trComplianceContractValueRowTdCell3 == null)
-            {
-                // The third cell has no children and only carries the Validation CSS class, which
-                // keeps the row's column layout the same as the other rows.
-                _trComplianceContractValueRowTdCell3 = new MVCViewTableCell((string)null) { Controller = this, Id = "trComplianceContractValueRow_tdCell3", CssClass = "Validation", ParentElement = _trComplianceContractValueRow };
-            }
-        }
 
         /// @property _trComplianceWagesRow
         /// 

@@ -3,17 +3,10 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System;
     using System.Collections.Generic;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using AlneDex.CommonBusiness.Mvc.Models.ListModel;
-    using AlneDex.CommonBusiness.Mvc.Models.MetaModel;
     using AlneDex.CommonBusiness.Mvc.ViewElements;
-    using AlneDex.CommonBusiness.Mvc.ViewElements.Layout.Elements;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using AlneDex.CommonBusiness.Services.Objects;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Mvc.Community;
-    using AlneDex.Mvc.Community.SystemDataModel;
-    using AlneDex.Mvc.Community.SystemDataModel.Strategies;
-    using AlneDex.Mvc.Community.SystemDataModel.Strategies.Enums;
     using AlneDex.Mvc.Community.Tendering.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -24,31 +17,21 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.Translator.Services.Contracts.Enumerations;
-    using Fenlalio.Translator.Services.Contracts.TransferObjects;
     using Fenlalio.Translator.Mvc.Translator;
     using FenlalioTranslatorServicesContracts = Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.JobManager.Services.Contracts.Operations;
     using FenlalioReferenceDataContracts = Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.ReferenceData.Mvc.ReferenceData;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Objects;
-    using Fenlalio.CommonLibrary.MetaModels.Expressions;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Enums;
     using Fenlalio.CommonLibrary.Common.Expressions;
-    using Fenlalio.CommonLibrary.Services.Contracts.Customers.Enums;
-    using Fenlalio.CommonLibrary.Services.Genoma.Contracts.Signatures.Enums;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.Receiver.Services.Contracts.Enumerations;
-    using Fenlalio.CommonLibrary.Services.Contracts.Customers.TransferObjects;
-    using Fenlalio.CommonLibrary.Services.Objects.Customers.Enums;
-    using Fenlalio.CommonLibrary.Services.Genoma.Contracts.Signatures.TransferObjects;
-    using Fenlalio.CommonLibrary.Services.Genoma.Objects.Signatures.Enums;
     using System.ServiceModel;
     using FenlalioAlneDexArchiveClient = AlneDex.Archive.Client;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using System.Linq.Expressions;
-    using Fenlalio.CommonLibrary.Common.Mscorlib;
     using Fenlalio.CommonLibrary.Common.Xml;
     using System.ComponentModel.DataAnnotations;
     using System.ServiceModel.Channels;
@@ -57,16 +40,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using AlneDex.Mvc.Community.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Services.Contracts.Customers.CommonCustomersService;
-    using Fenlalio.CommonLibrary.Services.Contracts.Customers.Objects;
-    using Fenlalio.CommonLibrary.Services.Contracts.Customers.TransferObjects;
-    using Fenlalio.CommonLibrary.Services.Contracts.Customers.Enums;
     using Fenlalio.CommonLibrary.Services.Contracts.CommonService;
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Enums;
-    using Fenlalio.CommonLibrary.MetaModels.Expressions;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Result;
@@ -75,15 +53,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.FormModel;
-    using Fenlalio.CommonLibrary.MvcLib.PostModel;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using System.Drawing.Imaging;
     using System.Web.Mvc;
-    using FourEyes.Web;
-    using Fenlalio.CommonLibrary.MvcLib.EncryptionComponent;
     using System.Linq.Expressions;
-    using HtmlTags.Conventions.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Parser;
     using System.Security.Cryptography.X509Certificates;
     using Fenlalio.CommonLibrary.Common.Json;
@@ -95,7 +69,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class OpportunityDetailControllerGenerated
         : 
-        AlneDex.Mvc.Community.Controllers.CommunityControllerBase<OpportunityDetailModel>
+        AlneDex.Mvc.Community.CommunityControllerBase<OpportunityDetailModel>
     {
         /// <summary>
         /// Builds the read-only percentage box once; later calls return early because the field is

@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Security;
-using AlneDex.Archive.Models;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Community.Tendering.Models;
 

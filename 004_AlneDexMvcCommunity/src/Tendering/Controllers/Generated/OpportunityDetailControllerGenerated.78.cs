@@ -2,44 +2,28 @@ using System.Web.Mvc;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.Common.Collections.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Models.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Captcha.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabControlView;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabControlView.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WebParts;
 using Fenlalio.Translator.Mvc.Helpers;
 
-using AlneDex.CommonBusiness.Services.Contracts.Interfaces.Repositories;
 
-using AlneDex.Mvc.Community.Tendering.Models.DataProviders;
 
-using AlneDex.Mvc.Community.Tendering.Models.DataProviders.Generated;
 
-using AlneDex.Mvc.Community.Tendering.Models.Cache;
 
-using AlneDex.Mvc.Community.Tendering.Models.Cache.Generated;
 
-using AlneDex.Services.Community.Contracts.Data.Proposal;
 
-using AlneDex.Mvc.Community.Tendering.Events;
 
 using AlneDex.Mvc.Community.Tendering.Helpers;
 
-using AlneDex.Mvc.Community.Tendering.Models.Logic;
 
 using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.Common.Collections;
 
-using AlneDex.Mvc.Community.Tendering.ViewElements.TabControlView;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
@@ -47,25 +31,16 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using System;
 
-using AlneDex.Mvc.Community.Tendering.ViewElements.Generated;
 
 using AlneDex.Mvc.Community.Tendering.ViewElements;
 
-using AlneDex.Mvc.Community.Tendering.ViewElements.Forms;
 
-using AlneDex.Mvc.Community.Tendering.ViewElements.Forms.Generated;
 
-using AlneDex.Mvc.Community.Tendering.ViewElements.Common;
 
-using AlneDex.Mvc.Community.Tendering.ViewElements.Common.Generated;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.QueryObjects;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabControlView.TabAttributes;
 
-using AlneDex.Mvc.Community.Tendering.ViewElements.Tooltips;
 
-using Fenlalio.CommonLibrary.Common.Collections.Generated.QueryObjects;
 
 using AlneDex.CommonBusiness.Services.Contracts.Enums;
 
@@ -75,25 +50,17 @@ using AlneDex.CommonBusiness.Services.Contracts.Exceptions;
 
 using Newtonsoft.Json;
 
-using AlneDex.Core.Community.WF.Services.Contracts.Enums;
 
 using Fenlalio.CommonLibrary.MvcLib.Session;
 
 using Fenlalio.CommonLibrary.MvcLib;
 
-using AlneDex.Mvc.Community.Tendering.Summaries.Cache;
 
-using AlneDex.Mvc.Community.Tendering.Summaries;
 
-using AlneDex.Mvc.Community.Tendering.Models.Helpers;
 
-using AlneDex.Mvc.Community.Tendering.Models.Requests;
 
-using Fenlalio.CommonLibrary.MvcLib.Helpers.DataBinding;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.ViewModels.Generated;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabMenuView;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeView;
 
@@ -101,16 +68,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceWagesValueRow;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tdComplianceWagesValueFieldCellTblComplianceWagesValueTableTrRow1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceWagesValueFieldCellTblComplianceWagesValueTableTrRow1TdCell1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxComplianceWagesValueField;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceWagesValueFieldCellTblComplianceWagesValueTableTrRow1TdCell2;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtComplianceWagesValueCurrencyP3Gen;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceWagesEndDateLabelCell;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblComplianceWagesEndDateLabel;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceWagesEndDateFieldCell;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbComplianceWagesEndDateBox;
         
         /// <summary>
         /// Inits the ComplianceWagesValueFieldElement member

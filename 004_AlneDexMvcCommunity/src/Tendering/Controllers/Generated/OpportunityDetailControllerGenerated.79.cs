@@ -18,18 +18,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         /// Element fields start null; each Initialize method builds its element once and later
         /// calls return early, so callers may invoke them in any order without creating duplicates.
         /// </summary>
-        protected MVCViewTable _tblFinancialSettingsTable;
-        protected MVCViewTableRow _trComplianceWagesValueRow;
-        protected MVCViewLabel _lblComplianceWagesEndDateLabel;
-        protected MVCViewTableCell _tdComplianceWagesEndDateFieldCell;
-        protected MVCViewDateTimeBox _dtmbComplianceWagesEndDateBox;
-        protected MVCViewTableCell _trComplianceWagesValueRowTdCell3;
-        protected MVCViewTableRow _trComplianceWorksQualityRow;
-        protected MVCViewTableCell _tdComplianceWorksQualityLabelCell;
-        protected MVCViewCheckBox _chkComplianceWorksQualityCB;
-        protected MVCViewTableCell _tdComplianceWorksQualityFieldCell;
-        protected MVCViewLabel _lblComplianceWorksQualityLabel;
-        protected MVCViewTableCell _trComplianceWorksQualityRowTdCell3;
 
 
         /// <summary>

@@ -4,17 +4,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.MVCEngine;
-using Fenlalio.CommonLibrary.MvcLib.ResourceManagement;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Collections;
 
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Viewlets;
-using AlneDex.Mvc.Community.Tendering.NodeDescriptors;
 using AlneDex.CommonBusiness.Mvc.Base;
-using AlneDex.Mvc.Community.Common.CustomControls;
-using AlneDex.Mvc.Community.Tendering.CustomControls;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.JavaScriptObjects;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composite;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -12,11 +11,8 @@ using Fenlalio.CommonLibrary.MvcLib.Routes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.Translator.Mvc.ViewElements;
-using Fenlalio.TranslationService.Client.Services;
 using Fenlalio.CommonLibrary.Mvc.ViewElements;
-using Fenlalio.Translator.Mvc.ViewElements.Html;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.ViewElements.Composite;
 
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 {

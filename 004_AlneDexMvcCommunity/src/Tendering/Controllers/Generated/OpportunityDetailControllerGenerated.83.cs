@@ -12,14 +12,10 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ActionResults;
 using Fenlalio.CommonLibrary.Common.Serializers;
 using Fenlalio.CommonLibrary.Common.Properties;
-using Fenlalio.CommonLibrary.Common.Properties.ExtensionMethods;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using VC = Fenlalio.CommonLibrary;
-using VMO = Fenlalio.CommonLibrary.Mvc.Overrides;
-using VDE = Fenlalio.Data.BusinessEntities;
 using VOU = Fenlalio.CommonLibrary.Util;
 using VMML = Fenlalio.CommonLibrary.MvcLib;
-using VWF = Fenlalio.CommonLibrary.WebFramework;
 using VMMP = Fenlalio.CommonLibrary.MvcLib.Properties;
 
 using Newtonsoft.Json;
@@ -34,34 +30,20 @@ using AlneDex.Mvc.Community.Tendering.Controllers;
 using VMV = Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using VMM = Fenlalio.CommonLibrary.MvcLib.Models;
 using VME = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using VMELS = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Services.ContextObjects;
 using VMC = Fenlalio.CommonLibrary.MvcLib.Controllers;
 using VMD = Fenlalio.CommonLibrary.MvcLib.Definitions;
 using VMBH = Fenlalio.CommonLibrary.MvcLib.Helpers;
 using VMP = Fenlalio.CommonLibrary.MvcLib.Properties;
 using VMS = Fenlalio.CommonLibrary.MvcLib.Services;
-using VMSC = Fenlalio.CommonLibrary.MvcLib.Services.Configuration;
-using VMSR = Fenlalio.CommonLibrary.MvcLib.Services.DataProviders.Resources;
-using VMSRD = Fenlalio.CommonLibrary.MvcLib.Services.DataActionResults;
-using VMSRP = Fenlalio.CommonLibrary.MvcLib.Services.Properties;
 using VMUE = Fenlalio.CommonLibrary.MvcLib.Expressions;
 using VMUN = Fenlalio.CommonLibrary.MvcLib.Navigation;
 using VMUR = Fenlalio.CommonLibrary.MvcLib.Repositories;
-using VMSSP = Fenlalio.CommonLibrary.MvcLib.Services.DataProviders;
 using VMTM = Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using Vd = Fenlalio.CommonLibrary.MetaModels.DataViews;
-using Fd = Fenlalio.CommonLibrary.MetaModels.FormDefinitions;
-using aMd = Fenlalio.CommonLibrary.MetaModels.ActionDefinitions;
-using Ud = Fenlalio.CommonLibrary.MetaModels.UIDefinitions;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.FormDefinitions;
-using Fenlalio.CommonLibrary.MetaModels.Views;
-using Fenlalio.CommonLibrary.MetaModels.ViewDefinitions;
 
 
 using Fenlalio.Common;
-using Fenlalio.Common.Properties.ExtensionMethods;
 
 using VLib = Fenlalio.CommonLibrary.Common;
 

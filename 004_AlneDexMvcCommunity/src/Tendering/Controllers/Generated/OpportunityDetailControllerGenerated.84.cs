@@ -14,16 +14,6 @@ public abstract partial class OpportunityDetailControllerGenerated : CommunityCo
 {
     #region Protected Fields
 
-    protected MVCViewTableRow _trComplianceWorksValueRow;
-    protected MVCViewTableRow _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1;
-    protected MVCViewTableCell _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1TdCell1;
-    protected MvcViewNumericBox _nbxComplianceWorksValueField;
-    protected MVCViewTableCell _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1TdCell2;
-    protected MVCViewTextBox _txtComplianceWorksValueCurrencyP3Gen;
-    protected MVCViewTableCell _tdComplianceWorksEndDateLabelCell;
-    protected MVCViewLabel _lblComplianceWorksEndDateLabel;
-    protected MVCViewTableCell _tdComplianceWorksEndDateFieldCell;
-    protected MVCViewDateTimeBox _dtmbComplianceWorksEndDateBox;
 
     #endregion Protected Fields
 

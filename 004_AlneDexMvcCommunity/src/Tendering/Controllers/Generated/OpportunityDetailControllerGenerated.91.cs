@@ -5,57 +5,34 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated{
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Extensions;
     using Fenlalio.CommonLibrary.Common.Logging;
-    using Fenlalio.CommonLibrary.Common.Resources.Constants;
     using Fenlalio.CommonLibrary.DocumentsManager.Models;
-    using Fenlalio.CommonLibrary.MetaModels.MetaFields;
     using Fenlalio.CommonLibrary.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ModelLib;
-    using Fenlalio.CommonLibrary.MvcLib.ModelLib.FormElements;
-    using Fenlalio.CommonLibrary.MvcLib.ModelLib.MetaDataFields;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.DBO;
-    using Fenlalio.Translator.Services.Contracts.Functions;
-    using Extentions;
-    using AlneDex.Mvc.Community.Resources.Constants;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using Resources.Constants;
     using MetaModels = Fenlalio.CommonLibrary.MetaModels;
-    using GlobalConstants = Fenlalio.CommonLibrary.Common.Resources.Constants.GlobalConstants;
     
     
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
     {
         
-        protected MVCViewTable _tblFinancialSettingsTable;
         
-        protected MVCViewTableRow _trComplianceServiceValueRow;
         
-        protected MVCViewLabel _lblComplianceServiceEndDateLabel;
         
-        protected MVCViewTableCell _tdComplianceServiceEndDateFieldCell;
         
-        protected MVCViewDateTimeBox _dtmbComplianceServiceEndDateBox;
         
-        protected MVCViewTableCell _trComplianceServiceValueRowTdCell3;
         
-        protected MVCViewTableRow _trComplianceGoodsQualityRow;
         
-        protected MVCViewTableCell _tdComplianceGoodsQualityLabelCell;
         
-        protected MVCViewCheckBox _chkComplianceGoodsQualityCB;
         
-        protected MVCViewTableCell _tdComplianceGoodsQualityFieldCell;
         
-        protected MVCViewLabel _lblComplianceGoodsQualityLabel;
         
-        protected MVCViewTableCell _trComplianceGoodsQualityRowTdCell3;
         
         public virtual void InitializeComplianceServiceEndDateBoxElement()
         {

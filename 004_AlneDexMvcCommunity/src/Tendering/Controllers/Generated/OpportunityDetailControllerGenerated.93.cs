@@ -30,14 +30,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	//===========================================================================
 	public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
 	{
-            protected MVCViewTableRow _trComplianceGoodsPercentageRow;
-            protected MVCViewTableCell _tdComplianceGoodsPercentageFieldCell;
-            protected MvcViewNumericBox _nbxComplianceGoodsPercentageField;
-            protected MVCViewTableCell _tdComplianceGoodsStartDateLabelCell;
-            protected MVCViewLabel _lblComplianceGoodsStartDateLabel;
-            protected MVCViewTableCell _tdComplianceGoodsStartDateFieldCell;
   
-            protected MVCViewDateTimeBox _dtmbComplianceGoodsStartDateBox;
 
 			#region MVC_Not_autovalidated_code_start:Community.Tendering.OpportunityDetail.nbxComplianceGoodsPercentageField
 

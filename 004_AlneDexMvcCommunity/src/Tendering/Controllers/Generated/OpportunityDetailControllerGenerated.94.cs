@@ -10,85 +10,42 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Communication;
 	using Fenlalio.CommonLibrary.Caching;
 	using Fenlalio.CommonLibrary.Security;
-	using Fenlalio.CommonLibrary.Utilities.WebServiceCaching;
-	using Fenlalio.CommonLibrary.ThreadPooling;
-	using Fenlalio.CommonLibrary.Communication.Email;
 	using System.Net.Mail;
-	using Fenlalio.CommonLibrary.Communication.SMS;
 	using Fenlalio.CommonLibrary.Localization;
-	using Fenlalio.CommonLibrary.Crypto;
 	using Fenlalio.CommonLibrary.Configuration;
-	using Fenlalio.CommonLibrary.Utilities.MirrorProcessor;
-	using Fenlalio.CommonLibrary.Utilities.CultureHelper;
-	using Fenlalio.CommonLibrary.Validation.Criteria;
-	using Fenlalio.CommonLibrary.Common.UniqueIdentifiers;
 	using System.ServiceModel;
 	using System.ServiceModel.Channels;
 	using System.Web;
 	using StarterSTSLib;
 	using Fenlalio.CommonLibrary.MvcBase.ViewModels;
 	using Fenlalio.CommonLibrary.MvcBase.Validation;
-	using Fenlalio.CommonLibrary.MvcBase.SessionHolder;
 	using System.Xml.Serialization;
 	using System.Web.Mvc;
-	using Fenlalio.CommonLibrary.Navigation;
-	using Fenlalio.ReferenceData.Services.ReferenceObjects.Enumerations;
-	using Fenlalio.ReferenceData.Model.TermReferences;
-	using Fenlalio.ReferenceData.Model.DomainReferences;
-	using Fenlalio.ReferenceData.Services.ReferenceObjects;
-	using Fenlalio.ReferenceData.Lib.Configuration;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers.Exceptions;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.Security;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewStateHolder;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers.Results;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Configuration;
-	using Fenlalio.CommonLibrary.MvcLib.ViewStateHolder.Serializers;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.MvcLib.EmbeddedViews;
 	using Fenlalio.CommonLibrary.ServiceProvider;
 	using Fenlalio.CommonLibrary.MvcBase.Exceptions;
-	using Fenlalio.CommonLibrary.MvcLib.MessageHolder;
 	using System.ComponentModel.DataAnnotations;
 	using Fenlalio.CommonLibrary.MvcBase.Models;
-	using Fenlalio.CommonLibrary.MvcLib.DataProviders;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.ModelView;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.Ajax;
-	using Services.Community.HostingService.Models;
-	using Fenlalio.CommonLibrary.DTOModels;
-	using Fenlalio.CommonLibrary.MvcLib.ControlTree;
 	using System.Web.UI.HtmlControls;
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Newtonsoft.Json;
 	using Newtonsoft.Json.Linq;
-	using Services.Community.HostingService.Models.Import;
 
 	#endregion
 
 	
 	public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
 	{
-		protected MVCViewTable _tblFinancialSettingsTable;
-		protected MVCViewTableRow _trComplianceGoodsPercentageRow;
-		protected MVCViewLabel _lblComplianceGoodsStartDateLabel;
-		protected MVCViewTableCell _tdComplianceGoodsStartDateFieldCell;
-		protected MVCViewDateTimeBox _dtmbComplianceGoodsStartDateBox;
-		protected MVCViewTableCell _trComplianceGoodsPercentageRowTdCell3;
-		protected MVCViewTableRow _trComplianceGoodsValueRow;
-		protected MVCViewTableCell _trComplianceGoodsValueRowTdEmptyCell1;
-		protected MVCViewTableCell _tdComplianceGoodsValueRBCell;
-		protected MVCViewDiv _tdComplianceGoodsValueRBCellDivComplianceGoodsValueRBDiv;
-		protected MVCViewRadioButton _tdComplianceGoodsValueRBCellDivComplianceGoodsValueRBDivRdbComplianceGoodsValueRB;
-		protected MVCViewTableCell _tdComplianceGoodsValueFieldCell;
-		protected MVCViewTableCell _tdComplianceGoodsEndDateLabelCell;
-		protected MVCViewTableCell _tdComplianceGoodsEndDateFieldCell;
-		protected MVCViewTableCell _trComplianceGoodsValueRowTdCell3;
 		/// <summary>
 		/// Lazily builds the read-only warranty start-date box. The null check makes repeat calls
 		/// no-ops, so the first call's model values stay bound.

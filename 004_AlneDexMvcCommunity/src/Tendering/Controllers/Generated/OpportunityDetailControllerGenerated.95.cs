@@ -5,8 +5,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Binding;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Receiver.Services.Generated.DataContracts;
-    using Fenlalio.CommonLibrary.Services.Generated.DataContracts;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using System.Collections.Generic;
@@ -14,45 +12,16 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using Fenlalio.CommonLibrary.Security.Core.Models.Generated;
-    using Fenlalio.CommonLibrary.Security.Web.Client.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Security.Services.Generated.DataContracts;
-    using Fenlalio.CommonLibrary.Security.Core.Models;
-    using Fenlalio.CommonLibrary.Security.Contracts.Selection;
-    using Fenlalio.CommonLibrary.Templates.Contracts.Selection;
-    using Fenlalio.CommonLibrary.Templates.Services.Generated.DataContracts;
-    using Fenlalio.CommonLibrary.Actions.Services.Generated.DataContracts;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.DocumentsManager.Services.Generated.DataContracts;
-    using Fenlalio.CommonLibrary.Security.Configuration;
     using AlneDex.Services.Community.Contracts;
-    using Fenlalio.Translator.Services.Generated.DataContracts;
     using Fenlalio.CommonLibrary.Core;
-    using Fenlalio.CommonLibrary.Preferences.Client;
-    using Fenlalio.CommonLibrary.DetachedTree;
-    using Fenlalio.CommonLibrary.DetachedTree.Utilities;
-    using Fenlalio.CommonLibrary.DetachedTree.Core;
-    using Fenlalio.CommonLibrary.DetachedTree.Actions;
-    using AlneDex.Mvc.Community.Tendering.Providers;
-    using Fenlalio.CommonLibrary.Metamodels.Core.Model;
-    using Fenlalio.CommonLibrary.MetamodelsLib.Providers;
-    using Fenlalio.CommonLibrary.MetamodelsLib.Providers.InformationServices.Modules.Metamodel;
-    using AlneDex.Mvc.Community.Tendering.Models.Interfaces;
-    using Fenlalio.CommonLibrary.MetamodelsLib.Providers.InformationServices.Modules.Dictionaries;
-    using Fenlalio.CommonLibrary.MetamodelsLib.Providers.InformationServices.Modules.Dictionaries.Populators;
     using AlneDex.CommonBusiness.Mvc.Models.Generated;
-    using Fenlalio.CommonLibrary.IntegrationClient;
-    using AlneDex.CommonBusiness.Services.Generated.DataContracts;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.UserControls;
     using AlneDex.ReferenceData.Mvc.Client;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
     using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.DetachedTree.Extensions;
     using System.Web.Script.Serialization;
-    using Fenlalio.ReferenceData.Services.Generated.DataContracts;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Infragistics.ContentItems;
     
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
     {

@@ -5,34 +5,18 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using System;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.BlockModel;
-	using Fenlalio.CommonLibrary.MvcLib.ButtonModel;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.GridModel;
-	using Fenlalio.CommonLibrary.MvcLib.ModalModel;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Security;
-	using Fenlalio.CommonLibrary.MvcLib.Security.Features;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.User;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.metamodels;
 	using Fenlalio.CommonLibrary.MvcLib.Workflow;
-	using Fenlalio.CommonLibrary.DocumentsManager.Types;
-	using Fenlalio.CommonLibrary.HelperHandlers;
-	using Fenlalio.CommonLibrary.ArchiveClient.Objects;
 	using Fenlalio.CommonLibrary.MvcLib.Content;
-	using Fenlalio.CommonLibrary.MvcLib.Content.Exceptions;
 	using Fenlalio.CommonLibrary.DocumentsManager;
-	using Fenlalio.CommonLibrary.DocumentsManager.Exceptions;
-	using Fenlalio.CommonLibrary.DocumentsManager.TypeIdExtensions;
 	using Fenlalio.CommonLibrary.Expressions;
 	using Fenlalio.CommonLibrary.Linq;
-	using Fenlalio.CommonLibrary.Linq.MethodCalls;
-	using Fenlalio.CommonLibrary.DocumentsManager.Download;
-	using Fenlalio.CommonLibrary.ArchiveClient;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 
 	using Fenlalio.Translator.Services.Contracts;
@@ -40,32 +24,21 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using AlneDex.Services.Community.Contracts;
 	using Fenlalio.Receiver.Services.Contracts;
-	using AlneDex.Services.Tendering.Contracts;
-	using AlneDex.Services.Tendering.Contracts.Types;
 	using Fenlalio.CommonLibrary.MvcLib.Services;
-	using Fenlalio.CommonLibrary.MvcLib.Ratchet;
-	using StarterSTSLib.Clients;
 	using AlneDex.CommonBusiness.Services.Contracts;
 	using AlneDex.CommonBusiness.Services.Contracts.Types;
 	using AlneDex.Archive.Client;
 	using AlneDex.ReferenceData.Mvc.Client;
 	using AlneDex.CertificateValidator.Client;
-	using ApplicationContextInternal = Fenlalio.CommonLibrary.MvcLib.ApplicationContext;
 
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using System.Web.Mvc;
 using System.Web.UI;
 using System.Drawing.Imaging;
 using SECURITY = Fenlalio.CommonLibrary.MvcLib.Security;
-using MODAL_CSS = Fenlalio.CommonLibrary.MvcLib.ModalModel;
 using EXCEPTION_CSS = Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using BLOCK_CSS = Fenlalio.CommonLibrary.MvcLib.BlockModel;
-using DEFAULT = Fenlalio.CommonLibrary.MvcLib.Configurations.Defaults;
 using SEARCH = Fenlalio.CommonLibrary.MvcLib.SearchModel;
-using TEST = Fenlalio.CommonLibrary.MvcLib.Test;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OnlineHelper;
-using Fenlalio.CommonLibrary.MvcLib.CacheModel;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 
@@ -76,18 +49,6 @@ using AlneDex.Mvc.Community.Tendering.Controllers;
 	{
 
 
-		protected MVCViewTable _tblFinancialSettingsTable;
-		protected MVCViewTableRow _trComplianceGoodsValueRow;
-		protected MVCViewLabel _lblComplianceGoodsEndDateLabel;
-		protected MVCViewTableCell _tdComplianceGoodsEndDateFieldCell;
-		protected MVCViewDateTimeBox _dtmbComplianceGoodsEndDateBox;
-		protected MVCViewTableCell _trComplianceGoodsValueRowTdCell3;
-		protected MVCViewTableRow _trComplianceOtherRow;
-		protected MVCViewTableCell _tdComplianceOtherLabelCell;
-		protected MVCViewCheckBox _chkComplianceOtherCB;
-		protected MVCViewTableCell _tdComplianceOtherFieldCell;
-		protected MVCViewLabel _lblComplianceOtherDescriptionField;
-		protected MVCViewTableCell _trComplianceOtherRowTdCell3;
 
 		/// <summary>
 		/// Builds the read-only warranty end date box, bound to

@@ -15,25 +15,10 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Web.UI;
 
     using AlneDex.Mvc.Community.Tendering.Models;
-    using AlneDex.Services.Community.Tendering.Contracts.Common;
 
 
     public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel> 
     {
-                protected MVCViewTable _tblFinancialSettingsTable;
-        protected MVCViewTableRow _trComplianceOtherRow;
-        protected MVCViewTableCell _tdComplianceOtherFieldCell;
-        protected MVCViewLabel _lblComplianceOtherDescriptionField;
-        protected MVCViewTableCell _trComplianceOtherRowTdCell3;
-        protected MVCViewTableRow _trComplianceOtherPercentageRow;
-        protected MVCViewTableCell _trComplianceOtherPercentageRowTdEmptyCell1;
-        protected MVCViewTableCell _tdComplianceOtherPercentageRBCell;
-        protected MVCViewDiv _tdComplianceOtherPercentageRBCellDivComplianceOtherPercentageRBDiv;
-        protected MVCViewRadioButton _tdComplianceOtherPercentageRBCellDivComplianceOtherPercentageRBDivRdbComplianceOtherPercentageRB;
-        protected MVCViewTableCell _tdComplianceOtherPercentageFieldCell;
-        protected MVCViewTableCell _tdComplianceOtherStartDateLabelCell;
-        protected MVCViewTableCell _tdComplianceOtherStartDateFieldCell;
-        protected MVCViewTableCell _trComplianceOtherPercentageRowTdCell3;
         public virtual void InitializeComplianceOtherDescriptionFieldElement()
         {
             // Each initializer builds its element only once. Later calls keep the first instance

@@ -27,25 +27,20 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     /// <summary>
     /// Instance of a MVCViewTableRow control with an Id of trComplianceOtherPercentageRow.
     /// </summary>
-    protected MVCViewTableRow _trComplianceOtherPercentageRow;
     
     /// <summary>
     /// Instance of a MVCViewTableCell control with an Id of tdComplianceOtherPercentageFieldCell.
     /// </summary>
-    protected MVCViewTableCell _tdComplianceOtherPercentageFieldCell;
     /// <summary>
     /// Instance of a MvcViewNumericBox control with an Id of nbxComplianceOtherPercentageField.
     /// </summary>
-    protected MvcViewNumericBox _nbxComplianceOtherPercentageField;
     
     /// <summary>
     /// Instance of a MVCViewTableCell control with an Id of tdComplianceOtherStartDateLabelCell.
     /// </summary>
-    protected MVCViewTableCell _tdComplianceOtherStartDateLabelCell;
     /// <summary>
     /// Instance of a MVCViewLabel control with an Id of lblComplianceOtherStartDateLabel.
     /// </summary>
-    protected MVCViewLabel _lblComplianceOtherStartDateLabel;
 
     #endregion Members
 

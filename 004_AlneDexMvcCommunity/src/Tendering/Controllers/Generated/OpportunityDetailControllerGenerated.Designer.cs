@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModules;
 using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Contexts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -24,15 +23,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Properties;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.Receiver.Services.Contracts;
-using AlneDex.Mvc.Community.Tendering.Routing;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.Reporting;
 using AlneDex.CertificateValidator.Client;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Routing;
-using AlneDex.WebApplication.Community.Tendering.Controllers;
-using AlneDex.WebApplication.Community.Tendering.Events;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Views;
 using AlneDex.CommonBusiness.Mvc;
@@ -45,11 +39,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 	public abstract partial class OpportunityDetailControllerGenerated : CommunityControllerBase<OpportunityDetailModel>
 	{
 		//_trComplianceGoodsValueRow
-		protected MVCViewTableRow _trComplianceGoodsValueRow;
 
-		protected MVCViewDiv _tdComplianceGoodsValueRBCellDivComplianceGoodsValueRBDiv;
 
-		protected MVCViewRadioButton _tdComplianceGoodsValueRBCellDivComplianceGoodsValueRBDivRdbComplianceGoodsValueRB;
 
 		/// <inheritdoc />
 		public virtual void InitializeComplianceGoodsValueRBCellComplianceGoodsValueRBDivComplianceGoodsValueRBElement() // tdComplianceGoodsValueRBCell_divComplianceGoodsValueRBDiv_rdbComplianceGoodsValueRB
@@ -93,17 +84,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			}
 		} // End of "InitializeComplianceGoodsValueRBCellComplianceGoodsValueRBDivComplianceGoodsValueRBElement()"		//_tdComplianceGoodsValueFieldCell
 
-		protected MVCViewTableCell _tdComplianceGoodsValueFieldCell;
 
-		protected MVCViewTable _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTable;
 
-		protected MVCViewTableRow _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1;
 
-		protected MVCViewTableCell _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1TdCell1;
 
-		protected MvcViewNumericBox _nbxComplianceGoodsValueField;
 
-		protected MVCViewTableCell _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1TdCell2;
 
 		/// <inheritdoc />
 		public virtual void InitializeComplianceGoodsValueFieldCellElement() // tdComplianceGoodsValueFieldCell

@@ -20,8 +20,6 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.JqGridSupport;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.TreeViewSupport;
     using Fenlalio.ReferenceData.Mvc;
     
     /// <summary>
@@ -47,9 +45,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     
         public override string ReleaseName => "Community";
     
-        public override string AreaName => AREA_NAME;
     
-        public override string ControllerName => "OpportunityDetail";
     
         public override string ViewName => "OpportunityDetail";
     

@@ -4,41 +4,19 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System.Web;
     using System.Web.UI.HtmlControls;
-    using Fenlalio.CommonLibrary.Parsing;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Exceptions.Localization;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Configuration;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.Numerals;
     using Fenlalio.CommonLibrary.Localization;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.SystemLoggers;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Deployment;
     using Fenlalio.CommonLibrary.Security;
-    using Fenlalio.CommonLibrary.Components;
-    using Fenlalio.CommonLibrary.Operations.Parameters;
-    using Fenlalio.CommonLibrary.Operations.References;
-    using Fenlalio.CommonLibrary.Operations.Events;
-    using Fenlalio.CommonLibrary.Operations.Exceptions;
-    using Fenlalio.CommonLibrary.Operations.Documents;
-    using Fenlalio.CommonLibrary.Operations.Metamodels;
-    using Fenlalio.CommonLibrary.Operations.Service;
-    using Fenlalio.CommonLibrary.Operations.Strings;
-    using Fenlalio.CommonLibrary.Operations;
-    using Fenlalio.CommonLibrary.DataModel.MetaModel;
-    using Fenlalio.CommonLibrary.DataModel.Parameters;
-    using Fenlalio.CommonLibrary.DataModel.Permissions;
-    using Fenlalio.CommonLibrary.DataModel.Authentication;
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcBase.Core;
-    using Fenlalio.CommonLibrary.MvcBase.SystemLoggers;
     using Fenlalio.CommonLibrary.MvcBase.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Collection;
     using Fenlalio.CommonLibrary.MvcLib.Validators;
-    using Fenlalio.CommonLibrary.MvcLib.PageTemplates;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -51,13 +29,12 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Core;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Authentication;
-    using Fenlalio.CommonLibrary.FileFormatConverter.Client;
     
     
     /// <summary>
     /// Respresents the base class MVCGenerator infrastructure.
     /// </summary>
-    public abstract partial class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
+    public abstract partial class OpportunityDetailControllerGenerated : AlneDex.Mvc.Community.CommunityControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>
     {
         
         /// <summary>

@@ -8,7 +8,6 @@ using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Common.CoreModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -19,33 +18,19 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Modals;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.STS.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.JS;
-using Fenlalio.CommonLibrary.MvcLib.CommonUIActions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.Translator.Mvc;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.Translator.Mvc.Controllers.Support;
-using Fenlalio.ReferenceData.Mvc.Controllers.Support;
 
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.SupportData.Models;
 using AlneDex.Mvc.Community.Common.Controllers.Generated;
-using AlneDex.Mvc.Community.Common.Controllers.Support;
 using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
-using AlneDex.Mvc.Community.Tendering.Controllers.Support;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.CommonData;
-using AlneDex.Services.Community.Contracts.CommonEC;
-using AlneDex.Services.Community.Contracts.Auction;
-using AlneDex.Services.Community.Contracts.Municipalities;
-using AlneDex.Services.Community.Contracts.SecurityModule;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Services.Community.Contracts.ElectronicCatalogue;
-using AlneDex.Services.Community.Contracts.Auction.AuctionSearch;
-using AlneDex.Services.Community.Contracts.PubliclyPublished;
 namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
 
     public abstract class ViewNonComplianceSupportControllerGenerated :  Fenlalio.CommonLibrary.MvcBase.Controllers.AlneDexMVCSupportControllerBase<AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel>  {
