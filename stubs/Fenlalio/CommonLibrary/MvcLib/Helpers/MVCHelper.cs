@@ -26,7 +26,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return asScriptText ? "'" + HttpUtility.JavaScriptStringEncode(url) + "'" : url;
         }
 
-        // "/Area/Controller/Action", without a model key.
         // The url of an action with the route values of an object's properties, for a link of that status (a link back to the page
         // it came from keeps its url as it is).
         public static string CreateUrl(MVCUrlLinkStatus status, string areaName, string controllerName, string actionName, bool asScriptText, object routeValues)
@@ -34,6 +33,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return CreateUrl(null, areaName, controllerName, actionName, false, asScriptText, new System.Web.Routing.RouteValueDictionary(routeValues));
         }
 
+        // "/Area/Controller/Action", without a model key.
         public static string CreateUrl(string areaName, string controllerName, string actionName)
         {
             return CreateUrl(null, areaName, controllerName, actionName, false);
