@@ -1,5 +1,5 @@
 // Stand-in for the product's own contracts (no part ships them): an item of an evaluation configuration in a phase, as the change of the
-// configuration answers it (one to create).
+// configuration answers it (one to create). Empty: the callers read only the existing items of the list (the update contract).
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
     using System;
@@ -9,13 +9,5 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class EvaluationConfigItemByPhaseItemHelperCreateDataContract
     {
-        [DataMember]
-        public string Name { get; set; }
-
-        [DataMember]
-        public string LotIdentifier { get; set; }
-
-        [DataMember]
-        public string DivisionIdentifier { get; set; }
     }
 }

@@ -1,10 +1,9 @@
-// Stand-in for the maker's framework: how a link built by MVCHelper.CreateUrl is followed (a call back to the page it came from, or a
-// plain navigation).
+// Stand-in for the maker's framework: how a link built by MVCHelper.CreateUrl is followed (the one status the callers name: a call
+// back to the page it came from).
 namespace Fenlalio.CommonLibrary.MvcLib.Helpers
 {
     public enum MVCUrlLinkStatus
     {
-        SouceNavigated,
-        Navigated
+        SouceNavigated
     }
 }
