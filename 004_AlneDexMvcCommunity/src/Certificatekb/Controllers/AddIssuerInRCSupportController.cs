@@ -64,8 +64,8 @@ namespace AlneDex.Mvc.Community.Certificatekb.Controllers
         /// </summary>
         public ActionResult UploadIssuer(string popupModelKey)
         {
-            // Mended: the button opens the alternate upload (DocumentAlternateUpload), whose model is a DocumentAlternateUploadModel;
-            // reading it only as a DocumentUploaderModel found none. Either model's file id is taken, as the edit's Import does.
+            // The button opens the alternate upload (DocumentAlternateUpload), whose model is a DocumentAlternateUploadModel; either
+            // upload model's file id is taken, as the edit's Import does.
             var model = GetModelInstance<Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase>(popupModelKey);
             this.Model.UploadFileId.Value = model is DocumentAlternateUploadModel ? ((DocumentAlternateUploadModel)model).FileId.Value : ((DocumentUploaderModel)model).FileId.Value;
             // The check-file hidden element must be initialized before its ClientId is written
