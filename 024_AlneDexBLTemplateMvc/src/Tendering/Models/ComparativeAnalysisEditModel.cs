@@ -3,8 +3,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using AlneDex.BLTemplate.Mvc.ContractAdapters.ContractTransport;
-    using AlneDex.BLTemplate.Mvc.CommodityMasters;
 
 
     /// <summary>
@@ -27,7 +25,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
         [XmlIgnore]
         private Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> _linesWithInvalidQuantities;
         #region ComparativeAnalysisEditModel default constructors
-        public ComparativeAnalysisEditModel(AlneDex.BLTemplate.Mvc.Models.Enum.ComparativeAnalysisEditInitActionEnum? initAction, AlneDex.BLTemplate.Mvc.Models.Enum.ComparativeAnalysisEditPerspectiveEnum? initPerspective)
+        public ComparativeAnalysisEditModel(ComparativeAnalysisEditInitActionEnum? initAction, ComparativeAnalysisEditPerspectiveEnum? initPerspective)
                 : base(initAction, initPerspective) {
         }
         #endregion
@@ -85,7 +83,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
             using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient serviceProxy = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient()) {
                 AlneDex.BLTemplate.Services.Contracts.Tendering.ComparativeMapVerifyAwardedQuantitiesRequestMessage request = new AlneDex.BLTemplate.Services.Contracts.Tendering.ComparativeMapVerifyAwardedQuantitiesRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext) {
                     ComparativeAnalysisId = this.CurrentAnalysis.Value.Id.Value.Value,
-                    HasVortalConnectServiceAccess = this.HasAccessToConnect.HasValue && this.HasAccessToConnect.Value.Value,
+                    HasFenlalioConnectServiceAccess = this.HasAccessToConnect.HasValue && this.HasAccessToConnect.Value.Value,
                     PPI = this.CurrentAnalysis.Value.PPI.Value,
                     RequestUniqueIdentifier = this.CurrentAnalysis.Value.RequestUniqueIdentifier.Value,
                 };

@@ -1,0 +1,18 @@
+// Stand-in for the product's own generated code (not in the first commit): the perspectives of the ComparativeAnalysisEdit screen, as its
+// generated controller, model and dialogs name them.
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    public enum ComparativeAnalysisEditPerspectiveEnum
+    {
+        Default,
+        BusinessLine,
+        Supplier,
+        ViewBusinessLine,
+        Create,
+        CreateAnalysis,
+        UpdateAnalysis,
+        UpdateReplies,
+        ViewAnalysis,
+        ViewAnalysisResume
+    }
+}

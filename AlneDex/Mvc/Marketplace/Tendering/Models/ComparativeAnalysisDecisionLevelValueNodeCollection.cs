@@ -1,0 +1,12 @@
+// Stand-in for the product's own code: a node holding a list of ComparativeAnalysisDecisionLevelValueNode (the decision levels offered).
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
+
+    [Serializable]
+    public class ComparativeAnalysisDecisionLevelValueNodeCollection : PrimitiveValueNodeCollectionBase<ComparativeAnalysisDecisionLevelValueNode, ComparativeAnalysisDecisionLevelDataContract?>
+    {
+    }
+}
