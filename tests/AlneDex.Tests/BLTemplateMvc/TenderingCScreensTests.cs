@@ -256,6 +256,75 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(refused.Model.ChangeReplyAssessmentArgs, Is.Null);
         }
 
+        // The score change dialog works on the comparative analysis edit's model (its screen is out of the build): without it, it
+        // closes; on it, Index shows the dialog and Confirm closes it, asking the edit to refresh its scores. Under a credits rule on
+        // Confirm, a company without the credits is refused with the insufficient-credits message and the dialog stays.
+        [Test]
+        public void TheScoreChangeConfirmAsksTheComparativeAnalysisEditToRefreshItsScores()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/ChangeScoreSupport/Index?criteria=Price&analysisUniqueIdentifier=CA1", out status));
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK));
+
+            var controller = InRequest(new ChangeScoreSupportController(), new NameValueCollection());
+            controller.Model = new ComparativeAnalysisEditModel(ComparativeAnalysisEditInitActionEnum.Update, ComparativeAnalysisEditPerspectiveEnum.UpdateAnalysis);
+            Assert.That(controller.Index("Price", "CA1"), Is.InstanceOf<ViewResult>());
+            var confirmed = controller.Confirm(new FormCollection()) as ContentResult;
+            Assert.That(confirmed, Is.Not.Null);
+            StringAssert.Contains("/Tendering/ComparativeAnalysisEdit/RefreshScores", confirmed.Content);
+            StringAssert.Contains("window.close()", confirmed.Content);
+
+            var refused = InRequest(new ChangeScoreSupportController(), new NameValueCollection());
+            refused.Model = new ComparativeAnalysisEditModel(ComparativeAnalysisEditInitActionEnum.Update, ComparativeAnalysisEditPerspectiveEnum.UpdateAnalysis);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ChangeScore.ChangeScoreSupport.Confirm",
+                CreditManagementHelper.CompanyCredits(refused.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(refused.Confirm(new FormCollection()), Is.InstanceOf<ViewResult>());
+            Assert.That(refused.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // The dialog to go on despite validation errors works on the comparative analysis edit's model: without it, it closes; on it,
+        // Index keeps the state asked for, and Confirm closes it, calling the edit's ChangeState on its model with that state.
+        [Test]
+        public void TheContinueWithValidationErrorsConfirmChangesTheAnalysisToTheStateAskedFor()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/ContinueWithValidationErrorsSupport/Index?state=Finished", out status));
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK));
+
+            var controller = InRequest(new ContinueWithValidationErrorsSupportController(), new NameValueCollection());
+            controller.Model = new ComparativeAnalysisEditModel(ComparativeAnalysisEditInitActionEnum.Update, ComparativeAnalysisEditPerspectiveEnum.UpdateAnalysis);
+            Assert.That(controller.Index("Finished"), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.ComparativeAnalysisState.Value, Is.EqualTo("Finished"));
+
+            var confirmed = controller.Confirm(new FormCollection()) as ContentResult;
+            Assert.That(confirmed, Is.Not.Null);
+            StringAssert.Contains("/Tendering/ComparativeAnalysisEdit/ChangeState", confirmed.Content);
+            StringAssert.Contains("State=Finished", confirmed.Content);
+            StringAssert.Contains(controller.Model.ModelKey.Value, confirmed.Content);
+        }
+
+        // The comparative analysis's check of the awarded articles against the company's connect settings: without settings no check
+        // is asked for (the service is not called, the lines in error of an earlier check are cleared and the analysis passes); with
+        // settings asking for the internal code check, the business-line Tendering service is asked, and its plain stand-in in the
+        // service host, which says none is valid, fails the check.
+        [Test]
+        public void TheComparativeAnalysisChecksItsAwardedArticlesOnlyWhenTheConnectSettingsAskForIt()
+        {
+            var model = new ComparativeAnalysisEditModel(ComparativeAnalysisEditInitActionEnum.Update, ComparativeAnalysisEditPerspectiveEnum.UpdateAnalysis);
+            model.LinesWithCustomCategoryErrors = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<string> { "L1" };
+            Assert.That(model.VerifyCustomCategoryCodes(false), Is.True);
+            Assert.That(model.LinesWithCustomCategoryErrors, Is.Null);
+
+            model.CurrentAnalysis.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.ComparativeAnalysisModel();
+            model.CurrentAnalysis.Value.Id.Value = 7;
+            model.CurrentAnalysis.Value.PPI.Value = "PPI1";
+            model.ConnectSettings.Value = new AlneDex.Mvc.Community.Companies.Models.FenlalioConnectCompanySettingsModel();
+            model.ConnectSettings.Value.ValidateInternalCode.Value = true;
+            model.ConnectSettings.Value.ValidateMeasurementUnit.Value = false;
+            model.ConnectSettings.Value.ValidateMatchBetweenInternalCodeAndMeasurementUnit.Value = false;
+            Assert.That(model.VerifyCustomCategoryCodes(true), Is.False);
+        }
+
         // The controller in a request with the given headers.
         private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
         {
