@@ -7,6 +7,8 @@ namespace AlneDex.Tests.BLTemplateMvc
     using System.Web.Mvc;
     using System.Web.Routing;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
+    using AlneDex.BLTemplate.Mvc.Tendering.Models;
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Moq;
@@ -143,6 +145,53 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
 
+        // The lot acceptance dialog of the procedure inbox works on the procedure assessment edit's model (its screen is out of the
+        // build): without it, its Cancel closes it (its Act sets the lot on that model unchecked).
+        [Test]
+        public void TheLotAcceptanceDialogClosesWithoutTheAssessmentModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ActOverLotSupport/Cancel", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On the assessment's model, the dialog opens on the lot asked for with an empty justification; confirming registers the lot's
+        // acceptance with the business-line Tendering service, whose plain stand-in answers no action made: the dialog closes without
+        // calling the inbox back.
+        [Test]
+        public void TheLotAcceptanceDialogOpensOnTheLotAndRegistersItsAcceptance()
+        {
+            var controller = OnAssessment(new ActOverLotSupportController());
+            controller.Model.AcceptanceJustification.Value = "left from an earlier lot";
+
+            Assert.That(controller.Act(5, 0, 11, 0, 1, InboxEnvelopeAcceptanceStateDataContract.Refused), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.SelectedLotId.Value, Is.EqualTo(5));
+            Assert.That(controller.Model.SelectedAcceptanceState.Value, Is.EqualTo(InboxEnvelopeAcceptanceStateDataContract.Refused));
+            Assert.That(controller.Model.AcceptanceJustification.Value, Is.Null);
+
+            controller.Model.AcceptanceJustification.Value = "Lot not signed";
+            var result = (ContentResult)controller.Confirm(new FormCollection());
+            StringAssert.Contains("window.close()", result.Content);
+            StringAssert.DoesNotContain("OnLotChanged", result.Content);
+        }
+
+        // Under a credits rule on confirming, a company without the credits is refused with the insufficient-credits message and the
+        // dialog stays open (the dialog opened before the rule was set).
+        [Test]
+        public void TheLotAcceptanceUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = OnAssessment(new ActOverLotSupportController());
+            controller.Act(5, 0, 11, 0, 1, InboxEnvelopeAcceptanceStateDataContract.Accepted);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ActOverLot.ActOverLotSupport.Confirm",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            var result = controller.Confirm(new FormCollection()) as ViewResult;
+
+            Assert.That(result, Is.Not.Null);
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
         // The procedure message display asks the business-line Tendering service for the message (its plain stand-in gives none):
         // the page opens with its title and its form, with no message in it.
         [Test]
@@ -178,6 +227,19 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.Found));
             Assert.That(location, Does.EndWith("/Common/ErrorPage/Index?ErrorCode=1002&prevCtxUrl=%2fTendering%2fOpportunityDossierWorkArea%2fIndex").IgnoreCase);
+        }
+
+        // The dialog on the procedure assessment edit's model, in a request.
+        private static T OnAssessment<T>(T controller) where T : MVCControllerBase<ProcedureAssessmentEditModel>
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            request.Setup(r => r.Form).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            controller.Model = new ProcedureAssessmentEditModel(null, null);
+            return controller;
         }
     }
 }

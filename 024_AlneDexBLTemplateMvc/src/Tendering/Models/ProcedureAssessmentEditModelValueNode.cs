@@ -1,10 +1,6 @@
 using System;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Search;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.MetaModel;
 using AlneDex.BLTemplate.Mvc.Tendering;
-using AlneDex.BLTemplate.Mvc.Tendering.Utils;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Helpers;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models

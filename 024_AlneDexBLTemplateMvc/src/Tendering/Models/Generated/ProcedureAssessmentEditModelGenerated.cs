@@ -3,42 +3,22 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
-using Fenlalio.ReferenceData.Services.Client.MetaModels;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.Enums;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.SearchHelpers;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Common.ExtensionMethods;
-using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods.TreeModel.ValueTypes;
-using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods.TreeModel.Transforms;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.Models.Serializer;
-using Fenlalio.ReferenceData.Services.Contracts.IoC;
 using Fenlalio.ReferenceData.Services.Contracts.Helpers;
 using Fenlalio.ReferenceData.Services.Contracts.Filters;
-using Fenlalio.ReferenceData.Mvc.ExtensionMethods.ValueTypes;
-using Fenlalio.ReferenceData.Mvc.ExtensionMethods.ListTypes;
-using Fenlalio.ReferenceData.Services.Contracts.MetaModels.Generated;
 
-using AlneDex.Mvc.Marketplace.ProposalEvaluation.Models;
-using AlneDex.Mvc.Community.ExtensionMethods.ValueTypes;
-using AlneDex.Mvc.Marketplace.ExtensionMethods.ValueTypes;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.ProcedureAssessment.Models;
-using AlneDex.Mvc.Marketplace.ExtensionMethods.ListTypes;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Services.Community.Contracts.ModelValues;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.ModelValues;
-using AlneDex.Mvc.Community.ExtensionMethods.ListTypes;
-using AlneDex.Mvc.Community.ExtensionMethods.HelperModels;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Common.Models;
-using Fenlalio.BI.DataReport.Mvc.Models;
-using Fenlalio.BI.DataReport.Mvc.ExtensionMethods.ValueTypes;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 {

@@ -1,13 +1,10 @@
 using System;
-using AlneDex.BLTemplate.Services.Contracts.GenerationDeleteMe;
-using AlneDex.BLTemplate.Services.Contracts.GenerationDeleteMe.FaultContracts;
 
 using AlneDex.BLTemplate.Mvc.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.FaultContracts.Tendering;
 using System.ServiceModel;
 using AlneDex.BLTemplate.Mvc;
 

@@ -2,8 +2,6 @@ using System;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.BLTemplate.Services.Contracts.GenerationDeleteMe;
-using AlneDex.BLTemplate.Services.Contracts.GenerationDeleteMe.FaultContracts;
 using AlneDex.BLTemplate.Mvc.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;

@@ -1,0 +1,11 @@
+// Stand-in for the product's own code: the marketplace bidders replies list to publish of a procedure, as the procedure assessment edit's model (part 024) holds it.
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    [Serializable]
+    public class ProcedureBiddersRepliesListToPublishModel : MVCEntityModelBase
+    {
+    }
+}
