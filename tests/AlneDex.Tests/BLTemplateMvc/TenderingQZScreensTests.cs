@@ -12,6 +12,7 @@ namespace AlneDex.Tests.BLTemplateMvc
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
+    using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -837,6 +838,97 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             Assert.That(controller.AddMultipleLotsBuyerCatalog("L1"), Is.InstanceOf<EmptyResult>());
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // The question selection of an evaluation criterion (a dialog of the evaluation configuration edit): opened without its opener's
+        // model, Index and Cancel close it at once.
+        [Test]
+        public void TheQuestionSelectionOfACriterionClosesWithoutItsOpenersModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectQuestionForEvaluationSupport/Index?criteriaId=5", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            body = WebApplication.Get("Tendering/SelectQuestionForEvaluationSupport/Cancel", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On its opener's model, the question selection lists the questions whose answer the criterion's scale can score (a Match scale:
+        // a single choice or a text, not a number) and that sit on no lot or on a lot of the request, and draws them in its grid.
+        [Test]
+        public void TheQuestionSelectionListsTheQuestionsTheCriterionsScaleCanScore()
+        {
+            var controller = OnCriterionOfAnEvaluation(ScaleInputTypeDataContract.Match);
+            AddQuestion(controller.Model, "Q1", BusinessItemPimTypeDataContract.SingleChoice, null);
+            AddQuestion(controller.Model, "Q2", BusinessItemPimTypeDataContract.Number, null);
+            AddQuestion(controller.Model, "Q3", BusinessItemPimTypeDataContract.Text, null);
+            AddQuestion(controller.Model, "Q4", BusinessItemPimTypeDataContract.SingleChoice, "L9");
+
+            Assert.That(controller.Index(5), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.FilteredQuestionsList.Value.Select(q => q.Value.PimId.Value), Is.EqualTo(new[] { "Q1", "Q3" }));
+            string grid = Rendered(controller, "frmMainForm");
+            StringAssert.Contains("spnQuestionType_1\">Text</span>", grid);
+            StringAssert.Contains("?itemPimId=&#39;+&#39;Q3&#39;", grid);
+            StringAssert.DoesNotContain("Question Q2", grid);
+        }
+
+        // Choosing a question associates it with the criterion through the business-line Tendering service and links the question to the
+        // criterion's association, then closes and has the evaluation configuration take it; a question the request does not hold is
+        // refused with the screen's warning (the dialog still closes).
+        [Test]
+        public void TheQuestionSelectionLinksTheChosenQuestionAndWarnsOnAnUnknownOne()
+        {
+            var controller = OnCriterionOfAnEvaluation(ScaleInputTypeDataContract.Match);
+            AddQuestion(controller.Model, "Q1", BusinessItemPimTypeDataContract.SingleChoice, null);
+            var association = new EvaluationSystemAssociatedQuestionModel();
+            controller.Model.CriterionInEdition.Value = controller.Model.CurrentEvalItem.Value.Criteria.Value.First().Value;
+            controller.Model.CriterionInEdition.Value.AssociatedQuestions.Value.AddChildNode(new EvaluationSystemAssociatedQuestionModelValueNode(association));
+
+            var result = controller.Select("Q404") as ContentResult;
+            StringAssert.Contains("window.close()", result.Content);
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.CannotAssociateQuestionToCriteriaError.Value));
+            Assert.That(association.Question.HasValue, Is.False);
+
+            result = controller.Select("Q1") as ContentResult;
+            StringAssert.Contains("OnQuestionAssociated", result.Content);
+            Assert.That(association.Question.Value.PimId.Value, Is.EqualTo("Q1"));
+        }
+
+        // The controller in a request, on an evaluation configuration's model whose current item holds criterion 5, scored on scale 9 of
+        // the given input, and no question yet.
+        private static SelectQuestionForEvaluationSupportController OnCriterionOfAnEvaluation(ScaleInputTypeDataContract input)
+        {
+            var controller = InRequest(new SelectQuestionForEvaluationSupportController(), new NameValueCollection());
+            controller.Model = new EvaluationConfigEditModel(EvaluationConfigEditInitActionEnum.Update, null);
+            var item = new EvaluationConfigItemModel();
+            var criterion = new EvaluationConfigCriterionModel();
+            criterion.Id.Value = 5;
+            criterion.ScaleId.Value = 9;
+            criterion.AssociatedQuestions.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<EvaluationSystemAssociatedQuestionModelValueNode>();
+            item.Criteria.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<EvaluationConfigCriterionModelValueNode>();
+            item.Criteria.Value.AddChildNode(new EvaluationConfigCriterionModelValueNode(criterion));
+            var scale = new RelativeEvaluationScaleModel();
+            scale.Id.Value = 9;
+            scale.InputType.Value = input;
+            item.Scales.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<RelativeEvaluationScaleModelValueNode>();
+            item.Scales.Value.AddChildNode(new RelativeEvaluationScaleModelValueNode(scale));
+            controller.Model.CurrentEvalItem.Value = item;
+            controller.Model.Lots.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<LotModelValueNode>();
+            controller.Model.QuestionsList.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<QuestionHelperModelValueNode>();
+            controller.Model.FilteredQuestionsList.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<QuestionHelperModelValueNode>();
+            return controller;
+        }
+
+        private static void AddQuestion(EvaluationConfigEditModel model, string pimId, BusinessItemPimTypeDataContract type, string lot)
+        {
+            var question = new QuestionHelperModel();
+            question.PimId.Value = pimId;
+            question.Content.Value = "Question " + pimId;
+            question.QuestionType.Value = type;
+            question.LotIdentifier.Value = lot;
+            model.QuestionsList.Value.AddChildNode(new QuestionHelperModelValueNode(question));
         }
 
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)

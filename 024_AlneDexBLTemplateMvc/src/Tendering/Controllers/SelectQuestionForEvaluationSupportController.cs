@@ -1,10 +1,7 @@
 using AlneDex;
-using AlneDex.BusinessItemLibrary.MVC.Bootstrapper;
 using AlneDex.BusinessItemLibrary.MVC.Helpers;
-using AlneDex.BLTemplate.Mvc.Helpers.PostTenderingSupport;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.Bootstrapper;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -24,7 +21,6 @@ using QuestionHelperModelValueNode = AlneDex.Mvc.Marketplace.TenderingSupport.Mo
 using EvaluationConfigItemModel = AlneDex.Mvc.Marketplace.Tendering.Models.EvaluationConfigItemModel;
 using TenderingModelsAdapter = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter;
 
-using AlneDex.BLTemplate.Services.Contracts.Evaluation;
 
 using LotModelValueNode = AlneDex.Mvc.Marketplace.Tendering.Models.LotModelValueNode;
 

@@ -16,23 +16,17 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Reporting;
-using Fenlalio.CommonLibrary.Reporting.Fonts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AutoComplete;
-using Fenlalio.CommonLibrary.Common.EntitiesModifications;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Multilanguage;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.BI.Common.Configuration;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Translates;
 using AlneDex.BLTemplate.Mvc.Tendering.Resources;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 

@@ -13,6 +13,10 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             AddChildNode(PimId = new StringValueNode());
             AddChildNode(Content = new StringValueNode());
             AddChildNode(LotIdentifier = new StringValueNode());
+            AddChildNode(DivisionIdentifier = new StringValueNode());
+            AddChildNode(QuestionType = new BusinessItemPimTypeValueNode());
+            AddChildNode(AcceptMultipleAnswer = new BooleanValueNode());
+            AddChildNode(HasNumericValue = new BooleanValueNode());
         }
 
         // The question's identifier in the questionnaire, its text and the lot it belongs to (none for all).
@@ -21,5 +25,15 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         public StringValueNode Content { get; set; }
 
         public StringValueNode LotIdentifier { get; set; }
+
+        // The division it belongs to (none for all), its type, and for a multiple choice whether it takes several answers and whether
+        // its options carry numbers (part 024's question selection of an evaluation criterion matches these with the criterion's scale).
+        public StringValueNode DivisionIdentifier { get; set; }
+
+        public BusinessItemPimTypeValueNode QuestionType { get; set; }
+
+        public BooleanValueNode AcceptMultipleAnswer { get; set; }
+
+        public BooleanValueNode HasNumericValue { get; set; }
     }
 }

@@ -36,5 +36,10 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [EnumMember] Boolean,
         [EnumMember] Manual,
         [EnumMember] List,
+        // The outputs a question of a criterion is matched on by part 024's question selection: any (Generic), an answer matched
+        // against options (Match), a value scored on the scale (Value).
+        [EnumMember] Generic,
+        [EnumMember] Match,
+        [EnumMember] Value,
     }
 }

@@ -1,0 +1,34 @@
+// Stand-in for the product's own code: the piece of the generated question selection controller (evaluation) that holds the paging
+// and ordering of its grid of questions, which the first commit's pieces call (and the screen's controller overrides) but do not hold.
+namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
+{
+    using System.Web.Mvc;
+
+    public abstract partial class SelectQuestionForEvaluationSupportControllerGenerated
+    {
+        // Redraws the grid of questions at the page asked for.
+        protected virtual ActionResult QuestionsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+            RenderQuestions(pageNumber);
+            return new EmptyResult();
+        }
+
+        // None of the grid's columns offers an order (DisplayOrderBy is off on each): the grid is redrawn from its first page as it is.
+        protected virtual ActionResult QuestionsOrderByInternal(string columnId, string sort)
+        {
+            RenderQuestions(0);
+            return new EmptyResult();
+        }
+
+        private void RenderQuestions(int pageNumber)
+        {
+            InitializeQuestionsGridElement();
+            if (_grdQuestionsGrid.ActivePaginator != null)
+                _grdQuestionsGrid.ActivePaginator.CurrentPage = pageNumber;
+            using (var writer = CreateHtmlTextWriter())
+            {
+                _grdQuestionsGrid.Render(writer);
+            }
+        }
+    }
+}
