@@ -896,6 +896,74 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(association.Question.Value.PimId.Value, Is.EqualTo("Q1"));
         }
 
+        // The question selection of a variable (a dialog of the evaluation configuration edit): opened without its opener's model,
+        // Update and CloseAndCancel close it at once.
+        [Test]
+        public void TheQuestionSelectionOfAVariableClosesWithoutItsOpenersModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectQuestionForVariableSupport/Update?variableId=3", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            body = WebApplication.Get("Tendering/SelectQuestionForVariableSupport/CloseAndCancel", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On its opener's model, the question selection of a number variable lists the questions whose answer gives a number (a number
+        // box, a date), not a text box, and draws them in its grid, one radio button each.
+        [Test]
+        public void TheQuestionSelectionOfAVariableListsTheQuestionsOfItsDataType()
+        {
+            var controller = OnVariableOfAnEvaluation(VariableDataTypeDataContract.Number);
+            AddQuestion(controller.Model, "Q1", BusinessItemPimTypeDataContract.NumberBox, null);
+            AddQuestion(controller.Model, "Q2", BusinessItemPimTypeDataContract.TextBox, null);
+            AddQuestion(controller.Model, "Q3", BusinessItemPimTypeDataContract.DateInput, null);
+
+            Assert.That(controller.Update(3), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.FilteredQuestionListForVariable.Value.Select(q => q.Value.PimId.Value), Is.EqualTo(new[] { "Q1", "Q3" }));
+            string form = Rendered(controller, "frmMainForm");
+            StringAssert.Contains("Question Q3", form);
+            StringAssert.DoesNotContain("Question Q2", form);
+        }
+
+        // Confirming a variable assigned by question without choosing one is refused with the screen's message (the dialog stays open);
+        // with a question chosen the variable is saved through the business-line Tendering service and the dialog closes, the evaluation
+        // configuration taking the variable.
+        [Test]
+        public void TheQuestionSelectionOfAVariableRefusesToConfirmWithoutAQuestion()
+        {
+            var controller = OnVariableOfAnEvaluation(VariableDataTypeDataContract.Number);
+            Assert.That(controller.Update(3), Is.InstanceOf<ViewResult>());
+
+            Assert.That(controller.Confirm(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.SelectQuestionForVariableError.Value));
+
+            controller.Model.VariableInEdition.Value.QuestionPIMId.Value = "Q1";
+            var result = controller.Confirm(new FormCollection()) as ContentResult;
+            StringAssert.Contains("OnVariableChanged", result.Content);
+        }
+
+        // The controller in a request, on an evaluation configuration's model whose current item holds variable 3 of the given data type,
+        // assigned by question, and no question yet.
+        private static SelectQuestionForVariableSupportController OnVariableOfAnEvaluation(VariableDataTypeDataContract dataType)
+        {
+            var controller = InRequest(new SelectQuestionForVariableSupportController(), new NameValueCollection());
+            controller.Model = new EvaluationConfigEditModel(EvaluationConfigEditInitActionEnum.Update, null);
+            var item = new EvaluationConfigItemModel();
+            var variable = new MathFunctionVariableModel();
+            variable.Id.Value = 3;
+            variable.DataType.Value = dataType;
+            variable.ValueAssignment.Value = ValueAssignmentTypeDataContract.Question;
+            item.Variables.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<MathFunctionVariableModelValueNode>();
+            item.Variables.Value.AddChildNode(new MathFunctionVariableModelValueNode(variable));
+            controller.Model.CurrentEvalItem.Value = item;
+            controller.Model.Lots.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<LotModelValueNode>();
+            controller.Model.QuestionsList.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<QuestionHelperModelValueNode>();
+            return controller;
+        }
+
         // The controller in a request, on an evaluation configuration's model whose current item holds criterion 5, scored on scale 9 of
         // the given input, and no question yet.
         private static SelectQuestionForEvaluationSupportController OnCriterionOfAnEvaluation(ScaleInputTypeDataContract input)

@@ -61,5 +61,9 @@ namespace Fenlalio.CommonLibrary.Common
         PositiveMoney = Currency,
         // A percentage (the evaluation criteria's weights), a value of its own.
         Percentage = 100,
+        // A decimal number, and a decimal number with the number of decimal digits its box is given, as part 024's question selection
+        // of a variable names them (its boundaries).
+        Float = Decimal,
+        AdvancedDecimalDigits = NumberAsDecimalWithDecimalDigits,
     }
 }

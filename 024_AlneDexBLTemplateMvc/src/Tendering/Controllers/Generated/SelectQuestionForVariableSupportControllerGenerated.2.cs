@@ -10,14 +10,11 @@ using Fenlalio.CommonLibrary.DocumentsManager.Model;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.DataReferences;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.ReferenceData;
-using Fenlalio.CommonLibrary.UrlGeneration;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
@@ -27,30 +24,15 @@ using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using System;
 
-using AlneDex.Services.Marketplace.Contracts.ContractAwardSupport;
 
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Configuration;
-using AlneDex.Mvc.Marketplace.ContractManagementSupport;
-using AlneDex.Mvc.Marketplace.ContractManagementSupport.Models;
-using AlneDex.Mvc.Marketplace.ContractManagementSupport.Models.Behavior;
-using AlneDex.Mvc.Marketplace.ContractManagementSupport.Models.ColumnsTypes;
-using AlneDex.Mvc.Marketplace.ContractManagementSupport.Models.Generated;
-using AlneDex.Mvc.Marketplace.ContractAwardSupport;
-using AlneDex.Mvc.Marketplace.ContractAwardSupport.Models;
-using AlneDex.Mvc.Marketplace.ContractAwardSupport.Models.ColumnsTypes;
-using AlneDex.Mvc.Marketplace.ContractAwardSupport.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Services.Marketplace.Contracts.ContractManagementSupport;
 using AlneDex.Services.Marketplace.Contracts.Configuration;
-using AlneDex.Services.Marketplace.Contracts.Support;
-using AlneDex.Services.Marketplace.Contracts.ProcurementProcedureProfileEngine;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.FormBuilder;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Controls;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -13,12 +13,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.ActionControllers.Filters;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ServiceNode;
-	using Fenlalio.CommonLibrary.MvcLib.ServiceNode.ServiceProxies;
-	using Fenlalio.CommonLibrary.MvcLib.SmartTable.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -10,7 +10,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Archive.MVCLibrary.ViewElements;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -18,7 +17,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Controller class
     /// This class represents a controller corresponding to the model type: AlneDex.BLTemplate.Mvc.Tendering.Models.EvaluationConfigEditModel
     /// </summary>
-    public abstract partial class SelectQuestionForVariableSupportControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.EvaluationConfigEditModel>
+    public abstract partial class SelectQuestionForVariableSupportControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.EvaluationConfigEditModel>
     {
 
         /// <summary>

@@ -10,23 +10,10 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MVCBase.ControllerAttributes;
-using Fenlalio.CommonLibrary.MVCBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Actions.ViewActionHelper;
-using Fenlalio.CommonLibrary.MvcLib.Actions.CommonActions.PostActions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Enumerators;
-using Fenlalio.CommonLibrary.MvcLib.FormParsing;
-using Fenlalio.CommonLibrary.Services.ActionsConfigurations;
-using Fenlalio.CommonLibrary.Services.Contracts.Interfaces;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Admin;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Marketplace;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.RequirementManagement;
 
 using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
-using Fenlalio.CommonLibrary.DocumentsManager.Contracts.Contexts;
-using Fenlalio.CommonLibrary.Services.Contracts.Enumerators;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;

@@ -272,6 +272,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             model.DefaultValue.Value = dc.DefaultValue;
             model.DefaultValueText.Value = dc.DefaultValueText;
             model.DefaultValueDate.Value = dc.DefaultValueDate;
+            model.QuestionPIMId.Value = dc.QuestionPIMId;
             return model;
         }
 
@@ -305,6 +306,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
                 DefaultValue = model.DefaultValue.Value,
                 DefaultValueText = model.DefaultValueText.Value,
                 DefaultValueDate = model.DefaultValueDate.Value,
+                QuestionPIMId = model.QuestionPIMId.Value,
             };
         }
 

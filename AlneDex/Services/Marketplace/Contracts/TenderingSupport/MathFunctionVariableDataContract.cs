@@ -42,5 +42,9 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         [DataMember]
         public DateTime? DefaultValueDate { get; set; }
+
+        // The question a variable assigned "by question" takes its value from.
+        [DataMember]
+        public string QuestionPIMId { get; set; }
     }
 }

@@ -26,5 +26,8 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         OpenAnswer,
         [EnumMember]
         List,
+        // A yes/no value (part 024's question selection of a variable gives it the answer of a check box or a signature).
+        [EnumMember]
+        Logical,
     }
 }

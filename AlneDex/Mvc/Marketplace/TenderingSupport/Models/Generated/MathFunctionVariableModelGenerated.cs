@@ -31,6 +31,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(BottomBoundary = new DecimalValueNode());
             AddChildNode(DefineTopBoundary = new BooleanValueNode());
             AddChildNode(TopBoundary = new DecimalValueNode());
+            AddChildNode(QuestionPIMId = new StringValueNode());
         }
 
         public VariableDataTypeValueNode DataType { get; set; }
@@ -81,5 +82,9 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         public BooleanValueNode DefineTopBoundary { get; set; }
 
         public DecimalValueNode TopBoundary { get; set; }
+
+        // The question a variable assigned "by question" takes its value from (its identifier in the questionnaire; part 024's question
+        // selection of a variable sets it).
+        public StringValueNode QuestionPIMId { get; set; }
     }
 }
