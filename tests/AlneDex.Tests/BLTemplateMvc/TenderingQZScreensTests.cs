@@ -964,6 +964,47 @@ namespace AlneDex.Tests.BLTemplateMvc
             return controller;
         }
 
+        // The non-compliances of a reply analysis (a dialog of the award edit): opened without its opener's model, Index closes it at once.
+        [Test]
+        public void TheReplyAnalysisNonCompliancesCloseWithoutTheirOpenersModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ReplyAnalysisNonCompliancesSupport/Index?replyUID=R1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On the award edit's model, the non-compliances of a reply analysis are those of its last opened envelope, read through the
+        // marketplace Tendering service: its plain stand-in gives no envelope and no non-compliance, so what the model held before is
+        // replaced by an empty list and the dialog shows its table without rows.
+        [Test]
+        public void TheReplyAnalysisNonCompliancesShowTheLastOpenedEnvelopesNone()
+        {
+            var controller = InRequest(new ReplyAnalysisNonCompliancesSupportController(), new NameValueCollection());
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
+            controller.Model.AllNonCompliances.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<InboxEnvelopeNonComplianceModelValueNode>();
+            var earlier = new InboxEnvelopeNonComplianceModel();
+            earlier.Notes.Value = "Earlier envelope's note";
+            controller.Model.AllNonCompliances.Value.AddChildNode(new InboxEnvelopeNonComplianceModelValueNode(earlier));
+
+            Assert.That(controller.Index("R1"), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.AllNonCompliances.Value.ChildNodesCount, Is.EqualTo(0));
+            StringAssert.DoesNotContain("Earlier envelope's note", Rendered(controller, "frmMainForm"));
+        }
+
+        // Under a credits rule that the company's credits do not cover, opening the non-compliances is refused with the credits message.
+        [Test]
+        public void TheReplyAnalysisNonCompliancesUnderACreditsRuleAreRefusedWithoutCredits()
+        {
+            var controller = InRequest(new ReplyAnalysisNonCompliancesSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ReplyAnalysisNonCompliances.ReplyAnalysisNonCompliancesSupport.Index",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            Assert.That(controller.Index("R1"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
         // The controller in a request, on an evaluation configuration's model whose current item holds criterion 5, scored on scale 9 of
         // the given input, and no question yet.
         private static SelectQuestionForEvaluationSupportController OnCriterionOfAnEvaluation(ScaleInputTypeDataContract input)

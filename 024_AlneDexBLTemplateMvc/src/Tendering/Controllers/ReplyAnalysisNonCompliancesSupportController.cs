@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.BIContract.DataIntegrator;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -9,7 +8,6 @@ using System.Security.Principal;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.BIContract;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -79,5 +79,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public bool? InvalidatedByAmendment { get; set; }
+
+        // When the envelope was opened (none while it is not: part 024's reply analysis non-compliances dialog reads the last opened).
+        [DataMember]
+        public DateTime? EffectiveOpeningDate { get; set; }
     }
 }

@@ -66,6 +66,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         AjaxAction = Ajax,
         OPENED = ElementZone,
         // The general registration's name of a zone loaded by invoking its action (the user's photo).
-        PartialViewAction = InvokeAction
+        PartialViewAction = InvokeAction,
+        // Part 024's reply analysis non-compliances dialog's name of a zone that shows a user control's action as one of its elements
+        // (the user's business card in a row).
+        UserControl = ElementZone
     }
 }
