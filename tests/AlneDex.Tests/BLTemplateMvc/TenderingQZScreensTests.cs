@@ -1005,6 +1005,28 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
 
+        // The business operation selection of a buyer dossier: it opens on the operations the marketplace operations service's search
+        // finds (its plain stand-in finds none: an empty grid); a search by words redraws the grid, still empty; choosing an operation
+        // closes the dialog.
+        [Test]
+        public void TheBusinessOperationSelectionSearchesAndChoosesAnOperation()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectBusinessOperation/Index?onlyActive=true&profileName=P1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"grdFoundOperations\"", body);
+            StringAssert.DoesNotContain("grdFoundOperationstd_thSelect", body);
+
+            body = WebApplication.Get("Tendering/SelectBusinessOperation/Search?inputText=abc", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.StartsWith("<div id=\"grdFoundOperations\">", body);
+            StringAssert.DoesNotContain("<td", body);
+
+            body = WebApplication.Get("Tendering/SelectBusinessOperation/SelectOperation?operationId=5&operationName=Roads&operationUniqueIdentifier=OP5", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
         // The controller in a request, on an evaluation configuration's model whose current item holds criterion 5, scored on scale 9 of
         // the given input, and no question yet.
         private static SelectQuestionForEvaluationSupportController OnCriterionOfAnEvaluation(ScaleInputTypeDataContract input)

@@ -11,18 +11,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Converters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Datasheet;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modals;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Datasheet;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Grid;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using AlneDex.Mvc.Marketplace.Operations.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DataOperations;
-using Fenlalio.CommonLibrary.SearchTypes;
 using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.ActionResults;
 using Fenlalio.CommonLibrary.Enums;
@@ -39,25 +35,15 @@ using AlneDex.DataSheetManager.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.MetaModel.ResidenceCountries;
 using AlneDex.Services.Marketplace.Contracts.Models;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.SectionBars;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tabs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModelErrors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Themes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Grid.Columns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Grid.Groups;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Grid.Operation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Grid.Order;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Grid.Page;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Grid.Search;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -1264,7 +1250,7 @@ private String _searchInputText;
                 #endregion
                 
                 // Create definitive Row creator
-                MVCViewGridRowCreator<OperationModelValueNode> foundOperationsRowRowCreator = (int rowIdxFoundOperations, OperationModelValueNode  item) =>
+                MVCViewGridRowCreator<OperationModelValueNode> foundOperationsRowRowCreator = new MVCViewGridRowCreator<OperationModelValueNode>((int rowIdxFoundOperations, OperationModelValueNode  item) =>
                 {
                     var trRow = new MVCViewGridRow(_grdFoundOperations, rowIdxFoundOperations)
                     {
@@ -1291,7 +1277,7 @@ private String _searchInputText;
                     var selectColSelect1P3Gen = InitializeSelect1P3GenElement(tdSelect, item, rowIdxFoundOperations);
                     tdSelect.Elements.Add(selectColSelect1P3Gen);
                     return trRow;
-                };
+                });
                 // Rows are built lazily from Model.FoundOperations through the row creator, one
                 // row per operation, with the row index used as a suffix in the element ids.
                 _grdFoundOperations.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<OperationModelValueNode, OperationModel>(Model.FoundOperations, foundOperationsRowRowCreator);

@@ -31,5 +31,32 @@ namespace AlneDex.Mvc.Marketplace.Operations.Models
             list.HasMoreChildNodes = dcs.HasMoreEntities;
             return list;
         }
+
+        // An operation the operations search lists: its id, name, unique identifier and location put into the model (a new model when
+        // none is given).
+        public static OperationModel Transform(OperationModel model, OperationDisplayDataDataContract dc)
+        {
+            model = model ?? new OperationModel();
+            if (dc == null)
+                return model;
+            model.Id.Value = dc.Id;
+            model.Name.Value = dc.Name;
+            model.UniqueIdentifier.Value = dc.UniqueIdentifier;
+            model.LocationUniqueIdentifier.Value = dc.LocationUniqueIdentifier;
+            return model;
+        }
+
+        // A model per operation the search lists, added to the given list (a new list when none is given); the list says whether more
+        // follow.
+        public static NodeBase<OperationModelValueNode> Transform(NodeBase<OperationModelValueNode> list, CustomListDataContract<OperationDisplayDataDataContract> dcs)
+        {
+            list = list ?? new NodeBase<OperationModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (OperationDisplayDataDataContract dc in dcs)
+                list.AddChildNode(new OperationModelValueNode(Transform(null, dc)));
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            return list;
+        }
     }
 }

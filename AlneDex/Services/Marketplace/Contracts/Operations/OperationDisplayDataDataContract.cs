@@ -9,5 +9,18 @@ namespace AlneDex.Services.Marketplace.Contracts.Operations
     [DataContract]
     public class OperationDisplayDataDataContract
     {
+        // An operation as the operations search lists it (the members part 024's business operation selection and buyer dossier
+        // creation read): its id, name, unique identifier and location.
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string LocationUniqueIdentifier { get; set; }
     }
 }

@@ -15,11 +15,16 @@ namespace AlneDex.Mvc.Marketplace.Operations.Models.Generated
             AddChildNode(Name);
             LocationUniqueIdentifier = new StringValueNode();
             AddChildNode(LocationUniqueIdentifier);
+            UniqueIdentifier = new StringValueNode();
+            AddChildNode(UniqueIdentifier);
         }
 
         public StringValueNode Name { get; set; }
 
         // The unique identifier of the operation's location.
         public StringValueNode LocationUniqueIdentifier { get; set; }
+
+        // The operation's unique identifier (part 024's business operation selection passes it on with the chosen operation).
+        public StringValueNode UniqueIdentifier { get; set; }
     }
 }

@@ -13,7 +13,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Operations.Generated
         {
         }
 
+        // The operations found, as the search lists them (its callers read them as display data).
         [MessageBodyMember]
-        public CustomListDataContract<OperationDataContract> QueryResult { get; set; }
+        public CustomListDataContract<OperationDisplayDataDataContract> QueryResult { get; set; }
     }
 }
