@@ -1027,6 +1027,56 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", body);
         }
 
+        // The preliminary report template lookup of the award edit: opened without its opener's model, Index closes it at once.
+        [Test]
+        public void ThePreliminaryReportTemplateLookupClosesWithoutItsOpenersModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectPRTLookupSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On the award edit's model, a search asks the marketplace office service for the templates of the request's market (its plain
+        // stand-in finds none: the earlier results are dropped and the grid redrawn empty); choosing a template listed copies it onto
+        // the award and has the award edit refresh it, while an id the list does not hold closes the dialog and leaves the award's as it was.
+        [Test]
+        public void ThePreliminaryReportTemplateLookupSearchesAndCopiesTheChosenTemplate()
+        {
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new SelectPRTLookupSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
+            controller.Model.CurrentRequest.Value = new ProcedureRequestModel();
+            controller.Model.CurrentRequest.Value.Market.Value = "M1";
+            controller.Model.PreliminaryReportCatalogs.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModelValueNode>();
+            controller.Model.PreliminaryReportCatalogs.Value.AddChildNode(new AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModelValueNode(Template(6, "Earlier")));
+
+            Assert.That(controller.Search("report"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Model.PreliminaryReportCatalogs.Value.ChildNodesCount, Is.EqualTo(0));
+            StringAssert.Contains("id=\"grdTemplates\"", output.ToString());
+            StringAssert.DoesNotContain("Earlier", output.ToString());
+
+            controller.Model.PreliminaryReportCatalogs.Value.AddChildNode(new AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModelValueNode(Template(7, "Standard report")));
+            controller.Model.PreliminaryReportTemplate.Value = new AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModel();
+            var result = controller.Select(8) as ContentResult;
+            StringAssert.DoesNotContain("RefreshPreliminaryReportTemplate", result.Content);
+            Assert.That(controller.Model.PreliminaryReportTemplate.Value.Id.Value, Is.Null);
+
+            result = controller.Select(7) as ContentResult;
+            StringAssert.Contains("RefreshPreliminaryReportTemplate", result.Content);
+            Assert.That(controller.Model.PreliminaryReportTemplate.Value.Name.Value, Is.EqualTo("Standard report"));
+            Assert.That(controller.Model.PreliminaryReportTemplate.Value.Description.Value, Is.EqualTo("Standard report, described"));
+        }
+
+        private static AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModel Template(long id, string name)
+        {
+            var template = new AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModel();
+            template.Id.Value = id;
+            template.Name.Value = name;
+            template.Description.Value = name + ", described";
+            return template;
+        }
+
         // The controller in a request, on an evaluation configuration's model whose current item holds criterion 5, scored on scale 9 of
         // the given input, and no question yet.
         private static SelectQuestionForEvaluationSupportController OnCriterionOfAnEvaluation(ScaleInputTypeDataContract input)

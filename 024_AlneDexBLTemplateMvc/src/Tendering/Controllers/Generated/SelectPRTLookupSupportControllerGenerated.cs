@@ -9,11 +9,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Web.UI.WebControls;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.CustomXMLParser;
 	using Fenlalio.CommonLibrary.Common.Extensions;
 	using Fenlalio.CommonLibrary.Common.Helpers;
 	using Fenlalio.CommonLibrary.Common.Linq;
-	using Fenlalio.CommonLibrary.Common.Timeout;
 	using Fenlalio.CommonLibrary.Common.Xml;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.EntitiesBase;
@@ -21,30 +19,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MetaModels.Enumerations;
 	using Fenlalio.CommonLibrary.MetaModels.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.Assemblies.Base;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Extensions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-	using Fenlalio.CommonLibrary.MvcLib.UriManagement;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.Services.Contracts.CommonServices;
-	using Fenlalio.CommonLibrary.Services.Contracts.CommonServices.Documents;
-	using Fenlalio.CommonLibrary.Services.Contracts.CommonServices.Models;
-	using Fenlalio.CommonLibrary.Type;
 	using Newtonsoft.Json;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-	using AlneDex.BLTemplate.Services.Contracts.CommonServices.Enums;
-	using AlneDex.CommonBusiness.Services.Contracts.CommonServices.Models;
-	using AlneDex.CommonBusiness.Services.Contracts.CommonServices.SchemaInfo.Types;
-	using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.CommonServices.Enums;
-	using AlneDex.Services.Community.Contracts.CommonServices.Enums;
-	using AlneDex.Services.Marketplace.Contracts.CommonServices.Enums;
 
-	public abstract class SelectPRTLookupSupportControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel>
+	public abstract class SelectPRTLookupSupportControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel>
 	{
 		#region Controller Information
 
@@ -268,7 +254,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
 			if (_fdsSearchRegionP2Gen == null)
 			{
-				_fdsSearchRegionP2Gen = new MVCViewFieldSet("BusinessLine.Tendering.SelectPRTLookup.fdsSearchRegionP2Gen") {Controller = this, Id = "fdsSearchRegionP2Gen", ParentElement = _frmMainFormTblContainerTableTrCTR1TdCTC1TblMainTableTrTopRowTdCell1, HelpText = "Search Template", Title = "Search Template", Legend = "Search Template", SentenceCode = @"BusinessLine.Tendering.SelectPRTLookup.fdsSearchRegionP2Gen.ScreenElementHelpText"};
+				_fdsSearchRegionP2Gen = new MVCViewFieldSet("BusinessLine.Tendering.SelectPRTLookup.fdsSearchRegionP2Gen") {Controller = this, Id = "fdsSearchRegionP2Gen", ParentElement = _frmMainFormTblContainerTableTrCTR1TdCTC1TblMainTableTrTopRowTdCell1, HelpText = new StringValueWrapper("Search Template"), Title = new StringValueWrapper("Search Template"), Legend = new StringValueWrapper("Search Template"), SentenceCode = @"BusinessLine.Tendering.SelectPRTLookup.fdsSearchRegionP2Gen.ScreenElementHelpText"};
 				_fdsSearchRegionP2Gen.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
 				InitializeSearchRegionP2GenSearchTableElement();
 				_fdsSearchRegionP2Gen.ChildElements.Add(_fdsSearchRegionP2GenTblSearchTable);
@@ -322,7 +308,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
 			if (_lblSearchForGen == null)
 			{
-				_lblSearchForGen = new MVCViewLabel("BusinessLine.Tendering.SelectPRTLookup.lblSearchForGen") {Controller = this, Id = "lblSearchForGen", ParentElement = _fdsSearchRegionP2GenTblSearchTableTrRow1TdCell1, HelpText = "Search for", Title = "Search for", Text = "Search for"};
+				_lblSearchForGen = new MVCViewLabel("BusinessLine.Tendering.SelectPRTLookup.lblSearchForGen") {Controller = this, Id = "lblSearchForGen", ParentElement = _fdsSearchRegionP2GenTblSearchTableTrRow1TdCell1, HelpText = new StringValueWrapper("Search for"), Title = new StringValueWrapper("Search for"), Text = new StringValueWrapper("Search for")};
 				// Only a StringFormatValueWrapper text gets its format values copied into
 				// data-sentencevalues. A null value becomes an empty string, so the client always
 				// receives one entry per value. The same pattern repeats for the buttons, the
@@ -357,7 +343,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
 			if (_txtSearchText == null)
 			{
-				_txtSearchText = new MVCViewTextBox("BusinessLine.Tendering.SelectPRTLookup.txtSearchText") {Controller = this, Id = "txtSearchText", Name = "txtSearchText", ParentElement = _fdsSearchRegionP2GenTblSearchTableTrRow1TdCell2, HelpText = "", Title = ""};
+				_txtSearchText = new MVCViewTextBox("BusinessLine.Tendering.SelectPRTLookup.txtSearchText") {Controller = this, Id = "txtSearchText", Name = "txtSearchText", ParentElement = _fdsSearchRegionP2GenTblSearchTableTrRow1TdCell2, HelpText = new StringValueWrapper(""), Title = new StringValueWrapper("")};
 				// Pressing Enter in the search box fires the btnSearch element by id. The button
 				// only exists after InitializeSearchElement, which runs later in the same tree
 				// build.
@@ -422,7 +408,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
 			if (_btnCancelAndCloseGen == null)
 			{
-				_btnCancelAndCloseGen = new MVCViewButton("BusinessLine.Tendering.SelectPRTLookup.btnCancelAndCloseGen") {Controller = this, Id = "btnCancelAndCloseGen", ParentElement = _fdsSearchRegionP2GenTblSearchTableTrRow2TdCell2DivButtons, HelpText = "Cancel and close", Title = "Cancel and close", Text = "Cancel and close"};
+				_btnCancelAndCloseGen = new MVCViewButton("BusinessLine.Tendering.SelectPRTLookup.btnCancelAndCloseGen") {Controller = this, Id = "btnCancelAndCloseGen", ParentElement = _fdsSearchRegionP2GenTblSearchTableTrRow2TdCell2DivButtons, HelpText = new StringValueWrapper("Cancel and close"), Title = new StringValueWrapper("Cancel and close"), Text = new StringValueWrapper("Cancel and close")};
 				if (_btnCancelAndCloseGen.Text is StringFormatValueWrapper)
 				{
 					var sentenceConfig = new List<object>();
@@ -446,7 +432,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
 			if (_btnSearch == null)
 			{
-				_btnSearch = new MVCViewButton("BusinessLine.Tendering.SelectPRTLookup.btnSearch") {Controller = this, Id = "btnSearch", ParentElement = _fdsSearchRegionP2GenTblSearchTableTrRow2TdCell2DivButtons, HelpText = "Search", Title = "Search", Text = "Search"};
+				_btnSearch = new MVCViewButton("BusinessLine.Tendering.SelectPRTLookup.btnSearch") {Controller = this, Id = "btnSearch", ParentElement = _fdsSearchRegionP2GenTblSearchTableTrRow2TdCell2DivButtons, HelpText = new StringValueWrapper("Search"), Title = new StringValueWrapper("Search"), Text = new StringValueWrapper("Search")};
 				if (_btnSearch.Text is StringFormatValueWrapper)
 				{
 					var sentenceConfig = new List<object>();
@@ -496,18 +482,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			{
 				// The grid is bound to Model.PreliminaryReportCatalogs and rows are not
 				// selectable; picking a template happens through the per-row Select link.
-				_grdTemplates = new MVCViewGrid("BusinessLine.Tendering.SelectPRTLookup.grdTemplates") {Controller = this, Id = "grdTemplates", ValueNode = () => Model.PreliminaryReportCatalogs, ParentElement = _frmMainFormTblContainerTableTrCTR1TdCTC1TblMainTableTrRow2TdCell1, HelpText = "", Title = "", TableCssClass = "FenlalioGrid", IsSelectable = false, };
-				var grdTemplatestd_thTemplateDescriptionCol = new MVCViewGridHeaderColumn("BusinessLine.Tendering.SelectPRTLookup.tdTemplateDescriptionColP2Gen@") {Id = "grdTemplates_thTemplateDescriptionCol", Text = "Description", DisplayOrderBy = false, };
+				_grdTemplates = new MVCViewGrid("BusinessLine.Tendering.SelectPRTLookup.grdTemplates") {Controller = this, Id = "grdTemplates", ValueNode = () => Model.PreliminaryReportCatalogs, ParentElement = _frmMainFormTblContainerTableTrCTR1TdCTC1TblMainTableTrRow2TdCell1, HelpText = new StringValueWrapper(""), Title = new StringValueWrapper(""), TableCssClass = "FenlalioGrid", IsSelectable = false, };
+				var grdTemplatestd_thTemplateDescriptionCol = new MVCViewGridHeaderColumn("BusinessLine.Tendering.SelectPRTLookup.tdTemplateDescriptionColP2Gen@") {Id = "grdTemplates_thTemplateDescriptionCol", Text = new StringValueWrapper("Description"), DisplayOrderBy = false, };
 				_grdTemplates.HeaderColumns.Add(grdTemplatestd_thTemplateDescriptionCol);
 				// This column has no header text and is fixed at 10% width. Each row's column
 				// repeats the 10% width so the cells line up with the header.
-				var grdTemplatestd_thSelectTemplateCol = new MVCViewGridHeaderColumn {Id = "grdTemplates_thSelectTemplateCol", Text = string.Empty, DisplayOrderBy = false, Width = new Unit("10%")};
+				var grdTemplatestd_thSelectTemplateCol = new MVCViewGridHeaderColumn {Id = "grdTemplates_thSelectTemplateCol", Text = new StringValueWrapper(string.Empty), DisplayOrderBy = false, Width = new Unit("10%")};
 				_grdTemplates.HeaderColumns.Add(grdTemplatestd_thSelectTemplateCol);
 				// Builds one row per catalog item. The column Ids and HeaderIds must match the
 				// header column Ids declared above. Row elements get Ids suffixed with rowIdx, so
 				// each row's span and link stay unique, e.g. "lnkSelectTemplateP3Gen_0",
 				// "lnkSelectTemplateP3Gen_1".
-				Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModelValueNode> rowCreatorTemplates = delegate(int rowIdxTemplates, AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModelValueNode item) 
+				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModelValueNode> rowCreatorTemplates = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModelValueNode>(delegate(int rowIdxTemplates, AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModelValueNode item) 
 				{
 					var gridRowTemplates = new MVCViewGridRow(_grdTemplates, rowIdxTemplates);
 					gridRowTemplates.Controller = this;
@@ -527,7 +513,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					var grdTemplatestdSelectTemplateP3Gen = InitializeSelectTemplateP3GenElement(grdTemplatestdeventSelectTemplateColumn, item, rowIdxTemplates);
 					grdTemplatestdeventSelectTemplateColumn.Elements.Add(grdTemplatestdSelectTemplateP3Gen);
 					return gridRowTemplates;
-				};
+				});
 				var collectionTemplates = Model.PreliminaryReportCatalogs;
 				var valueCreatorTemplates = rowCreatorTemplates;
 				_grdTemplates.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModelValueNode, AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModel>(collectionTemplates, valueCreatorTemplates);
@@ -562,7 +548,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink InitializeSelectTemplateP3GenElement(MVCViewElement selectTemplateColColumn, AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModelValueNode item, int rowIdxTemplates)
 		{
-			var link = new MVCViewLink("BusinessLine.Tendering.SelectPRTLookup.lnkSelectTemplateP3Gen@") {Controller = this, Id = string.Format("lnkSelectTemplateP3Gen_{0}", rowIdxTemplates), ParentElement = selectTemplateColColumn, HelpText = "Select", Title = "Select", Text = "Select", OpenInNewWindow = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool>(() => false), };
+			var link = new MVCViewLink("BusinessLine.Tendering.SelectPRTLookup.lnkSelectTemplateP3Gen@") {Controller = this, Id = string.Format("lnkSelectTemplateP3Gen_{0}", rowIdxTemplates), ParentElement = selectTemplateColColumn, HelpText = new StringValueWrapper("Select"), Title = new StringValueWrapper("Select"), Text = new StringValueWrapper("Select"), OpenInNewWindow = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool>(() => false), };
 			if (link.Text is StringFormatValueWrapper)
 			{
 				var sentenceConfig = new List<object>();

@@ -11,8 +11,12 @@ namespace AlneDex.Mvc.Marketplace.Office.Models
         public PDocPrintTemplateModel()
         {
             AddChildNode(Name = new StringValueNode());
+            AddChildNode(Description = new StringValueNode());
         }
 
         public StringValueNode Name { get; set; }
+
+        // What the template is for (part 024's preliminary report template lookup shows it and copies it to the award).
+        public StringValueNode Description { get; set; }
     }
 }

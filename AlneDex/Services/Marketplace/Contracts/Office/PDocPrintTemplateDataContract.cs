@@ -13,5 +13,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Office
 
         [DataMember]
         public string Name { get; set; }
+
+        // What the template is for (part 024's preliminary report template lookup reads it).
+        [DataMember]
+        public string Description { get; set; }
     }
 }

@@ -23,5 +23,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Office
 
         [DataMember]
         public string AllWords2Search { get; set; }
+
+        // The market whose templates are searched (part 024's preliminary report template lookup gives its request's).
+        [DataMember]
+        public string MarketCode { get; set; }
     }
 }

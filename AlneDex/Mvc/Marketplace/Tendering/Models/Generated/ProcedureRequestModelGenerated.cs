@@ -20,6 +20,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(PPI = new StringValueNode());
             AddChildNode(State = new StringValueNode());
             AddChildNode(BaseState = new ProcedureRequestStateValueNode());
+            AddChildNode(Market = new StringValueNode());
         }
 
         // The reason the buyer gives for canceling the request.
@@ -37,5 +38,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public StringValueNode State { get; set; }
 
         public ProcedureRequestStateValueNode BaseState { get; set; }
+
+        // The code of the market the request is published on (part 024's preliminary report template lookup searches its templates).
+        public StringValueNode Market { get; set; }
     }
 }
