@@ -12,6 +12,7 @@ namespace AlneDex.Tests.BLTemplateMvc
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
+    using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -837,6 +838,278 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             Assert.That(controller.AddMultipleLotsBuyerCatalog("L1"), Is.InstanceOf<EmptyResult>());
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // The question selection of an evaluation criterion (a dialog of the evaluation configuration edit): opened without its opener's
+        // model, Index and Cancel close it at once.
+        [Test]
+        public void TheQuestionSelectionOfACriterionClosesWithoutItsOpenersModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectQuestionForEvaluationSupport/Index?criteriaId=5", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            body = WebApplication.Get("Tendering/SelectQuestionForEvaluationSupport/Cancel", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On its opener's model, the question selection lists the questions whose answer the criterion's scale can score (a Match scale:
+        // a single choice or a text, not a number) and that sit on no lot or on a lot of the request, and draws them in its grid.
+        [Test]
+        public void TheQuestionSelectionListsTheQuestionsTheCriterionsScaleCanScore()
+        {
+            var controller = OnCriterionOfAnEvaluation(ScaleInputTypeDataContract.Match);
+            AddQuestion(controller.Model, "Q1", BusinessItemPimTypeDataContract.SingleChoice, null);
+            AddQuestion(controller.Model, "Q2", BusinessItemPimTypeDataContract.Number, null);
+            AddQuestion(controller.Model, "Q3", BusinessItemPimTypeDataContract.Text, null);
+            AddQuestion(controller.Model, "Q4", BusinessItemPimTypeDataContract.SingleChoice, "L9");
+
+            Assert.That(controller.Index(5), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.FilteredQuestionsList.Value.Select(q => q.Value.PimId.Value), Is.EqualTo(new[] { "Q1", "Q3" }));
+            string grid = Rendered(controller, "frmMainForm");
+            StringAssert.Contains("spnQuestionType_1\">Text</span>", grid);
+            StringAssert.Contains("?itemPimId=&#39;+&#39;Q3&#39;", grid);
+            StringAssert.DoesNotContain("Question Q2", grid);
+        }
+
+        // Choosing a question associates it with the criterion through the business-line Tendering service and links the question to the
+        // criterion's association, then closes and has the evaluation configuration take it; a question the request does not hold is
+        // refused with the screen's warning (the dialog still closes).
+        [Test]
+        public void TheQuestionSelectionLinksTheChosenQuestionAndWarnsOnAnUnknownOne()
+        {
+            var controller = OnCriterionOfAnEvaluation(ScaleInputTypeDataContract.Match);
+            AddQuestion(controller.Model, "Q1", BusinessItemPimTypeDataContract.SingleChoice, null);
+            var association = new EvaluationSystemAssociatedQuestionModel();
+            controller.Model.CriterionInEdition.Value = controller.Model.CurrentEvalItem.Value.Criteria.Value.First().Value;
+            controller.Model.CriterionInEdition.Value.AssociatedQuestions.Value.AddChildNode(new EvaluationSystemAssociatedQuestionModelValueNode(association));
+
+            var result = controller.Select("Q404") as ContentResult;
+            StringAssert.Contains("window.close()", result.Content);
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.CannotAssociateQuestionToCriteriaError.Value));
+            Assert.That(association.Question.HasValue, Is.False);
+
+            result = controller.Select("Q1") as ContentResult;
+            StringAssert.Contains("OnQuestionAssociated", result.Content);
+            Assert.That(association.Question.Value.PimId.Value, Is.EqualTo("Q1"));
+        }
+
+        // The question selection of a variable (a dialog of the evaluation configuration edit): opened without its opener's model,
+        // Update and CloseAndCancel close it at once.
+        [Test]
+        public void TheQuestionSelectionOfAVariableClosesWithoutItsOpenersModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectQuestionForVariableSupport/Update?variableId=3", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            body = WebApplication.Get("Tendering/SelectQuestionForVariableSupport/CloseAndCancel", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On its opener's model, the question selection of a number variable lists the questions whose answer gives a number (a number
+        // box, a date), not a text box, and draws them in its grid, one radio button each.
+        [Test]
+        public void TheQuestionSelectionOfAVariableListsTheQuestionsOfItsDataType()
+        {
+            var controller = OnVariableOfAnEvaluation(VariableDataTypeDataContract.Number);
+            AddQuestion(controller.Model, "Q1", BusinessItemPimTypeDataContract.NumberBox, null);
+            AddQuestion(controller.Model, "Q2", BusinessItemPimTypeDataContract.TextBox, null);
+            AddQuestion(controller.Model, "Q3", BusinessItemPimTypeDataContract.DateInput, null);
+
+            Assert.That(controller.Update(3), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.FilteredQuestionListForVariable.Value.Select(q => q.Value.PimId.Value), Is.EqualTo(new[] { "Q1", "Q3" }));
+            string form = Rendered(controller, "frmMainForm");
+            StringAssert.Contains("Question Q3", form);
+            StringAssert.DoesNotContain("Question Q2", form);
+        }
+
+        // Confirming a variable assigned by question without choosing one is refused with the screen's message (the dialog stays open);
+        // with a question chosen the variable is saved through the business-line Tendering service and the dialog closes, the evaluation
+        // configuration taking the variable.
+        [Test]
+        public void TheQuestionSelectionOfAVariableRefusesToConfirmWithoutAQuestion()
+        {
+            var controller = OnVariableOfAnEvaluation(VariableDataTypeDataContract.Number);
+            Assert.That(controller.Update(3), Is.InstanceOf<ViewResult>());
+
+            Assert.That(controller.Confirm(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.SelectQuestionForVariableError.Value));
+
+            controller.Model.VariableInEdition.Value.QuestionPIMId.Value = "Q1";
+            var result = controller.Confirm(new FormCollection()) as ContentResult;
+            StringAssert.Contains("OnVariableChanged", result.Content);
+        }
+
+        // The controller in a request, on an evaluation configuration's model whose current item holds variable 3 of the given data type,
+        // assigned by question, and no question yet.
+        private static SelectQuestionForVariableSupportController OnVariableOfAnEvaluation(VariableDataTypeDataContract dataType)
+        {
+            var controller = InRequest(new SelectQuestionForVariableSupportController(), new NameValueCollection());
+            controller.Model = new EvaluationConfigEditModel(EvaluationConfigEditInitActionEnum.Update, null);
+            var item = new EvaluationConfigItemModel();
+            var variable = new MathFunctionVariableModel();
+            variable.Id.Value = 3;
+            variable.DataType.Value = dataType;
+            variable.ValueAssignment.Value = ValueAssignmentTypeDataContract.Question;
+            item.Variables.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<MathFunctionVariableModelValueNode>();
+            item.Variables.Value.AddChildNode(new MathFunctionVariableModelValueNode(variable));
+            controller.Model.CurrentEvalItem.Value = item;
+            controller.Model.Lots.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<LotModelValueNode>();
+            controller.Model.QuestionsList.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<QuestionHelperModelValueNode>();
+            return controller;
+        }
+
+        // The non-compliances of a reply analysis (a dialog of the award edit): opened without its opener's model, Index closes it at once.
+        [Test]
+        public void TheReplyAnalysisNonCompliancesCloseWithoutTheirOpenersModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ReplyAnalysisNonCompliancesSupport/Index?replyUID=R1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On the award edit's model, the non-compliances of a reply analysis are those of its last opened envelope, read through the
+        // marketplace Tendering service: its plain stand-in gives no envelope and no non-compliance, so what the model held before is
+        // replaced by an empty list and the dialog shows its table without rows.
+        [Test]
+        public void TheReplyAnalysisNonCompliancesShowTheLastOpenedEnvelopesNone()
+        {
+            var controller = InRequest(new ReplyAnalysisNonCompliancesSupportController(), new NameValueCollection());
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
+            controller.Model.AllNonCompliances.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<InboxEnvelopeNonComplianceModelValueNode>();
+            var earlier = new InboxEnvelopeNonComplianceModel();
+            earlier.Notes.Value = "Earlier envelope's note";
+            controller.Model.AllNonCompliances.Value.AddChildNode(new InboxEnvelopeNonComplianceModelValueNode(earlier));
+
+            Assert.That(controller.Index("R1"), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.AllNonCompliances.Value.ChildNodesCount, Is.EqualTo(0));
+            StringAssert.DoesNotContain("Earlier envelope's note", Rendered(controller, "frmMainForm"));
+        }
+
+        // Under a credits rule that the company's credits do not cover, opening the non-compliances is refused with the credits message.
+        [Test]
+        public void TheReplyAnalysisNonCompliancesUnderACreditsRuleAreRefusedWithoutCredits()
+        {
+            var controller = InRequest(new ReplyAnalysisNonCompliancesSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ReplyAnalysisNonCompliances.ReplyAnalysisNonCompliancesSupport.Index",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            Assert.That(controller.Index("R1"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // The business operation selection of a buyer dossier: it opens on the operations the marketplace operations service's search
+        // finds (its plain stand-in finds none: an empty grid); a search by words redraws the grid, still empty; choosing an operation
+        // closes the dialog.
+        [Test]
+        public void TheBusinessOperationSelectionSearchesAndChoosesAnOperation()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectBusinessOperation/Index?onlyActive=true&profileName=P1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"grdFoundOperations\"", body);
+            StringAssert.DoesNotContain("grdFoundOperationstd_thSelect", body);
+
+            body = WebApplication.Get("Tendering/SelectBusinessOperation/Search?inputText=abc", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.StartsWith("<div id=\"grdFoundOperations\">", body);
+            StringAssert.DoesNotContain("<td", body);
+
+            body = WebApplication.Get("Tendering/SelectBusinessOperation/SelectOperation?operationId=5&operationName=Roads&operationUniqueIdentifier=OP5", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // The preliminary report template lookup of the award edit: opened without its opener's model, Index closes it at once.
+        [Test]
+        public void ThePreliminaryReportTemplateLookupClosesWithoutItsOpenersModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectPRTLookupSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On the award edit's model, a search asks the marketplace office service for the templates of the request's market (its plain
+        // stand-in finds none: the earlier results are dropped and the grid redrawn empty); choosing a template listed copies it onto
+        // the award and has the award edit refresh it, while an id the list does not hold closes the dialog and leaves the award's as it was.
+        [Test]
+        public void ThePreliminaryReportTemplateLookupSearchesAndCopiesTheChosenTemplate()
+        {
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new SelectPRTLookupSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
+            controller.Model.CurrentRequest.Value = new ProcedureRequestModel();
+            controller.Model.CurrentRequest.Value.Market.Value = "M1";
+            controller.Model.PreliminaryReportCatalogs.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModelValueNode>();
+            controller.Model.PreliminaryReportCatalogs.Value.AddChildNode(new AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModelValueNode(Template(6, "Earlier")));
+
+            Assert.That(controller.Search("report"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Model.PreliminaryReportCatalogs.Value.ChildNodesCount, Is.EqualTo(0));
+            StringAssert.Contains("id=\"grdTemplates\"", output.ToString());
+            StringAssert.DoesNotContain("Earlier", output.ToString());
+
+            controller.Model.PreliminaryReportCatalogs.Value.AddChildNode(new AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModelValueNode(Template(7, "Standard report")));
+            controller.Model.PreliminaryReportTemplate.Value = new AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModel();
+            var result = controller.Select(8) as ContentResult;
+            StringAssert.DoesNotContain("RefreshPreliminaryReportTemplate", result.Content);
+            Assert.That(controller.Model.PreliminaryReportTemplate.Value.Id.Value, Is.Null);
+
+            result = controller.Select(7) as ContentResult;
+            StringAssert.Contains("RefreshPreliminaryReportTemplate", result.Content);
+            Assert.That(controller.Model.PreliminaryReportTemplate.Value.Name.Value, Is.EqualTo("Standard report"));
+            Assert.That(controller.Model.PreliminaryReportTemplate.Value.Description.Value, Is.EqualTo("Standard report, described"));
+        }
+
+        private static AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModel Template(long id, string name)
+        {
+            var template = new AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModel();
+            template.Id.Value = id;
+            template.Name.Value = name;
+            template.Description.Value = name + ", described";
+            return template;
+        }
+
+        // The controller in a request, on an evaluation configuration's model whose current item holds criterion 5, scored on scale 9 of
+        // the given input, and no question yet.
+        private static SelectQuestionForEvaluationSupportController OnCriterionOfAnEvaluation(ScaleInputTypeDataContract input)
+        {
+            var controller = InRequest(new SelectQuestionForEvaluationSupportController(), new NameValueCollection());
+            controller.Model = new EvaluationConfigEditModel(EvaluationConfigEditInitActionEnum.Update, null);
+            var item = new EvaluationConfigItemModel();
+            var criterion = new EvaluationConfigCriterionModel();
+            criterion.Id.Value = 5;
+            criterion.ScaleId.Value = 9;
+            criterion.AssociatedQuestions.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<EvaluationSystemAssociatedQuestionModelValueNode>();
+            item.Criteria.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<EvaluationConfigCriterionModelValueNode>();
+            item.Criteria.Value.AddChildNode(new EvaluationConfigCriterionModelValueNode(criterion));
+            var scale = new RelativeEvaluationScaleModel();
+            scale.Id.Value = 9;
+            scale.InputType.Value = input;
+            item.Scales.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<RelativeEvaluationScaleModelValueNode>();
+            item.Scales.Value.AddChildNode(new RelativeEvaluationScaleModelValueNode(scale));
+            controller.Model.CurrentEvalItem.Value = item;
+            controller.Model.Lots.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<LotModelValueNode>();
+            controller.Model.QuestionsList.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<QuestionHelperModelValueNode>();
+            controller.Model.FilteredQuestionsList.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<QuestionHelperModelValueNode>();
+            return controller;
+        }
+
+        private static void AddQuestion(EvaluationConfigEditModel model, string pimId, BusinessItemPimTypeDataContract type, string lot)
+        {
+            var question = new QuestionHelperModel();
+            question.PimId.Value = pimId;
+            question.Content.Value = "Question " + pimId;
+            question.QuestionType.Value = type;
+            question.LotIdentifier.Value = lot;
+            model.QuestionsList.Value.AddChildNode(new QuestionHelperModelValueNode(question));
         }
 
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
