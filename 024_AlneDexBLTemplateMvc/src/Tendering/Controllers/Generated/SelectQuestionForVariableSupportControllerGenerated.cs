@@ -319,21 +319,5 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 this._fdsVariableSettingsTblTableSettingsTrHelpTextTdCell1.ColumnSpan = new IntValueWrapper(3);
             }
         }
-        /// <summary>
-        /// The top boundary row has three cells: the label, a nested table holding the checkbox and
-        /// numeric box, and a third cell left empty.
-        /// </summary>
-        /// <summary>
-        /// A nested single-row table keeps the checkbox and its numeric box side by side inside the
-        /// second cell.
-        /// </summary>
-        /// <summary>
-        /// Built the same way as the top boundary row, with three cells: label, nested checkbox and
-        /// box table, and an empty cell.
-        /// </summary>
-        /// <summary>
-        /// The button row sits below the settings row in the outer table and holds one cell
-        /// containing the buttons div.
-        /// </summary>
     }
 }
