@@ -20,18 +20,6 @@ namespace AlneDex.Mvc.Marketplace.Operations.Models
             return model;
         }
 
-        // A model per operation found, added to the given list (a new list when none is given); the list says whether more follow.
-        public static NodeBase<OperationModelValueNode> Transform(NodeBase<OperationModelValueNode> list, CustomListDataContract<OperationDataContract> dcs)
-        {
-            list = list ?? new NodeBase<OperationModelValueNode>();
-            if (dcs == null)
-                return list;
-            foreach (OperationDataContract dc in dcs)
-                list.AddChildNode(new OperationModelValueNode(Transform(null, dc)));
-            list.HasMoreChildNodes = dcs.HasMoreEntities;
-            return list;
-        }
-
         // An operation the operations search lists: its id, name, unique identifier and location put into the model (a new model when
         // none is given).
         public static OperationModel Transform(OperationModel model, OperationDisplayDataDataContract dc)
