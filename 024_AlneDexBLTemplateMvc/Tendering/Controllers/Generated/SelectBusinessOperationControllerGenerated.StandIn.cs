@@ -6,18 +6,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class SelectBusinessOperationControllerGenerated
     {
-        // Redraws the grid of the operations found at the page asked for.
-        protected virtual ActionResult FoundOperationsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
-        {
-            InitializeFoundOperationsElement();
-            if (_grdFoundOperations.ActivePaginator != null)
-                _grdFoundOperations.ActivePaginator.CurrentPage = pageNumber;
-            using (var writer = CreateHtmlTextWriter())
-            {
-                _grdFoundOperations.Render(writer);
-            }
-            return new EmptyResult();
-        }
+        // The page asked for: the screen's controller loads and redraws it.
+        protected abstract ActionResult FoundOperationsGoToPageInternal(int startIdx, int endIdx, int pageNumber);
 
         // None of the grid's columns offers an order (DisplayOrderBy is off on each): the grid is redrawn from its first page as it is.
         protected virtual ActionResult FoundOperationsOrderByInternal(string columnId, string sort)

@@ -6,29 +6,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class SelectQuestionForEvaluationSupportControllerGenerated
     {
-        // Redraws the grid of questions at the page asked for.
-        protected virtual ActionResult QuestionsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
-        {
-            RenderQuestions(pageNumber);
-            return new EmptyResult();
-        }
+        // The page asked for: the screen's controller redraws it.
+        protected abstract ActionResult QuestionsGoToPageInternal(int startIdx, int endIdx, int pageNumber);
 
         // None of the grid's columns offers an order (DisplayOrderBy is off on each): the grid is redrawn from its first page as it is.
         protected virtual ActionResult QuestionsOrderByInternal(string columnId, string sort)
         {
-            RenderQuestions(0);
-            return new EmptyResult();
-        }
-
-        private void RenderQuestions(int pageNumber)
-        {
-            InitializeQuestionsGridElement();
-            if (_grdQuestionsGrid.ActivePaginator != null)
-                _grdQuestionsGrid.ActivePaginator.CurrentPage = pageNumber;
-            using (var writer = CreateHtmlTextWriter())
-            {
-                _grdQuestionsGrid.Render(writer);
-            }
+            return QuestionsGoToPageInternal(0, 0, 0);
         }
     }
 }
