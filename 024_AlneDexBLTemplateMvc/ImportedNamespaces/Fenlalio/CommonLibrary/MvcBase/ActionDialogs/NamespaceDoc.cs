@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the namespace Fenlalio.CommonLibrary.MvcBase.ActionDialogs, which part 024's files import; it hides no name the part reads.
+// Stand-in for the maker's framework: the namespace Fenlalio.CommonLibrary.MvcBase.ActionDialogs, which part 024's files import; it hides no name the part reads.
 namespace Fenlalio.CommonLibrary.MvcBase.ActionDialogs
 {
     /// <summary>Makes the imported namespace exist while none of its types is used yet.</summary>
