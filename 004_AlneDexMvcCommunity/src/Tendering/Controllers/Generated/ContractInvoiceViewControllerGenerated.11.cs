@@ -241,7 +241,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
                 _txaNotesValue.Value = this.Model.CurrentInvoice.Value.Notes;
                 // Notes are limited to 250 characters on the text area, even though the area is
                 // shown disabled.
-                _txaNotesValue.MaxLength = (int)new Nullable<int>(250);
+                _txaNotesValue.MaxLength = new Nullable<int>(250);
                 // The node id is attached only when Notes exists and is enabled, using the same
                 // rule as the total value box.
                 if ((this.Model.CurrentInvoice.HasValue 

@@ -22,7 +22,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<short?> Cols { get; set; }
 
-        public int MaxLength { get; set; }
+        public int? MaxLength { get; set; }
 
         public bool IsReadOnly { get; set; }
 
