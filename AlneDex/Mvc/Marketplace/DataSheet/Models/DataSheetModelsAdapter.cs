@@ -8,7 +8,8 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
 
     public static class DataSheetModelsAdapter
     {
-        // A node per division received, added to the list (a new list when none is given).
+        // A node per division received, added to the list (a new list when none is given). The division's data contract (a stand-in)
+        // carries no field, so each node's model stays blank (no identifier, no label) until the contract has them.
         public static NodeBase<DataSheetDivisionInformationModelValueNode> Transform(NodeBase<DataSheetDivisionInformationModelValueNode> list, CustomListDataContract<DataSheetDivisionInformationDataContract> dcs)
         {
             if (list == null)

@@ -45,7 +45,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return model;
         }
 
-        // An item as the configuration's grid shows it: into the given model (a new one when none is given).
+        // An item as the configuration's grid shows it: into the given model (a new one when none is given). Its data contract (a
+        // stand-in) carries no field, so nothing is copied: the model stays as given (blank when new).
         public static EvaluationConfigItemModel Transform(EvaluationConfigItemModel model, EvaluationConfigItemGridViewDataContract dataContract)
         {
             if (dataContract == null)
@@ -65,7 +66,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return list;
         }
 
-        // The amendment of the request in course: into the given model (a new one when none is given).
+        // The amendment of the request in course: into the given model (a new one when none is given). Its data contract (a stand-in)
+        // carries no field, so nothing is copied: the model stays as given (blank when new).
         public static RequestAmendmentModel Transform(RequestAmendmentModel model, RequestAmendmentDataContract dataContract)
         {
             if (dataContract == null)

@@ -624,13 +624,15 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             return TransformModels(list, dcs, dc => new EvaluationMatrixTotalValueTypeValueNode(dc));
         }
 
-        // The questions of the request that an evaluation criterion can read (a new list when none is given).
+        // The questions of the request that an evaluation criterion can read (a new list when none is given). Their data contract (a
+        // stand-in) carries no field, so each question's model stays blank.
         public static NodeBase<QuestionHelperModelValueNode> Transform(NodeBase<QuestionHelperModelValueNode> list, CustomListDataContract<QuestionHelperDataContract> dcs)
         {
             return TransformModels(list, dcs, dc => new QuestionHelperModelValueNode(new QuestionHelperModel()));
         }
 
-        // A criterion of the evaluation configuration: into the given model (a new one when none is given).
+        // A criterion of the evaluation configuration: into the given model (a new one when none is given). Its data contract (a
+        // stand-in) carries no field, so nothing is copied: the model stays as given (blank when new).
         public static EvaluationConfigCriterionModel Transform(EvaluationConfigCriterionModel model, EvaluationConfigCriterionDataContract dc)
         {
             if (dc == null)
