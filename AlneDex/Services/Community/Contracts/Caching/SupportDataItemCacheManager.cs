@@ -1,6 +1,7 @@
 // Stand-in for the product's own code: the support data items' cache of the active reference lists (delivery conditions, payment
-// terms and modes, framework agreement points and pillars), which the contract detail modification view reads to show an item's
-// description for its identifier, and the support data models' lists of a company. It reads them from the Community support data
+// terms and modes, framework agreement points and pillars, fiduciary entities), which the contract detail modification view reads to
+// show an item's description for its identifier, the supplier warranty view's fiduciary entity choices, and the support data models'
+// lists of a company. It reads them from the Community support data
 // service at each call (none when it answers none).
 namespace AlneDex.Services.Community.Contracts.Caching
 {
