@@ -2,31 +2,16 @@
 // ordering of its grid of catalogs found, which the first commit's pieces call (and the screen's controller overrides) but do not hold.
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    using System;
-    using System.Linq;
     using System.Web.Mvc;
-    using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     public abstract partial class SelectBuyerCatalogLotsControllerGenerated
     {
         // The paging of the grid of the catalogs found: the screen's controller pages it.
         protected abstract ActionResult FoundBuyerCatalogsGoToPageInternal(int startIdx, int endIdx, int pageNumber);
 
-        // Orders the catalogs found by their title ("desc" for the descending order) and redraws the grid from its first page.
+        // None of the grid's columns offers an order (DisplayOrderBy is off on each): the grid is redrawn from its first page as it is.
         protected virtual ActionResult FoundBuyerCatalogsOrderByInternal(string columnId, string sort)
         {
-            if (Model.FoundBuyerCatalogs.HasValue)
-            {
-                Func<BuyerCatalogSimpleSearchQueryResultSetModelValueNode, string> titleOf = row => row.Value.CatalogTitle.Value;
-                var rows = string.Equals(sort, "desc", StringComparison.OrdinalIgnoreCase)
-                    ? Model.FoundBuyerCatalogs.Value.OrderByDescending(titleOf, StringComparer.CurrentCulture).ToList()
-                    : Model.FoundBuyerCatalogs.Value.OrderBy(titleOf, StringComparer.CurrentCulture).ToList();
-                var ordered = new NodeBase<BuyerCatalogSimpleSearchQueryResultSetModelValueNode>();
-                ordered.HasMoreChildNodes = Model.FoundBuyerCatalogs.Value.HasMoreChildNodes;
-                ordered.AddChildNodes(rows);
-                Model.FoundBuyerCatalogs.Value = ordered;
-            }
             RenderFoundBuyerCatalogs(0);
             return new EmptyResult();
         }
