@@ -7,10 +7,6 @@ namespace Fenlalio.CommonLibrary.Collections
     [Serializable]
     public class SentencePart<TKey, TValue>
     {
-        public SentencePart()
-        {
-        }
-
         public SentencePart(TKey key, TValue value)
         {
             Key = key;

@@ -6,10 +6,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
     public class MVCViewPasswordMeter : MVCViewElement
     {
-        public MVCViewPasswordMeter()
-        {
-        }
-
         public MVCViewPasswordMeter(string sentenceCode)
             : base(sentenceCode)
         {
