@@ -10,7 +10,10 @@ namespace AlneDex.Tests.BLTemplateMvc
     using AlneDex.BLTemplate.Mvc.Helpers;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
+    using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
+    using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
+    using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using AlneDex.Mvc.Community.Tendering.Models;
@@ -276,6 +279,62 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("<li>The field txtProcedureName is required.", body);
             StringAssert.Contains("<li>The field txtBusinessOperationText is required.", body);
+        }
+
+        // The task alerts dialog of a buyer dossier's approval works on the dossier edit's model (its screen is out of the build):
+        // without it, it closes. On it, Index shows the dialog; Confirm finds no task unassigned and no owner to attend to (the
+        // dossier's team holds no task), so the dossier takes the team of the workflow tree and the dialog closes, telling the dossier
+        // edit's ChangeState that all is OK. Under a credits rule on Confirm, a company without the credits is refused with the
+        // insufficient-credits message, and the dossier keeps its team.
+        [Test]
+        public void TheBuyerDossierTaskAlertsConfirmHandsTheTreesTeamToTheDossierAndClosesOk()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerDossierEditContinueWithTaskAlertsSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            var controller = TaskAlertsOnADossier();
+            Assert.That(controller.Index(null), Is.InstanceOf<ViewResult>());
+            var tree = controller.GetModelInstance<ApprovalWorkflowInstanceTreeViewModel>(controller.Model.TreeViewModelKey.Value);
+            var confirmed = controller.Confirm() as ContentResult;
+            Assert.That(confirmed, Is.Not.Null);
+            StringAssert.Contains("/Tendering/BuyerDossierEdit/ChangeState", confirmed.Content);
+            StringAssert.Contains("OK", confirmed.Content);
+            StringAssert.Contains("window.close()", confirmed.Content);
+            Assert.That(controller.Model.CurrentDossier.Value.Team.Value, Is.SameAs(tree.Team.Value));
+            Assert.That(controller.Model.TaskOwnersValidation.Value, Is.False);
+
+            var refused = TaskAlertsOnADossier();
+            var team = refused.Model.CurrentDossier.Value.Team.Value;
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.BuyerDossierEditContinueWithTaskAlerts.BuyerDossierEditContinueWithTaskAlertsSupport.Confirm",
+                CreditManagementHelper.CompanyCredits(refused.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(refused.Confirm(), Is.InstanceOf<ViewResult>());
+            Assert.That(refused.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(refused.Model.CurrentDossier.Value.Team.Value, Is.SameAs(team));
+        }
+
+        // The dialog on a dossier edit's model with a dossier, its team and its approval step, and the workflow tree's model (another
+        // team) kept under the key the dossier edit gives it.
+        private static BuyerDossierEditContinueWithTaskAlertsSupportController TaskAlertsOnADossier()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            context.Setup(c => c.Cache).Returns(HttpRuntime.Cache);
+            var controller = new BuyerDossierEditContinueWithTaskAlertsSupportController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            controller.Model = new BuyerDossierEditModel(BuyerDossierEditInitActionEnum.Update, BuyerDossierEditPerspectiveEnum.UpdateDossier);
+            controller.Model.CurrentDossier.Value = new BuyerDossierModel();
+            controller.Model.CurrentDossier.Value.Team.Value = new ProcedureTeamModel();
+            controller.Model.CurrentStep.Value = new StepMetaDataModel();
+            controller.Model.CurrentStep.Value.DocUniqueName.Value = "BuyerDossier";
+            var tree = new ApprovalWorkflowInstanceTreeViewModel();
+            tree.Team.Value = new ProcedureTeamModel();
+            controller.AddModel(tree.ModelKey.Value, tree);
+            controller.Model.TreeViewModelKey.Value = tree.ModelKey.Value;
+            return controller;
         }
 
         private static BuyerCatalogIndexedSearchQueryParametersDataContract CatalogQuery(BuyerCatalogManagementPerspectiveEnum folder)

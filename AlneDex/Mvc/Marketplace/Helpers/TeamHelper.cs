@@ -33,6 +33,13 @@ namespace AlneDex.Mvc.Marketplace.Helpers
             return false;
         }
 
+        // The same, for the tasks of the workflow named (the team's workflow sequence under that name; none named: every hook's), its
+        // validation complete or not, the workflow dismissed or not: the team holds no task, so none is left unassigned.
+        public static bool ProcedureTeamHasMissAssignTasks(ProcedureTeamModelValueNode pTeam, string workflowName, bool validateComplete = true, bool dismissWorkflow = false)
+        {
+            return false;
+        }
+
         // The name of a user assigned twice to the tasks of one step (none: null).
         public static string ProcedureTeamHasDuplicateUserInStepTasks(ProcedureTeamModelValueNode pTeam)
         {

@@ -13,5 +13,13 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
             var flag = (PermissionFlagsEnum)Enum.Parse(typeof(PermissionFlagsEnum), permission.ToString());
             return (permissionLevel & (short)flag) != 0;
         }
+
+        // The validation of the team's task owners against the workflow of the hook named, for the procedure document named: the
+        // team's documents whose tasks' owners need attention (the task alerts dialogs go on when there is none). The procedure team
+        // model holds no task yet (see AlneDex.Mvc.Marketplace.Helpers.TeamHelper), so no document needs attention.
+        public static AlneDex.Mvc.Marketplace.Workflow.Models.TeamDocumentsHelperModel ProcessWorkflowHooks(string workflowName, string docUniqueName, ProcedureTeamModel team, Fenlalio.CommonLibrary.SOA.IRequestCaller caller, bool validateComplete = false)
+        {
+            return new AlneDex.Mvc.Marketplace.Workflow.Models.TeamDocumentsHelperModel();
+        }
     }
 }

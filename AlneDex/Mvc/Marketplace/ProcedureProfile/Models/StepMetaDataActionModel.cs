@@ -16,6 +16,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(Name);
             Enabled = new BooleanValueNode();
             AddChildNode(Enabled);
+            WorkflowHook = new StepMetaDataWorkflowHookModelValueNode();
+            AddChildNode(WorkflowHook);
         }
 
         public StringValueNode Name { get; set; }
@@ -24,5 +26,9 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 
         // The action's parameters (name, value), as the procedure profile configures them.
         public Dictionary<string, string> Parameters { get; } = new Dictionary<string, string>();
+
+        // The approval workflow the action runs through (none: the action needs no approval), as the buyer dossier's task alerts
+        // dialog reads it.
+        public StepMetaDataWorkflowHookModelValueNode WorkflowHook { get; set; }
     }
 }

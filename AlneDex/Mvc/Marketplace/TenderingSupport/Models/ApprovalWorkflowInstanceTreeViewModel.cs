@@ -1,0 +1,11 @@
+// Plain stand-in for the product's own code: the model of the approval workflow instance tree view (the marketplace include that
+// a procedure document's task alerts dialog shows); its members are in its generated base.
+namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
+{
+    using System;
+
+    [Serializable]
+    public class ApprovalWorkflowInstanceTreeViewModel : Generated.ApprovalWorkflowInstanceTreeViewModelGenerated
+    {
+    }
+}
