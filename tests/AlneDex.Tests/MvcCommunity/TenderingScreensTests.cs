@@ -606,6 +606,19 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(found, Does.Contain("SEARCH RESULTS FOR &#39;bridge works&#39;").And.Contain("grdResultList").And.Not.Contain("spnMatchingResultReference_0"));
         }
 
+        // Part 004's contract notice management is in the build beside part 024's, at the same area and name; this marketplace
+        // application answers Tendering/ContractNoticeManagement with part 024's (business-line) screen: its result grid's request
+        // reference column, not part 004's reference column.
+        [Test]
+        public void TheContractNoticeManagementAddressAnswersTheBusinessLineScreen()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/ContractNoticeManagement/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("grdResultList_thRequestReference").And.Not.Contain("grdResultList_thReferenceCol"));
+        }
+
         // The contract invoice view of an invoice id: the backend's stand-in keeps no invoice and answers the invoice of that id with no
         // field filled, so the view opens with its supplier's fields empty; its download of an attachment sends the browser to the
         // archive's file, with a parameter that keeps a cached answer from being shown.

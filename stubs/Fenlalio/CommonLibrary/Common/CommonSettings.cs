@@ -78,5 +78,8 @@ namespace Fenlalio.CommonLibrary.Common
                 return int.TryParse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"], out size) && size > 0 ? size : 100;
             }
         }
+
+        // The time zone a public (anonymous) visitor's dates are shown in: the setting "PublicDefaultTimeZoneCode".
+        public static string PublicDefaultTimeZoneCode => ConfigurationManager.AppSettings["PublicDefaultTimeZoneCode"];
     }
 }

@@ -3,6 +3,7 @@ namespace Fenlalio.CommonLibrary.Common
 {
     public enum ControllerType
     {
-        None
+        None,
+        Public
     }
 }

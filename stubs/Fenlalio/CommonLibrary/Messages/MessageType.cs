@@ -77,6 +77,8 @@ namespace Fenlalio.CommonLibrary.Messages
         // ... and the warning of a search too short, as the skin management bulk action names it.
         Insufficient = Warning,
         // ... and the refusal of part 024's contract company selection (no company selected, no contracting company).
-        NegativeFeedback = Error
+        NegativeFeedback = Error,
+        // ... and part 004's contract notice management's refusal of a search criterion too short.
+        Exception = Error
     }
 }

@@ -23,7 +23,8 @@ namespace Fenlalio.CommonLibrary.MvcBase
         // the controllers build, for every area whose controllers the application holds.
         protected virtual void RegisterRoutes(RouteCollection routes)
         {
-            routes.Add("AlneDex_Area", new AreaControllerRoute());
+            // A marketplace application answers, where parts declare the same area and controller, the marketplace's screen.
+            routes.Add("AlneDex_Area", new AreaControllerRoute(IsMarketplaceApplication));
         }
     }
 }

@@ -1,7 +1,10 @@
 // Stand-in for the maker's framework: routes "Area/Controller/Action[/objectid]" to the controller
 // declared in a namespace "*.Area.Controllers", and lets other URLs fall through to later routes.
 // Where several parts declare the controller, the one whose namespace is nearest to a namespace that the
-// application's routes name answers (most leading segments in common; on a tie, the first found).
+// application's routes name answers (most leading segments in common; on a tie, the first found). On a marketplace application
+// (AlneDexApplicationBase.IsMarketplaceApplication) the marketplace's screen answers before: a controller built on the business
+// line's controller bases (BusinessLineControllerBase on the marketplace controller base, BusinessLineManagementControllerBase),
+// whose same-named screen of the community (part 004's public contract notice management) belongs to another application.
 namespace Fenlalio.CommonLibrary.MvcBase
 {
     using System;
@@ -16,12 +19,18 @@ namespace Fenlalio.CommonLibrary.MvcBase
     public class AreaControllerRoute : Route
     {
         private static Dictionary<string, Type> controllers;
+        private static bool marketplace;
 
-        public AreaControllerRoute()
+        public AreaControllerRoute() : this(false)
+        {
+        }
+
+        public AreaControllerRoute(bool marketplaceApplication)
             : base("{area}/{controller}/{action}/{objectid}",
                    new RouteValueDictionary(new { action = "Index", objectid = UrlParameter.Optional }),
                    new MvcRouteHandler())
         {
+            marketplace = marketplaceApplication;
         }
 
         public override RouteData GetRouteData(HttpContextBase httpContext)
@@ -58,11 +67,28 @@ namespace Fenlalio.CommonLibrary.MvcBase
                 {
                     string[] segments = type.Namespace.Split('.');
                     string key = segments[segments.Length - 2] + "/" + type.Name.Substring(0, type.Name.Length - "Controller".Length);
-                    if (!found.ContainsKey(key) || Nearness(type, named) > Nearness(found[key], named))
+                    if (!found.ContainsKey(key) || Precedes(type, found[key], named))
                         found[key] = type;
                 }
             }
             return controllers = found;
+        }
+
+        // Whether the controller answers its area and name before the one found so far: the marketplace's screen on a marketplace
+        // application, else the nearest namespace.
+        private static bool Precedes(Type type, Type other, string[] named)
+        {
+            if (marketplace && IsMarketplaceScreen(type) != IsMarketplaceScreen(other))
+                return IsMarketplaceScreen(type);
+            return Nearness(type, named) > Nearness(other, named);
+        }
+
+        private static bool IsMarketplaceScreen(Type type)
+        {
+            for (Type t = type.BaseType; t != null; t = t.BaseType)
+                if (t.Name.StartsWith("BusinessLine") && t.Name.Contains("ControllerBase"))
+                    return true;
+            return false;
         }
 
         private static int Nearness(Type type, string[] named) =>

@@ -27,7 +27,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using global::AlneDex.Mvc.Community.Tendering.ResourceManager;
     using global::AlneDex.BLTemplate.Mvc.Tendering.Models;
     
-    public abstract partial class ContractNoticeManagementControllerGenerated : BusinessLineManagementControllerBase<ContractNoticeManagementModel>
+    public abstract partial class ContractNoticeManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeManagementModel>
     {
     
         /// <summary>

@@ -60,7 +60,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Partial class containing generated code for <see cref="Models.ContractNoticeManagementModel" />
     /// </summary>
-    public abstract partial class ContractNoticeManagementControllerGenerated : BusinessLineManagementControllerBase<ContractNoticeManagementModel>
+    public abstract partial class ContractNoticeManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeManagementModel>
     {
         /// <summary>
         /// Initializes the custom query result grid link change paging style element.

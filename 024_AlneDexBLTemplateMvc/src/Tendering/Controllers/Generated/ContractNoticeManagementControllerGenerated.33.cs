@@ -386,12 +386,12 @@ Model.SearchCriteria.Value.OrderParam.Value = GetSortOrder<ContractIndexedSearch
             if (!AvoidCallingInitTransaction)
             {
                 
-                InitContractNoticeManagementModelResponseMessage _responseMessage = null;
+                AlneDex.BLTemplate.Services.Contracts.Tendering.InitContractNoticeManagementModelResponseMessage _responseMessage = null;
                 // The client is disposed as soon as the call returns. FillModel then works only on
                 // the response message.
                 using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
-                    InitContractNoticeManagementModelRequestMessage _requestMessage = new InitContractNoticeManagementModelRequestMessage(this.CurrentUserContext) { };
+                    AlneDex.BLTemplate.Services.Contracts.Tendering.InitContractNoticeManagementModelRequestMessage _requestMessage = new AlneDex.BLTemplate.Services.Contracts.Tendering.InitContractNoticeManagementModelRequestMessage(this.CurrentUserContext) { };
                     FillInitModelRequestMessage(_requestMessage);
 
                     _responseMessage = client.InitContractNoticeManagementModel(_requestMessage);

@@ -28,7 +28,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ContractNoticeManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeManagementModel>
     {
 
-        protected virtual void FillInitModelRequestMessage(InitContractNoticeManagementModelRequestMessage req)
+        protected virtual void FillInitModelRequestMessage(AlneDex.BLTemplate.Services.Contracts.Tendering.InitContractNoticeManagementModelRequestMessage req)
         {
             req.InitialSearchParameters = new ContractIndexedSearchQueryQueryParametersDataContract();
             req.PerpectiveName = this.Model.CurrentPerspective.ToString();
@@ -39,9 +39,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             this.FillQueryParameters(req.InitialSearchParameters);
             // The init action name is sent only for Index. For other actions it keeps its default
             // value.
-            if ((this.Model.InitAction == ContractNoticeManagementInitActionEnum.Index))
+            if ((this.Model.InitAction == AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeManagementInitActionEnum.Index))
             {
-                req.ControllerInitActionName = ContractNoticeManagementInitActionEnum.Index.ToString();
+                req.ControllerInitActionName = AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeManagementInitActionEnum.Index.ToString();
             }
 
         }

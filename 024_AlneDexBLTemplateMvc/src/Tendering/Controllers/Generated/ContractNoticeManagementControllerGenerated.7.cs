@@ -13,7 +13,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Controller of the ContractNoticeManagement functionality, which inherits the BusinessLineManagementController that it extends.
 	/// </summary>
-	public abstract partial class ContractNoticeManagementControllerGenerated : BusinessLineManagementControllerBase<ContractNoticeManagementModel>
+	public abstract partial class ContractNoticeManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeManagementModel>
 	{
 		/// <summary>
         /// Method used to initialize the dtmbPublishDateJoueFrom that represents MVCViewDateTimeBox generated class.

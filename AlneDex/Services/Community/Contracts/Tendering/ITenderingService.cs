@@ -216,6 +216,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         InitContractNoticeManagementIFrameModelResponseMessage InitContractNoticeManagementIFrameModel(InitContractNoticeManagementIFrameModelRequestMessage request);
 
         [OperationContract()]
+        InitContractNoticeManagementModelResponseMessage InitContractNoticeManagementModel(InitContractNoticeManagementModelRequestMessage request);
+
+        [OperationContract()]
         InitContractInvoiceViewModelResponseMessage InitContractInvoiceViewModel(InitContractInvoiceViewModelRequestMessage request);
 
         [OperationContract()]

@@ -1249,6 +1249,24 @@ namespace AlneDex.Services.Community.Contracts.Tendering
             }
         }
 
+        public virtual InitContractNoticeManagementModelResponseMessage InitContractNoticeManagementModel(InitContractNoticeManagementModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitContractNoticeManagementModel", request);
+                return this.Channel.Service.InitContractNoticeManagementModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitContractNoticeManagementModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitContractNoticeManagementModel", request);
+            }
+        }
+
         public virtual InitContractInvoiceViewModelResponseMessage InitContractInvoiceViewModel(InitContractInvoiceViewModelRequestMessage request)
         {
             try

@@ -63,6 +63,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 
             // The message edit screen: the messages service did not send the message (its text answers the sentence's code).
             public static TranslatorValueWrapper MessageEditNotSent => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.MessageEditNotSent", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.CommonMessages.MessageEditNotSent") };
+
+            // {0}: the fewest characters the company data criterion of a search takes.
+            public static TranslatorValueWrapper CompanyDataMinCharacters => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.CompanyDataMinCharacters", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("Please enter at least {0} characters of the company data to search.") };
+
+            // {0}: the fewest characters the procedure data criterion of a search takes.
+            public static TranslatorValueWrapper ProcedureDataMinCharacters => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.ProcedureDataMinCharacters", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("Please enter at least {0} characters of the procedure data to search.") };
         }
 
         public static class MessagesMessages

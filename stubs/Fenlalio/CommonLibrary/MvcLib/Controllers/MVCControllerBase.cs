@@ -1089,5 +1089,21 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             foreach (var row in rows)
                 row.Render(writer);
         }
+
+        // The high-contrast version of the skin (part 004's contract notice management overrides it): the action flips the visitor's
+        // choice (kept in the session), reads the skin's manifest again and shows the screen anew.
+        public virtual ActionResult ToggleHighContrastMode()
+        {
+            if (Session != null)
+                Session["HighContrastMode"] = !((Session["HighContrastMode"] as bool?) ?? false);
+            LoadSkinManifest();
+            return RedirectToAction("Index");
+        }
+
+        // Reads the skin's manifest (its style sheets) for the contrast chosen; the stand-in's skin has one manifest, nothing to
+        // read again.
+        protected virtual void LoadSkinManifest()
+        {
+        }
     }
 }

@@ -290,6 +290,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         NumberLine = Normal,
         // ... and part 024's contract company selection's: the page numbers, each page fetched as it is reached.
         MultiGoToPage = Normal,
+        // ... and part 004's contract notice management: a search's items, or browsing by pages.
+        Search = Normal,
+        Browse = Pagination,
         // ... and part 004's contract notice management in a frame: the items, or the pages.
         ITEMS = Normal,
         PAGES = Pagination

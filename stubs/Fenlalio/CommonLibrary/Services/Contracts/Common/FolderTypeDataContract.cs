@@ -121,6 +121,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the support data management's: a folder a user saves (the standard reset) and the system's (the custom path).
         UserFolder = Search,
         SystemFolder = Custom,
+        SCREENINSTANCEFOLDER = Custom,
         DynamicFolder = Custom,
         Management = Search
     }
