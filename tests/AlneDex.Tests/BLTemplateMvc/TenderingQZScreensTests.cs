@@ -1068,6 +1068,67 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.PreliminaryReportTemplate.Value.Description.Value, Is.EqualTo("Standard report, described"));
         }
 
+        // The details of an award's report (a dialog of the award edit): opened without its opener's model, View and Cancel close it at once.
+        [Test]
+        public void TheReportDetailsCloseWithoutTheirOpenersModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ReportDetailsSupport/View?uniqueIdentifier=PR1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            body = WebApplication.Get("Tendering/ReportDetailsSupport/Cancel", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On the award edit's model, the details of a preliminary report that has no final documents open with an empty documents list
+        // (the documents an earlier report showed are dropped) and leave the announcement as it was.
+        [Test]
+        public void TheReportDetailsOfAReportWithoutDocumentsOpenWithAnEmptyList()
+        {
+            var controller = InRequest(new ReportDetailsSupportController(), new NameValueCollection());
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
+            var report = new PreliminaryReportModel();
+            report.UniqueIdentifier.Value = "PR1";
+            report.AnnouncementMessage.Value = "Report announced";
+            controller.Model.PreliminaryReports.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<PreliminaryReportModelValueNode>();
+            controller.Model.PreliminaryReports.Value.AddChildNode(new PreliminaryReportModelValueNode(report));
+            controller.Model.ReportDocumentsAux.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode>();
+            controller.Model.ReportDocumentsAux.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode(new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModel()));
+
+            Assert.That(controller.View("PR1"), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.ReportDocumentsAux.Value.ChildNodesCount, Is.EqualTo(0));
+            Assert.That(controller.Model.AnnouncementMessageAux.Value, Is.Not.EqualTo("Report announced"));
+        }
+
+        // Downloading a report's document that the documents service does not hold (its stand-in holds none) is refused with the
+        // framework's "document not available" message, and no redirect to the archive is written.
+        [Test]
+        public void TheReportDetailsRefuseToDownloadADocumentTheArchiveDoesNotHold()
+        {
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new ReportDetailsSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
+
+            Assert.That(controller.DownloadPreliminarReport(5), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member("CommonLibrary.DocHelper.DocumentNotAvailable"));
+            StringAssert.DoesNotContain("location", output.ToString());
+        }
+
+        // Under a credits rule that the company's credits do not cover, opening a report's details is refused with the credits message.
+        [Test]
+        public void TheReportDetailsUnderACreditsRuleAreRefusedWithoutCredits()
+        {
+            var controller = InRequest(new ReportDetailsSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ReportDetails.ReportDetailsSupport.View",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            Assert.That(controller.View("PR1"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
         private static AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModel Template(long id, string name)
         {
             var template = new AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModel();

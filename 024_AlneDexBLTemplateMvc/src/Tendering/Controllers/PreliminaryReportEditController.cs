@@ -313,7 +313,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             OwnerModel owner = new OwnerModel();
             owner.Code.Value = this.Model.CustomOwnerCodes.Value;
-            owner.OwnerType.Value = (Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerTypeDataContract)Enum.Parse(typeof(Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerTypeDataContract), this.Model.CustomOwnerTypes.Value);
+            owner.OwnerType.Value = this.Model.CustomOwnerTypes.Value;
 
             // Without a clone, the owner is appended to the existing owners of the uploader's
             // document. Calling this twice on the same model adds the same owner twice.

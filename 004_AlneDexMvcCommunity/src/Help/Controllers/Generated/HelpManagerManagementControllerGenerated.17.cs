@@ -225,13 +225,13 @@ namespace AlneDex.Mvc.Community.Help.Controllers.Generated
             // OwnerType must be set on the posted owner, or reading its Value throws. Only User
             // and Company fill OwnerCode; any other owner type keeps whatever code the popup
             // supplied.
-            switch (((ValueNodeBase<Nullable<OwnerTypeDataContract>, INode>)(((FolderOwnerModelGenerated)(((ValueNodeBase<OwnerModel, INode>)(((FolderModelGenerated)(folderListEntry)).Owner)).Value)).OwnerType)).Value.Value)
+            switch (((ValueNodeBase<Nullable<OwnerTypeDataContract>, INode>)(((FolderOwnerModelGenerated)(((ValueNodeBase<FolderOwnerModel, INode>)(((FolderModelGenerated)(folderListEntry)).Owner)).Value)).OwnerType)).Value.Value)
             {
                 case OwnerTypeDataContract.User:
-                    ((ValueNodeBase<string, INode>)(((FolderOwnerModelGenerated)(((ValueNodeBase<OwnerModel, INode>)(((FolderModelGenerated)(folderListEntry)).Owner)).Value)).OwnerCode)).Value = this.CurrentUserContext.UserCode;
+                    ((ValueNodeBase<string, INode>)(((FolderOwnerModelGenerated)(((ValueNodeBase<FolderOwnerModel, INode>)(((FolderModelGenerated)(folderListEntry)).Owner)).Value)).OwnerCode)).Value = this.CurrentUserContext.UserCode;
                     break;
                 case OwnerTypeDataContract.Company:
-                    ((ValueNodeBase<string, INode>)(((FolderOwnerModelGenerated)(((ValueNodeBase<OwnerModel, INode>)(((FolderModelGenerated)(folderListEntry)).Owner)).Value)).OwnerCode)).Value = this.CurrentUserContext.CurrentCompanyCode;
+                    ((ValueNodeBase<string, INode>)(((FolderOwnerModelGenerated)(((ValueNodeBase<FolderOwnerModel, INode>)(((FolderModelGenerated)(folderListEntry)).Owner)).Value)).OwnerCode)).Value = this.CurrentUserContext.CurrentCompanyCode;
                     break;
             }
             ((ValueNodeBase<string, INode>)(((FolderModelGenerated)(folderListEntry)).FolderCode)).Value = Guid.NewGuid().ToString();

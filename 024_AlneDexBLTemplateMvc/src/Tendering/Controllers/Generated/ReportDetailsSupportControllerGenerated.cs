@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Techspecs.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -23,7 +22,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// are built lazily into fields, and derived controllers customise behaviour by overriding the
 	/// virtual Initialize*, *Internal and Process*BoundArguments members.
 	/// </summary>
-	public abstract class ReportDetailsSupportControllerGenerated : AlneDex.BLTemplate.Mvc.ServiceExtensions.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel>
+	public abstract class ReportDetailsSupportControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel>
 	{
 		#region constants
 		private const string AREA_NAME = "Tendering";
@@ -315,7 +314,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// Builds one grid row per document node. The three cells share a single
 				// MVCViewGridRow, and element ids carry the row index so they stay unique, for
 				// example lnkFDDocumentSV_0 and lnkFDDocumentSV_1.
-				var rowsCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode>(delegate(int rowIdxReportDocumentSV, Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode item) 
+				var rowsCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode>(delegate(int rowIdxReportDocumentSV, Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode item) 
 				{
 					var currentViewGridRow = new MVCViewGridRow(this._grdReportDocumentSV, rowIdxReportDocumentSV, null) { Controller = this };
 					//column fDTypeCol

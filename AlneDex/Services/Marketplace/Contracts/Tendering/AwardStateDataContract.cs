@@ -27,6 +27,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         New,
         [EnumMember]
-        Editable
+        Editable,
+        // An award being edited (the award edit's report details dialog offers its documents' removal then).
+        [EnumMember]
+        Edition
     }
 }

@@ -12,9 +12,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         {
             BaseState = new AwardStateValueNode();
             AddChildNode(BaseState);
+            UniqueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
+            AddChildNode(UniqueIdentifier);
         }
 
         // The award's state (an open award takes notes and non-compliances on its qualification items).
         public AwardStateValueNode BaseState { get; set; }
+
+        // The award's unique identifier (the owner code of the documents stored for it).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode UniqueIdentifier { get; set; }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: the generated base of OwnerModel, the owner of a saved folder (the management screens read
+// Stand-in for the maker's framework: the generated base of FolderOwnerModel, the owner of a saved folder (the management screens read
 // the owner through it).
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
 {
