@@ -24,6 +24,9 @@
 // The init of the evaluation configuration edit of a request: the evaluation configurations are kept by the marketplace backend, which
 // no part ships, so the request asked for has a configuration with no item yet, to be defined by the methods and definition types
 // there are; the modules a company holds are kept there too, so the user has no access to the evaluation module.
+// The init of the procedure assessment edit: the assessments and the replies are kept by the marketplace backend, which no part
+// ships, so it answers the assessment of the document asked for (of the request asked for), with no reply received nor analysed and
+// nothing published.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -119,6 +122,30 @@ namespace ServiceHost.BLTemplate
                         flag.SetValue(response, false);
                 return response;
             }
+        }
+
+        /// <summary>Answers the assessment of the document asked for (of the request asked for, when one is), with no reply received nor
+        /// analysed (the replies are the marketplace backend's) and nothing published: each of its yes-or-no states is no.</summary>
+        public InitProcedureAssessmentEditModelResponseMessage InitProcedureAssessmentEditModel(InitProcedureAssessmentEditModelRequestMessage request)
+        {
+            // The inbox of the assessment: the one kept here under the id asked for (with its phases), else an inbox of that id (none
+            // when no id is asked for: a view names none).
+            KeyValuePair<ProcedureInboxDataContract, List<OpeningPhaseDataContract>> inbox;
+            lock (inboxes)
+                inbox = inboxes.Values.FirstOrDefault(i => request.ProcedureInboxId != null && i.Key.Id == request.ProcedureInboxId);
+            var response = new InitProcedureAssessmentEditModelResponseMessage
+            {
+                CurrentAssessment = new ProcedureAssessmentDataContract { UniqueIdentifier = request.DocUniqueIdentifier, RequestUniqueIdentifier = request.RequestUniqueIdentifier },
+                CurrentRequestUniqueIdentifier = request.RequestUniqueIdentifier,
+                AssessmentDocUniqueName = request.DocUniqueName,
+                CurrentInbox = inbox.Key ?? new ProcedureInboxDataContract { Id = request.ProcedureInboxId },
+                ProcedureInboxUniqueIdentifier = inbox.Key?.UniqueIdentifier,
+                OpeningPhases = inbox.Value == null ? null : new CustomListDataContract<OpeningPhaseDataContract>(inbox.Value),
+            };
+            foreach (System.Reflection.PropertyInfo flag in response.GetType().GetProperties().Where(p => p.PropertyType == typeof(bool?) && p.CanWrite))
+                if (flag.GetValue(response) == null)
+                    flag.SetValue(response, false);
+            return response;
         }
 
         /// <summary>Answers a request to cancel with no reason yet (the include names no request: the opener's is canceled).</summary>

@@ -229,6 +229,38 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(location, Does.EndWith("/Common/ErrorPage/Index?ErrorCode=1002&prevCtxUrl=%2fTendering%2fOpportunityDossierWorkArea%2fIndex").IgnoreCase);
         }
 
+        // The procedure assessment edit of a request's replies, as the inbox opens it (Update) and as a link to the document opens it
+        // (View): the business-line Tendering service's stand-in answers the assessment of the document with no reply received nor
+        // analysed: the page shows its toolbar (finish, open, publish) and its replies area with no reply in it.
+        [Test]
+        public void TheProcedureAssessmentEditOpensOnTheAssessmentWithNoReply()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ProcedureAssessmentEdit/Update?requestUniqueIdentifier=R-1&docUniqueName=ProcedureAssessment&procedureInboxId=3&phaseId=7&docUniqueIdentifier=PA-1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("class=\"BreadCrumbLabel\">Procedure Assessment<", body);
+            StringAssert.Contains("id=\"btnFinishAssessment\"", body);
+            Assert.That(Regex.Match(body, "<div[^>]*id=\"divSinglePhaseView_divTableSinglePhase_sumSinglePhaseRegion_tblBidsContent_trrow2_tdcell1_divDivAllEnvelopes\"[^>]*>\\s*</div>").Success, body);
+
+            body = WebApplication.Get("Tendering/ProcedureAssessmentEdit/View?docUniqueIdentifier=PA-1&docUniqueName=ProcedureAssessment", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"btnFinishAssessment\"", body);
+        }
+
+        // Finishing the assessment is refused while a reply is not analysed yet, with the screen's own warning (nothing is committed).
+        [Test]
+        public void TheAssessmentIsNotFinishedWhileAReplyIsNotAnalysed()
+        {
+            var controller = OnAssessment(new ProcedureAssessmentEditController());
+            controller.Model.ReplyAnalysis.Value.AddChildNode(new AlneDex.Mvc.Marketplace.Tendering.Models.ReplyAnalysisModelValueNode(
+                new AlneDex.Mvc.Marketplace.Tendering.Models.ReplyAnalysisModel { BaseState = { Value = ReplyAnalysisStateDataContract.NotAnalized } }));
+
+            controller.FinishAssessment(null);
+
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ProcedureAssessmentEditFinishAssessmentRepliesWarning.Value));
+        }
+
         // The dialog on the procedure assessment edit's model, in a request.
         private static T OnAssessment<T>(T controller) where T : MVCControllerBase<ProcedureAssessmentEditModel>
         {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -22,6 +21,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.SOA;
+using ProcedureProfileServiceClient = AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient;
+using TenderingServiceClient = AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
@@ -222,11 +223,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         protected override ActionResult PublishBiddersListInternal()
         {
             return DossierHelper.PublishBiddersList(
-                disclaimerBiddersList: this.Model.DisclaimerBiddersList.Value,
-                uniqueRequestId: this.Model.CurrentAssessment.Value.RequestUniqueIdentifier.Value,
+                disclaimer: this.Model.DisclaimerBiddersList.Value,
+                requestUniqueIdentifier: this.Model.CurrentAssessment.Value.RequestUniqueIdentifier.Value,
                 isPublic: this.Model.BiddersListIsPublic.Value.Value,
-                uniqueId: this.Model.ModelKey.Value,
-                controller: this);
+                modelKey: this.Model.ModelKey.Value,
+                ctrl: this);
         }
 
         public ActionResult BiddersListPublished()
@@ -266,11 +267,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         protected override ActionResult PublishBiddersRepliesListInternal()
         {
             return DossierHelper.PublishBiddersRepliesList(
-                disclaimerBiddersProposalsList: this.Model.DisclaimerBiddersProposalsList.Value,
-                uniqueRequestId: this.Model.CurrentAssessment.Value.RequestUniqueIdentifier.Value,
+                disclaimer: this.Model.DisclaimerBiddersProposalsList.Value,
+                requestUniqueIdentifier: this.Model.CurrentAssessment.Value.RequestUniqueIdentifier.Value,
                 isPublic: this.Model.BiddersProposalsListIsPublic.Value.Value,
-                uniqueId: this.Model.ModelKey.Value,
-                controller: this);
+                modelKey: this.Model.ModelKey.Value,
+                ctrl: this);
         }
 
         public ActionResult RepliesListPublished()

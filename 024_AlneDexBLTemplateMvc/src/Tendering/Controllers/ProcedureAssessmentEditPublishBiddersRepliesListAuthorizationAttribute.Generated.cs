@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.Authorization;
-	using AlneDex.BLTemplate.Mvc.Tendering.Constants;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 	public class ProcedureAssessmentEditPublishBiddersRepliesListAuthorizationAttributeGenerated : AlneDexAuthorizationAttribute

@@ -32,6 +32,14 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
         {
         }
 
+        // The engine asked, after a change of the document, to go on to the step it answered (the procedure instance's next step):
+        // as RedirectToStep, the screen stays on its step (the engine's steps are not rebuilt). The flag and the last argument are
+        // the callers' (the procedure assessment edit gives the flag alone).
+        protected void HandleDorviFen(StepMetaDataModel step, bool flag = false, object argument = null)
+        {
+            RedirectToStep(step);
+        }
+
         // The screen ran an action of the step (an action type name of the procedure documents' configuration): the step records it.
         protected void OnDocumentExecutedAction(System.Enum action)
         {

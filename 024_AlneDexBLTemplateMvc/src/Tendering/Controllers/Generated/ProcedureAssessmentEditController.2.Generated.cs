@@ -7,12 +7,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Client;
-    using Fenlalio.CommonLibrary.Common.Client.AuthorizationRules;
-    using Fenlalio.CommonLibrary.Common.Client.CrossCutting;
-    using Fenlalio.CommonLibrary.Common.MetaModel.ViewServices;
-    using Fenlalio.CommonLibrary.Common.MetaModel.ViewServices.Document;
-    using Fenlalio.CommonLibrary.Common.MetaModel.ViewServices.MainMenu;
-    using Fenlalio.CommonLibrary.Common.MetaModel.ViewServices.Table;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -22,8 +16,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.ModelInitializers;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.Sections;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ControllersEnt;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -25,7 +24,6 @@ using System.Web.Mvc;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Expressions;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Services.Marketplace.Contracts.Generated.Tendering;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

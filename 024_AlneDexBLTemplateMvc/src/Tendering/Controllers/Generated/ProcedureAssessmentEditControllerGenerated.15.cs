@@ -16,10 +16,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.EntitiesLogic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configurations;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -27,7 +25,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.AjaxListHelphers;
 using AlneDex.Services.Community.Entities;
 using AlneDex.Mvc.Community.Models.Generated;
 
@@ -38,22 +35,10 @@ using AlneDex.Services.Marketplace.Contracts.Common;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Entities;
-using AlneDex.BLTemplate.Services.Entities.Tendering;
 
-using AlneDex.Archive.Client.DataProxies;
-using AlneDex.Archive.Client.DataProxies.Database.Interface;
-using AlneDex.Archive.Client.DataProxies.Database.Standard;
-using AlneDex.Archive.Client.DataProxies.Dummy;
 
-using AlneDex.Archive.Client.Executors;
-using AlneDex.Archive.Client.Executors.SqlCommands;
 
 using AlneDex.Archive.Client.Entities;
-using AlneDex.Archive.Client.DataProxies.Database.DTO;
-using AlneDex.Archive.Client.Downloaders;
-using AlneDex.Archive.Client.DataProxies.WcfRestClients;
-using AlneDex.Archive.Client.ClientFactory;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents;
 using AlneDex.Mvc.Marketplace.Tendering.Models;

@@ -6,25 +6,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fieldsets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TableWidget;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ModalPages;
     using AlneDex.BLTemplate.Services.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.DataControllers;
     using System;
     using System.Web;
     using System.Collections.Generic;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.DataProviders;
     using Fenlalio.CommonLibrary.MvcLib.HtmlElements;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Helpers;
     using Newtonsoft.Json;
-    using Fenlalio.CommonLibrary.Common.OutputFormatting;
     
     
     public abstract partial class ProcedureAssessmentEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureAssessmentEditModel>

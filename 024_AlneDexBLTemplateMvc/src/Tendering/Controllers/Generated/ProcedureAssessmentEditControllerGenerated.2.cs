@@ -22,7 +22,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 using System.ServiceModel;
 
-using Fenlalio.CommonLibrary.EntitiesBase.Model;
 
 using Fenlalio.CommonLibrary.Common;
 

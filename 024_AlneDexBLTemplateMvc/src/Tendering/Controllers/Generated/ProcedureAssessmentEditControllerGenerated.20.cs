@@ -12,7 +12,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Expressions;
     using Fenlalio.CommonLibrary.MvcBase.Expressions;
-    using Fenlalio.CommonLibrary.MvcBase.History;
     using Fenlalio.CommonLibrary.MvcBase.MetaModels;
     using Fenlalio.CommonLibrary.MvcBase.Storage;
     using Fenlalio.CommonLibrary.MvcBase.Triggers;
@@ -32,7 +31,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Services.Contracts.Model;
-    using Fenlalio.CommonLibrary.Services.Contracts.Objects;
 
 
 

@@ -14,7 +14,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.EntitiesBase;
 
-    using AlneDex.Archive.Client.Mvc;
 
     using Newtonsoft.Json;
 
@@ -24,16 +23,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.Model;
-    using Fenlalio.CommonLibrary.MvcLib.ModelUtils;
     using Fenlalio.CommonLibrary.MvcLib.Navigation;
-    using Fenlalio.CommonLibrary.MvcLib.Output;
     using Fenlalio.CommonLibrary.MvcLib.UI;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.Services.Base;
     using Fenlalio.CommonLibrary.Common.Proxy;
-    using Fenlalio.CommonLibrary.Common.Enumarators;
-    using Fenlalio.CommonLibrary.Common.DataInterfaces.Translation;
-    using Fenlalio.CommonLibrary.Dao.Base;
 
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -565,7 +559,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// </summary>
         [AcceptVerbs(HttpVerbs.Get)]
         
-        [AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ProcedureAssessmentEditPublishBiddersListAuthorization]
+        [AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureAssessmentEditPublishBiddersListAuthorization]
         public ActionResult PublishBiddersList(Nullable<ProcedureAssessmentEditPerspectiveEnum> perspective)
         {
             ActionResult operationResult = new EmptyResult();
@@ -622,7 +616,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// Attribute order does not matter here. The authorization filter still runs before the
         /// action body.
         /// </summary>
-        [AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ProcedureAssessmentEditPublishBiddersRepliesListAuthorization]
+        [AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureAssessmentEditPublishBiddersRepliesListAuthorization]
         [AcceptVerbs(HttpVerbs.Get)]
         public ActionResult PublishBiddersRepliesList(Nullable<ProcedureAssessmentEditPerspectiveEnum> perspective)
         {

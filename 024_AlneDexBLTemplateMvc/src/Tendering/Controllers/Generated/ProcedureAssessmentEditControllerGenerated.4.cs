@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Common.Dynamic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Descriptors;
@@ -20,7 +19,6 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Community.ProcWorkFlowEngine.Models;
 using AlneDex.Mvc.Community.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

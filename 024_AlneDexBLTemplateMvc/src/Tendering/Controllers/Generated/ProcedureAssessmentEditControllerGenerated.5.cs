@@ -7,24 +7,15 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.DTOs;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.DisplayFramework;
-using Fenlalio.CommonLibrary.MvcBase.DisplayFramework.Options;
 using Newtonsoft.Json;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.FormCollection;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.QueryString;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureAssessmentEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureAssessmentEditModel>
     {
-        protected MVCViewTableRow _divSinglePhaseViewDivTableSinglePhaseSumSinglePhaseRegionTblBidsContentTrrow2;
-        protected MVCViewTableCell _divSinglePhaseViewDivTableSinglePhaseSumSinglePhaseRegionTblBidsContentTrrow2Tdcell1;
-        protected MVCViewDiv _divSinglePhaseViewDivTableSinglePhaseSumSinglePhaseRegionTblBidsContentTrrow2Tdcell1DivDivAllEnvelopes;
-        protected MVCViewRepeater _divSinglePhaseViewDivTableSinglePhaseSumSinglePhaseRegionTblBidsContentTrrow2Tdcell1DivDivAllEnvelopesRptAllReplys;
         
         
         /// <summary>

@@ -25,24 +25,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System;
 	using Fenlalio.CommonLibrary.Tools;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.EntitiesBase.ViewElements;
-	using Fenlalio.CommonLibrary.Utils.Xml.Serialization;
 	using Fenlalio.CommonLibrary.Collections;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
-	using Fenlalio.CommonLibrary.MvcLib.DelayedViewElements.Contexts;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.DragAndDrop;
 	using AlneDex.CommonBusiness.Services.Contracts;
-	using Fenlalio.CommonLibrary.MvcLib.DelayedViewElements;
 	using AlneDex.CommonBusiness.DataContracts;
 	using AlneDex.CommonBusiness.MetaModel;
-	using AlneDex.ReferenceData.MetaModel;
-	using AlneDex.ReferenceData.MetaModel.ProjectMgmt;
-	using AlneDex.ReferenceData.MetaModel.Community;
-	using AlneDex.ReferenceData.DataContracts;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
-	using Translation = AlneDex.Mvc.Marketplace.Models.Translation;
 
 	public abstract partial class ProcedureAssessmentEditControllerGenerated
 		:AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureAssessmentEditModel>
@@ -117,24 +107,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		#endregion
 		
-		#region Enums
-	
-		///<summary>
-		///
-		///	BasicUpdate MainFormTblMainTableTrRow1TdCell1TbToolBar
-		///
-		///</summary>
-		
-		public enum ToolBarEnum
-		{
-			/// <summary>
-			/// BasicUpdate_AddButton
-			/// </summary>
-			
-			BasicUpdate_AddButton,
-		}
-	
-		#endregion
 		
 		#region Element declaration
 		

@@ -16,11 +16,16 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(Name);
             Enabled = new BooleanValueNode();
             AddChildNode(Enabled);
+            NextDocBaseState = new StringValueNode();
+            AddChildNode(NextDocBaseState);
         }
 
         public StringValueNode Name { get; set; }
 
         public BooleanValueNode Enabled { get; set; }
+
+        // The base state the action puts the document in (a name of the document's state enum), when it changes it.
+        public StringValueNode NextDocBaseState { get; set; }
 
         // The action's parameters (name, value), as the procedure profile configures them.
         public Dictionary<string, string> Parameters { get; } = new Dictionary<string, string>();

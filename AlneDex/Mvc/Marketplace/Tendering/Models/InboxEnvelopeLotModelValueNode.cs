@@ -15,5 +15,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             : base(value)
         {
         }
+
+        // The lot, typed (as another version of the generated pieces reads it).
+        public InboxEnvelopeLotModel ValueTyped
+        {
+            get { return Value; }
+        }
     }
 }

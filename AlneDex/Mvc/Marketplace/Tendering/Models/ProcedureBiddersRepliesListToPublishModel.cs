@@ -1,11 +1,24 @@
-// Stand-in for the product's own code: the marketplace bidders replies list to publish of a procedure, as the procedure assessment edit's model (part 024) holds it.
+// Stand-in for the product's own code: the marketplace lists to publish of a procedure's assessment (the bidders list and the
+// bidders' replies list), as the procedure assessment edit's model (part 024) holds them.
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public class ProcedureBiddersRepliesListToPublishModel : MVCEntityModelBase
     {
+        public ProcedureBiddersRepliesListToPublishModel()
+        {
+            BiddersListDetail = new ProcedureBiddersRepliesListToPublishDetailModelValueNode();
+            AddChildNode(BiddersListDetail);
+            RepliesListDetail = new ProcedureBiddersRepliesListToPublishDetailModelValueNode();
+            AddChildNode(RepliesListDetail);
+        }
+
+        public ProcedureBiddersRepliesListToPublishDetailModelValueNode BiddersListDetail { get; set; }
+
+        public ProcedureBiddersRepliesListToPublishDetailModelValueNode RepliesListDetail { get; set; }
     }
 }

@@ -12,6 +12,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         Opened,
         [EnumMember]
-        UnQueued
+        UnQueued,
+        // Opened in a single step (the procedure assessment edit lets its documents be selected then).
+        [EnumMember]
+        SingleStepOpened
     }
 }

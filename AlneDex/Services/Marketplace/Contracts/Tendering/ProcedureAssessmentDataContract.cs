@@ -7,7 +7,18 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     /// <summary>The procedure assessment on the wire.</summary>
     [Serializable]
     [DataContract]
-    public class ProcedureAssessmentDataContract
+    public class ProcedureAssessmentDataContract : AlneDex.Services.Marketplace.Contracts.ProcedureProfile.IProcedureDocumentDataContract
     {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string PPI { get; set; }
+
+        [DataMember]
+        public string RequestUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public ProcedureAssessmentStateDataContract? BaseState { get; set; }
     }
 }

@@ -9,5 +9,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ReplyAnalysisDataContract
     {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string ProfileDocUniqueName { get; set; }
+
+        [DataMember]
+        public string State { get; set; }
+
+        [DataMember]
+        public ReplyAnalysisStateDataContract? BaseState { get; set; }
     }
 }

@@ -17,5 +17,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         LargeMedium,
         // Shown (the skin edition's script literal).
         Show = Visible,
+        // As the page's CSS lays it out (part 024's procedure assessment edit).
+        AUTO = Default,
     }
 }

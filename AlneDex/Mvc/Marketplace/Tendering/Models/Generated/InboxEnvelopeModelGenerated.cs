@@ -57,6 +57,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(ReplyAnalysisIdentifier);
             InvalidatedByAmendment = new BooleanValueNode();
             AddChildNode(InvalidatedByAmendment);
+            ParsedDocuments = new InboxEnvelopeDocumentModelValueNodeCollectionValueNode();
+            AddChildNode(ParsedDocuments);
         }
 
         public InboxEnvelopeArrivalSituationValueNode ArrivalSituation { get; set; }
@@ -105,5 +107,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // Whether an amendment of the request invalidated the envelope.
         public BooleanValueNode InvalidatedByAmendment { get; set; }
+
+        // The documents the envelope carried, as the procedure assessment edit lists them.
+        public InboxEnvelopeDocumentModelValueNodeCollectionValueNode ParsedDocuments { get; set; }
     }
 }

@@ -69,6 +69,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         PartialViewAction = InvokeAction,
         // Part 024's reply analysis non-compliances dialog's name of a zone that shows a user control's action as one of its elements
         // (the user's business card in a row).
-        UserControl = ElementZone
+        UserControl = ElementZone,
+        // Part 024's procedure assessment edit's name of a zone loaded by calling another screen's action (a signature's detail).
+        CallMVCInstance = InvokeAction
     }
 }

@@ -51,18 +51,23 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             writer.RenderEndTag();
         }
 
-        // The box's value: what it posts when ticked (true unless given); a box whose value holds yes shows ticked (the generated
-        // rows' form beside ValueNode, as the contract invoice view gives it its yes/no node).
-        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<bool?> Value { get; set; }
+        // The box's value: what it posts when ticked (true unless given); a box whose yes/no value holds yes shows ticked (the
+        // generated rows' form beside ValueNode, as the contract invoice view gives it its yes/no node). A value of another type is
+        // what the box posts, ticked (part 024's procedure assessment edit gives a document's selection box the document's id).
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper Value { get; set; }
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "checkbox");
             writer.AddAttribute(HtmlTextWriterAttribute.Name, PostedName(Name ?? Id));
-            writer.AddAttribute(HtmlTextWriterAttribute.Value, Value?.Value == null ? "true" : Value.Value.Value.ToString().ToLowerInvariant());
+            var flag = Value as Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<bool?>;
+            if (flag != null || Value == null)
+                writer.AddAttribute(HtmlTextWriterAttribute.Value, flag?.Value == null ? "true" : flag.Value.Value.ToString().ToLowerInvariant());
+            else
+                writer.AddAttribute(HtmlTextWriterAttribute.Value, Value.Value == null ? "true" : System.Convert.ToString(Value.Value, System.Globalization.CultureInfo.InvariantCulture));
             if (TextOf(Alt) != null)
                 writer.AddAttribute(HtmlTextWriterAttribute.Alt, TextOf(Alt));
-            if (IsChecked || (Value != null && Value.Value == true) || (ValueNode != null && string.Equals(ValueNode()?.ToString(), "True", System.StringComparison.OrdinalIgnoreCase)))
+            if (IsChecked || (flag != null && flag.Value == true) || (ValueNode != null && string.Equals(ValueNode()?.ToString(), "True", System.StringComparison.OrdinalIgnoreCase)))
                 writer.AddAttribute(HtmlTextWriterAttribute.Checked, "checked");
             if (InsideColumnHeader && HasSelectAll)
                 writer.AddAttribute(HtmlTextWriterAttribute.Onclick,

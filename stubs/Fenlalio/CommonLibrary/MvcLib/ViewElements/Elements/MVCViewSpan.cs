@@ -22,6 +22,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             ChildElements = childElements;
         }
 
+        // The span of a sentence code with its members given by name (as another generator version builds it: part 024's procedure
+        // assessment edit).
+        public MVCViewSpan(string sentenceCode, string id, string cssClass = null, MVCViewElement parentElement = null, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller = null, IValueWrapper<string> helpText = null, IValueWrapper<string> title = null, IValueWrapper<string> text = null)
+            : this(sentenceCode)
+        {
+            Id = id;
+            CssClass = cssClass;
+            ParentElement = parentElement;
+            Controller = controller;
+            HelpText = helpText;
+            Title = title;
+            Text = text;
+        }
+
         public IValueWrapper<string> Text { get; set; }
 
         // The alternative text of the span (a folder link's name), written as its alt attribute.

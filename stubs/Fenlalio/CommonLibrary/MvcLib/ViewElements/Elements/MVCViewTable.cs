@@ -24,6 +24,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             Controller = controller;
         }
 
+        // The element with its members given by name (as another generator version builds it: part 024's procedure assessment edit).
+        public MVCViewTable(string id, string cssClass = null, MVCViewElement parentElement = null, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller = null)
+            : this()
+        {
+            Id = id;
+            CssClass = cssClass;
+            ParentElement = parentElement;
+            Controller = controller;
+        }
+
         public MVCViewTableRowCollection Rows { get; set; }
 
         public MVCViewTableHeaderRow HeaderRow { get; set; }

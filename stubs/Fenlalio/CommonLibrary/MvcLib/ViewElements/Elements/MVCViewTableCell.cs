@@ -29,6 +29,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             Controller = controller;
         }
 
+        // The element with its members given by name (as another generator version builds it: part 024's procedure assessment edit).
+        public MVCViewTableCell(string id, MVCViewElement parentElement = null, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller = null, object columnSpan = null, System.Web.UI.WebControls.Unit width = default(System.Web.UI.WebControls.Unit), string cssClass = null)
+            : this()
+        {
+            Id = id;
+            ParentElement = parentElement;
+            Controller = controller;
+            ColumnSpan = columnSpan;
+            Width = width;
+            CssClass = cssClass;
+        }
+
         // The number of columns the cell spans: a whole number, a wrapped one, or a wrapped one that may be missing (the screens give
         // each).
         public object ColumnSpan { get; set; }

@@ -31,6 +31,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             Controller = controller;
         }
 
+        // The element with its members given by name (as another generator version builds it: part 024's procedure assessment edit).
+        public MVCViewTableRow(string id, Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<bool?> isVisible = null, string cssClass = null, MVCViewElement parentElement = null, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller = null)
+            : this()
+        {
+            Id = id;
+            IsVisible = isVisible;
+            CssClass = cssClass;
+            ParentElement = parentElement;
+            Controller = controller;
+        }
+
         public MVCViewTableCellCollection Cells { get; set; }
 
         public System.Web.UI.WebControls.Unit Height { get; set; }

@@ -20,6 +20,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         LEFT = Left,
         ABOVE_FORM = AboveSummaryWidget,
         OnControl = Content,
-        TitleBar = BelowTitle
+        TitleBar = BelowTitle,
+        // Part 024's procedure assessment edit: its summary opens after (below) it.
+        AFTER = BELOW
     }
 }

@@ -238,5 +238,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Unknown = TextProcessingExtra + 1,
         Labels = TextProcessingExtra + 2,
         Activity = TextProcessingExtra + 3,
+        // The scope of the comments (part 024's procedure assessment edit: the reply assessment's screen texts).
+        Comments = TextProcessingExtra + 4,
     }
 }

@@ -1,0 +1,20 @@
+// Stand-in for the product's own code: the marketplace detail of one list to publish of a procedure's assessment (its publication
+// state), as the procedure assessment edit (part 024) reads it.
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public class ProcedureBiddersRepliesListToPublishDetailModel : MVCEntityModelBase
+    {
+        public ProcedureBiddersRepliesListToPublishDetailModel()
+        {
+            State = new ListToPublishStateValueNode();
+            AddChildNode(State);
+        }
+
+        public ListToPublishStateValueNode State { get; set; }
+    }
+}
