@@ -18,11 +18,16 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(Enabled);
             WorkflowHook = new StepMetaDataWorkflowHookModelValueNode();
             AddChildNode(WorkflowHook);
+            NextDocBaseState = new StringValueNode();
+            AddChildNode(NextDocBaseState);
         }
 
         public StringValueNode Name { get; set; }
 
         public BooleanValueNode Enabled { get; set; }
+
+        // The base state the action puts the document in (a name of the document's state enum), when it changes it.
+        public StringValueNode NextDocBaseState { get; set; }
 
         // The action's parameters (name, value), as the procedure profile configures them.
         public Dictionary<string, string> Parameters { get; } = new Dictionary<string, string>();
