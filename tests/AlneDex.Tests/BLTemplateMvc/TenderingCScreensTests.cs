@@ -325,13 +325,134 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(model.VerifyCustomCategoryCodes(true), Is.False);
         }
 
+        // The dialog to go on with the comparative analysis's task alerts works on the edit's model (its screen is out of the build):
+        // without it, it closes; on it, Confirm takes the team of the approval workflow tree it includes, checks its task owners for
+        // the workflow of the step's option asked for (none unassigned, no document whose team the hooks change), saves the team
+        // through the Marketplace procedure teams service and closes, calling the edit's call-back action with State=OK. Under a
+        // credits rule on Confirm, a company without the credits is refused with the insufficient-credits message and the dialog stays.
+        [Test]
+        public void TheAnalysisTaskAlertsConfirmSavesTheTreesTeamAndCallsBackTheEdit()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/ComparativeAnalysisEditContinueWithTaskAlertsSupport/Index?state=Approved", out status));
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK));
+
+            var controller = InRequest(new AnalysisTaskAlertsDialog(), new NameValueCollection(), new System.IO.StringWriter());
+            controller.Model = new ComparativeAnalysisEditModel(ComparativeAnalysisEditInitActionEnum.Update, ComparativeAnalysisEditPerspectiveEnum.UpdateAnalysis);
+            Assert.That(controller.Index("Approved"), Is.InstanceOf<ViewResult>());
+            var tree = StepWithTree(controller.Kept, controller.Model.CurrentStep, controller.Model.ChangeDocStatePostbackArguments, controller.Model.CallbackAction);
+            controller.Model.ComparativeAnalysisTreeViewModelKey.Value = tree.ModelKey.Value;
+
+            var confirmed = controller.Confirm() as ContentResult;
+
+            Assert.That(confirmed, Is.Not.Null);
+            StringAssert.Contains("/Tendering/ComparativeAnalysisEdit/OnContinueWithTaskAlerts", confirmed.Content);
+            StringAssert.Contains("State=OK", confirmed.Content);
+            StringAssert.Contains("window.close()", confirmed.Content);
+            Assert.That(controller.Model.Team.Value, Is.SameAs(tree.Team.Value));
+            Assert.That(controller.Model.TaskOwnersValidation.Value, Is.False);
+
+            var refused = InRequest(new ComparativeAnalysisEditContinueWithTaskAlertsSupportController(), new NameValueCollection(), new System.IO.StringWriter());
+            refused.Model = new ComparativeAnalysisEditModel(ComparativeAnalysisEditInitActionEnum.Update, ComparativeAnalysisEditPerspectiveEnum.UpdateAnalysis);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ComparativeAnalysisEditContinueWithTaskAlerts.ComparativeAnalysisEditContinueWithTaskAlertsSupport.Confirm",
+                CreditManagementHelper.CompanyCredits(refused.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(refused.Confirm(), Is.InstanceOf<ViewResult>());
+            Assert.That(refused.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // The same dialog of the comparative evaluation edit (on the edit's model, its screen out of the build): without the model it
+        // closes; Confirm with no option asked for is refused as a configuration error of the step (it names the step), and Cancel
+        // reloads the team, opens the approval workflow tree it includes anew (a new tree model, its key kept on the edit's model),
+        // writes the tree and closes.
+        [Test]
+        public void TheEvaluationTaskAlertsCancelOpensTheWorkflowTreeAnew()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/ComparativeEvaluationEditContinueWithTaskAlertsSupport/Index?state=Approved", out status));
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK));
+
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new ComparativeEvaluationEditContinueWithTaskAlertsSupportController(), new NameValueCollection(), output);
+            controller.Model = new ComparativeEvaluationEditModel(null, null);
+            Assert.That(controller.Index("Approved"), Is.InstanceOf<ViewResult>());
+            var tree = StepWithTree(null, controller.Model.CurrentStep, controller.Model.ChangeDocStatePostbackArguments, controller.Model.CallbackAction);
+            controller.Model.ComparativeEvaluationTreeViewModelKey.Value = tree.ModelKey.Value;
+            controller.Model.Team.Value = tree.Team.Value;
+            controller.Model.PPIId.Value = 9;
+            controller.Model.ApprovalWorkflowUniqueIdentifier.Value = "AW1";
+
+            string step = controller.Model.ChangeDocStatePostbackArguments.Value;
+            controller.Model.ChangeDocStatePostbackArguments.Value = null;
+            var error = Assert.Throws<System.Exception>(() => controller.Confirm());
+            StringAssert.Contains("PPC Configuration Error", error.Message);
+            StringAssert.Contains("'Step1'", error.Message);
+            controller.Model.ChangeDocStatePostbackArguments.Value = step;
+
+            var cancelled = controller.Cancel();
+
+            StringAssert.Contains("window.close()", ((ContentResult)cancelled).Content);
+            Assert.That(controller.Model.ComparativeEvaluationTreeViewModelKey.Value, Is.Not.Null.And.Not.EqualTo(tree.ModelKey.Value));
+            StringAssert.Contains("id=\"WorkflowInstance\"", output.ToString());
+            StringAssert.Contains("AW1", output.ToString());
+        }
+
+        // Gives the edit's model a step whose option to "Approved" runs workflow WF1, the call-back action, and an approval workflow
+        // tree holding the team (kept under its key among the given models, when given).
+        private static AlneDex.Mvc.Marketplace.TenderingSupport.Models.ApprovalWorkflowInstanceTreeViewModel StepWithTree(
+            IDictionary<string, object> kept, AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModelValueNode currentStep,
+            Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode postbackArguments, Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode callbackAction)
+        {
+            var option = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataOptionModel();
+            option.NextDocStateName.Value = "Approved";
+            option.WorkflowHook.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataWorkflowHookModel();
+            option.WorkflowHook.Value.WorkflowName.Value = "WF1";
+            currentStep.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel();
+            currentStep.Value.StepUniqueName.Value = "Step1";
+            currentStep.Value.DocUniqueName.Value = "ComparativeDoc";
+            currentStep.Value.Options.AddValueItem(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataOptionModelValueNode(option));
+            postbackArguments.Value = "Approved";
+            callbackAction.Value = "OnContinueWithTaskAlerts";
+
+            var tree = new AlneDex.Mvc.Marketplace.TenderingSupport.Models.ApprovalWorkflowInstanceTreeViewModel();
+            tree.Team.Value = new AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModel();
+            tree.Team.Value.Id.Value = 5;
+            if (kept != null)
+                kept[tree.ModelKey.Value] = tree;
+            return tree;
+        }
+
+        // The analysis dialog, finding the models kept under their keys among those the test gives it (the web application keeps them
+        // in its cache, which a test outside it cannot use without taking the configuration of the services' clients from it).
+        private sealed class AnalysisTaskAlertsDialog : ComparativeAnalysisEditContinueWithTaskAlertsSupportController
+        {
+            public readonly Dictionary<string, object> Kept = new Dictionary<string, object>();
+
+            public override TModel GetModelInstance<TModel>(string modelKey)
+            {
+                object model;
+                return modelKey != null && Kept.TryGetValue(modelKey, out model) ? model as TModel : base.GetModelInstance<TModel>(modelKey);
+            }
+        }
+
         // The controller in a request with the given headers.
         private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
+        {
+            return InRequest(controller, headers, null);
+        }
+
+        // The same, with the response's output, when given.
+        private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();
             request.Setup(r => r.Headers).Returns(headers);
             var context = new Mock<HttpContextBase>();
             context.Setup(c => c.Request).Returns(request.Object);
+            if (output != null)
+            {
+                var response = new Mock<HttpResponseBase>();
+                response.Setup(r => r.Output).Returns(output);
+                context.Setup(c => c.Response).Returns(response.Object);
+            }
             controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
             return controller;
         }

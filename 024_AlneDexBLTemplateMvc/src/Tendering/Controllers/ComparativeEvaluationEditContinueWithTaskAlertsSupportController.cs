@@ -5,7 +5,6 @@ using AlneDex.BLTemplate.Mvc.Procurement.Models;
 using AlneDex.BLTemplate.Mvc.Procurement.ModelsAdapter;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Statistics;
 using AlneDex.BLTemplate.Services.Contracts.Procedures;
 using AlneDex.CommonBusiness.Mvc.OpeningSessionTest.Tests;
 using AlneDex.CommonBusiness.Services.Contracts;

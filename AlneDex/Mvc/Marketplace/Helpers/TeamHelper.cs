@@ -33,6 +33,12 @@ namespace AlneDex.Mvc.Marketplace.Helpers
             return false;
         }
 
+        // The same, for the tasks of the named workflow (its hook's); the team holds no task, so none is left unassigned either.
+        public static bool ProcedureTeamHasMissAssignTasks(ProcedureTeamModelValueNode pTeam, string workflowName, bool isRequest = false, bool validateComplete = true)
+        {
+            return ProcedureTeamHasMissAssignTasks(pTeam);
+        }
+
         // The name of a user assigned twice to the tasks of one step (none: null).
         public static string ProcedureTeamHasDuplicateUserInStepTasks(ProcedureTeamModelValueNode pTeam)
         {

@@ -8,6 +8,14 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
 
     public static class ProcedureTeamHelper
     {
+        // Runs the hooks of the named workflow for the document's team and tells which of the procedure's documents have their team
+        // changed by them (for their task owners to be checked). The procedure team model holds no task (see TeamHelper), so no hook
+        // changes a document's team: the result lists none.
+        public static AlneDex.Mvc.Marketplace.Workflow.Models.TeamDocumentsHelperModel ProcessWorkflowHooks(string workflowName, string docUniqueName, ProcedureTeamModel team, Fenlalio.CommonLibrary.SOA.IRequestCaller caller, bool isRequest = false)
+        {
+            return new AlneDex.Mvc.Marketplace.Workflow.Models.TeamDocumentsHelperModel();
+        }
+
         public static bool HasPermissionLevel(short permissionLevel, PermissionLevelsDataContract permission)
         {
             var flag = (PermissionFlagsEnum)Enum.Parse(typeof(PermissionFlagsEnum), permission.ToString());

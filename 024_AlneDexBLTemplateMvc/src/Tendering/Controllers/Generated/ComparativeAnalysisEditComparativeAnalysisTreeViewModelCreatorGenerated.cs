@@ -26,7 +26,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Views.PartialViews.ComparativeAnalysisEdit;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -19,6 +19,10 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(Actions);
             Properties = new StepMetaDataRegionPropertyModelValueNodeCollectionValueNode();
             AddChildNode(Properties);
+            Options = new StepMetaDataOptionModelValueNodeCollectionValueNode();
+            AddChildNode(Options);
+            StepUniqueName = new StringValueNode();
+            AddChildNode(StepUniqueName);
         }
 
         public StringValueNode DocState { get; set; }
@@ -29,6 +33,12 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 
         // The properties of the step's regions (whether each is shown, the values its options are restricted to).
         public StepMetaDataRegionPropertyModelValueNodeCollectionValueNode Properties { get; set; }
+
+        // The step's options: the ways on to the document's next states.
+        public StepMetaDataOptionModelValueNodeCollectionValueNode Options { get; set; }
+
+        // The step's unique name in its profile.
+        public StringValueNode StepUniqueName { get; set; }
 
         // The value of a parameter of the step's action of that type (an action type name of the procedure documents' configuration, as
         // the profile configures it), or null when the step has no such
