@@ -1,5 +1,6 @@
 namespace AlneDex.Tests.BLTemplateMvc
 {
+    using System.Collections.Generic;
     using System.Collections.Specialized;
     using System.Configuration;
     using System.Net;
@@ -316,14 +317,13 @@ namespace AlneDex.Tests.BLTemplateMvc
 
         // The dialog on a dossier edit's model with a dossier, its team and its approval step, and the workflow tree's model (another
         // team) kept under the key the dossier edit gives it.
-        private static BuyerDossierEditContinueWithTaskAlertsSupportController TaskAlertsOnADossier()
+        private static DossierTaskAlertsDialog TaskAlertsOnADossier()
         {
             var request = new Mock<HttpRequestBase>();
             request.Setup(r => r.Headers).Returns(new NameValueCollection());
             var context = new Mock<HttpContextBase>();
             context.Setup(c => c.Request).Returns(request.Object);
-            context.Setup(c => c.Cache).Returns(HttpRuntime.Cache);
-            var controller = new BuyerDossierEditContinueWithTaskAlertsSupportController();
+            var controller = new DossierTaskAlertsDialog();
             controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
             controller.Model = new BuyerDossierEditModel(BuyerDossierEditInitActionEnum.Update, BuyerDossierEditPerspectiveEnum.UpdateDossier);
             controller.Model.CurrentDossier.Value = new BuyerDossierModel();
@@ -332,9 +332,22 @@ namespace AlneDex.Tests.BLTemplateMvc
             controller.Model.CurrentStep.Value.DocUniqueName.Value = "BuyerDossier";
             var tree = new ApprovalWorkflowInstanceTreeViewModel();
             tree.Team.Value = new ProcedureTeamModel();
-            controller.AddModel(tree.ModelKey.Value, tree);
+            controller.Kept[tree.ModelKey.Value] = tree;
             controller.Model.TreeViewModelKey.Value = tree.ModelKey.Value;
             return controller;
+        }
+
+        // The dialog, finding the models kept under their keys among those the test gives it (the web application keeps them in its
+        // cache, which a test outside it cannot use without taking the configuration of the services' clients from it).
+        private sealed class DossierTaskAlertsDialog : BuyerDossierEditContinueWithTaskAlertsSupportController
+        {
+            public readonly Dictionary<string, object> Kept = new Dictionary<string, object>();
+
+            public override TModel GetModelInstance<TModel>(string modelKey)
+            {
+                object model;
+                return modelKey != null && Kept.TryGetValue(modelKey, out model) ? model as TModel : base.GetModelInstance<TModel>(modelKey);
+            }
         }
 
         private static BuyerCatalogIndexedSearchQueryParametersDataContract CatalogQuery(BuyerCatalogManagementPerspectiveEnum folder)

@@ -8,18 +8,18 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
 
     public static class ProcedureTeamHelper
     {
+        // Runs the hooks of the named workflow for the document's team and tells which of the procedure's documents have their team
+        // changed by them (for their task owners to be checked). The procedure team model holds no task (see TeamHelper), so no hook
+        // changes a document's team: the result lists none.
+        public static AlneDex.Mvc.Marketplace.Workflow.Models.TeamDocumentsHelperModel ProcessWorkflowHooks(string workflowName, string docUniqueName, ProcedureTeamModel team, Fenlalio.CommonLibrary.SOA.IRequestCaller caller, bool isRequest = false)
+        {
+            return new AlneDex.Mvc.Marketplace.Workflow.Models.TeamDocumentsHelperModel();
+        }
+
         public static bool HasPermissionLevel(short permissionLevel, PermissionLevelsDataContract permission)
         {
             var flag = (PermissionFlagsEnum)Enum.Parse(typeof(PermissionFlagsEnum), permission.ToString());
             return (permissionLevel & (short)flag) != 0;
-        }
-
-        // The validation of the team's task owners against the workflow of the hook named, for the procedure document named: the
-        // team's documents whose tasks' owners need attention (the task alerts dialogs go on when there is none). The procedure team
-        // model holds no task yet (see AlneDex.Mvc.Marketplace.Helpers.TeamHelper), so no document needs attention.
-        public static AlneDex.Mvc.Marketplace.Workflow.Models.TeamDocumentsHelperModel ProcessWorkflowHooks(string workflowName, string docUniqueName, ProcedureTeamModel team, Fenlalio.CommonLibrary.SOA.IRequestCaller caller, bool validateComplete = false)
-        {
-            return new AlneDex.Mvc.Marketplace.Workflow.Models.TeamDocumentsHelperModel();
         }
     }
 }

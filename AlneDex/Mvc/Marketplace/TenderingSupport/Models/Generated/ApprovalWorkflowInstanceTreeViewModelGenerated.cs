@@ -13,6 +13,10 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
     {
         protected ApprovalWorkflowInstanceTreeViewModelGenerated()
         {
+            AddChildNode(ApprovalWorkflowUniqueIdentifier = new StringValueNode());
+            AddChildNode(PPIId = new Int64ValueNode());
+            AddChildNode(ProcedureHookName = new StringValueNode());
+            AddChildNode(DocumentType = new StringValueNode());
             Team = new AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode();
             AddChildNode(Team);
             AddChildNode(TaskOwnersValidation = new BooleanValueNode());
@@ -21,6 +25,15 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(HooksToHide = new Int64ValueNodeCollection());
             AddChildNode(RefreshHooks = new BooleanValueNode());
         }
+
+        // The workflow the tree shows: the hook's workflow, the procedure and the document type.
+        public StringValueNode ApprovalWorkflowUniqueIdentifier { get; set; }
+
+        public Int64ValueNode PPIId { get; set; }
+
+        public StringValueNode ProcedureHookName { get; set; }
+
+        public StringValueNode DocumentType { get; set; }
 
         // The procedure team whose members own the workflow's tasks (the opener's team, copied in when the include loads).
         public AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode Team { get; set; }
