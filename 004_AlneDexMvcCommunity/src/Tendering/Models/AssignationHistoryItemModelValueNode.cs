@@ -2,10 +2,6 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Decorators;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Decorators.Validators;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Decorators.Display;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Decorators.Editor;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -6,7 +6,6 @@ using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.SOA;
-using vr = Fenlalio.CommonLibrary.MvcLib.Strings;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {

@@ -6,8 +6,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Routers;
-	using Fenlalio.CommonLibrary.MvcLib.SelectLists;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.Translator.Services.Contracts.Localization;

@@ -12,7 +12,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models {
         /// Both arguments are nullable and are handed to the base unchanged, so a caller may leave
         /// the action or the perspective unset.
         /// </summary>
-        public ContractDetailViewModel(global::AlneDex.Mvc.Community.Tendering.ContractDetailViewInitActionEnum? initAction, global::AlneDex.Mvc.Community.Tendering.ContractDetailViewPerspectiveEnum? initPerspective) : 
+        public ContractDetailViewModel(global::AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewInitActionEnum? initAction, global::AlneDex.Mvc.Community.Tendering.Models.ContractDetailViewPerspectiveEnum? initPerspective) : 
                 base(initAction, initPerspective) {
         }
     }

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using AlneDex.Services.Community.Contracts.Tendering;
-using Fenlalio.CommonLibrary.ReflectionTools.Fluent;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 using System.Collections.Generic;

@@ -8,13 +8,10 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewModelValidation;
-using Fenlalio.CommonLibrary.ServiceModelContract;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using AlneDex.CommonBusiness.Services.Contracts.Resolvers;
  
 namespace AlneDex.Mvc.Community.Tendering.Models 
 {

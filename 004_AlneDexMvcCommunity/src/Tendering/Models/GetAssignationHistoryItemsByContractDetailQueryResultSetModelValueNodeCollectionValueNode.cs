@@ -12,7 +12,6 @@ using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using AlneDex.CommonBusiness.Services.Contracts.Resolvers;
  
 namespace AlneDex.Mvc.Community.Tendering.Models 
 {

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common.TreeModel;
-using Fenlalio.CommonLibrary.Common.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.CommonBusiness.Mvc.Models;
 using Fenlalio.CommonLibrary.Common;

@@ -1,11 +1,8 @@
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Utils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.XmlSchema;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using System;
-using AlneDex.Services.Community.Entities.Generated;
 namespace AlneDex.Mvc.Community.Tendering.Models
 {
   /// <summary>

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.SOA.ErrorHandling.Exceptions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using AlneDex.Services.Community.Contracts.Tendering;
-using Fenlalio.CommonLibrary.SOA.Entities;
-using Fenlalio.CommonLibrary.SOA.ErrorHandling.ErrorMessages;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {

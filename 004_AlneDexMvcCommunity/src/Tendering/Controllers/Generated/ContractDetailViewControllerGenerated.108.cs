@@ -60,7 +60,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 					// The paginator is seeded with the count of child nodes loaded so far and with
 					// whether more remain. It binds pages gradually instead of needing the full
 					// collection up front.
-					var viewElem0562692 =  new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(this
+					var viewElem0562692 =  new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(this
 						.Model.ContractDetail.Value.FinancialSettings.Value.ContractNoticeViewAmortizationPlan.Value.ChildNodesCount,
 						this.Model.ContractDetail.Value.FinancialSettings.Value.ContractNoticeViewAmortizationPlan.Value
 						.HasMoreChildNodes, (MVCViewElement) this._grdAmortizantionPlanGrid);

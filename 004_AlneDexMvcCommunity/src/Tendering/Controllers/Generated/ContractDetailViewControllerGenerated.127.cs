@@ -39,7 +39,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
                 if (this.Model.AttestationDocumentHistory.Value != null) {
                     // The total count and the has-more flag come from the node as loaded. The
                     // paginator uses them to work out the page numbers it offers.
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid grdAttestationDocumentsHistoryGridgrdAttestationDocumentsHistoryGridPg = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(this.Model.AttestationDocumentHistory.Value.ChildNodesCount, this.Model.AttestationDocumentHistory.Value.HasMoreChildNodes, this._grdAttestationDocumentsHistoryGrid);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid grdAttestationDocumentsHistoryGridgrdAttestationDocumentsHistoryGridPg = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(this.Model.AttestationDocumentHistory.Value.ChildNodesCount, this.Model.AttestationDocumentHistory.Value.HasMoreChildNodes, this._grdAttestationDocumentsHistoryGrid);
                     grdAttestationDocumentsHistoryGridgrdAttestationDocumentsHistoryGridPg.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     grdAttestationDocumentsHistoryGridgrdAttestationDocumentsHistoryGridPg.PostBackTrigger.AreaName = AREA_NAME;
                     // The page-change postback goes to this action on ContractDetailView in the
@@ -103,7 +103,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
                 // The row creator runs once per item on the current page. It receives the row
                 // index and the item node and builds the six cells in the same order as the
                 // headers.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.AttestationDocumentHistoryItemModelValueNode> grdAttestationDocumentsHistoryGridRowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.AttestationDocumentHistoryItemModelValueNode>((rowIdxAttestationDocumentsHistoryGrid, AttestationDocumentsHistoryGridCurrentItem) => {
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.AttestationDocumentHistoryItemModelValueNode> grdAttestationDocumentsHistoryGridRowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.AttestationDocumentHistoryItemModelValueNode>((rowIdxAttestationDocumentsHistoryGrid, AttestationDocumentsHistoryGridCurrentItem) => {
                     // The row index passed in also becomes the suffix of every per-row element Id,
                     // which keeps those Ids distinct across rows.
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow rowAttestationDocumentsHistoryGridItem = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._grdAttestationDocumentsHistoryGrid, rowIdxAttestationDocumentsHistoryGrid);

@@ -382,7 +382,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                         // third document yields a description label with Id
                         // "tdDescriptionCol1P2Gen_lblDescription_2" when the index counts from
                         // zero.
-                        var rowCreatorContractDocument = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode>(
+                        var rowCreatorContractDocument = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode>(
                             (rowIdxContractDocument, item) =>
                             {
                                 var row = new MVCViewGridRow(_grdContractDocument, rowIdxContractDocument)

@@ -152,7 +152,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // Called once per item in the plan collection, with that item's row index. The
                 // index and item are handed to every cell initializer so each cell element is
                 // built for its own row.
-                MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.GetContractExecutionPlansByContractDetailIdQueryResultSetModelValueNode> rowsCreator = ((rowIdxContractExecutionPlansGrid, item) =>
+                MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.GetContractExecutionPlansByContractDetailIdQueryResultSetModelValueNode> rowsCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.GetContractExecutionPlansByContractDetailIdQueryResultSetModelValueNode>(((rowIdxContractExecutionPlansGrid, item) =>
                 {
                     MVCViewGridRow r_grdContractExecutionPlansGridrow0 = new MVCViewGridRow(_grdContractExecutionPlansGrid, rowIdxContractExecutionPlansGrid, null)
                     {
@@ -235,7 +235,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     MVCViewLink tdActionsCol_ViewLink = InitializeViewLinkElement(tdActionsCol, item, rowIdxContractExecutionPlansGrid);
                     tdActionsCol.Elements.Add(tdActionsCol_ViewLink);
                     return r_grdContractExecutionPlansGridrow0;
-                });
+                }));
                 // Rows are produced from the Model.ContractExecutionPlans node through the row
                 // creator above. Paging and rendering both go through this binding.
                 _grdContractExecutionPlansGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Community.Tendering.Models.GetContractExecutionPlansByContractDetailIdQueryResultSetModelValueNode, AlneDex.Mvc.Community.Tendering.Models.GetContractExecutionPlansByContractDetailIdQueryResultSetModel>(Model.ContractExecutionPlans, rowsCreator);

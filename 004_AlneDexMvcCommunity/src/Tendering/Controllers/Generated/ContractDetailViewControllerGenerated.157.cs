@@ -103,7 +103,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
                 this._grdContractVersionsGrid.HeaderColumns.Add(tdActionsCol);
                 // The row index passed to each Initialize method is used in the child element ids,
                 // which keeps those ids unique across rows.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.ContractDetailModificationModelValueNode> rowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.ContractDetailModificationModelValueNode>((rowIdxContractVersionsGrid, item) => {
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.ContractDetailModificationModelValueNode> rowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.ContractDetailModificationModelValueNode>((rowIdxContractVersionsGrid, item) => {
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow contractVersionsGridRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._grdContractVersionsGrid, rowIdxContractVersionsGrid) {
                         Controller = this
                     };

@@ -148,7 +148,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
                 // the same order as the headers: type, issue date, due date, value, state,
                 // actions. Reordering one list without the other misaligns the cells under their
                 // headings.
-                MVCViewGridRowCreator<GetCompanyFeedbacksByContractQueryResultSetModelValueNode> rowCreator = (rowIdxNonCompliancesGrid, item) => {
+                MVCViewGridRowCreator<GetCompanyFeedbacksByContractQueryResultSetModelValueNode> rowCreator = new MVCViewGridRowCreator<GetCompanyFeedbacksByContractQueryResultSetModelValueNode>((rowIdxNonCompliancesGrid, item) => {
                     MVCViewGridRow row = new MVCViewGridRow(_grdNonCompliancesGrid, rowIdxNonCompliancesGrid, null) { Controller = this };
                     // Each row copies the grid's visibility at the time it is created, so a hidden
                     // grid produces hidden rows.
@@ -203,7 +203,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
                     MVCViewLink nonCompliancesGridDetailLink = this.InitializeNonCompliancesGridDetailLinkElement(nonCompliancesGridActionsColColumn, item, rowIdxNonCompliancesGrid);
                     nonCompliancesGridActionsColColumn.Elements.Add(nonCompliancesGridDetailLink);
                     return row;
-                };
+                });
                 // The rows creator is bound to Model.NonCompliances as it stands when the grid is
                 // first initialized, while the grid's ValueNode lambda re-reads the model property
                 // on every access.

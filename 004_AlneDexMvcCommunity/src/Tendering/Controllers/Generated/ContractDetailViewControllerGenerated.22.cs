@@ -157,7 +157,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				// Called once per collection item with its zero-based row index. The index is
 				// passed on to each label initializer, so the cell elements are built per row, not
 				// shared.
-				MVCViewGridRowCreator<ContractSupplierBankInformationModelValueNode> rowCreator_grdAwardedSupplierBankInformationGrid = (rowIdxAwardedSupplierBankInformationGrid, item) =>
+				MVCViewGridRowCreator<ContractSupplierBankInformationModelValueNode> rowCreator_grdAwardedSupplierBankInformationGrid = new MVCViewGridRowCreator<ContractSupplierBankInformationModelValueNode>((rowIdxAwardedSupplierBankInformationGrid, item) =>
 				{
 					MVCViewGridRow dfrAwardedSupplierBankInformationGrid = new MVCViewGridRow(_grdAwardedSupplierBankInformationGrid, rowIdxAwardedSupplierBankInformationGrid) { Controller = this };
 					// Each row copies the grid's IsVisible wrapper, so rows hide together with the
@@ -196,7 +196,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 					var grdAwardedSupplierBankInformationGrid_tdSupplierAccountNumberCol_SupplierAccountNumberLabel = InitializeSupplierAccountNumberLabelElement(grdAwardedSupplierBankInformationGrid_tdSupplierAccountNumberCol, item , rowIdxAwardedSupplierBankInformationGrid);
 					grdAwardedSupplierBankInformationGrid_tdSupplierAccountNumberCol.Elements.Add(grdAwardedSupplierBankInformationGrid_tdSupplierAccountNumberCol_SupplierAccountNumberLabel);
 				return dfrAwardedSupplierBankInformationGrid;
-				};
+				});
 				// Rows are created from the ContractSupplierBankInformation collection. This line
 				// reads Model.ContractDetail.Value before the HasValue test below, so it already
 				// requires ContractDetail to have a value.

@@ -13,7 +13,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // The delegate runs later, once per document, when the rows are built; it reads
                 // this._grdWarrantyDocumentsGrid, which is assigned further down, so it must not
                 // be invoked before that assignment.
-                var __tmpGrdWarrantyDocumentsGridRowCreatorInstance = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode>(delegate(int rowIdxWarrantyDocumentsGrid, Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode item)
+                var __tmpGrdWarrantyDocumentsGridRowCreatorInstance = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode>(delegate(int rowIdxWarrantyDocumentsGrid, Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode item)
                 {
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow rowgrdWarrantyDocumentsGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._grdWarrantyDocumentsGrid, rowIdxWarrantyDocumentsGrid, null);
                     rowgrdWarrantyDocumentsGrid.Controller = this;
@@ -92,7 +92,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 thDetailCol.Text = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
                 thDetailCol.DisplayOrderBy = false;
                  this._grdWarrantyDocumentsGrid.HeaderColumns.Add(thDetailCol);
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode> local_grdWarrantyDocumentsGridRowCreatorInstance = __tmpGrdWarrantyDocumentsGridRowCreatorInstance;
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode> local_grdWarrantyDocumentsGridRowCreatorInstance = __tmpGrdWarrantyDocumentsGridRowCreatorInstance;
                 // The row creator is bound to the WarrantyDocuments reference read now, while
                 // ValueNode above re-reads this.Model on each call; replacing
                 // Model.WarrantyDocuments after this point leaves the rows tied to the old

@@ -1,7 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Decorators.Display;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Decorators.Validators;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Decorators.Editor;
 
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;

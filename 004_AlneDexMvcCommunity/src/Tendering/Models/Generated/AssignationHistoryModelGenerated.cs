@@ -5,12 +5,10 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Actions;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Derived;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.CommonBusiness.Mvc.Providers;
 
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 {   

@@ -3,7 +3,6 @@ using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ActionNodes;
 
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated {
 	/// <summary>

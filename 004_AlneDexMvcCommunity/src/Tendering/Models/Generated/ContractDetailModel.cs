@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Services.Community.Contracts.Tendering.Client;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 #endregion

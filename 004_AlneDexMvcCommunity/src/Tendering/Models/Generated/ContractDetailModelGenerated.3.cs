@@ -6,52 +6,27 @@ using Fenlalio.CommonLibrary.MvcLib.Consts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Formatters;
-using Fenlalio.CommonLibrary.MvcLib.Maps;
-using Fenlalio.CommonLibrary.MvcLib.Maps.States;
-using Fenlalio.CommonLibrary.MvcLib.Maps.Transformations;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Enums;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validator;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validator.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts.Enums;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Assertion;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MetaModels.Models;
-using Fenlalio.CommonLibrary.MetaModels.Models.Attributes;
-using Fenlalio.CommonLibrary.MetaModels.Models.Definition;
-using Fenlalio.CommonLibrary.MetaModels.Models.Resolver;
 using AlneDex.CommonBusiness.Services.Contracts.Enums;
 using AlneDex.CommonBusiness.Services.Contracts.Models;
-using AlneDex.CommonBusiness.Services.Contracts.Models.Attributes;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.Models.Authorization;
-using AlneDex.CommonBusiness.Mvc.TreeModel.ValueNodes;
 using AlneDex.CommonBusiness.Mvc.Shared;
-using AlneDex.Mvc.Community.Common.Shared;
-using AlneDex.Mvc.Community.Common.Shared.Attributes;
-using AlneDex.Mvc.Community.Common.Shared.Filter;
-using AlneDex.Mvc.Community.Common.Shared.Models;
-using AlneDex.Mvc.Community.Common.TreeModel.ValueNodes;
-using AlneDex.Mvc.Community.Reports.Models;
-using AlneDex.Mvc.Community.Setting.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.TreeModel.ValueNodes;
-using AlneDex.Mvc.Community.Search.Models;
-using AlneDex.Mvc.Community.Contracts.Models;
-using AlneDex.Mvc.Community.Common.HelpService.Models;
 using AlneDex.Services.Community.Contracts.Common.Enums;
-using AlneDex.Services.Community.Contracts.Common.RequestEntities;
 
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 {
-    [System.Serializable]
     public abstract partial class ContractDetailModelGenerated : MVCEntityModelBase
     {
         #region Constructor.

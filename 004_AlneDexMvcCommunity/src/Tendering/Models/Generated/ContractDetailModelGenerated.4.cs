@@ -5,12 +5,10 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts.Types;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Types.Enumerations;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using AlneDex.Services.Community.Contracts.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.Services.Contracts.ServiceContracts;
 using Fenlalio.CommonLibrary.Common.Documents;
@@ -21,7 +19,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
     /// <summary>
     /// Model for the ContractDetailModel BO
     /// </summary>
-    [Serializable()]
     public abstract partial class ContractDetailModelGenerated : MVCEntityModelBase
     {
         /// <summary>

@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 {
-	[Serializable()]
     public abstract partial class ContractDetailModelGenerated: Fenlalio.CommonLibrary.MvcLib.Models.MVCEntityModelBase
 	{
 	

@@ -6,8 +6,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
   using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
   using Fenlalio.CommonLibrary.MvcLib;
   using Fenlalio.CommonLibrary.MvcLib.Models;
-  using Fenlalio.CommonLibrary.MvcLib.EnumColumnsProcessing;
-  using AlneDex.Domains.Community.Tendering.Generated;
 
   [System.Serializable]
   public abstract partial class ContractDetailModelGenerated : MVCEntityModelBase

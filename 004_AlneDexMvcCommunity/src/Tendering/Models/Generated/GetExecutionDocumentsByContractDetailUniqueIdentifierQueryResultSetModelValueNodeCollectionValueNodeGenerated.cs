@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.XmlSchema;
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Interfaces;

@@ -2,14 +2,10 @@ using System;
 using System.Web;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Common.TenantHandling;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.ReferenceData.Models;
-using Fenlalio.ReferenceData.Models.Generated;
 using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.Receiver.Services.Contracts.Commands;
-using Fenlalio.SAFE.AWARD.ReceivingEnvelope;
 using ActionResult=Fenlalio.CommonLibrary.MvcLib.ActionResult;
 using ArgumentException=System.ArgumentException;
 using DateTime=System.DateTime;
@@ -18,7 +14,6 @@ using InvalidOperationException=System.InvalidOperationException;
 using NotImplementedException=System.NotImplementedException;
 using NotSupportedException=System.NotSupportedException;
 using String=System.String;
-using Timer=Fenlalio.CommonLibrary.MvcLib.Timer;
 using Uri=System.Uri;
 
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated
