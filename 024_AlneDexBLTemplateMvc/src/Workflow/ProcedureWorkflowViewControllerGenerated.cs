@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Services.Generated.Data;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -11,33 +10,22 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.Routing.Attributes;
-using Fenlalio.CommonLibrary.Services.Contracts.Data.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
+using static Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.Core.Exceptions;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Requests;
 using AlneDex.BLTemplate.Services.Contracts.Responses;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.BLTemplate.Mvc.Workflow.ViewModels;
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Workflow
 {
     namespace Controllers.Generated
     {
-         public  abstract class  ProcedureWorkflowViewControllerGenerated    : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Workflow.Models.ProcedureWorkflowViewModel>
+         public  abstract partial class  ProcedureWorkflowViewControllerGenerated    : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Workflow.Models.ProcedureWorkflowViewModel>
         {
               
-        public override string ScreenCode
-        {
-            get
-            {
-                return AlneDex.BLTemplate.MetaModel.Generated.ProcedureWorkflowMetaModel.ScreenCode;
-            }
-        }
         #region Initialize[nbsp][nbsp]0Gen methods
         public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan Initializenbspnbsp0GenElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowTaskModelValueNode tasksItem, int rowIdxTasks, AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowTaskGroupModelValueNode stepsItem, int rowIdxSteps, AlneDex.Mvc.Marketplace.Workflow.Models.ProcedureWorkflowHookModelValueNode item, int rowIdxWorkflows)
         {

@@ -1,8 +1,5 @@
-using AlneDex.BLTemplate.Mvc.Extenders;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.FlatTreeRowCreators;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.FlatTreeRowCreators.UsersGroupSelectionSingle;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.Helpers;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Services.Community.Contracts.Users;
 using AlneDex.Services.Marketplace.Contracts.References;

@@ -1,16 +1,10 @@
 using Utility = Fenlalio.CommonLibrary.Common.Utility;
-using EntityMetaModelUtility = Fenlalio.CommonLibrary.Common.EntityMetaModelUtility;
-using DomainModelPropertyUtility = Fenlalio.CommonLibrary.Common.DomainModelPropertyUtility;
-using XmlMetaModelUtility = Fenlalio.CommonLibrary.MetaModels.MetaModelXmlLoaders.XmlMetaModelUtility;
-using MetaModelLoadingManager = Fenlalio.CommonLibrary.MetaModels.MetaModelXmlLoaders.MetaModelLoadingManager;
 using LoggerClass = Fenlalio.CommonLibrary.Common.Utility;
-using ExceptionUtility = Fenlalio.CommonLibrary.Common.ExceptionUtility;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.BLTemplate.Services.Contracts.Workflow;
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
-using MarketplaceBaseInitActionEnum = AlneDex.Mvc.Marketplace.Workflow.Models.MarketplaceBaseInitActionEnum;
 
  
 namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated

@@ -18,23 +18,13 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.ErrorHandling;
-using Fenlalio.CommonLibrary.EntitiesCatalog.Services.Contracts;
-using Vortal.BaseFramework.DomainObjects;
-using Vortal.BaseFramework.MVC;
-using AlneDex.Services.ContactManagement.Contracts;
-using Vortal.ReferenceData.Services.Contracts;
 using Vortal.ReferenceData.Mvc;
-using Fenlalio.CommonLibrary.Services.Contracts.ScheduleTasks;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UserControlExtensions;
 using Fenlalio.CommonLibrary.MvcLib.Communication;
-using Vortal.BI.ExecutableStatements;
-using Vortal.BI.ExecutableStatements.Generation;
-using Vortal.BI.ExpressionTree;
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
 using AlneDex.BLTemplate.Mvc.Workflow.Models.Generated;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
@@ -42,7 +32,6 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.UserControlWidgets;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 
 
@@ -53,16 +42,6 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
     {
         #region Element Declarations
 
-        protected MVCViewTable _tblTeamConfigurationTable;
-        protected MVCViewTableRow _trTeamUserAlertRow;
-        protected MVCViewTableCell _tdTeamUserAlert;
-        protected MVCViewImage _imgImageTeamUserAlert;
-        protected MVCViewLiteral _tdTeamUserAlertLitSpacer1;
-        protected MVCViewLabel _lblImageTeamUserAlertText;
-        protected MVCViewTableRow _tblTeamConfigurationTableTrDefinedWorkflowRow;
-        protected MVCViewTableCell _tblTeamConfigurationTableTrDefinedWorkflowRowTdDefinedWorkflowCell;
-        protected MVCViewTable _tblTableWorflows;
-        protected MVCViewRepeater _rptWorkflows;
 
         #endregion Element Declarations
 

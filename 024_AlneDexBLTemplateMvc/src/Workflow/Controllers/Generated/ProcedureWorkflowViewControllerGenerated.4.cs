@@ -5,13 +5,8 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated {
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.Audit;
     using Fenlalio.CommonLibrary.MetaModels.Attributes;
     using Fenlalio.CommonLibrary.MetaModels.Collections;
-    using Fenlalio.CommonLibrary.MetaModels.DocumentsManager;
-    using Fenlalio.CommonLibrary.MetaModels.Presentation;
-    using Fenlalio.CommonLibrary.MetaModels.Processes;
-    using Fenlalio.CommonLibrary.MetaModels.Users;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Logging;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -19,17 +14,10 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementStyles;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementTexts;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewPartials;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewPartials.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels.Visitors;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.DataStructure.Filters;
     using Fenlalio.CommonLibrary.Services.Contracts.Modules;
     using Fenlalio.CommonLibrary.Services.Contracts.Search;
-    using AlneDex.Mvc.Marketplace.Workflow.Models.Generated;
     using AlneDex.Mvc.Marketplace.Workflow.Models;
     using AlneDex.BLTemplate.Mvc.Workflow.Models;
     
@@ -119,7 +107,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated {
             // always renders above its tasks. This creator reads TaksGroups eagerly, so building
             // it needs item, RedefinedWorkflow and TaksGroups to have values even when the node
             // guard further down would skip navigation.
-            MVCViewRepeaterValueNodeElementsCreator<AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowTaskGroupModelValueNode, AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowTaskGroupModel> _rptWorkflowsRpteHookRptStepsElementcreator = new MVCViewRepeaterValueNodeElementsCreator<AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowTaskGroupModelValueNode, AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowTaskGroupModel>(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeCollectionBase<AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowTaskGroupModelValueNode, AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowTaskGroupModel>)(item.Value.RedefinedWorkflow.Value.TaksGroups)), new MVCViewRepeaterElementCreator<AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowTaskGroupModelValueNode>((int rowIdxSteps, AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowTaskGroupModelValueNode stepsItem) =>  {
+            MVCViewRepeaterValueNodeElementsCreator<AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowTaskGroupModelValueNode, AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowTaskGroupModel> _rptWorkflowsRpteHookRptStepsElementcreator = new MVCViewRepeaterValueNodeElementsCreator<AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowTaskGroupModelValueNode, AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowTaskGroupModel>(((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeCollectionBase<AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowTaskGroupModelValueNode, AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowTaskGroupModel>)(item.Value.RedefinedWorkflow.Value.TaksGroups)), new MVCViewRepeaterElementCreator<AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowTaskGroupModelValueNode>((int rowIdxSteps, AlneDex.Mvc.Marketplace.Workflow.Models.ApprovalWorkflowTaskGroupModelValueNode stepsItem) =>  {
                         MVCViewRepeaterElement workflows_Hook_Steps_StepsElement = new MVCViewRepeaterElement(_rptWorkflowsRpteHookRptSteps, rowIdxSteps);
                         workflows_Hook_Steps_StepsElement.Controller = this;
                         MVCViewRepeaterElement _rptWorkflowsRpteHookRptStepsElement = workflows_Hook_Steps_StepsElement;

@@ -1,6 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 {
-    public abstract partial class ProcedureWorkflowViewControllerGenerated : AlneDex.BLTemplate.Mvc.Workflow.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Workflow.Models.ProcedureWorkflowViewModel>
+    public abstract partial class ProcedureWorkflowViewControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Workflow.Models.ProcedureWorkflowViewModel>
     {
         /// <summary>
         /// Builds the repeater listing every task of one approval step. The two row indices

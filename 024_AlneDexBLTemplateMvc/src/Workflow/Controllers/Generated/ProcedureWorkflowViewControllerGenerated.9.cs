@@ -8,14 +8,11 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Services.Contracts.Invocations;
-using AlneDex.BLTemplate.Mvc.Workflow.Controllers.Parameters;
 using AlneDex.BLTemplate.Mvc.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.References;
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-using AlneDex.Mvc.Marketplace.ContextMenu.Models;
 using AlneDex.Mvc.Marketplace.Businessunits.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Services;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SubControllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -19,7 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using g = System.Collections.Generic.KeyValuePair<string, string>;
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
-using AlneDex.BLTemplate.Mvc.FenlalioIntegration.Models;
 using AlneDex.BLTemplate.Services.Contracts.Data;
 using AlneDex.BLTemplate.Mvc.Workflow.Models.Generated;
 

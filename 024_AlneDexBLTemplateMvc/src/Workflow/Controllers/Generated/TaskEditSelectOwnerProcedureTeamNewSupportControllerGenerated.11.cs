@@ -4,10 +4,8 @@ using Fenlalio.CommonLibrary.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewActions;
-using Fenlalio.CommonLibrary.MvcLib.Results.ViewActions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementCategories;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -18,19 +16,10 @@ using Fenlalio.CommonLibrary.Common.Services;
 using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MetaModels.Container.Column;
 using Fenlalio.CommonLibrary.MetaModels.Enums;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.List;
-using Fenlalio.CommonLibrary.MvcLib.Results.Json;
-using Fenlalio.CommonLibrary.MvcLib.Results.Json.viewActions;
-using Fenlalio.CommonLibrary.MvcLib.Results.Json.defaultImpl;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.BLTemplate.Mvc.Workflow.Framework;
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
-using AlneDex.BLTemplate.Mvc.Workflow.Presenter;
-using AlneDex.BLTemplate.Mvc.Workflow.Workspace;
-using AlneDex.BusinessItemLibrary.Contracts.Library;
 
 namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 {

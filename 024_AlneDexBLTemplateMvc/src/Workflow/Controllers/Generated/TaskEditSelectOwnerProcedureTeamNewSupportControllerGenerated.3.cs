@@ -5,13 +5,10 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using ViewElements = Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Identifiers.IdentifierStack;
-using Fenlalio.CommonLibrary.MvcLib.Virtualization;
 using Fenlalio.CommonLibrary.MvcLib.Filter;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Controllers;
-using ProcurementProcedureBL.Mvc.Workflow.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Tasks;
 

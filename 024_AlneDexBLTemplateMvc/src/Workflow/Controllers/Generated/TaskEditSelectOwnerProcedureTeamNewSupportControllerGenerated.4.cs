@@ -11,15 +11,11 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Facades;
     using Fenlalio.CommonLibrary.MvcLib.Formatting;
-    using Fenlalio.CommonLibrary.MvcLib.ModelTransformation;
     using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.UploadedFiles;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewGeneration;
-    using Fenlalio.CommonLibrary.MvcLib.ViewUI;
 
     
     public abstract partial class TaskEditSelectOwnerProcedureTeamNewSupportControllerGenerated : BusinessLineSupportControllerBase<ProcedureWorkflowViewModel> {

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Communication;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.GridElements;
 using Fenlalio.CommonLibrary.MvcLib.ModelStates;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -15,14 +14,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Workflow.OutboundMessages;
 using AlneDex.Marketplace.Model;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.References.Models;
-using AlneDex.ProcurementManagement.Proxies;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Testing.OutboundMessages;
-using AlneDex.Services.Marketplace.Contracts.Workflow.OutboundMessages;
 
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
 using AlneDex.Mvc.Marketplace.Controllers;

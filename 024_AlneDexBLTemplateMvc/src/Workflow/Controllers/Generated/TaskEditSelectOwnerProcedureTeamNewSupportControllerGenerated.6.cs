@@ -6,15 +6,11 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
     using System.Web.Mvc;
     using BM = Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.Extensions;
-    using EN = AlneDex.Mvc.Marketplace.Enums;
     using Localization = Fenlalio.CommonLibrary.MvcLib.Localization;
-    using LC = AlneDex.Mvc.Marketplace.LanguageCatalog;
     using Menu = Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-    using MV = Fenlalio.CommonLibrary.MvcLib.Localization.MessageValues;
     using MvcLib = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Trigger = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Validation = Fenlalio.CommonLibrary.MvcLib.Validation;
-    using Fenlalio.CommonLibrary.Idioms;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -29,12 +25,9 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 
     using AlneDex.Mvc.Marketplace.References.Models;
     using AlneDex.CommonBusiness.Mvc.Controllers;
-    using LCMMC = AlneDex.CommonBusiness.Mvc.LanguageCatalog;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using AlneDex.BLTemplate.Mvc.Workflow.Models;
-    using AlneDex.BusinessItemLibrary.MVC.Controllers.Procedures;
 
-    using WF.Controllers.Extensions;
 
     public abstract partial class TaskEditSelectOwnerProcedureTeamNewSupportControllerGenerated : BusinessLineSupportControllerBase<ProcedureWorkflowViewModel> 
 	{

@@ -5,16 +5,11 @@ using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Translator.Extensions;
-using Fenlalio.CommonLibrary.WFShell.Services.Contracts;
-using Fenlalio.CommonLibrary.AccessControl.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Translator.Services.Contracts;
 
 using Fenlalio.CommonLibrary.MvcLib.Messages;
-using Fenlalio.CommonLibrary.MvcLib.Messages.TitleBars;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.SessionUtils;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -24,38 +19,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Calendar;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataGrid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialog;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dashboard;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionBar;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CommandBar;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grdt;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.NavigatorBar;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GenericUpload;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchRefinements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grappling;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expanders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expanders.Collapsers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Progress;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions.BusinessExceptions;
 
-using Fenlalio.BI.MvcLib.SessionModels;
-using Fenlalio.BI.MvcLib.ViewElements.Charts;
 
 using AlneDex.Services.Marketplace.Contracts.Entities;
 using AlneDex.Services.Marketplace.Contracts.Exceptions;
-using AlneDex.Services.Community.Contracts.Entities.Users;
 using AlneDex.Services.Community.Contracts.Services;
-using AlneDex.Services.Community.Contracts.Entities.Users.Searches;
-using AlneDex.Services.Community.Contracts.Entities.UserGroups;
-using AlneDex.Services.Community.Contracts.Entities.UserGroups.Searches;
-using AlneDex.Services.Community.Contracts.Entities.BusinessUnits;
-using AlneDex.Services.Community.Contracts.Entities.BusinessUnits.Searches;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Entities;
-using AlneDex.BLTemplate.Services.Contracts.Entities.Searches;
 
 
 
@@ -65,11 +38,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
 using AlneDex.Mvc.Marketplace.Common;
-using AlneDex.Mvc.Marketplace.Common.ViewElements;
-using AlneDex.Mvc.Marketplace.Common.ViewElements.GuiUpload;
-using AlneDex.Mvc.Marketplace.Common.OutputComposers;
-using AlneDex.BLTemplate.Services.Exceptions;
-using AlneDex.BLTemplate.Mvc.Workflow.OutputComposers;
 using AlneDex.BLTemplate.Mvc.Workflow.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated {

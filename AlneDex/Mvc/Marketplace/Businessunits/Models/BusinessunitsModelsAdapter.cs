@@ -43,5 +43,18 @@ namespace AlneDex.Mvc.Marketplace.Businessunits.Models
             model.EndIdx.Value = dc.EndIdx;
             return model;
         }
+
+        // A model per business unit of a company added to the given list (a new list when none is given): part 024's workflow view's
+        // business units; the unit's data contract carries no field, so the models stay blank.
+        public static NodeBase<GetBusinessUnitsByCompanyCodeQueryResultSetModelValueNode> Transform(NodeBase<GetBusinessUnitsByCompanyCodeQueryResultSetModelValueNode> list, CustomListDataContract<GetBusinessUnitsByCompanyCodeQueryResultSetDataContract> dcs)
+        {
+            list = list ?? new NodeBase<GetBusinessUnitsByCompanyCodeQueryResultSetModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (GetBusinessUnitsByCompanyCodeQueryResultSetDataContract dc in dcs)
+                list.AddChildNode(new GetBusinessUnitsByCompanyCodeQueryResultSetModelValueNode(new GetBusinessUnitsByCompanyCodeQueryResultSetModel()));
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            return list;
+        }
     }
 }

@@ -216,5 +216,17 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
             list.HasMoreChildNodes = dcs.HasMoreEntities;
             return list;
         }
+
+        // A model per team (through the team's transform) added to the list (a new list when none is given): part 024's workflow
+        // view's available teams.
+        public static NodeBase<ProcedureTeamModelValueNode> Transform(NodeBase<ProcedureTeamModelValueNode> list, CustomListDataContract<ProcedureTeamDataContract> dcs)
+        {
+            list = list ?? new NodeBase<ProcedureTeamModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (ProcedureTeamDataContract dc in dcs)
+                list.AddChildNode(new ProcedureTeamModelValueNode(Transform(null, dc)));
+            return list;
+        }
     }
 }

@@ -10,6 +10,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
     {
         public static class CommonMessages
         {
+            // The word before a task's number (part 024's workflow view: "Task 1:").
+            public static TranslatorValueWrapper Task => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.Task", ScopeCode = SentenceTypeDataContract.ServiceData, DefaultValue = new StringValueWrapper("Task") };
+
             // The link to a receipt (followed by its document's reference).
             public static TranslatorValueWrapper SeeReceipt => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.SeeReceipt", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("See receipt") };
 

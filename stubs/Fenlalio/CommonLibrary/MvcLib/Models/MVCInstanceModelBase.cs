@@ -123,6 +123,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         // The model of the screen that includes this one (set when it is added to that screen's models).
         public MVCInstanceModelBase ParentModel { get; set; }
 
+        // Messages a screen leaves for a screen included in it to show on its panel (the workflow view shows its parent's and
+        // clears them); none by default.
+        public System.Collections.Generic.IList<Fenlalio.CommonLibrary.Messages.IMessage> Messages { get; set; }
+
         public void AddChildModel(MVCInstanceModelBase model)
         {
             if (model != null && !ChildModels.Contains(model))

@@ -238,5 +238,10 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Unknown = TextProcessingExtra + 1,
         Labels = TextProcessingExtra + 2,
         Activity = TextProcessingExtra + 3,
+        // The workflow views' scopes (part 024): a step's hint, as they name it, the data model's sentences (a workflow's
+        // labels) and the service data's (the word "Task").
+        HINT = Hint,
+        DATAMODEL = TextProcessingExtra + 4,
+        ServiceData = TextProcessingExtra + 5,
     }
 }
