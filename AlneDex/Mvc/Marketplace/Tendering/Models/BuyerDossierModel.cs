@@ -7,7 +7,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class BuyerDossierModel : Generated.BuyerDossierModelGenerated, AlneDex.Mvc.Marketplace.ProcedureProfile.Models.IProcedureDocumentModel
+    public class BuyerDossierModel : Generated.BuyerDossierModelGenerated, AlneDex.Mvc.Marketplace.ProcedureProfile.Models.IProcedureDocumentModel, IDossierModel
     {
         public BuyerDossierModel()
         {
