@@ -11,12 +11,12 @@ namespace AlneDex.Mvc.Marketplace.Workflow.Models.Generated
     {
         protected ApprovalWorkflowTaskModelGenerated()
         {
-            AddChildNode(Template = new ApprovalWorkflowTaskTemplateModelValueNode());
+            AddChildNode(Template = new UserTaskTemplateModelValueNode());
             AddChildNode(TaskExecuted = new BooleanValueNode());
             AddChildNode(IsEnoughtForApproval = new BooleanValueNode());
         }
 
-        public ApprovalWorkflowTaskTemplateModelValueNode Template { get; set; }
+        public UserTaskTemplateModelValueNode Template { get; set; }
 
         public BooleanValueNode TaskExecuted { get; set; }
 

@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: the template of a task of a marketplace approval workflow, with the member part 024's
+// Stand-in for the product's own code: the template of a user task (a task of a marketplace approval workflow), with the member part 024's
 // workflow view reads (the label of the task's owner).
 namespace AlneDex.Mvc.Marketplace.Workflow.Models
 {
@@ -7,9 +7,9 @@ namespace AlneDex.Mvc.Marketplace.Workflow.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class ApprovalWorkflowTaskTemplateModel : MVCEntityModelBase
+    public class UserTaskTemplateModel : MVCEntityModelBase
     {
-        public ApprovalWorkflowTaskTemplateModel()
+        public UserTaskTemplateModel()
         {
             AddChildNode(OwnerLabel = new StringValueNode());
         }
