@@ -240,5 +240,10 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Activity = TextProcessingExtra + 3,
         // The scope of the comments (part 024's procedure assessment edit: the reply assessment's screen texts).
         Comments = TextProcessingExtra + 4,
+        // The workflow views' scopes (part 024): a step's hint, as they name it, the data model's sentences (a workflow's
+        // labels) and the service data's (the word "Task").
+        HINT = Hint,
+        DATAMODEL = TextProcessingExtra + 5,
+        ServiceData = TextProcessingExtra + 6,
     }
 }
