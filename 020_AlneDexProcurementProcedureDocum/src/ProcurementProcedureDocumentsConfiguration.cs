@@ -889,6 +889,9 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         RedirectToAssessment,
         RedirectToComparativeAnalysis,
         RedirectToEvaluation,
-        RedirectToOpenPhase
+        RedirectToOpenPhase,
+
+        // Added (not in the first commit): the task assignment action the award's task alerts dialog (part 024) looks for among a step's actions.
+        TaskAssign
     }
 }

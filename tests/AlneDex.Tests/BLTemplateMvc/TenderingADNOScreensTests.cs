@@ -648,6 +648,48 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", result.Content);
         }
 
+        // The award's task alerts dialog (the confirmation of a change of the award's state with the tasks of its team's workflow)
+        // works on the award edit's model (its screen is out of the build): without it, it closes; on it, it opens, and Confirm, with
+        // the approval workflow tree's model among the award's (as its include adds it) and on the option of the step that leads to the
+        // state asked for, saves the team through the marketplace procedure teams service and closes back to the award edit's
+        // call-back with that state. Confirm with no state asked for is a configuration error of the step, and under a credits rule,
+        // without the credits, Confirm is refused.
+        [Test]
+        public void TheAwardTaskAlertsDialogConfirmsTheStateToTheAwardEdit()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/AwardTaskAlertsSupport/Index?state=Awarded", out status));
+
+            var controller = InRequest(new AwardTaskAlertsSupportController(), new NameValueCollection());
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
+            controller.Model.Team.Value = new AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModel();
+            controller.Model.CurrentStep.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel();
+            var option = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataOptionModel();
+            option.NextDocStateName.Value = "Awarded";
+            controller.Model.CurrentStep.Value.Options.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataOptionModelValueNode(option));
+            controller.Model.AwardTaskAlertsCallbackAction.Value = "ChangeDoc";
+            Assert.That(controller.Index("Awarded"), Is.InstanceOf<ViewResult>());
+
+            var tree = new ApprovalWorkflowInstanceTreeViewModel();
+            tree.Team.Value = controller.Model.Team.Value;
+            controller.Model.AddChildModel(tree);
+            controller.Model.AwardTreeViewModelKey.Value = tree.ModelKey.Value;
+            var error = Assert.Throws<System.Exception>(() => controller.Confirm());
+            StringAssert.StartsWith("PPC Configuration Error", error.Message);
+
+            controller.Model.ChangeDocStatePostbackArguments.Value = "Awarded";
+            var result = (ContentResult)controller.Confirm();
+            StringAssert.Contains("/Tendering/AwardEdit/ChangeDoc", result.Content);
+            StringAssert.Contains("State=Awarded", result.Content);
+            StringAssert.Contains("window.close()", result.Content);
+            Assert.That(controller.Model.TaskOwnersValidation.Value, Is.False);
+
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.AwardTaskAlerts.AwardTaskAlertsSupport.Confirm",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(controller.Confirm(), Is.Not.InstanceOf<ContentResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
         // The evaluation configuration edit of a request (EvaluationConfigEdit: Update?requestId=..), on the procedure profile engine's
         // stand-in: the service host's business-line Tendering stand-in answers a configuration with no item (and no access to the
         // evaluation module), so it opens with no step and the grid of its evaluation items empty.

@@ -33,6 +33,12 @@ namespace AlneDex.Mvc.Marketplace.Helpers
             return false;
         }
 
+        // The same, for the tasks of the named workflow (validateComplete: every task of it, else those the workflow needs now).
+        public static bool ProcedureTeamHasMissAssignTasks(ProcedureTeamModelValueNode pTeam, string workflowName, bool validateComplete)
+        {
+            return false;
+        }
+
         // The name of a user assigned twice to the tasks of one step (none: null).
         public static string ProcedureTeamHasDuplicateUserInStepTasks(ProcedureTeamModelValueNode pTeam)
         {

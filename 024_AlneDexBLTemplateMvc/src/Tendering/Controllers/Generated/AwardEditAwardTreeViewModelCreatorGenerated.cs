@@ -6,11 +6,8 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Controllers;
-using AlneDex.Mvc.Marketplace.TendersSubmit.Controllers;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.ClarificationQA.Models;
-using AlneDex.Mvc.Marketplace.TendersSubmit.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

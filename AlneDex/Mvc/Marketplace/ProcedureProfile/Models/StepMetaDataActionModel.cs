@@ -16,6 +16,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(Name);
             Enabled = new BooleanValueNode();
             AddChildNode(Enabled);
+            AddChildNode(NextDocStateName = new StringValueNode());
+            AddChildNode(WorkflowHook = new AlneDex.Mvc.Marketplace.Workflow.Models.ProcedureWorkflowHookModelValueNode());
         }
 
         public StringValueNode Name { get; set; }
@@ -24,5 +26,11 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 
         // The action's parameters (name, value), as the procedure profile configures them.
         public Dictionary<string, string> Parameters { get; } = new Dictionary<string, string>();
+
+        // The state of the document the action leads to (a task assignment's action names its type there).
+        public StringValueNode NextDocStateName { get; set; }
+
+        // The approval workflow hook the action runs under (none: the action runs no workflow).
+        public AlneDex.Mvc.Marketplace.Workflow.Models.ProcedureWorkflowHookModelValueNode WorkflowHook { get; set; }
     }
 }

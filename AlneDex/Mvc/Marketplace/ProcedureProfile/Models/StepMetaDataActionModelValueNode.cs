@@ -15,5 +15,12 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             : base(value)
         {
         }
+
+        // The held action's next document state (none while the node holds no action): the task alerts dialogs look an action up by it
+        // through the node.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode NextDocStateName
+        {
+            get { return Value == null ? null : Value.NextDocStateName; }
+        }
     }
 }

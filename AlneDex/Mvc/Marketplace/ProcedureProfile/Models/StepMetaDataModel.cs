@@ -19,6 +19,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(Actions);
             Properties = new StepMetaDataRegionPropertyModelValueNodeCollectionValueNode();
             AddChildNode(Properties);
+            AddChildNode(Options = new StepMetaDataOptionModelValueNodeCollectionValueNode());
+            AddChildNode(StepUniqueName = new StringValueNode());
         }
 
         public StringValueNode DocState { get; set; }
@@ -59,5 +61,11 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
                 return defaultValue;
             }
         }
+
+        // The ways out of the step (the document state each leads to, its workflow hook), as the task alerts dialogs read them.
+        public StepMetaDataOptionModelValueNodeCollectionValueNode Options { get; set; }
+
+        // The step's unique name in its profile.
+        public StringValueNode StepUniqueName { get; set; }
     }
 }

@@ -20,6 +20,7 @@ namespace AlneDex.Mvc.Marketplace.Workflow.Models
             AddChildNode(ProcedureHookLabel = new StringValueNode());
             AddChildNode(MandatoryWorflow = new BooleanValueNode());
             AddChildNode(IsEditable = new BooleanValueNode());
+            AddChildNode(WorkflowName = new StringValueNode());
         }
 
         // The workflow the catalog gives the hook (the team edit clears it with the chosen one when the hook leaves the team's side).
@@ -50,5 +51,8 @@ namespace AlneDex.Mvc.Marketplace.Workflow.Models
 
         // The approval workflow chosen for the hook (none: the catalog's own).
         public ApprovalWorkflowModelValueNode RedefinedWorkflow { get; set; }
+
+        // The name of the workflow the hook runs (a step's option or action reads it to know the team's workflow to check).
+        public StringValueNode WorkflowName { get; set; }
     }
 }

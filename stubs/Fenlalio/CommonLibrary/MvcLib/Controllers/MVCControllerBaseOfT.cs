@@ -52,6 +52,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
             if (Model != null && Model.ModelKey?.Value == modelKey)
                 return Model as TModel;
+            // The model of an include of the screen, a child of the screen's model (an include's model creator adds it so), under its key.
+            TModel child = Model == null ? null : Model.ChildModels.FirstOrDefault(m => m.ModelKey?.Value == modelKey) as TModel;
+            if (child != null)
+                return child;
             // Asked under a base type (MVCInstanceModelBase ...), the model kept under its own type.
             return HttpContext.Cache[CacheKey(typeof(TModel), modelKey)] as TModel ?? GetModelInstance(modelKey) as TModel;
         }

@@ -1,10 +1,10 @@
-// Stand-in for the maker's framework: a fixed yes or no.
+// Stand-in for the maker's framework: a fixed yes or no (a wrapper of a fixed value, as the generated include creators cast it).
 namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 {
     using System;
 
     [Serializable]
-    public class BooleanValueWrapper : IValueWrapper<bool?>
+    public class BooleanValueWrapper : ValueWrapper<bool?>, IValueWrapper<bool?>
     {
         object IValueWrapper.Value => Value;
 
@@ -17,9 +17,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             Value = value;
         }
 
-        public bool? Value { get; set; }
+        public override bool? Value { get; set; }
 
-        public bool HasValue => Value.HasValue;
+        public new bool HasValue => Value.HasValue;
 
         // The generated screens cast a flag worked out by the controller (e.g. ValidateWorkingHours) to a wrapper.
         public static explicit operator BooleanValueWrapper(bool value) => new BooleanValueWrapper(value);
