@@ -690,6 +690,42 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
 
+        // The evaluation sheet's task alerts dialog works on the evaluation sheet edit's model (its screen is out of the build): without
+        // it, it closes; on it, it opens, and Confirm, with the approval workflow tree's model among the sheet's and on the option of the
+        // step that leads to the state asked for, saves the team through the marketplace procedure teams service and closes back to the
+        // sheet edit's call-back with the state OK. Under a credits rule, without the credits, Confirm is refused.
+        [Test]
+        public void TheEvaluationSheetTaskAlertsDialogConfirmsToTheEvaluationSheetEdit()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Post("Tendering/EvaluationSheetEditContinueWithTaskAlertsSupport/Index", "state=Evaluated", out status));
+
+            var controller = InRequest(new EvaluationSheetEditContinueWithTaskAlertsSupportController(), new NameValueCollection());
+            controller.Model = new EvaluationSheetEditModel(EvaluationSheetEditInitActionEnum.Update, EvaluationSheetEditPerspectiveEnum.UpdateEvaluationSheet);
+            controller.Model.Team.Value = new AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModel();
+            controller.Model.CurrentStep.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel();
+            var option = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataOptionModel();
+            option.NextDocStateName.Value = "Evaluated";
+            controller.Model.CurrentStep.Value.Options.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataOptionModelValueNode(option));
+            controller.Model.CallbackAction.Value = "ChangeDoc";
+            Assert.That(controller.Index("Evaluated"), Is.InstanceOf<ViewResult>());
+
+            var tree = new ApprovalWorkflowInstanceTreeViewModel();
+            tree.Team.Value = controller.Model.Team.Value;
+            controller.Model.AddChildModel(tree);
+            controller.Model.EvaluationSheetTreeViewModelKey.Value = tree.ModelKey.Value;
+            controller.Model.ChangeDocStatePostbackArguments.Value = "Evaluated";
+            var result = (ContentResult)controller.Confirm();
+            StringAssert.Contains("/Tendering/EvaluationSheetEdit/ChangeDoc", result.Content);
+            StringAssert.Contains("State=OK", result.Content);
+            StringAssert.Contains("window.close()", result.Content);
+
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.EvaluationSheetEditContinueWithTaskAlerts.EvaluationSheetEditContinueWithTaskAlertsSupport.Confirm",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(controller.Confirm(), Is.Not.InstanceOf<ContentResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
         // The evaluation configuration edit of a request (EvaluationConfigEdit: Update?requestId=..), on the procedure profile engine's
         // stand-in: the service host's business-line Tendering stand-in answers a configuration with no item (and no access to the
         // evaluation module), so it opens with no step and the grid of its evaluation items empty.

@@ -33,8 +33,10 @@ namespace AlneDex.Mvc.Marketplace.Helpers
             return false;
         }
 
-        // The same, for the tasks of the named workflow (validateComplete: every task of it, else those the workflow needs now).
-        public static bool ProcedureTeamHasMissAssignTasks(ProcedureTeamModelValueNode pTeam, string workflowName, bool validateComplete)
+        // The same, for the tasks of the named workflow (validateComplete: every task of it, else those the workflow needs now; the last
+        // flag as the callers give it, the dossier's workflow sequence used or the document a buyer dossier's). The team holds no task
+        // (above), so none is left unassigned either way.
+        public static bool ProcedureTeamHasMissAssignTasks(ProcedureTeamModelValueNode pTeam, string workflowName, bool validateComplete, bool useWorkflowSequence = false)
         {
             return false;
         }

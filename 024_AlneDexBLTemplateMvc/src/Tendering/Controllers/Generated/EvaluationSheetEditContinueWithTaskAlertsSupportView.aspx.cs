@@ -14,8 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventHandlers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Xml;
-using Fenlalio.CommonLibrary.MvcLib.Xml.MVCViewElements;
 using Fenlalio.CommonLibrary.Providers;
 
 using AlneDex.BLTemplate.Mvc.Common.Controllers;

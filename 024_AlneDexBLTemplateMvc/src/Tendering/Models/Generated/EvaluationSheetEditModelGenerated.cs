@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 	using System.Xml.Serialization;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Models.BasicModels.GenericDocument;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;

@@ -683,6 +683,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             GetServiceActionConfiguration(actionCodes.ToArray(), element);
         }
 
+        // The form another generator version calls by these parameter names (the evaluation sheet's task alerts dialog; a read-only
+        // collection, so that it stands beside the list forms).
+        protected void GetServiceActionConfiguration(IReadOnlyCollection<string> serviceActionCodes, MVCViewElement element)
+        {
+            GetServiceActionConfiguration(serviceActionCodes.ToArray(), element);
+        }
+
         // A writer of HTML straight into the response (for the answers of ajax actions).
         public HtmlTextWriter CreateHtmlTextWriter()
         {

@@ -21,6 +21,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The element with the controller of its screen (as another generator version builds it, with or without its sentence code).
+        public MVCViewDiv(string sentenceCode = null, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller = null)
+            : this(sentenceCode)
+        {
+            Controller = controller;
+        }
+
         protected override string TagName => "div";
 
         // The space left of the div's content.

@@ -24,8 +24,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        // The element with the controller of its screen (as another generator version builds it).
-        public MVCViewTableRow(string sentenceCode, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller)
+        // The element with the controller of its screen (as another generator version builds it, with or without its sentence code).
+        public MVCViewTableRow(string sentenceCode = null, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller = null)
             : this(sentenceCode)
         {
             Controller = controller;

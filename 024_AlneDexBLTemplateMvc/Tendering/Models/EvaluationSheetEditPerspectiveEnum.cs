@@ -1,0 +1,13 @@
+// Stand-in for the product's own generated code (not in the first commit): the perspectives of the EvaluationSheetEdit screen,
+// as its generated model and its dialogs name them.
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    public enum EvaluationSheetEditPerspectiveEnum
+    {
+        CreateEvaluationSheet,
+        Default,
+        Merged,
+        UpdateEvaluationSheet,
+        ViewEvaluationSheet
+    }
+}
