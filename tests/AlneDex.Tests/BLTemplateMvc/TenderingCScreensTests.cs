@@ -404,7 +404,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         {
             var option = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataOptionModel();
             option.NextDocStateName.Value = "Approved";
-            option.WorkflowHook.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataWorkflowHookModel();
+            option.WorkflowHook.Value = new AlneDex.Mvc.Marketplace.Workflow.Models.ProcedureWorkflowHookModel();
             option.WorkflowHook.Value.WorkflowName.Value = "WF1";
             currentStep.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel();
             currentStep.Value.StepUniqueName.Value = "Step1";

@@ -16,8 +16,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(Name);
             Enabled = new BooleanValueNode();
             AddChildNode(Enabled);
-            WorkflowHook = new StepMetaDataWorkflowHookModelValueNode();
-            AddChildNode(WorkflowHook);
+            AddChildNode(NextDocStateName = new StringValueNode());
+            AddChildNode(WorkflowHook = new AlneDex.Mvc.Marketplace.Workflow.Models.ProcedureWorkflowHookModelValueNode());
             NextDocBaseState = new StringValueNode();
             AddChildNode(NextDocBaseState);
         }
@@ -32,8 +32,10 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
         // The action's parameters (name, value), as the procedure profile configures them.
         public Dictionary<string, string> Parameters { get; } = new Dictionary<string, string>();
 
-        // The approval workflow the action runs through (none: the action needs no approval), as the buyer dossier's task alerts
-        // dialog reads it.
-        public StepMetaDataWorkflowHookModelValueNode WorkflowHook { get; set; }
+        // The state of the document the action leads to (a task assignment's action names its type there).
+        public StringValueNode NextDocStateName { get; set; }
+
+        // The approval workflow hook the action runs under (none: the action runs no workflow).
+        public AlneDex.Mvc.Marketplace.Workflow.Models.ProcedureWorkflowHookModelValueNode WorkflowHook { get; set; }
     }
 }

@@ -1,8 +1,10 @@
-// Stand-in for the product's own code: an option of a procedure profile's step (a way on from the step to the document's next
-// state), with the members part 024's continue-with-task-alerts dialogs read: the state it leads to and the workflow hook it runs.
+// Stand-in for the product's own code: an option of a step of a procedure profile (a way out of the step: the document state it
+// leads to and the approval workflow hook the team's tasks run under on the way), as part 024's task alerts dialogs read a step's
+// options.
 namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 {
     using System;
+    using AlneDex.Mvc.Marketplace.Workflow.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
@@ -12,13 +14,13 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
         public StepMetaDataOptionModel()
         {
             AddChildNode(NextDocStateName = new StringValueNode());
-            AddChildNode(WorkflowHook = new StepMetaDataWorkflowHookModelValueNode());
+            AddChildNode(WorkflowHook = new ProcedureWorkflowHookModelValueNode());
         }
 
-        // The document state the option leads to.
+        // The state of the document once the option is taken.
         public StringValueNode NextDocStateName { get; set; }
 
-        // The approval workflow hook the option runs (none: no workflow).
-        public StepMetaDataWorkflowHookModelValueNode WorkflowHook { get; set; }
+        // The approval workflow hook of the option (none: the option runs no workflow).
+        public ProcedureWorkflowHookModelValueNode WorkflowHook { get; set; }
     }
 }
