@@ -1,6 +1,7 @@
 namespace AlneDex.Tests.BLTemplateMvc
 {
     using System.Collections.Specialized;
+    using System.Linq;
     using System.Net;
     using System.Text.RegularExpressions;
     using System.Web;
@@ -8,6 +9,7 @@ namespace AlneDex.Tests.BLTemplateMvc
     using System.Web.Routing;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
+    using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -227,6 +229,110 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.Found));
             Assert.That(location, Does.EndWith("/Common/ErrorPage/Index?ErrorCode=1002&prevCtxUrl=%2fTendering%2fOpportunityDossierWorkArea%2fIndex").IgnoreCase);
+        }
+
+        // The reply assessment dialog of the procedure inbox works on the procedure assessment edit's model (its screen is out of the
+        // build): without it, its Cancel closes it.
+        [Test]
+        public void TheReplyAssessmentDialogClosesWithoutTheAssessmentModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ReplyAssessmentSupport/Cancel", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On the assessment's model, the dialog opens on the reply asked for: of the replies' analyses, the one of that identifier
+        // becomes the current reply, which the included reply assessment edit works on.
+        [Test]
+        public void TheReplyAssessmentDialogOpensOnTheReplyAskedFor()
+        {
+            var controller = OnAssessment(new ReplyAssessmentSupportController());
+            ReplyAnalysisModel first = Analysis("R-1"), second = Analysis("R-2");
+            controller.Model.ReplyAnalysis.AddValueItem(new ReplyAnalysisModelValueNode(first));
+            controller.Model.ReplyAnalysis.AddValueItem(new ReplyAnalysisModelValueNode(second));
+
+            Assert.That(controller.Update("R-2", "Supplier B"), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.CurrentReply.Value, Is.SameAs(second));
+            Assert.That(controller.Model.SupplierName.Value, Is.EqualTo("Supplier B"));
+        }
+
+        // Under a credits rule on opening, a company without the credits is refused with the insufficient-credits message: no reply
+        // is taken.
+        [Test]
+        public void TheReplyAssessmentUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = OnAssessment(new ReplyAssessmentSupportController());
+            controller.Model.ReplyAnalysis.AddValueItem(new ReplyAnalysisModelValueNode(Analysis("R-1")));
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ReplyAssessment.ReplyAssessmentSupport.Update",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            var result = controller.Update("R-1", "Supplier A") as ViewResult;
+
+            Assert.That(result, Is.Not.Null);
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(controller.Model.CurrentReply.Value, Is.Null);
+        }
+
+        // The reply assessment edit the dialog includes: a choice made on a phase moves the reply's analysis to the state the
+        // choice leads to, and the assessment in course records it for that phase, with the state the analysis had before.
+        [Test]
+        public void AChoiceOnAnAssessmentPhaseMovesTheReplyAnalysisToItsState()
+        {
+            var phase = new AssessmentPhaseModel();
+            phase.UniqueName.Value = "Qualification";
+            phase.UniqueIdentifier.Value = "PH-1";
+            var choice = new AssessmentPhaseChoiceModel();
+            choice.UniqueName.Value = "Disqualify";
+            choice.UniqueIdentifier.Value = "CH-2";
+            choice.ReplyAnalysisMappingState.Value = "Disqualified";
+            phase.AssessmentPhaseChoices.AddValueItem(new AssessmentPhaseChoiceModelValueNode(choice));
+            var assessment = new ProcedureAssessmentModel();
+            assessment.AssessmentPhases.AddValueItem(new AssessmentPhaseModelValueNode(phase));
+            var analysis = Analysis("R-1");
+            analysis.State.Value = "Qualified";
+
+            // The redraw encodes its choices' URLs: Mono's encoder, when none is set, is read from the web configuration, which would
+            // then stand for this process's configuration (and hide the tests' endpoints from the tests after this one).
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var answer = new System.IO.StringWriter();
+            var controller = InRequest(new ReplyAssessmentEditController(), new ReplyAssessmentEditModel(ReplyAssessmentEditInitActionEnum.Update, ReplyAssessmentEditPerspectiveEnum.UpdateAssessment), answer);
+            controller.Model.CurrentProcedureAssessment.Value = assessment;
+            controller.Model.CurrentReplyAnalysis.Value = analysis;
+            controller.OnAfterModelBinds();
+
+            controller.ProcessChoice("Disqualify", "Qualification");
+
+            Assert.That(analysis.State.Value, Is.EqualTo("Disqualified"));
+            Assert.That(phase.ReplyAssessmentChoiceUniqueName.Value, Is.EqualTo("Disqualify"));
+            var recorded = controller.Model.CurrentReplyAssessment.ReplyAssessmentChoices.Value.Single();
+            Assert.That(recorded.PhaseUniqueIdentifier.Value, Is.EqualTo("PH-1"));
+            Assert.That(recorded.ChoiceUniqueName.Value, Is.EqualTo("Disqualify"));
+            Assert.That(recorded.ReplyPreviousAnalysisMappingState.Value, Is.EqualTo("Qualified"));
+            StringAssert.Contains("id=\"rdbgChoice_0\"", answer.ToString());
+        }
+
+        private static ReplyAnalysisModel Analysis(string uniqueIdentifier)
+        {
+            var analysis = new ReplyAnalysisModel();
+            analysis.UniqueIdentifier.Value = uniqueIdentifier;
+            return analysis;
+        }
+
+        // The reply assessment edit on the model given, in a request whose answer it writes to (the assessment's content it redraws).
+        private static ReplyAssessmentEditController InRequest(ReplyAssessmentEditController controller, ReplyAssessmentEditModel model, System.IO.TextWriter answer)
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            request.Setup(r => r.Form).Returns(new NameValueCollection());
+            var response = new Mock<HttpResponseBase>();
+            response.Setup(r => r.Output).Returns(answer);
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            context.Setup(c => c.Response).Returns(response.Object);
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            controller.Model = model;
+            return controller;
         }
 
         // The dialog on the procedure assessment edit's model, in a request.

@@ -1,5 +1,4 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Interfaces;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
@@ -11,28 +10,20 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Options;
-using Fenlalio.CommonLibrary.Common.UserContext;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
-using Fenlalio.CommonLibrary.MvcLib.CompositeViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Performances;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.CompositeViewElements.Content.Tables;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.ListenerFramework;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Common.Documents;
-using Fenlalio.CommonLibrary.Codes.Common;
-using Fenlalio.CommonLibrary.MvcLib.CompositeViewElements.Content.CollectionContainers.Containers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BLTemplate.Services.Contracts.Community;
 
@@ -297,7 +288,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             Model.CurrentReplyAssessment.BaseState.Value = ReplyAssessmentStateDataContract.Draft;
 
             SaveReplyAssessmentResponseMessage response;
-            using (TenderingServiceClient serviceClient = new TenderingServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient serviceClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 SaveReplyAssessmentRequestMessage request = new SaveReplyAssessmentRequestMessage(CurrentUserContext);
                 request.ReplyAnalysis = AlneDex.Mvc.Marketplace.Tendering.Models.TenderingModelsAdapter.Transform(Model.CurrentReplyAnalysis.Value);

@@ -15,5 +15,11 @@ namespace Fenlalio.CommonLibrary.Common
             action(instance);
             return instance;
         }
+
+        // Whether the text has something in it (neither null nor empty): the reply assessment edit's choice handler (part 024).
+        public static bool IsNotEmpty(this string value)
+        {
+            return !string.IsNullOrEmpty(value);
+        }
     }
 }

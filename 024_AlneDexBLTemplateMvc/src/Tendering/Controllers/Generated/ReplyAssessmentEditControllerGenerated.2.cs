@@ -1,32 +1,23 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Expressions.ExpressionXmlSerializer;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Results;
-    using Fenlalio.CommonLibrary.WebDataModel;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.QueryModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Listing;
     using Fenlalio.CommonLibrary.Entities.Paging;
-    using Fenlalio.CommonLibrary.Search.Entities;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.CommunicationModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
     using System.Web.Mvc;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using Fenlalio.CommonLibrary.Helpers.Models;
-    using AlneDex.BLTemplate.Mvc.Shared;
-    using AlneDex.BLTemplate.Mvc.Shared.Models;
     
     
     public abstract partial class ReplyAssessmentEditControllerGenerated : ProcedureDocumentControllerBase<ReplyAssessmentEditModel>

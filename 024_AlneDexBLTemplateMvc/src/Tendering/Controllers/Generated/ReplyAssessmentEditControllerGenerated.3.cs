@@ -6,34 +6,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Generics;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.EntityPath;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Dependency;
-    using Fenlalio.CommonLibrary.MvcLib.DynamicModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewRedirects;
-    using Fenlalio.CommonLibrary.MvcLib.Shortcuts;
-    using Fenlalio.CommonLibrary.MvcLib.UploadManager;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.BI.MvcLib;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Translator;
-    using Fenlalio.Localization;
-    using Fenlalio.Localization.Services.Contracts;
     
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
     using AlneDex.CommonBusiness.Entities;
-    using AlneDex.CommonBusiness.Entities.Localization;
-    using Fenlalio.CommonLibrary.MetaModels.Core.Common.Entities;
-    using Fenlalio.CommonLibrary.MetaModels.Documents.Entities;
-    using Fenlalio.CommonLibrary.MetaModels.Core.Identity.Entities;
-    using Fenlalio.CommonLibrary.MetaModels.Workflow.Entities;
-    using Fenlalio.CommonLibrary.MetaModels.Core.Entities;
-    using Fenlalio.CommonLibrary.MetaModels.BusinessTrees.Entities;
         
     
     
@@ -42,10 +27,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     
     
     using AlneDex.CommonBusiness.Mvc.Controllers;
-    using AlneDex.CommonBusiness.Mvc.Services.Proxies;
-    using AlneDex.CommonBusiness.Services.Contracts.Filtering;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Proxies;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     
@@ -58,13 +40,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     {
         
         #region Protected Variables
-        protected MVCViewTableCell _trRowAssessmentTdCell1;
-        protected MVCViewFieldSet _fdsAssessmentContent;
-        protected MVCViewTable _tblAssessmentContentTable;
-        protected MVCViewTableRow _tblAssessmentContentTableTrPhasesContentRow;
-        protected MVCViewTableCell _tblAssessmentContentTableTrPhasesContentRowTdcell1;
-        protected MVCViewRepeater _tblAssessmentContentTableTrPhasesContentRowTdcell1RptAllPhases;
-        protected MVCViewTableRow _trNonCompliancesRow;
         #endregion
     
         #region Protected Methods
@@ -265,7 +240,7 @@ _tblAssessmentContentTablePhasesContentRowcell1AllPhasesPhasesPhasetablerowQuest
                 // same 2.
                 _tblAssessmentContentTablePhasesContentRowcell1AllPhasesPhasesPhasetablerowQuestiontdcell3cell.ColumnSpan = new IntValueWrapper(2);
 
-                return _tblAssessmentContentTablePhasesContentRowcell1AllPhasesPhasesPhasetablerowQuestioncell3Obj;
+                return tblAssessmentContentTablePhasesContentRowcell1AllPhasesPhasesPhasetablerowQuestioncell3Obj;
         }
 
         public virtual MVCViewSpan InitializeLabelPhaseElement(MVCViewElement parent, AssessmentPhaseModelValueNode item, int rowIdxAllPhases){

@@ -8,11 +8,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Operations;
 using Fenlalio.CommonLibrary.TreeModel;
-using Fenlalio.CommonLibrary.SmartRoles.BLL;
-using Fenlalio.CommonLibrary.SmartRoles.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.Security.Cryptografy;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Events;
@@ -36,23 +32,17 @@ using System.Web;
 using AlneDex.Mvc.Community;
 using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Input;
-using Fenlalio.CommonLibrary.MvcLib.Input.Events;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.Translator.Client;
 using Fenlalio.ReferenceData.Client;
-using Fenlalio.ReferenceData.MvcCode;
 using Fenlalio.ReferenceData;
 using Fenlalio.CommonLibrary.BI.MvcLib;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Events;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.CommonBusiness.MvcCode;
 using AlneDex.DataSheetManager;
 using AlneDex.Archive.Client.Models;
-using AlneDex.MarketPlace.Client;
 using AlneDex.Community.Client;
-using AlneDex.Services.Contracts.Client;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

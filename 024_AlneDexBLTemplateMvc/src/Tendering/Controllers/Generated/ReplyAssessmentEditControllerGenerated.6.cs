@@ -23,13 +23,11 @@ using Fenlalio.Translator.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Common;
 using AlneDex.BLTemplate.Services.Contracts.Common;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.CommonBusiness.Enumerates;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Tendering.Extensions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -84,7 +82,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         // Each format value becomes a pair whose first item is empty, and a value
                         // without HasValue becomes an empty string, so the list keeps the same
                         // count and order as sw.Values.
-                        sList.Add(new Tuple<string, string>(string.Empty,v.HasValue?v.Value:string.Empty));
+                        sList.Add(new Fenlalio.CommonLibrary.Tuple<string, string>(string.Empty,v.HasValue?v.Value:string.Empty));
                     }
                     _btnConfirmReply.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sList);
                 }

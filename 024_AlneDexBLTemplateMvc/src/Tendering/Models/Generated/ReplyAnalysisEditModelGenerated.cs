@@ -3,12 +3,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated {
     using System;
     using System.Collections.Generic;
     using System.Web;
-    using Fenlalio.CommonLibrary.EntitiesBase.FieldDefinition;
-    using Fenlalio.CommonLibrary.EntitiesBase.FieldDefinition.ValueDefinitions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.AjaxSupport;
     
     
     /// <summary>

@@ -15,5 +15,15 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             : base(value)
         {
         }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode UniqueIdentifier
+        {
+            get { return Value == null ? null : Value.UniqueIdentifier; }
+        }
+
+        public AssessmentPhaseModelValueNodeCollectionValueNode AssessmentPhases
+        {
+            get { return Value == null ? null : Value.AssessmentPhases; }
+        }
     }
 }

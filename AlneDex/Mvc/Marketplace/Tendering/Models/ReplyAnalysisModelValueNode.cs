@@ -15,5 +15,20 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             : base(value)
         {
         }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode UniqueIdentifier
+        {
+            get { return Value == null ? null : Value.UniqueIdentifier; }
+        }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode State
+        {
+            get { return Value == null ? null : Value.State; }
+        }
+
+        public ReplyAssessmentModelValueNodeCollectionValueNode ReplyAssessment
+        {
+            get { return Value == null ? null : Value.ReplyAssessment; }
+        }
     }
 }

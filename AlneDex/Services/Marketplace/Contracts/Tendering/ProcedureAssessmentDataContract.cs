@@ -9,5 +9,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ProcedureAssessmentDataContract
     {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
     }
 }

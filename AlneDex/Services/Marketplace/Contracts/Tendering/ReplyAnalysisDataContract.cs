@@ -9,5 +9,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ReplyAnalysisDataContract
     {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string PPI { get; set; }
+
+        [DataMember]
+        public string State { get; set; }
     }
 }

@@ -9,5 +9,19 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ReplyAssessmentDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string ProcedureAssessmentUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string ReplyAnalysisAssessmentState { get; set; }
+
+        [DataMember]
+        public ReplyAssessmentStateDataContract? BaseState { get; set; }
+
+        [DataMember]
+        public string NonCompliances { get; set; }
     }
 }

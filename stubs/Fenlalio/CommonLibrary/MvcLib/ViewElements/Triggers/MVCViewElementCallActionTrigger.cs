@@ -51,6 +51,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             ConfirmationMessage = confirmMessage;
         }
 
+        // The action named by its path: area, controller, action and, when given, the verb's name (the reply assessment edit's choices).
+        public MVCViewElementCallActionTrigger(string[] actionPath)
+            : this(actionPath[0], actionPath[1], actionPath[2], false, false,
+                   actionPath.Length > 3 ? (HttpVerbs)System.Enum.Parse(typeof(HttpVerbs), actionPath[3], true) : HttpVerbs.Get)
+        {
+        }
+
         public bool UseAjax { get; set; }
 
         // What kind of answer the action gives (the ad type management's folder links name it).
