@@ -312,6 +312,39 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("id=\"rdbgChoice_0\"", answer.ToString());
         }
 
+        // Confirming the reply assessment edit makes the assessment in course (bound anew as a copy of the stored draft) the analysis' one draft,
+        // on the procedure assessment and at the analysis' state, the earlier draft restartable; it saves the analysis with the
+        // business-line Tendering service (its plain stand-in reports no success) and tells it was created.
+        [Test]
+        public void ConfirmingTheReplyAssessmentKeepsOneDraftAndMakesTheEarlierOneRestartable()
+        {
+            var assessment = new ProcedureAssessmentModel();
+            assessment.UniqueIdentifier.Value = "PA-1";
+            var analysis = Analysis("R-1");
+            analysis.State.Value = "Qualified";
+            var earlier = new ReplyAssessmentModel();
+            earlier.BaseState.Value = ReplyAssessmentStateDataContract.Draft;
+            analysis.ReplyAssessment.AddValueItem(new ReplyAssessmentModelValueNode(earlier));
+
+            var controller = InRequest(new ReplyAssessmentEditController(), new ReplyAssessmentEditModel(ReplyAssessmentEditInitActionEnum.Update, ReplyAssessmentEditPerspectiveEnum.UpdateAssessment), new System.IO.StringWriter());
+            controller.Model.CurrentProcedureAssessment.Value = assessment;
+            controller.Model.CurrentReplyAnalysis.Value = analysis;
+
+            controller.Confirm(new FormCollection());
+
+            var current = controller.Model.CurrentReplyAssessment.Value;
+            Assert.That(current, Is.Not.Null.And.Not.SameAs(earlier));
+            Assert.That(earlier.BaseState.Value, Is.EqualTo(ReplyAssessmentStateDataContract.Restartable));
+            var kept = analysis.ReplyAssessment.Value.Select(node => node.Value).ToList();
+            Assert.That(kept, Has.Count.EqualTo(2));
+            Assert.That(kept[0], Is.SameAs(earlier));
+            Assert.That(kept[1], Is.SameAs(current));
+            Assert.That(current.BaseState.Value, Is.EqualTo(ReplyAssessmentStateDataContract.Draft));
+            Assert.That(current.ProcedureAssessmentUniqueIdentifier.Value, Is.EqualTo("PA-1"));
+            Assert.That(current.ReplyAnalysisAssessmentState.Value, Is.EqualTo("Qualified"));
+            Assert.That(controller.Messages.Select(m => m.ToString()), Has.Member("Assessment created sussessfully!"));
+        }
+
         private static ReplyAnalysisModel Analysis(string uniqueIdentifier)
         {
             var analysis = new ReplyAnalysisModel();
@@ -330,6 +363,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             var context = new Mock<HttpContextBase>();
             context.Setup(c => c.Request).Returns(request.Object);
             context.Setup(c => c.Response).Returns(response.Object);
+            context.Setup(c => c.Cache).Returns(new System.Web.Caching.Cache());
             controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
             controller.Model = model;
             return controller;
