@@ -1,5 +1,4 @@
-// Stand-in for the product's own code: the marketplace procedure assessment, as the procedure assessment edit's model (part 024) holds it
-// (its identifier and phases, which the reply assessment edit reads).
+// Stand-in for the product's own code: the marketplace procedure assessment, as the procedure assessment edit's model (part 024) holds it.
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
@@ -15,6 +14,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(AssessmentPhases = new AssessmentPhaseModelValueNodeCollectionValueNode());
         }
 
+        // Its identifier (the reply assessment edit links an assessment to it).
         public StringValueNode UniqueIdentifier { get; set; }
 
         // The phases a reply is assessed on, each with its choices.

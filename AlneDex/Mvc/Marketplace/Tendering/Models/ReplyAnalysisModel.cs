@@ -1,5 +1,4 @@
-// Stand-in for the product's own code: the marketplace reply analysis, as the procedure assessment edit's model (part 024) holds it (a
-// procedure document of the engine, with its state and the assessments of the reply).
+// Stand-in for the product's own code: the marketplace reply analysis, as the procedure assessment edit's model (part 024) holds it.
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
@@ -17,7 +16,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(ReplyAssessment = new ReplyAssessmentModelValueNodeCollectionValueNode());
         }
 
-        // The identifiers the analysis is known by: its own (the reply's) and its procedure's (PPI).
+        // The identifiers the analysis is known by: its own (the reply's) and its procedure's (PPI): a procedure document of the engine.
         public StringValueNode UniqueIdentifier { get; set; }
 
         public StringValueNode PPI { get; set; }
