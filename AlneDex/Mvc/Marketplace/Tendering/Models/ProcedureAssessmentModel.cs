@@ -19,6 +19,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(RequestUniqueIdentifier);
             BaseState = new ProcedureAssessmentStateValueNode();
             AddChildNode(BaseState);
+            AddChildNode(AssessmentPhases = new AssessmentPhaseModelValueNodeCollectionValueNode());
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -29,5 +30,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public StringValueNode RequestUniqueIdentifier { get; set; }
 
         public ProcedureAssessmentStateValueNode BaseState { get; set; }
+
+        // The phases a reply is assessed on, each with its choices.
+        public AssessmentPhaseModelValueNodeCollectionValueNode AssessmentPhases { get; set; }
     }
 }

@@ -7,7 +7,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class ReplyAnalysisModel : MVCEntityModelBase
+    public class ReplyAnalysisModel : MVCEntityModelBase, AlneDex.Mvc.Marketplace.ProcedureProfile.Models.IProcedureDocumentModel
     {
         public ReplyAnalysisModel()
         {
@@ -19,6 +19,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(State);
             BaseState = new ReplyAnalysisStateValueNode();
             AddChildNode(BaseState);
+            AddChildNode(PPI = new StringValueNode());
+            AddChildNode(ReplyAssessment = new ReplyAssessmentModelValueNodeCollectionValueNode());
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -30,5 +32,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public StringValueNode State { get; set; }
 
         public ReplyAnalysisStateValueNode BaseState { get; set; }
+
+        // Its procedure's identifier (PPI): the analysis is a procedure document of the engine.
+        public StringValueNode PPI { get; set; }
+
+        // The assessments of the reply: at most one draft, the earlier ones restartable.
+        public ReplyAssessmentModelValueNodeCollectionValueNode ReplyAssessment { get; set; }
     }
 }

@@ -45,6 +45,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 model = new ReplyAnalysisModel();
             model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
             model.ProfileDocUniqueName.Value = dataContract.ProfileDocUniqueName;
+            model.PPI.Value = dataContract.PPI;
             model.State.Value = dataContract.State;
             model.BaseState.Value = dataContract.BaseState;
             return model;

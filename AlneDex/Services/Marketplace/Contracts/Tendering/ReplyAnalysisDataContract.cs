@@ -20,5 +20,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public ReplyAnalysisStateDataContract? BaseState { get; set; }
+
+        [DataMember]
+        public string PPI { get; set; }
     }
 }
