@@ -373,7 +373,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
                 Label = model.Label.Value,
                 ScreenCode = model.ScreenCode.Value,
                 FolderType = model.FolderType.Value,
-                Owner = model.Owner.HasValue ? new OwnerDataContract { OwnerType = model.Owner.Value.OwnerType.Value.GetValueOrDefault(), OwnerCode = model.Owner.Value.OwnerCode.Value, CreatedByUserCode = model.Owner.Value.CreatedByUserCode.Value } : null,
+                Owner = model.Owner.HasValue ? new FolderOwnerDataContract { OwnerType = model.Owner.Value.OwnerType.Value.GetValueOrDefault(), OwnerCode = model.Owner.Value.OwnerCode.Value, CreatedByUserCode = model.Owner.Value.CreatedByUserCode.Value } : null,
                 Arguments = model.Arguments.TransformToCUDList(),
                 Query = model.Query.HasValue ? new QueryDataContract { QuerySQL = model.Query.Value.QuerySQL.Value, ResultColumns = QuerybuilderModelsAdapter.Transform(model.Query.Value.ResultColumns.Value) } : null
             };

@@ -27,7 +27,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         public FolderTypeDataContract? FolderType { get; set; }
 
         [DataMember]
-        public OwnerDataContract Owner { get; set; }
+        public FolderOwnerDataContract Owner { get; set; }
 
         [DataMember]
         public FolderArgumentCUDListDataContract Arguments { get; set; }

@@ -1,22 +1,21 @@
-// Stand-in for the maker's framework: the data contract Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerDataContract.
+// Stand-in for the maker's framework: the data contract Fenlalio.CommonLibrary.Services.Contracts.Common.OwnerDataContract, the owner
+// of a stored document (a saved folder's owner is FolderOwnerDataContract).
 namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 {
     using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The owner on the wire.</summary>
+    /// <summary>A document's owner on the wire.</summary>
     [Serializable]
     [DataContract]
     public class OwnerDataContract
     {
+        // The owner's code: a user's or a company's code, an award's or a request's unique identifier.
         [DataMember]
-        public OwnerTypeDataContract OwnerType { get; set; }
+        public string Code { get; set; }
 
-        // The user's code (Me) or the company's code (Company).
+        // What owns the document: "User", "Company", "Award", "ProcedureRequest" ...
         [DataMember]
-        public string OwnerCode { get; set; }
-
-        [DataMember]
-        public string CreatedByUserCode { get; set; }
+        public string OwnerType { get; set; }
     }
 }

@@ -22,7 +22,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
             AddChildNode(ScreenCode);
             FolderType = new FolderTypeDataContractValueNode();
             AddChildNode(FolderType);
-            Owner = new OwnerModelValueNode(new OwnerModel());
+            Owner = new FolderOwnerModelValueNode(new FolderOwnerModel());
             AddChildNode(Owner);
             Arguments = new FolderArgumentModelValueNodeCollectionValueNode();
             AddChildNode(Arguments);
@@ -45,7 +45,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
 
         public FolderTypeDataContractValueNode FolderType { get; set; }
 
-        public OwnerModelValueNode Owner { get; set; }
+        public FolderOwnerModelValueNode Owner { get; set; }
 
         // The arguments of the URL the folder reopens (a saved search).
         public FolderArgumentModelValueNodeCollectionValueNode Arguments { get; set; }

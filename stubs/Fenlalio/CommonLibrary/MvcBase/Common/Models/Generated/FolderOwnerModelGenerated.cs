@@ -1,5 +1,5 @@
-// Stand-in for the maker's framework: the generated base of OwnerModel, the owner of a saved folder (the management screens read
-// the owner through it).
+// Stand-in for the maker's framework: the generated base of FolderOwnerModel, the owner of a saved folder (the management screens read
+// the owner through it): an owner model (a folder's Owner is a node of one) with its own owner type, a folder owner's.
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
 {
     using System;
@@ -7,9 +7,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public abstract class FolderOwnerModelGenerated : MVCInstanceModelBase
+    public abstract class FolderOwnerModelGenerated : OwnerModel
     {
         protected FolderOwnerModelGenerated()
+            : base(true)
         {
             OwnerType = new OwnerTypeDataContractValueNode();
             AddChildNode(OwnerType);
@@ -19,7 +20,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated
             AddChildNode(CreatedByUserCode);
         }
 
-        public OwnerTypeDataContractValueNode OwnerType { get; set; }
+        public new OwnerTypeDataContractValueNode OwnerType { get; set; }
 
         // The user's code (Me) or the company's code (Company).
         public StringValueNode OwnerCode { get; set; }
