@@ -121,6 +121,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the support data management's: a folder a user saves (the standard reset) and the system's (the custom path).
         UserFolder = Search,
         SystemFolder = Custom,
+        // ... and the contract notice management's (also in a frame): a search saved from its screen and a dynamic folder (the custom
+        // path), and the management's own folder (the standard reset).
         SCREENINSTANCEFOLDER = Custom,
         DynamicFolder = Custom,
         Management = Search
