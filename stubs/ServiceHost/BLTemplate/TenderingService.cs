@@ -128,8 +128,8 @@ namespace ServiceHost.BLTemplate
         /// analysed (the replies are the marketplace backend's) and nothing published: each of its yes-or-no states is no.</summary>
         public InitProcedureAssessmentEditModelResponseMessage InitProcedureAssessmentEditModel(InitProcedureAssessmentEditModelRequestMessage request)
         {
-            // The inbox of the assessment: the one kept here under the id asked for (with its phases), else an inbox of that id (none
-            // when no id is asked for: a view names none).
+            // The inbox of the assessment: the one kept here under the id asked for (with its phases), else an inbox of that id (an inbox
+            // of no id when none is asked for: a view names none; the screen reads its inbox all the same).
             KeyValuePair<ProcedureInboxDataContract, List<OpeningPhaseDataContract>> inbox;
             lock (inboxes)
                 inbox = inboxes.Values.FirstOrDefault(i => request.ProcedureInboxId != null && i.Key.Id == request.ProcedureInboxId);
