@@ -21,13 +21,5 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
             var flag = (PermissionFlagsEnum)Enum.Parse(typeof(PermissionFlagsEnum), permission.ToString());
             return (permissionLevel & (short)flag) != 0;
         }
-
-        // The team's documents whose tasks of the named workflow still lack an owner once its hooks are processed for the document (the
-        // task alerts dialogs save the team only while it reports none). The procedure team model holds no task yet (see TeamHelper),
-        // so no document lacks an owner.
-        public static AlneDex.Mvc.Marketplace.Workflow.Models.TeamDocumentsHelperModel ProcessWorkflowHooks(string workflowName, string docUniqueName, ProcedureTeamModel team, Fenlalio.CommonLibrary.SOA.IRequestCaller caller)
-        {
-            return new AlneDex.Mvc.Marketplace.Workflow.Models.TeamDocumentsHelperModel();
-        }
     }
 }
