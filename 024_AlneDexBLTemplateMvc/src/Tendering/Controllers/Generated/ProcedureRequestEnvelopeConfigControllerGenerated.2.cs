@@ -7,23 +7,17 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.RequestContexts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewResponses;
 using Fenlalio.CommonLibrary.MvcLib.Web;
 
 using Fenlalio.Translator.Services.Contracts;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.RepServices.Tendering.Interfaces;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.DataSheetManager.Model;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Services.Marketplace.Contracts.Common.Procedures.Data;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Procedures.Data;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	public abstract partial class ProcedureRequestEnvelopeConfigControllerGenerated : ProcedureDocumentControllerBase<ProcedureRequestEnvelopeConfigModel> {

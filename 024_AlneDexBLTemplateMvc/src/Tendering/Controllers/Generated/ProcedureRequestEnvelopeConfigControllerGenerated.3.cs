@@ -16,23 +16,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModalSupport.Localization;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Resources.MVCLibFiles;
     using Fenlalio.CommonLibrary.MvcLib.Serialization;
-    using Fenlalio.CommonLibrary.MvcLib.SessionCache;
-    using Fenlalio.CommonLibrary.MvcLib.Style;
     using Fenlalio.CommonLibrary.MvcLib.Templating;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcPrototype;
-    using Fenlalio.CommonLibrary.MvcPrototype.Models;
     using Fenlalio.CommonLibrary.Plugins;
-    using Fenlalio.CommonLibrary.Services.ModelInfo;
-    using Fenlalio.ReferenceData.Models.Labor;
-    using WebView.Client.Clients.WebBACSystemBase;
     
     
     public abstract partial class ProcedureRequestEnvelopeConfigControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureRequestEnvelopeConfigModel>

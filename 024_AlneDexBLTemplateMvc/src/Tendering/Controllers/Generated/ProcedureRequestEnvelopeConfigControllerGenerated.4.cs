@@ -21,19 +21,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conventions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Presentational;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-    using AlneDex.BLTemplate.Mvc.Base;
 	using Fenlalio.Translator.Services.Contracts.Core;
 	using Fenlalio.CommonLibrary.Collections;
 
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using AlneDex.ProcurementProcedureDocuments.MetaModel;
 	using Fenlalio.CommonLibrary.Helpers;
-	using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Elements;
 	
     
     /// <summary>

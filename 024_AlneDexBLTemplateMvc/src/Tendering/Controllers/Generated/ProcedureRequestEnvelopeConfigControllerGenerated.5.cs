@@ -21,21 +21,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeView;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.ReferenceData.Mvc.Controllers.Generated;
 using Fenlalio.CommonLibrary.DocumentsManager.Services;
-using Fenlalio.CommonLibrary.EntitiesBase.Context;
 
 using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
-using Fenlalio.CommonLibrary.DocumentsManager.Modules.LinksInformation;
 using Fenlalio.CommonLibrary.MetaModels.Fields;
 
 using AlneDex.Mvc.Community.Helper;
-using AlneDex.Mvc.Marketplace.Community.Context;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Info;
-using AlneDex.Mvc.Community.Models.Lists;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Marketplace.Tendering.Helper;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Requests;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ControlModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composite;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

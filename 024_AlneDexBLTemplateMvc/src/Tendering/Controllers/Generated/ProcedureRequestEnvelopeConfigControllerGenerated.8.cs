@@ -4,31 +4,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Services.Community.Contracts.Reporting.Types;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.Types.Generated;
-    using AlneDex.Services.Marketplace.Contracts.Types.DataSheet.Generated;
-    using AlneDex.Services.Marketplace.Contracts.Types.Generated;
-    using AlneDex.Services.Marketplace.Contracts.Types.TransversalEntities.Generated;
     using System.Linq;
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ComplexModels.DateModel;
-    using Fenlalio.CommonLibrary.MvcLib.ComplexModels.FileModel;
-    using Fenlalio.CommonLibrary.MvcLib.ComplexModels.FuncModel;
-    using Fenlalio.CommonLibrary.MvcLib.ComplexModels.SelectionModel;
-    using Fenlalio.CommonLibrary.MvcLib.ComplexModels.TreeViewModel;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Services.Contracts.MetadataProvider.Types.MetadataProvider;
-    using Vortal.ReferenceData.Mvc.Models;
-    using Vortal.ReferenceData.Services.Contracts.Types;
-    using Fenlalio.CommonLibrary.Services.Contracts.Types.TransversalEntities;
-    using Vortal.ReferenceData.Services.Contracts.Types;
-    using Fenlalio.CommonLibrary.Services.Contracts.MetadataProvider.Types.MetadataProvider;
-    using Fenlalio.CommonLibrary.Common.BusinessRules;
 
     public abstract partial class ProcedureRequestEnvelopeConfigControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcedureRequestEnvelopeConfigModel>
     {

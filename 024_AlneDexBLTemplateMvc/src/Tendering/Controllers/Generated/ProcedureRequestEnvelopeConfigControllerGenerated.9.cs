@@ -4,7 +4,6 @@ using System.Runtime.Serialization.Json;
 using System.Xml.Serialization;
 using System.Web;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ServiceLib;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -13,29 +12,21 @@ using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Messaging;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Security.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Security.HtmlHelpers;
-using Fenlalio.CommonLibrary.MvcLib.Security.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Ajax;
 using Fenlalio.CommonLibrary.Resources;
-using Fenlalio.BI.MvcLib.Controls.Charts.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Resources;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Controllers;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.CommonBusiness.Services.Contracts.ArchiveService;
 using Fenlalio.CommonLibrary.MetaModels.Definitions;
-using Fenlalio.CommonLibrary.EntitiesBase.Generics;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.Mvc.Marketplace.Resources;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.BusinessItemLibrary.Data;
-using AlneDex.BusinessItemLibrary.Mvc.Models;
 using AlneDex.BusinessItemLibrary.Mvc;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine;
@@ -45,11 +36,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	public abstract partial class ProcedureRequestEnvelopeConfigControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureRequestEnvelopeConfigModel>
 	{
 
-		/// <summary>
-		/// In the code shown, this is read only when an Update request is built, and it is null
-		/// until assigned.
-		/// </summary>
-		private Nullable<System.Int64> _updateRequestId;
 
 		private bool? CanExecuteSaveAndExit()
 		{

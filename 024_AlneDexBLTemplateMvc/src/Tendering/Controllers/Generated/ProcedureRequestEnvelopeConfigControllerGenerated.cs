@@ -11,15 +11,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Legacy;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles.Serialization;
     using Fenlalio.CommonLibrary.Serialization;
-    using Fenlalio.CommonLibrary.EntitiesBase.LightEntities.ValueObjects.UniqueCodes;
-    using Fenlalio.CommonLibrary.Common.XmlExtensions;
     using System.Web.UI;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions.Serialization;

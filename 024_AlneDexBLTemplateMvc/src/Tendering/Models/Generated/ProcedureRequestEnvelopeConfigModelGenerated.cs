@@ -6,12 +6,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.DataAnnotations;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.NodeModels;
-	using VNodeEnum = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.EnumValueNode;
-	using Fenlalio.CommonLibrary.TreeModelIntegration.Models;
 	
 	using Fenlalio.CommonLibrary.MetaModels;
 	/// <summary>
