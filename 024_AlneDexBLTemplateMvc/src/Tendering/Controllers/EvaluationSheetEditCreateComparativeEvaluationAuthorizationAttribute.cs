@@ -12,21 +12,17 @@ using AlneDex.ReferenceData.Mvc.Client.Controllers;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers;
-using AlneDex.BLTemplate.Mvc.LotsManagement.Controllers;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.CommonBusiness.Mvc.Models;
-using Fenlalio.CommonLibrary.MvcLib.TranslatorContext;
 using AlneDex.Mvc.Community.Models;
 using System.Security.Cryptography;
 using Newtonsoft.Json;
-using AlneDex.DataSheetManager.MVC.Models;
 using AlneDex.ReferenceData.Mvc.Client.Models;
 using AlneDex.Mvc.Marketplace.Controllers;
-using AlneDex.Mvc.Marketplace.MyPaymentEntities.Models;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.CommonBusiness.Services.Contracts;
@@ -37,7 +33,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// Grants the create-comparative-evaluation action only when the generated base check passes
     /// and the current step enables that action.
     /// </summary>
-    public class EvaluationSheetEditCreateComparativeEvaluationAuthorizationAttribute : EvaluationSheetEditCreateComparativeEvaluationAuthorizationAttributeGenerated
+    public class EvaluationSheetEditCreateComparativeEvaluationAuthorizationAttribute : Generated.EvaluationSheetEditCreateComparativeEvaluationAuthorizationAttributeGenerated
     {
 		public override bool ValidateAuthorizationRulesInternal(System.Web.Mvc.AuthorizationContext filterContext)
 		{

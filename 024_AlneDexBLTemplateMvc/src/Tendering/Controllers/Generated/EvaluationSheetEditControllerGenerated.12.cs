@@ -20,53 +20,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class EvaluationSheetEditControllerGenerated : ProcedureDocumentControllerBase<EvaluationSheetEditModel>
     {
 
-        #region Constants
-
-        private const string AREA_NAME = "Tendering";
-
-        #endregion
-
-        #region Configuration Overridable Property Declarations
-
-        /// <summary>
-        /// Gets the name of the area
-        /// </summary>
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
-
-        /// <summary>
-        /// Gets the name of the controller
-        /// </summary>
-        public override string ControllerName
-        {
-            get { return "EvaluationSheetEdit"; }
-        }
-
-        #endregion
-
         #region View Elements
 
         #region Single Instance View Elements
 
-        /// <summary>
-        /// MainFormMainTableTRRow4 element for use in views
-        /// </summary>
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow4;
 
-        /// <summary>
-        /// MainFormMainTableTRRow4TDCell1 element for use in views
-        /// </summary>
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow4TdCell1;
 
 
         #region MainFormTblMainTable Inner Elements 
 
-        /// <summary>
-        /// MainFormMainTable element for use in views
-        /// </summary>
-        protected MVCViewTable _frmMainFormTblMainTable;
 
         #endregion
         #endregion

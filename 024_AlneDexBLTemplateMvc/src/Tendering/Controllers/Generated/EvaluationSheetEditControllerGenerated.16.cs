@@ -4,40 +4,22 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Base;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Base;
-using Fenlalio.CommonLibrary.Entities.Data;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Base;
 using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts.Base;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Base;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Base;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.PersistentState.Base;
-using Fenlalio.CommonLibrary.MvcLib.Persistence.Base;
-using Fenlalio.CommonLibrary.MvcLib.PersistentState;
-using Fenlalio.CommonLibrary.MvcLib.Persistence;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Results.Excel;
-using Fenlalio.CommonLibrary.MvcLib.Results.RtfTemplate;
-using Fenlalio.CommonLibrary.MvcLib.Results.RtfTemplate.Base;
-using Fenlalio.CommonLibrary.MvcLib.Results.TemplateMetaModel;
 using Fenlalio.CommonLibrary.MetaModels.Metamodel;
-using Fenlalio.CommonLibrary.MvcLib.Services.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Services.Helpers.Base;
-using Fenlalio.CommonLibrary.MvcLib.PersistentState.States;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Data;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.BI.MvcLib;
-using Fenlalio.BI.MvcLib.DataContext;
-using Fenlalio.BI.MvcLib.Tables;
 
 using AlneDex.Mvc.Marketplace.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Results;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 
@@ -45,20 +27,16 @@ using AlneDex.BLTemplate.Services.Contracts;
 
 using AlneDex.DataSheetManager.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Exposure;
 
-using AlneDex.BLTemplate.Services.Contracts.CommonEntities;
 
 using AlneDex.BusinessItemLibrary.MVC.Models;
 
-using AlneDex.Services.Community.Contracts.Securities;
 
 using AlneDex.ReferenceData.Mvc.Client.Controllers;
 using AlneDex.ReferenceData.Mvc.Client;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.SideMenu;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

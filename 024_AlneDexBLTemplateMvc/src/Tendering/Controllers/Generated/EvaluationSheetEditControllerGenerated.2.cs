@@ -10,32 +10,17 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.PageModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewContracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.DataPresentation.Grid;
-using Fenlalio.CommonLibrary.Services.Contracts.Business.Presentation.Grid.GridData;
-using Fenlalio.ReferenceData.Services.Contracts.ViewModels;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.ServicingChannel;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Mvc.Feedback;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Actions;
-
-using AlneDex.CommonBusiness.Services.Contracts.SearchQueryNameTO;
-using Fenlalio.BI.MvcLib.DiagramModels;
-using Fenlalio.BI.MvcLib.ViewElements.Diagram;
-using Fenlalio.CommonLibrary.MvcLib.Criterions;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Observations.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Contracts.Observation;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Observations.Actions;
 
 
-using AlneDex.BLTemplate.Mvc.Tendering.Models.GridDataItem;
+
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
   using System.Collections.Generic;
   using System.Web.Mvc;
 
-  using AlneDex.BLTemplate.Mvc.Tendering.Models.Meta;
   using AlneDex.BLTemplate.Mvc.Tendering.Models;
   using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
   
@@ -11,21 +10,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
   using Fenlalio.CommonLibrary.Common.Extensions;
   using Fenlalio.CommonLibrary.Common.Collections;
   using Fenlalio.CommonLibrary.Common;
-  using Fenlalio.CommonLibrary.Common.ActionResults;
 
-  using AlneDex.ProcurementProcedureProfile.Engine.Archive.Mvc;
   using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-  using AlneDex.ProcurementProcedureProfile.Engine.Archive.Mvc.Models;
   
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
   using Fenlalio.CommonLibrary.MvcLib.MetaModels;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Lookups;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Formatters;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Lookups.Collections;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Collections;
   
   public abstract partial class EvaluationSheetEditControllerGenerated : ProcedureDocumentControllerBase<EvaluationSheetEditModel>
   {

@@ -6,38 +6,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.EngineLib;
     using AlneDex.Services.Marketplace.Contracts.Enums;
-    using AlneDex.Services.Marketplace.Contracts.Procedure;
-    using AlneDex.Services.Marketplace.Contracts.Procedure.Sheet;
-    using AlneDex.Services.Marketplace.Contracts.Procedure.Tendering;
     using Fenlalio.CommonLibrary.Controllers;
     using Fenlalio.CommonLibrary.Expressions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MvcLib.Constants.ControlBinding;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelActions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Binders;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
     using Fenlalio.CommonLibrary.Resources;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Constants;
     using Fenlalio.CommonLibrary.Services.Contracts.Core;
     using Fenlalio.CommonLibrary.Services.Contracts.Dynamic;
-    using Fenlalio.CommonLibrary.Services.Contracts.Messaging.Email;
-    using Fenlalio.CommonLibrary.Services.Contracts.Messaging.Messages;
-    using Fenlalio.CommonLibrary.Services.Contracts.Messaging.Workflow;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security.ActionLog;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security.Permissions;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security.Principal;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security.Sessions;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security.Users;
-    using Fenlalio.CommonLibrary.Services.Contracts.Security.UserSettings;
 
     /// <summary>
     /// The Edit Controller class of the sheet

@@ -11,20 +11,14 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewLoaders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContextMenus;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Toolbars;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewParts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Container;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModalDialogs;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.Mvc.Marketplace.Owner.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts;
 
@@ -32,33 +26,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class EvaluationSheetEditControllerGenerated : ProcedureDocumentControllerBase<EvaluationSheetEditModel>
 	{
-        protected MVCViewTable _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1TblContainer;
 		
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1TblContainerTrRow2;
 		
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1TblContainerTrRow2TdCell1;
 		
-        protected MVCViewFieldSet _fdsHeader1P2Gen;
 		
-        protected MVCViewTable _fdsHeader1P2GenTblHeaderTable;
 		
-        protected MVCViewTableRow _fdsHeader1P2GenTblHeaderTableTrRowUniqueIdentifier;
 		
-        protected MVCViewTableCell _fdsHeader1P2GenTblHeaderTableTrRowUniqueIdentifierTdCell1;
 		
-        protected MVCViewLabel _lblEvaluationUniqueIdentifierGen;
 		
-        protected MVCViewTableCell _fdsHeader1P2GenTblHeaderTableTrRowUniqueIdentifierTdCell2;
 		
-        protected MVCViewSpan _fdsHeader1P2GenTblHeaderTableTrRowUniqueIdentifierTdCell2SpnUniqueIdentifier;
 		
-        protected MVCViewTableCell _fdsHeader1P2GenTblHeaderTableTrRowUniqueIdentifierTdCell3;
 		
-        protected MVCViewTableRow _fdsHeader1P2GenTblHeaderTableTrRowReference;
 		
-        protected MVCViewTableRow _fdsHeader1P2GenTblHeaderTableTrRowName;
 		
-        protected MVCViewTableRow _fdsHeader1P2GenTblHeaderTableTrRowEvalState;
 
         public virtual void InitializeMainFormMainTableRow2Cell1ContentMainCell1ContainerRow2Element()
         {

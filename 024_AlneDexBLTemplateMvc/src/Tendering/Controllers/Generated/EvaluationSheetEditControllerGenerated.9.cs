@@ -1,14 +1,11 @@
 using AlneDex.BLTemplate.Services.Contracts.Tendering.DTO;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.Common.ArchieveManager.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Context.Declarations;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.FileOperations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using System;
 using System.Web.UI.WebControls;

@@ -9,9 +9,7 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Translator;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.DocumentsManager.Metamodel;
 using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ProcessManager;
 using System.Configuration;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Constants;
@@ -28,15 +26,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Common.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Metamodel;
-using Fenlalio.CommonLibrary.EntitiesBase.Models;
-using AlneDex.BusinessItemLibrary.MVC.Prequalification.Models;
-using AlneDex.BusinessItemLibrary.MVC.CriteriaGroup.Models;
-using AlneDex.BusinessItemLibrary.MVC.QuestionGroup.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.MVC.CriteriaGroup.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.MVC.QuestionGroup.Models;
-using AlneDex.BusinessItemLibrary.MVC.BillOfQuantities.Models;
-using AlneDex.BusinessItemLibrary.MVC.LotsGroup.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
