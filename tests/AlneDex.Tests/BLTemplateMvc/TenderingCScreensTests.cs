@@ -396,6 +396,39 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("AW1", output.ToString());
         }
 
+        // The dialog converting a line of the business item line map into an alternative works on the map's model (the map is out of
+        // the build): without it, it closes; on it, ConvertIntoAlternative keeps the line to convert, and Select calls back the map's
+        // ConvertItemIntoAlternative only with exactly one line selected: with none it stays open with its own message. Under a credits
+        // rule on Select, a company without the credits is refused.
+        [Test]
+        public void TheConvertBusinessItemLineSelectCallsBackTheMapOnlyWithOneLineSelected()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/ConvertBusinessItemLineSupport/ConvertIntoAlternative?lineId=L1", out status));
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK));
+
+            var controller = InRequest(new ConvertBusinessItemLineSupportController(), new NameValueCollection());
+            controller.Model = new BusinessItemLineMapModel(BusinessItemLineMapInitActionEnum.Index, BusinessItemLineMapPerspectiveEnum.Default);
+            Assert.That(controller.ConvertIntoAlternative("L1"), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.BusinessItemLineIdentifierToConvert.Value, Is.EqualTo("L1"));
+
+            Assert.That(controller.Select(""), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ConvertBusinessLineItemSelectAnItem.Value));
+
+            var selected = controller.Select("L7") as ContentResult;
+            Assert.That(selected, Is.Not.Null);
+            StringAssert.Contains("/Tendering/BusinessItemLineMap/ConvertItemIntoAlternative", selected.Content);
+            StringAssert.Contains("window.close()", selected.Content);
+
+            var refused = InRequest(new ConvertBusinessItemLineSupportController(), new NameValueCollection());
+            refused.Model = new BusinessItemLineMapModel(BusinessItemLineMapInitActionEnum.Index, BusinessItemLineMapPerspectiveEnum.Default);
+            refused.ConvertIntoAlternative("L1");
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ConvertBusinessItemLine.ConvertBusinessItemLineSupport.Select",
+                CreditManagementHelper.CompanyCredits(refused.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(refused.Select("L7"), Is.InstanceOf<ViewResult>());
+            Assert.That(refused.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
         // Gives the edit's model a step whose option to "Approved" runs workflow WF1, the call-back action, and an approval workflow
         // tree holding the team (kept under its key among the given models, when given).
         private static AlneDex.Mvc.Marketplace.TenderingSupport.Models.ApprovalWorkflowInstanceTreeViewModel StepWithTree(

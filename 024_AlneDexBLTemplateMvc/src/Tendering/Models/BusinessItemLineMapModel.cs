@@ -8,6 +8,7 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
+using ValueNodes = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
 
@@ -15,7 +16,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     /// Mvc Str content // Map
     /// </summary>
     [Serializable]
-    public class BusinessItemLineMapModel : BusinessItemLineMapModelGenerated, IMVCViewFlatTreeNode {
+    public partial class BusinessItemLineMapModel : BusinessItemLineMapModelGenerated, IMVCViewFlatTreeNode {
       
         /// <summary>
         /// Constant for header String used in FlatTree

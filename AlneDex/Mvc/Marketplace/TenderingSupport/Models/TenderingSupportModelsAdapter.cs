@@ -645,5 +645,18 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         {
             return TransformModels(list, dcs, dc => new EvaluationConfigCriterionModelValueNode(Transform((EvaluationConfigCriterionModel)null, dc)));
         }
+
+        // Adds a row per line property found to the list (a new list when none is given).
+        public static NodeBase<BusinessItemLineSearchItemLinesForComparativeAnalysisQueryResultSetModelValueNode> Transform(NodeBase<BusinessItemLineSearchItemLinesForComparativeAnalysisQueryResultSetModelValueNode> list, CustomListDataContract<BusinessItemLineSearchItemLinesForComparativeAnalysisQueryResultSetDataContract> dcs)
+        {
+            return TransformModels(list, dcs, dc =>
+            {
+                var model = new BusinessItemLineSearchItemLinesForComparativeAnalysisQueryResultSetModel();
+                model.LineIdentifier.Value = dc.LineIdentifier;
+                model.Key.Value = dc.Key;
+                model.Value.Value = dc.Value;
+                return new BusinessItemLineSearchItemLinesForComparativeAnalysisQueryResultSetModelValueNode(model);
+            });
+        }
     }
 }

@@ -9,5 +9,25 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract]
     public class BusinessItemLineSearchItemLinesForComparativeAnalysisQueryParametersDataContract
     {
+        // A LIKE pattern of the line's code or description (the dialog wraps the typed text in %).
+        [DataMember]
+        public string QuickSearch { get; set; }
+
+        // The first and last row asked for (from 1).
+        [DataMember]
+        public long? StartIdx { get; set; }
+
+        [DataMember]
+        public long? EndIdx { get; set; }
+
+        [DataMember]
+        public long ComparativeAnalysisId { get; set; }
+
+        // The names of the line properties that hold an item's code and its description.
+        [DataMember]
+        public string ItemCodeKey { get; set; }
+
+        [DataMember]
+        public string ItemDescriptionKey { get; set; }
     }
 }

@@ -9,5 +9,14 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract]
     public class BusinessItemLineSearchItemLinesForComparativeAnalysisQueryResultSetDataContract
     {
+        // One property (Key, Value) of a line of the analysis.
+        [DataMember]
+        public string LineIdentifier { get; set; }
+
+        [DataMember]
+        public string Key { get; set; }
+
+        [DataMember]
+        public string Value { get; set; }
     }
 }

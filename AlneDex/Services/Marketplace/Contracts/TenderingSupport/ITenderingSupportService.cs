@@ -62,5 +62,9 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         // The weighting models (of an evaluation system's template).
         [OperationContract]
         WeightingModelSearchResponseMessage WeightingModelSearch(WeightingModelSearchRequestMessage request);
+
+        // The item lines of a comparative analysis whose code or description matches the quick search: a row per property of each line.
+        [OperationContract]
+        BusinessItemLineSearchItemLinesForComparativeAnalysisResponseMessage BusinessItemLineSearchItemLinesForComparativeAnalysis(BusinessItemLineSearchItemLinesForComparativeAnalysisRequestMessage request);
     }
 }

@@ -261,5 +261,23 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
                 Channel.AfterRequest("Marketplace.TenderingSupport.WeightingModelSearch", request);
             }
         }
+
+        public virtual BusinessItemLineSearchItemLinesForComparativeAnalysisResponseMessage BusinessItemLineSearchItemLinesForComparativeAnalysis(BusinessItemLineSearchItemLinesForComparativeAnalysisRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.TenderingSupport.BusinessItemLineSearchItemLinesForComparativeAnalysis", request);
+                return Channel.Service.BusinessItemLineSearchItemLinesForComparativeAnalysis(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.TenderingSupport.BusinessItemLineSearchItemLinesForComparativeAnalysis", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.TenderingSupport.BusinessItemLineSearchItemLinesForComparativeAnalysis", request);
+            }
+        }
     }
 }

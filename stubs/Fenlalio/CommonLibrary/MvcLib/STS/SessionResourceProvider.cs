@@ -22,6 +22,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         // The session is on the buyer's side of the platform (else the supplier's).
         public bool BuyerSide => IsActive("BuyerSide");
 
+        // The company's connect service (its settings, such as the quantities' editing, apply) is on.
+        public bool FenlalioConnectServiceIsActive => IsActive("FenlalioConnectService");
+
         private static bool IsActive(string resource)
         {
             bool active;

@@ -1,0 +1,19 @@
+// Stand-in for the product's own code: a node of the model tree holding a BusinessItemLineSearchItemLinesForComparativeAnalysisQueryParametersModel (part 024's business item line map model holds it).
+namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    [Serializable]
+    public class BusinessItemLineSearchItemLinesForComparativeAnalysisQueryParametersModelValueNode : MVCModelValueNodeBase<BusinessItemLineSearchItemLinesForComparativeAnalysisQueryParametersModel>
+    {
+        public BusinessItemLineSearchItemLinesForComparativeAnalysisQueryParametersModelValueNode()
+        {
+        }
+
+        public BusinessItemLineSearchItemLinesForComparativeAnalysisQueryParametersModelValueNode(BusinessItemLineSearchItemLinesForComparativeAnalysisQueryParametersModel value)
+            : base(value)
+        {
+        }
+    }
+}
