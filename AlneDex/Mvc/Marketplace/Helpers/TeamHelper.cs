@@ -60,5 +60,18 @@ namespace AlneDex.Mvc.Marketplace.Helpers
         {
             return true;
         }
+    
+
+        // Asks the business-line tendering service (which this assembly does not see: part 024 gives the question, see
+        // ProfileDocUniqueNameOfPPI) for the unique name of the profile document of a procedure instance (PPI) at a workflow hook;
+        // none when nobody gives the question or it has no answer.
+        public static string GetProfileDocUniqueNameByPPIUniqueIdentifier(string ppiUniqueIdentifier, string procedureWorkflowHookName)
+        {
+            var question = ProfileDocUniqueNameOfPPI;
+            return question == null ? null : question(ppiUniqueIdentifier, procedureWorkflowHookName);
+        }
+
+        // The question to the tendering service (PPI's unique identifier, hook name: profile document's unique name).
+        public static System.Func<string, string, string> ProfileDocUniqueNameOfPPI { get; set; }
     }
 }

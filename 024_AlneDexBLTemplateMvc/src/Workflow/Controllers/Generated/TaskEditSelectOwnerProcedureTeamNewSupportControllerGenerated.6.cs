@@ -110,7 +110,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 				_headerColumn_1.DisplayOrderBy = false;
 				_grdUsersMatchingResults.HeaderColumns.Add(_headerColumn_1);
 
-				MVCViewGridRowCreator<UserRefModelValueNode> rowCreatorUsersSearchMatchingResults = (rowIdxUsersSearchMatchingResults, item) =>
+				MVCViewGridRowCreator<UserRefModelValueNode> rowCreatorUsersSearchMatchingResults = new MVCViewGridRowCreator<UserRefModelValueNode>((int rowIdxUsersSearchMatchingResults, UserRefModelValueNode item) =>
 				{
 					var _grdUsersSearchMatchingResultsRow = new MVCViewGridRow(_grdUsersMatchingResults, rowIdxUsersSearchMatchingResults);
 
@@ -182,7 +182,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 					
 
 					return _grdUsersSearchMatchingResultsRow;
-				};
+				});
 
 				// Rows are built lazily from Model.Users through the row creator above, so every
 				// row shares the header columns and paginator set up before this point.

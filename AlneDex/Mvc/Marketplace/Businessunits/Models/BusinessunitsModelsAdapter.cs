@@ -45,14 +45,21 @@ namespace AlneDex.Mvc.Marketplace.Businessunits.Models
         }
 
         // A model per business unit of a company added to the given list (a new list when none is given): part 024's workflow view's
-        // business units; the unit's data contract carries no field, so the models stay blank.
+        // business units and its select-owner dialog's: each unit's id, key, name and company.
         public static NodeBase<GetBusinessUnitsByCompanyCodeQueryResultSetModelValueNode> Transform(NodeBase<GetBusinessUnitsByCompanyCodeQueryResultSetModelValueNode> list, CustomListDataContract<GetBusinessUnitsByCompanyCodeQueryResultSetDataContract> dcs)
         {
             list = list ?? new NodeBase<GetBusinessUnitsByCompanyCodeQueryResultSetModelValueNode>();
             if (dcs == null)
                 return list;
             foreach (GetBusinessUnitsByCompanyCodeQueryResultSetDataContract dc in dcs)
-                list.AddChildNode(new GetBusinessUnitsByCompanyCodeQueryResultSetModelValueNode(new GetBusinessUnitsByCompanyCodeQueryResultSetModel()));
+            {
+                var model = new GetBusinessUnitsByCompanyCodeQueryResultSetModel();
+                model.Id.Value = dc.Id;
+                model.UniqueIdentifier.Value = dc.UniqueIdentifier;
+                model.Name.Value = dc.Name;
+                model.ParentCompanyCode.Value = dc.ParentCompanyCode;
+                list.AddChildNode(new GetBusinessUnitsByCompanyCodeQueryResultSetModelValueNode(model));
+            }
             list.HasMoreChildNodes = dcs.HasMoreEntities;
             return list;
         }

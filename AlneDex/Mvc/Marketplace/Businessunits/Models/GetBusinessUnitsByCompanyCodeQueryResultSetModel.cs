@@ -3,9 +3,23 @@ namespace AlneDex.Mvc.Marketplace.Businessunits.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public class GetBusinessUnitsByCompanyCodeQueryResultSetModel : MVCEntityModelBase
     {
+        public GetBusinessUnitsByCompanyCodeQueryResultSetModel()
+        {
+            AddChildNode(UniqueIdentifier = new StringValueNode());
+            AddChildNode(Name = new StringValueNode());
+            AddChildNode(ParentCompanyCode = new StringValueNode());
+        }
+
+        // The unit's key, its name and the code of the company it belongs to (part 024's workflow select-owner dialog reads them).
+        public StringValueNode UniqueIdentifier { get; set; }
+
+        public StringValueNode Name { get; set; }
+
+        public StringValueNode ParentCompanyCode { get; set; }
     }
 }

@@ -199,10 +199,18 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
             return model ?? new ProcedureTeamMemberModel();
         }
 
-        // A users group: the given model (a new one when none is given); the contract holds none of its members yet.
+        // A users group: the given model (a new one when none is given), with the contract's id, key, name and owner company.
         public static UsersGroupModel Transform(UsersGroupModel model, UsersGroupDataContract dc)
         {
-            return model ?? new UsersGroupModel();
+            model = model ?? new UsersGroupModel();
+            if (dc != null)
+            {
+                model.Id.Value = dc.Id;
+                model.UniqueIdentifier.Value = dc.UniqueIdentifier;
+                model.Name.Value = dc.Name;
+                model.OwnerCompany.Value = dc.OwnerCompany;
+            }
+            return model;
         }
 
         // A model per users group, added to the given list (a new list when none is given).

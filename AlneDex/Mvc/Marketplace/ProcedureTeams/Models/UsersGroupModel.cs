@@ -16,7 +16,11 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
             AddChildNode(IsGlobal = new BooleanValueNode());
             AddChildNode(OriginalUsersGroup = new StringValueNode());
             AddChildNode(ProcedureTeamId = new Int64ValueNode());
+            AddChildNode(OwnerCompany = new StringValueNode());
         }
+
+        // The code of the company that owns the group.
+        public StringValueNode OwnerCompany { get; set; }
 
         // Whether the group is the company's (global), not one team's own.
         public BooleanValueNode IsGlobal { get; set; }

@@ -8,6 +8,21 @@ namespace AlneDex.Mvc.Marketplace.References.Models
 
     public static partial class ReferencesModelsAdapter
     {
+        // A company (a new model when none is given; none without its contract): part 024's workflow select-owner dialog's company.
+        public static CompanyRefModel Transform(CompanyRefModel model, CompanyRefDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            model = model ?? new CompanyRefModel();
+            model.Id.Value = dc.Id;
+            model.Code.Value = dc.Code;
+            model.Name.Value = dc.Name;
+            model.CountryOriginCode.Value = dc.CountryOriginCode;
+            model.CountryOriginVersion.Value = dc.CountryOriginVersion;
+            model.CountryTenderNorm.Value = dc.CountryTenderNorm;
+            return model;
+        }
+
         // Adds a model per company to the list (a new list when none is given).
         public static NodeBase<CompanyRefModelValueNode> Transform(NodeBase<CompanyRefModelValueNode> list, CustomListDataContract<CompanyRefDataContract> dcs)
         {

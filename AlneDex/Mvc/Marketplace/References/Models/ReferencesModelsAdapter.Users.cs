@@ -19,15 +19,20 @@ namespace AlneDex.Mvc.Marketplace.References.Models
             {
                 var model = new UserRefModel();
                 model.UserCode.Value = dc.UserCode;
+                model.Code.Value = dc.UserCode;
+                model.DisplayName.Value = dc.DisplayName;
                 list.AddChildNode(new UserRefModelValueNode(model));
             }
             return list;
         }
 
-        // The criteria of a search of a company's members (a new model when none is given); the data contract carries no field.
+        // The criteria of a search of a company's members (a new model when none is given): its text.
         public static UserRefSearchMembersQueryParametersModel Transform(UserRefSearchMembersQueryParametersModel model, UserRefSearchMembersQueryParametersDataContract dc)
         {
-            return model ?? new UserRefSearchMembersQueryParametersModel();
+            model = model ?? new UserRefSearchMembersQueryParametersModel();
+            if (dc != null)
+                model.InputText.Value = dc.InputText;
+            return model;
         }
     }
 }

@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.References.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class UserRefModel : MVCEntityModelBase
+    public class UserRefModel : Generated.UserRefModelGenerated
     {
         public UserRefModel()
         {

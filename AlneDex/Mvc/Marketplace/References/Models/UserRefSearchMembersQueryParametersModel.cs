@@ -4,9 +4,17 @@ namespace AlneDex.Mvc.Marketplace.References.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public class UserRefSearchMembersQueryParametersModel : MVCModelBase
     {
+        public UserRefSearchMembersQueryParametersModel()
+        {
+            AddChildNode(InputText = new StringValueNode());
+        }
+
+        // The text searched (the select-owner dialog's text box).
+        public StringValueNode InputText { get; set; }
     }
 }

@@ -13,5 +13,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         StringValueNode ProfileDocUniqueName { get; }
 
         StringValueNode UniqueIdentifier { get; }
+
+        // The dossier's id and the unique identifier of the procedure instance (PPI) it belongs to.
+        Int64ValueNode Id { get; }
+
+        StringValueNode PPI { get; }
     }
 }

@@ -12,7 +12,17 @@ namespace AlneDex.Mvc.Marketplace.Workflow.Models
         public UserTaskTemplateModel()
         {
             AddChildNode(OwnerLabel = new StringValueNode());
+            AddChildNode(OwnerCode = new StringValueNode());
+            AddChildNode(OwnerType = new StringValueNode());
+            AddChildNode(OwnerCompanyCode = new StringValueNode());
         }
+
+        // The owner's key, its kind (a key type's number, as text) and its company (the select-owner dialogs set them).
+        public StringValueNode OwnerCode { get; set; }
+
+        public StringValueNode OwnerType { get; set; }
+
+        public StringValueNode OwnerCompanyCode { get; set; }
 
         public StringValueNode OwnerLabel { get; set; }
     }

@@ -65,5 +65,26 @@ namespace AlneDex.Mvc.Marketplace.Workflow.Models
                 ProcedureHookType = model.ProcedureHookType.Value
             };
         }
+    
+
+        // A task of a team's approval workflow on the wire: its id, its owner (from its template) and whether it changed.
+        public static AlneDex.Services.Marketplace.Contracts.Workflow.ApprovalWorkflowTaskDataContract Transform(ApprovalWorkflowTaskModel model)
+        {
+            if (model == null)
+                return null;
+            var dc = new AlneDex.Services.Marketplace.Contracts.Workflow.ApprovalWorkflowTaskDataContract
+            {
+                Id = model.Id.Value,
+                TaskChanged = model.TaskChanged.Value
+            };
+            if (model.Template.HasValue)
+            {
+                dc.OwnerCode = model.Template.Value.OwnerCode.Value;
+                dc.OwnerType = model.Template.Value.OwnerType.Value;
+                dc.OwnerCompanyCode = model.Template.Value.OwnerCompanyCode.Value;
+                dc.OwnerLabel = model.Template.Value.OwnerLabel.Value;
+            }
+            return dc;
+        }
     }
 }

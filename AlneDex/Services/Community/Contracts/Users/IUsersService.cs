@@ -298,5 +298,8 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         InitUserRegisterModelResponseMessage InitUserRegisterModel(InitUserRegisterModelRequestMessage request);
+
+        [OperationContract]
+        UserGetMembersCodeByCompanyCodeResponseMessage UserGetMembersCodeByCompanyCode(UserGetMembersCodeByCompanyCodeRequestMessage request);
     }
 }

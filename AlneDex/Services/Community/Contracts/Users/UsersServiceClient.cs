@@ -1737,5 +1737,23 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.InitUserRegisterModel", request);
             }
         }
+
+        public UserGetMembersCodeByCompanyCodeResponseMessage UserGetMembersCodeByCompanyCode(UserGetMembersCodeByCompanyCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.UserGetMembersCodeByCompanyCode", request);
+                return Channel.Service.UserGetMembersCodeByCompanyCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.UserGetMembersCodeByCompanyCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.UserGetMembersCodeByCompanyCode", request);
+            }
+        }
     }
 }

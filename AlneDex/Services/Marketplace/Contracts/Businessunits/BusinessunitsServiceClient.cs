@@ -27,5 +27,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
                 Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitsByName", request);
             }
         }
+
+        public GetBusinessUnitsByCompanyCodeResponseMessage GetBusinessUnitsByCompanyCode(GetBusinessUnitsByCompanyCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.Businessunits.GetBusinessUnitsByCompanyCode", request);
+                return Channel.Service.GetBusinessUnitsByCompanyCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.Businessunits.GetBusinessUnitsByCompanyCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.Businessunits.GetBusinessUnitsByCompanyCode", request);
+            }
+        }
     }
 }

@@ -9,5 +9,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     [DataContract]
     public class GetBusinessUnitsByCompanyCodeQueryResultSetDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string ParentCompanyCode { get; set; }
     }
 }

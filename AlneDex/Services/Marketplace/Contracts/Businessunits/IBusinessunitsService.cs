@@ -13,5 +13,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Businessunits
     {
         [OperationContract]
         GetBusinessUnitsByNameResponseMessage GetBusinessUnitsByName(GetBusinessUnitsByNameRequestMessage request);
+
+        [OperationContract]
+        GetBusinessUnitsByCompanyCodeResponseMessage GetBusinessUnitsByCompanyCode(GetBusinessUnitsByCompanyCodeRequestMessage request);
     }
 }

@@ -25,5 +25,11 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
 
         [OperationContract]
         UpdateProcedureTeamResponseMessage UpdateProcedureTeam(UpdateProcedureTeamRequestMessage request);
+
+        [OperationContract]
+        GetActiveUsersGroupsByCompanyResponseMessage GetActiveUsersGroupsByCompany(GetActiveUsersGroupsByCompanyRequestMessage request);
+
+        [OperationContract]
+        GetUsersGroupRoleOwnerCompanyCodeResponseMessage GetUsersGroupRoleOwnerCompanyCode(GetUsersGroupRoleOwnerCompanyCodeRequestMessage request);
     }
 }

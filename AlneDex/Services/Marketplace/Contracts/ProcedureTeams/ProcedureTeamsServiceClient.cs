@@ -45,5 +45,41 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
                 Channel.AfterRequest("Marketplace.ProcedureTeams.GetTeamMembersDetailsById", request);
             }
         }
+
+        public GetActiveUsersGroupsByCompanyResponseMessage GetActiveUsersGroupsByCompany(GetActiveUsersGroupsByCompanyRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.ProcedureTeams.GetActiveUsersGroupsByCompany", request);
+                return Channel.Service.GetActiveUsersGroupsByCompany(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.ProcedureTeams.GetActiveUsersGroupsByCompany", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.ProcedureTeams.GetActiveUsersGroupsByCompany", request);
+            }
+        }
+
+        public GetUsersGroupRoleOwnerCompanyCodeResponseMessage GetUsersGroupRoleOwnerCompanyCode(GetUsersGroupRoleOwnerCompanyCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.ProcedureTeams.GetUsersGroupRoleOwnerCompanyCode", request);
+                return Channel.Service.GetUsersGroupRoleOwnerCompanyCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.ProcedureTeams.GetUsersGroupRoleOwnerCompanyCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.ProcedureTeams.GetUsersGroupRoleOwnerCompanyCode", request);
+            }
+        }
     }
 }

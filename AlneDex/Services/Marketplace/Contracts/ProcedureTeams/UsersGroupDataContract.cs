@@ -9,5 +9,16 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
     [DataContract]
     public class UsersGroupDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string OwnerCompany { get; set; }
     }
 }

@@ -10,6 +10,9 @@ namespace AlneDex.Services.Marketplace.Contracts.References
     public class CompanyRefDataContract
     {
         [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
         public string Code { get; set; }
 
         [DataMember]

@@ -22,5 +22,11 @@ namespace AlneDex.Services.Marketplace.Contracts.References
         // The user of an id (part 024's notes and non-compliances dialog names the author of a non-compliance by it).
         [OperationContract]
         UserRefGetByIdResponseMessage UserRefGetById(UserRefGetByIdRequestMessage request);
+
+        [OperationContract]
+        GetUserRefsByCodeResponseMessage GetUserRefsByCode(GetUserRefsByCodeRequestMessage request);
+
+        [OperationContract]
+        UserRefSearchMembersResponseMessage UserRefSearchMembers(UserRefSearchMembersRequestMessage request);
     }
 }

@@ -12,6 +12,14 @@ namespace AlneDex.Services.Marketplace.Contracts.References
         [EnumMember]
         Entity = 1,
         [EnumMember]
-        USER = 2
+        USER = 2,
+        // A users group and one of its roles, as part 024's select-owner dialog makes them a task's owner.
+        [EnumMember]
+        USERSGROUP = 3,
+        [EnumMember]
+        ROLE = 4,
+        // The names the select-owner dialog gives the owner company and a business unit (the same keys as above).
+        COMPANY = Company,
+        BUSINESSUNIT = Entity
     }
 }

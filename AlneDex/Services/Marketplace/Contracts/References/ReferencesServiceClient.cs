@@ -63,5 +63,41 @@ namespace AlneDex.Services.Marketplace.Contracts.References
                 this.Channel.AfterRequest("Marketplace.References.UserRefGetById", request);
             }
         }
+
+        public GetUserRefsByCodeResponseMessage GetUserRefsByCode(GetUserRefsByCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.References.GetUserRefsByCode", request);
+                return Channel.Service.GetUserRefsByCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.References.GetUserRefsByCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.References.GetUserRefsByCode", request);
+            }
+        }
+
+        public UserRefSearchMembersResponseMessage UserRefSearchMembers(UserRefSearchMembersRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.References.UserRefSearchMembers", request);
+                return Channel.Service.UserRefSearchMembers(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.References.UserRefSearchMembers", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.References.UserRefSearchMembers", request);
+            }
+        }
     }
 }

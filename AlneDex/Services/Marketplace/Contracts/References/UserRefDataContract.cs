@@ -12,5 +12,9 @@ namespace AlneDex.Services.Marketplace.Contracts.References
         // The user's code (part 024's notes and non-compliances dialog shows it as the author of a non-compliance).
         [DataMember]
         public string UserCode { get; set; }
+
+        // The name the user is shown under.
+        [DataMember]
+        public string DisplayName { get; set; }
     }
 }

@@ -9,5 +9,19 @@ namespace AlneDex.Services.Marketplace.Contracts.References
     [DataContract]
     public class UserRefSearchMembersQueryParametersDataContract
     {
+        // The text searched (with its wildcards).
+        [DataMember]
+        public string InputText { get; set; }
+
+        // The codes of the members searched among.
+        [DataMember]
+        public Fenlalio.CommonLibrary.Collections.StringListDataRecord UserCodes { get; set; }
+
+        // The page asked for (1-based indexes).
+        [DataMember]
+        public long? StartIdx { get; set; }
+
+        [DataMember]
+        public long? EndIdx { get; set; }
     }
 }

@@ -9,5 +9,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Workflow
     [DataContract]
     public class ApprovalWorkflowTaskDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        // Its owner: key, kind, company and label.
+        [DataMember]
+        public string OwnerCode { get; set; }
+
+        [DataMember]
+        public string OwnerType { get; set; }
+
+        [DataMember]
+        public string OwnerCompanyCode { get; set; }
+
+        [DataMember]
+        public string OwnerLabel { get; set; }
+
+        [DataMember]
+        public bool? TaskChanged { get; set; }
     }
 }

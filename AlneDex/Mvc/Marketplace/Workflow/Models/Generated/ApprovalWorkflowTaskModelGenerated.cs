@@ -14,7 +14,11 @@ namespace AlneDex.Mvc.Marketplace.Workflow.Models.Generated
             AddChildNode(Template = new UserTaskTemplateModelValueNode());
             AddChildNode(TaskExecuted = new BooleanValueNode());
             AddChildNode(IsEnoughtForApproval = new BooleanValueNode());
+            AddChildNode(TaskChanged = new BooleanValueNode());
         }
+
+        // Whether the task was changed on the screen (its owner chosen), so that its save sends it.
+        public BooleanValueNode TaskChanged { get; set; }
 
         public UserTaskTemplateModelValueNode Template { get; set; }
 

@@ -295,6 +295,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Browse = Pagination,
         // ... and part 004's contract notice management in a frame: the items, or the pages.
         ITEMS = Normal,
-        PAGES = Pagination
+        PAGES = Pagination,
+        // ... and part 024's workflow select-owner dialog's grids: the page numbers.
+        NUMERIC = Normal
     }
 }

@@ -1,0 +1,28 @@
+// Stand-in for the product's own contracts (no part ships them): the request message AlneDex.Services.Marketplace.Contracts.ProcedureTeams.GetActiveUsersGroupsByCompanyRequestMessage.
+namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The request of a page (1-based indexes) of a company's active users groups.</summary>
+    [MessageContract]
+    public class GetActiveUsersGroupsByCompanyRequestMessage : RequestMessageDataContract
+    {
+        public GetActiveUsersGroupsByCompanyRequestMessage()
+        {
+        }
+
+        public GetActiveUsersGroupsByCompanyRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public string OwnerCompany { get; set; }
+
+        [MessageBodyMember]
+        public long? StartIdx { get; set; }
+
+        [MessageBodyMember]
+        public long? EndIdx { get; set; }
+    }
+}
