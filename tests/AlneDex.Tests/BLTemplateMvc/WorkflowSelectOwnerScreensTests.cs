@@ -1,0 +1,161 @@
+namespace AlneDex.Tests.BLTemplateMvc
+{
+    using System;
+    using System.Collections.Specialized;
+    using System.IO;
+    using System.Web;
+    using System.Web.Mvc;
+    using System.Web.Routing;
+    using AlneDex.BLTemplate.Mvc.Workflow.Controllers;
+    using AlneDex.BLTemplate.Mvc.Workflow.Models;
+    using AlneDex.Mvc.Marketplace.Businessunits.Models;
+    using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
+    using AlneDex.Mvc.Marketplace.References.Models;
+    using AlneDex.Mvc.Marketplace.Tendering.Models;
+    using AlneDex.Mvc.Marketplace.Workflow.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Moq;
+    using NUnit.Framework;
+
+    // Part 024's Workflow area: the select-owner dialog of a task of the procedure workflow view (TaskEditSelectOwnerProcedureTeamNewSupport)
+    // runs on the view's model. The company's member codes, users, business units, company and users groups are lists that model
+    // holds once loaded (the dialog asks its services only for those it lacks); here the test gives them, as the view's model holds
+    // them, with a buyer dossier whose team has one workflow hook with one task.
+    [TestFixture]
+    public class WorkflowSelectOwnerScreensTests
+    {
+        [OneTimeSetUp]
+        public void StartServiceHost()
+        {
+            ServiceHosting.EnsureStarted();
+        }
+
+        // Select?taskId=..&workflowHookType=.. opens the dialog on the task; choosing the kind of owner (a user) writes back its tables:
+        // the users table with the company's users the model holds, the business units' and users groups' hidden.
+        [Test]
+        public void TheSelectOwnerDialogOpensOnATaskAndListsTheCompanysUsersWhenAUserIsTheKindOfOwner()
+        {
+            StringWriter output;
+            var controller = OnTeam(out output);
+
+            var result = controller.Select(7, "Approval");
+
+            Assert.That(result, Is.InstanceOf<ViewResult>());
+            Assert.That(((ViewResult)result).ViewName, Is.EqualTo("~/Areas/Workflow/Views/ProcedureWorkflowView/TaskEditSelectOwnerProcedureTeamNewSupportView.aspx"));
+            Assert.That(controller.Model.CurrentTaskId.Value, Is.EqualTo(7));
+
+            var form = new FormCollection();
+            form["frmMainTaskForm_tblContainerTable_trRow1_tdCell1_tblMain_trRow2_tdCell2_rdbRadio4"] = "USER";
+            controller.RecipientTypeChanged(form);
+
+            Assert.That(controller.Model.SelectedRecipientType.Value, Is.EqualTo("USER"));
+            StringAssert.Contains("Ana Silva", output.ToString());
+            StringAssert.DoesNotContain("Purchasing", output.ToString());
+            StringAssert.DoesNotContain("Reviewers", output.ToString());
+        }
+
+        // SelectUser on the open task makes the user its owner (label, code, the user key type, the current company) and marks it
+        // changed; outside the widget, with a team of no PPI, nothing is saved and the dialog closes asking the view to refresh.
+        [Test]
+        public void SelectingAUserMakesItTheTasksOwner()
+        {
+            StringWriter output;
+            var controller = OnTeam(out output);
+            controller.Select(7, "Approval");
+
+            controller.SelectUser(31, "u-ana", "Ana%20Silva");
+
+            var template = Task(controller).Template.Value;
+            Assert.That(template.OwnerLabel.Value, Is.EqualTo("Ana Silva"));
+            Assert.That(template.OwnerCode.Value, Is.EqualTo("u-ana"));
+            Assert.That(template.OwnerType.Value, Is.EqualTo("2"));
+            Assert.That(template.OwnerCompanyCode.Value, Is.EqualTo(controller.CurrentUserContext.CurrentCompanyCode));
+            Assert.That(Task(controller).TaskChanged.Value, Is.True);
+        }
+
+        // A business unit that is not among the company's units loaded is refused with the dialog's own error, and the task keeps
+        // its owner.
+        [Test]
+        public void SelectingAnUnknownBusinessUnitIsRefused()
+        {
+            StringWriter output;
+            var controller = OnTeam(out output);
+            controller.Select(7, "Approval");
+
+            var error = Assert.Throws<Exception>(() => controller.SelectBU(5, "bu-none", "None"));
+
+            Assert.That(error.Message, Is.EqualTo("Could not load business unit with unique identifier 'bu-none'"));
+            Assert.That(Task(controller).Template.Value.OwnerCode.Value, Is.Null);
+        }
+
+        private static ApprovalWorkflowTaskModel Task(TaskEditSelectOwnerProcedureTeamNewSupportController controller)
+        {
+            var team = ((BuyerDossierModel)controller.Model.CurrentDossier.Value).Team.Value;
+            return team.ApprovalWorkflowHooks.Value[0].Value.RedefinedWorkflow.Value.TaksGroups.Value[0].Value.Tasks.Value[0].Value;
+        }
+
+        // The dialog in a request whose answer goes to the writer given, on the workflow view's model: a buyer dossier whose team has
+        // a hook with a task (id 7), the owner search's criteria, and the company's lists (one member, one business unit, the company, one users group).
+        private static TaskEditSelectOwnerProcedureTeamNewSupportController OnTeam(out StringWriter output)
+        {
+            var controller = new TaskEditSelectOwnerProcedureTeamNewSupportController();
+            output = new StringWriter();
+            var headers = new NameValueCollection();
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(headers);
+            var response = new Mock<HttpResponseBase>();
+            response.Setup(r => r.Output).Returns(output);
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            context.Setup(c => c.Response).Returns(response.Object);
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+
+            var model = new ProcedureWorkflowViewModel(null, null);
+            model.OwnerSearchParameters.Value = new UserRefSearchMembersQueryParametersModel();
+            var task = new ApprovalWorkflowTaskModel();
+            task.Id.Value = 7;
+            task.Template.Value = new UserTaskTemplateModel();
+            var group = new ApprovalWorkflowTaskGroupModel();
+            group.Tasks.Value = new NodeBase<ApprovalWorkflowTaskModelValueNode>();
+            group.Tasks.Value.AddChildNode(new ApprovalWorkflowTaskModelValueNode(task));
+            var workflow = new ApprovalWorkflowModel();
+            workflow.TaksGroups.Value = new NodeBase<ApprovalWorkflowTaskGroupModelValueNode>();
+            workflow.TaksGroups.Value.AddChildNode(new ApprovalWorkflowTaskGroupModelValueNode(group));
+            var hook = new ProcedureWorkflowHookModel();
+            hook.ProcedureHookName.Value = "Approval";
+            hook.RedefinedWorkflow.Value = workflow;
+            var team = new ProcedureTeamModel();
+            team.ApprovalWorkflowHooks.Value = new NodeBase<ProcedureWorkflowHookModelValueNode>();
+            team.ApprovalWorkflowHooks.Value.AddChildNode(new ProcedureWorkflowHookModelValueNode(hook));
+            var dossier = new BuyerDossierModel();
+            dossier.Team.Value = team;
+            model.CurrentDossier.Value = dossier;
+
+            model.CompanyUserCodes.Value = new NodeBase<StringValueNode>();
+            model.CompanyUserCodes.Value.AddChildNode(new StringValueNode("u-ana"));
+            var user = new UserRefModel();
+            user.Code.Value = "u-ana";
+            user.DisplayName.Value = "Ana Silva";
+            model.Users.Value = new NodeBase<UserRefModelValueNode>();
+            model.Users.Value.AddChildNode(new UserRefModelValueNode(user));
+            var unit = new GetBusinessUnitsByCompanyCodeQueryResultSetModel();
+            unit.UniqueIdentifier.Value = "bu-purchasing";
+            unit.Name.Value = "Purchasing";
+            model.BUs.Value = new NodeBase<GetBusinessUnitsByCompanyCodeQueryResultSetModelValueNode>();
+            model.BUs.Value.AddChildNode(new GetBusinessUnitsByCompanyCodeQueryResultSetModelValueNode(unit));
+            var company = new CompanyRefModel();
+            company.Code.Value = controller.CurrentUserContext.CurrentCompanyCode;
+            company.Name.Value = "Buyer Ltd";
+            model.Companies.Value = new NodeBase<CompanyRefModelValueNode>();
+            model.Companies.Value.AddChildNode(new CompanyRefModelValueNode(company));
+            var usersGroup = new UsersGroupModel();
+            usersGroup.UniqueIdentifier.Value = "ug-reviewers";
+            usersGroup.Name.Value = "Reviewers";
+            model.AvaiableUsersGroups.Value = new NodeBase<UsersGroupModelValueNode>();
+            model.AvaiableUsersGroups.Value.AddChildNode(new UsersGroupModelValueNode(usersGroup));
+            controller.Model = model;
+            return controller;
+        }
+    }
+}
