@@ -8,20 +8,22 @@ namespace AlneDex.Tests.BLTemplateMvc
     using System.Web.Routing;
     using AlneDex.BLTemplate.Mvc.Workflow.Controllers;
     using AlneDex.BLTemplate.Mvc.Workflow.Models;
+    using AlneDex.Mvc.Marketplace.App.Models;
     using AlneDex.Mvc.Marketplace.Businessunits.Models;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
     using AlneDex.Mvc.Marketplace.References.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Workflow.Models;
+    using AlneDex.Services.Marketplace.Contracts.References;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Moq;
     using NUnit.Framework;
 
-    // Part 024's Workflow area: the select-owner dialog of a task of the procedure workflow view (TaskEditSelectOwnerProcedureTeamNewSupport)
-    // runs on the view's model. The company's member codes, users, business units, company and users groups are lists that model
+    // Part 024's Workflow area: the select-owner dialogs of a task of the procedure workflow view (TaskEditSelectOwnerProcedureTeamNewSupport)
+    // and of the plan workflow view (TaskEditSelectOwnerAnnualPurchasingPlanTeamSupport) run on their view's model. The company's member codes, users, business units, company and users groups are lists that model
     // holds once loaded (the dialog asks its services only for those it lacks); here the test gives them, as the view's model holds
-    // them, with a buyer dossier whose team has one workflow hook with one task.
+    // them, with a buyer dossier (or a plan) whose team has one workflow hook with one task.
     [TestFixture]
     public class WorkflowSelectOwnerScreensTests
     {
@@ -89,18 +91,93 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(Task(controller).Template.Value.OwnerCode.Value, Is.Null);
         }
 
+        // Select?taskId=..&workflowHookType=.. opens the plan's dialog on a task of the plan's team.
+        [Test]
+        public void ThePlanSelectOwnerDialogOpensOnATaskOfThePlansTeam()
+        {
+            var controller = OnPlan();
+
+            var result = controller.Select(9, "Approval");
+
+            Assert.That(result, Is.InstanceOf<ViewResult>());
+            Assert.That(((ViewResult)result).ViewName, Is.EqualTo("~/Areas/Workflow/Views/AnnualPurchasingPlanWorkflowView/TaskEditSelectOwnerAnnualPurchasingPlanTeamSupportView.aspx"));
+            Assert.That(controller.Model.CurrentTaskId.Value, Is.EqualTo(9));
+        }
+
+        // SelectUsersGroup on the plan's open task makes the listed group its owner, under the group's own company and the users
+        // group key type.
+        [Test]
+        public void SelectingAUsersGroupMakesItThePlanTasksOwner()
+        {
+            var controller = OnPlan();
+            controller.Select(9, "Approval");
+
+            controller.SelectUsersGroup("ug-reviewers", "Reviewers");
+
+            var template = PlanTask(controller).Template.Value;
+            Assert.That(template.OwnerLabel.Value, Is.EqualTo("Reviewers"));
+            Assert.That(template.OwnerCode.Value, Is.EqualTo("ug-reviewers"));
+            Assert.That(template.OwnerType.Value, Is.EqualTo(((int)KeyTypeDataContract.USERSGROUP).ToString()));
+            Assert.That(template.OwnerCompanyCode.Value, Is.EqualTo("C-OWNER"));
+            Assert.That(PlanTask(controller).TaskChanged.Value, Is.True);
+        }
+
+        // A users group that is not among the company's groups listed is refused with the dialog's own error.
+        [Test]
+        public void SelectingAnUnknownUsersGroupForAPlanTaskIsRefused()
+        {
+            var controller = OnPlan();
+            controller.Select(9, "Approval");
+
+            var error = Assert.Throws<Exception>(() => controller.SelectUsersGroup("ug-none", "None"));
+
+            Assert.That(error.Message, Is.EqualTo("Could not load team with unique identifier 'ug-none'"));
+            Assert.That(PlanTask(controller).Template.Value.OwnerCode.Value, Is.Null);
+        }
+
+        private static ApprovalWorkflowTaskModel PlanTask(TaskEditSelectOwnerAnnualPurchasingPlanTeamSupportController controller)
+        {
+            var team = controller.Model.CurrentAnnualPurchasingPlan.Value.Team.Value;
+            return team.ApprovalWorkflowHooks.Value[0].Value.RedefinedWorkflow.Value.TaksGroups.Value[0].Value.Tasks.Value[0].Value;
+        }
+
         private static ApprovalWorkflowTaskModel Task(TaskEditSelectOwnerProcedureTeamNewSupportController controller)
         {
             var team = ((BuyerDossierModel)controller.Model.CurrentDossier.Value).Team.Value;
             return team.ApprovalWorkflowHooks.Value[0].Value.RedefinedWorkflow.Value.TaksGroups.Value[0].Value.Tasks.Value[0].Value;
         }
 
-        // The dialog in a request whose answer goes to the writer given, on the workflow view's model: a buyer dossier whose team has
-        // a hook with a task (id 7), the owner search's criteria, and the company's lists (one member, one business unit, the company, one users group).
-        private static TaskEditSelectOwnerProcedureTeamNewSupportController OnTeam(out StringWriter output)
+        // The plan's dialog in a request, on the plan view's model: a plan whose team has a hook with a task (id 9), the owner search's
+        // criteria, and the company's lists (one member, the company, one users group of another company).
+        private static TaskEditSelectOwnerAnnualPurchasingPlanTeamSupportController OnPlan()
         {
-            var controller = new TaskEditSelectOwnerProcedureTeamNewSupportController();
-            output = new StringWriter();
+            var controller = new TaskEditSelectOwnerAnnualPurchasingPlanTeamSupportController();
+            InRequest(controller, new StringWriter());
+            var model = new AnnualPurchasingPlanWorkflowViewModel(null, null);
+            model.OwnerSearchParameters.Value = new UserRefSearchMembersQueryParametersModel();
+            var plan = new AnnualPurchasingPlanModel();
+            plan.Team.Value = TeamWithTask(9);
+            model.CurrentAnnualPurchasingPlan.Value = plan;
+            model.CompanyUserCodes.Value = new NodeBase<StringValueNode>();
+            model.CompanyUserCodes.Value.AddChildNode(new StringValueNode("u-ana"));
+            model.Users.Value = new NodeBase<UserRefModelValueNode>();
+            model.BUs.Value = new NodeBase<GetBusinessUnitsByCompanyCodeQueryResultSetModelValueNode>();
+            var company = new CompanyRefModel();
+            company.Code.Value = controller.CurrentUserContext.CurrentCompanyCode;
+            model.Companies.Value = new NodeBase<CompanyRefModelValueNode>();
+            model.Companies.Value.AddChildNode(new CompanyRefModelValueNode(company));
+            var usersGroup = new UsersGroupModel();
+            usersGroup.UniqueIdentifier.Value = "ug-reviewers";
+            usersGroup.Name.Value = "Reviewers";
+            usersGroup.OwnerCompany.Value = "C-OWNER";
+            model.AvailableUsersGroups.Value = new NodeBase<UsersGroupModelValueNode>();
+            model.AvailableUsersGroups.Value.AddChildNode(new UsersGroupModelValueNode(usersGroup));
+            controller.Model = model;
+            return controller;
+        }
+
+        private static void InRequest(Controller controller, StringWriter output)
+        {
             var headers = new NameValueCollection();
             var request = new Mock<HttpRequestBase>();
             request.Setup(r => r.Headers).Returns(headers);
@@ -110,11 +187,13 @@ namespace AlneDex.Tests.BLTemplateMvc
             context.Setup(c => c.Request).Returns(request.Object);
             context.Setup(c => c.Response).Returns(response.Object);
             controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+        }
 
-            var model = new ProcedureWorkflowViewModel(null, null);
-            model.OwnerSearchParameters.Value = new UserRefSearchMembersQueryParametersModel();
+        // A team with one workflow hook whose workflow has one group with one task of the id given.
+        private static ProcedureTeamModel TeamWithTask(long taskId)
+        {
             var task = new ApprovalWorkflowTaskModel();
-            task.Id.Value = 7;
+            task.Id.Value = taskId;
             task.Template.Value = new UserTaskTemplateModel();
             var group = new ApprovalWorkflowTaskGroupModel();
             group.Tasks.Value = new NodeBase<ApprovalWorkflowTaskModelValueNode>();
@@ -128,8 +207,22 @@ namespace AlneDex.Tests.BLTemplateMvc
             var team = new ProcedureTeamModel();
             team.ApprovalWorkflowHooks.Value = new NodeBase<ProcedureWorkflowHookModelValueNode>();
             team.ApprovalWorkflowHooks.Value.AddChildNode(new ProcedureWorkflowHookModelValueNode(hook));
+            return team;
+        }
+
+        // The procedure view's dialog in a request whose answer goes to the writer given, on the view's model: a buyer dossier whose
+        // team has a hook with a task (id 7), the owner search's criteria, and the company's lists (one member, one business unit, the
+        // company, one users group).
+        private static TaskEditSelectOwnerProcedureTeamNewSupportController OnTeam(out StringWriter output)
+        {
+            var controller = new TaskEditSelectOwnerProcedureTeamNewSupportController();
+            output = new StringWriter();
+            InRequest(controller, output);
+
+            var model = new ProcedureWorkflowViewModel(null, null);
+            model.OwnerSearchParameters.Value = new UserRefSearchMembersQueryParametersModel();
             var dossier = new BuyerDossierModel();
-            dossier.Team.Value = team;
+            dossier.Team.Value = TeamWithTask(7);
             model.CurrentDossier.Value = dossier;
 
             model.CompanyUserCodes.Value = new NodeBase<StringValueNode>();

@@ -5,7 +5,6 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModalWindow;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -217,13 +216,13 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers
                 headerCreator.Tag.Identifier = "UsersGroupsTreeHeader";
                 tree.FlatTreeHeaderRowCreator = headerCreator;
 
-                tree.AddContextCell(new UsersGroupSelectionSingle.UsersGroupSelectionSingleActionsCell());
+                tree.AddContextCell(new UsersGroupSelectionSingleActionsCell());
 
                 if (Model.AvailableUsersGroups.HasValue)
                 {
                     foreach (UsersGroupModelValueNode curUsersGroup in Model.AvailableUsersGroups.Value)
                     {
-                        UsersGroupSelectionSingle.UsersGroupSelectionSingleUsersGroupRow newUsersGroup = new UsersGroupSelectionSingle.UsersGroupSelectionSingleUsersGroupRow();
+                        UsersGroupSelectionSingleUsersGroupRow newUsersGroup = new UsersGroupSelectionSingleUsersGroupRow();
                         // Each row carries the group value as its tag; the action cell reads it to
                         // post the group code and name on selection.
                         newUsersGroup.Tag = new UsersGroupSelectionModelHelper(curUsersGroup.Value, null);

@@ -1,5 +1,4 @@
 using System;
-using AlneDex.Mvc.Marketplace.Tendering.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Companies.Models;

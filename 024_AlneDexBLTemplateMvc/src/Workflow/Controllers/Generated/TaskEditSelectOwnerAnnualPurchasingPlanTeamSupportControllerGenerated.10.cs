@@ -8,43 +8,28 @@ using System.Web.UI;
 //MVC
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ActionsBarSpace;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Components;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
-using Fenlalio.CommonLibrary.MvcLib.CrossScreenComponents;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
-using Fenlalio.CommonLibrary.MvcLib.MetaActionsSpace;
-using Fenlalio.CommonLibrary.MvcLib.MetaFields;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
-using Fenlalio.CommonLibrary.MvcLib.ScreenElements;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.StaticContents;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
-using Fenlalio.CommonLibrary.MvcLib.Validators.FieldValidators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DialogBoxes;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.BaseInterfaces;
 using Fenlalio.CommonLibrary.Services.Contracts.Utils;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.ViewDataContainers;
 using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
-using Fenlalio.CommonLibrary.Services.Contracts.MetaModels.Repeaters;
 
 
 using AlneDex.BLTemplate.Services.Contracts.DataContracts;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.BaseInterfaces;
-using AlneDex.BLTemplate.Services.Contracts.Utils;
-using AlneDex.BLTemplate.Services.Contracts.ViewDataContainers;
 using AlneDex.BLTemplate.Services.Contracts.MetaModels;
-using AlneDex.BLTemplate.Services.Contracts.MetaModels.Repeaters;
 
 namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 {

@@ -1,18 +1,14 @@
 using Newtonsoft.Json;
 using AlneDex.BLTemplate.Mvc.Common;
-using AlneDex.BLTemplate.Mvc.Common.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Common.Workflow;
 using AlneDex.BLTemplate.Mvc.Workflow.Controllers;
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
 using AlneDex.BLTemplate.Resources;
 using AlneDex.BusinessItemLibrary.MVC.Models;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Common;
-using AlneDex.CommonBusiness.Mvc.Workflow.ViewModels;
 using AlneDex.CommonBusiness.MvcLib;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.DataSheetManager;
-using AlneDex.ProcurementProcedureProfile.Engine.Workflows;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.UI.WebControls;
@@ -20,8 +16,6 @@ using Fenlalio.CommonLibrary.Authentication;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Resources;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Cells;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Cellification.Editors;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
@@ -29,15 +23,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Cells;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tables;
-using Fenlalio.CommonLibrary.MvcLib.ViewExpressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewMetaCells.Editors;
-using Fenlalio.CommonLibrary.MvcLib.ViewUtils;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Validation.RestrictionTypeValidation;
 using Fenlalio.Translator.Services;
-using Fenlalio.Translator.Services.Contracts.Enums;
-using AlneDex.BLTemplate.Mvc.Workflow.ViewModels;
 
 namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 {

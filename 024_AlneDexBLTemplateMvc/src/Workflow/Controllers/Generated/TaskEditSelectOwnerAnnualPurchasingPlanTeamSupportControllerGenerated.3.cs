@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.MvcBase.RuntimeConfiguration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
@@ -15,7 +14,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 	/// <summary>
 	/// Base controller for TaskEditSelectOwnerAnnualPurchasingPlanTeamSupport
 	/// </summary>
-	public abstract partial class TaskEditSelectOwnerAnnualPurchasingPlanTeamSupportControllerGenerated : AlneDex.BLTemplate.Mvc.Workflow.Controllers.BusinessLineSupportControllerBase<AnnualPurchasingPlanWorkflowViewModel>
+	public abstract partial class TaskEditSelectOwnerAnnualPurchasingPlanTeamSupportControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<AnnualPurchasingPlanWorkflowViewModel>
 	{
 		#region Elements
 		#region Elements of _frmMainTaskFormTblContainerTableTrRow1TdCell1TblMainTrRow2TdCell2

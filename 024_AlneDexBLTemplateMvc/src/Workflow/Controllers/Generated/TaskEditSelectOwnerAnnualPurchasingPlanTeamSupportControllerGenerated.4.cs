@@ -4,33 +4,17 @@ using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
 
-using AlneDex.Mvc.Marketplace.Constants;
 using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.Models;
 
-using AlneDex.Services.Marketplace.Entities;
 using AlneDex.Mvc.Community.Helpers;
-using log4net;
 
-using AlneDex.DocumentsManager.DataSheetManager.Entities;
-using AlneDex.DocumentsManager.DataSheetManager.BI;
 
-using AlneDex.Automation.Services.UserControls.JSTreeGrid.Models;
-using AlneDex.Automation.Services.UserControls.ProcedurePackageAndLots.Models;
-using AlneDex.Automation.Services.UserControls.StructuredWorkflowExchangeMessage.Models;
-using Wfp.BusinessItemLibrary.Mvc.Constants;
-using Wfp.BusinessItemLibrary.Mvc.Controllers;
-using Wfp.BusinessItemLibrary.Mvc.Helpers;
-using Wfp.BusinessItemLibrary.Mvc.Models;
 
-using AlneDex.CommonBusiness.Data.Constants;
-using AlneDex.CommonBusiness.Locators;
 using AlneDex.Services.Community.Entities;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.ReferenceData.Data.Constants;
 using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.Formatter;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -38,39 +22,15 @@ using AlneDex.BLTemplate.Mvc.Workflow.Controllers;
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MetaModels.ProxyObject;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Controls;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.ReferenceData.Mvc.ReferenceDataDropDownList;
-using Fenlalio.ReferenceData.Mvc.ReferenceDataList;
-using Fenlalio.ReferenceData.Mvc.ReferenceDataLovLinkDisplay;
-using Fenlalio.ReferenceData.Mvc.ReferenceDataCheckboxList;
-using Fenlalio.ReferenceData.Mvc.ReferenceDataLovModalChecklist;
-using Fenlalio.ReferenceData.Mvc.ReferenceDataLovModalTree;
-using Fenlalio.CommonLibrary.DataProvider.DataLocator;
-using Fenlalio.CommonLibrary.DataProvider.Constants;
-using AlneDex.BI.Mvc.ReportViewer;
-using AlneDex.BusinessItemLibrary.MVC.Constants;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using AlneDex.BusinessItemLibrary.MVC.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.CommonBusiness.ApplicationEngine;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.DocumentsManager.DataSheetManager.BusinessLogic;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Entities;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Marketplace.Models.CreateOrganization;
-using AlneDex.DocumentsManager.DataSheetManager.Data;
-using AlneDex.BLTemplate.Mvc.Workflow.Models.AnnualPurchasingPlanTeamSupport;
-using AlneDex.BusinessItemLibrary.MVC.Base;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Constants;
-using Fenlalio.CommonLibrary.Assistants;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Login;
-using Fenlalio.CommonLibrary.MvcLib.RedirectUrlBuilder;
-using Fenlalio.CommonLibrary.MvcLib.RedirectUrlBuilder.Models;
-using Fenlalio.CommonLibrary.MvcLib.WorkflowForm.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.BI;
 
 namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 {

@@ -2,15 +2,11 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 {
     using System.Collections.Generic;
     using AlneDex.BLTemplate.Mvc.Workflow.Models;
-    using Fenlalio.CommonLibrary.Common.Enums.Web;
-    using Fenlalio.CommonLibrary.Common.Enums.WindowCommunication;
     using Fenlalio.CommonLibrary.Common.Messaging;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.Mime;
     using Fenlalio.CommonLibrary.Models;
     using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-    using Fenlalio.CommonLibrary.MvcLib.AjaxJsonResult;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Enums;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -18,13 +14,11 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation.Rules;
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.Mvc.Marketplace.References.Models;
     using AlneDex.Mvc.Marketplace.References.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation.Validators;
     using System.Web.Mvc;
 
     public abstract partial class TaskEditSelectOwnerAnnualPurchasingPlanTeamSupportControllerGenerated : BusinessLineSupportControllerBase<AnnualPurchasingPlanWorkflowViewModel>

@@ -79,7 +79,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 					// Invoked once per result item; the row index is folded into the ids of the
 					// per-row span and link so each stays unique in the page, e.g. row 3 yields
 					// "tdBUNameP2Gen_spnBUName_3" and "lnkSelectLink1P3Gen_3".
-					MVCViewGridRowCreator<GetBusinessUnitsByCompanyCodeQueryResultSetModelValueNode> ctrGrdBUsMatchingResultsRowCreator = ((int rowIdxBUsMatchingResults, GetBusinessUnitsByCompanyCodeQueryResultSetModelValueNode item) =>
+					MVCViewGridRowCreator<GetBusinessUnitsByCompanyCodeQueryResultSetModelValueNode> ctrGrdBUsMatchingResultsRowCreator = new MVCViewGridRowCreator<GetBusinessUnitsByCompanyCodeQueryResultSetModelValueNode>((int rowIdxBUsMatchingResults, GetBusinessUnitsByCompanyCodeQueryResultSetModelValueNode item) =>
 					{
 						var newGridRow = new MVCViewGridRow(_grdBUsMatchingResults, rowIdxBUsMatchingResults)
 						{

@@ -5,23 +5,15 @@ using AlneDex.Mvc.Marketplace.Businessunits.Models;
 using System;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.IoC;
-using Fenlalio.CommonLibrary.MetaModels.DataTransferModel;
 using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Currency;
-using Fenlalio.CommonLibrary.Encryption;
-using Fenlalio.CommonLibrary.InternalCryptography;
-using Fenlalio.CommonLibrary.Multilanguage;
-using Fenlalio.CommonLibrary.Multilanguage.Orphus;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.RegularExpressions;
-using Fenlalio.CommonLibrary.SharePoint;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.QueryConfiguration;
 
 namespace AlneDex.BLTemplate.Mvc.Workflow.Models.Generated
 {

@@ -7,14 +7,7 @@ namespace AlneDex.Mvc.Marketplace.References.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class UserRefSearchMembersQueryParametersModel : MVCModelBase
+    public class UserRefSearchMembersQueryParametersModel : Generated.UserRefSearchMembersQueryParametersModelGenerated
     {
-        public UserRefSearchMembersQueryParametersModel()
-        {
-            AddChildNode(InputText = new StringValueNode());
-        }
-
-        // The text searched (the select-owner dialog's text box).
-        public StringValueNode InputText { get; set; }
     }
 }

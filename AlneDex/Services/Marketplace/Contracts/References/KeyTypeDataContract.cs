@@ -20,6 +20,8 @@ namespace AlneDex.Services.Marketplace.Contracts.References
         ROLE = 4,
         // The names the select-owner dialog gives the owner company and a business unit (the same keys as above).
         COMPANY = Company,
-        BUSINESSUNIT = Entity
+        BUSINESSUNIT = Entity,
+        // The name part 024's plan select-owner dialog gives a users group's role.
+        USERSGROUPROLE = ROLE
     }
 }

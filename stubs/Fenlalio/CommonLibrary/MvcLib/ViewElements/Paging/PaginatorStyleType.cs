@@ -297,6 +297,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         ITEMS = Normal,
         PAGES = Pagination,
         // ... and part 024's workflow select-owner dialog's grids: the page numbers.
-        NUMERIC = Normal
+        NUMERIC = Normal,
+        // ... and part 024's plan select-owner dialog's grids: the page numbers with previous and next.
+        Both = Normal
     }
 }

@@ -14,6 +14,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         {
         }
 
+        // The application the action belongs to (empty: this one; part 024's plan select-owner dialog names its own area).
+        public string ApplicationName { get; set; }
+
         // The codes of the service actions the trigger's element is configured by (as the service action configuration answers them).
         public System.Collections.Generic.List<string> ElementIds { get; set; }
 
