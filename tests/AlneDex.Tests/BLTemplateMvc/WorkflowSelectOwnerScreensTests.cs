@@ -10,6 +10,7 @@ namespace AlneDex.Tests.BLTemplateMvc
     using AlneDex.BLTemplate.Mvc.Workflow.Models;
     using AlneDex.Mvc.Marketplace.App.Models;
     using AlneDex.Mvc.Marketplace.Businessunits.Models;
+    using AlneDex.Mvc.Marketplace.Helpers;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
     using AlneDex.Mvc.Marketplace.References.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -58,15 +59,27 @@ namespace AlneDex.Tests.BLTemplateMvc
         }
 
         // SelectUser on the open task makes the user its owner (label, code, the user key type, the current company) and marks it
-        // changed; outside the widget, with a team of no PPI, nothing is saved and the dialog closes asking the view to refresh.
+        // changed; outside the widget, with a team of no PPI, nothing is saved and the dialog closes asking the view to refresh. The
+        // profile document of the dossier's PPI that it asks the business-line tendering service for is answered here as the service
+        // host's plain stand-in answers it (none), in process: once a screen has rendered in this process, the WCF clients no longer
+        // find their endpoints in the tests' configuration.
         [Test]
         public void SelectingAUserMakesItTheTasksOwner()
         {
             StringWriter output;
             var controller = OnTeam(out output);
             controller.Select(7, "Approval");
-
-            controller.SelectUser(31, "u-ana", "Ana%20Silva");
+            var question = TeamHelper.ProfileDocUniqueNameOfPPI;
+            string asked = null;
+            TeamHelper.ProfileDocUniqueNameOfPPI = (ppi, hook) => { asked = hook; return null; };
+            try
+            {
+                controller.SelectUser(31, "u-ana", "Ana%20Silva");
+            }
+            finally
+            {
+                TeamHelper.ProfileDocUniqueNameOfPPI = question;
+            }
 
             var template = Task(controller).Template.Value;
             Assert.That(template.OwnerLabel.Value, Is.EqualTo("Ana Silva"));
@@ -74,6 +87,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(template.OwnerType.Value, Is.EqualTo("2"));
             Assert.That(template.OwnerCompanyCode.Value, Is.EqualTo(controller.CurrentUserContext.CurrentCompanyCode));
             Assert.That(Task(controller).TaskChanged.Value, Is.True);
+            Assert.That(asked, Is.EqualTo("Approval"));
         }
 
         // A business unit that is not among the company's units loaded is refused with the dialog's own error, and the task keeps
