@@ -4,9 +4,10 @@ namespace AlneDex.Mvc.Marketplace.References.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class UserRefSearchMembersQueryParametersModel : MVCModelBase
+    public class UserRefSearchMembersQueryParametersModel : Generated.UserRefSearchMembersQueryParametersModelGenerated
     {
     }
 }

@@ -297,6 +297,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         ITEMS = Normal,
         PAGES = Pagination,
         // ... and part 024's convert business item line dialog's: the page numbers with dashes between them.
-        Dash = Normal
+        Dash = Normal,
+        // ... and part 024's workflow select-owner dialog's grids: the page numbers.
+        NUMERIC = Normal,
+        // ... and part 024's plan select-owner dialog's grids: the page numbers with previous and next.
+        Both = Normal
     }
 }
