@@ -30,6 +30,25 @@ namespace AlneDex.Archive.Client
         }
 
         /// <summary>
+        /// Stores the bytes as a file of the archive's "File" location; returns the file's id, named as the archive names files
+        /// (its content's hash followed by the hash of its name). The bytes are put in the shared working folder (appSetting
+        /// MagicBucket) under that id, whence the archive fetches them through the FTP server of appSetting ArchiveFtpUrl.
+        /// </summary>
+        public string StoreFileFromByteArr(string fileName, byte[] data)
+        {
+            string hash;
+            using (var sha1 = System.Security.Cryptography.SHA1.Create())
+                hash = BitConverter.ToString(sha1.ComputeHash(data));
+            string fileId = FileArchive.GetFileHashName(fileName, hash);
+            System.IO.File.WriteAllBytes(Path.Combine(ConfigurationManager.AppSettings["MagicBucket"], fileId), data);
+            string ftpUrl = ConfigurationManager.AppSettings["ArchiveFtpUrl"];
+            string documents = ConfigurationManager.AppSettings["DocumentsEndpointAddress"];
+            if (!Call(archive => archive.StoreFile(0, fileId, ftpUrl, documents, false)))
+                throw new Exceptions.ArchiveClientException("The archive did not store the file " + fileName + " from " + ftpUrl + ".");
+            return fileId;
+        }
+
+        /// <summary>
         /// Has the archive keep, as a temporary file of the user and company, the file of that name in the shared working
         /// folder; validateWithDB asks the archive to check the file against the documents service first.
         /// </summary>

@@ -273,6 +273,82 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("location", body);
         }
 
+        // The interested suppliers' full list, a dialog of the widget on its model (the widget shows its "See more" only with suppliers,
+        // which the plain stand-in never gives): without it the dialog closes; on it, it opens with no supplier (the plain stand-in), and
+        // printing stores the list as a PDF in the archive (part 021, through the FTP server of the shared working folder) and as a
+        // document of the request, then sends the browser to that document.
+        [Test]
+        public void TheInterestedSuppliersListOpensOnItsWidgetsModelAndPrintsItAsADocumentOfTheRequest()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/SuppliersInterestedSupport/Index", out status));
+
+            string request = "R" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            var output = new System.IO.StringWriter();
+            var controller = SuppliersInterestedList(request, output);
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.SuppliersInterestedListAll.Value.Count(), Is.EqualTo(0));
+
+            System.IO.Directory.CreateDirectory("/tmp/alnedex-archive/MagicBucket");
+            var ftp = new AlneDex.Tests.ServicesArchive.FtpServer("/tmp/alnedex-archive") { UploadFolder = "MagicBucket" };
+            ftp.Start();
+            try
+            {
+                Assert.That(controller.PrintSuppliersInterestedList(), Is.InstanceOf<EmptyResult>());
+            }
+            finally
+            {
+                ftp.Stop();
+            }
+            Assert.That(controller.Messages, Is.Empty);
+            string documentId = Regex.Match(output.ToString(), "Archive/Home/RetrieveFile/(\\d+)").Groups[1].Value;
+            Assert.That(documentId, Is.Not.Empty, output.ToString());
+            Assert.That(Sql("SELECT d.name FROM dbo.document d JOIN dbo.documentowner o ON o.documentid = d.id WHERE d.id = CAST(@p0 AS bigint) AND o.code = @p1 AND o.ownertype = 'ProcedureRequest' AND d.keylocation = 'File'",
+                documentId, request), Does.EndWith(request + ".pdf"));
+            Assert.That(Sql("SELECT f.hash FROM dbo.documentfile f JOIN dbo.document d ON d.id = f.documentid AND d.fileid = f.fileid WHERE d.id = CAST(@p0 AS bigint)", documentId), Is.Not.Null.And.Not.Empty);
+        }
+
+        // When the archive cannot take the printed list (its FTP source is not there), the dialog shows the marketplace's archive error
+        // and stores no document of the request.
+        [Test]
+        public void TheInterestedSuppliersListPrintShowsTheArchiveErrorWhenTheArchiveCannotStoreIt()
+        {
+            string request = "R" + System.Guid.NewGuid().ToString("N").Substring(0, 8);
+            var controller = SuppliersInterestedList(request, new System.IO.StringWriter());
+
+            Assert.That(controller.PrintSuppliersInterestedList(), Is.InstanceOf<EmptyResult>());
+
+            Assert.That(controller.Messages, Is.EqualTo(new[] { AlneDex.Mvc.Marketplace.Helpers.MarketplaceSentences.TenderingMessages.ArchiveStoringFileGenericError.Value }));
+            Assert.That(Sql("SELECT count(*) FROM dbo.documentowner WHERE code = @p0", request), Is.EqualTo(0L));
+        }
+
+        private static SuppliersInterestedSupportController SuppliersInterestedList(string request, System.IO.TextWriter output)
+        {
+            // The documents' tables (dbo.document, dbo.documentfile, dbo.documentowner) that the framework's document repository writes.
+            Sql(System.IO.File.ReadAllText(System.IO.Path.Combine(WebApplication.Root, "006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql")));
+            // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var controller = InRequest(new SuppliersInterestedSupportController(), new NameValueCollection(), output);
+            controller.Model = new WidgetSuppliersInterestedModel(null, null);
+            controller.Model.RequestUniqueIdentifier.Value = request;
+            controller.Model.PPI.Value = "P1";
+            return controller;
+        }
+
+        private static object Sql(string sql, params string[] values)
+        {
+            using (var connection = new Npgsql.NpgsqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["Repository"].ConnectionString))
+            {
+                connection.Open();
+                using (var command = new Npgsql.NpgsqlCommand(sql, connection))
+                {
+                    for (int i = 0; i < values.Length; i++)
+                        command.Parameters.AddWithValue("p" + i, values[i]);
+                    return command.ExecuteScalar();
+                }
+            }
+        }
+
         // The clarifications widget of a dossier: the business-line Tendering service's plain stand-in gives no clarification and no
         // right to create one, so both sides show the widget's own empty message without a create button (the buyer keeps the reply
         // button to the dossier's clarifications box); the buyer's create action is refused by its rule (no right to create).

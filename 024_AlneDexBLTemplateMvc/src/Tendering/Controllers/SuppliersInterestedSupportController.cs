@@ -9,17 +9,18 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.DocumentsManager.Converters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Web.UI;
 using AlneDex.Archive.Client.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Marketplace = AlneDex.Mvc.Marketplace;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
+    using Marketplace = AlneDex.Mvc.Marketplace;
+
     /// <summary>
     /// Controller for Suppliers Interested element
     /// </summary>

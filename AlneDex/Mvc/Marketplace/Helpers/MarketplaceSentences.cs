@@ -28,6 +28,23 @@ namespace AlneDex.Mvc.Marketplace.Helpers
             }
         }
 
+        // The tendering screens' messages (part 024's interested suppliers list and opportunity budget, when the archive fails to store
+        // the file they print).
+        public static class TenderingMessages
+        {
+            public static TranslatorValueWrapper ArchiveStoringFileGenericError => Sentence("ArchiveStoringFileGenericError", "The file could not be stored in the archive.");
+
+            private static TranslatorValueWrapper Sentence(string code, string defaultValue)
+            {
+                return new TranslatorValueWrapper
+                {
+                    ScreenCode = "Marketplace.Tendering.TenderingMessages." + code,
+                    ScopeCode = SentenceTypeDataContract.Global,
+                    DefaultValue = new StringValueWrapper(defaultValue)
+                };
+            }
+        }
+
         public static class CommonMessages
         {
             public static TranslatorValueWrapper EvaluationSystemTENDER_VALUE => Sentence("EvaluationSystemTENDER_VALUE", "Tender Value");

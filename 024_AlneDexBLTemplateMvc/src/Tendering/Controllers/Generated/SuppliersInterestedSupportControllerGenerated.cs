@@ -11,7 +11,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Razor;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using System.Collections.Generic;
@@ -25,7 +24,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.Mvc.Marketplace.Tendering.Controllers;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Helpers.UserMessages;
     
     
     /// <summary>

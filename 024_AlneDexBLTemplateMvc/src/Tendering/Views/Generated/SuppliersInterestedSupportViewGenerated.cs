@@ -1,8 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.MenuActions.Web;
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.MvcBase.MenuActions.Web;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -10,13 +8,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components;
 using Fenlalio.ReferenceData.MetaModel;
 using Fenlalio.BI.MvcLib.ViewElements;
-using Fenlalio.BI.MvcLib.Filter;
-using Fenlalio.CommonLibrary.MetaModels.OperationMessages;
 using Fenlalio.CommonLibrary.MetaModels.BusinessObjects;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.Types;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Views.Generated {
     /// <summary>

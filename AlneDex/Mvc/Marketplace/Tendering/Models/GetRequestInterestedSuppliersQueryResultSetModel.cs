@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class GetRequestInterestedSuppliersQueryResultSetModel : MVCEntityModelBase
+    public class GetRequestInterestedSuppliersQueryResultSetModel : Generated.GetRequestInterestedSuppliersQueryResultSetModelGenerated
     {
         public GetRequestInterestedSuppliersQueryResultSetModel()
         {
@@ -16,17 +16,13 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(Name);
             FirstViewerDate = new DateTimeValueNode();
             AddChildNode(FirstViewerDate);
-            LastAttachedMessage = new StringValueNode();
-            AddChildNode(LastAttachedMessage);
         }
 
         public StringValueNode CompanyCode { get; set; }
 
         public StringValueNode Name { get; set; }
 
-        // When the supplier first viewed the request, and the last message the supplier attached (its feedback).
+        // When the supplier first viewed the request (the last message the supplier attached, its feedback, is in the generated base).
         public DateTimeValueNode FirstViewerDate { get; set; }
-
-        public StringValueNode LastAttachedMessage { get; set; }
     }
 }

@@ -384,6 +384,13 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 model.Name.Value = dataContract.Name;
                 model.FirstViewerDate.Value = dataContract.FirstViewerDate;
                 model.LastAttachedMessage.Value = dataContract.LastAttachedMessage;
+                model.FirstViewerUserCode.Value = dataContract.FirstViewerUserCode;
+                model.FirstViewerUserName.Value = dataContract.FirstViewerUserName;
+                model.LastViewerUserCode.Value = dataContract.LastViewerUserCode;
+                model.LastViewerUserName.Value = dataContract.LastViewerUserName;
+                model.LastViewerDate.Value = dataContract.LastViewerDate;
+                model.CustomEmailAddress.Value = dataContract.CustomEmailAddress;
+                model.CustomMobilePhone.Value = dataContract.CustomMobilePhone;
                 models.AddChildNode(new GetRequestInterestedSuppliersQueryResultSetModelValueNode(model));
             }
             models.HasMoreChildNodes = dataContracts.HasMoreEntities;

@@ -8,6 +8,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public enum GetRequestInterestedSuppliersOrderParamDataContract
     {
         [EnumMember]
-        AlphaCrescent
+        AlphaCrescent,
+
+        // The suppliers with the largest amount of response contracts first (the widget's full list).
+        [EnumMember]
+        ResponseContractsAmountDesc
     }
 }

@@ -20,5 +20,26 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public string LastAttachedMessage { get; set; }
+
+        [DataMember]
+        public string FirstViewerUserCode { get; set; }
+
+        [DataMember]
+        public string FirstViewerUserName { get; set; }
+
+        [DataMember]
+        public string LastViewerUserCode { get; set; }
+
+        [DataMember]
+        public string LastViewerUserName { get; set; }
+
+        [DataMember]
+        public DateTime? LastViewerDate { get; set; }
+
+        [DataMember]
+        public string CustomEmailAddress { get; set; }
+
+        [DataMember]
+        public string CustomMobilePhone { get; set; }
     }
 }

@@ -60,6 +60,61 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             return false;
         }
 
+        // A new document of the archive's file (its name, description, the hashes of its content as the archive gives them, its size
+        // and the archive's location key), made by the user; it is stored by PersistDocument once its owners and file id are set. The last
+        // argument is the document's state, which every caller gives as 0 (a plain stored document, the state it is stored with).
+        public static Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModel CreateDocument(string name, string description, long? appUserId, string userCode,
+            string hashSha1, string hash, long size, string keyLocation, long state = 0)
+        {
+            var document = new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModel();
+            document.Name.Value = name;
+            document.Description.Value = description;
+            document.KeyLocation.Value = keyLocation;
+            document.Size.Value = size;
+            document.IsSigned.Value = false;
+            var file = new Fenlalio.CommonLibrary.MvcBase.Documents.Models.FileModel();
+            file.Name.Value = name;
+            file.Storage.Value = keyLocation;
+            file.Hash.Value = hash;
+            file.HashSha1.Value = hashSha1;
+            document.File.Value = file;
+            return document;
+        }
+
+        // Stores the new document made by CreateDocument, with its file and owners (the document repository); the document comes back
+        // with the id it is stored under.
+        public static Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModel PersistDocument(Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModel document)
+        {
+            var file = document.File.Value;
+            var entity = new Fenlalio.CommonLibrary.Entities.Documents.Document
+            {
+                FileId = document.FileId.Value,
+                Name = document.Name.Value,
+                Description = document.Description.Value,
+                Type = document.Type.Value,
+                KeyLocation = document.KeyLocation.Value,
+                IsSigned = document.IsSigned.Value ?? false,
+                UploadedDateTime = System.DateTime.UtcNow,
+                Size = document.Size.Value ?? 0,
+                Owners = new Fenlalio.CommonLibrary.Entities.EntityList<Fenlalio.CommonLibrary.Entities.Common.Owner>(),
+                File = file == null ? null : new Fenlalio.CommonLibrary.Entities.Documents.File
+                {
+                    FileId = file.FileId.Value ?? document.FileId.Value,
+                    Name = file.Name.Value,
+                    Hash = file.Hash.Value,
+                    HashSha1 = file.HashSha1.Value,
+                    State = Fenlalio.CommonLibrary.Entities.Documents.FileStateEnum.Available,
+                    Storage = file.Storage.Value,
+                },
+            };
+            foreach (Fenlalio.CommonLibrary.MvcBase.Common.Models.OwnerModelValueNode owner in document.Owners.Value)
+                entity.Owners.Add(new Fenlalio.CommonLibrary.Entities.Common.Owner { Code = owner.Value.Code.Value, OwnerType = owner.Value.OwnerType.Value });
+            using (new Fenlalio.CommonLibrary.Entities.RepositoryContext())
+                entity.Persist();
+            document.Id.Value = entity.Id;
+            return document;
+        }
+
         // The same check with two more flags, which every caller of the first commit passes off (false); their meaning is not in the
         // first commit, and off the check is the one above.
         public static bool DocumentsAvailableWithMessage(Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> documentIds, out MessageType messageType, out string message, bool flag1, bool flag2)

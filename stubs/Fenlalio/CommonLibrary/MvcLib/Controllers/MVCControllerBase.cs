@@ -134,6 +134,28 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // converter translates by it).
         public string GetTranslationResourcePath() => ScreenCode;
 
+        private readonly Fenlalio.CommonLibrary.Collections.CustomList<MVCViewElement> printElements = new Fenlalio.CommonLibrary.Collections.CustomList<MVCViewElement>();
+
+        // The elements a screen's print version holds (a screen names its own, or fills this list before printing).
+        public virtual Fenlalio.CommonLibrary.Collections.CustomList<MVCViewElement> PrintElements
+        {
+            get { return printElements; }
+        }
+
+        // The print version of the screen: its print elements, in print mode, as a PDF with the screen's sentences.
+        protected virtual byte[] PrintVersion()
+        {
+            using (var converter = new Fenlalio.CommonLibrary.DocumentsManager.Converters.Html2PdfConverter(Request, ControllerContext, ViewData, false))
+            {
+                foreach (MVCViewElement element in PrintElements)
+                {
+                    element.ViewMode = MVCViewElementViewMode.Print;
+                    converter.AddToBody(element);
+                }
+                return converter.getPDFByteArrayWithTranslations(GetTranslationResourcePath());
+            }
+        }
+
         // The failure messages a service answered, shown above the screen.
         protected void AddMessagesToPanel(IEnumerable<Fenlalio.CommonLibrary.Services.Contracts.Common.ValidationMessageObjectDataContract> messages)
         {

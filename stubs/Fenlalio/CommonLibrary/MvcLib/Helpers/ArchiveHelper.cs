@@ -10,7 +10,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         // rather than saving it.
         public static string GetRetrieveFileURL(long documentId, bool fromCommunity, bool inline)
         {
-            return VirtualPathUtility.ToAbsolute("~/Archive/Home/RetrieveFile/" + documentId) + "?fromCommunity=" + fromCommunity + "&inline=" + inline;
+            // Under the application's path (the site's root outside a web request).
+            string path = HttpContext.Current == null ? "/Archive/Home/RetrieveFile/" + documentId : VirtualPathUtility.ToAbsolute("~/Archive/Home/RetrieveFile/" + documentId);
+            return path + "?fromCommunity=" + fromCommunity + "&inline=" + inline;
         }
 
         // ... of a document kept for its owner (a company's code, a procedure's unique identifier), which the address names when given.

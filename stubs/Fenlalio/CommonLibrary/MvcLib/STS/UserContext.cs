@@ -47,6 +47,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
 
         public string UserCode { get; private set; }
 
+        // The id of the signed-in user in the application (the setting "SignedInAppUserId"; none when not set).
+        public long? CurrentAppUserId
+        {
+            get
+            {
+                long id;
+                return long.TryParse(ConfigurationManager.AppSettings["SignedInAppUserId"], out id) ? id : (long?)null;
+            }
+        }
+
         public string CurrentCompanyCode { get; private set; }
 
         /// <summary>The name of the company the user signed in for (the setting "SignedInCompanyName"; none when not set).</summary>

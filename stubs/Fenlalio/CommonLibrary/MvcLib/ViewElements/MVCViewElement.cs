@@ -32,6 +32,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public MVCControllerBase Controller { get; set; }
 
+        // How the element is drawn (a table's print page sets its default mode before writing it; a print version sets Print).
+        public MVCViewElementViewMode ViewMode { get; set; }
+
         public string Id { get; set; }
 
         public string Name { get; set; }

@@ -23,7 +23,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             AddChildNode(Tags = new Fenlalio.CommonLibrary.MvcLib.Tags.Models.TagModelValueNodeCollectionValueNode());
             AddChildNode(Type = new StringValueNode());
             AddChildNode(OriginalId = new Int64ValueNode());
+            AddChildNode(Size = new Int64ValueNode());
         }
+
+        // The content's size in bytes (a document made by DocHelper.CreateDocument carries it until it is stored).
+        public Int64ValueNode Size { get; set; }
 
         // The id of the document this one was copied from (a message's attachment copied out of a procedure's documents).
         public Int64ValueNode OriginalId { get; set; }

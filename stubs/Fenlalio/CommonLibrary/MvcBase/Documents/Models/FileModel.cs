@@ -12,7 +12,17 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
         {
             AddChildNode(Storage = new StringValueNode());
             AddChildNode(Name = new StringValueNode());
+            AddChildNode(FileId = new StringValueNode());
+            AddChildNode(Hash = new StringValueNode());
+            AddChildNode(HashSha1 = new StringValueNode());
         }
+
+        // The archive's id of the file (its hash name), and the hashes of its content as the archive gives them.
+        public StringValueNode FileId { get; set; }
+
+        public StringValueNode Hash { get; set; }
+
+        public StringValueNode HashSha1 { get; set; }
 
         // The file's original name (the name it is downloaded under).
         public StringValueNode Name { get; set; }

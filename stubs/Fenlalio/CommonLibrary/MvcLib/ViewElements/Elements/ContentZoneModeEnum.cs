@@ -71,6 +71,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // (the user's business card in a row).
         UserControl = ElementZone,
         // Part 024's procedure assessment edit's name of a zone loaded by calling another screen's action (a signature's detail).
-        CallMVCInstance = InvokeAction
+        CallMVCInstance = InvokeAction,
+        // Part 024's interested suppliers list's name of the zone that shows only another screen's action (a supplier's business card).
+        Mvc = MVC
     }
 }

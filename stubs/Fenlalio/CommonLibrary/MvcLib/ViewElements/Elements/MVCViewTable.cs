@@ -5,9 +5,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
     public class MVCViewTable : MVCViewContainerElement
     {
-        // How the table is drawn (the print page sets its default mode before writing it).
-        public MVCViewElementViewMode ViewMode { get; set; }
-
         public MVCViewTable()
         {
         }
