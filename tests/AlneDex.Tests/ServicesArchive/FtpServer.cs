@@ -86,6 +86,10 @@ namespace AlneDex.Tests.ServicesArchive
             if (this.process != null && !this.process.HasExited)
                 this.process.Kill();
             this.process = null;
+            // The upload folder is writable by all only while it is served so: vsftpd will not serve a writable folder as its root, as
+            // the working folder is served to the archive by other tests.
+            if (this.UploadFolder != null && this.Root != null)
+                Process.Start("chmod", "755 \"" + Path.Combine(this.Root, this.UploadFolder) + "\"").WaitForExit();
         }
     }
 }
