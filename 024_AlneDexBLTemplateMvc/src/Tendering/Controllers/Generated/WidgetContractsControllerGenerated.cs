@@ -567,7 +567,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 MVCViewGridRowCreator<GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifierQueryResultSetModelValueNode> rowCreatorFIC;
                 // Called once for each result row. rowIdx becomes part of every child id (for
                 // example "lnkSalesContractViewLink_3"), which keeps ids unique per row.
-                rowCreatorFIC = (int rowIdxSalesContractsGrid, GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifierQueryResultSetModelValueNode item) =>
+                rowCreatorFIC = new MVCViewGridRowCreator<GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifierQueryResultSetModelValueNode>((int rowIdxSalesContractsGrid, GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifierQueryResultSetModelValueNode item) =>
                 {
                     MVCViewGridRow salesContractsGridRow = new MVCViewGridRow
                         (parent: _grdSalesContractsGrid,
@@ -689,7 +689,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     salesContractsGridtdSalesContractValueCol.Elements.Add(salesContractValueColDivElement);
 
                     return salesContractsGridRow;
-                };
+                });
 
                 // The row creator captures the grid node when this line runs. If
                 // Model.SalesContractsGrid is replaced later, the grid still uses the earlier
@@ -1546,7 +1546,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <returns>O modelo da view.</returns>
         protected override WidgetContractsModel CreateModel()
         {
-            return new WidgetContractsModel(initAction: WidgetContractsInitActionEnum.Index, perspective: _currentPerspective);
+            return new WidgetContractsModel(initAction: WidgetContractsInitActionEnum.Index, initPerspective: _currentPerspective);
         }
 
         #endregion INIT
@@ -1571,7 +1571,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 this.BeforeModelInstanciation();
                 // The model is rebuilt on every Index request. A missing perspective falls back to
                 // Default, which is the only perspective that GetPageId and GetPackageId map.
-                base.Model = new WidgetContractsModel(initAction: WidgetContractsInitActionEnum.Index, perspective: (_currentPerspective.HasValue ? (WidgetContractsPerspectiveEnum)_currentPerspective : WidgetContractsPerspectiveEnum.Default));
+                base.Model = new WidgetContractsModel(initAction: WidgetContractsInitActionEnum.Index, initPerspective: (_currentPerspective.HasValue ? (WidgetContractsPerspectiveEnum)_currentPerspective : WidgetContractsPerspectiveEnum.Default));
                 this.AfterModelInstanciation();
                 // Attributes are initialized before the bound arguments and defaults are
                 // processed, so those steps and FillModel find non-null grid nodes.
