@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using System.Xml.Serialization;
-using DgReview=Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DelegateReviewer;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;

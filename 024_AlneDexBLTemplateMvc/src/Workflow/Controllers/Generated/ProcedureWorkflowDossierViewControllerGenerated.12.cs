@@ -13,25 +13,12 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
     /// <summary>
     /// Base class for the controller corresponding to the ProcedureWorkflowDossierView business line item.
     /// </summary>
-    public abstract class ProcedureWorkflowDossierViewControllerGenerated : BusinessLineControllerBase<ProcedureWorkflowDossierViewModel>
+    public abstract partial class ProcedureWorkflowDossierViewControllerGenerated : BusinessLineControllerBase<ProcedureWorkflowDossierViewModel>
     {
         // Performing private members intialization.
 
-        private ProcedureWorkflowDossierViewPerspectiveEnum? _currentPerspective;
-        private string _viewProcedureRequestUID;
-        private long? _updateViewStatusTeamId;
 
 
-        /// <summary>
-        /// Gets the name of the view corresponding to the ProcedureWorkflowDossierViewModel.
-        /// The name of the view usually equals the name of the Business Line Item.
-        /// </summary>
-        public override string ViewName { get { return "ProcedureWorkflowDossierView"; } }
-        /// <summary>
-        /// Gets the reference code of the screen corresponding to the ProcedureWorkflowDossierViewModel.
-        /// The screen code is part of the keys that allow to access textual resources related to that screen in every supported language.
-        /// </summary>
-        public override string ScreenCode { get { return "Workflow"; } }
 
         protected virtual string GetEditRequestHyperLink()
         {

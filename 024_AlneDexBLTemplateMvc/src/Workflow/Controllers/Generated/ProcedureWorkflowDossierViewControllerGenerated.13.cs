@@ -1,14 +1,11 @@
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.HelperMethods;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.HelperMethods;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using AlneDex.BLTemplate.Mvc.Common.HelperMethods;
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
-using AlneDex.BLTemplate.Mvc.Workflow.ViewModels;
 using AlneDex.BLTemplate.Services.Contracts.Workflow;
 using AlneDex.BLTemplate.Services.Contracts.Workflow.Generated;
 

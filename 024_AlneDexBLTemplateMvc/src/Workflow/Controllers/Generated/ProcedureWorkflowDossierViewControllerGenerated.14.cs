@@ -2,72 +2,39 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 {
 	using System.Linq.Expressions;
 	using AlneDex.Archive.Client;
-	using AlneDex.Archive.Client.Read;
-	using AlneDex.BusinessItemLibrary.MVC.Entities;
 	using AlneDex.Mvc.Archive.Models;
-	using AlneDex.Mvc.Community.Clarification.Models;
-	using AlneDex.Mvc.Community.Clarification.Models.Generated;
-	using AlneDex.Mvc.Community.Hub.Models;
-	using AlneDex.Mvc.Community.Hub.Models.Generated;
 	using AlneDex.Mvc.Marketplace;
-	using AlneDex.Mvc.Marketplace.ProcedureDocuments.Models;
-	using AlneDex.Mvc.Marketplace.ProcedureDocuments.Models.Generated;
 	using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 	using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 	using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 	using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
 	using AlneDex.Mvc.Marketplace.Workflow.Models;
 	using AlneDex.Mvc.Marketplace.Workflow.Models.Generated;
-	using AlneDex.Mvc.Services.Community;
-	using AlneDex.Mvc.Services.Marketplace;
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.Procedures;
-	using AlneDex.Services.Community.Contracts.Clarification;
-	using AlneDex.Services.Community.Contracts.Clarification.Generated;
 	using AlneDex.Services.Community.Contracts.Enums;
-	using AlneDex.Services.Community.Contracts.Hub;
-	using AlneDex.Services.Community.Contracts.Hub.Generated;
 	using AlneDex.Services.Marketplace.Contracts;
-	using AlneDex.Services.Marketplace.Contracts.ProcedureDocuments;
-	using AlneDex.Services.Marketplace.Contracts.ProcedureDocuments.Generated;
 	using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-	using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Generate;
-	using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Generated;
 	using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 	using AlneDex.Services.Marketplace.Contracts.ProcedureTeams.Generated;
-	using AlneDex.Services.Marketplace.Contracts.ProcedureTeams.TeamData;
-	using AlneDex.Services.Marketplace.Contracts.ProcedureWorkflow;
-	using AlneDex.Services.Marketplace.Contracts.ProcedureWorkflow.Generated;
-	using AlneDex.Services.Marketplace.Contracts.ProcedureWorkflow.Scripts.Tools;
 	using AlneDex.BLTemplate.Mvc.Workflow.Models;
 	using AlneDex.BLTemplate.Services.Contracts.Workflow;
 	using AlneDex.BLTemplate.Services.Contracts.Workflow.Generated;
 	using AlneDex.BusinessItemLibrary.MVC;
-	using AlneDex.BusinessLayer.Mvc;
-	using AlneDex.BusinessLayer.Mvc.Base;
-	using AlneDex.BusinessLayer.Mvc.Entities;
 	using AlneDex.CommonBusiness.Mvc;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.BusinessBase;
-	using Fenlalio.CommonLibrary.MvcLib.BusinessBase.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.BusinessLayer;
-	using Fenlalio.CommonLibrary.MvcLib.BusinessLayer.MVCModificationFactory;
 	using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
-	using Fenlalio.CommonLibrary.MvcLib.ErrorHandling.AsyncInvocation;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Templates;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.ViewAction;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.Work;
 	
 	
 	/// <summary>
 	/// Serves as a base class for <see cref="ProcedureWorkflowDossierViewController" />, defined generated MVC operations for  that are defined in MVC model <see cref="ProcedureWorkflowDossierViewModel" />
 	/// </summary>
-	public abstract partial class ProcedureWorkflowDossierViewControllerGenerated : AlneDex.BusinessLayer.Mvc.Entities.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Workflow.Models.ProcedureWorkflowDossierViewModel>
+	public abstract partial class ProcedureWorkflowDossierViewControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Workflow.Models.ProcedureWorkflowDossierViewModel>
 	{
 		
 		/// <summary>Initializes a new instance of <see cref="ProcedureWorkflowDossierViewControllerGenerated"/> </summary>

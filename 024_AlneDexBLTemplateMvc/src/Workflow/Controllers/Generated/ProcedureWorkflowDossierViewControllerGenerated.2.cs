@@ -9,8 +9,6 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Interfaces;
-    using Field = Fenlalio.CommonLibrary.Business.Fields;
 
     public abstract partial class ProcedureWorkflowDossierViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Workflow.Models.ProcedureWorkflowDossierViewModel> {
 

@@ -2,18 +2,6 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 {
     public abstract partial class ProcedureWorkflowDossierViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Workflow.Models.ProcedureWorkflowDossierViewModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblTeamConfigurationTable;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdTeamUserAlert;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _tdTeamUserAlertDivTeamAlertDiv;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage _imgImageTeamUserAlert;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteral _tdTeamUserAlertDivTeamAlertDivLitSpacer1;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblImageTeamUserAlertText;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblTeamConfigurationTableTrDefinedWorkflowRowLabel;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblTeamConfigurationTableTrDefinedWorkflowRowLabelTdDefinedWorkflowCellLabel;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnDefinedWorkflowGen;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblTeamConfigurationTableTrDefinedWorkflowRow;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblTeamConfigurationTableTrDefinedWorkflowRowTdDefinedWorkflowCell;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater _rptWorkflows;
 
         /// <summary>
         /// Every Initialize method here is idempotent: it builds its element only while the backing

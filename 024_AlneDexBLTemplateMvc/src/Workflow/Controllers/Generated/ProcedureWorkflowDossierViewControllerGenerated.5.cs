@@ -14,7 +14,6 @@ using System.Web.UI.WebControls.WebParts;
 using AlneDex.BLTemplate.Mvc.Workflow.Controllers;
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
 using AlneDex.BLTemplate.Mvc.Workflow.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Workflow.ViewEnums;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModel;
@@ -24,24 +23,17 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Pagination;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Resolvers.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Services.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
 using Fenlalio.CommonLibrary.MvcBase.ViewData;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.FileHandlers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Imaging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementsModel;
 
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
 using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.ProcedureDossierList.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 {

@@ -8,19 +8,13 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Modularity;
-    using Fenlalio.CommonLibrary.MvcLib.Ascx;
-    using Fenlalio.CommonLibrary.MvcLib.ConverterExtensions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Json;
-    using Fenlalio.CommonLibrary.MvcLib.MVC2;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.ServiceContracts;
-    using Fenlalio.CommonLibrary.ServiceProxyBase;
-    using Fenlalio.ReferenceData.Mvc.Pickers;
     
     /// <summary>
     /// Defines the <see cref="ProcedureWorkflowDossierViewControllerGenerated" />.

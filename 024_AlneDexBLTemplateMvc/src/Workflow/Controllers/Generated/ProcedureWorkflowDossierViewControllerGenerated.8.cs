@@ -30,16 +30,11 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-	using Fenlalio.CommonLibrary.MvcLib.ViewModel.DrawPreview;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.ReferenceData.Mvc.Extensions;
-	using AlneDex.BLTemplate.Mvc.Core.Controllers.Generated;
 	using AlneDex.BLTemplate.Mvc.Workflow.Controllers;
-	using AlneDex.BLTemplate.Mvc.Mvc.Framework.Helpers;
 	using AlneDex.BLTemplate.Mvc.Workflow.Models;
-	using AlneDex.BLTemplate.Services.Contracts.Entities.Metadata;
 	using AlneDex.CommonBusiness.Services.Contracts.Entities;
-	using AlneDex.CommonBusiness.Services.Contracts.Entities.Metadata;
 	using AlneDex.Services.Marketplace.Contracts;
 	using AlneDex.Mvc.Marketplace.Workflow.Models;
 	

@@ -1,32 +1,16 @@
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
 using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.CommonBusiness.MVC.Base;
-using AlneDex.CommonBusiness.MVC.Base.Models;
-using AlneDex.CommonBusiness.MVC.ProcurementProcedureRequests.Models;
-using AlneDex.CommonBusiness.MVC.ProcurementProcedures.Models;
-using AlneDex.Mvc.Marketplace.Codelists.Models;
 using AlneDex.Mvc.Marketplace.Helpers;
-using AlneDex.Mvc.Marketplace.MvcResources;
-using AlneDex.Mvc.Marketplace.ProcedureProfiles.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Services;
-using AlneDex.Mvc.Marketplace.Users.Models;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
-using AlneDex.Mvc.Service.Translator.WsClientProxy;
-using AlneDex.ServiceContracts.Archive;
-using AlneDex.ServiceContracts.Marketplace;
-using AlneDex.ServiceContracts.Marketplace.Codelists;
-using AlneDex.ServiceContracts.Marketplace.Tendering;
-using AlneDex.ServiceContracts.Marketplace.Tendering.Query;
-using AlneDex.ServiceContracts.Marketplace.Users;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Web;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.CSharp.Extensions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -35,7 +19,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Ref;
 
 namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 {

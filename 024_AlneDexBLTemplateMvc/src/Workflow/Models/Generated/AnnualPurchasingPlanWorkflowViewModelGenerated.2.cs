@@ -1,5 +1,4 @@
 using System;
-using AlneDex.Mvc.Marketplace.Tendering.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Marketplace.Companies.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
@@ -239,9 +238,9 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Models.Generated
         
         
         
-		this.IsVortalConnect = new BooleanValueNode();
+		this.IsFenlalioConnect = new BooleanValueNode();
         
-        this.AddChildNode(IsVortalConnect );
+        this.AddChildNode(IsFenlalioConnect );
         
         
         
@@ -543,12 +542,12 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Models.Generated
         public virtual BooleanValueNode IsEditable { get; protected set; }
         
         /// <summary>
-        /// Gets or sets the IsVortalConnect valuenode.
+        /// Gets or sets the IsFenlalioConnect valuenode.
         /// </summary>
         /// <value>
-        /// The IsVortalConnect valuenode.
+        /// The IsFenlalioConnect valuenode.
         /// </value>
-        public virtual BooleanValueNode IsVortalConnect { get; protected set; }
+        public virtual BooleanValueNode IsFenlalioConnect { get; protected set; }
         
         /// <summary>
         /// Gets or sets the UserToSearch valuenode.
@@ -609,7 +608,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Models.Generated
                 || HasFixedSize.IsDirty
                 || HasAccessToManageTeam.IsDirty
                 || IsEditable.IsDirty
-                || IsVortalConnect.IsDirty
+                || IsFenlalioConnect.IsDirty
                 || UserToSearch.IsDirty
                 || DismissWorkflow.IsDirty;
             }
