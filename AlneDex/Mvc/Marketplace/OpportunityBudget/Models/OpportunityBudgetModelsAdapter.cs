@@ -3,6 +3,8 @@
 namespace AlneDex.Mvc.Marketplace.OpportunityBudget.Models
 {
     using AlneDex.Services.Marketplace.Contracts.OpportunityBudget;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.SOA;
 
     public static class OpportunityBudgetModelsAdapter
     {
@@ -41,6 +43,31 @@ namespace AlneDex.Mvc.Marketplace.OpportunityBudget.Models
             model.MainClassificationCALVALIOCode.Value = dc.MainClassificationCALVALIOCode;
             model.MainClassificationCALVALIONorm.Value = dc.MainClassificationCALVALIONorm;
             model.MainClassificationCALVALIOVersion.Value = dc.MainClassificationCALVALIOVersion;
+            return model;
+        }
+
+        // A row per budget the search found (the budgets widget's lists), in a new list when none is given.
+        public static NodeBase<BudgetSearchQueryResultSetModelValueNode> Transform(NodeBase<BudgetSearchQueryResultSetModelValueNode> list, CustomListDataContract<BudgetSearchQueryResultSetDataContract> dcs)
+        {
+            list = list ?? new NodeBase<BudgetSearchQueryResultSetModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (BudgetSearchQueryResultSetDataContract dc in dcs)
+                list.AddChildNode(new BudgetSearchQueryResultSetModelValueNode(Transform((BudgetSearchQueryResultSetModel)null, dc)));
+            return list;
+        }
+
+        // A budget the search found, into the given model (a new one when none is given).
+        public static BudgetSearchQueryResultSetModel Transform(BudgetSearchQueryResultSetModel model, BudgetSearchQueryResultSetDataContract dc)
+        {
+            model = model ?? new BudgetSearchQueryResultSetModel();
+            if (dc == null)
+                return model;
+            model.UniqueIdentifier.Value = dc.UniqueIdentifier;
+            model.OpportunityDossierUniqueIdentifier.Value = dc.OpportunityDossierUniqueIdentifier;
+            model.Name.Value = dc.Name;
+            model.CreateDate.Value = dc.CreateDate;
+            model.BaseState.Value = dc.BaseState;
             return model;
         }
     }

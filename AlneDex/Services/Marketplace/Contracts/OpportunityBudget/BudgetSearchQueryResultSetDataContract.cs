@@ -9,5 +9,20 @@ namespace AlneDex.Services.Marketplace.Contracts.OpportunityBudget
     [DataContract]
     public class BudgetSearchQueryResultSetDataContract
     {
+        // The members the budgets widget's rows show.
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string OpportunityDossierUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDate { get; set; }
+
+        [DataMember]
+        public string BaseState { get; set; }
     }
 }

@@ -25,6 +25,14 @@ namespace Fenlalio.CommonLibrary.DocumentsManager.Converters
 
         public string Body => body.ToString();
 
+        // The skin whose header and footer the print takes (the user's original skin); this converter draws no header or footer.
+        public string SkinCode { get; private set; }
+
+        public void LoadSkinHeaderAndFooter(string skinCode)
+        {
+            SkinCode = skinCode;
+        }
+
         public void AddToBody(MVCViewElement element)
         {
             using (var writer = new StringWriter())

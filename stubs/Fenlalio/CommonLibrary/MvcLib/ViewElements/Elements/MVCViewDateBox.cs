@@ -58,6 +58,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             DDMMYYYY_HHMM = DateTimeHourAndMinuteInterval,
             // ... the day alone, as part 004's contract notice view names it.
             PatternDefault1 = Default,
+            // ... the day alone, as part 024's budgets widget names it (a budget's creation date).
+            VeryShort = Default,
             // A day and a time, as the contract notice management's date filters name it.
             DATEANDTIME = DateTime,
             // A day with its hour, as the contract notice management's result rows show their dates.

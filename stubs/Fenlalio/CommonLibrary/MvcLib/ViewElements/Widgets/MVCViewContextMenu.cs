@@ -26,11 +26,21 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 
         public string MenuContentCssClass { get; set; }
 
+        // The class of the menu's button when the menu has no option (the budgets widget's menu when disabled).
+        public string MenuButtonNoContentCssClass { get; set; }
+
+        // Whether the menu can be opened, as a value wrapper (the element's own flag; no value leaves it enabled).
+        public new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper IsEnabled
+        {
+            get { return new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(base.IsEnabled); }
+            set { base.IsEnabled = value == null || value.Value != false; }
+        }
+
         protected override string TagName => "div";
 
         protected override void WriteChildren(HtmlTextWriter writer)
         {
-            writer.AddAttribute(HtmlTextWriterAttribute.Class, MenuButtonCssClass ?? string.Empty);
+            writer.AddAttribute(HtmlTextWriterAttribute.Class, (Links.Count == 0 && MenuButtonNoContentCssClass != null ? MenuButtonNoContentCssClass : MenuButtonCssClass) ?? string.Empty);
             writer.RenderBeginTag(HtmlTextWriterTag.Span);
             writer.WriteEncodedText(TextOf(ButtonTitle) ?? string.Empty);
             writer.RenderEndTag();

@@ -86,6 +86,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
             return this.Call("DocumentGetById", request, () => Channel.Service.DocumentGetById(request));
         }
 
+        public CreateTempDocumentResponseMessage CreateTempDocument(CreateTempDocumentRequestMessage request)
+        {
+            return this.Call("CreateTempDocument", request, () => Channel.Service.CreateTempDocument(request));
+        }
+
         private TResponse Call<TResponse>(string operationName, object request, Func<TResponse> operation)
         {
             Channel.BeforeRequest(operationName, request);

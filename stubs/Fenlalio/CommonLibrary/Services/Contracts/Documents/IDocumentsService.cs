@@ -42,5 +42,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 
         [OperationContract]
         DocumentGetByIdResponseMessage DocumentGetById(DocumentGetByIdRequestMessage request);
+
+        [OperationContract]
+        CreateTempDocumentResponseMessage CreateTempDocument(CreateTempDocumentRequestMessage request);
     }
 }
