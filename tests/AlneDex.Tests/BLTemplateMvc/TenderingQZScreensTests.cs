@@ -322,6 +322,50 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(Sql("SELECT count(*) FROM dbo.documentowner WHERE code = @p0", request), Is.EqualTo(0L));
         }
 
+        // The budgets widget of a dossier, refreshed on a model it holds (two budgets found by the search, the user may create
+        // budgets): its grid shows both budgets and its actions menu, enabled, offers the deletion dialog and the print.
+        [Test]
+        public void TheBudgetsWidgetRefreshShowsItsBudgetsAndItsActionsMenu()
+        {
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new WidgetBudgetsController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.AvoidCallingInitTransaction = true;
+            controller.Model = new WidgetBudgetsModel(WidgetBudgetsInitActionEnum.Index, null);
+            controller.Model.CurrentDossier.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.OpportunityDossierModel();
+            controller.Model.CurrentDossier.Value.UniqueIdentifier.Value = "D1";
+            controller.Model.CurrentContractNotice.Value = new AlneDex.Mvc.Marketplace.References.Models.ContractNoticeRefModel();
+            controller.Model.IsCreateActionAvailable.Value = true;
+            var found = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.OpportunityBudget.BudgetSearchQueryResultSetDataContract>
+            {
+                new AlneDex.Services.Marketplace.Contracts.OpportunityBudget.BudgetSearchQueryResultSetDataContract { UniqueIdentifier = "B1", Name = "Roads budget", BaseState = "Draft", CreateDate = new System.DateTime(2026, 3, 1) },
+                new AlneDex.Services.Marketplace.Contracts.OpportunityBudget.BudgetSearchQueryResultSetDataContract { UniqueIdentifier = "B2", Name = "Schools budget", BaseState = "Approved", CreateDate = new System.DateTime(2026, 4, 1) },
+            };
+            controller.Model.BudgetListGrid.Value = AlneDex.Mvc.Marketplace.OpportunityBudget.Models.OpportunityBudgetModelsAdapter.Transform(null, found);
+
+            Assert.That(controller.Refresh(null), Is.InstanceOf<EmptyResult>());
+
+            string body = output.ToString();
+            StringAssert.Contains("Roads budget", body);
+            StringAssert.Contains("Schools budget", body);
+            StringAssert.Contains("id=\"alnkDelete\"", body);
+            StringAssert.Contains("id=\"alnkPrintPDF\"", body);
+        }
+
+        // Printing the budgets falls under the credits check of the action: under a rule, a company without the credits is refused
+        // with the insufficient-credits message and nothing is printed (an ajax post answers nothing else).
+        [Test]
+        public void TheBudgetsWidgetPrintUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new WidgetBudgetsController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.WidgetBudgets.WidgetBudgets.PrintPDF",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            Assert.That(controller.PrintPDF(), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { MVCControllerBase.InsufficientCreditsMessage }));
+            StringAssert.DoesNotContain("RetrieveFile", output.ToString());
+        }
+
         private static SuppliersInterestedSupportController SuppliersInterestedList(string request, System.IO.TextWriter output)
         {
             // The documents' tables (dbo.document, dbo.documentfile, dbo.documentowner) that the framework's document repository writes.
