@@ -327,6 +327,8 @@ namespace AlneDex.Tests.BLTemplateMvc
         [Test]
         public void TheBudgetsWidgetRefreshShowsItsBudgetsAndItsActionsMenu()
         {
+            // As for the interested suppliers' list: an encoder set keeps Mono from reading the web configuration as this process's.
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
             var output = new System.IO.StringWriter();
             var controller = InRequest(new WidgetBudgetsController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
             controller.AvoidCallingInitTransaction = true;
