@@ -6,7 +6,8 @@
 // document (its id only: the documents themselves are kept by the documents backend, which no part ships), and the process codes asked
 // for; a detail it does not hold is refused with a fault.
 // The init of the tasks widget of a dossier: the dossiers and their tasks are kept by the marketplace backend, which no part ships, so
-// no dossier is held here: the widget's dossier answers no task, and no task can be created on it.
+// no dossier is held here: the widget's dossier answers no task, and no task can be created on it. The same holds for the budgets
+// widget of a dossier: no budget, and no budget can be created on it.
 // The init of the delivery panel of a dossier: the supplier's replies are kept by the marketplace backend, which no part ships, so the
 // dossier asked for answers no reply: none ready or in edition, none to submit, so the panel cannot submit (nor has it anything to
 // encrypt or timestamp).
@@ -81,6 +82,12 @@ namespace ServiceHost.BLTemplate
                 TimestampBalance = 0,
                 TimestampsToUse = 0
             };
+        }
+
+        /// <summary>Answers the budgets widget of the dossier asked for with no budget and no right to create one (no dossier is held).</summary>
+        public InitWidgetBudgetsModelResponseMessage InitWidgetBudgetsModel(InitWidgetBudgetsModelRequestMessage request)
+        {
+            return new InitWidgetBudgetsModelResponseMessage { IsCreateActionAvailable = false };
         }
 
         /// <summary>Answers the dossier and side asked for, with no task and no right to create one (no dossier is held).</summary>

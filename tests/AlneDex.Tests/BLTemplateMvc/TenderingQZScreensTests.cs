@@ -322,11 +322,19 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(Sql("SELECT count(*) FROM dbo.documentowner WHERE code = @p0", request), Is.EqualTo(0L));
         }
 
-        // The budgets widget of a dossier, refreshed on a model it holds (two budgets found by the search, the user may create
-        // budgets): its grid shows both budgets and its actions menu, enabled, offers the deletion dialog and the print.
+        // The budgets widget of a dossier: under the web host the business-line Tendering stand-in answers its init with no budget and
+        // no right to create one, so it opens on its empty state with its creation button disabled; refreshed on a model it holds (two budgets
+        // found by the search, the user may create budgets): its grid shows both budgets and its actions menu, enabled, offers the
+        // deletion dialog and the print.
         [Test]
         public void TheBudgetsWidgetRefreshShowsItsBudgetsAndItsActionsMenu()
         {
+            HttpStatusCode status;
+            string page = WebApplication.Post("Tendering/WidgetBudgets/Index", "docUniqueIdentifier=D1&contractNoticeUniqueIdentifier=CN1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("id=\"btnCreateBudget\" class=\"WidgetCreateButton FloatRight MarginRight5\" disabled=\"disabled\"", page);
+            StringAssert.Contains("id=\"divWidgetBudgetsNoResultsDiv\"", page);
+
             // As for the interested suppliers' list: an encoder set keeps Mono from reading the web configuration as this process's.
             System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
             var output = new System.IO.StringWriter();
