@@ -192,6 +192,37 @@ namespace AlneDex.Tests.BLTemplateMvc
                 Is.EqualTo(new[] { "UG-2|3|Finance|31", "R-1|4|Buyers :: Manager|31" }));
         }
 
+        // The add-users-groups dialog of a team: opened in the web application without the team edit's stored model, it closes itself;
+        // on a team edit's model it opens on the first block of the company's active users groups (the procedure teams stand-in: none).
+        // Add moves the groups ticked (by their place in the list) from the available ones to the team's and closes back to the team
+        // edit's OnUsersGroupUpdated; under a credits rule on Add, a company without the credits is refused with the insufficient-credits
+        // message and nothing is moved.
+        [Test]
+        public void TheAddUsersGroupsDialogMovesTheTickedGroupsToTheTeamAndItsAddNeedsCredits()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("ProcedureProfile/AddUsersGroupsSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Is.EqualTo("<script>window.close();</script>"));
+
+            var controller = OnTeamEdit(new AddUsersGroupsSupportController());
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.AvaiableUsersGroups.Value.ChildNodesCount, Is.EqualTo(0));
+
+            controller.Model.AvaiableUsersGroups.Value.AddChildNode(UsersGroup("UG-2", "Finance", "R-2", "Clerk"));
+            controller.Model.AvaiableUsersGroups.Value.AddChildNode(UsersGroup("UG-3", "Legal", "R-3", "Clerk"));
+            var result = (ContentResult)controller.Add("UG-2|false,UG-3|true");
+            StringAssert.Contains("/ProcedureProfile/ProcedureProfileCatalogEditTeam/OnUsersGroupUpdated", result.Content);
+            Assert.That(controller.Model.UsersGroups.Value.Select(g => g.Value.UniqueIdentifier.Value), Is.EqualTo(new[] { "UG-3" }));
+            Assert.That(controller.Model.AvaiableUsersGroups.Value.Select(g => g.Value.UniqueIdentifier.Value), Is.EqualTo(new[] { "UG-2" }));
+
+            Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.SetCreditsRule("BusinessLine.ProcedureProfile.AddUsersGroups.AddUsersGroupsSupport.Add",
+                Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            controller.Add("UG-2|true");
+            Assert.That(controller.Messages, Has.Member(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(controller.Model.UsersGroups.Value.Select(g => g.Value.UniqueIdentifier.Value), Is.EqualTo(new[] { "UG-3" }));
+        }
+
         // The team edit: a new team of a procedure profile opens on its first step, with no workflow hook (the business-line
         // ProcedureProfile stand-in gives the team none); its Save refuses the team left without a name, and one whose document has no
         // member with full control, with the team's rule's message (the page keeps the team as it is).

@@ -3,77 +3,19 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Services.Contracts.GeneratedDataSheet;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Credit.FrameworkContracts;
-using AlneDex.CommonBusiness.Services.Contracts.Credit.ResultContracts;
-using AlneDex.CommonBusiness.Services.Contracts.ExtensibleAttributesOnGridsHelper;
-using AlneDex.CommonBusiness.Services.Contracts.Workflow;
-using AlneDex.CommonBusiness.Services.Contracts.Workflow.Cast;
-using AlneDex.CommonBusiness.Services.Contracts.Workflow.Datasheet;
-using AlneDex.CommonBusiness.Services.Contracts.Workflow.Datasheet.Cast;
-using AlneDex.CommonBusiness.Services.Contracts.Workflow.Datasheet.Cast.EliminationMatrixGenerics.GQ;
-using AlneDex.CommonBusiness.Services.Contracts.Workflow.Datasheet.Cast.Generic.GQ;
-using AlneDex.CommonBusiness.Services.Contracts.Workflow.ProcedureWorkflow;
-using AlneDex.CommonBusiness.Services.Contracts.Workflow.ProcedureWorkflow.Approval;
-using AlneDex.CommonBusiness.Services.Contracts.Workflow.ProcedureWorkflow.GenericApproval;
-using AlneDex.CommonBusiness.Services.Contracts.Workflow.ProcedureWorkflow.ProcedureInformation;
 using AlneDex.ProcurementProcedureProfile.Engine.MVC;
-using AlneDex.ProcurementProcedureProfile.Engine.MVC.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.ProcurementProcedureProfile.EvaluationGrid;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.TechnicalEvaluation.AllocationQuestions;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.TechnicalEvaluation.Approach;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.TechnicalEvaluation.Relevance;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Messages;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.BaseTypes;
-using Fenlalio.CommonLibrary.Common.Utils.Exception;
 using Fenlalio.CommonLibrary.Enumerations;
-using Fenlalio.CommonLibrary.GenerationFramework.SPImplementation;
-using Fenlalio.CommonLibrary.LicenseManagement;
-using Fenlalio.CommonLibrary.MetaModels.META.Enum;
-using Fenlalio.CommonLibrary.MetaModels.META.Services.Results;
-using Fenlalio.CommonLibrary.MetaModels.META.TypeDefinition;
-using Fenlalio.CommonLibrary.Mvc.Collections;
-using Fenlalio.CommonLibrary.Mvc.Commons;
-using Fenlalio.CommonLibrary.Mvc.Commons.Localization;
-using Fenlalio.CommonLibrary.Mvc.Commons.Logger;
-using Fenlalio.CommonLibrary.Mvc.Commons.Pagination;
 using Fenlalio.CommonLibrary.Mvc.Controllers;
-using Fenlalio.CommonLibrary.Mvc.Definitions.Views;
-using Fenlalio.CommonLibrary.Mvc.Definitions.Views.Actions.ActionResultsExecuter;
-using Fenlalio.CommonLibrary.Mvc.Definitions.Views.Navigation;
-using Fenlalio.CommonLibrary.Mvc.Definitions.Views.Rendering;
-using Fenlalio.CommonLibrary.Mvc.Definitions.Views.Urls;
-using Fenlalio.CommonLibrary.Mvc.Definitions.Views.Urls.Model;
-using Fenlalio.CommonLibrary.Mvc.Definitions.Views.Urls.Parameters;
-using Fenlalio.CommonLibrary.Mvc.Definitions.Views.Urls.Parameters.SimpleArrayParameters;
-using Fenlalio.CommonLibrary.Mvc.Definitions.Views.Urls.Parameters.UrlParameters;
-using Fenlalio.CommonLibrary.Mvc.Definitions.Views.Urls.Values;
-using Fenlalio.CommonLibrary.Mvc.Definitions.Views.ViewEntities;
-using Fenlalio.CommonLibrary.Mvc.Definitions.Views.ViewEntities.Actions;
-using Fenlalio.CommonLibrary.Mvc.Definitions.Views.ViewRestoration;
-using Fenlalio.CommonLibrary.Mvc.Definitions.Views.ViewRestoration.Entities;
 using Fenlalio.CommonLibrary.Mvc.Helpers;
 using Fenlalio.CommonLibrary.Mvc.Services;
-using Fenlalio.CommonLibrary.WebConfigurations;
-using Fenlalio.CommonLibrary.WebConfigurations.Attributes;
-using Fenlalio.CommonLibrary.WebConfigurations.Helpers;
-using Fenlalio.CommonLibrary.WebConfigurations.Impl.Online.Client;
-using Fenlalio.CommonLibrary.WebConfigurations.Impl.Online.FrameworkContracts;
-using Fenlalio.CommonLibrary.WebConfigurations.Impl.Online.Json;
-using Fenlalio.CommonLibrary.WebConfigurations.Impl.Online.ResultContracts.DataStructureResults;
-using Fenlalio.CommonLibrary.WebConfigurations.Impl.Online.ResultContracts.DataStructureResults.DataStructureLoad;
-using Fenlalio.CommonLibrary.WebConfigurations.Impl.Online.ResultContracts.DataStructureResults.DataStructureSave;
-using Fenlalio.CommonLibrary.WebConfigurations.Impl.Repository;
-using Fenlalio.CommonLibrary.Writable.Exceptions;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Shared.FeedModels;
 
 namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
 {
-  using AlneDex.BLTemplate.Services.Contracts.SchemaRestrictions;
   using AlneDex.BLTemplate.Services.Contracts;
   using AlneDex.BLTemplate.Services.Contracts.Generated;
 
@@ -561,7 +503,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
           // The paginator is sized from ChildNodesCount, and HasMoreChildNodes tells it whether
           // rows exist beyond those loaded. For example, 20 loaded rows with the flag set leaves
           // the paginator open beyond the second page of 10.
-          var _grdAvaiableUsersGroupsGridPaginator0 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(this.Model.AvaiableUsersGroups.Value.ChildNodesCount, this.Model.AvaiableUsersGroups.Value.HasMoreChildNodes, _grdAvaiableUsersGroupsGrid);
+          var _grdAvaiableUsersGroupsGridPaginator0 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(this.Model.AvaiableUsersGroups.Value.ChildNodesCount, this.Model.AvaiableUsersGroups.Value.HasMoreChildNodes, _grdAvaiableUsersGroupsGrid);
           _grdAvaiableUsersGroupsGridPaginator0.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
           _grdAvaiableUsersGroupsGridPaginator0.PostBackTrigger.AreaName = AREA_NAME;
           // The page links post back to AvaiableUsersGroupsGridGoToPage on this controller.
@@ -585,7 +527,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
         
         _grdAvaiableUsersGroupsGrid.HeaderColumns.Add(_grdAvaiableUsersGroupsGridUsersgroupNameP2GenHeaderColumn);
 
-        Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ProcedureTeams.Models.UsersGroupModelValueNode> rowCreator = (int rowIdxAvaiableUsersGroupsGrid, AlneDex.Mvc.Marketplace.ProcedureTeams.Models.UsersGroupModelValueNode item) =>
+        Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ProcedureTeams.Models.UsersGroupModelValueNode> rowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ProcedureTeams.Models.UsersGroupModelValueNode>((int rowIdxAvaiableUsersGroupsGrid, AlneDex.Mvc.Marketplace.ProcedureTeams.Models.UsersGroupModelValueNode item) =>
         {
           var grdAvaiableUsersGroupsGridRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(_grdAvaiableUsersGroupsGrid, rowIdxAvaiableUsersGroupsGrid, null);
           grdAvaiableUsersGroupsGridRow.Controller = this;
@@ -622,7 +564,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
           grdAvaiableUsersGroupsGridRow.Columns.Add(_grdAvaiableUsersGroupsGridGrdAvaiableUsersGroupsGridtd_thUsersgroupNameResultTemplateColumn); var _grdAvaiableUsersGroupsGridUsersgroupNameP2GenResultTemplateControl = InitializeUsersgroupNameP2GenElement(_grdAvaiableUsersGroupsGridGrdAvaiableUsersGroupsGridtd_thUsersgroupNameResultTemplateColumn, item, rowIdxAvaiableUsersGroupsGrid);
           _grdAvaiableUsersGroupsGridGrdAvaiableUsersGroupsGridtd_thUsersgroupNameResultTemplateColumn.Elements.Add(_grdAvaiableUsersGroupsGridUsersgroupNameP2GenResultTemplateControl);          
           return grdAvaiableUsersGroupsGridRow;
-        };
+        });
         // The row creator is bound to the model node itself, not to a copy, and builds one row per
         // child node using the lambda above.
         _grdAvaiableUsersGroupsGrid.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.ProcedureTeams.Models.UsersGroupModelValueNode, AlneDex.Mvc.Marketplace.ProcedureTeams.Models.UsersGroupModel>(this.Model.AvaiableUsersGroups, rowCreator);

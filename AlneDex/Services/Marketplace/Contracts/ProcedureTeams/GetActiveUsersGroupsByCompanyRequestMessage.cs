@@ -2,6 +2,7 @@
 namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
 {
     using System.ServiceModel;
+    using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;
 
     /// <summary>The request of a page (1-based indexes) of a company's active users groups.</summary>
@@ -24,5 +25,9 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
 
         [MessageBodyMember]
         public long? EndIdx { get; set; }
+
+        // The ids of the groups left out of the page (the add-users-groups dialog's: those already on the team); null for none.
+        [MessageBodyMember]
+        public EntityIdListDataRecord ExcludedIds { get; set; }
     }
 }

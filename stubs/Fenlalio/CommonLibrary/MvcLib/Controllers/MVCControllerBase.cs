@@ -732,14 +732,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         // The values a grid's selection field posts: comma separated.
-        protected List<string> ParseGridSelection(string selection)
+        protected string[] ParseGridSelection(string selection)
         {
             var values = new List<string>();
             if (!string.IsNullOrEmpty(selection))
                 foreach (string value in selection.Split(','))
                     if (value.Length > 0)
                         values.Add(value);
-            return values;
+            return values.ToArray();
         }
 
         // Sends the browser to an action (its index page, without model).

@@ -301,6 +301,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and part 024's workflow select-owner dialog's grids: the page numbers.
         NUMERIC = Normal,
         // ... and part 024's plan select-owner dialog's grids: the page numbers with previous and next.
-        Both = Normal
+        Both = Normal,
+        // ... and part 024's add-users-groups dialog's grid: the full paginator.
+        FullPaginator = Normal
     }
 }
