@@ -1,5 +1,6 @@
 using AlneDex.Archive.Azure.Storage;
 using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award;
+using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;

@@ -1,7 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award
 {
-    using AlneDex.BLTemplate.Mvc.Components.Common;
-    using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+    using AlneDex.BLTemplate.Mvc.Helpers;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
@@ -542,9 +541,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award
                 listReplyAnalysis.AddRange(
                      (from c in Tag.LotQualificationItems select c.ReplyAnalysisUniqueIdentifier.Value).Distinct()
                   );
-                using (AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient proxy = new Services.Marketplace.Contracts.Tendering.TenderingServiceClient())
+                using (AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient proxy = new AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient())
                 {
-                    AlneDex.Services.Marketplace.Contracts.Tendering.GetInboxEnvelopesNotesAndCompliancesCountRequestMessage request = new Services.Marketplace.Contracts.Tendering.GetInboxEnvelopesNotesAndCompliancesCountRequestMessage(ctrl.CurrentUserContext);
+                    AlneDex.Services.Marketplace.Contracts.Tendering.GetInboxEnvelopesNotesAndCompliancesCountRequestMessage request = new AlneDex.Services.Marketplace.Contracts.Tendering.GetInboxEnvelopesNotesAndCompliancesCountRequestMessage(ctrl.CurrentUserContext);
                     request.ReplyAnalysisList = listReplyAnalysis;
                     AlneDex.Services.Marketplace.Contracts.Tendering.GetInboxEnvelopesNotesAndCompliancesCountResponseMessage response = proxy.GetInboxEnvelopesNotesAndCompliancesCount(request);
                     if (response != null && response.QueryResult != null)
@@ -1250,7 +1249,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Award
                 allowEditRemove = false;
                 using (var proxy = new AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient())
                 {
-                    var request = new Services.Marketplace.Contracts.Tendering.ProcurementContractInEditModeRequestMessage(ctrl.CurrentUserContext);
+                    var request = new AlneDex.Services.Marketplace.Contracts.Tendering.ProcurementContractInEditModeRequestMessage(ctrl.CurrentUserContext);
                     request.ContractUniqueIdentifier = awardSupplier.Value.ContractUniqueIdentifier.Value;
 
                     var response = proxy.ProcurementContractInEditMode(request);
