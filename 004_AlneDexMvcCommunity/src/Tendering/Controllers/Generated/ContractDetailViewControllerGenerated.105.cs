@@ -82,7 +82,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
                     System.Collections.Generic.List<object> _sentenceValues = new System.Collections.Generic.List<object>();
                     Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper _formatWrapper = ((Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)(this._lblAdvancePaymentsPercentageLabel.Text));
                     foreach (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> _formatValue in _formatWrapper.Values) {
-                        _sentenceValues.Add(new b<string, string>(string.Empty, (_formatValue.HasValue ? _formatValue.Value : string.Empty)));
+                        _sentenceValues.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, (_formatValue.HasValue ? _formatValue.Value : string.Empty)));
                     }
                     this._lblAdvancePaymentsPercentageLabel.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<System.Collections.Generic.List<object>>(_sentenceValues);
                 }

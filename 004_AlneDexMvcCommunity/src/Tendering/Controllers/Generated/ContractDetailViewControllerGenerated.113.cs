@@ -336,7 +336,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 _trMainContractLocationDetailsRowTdCell1IncDossierLocationDetails.RenderElementId = "ContentTable";
                 // The model creator gets the model instance that is current at initialization. It
                 // builds the editor's model from that instance.
-                _trMainContractLocationDetailsRowTdCell1IncDossierLocationDetails.ModelCreator = new AlneDex.Mvc.Community.Tendering.Controllers.ContractDetailViewDossierLocationDetailsModelCreator(this.Model);
+                _trMainContractLocationDetailsRowTdCell1IncDossierLocationDetails.ModelCreator = new AlneDex.Mvc.Community.Tendering.Controllers.Generated.ContractDetailViewDossierLocationDetailsModelCreator(this.Model);
             }
         }
 

@@ -224,7 +224,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     Controller = this,
                     Id = "divExecutionGridByPercentageDiv",
 
-                    IsVisible = new DelegateValueWrapper<bool?>(() => Model.ContractDetail.ContractExecutionType != null && Model.ContractDetail.ContractExecutionType.Value != null && Model.ContractDetail.ContractExecutionType.Value.HasValue ? (Model.ContractDetail.ContractExecutionType.Value == (ContractExecutionTypeDataContract?)ContractExecutionTypeDataContract.PercentOfExecutionAfter) : false),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => Model.ContractDetail.Value.ContractExecutionType != null && Model.ContractDetail.Value.ContractExecutionType.Value != null && Model.ContractDetail.Value.ContractExecutionType.Value.HasValue ? (Model.ContractDetail.Value.ContractExecutionType.Value == (ContractExecutionTypeDataContract?)ContractExecutionTypeDataContract.PercentOfExecutionAfter) : false),
 
 
                     ParentElement = _fdsContractExecutionPlanSection,

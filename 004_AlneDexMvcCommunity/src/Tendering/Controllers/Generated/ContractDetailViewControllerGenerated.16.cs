@@ -141,7 +141,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     StringFormatValueWrapper textAndKeywords = this._lblBidEvaluationCriteriaAssociatedLabel.Text as StringFormatValueWrapper;
                     foreach (IValueWrapper<String> wrapper in textAndKeywords.Values)
                     {
-                        sentenceValueList.Add(new Twin<string, string>(string.Empty, wrapper.HasValue ? wrapper.Value : string.Empty));
+                        sentenceValueList.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, wrapper.HasValue ? wrapper.Value : string.Empty));
                     }
                     _lblBidEvaluationCriteriaAssociatedLabel.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValueList);
                 }
@@ -320,7 +320,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     StringFormatValueWrapper textAndKeywords = this._lblContractualObligationsAssociatedLabel.Text as StringFormatValueWrapper;
                     foreach (IValueWrapper<String> wrapper in textAndKeywords.Values)
                     {
-                        sentenceValueList.Add(new Twin<string, string>(string.Empty, wrapper.HasValue ? wrapper.Value : string.Empty));
+                        sentenceValueList.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, wrapper.HasValue ? wrapper.Value : string.Empty));
                     }
                     _lblContractualObligationsAssociatedLabel.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValueList);
                 }

@@ -164,7 +164,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                         // Each placeholder value becomes a pair with an empty key; a wrapper with
                         // no value contributes an empty string, so the count and order of entries
                         // always match wrapper.Values.
-                        sentenceParts.Add(new CustomHtmlPair<string, string>(string.Empty, (valueWrap.HasValue ? valueWrap.Value : string.Empty)));
+                        sentenceParts.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, (valueWrap.HasValue ? valueWrap.Value : string.Empty)));
                     }
                     // The values are serialized into a data attribute rather than merged into the
                     // text, leaving the client side to fill the sentence placeholders.
@@ -303,7 +303,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     StringFormatValueWrapper wrapper = (this._lblBuyerDOssierTypeOfContractLabelTop.Text as StringFormatValueWrapper);
                     foreach (IValueWrapper<string> valueWrap in wrapper.Values)
                     {
-                        sentenceParts.Add(new CustomHtmlPair<string, string>(string.Empty, (valueWrap.HasValue ? valueWrap.Value : string.Empty)));
+                        sentenceParts.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, (valueWrap.HasValue ? valueWrap.Value : string.Empty)));
                     }
                     this._lblBuyerDOssierTypeOfContractLabelTop.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(sentenceParts);
                 }

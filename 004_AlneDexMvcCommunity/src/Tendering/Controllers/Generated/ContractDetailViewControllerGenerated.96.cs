@@ -46,7 +46,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
                         // Each format argument becomes a pair with an empty key. An argument
                         // without a value is serialized as an empty string, so the list keeps the
                         // same length and order as Values.
-                        list.Add(new Pair<string, string>(string.Empty, val.HasValue ? val.Value : string.Empty));
+                        list.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<string, string>(string.Empty, val.HasValue ? val.Value : string.Empty));
                     }
                     this._tdCivilLiabilityMinWagesRBCellRdbCivilLiabilityMinWagesRB.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(list);
                 }
