@@ -4,24 +4,10 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Mvc.Models.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.Services.Community.Contracts.CMSManagement;
 using System.Linq;
-using Fenlalio.Translator.Mvc.Models.Translations;
-using AlneDex.Services.Community.Contracts.Profile;
 using AlneDex.Services.Community.Contracts.Security;
-using AlneDex.Services.Community.Contracts.QuestionsAndAnswers;
 using AlneDex.Services.Community.Contracts.ReferenceData;
-using AlneDex.Services.Community.Contracts.ReportCodes;
-using AlneDex.Services.Community.Contracts.SupplierQualification;
-using AlneDex.Services.Community.Contracts.Vendors;
-using AlneDex.Services.Community.Contracts.CKEditor;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.Services.Community.Contracts.AutoUpdater;
-using AlneDex.Services.Community.Contracts.Configuration;
-using AlneDex.Services.Community.Contracts.DynamicFields;
-using AlneDex.Services.Community.Contracts.CertificateValidation;
-using Fenlalio.CommonLibrary.Services.Contracts.ContractsDB;
-using Contract = Fenlalio.CommonLibrary.Services.Contracts.ContractsDB.Contract;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {

@@ -12,7 +12,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
     /// an OriginalValue, and each mapped field has its OriginalValue set equal to the freshly
     /// loaded Value, so the loaded state becomes the baseline for change tracking.
     /// </summary>
-    public static class TenderingModelsAdapter
+    public static partial class TenderingModelsAdapter
     {
         /// <summary>
         /// Fills an existing model or creates one when model is null. With a null contract the

@@ -11,7 +11,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
     using System.Linq;
 
     /// <summary>Models transformation class</summary>
-    public static class TenderingModelsAdapter
+    public static partial class TenderingModelsAdapter
     {
         /// <summary>Transforms <see cref="ContractNoticeUserApprovalDataContract"/> to <see cref="ContractNoticeUserApprovalModel"/></summary>
         /// <param name="model">

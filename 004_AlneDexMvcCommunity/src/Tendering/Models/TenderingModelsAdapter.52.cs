@@ -12,7 +12,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 	/// Static adapters between the web view models and the service data contracts for contract
 	/// notice receipt searches and reply envelope documents.
 	/// </summary>
-	public static class TenderingModelsAdapter
+	public static partial class TenderingModelsAdapter
 	{
 		/// <summary>
 		/// Copies a data contract onto a search parameters model, creating the model if none is

@@ -6,11 +6,8 @@ using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.CommonLibrary.MVCModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
-using Fenlalio.CommonLibrary.MvcLib.Mailer;
-using Fenlalio.CommonLibrary.Common.Mailer.Data;
 using System.Data.SqlTypes;
 using System.Web;
-using StarterSTSLib.Portal;
 
 namespace AlneDex.Mvc.Community.Tendering.Models {
     public static partial class TenderingModelsAdapter { 

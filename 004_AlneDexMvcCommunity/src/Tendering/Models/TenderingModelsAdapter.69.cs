@@ -2,8 +2,6 @@ using System;
 using System.Web;
 using System.Xml.Serialization;
 
-using Fenlalio.CommonLibrary.ConfigurationLib;
-using Fenlalio.CommonLibrary.MvcLib.ICS.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.SOA;
@@ -11,11 +9,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.ReferenceData.Mvc.SOA;
-using Fenlalio.ReferenceData.Mvc.TreeModel.ValueNodes;
 using Fenlalio.Receiver.Services.Contracts;
 using Fenlalio.Translator.Mvc.TreeModel.ValueNodes;
-using Fenlalio.Translator.Mvc.TranslatorSOA;
 
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Tendering.Models;
