@@ -350,6 +350,25 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The bids assessment report of a procedure: the business-line Tendering service's plain stand-in gives no template and no report,
+        // so the page opens on its empty template list and reports grid; asking for a report with no template chosen is refused with the
+        // screen's warning, and nothing is asked of the service.
+        [Test]
+        public void TheBidsAssessmentReportOpensEmptyAndRefusesAReportWithoutTemplate()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BidsAssessmentReport/Index?procedureRequest=R1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"selReportTemplate\"", body);
+            StringAssert.Contains("<th id=\"grdGeneratedReportsGrid_th", body);
+            StringAssert.DoesNotContain("grdGeneratedReportsGridtd_", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("Tendering/BidsAssessmentReport/CreateAssessmentReport?__ModelKey=" + key + "&selectedTemplate=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<li>" + BusinessLineSentences.TenderingMessages.ProcedureAssessmentReportSelectTemplate.Value + "</li>", body);
+        }
+
         private static BuyerCatalogIndexedSearchQueryParametersDataContract CatalogQuery(BuyerCatalogManagementPerspectiveEnum folder)
         {
             var model = new BuyerCatalogManagementModel(BuyerCatalogManagementInitActionEnum.Index, folder);

@@ -12,9 +12,7 @@ using Fenlalio.CommonLibrary.ErrorHandling;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.QueryPaging;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Data;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -26,30 +24,17 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Envelope;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LookUps;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.StructuredText;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DevExpress;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.EdaReportDesigner;
 
-using AlneDex.CommonBusiness.Mvc.Helpers.Models;
-using AlneDex.Mvc.Community.LookUps;
 
-using AlneDex.Mvc.Marketplace.LookUps;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Helpers.Models;
-using AlneDex.Services.Marketplace.LookUps;
 
 
 
-using AlneDex.Mvc.Community.ViewElements.Documents;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Catalog.ViewElements.Article;
 using AlneDex.Services.Marketplace.Contracts.Office;
-using AlneDex.Services.Marketplace.Contracts.PublicOffice;
 using AlneDex.Services.Marketplace.Contracts.Document;
 using AlneDex.Mvc.Marketplace.Office.Models;
 using AlneDex.Mvc.Marketplace.Helpers;
@@ -92,7 +77,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         /// </summary>
         private void SendReport(PDocTargetDataContract reportType, long reportId, string reportLabel)
         {
-            using (TenderingServiceClient tenderingServiceClient = new TenderingServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient tenderingServiceClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
 
                 //Send email
@@ -136,7 +121,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         private bool PrintProcedureAssessmentReport(long templateIdentifier, PDocTargetDataContract reportType, long? documentId)
         {
             ProcedureAssessmentPrintReportResponseMessage procedureAssessmentPrintReportResponse;
-            using (TenderingServiceClient tenderingServiceClient = new TenderingServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient tenderingServiceClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 ProcedureAssessmentPrintReportRequestMessage procedureAssessmentPrintReportRequestMessage = new ProcedureAssessmentPrintReportRequestMessage(CurrentUserContext);
                 // The id is read through several nullable wrappers; a model without a current

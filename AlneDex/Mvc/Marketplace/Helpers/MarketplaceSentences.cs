@@ -65,5 +65,21 @@ namespace AlneDex.Mvc.Marketplace.Helpers
                 };
             }
         }
+
+        // The office screens' messages (part 024's bids assessment report, when an uploaded report template is stored).
+        public static class OfficeMessages
+        {
+            public static TranslatorValueWrapper PDocPrintTemplateEditSaveSuccess => Sentence("PDocPrintTemplateEditSaveSuccess", "The print template was saved.");
+
+            private static TranslatorValueWrapper Sentence(string code, string defaultValue)
+            {
+                return new TranslatorValueWrapper
+                {
+                    ScreenCode = "Marketplace.Office.OfficeMessages." + code,
+                    ScopeCode = SentenceTypeDataContract.Global,
+                    DefaultValue = new StringValueWrapper(defaultValue)
+                };
+            }
+        }
     }
 }

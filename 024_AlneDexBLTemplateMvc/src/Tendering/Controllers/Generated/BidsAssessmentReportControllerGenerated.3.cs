@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Hooks.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ServiceLayer.Clients;
-using Fenlalio.CommonLibrary.MvcLib.ServiceLayer.Clients.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Hooks.HookTask;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.DataObjects;
@@ -17,35 +13,21 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Filter;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Filter;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Filter.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.ReferenceData.Mvc.Helpers;
 using AlneDex.Services.Marketplace.Contracts.Requests;
 using AlneDex.Services.Marketplace.Contracts.Responses;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Requests;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Responses;
-using AlneDex.Marketplace.Mvc.Models;
-using AlneDex.Marketplace.Mvc.Models.Advertisements;
-using AlneDex.Marketplace.Mvc.Test.Model;
-using AlneDex.Marketplace.Mvc.Common;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Services.Exceptions;
-using AlneDex.BLTemplate.Mvc.Tendering.Embedded;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using Fenlalio.ReferenceData.Mvc.Helpers.ClientResolvers;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Responses;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Helpers;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.DocumentModels;
 using AlneDex.Mvc.Marketplace.Tendering;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     #region BidsAssessmentReportControllerGenerated
-    public abstract partial class BidsAssessmentReportControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BidsAssessmentReportModel>
+    public abstract partial class BidsAssessmentReportControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BidsAssessmentReportModel>
     {
         /// <summary>
         /// This builds the generated-reports grid. It adds the header columns, a per-row factory,
@@ -143,7 +125,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // Each row gets seven cells in the same order as the header columns. Each cell's
                 // HeaderId must match a header Id exactly, and its width repeats the header width.
                 // Together the widths add up to 100% (20+30+10+10+10+10+10).
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureAssessmentReportModelValueNode> projectsGridRowsCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<ProcedureAssessmentReportModelValueNode>((int rowIdxGeneratedReportsGrid, AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureAssessmentReportModelValueNode item) =>
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureAssessmentReportModelValueNode> projectsGridRowsCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<ProcedureAssessmentReportModelValueNode>((int rowIdxGeneratedReportsGrid, AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureAssessmentReportModelValueNode item) =>
                 {
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow rowGeneratedReportsGridtr = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(_grdGeneratedReportsGrid, rowIdxGeneratedReportsGrid)
                     {

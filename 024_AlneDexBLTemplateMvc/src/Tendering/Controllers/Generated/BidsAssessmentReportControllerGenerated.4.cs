@@ -4,9 +4,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Tendering.Controllers;
     using AlneDex.Mvc.Marketplace.Tendering.Helpers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Proxy;
     using AlneDex.ReferenceData.Mvc.Client.Helpers;
-    using AlneDex.ReferenceData.Mvc.Client.Models.Seed.RefGroups;
 
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;

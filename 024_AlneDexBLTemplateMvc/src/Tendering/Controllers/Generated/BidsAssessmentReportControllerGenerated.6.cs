@@ -2,17 +2,9 @@ using System;
 using System.Linq;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Entities.Utilities;
-using Fenlalio.CommonLibrary.GenericUtils;
 using Fenlalio.CommonLibrary.EntitiesBase.Base;
-using Fenlalio.CommonLibrary.EntityValueObject;
-using Fenlalio.CommonLibrary.MvcBase.Extension;
-using Fenlalio.CommonLibrary.MvcBase.MessageManagement.MessageManagement;
-using Fenlalio.CommonLibrary.MvcLib.Controls.CharacterTypeControls;
-using Fenlalio.CommonLibrary.Services.SOAExceptions;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 

@@ -9,7 +9,6 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Util;
-using Fenlalio.CommonLibrary.Common.ModelReferences;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
@@ -18,37 +17,21 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configurations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions.Criteria;
 using Fenlalio.CommonLibrary.MvcLib.Expressions.Element;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Element.Criteria;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Element.Join;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Element.Join.Criteria;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Element.Order;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Order;
 using Fenlalio.CommonLibrary.MvcLib.Menus;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Filters.Process;
-using Fenlalio.CommonLibrary.MvcLib.Filters.Result;
 using Fenlalio.CommonLibrary.MvcLib.Binders;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.Handlers;
 using Fenlalio.CommonLibrary.MvcLib.Converters;
 using Fenlalio.CommonLibrary.MvcLib.Loggers;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ModelConverters;
-using AlneDex.BLTemplate.Mvc.Tendering.SearchModels;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Delegates;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.ExpressionConfigurations;
-using AlneDex.BLTemplate.Mvc.Tendering.DataProviders;
 using AlneDex.BLTemplate.Services.Contracts.Data;
-using AlneDex.BLTemplate.Services.Contracts.Common.Data;
-using AlneDex.BLTemplate.Services.Contracts.Generic.Data;
-using AlneDex.BLTemplate.Services.Contracts.Client.Data;
 
 #endregion
 

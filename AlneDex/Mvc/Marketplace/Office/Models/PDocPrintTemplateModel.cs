@@ -12,11 +12,31 @@ namespace AlneDex.Mvc.Marketplace.Office.Models
         {
             AddChildNode(Name = new StringValueNode());
             AddChildNode(Description = new StringValueNode());
+            AddChildNode(CompanyCode = new StringValueNode());
+            AddChildNode(TechnicalDocumentId = new Int64ValueNode());
+            AddChildNode(Type = new PDocPrintTemplateTypeDataContractValueNode());
+            AddChildNode(Target = new PDocTargetDataContractValueNode());
+            AddChildNode(IsDefaultTemplate = new BooleanValueNode());
         }
 
         public StringValueNode Name { get; set; }
 
         // What the template is for (part 024's preliminary report template lookup shows it and copies it to the award).
         public StringValueNode Description { get; set; }
+
+        // The company whose template it is (part 024's bids assessment report makes one from an uploaded file).
+        public StringValueNode CompanyCode { get; set; }
+
+        // The technical document of the kind of document it prints.
+        public Int64ValueNode TechnicalDocumentId { get; set; }
+
+        // The kind of file it is (a Word template).
+        public PDocPrintTemplateTypeDataContractValueNode Type { get; set; }
+
+        // What it prints (e.g. the procedure assessment report).
+        public PDocTargetDataContractValueNode Target { get; set; }
+
+        // Whether it is the one printed when none is chosen.
+        public BooleanValueNode IsDefaultTemplate { get; set; }
     }
 }

@@ -9,5 +9,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Office
     {
         [OperationContract]
         PDocPrintTemplateSearchResponseMessage PDocPrintTemplateSearch(PDocPrintTemplateSearchRequestMessage request);
+
+        // The technical documents of an object type (part 024's bids assessment report takes the first for its uploaded templates).
+        [OperationContract]
+        TechnicalDocumentGetByObjectTypeResponseMessage TechnicalDocumentGetByObjectType(TechnicalDocumentGetByObjectTypeRequestMessage request);
     }
 }

@@ -28,5 +28,22 @@ namespace AlneDex.Services.Marketplace.Contracts.Office
             }
         }
 
+        public virtual TechnicalDocumentGetByObjectTypeResponseMessage TechnicalDocumentGetByObjectType(TechnicalDocumentGetByObjectTypeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.Office.TechnicalDocumentGetByObjectType", request);
+                return Channel.Service.TechnicalDocumentGetByObjectType(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.Office.TechnicalDocumentGetByObjectType", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.Office.TechnicalDocumentGetByObjectType", request);
+            }
+        }
     }
 }

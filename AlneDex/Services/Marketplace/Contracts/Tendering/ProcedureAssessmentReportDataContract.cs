@@ -9,5 +9,18 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ProcedureAssessmentReportDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string ReportType { get; set; }
+
+        // Whether the report was sent to the procedure's suppliers.
+        [DataMember]
+        public bool? IsSent { get; set; }
+
+        // The report's document.
+        [DataMember]
+        public Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentDataContract ReportDocumentToDisplay { get; set; }
     }
 }

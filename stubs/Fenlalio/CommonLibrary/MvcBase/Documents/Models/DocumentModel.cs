@@ -24,7 +24,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             AddChildNode(Type = new StringValueNode());
             AddChildNode(OriginalId = new Int64ValueNode());
             AddChildNode(Size = new Int64ValueNode());
+            AddChildNode(UploadedDateTime = new DateTimeValueNode());
         }
+
+        // When the file was uploaded (a report's document in part 024's bids assessment report grid).
+        public DateTimeValueNode UploadedDateTime { get; set; }
 
         // The content's size in bytes (a document made by DocHelper.CreateDocument carries it until it is stored).
         public Int64ValueNode Size { get; set; }
