@@ -352,7 +352,7 @@ namespace AlneDex.Tests.BLTemplateMvc
 
         // The bids assessment report of a procedure: the business-line Tendering service's plain stand-in gives no template and no report,
         // so the page opens on its empty template list and reports grid; asking for a report with no template chosen is refused with the
-        // screen's warning, and nothing is asked of the service.
+        // screen's warning, and nothing is asked of the service; a report is sent through the business-line Tendering service.
         [Test]
         public void TheBidsAssessmentReportOpensEmptyAndRefusesAReportWithoutTemplate()
         {
@@ -367,6 +367,12 @@ namespace AlneDex.Tests.BLTemplateMvc
             body = WebApplication.Get("Tendering/BidsAssessmentReport/CreateAssessmentReport?__ModelKey=" + key + "&selectedTemplate=", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("<li>" + BusinessLineSentences.TenderingMessages.ProcedureAssessmentReportSelectTemplate.Value + "</li>", body);
+
+            // Sending a report: the plain stand-in answers no error, so the screen says it was sent and redraws its reports grid.
+            body = WebApplication.Get("Tendering/BidsAssessmentReport/SendReport?__ModelKey=" + key + "&procedureAssessmentId=5", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<li>" + BusinessLineSentences.TenderingMessages.ProcedureAssessmentReportSendSuccess.Value + "</li>", body);
+            StringAssert.Contains("<div id=\"grdGeneratedReportsGrid\">", body);
         }
 
         private static BuyerCatalogIndexedSearchQueryParametersDataContract CatalogQuery(BuyerCatalogManagementPerspectiveEnum folder)
