@@ -338,6 +338,42 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.DeleteBudgetsSuccess.Value));
         }
 
+        // The existing requests dialog of a buyer dossier works on the buyer work area's model (its screen is out of the build): opened in
+        // the web application without it, it closes; on it, View opens on the dossier's requests, and picking one (DisplayExistingRequestsModal)
+        // makes it the work area's selected request, lets messages be created only for a request with a contract notice (the marketplace
+        // references stand-in knows none), fills the work area's dossier only while it has none, and closes back to the work area's
+        // RefreshFullDetail; under a credits rule on the pick, a company without the credits is refused with the insufficient-credits
+        // message and the selection stays.
+        [Test]
+        public void TheExistingRequestsDialogSelectsTheRequestPickedForTheWorkArea()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/DisplayExistingRequestsSupport/View", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            var controller = InRequest(new DisplayExistingRequestsSupportController(), new NameValueCollection());
+            controller.Model = new BuyerWorkAreaModel(BuyerWorkAreaInitActionEnum.Index, BuyerWorkAreaPerspectiveEnum.Buyer);
+            Assert.That(controller.View(), Is.InstanceOf<ViewResult>());
+
+            controller.Model.CanCreateMessage.Value = true;
+            var result = (ContentResult)controller.DisplayExistingRequestsModal("BD-1", "R-2");
+            StringAssert.Contains("/Tendering/BuyerWorkArea/RefreshFullDetail", result.Content);
+            Assert.That(controller.Model.SelectedRequestUniqueIdentifier.Value, Is.EqualTo("R-2"));
+            Assert.That(controller.Model.CanCreateMessage.Value, Is.False);
+            Assert.That(controller.Model.BuyerDossierUniqueIdentifier.Value, Is.EqualTo("BD-1"));
+
+            controller.DisplayExistingRequestsModal("BD-9", "R-3");
+            Assert.That(controller.Model.SelectedRequestUniqueIdentifier.Value, Is.EqualTo("R-3"));
+            Assert.That(controller.Model.BuyerDossierUniqueIdentifier.Value, Is.EqualTo("BD-1"));
+
+            Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.DisplayExistingRequests.DisplayExistingRequestsSupport.DisplayExistingRequestsModal",
+                Fenlalio.CommonLibrary.MvcBase.Helpers.CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            controller.DisplayExistingRequestsModal("BD-1", "R-4");
+            Assert.That(controller.Messages, Has.Member(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(controller.Model.SelectedRequestUniqueIdentifier.Value, Is.EqualTo("R-3"));
+        }
+
         // The dialog on an award with an e-auction not finished works on the award edit's model (its screen is out of the build): without
         // it, it closes; on it, it opens, and Confirm closes it and has the award edit go on creating the award.
         [Test]

@@ -14,70 +14,29 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Caching;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Browser;
 	using Fenlalio.CommonLibrary.MvcLib.HtmlElements;
-	using Fenlalio.CommonLibrary.MvcLib.HtmlElements.DocumentsManager;
-	using Fenlalio.CommonLibrary.MvcLib.HtmlElements.Controls.MetaModelControl;
-	using Fenlalio.ReferenceData.Mvc.MetaModel.Models;
-	using Fenlalio.CommonLibrary.MetaModels.MetaClasses.Runtime;
-    using Fenlalio.CommonLibrary.MetaModels.MetaClasses.Readonly;
-	using Fenlalio.CommonLibrary.MetaModels.Metamodel.Mvc.ModelControlRenderers;
 	using Fenlalio.CommonLibrary.MvcLib.ReferenceData;
-	using Fenlalio.CommonLibrary.EntitiesBase.History.Services.Interfaces;
 
-	using Fenlalio.CommonLibrary.Services.Contracts.Platform.Security;
 	using Fenlalio.CommonLibrary.MvcBase;
-	using Fenlalio.BI.MvcLib.DataSource;
 	using Fenlalio.BI.MvcLib;
-	using Fenlalio.BI.MvcLib.AdHoc.Web.UI;
-	using Fenlalio.BI.MvcLib.WorkBench;
 	using Fenlalio.BI.MvcLib.Client;
 	
-	using AlneDex.CommonBusiness.Model.Requirement;
 	
 	using AlneDex.ProcurementProcedureProfile;
-	using AlneDex.CommonBusiness.DataSheetManager;
-	using AlneDex.CommonBusiness.Model.Dataset.Defaults;
 	using AlneDex.BLTemplate.Services.Contracts;
-	using AlneDex.Archive.Area;
-	using AlneDex.Archive.Area.MvcLib;
-	using AlneDex.ConfigurationSettings.Loader;
-	using Microsoft.ServiceBus.Messaging;
-	using AlneDex.ESender.Services.Contracts;
 	using AlneDex.ProcurementProcedureDocuments;
-	using AlneDex.BusinessItemLibrary.MVC.AdvancedSearch;
 	using AlneDex.Archive.Client;
-	using Microsoft.WindowsAzure.Storage.Blob;
-	using Microsoft.WindowsAzure.Storage;
-	using AlneDex.ESender.Services.Administration.Contracts;
-	using System.Runtime.Caching;
 	using Fenlalio.CommonLibrary.DocumentsManager;
-	using AlneDex.CommonBusiness.Services.Contracts.Business.CommunityProxy;
-	using AlneDex.Services.Community.Contracts.Data.Model.CompanyRelation;
-				using AlneDex.Mvc.Legal;
-			using AlneDex.Mvc.Profile;
 			using AlneDex.Mvc.Marketplace;
 			using AlneDex.Mvc.Marketplace.Configuration;
 			using AlneDex.Mvc.Community;
 			using AlneDex.Mvc.Community.Configuration;
-			using AlneDex.Mvc.Buyer;
-			using AlneDex.Mvc.Marketplace.Tendering.GlobalFunctionUtilities;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 		using AlneDex.Services.Marketplace.Contracts;
-		using AlneDex.Services.Marketplace.Contracts.Data.Model.ExchangeRatesCurrency;
-		using AlneDex.Services.Marketplace.Contracts.Data.Model.OfferSubmission;
-		using Fenlalio.CommonLibrary.Services.Contracts.Platform.Localisation.Model;
 		using AlneDex.Services.Community.Contracts;
 		using AlneDex.ProcurementProcedureDocuments.MetaModel;
 		        using AlneDex.BusinessItemLibrary.MVC;
         using System.Collections.Concurrent;
-        using AlneDex.CommonBusiness.Services.Contracts.Business.Buyer;
-        using AlneDex.CommonBusiness.Model.Config;
-        using AlneDex.Marketplace.WebJobs.Model.ExhangeRatesBNR;
-        using AlneDex.ExchangeRatesJob.Common;
-        using Fenlalio.ReferenceData.Services.Contracts.Model.CompanyType;
-		using Fenlalio.CommonLibrary.Services.Contracts.Platform.Security.Model.System;
-		using AlneDex.CommonBusiness.Mvc.Base.Model;
 		using Fenlalio.CommonLibrary.Common.Extensions;
 
     
@@ -88,7 +47,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 	/// <summary>
     /// The generated class which for BuyerWorkAreaModel is a abstract
     /// </summary>
-    	[Serializable]
     public abstract partial class BuyerWorkAreaModelGenerated : MVCInstanceModelBase
     {
         /// <summary>

@@ -1,7 +1,6 @@
 #region Usings and namespaces
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 using AlneDex.Mvc.Community.Interests.Models;
@@ -13,20 +12,9 @@ using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.Businessunits.Models;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
-using Fenlalio.BI.MvcLib.BiModel;
-using Fenlalio.CommonLibrary.MvcLib.ModelHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.TranslationHelpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.QueryResultSet;
-using Fenlalio.CommonLibrary.ServiceHelpers;
 using Fenlalio.BI.Common;
-using Fenlalio.BI.Common.BiItem;
-using Fenlalio.CommonLibrary.MvcLib.SEO.Models;
-using Fenlalio.CommonLibrary.Services.Objects;
-using Fenlalio.BI.MvcLib.Models.DataSheet;
-using Fenlalio.Translator.Services.Objects.Qo;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated {
     #endregion

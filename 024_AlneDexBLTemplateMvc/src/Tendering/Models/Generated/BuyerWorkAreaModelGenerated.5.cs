@@ -1,12 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.MvcLibRawLo;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.BI.MvcLib.Models.WidgetBindingModels;
-using Fenlalio.BI.MvcLib.Models.WidgetBindingModels.Attributes;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DataNode;
 using AlneDex.Mvc.Community.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
@@ -18,7 +14,7 @@ using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated

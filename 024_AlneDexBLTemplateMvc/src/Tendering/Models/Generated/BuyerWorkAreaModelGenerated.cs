@@ -1,9 +1,6 @@
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Support;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.BindingModel;
-using Fenlalio.CommonLibrary.MvcLib.BindingModel.EditorTemplates;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System.Web.Mvc;
@@ -17,7 +14,7 @@ using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using AlneDex.Mvc.Community.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 {

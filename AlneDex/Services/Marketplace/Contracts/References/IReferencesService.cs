@@ -28,5 +28,9 @@ namespace AlneDex.Services.Marketplace.Contracts.References
 
         [OperationContract]
         UserRefSearchMembersResponseMessage UserRefSearchMembers(UserRefSearchMembersRequestMessage request);
+
+        // The contract notice of a procedure request (part 024's existing requests dialog: a message can be created only for a request that has one).
+        [OperationContract]
+        GetContractNoticeRefByRequestUniqueIdentifierResponseMessage GetContractNoticeRefByRequestUniqueIdentifier(GetContractNoticeRefByRequestUniqueIdentifierRequestMessage request);
     }
 }

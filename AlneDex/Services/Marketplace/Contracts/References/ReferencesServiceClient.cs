@@ -99,5 +99,23 @@ namespace AlneDex.Services.Marketplace.Contracts.References
                 Channel.AfterRequest("Marketplace.References.UserRefSearchMembers", request);
             }
         }
+
+        public GetContractNoticeRefByRequestUniqueIdentifierResponseMessage GetContractNoticeRefByRequestUniqueIdentifier(GetContractNoticeRefByRequestUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.References.GetContractNoticeRefByRequestUniqueIdentifier", request);
+                return Channel.Service.GetContractNoticeRefByRequestUniqueIdentifier(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.References.GetContractNoticeRefByRequestUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.References.GetContractNoticeRefByRequestUniqueIdentifier", request);
+            }
+        }
     }
 }

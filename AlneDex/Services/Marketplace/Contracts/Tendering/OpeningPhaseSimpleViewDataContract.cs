@@ -9,5 +9,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class OpeningPhaseSimpleViewDataContract
     {
+        // The phase's label (asked for by GetPhaseLabel; part 024's existing requests dialog shows a request's first phase by it).
+        [DataMember]
+        public string Label { get; set; }
     }
 }

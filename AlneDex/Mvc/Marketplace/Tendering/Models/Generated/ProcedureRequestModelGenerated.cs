@@ -21,6 +21,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(State = new StringValueNode());
             AddChildNode(BaseState = new ProcedureRequestStateValueNode());
             AddChildNode(Market = new StringValueNode());
+            AddChildNode(StateLabel = new StringValueNode());
+            AddChildNode(BuyerDossierUniqueIdentifier = new StringValueNode());
+            AddChildNode(Name = new StringValueNode());
+            AddChildNode(Reference = new StringValueNode());
+            AddChildNode(RequestOnlinePublishingDate = new DateTimeValueNode());
+            AddChildNode(DueDateForReceivingClarifications = new DateTimeValueNode());
+            AddChildNode(DueDateForReceivingReplies = new DateTimeValueNode());
+            AddChildNode(OpeningRepliesDate = new DateTimeValueNode());
         }
 
         // The reason the buyer gives for canceling the request.
@@ -41,5 +49,23 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // The code of the market the request is published on (part 024's preliminary report template lookup searches its templates).
         public StringValueNode Market { get; set; }
+
+        // Part 024's existing requests dialog (a row a request): the state's translated label, the buyer dossier the request belongs
+        // to, its name and reference, and the dates of its phase (published online, clarifications and replies due, replies opened).
+        public StringValueNode StateLabel { get; set; }
+
+        public StringValueNode BuyerDossierUniqueIdentifier { get; set; }
+
+        public StringValueNode Name { get; set; }
+
+        public StringValueNode Reference { get; set; }
+
+        public DateTimeValueNode RequestOnlinePublishingDate { get; set; }
+
+        public DateTimeValueNode DueDateForReceivingClarifications { get; set; }
+
+        public DateTimeValueNode DueDateForReceivingReplies { get; set; }
+
+        public DateTimeValueNode OpeningRepliesDate { get; set; }
     }
 }

@@ -74,7 +74,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             DateShortWithMinutes = DateTimeHourAndMinuteInterval,
             // ... the supplier warranty view's dates: the day alone, and the day with its time.
             ddmmyyyy = Default,
-            YearMonthDayTime = DateTime
+            YearMonthDayTime = DateTime,
+            // ... the day with its hour and minute, no seconds, as part 024's existing requests dialog names it (a request's phase dates).
+            TimeInformNoSeconds = DateTimeHourAndMinuteInterval
         }
 
         public MVCViewDateBox()
