@@ -2,6 +2,7 @@ namespace AlneDex.Tests.BLTemplateMvc
 {
     using System.Collections.Generic;
     using System.Collections.Specialized;
+    using System.Linq;
     using System.Net;
     using System.Text.RegularExpressions;
     using System.Web;
@@ -465,6 +466,56 @@ namespace AlneDex.Tests.BLTemplateMvc
                 object model;
                 return modelKey != null && Kept.TryGetValue(modelKey, out model) ? model as TModel : base.GetModelInstance<TModel>(modelKey);
             }
+        }
+
+        // The team change dialog of the buyer work area works on the work area's model (its screen is out of the build): opened in the web
+        // application without it, it closes; on a work area not using teams it opens without asking for the teams available. ChangeTeam
+        // with no team chosen saves nothing and stays open; with one chosen it asks the business-line Tendering service to change the
+        // dossier's team, and, that service's plain stand-in reporting no success, it stays open; under a credits rule on ChangeTeam, a
+        // company without the credits is refused with the insufficient-credits message. Cancel brings the teams offered back to the
+        // dossier's own and closes it.
+        [Test]
+        public void TheTeamChangeDialogChangesTheDossierTeamOnlyWithATeamChosen()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ChangeProcTeamBuyerWorkAreaSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            var controller = InRequest(new ChangeProcTeamBuyerWorkAreaSupportController(), new NameValueCollection());
+            controller.Model = new BuyerWorkAreaModel(BuyerWorkAreaInitActionEnum.Index, BuyerWorkAreaPerspectiveEnum.Buyer);
+            controller.Model.UsingTeams.Value = false;
+            controller.Model.CurrentDossier.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.BuyerDossierModel();
+            controller.Model.CurrentDossier.Value.UniqueIdentifier.Value = "BD-1";
+            controller.Model.CurrentDossier.Value.Team.Value = Team(1, "Buyers");
+            controller.Model.AvaiableTeams.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode>();
+            controller.Model.AvaiableTeams.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode(Team(1, "Buyers")));
+            controller.Model.AvaiableTeams.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode(Team(2, "Legal")));
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.AvaiableTeams.Value.ChildNodesCount, Is.EqualTo(2));
+
+            Assert.That(controller.ChangeTeam(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.Empty);
+
+            controller.Model.NewProcTeamId.Value = 2;
+            Assert.That(controller.ChangeTeam(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Count.EqualTo(1));
+
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ChangeProcTeamBuyerWorkArea.ChangeProcTeamBuyerWorkAreaSupport.ChangeTeam",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            controller.ChangeTeam(new FormCollection());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+
+            StringAssert.Contains("window.close()", ((ContentResult)controller.Cancel()).Content);
+            Assert.That(controller.Model.AvaiableTeams.Value.Select(t => t.Value.Name.Value), Is.EqualTo(new[] { "Buyers" }));
+        }
+
+        private static AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModel Team(long id, string name)
+        {
+            var team = new AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModel();
+            team.Id.Value = id;
+            team.Name.Value = name;
+            return team;
         }
 
         // The controller in a request with the given headers.

@@ -1,7 +1,5 @@
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.RequestMessages;
-using Fenlalio.CommonLibrary.Services.Contracts.ResponseMessages;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;

@@ -1,3 +1,5 @@
+using System.Web.Mvc;
+
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
@@ -316,7 +318,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     ItemCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionValueNodeCollectionCreator<AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode, AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModel>(Model.AvaiableTeams, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOptionValueNodeCreator<AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode, AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModel>((item) => { return new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOption(null) 
                     {
                         Text = item.Value.Name, Value = item.Value.Id, Selected = Model.NewProcTeamId.HasValue && Model.NewProcTeamId.Value.Equals(item.Value.Id.Value)
-                    }; })) as  Fenlalio.CommonLibrary.MvcLib.ViewElements.IMVCViewElementCreator<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOption>
+                    }; })) as  Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.IMVCViewElementCreator<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOption>
                 };
                 // Same binding as for the radio group. "selProcTeamSelect" must stay equal to the
                 // select's Name above, or the posted team id will not reach NewProcTeamId.

@@ -13,8 +13,18 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
         {
             UniqueIdentifier = new StringValueNode();
             AddChildNode(UniqueIdentifier);
+            CatalogName = new StringValueNode();
+            AddChildNode(CatalogName);
+            CatalogVersion = new Int32ValueNode();
+            AddChildNode(CatalogVersion);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
+
+        // The procedure profile catalog the instance is of, and its version (part 024's team change dialog asks for the teams available
+        // to it).
+        public StringValueNode CatalogName { get; set; }
+
+        public Int32ValueNode CatalogVersion { get; set; }
     }
 }

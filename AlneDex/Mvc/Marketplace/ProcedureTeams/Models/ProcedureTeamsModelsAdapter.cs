@@ -236,5 +236,29 @@ namespace AlneDex.Mvc.Marketplace.ProcedureTeams.Models
                 list.AddChildNode(new ProcedureTeamModelValueNode(Transform(null, dc)));
             return list;
         }
+
+        // A team available to a procedure: the given model (a new one when none is given), with the contract's id and name.
+        public static ProcedureTeamModel Transform(ProcedureTeamModel model, ProcedureTeamAvailableTeamsDataContract dc)
+        {
+            model = model ?? new ProcedureTeamModel();
+            if (dc != null)
+            {
+                model.Id.Value = dc.Id;
+                model.Name.Value = dc.Name;
+            }
+            return model;
+        }
+
+        // A model per team available added to the list (a new list when none is given): part 024's team change dialog of the buyer
+        // work area.
+        public static NodeBase<ProcedureTeamModelValueNode> Transform(NodeBase<ProcedureTeamModelValueNode> list, CustomListDataContract<ProcedureTeamAvailableTeamsDataContract> dcs)
+        {
+            list = list ?? new NodeBase<ProcedureTeamModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (ProcedureTeamAvailableTeamsDataContract dc in dcs)
+                list.AddChildNode(new ProcedureTeamModelValueNode(Transform(null, dc)));
+            return list;
+        }
     }
 }

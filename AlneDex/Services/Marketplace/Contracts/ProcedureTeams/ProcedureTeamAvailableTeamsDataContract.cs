@@ -9,5 +9,11 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureTeams
     [DataContract]
     public class ProcedureTeamAvailableTeamsDataContract
     {
+        // The team's id and name (part 024's team change dialog offers each team available by its name and changes to its id).
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
     }
 }
