@@ -376,6 +376,69 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("RetrieveFile", output.ToString());
         }
 
+        // The contracts widget of a dossier: the business-line Tendering service's plain stand-in gives no sales contract, so it opens on
+        // its empty message; "see more" on a model it holds (two contracts, the grid showing the first) shows both rows, and a contract
+        // ceded to another supplier keeps its row but its reply reference is hidden ("-") behind a disabled link.
+        [Test]
+        public void TheContractsWidgetShowsItsEmptyMessageAndSeesMoreWithACededReplyHidden()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/WidgetContracts/Index?docUniqueIdentifier=D1&contractNoticeUniqueIdentifier=CN1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("id=\"divWidgetContractsNoResultsDiv\"", page);
+            StringAssert.DoesNotContain("id=\"grdSalesContractsGrid\"", page);
+
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var controller = ContractsWidget(output,
+                new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifierQueryResultSetDataContract { UniqueIdentifier = "SC-1", ProcedureReplyReference = "RR-CEDED", ReplyUniqueIdentifier = "R1", WasCeded = true, IsCounterProposal = false },
+                new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifierQueryResultSetDataContract { UniqueIdentifier = "SC-2", ProcedureReplyReference = "RR-2", ReplyUniqueIdentifier = "R2", WasCeded = false, IsCounterProposal = false });
+
+            Assert.That(controller.SeeMoreContracts(), Is.InstanceOf<EmptyResult>());
+
+            string body = output.ToString();
+            StringAssert.Contains("SC-1", body);
+            StringAssert.Contains("SC-2", body);
+            StringAssert.Contains("RR-2", body);
+            StringAssert.DoesNotContain("RR-CEDED", body);
+            StringAssert.IsMatch("id=\"lnkSalesContractReplyReferenceLink_0\"[^>]*disabled=\"disabled\"[^>]*>-<", body);
+        }
+
+        // Printing the contracts when the archive cannot take the PDF (its FTP source is not there): the widget shows the marketplace's
+        // archive error and sends the browser nowhere.
+        [Test]
+        public void TheContractsWidgetPrintShowsTheArchiveErrorWhenTheArchiveCannotStoreIt()
+        {
+            System.IO.Directory.CreateDirectory("/tmp/alnedex-archive/MagicBucket");
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var controller = ContractsWidget(output,
+                new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifierQueryResultSetDataContract { UniqueIdentifier = "SC-1", ProcedureReplyReference = "RR-1" });
+
+            Assert.That(controller.PrintPDF(), Is.InstanceOf<EmptyResult>());
+
+            Assert.That(controller.Messages, Is.EqualTo(new[] { AlneDex.Mvc.Marketplace.Helpers.MarketplaceSentences.TenderingMessages.ArchiveStoringFileGenericError.Value }));
+            StringAssert.DoesNotContain("RetrieveFile", output.ToString());
+        }
+
+        // The contracts widget's controller in an ajax request, on a model holding the given contracts (its grid the first of them)
+        // of a dossier.
+        private static WidgetContractsController ContractsWidget(System.IO.TextWriter output, params AlneDex.Services.Marketplace.Contracts.ProcedureProfile.GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifierQueryResultSetDataContract[] contracts)
+        {
+            var controller = InRequest(new WidgetContractsController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.AvoidCallingInitTransaction = true;
+            controller.Model = new WidgetContractsModel(WidgetContractsInitActionEnum.Index, null);
+            controller.Model.CurrentDossier.Value = new OpportunityDossierModel();
+            controller.Model.CurrentDossier.Value.UniqueIdentifier.Value = "D1";
+            controller.Model.CurrentDossier.Value.PPI.Value = "PPI.1";
+            var all = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.ProcedureProfile.GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifierQueryResultSetDataContract>();
+            all.AddRange(contracts);
+            var first = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.ProcedureProfile.GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifierQueryResultSetDataContract> { contracts[0] };
+            controller.Model.SalesContracts.Value = TenderingModelsAdapter.Transform(null, all);
+            controller.Model.SalesContractsGrid.Value = TenderingModelsAdapter.Transform(null, first);
+            return controller;
+        }
+
         private static SuppliersInterestedSupportController SuppliersInterestedList(string request, System.IO.TextWriter output)
         {
             // The documents' tables (dbo.document, dbo.documentfile, dbo.documentowner) that the framework's document repository writes.

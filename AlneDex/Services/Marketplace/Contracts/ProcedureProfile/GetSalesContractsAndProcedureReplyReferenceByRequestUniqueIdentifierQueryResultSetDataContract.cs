@@ -9,5 +9,35 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [DataContract]
     public class GetSalesContractsAndProcedureReplyReferenceByRequestUniqueIdentifierQueryResultSetDataContract
     {
+        // The members the contracts widget's rows show.
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string ProcedureReplyReference { get; set; }
+
+        [DataMember]
+        public string ReplyUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public bool? IsCounterProposal { get; set; }
+
+        [DataMember]
+        public bool? WasCeded { get; set; }
+
+        [DataMember]
+        public DateTime? SendToBuyerDate { get; set; }
+
+        [DataMember]
+        public string StateLabel { get; set; }
+
+        [DataMember]
+        public decimal? ContractValue { get; set; }
+
+        [DataMember]
+        public short? TotalDecimalPlaces { get; set; }
+
+        [DataMember]
+        public string SalesContractCurrency { get; set; }
     }
 }

@@ -9,5 +9,8 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [DataContract]
     public class ProcedureProfileInstanceDataContract
     {
+        // The instance (as the contracts widget of a dossier reads it).
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
     }
 }

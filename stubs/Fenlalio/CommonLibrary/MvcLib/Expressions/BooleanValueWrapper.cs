@@ -17,6 +17,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             Value = value;
         }
 
+        // A fixed yes or no as another framework version's generated screens name it (expression: part 024's contracts widget's
+        // fixed decimal digits); apart from the constructor of a value (value), which other screens name.
+        public BooleanValueWrapper(bool expression)
+        {
+            Value = expression;
+        }
+
         public override bool? Value { get; set; }
 
         public new bool HasValue => Value.HasValue;

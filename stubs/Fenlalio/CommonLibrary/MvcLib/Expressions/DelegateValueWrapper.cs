@@ -10,9 +10,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 
         private Func<T> getter;
 
-        public DelegateValueWrapper(Func<T> getter)
+        // The delegate as part 024's contracts widget names it (delegateExpression).
+        public DelegateValueWrapper(Func<T> delegateExpression)
         {
-            this.getter = getter;
+            this.getter = delegateExpression;
         }
 
         // A wrapper whose delegate is given afterwards (GetValueFunc).

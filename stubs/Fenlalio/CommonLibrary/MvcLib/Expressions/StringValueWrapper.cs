@@ -54,6 +54,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 
         private string textKey;
 
+        // A fixed text as another framework version's generated screens name it (expression: part 024's contracts widget's image
+        // alt text and url); taken as IConvertible so that it stays apart from the constructor of a text (value), which other
+        // screens name: a text is that text.
+        public StringValueWrapper(IConvertible expression)
+            : this(expression == null ? null : expression.ToString(System.Globalization.CultureInfo.InvariantCulture))
+        {
+        }
+
         public StringValueWrapper(Func<string> getter)
         {
             this.getter = getter;

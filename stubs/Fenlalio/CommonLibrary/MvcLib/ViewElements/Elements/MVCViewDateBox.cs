@@ -60,6 +60,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             PatternDefault1 = Default,
             // ... the day alone, as part 024's budgets widget names it (a budget's creation date).
             VeryShort = Default,
+            // ... and as part 024's contracts widget names it (a contract's date sent to the buyer).
+            DayMonthYear = Default,
             // A day and a time, as the contract notice management's date filters name it.
             DATEANDTIME = DateTime,
             // A day with its hour, as the contract notice management's result rows show their dates.

@@ -5,9 +5,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
     public class MVCViewGridColumn : MVCViewElement
     {
-        public MVCViewGridColumn(MVCViewGridRow row)
+        // The row, as part 024's contracts widget names it (parent).
+        public MVCViewGridColumn(MVCViewGridRow parent)
         {
-            ParentElement = row;
+            ParentElement = parent;
         }
 
         // With the code of the sentence that translates the column's texts.

@@ -7,10 +7,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
     public class MVCViewGridRow : MVCViewElement
     {
-        public MVCViewGridRow(MVCViewGrid grid, int rowIndex)
+        // The grid and the row's index, as part 024's contracts widget names them (parent, index).
+        public MVCViewGridRow(MVCViewGrid parent, int index)
         {
-            ParentElement = grid;
-            RowIndex = rowIndex;
+            ParentElement = parent;
+            RowIndex = index;
         }
 
         // With the code of the sentence that translates the row's texts.
