@@ -865,6 +865,60 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.IsEditingItem.Value, Is.Not.True);
         }
 
+        // The existing phases dialog of an opportunity works on the opportunity work area's model (its screen is out of the build):
+        // without it, it closes; on it, it opens on the contract notices of the opportunity's phases, each phase's name translated by
+        // its code in the phases catalog (its stored name the default), and choosing one keeps its unique identifier on the model and
+        // closes back to the work area's RefreshContractNotice.
+        [Test]
+        public void TheExistingPhasesDialogHandsTheChosenPhaseToTheWorkArea()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/DisplayExistingPhasesSupport/View", out status));
+
+            var controller = InRequest(new DisplayExistingPhasesSupportController(), new NameValueCollection());
+            controller.Model = new OpportunityWorkAreaModel(null, null);
+            var notice = new AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel();
+            notice.PhaseCode.Value = "P2";
+            notice.PhaseName.Value = "Second phase";
+            var row = new AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModelValueNode(notice);
+            controller.Model.ContractNoticesFull.Value.AddChildNode(row);
+            controller.Model.CurrentContractNoticeByUniqueIdentifier.Value = "CN-1";
+            Assert.That(controller.View(), Is.InstanceOf<ViewResult>());
+
+            var name = controller.InitializeDisplayPhasesPhaseNameElement(null, row, 0).Text as Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper;
+            Assert.That(name, Is.Not.Null);
+            Assert.That(name.ScreenCode, Is.EqualTo("P2"));
+            Assert.That(name.ScopeCode, Is.EqualTo(Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.PhasesCatalog));
+            Assert.That(name.Value, Is.EqualTo("Second phase"));
+
+            var result = (ContentResult)controller.RefreshContractNoticeModal("CN-2");
+            Assert.That(controller.Model.CurrentContractNoticeByUniqueIdentifier.Value, Is.EqualTo("CN-2"));
+            StringAssert.Contains("/Tendering/OpportunityWorkArea/RefreshContractNotice", result.Content);
+            StringAssert.Contains("window.close()", result.Content);
+        }
+
+        // The existing phases dialog: under a credits rule on choosing a phase, a company without the credits is refused with the
+        // insufficient-credits message, the dialog shown again and the work area's contract notice left as it was.
+        [Test]
+        public void ChoosingAnExistingPhaseUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = InRequest(new DisplayExistingPhasesSupportController(), new NameValueCollection());
+            controller.Model = new OpportunityWorkAreaModel(null, null);
+            controller.Model.CurrentContractNoticeByUniqueIdentifier.Value = "CN-1";
+            const string action = "BusinessLine.Tendering.DisplayExistingPhases.DisplayExistingPhasesSupport.RefreshContractNoticeModal";
+            CreditManagementHelper.SetCreditsRule(action, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                Assert.That(controller.RefreshContractNoticeModal("CN-2"), Is.InstanceOf<ViewResult>());
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+                Assert.That(controller.Model.CurrentContractNoticeByUniqueIdentifier.Value, Is.EqualTo("CN-1"));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(action, 0);
+            }
+        }
+
         // The controller in an ajax request, on a question evaluation configuration's model whose matrix holds scales of the given ids.
         private static EditAssociatedQuestionScaleSupportController OnScaleOfAConfiguration(EditAssociatedQuestionScaleSupportController controller, System.IO.TextWriter output, params long[] scaleIds)
         {

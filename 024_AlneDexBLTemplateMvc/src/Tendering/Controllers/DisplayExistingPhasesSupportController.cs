@@ -1,9 +1,7 @@
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.BLTemplate.Mvc.Themes;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Home.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Mvc.Community.Tendering.Models;

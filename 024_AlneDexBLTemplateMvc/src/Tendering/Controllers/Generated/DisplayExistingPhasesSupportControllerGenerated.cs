@@ -3,10 +3,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.Mvc.Community.Tendering.Models.Generated;
-    using AlneDex.Mvc.ExternalLibraries;
-    using NWIncrementalEngine.Mvc;
-    using NWIncrementalEngine.Mvc.Controllers;
-    using NWProject.Mvc.Properties;
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -15,21 +11,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.DocumentsManager.Controllers;
-    using Fenlalio.CommonLibrary.DocumentsManager.Elements;
-    using Fenlalio.CommonLibrary.DocumentsManager.ViewElements;
-    using Fenlalio.CommonLibrary.DocumentsManager.ViewElements.Actions;
-    using Fenlalio.CommonLibrary.DocumentsManager.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Interfaces;
-    using Fenlalio.CommonLibrary.Managers.Configurations;
-    using Fenlalio.CommonLibrary.Managers.DataDictionaries;
-    using Fenlalio.CommonLibrary.Managers.LogDatas;
-    using Fenlalio.CommonLibrary.Managers.Versioning;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Model;
-    using Fenlalio.CommonLibrary.MetaModels.View;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Forms;
@@ -43,11 +30,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.DataDictionaries;
-    using Fenlalio.CommonLibrary.Services.Contracts.LogDatas;
-    using Fenlalio.CommonLibrary.Services.Contracts.Persistency;
     using Fenlalio.CommonLibrary.Services.Contracts.Security;
-    using Fenlalio.CommonLibrary.Services.Contracts.Versionings;
 
 
 

@@ -9,25 +9,19 @@ using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 
-using Fenlalio.CommonLibrary.Common.Encryption.Implementations;
-using Fenlalio.CommonLibrary.MvcBase.Common.Context.Implementation;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Cache;
 using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.DatabaseBase;
 using Fenlalio.CommonLibrary.Common.Translator;
 using Fenlalio.CommonLibrary.Common.Authorization;
-using Fenlalio.CommonLibrary.Common.Communication;
 
 using Fenlalio.CommonLibrary.Services.DataContracts;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 
 using AlneDex.CommonBusiness.Services;
 using AlneDex.CommonBusiness.Common;
-using AlneDex.CommonBusiness.Common.Translator;
 
-using AlneDex.CommonBusiness.Services.DataContracts;
 using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.BLTemplate.Services.Contracts.DataContracts;
@@ -35,14 +29,12 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using AlneDex.CommonBusiness.Mvc.Common.ValueNodes;
 using Fenlalio.CommonLibrary.MetaModels.Validation;
 using AlneDex.Services.Community.Contracts.DataContracts;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.DataContracts;
 using AlneDex.Mvc.Marketplace.Businessunits.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Community.Checkout.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated

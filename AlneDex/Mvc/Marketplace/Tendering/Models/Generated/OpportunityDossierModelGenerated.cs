@@ -19,6 +19,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(Name);
             InterestState = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.RelatedPPIStateValueNode();
             AddChildNode(InterestState);
+            Reference = new StringValueNode();
+            AddChildNode(Reference);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -30,5 +32,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // The supplier's interest in the dossier's procedure (the state of its procedure profile instance).
         public AlneDex.Mvc.Marketplace.ProcedureProfile.Models.RelatedPPIStateValueNode InterestState { get; set; }
+
+        // The dossier's reference (the opportunity work area's model requires it).
+        public StringValueNode Reference { get; set; }
     }
 }

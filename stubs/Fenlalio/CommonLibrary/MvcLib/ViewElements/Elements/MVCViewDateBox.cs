@@ -74,7 +74,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             DateShortWithMinutes = DateTimeHourAndMinuteInterval,
             // ... the supplier warranty view's dates: the day alone, and the day with its time.
             ddmmyyyy = Default,
-            YearMonthDayTime = DateTime
+            YearMonthDayTime = DateTime,
+            // ... the day with its time, as part 024's existing phases dialog names it (a phase's dates).
+            dateTime = DateTime
         }
 
         public MVCViewDateBox()

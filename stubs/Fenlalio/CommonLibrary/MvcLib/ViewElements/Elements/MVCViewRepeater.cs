@@ -20,6 +20,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The height the repeater is given (it has no tag of its own, so nothing shows it).
         public System.Web.UI.WebControls.Unit Height { get; set; }
 
+        // Its left and right padding (as its height, nothing shows them).
+        public System.Web.UI.WebControls.Unit PaddingLeft { get; set; }
+
+        public System.Web.UI.WebControls.Unit PaddingRight { get; set; }
+
         protected override string TagName => null;
 
         protected override void RenderInternal(HtmlTextWriter writer)

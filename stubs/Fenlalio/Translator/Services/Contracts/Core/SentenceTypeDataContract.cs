@@ -245,5 +245,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         HINT = Hint,
         DATAMODEL = TextProcessingExtra + 5,
         ServiceData = TextProcessingExtra + 6,
+        // The scope of the names of the phases (part 024's existing phases dialog: a phase's name by its code).
+        PhasesCatalog,
     }
 }
