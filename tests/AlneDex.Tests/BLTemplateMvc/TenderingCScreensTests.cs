@@ -2,6 +2,7 @@ namespace AlneDex.Tests.BLTemplateMvc
 {
     using System.Collections.Generic;
     using System.Collections.Specialized;
+    using System.Linq;
     using System.Net;
     using System.Text.RegularExpressions;
     using System.Web;
@@ -12,6 +13,7 @@ namespace AlneDex.Tests.BLTemplateMvc
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Moq;
     using NUnit.Framework;
 
@@ -465,6 +467,52 @@ namespace AlneDex.Tests.BLTemplateMvc
                 object model;
                 return modelKey != null && Kept.TryGetValue(modelKey, out model) ? model as TModel : base.GetModelInstance<TModel>(modelKey);
             }
+        }
+
+        // The main information dialog of an opportunity dossier works on the opportunity work area's model (its screen is out of the
+        // build): without it, it closes; on it, it opens on the dossier, and a save with its name and reference goes to the
+        // business-line Tendering service's ChangeOpportunityDossierMainInfo, whose plain stand-in reports no success: the dialog stays
+        // open with its error message.
+        [Test]
+        public void TheDossierMainInfoDialogSavesThroughTheBusinessLineService()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/ChangeMainInfoSupport/Edit", out status));
+
+            var controller = OnDossier(new ChangeMainInfoSupportController());
+            Assert.That(controller.Edit(), Is.InstanceOf<ViewResult>());
+
+            Assert.That(controller.Update(new FormCollection { { "txtTitleField", "Roads 2027" }, { "txtReferenceField", "R-1" } }), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Model.IsValid, Is.True);
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.OpportunityDossierChangeMainInfoError.Value));
+        }
+
+        // The main information dialog refuses a dossier without its reference (the field the model requires), showing the form again with
+        // the field's message, and the business-line service is not asked.
+        [Test]
+        public void TheDossierMainInfoDialogRefusesADossierWithoutReference()
+        {
+            var controller = OnDossier(new ChangeMainInfoSupportController());
+            controller.Edit();
+
+            Assert.That(controller.Update(new FormCollection { { "txtTitleField", "Roads 2027" }, { "txtReferenceField", "" } }), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.IsValid, Is.False);
+            Assert.That(NodeValidation.Messages(controller.Model).Select(m => m.NodeName), Is.EqualTo(new[] { "txtReferenceField" }));
+            Assert.That(controller.Messages, Has.No.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.OpportunityDossierChangeMainInfoError.Value));
+        }
+
+        // The controller in a request, on an opportunity work area's model with a dossier and its replying company.
+        private static ChangeMainInfoSupportController OnDossier(ChangeMainInfoSupportController controller)
+        {
+            InRequest(controller, new NameValueCollection());
+            controller.Model = new OpportunityWorkAreaModel(null, null);
+            controller.Model.CurrentDossier.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.OpportunityDossierModel();
+            controller.Model.CurrentDossier.Value.UniqueIdentifier.Value = "OD1";
+            controller.Model.CurrentDossier.Value.OwnerCompanyCode.Value = "company1";
+            controller.Model.OriginatorCompany.Value = new AlneDex.Mvc.Marketplace.References.Models.CompanyRefModel();
+            controller.Model.OriginatorCompany.Value.Code.Value = "company1";
+            controller.Model.OriginatorCompany.Value.Name.Value = "Company 1";
+            return controller;
         }
 
         // The controller in a request with the given headers.

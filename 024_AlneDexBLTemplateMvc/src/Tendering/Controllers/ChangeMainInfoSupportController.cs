@@ -1,9 +1,8 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Mvc.Themes;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

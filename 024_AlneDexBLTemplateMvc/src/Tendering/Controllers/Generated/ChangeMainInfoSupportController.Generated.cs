@@ -9,12 +9,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Translator;
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.Dates.SmartDate;
     using Fenlalio.CommonLibrary.Common.Logging;
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Translator.Plugin;
-    using AlneDex.CommonBusiness.Services.Contracts.Access.Entities;
     using Newtonsoft.Json;
 
 

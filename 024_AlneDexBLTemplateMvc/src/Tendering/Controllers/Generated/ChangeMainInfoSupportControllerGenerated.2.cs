@@ -1,25 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using Models;
-    using AlneDex.ProcurementProcedureProfile.Engine.References.Models.Extensions;
-    using AlneDex.ProcurementProcedureProfile.Engine.SchemaDefinition.Models.Extensions;
-    using AlneDex.ProcurementProcedureProfile.Engine.SchemaDefinition.Models.JudgementBasisCriteria;
-    using AlneDex.ProcurementProcedureProfile.Engine.SchemaDefinition.State.Models.Extensions;
-    using AlneDex.ProcurementProcedureProfile.References.Models.Extensions;
-    using AlneDex.ProcurementProcedureProfile.SchemaDefinition.Attributes.Models.Extensions;
-    using AlneDex.ProcurementProcedureProfile.SchemaDefinition.Documents.DynamicType.Models;
-    using AlneDex.ProcurementProcedureProfile.SchemaDefinition.Documents.Models.Extensions;
-    using AlneDex.ProcurementProcedureProfile.SchemaDefinition.Expression.Models.Extensions;
-    using AlneDex.ProcurementProcedureProfile.SchemaDefinition.Forms.Fields.Models.Extensions;
-    using AlneDex.ProcurementProcedureProfile.SchemaDefinition.Forms.Models.Extensions;
-    using AlneDex.ProcurementProcedureProfile.SchemaDefinition.Message.DynamicType.Models.Extensions;
-    using AlneDex.ProcurementProcedureProfile.SchemaDefinition.Message.DynamicType.Operators.Models.Extensions;
-    using AlneDex.ProcurementProcedureProfile.SchemaDefinition.ModelObjects.DynamicType.Models.Extensions;
-    using AlneDex.ProcurementProcedureProfile.SchemaDefinition.ModelObjects.JudgementBasisCriterias.Models.Extensions;
-    using AlneDex.ProcurementProcedureProfile.SchemaDefinition.StateInformation.Models.Extensions;
-    using AlneDex.ProcurementProcedureProfile.SchemaDefinition.Steps.Models.Extensions;
-    using AlneDex.ProcurementProcedureProfile.SchemaDefinition.Submission.Information.Models.Extensions;
-    using AlneDex.ProcurementProcedureProfile.SchemaDefinition.ValueAttributes.Models.Extensions;
     using System;
     using System.CodeDom.Compiler;
     using System.Web.Mvc;
@@ -30,30 +11,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewLayout.Table;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewLayout.Table.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModifiers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using AlneDex.BLTemplate.Services.Contracts.Enums;
-    using AlneDex.Mvc.Community.Attributes.Models.Extensions;
-    using AlneDex.Mvc.Community.Participants.Models.Extensions;
-    using AlneDex.Mvc.Community.Roles.Models.Extensions;
-    using AlneDex.Mvc.Marketplace.ProcurementOpportunities.Models.Extensions;
-    using AlneDex.Mvc.Marketplace.Rules.Models.Extensions;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Extensions;
-    using AlneDex.Mvc.Marketplace.References.Models.Extensions;
-    using AlneDex.CommonBusiness.Mvc.Factory.Models.Extensions;
-    using AlneDex.Mvc.Community.References.Models.Extensions;
-    using Fenlalio.CommonLibrary.AQueries.DataTypes.Models.Extensions;
-    using Fenlalio.CommonLibrary.ActionManagement.Models.Extensions;
     using Fenlalio.CommonLibrary.Collections;
-    using AlneDex.Mvc.Community.ActionManagement.Models.Extensions;
-    using AlneDex.Mvc.Community.EmailLogging.Models.Extensions;
-    using AlneDex.BusinessItemLibrary.Mvc.BusinessProcesses.Models.Extensions;
-    using AlneDex.ProcurementProcedureProfile.Engine.Archiving.Hash.Models.Extensions;
     using Fenlalio.CommonLibrary.DocumentsManager.Models;
-    using AlneDex.Mvc.Marketplace.ProcurementOpportunities.Public.Models;
-    using AlneDex.Mvc.Community.SystemSettings.Models;
+    using AlneDex.Mvc.Marketplace.References.Models;
     
     
     public abstract partial class ChangeMainInfoSupportControllerGenerated : BusinessLineSupportControllerBase<OpportunityWorkAreaModel>

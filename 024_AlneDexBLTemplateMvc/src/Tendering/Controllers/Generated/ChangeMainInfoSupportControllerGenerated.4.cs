@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcLib.Actions.Metadata;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -11,9 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewAreas;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.MvcLib.FlowControlEngine.Steps.Attributes;
 using Fenlalio.CommonLibrary.Web;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -21,6 +21,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(InterestState);
             Reference = new StringValueNode();
             AddChildNode(Reference);
+            Description = new StringValueNode();
+            AddChildNode(Description);
+            OwnerCompanyCode = new StringValueNode();
+            AddChildNode(OwnerCompanyCode);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -35,5 +39,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // The dossier's reference (the opportunity work area's model requires it).
         public StringValueNode Reference { get; set; }
+
+        // Its description and the code of the company that owns it (the main information dialog changes the first and tells the
+        // replying company apart from the owner by the second).
+        public StringValueNode Description { get; set; }
+
+        public StringValueNode OwnerCompanyCode { get; set; }
     }
 }

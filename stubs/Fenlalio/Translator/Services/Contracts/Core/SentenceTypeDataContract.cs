@@ -247,5 +247,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ServiceData = TextProcessingExtra + 6,
         // The scope of the names of the phases (part 024's existing phases dialog: a phase's name by its code).
         PhasesCatalog,
+        // The scope of the companies' sentences (part 024's opportunity main information dialog: its replying authority lookup).
+        COMPANY,
     }
 }
