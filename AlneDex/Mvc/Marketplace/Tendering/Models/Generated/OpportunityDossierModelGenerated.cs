@@ -19,6 +19,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(Name);
             InterestState = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.RelatedPPIStateValueNode();
             AddChildNode(InterestState);
+            Reference = new StringValueNode();
+            AddChildNode(Reference);
+            Description = new StringValueNode();
+            AddChildNode(Description);
+            OwnerCompanyCode = new StringValueNode();
+            AddChildNode(OwnerCompanyCode);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -30,5 +36,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // The supplier's interest in the dossier's procedure (the state of its procedure profile instance).
         public AlneDex.Mvc.Marketplace.ProcedureProfile.Models.RelatedPPIStateValueNode InterestState { get; set; }
+
+        // The dossier's reference (the opportunity work area's model requires it).
+        public StringValueNode Reference { get; set; }
+
+        // Its description and the code of the company that owns it (the main information dialog changes the first and tells the
+        // replying company apart from the owner by the second).
+        public StringValueNode Description { get; set; }
+
+        public StringValueNode OwnerCompanyCode { get; set; }
     }
 }

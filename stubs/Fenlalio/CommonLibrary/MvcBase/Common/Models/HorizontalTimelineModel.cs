@@ -1,11 +1,12 @@
-// Stand-in for the maker's framework: a horizontal timeline, as the screens' models hold it (part 024's buyer work area). No member is named by its callers yet.
+// Stand-in for the maker's framework: the model of the horizontal timeline that the work areas show (the opportunity work area's
+// dialogs reset it as a new one).
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
     [Serializable]
-    public class HorizontalTimelineModel : MVCEntityModelBase
+    public class HorizontalTimelineModel : MVCInstanceModelBase
     {
     }
 }

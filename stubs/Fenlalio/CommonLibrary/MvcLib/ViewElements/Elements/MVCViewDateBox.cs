@@ -78,7 +78,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             ddmmyyyy = Default,
             YearMonthDayTime = DateTime,
             // ... the day with its hour and minute, no seconds, as part 024's existing requests dialog names it (a request's phase dates).
-            TimeInformNoSeconds = DateTimeHourAndMinuteInterval
+            TimeInformNoSeconds = DateTimeHourAndMinuteInterval,
+            // ... the day with its time, as part 024's existing phases dialog names it (a phase's dates).
+            dateTime = DateTime
         }
 
         public MVCViewDateBox()
