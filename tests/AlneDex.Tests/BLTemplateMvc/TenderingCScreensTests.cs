@@ -2,6 +2,7 @@ namespace AlneDex.Tests.BLTemplateMvc
 {
     using System.Collections.Generic;
     using System.Collections.Specialized;
+    using System.Linq;
     using System.Net;
     using System.Text.RegularExpressions;
     using System.Web;
@@ -427,6 +428,101 @@ namespace AlneDex.Tests.BLTemplateMvc
                 CreditManagementHelper.CompanyCredits(refused.CurrentUserContext.CurrentCompanyCode) + 1);
             Assert.That(refused.Select("L7"), Is.InstanceOf<ViewResult>());
             Assert.That(refused.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // The additional information dialog of the request attestation documents works on that screen's model (the screen is out of
+        // the build): opened on a document, or cancelled, without it, it closes itself.
+        [Test]
+        public void TheAdditionalInformationDialogClosesItselfWithoutTheAttestationDocumentsModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Post("Tendering/ChangeAddtionalInformationSupport/Create?administratriveDocumentId=7", "", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+            StringAssert.DoesNotContain("txatxtDescription", body);
+
+            body = WebApplication.Post("Tendering/ChangeAddtionalInformationSupport/Cancel", "", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On the attestation documents' model, the dialog opened on an administrative document shows the text of the document's
+        // attestation; its Confirm sends the text typed (the business-line service's plain stand-in gives back no attestation, so
+        // the lists keep the text they had) and closes, asking the opener to reload its administrative documents. Under a credits
+        // rule on Confirm, a company without the credits is refused with the insufficient-credits message and the dialog stays.
+        [Test]
+        public void TheAdditionalInformationDialogShowsTheAttestationsTextAndConfirmReloadsTheAdministrativeDocuments()
+        {
+            var controller = InRequest(new ChangeAddtionalInformationSupportController(), new NameValueCollection());
+            controller.Model = AttestationDocuments();
+
+            var opened = controller.Create(7) as ViewResult;
+
+            Assert.That(opened, Is.Not.Null);
+            Assert.That(controller.Model.AdditionalInformation.Value, Is.EqualTo("Sworn copy"));
+            Assert.That(opened.ViewData["frmMainForm"], Is.InstanceOf<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm>());
+            Assert.That(new Fenlalio.CommonLibrary.MvcLib.ViewEngine.ClassViewEngine().FindView(controller.ControllerContext, opened.ViewName, null, false).View, Is.Not.Null);
+
+            var confirmed = controller.ConfirmAddtionalInformation(new FormCollection { { "txatxtDescription", "Certified copy" } }) as ContentResult;
+
+            Assert.That(confirmed, Is.Not.Null);
+            StringAssert.Contains("/Tendering/RequestAttestationDocuments/RefreshAdministrativeDocumentsGrid", confirmed.Content);
+            StringAssert.Contains("window.close()", confirmed.Content);
+            Assert.That(controller.Model.AdditionalInformation.Value, Is.EqualTo("Certified copy"));
+            Assert.That(controller.Model.Result.Value.Cast<AlneDex.Mvc.Marketplace.Tendering.Models.RequestAttestationModelValueNode>().Single(a => a.Value.Id.Value == 70).Value.AdditionalInformation.Value, Is.EqualTo("Sworn copy"));
+
+            var refused = InRequest(new ChangeAddtionalInformationSupportController(), new NameValueCollection());
+            refused.Model = AttestationDocuments();
+            refused.Model.CurrentAdministrativeDocumentId.Value = 7;
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ChangeAddtionalInformation.ChangeAddtionalInformationSupport.ConfirmAddtionalInformation",
+                CreditManagementHelper.CompanyCredits(refused.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(refused.ConfirmAddtionalInformation(new FormCollection()), Is.InstanceOf<ViewResult>());
+            Assert.That(refused.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // Opened on another document, the dialog shows that document's text, and its Confirm asks the opener to reload its other
+        // documents instead; with no document chosen, Confirm sends nothing and leaves the dialog as it is.
+        [Test]
+        public void TheAdditionalInformationDialogOnAnotherDocumentReloadsTheOtherDocuments()
+        {
+            var controller = InRequest(new ChangeAddtionalInformationSupportController(), new NameValueCollection());
+            controller.Model = AttestationDocuments();
+
+            Assert.That(controller.CreateOtherDocuments(3), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.AdditionalInformation.Value, Is.EqualTo("In English"));
+
+            var confirmed = controller.ConfirmAddtionalInformation(new FormCollection()) as ContentResult;
+            Assert.That(confirmed, Is.Not.Null);
+            StringAssert.Contains("/Tendering/RequestAttestationDocuments/RefreshOtherDocuments", confirmed.Content);
+
+            var none = InRequest(new ChangeAddtionalInformationSupportController(), new NameValueCollection());
+            none.Model = AttestationDocuments();
+            Assert.That(none.ConfirmAddtionalInformation(new FormCollection()), Is.InstanceOf<EmptyResult>());
+        }
+
+        // The attestation documents' model with an administrative document (template 7, of attestation 70) and another document (3,
+        // of attestation 30), each attestation with its text.
+        private static RequestAttestationDocumentsModel AttestationDocuments()
+        {
+            var model = new RequestAttestationDocumentsModel(RequestAttestationDocumentsInitActionEnum.Index, RequestAttestationDocumentsPerspectiveEnum.Update);
+            var template = new AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetModel();
+            template.DocumentTemplateId.Value = 7;
+            template.DocumentTemplateCode.Value = "ADM7";
+            template.RequestAttestationId.Value = 70;
+            model.AdministrativeDocumentTemplateList.AddValueItem(new AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode(template));
+            var other = new AlneDex.Mvc.Marketplace.Tendering.Models.RequiredOtherDocumentModel();
+            other.Id.Value = 3;
+            other.RequestAttestationId.Value = 30;
+            other.AdditionalInformation.Value = "In English";
+            model.OtherDocumentsList.AddValueItem(new AlneDex.Mvc.Marketplace.Tendering.Models.RequiredOtherDocumentModelValueNode(other));
+            foreach (var attestation in new[] { new { Id = 70L, Text = "Sworn copy" }, new { Id = 30L, Text = "In English" } })
+            {
+                var result = new AlneDex.Mvc.Marketplace.Tendering.Models.RequestAttestationModel();
+                result.Id.Value = attestation.Id;
+                result.AdditionalInformation.Value = attestation.Text;
+                model.Result.AddValueItem(new AlneDex.Mvc.Marketplace.Tendering.Models.RequestAttestationModelValueNode(result));
+            }
+            return model;
         }
 
         // Gives the edit's model a step whose option to "Approved" runs workflow WF1, the call-back action, and an approval workflow

@@ -6,7 +6,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Entities.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Action;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -50,7 +49,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
                     request.IsRequestAmendment = this.Model.CurrentPerspective == RequestAttestationDocumentsPerspectiveEnum.Amendment;
                     // Outside an amendment no amendment may be loaded, so an empty identifier is
                     // sent instead.
-                    request.RequestAmendmentUniqueIdentifier = this.Model.CurrentAmendment != null ? this.Model.CurrentAmendment.Value.UniqueIdentifier.Value : string.Empty;
+                    request.RequestAmendmentUniqueIdentifier = this.Model.CurrentAmendment != null && this.Model.CurrentAmendment.HasValue ? this.Model.CurrentAmendment.Value.UniqueIdentifier.Value : string.Empty;
                     request.AdditionalInformation = this.Model.AdditionalInformation.Value;
                     // A null attestation id is sent as 0.
                     request.RequestAttestationId = nodeADM.Value.Id.Value.GetValueOrDefault();
@@ -98,7 +97,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
                 using (var client = new TenderingServiceClient()) {
                     var request = new ChangeOtherDocumentAdditionalInformationRequestMessage(this.CurrentUserContext);
                     request.IsRequestAmendment = this.Model.CurrentPerspective == RequestAttestationDocumentsPerspectiveEnum.Amendment;
-                    request.RequestAmendmentUniqueIdentifier = this.Model.CurrentAmendment != null ? this.Model.CurrentAmendment.Value.UniqueIdentifier.Value : string.Empty;
+                    request.RequestAmendmentUniqueIdentifier = this.Model.CurrentAmendment != null && this.Model.CurrentAmendment.HasValue ? this.Model.CurrentAmendment.Value.UniqueIdentifier.Value : string.Empty;
                     request.AdditionalInformation = this.Model.AdditionalInformation.Value;
                     request.RequestAttestationId = nodeADM.Value.Id.Value.GetValueOrDefault();
                     

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using AlneDex.Mvc.Marketplace.ReferenceData.Client.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models

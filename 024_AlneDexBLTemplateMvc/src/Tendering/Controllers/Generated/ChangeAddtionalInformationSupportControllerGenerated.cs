@@ -10,10 +10,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Vortal.SourcingPlatform.Mvc.Constants;
-    using Vortal.SourcingPlatform.Mvc.Tendering;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using Vortal.SourcingPlatform.SupplierPortal.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
     /// <summary>

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MVCBase;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.MVCHelpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Models;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.CommonBusiness.Mvc;

@@ -9,5 +9,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class RequestAttestationDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string AdditionalInformation { get; set; }
     }
 }

@@ -1,0 +1,33 @@
+// Stand-in for the product's own code: another document (outside the administrative documents' templates) that a procedure request
+// asks its bidders for, as part 024's request attestation documents model lists it and the additional information dialog reads it.
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public class RequiredOtherDocumentModel : MVCModelBase
+    {
+        public RequiredOtherDocumentModel()
+        {
+            AddChildNode(Id = new Int64ValueNode());
+            AddChildNode(RequestAttestationId = new Int64ValueNode());
+            AddChildNode(AdditionalInformation = new StringValueNode());
+            AddChildNode(AddedOnAmendment = new BooleanValueNode());
+            AddChildNode(AmendmentChange = new BooleanValueNode());
+        }
+
+        public Int64ValueNode Id { get; set; }
+
+        // The request attestation that holds the document.
+        public Int64ValueNode RequestAttestationId { get; set; }
+
+        public StringValueNode AdditionalInformation { get; set; }
+
+        // Whether the document was added, or changed, during an amendment of the request.
+        public BooleanValueNode AddedOnAmendment { get; set; }
+
+        public BooleanValueNode AmendmentChange { get; set; }
+    }
+}
