@@ -892,6 +892,9 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         RedirectToOpenPhase,
 
         // Added (not in the first commit): the task assignment action the award's task alerts dialog (part 024) looks for among a step's actions.
-        TaskAssign
+        TaskAssign,
+
+        // Added (not in the first commit): the creation action a step records when the auctions widget (part 024) creates an e-auction request.
+        Create
     }
 }

@@ -667,5 +667,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.EvaluationConfigItemGetById", request);
             }
         }
+
+        public virtual GetOpenedOpeningPhasesByRequestIdentifierWithNolockResponseMessage GetOpenedOpeningPhasesByRequestIdentifierWithNolock(GetOpenedOpeningPhasesByRequestIdentifierWithNolockRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetOpenedOpeningPhasesByRequestIdentifierWithNolock", request);
+                return this.Channel.Service.GetOpenedOpeningPhasesByRequestIdentifierWithNolock(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetOpenedOpeningPhasesByRequestIdentifierWithNolock", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetOpenedOpeningPhasesByRequestIdentifierWithNolock", request);
+            }
+        }
     }
 }

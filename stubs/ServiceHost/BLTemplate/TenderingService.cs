@@ -8,6 +8,9 @@
 // The init of the tasks widget of a dossier: the dossiers and their tasks are kept by the marketplace backend, which no part ships, so
 // no dossier is held here: the widget's dossier answers no task, and no task can be created on it. The same holds for the budgets
 // widget of a dossier: no budget, and no budget can be created on it.
+// The init of the auctions widget of a request or an opportunity: the e-auctions are kept by the marketplace backend, which no part ships,
+// so the request or opportunity asked for answers no auction, no action on them (copy, delete) and no right to create one; the side
+// and the awarded and grid flags asked for are kept.
 // The init of the delivery panel of a dossier: the supplier's replies are kept by the marketplace backend, which no part ships, so the
 // dossier asked for answers no reply: none ready or in edition, none to submit, so the panel cannot submit (nor has it anything to
 // encrypt or timestamp).
@@ -88,6 +91,25 @@ namespace ServiceHost.BLTemplate
         public InitWidgetBudgetsModelResponseMessage InitWidgetBudgetsModel(InitWidgetBudgetsModelRequestMessage request)
         {
             return new InitWidgetBudgetsModelResponseMessage { IsCreateActionAvailable = false };
+        }
+
+        /// <summary>Answers the request or opportunity asked for with no auction, no action on them and no right to create one (no auction is held).</summary>
+        public InitWidgetAuctionModelResponseMessage InitWidgetAuctionModel(InitWidgetAuctionModelRequestMessage request)
+        {
+            return new InitWidgetAuctionModelResponseMessage
+            {
+                ProcedureRequestUniqueIdentifier = request.ProcedureRequestUniqueIdentifier,
+                OpportunityDossierUniqueIdentifier = request.OpportunityDossierUniqueIdentifier,
+                BuyerDossierUniqueIdentifier = request.BuyerDossierUniqueIdentifier,
+                ContractNoticeUniqueIdentifier = request.ContractNoticeUniqueIdentifier,
+                BuyerDossierState = request.BuyerDossierState,
+                RequestType = request.RequestType,
+                IsBuyer = request.IsBuyer,
+                IsAwarded = request.IsAwarded,
+                IsGridActionsAvailable = request.IsGridActionsAvailable,
+                IsDropDownActionsAvailable = false,
+                UserHasCreatePermission = false
+            };
         }
 
         /// <summary>Answers the dossier and side asked for, with no task and no right to create one (no dossier is held).</summary>

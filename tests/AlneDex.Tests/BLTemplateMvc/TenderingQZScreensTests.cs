@@ -376,6 +376,38 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("RetrieveFile", output.ToString());
         }
 
+        // The auctions widget of a buyer's request: the business-line Tendering stand-in holds no auction and gives no action on them and
+        // no right to create one, so the widget opens on its empty state: no grid, its title greyed, its actions menu disabled with
+        // only the print link (copy and delete are offered to a buyer with actions).
+        [Test]
+        public void TheAuctionsWidgetOfABuyersRequestOpensEmptyWithItsActionsMenuDisabled()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetAuction/Index?procedureRequestUniqueIdentifier=R1&buyerDossierUniqueIdentifier=BD1&isBuyer=true&isAwarded=false&isGridActionsAvailable=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"sumWidgetAuctions\"", body);
+            StringAssert.Contains("MVCViewSummaryWidgetTitle Grey_12", body);
+            StringAssert.Contains("id=\"cmActionsContextMenu\" class=\"ContextMenu4 ContextMenuRightAligned\" disabled=\"disabled\"", body);
+            StringAssert.Contains("id=\"AuctionsPrintPDFLink\"", body);
+            StringAssert.DoesNotContain("AuctionsCopyLink", body);
+            StringAssert.DoesNotContain("grdEAuctionGrid", body);
+        }
+
+        // Creating an auction is refused while the request's last opened opening phase (not a negotiation one, with its opening date)
+        // is assessed valid, or none is: the marketplace Tendering service's plain stand-in gives no phase, so it is refused with the
+        // screen's message and nothing is created (no redirect to the auction request's edit).
+        [Test]
+        public void TheAuctionsWidgetRefusesToCreateAnAuctionWithoutAnOpenedPhaseToAssess()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetAuction/CreateAuction", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BusinessLine.Tendering.TenderingMessages.FinishAssessmentAwardValidation", body);
+            StringAssert.DoesNotContain("EAuctionRequestEdit", body);
+        }
+
         private static SuppliersInterestedSupportController SuppliersInterestedList(string request, System.IO.TextWriter output)
         {
             // The documents' tables (dbo.document, dbo.documentfile, dbo.documentowner) that the framework's document repository writes.

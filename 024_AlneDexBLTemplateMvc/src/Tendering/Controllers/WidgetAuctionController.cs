@@ -587,7 +587,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         PPI = CurrentStep.PPI.Value
                     };
                     //Fill the required elements in the process arguments information
-                    Mvc.ProcedureProfile.ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request, AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureOriginSideDataContract.Buyer, base.GetModelInstance<Tendering.Models.BuyerWorkAreaSpecificAreaGridsModel>(Model.ParentModel.ModelKey.Value).CurrentDossier.Value);
+                    AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request, AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureOriginSideDataContract.Buyer, base.GetModelInstance<Tendering.Models.BuyerWorkAreaSpecificAreaGridsModel>(Model.ParentModel.ModelKey.Value).CurrentDossier.Value);
                     var response = client.CreateEAuctionRequest(request);
                     // A service error is shown in the message panel and no redirect happens.
                     if (!String.IsNullOrEmpty(response.ErrorMessage))

@@ -423,6 +423,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     public enum WidgetAuctionPerspectiveEnum {
         
         Default = 0,
+        Index,
     }
     
     

@@ -476,7 +476,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 
                 _grdEAuctionGrid.HeaderColumns.Add(thEAuctionStateCol);
                 
-                MVCViewGridRowCreator<EAuctionRequestTemplateModelValueNode> rowCreator = (rowIdxEAuctionGrid, item) =>
+                MVCViewGridRowCreator<EAuctionRequestTemplateModelValueNode> rowCreator = new MVCViewGridRowCreator<EAuctionRequestTemplateModelValueNode>((rowIdxEAuctionGrid, item) =>
                 {
 	        		MVCViewGridRow row = new MVCViewGridRow(_grdEAuctionGrid, rowIdxEAuctionGrid, null)
 	    			{
@@ -589,7 +589,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	                tdEAuctionStateCol.Elements.Add(imgWarningNoState);
 	                
 	                return row;
-				};
+				});
 
                 // Rows are produced lazily from Model.EAuctionsGrid by the row creator. The index
                 // passed in becomes the suffix of every element Id in that row, which keeps Ids
@@ -1844,7 +1844,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
                 // The client is disposed as soon as the call returns. FillModel works only on the
                 // response message, not on the open channel.
-                using (var serviceClient = new TenderingServiceClient())
+                using (var serviceClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     var request = new InitWidgetAuctionModelRequestMessage((Fenlalio.CommonLibrary.SOA.IRequestCaller)CurrentUserContext);
 

@@ -5,10 +5,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 
     using Fenlalio.CommonLibrary.Common.Entities;
-    using Fenlalio.CommonLibrary.Messages.Core;
     using Fenlalio.CommonLibrary.MetaModels.Core;
-    using Fenlalio.CommonLibrary.MetaModels.Enum;
-    using Fenlalio.CommonLibrary.MetaModels.Tagging;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

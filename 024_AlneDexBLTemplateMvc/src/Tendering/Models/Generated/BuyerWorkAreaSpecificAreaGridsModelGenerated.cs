@@ -1,10 +1,8 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 {
 	using System.Web.UI;
-	using Fenlalio.CommonLibrary.Factory;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.TemplateRuntime.Common;
 	
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
@@ -15,7 +13,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 	using Fenlalio.ReferenceData.Mvc.Core.Models;
 	using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 	using AlneDex.Mvc.Marketplace.Eauctions.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+	using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 
 	
 	

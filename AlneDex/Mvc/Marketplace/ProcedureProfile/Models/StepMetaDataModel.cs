@@ -23,6 +23,10 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(Options);
             StepUniqueName = new StringValueNode();
             AddChildNode(StepUniqueName);
+            PPI = new StringValueNode();
+            AddChildNode(PPI);
+            ExecutedOptionName = new StringValueNode();
+            AddChildNode(ExecutedOptionName);
         }
 
         public StringValueNode DocState { get; set; }
@@ -39,6 +43,12 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 
         // The step's unique name in its profile.
         public StringValueNode StepUniqueName { get; set; }
+
+        // The procedure profile instance the step belongs to (the auctions widget names it on the e-auction request it creates).
+        public StringValueNode PPI { get; set; }
+
+        // The option of the step the user chose when an action ran (the auctions widget clears it with the action it records).
+        public StringValueNode ExecutedOptionName { get; set; }
 
         // The value of a parameter of the step's action of that type (an action type name of the procedure documents' configuration, as
         // the profile configures it), or null when the step has no such

@@ -9,5 +9,47 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions
     [DataContract]
     public class EAuctionRequestTemplateDataContract
     {
+        // The members the auctions widget's rows show.
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string Market { get; set; }
+
+        [DataMember]
+        public string ExternalId { get; set; }
+
+        [DataMember]
+        public DateTime? EAuctionCreatedDate { get; set; }
+
+        [DataMember]
+        public DateTime? EAuctionPublishedDate { get; set; }
+
+        [DataMember]
+        public DateTime? EAuctionStartDate { get; set; }
+
+        [DataMember]
+        public DateTime? EAuctionEndDate { get; set; }
+
+        [DataMember]
+        public string EAuctionTypeLabel { get; set; }
+
+        [DataMember]
+        public string EAuctionVersionLabel { get; set; }
+
+        [DataMember]
+        public int? EAuctionRequestState { get; set; }
+
+        [DataMember]
+        public string StateLabel { get; set; }
+
+        [DataMember]
+        public int? EAuctionState { get; set; }
+
+        [DataMember]
+        public string EAuctionStateLabel { get; set; }
     }
 }

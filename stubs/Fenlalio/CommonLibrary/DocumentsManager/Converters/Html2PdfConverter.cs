@@ -21,6 +21,12 @@ namespace Fenlalio.CommonLibrary.DocumentsManager.Converters
             Landscape = landscape;
         }
 
+        // In portrait (part 024's auctions widget's print).
+        public Html2PdfConverter(HttpRequestBase request, ControllerContext controllerContext, ViewDataDictionary viewData)
+            : this(request, controllerContext, viewData, false)
+        {
+        }
+
         public bool Landscape { get; }
 
         public string Body => body.ToString();

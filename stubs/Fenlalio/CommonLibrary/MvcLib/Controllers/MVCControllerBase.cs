@@ -538,6 +538,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             WriteRedirectToAction(writer, area, controller, action, parameters, false);
         }
 
+        // The same for an action of another application, with the arguments of its query (part 024's auctions widget hands the user
+        // to the external integration's auctions); the applications answer on this one site, so the URL is the area's.
+        protected void WriteRedirectToAction(HtmlTextWriter writer, string applicationName, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, bool newWindow)
+        {
+            var parameters = new Dictionary<string, object>();
+            if (arguments != null)
+                foreach (var argument in arguments)
+                    parameters[argument.Name] = argument.Value is Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> wrapper ? wrapper.Value : argument.Value;
+            WriteRedirectToAction(writer, areaName, controllerName, actionName, parameters, newWindow);
+        }
+
         // Whether an action answered nothing of its own (no result, or an empty one).
         protected bool IHttpResponseIsEmptyResult(ActionResult result)
         {

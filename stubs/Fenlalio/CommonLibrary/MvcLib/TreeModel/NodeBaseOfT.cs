@@ -194,6 +194,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             childNodes.AddRange(ordered);
         }
 
+        // Puts the child nodes in the reverse order of the given key.
+        public void OrderChildNodesByDescending<TKey>(Func<T, TKey> key)
+        {
+            List<T> ordered = childNodes.OrderByDescending(key).ToList();
+            childNodes.Clear();
+            childNodes.AddRange(ordered);
+        }
+
         public virtual bool Validate()
         {
             return NodeValidation.Validate(this);

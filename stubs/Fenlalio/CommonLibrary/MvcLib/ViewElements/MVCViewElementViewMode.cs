@@ -8,6 +8,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         ReadOnly,
         DetailView,
         Print,
-        Hidden
+        Hidden,
+        // The print version of an element (part 024's auctions widget's PDF).
+        PrinterFriendly = Print
     }
 }

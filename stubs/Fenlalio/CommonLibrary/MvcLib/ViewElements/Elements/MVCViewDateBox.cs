@@ -60,6 +60,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             PatternDefault1 = Default,
             // ... the day alone, as part 024's budgets widget names it (a budget's creation date).
             VeryShort = Default,
+            // ... the day with its hour and minute, as part 024's auctions widget names it (an auction's dates).
+            ddMMMyyyyHHmm = DateTimeHourAndMinuteInterval,
             // A day and a time, as the contract notice management's date filters name it.
             DATEANDTIME = DateTime,
             // A day with its hour, as the contract notice management's result rows show their dates.

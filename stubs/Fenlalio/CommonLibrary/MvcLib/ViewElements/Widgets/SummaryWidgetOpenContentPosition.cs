@@ -22,6 +22,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         OnControl = Content,
         TitleBar = BelowTitle,
         // Part 024's procedure assessment edit: its summary opens after (below) it.
-        AFTER = BELOW
+        AFTER = BELOW,
+        // Part 024's auctions widget: its content opens from its right edge.
+        StartRight = Right
     }
 }

@@ -245,5 +245,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         HINT = Hint,
         DATAMODEL = TextProcessingExtra + 5,
         ServiceData = TextProcessingExtra + 6,
+        // The scope of a grid column's values (part 024's auctions widget translates its rows' states and types in it).
+        Column = TextProcessingExtra + 7,
     }
 }

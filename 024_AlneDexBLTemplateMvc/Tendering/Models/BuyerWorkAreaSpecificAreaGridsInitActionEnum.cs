@@ -1,0 +1,16 @@
+// Stand-in for the product's own generated code (not in the first commit): the init actions of the BuyerWorkAreaSpecificAreaGrids screen
+// (its blocks), as its generated controller and model name them.
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    public enum BuyerWorkAreaSpecificAreaGridsInitActionEnum
+    {
+        AwardsBlock,
+        BuyerCatalogBlock,
+        ComparativeMapsBlock,
+        ContractsBlock,
+        EauctionBlock,
+        EvaluationBlock,
+        NegotiationBlock,
+        RepliesBlock
+    }
+}

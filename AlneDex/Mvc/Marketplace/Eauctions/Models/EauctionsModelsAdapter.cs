@@ -1,0 +1,45 @@
+// Stand-in for the product's own code: the adapter between the e-auctions' models and their data contracts (part 024's auctions
+// widget).
+namespace AlneDex.Mvc.Marketplace.Eauctions.Models
+{
+    using AlneDex.Services.Marketplace.Contracts.Eauctions;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    public static class EauctionsModelsAdapter
+    {
+        // A row per e-auction request given (the auctions widget's lists), in a new list when none is given.
+        public static NodeBase<EAuctionRequestTemplateModelValueNode> Transform(NodeBase<EAuctionRequestTemplateModelValueNode> list, CustomListDataContract<EAuctionRequestTemplateDataContract> dcs)
+        {
+            list = list ?? new NodeBase<EAuctionRequestTemplateModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (EAuctionRequestTemplateDataContract dc in dcs)
+                list.AddChildNode(new EAuctionRequestTemplateModelValueNode(Transform((EAuctionRequestTemplateModel)null, dc)));
+            return list;
+        }
+
+        // An e-auction request, into the given model (a new one when none is given).
+        public static EAuctionRequestTemplateModel Transform(EAuctionRequestTemplateModel model, EAuctionRequestTemplateDataContract dc)
+        {
+            model = model ?? new EAuctionRequestTemplateModel();
+            if (dc == null)
+                return model;
+            model.UniqueIdentifier.Value = dc.UniqueIdentifier;
+            model.Reference.Value = dc.Reference;
+            model.Market.Value = dc.Market;
+            model.ExternalId.Value = dc.ExternalId;
+            model.EAuctionCreatedDate.Value = dc.EAuctionCreatedDate;
+            model.EAuctionPublishedDate.Value = dc.EAuctionPublishedDate;
+            model.EAuctionStartDate.Value = dc.EAuctionStartDate;
+            model.EAuctionEndDate.Value = dc.EAuctionEndDate;
+            model.EAuctionTypeLabel.Value = dc.EAuctionTypeLabel;
+            model.EAuctionVersionLabel.Value = dc.EAuctionVersionLabel;
+            model.EAuctionRequestState.Value = dc.EAuctionRequestState;
+            model.StateLabel.Value = dc.StateLabel;
+            model.EAuctionState.Value = dc.EAuctionState;
+            model.EAuctionStateLabel.Value = dc.EAuctionStateLabel;
+            return model;
+        }
+    }
+}

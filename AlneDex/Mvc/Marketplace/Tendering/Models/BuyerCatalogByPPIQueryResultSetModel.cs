@@ -1,0 +1,11 @@
+// Stand-in for the product's own code: a buyer catalog of a procedure profile instance, as part 024's buyer work area grids model holds it (no member is read yet).
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    [Serializable]
+    public class BuyerCatalogByPPIQueryResultSetModel : MVCEntityModelBase
+    {
+    }
+}
