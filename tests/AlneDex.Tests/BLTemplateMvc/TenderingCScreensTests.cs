@@ -2,6 +2,7 @@ namespace AlneDex.Tests.BLTemplateMvc
 {
     using System.Collections.Generic;
     using System.Collections.Specialized;
+    using System.Linq;
     using System.Net;
     using System.Text.RegularExpressions;
     using System.Web;
@@ -280,6 +281,43 @@ namespace AlneDex.Tests.BLTemplateMvc
                 CreditManagementHelper.CompanyCredits(refused.CurrentUserContext.CurrentCompanyCode) + 1);
             Assert.That(refused.Confirm(new FormCollection()), Is.InstanceOf<ViewResult>());
             Assert.That(refused.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // The e-auction copy dialog works on the auctions widget's model: without it, it closes; on it, Edit shows the widget's
+        // auctions to choose from; copying with none chosen is refused with the dialog's warning, a chosen one goes to the business-line
+        // Eauctions service, whose plain stand-in reports no success (the dialog shows its error and stays open); ordering by reference
+        // puts the auctions in descending order, then, asked again, in ascending order.
+        [Test]
+        public void TheEAuctionCopyNeedsAChosenAuctionAndOrdersTheAuctionsByReference()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/CopyEAuctionSupportViewSupport/Edit", out status));
+
+            // As for the budgets widget's refresh: an encoder set keeps Mono from reading the web configuration as this process's.
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new CopyEAuctionSupportViewSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = new WidgetAuctionModel(WidgetAuctionInitActionEnum.Index, null);
+            controller.Model.EAuctionsForModalDialog.Value = AlneDex.Mvc.Marketplace.Eauctions.Models.EauctionsModelsAdapter.Transform(null,
+                new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestTemplateDataContract>
+                {
+                    new AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestTemplateDataContract { UniqueIdentifier = "EA1", Reference = "A-1", EAuctionRequestState = 0 },
+                    new AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestTemplateDataContract { UniqueIdentifier = "EA2", Reference = "B-2", EAuctionRequestState = 0 },
+                });
+            Assert.That(controller.Edit(), Is.InstanceOf<ViewResult>());
+
+            Assert.That(controller.CopyEAuction(""), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.EauctionsMessages.WidgetNoSelectedEAuctionRequests.Value }));
+
+            Assert.That(controller.CopyEAuction("EA1"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Model.SelectedIds.Value.Select(id => id.Value), Is.EqualTo(new[] { "EA1" }));
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.EauctionsMessages.CopyEAuctionsError.Value));
+
+            controller.CopyEAuctionGridOrderBy("EAuctionReferenceCol", null, "");
+            Assert.That(controller.Model.EAuctionsForModalDialog.Value.Select(a => a.Value.Reference.Value), Is.EqualTo(new[] { "B-2", "A-1" }));
+            StringAssert.Contains("id=\"grdCopyEAuctionGrid\"", output.ToString());
+            controller.CopyEAuctionGridOrderBy("EAuctionReferenceCol", null, "");
+            Assert.That(controller.Model.EAuctionsForModalDialog.Value.Select(a => a.Value.Reference.Value), Is.EqualTo(new[] { "A-1", "B-2" }));
         }
 
         // The dialog to go on despite validation errors works on the comparative analysis edit's model: without it, it closes; on it,

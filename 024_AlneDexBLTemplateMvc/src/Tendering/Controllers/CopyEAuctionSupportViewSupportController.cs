@@ -7,17 +7,12 @@ using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewArguments;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Messages;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using AlneDex.BLTemplate.Mvc.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Archive.Linq.Queries;
-using AlneDex.BusinessItemLibrary.MetaModel.Queries;
-using Fenlalio.CommonLibrary.SOA.Queries;
-using AlneDex.BusinessItemLibrary.MVC.ContentControllers;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.BLTemplate.Services.Contracts.Eauctions;
 

@@ -62,6 +62,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             VeryShort = Default,
             // ... the day with its hour and minute, as part 024's auctions widget names it (an auction's dates).
             ddMMMyyyyHHmm = DateTimeHourAndMinuteInterval,
+            // ... the day alone with slashes, as part 024's e-auction copy dialog names it (an auction's dates).
+            dd_slash_MM_slash_yyyy = Default,
             // A day and a time, as the contract notice management's date filters name it.
             DATEANDTIME = DateTime,
             // A day with its hour, as the contract notice management's result rows show their dates.
