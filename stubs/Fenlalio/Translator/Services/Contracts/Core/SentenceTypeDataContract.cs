@@ -249,5 +249,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         PhasesCatalog,
         // The scope of the companies' sentences (part 024's opportunity main information dialog: its replying authority lookup).
         COMPANY,
+        // The scope of a grid column's values (part 024's auctions widget translates its rows' states and types in it).
+        Column = TextProcessingExtra + 9,
     }
 }
