@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
     [Serializable]
-    public class StepMetaDataModelValueNode : MVCModelValueNodeBase<StepMetaDataModel>
+    public class StepMetaDataModelValueNode : StepMetaDataModelValueNodeGenerated
     {
         public StepMetaDataModelValueNode()
         {

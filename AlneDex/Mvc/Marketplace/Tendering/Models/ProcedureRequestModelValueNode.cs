@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
     [Serializable]
-    public class ProcedureRequestModelValueNode : MVCModelValueNodeBase<ProcedureRequestModel>
+    public class ProcedureRequestModelValueNode : ProcedureRequestModelValueNodeGenerated
     {
         public ProcedureRequestModelValueNode()
         {

@@ -9,5 +9,19 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ProcedureRequestEnvelopeContentDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public ProcedureRequestEnvelopeContentTypeDataContract? Type { get; set; }
+
+        [DataMember]
+        public string DocumentIdentifier { get; set; }
+
+        [DataMember]
+        public string DivisionIdentifier { get; set; }
+
+        [DataMember]
+        public string LotIdentifier { get; set; }
     }
 }

@@ -9,5 +9,22 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ProcedureRequestEnvelopeDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string Label { get; set; }
+
+        [DataMember]
+        public string TranslatedLabel { get; set; }
+
+        [DataMember]
+        public int? Index { get; set; }
+
+        [DataMember]
+        public bool? IsEncrypted { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<ProcedureRequestEnvelopeContentDataContract> Content { get; set; }
     }
 }

@@ -725,6 +725,34 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 row.Render(writer);
         }
 
+        // An ajax answer's insertion of an element after the one the selector names (a table added to a list of tables).
+        protected void WriteAddElementAfter(string selector, MVCViewElement element, HtmlTextWriter writer)
+        {
+            string html;
+            using (var text = new System.IO.StringWriter())
+            {
+                using (var elementWriter = new HtmlTextWriter(text))
+                    element.Render(elementWriter);
+                html = text.ToString();
+            }
+            string id = selector != null && selector.StartsWith("#") ? selector.Substring(1) : selector;
+            writer.Write("<script>var e=document.getElementById('" + HttpUtility.JavaScriptStringEncode(id) + "');if(e){e.insertAdjacentHTML('afterend','" + HttpUtility.JavaScriptStringEncode(html) + "');}</script>");
+        }
+
+        // A check box's binding in a grid's row: yes when the id the row's node refers to (idRef) is the node's id (id).
+        protected Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<bool?> CreateValueBindingForComparingIdValue<TNode, TValue>(TNode node, Func<TNode, object> id, Func<TNode, TValue> idRef)
+        {
+            return new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() =>
+            {
+                object idValue = id(node);
+                var wrapper = idValue as Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper;
+                if (wrapper != null)
+                    idValue = wrapper.Value;
+                object refValue = idRef(node);
+                return idValue != null && refValue != null && System.Convert.ToString(idValue, System.Globalization.CultureInfo.InvariantCulture) == System.Convert.ToString(refValue, System.Globalization.CultureInfo.InvariantCulture);
+            });
+        }
+
         // An ajax answer's removal of an element of the page by its id (a row of a list).
         protected void WriteRemoveElement(HtmlTextWriter writer, string elementId)
         {

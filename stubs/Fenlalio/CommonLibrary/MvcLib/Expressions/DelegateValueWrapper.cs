@@ -15,6 +15,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             this.getter = getter;
         }
 
+        // A value decided by a rule on its arguments (another generator version's elements give their enabled state so): the rule
+        // sets the arguments' result, which is the value (none when the rule leaves it unset).
+        public DelegateValueWrapper(Action<Fenlalio.CommonLibrary.MvcLib.ViewElements.RuleValidationArgs> rule)
+        {
+            this.getter = () =>
+            {
+                var args = new Fenlalio.CommonLibrary.MvcLib.ViewElements.RuleValidationArgs();
+                rule(args);
+                return args.Result is T ? (T)(object)args.Result : default(T);
+            };
+        }
+
         // A wrapper whose delegate is given afterwards (GetValueFunc).
         public DelegateValueWrapper()
         {
@@ -35,5 +47,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         }
 
         public bool HasValue => Value != null;
+
+        // As a yes/no (an element's enabled state given as a wrapped rule by another generator version): the value read then,
+        // yes when it holds none.
+        public static implicit operator bool(DelegateValueWrapper<T> wrapper)
+        {
+            object value = wrapper == null ? null : (object)wrapper.Value;
+            return value is bool ? (bool)value : true;
+        }
     }
 }

@@ -12,6 +12,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             Owner = node;
         }
 
+        // The identifier of a view element (a rule's arguments name the element they are asked for): its id.
+        public MVCViewElementNodeIdentifier(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement element)
+        {
+            Name = element?.Id;
+        }
+
         // An element's identity among the screen's sentences (the plan edit's buttons: its code, screen, scope and parent).
         public MVCViewElementNodeIdentifier()
         {

@@ -31,6 +31,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.createTableRow = createTableRow;
         }
 
+        private readonly Func<TNode, int, MVCViewTableRow> createIndexedTableRow;
+
+        // The row as a table row of the item and its index, with its cells (another generator version's rows: the envelope
+        // configuration's content grid): each cell becomes a column of the grid's row holding the cell's elements and the content
+        // its content creator makes.
+        public MVCViewGridRowCreator(Func<TNode, int, MVCViewTableRow> createIndexedTableRow)
+        {
+            this.createIndexedTableRow = createIndexedTableRow;
+        }
+
         private readonly Action<MVCViewGridRow, TNode> fill;
 
         // The row made here and filled by the function given (its cells add themselves to it: MVCViewGridCell), as another
@@ -84,6 +94,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                         elementsColumn.Elements.Add(element);
                 elementsRow.Columns.Add(elementsColumn);
                 return elementsRow;
+            }
+            if (createIndexedTableRow != null)
+            {
+                var tableRow = createIndexedTableRow(item, rowIndex);
+                var cellsRow = new MVCViewGridRow(grid, rowIndex) { Controller = grid?.Controller };
+                if (tableRow?.Cells != null)
+                    foreach (MVCViewTableCell cell in tableRow.Cells)
+                    {
+                        var cellColumn = new MVCViewGridColumn(cellsRow) { Id = cell.Id, ParentElement = cellsRow, Controller = cell.Controller };
+                        if (cell.ChildElements != null)
+                            foreach (MVCViewElement element in cell.ChildElements)
+                                cellColumn.Elements.Add(element);
+                        var content = cell.ContentCreator?.Invoke();
+                        if (content != null)
+                            cellColumn.Elements.Add(content);
+                        cellsRow.Columns.Add(cellColumn);
+                    }
+                return cellsRow;
             }
             if (fill != null)
             {

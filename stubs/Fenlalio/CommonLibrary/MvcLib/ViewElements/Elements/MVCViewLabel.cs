@@ -35,6 +35,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The label of an element (another generator version's grid rows wrap their check box in it): it is for that element. The
+        // optional elementForm, which no call passes, keeps a label made on nothing to the forms above.
+        public MVCViewLabel(MVCViewElement element, bool elementForm = true)
+        {
+            For = element;
+        }
+
         // Id of the field the label is for.
         public string AssociatedElementId { get; set; }
 
@@ -47,6 +54,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             if (!string.IsNullOrEmpty(AssociatedElementId))
                 writer.AddAttribute(HtmlTextWriterAttribute.For, AssociatedElementId);
+            else if (For != null && !string.IsNullOrEmpty(For.Id))
+                writer.AddAttribute(HtmlTextWriterAttribute.For, For.Id);
             if (PreventClientSideTranslation)
                 writer.AddAttribute("translate", "no");
             base.AddAttributesToRender(writer);
@@ -54,5 +63,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         // The label's identifier within a grid's repeated row (its name and the row's index), which the generated rows give it.
         public string RepeaterIdentifier { get; set; }
+
+        // The element the label is for (another generator version's grid rows wrap their check box in its label): written as the
+        // label's for, when no associated id is given.
+        public MVCViewElement For { get; set; }
+
+        // The elements the label holds, written after its text (the check box it wraps).
+        public MVCViewElementCollection<MVCViewElement> ViewElements { get; set; }
+
+        protected override void WriteChildren(HtmlTextWriter writer)
+        {
+            base.WriteChildren(writer);
+            if (ViewElements != null)
+                foreach (MVCViewElement element in ViewElements)
+                    element?.Render(writer);
+        }
     }
 }

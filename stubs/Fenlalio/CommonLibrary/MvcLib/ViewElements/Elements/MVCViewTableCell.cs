@@ -52,6 +52,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public System.Web.UI.WebControls.Unit Height { get; set; }
 
+        // Makes the cell's content when the cell is written (another generator version's grid rows): written after its child elements.
+        public System.Func<MVCViewElement> ContentCreator { get; set; }
+
+        protected override void WriteChildren(HtmlTextWriter writer)
+        {
+            base.WriteChildren(writer);
+            if (ContentCreator != null)
+                ContentCreator()?.Render(writer);
+        }
+
         protected override string TagName => "td";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)

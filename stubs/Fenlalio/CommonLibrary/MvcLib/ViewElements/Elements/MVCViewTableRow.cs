@@ -44,6 +44,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewTableCellCollection Cells { get; set; }
 
+        // Whether the row shows as selected, and as the default one (another generator version's grid rows; read when the grid's
+        // row is made of it).
+        public System.Func<bool> IsSelected { get; set; }
+
+        public System.Func<bool> IsDefault { get; set; }
+
         public System.Web.UI.WebControls.Unit Height { get; set; }
 
         // A row that holds the context cells of a flat tree row (the team edit's member rows).

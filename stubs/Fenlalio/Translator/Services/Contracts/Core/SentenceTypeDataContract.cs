@@ -245,5 +245,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         HINT = Hint,
         DATAMODEL = TextProcessingExtra + 5,
         ServiceData = TextProcessingExtra + 6,
+        // The scope of a value's texts (part 024's envelope configuration: yes/no as words) and of the interface's.
+        Value = TextProcessingExtra + 7,
+        Interface = TextProcessingExtra + 8,
     }
 }

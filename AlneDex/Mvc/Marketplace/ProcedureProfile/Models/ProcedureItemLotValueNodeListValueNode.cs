@@ -1,0 +1,29 @@
+// Stand-in for the product's own generated code: the node holding the list of a procedure's lots. In this version of the models
+// the screens' models hold that list as the framework's list of key-value pairs (KeyValuePairModelValueNodeCollectionValueNode): the
+// envelope configuration's fill reaches it through this type, which sets and reads the pairs of the node it is made from.
+namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
+{
+    using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+
+    public class ProcedureItemLotValueNodeListValueNode
+    {
+        private readonly KeyValuePairModelValueNodeCollectionValueNode node;
+
+        private ProcedureItemLotValueNodeListValueNode(KeyValuePairModelValueNodeCollectionValueNode node)
+        {
+            this.node = node;
+        }
+
+        public NodeBase<KeyValuePairModelValueNode> Value
+        {
+            get { return node.Value; }
+            set { node.Value = value; }
+        }
+
+        public static explicit operator ProcedureItemLotValueNodeListValueNode(KeyValuePairModelValueNodeCollectionValueNode node)
+        {
+            return node == null ? null : new ProcedureItemLotValueNodeListValueNode(node);
+        }
+    }
+}
