@@ -377,6 +377,62 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages.Select(m => m.ToString()), Has.Member("Assessment created sussessfully!"));
         }
 
+        // The envelope configuration of a request, as the procedure edit's links open it (Update?requestId=..): the business-line
+        // Tendering service's plain stand-in gives no envelope, and the page shows its form with no envelope table in it.
+        [Test]
+        public void TheEnvelopeConfigurationOpensOnARequestWithNoEnvelope()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ProcedureRequestEnvelopeConfig/Update?requestId=5", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Envelopes List", body);
+            StringAssert.Contains("id=\"btnAddEnvelopeGen\"", body);
+            StringAssert.Contains("<td id=\"tdEnvelopesRepeaterContainer\" class=\"RequestEnvelopesTableContainer\"></td>", body);
+        }
+
+        // An envelope added while the page already shows envelope tables (the last one numbered 3) is drawn as table 4, put after
+        // table 3, and the request's envelope count goes to 4.
+        [Test]
+        public void AnEnvelopeAddedAfterOthersIsDrawnAfterTheLastTable()
+        {
+            var answer = new System.IO.StringWriter();
+            var model = new ProcedureRequestEnvelopeConfigModel(null, null);
+            var envelope = new ProcedureRequestEnvelopeModel();
+            envelope.Id.Value = 21;
+            envelope.Index.Value = 1;
+            envelope.TranslatedLabel.Value = "Technical";
+            envelope.IsEncrypted.Value = true;
+            model.EnvelopeInEdition.Value = envelope;
+            model.LastEnvelopeIndex.Value = 3;
+            var controller = InRequest(new ProcedureRequestEnvelopeConfigController(), model, answer);
+
+            controller.OnEnvelopeAdded();
+
+            string written = answer.ToString();
+            StringAssert.Contains("getElementById('tblEnvelopeItem_3')", written);
+            StringAssert.Contains("insertAdjacentHTML('afterend'", written);
+            StringAssert.Contains("tblEnvelopeItem_4", written);
+            StringAssert.Contains("&#39;Technical&#39; (Encrypted: True)", written);
+            Assert.That(model.LastEnvelopeIndex.Value, Is.EqualTo(4));
+        }
+
+        // Removing the selected contents of an envelope under a credits rule the company's credits do not cover is refused with the
+        // screen's credits message, and nothing is written.
+        [Test]
+        public void RemovingEnvelopeContentUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var answer = new System.IO.StringWriter();
+            var controller = InRequest(new ProcedureRequestEnvelopeConfigController(), new ProcedureRequestEnvelopeConfigModel(null, null), answer);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ProcedureRequestEnvelopeConfig.ProcedureRequestEnvelopeConfig.RemoveSelectedContent",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            controller.RemoveSelectedContent("true|5,false|6", 21, 1);
+
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(answer.ToString(), Is.Empty);
+        }
+
         private static ReplyAnalysisModel Analysis(string uniqueIdentifier)
         {
             var analysis = new ReplyAnalysisModel();
@@ -386,6 +442,23 @@ namespace AlneDex.Tests.BLTemplateMvc
 
         // The reply assessment edit on the model given, in a request whose answer it writes to (the assessment's content it redraws).
         private static ReplyAssessmentEditController InRequest(ReplyAssessmentEditController controller, ReplyAssessmentEditModel model, System.IO.TextWriter answer)
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            request.Setup(r => r.Form).Returns(new NameValueCollection());
+            var response = new Mock<HttpResponseBase>();
+            response.Setup(r => r.Output).Returns(answer);
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            context.Setup(c => c.Response).Returns(response.Object);
+            context.Setup(c => c.Cache).Returns(new System.Web.Caching.Cache());
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            controller.Model = model;
+            return controller;
+        }
+
+        // The envelope configuration on the model given, in a request whose answer it writes to.
+        private static ProcedureRequestEnvelopeConfigController InRequest(ProcedureRequestEnvelopeConfigController controller, ProcedureRequestEnvelopeConfigModel model, System.IO.TextWriter answer)
         {
             var request = new Mock<HttpRequestBase>();
             request.Setup(r => r.Headers).Returns(new NameValueCollection());
