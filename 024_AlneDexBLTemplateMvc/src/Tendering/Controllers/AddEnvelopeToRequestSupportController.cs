@@ -1,6 +1,5 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Common.Utils.Articles;
 
 using System;
 using System.Web;
