@@ -251,5 +251,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         COMPANY,
         // The scope of a grid column's values (part 024's auctions widget translates its rows' states and types in it).
         Column = TextProcessingExtra + 9,
+        // The scope of a value's texts (part 024's envelope configuration: yes/no as words) and of the interface's.
+        Value = TextProcessingExtra + 10,
+        Interface = TextProcessingExtra + 11,
     }
 }
