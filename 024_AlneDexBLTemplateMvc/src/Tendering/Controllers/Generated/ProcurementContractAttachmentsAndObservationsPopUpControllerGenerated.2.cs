@@ -3,7 +3,6 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.ClassTypeCatalog;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Expressions;
@@ -16,16 +15,10 @@ using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.DataValidation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.PortalModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FiltersAndSortOrders;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridModels.Strategies;
-using AlneDex.BusinessItemLibrary.MVC.Linq;
-using AlneDex.BLTemplate.Mvc.Tendering.Actions;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 using DC = AlneDex.BLTemplate.Services.Contracts.DataContracts;
@@ -34,7 +27,7 @@ using Svc = AlneDex.BLTemplate.Services.Contracts;
 #endregion
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class ProcurementContractAttachmentsAndObservationsPopUpControllerGenerated : global::AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineControllerBase<ProcurementContractAttachmentsAndObservationsPopUpModel>
+	public abstract partial class ProcurementContractAttachmentsAndObservationsPopUpControllerGenerated : global::AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<ProcurementContractAttachmentsAndObservationsPopUpModel>
 	{
 		#region Initialize Methods
 

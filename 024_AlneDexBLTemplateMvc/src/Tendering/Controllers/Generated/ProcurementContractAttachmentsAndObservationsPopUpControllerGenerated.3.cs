@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 { 
-	public abstract partial class ProcurementContractAttachmentsAndObservationsPopUpControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcurementContractAttachmentsAndObservationsPopUpModel>
+	public abstract partial class ProcurementContractAttachmentsAndObservationsPopUpControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcurementContractAttachmentsAndObservationsPopUpModel>
 	{ 
 		#region ViewElements
 

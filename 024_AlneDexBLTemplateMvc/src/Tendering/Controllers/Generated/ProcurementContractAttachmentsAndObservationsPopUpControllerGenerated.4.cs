@@ -1,16 +1,13 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
-  using Fenlalio.BusinessLine.MVC;    
   using System;
   using System.Collections.Generic;
   using System.Linq.Expressions;
   using Fenlalio.CommonLibrary;    
   using Fenlalio.CommonLibrary.Configuration;
   using Fenlalio.CommonLibrary.Helpers;
-  using Fenlalio.CommonLibrary.Translate;
   using Fenlalio.CommonLibrary.Globalization;    
   using Fenlalio.CommonLibrary.Core;
   using Fenlalio.CommonLibrary.Dal;
-  using Fenlalio.CommonLibrary.Algorithms;    
   using Fenlalio.CommonLibrary.Reporting;
   using Fenlalio.CommonLibrary.Logging;
   using System.Drawing.Imaging;    
@@ -20,7 +17,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
   using System.Drawing.Text;
   using System.Xml.Serialization;
   using Fenlalio.CommonLibrary.Transaction;
-  using Fenlalio.CommonLibrary.JobScheduler;
   using System.Data.SqlClient;
   using Newtonsoft.Json;    
   using System.Web;
@@ -33,19 +29,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
   using System.Web.Routing;    
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
   using Fenlalio.CommonLibrary.MvcLib.Common;
-  using StringExtensions = Fenlalio.CommonLibrary.MvcLib.KendoUI.StringExtensions2;    
   using Fenlalio.CommonLibrary.MvcLib.Annotations;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
   using Fenlalio.CommonLibrary.MvcLib.Models;
   using AlneDex.BLTemplate.Services.Contracts;
-  using AlneDex.BLTemplate.Mvc.Tendering.Actions;
   using AlneDex.BLTemplate.Mvc.Tendering.Models;    
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
   using Fenlalio.CommonLibrary.MvcBase.ViewElements;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.HtmlEditor;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviours;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
   using AlneDex.Mvc.Marketplace.Tendering.Models;
   using Fenlalio.CommonLibrary.MvcBase.Documents.Models;

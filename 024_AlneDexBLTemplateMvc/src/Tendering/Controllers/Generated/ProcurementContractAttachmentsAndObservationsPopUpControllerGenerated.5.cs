@@ -8,10 +8,7 @@ using Fenlalio.CommonLibrary.Common.Helpers;
 
 using Fenlalio.CommonLibrary.Helpers;
 
-using Fenlalio.CommonLibrary.PresentationLogic.Common;
 
-using Fenlalio.CommonLibrary.ServiceLogic.Common;
-using Fenlalio.CommonLibrary.ServiceLogic.Common.Filters;
 using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.MvcLib;
@@ -21,13 +18,9 @@ using Fenlalio.CommonLibrary.MvcLib.Factories;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelWrappers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Coordinates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Imports;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Masters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views;
@@ -39,23 +32,14 @@ using Fenlalio.ReferenceData.Mvc;
 using System.Web;
 using System.Web.Mvc;
 
-using AlneDex.BLTemplate.Services.Contracts.Interface;
-using AlneDex.BLTemplate.Services.Contracts.Proxy;
-using AlneDex.BLTemplate.Mvc.Common.Models.Generated.Security;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 
-using AlneDex.BLTemplate.Services.Contracts.DataContracts.Common.Filters;
-using AlneDex.BLTemplate.Services.Contracts.DataContracts.Common.Exceptions;
-using AlneDex.BLTemplate.Services.Contracts.DataContracts.Common.Helpers;
 
-using AlneDex.CommonBusiness.Services.Contracts.Interface;
-using AlneDex.CommonBusiness.Services.Contracts.Proxy;
 using AlneDex.DataSheetManager;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Extensions;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Security.Models;
     
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

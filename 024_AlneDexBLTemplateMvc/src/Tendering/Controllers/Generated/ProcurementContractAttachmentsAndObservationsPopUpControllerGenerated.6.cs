@@ -9,7 +9,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Text;
     using System.Xml.Serialization;
     using AlneDex.CommonBusiness.Mvc.Models;
-    using AlneDex.CommonBusiness.Mvc.Preferences;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
     #region ValueTypes
@@ -17,7 +16,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Int32 = System.Int32;
     using HttpPostedFileBase = System.Web.HttpPostedFileBase;
     using TimeSpan = System.TimeSpan;
-    using NWDateTime = Fenlalio.CommonLibrary.CommonTypes.NWDateTime;
     using Byte = System.Byte;
     using Boolean = System.Boolean;
     using Decimal = System.Decimal;
@@ -26,20 +24,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Guid = System.Guid;
     using Object = System.Object;
     using String = System.String;
-    using Vector2 = Fenlalio.CommonLibrary.CommonTypes.Vector2;
-    using Vector3 = Fenlalio.CommonLibrary.CommonTypes.Vector3;
-    using Vector4 = Fenlalio.CommonLibrary.CommonTypes.Vector4;
-    using Point2 = Fenlalio.CommonLibrary.CommonTypes.Vector2;
-    using Point3 = Fenlalio.CommonLibrary.CommonTypes.Vector3;
-    using Point4 = Fenlalio.CommonLibrary.CommonTypes.Vector4;
-    using R4 = Fenlalio.CommonLibrary.CommonTypes.Vector4;
     #endregion ValueTypes
 
     #region Collections
 
-    using String1DCollection = Fenlalio.CommonLibrary.Collections.PrimitiveCollection<System.String>;
-    using Int32Int32DictionaryCollection = Fenlalio.CommonLibrary.Collections.PrimitiveDictionary<System.Int32, System.Int32>;
-    using Int32StringDictionaryCollection = Fenlalio.CommonLibrary.Collections.PrimitiveDictionary<System.Int32, System.String>;
 
     #endregion Collections
 
@@ -50,8 +38,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using ProcurementContractAttachmentsAndObservationsPopUpModelGenerated = AlneDex.BLTemplate.Mvc.Tendering.Models.Generated.ProcurementContractAttachmentsAndObservationsPopUpModelGenerated;
     using Model_ProcurementContractAttachmentsAndObservationsPopUpInitActionEnum = AlneDex.BLTemplate.Mvc.Tendering.Models.ProcurementContractAttachmentsAndObservationsPopUpInitActionEnum;
 
-    using ProcurementContractAttachmentsAndObservationsPopUp_ContractAttachmentsSelectionModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ProcurementContractAttachmentsAndObservationsPopUpModel.ContractAttachmentsSelectionModel;
-    using ProcurementContractAttachmentsAndObservationsPopUp_ContractAttachmentsSelectionModelGenerated = AlneDex.BLTemplate.Mvc.Tendering.Models.Generated.ProcurementContractAttachmentsAndObservationsPopUpModelGenerated.ContractAttachmentsSelectionModelGenerated;
     
 
     using Model_ProcurementContractAttachmentsAndObservationsPopUp_CurrentProcurementContract = AlneDex.Mvc.Marketplace.Tendering.Models.ProcurementContractModel;
@@ -61,35 +47,27 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     #region Services
 
     #region FileToDownload
-    using FileToDownload = AlneDex.CommonBusiness.Services.Contracts.FileToDownload;
     #endregion FileToDownload
 
     #region IMarketplaceDataService
-    using IMarketplaceDataService = AlneDex.ProcurementProcedureProfile.Engine.Services.IProcurementProcedureProfileService;
     #endregion IMarketplaceDataService
 
     #region IMarketplaceDataServiceAdapterFactory
-    using IMarketplaceDataServiceAdapterFactory = AlneDex.ProcurementProcedureProfile.Engine.Services.IProcurementProcedureProfileServiceAdapterFactory;
     #endregion IMarketplaceDataServiceAdapterFactory
 
     #region ILoginService
-    using ILoginService = Fenlalio.CommonLibrary.Services.Contracts.ILoginService;
     #endregion ILoginService
 
     #region IPreferencesService
-    using IPreferencesService = AlneDex.CommonBusiness.Services.Contracts.IPreferencesService;
     #endregion IPreferencesService
 
     #region IPreferencesServiceAdapterFactory
-    using IPreferencesServiceAdapterFactory = AlneDex.CommonBusiness.Services.Contracts.IPreferencesServiceAdapterFactory;
     #endregion IPreferencesServiceAdapterFactory
 
     #region IUserActivationService
-    using IUserActivationService = AlneDex.CommonBusiness.Services.Contracts.IUserActivationService;
     #endregion IUserActivationService
 
     #region IUserActivationServiceAdapterFactory
-    using IUserActivationServiceAdapterFactory = AlneDex.CommonBusiness.Services.Contracts.IUserActivationServiceAdapterFactory;
     #endregion IUserActivationServiceAdapterFactory
 
     #endregion Services
@@ -99,14 +77,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ExpandableValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Validators;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Html;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
     using Fenlalio.CommonLibrary.MvcLib.Grid;
@@ -114,43 +89,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.Helpers.Ajax;
 
-    using RuntimeTranslationHelper = Fenlalio.CommonLibrary.MvcLib.RuntimeTranslationHelper;
 
     using Int32ValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode;
-    using LongValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.LongValueNode;
-    using IntegerValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.IntegerValueNode;
-    using UnsignedIntegerValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.UnsignedIntegerValueNode;
     using Int64ValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode;
     using Int16ValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int16ValueNode;
-    using ShortValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ShortValueNode;
-    using UInt8ValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.UInt8ValueNode;
-    using ByteValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ByteValueNode;
     using BooleanValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode;
-    using FloatValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.FloatValueNode;
-    using DoubleValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DoubleValueNode;
     using StringValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode;
     using DecimalValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode;
-    using Vector4ValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Vector4ValueNode;
-    using Point4ValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Vector4ValueNode;
-    using Vector3ValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Vector3ValueNode;
-    using Point3ValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Vector3ValueNode;
-    using Vector2ValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Vector2ValueNode;
-    using Point2ValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Vector2ValueNode;
     using DateTimeValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DateTimeValueNode;
-    using NWDateTimeValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.NWDateTimeValueNode;
     using GuidValueNode = Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.GuidValueNode;
 
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Validators.Expression;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Conditionals;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Negations;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Conjunctions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Booleans;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Equalities;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Integers;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Strings;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Decimals;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.DateTimes;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.NWDateTimes;
 
 
     #endregion MVC 
