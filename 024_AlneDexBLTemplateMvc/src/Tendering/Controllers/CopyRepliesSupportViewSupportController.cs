@@ -1,20 +1,17 @@
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using System;
 using System.Web.Mvc;
-using AlneDex.CommonBusiness.Mvc.TableBuilder;
 using AlneDex.Services.Marketplace.Contracts.Messages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using Fenlalio.CommonLibrary.Messages;
-using AlneDex.Mvc.Marketplace.Messages.CommonViews;
 using AlneDex.Mvc.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web.Routing;
-using AlneDex.ReferenceData.Mvc.Client.SearchFilter;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.CommonBusiness.Mvc.TableBuilder;
 using AlneDex.Services.Marketplace.Contracts.Messages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using Fenlalio.CommonLibrary.Messages;
-using AlneDex.Mvc.Marketplace.Messages.CommonViews;
 using AlneDex.Mvc.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 

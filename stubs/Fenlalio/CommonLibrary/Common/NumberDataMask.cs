@@ -65,5 +65,7 @@ namespace Fenlalio.CommonLibrary.Common
         // of a variable names them (its boundaries).
         Float = Decimal,
         AdvancedDecimalDigits = NumberAsDecimalWithDecimalDigits,
+        // A money amount, as part 024's replies deletion dialog names it (a reply's total value).
+        Money = Currency,
     }
 }

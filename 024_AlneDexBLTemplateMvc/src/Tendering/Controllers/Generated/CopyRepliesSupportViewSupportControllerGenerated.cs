@@ -13,16 +13,12 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.MetaModel.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Web.UI.WebControls;
-using AlneDex.Mvc.Global.Models;
-using AlneDex.Services.Global;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Mvc.Global;
 using Fenlalio.CommonLibrary.MvcBase.Grid;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.MetaModel;
@@ -30,29 +26,23 @@ using Fenlalio.CommonLibrary.MvcLib.Toolbar;
 using Fenlalio.ReferenceData.Mvc.Client.Helpers;
 using Fenlalio.CommonLibrary.Common.MetaModel;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Mvc.Marketplace.Global.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Mvc.Marketplace.Component.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Services;
-using AlneDex.Services.Marketplace.Contracts.TenderingV2;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using AlneDex.Services.Marketplace.Contracts.Catalogue;
-using AlneDex.Mvc.Marketplace.Catalogue.Services;
-using AlneDex.Mvc.Marketplace.Component.Helpers;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Directory;
 using AlneDex.Services.Community.Contracts.Common;
-using Fenlalio.CommonLibrary.Dynamic.Delegates;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	/// <summary>
 	/// The generated code for controller ~/Areas/Tendering/Views/WidgetRepliesForSupplier/CopyRepliesSupportViewSupportView.aspx.
 	/// </summary>
-    public abstract class CopyRepliesSupportViewSupportControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.WidgetRepliesForSupplierModel>
+    public abstract class CopyRepliesSupportViewSupportControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.WidgetRepliesForSupplierModel>
     {
         #region Conts
 
@@ -304,7 +294,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 
 
-                MVCViewGridRowCreator<ProcedureReplyModelValueNode> createGridRow = (rowIdxCopyRepliesGrid, item) => {
+                MVCViewGridRowCreator<ProcedureReplyModelValueNode> createGridRow = new MVCViewGridRowCreator<ProcedureReplyModelValueNode>((rowIdxCopyRepliesGrid, item) => {
 
                     MVCViewElementNodeIdentifier nodeIdentifier = null;
 
@@ -411,7 +401,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					#endregion
 
                     return gridRow;
-                };
+                });
 
                 // One row is produced per element of ProcedureRepliesForReplyModalDialogAction
                 // through createGridRow, so an empty collection yields a grid with headers only.

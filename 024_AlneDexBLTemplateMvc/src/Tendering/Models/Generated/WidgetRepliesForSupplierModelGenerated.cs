@@ -830,7 +830,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             
             // The validator is attached after every child node exists. If it were attached
             // earlier, it could see a partly built tree during construction.
-            this.Validator = new AlneDex.BLTemplate.Mvc.Tendering.Models.Generated.WidgetRepliesForSupplierModelValidator();
+            this.Validator = new AlneDex.BLTemplate.Mvc.Tendering.Models.WidgetRepliesForSupplierModelValidator();
             
         }
     }

@@ -74,7 +74,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             DateShortWithMinutes = DateTimeHourAndMinuteInterval,
             // ... the supplier warranty view's dates: the day alone, and the day with its time.
             ddmmyyyy = Default,
-            YearMonthDayTime = DateTime
+            YearMonthDayTime = DateTime,
+            // ... the day with its time and the day with its hour and minute, as part 024's replies dialogs of the supplier's replies
+            // widget name them (a reply's last modification).
+            YMDHms = DateTime,
+            DayMonthYearWithHourAndMinutes = DateTimeHourAndMinuteInterval
         }
 
         public MVCViewDateBox()
