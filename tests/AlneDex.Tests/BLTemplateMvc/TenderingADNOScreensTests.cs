@@ -338,6 +338,36 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.DeleteBudgetsSuccess.Value));
         }
 
+        // The replies deletion dialog works on the supplier's replies widget's model (the widget is out of the build): without it, Edit
+        // closes it; on it, it opens on the widget's replies, a delete with no reply selected is refused with the dialog's warning, and two
+        // selected go to the business-line Tendering service's RemoveProcedureReplies, whose plain stand-in reports no success (the dialog
+        // shows its error and stays open).
+        [Test]
+        public void DeletingRepliesNeedsASelection()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/DeleteRepliesSupportViewSupport/Edit", out status));
+
+            var controller = InRequest(new DeleteRepliesSupportViewSupportController(), new NameValueCollection());
+            controller.Model = new WidgetRepliesForSupplierModel(null, null);
+            foreach (string id in new[] { "R1", "R2" })
+            {
+                var reply = new ProcedureReplyModel();
+                reply.UniqueIdentifier.Value = id;
+                reply.Reference.Value = "Reply " + id;
+                reply.BaseState.Value = ReplyStateDataContract.New;
+                controller.Model.ProcedureRepliesForReplyModalDialogAction.Value.AddChildNode(new ProcedureReplyModelValueNode(reply));
+            }
+            Assert.That(controller.Edit(), Is.InstanceOf<ViewResult>());
+
+            Assert.That(controller.DeleteReplies(""), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.WidgetNoSelectedReplies.Value }));
+
+            Assert.That(controller.DeleteReplies("R1,R2"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Model.SelectedIds.Value.Select(id => id.Value), Is.EqualTo(new[] { "R1", "R2" }));
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ProcedureReplyEditWithdrawReplyError.Value));
+        }
+
         // The dialog on an award with an e-auction not finished works on the award edit's model (its screen is out of the build): without
         // it, it closes; on it, it opens, and Confirm closes it and has the award edit go on creating the award.
         [Test]

@@ -468,6 +468,35 @@ namespace AlneDex.Tests.BLTemplateMvc
         }
 
         // The controller in a request with the given headers.
+        // The replies copy dialog works on the supplier's replies widget's model (the widget is out of the build): without it, Edit closes
+        // it; on it, it opens on the widget's replies, a copy with no reply selected is refused with the dialog's warning, and each of two
+        // selected goes to the business-line Tendering service's CopyReply, whose plain stand-in copies none (an error for each, the
+        // dialog staying open).
+        [Test]
+        public void CopyingRepliesNeedsASelection()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/CopyRepliesSupportViewSupport/Edit", out status));
+
+            var controller = InRequest(new CopyRepliesSupportViewSupportController(), new NameValueCollection());
+            controller.Model = new WidgetRepliesForSupplierModel(null, null);
+            foreach (string id in new[] { "R1", "R2" })
+            {
+                var reply = new AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureReplyModel();
+                reply.UniqueIdentifier.Value = id;
+                reply.Reference.Value = "Reply " + id;
+                controller.Model.ProcedureRepliesForReplyModalDialogAction.Value.AddChildNode(new AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureReplyModelValueNode(reply));
+            }
+            Assert.That(controller.Edit(), Is.InstanceOf<ViewResult>());
+
+            Assert.That(controller.CopyReplies(""), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.WidgetNoSelectedReplies.Value }));
+
+            Assert.That(controller.CopyReplies("R1,R2"), Is.InstanceOf<EmptyResult>());
+            string error = string.Format(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.CopyOfReplyError.Value, (object)null);
+            Assert.That(System.Linq.Enumerable.Count(controller.Messages, m => m == error), Is.EqualTo(2));
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
         {
             return InRequest(controller, headers, null);

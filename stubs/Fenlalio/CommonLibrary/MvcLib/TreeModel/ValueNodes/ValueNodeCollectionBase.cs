@@ -10,6 +10,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         // The nodes of the list it holds (part 024's budgets deletion counts the budgets selected so).
         public new int ChildNodesCount => Value?.ChildNodesCount ?? 0;
 
+        // The number of items in the list (part 024's replies copy dialog counts its selection so; the node itself has no children).
+        public int Count() => ChildNodesCount;
+
         // The list it holds, as the generated models read a list's state (the company feedback management's IsDirty casts its
         // lists so): none held reads as an empty list.
         public static explicit operator NodeBase<TNode>(ValueNodeCollectionBase<TNode, T> node) =>
