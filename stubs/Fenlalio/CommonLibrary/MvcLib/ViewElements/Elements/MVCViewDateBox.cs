@@ -84,7 +84,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... the day with its hour and minute, no seconds, as part 024's existing requests dialog names it (a request's phase dates).
             TimeInformNoSeconds = DateTimeHourAndMinuteInterval,
             // ... the day with its time, as part 024's existing phases dialog names it (a phase's dates).
-            dateTime = DateTime
+            dateTime = DateTime,
+            // ... the day with its time and the day with its hour and minute, as part 024's replies dialogs of the supplier's replies
+            // widget name them (a reply's last modification).
+            YMDHms = DateTime,
+            DayMonthYearWithHourAndMinutes = DateTimeHourAndMinuteInterval
         }
 
         public MVCViewDateBox()
