@@ -1,11 +1,8 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Mvc.Manager.Tendering.Widgets.Controllers;
-using AlneDex.Mvc.Manager.Tendering.Widgets.Models;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.Mvc.Marketplace.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Widgets;
 using Fenlalio.CommonLibrary.MvcLib;
 using System;
 using System.Collections.Generic;
@@ -14,22 +11,18 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Selection;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.ValueNode;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Mvc.Manager;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.Data.Tendering.DossierProcedure.Evaluator;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class BuyerWorkAreaSpecificAreaGridsController : Generated.BuyerWorkAreaSpecificAreaGridsControllerGenerated
+    public partial class BuyerWorkAreaSpecificAreaGridsController : Generated.BuyerWorkAreaSpecificAreaGridsControllerGenerated
     {
         /// <summary>
         /// Builds the replies actions menu: edit request (only while waiting with replies),

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.CommonBase;
-using Fenlalio.CommonLibrary.CommonBase.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Navigation.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -12,24 +11,15 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
-using Fenlalio.CommonLibrary.MvcLib.EntityFormats;
-using Fenlalio.Translator.Services.Implementation.Mvc;
 using Fenlalio.ReferenceData.Services.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Models.ConfirmAction;
-using Fenlalio.Translator.Services.Implementation;
-using Fenlalio.CommonLibrary.MvcLib.Lookups;
 using Fenlalio.CommonLibrary.MvcLib.Lists;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.Services.Marketplace.Contracts.MetaModel;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.Tendering.Query;
-using Fenlalio.BI.MvcLib.MachineLearning.Navigation;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Navigation;
-using AlneDex.Mvc.Marketplace.Tendering.Navigation.Generated;
 using AlneDex.Archive.Client;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

@@ -2,17 +2,14 @@ using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.BLTemplate.Mvc.Helpers.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using System.Web.UI;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using System.Collections.Generic;
-using AlneDex.Services.Marketplace.Contracts.Base;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System.Web.Mvc;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
@@ -25,21 +22,13 @@ using AlneDex.BLTemplate.Mvc.Helpers;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
     //$ID$ If you want to add additional code, it's highly recommended to do on partial class BuyerWorkAreaSpecificAreaGridsController.cs
-    public class BuyerWorkAreaSpecificAreaGridsController : BuyerWorkAreaSpecificAreaGridsControllerGenerated
+    public partial class BuyerWorkAreaSpecificAreaGridsController : BuyerWorkAreaSpecificAreaGridsControllerGenerated
     {
         #region EvaluationController items and members
 
         #endregion
 
         #region BuyerDossierWorkAreaController items and members
-
-        public override IProcedureDocumentModel CurrentDocument
-        {
-            get
-            {
-                return base.CurrentDocument;
-            }
-        }
 
         protected override ActionResult SeeMoreRepliesInternal()
         {

@@ -4,26 +4,20 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Converters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.InOut;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Crosscutting;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcLib.BIConverters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.CommonLibrary;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeView;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcBase.TreeWithGrid.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AuctionArea;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -7,13 +7,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.Common.Logging;
-    using AlneDex.BLTemplate.Services.Contracts.ServiceCallers.Tendering;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using AlneDex.BLTemplate.Services.Contracts.ServiceCalls.ProcedureProfile;
-	using AlneDex.BLTemplate.Services.Contracts.ServiceCalls.Translator;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.ProcedureProfileEngine;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcBase;
@@ -27,9 +23,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 	
-	public class BuyerWorkAreaSpecificAreaGridsController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.BuyerWorkAreaSpecificAreaGridsControllerGenerated
+	public partial class BuyerWorkAreaSpecificAreaGridsController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.BuyerWorkAreaSpecificAreaGridsControllerGenerated
 	{
-        public override StepMetaDataModel CurrentStep { get; set; }
         protected override ActionResult NegotiationBlockInternal()
         {
             // Set before the base call so that it leaves the elements uninitialized. They are

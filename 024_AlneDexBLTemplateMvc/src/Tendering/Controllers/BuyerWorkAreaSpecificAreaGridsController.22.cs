@@ -3,19 +3,12 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Collections.Generic;
 using System.Linq;
-using AlneDex.BLTemplate.Mvc.Tendering.Presenters;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
-using AlneDex.Mvc.Community.Discussion.Presenters;
 using AlneDex.Services.Community.Contracts.Discussion;
-using AlneDex.Services.Community.Contracts.Discussion.EntityHelpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.CommonBusiness.Services.Contracts.Integration.ExternalEntity;
-using AlneDex.DataSheetManager.Services.Contracts.DataSheets;
-using AlneDex.Services.Marketplace.Contracts.RequestManager;
-using AlneDex.Mvc.Marketplace.DataSheetModels;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

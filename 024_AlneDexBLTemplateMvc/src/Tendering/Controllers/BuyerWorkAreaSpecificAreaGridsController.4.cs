@@ -3,7 +3,7 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -11,7 +11,6 @@ using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ReferenceData.Business;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using Fenlalio.CommonLibrary.Collections;
@@ -29,10 +28,8 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class BuyerWorkAreaSpecificAreaGridsController : Generated.BuyerWorkAreaSpecificAreaGridsControllerGenerated
+    public partial class BuyerWorkAreaSpecificAreaGridsController : Generated.BuyerWorkAreaSpecificAreaGridsControllerGenerated
     {
-        public override StepMetaDataModel CurrentStep { get; set; }
-        public override IProcedureDocumentModel CurrentDocument { get { return Model.ProcedureDocument; } }
 
         #region Handler methods
 

@@ -17,21 +17,13 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Security.Authentication;
-using AlneDex.BLTemplate.Services.Contracts.ReferenceData;
-using AlneDex.BLTemplate.Mvc.Models.ReferenceData;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.ProcedureDocuments;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.IntentionToParticipate.Models;
-using AlneDex.Services.Marketplace.Contracts.IntentionToParticipate;
-using AlneDex.BLTemplate.Services.Contracts.IntentionToParticipate;
 using AlneDex.Mvc.Marketplace.Contract.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.BLTemplate.Services.Contracts.Review;
-using AlneDex.BLTemplate.Services.Contracts.CrossLine;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 //BEGIN_CUSTOM_CODE BuyerWorkAreaSpecificAreaGridsControllerNamespaceExtension - To extend controller namespace, add code here and set tag to true
 

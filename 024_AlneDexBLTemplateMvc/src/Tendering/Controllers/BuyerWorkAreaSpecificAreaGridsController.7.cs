@@ -4,10 +4,7 @@ using System.Web;
 using System.Web.UI;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.DataAccessObjects;
 using Fenlalio.CommonLibrary.SOA.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.QueryCommandBase;
-using Fenlalio.CommonLibrary.MvcLib.Abstract;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -16,29 +13,23 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Columns;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Data;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Rows;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Buttons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Panels;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.DocumentsManager.Services;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.ProcurementProcedureDocuments;
-using AlneDex.BLTemplate.Mvc.ViewElements;
-using Fenlalio.BI.MvcLib.Controls.Models;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class BuyerWorkAreaSpecificAreaGridsController : BuyerWorkAreaSpecificAreaGridsControllerGenerated
+    public partial class BuyerWorkAreaSpecificAreaGridsController : BuyerWorkAreaSpecificAreaGridsControllerGenerated
     {
         protected override ActionResult AwardPrintPDFInternal()
         {

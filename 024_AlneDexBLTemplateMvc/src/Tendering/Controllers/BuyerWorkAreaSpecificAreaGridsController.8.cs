@@ -8,14 +8,11 @@ using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controller;
-using Fenlalio.CommonLibrary.MvcLib.Controller.ResultModel;
 using Fenlalio.CommonLibrary.MvcBase.Translation;
 
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Mvc.Common.Models.Global;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;

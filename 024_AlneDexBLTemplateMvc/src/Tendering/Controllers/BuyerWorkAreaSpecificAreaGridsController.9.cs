@@ -15,9 +15,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Community.Companies.Views;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using AlneDex.Mvc.ReferenceData.Views;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.ReferenceData.Mvc.Client.Azure;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.DataSheetManager;
 using Fenlalio.ReferenceData.Services.Contracts;
@@ -30,12 +28,11 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.Mvc.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Views;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-	public class BuyerWorkAreaSpecificAreaGridsController : BuyerWorkAreaSpecificAreaGridsControllerGenerated
+	public partial class BuyerWorkAreaSpecificAreaGridsController : BuyerWorkAreaSpecificAreaGridsControllerGenerated
 	{
 		#region ComparativeMaps methods overrides
 

@@ -15,18 +15,12 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using System.Web.UI;
-using Fenlalio.BI.MvcLib.Extensions;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Marketplace.DocumentTemplateManager.Models;
-using Fenlalio.CommonLibrary.MvcLib.CustomHtmlHelpers.Modal;
-using Fenlalio.CommonLibrary.MvcLib.CustomHtmlHelpers.SelectFile;
-using AlneDex.BLTemplate.Services.Contracts.DataSheetManager;
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.MetaModel;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -6,25 +6,13 @@ using System.Web.Mvc;
 using Newtonsoft.Json.Linq;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.Internal;
-using AlneDex.BLTemplate.Mvc.Tendering.Presenters;
 using AlneDex.BLTemplate.Mvc.Tendering.Resources;
-using AlneDex.DataSheetManager.CrossCutting.MetaDataDescription;
-using AlneDex.DataSheetManager.CrossCutting.Primitives;
-using AlneDex.DataSheetManager.CrossCutting.Standardization;
-using AlneDex.DataSheetManager.CrossCutting.UndefinedArea;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.RemoteServices.Aggregates.ProcurementProcedure;
-using AlneDex.ProcurementProcedures.Services.Contracts;
-using AlneDex.Services.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.BI.MvcLib.Charts.MetaModel.Visualization;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Region;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Attribute = AlneDex.DataSheetManager.CrossCutting.MetaDataDescription.Attribute;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

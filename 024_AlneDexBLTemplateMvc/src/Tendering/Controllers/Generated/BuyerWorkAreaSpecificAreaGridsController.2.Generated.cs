@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Providers;
-using Fenlalio.CommonLibrary.MvcLib.StateBag;
 using Fenlalio.CommonLibrary.MvcLib.Translations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -25,7 +24,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using MetaModelsApi = AlneDex.ProcurementProcedureDocuments.MetaModel.EntitiesMetaModel.Api;
 using ServicesContract = AlneDex.BLTemplate.Services;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

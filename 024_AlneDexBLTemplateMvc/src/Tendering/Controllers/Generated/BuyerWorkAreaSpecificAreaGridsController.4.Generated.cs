@@ -1,40 +1,22 @@
 using Newtonsoft.Json;
-using AlneDex.BLTemplate.Mvc.DataSheetModel;
 using AlneDex.BLTemplate.Mvc.Common.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.DataContracts;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.ServiceOperations;
-using AlneDex.CommonBusiness.Mvc.Marketplace.Common.Memberships;
-using AlneDex.CommonBusiness.Services.Contracts.Marketplace.Common.Memberships.DataContracts;
-using AlneDex.CommonBusiness.Services.Contracts.Marketplace.Common.Memberships.ServiceOperations;
-using AlneDex.CommonBusiness.Services.Contracts.Tendering.ServiceOperations;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Buyer.DocumentVersions.DataContracts.LateBindings;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Buyer.DocumentVersions.ServiceOperations.LateBindings;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Common.Documents.ServiceOperations.LateBindedDocuments;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Services.Community.Contracts.Common.News.ServiceOperations;
-using AlneDex.Services.Marketplace.Contracts.Bidirectional.Tendering.DataContracts;
-using AlneDex.Services.Marketplace.Contracts.Bidirectional.Tendering.ServiceOperations;
 using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Localization.Translator;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataSheetExportLib;
-using Fenlalio.CommonLibrary.MvcLib.DataSheetExportLib.DataSheetNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ObjectElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using NotificationCategory = AlneDex.Services.Community.Contracts.Common.News.DataContracts.NotificationCategory;
 
 // ReSharper disable once CheckNamespace
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

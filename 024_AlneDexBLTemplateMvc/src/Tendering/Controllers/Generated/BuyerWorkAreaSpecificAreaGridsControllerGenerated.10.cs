@@ -8,14 +8,10 @@ using Fenlalio.CommonLibrary.Translations;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Patterns.TypeEnum;
 using Fenlalio.CommonLibrary.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Definitions;
 using Fenlalio.CommonLibrary.Services.Contracts.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.EndPoints;
-using Fenlalio.CommonLibrary.Models.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -26,35 +22,20 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Documents;
-using Fenlalio.CommonLibrary.MetaModels.Expressions;
-using Fenlalio.CommonLibrary.MetaModels.ExpressionsV3;
-using Fenlalio.CommonLibrary.MetaModels.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.RichClients;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.RichClients.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizards.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.Masks;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Resources.Expressions;
 
-using AlneDex.Mvc.Marketplace.MetaModel.Core.BuyerDossier;
-using AlneDex.Mvc.Marketplace.Services.Core.BuyerDossier;
 using AlneDex.Mvc.Marketplace.Core;
-using Fenlalio.Mvc.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 
-using AlneDex.Mvc.Marketplace.Tendering.Core;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.ViewBags;
-using AlneDex.Mvc.Marketplace.Tendering.ViewBags.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewBags;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewBags.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 

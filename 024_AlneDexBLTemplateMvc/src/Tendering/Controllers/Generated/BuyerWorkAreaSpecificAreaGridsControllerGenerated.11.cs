@@ -3,54 +3,26 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Collections.Generic;
 	using System.Web.Mvc;
 
-	using Fenlalio.CommonLibrary.Common.Descriptions.MetaModel.Contracts.Descriptors;
-	using Fenlalio.CommonLibrary.Common.Descriptions.MetaModel.Contracts.Descriptors.Aspects;
-	using Fenlalio.CommonLibrary.Common.Descriptions.MetaModel.Contracts.Enums;
-	using Fenlalio.CommonLibrary.Common.Descriptions.MetaModel.Contracts.ValueDescription;
-	using Fenlalio.CommonLibrary.Common.Descriptions.MetaModel.Model;
-	using Fenlalio.CommonLibrary.Common.Descriptions.MetaModel.Model.Aspects;
-	using Fenlalio.CommonLibrary.Common.Descriptions.MetaModel.Model.Builder;
 	using Fenlalio.CommonLibrary.EntitiesBase.Contracts;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.CustomPages.Business;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.DataViewAPI;
-	using Fenlalio.CommonLibrary.MvcLib.DomainSpecification;
 	using Fenlalio.CommonLibrary.MvcLib.Enums;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.FilterView;
-	using Fenlalio.CommonLibrary.MvcLib.Helpers.MenuSystem;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers.Navigation;
-	using Fenlalio.CommonLibrary.MvcLib.Helpers.Validation;
 	using Fenlalio.CommonLibrary.MvcLib.Security;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlGenerators;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DevExtreme;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Searching;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-	using Fenlalio.CommonLibrary.MvcLib.WebUtils.Cache;
-	using Fenlalio.CommonLibrary.MvcLib.WebUtils.Upload;
 	using Fenlalio.CommonLibrary.Options;
 	using Fenlalio.CommonLibrary.Services.Contracts.Attributes;
 
-	using IForm = Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms.IForm;
-	using Fenlalio.CommonLibrary.Common.BinaryContent;
-    using Fenlalio.CommonLibrary.MvcLib.Debug;
     using Fenlalio.CommonLibrary.MvcLib.Navigation;
-    using AlneDex.CommonBusiness.MetaModel.Contracts.DomainSpecification;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Attributes;
-    using AlneDex.CommonBusiness.MetaModel.Models.ArchiveDevelopment;
-	using AlneDex.CommonBusiness.Contracts.Entities.ArchiveDevelopment;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Builder;
-	using AlneDex.CommonBusiness.MetaModel.Models.Tendering;
-	using AlneDex.CommonBusiness.Contracts.Entities.Tendering;
-	using Fenlalio.CommonLibrary.MvcLib.DataSheet;
 
 	/// <summary>
 	/// Partial class <see cref="System.Web.Mvc.Controller"/> for an automatically generated "BuyerWorkAreaSpecificAreaGrids", 

@@ -3,16 +3,11 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.CommonBusiness.Services.Contracts.ServicesParameters;
-using AlneDex.BusinessItemLibrary.DAL.DataRepository.Generic;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Controllers;
-using Fenlalio.CommonLibrary.DataSources;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.ModelBase;
-using Fenlalio.CommonLibrary.ModelBinders;
-using Fenlalio.CommonLibrary.Modules.Mappers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -20,43 +15,25 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.View;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
 using Fenlalio.CommonLibrary.MvcLib.Wizards;
-using Fenlalio.CommonLibrary.WebBase.Controllers;
-using AlneDex.BLTemplate.Mvc.Common.Extensions;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Common;
 using AlneDex.Mvc.Marketplace.Common.Models;
-using AlneDex.Mvc.Marketplace.Common.Models.Calendar;
 using AlneDex.Mvc.Marketplace.Helpers;
-using AlneDex.Mvc.Marketplace.MemberVendor.Models;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Factories;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Personal;
-using AlneDex.Mvc.Marketplace.Wizards;
-using AlneDex.Mvc.Marketplace.Wizards.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
     /// Work area containing multiple grids related with contracts management.
     /// </summary>
-    public abstract class BuyerWorkAreaSpecificAreaGridsControllerGenerated : BuyerDossierDocumentControllerBase<BuyerWorkAreaSpecificAreaGridsModel>
+    public abstract partial class BuyerWorkAreaSpecificAreaGridsControllerGenerated : BuyerDossierDocumentControllerBase<BuyerWorkAreaSpecificAreaGridsModel>
     {
-        #region Area Name
-
-        /// <summary>
-        /// Area Name
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-
-        #endregion Area Name
-
 #pragma warning disable 1591
 
         /// <summary>

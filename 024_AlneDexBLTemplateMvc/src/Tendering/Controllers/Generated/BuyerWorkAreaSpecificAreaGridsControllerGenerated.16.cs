@@ -5,7 +5,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using AlneDex.Mvc.Marketplace.Helpers;
     using AlneDex.Mvc.Marketplace.Shared;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.NW.Marketplace.MetaModel.Constants;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using System;
@@ -16,23 +15,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.Common.Security;
     using Fenlalio.CommonLibrary.Core;
-    using Fenlalio.CommonLibrary.Core.DbEntityLoader;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.MetaModel;
-    using Fenlalio.CommonLibrary.Entities.MetaModel.Validation;
-    using Fenlalio.CommonLibrary.Entities.StandardOperations;
-    using Fenlalio.CommonLibrary.Entities.StandardOperations.Entities;
-    using Fenlalio.CommonLibrary.Entities.StandardOperations.Lookup;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.Metrics.MetaModels;
-    using Fenlalio.CommonLibrary.Metrics.Models;
-    using Fenlalio.CommonLibrary.MvcBase.ActionProviders;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.StandardOperations.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -41,29 +30,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Services.Contracts.CommonLibrary;
     
     
-    public abstract class BuyerWorkAreaSpecificAreaGridsControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.BuyerDossierDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerWorkAreaSpecificAreaGridsModel> {
-        private const string AREA_NAME = "Tendering";
-        
-        protected MVCViewSummaryWidget _sumContractsInfo;
-        
-        protected MVCViewDiv _divContractsHeaderActions;
-        
-        protected MVCViewContextMenu _cmContractActionsContextMenu;
-        
-        protected MVCViewButton _btnCreateContractButton;
-        
-        public override string AreaName {
-            get {
-                return "Tendering";
-            }
-        }
-        
-        public override string ControllerName {
-            get {
-                return "BuyerWorkAreaSpecificAreaGrids";
-            }
-        }
-        
+    public abstract partial class BuyerWorkAreaSpecificAreaGridsControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.BuyerDossierDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerWorkAreaSpecificAreaGridsModel> {
         public virtual MVCViewSpan InitializeContractStateColContractStateSpanElement(MVCViewElement contractStateColColumn, ProcurementContractBuyerDossierWidgetQueryResultSetModelValueNode item, int rowIdxContractGrid) {
             MVCViewSpan contractStateColContractStateSpan = new MVCViewSpan(null);
             contractStateColContractStateSpan.Controller = this;

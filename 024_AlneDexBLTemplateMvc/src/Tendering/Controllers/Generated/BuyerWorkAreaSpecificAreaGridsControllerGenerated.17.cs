@@ -22,36 +22,22 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DocumentOperations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Scripts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Config.Trees;
 
-using Vortal.Translator.Services.Contracts.Messages;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tasks;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Constants;
-using AlneDex.Archive.Client.Constants.DocumentRepository;
-using AlneDex.Archive.Client.Constants.ModelConfig;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Validations;
-using AlneDex.ProcurementProcedureProfile.MetaModel.ModelConfig.DossierDocument;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Validations;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Features;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Features.Configuration;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
 using Vortal.ReferenceData.Mvc;
-using Vortal.ReferenceData.Mvc.Models;
-using Vortal.ReferenceData.Mvc.Constants;
-using Vortal.ReferenceData.Mvc.Models.Attributes;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;

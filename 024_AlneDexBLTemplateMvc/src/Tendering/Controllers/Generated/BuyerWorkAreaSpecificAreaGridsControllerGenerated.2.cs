@@ -8,36 +8,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Configurations;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.EntitiesBase.Bll.LegacyConversions.Native;
-	using Fenlalio.CommonLibrary.EntitiesBase.Communication.EntityOperation;
-	using Fenlalio.CommonLibrary.EntitiesBase.Communication.EntityOperation.EntityOperationCore;
 	using Fenlalio.CommonLibrary.EntitiesBase.Security;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MetaModels.Configurations;
-	using Fenlalio.CommonLibrary.MetaModels.DataMalling;
-	using Fenlalio.CommonLibrary.MetaModels.Downloading;
-	using Fenlalio.CommonLibrary.MetaModels.Internal_MetaModels;
 	using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Communication;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContentResults;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.MvcElements.DirectCall;
-	using Fenlalio.CommonLibrary.MvcLib.MvcElements.Generic.References;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.LazyDataTables;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeGridDataSource.Caching;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeGridDataSource.Configuration;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeGridDataSource.Queries;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeGridDataSoure;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeGridDataSoure.External;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.DossierViewer;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeGridDataSource;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trigger;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -45,15 +26,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.Server;
-	using MarketplaceConvert = AlneDex.Mvc.Marketplace.Converters.TypesConvert;
-	using MarketplaceContentProvider = AlneDex.Mvc.Marketplace.Communication.MarketplaceContentProvider;
-	using PORDConvert = AlneDex.ProcurementProcedureProfile.Engine.Mvc.TypesConvert;
-	using PORDContentProvider = AlneDex.ProcurementProcedureProfile.Engine.Mvc.Communication.PORDContentProvider;
 	using CommunityHelpers = AlneDex.Mvc.Community.Helpers;
-	using AlneDex.Mvc.Community.Communication;
-	using AlneDex.DataSheetManager.Server;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.PowerGridDataSource;
 	
 	public abstract partial class BuyerWorkAreaSpecificAreaGridsControllerGenerated : BuyerDossierDocumentControllerBase<BuyerWorkAreaSpecificAreaGridsModel> {
 		

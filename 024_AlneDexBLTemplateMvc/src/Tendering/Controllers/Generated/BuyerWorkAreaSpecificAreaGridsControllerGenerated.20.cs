@@ -1,11 +1,9 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Interceptor;
     using System;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Client;
-    using Fenlalio.CommonLibrary.MvcLib.Comparisons;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -13,14 +11,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dojo;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factories;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Processors;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Processors.ViewElementProcessors;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.Translator.Core.Services.Contracts;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.DocumentsManager.MetaModels;
     using Fenlalio.CommonLibrary.DocumentsManager;
@@ -31,32 +25,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Services.Contracts;
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.ProcurementProcedureProfile.Engine;
-    using AlneDex.ProcurementProcedureProfile.Entities;
     using AlneDex.Common.Mvc;
     using AlneDex.Mvc.Marketplace;
-    using AlneDex.Mvc.Marketplace.Comparisons;
-    using AlneDex.Mvc.Marketplace.EntitiesBase;
-    using AlneDex.Mvc.Marketplace.EntitiesBase.ValueNodes;
-    using AlneDex.Mvc.Marketplace.Exceptions;
     using AlneDex.Mvc.Marketplace.Models;
-    using AlneDex.ProcurementProcedureProfile.Engine.Attributes;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using Fenlalio.ReferenceData.Core.Entities;
     using Fenlalio.CommonLibrary.Services;
     using AlneDex.Services.Community;
     using AlneDex.Services.Marketplace;
-    using AlneDex.ProcurementProcedureDocuments.Entities;
-    using AlneDex.ProcurementProcedureDocuments.Entities.MetaModels;
     using AlneDex.CommonBusiness.Services;
-    using Fenlalio.BI.MvcModels;
-    using Fenlalio.CommonLibrary.Aspects.Logging;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.IntegrationService.InboundEvents.ModelInterfaces;
     using Fenlalio.CommonLibrary.MvcBase.Models;
-    using Fenlalio.CommonLibrary.Common.MVCApplicationContext;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.UserIdentity;
-    using Nw.BI.MvcModels;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     
     

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.AppConfig;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -9,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.EntityClasses;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

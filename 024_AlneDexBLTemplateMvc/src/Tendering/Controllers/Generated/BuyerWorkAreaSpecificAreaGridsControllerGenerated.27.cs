@@ -6,14 +6,11 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.MasterData;
-using Fenlalio.CommonLibrary.MvcLib.Miscellaneous;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.MVCTemplateControllers;
 using Fenlalio.CommonLibrary.MvcLib.Session;
 using Fenlalio.CommonLibrary.MvcLib.Storage;
 using Fenlalio.CommonLibrary.MvcLib.TableModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Interfaces;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Common;
 

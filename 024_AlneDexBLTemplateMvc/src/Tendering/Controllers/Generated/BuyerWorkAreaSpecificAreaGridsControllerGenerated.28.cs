@@ -11,17 +11,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.MvcBase.Managers;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MetaModels.Filter;
-	using Fenlalio.CommonLibrary.MetaModels.Meta;
 	using Fenlalio.CommonLibrary.MetaModels.Data;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Expressions.Generated;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.JavaScript;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.JavaScript.Generated;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.CSS;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.CSS.Generated;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -29,83 +23,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.BLTemplate.Services.Contracts.Tendering;
 	using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
 	using AlneDex.BusinessItemLibrary;
-	using AlneDex.BusinessItemLibrary.Mvc.Document;
-	using AlneDex.BusinessItemLibrary.Mvc.Extension;
 	using AlneDex.Mvc.Marketplace;
 	using AlneDex.Mvc.Marketplace.Controllers.Generated;
-	using AlneDex.Marketplace.Core.Services;
-	using AlneDex.Communication.Localization;
-	using AlneDex.CommonBusiness.Business.Localization;
-	using AlneDex.ProcurementProcedureProfile.Engine.Core.Services;
 	using AlneDex.Archive.Client;
 	using Fenlalio.CommonLibrary.DocumentsManager;
-	using AlneDex.BusinessItemLibrary.Document.BusinessToBU.Print;
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.Configuration;
-	using AlneDex.ReferenceData.Core.Caching;
-	using AppContext = AlneDex.CommonBusiness.Services.Contracts.AppContext;
 	using Fenlalio.CommonLibrary.MvcLib.Managers;
 	using AlneDex.Archive.Utils;
 	
 	public abstract partial class BuyerWorkAreaSpecificAreaGridsControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.BuyerDossierDocumentControllerBase<BuyerWorkAreaSpecificAreaGridsModel>
 	{
-		/// <summary>
-		/// Built by InitializeExternalProposalCreatingAutoRefreshElement on each
-		/// CheckReplyCreateState call before it is used.
-		/// </summary>
-		protected MVCViewAutoRefresh _arfExternalProposalCreatingAutoRefresh;
-		
-		/// <summary>
-		/// The argument fields hold per-request values for the matching internal methods. A
-		/// controller instance serves one request, so they are not shared between callers.
-		/// </summary>
-		private System.Nullable<int> _repliesPrintPDFindex;
-		private string _repliesPrintPDFNodeId;
-		
-		private System.Nullable<int> _contractsPrintPDFindex;
-		private string _contractsPrintPDFNodeId;
-		
-		private string _onLotSelectedPopupModelKey;
-		
-		private string _checkReplyCreateStateExternalProposalUniqueIdentifier;
-		
-		private System.Nullable<int> _downloadONLVFilesindex;
-		private string _downloadONLVFilesNodeId;
-		
-		private System.Nullable<int> _awardPrintPDFindex;
-		private string _awardPrintPDFNodeId;
-		
-		private System.Nullable<int> _changeNegotiationRoundSelectedRound;
-		
-		private string _redirectToAwardInNewWindowDocUniqueIdentifier;
-		
-		private string _redirectToComparativeAnalysisInNewWindowDocUniqueIdentifier;
-		
-		private string _redirectToContractInNewWindowDocUniqueIdentifier;
-		private string _redirectToContractInNewWindowAwardUniqueIdentifier;
-		private string _redirectToContractInNewWindowBuyerDossierUniqueIdentifier;
-		private System.Nullable<long> _redirectToContractInNewWindowId;
-		
-		private string _redirectToEvaluationSheetInNewWindowDocUniqueIdentifier;
-		/// <summary>
-		/// ViewName and ScreenCode hold the same value. Changing one without the other breaks the
-		/// label lookup in InitModelInternal or the view resolution in every action.
-		/// </summary>
-		public override string ViewName
-		{
-			get
-			{
-				return "BuyerWorkAreaSpecificAreaGrids";
-			}
-		}
-		
-		public override string ScreenCode
-		{
-			get
-			{
-				return "BuyerWorkAreaSpecificAreaGrids";
-			}
-		}
-		
 		/// <summary>
 		/// Initializes the elements, then the view actions, and renders the shared view. Overrides
 		/// that change elements should keep this order, because view actions are set up after the
@@ -123,7 +49,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		}
 		
 		[AcceptVerbs(HttpVerbs.Post)]
-		[AlneDex.BLTemplate.Mvc.Tendering.ControllerAttributes.Generated.BuyerWorkAreaSpecificAreaGridsCreateEvaluationSheetAuthorizationAttribute]
+		[AlneDex.BLTemplate.Mvc.Tendering.Controllers.BuyerWorkAreaSpecificAreaGridsCreateEvaluationSheetAuthorizationAttribute]
 		public ActionResult CreateEvaluationSheet()
 		{
 			// The EmptyResult is only replaced when the action runs or the request is not AJAX.
@@ -163,7 +89,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		}
 		
 		[AcceptVerbsAttribute((System.Web.Mvc.HttpVerbs.Post))]
-		[AlneDex.BLTemplate.Mvc.Tendering.ControllerAttributes.Generated.BuyerWorkAreaSpecificAreaGridsCreateExternalProposalAuthorizationAttribute]
+		[AlneDex.BLTemplate.Mvc.Tendering.Controllers.BuyerWorkAreaSpecificAreaGridsCreateExternalProposalAuthorizationAttribute]
 		public ActionResult CreateExternalProposal()
 		{
 			// Same gate as CreateEvaluationSheet: the attribute authorizes the request, then the

@@ -2,7 +2,6 @@ using System;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcBase.MVCModelLib;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -21,7 +20,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MvcBase.MVCModelLib;
 
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -40,27 +38,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 
-	using AlneDex.Mvc.Marketplace.Profiles;
-	using AlneDex.Mvc.Marketplace.Profiles.Models;
-	using AlneDex.Mvc.Marketplace.Profiles.Controllers;
 
 	using AlneDex.ReferenceData.Mvc;
 	using AlneDex.ReferenceData.Mvc.Models;
-	using AlneDex.ReferenceData.Mvc.Controllers;
 
-	using AlneDex.ModuleRegistry.Mvc.Tasking;
-	using AlneDex.ModuleRegistry.Mvc.Tasking.Models;
-	using AlneDex.ModuleRegistry.Mvc.Tasking.Controllers;
 
-	using AlneDex.ModuleRegistry.Mvc.EditorParts;
-	using AlneDex.ModuleRegistry.Mvc.EditorParts.Models;
-	using AlneDex.ModuleRegistry.Mvc.EditorParts.Controllers;
 
 	using AlneDex.CommonBusiness.Mvc;
 
-	using AlneDex.ModuleRegistry.Mvc.PersonProfile;
-	using AlneDex.ModuleRegistry.Mvc.PersonProfile.Models;
-	using AlneDex.ModuleRegistry.Mvc.PersonProfile.Controllers;
 
 
 	using AlneDex.BusinessItemLibrary.MVC;
@@ -69,7 +54,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
-	using AlneDex.ModuleRegistry.Mvc.SecurityTables;
 
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using AlneDex.CommonBusiness.Services.Contracts;
@@ -79,7 +63,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.DataSheetManager;
-	using Fenlalio.CommonLibrary.DomainServices;
 
 
 	public abstract partial class BuyerWorkAreaSpecificAreaGridsControllerGenerated : BuyerDossierDocumentControllerBase<BuyerWorkAreaSpecificAreaGridsModel>
