@@ -21,6 +21,7 @@ using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
+using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Contract.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;

@@ -264,8 +264,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// The row creator is called with a zero-based or framework-defined row index and
 				// the award item for that row. The index is forwarded unchanged to every element
 				// initializer so each can build row-specific names.
-				global::Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.GetAwardsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode> _grdAwardGridRowCreator;
-				_grdAwardGridRowCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.GetAwardsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode>(delegate (int rowIdxAwardGrid, AlneDex.Mvc.Marketplace.Tendering.Models.GetAwardsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode item)
+				global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.GetAwardsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode> _grdAwardGridRowCreator;
+				_grdAwardGridRowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.GetAwardsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode>(delegate (int rowIdxAwardGrid, AlneDex.Mvc.Marketplace.Tendering.Models.GetAwardsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode item)
 				{
 					global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow rowAwardGridRow;
 					rowAwardGridRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._grdAwardGrid, rowIdxAwardGrid);

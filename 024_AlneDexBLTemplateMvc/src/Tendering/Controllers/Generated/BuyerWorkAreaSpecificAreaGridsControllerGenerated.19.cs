@@ -304,7 +304,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // The creator is called once per result item, with the item's row index. It builds
                 // one row of six cells in header order, each holding one element produced by that
                 // column's Initialize method for the item and index.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode> generated = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode>(((rowIdxComparativeAnalysisGrid, item)  => 
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode> generated = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.GetComparativeAnalysisByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode>(((rowIdxComparativeAnalysisGrid, item)  => 
           {
             // The row index goes into the row so that each row's elements stay distinct when they
             // are rendered and posted back.

@@ -191,7 +191,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 					System.Collections.Generic.List<object> _sentenceValues = new System.Collections.Generic.List<object>();
 					StringFormatValueWrapper _values_CAST = ((StringFormatValueWrapper)(this._spnSpanCreatingReply.Text));
 					foreach (var _value0_0 in _values_CAST.Values) {
-						_sentenceValues.Add(new Fenlalio.CommonLibrary.MvcLib.Expressions.Tuple<string, string>(string.Empty, (_value0_0.HasValue ? _value0_0.Value : string.Empty)));
+						_sentenceValues.Add(new Fenlalio.CommonLibrary.Tuple<string, string>(string.Empty, (_value0_0.HasValue ? _value0_0.Value : string.Empty)));
 					}
 					this._spnSpanCreatingReply.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(_sentenceValues);
 				}
@@ -236,7 +236,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 					System.Collections.Generic.List<object> _sentenceValues = new System.Collections.Generic.List<object>();
 					StringFormatValueWrapper _values_CAST = ((StringFormatValueWrapper)(this._spnSpanSuccessElements.Text));
 					foreach (var _value0_0 in _values_CAST.Values) {
-						_sentenceValues.Add(new Fenlalio.CommonLibrary.MvcLib.Expressions.Tuple<string, string>(string.Empty, (_value0_0.HasValue ? _value0_0.Value : string.Empty)));
+						_sentenceValues.Add(new Fenlalio.CommonLibrary.Tuple<string, string>(string.Empty, (_value0_0.HasValue ? _value0_0.Value : string.Empty)));
 					}
 					this._spnSpanSuccessElements.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(_sentenceValues);
 				}

@@ -374,7 +374,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // index. Each row inherits the grid's IsVisible value. The columns must be added
                 // in the same order as the header columns, because each body cell names its header
                 // through HeaderId.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<BuyerDossierWorkAreaProposalListModelValueNode> repliesListGridRowCreator = (rowIdxRepliesListGrid, item) =>
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<BuyerDossierWorkAreaProposalListModelValueNode> repliesListGridRowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<BuyerDossierWorkAreaProposalListModelValueNode>((rowIdxRepliesListGrid, item) =>
                 {
                     MVCViewGridRow _RepliesListGridRow; _grdRepliesListGrid.Rows.Add(_RepliesListGridRow = new MVCViewGridRow(_grdRepliesListGrid, rowIdxRepliesListGrid)
                     {
@@ -490,7 +490,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     // The finished row has already been added to _grdRepliesListGrid.Rows inside
                     // this lambda. The returned reference is for the caller.
                     return _RepliesListGridRow;
-                };
+                });
 
                 // The rows creator walks Model.RepliesGridList and calls repliesListGridRowCreator
                 // for each item. Rows are created when the creator runs, not here.
