@@ -338,6 +338,41 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.DeleteBudgetsSuccess.Value));
         }
 
+        // The e-auction deletion dialog works on the auctions widget's model: opened in the web application without it, it closes; on it,
+        // Edit opens on the widget's auctions, a delete with none chosen is refused with its warning, and the two chosen go in one
+        // request to the business-line Eauctions service, whose plain stand-in reports no success (its error, the dialog stays); its
+        // grid's ordering reorders the auctions and renders the grid again.
+        [Test]
+        public void DeletingEAuctionsNeedsAChosenAuction()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/DeleteEAuctionsSupportViewSupport/Edit", out status));
+
+            // As for the copy dialog's ordering: an encoder set keeps Mono from reading the web configuration as this process's.
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new DeleteEAuctionsSupportViewSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = new WidgetAuctionModel(WidgetAuctionInitActionEnum.Index, null);
+            controller.Model.EAuctionsForModalDialog.Value = AlneDex.Mvc.Marketplace.Eauctions.Models.EauctionsModelsAdapter.Transform(null,
+                new CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestTemplateDataContract>
+                {
+                    new AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestTemplateDataContract { UniqueIdentifier = "EA1", Reference = "A-1", EAuctionRequestState = 0 },
+                    new AlneDex.Services.Marketplace.Contracts.Eauctions.EAuctionRequestTemplateDataContract { UniqueIdentifier = "EA2", Reference = "B-2", EAuctionRequestState = 0 },
+                });
+            Assert.That(controller.Edit(), Is.InstanceOf<ViewResult>());
+
+            Assert.That(controller.DeleteEAuctions(""), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.EauctionsMessages.WidgetNoSelectedEAuctionRequests.Value }));
+
+            Assert.That(controller.DeleteEAuctions("EA1,EA2"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Model.SelectedIds.Value.Select(id => id.Value), Is.EqualTo(new[] { "EA1", "EA2" }));
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.EauctionsMessages.DeleteEAuctionsError.Value));
+
+            controller.DeleteEAuctionsGridOrderBy("EAuctionReferenceCol", null, "");
+            Assert.That(controller.Model.EAuctionsForModalDialog.Value.Select(a => a.Value.Reference.Value), Is.EqualTo(new[] { "B-2", "A-1" }));
+            StringAssert.Contains("id=\"grdDeleteEAuctionsGrid\"", output.ToString());
+        }
+
         // The existing requests dialog of a buyer dossier works on the buyer work area's model (its screen is out of the build): opened in
         // the web application without it, it closes; on it, View opens on the dossier's requests, and picking one (DisplayExistingRequestsModal)
         // makes it the work area's selected request, lets messages be created only for a request with a contract notice (the marketplace

@@ -6,24 +6,18 @@ using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewArguments;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Messages;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.BLTemplate.Services.Contracts.Eauctions;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using AlneDex.BLTemplate.Mvc.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Administration;
 using System;
-using Fenlalio.CommonLibrary.SOAClient;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.BusinessItemLibrary.MetaModel.Queries;
-using AlneDex.Archive.Linq.Queries;
-using AlneDex.BusinessItemLibrary.MVC.ContentControllers;
 using AlneDex.CommonBusiness.Mvc;
-using Fenlalio.CommonLibrary.SOA.Queries;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

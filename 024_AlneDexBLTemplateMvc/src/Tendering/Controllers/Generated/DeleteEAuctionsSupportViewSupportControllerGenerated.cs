@@ -17,49 +17,26 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-using Fenlalio.CommonLibrary.MvcBase.Widgets.ReferenceData;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Url;
 using Fenlalio.CommonLibrary.Exceptions.Security;
 using Fenlalio.CommonLibrary.Common.Navigation;
-using Fenlalio.CommonLibrary.BusinessLine.Helpers;
-using Fenlalio.CommonLibrary.BusinessLine.ProcedureExecution.Models;
-using AlneDex.Mvc.Marketplace.MarketplaceUsers.Models;
-using Fenlalio.CommonLibrary.MvcBase.Widgets.TypedWidgets.RelatedObjects;
-using Fenlalio.CommonLibrary.MvcBase.Widgets.TypedWidgets.Dashboards;
 using Fenlalio.CommonLibrary.Security.Models;
-using Fenlalio.CommonLibrary.MvcBase.Widgets.TypedWidgets.BusinessCounters;
-using Fenlalio.CommonLibrary.MvcBase.Widgets.TypedWidgets.Attachments;
-using Fenlalio.CommonLibrary.MvcBase.Widgets.TypedWidgets.Lineage;
 using Fenlalio.CommonLibrary.Common.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcBase.Filters;
 using Fenlalio.CommonLibrary.Security;
-using AlneDex.ProcurementProcedureProfile.Engine.Charts.MetaModel;
-using Fenlalio.CommonLibrary.Common.TransactionHandlers;
-using Fenlalio.CommonLibrary.BusinessLine;
 using AlneDex.BusinessItemLibrary.MetaModel;
-using AlneDex.Mvc.Marketplace.Schedule.Models;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
-using Fenlalio.CommonLibrary.Common.ThreadPool;
-using AlneDex.CommonBusiness.Mvc.Parameterization.Models;
-using AlneDex.CommonBusiness.Mvc.ItemDetail.Models;
-using AlneDex.CommonBusiness.Mvc.SystemManagement.Models;
-using AlneDex.CommonBusiness.Mvc.Translator.Models;
 using AlneDex.CommonBusiness.Mvc.ReferenceData.Models;
-using AlneDex.CommonBusiness.Mvc.BusinessIntelligence.Models;
 using AlneDex.CommonBusiness.Mvc.Tendering.Models;
-using AlneDex.CommonBusiness.Mvc.Marketplace.Eauctions.Models;
-using AlneDex.CommonBusiness.Mvc.Marketplace.MarketplaceUsers.Models;
 
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 
 
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Dialogs;
 using Fenlalio.CommonLibrary.MetaModels.Core;
 
 using Fenlalio.Translator.Services.Contracts.Data;
@@ -68,82 +45,9 @@ using AlneDex.Services.Marketplace.Contracts.Data;
 using Fenlalio.CommonLibrary.Services.Contracts.Data;
 
 
-using Fenlalio.CommonLibrary.MvcBase.Widgets.ReferenceData.ReferenceDataMultiDataItemSelector.Models;
-using Fenlalio.CommonLibrary.BusinessLine.AutoBuild.Search.Models;
-using Fenlalio.CommonLibrary.BusinessLine.CrossFramework.Filters;
-using AlneDex.CommonBusiness.Mvc.Attachments.Models;
-using Fenlalio.CommonLibrary.MvcBase.Widgets.ReferenceData.ReferenceDataDateSelector.Models;
-using Fenlalio.CommonLibrary.MvcBase.Widgets.ReferenceData.ReferenceDataAmountSelector.Models;
-using Fenlalio.CommonLibrary.MvcBase.Widgets.ReferenceData.ReferenceDataSelector.Models;
-using Fenlalio.CommonLibrary.MvcBase.Widgets.ReferenceData.ReferenceDataSelector.Data.Models;
-using AlneDex.CommonBusiness.Mvc.SmartForms.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Charts.MetaModel.Models.visdynvol1Version2ChartMetaModelFromDataSource.Enums;
-using AlneDex.ProcurementProcedureProfile.Engine.Charts.MetaModel.Models.OSATChartMetaModelFromDataSource.Enums;
-using Fenlalio.CommonLibrary.MvcBase.Widgets.ReferenceData.ReferenceDataCodeSelector.Models;
-using AlneDex.CommonBusiness.Mvc.Marketplace.Schedule.Models;
-using AlneDex.Mvc.Marketplace.Document.Models;
-using AlneDex.Services.Marketplace.Contracts.Data.Enums;
-using Fenlalio.CommonLibrary.MvcBase.Widgets.ReferenceData.SimpleTreeData.Models;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Menus;
-using Fenlalio.CommonLibrary.MvcLib.ContextPersistence;
-using AlneDex.Mvc.Marketplace.Document.Models.CreateNewDocumentBasedOnIntentionPublicationWidget.Enums;
-using Fenlalio.CommonLibrary.MetaModels.Core.Models.Lineage;
-
-using AlneDex.ReferenceData.Mvc.Client.ImportData.Models;
-using AlneDex.ReferenceData.Mvc.Client.Search.Models;
-using Fenlalio.BI.MVCLib.DynamicCharts.Models;
-using AlneDex.CommonBusiness.Mvc.Authentication.Models;
-using Fenlalio.CommonLibrary.MvcBase.Widgets.ReferenceData.ReferenceDataBuyingOrganisationCheckboxList.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.SecondDemand.ItemDataSheet.Models.ItemDataSheetForSecondDemandItemDataSheet;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.SecondDemand.ItemDataSheet.Models.Classification.AssetManagementDataSheetItemReferenceget;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.SecondDemand.ItemDataSheet.Models.Classification.CustomerRequestDataSheetItemReference;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.SecondDemand.ItemDataSheet.Models.Classification.AssetManagementDataSheetItemReferencesget;
-using AlneDex.LibraryOfDataAndChartsMetaModel.Engine.Charts.MetaModel.Models.Bubble1x2ChartMetaModelFromDataSource.Enums;
-using Fenlalio.CommonLibrary.MVCLib.Grids.Generated.Models;
 
 
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.DataSheets.BusinessCase.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.DataSheets.BusinessCase.Models.Reference1;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.DataSheets.BusinessCase.Models.BusinessCase;
-using AlneDex.ProcurementProcedureProfile.Engine.Charts.MetaModel.Definition;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.DataSheets.BusinessCase.Models.BusinessCase.ConcreteDefinition;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.DataSheets.BusinessCase.Models.SmartForm.Reference1;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.FirstDemand.ItemDataSheet.Models.Reference2;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.FirstDemand.ItemDataSheet.Models.SmartFormForItemDataSheetForFirstDemandItemDataSheet.Reference1;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.DataSheets.BusinessCase.Models.BusinessCase.CommonBlock;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.DataSheets.BusinessCase.Models.BusinessCase.CommonBlock.IntroductionCommonBlock;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.DataSheets.BusinessCase.Models.SmartForm.Reference2;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.FirstDemand.ItemDataSheet.Models.Reference3;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.FirstDemand.ItemDataSheet.Models.SmartFormForItemDataSheetForFirstDemandItemDataSheet.Reference2;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.ProcurementProcedure.DataSheetSmartFormManagement.Models.PublicationDataSheet.Entities.strj;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.ProcurementProcedure.DataSheetSmartFormManagement.Models.PublicationDataSheet.Entities;
-using AlneDex.ProcurementProcedureProfile.Engine.Charts.MetaModel.Models.ConcreteChartDataSetCreatingFromDataSource.ConcreteTimeLine.visdynvol1Version2;
-using AlneDex.ProcurementProcedureProfile.Engine.Charts.MetaModel.Models.ConcreteChartDataSetCreatingFromDataSource.ConcreteChart.visdynvol1Version2;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.FirstDemand.ItemDataSheet.Models.Reference1;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.FirstDemand.ItemDataSheet.Models.SmartFormForItemDataSheetForFirstDemandItemDataSheet.Reference3;
-using AlneDex.ProcurementProcedureProfile.Engine.Charts.MetaModel.Models.ConcreteChartDataSetCreatingFromDataSource.ConcreteTimeLine.OSAT;
-using AlneDex.ProcurementProcedureProfile.Engine.Charts.MetaModel.Models.ConcreteChartDataSetCreatingFromDataSource.ConcreteChart.OSAT;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.DataSheets.BusinessCase.Models.BusinessCase.CommonBlock.BudgetAndFundingCommonBlock;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.FirstDemand.ItemDataSheet.Models;
-using AlneDex.LibraryOfDataAndChartsMetaModel.Engine.Charts.MetaModel.Models.Bubble1x2ChartMetaModelFromDataSource;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.DataSheets.BusinessCase.Models.BusinessCase.CommonBlock.BudgetAndFundingCommonBlock.FundingOverview;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.FirstDemand.ItemDataSheet.Models.Reference4;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.FirstDemand.ItemDataSheet.Models.SmartFormForItemDataSheetForFirstDemandItemDataSheet.Reference4;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.DataSheets.BusinessCase.Models.BusinessCase.CommonBlock.IntroductionCommonBlock.IntroductionCommonBlock;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.DataSheets.BusinessCase.Models.BusinessCase.CommonBlock.BudgetAndFundingCommonBlock.FirstDemandSpendingPlanItemDataSheetItemReference;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.DataSheets.BusinessCase.Models.BusinessCase.CommonBlock.BudgetAndFundingCommonBlock.FirstDemandSpendingPlanItemDataSheetItemReferences;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.FirstDemand.ItemDataSheet.Models.Reference5;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.FirstDemand.ItemDataSheet.Models.SmartFormForItemDataSheetForFirstDemandItemDataSheet.Reference5;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.DataSheets.BusinessCase.Models.BusinessCase.CommonBlock.BudgetAndFundingCommonBlock.IntroductionCommonBlock;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.DataSheets.BusinessCase.Models.BusinessCase.CommonBlock.IntroductionCommonBlock.BudgetAndFundingCommonBlock;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.DataSheets.BusinessCase.Models.BusinessCase.CommonBlock.IntroductionCommonBlock.IntroductionCommonBlock.BudgetAndFundingCommonBlock;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.FirstDemand.ItemDataSheet.Models.Reference6;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.FirstDemand.ItemDataSheet.Models.SmartFormForItemDataSheetForFirstDemandItemDataSheet.Reference6;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.FirstDemand.ItemDataSheet.Models.SmartFormForItemDataSheetForFirstDemandItemDataSheet.Reference7;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.FirstDemand.ItemDataSheet.Models.Reference8;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.FirstDemand.ItemDataSheet.Models.SmartFormForItemDataSheetForFirstDemandItemDataSheet.Reference8;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.DataSheets.BusinessCase.Models.BusinessCase.CommonBlock.BudgetAndFundingCommonBlock.FirstDemandBudgetItemDataSheetItemReference;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.DataSheets.BusinessCase.Models.BusinessCase.CommonBlock.BudgetAndFundingCommonBlock.FirstDemandBudgetItemDataSheetItemReferences;
+
 
 
 
@@ -156,27 +60,12 @@ using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager.Documents;
-using Fenlalio.CommonLibrary.DocumentsManager.MetaModel.Models;
-using Fenlalio.CommonLibrary.MetaModels.Core;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.SecondDemand.ItemDataSheet.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.DataSheets.BusinessCase.Models.Reference;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;
 using Fenlalio.ReferenceData.Mvc.Search;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.ProcurementProcedure.DataSheetSmartFormManagement.Models.PublicationDataSheet;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Archive.AzureStorage;
-using AlneDex.Mvc.Community.DataProviders;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.Mvc.ControllerWidgets;
-using AlneDex.CommonBusiness.Mvc.BusinessCase;
 using AlneDex.CommonBusiness.Mvc.Document;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.FirstDemand.ItemDataSheet.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.SecondDemand.ItemDataSheet.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.DataSheets.BusinessCase.Models.Reference;
-using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CrossDomain.ProcurementProcedureFramework.CrossCutting.RelevantCVeryRelevantItemAnalysisDecisionStat.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.ProcurementProcedure.DataSheetSmartFormManagement.Models.PublicationDataSheet;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
