@@ -88,7 +88,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... the day with its time and the day with its hour and minute, as part 024's replies dialogs of the supplier's replies
             // widget name them (a reply's last modification).
             YMDHms = DateTime,
-            DayMonthYearWithHourAndMinutes = DateTimeHourAndMinuteInterval
+            DayMonthYearWithHourAndMinutes = DateTimeHourAndMinuteInterval,
+            // ... the day alone, as part 024's e-auction delete dialog names it (an auction's dates).
+            DateOnly = Default
         }
 
         public MVCViewDateBox()
