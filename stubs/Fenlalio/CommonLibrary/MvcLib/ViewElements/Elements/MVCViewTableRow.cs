@@ -44,8 +44,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewTableCellCollection Cells { get; set; }
 
-        // Whether the row shows as selected, and as the default one (another generator version's grid rows; read when the grid's
-        // row is made of it).
+        // Whether the row shows as selected, and as the default one (another generator version's grid rows set them; the grid's row
+        // made of it does not read them, so nothing shows them).
         public System.Func<bool> IsSelected { get; set; }
 
         public System.Func<bool> IsDefault { get; set; }
