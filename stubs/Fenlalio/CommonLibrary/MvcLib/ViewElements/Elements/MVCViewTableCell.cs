@@ -52,15 +52,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public System.Web.UI.WebControls.Unit Height { get; set; }
 
-        // Makes the cell's content when the cell is written (another generator version's grid rows): written after its child elements.
+        // Makes the cell's content (another generator version's grid rows): the grid's row made of the cell's row holds it after
+        // the cell's child elements (MVCViewGridRowCreator); such a cell is never written itself.
         public System.Func<MVCViewElement> ContentCreator { get; set; }
-
-        protected override void WriteChildren(HtmlTextWriter writer)
-        {
-            base.WriteChildren(writer);
-            if (ContentCreator != null)
-                ContentCreator()?.Render(writer);
-        }
 
         protected override string TagName => "td";
 
