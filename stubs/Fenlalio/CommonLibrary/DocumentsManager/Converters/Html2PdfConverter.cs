@@ -16,15 +16,10 @@ namespace Fenlalio.CommonLibrary.DocumentsManager.Converters
     {
         private readonly StringBuilder body = new StringBuilder();
 
-        public Html2PdfConverter(HttpRequestBase request, ControllerContext controllerContext, ViewDataDictionary viewData, bool landscape)
+        // In portrait unless landscape is asked (part 024's auctions widget's print asks nothing).
+        public Html2PdfConverter(HttpRequestBase request, ControllerContext controllerContext, ViewDataDictionary viewData, bool landscape = false)
         {
             Landscape = landscape;
-        }
-
-        // In portrait (part 024's auctions widget's print).
-        public Html2PdfConverter(HttpRequestBase request, ControllerContext controllerContext, ViewDataDictionary viewData)
-            : this(request, controllerContext, viewData, false)
-        {
         }
 
         public bool Landscape { get; }
