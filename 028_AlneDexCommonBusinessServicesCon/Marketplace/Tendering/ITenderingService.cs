@@ -107,6 +107,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         GetProcedureRequestByUniqueIdentifierResponseMessage GetProcedureRequestByUniqueIdentifier(GetProcedureRequestByUniqueIdentifierRequestMessage request);
 
         [OperationContract()]
+        DocumentGroupDetailSearch4WidgetResponseMessage DocumentGroupDetailSearch4Widget(DocumentGroupDetailSearch4WidgetRequestMessage request);
+
+        [OperationContract()]
         GetCompaniesAvailableToSendMessageResponseMessage GetCompaniesAvailableToSendMessage(GetCompaniesAvailableToSendMessageRequestMessage request);
 
         [OperationContract()]

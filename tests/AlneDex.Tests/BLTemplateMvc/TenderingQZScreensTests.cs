@@ -439,6 +439,76 @@ namespace AlneDex.Tests.BLTemplateMvc
             return controller;
         }
 
+        // The opportunity documents widget of a dossier: the business-line Tendering service's plain stand-in gives no document, so it
+        // opens with an empty list and no "see more"; on a model it holds (two documents of the dossier's group) each row shows its
+        // document, and only a document that no other document uses can be deleted from the group (its delete link), the other telling
+        // in how many documents it is used.
+        [Test]
+        public void TheOpportunityDocumentsWidgetOpensEmptyAndOffersToDeleteOnlyAnUnusedDocument()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/WidgetOpportunityDocuments/Index?dossierUniqueIdentifier=D1&contractNoticeUniqueIdentifier=CN1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("id=\"divWidgetOpportunityDocumentsContainer\"", page);
+            StringAssert.DoesNotContain("id=\"lnkDeleteOpportunityDocumentLink_0\"", page);
+
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new WidgetOpportunityDocumentsController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.AvoidCallingInitTransaction = true;
+            controller.Model = new WidgetOpportunityDocumentsModel(WidgetOpportunityDocumentsInitActionEnum.Index, null);
+            controller.Model.DossierUniqueIdentifier.Value = "D1";
+            controller.Model.NoAccessToCN.Value = false;
+            controller.Model.OpportunityDocuments.Value = TenderingModelsAdapter.Transform(null, new Fenlalio.CommonLibrary.SOA.CustomListDataContract<DocumentGroupDetailSearch4WidgetQueryResultSetDataContract>
+            {
+                new DocumentGroupDetailSearch4WidgetQueryResultSetDataContract { DocumentGroupDetailId = 1, DocumentId = 11, Name = "Terms.pdf", UseCount = 0, CreateDate = new System.DateTime(2026, 3, 1) },
+                new DocumentGroupDetailSearch4WidgetQueryResultSetDataContract { DocumentGroupDetailId = 2, DocumentId = 12, Name = "Annex.pdf", UseCount = 2, CreateDate = new System.DateTime(2026, 3, 2) },
+            });
+
+            // As the opportunity work area refreshes its included widget: on the widget's elements.
+            controller.InitializeElements();
+            controller.RefreshWidget("D1", "CN1");
+
+            string body = output.ToString();
+            StringAssert.Contains("Terms.pdf", body);
+            StringAssert.Contains("Annex.pdf", body);
+            StringAssert.Contains("id=\"lnkDeleteOpportunityDocumentLink_0\"", body);
+            StringAssert.DoesNotContain("id=\"lnkDeleteOpportunityDocumentLink_1\"", body);
+            StringAssert.Contains("id=\"spnMultipleUsingDocumentSpan_1\"", body);
+        }
+
+        // A document uploaded in the widget's upload dialog is added to the dossier's document group (the business-line Tendering
+        // stand-in keeps it) with the upload notice; an upload dialog that closes with no document adds nothing and says nothing.
+        [Test]
+        public void TheOpportunityDocumentsWidgetAddsAnUploadedDocumentAndNothingWithoutOne()
+        {
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new WidgetOpportunityDocumentsController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = new WidgetOpportunityDocumentsModel(WidgetOpportunityDocumentsInitActionEnum.Index, null);
+            controller.Model.DossierUniqueIdentifier.Value = "D1";
+            controller.Model.NoAccessToCN.Value = false;
+            var empty = new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentUploaderModel();
+            empty.ModelKey.Value = "upload-none";
+            empty.DocumentList.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode>();
+            controller.Model.ChildModels.Add(empty);
+
+            Assert.That(controller.OnDocUploaded("upload-none"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.Empty);
+
+            var uploader = new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentUploaderModel();
+            uploader.ModelKey.Value = "upload-one";
+            var document = new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModel();
+            document.Id.Value = 77;
+            uploader.DocumentList.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode>();
+            uploader.DocumentList.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode(document));
+            controller.Model.ChildModels.Add(uploader);
+
+            Assert.That(controller.OnDocUploaded("upload-one"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { CommonLibrarySentences.DocumentsMessages.DocumentUploadFileSuccess.Value }));
+            StringAssert.Contains("id=\"divWidgetOpportunityDocumentsContainer\"", output.ToString());
+        }
+
         // The auctions widget of a buyer's request: the business-line Tendering stand-in holds no auction and gives no action on them and
         // no right to create one, so the widget opens on its empty state: no grid, its title greyed, its actions menu disabled with
         // only the print link (copy and delete are offered to a buyer with actions).

@@ -1,16 +1,11 @@
-using AlneDex.AzureDocuments.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Services.Community.Contracts.Profile;
-using AlneDex.Services.Community.Contracts.Profile.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.EntityParsers;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.DictionaryEntities;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Elements;

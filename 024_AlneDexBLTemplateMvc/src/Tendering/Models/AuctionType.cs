@@ -575,6 +575,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     public enum WidgetOpportunityDocumentsPerspectiveEnum {
         
         Default = 0,
+        None = Default,
     }
     
     

@@ -9,5 +9,19 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class DocumentGroupDetailSearch4WidgetQueryResultSetDataContract
     {
+        [DataMember]
+        public long? DocumentGroupDetailId { get; set; }
+
+        [DataMember]
+        public long? DocumentId { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDate { get; set; }
+
+        [DataMember]
+        public int? UseCount { get; set; }
     }
 }

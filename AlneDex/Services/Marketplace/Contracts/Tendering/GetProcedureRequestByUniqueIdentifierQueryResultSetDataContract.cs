@@ -14,5 +14,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         // The request's state (Cancelled ...).
         [DataMember]
         public ProcedureRequestStateDataContract? BaseState { get; set; }
+
+        // The buyer dossier the request belongs to.
+        [DataMember]
+        public string BuyerDossierUniqueIdentifier { get; set; }
     }
 }

@@ -92,6 +92,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 
             // The notice of a download asked with no document selected (its text answers the sentence's code).
             public static TranslatorValueWrapper DocumentSelectionValidation => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.DocumentSelectionValidation", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.DocumentSelectionValidation") };
+
+            // The notice of documents uploaded (its text answers the sentence's code).
+            public static TranslatorValueWrapper DocumentUploadFileSuccess => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.DocumentUploadFileSuccess", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.DocumentUploadFileSuccess") };
+
+            // The notice of a document that its list already holds (its text answers the sentence's code).
+            public static TranslatorValueWrapper DocumentAlreadyAdded => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.DocumentAlreadyAdded", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.DocumentAlreadyAdded") };
         }
     }
 }

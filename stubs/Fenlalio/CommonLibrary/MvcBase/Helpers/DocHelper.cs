@@ -121,5 +121,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         {
             return DocumentsAvailableWithMessage(documentIds, out messageType, out message);
         }
+
+        // The message a screen shows once the upload popup closes, and whether documents that the popup was to sign are still
+        // unsigned (the callers then show the message as an error or a warning). The framework's uploader stand-in uploads and signs
+        // nothing of its own, so nothing is pending: the notice of documents uploaded.
+        public static string GetDocumentSignAndUploadMessage(Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentUploaderModel model, out bool pendingSignatures)
+        {
+            pendingSignatures = false;
+            return CommonLibrarySentences.DocumentsMessages.DocumentUploadFileSuccess.Value;
+        }
     }
 }

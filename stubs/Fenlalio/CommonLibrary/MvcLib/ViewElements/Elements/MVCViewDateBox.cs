@@ -84,7 +84,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... the day with its hour and minute, no seconds, as part 024's existing requests dialog names it (a request's phase dates).
             TimeInformNoSeconds = DateTimeHourAndMinuteInterval,
             // ... the day with its time, as part 024's existing phases dialog names it (a phase's dates).
-            dateTime = DateTime
+            dateTime = DateTime,
+            // ... the day with its hour and minute, as part 024's opportunity documents widget names it (a document's upload date).
+            dateTimeMinute = DateTimeHourAndMinuteInterval
         }
 
         public MVCViewDateBox()

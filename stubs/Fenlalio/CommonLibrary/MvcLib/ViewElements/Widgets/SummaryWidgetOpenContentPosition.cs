@@ -24,6 +24,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         // Part 024's procedure assessment edit: its summary opens after (below) it.
         AFTER = BELOW,
         // Part 024's auctions widget: its content opens from its right edge.
-        StartRight = Right
+        StartRight = Right,
+        // Part 024's opportunity documents widget: its content opens above it.
+        Up = Top
     }
 }
