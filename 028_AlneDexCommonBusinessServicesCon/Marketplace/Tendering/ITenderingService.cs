@@ -110,6 +110,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         DocumentGroupDetailSearch4WidgetResponseMessage DocumentGroupDetailSearch4Widget(DocumentGroupDetailSearch4WidgetRequestMessage request);
 
         [OperationContract()]
+        BuyerDossierGetByUniqueIdentifierResponseMessage BuyerDossierGetByUniqueIdentifier(BuyerDossierGetByUniqueIdentifierRequestMessage request);
+
+        [OperationContract()]
         GetCompaniesAvailableToSendMessageResponseMessage GetCompaniesAvailableToSendMessage(GetCompaniesAvailableToSendMessageRequestMessage request);
 
         [OperationContract()]

@@ -509,6 +509,55 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("id=\"divWidgetOpportunityDocumentsContainer\"", output.ToString());
         }
 
+        // The supplier documents widget of a buyer dossier: the business-line Tendering service's plain stand-in gives no message sent,
+        // so it opens on its "no documents sent" text with the buttons opening the recipients' dialogs.
+        [Test]
+        public void TheSupplierDocumentsWidgetOpensOnItsNoDocumentsText()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/WidgetSupplierDocuments/Index?docUniqueIdentifier=D1&isBuyerSide=true&currentPPI=PPI.1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("id=\"spnNoDocumentsSentGen\"", page);
+            StringAssert.Contains("id=\"btnbuttonOpenSuppliers\"", page);
+            StringAssert.DoesNotContain("id=\"imgNewMessageIconP2Gen_0\"", page);
+        }
+
+        // On a model it holds (a new message sent to a supplier, and a supplier's reply already read) each row shows its state's icon;
+        // sending the documents of a dossier that the marketplace does not know (its plain stand-in) sends nothing and opens no message.
+        [Test]
+        public void TheSupplierDocumentsWidgetShowsEachMessagesStateAndSendsNothingForAnUnknownDossier()
+        {
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new WidgetSupplierDocumentsController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.AvoidCallingInitTransaction = true;
+            controller.Model = new WidgetSupplierDocumentsModel(WidgetSupplierDocumentsInitActionEnum.Index, null);
+            controller.Model.DocUniqueIdentifier.Value = "D1";
+            controller.Model.IsBuyerSide.Value = true;
+            controller.Model.IsSendingInterested.Value = false;
+            var sent = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Interests.BuyerDossierGetDocumentsSentRecipientQueryResultSetDataContract>
+            {
+                new AlneDex.Services.Community.Contracts.Interests.BuyerDossierGetDocumentsSentRecipientQueryResultSetDataContract { MessageId = 1, MessageSubject = "Clarified drawings", MessageDate = new System.DateTime(2026, 3, 1), MessageState = Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract.New, IsReply = false, SupplierCode = "SUP1" },
+                new AlneDex.Services.Community.Contracts.Interests.BuyerDossierGetDocumentsSentRecipientQueryResultSetDataContract { MessageId = 2, MessageSubject = "Signed annex", MessageDate = new System.DateTime(2026, 3, 2), MessageState = Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract.Read, IsReply = true, SupplierCode = "SUP2" },
+            };
+            controller.Model.SuppliersSentList.Value = TenderingModelsAdapter.Transform(null, sent);
+            controller.Model.SuppliersSentListGrid.Value = TenderingModelsAdapter.Transform(null, sent);
+
+            controller.RefreshWidget("D1", true, null, "PPI.1");
+
+            string body = output.ToString();
+            StringAssert.Contains("Clarified drawings", body);
+            StringAssert.Contains("Signed annex", body);
+            StringAssert.Contains("id=\"imgNewMessageIconP2Gen_0\"", body);
+            StringAssert.DoesNotContain("id=\"imgNewMessageIconP2Gen_1\"", body);
+
+            var sending = new System.IO.StringWriter();
+            controller = InRequest(controller, new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, sending);
+            Assert.That(controller.SendDocuments(), Is.InstanceOf<EmptyResult>());
+            StringAssert.DoesNotContain("ProcedureMessage", sending.ToString());
+            Assert.That(controller.Messages, Is.Empty);
+        }
+
         // The auctions widget of a buyer's request: the business-line Tendering stand-in holds no auction and gives no action on them and
         // no right to create one, so the widget opens on its empty state: no grid, its title greyed, its actions menu disabled with
         // only the print link (copy and delete are offered to a buyer with actions).

@@ -13,8 +13,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.Entities.Enums;
-using Fenlalio.CommonLibrary.Common.Enumerator;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.SOA;
@@ -211,7 +209,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                     // The business transaction process info must be filled on the request before
                     // it is sent, so the service receives it with the send call.
-                    ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request, ProcedureOriginSideDataContract.BuyerSide, TenderingModelsAdapter.Transform(null, buyerDossierInfo.QueryResult));
+                    AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request, ProcedureOriginSideDataContract.BuyerSide, TenderingModelsAdapter.Transform(null, buyerDossierInfo.QueryResult));
 
                     response = svc.BuyerDossierSendDocumentsMessage(request);
                 }

@@ -646,6 +646,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     public enum WidgetSupplierDocumentsPerspectiveEnum {
         
         Default = 0,
+        Perspective1 = Default,
     }
     
     

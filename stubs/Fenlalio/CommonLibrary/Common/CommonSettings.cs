@@ -12,6 +12,9 @@ namespace Fenlalio.CommonLibrary.Common
 
         public static string SystemCompanyCode => ConfigurationManager.AppSettings["SystemCompanyCode"];
 
+        // The name of the marketplace the application serves (the setting "MarketPlaceName"), the release of its message boxes' addresses.
+        public static string MarketPlaceName => ConfigurationManager.AppSettings["MarketPlaceName"];
+
         // The code of the portal the application serves (the setting "PortalCode").
         public static string PortalCode => ConfigurationManager.AppSettings["PortalCode"];
 

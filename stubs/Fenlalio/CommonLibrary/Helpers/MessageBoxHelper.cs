@@ -9,5 +9,12 @@ namespace Fenlalio.CommonLibrary.Helpers
         {
             return string.Join("/", new[] { marketplaceName, owner, objectIdentifier }) + (qualifiers == null || qualifiers.Length == 0 ? string.Empty : "/" + string.Join("/", qualifiers));
         }
+
+        // The box of an owner alone (a company's, on the marketplace), as part 024's supplier documents widget addresses a recipient
+        // that is not interested in the procedure: the marketplace's name and the owner, joined by '/'.
+        public static string BuildMessageBoxAddress(string marketplaceName, string owner)
+        {
+            return string.Join("/", new[] { marketplaceName, owner });
+        }
     }
 }

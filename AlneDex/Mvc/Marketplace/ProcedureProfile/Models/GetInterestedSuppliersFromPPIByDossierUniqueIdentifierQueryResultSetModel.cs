@@ -14,10 +14,20 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(InterestedCompanyCode);
             InterestedCompanyName = new StringValueNode();
             AddChildNode(InterestedCompanyName);
+            OpportunityDossierUniqueIdentifier = new StringValueNode();
+            AddChildNode(OpportunityDossierUniqueIdentifier);
+            OpportunityDossierPPI = new StringValueNode();
+            AddChildNode(OpportunityDossierPPI);
         }
 
         public StringValueNode InterestedCompanyCode { get; set; }
 
         public StringValueNode InterestedCompanyName { get; set; }
+
+        // The supplier's opportunity dossier on the procedure and its procedure profile instance (part 024's supplier documents widget
+        // addresses its messages to them).
+        public StringValueNode OpportunityDossierUniqueIdentifier { get; set; }
+
+        public StringValueNode OpportunityDossierPPI { get; set; }
     }
 }

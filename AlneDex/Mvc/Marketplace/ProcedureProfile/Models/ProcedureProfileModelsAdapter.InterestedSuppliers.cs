@@ -22,6 +22,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
                 var model = new GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModel();
                 model.InterestedCompanyCode.Value = dc.InterestedCompanyCode;
                 model.InterestedCompanyName.Value = dc.InterestedCompanyName;
+                model.OpportunityDossierUniqueIdentifier.Value = dc.OpportunityDossierUniqueIdentifier;
+                model.OpportunityDossierPPI.Value = dc.OpportunityDossierPPI;
                 list.AddChildNode(new GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode(model));
             }
             return list;

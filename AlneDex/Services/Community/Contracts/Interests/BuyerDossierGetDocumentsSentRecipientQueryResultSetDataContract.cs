@@ -9,5 +9,22 @@ namespace AlneDex.Services.Community.Contracts.Interests
     [DataContract]
     public class BuyerDossierGetDocumentsSentRecipientQueryResultSetDataContract
     {
+        [DataMember]
+        public long? MessageId { get; set; }
+
+        [DataMember]
+        public string MessageSubject { get; set; }
+
+        [DataMember]
+        public DateTime? MessageDate { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract? MessageState { get; set; }
+
+        [DataMember]
+        public bool? IsReply { get; set; }
+
+        [DataMember]
+        public string SupplierCode { get; set; }
     }
 }

@@ -15,5 +15,12 @@ namespace AlneDex.Services.Community.Contracts.Interests
 
         [DataMember]
         public string InterestedCompanyName { get; set; }
+
+        // The supplier's opportunity dossier on the procedure and its procedure profile instance.
+        [DataMember]
+        public string OpportunityDossierUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string OpportunityDossierPPI { get; set; }
     }
 }

@@ -14,5 +14,8 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
         // The suppliers interested in a dossier's procedure (part 024's message recipients selection).
         [OperationContract()]
         GetInterestedSuppliersFromPPIByDossierUniqueIdentifierResponseMessage GetInterestedSuppliersFromPPIByDossierUniqueIdentifier(GetInterestedSuppliersFromPPIByDossierUniqueIdentifierRequestMessage request);
+
+        [OperationContract()]
+        GetRelatedPPIMarketplaceForOpportunityPPIResponseMessage GetRelatedPPIMarketplaceForOpportunityPPI(GetRelatedPPIMarketplaceForOpportunityPPIRequestMessage request);
     }
 }

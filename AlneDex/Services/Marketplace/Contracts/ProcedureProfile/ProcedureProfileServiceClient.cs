@@ -28,5 +28,23 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
                 this.Channel.AfterRequest("Marketplace.ProcedureProfile.GetInterestedSuppliersFromPPIByDossierUniqueIdentifier", request);
             }
         }
+
+        public virtual GetRelatedPPIMarketplaceForOpportunityPPIResponseMessage GetRelatedPPIMarketplaceForOpportunityPPI(GetRelatedPPIMarketplaceForOpportunityPPIRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.ProcedureProfile.GetRelatedPPIMarketplaceForOpportunityPPI", request);
+                return this.Channel.Service.GetRelatedPPIMarketplaceForOpportunityPPI(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.ProcedureProfile.GetRelatedPPIMarketplaceForOpportunityPPI", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.ProcedureProfile.GetRelatedPPIMarketplaceForOpportunityPPI", request);
+            }
+        }
     }
 }

@@ -11,5 +11,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     {
         [DataMember]
         public string UniqueIdentifier { get; set; }
+
+        // The request's reference.
+        [DataMember]
+        public string Reference { get; set; }
     }
 }
