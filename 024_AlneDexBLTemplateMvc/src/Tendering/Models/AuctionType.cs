@@ -575,6 +575,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     public enum WidgetOpportunityDocumentsPerspectiveEnum {
         
         Default = 0,
+        None = Default,
     }
     
     
@@ -645,6 +646,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     public enum WidgetSupplierDocumentsPerspectiveEnum {
         
         Default = 0,
+        Perspective1 = Default,
     }
     
     

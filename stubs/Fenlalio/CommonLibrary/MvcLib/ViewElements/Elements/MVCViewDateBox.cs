@@ -90,7 +90,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             YMDHms = DateTime,
             DayMonthYearWithHourAndMinutes = DateTimeHourAndMinuteInterval,
             // ... the day alone, as part 024's e-auction delete dialog names it (an auction's dates).
-            DateOnly = Default
+            DateOnly = Default,
+            // ... the day with its hour and minute, as part 024's opportunity documents widget names it (a document's upload date).
+            dateTimeMinute = DateTimeHourAndMinuteInterval
         }
 
         public MVCViewDateBox()
