@@ -22,9 +22,7 @@ using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Alignment;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Skinning;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services;
@@ -40,7 +38,6 @@ using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.Services.Marketplace.Contracts.Dossiers;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
@@ -53,7 +50,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// redirects). Each action writes its script or markup into the response and returns an
     /// EmptyResult.
     /// </summary>
-    public class WidgetRepliesForSupplierController : Generated.WidgetRepliesForSupplierControllerGenerated
+    public partial class WidgetRepliesForSupplierController : Generated.WidgetRepliesForSupplierControllerGenerated
     {
         /// <summary>
         /// Registers what to do In the initialization of the Model fill.

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib.Views.Models;
-using Fenlalio.CommonLibrary.MvcLib.MvcHelpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 

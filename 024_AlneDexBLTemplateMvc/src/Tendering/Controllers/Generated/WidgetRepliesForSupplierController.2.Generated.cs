@@ -5,13 +5,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Linq;
 
 	using global::Fenlalio.CommonLibrary.MvcLib.Attributes;
-	using global::Fenlalio.CommonLibrary.MvcLib.Configuration.DataSource;
-	using global::Fenlalio.CommonLibrary.MvcLib.Configuration.Actions;
 	using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using global::Fenlalio.CommonLibrary.MvcLib.Interfaces;
 	using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using global::Fenlalio.CommonLibrary.MvcLib.Utilities.Actions;
-	using global::Fenlalio.CommonLibrary.MvcLib.Utilities.Exporter;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;

@@ -4,45 +4,16 @@ using System.Security.Principal;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
-using AlneDex.BLTemplate.Mvc.Common.Controllers.Body;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.ReportModels;
-using AlneDex.Mvc.Common.Controllers.Body;
-using AlneDex.Mvc.Common.Controllers.Wizard;
-using AlneDex.Mvc.Common.Models.Content;
-using AlneDex.Mvc.Common.Models.Content.BackgroundConstruction;
-using AlneDex.Mvc.Common.Models.Content.Wizard;
-using AlneDex.Mvc.Common.Models.Content.Wizard.Tabs;
 using AlneDex.DataSheetManager.Client;
-using AlneDex.DataSheetManager.MetaModel.Simple;
-using AlneDex.Mvc.Marketplace.Catalogs.Models;
-using AlneDex.Mvc.Marketplace.Catalogs.Models.ItemTypeSelection;
-using AlneDex.Mvc.Marketplace.Common.Controllers;
-using AlneDex.Mvc.Marketplace.Common.Models.Content.CPV;
-using AlneDex.Mvc.Marketplace.Contracts.Admin;
-using AlneDex.Mvc.Marketplace.Contracts.Navigation;
-using AlneDex.Mvc.Marketplace.Contracts.Reporting;
-using AlneDex.Mvc.Marketplace.Contracts.Users;
-using AlneDex.Mvc.Marketplace.Tendering.CoreModels;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Services.Workflow;
-using AlneDex.Mvc.Marketplace.Tendering.Validations;
-using AlneDex.Reporting.Client;
 using AlneDex.ReferenceData.Mvc.Client.Controllers;
 using AlneDex.Services.Common.Contracts;
-using AlneDex.Services.Common.Contracts.Notifications;
-using AlneDex.Services.Common.Contracts.Users;
-using AlneDex.Services.Marketplace.Contracts.Authority;
 using AlneDex.Services.Marketplace.Contracts.Catalogs;
-using AlneDex.Services.Marketplace.Contracts.Institutions;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Users;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.ServiceContracts;
-using AlneDex.Services.Marketplace.Contracts.Contracting;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Internationalization.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Body;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -50,31 +21,24 @@ using Fenlalio.CommonLibrary.MvcLib.States;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.BI.Client.ExtensionMethods;
-using Fenlalio.BI.Client.Models;
 using Fenlalio.ReferenceData.MvcLib;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Common.Models.Content;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.MetaData.Base;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class WidgetRepliesForSupplierControllerGenerated : BusinessLineControllerBase<WidgetRepliesForSupplierModel>
 	{
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divWidgetRepliesDiv;
 	
 		
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblRepliesTableHeaderTrRepliesTableHeaderRowTdRepliesTableTotalValueHeader;
 		#region RepliesTableTotalValueHeaderSpanElement
 
 
-		protected MVCViewSpan _spnRepliesTableTotalValueHeaderSpan;
 
 		public virtual void InitializeRepliesTableTotalValueHeaderSpanElement()
 		{
@@ -112,7 +76,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		#region RepliesTableElement
 
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblRepliesTable;
 
 		/// <summary>
 		/// Creates the table once under the widget div. The table's only child is the replies
@@ -146,7 +109,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		#region RepliesTableRepliesRepeaterElement
 
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater _tblRepliesTableRptRepliesRepeater;
 
 		public virtual void InitializeRepliesTableRepliesRepeaterElement()
 		{

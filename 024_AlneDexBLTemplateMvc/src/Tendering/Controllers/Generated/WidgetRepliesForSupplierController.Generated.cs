@@ -8,10 +8,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.BLTemplate.Mvc.Common;
 	using AlneDex.BLTemplate.Mvc.Common.Models;
 	using AlneDex.BLTemplate.Services.Common;
-	using AlneDex.BLTemplate.Services.Marketplace;
-	using AlneDex.BLTemplate.Services.Marketplace.Messages;
 	using AlneDex.BLTemplate.Services.Tendering;
-	using AlneDex.BLTemplate.Services.Tendering.Messages;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Messages;
@@ -22,18 +19,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Forms;
-	using Fenlalio.CommonLibrary.MvcLib.Forms.DataSelector;
-	using Fenlalio.CommonLibrary.MvcLib.Forms.DataSelector.Filter;
-	using Fenlalio.CommonLibrary.MvcLib.Forms.Validation;
-	using Fenlalio.CommonLibrary.MvcLib.HTMLEncoding;
-	using Fenlalio.CommonLibrary.MvcLib.RESTEntityData;
-	using Fenlalio.CommonLibrary.MvcLib.ServicesInteraction;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.LazyExpansion;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Designer;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.SubmissionForm;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 	

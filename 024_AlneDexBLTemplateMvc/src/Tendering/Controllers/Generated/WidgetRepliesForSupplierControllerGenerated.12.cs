@@ -1,92 +1,40 @@
-using AlneDex.Archive.Client.DigitalObject;
-using AlneDex.Archive.Common.Config;
-using AlneDex.Archive.Common.DTO;
-using AlneDex.Archive.Common.Enums;
-using AlneDex.BLTemplate.Mvc.Tendering.Contract;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Enums;
-using AlneDex.BusinessItemLibrary.MVC.CommonModels;
-using AlneDex.CommonBusiness.Commands;
-using AlneDex.CommonBusiness.CommonTypes;
-using AlneDex.CommonBusiness.CommonTypes.BasicTypes;
-using AlneDex.CommonBusiness.CommonTypes.Enums;
-using AlneDex.CommonBusiness.CommonTypes.Models;
 using AlneDex.CommonBusiness.Contracts;
-using AlneDex.CommonBusiness.Contracts.Search.Tendering;
 using AlneDex.CommonBusiness.Enums;
-using AlneDex.CommonBusiness.Enums.Tendering;
-using AlneDex.CommonBusiness.Mvc.BusinessItemLibrary.Models;
-using AlneDex.CommonBusiness.Mvc.BusinessItemLibrary.Models.Generated;
-using AlneDex.CommonBusiness.Mvc.Models.Grids.Tendering;
-using AlneDex.CommonBusiness.Mvc.Models.Search.Tendering.Services;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.CodeListManagement;
-using AlneDex.CommonBusiness.Services.Contracts.GridsService.Tendering;
-using AlneDex.CommonBusiness.Services.Contracts.ReferenceData;
-using AlneDex.CommonBusiness.Services.Contracts.ReferenceData.DataSheetsManagement;
-using AlneDex.CommonBusiness.Services.Contracts.ReferenceData.DataSheetsManagement.Models;
 using AlneDex.CommonBusiness.Services.Contracts.Tendering;
 using AlneDex.CommonBusiness.Tendering;
-using AlneDex.CommonBusiness.Tendering.Documents;
-using AlneDex.CommonBusiness.Tendering.ExecutionDesigners;
-using AlneDex.DataSheetManager.Configurator.Enum;
-using AlneDex.DataSheetManager.Configurator.MetaModel.Sheets;
-using AlneDex.DataSheetManager.Services.Contracts.ReportRenderer;
-using AlneDex.DataSheetManager.Services.Contracts.ReportRenderer.Renderers.Documents;
-using AlneDex.Mvc.Community.TimeTracking.Enums;
-using AlneDex.Mvc.Community.TimeTracking.Models.TimeSheets;
-using AlneDex.Mvc.Marketplace.StaticClasses;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.EvaluationSheets;
 using AlneDex.ProcurementProcedureProfile.Engine;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.ActionProvider.Contracts.Models;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.DocumentsManager.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Translations;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLine;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLine.Controller;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLine.Services;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Delegates;
-using Fenlalio.CommonLibrary.MvcLib.DynamicViewElementsGenerator;
-using Fenlalio.CommonLibrary.MvcLib.DynamicViewElementsGenerator.EntitiesRenderer;
-using Fenlalio.CommonLibrary.MvcLib.DynamicViewElementsGenerator.Filters;
-using Fenlalio.CommonLibrary.MvcLib.DynamicViewElementsGenerator.RequestActionsProcessors;
-using Fenlalio.CommonLibrary.MvcLib.DynamicViewElementsGenerator.RequestActionsProcessors.Results;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Error;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ExternalServices.ActionProvider.Models;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Delegates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.CommonTypes;
-using Fenlalio.CommonLibrary.Services.Contracts.MessageFactory;
-using Fenlalio.CommonLibrary.Services.Contracts.MessageFactory.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.MessageFactory.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Translator;
 using Fenlalio.ReferenceData.Services.Contracts.Entities;
-using Fenlalio.ReferenceData.Services.Contracts.Entities.Requests;
-using Fenlalio.ReferenceData.Services.Contracts.Entities.Responses;
 using Fenlalio.ReferenceData.Services.Contracts.Enums;
 using Fenlalio.ReferenceData.Services.Contracts.Models;
-using Fenlalio.ReferenceData.Services.Contracts.Models.ExternalModelFields;
-using Fenlalio.ReferenceData.Services.Contracts.Models.Filters;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>
     /// WidgetRepliesForSupplierControllerGenerated - Classe auxiliar que contém o código gerado para o model  AlneDex.BLTemplate.Mvc.Tendering.Models.WidgetRepliesForSupplierModel
     /// 
     ///</summary>
-    public abstract partial class WidgetRepliesForSupplierControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.WidgetRepliesForSupplierModel> {
+    public abstract partial class WidgetRepliesForSupplierControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.WidgetRepliesForSupplierModel> {
         
         /// <summary>
         /// '_Initializes the ViewElement _tdNegotiationTotalValueCell

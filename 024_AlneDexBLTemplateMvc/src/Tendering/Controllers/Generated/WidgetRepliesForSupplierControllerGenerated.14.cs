@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.UiControllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
@@ -16,7 +15,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// value. Each copied member also has OriginalValue recorded, so later comparisons start from
     /// what the service returned.
     /// </summary>
-    public abstract class WidgetRepliesForSupplierControllerGenerated : BusinessLineControllerBase<WidgetRepliesForSupplierModel>
+    public abstract partial class WidgetRepliesForSupplierControllerGenerated : BusinessLineControllerBase<WidgetRepliesForSupplierModel>
     {
         /// <summary>
         /// Precondition: resp must not be null, since its members are read with no check on resp

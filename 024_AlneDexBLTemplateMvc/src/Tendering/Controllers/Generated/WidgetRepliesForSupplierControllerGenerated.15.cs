@@ -5,14 +5,9 @@ using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using FenlalioCL = Fenlalio.CommonLibrary;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Extensions;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.ApplicationServices.Managers;
 using Fenlalio.CommonLibrary.Common.IoC;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcBase.DependencyHandlers;
-using Fenlalio.CommonLibrary.MvcLib.ModelDependencyHandlers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -2,28 +2,19 @@
 using System.Collections.Generic;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.UIService;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Types;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Web.SessionState;
-using AlneDex.BLTemplate.Mvc.Tendering.Common;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
-using AlneDex.BLTemplate.Mvc.Tendering.DataModels;
-using AlneDex.BLTemplate.Mvc.Tendering.PageModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions.Operators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ItemGroups;
-using FenlalioService = Fenlalio.CommonLibrary.Services.Contracts.Entities.ModelManager.Models.FenlalioService;
 
-using CalculationControllerHelper = AlneDex.BLTemplate.Mvc.Tendering.Controllers.Helpers.CalculationControllerHelper;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Helpers;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class WidgetRepliesForSupplierControllerGenerated : BusinessLineControllerBase<WidgetRepliesForSupplierModel>

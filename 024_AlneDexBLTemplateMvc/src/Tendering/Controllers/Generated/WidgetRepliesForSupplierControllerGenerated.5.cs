@@ -18,32 +18,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
     using System.ServiceModel;
-    using Fenlalio.CommonLibrary.Configuration.Enum;
     using Fenlalio.CommonLibrary.Common.Attributes;
-    using Fenlalio.CommonLibrary.MetaModels.FieldValue;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.DocumentsManager.Documents;
     using MetaModels = Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.Services.Contracts.Enum;
-    using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Documents;
     using System.Web;
     using Fenlalio.CommonLibrary.Common.Extensions;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.Services.Contracts.Enum.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Dynamic;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.Mvc.Marketplace.Models;
     using AlneDex.Mvc.Tendering.Models;
-    using AlneDex.Services.Tendering.Contracts.Models;
     using AlneDex.ProcurementProcedureProfile.Mvc.Models;
-    using AlneDex.ProcurementProcedureProfile.MetaModel.Models;
     using PPProfileViewModel = AlneDex.ProcurementProcedureProfile.Mvc.Models;
-    using PPProfileMetaModels = AlneDex.ProcurementProcedureProfile.MetaModel.Models;
-    using AlneDex.Services.Tendering.Contracts.Models.Enums;
-    using Fenlalio.CommonLibrary.MvcBase.Bootstrapper;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Filters;
     
 
     public abstract partial class WidgetRepliesForSupplierControllerGenerated : BusinessLineControllerBase<WidgetRepliesForSupplierModel>

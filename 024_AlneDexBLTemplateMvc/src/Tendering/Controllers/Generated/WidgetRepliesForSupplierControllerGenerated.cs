@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.MvcHelpers;
 using Fenlalio.CommonLibrary.Common.Messages;
 using Fenlalio.CommonLibrary.Providers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -14,8 +13,6 @@ using System.Web.SessionState;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Services.Requests.Views;
-using Fenlalio.CommonLibrary.MvcLib.Services.Responses;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
