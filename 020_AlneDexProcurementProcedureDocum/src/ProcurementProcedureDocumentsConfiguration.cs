@@ -895,6 +895,9 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         TaskAssign,
 
         // Added (not in the first commit): the creation action a step records when the auctions widget (part 024) creates an e-auction request.
-        Create
+        Create,
+
+        // Added (not in the first commit): the link action whose parameters name the document a supplier's replies widget (part 024) creates a reply as.
+        LinkAction
     }
 }

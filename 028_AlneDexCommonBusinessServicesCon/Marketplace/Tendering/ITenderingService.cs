@@ -86,6 +86,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         GetOpenedOpeningPhasesByRequestIdentifierWithNolockResponseMessage GetOpenedOpeningPhasesByRequestIdentifierWithNolock(GetOpenedOpeningPhasesByRequestIdentifierWithNolockRequestMessage request);
 
         [OperationContract()]
+        CheckIfProcedureReplyIsInvalidByAmendmentResponseMessage CheckIfProcedureReplyIsInvalidByAmendment(CheckIfProcedureReplyIsInvalidByAmendmentRequestMessage request);
+
+        [OperationContract()]
         GetBuyerDossierByUniqueIdentifierWithNoLockResponseMessage GetBuyerDossierByUniqueIdentifierWithNoLock(GetBuyerDossierByUniqueIdentifierWithNoLockRequestMessage request);
 
         [OperationContract()]

@@ -23,6 +23,13 @@ namespace Fenlalio.CommonLibrary.Services
             return ConvertToTimeZone(date, cultureName, timeZoneCode).ToString("g", System.Globalization.CultureInfo.GetCultureInfo(cultureName ?? string.Empty)) + " (" + howLong + ")";
         }
 
+        // The UTC date in the named time zone, in the culture's long date and time, as plain text (part 024's supplier replies
+        // widget: an amendment's date as a reply's tool tip).
+        public virtual string FormatToLongUTCDateTimePatternNoStyle(DateTime date, string cultureName, string timeZoneCode)
+        {
+            return ConvertToTimeZone(date, cultureName, timeZoneCode).ToString("F", System.Globalization.CultureInfo.GetCultureInfo(cultureName ?? string.Empty));
+        }
+
         // A number in the culture: with group separators under the full mask, with exactly the decimals asked (trailing zeroes
         // shown) under SpecificNumberOfDecimalsDisplayTrailingZeroes, else up to them.
         public virtual string FormatNumber(object value, string cultureName, int? numberOfDecimals, Fenlalio.CommonLibrary.Common.NumberDataMask mask, Fenlalio.CommonLibrary.Common.NumberFormatOptions options)

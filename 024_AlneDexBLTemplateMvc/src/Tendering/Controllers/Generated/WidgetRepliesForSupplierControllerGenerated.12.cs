@@ -19,6 +19,7 @@ using Fenlalio.CommonLibrary.MvcLib.Delegates;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Delegates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

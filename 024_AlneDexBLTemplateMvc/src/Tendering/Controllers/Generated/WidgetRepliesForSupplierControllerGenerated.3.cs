@@ -37,7 +37,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Controller = this,
                     Id = "spnWidgetRepliesNoItemsDivTitleLabelSpan",
                     CssClass = "WidgetsHeaderSpan Grey_12",
-                    IsVisible = new DelegateValueWrapper<bool?>(() => { return this.Model.ShouldShowReplies.Value.Value == true && (!this.Model.Replies.HasValue || this.Model.Replies.Value.ChildNodesCount < 0) && this.Model.OpportunityDossierBaseState.Value != Services.Marketplace.Contracts.Tendering.OpportunityDossierStateDataContract.PendingArchive && this.Model.OpportunityDossierBaseState.Value != Services.Marketplace.Contracts.Tendering.OpportunityDossierStateDataContract.Archived; }),
+                    IsVisible = new DelegateValueWrapper<bool?>(() => { return this.Model.ShouldShowReplies.Value.Value == true && (!this.Model.Replies.HasValue || this.Model.Replies.Value.ChildNodesCount < 0) && this.Model.OpportunityDossierBaseState.Value != AlneDex.Services.Marketplace.Contracts.Tendering.OpportunityDossierStateDataContract.PendingArchive && this.Model.OpportunityDossierBaseState.Value != AlneDex.Services.Marketplace.Contracts.Tendering.OpportunityDossierStateDataContract.Archived; }),
 
                     ParentElement = _divWidgetRepliesDivTitleLabel,
                     HelpText = vWRLT = new StringValueWrapper("My Replies"),

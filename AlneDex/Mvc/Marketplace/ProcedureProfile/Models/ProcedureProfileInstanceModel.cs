@@ -17,6 +17,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(CatalogName);
             CatalogVersion = new Int32ValueNode();
             AddChildNode(CatalogVersion);
+            Team = new AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode();
+            AddChildNode(Team);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -26,5 +28,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
         public StringValueNode CatalogName { get; set; }
 
         public Int32ValueNode CatalogVersion { get; set; }
+
+        // The instance's team (part 024's supplier replies widget creates a reply only for an instance with a team).
+        public AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode Team { get; set; }
     }
 }

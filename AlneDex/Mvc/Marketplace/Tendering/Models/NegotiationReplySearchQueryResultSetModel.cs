@@ -1,11 +1,25 @@
-// Stand-in for the product's own code: a row of the marketplace negotiation replies search; part 024's supplier replies widget model holds a list of them (the widget itself, which reads their members, is not in the build).
+// Stand-in for the product's own code: a row of the marketplace negotiation replies search; part 024's supplier replies widget model holds a list of them (the widget reads a row's reply and whether its invitation was accepted).
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public class NegotiationReplySearchQueryResultSetModel : MVCModelBase
     {
+        public NegotiationReplySearchQueryResultSetModel()
+        {
+            UniqueIdentifier = new StringValueNode();
+            AddChildNode(UniqueIdentifier);
+            InvitationAccepted = new BooleanValueNode();
+            AddChildNode(InvitationAccepted);
+        }
+
+        // The negotiation reply's unique identifier.
+        public StringValueNode UniqueIdentifier { get; set; }
+
+        // The supplier's decision on the invitation to negotiate.
+        public BooleanValueNode InvitationAccepted { get; set; }
     }
 }

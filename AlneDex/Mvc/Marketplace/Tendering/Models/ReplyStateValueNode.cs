@@ -16,5 +16,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             : base(value)
         {
         }
+
+        // The node holds the given state (a node without one holds none; part 024's supplier replies widget compares them).
+        public static bool operator ==(ReplyStateValueNode node, ReplyStateDataContract state) => !ReferenceEquals(node, null) && node.Value == state;
+
+        public static bool operator !=(ReplyStateValueNode node, ReplyStateDataContract state) => !(node == state);
+
+        public override bool Equals(object obj) => base.Equals(obj);
+
+        public override int GetHashCode() => base.GetHashCode();
     }
 }

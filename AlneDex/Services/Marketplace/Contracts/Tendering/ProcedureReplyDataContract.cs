@@ -44,5 +44,12 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public int? VersionNumber { get; set; }
+
+        // The procedure profile instance of the reply and its last change (part 024's supplier replies widget and its dialogs).
+        [DataMember]
+        public string PPI { get; set; }
+
+        [DataMember]
+        public DateTime? LastUserDateModified { get; set; }
     }
 }

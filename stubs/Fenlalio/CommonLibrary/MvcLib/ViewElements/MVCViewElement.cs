@@ -97,7 +97,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public Dictionary<string, string> Attributes => attributes ?? (attributes = new Dictionary<string, string>());
 
-        public MVCViewElementTriggerCollection OnClick => onClick ?? (onClick = new MVCViewElementTriggerCollection());
+        // Set whole by an initializer (part 024's supplier replies widget: a reply's link).
+        public MVCViewElementTriggerCollection OnClick { get => onClick ?? (onClick = new MVCViewElementTriggerCollection()); set => onClick = value; }
 
         public MVCViewElementTriggerCollection OnKeyPress => onKeyPress ?? (onKeyPress = new MVCViewElementTriggerCollection());
 

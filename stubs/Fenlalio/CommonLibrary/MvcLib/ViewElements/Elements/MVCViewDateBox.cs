@@ -88,7 +88,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... the day with its time and the day with its hour and minute, as part 024's replies dialogs of the supplier's replies
             // widget name them (a reply's last modification).
             YMDHms = DateTime,
-            DayMonthYearWithHourAndMinutes = DateTimeHourAndMinuteInterval
+            DayMonthYearWithHourAndMinutes = DateTimeHourAndMinuteInterval,
+            // ... part 024's supplier replies widget: the day alone (a negotiation reply's last change), the day with its hour and
+            // minute (a reply's dates) and the long UTC date of an amendment.
+            Day = Default,
+            DateHourMin = DateTimeHourAndMinuteInterval,
+            LongUTCPattern = DateTime
         }
 
         public MVCViewDateBox()

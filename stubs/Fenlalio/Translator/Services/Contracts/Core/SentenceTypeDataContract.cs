@@ -254,5 +254,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of a value's texts (part 024's envelope configuration: yes/no as words) and of the interface's.
         Value = TextProcessingExtra + 10,
         Interface = TextProcessingExtra + 11,
+        // The scope of the events' sentences (part 024's supplier replies widget: a buyer's state of a reply).
+        SENTENCE_1 = TextProcessingExtra + 12,
     }
 }

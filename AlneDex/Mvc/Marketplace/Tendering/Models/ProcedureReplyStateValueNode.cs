@@ -1,0 +1,29 @@
+// Stand-in for the product's own code: a node of the model tree holding the state of a reply (part 024's supplier replies widget compares it to a state).
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
+
+    [Serializable]
+    public class ProcedureReplyStateValueNode : EnumValueNodeBase<ProcedureReplyStateDataContract>
+    {
+        public ProcedureReplyStateValueNode()
+        {
+        }
+
+        public ProcedureReplyStateValueNode(ProcedureReplyStateDataContract? value)
+            : base(value)
+        {
+        }
+
+        // The node holds the given value (a node without one holds none).
+        public static bool operator ==(ProcedureReplyStateValueNode node, ProcedureReplyStateDataContract value) => !ReferenceEquals(node, null) && node.Value == value;
+
+        public static bool operator !=(ProcedureReplyStateValueNode node, ProcedureReplyStateDataContract value) => !(node == value);
+
+        public override bool Equals(object obj) => base.Equals(obj);
+
+        public override int GetHashCode() => base.GetHashCode();
+    }
+}
