@@ -471,6 +471,72 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("EAuctionRequestEdit", body);
         }
 
+        // The replies widget of a supplier's dossier: the business-line Tendering service's plain stand-in holds no reply and no interest
+        // in the opportunity, so it opens on its own message asking to show interest first (no replies table).
+        [Test]
+        public void TheSuppliersRepliesWidgetOpensAskingForInterestWithoutReplies()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetRepliesForSupplier/AdvancedView?opportunityDossierUniqueIdentifier=OD1&contractNoticeUniqueIdentifier=CN1&isCreateReplyActionAvailable=true", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"divWidgetOpportunityDossierNoInterest\"", body);
+            StringAssert.Contains("If you have interest in this opportunity, change to interested and start creating your reply.", body);
+            StringAssert.DoesNotContain("tblRepliesTable", body);
+        }
+
+        // Creating a reply on a procedure profile instance without a team is refused with the screen's message (no reply is asked for).
+        [Test]
+        public void TheSuppliersRepliesWidgetRefusesToCreateAReplyWithoutATeam()
+        {
+            var output = new System.IO.StringWriter();
+            var controller = RepliesWidget(output);
+            controller.Model.CurrentPPI.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileInstanceModel();
+
+            Assert.That(controller.CreateReply(), Is.InstanceOf<EmptyResult>());
+
+            Assert.That(controller.Messages, Is.EqualTo(new[] { AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.OpportunityDossierWorkAreaCreateReplyTeamValidation.Value }));
+            StringAssert.DoesNotContain("redirect", output.ToString().ToLowerInvariant());
+        }
+
+        // Printing the replies when the archive cannot take the PDF (its FTP source is not there): the widget shows the marketplace's
+        // archive error and sends the browser nowhere.
+        [Test]
+        public void TheSuppliersRepliesWidgetPrintShowsTheArchiveErrorWhenTheArchiveCannotStoreIt()
+        {
+            System.IO.Directory.CreateDirectory("/tmp/alnedex-archive/MagicBucket");
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var controller = RepliesWidget(output);
+
+            Assert.That(controller.PrintPDF(), Is.InstanceOf<EmptyResult>());
+
+            Assert.That(controller.Messages, Is.EqualTo(new[] { AlneDex.Mvc.Marketplace.Helpers.MarketplaceSentences.TenderingMessages.ArchiveStoringFileGenericError.Value }));
+            StringAssert.DoesNotContain("RetrieveFile", output.ToString());
+        }
+
+        // The replies widget's controller in an ajax request, on a model of a dossier showing one reply.
+        private static WidgetRepliesForSupplierController RepliesWidget(System.IO.TextWriter output)
+        {
+            var controller = InRequest(new WidgetRepliesForSupplierController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.AvoidCallingInitTransaction = true;
+            controller.Model = new WidgetRepliesForSupplierModel(WidgetRepliesForSupplierInitActionEnum.AdvancedView, WidgetRepliesForSupplierPerspectiveEnum.AdvancedView);
+            controller.Model.PPI.Value = "PPI.1";
+            controller.Model.ShouldShowReplies.Value = true;
+            controller.Model.IsCreateReplyActionAvailable.Value = true;
+            controller.Model.IsCopyActionToolbarAvailable.Value = false;
+            controller.Model.IsDeleteActionToolbarAvailable.Value = false;
+            controller.Model.IsDeliveryPanelAvailable.Value = false;
+            controller.Model.HasTotalFeedback.Value = false;
+            var reply = new ProcedureReplyForReplyWidgetModel();
+            reply.UniqueIdentifier.Value = "R1";
+            reply.Reference.Value = "RR-1";
+            reply.Type.Value = ProcedureReplyTypeDataContract.Technical;
+            reply.BaseState.Value = ProcedureReplyStateDataContract.New;
+            controller.Model.ProcedureRepliesForReplyWidgetGrid.Value.AddChildNode(new ProcedureReplyForReplyWidgetModelValueNode(reply));
+            return controller;
+        }
+
         private static SuppliersInterestedSupportController SuppliersInterestedList(string request, System.IO.TextWriter output)
         {
             // The documents' tables (dbo.document, dbo.documentfile, dbo.documentowner) that the framework's document repository writes.
