@@ -92,7 +92,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... the day alone, as part 024's e-auction delete dialog names it (an auction's dates).
             DateOnly = Default,
             // ... the day with its hour and minute, as part 024's opportunity documents widget names it (a document's upload date).
-            dateTimeMinute = DateTimeHourAndMinuteInterval
+            dateTimeMinute = DateTimeHourAndMinuteInterval,
+            // ... part 024's supplier replies widget: the day alone (a negotiation reply's last change), the day with its hour and
+            // minute (a reply's dates) and the long UTC date of an amendment.
+            Day = Default,
+            DateHourMin = DateTimeHourAndMinuteInterval,
+            LongUTCPattern = DateTime
         }
 
         public MVCViewDateBox()
