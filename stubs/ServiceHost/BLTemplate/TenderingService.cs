@@ -7,7 +7,8 @@
 // for; a detail it does not hold is refused with a fault.
 // The init of the tasks widget of a dossier: the dossiers and their tasks are kept by the marketplace backend, which no part ships, so
 // no dossier is held here: the widget's dossier answers no task, and no task can be created on it. The same holds for the budgets
-// widget of a dossier: no budget, and no budget can be created on it.
+// widget of a dossier: no budget, and no budget can be created on it. And for the buyer messages widget of a dossier: the dossier asked
+// for (its identifier only), no general message, and no message can be created on it.
 // The init of the auctions widget of a request or an opportunity: the e-auctions are kept by the marketplace backend, which no part ships,
 // so the request or opportunity asked for answers no auction, no action on them (copy, delete) and no right to create one; the side
 // and the awarded and grid flags asked for are kept.
@@ -120,6 +121,16 @@ namespace ServiceHost.BLTemplate
                 DossierUniqueIdentifier = request.DossierUniqueIdentifier,
                 IsBuyerSide = request.IsBuyerSide,
                 CanCreateTask = false
+            };
+        }
+
+        /// <summary>Answers the dossier asked for (its identifier only), with no general message and no right to create one (no dossier is held).</summary>
+        public InitWidgetMessagesForBuyerModelResponseMessage InitWidgetMessagesForBuyerModel(InitWidgetMessagesForBuyerModelRequestMessage request)
+        {
+            return new InitWidgetMessagesForBuyerModelResponseMessage
+            {
+                CurrentDossier = new BuyerDossierDataContract { UniqueIdentifier = request.DossierUniqueIdentifier },
+                CanCreateMessage = false
             };
         }
 

@@ -1398,6 +1398,57 @@ namespace AlneDex.Tests.BLTemplateMvc
             model.QuestionsList.Value.AddChildNode(new QuestionHelperModelValueNode(question));
         }
 
+        // The buyer messages widget of a dossier: the business-line Tendering service's stand-in gives the dossier asked for with no
+        // message and no right to create one, so the widget shows its own empty message, no "New message" button (whatever its opener
+        // asked) and no "see more".
+        [Test]
+        public void TheBuyersMessagesWidgetShowsItsEmptyMessageWithoutNewButton()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetMessagesForBuyer/Index?dossierUniqueIdentifier=D1&requestUniqueIdentifier=R1&canCreateMessage=true", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("You do not have any message", body);
+            StringAssert.DoesNotContain("id=\"btnNewGen\"", body);
+        }
+
+        // The buyer messages widget lists the dossier's general messages in its index perspective and the messages to print in its
+        // print perspective (never the other list), each sender cut at 20 characters; "New message" only for a user who may create one.
+        [Test]
+        public void TheBuyersMessagesWidgetListsTheMessagesOfItsPerspective()
+        {
+            System.Func<WidgetMessagesForBuyerPerspectiveEnum, bool, string> render = (perspective, canCreate) =>
+            {
+                var controller = InRequest(new WidgetMessagesForBuyerController(), new NameValueCollection());
+                controller.Model = new WidgetMessagesForBuyerModel(WidgetMessagesForBuyerInitActionEnum.Index, perspective);
+                controller.Model.CurrentDossier.Value = new BuyerDossierModel();
+                controller.Model.CurrentDossier.Value.UniqueIdentifier.Value = "D1";
+                controller.Model.CanCreateMessage.Value = canCreate;
+                foreach (var list in new[] { new { Node = controller.Model.GeneralMessages, Subject = "Question on lot 1" }, new { Node = controller.Model.GeneralMessagesToPrint, Subject = "Printed visit" } })
+                {
+                    var message = new GetMessagesByMessageBoxAddressQueryResultSetModel();
+                    message.Subject.Value = list.Subject;
+                    message.From.Value = "Municipality of Somewhere Far";
+                    message.MessageState.Value = Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageStateDataContract.Read;
+                    message.IsReply.Value = false;
+                    list.Node.Value.AddChildNode(new GetMessagesByMessageBoxAddressQueryResultSetModelValueNode(message));
+                }
+                return Rendered(controller, "divWidgetBuyerMessagesContainer");
+            };
+
+            string body = render(WidgetMessagesForBuyerPerspectiveEnum.Index, true);
+            StringAssert.Contains("Question on lot 1", body);
+            StringAssert.DoesNotContain("Printed visit", body);
+            StringAssert.Contains("Municipality of Some...", body);
+            StringAssert.DoesNotContain("You do not have any message", body);
+            StringAssert.Contains("id=\"btnNewGen\"", body);
+
+            body = render(WidgetMessagesForBuyerPerspectiveEnum.Print, false);
+            StringAssert.Contains("Printed visit", body);
+            StringAssert.DoesNotContain("Question on lot 1", body);
+            StringAssert.DoesNotContain("id=\"btnNewGen\"", body);
+        }
+
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
         {
             // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.

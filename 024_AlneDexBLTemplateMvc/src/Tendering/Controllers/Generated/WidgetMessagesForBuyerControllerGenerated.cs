@@ -12,7 +12,6 @@ using StringFormatValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.Strin
 using IValueWrapper_System_Nullable_T_System_Int32 = Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.Nullable<int>>;
 using IntValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.IntValueWrapper;
 using IValueWrapper_System_Nullable_T_System_Boolean = Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.Nullable<bool>>;
-using DelegateValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper;
 using DelegateValueWrapper_System_Boolean = Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool>;
 using DelegateValueWrapper_System_Nullable_T_System_Boolean = Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<System.Nullable<bool>>;
 
@@ -20,23 +19,14 @@ using MVCViewDiv = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDi
 using MVCViewTable = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable;
 using MVCViewTableRow = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow;
 using MVCViewLabel = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel;
-using MVCViewInput = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInput;
-using MVCViewAnchor = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAnchor;
 using MVCViewSpan = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan;
-using MVCViewStrong = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewStrong;
-using MVCViewEmphasis = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewEmphasis;
 using MVCViewTableCell = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell;
 using MVCViewLink = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink;
 using MVCViewImage = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage;
-using MVCViewIcon = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewIcon;
 using MVCViewSummaryWidget = Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewSummaryWidget;
 using MVCUnit = System.Web.UI.WebControls.Unit;
-using MVCViewAnchorTarget = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAnchorTarget;
-using MVCViewContent = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewContent;
 using MVCViewArgument = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument;
 
-using CommonJavaScriptFile = Fenlalio.CommonLibrary.MvcBase.Models.CommonJavaScriptFile;
-using CommonCssFile = Fenlalio.CommonLibrary.MvcBase.Models.CommonCssFile;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -1,5 +1,4 @@
-// Stand-in for the product's own code: the marketplace buyer dossier, as the screens' models hold it (part 024): the procedure profile
-// instance (PPI) it belongs to; a procedure document (the procedure inbox names it so to the engine's runtime), with its identifier;
+// Stand-in for the product's own code: the marketplace buyer dossier, as the screens' models hold it (part 024): a procedure document (the procedure inbox names it so to the engine's runtime), with its identifier;
 // its other members in its generated base.
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
@@ -11,13 +10,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     {
         public BuyerDossierModel()
         {
-            PPI = new StringValueNode();
-            AddChildNode(PPI);
             WithProposalsPresentationPhase = new BooleanValueNode();
             AddChildNode(WithProposalsPresentationPhase);
         }
-
-        public StringValueNode PPI { get; set; }
 
         public BooleanValueNode WithProposalsPresentationPhase { get; set; }
     }

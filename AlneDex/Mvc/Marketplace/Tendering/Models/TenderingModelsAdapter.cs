@@ -12,11 +12,24 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     public static partial class TenderingModelsAdapter
     {
         // A buyer dossier read from the service into the screen's dossier model (the procedure inbox's award and comparative
-        // analysis read it so, and the buyer dossier creation): whether it falls under a commercial agreement, when the service says.
-        public static void Transform(BuyerDossierModel model, BuyerDossierDataContract dataContract)
+        // analysis read it so, and the buyer dossier creation): whether it falls under a commercial agreement, when the service says;
+        // its identifier, PPI and general message box, when the service gives them (the buyer messages widget's init). The model is
+        // given back (a new one when none is given and the service gives a dossier).
+        public static BuyerDossierModel Transform(BuyerDossierModel model, BuyerDossierDataContract dataContract)
         {
-            if (model != null && dataContract != null && dataContract.CommercialAgreement.HasValue)
+            if (dataContract == null)
+                return model;
+            if (model == null)
+                model = new BuyerDossierModel();
+            if (dataContract.CommercialAgreement.HasValue)
                 model.CommercialAgreement.Value = dataContract.CommercialAgreement;
+            if (dataContract.UniqueIdentifier != null)
+                model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            if (dataContract.PPI != null)
+                model.PPI.Value = dataContract.PPI;
+            if (dataContract.GeneralMessageBoxId.HasValue)
+                model.GeneralMessageBoxId.Value = dataContract.GeneralMessageBoxId;
+            return model;
         }
 
         // The screen's dossier as the service saves it (part 024's buyer dossier creation): the contract holds its team, given by its id

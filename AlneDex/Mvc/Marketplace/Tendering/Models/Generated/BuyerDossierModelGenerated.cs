@@ -1,6 +1,7 @@
 // Stand-in for the product's own code: the generated base of the marketplace buyer dossier, holding the members that part 024's
 // dossier screens read through this type (its identity, business operation, team, legal framework, country, currencies, base price,
-// duration, places and commercial agreements).
+// duration, places and commercial agreements; the procedure profile instance (PPI) it belongs to and its general message box, which
+// the buyer messages widget reads through this type).
 namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 {
     using System;
@@ -72,6 +73,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(JustificationTypeOfContractFreeText);
             ManagingAuthorityGroupId = new Int64ValueNode();
             AddChildNode(ManagingAuthorityGroupId);
+            PPI = new StringValueNode();
+            AddChildNode(PPI);
+            GeneralMessageBoxId = new Int64ValueNode();
+            AddChildNode(GeneralMessageBoxId);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -146,5 +151,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // The company group of the managing authority.
         public Int64ValueNode ManagingAuthorityGroupId { get; set; }
+
+        // The procedure profile instance (PPI) the dossier belongs to.
+        public StringValueNode PPI { get; set; }
+
+        // The id of the dossier's message box of general messages (the buyer messages widget's "see more" opens it).
+        public Int64ValueNode GeneralMessageBoxId { get; set; }
     }
 }

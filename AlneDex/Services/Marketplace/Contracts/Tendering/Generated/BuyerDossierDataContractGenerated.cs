@@ -14,5 +14,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
         // Whether the dossier falls under a commercial agreement.
         [DataMember]
         public bool? CommercialAgreement { get; set; }
+
+        // The dossier's unique identifier, the procedure profile instance (PPI) it belongs to and the id of its message box of
+        // general messages (the buyer messages widget's init gives them).
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string PPI { get; set; }
+
+        [DataMember]
+        public long? GeneralMessageBoxId { get; set; }
     }
 }

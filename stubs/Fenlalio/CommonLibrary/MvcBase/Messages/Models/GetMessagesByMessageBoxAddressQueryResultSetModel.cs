@@ -29,6 +29,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
             AddChildNode(ObjectReference);
             DocumentRefID = new StringValueNode();
             AddChildNode(DocumentRefID);
+            From = new StringValueNode();
+            AddChildNode(From);
         }
 
         public StringValueNode Subject { get; set; }
@@ -51,5 +53,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
         public StringValueNode ObjectReference { get; set; }
 
         public StringValueNode DocumentRefID { get; set; }
+
+        // The name of the sender, as the buyer messages widget shows it.
+        public StringValueNode From { get; set; }
     }
 }

@@ -29,6 +29,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
                 model.MessageType.Value = dc.MessageType;
                 model.ObjectReference.Value = dc.ObjectReference;
                 model.DocumentRefID.Value = dc.DocumentRefID;
+                model.From.Value = dc.From;
                 list.AddChildNode(new GetMessagesByMessageBoxAddressQueryResultSetModelValueNode(model));
             }
             return list;

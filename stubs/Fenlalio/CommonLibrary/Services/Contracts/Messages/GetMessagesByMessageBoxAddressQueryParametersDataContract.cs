@@ -11,5 +11,12 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
     {
         [DataMember]
         public string MessageBoxAddress { get; set; }
+
+        // The range of the messages asked for (from the first, 1, to the last wanted).
+        [DataMember]
+        public long StartIdx { get; set; }
+
+        [DataMember]
+        public long EndIdx { get; set; }
     }
 }

@@ -41,5 +41,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
 
         [DataMember]
         public string DocumentRefID { get; set; }
+
+        // The name of the sender.
+        [DataMember]
+        public string From { get; set; }
     }
 }
