@@ -1449,6 +1449,29 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("id=\"btnNewGen\"", body);
         }
 
+        // The errors and omissions widget of a dossier: the business-line Tendering service's plain stand-in gives none, so both
+        // sides show the widget's own empty message; a supplier's new error and omission finds no message box past its due date (the
+        // stand-in holds none), so it is created and the page goes to its edit (the stand-in's message id, 0) with the label asked for
+        // and the dossier under the supplier side's argument (the web application keeps no model: the dossier is empty).
+        [Test]
+        public void TheErrorsAndOmissionsWidgetShowsItsEmptyMessageAndCreatesOne()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetErrorsAndOmissions/BuyerView?dossierUniqueIdentifier=D1&requestUniqueIdentifier=R1&buyerPPIUniqueIdentifier=BP1&isBuyerSide=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("You do not have any error or omission", body);
+
+            body = WebApplication.Get("Tendering/WidgetErrorsAndOmissions/SupplierView?dossierUniqueIdentifier=D1&requestUniqueIdentifier=R1&supplierPPIUniqueIdentifier=SP1&buyerPPIUniqueIdentifier=BP1&isBuyerSide=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("You do not have any error or omission", body);
+
+            body = WebApplication.Get("Tendering/WidgetErrorsAndOmissions/CreateMessage?messageBoxName=ErrorsAndOmissions&prevCtxLbl=Dossier", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("/Tendering/ProcedureMessage/Edit?Id=0&", body);
+            StringAssert.Contains("&PrevCtxLbl=Dossier&", body);
+            StringAssert.Contains("&OpportunityDossierUniqueIdentifier=", body);
+        }
+
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
         {
             // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.

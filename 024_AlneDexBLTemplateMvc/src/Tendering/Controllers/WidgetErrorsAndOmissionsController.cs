@@ -1,8 +1,6 @@
-using Fenlalio.CommonLibrary.Common.Core;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MetaModels.SystemSettings;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
@@ -14,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Inputs;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.ReferenceData.Services.Contracts.ProcessRoles;
 using Fenlalio.Translator.Services.Contracts.Core;
 using System;
 using System.Collections.Generic;
@@ -116,7 +113,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 }
                 Model.ErrorsAndOmissions.Value = MessagesModelsAdapter.Transform(Model.ErrorsAndOmissions.Value, response.QueryResult);
 
-                _divWidgetErrorsAndOmissionsContainerListErrorsAndOmissions.ResetCollection();
+                _divWidgetErrorsAndOmissionsContainerSumErrorsAndOmissionsDivPaddingTblErrorsAndOmissionsListRptErrorsAndOmissions.ResetCollection();
                 InitializeElements();
             }
         }
@@ -213,7 +210,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     formParamenter1 = response.MessageId;
                     formParamenter2 = response.MessageUniqueIdentifier;
                 }
-                string uniqueIdentifierParameterName = Model.IsBuyerSide.Value ? "BuyerDossierUniqueIdentifier" : BaseViewParametersDefinition.ParamNames.OpportunityDossierUniqueIdentifier;
+                string uniqueIdentifierParameterName = Model.IsBuyerSide.Value == true ? "BuyerDossierUniqueIdentifier" : BaseViewParametersDefinition.ParamNames.OpportunityDossierUniqueIdentifier;
 
                 using (HtmlTextWriter writer = CreateHtmlTextWriter())
                     WriteRedirectToAction(writer, "Tendering", "ProcedureMessage", BaseViewParametersDefinition.ActionNames.edit, new Dictionary<String, Object>{

@@ -5,11 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.Values;
-using AlneDex.CommonBusiness.Mvc.Messages.Validators;
-using AlneDex.CommonBusiness.Mvc.BaseItems.Models;
-using AlneDex.CommonBusiness.Core.Parameters;
-using AlneDex.CommonBusiness.MetaModels.ObjectModel;
 
     
 

@@ -27,6 +27,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override string TagName => null;
 
+        // Drops the items built from the list, for the next render to build them from the list anew (part 024's errors and omissions
+        // widget, after it reloads its list). This repeater builds its items at each render and keeps none: nothing to drop.
+        public void ResetCollection()
+        {
+        }
+
         protected override void RenderInternal(HtmlTextWriter writer)
         {
             if (ElementCreator == null)

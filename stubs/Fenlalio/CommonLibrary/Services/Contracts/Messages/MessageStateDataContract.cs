@@ -32,6 +32,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
         NEW = New_EntityState,
         DRAFT = Draft,
         SENT = Sent,
-        READ = Read
+        READ = Read,
+        // Part 024's errors and omissions widget's name of a draft.
+        Drafts = Draft
     }
 }

@@ -254,5 +254,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of a value's texts (part 024's envelope configuration: yes/no as words) and of the interface's.
         Value = TextProcessingExtra + 10,
         Interface = TextProcessingExtra + 11,
+        // The scope of the errors (part 024's errors and omissions widget: an error and omission past its due date).
+        Error = TextProcessingExtra + 12,
     }
 }
