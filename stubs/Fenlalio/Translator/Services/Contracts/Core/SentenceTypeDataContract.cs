@@ -256,5 +256,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Interface = TextProcessingExtra + 11,
         // The scope of the events' sentences (part 024's supplier replies widget: a buyer's state of a reply).
         SENTENCE_1 = TextProcessingExtra + 12,
+        // The scope of the errors (part 024's errors and omissions widget: an error and omission past its due date).
+        Error = TextProcessingExtra + 13,
     }
 }
