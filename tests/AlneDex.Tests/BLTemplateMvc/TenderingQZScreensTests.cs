@@ -558,6 +558,38 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Is.Empty);
         }
 
+        // The interested suppliers' recipients dialog of the supplier documents widget works on the widget's model: opened in the web
+        // application without it, it closes.
+        [Test]
+        public void TheInterestedSuppliersRecipientsDialogClosesWithoutTheWidgetsModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetSelectRecipientDocumentsInterestedSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On the widget's model, sending is refused with the dialog's message while no interested supplier is a recipient (the dialog
+        // stays open); with one, it marks the widget's model as sending to the interested suppliers and closes back to its opener.
+        [Test]
+        public void TheInterestedSuppliersRecipientsDialogSendsOnlyToAChosenRecipient()
+        {
+            var controller = InRequest(new WidgetSelectRecipientDocumentsInterestedSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            controller.Model = new WidgetSupplierDocumentsModel(WidgetSupplierDocumentsInitActionEnum.Index, null);
+            controller.Model.IsSendingInterested.Value = false;
+            controller.Model.CompaniesInterestedMessageRecipientsDocuments.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModelValueNode>();
+
+            Assert.That(controller.SendDocuments(), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages.Count(), Is.EqualTo(1));
+            Assert.That(controller.Model.IsSendingInterested.Value, Is.False);
+
+            var recipient = new Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModel();
+            recipient.Key.Value = "SUP1";
+            controller.Model.CompaniesInterestedMessageRecipientsDocuments.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModelValueNode(recipient));
+            Assert.That(controller.SendDocuments(), Is.Not.InstanceOf<EmptyResult>());
+            Assert.That(controller.Model.IsSendingInterested.Value, Is.True);
+        }
+
         // The auctions widget of a buyer's request: the business-line Tendering stand-in holds no auction and gives no action on them and
         // no right to create one, so the widget opens on its empty state: no grid, its title greyed, its actions menu disabled with
         // only the print link (copy and delete are offered to a buyer with actions).

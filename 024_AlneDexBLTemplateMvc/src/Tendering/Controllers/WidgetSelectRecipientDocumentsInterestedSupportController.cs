@@ -34,7 +34,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     .Join(
                         this.Model.SuppliersInterestedList.Value,
                         left => left.Value,
-                        right => right.InterestedCompanyCode.Value,
+                        right => right.Value.InterestedCompanyCode.Value,
                         (l, r) => new KeyValuePairModelValueNode(new KeyValuePairModel())
                             {
                                 Key =
@@ -47,7 +47,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                     {
                                         Value
                                         =
-                                        r
+                                        r.Value
                                         .InterestedCompanyName
                                         .Value
                                     }

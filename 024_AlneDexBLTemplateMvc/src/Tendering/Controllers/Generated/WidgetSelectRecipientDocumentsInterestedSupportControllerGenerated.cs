@@ -21,15 +21,11 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase;
 using System.Web.Mvc;
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcLib.Security.SecurityAttribute;
 using AlneDex.Mvc.Community.Interests.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Services;
-using AlneDex.Mvc.ProcedureProfile.Services;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using AlneDex.Mvc.Community.Interests.Services;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Services;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -400,7 +396,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				_grdCompaniesMatchingResults.HeaderColumns.Add(GeneratedHeaderColumn97);
                 MVCViewGridHeaderColumn GeneratedHeaderColumn98 = new MVCViewGridHeaderColumn("BusinessLine.Tendering.WidgetSelectRecipientDocumentsInterested.tdcolInterestedCompanyName@") { Id = "grdCompaniesMatchingResults_thcolInterestedCompanyName", Text = new StringValueWrapper("Name"), DisplayOrderBy = false };
 				_grdCompaniesMatchingResults.HeaderColumns.Add(GeneratedHeaderColumn98);
-                _grdCompaniesMatchingResults.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode, GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModel>(Model.SuppliersInterestedListDocuments, rowCreatorCompaniesMatchingResults = (rowIdxCompaniesSearchMatchingResults, item) =>
+                _grdCompaniesMatchingResults.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode, GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModel>(Model.SuppliersInterestedListDocuments, rowCreatorCompaniesMatchingResults = new MVCViewGridRowCreator<GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode>((rowIdxCompaniesSearchMatchingResults, item) =>
             {
                 MVCViewGridRow GeneratedMVCViewGridRow = new MVCViewGridRow(_grdCompaniesMatchingResults, rowIdxCompaniesSearchMatchingResults) { Controller = this };
                 // Each row takes the grid's visibility, so hiding the grid hides its rows too.
@@ -428,7 +424,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 MVCViewSpan colInterestedCompanyName = InitializespanInterestedCompanyNameElement(GeneratedGridColumn170, item, rowIdxCompaniesSearchMatchingResults);
 				GeneratedGridColumn170.Elements.Add(colInterestedCompanyName);
                 return GeneratedMVCViewGridRow;
-            });
+            }));
                 if (!object.ReferenceEquals(Model.SuppliersInterestedListDocuments, null) && Model.SuppliersInterestedListDocuments.IsEnabled)
                 {
                     MVCViewElementNodeIdentifier GeneratedelementNodeIdCompaniesMatchingResults;

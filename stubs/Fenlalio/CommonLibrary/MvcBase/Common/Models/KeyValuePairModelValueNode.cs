@@ -3,6 +3,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public class KeyValuePairModelValueNode : MVCModelValueNodeBase<KeyValuePairModel>
@@ -15,5 +16,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             : base(value)
         {
         }
+
+        // The key of the pair it holds (the interested suppliers' recipients dialog sets a recipient's code through it).
+        public StringValueNode Key => Value?.Key;
     }
 }

@@ -73,6 +73,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Part 024's procedure assessment edit's name of a zone loaded by calling another screen's action (a signature's detail).
         CallMVCInstance = InvokeAction,
         // Part 024's interested suppliers list's name of the zone that shows only another screen's action (a supplier's business card).
-        Mvc = MVC
+        Mvc = MVC,
+        // Part 024's interested suppliers' recipients dialog's name of a zone that shows another screen's action as one of its
+        // elements (a supplier's business card in a grid's cell).
+        BusinessCard = ElementZone
     }
 }

@@ -1,0 +1,14 @@
+// Stand-in for the product's own code: the piece of the generated interested suppliers' recipients dialog controller that declares
+// the paging of its suppliers grid, which the first commit's pieces call and no piece holds.
+namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
+{
+    using System.Web.Mvc;
+
+    public abstract partial class WidgetSelectRecipientDocumentsInterestedSupportControllerGenerated
+    {
+        protected virtual ActionResult CompaniesSearchMatchingResultsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
+        {
+            return new EmptyResult();
+        }
+    }
+}
