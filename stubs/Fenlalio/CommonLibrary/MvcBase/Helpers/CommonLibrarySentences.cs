@@ -96,6 +96,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             // The notice of documents uploaded (its text answers the sentence's code).
             public static TranslatorValueWrapper DocumentUploadFileSuccess => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.DocumentUploadFileSuccess", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.DocumentUploadFileSuccess") };
 
+            // The notice of documents uploaded that were to be signed and are not (its text answers the sentence's code).
+            public static TranslatorValueWrapper DocumentsPendingSignature => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.DocumentsPendingSignature", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.DocumentsPendingSignature") };
+
             // The notice of a document that its list already holds (its text answers the sentence's code).
             public static TranslatorValueWrapper DocumentAlreadyAdded => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.DocumentAlreadyAdded", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.DocumentAlreadyAdded") };
         }

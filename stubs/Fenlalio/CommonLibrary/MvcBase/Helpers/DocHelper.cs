@@ -123,12 +123,17 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         }
 
         // The message a screen shows once the upload popup closes, and whether documents that the popup was to sign are still
-        // unsigned (the callers then show the message as an error or a warning). The framework's uploader stand-in uploads and signs
-        // nothing of its own, so nothing is pending: the notice of documents uploaded.
+        // unsigned (the callers then show the message as an error or a warning): a document of the popup's list whose IsSigned is
+        // false is one to sign that is not signed (a document with no IsSigned asks no signature). With one such, the notice of
+        // documents pending signature; else the notice of documents uploaded.
         public static string GetDocumentSignAndUploadMessage(Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentUploaderModel model, out bool pendingSignatures)
         {
-            pendingSignatures = false;
-            return CommonLibrarySentences.DocumentsMessages.DocumentUploadFileSuccess.Value;
+            pendingSignatures = model != null && model.DocumentList != null && model.DocumentList.HasValue
+                && model.DocumentList.Value.Any(document => document != null && document.Value != null && document.Value.IsSigned != null
+                    && document.Value.IsSigned.HasValue && document.Value.IsSigned.Value == false);
+            return pendingSignatures
+                ? CommonLibrarySentences.DocumentsMessages.DocumentsPendingSignature.Value
+                : CommonLibrarySentences.DocumentsMessages.DocumentUploadFileSuccess.Value;
         }
     }
 }
