@@ -509,6 +509,30 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("id=\"divWidgetOpportunityDocumentsContainer\"", output.ToString());
         }
 
+        // A document the upload dialog was to sign and that comes back unsigned (IsSigned false) is still added, and the widget shows
+        // the framework's notice of documents pending signature instead of the upload notice.
+        [Test]
+        public void TheOpportunityDocumentsWidgetTellsOfADocumentPendingSignature()
+        {
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new WidgetOpportunityDocumentsController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = new WidgetOpportunityDocumentsModel(WidgetOpportunityDocumentsInitActionEnum.Index, null);
+            controller.Model.DossierUniqueIdentifier.Value = "D1";
+            controller.Model.NoAccessToCN.Value = false;
+            var uploader = new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentUploaderModel();
+            uploader.ModelKey.Value = "upload-unsigned";
+            var document = new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModel();
+            document.Id.Value = 78;
+            document.IsSigned.Value = false;
+            uploader.DocumentList.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode>();
+            uploader.DocumentList.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode(document));
+            controller.Model.ChildModels.Add(uploader);
+
+            Assert.That(controller.OnDocUploaded("upload-unsigned"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { CommonLibrarySentences.DocumentsMessages.DocumentsPendingSignature.Value }));
+        }
+
         // The supplier documents widget of a buyer dossier: the business-line Tendering service's plain stand-in gives no message sent,
         // so it opens on its "no documents sent" text with the buttons opening the recipients' dialogs.
         [Test]
