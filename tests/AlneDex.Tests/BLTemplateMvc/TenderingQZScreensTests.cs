@@ -1657,6 +1657,18 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("&OpportunityDossierUniqueIdentifier=", body);
         }
 
+        // The repliers list widget of a contract notice: the business-line Tendering service's plain stand-in gives no reply, so the widget
+        // opens on its own empty message.
+        [Test]
+        public void TheRepliersListWidgetShowsItsEmptyMessage()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetRepliersList/Index?contractNoticeUniqueIdentifier=CN1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"divWidgetRepliersListContainer\"", body);
+            StringAssert.Contains("You do not have any bidder reply", body);
+        }
+
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
         {
             // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.

@@ -613,6 +613,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     public enum WidgetRepliersListPerspectiveEnum {
         
         Default = 0,
+        WidgetRepliersListPerspective = Default,
     }
     
     

@@ -18,9 +18,6 @@ namespace Fenlalio.CommonLibrary.Common
         // The code of the portal the application serves (the setting "PortalCode").
         public static string PortalCode => ConfigurationManager.AppSettings["PortalCode"];
 
-        // The name of the marketplace (the setting "MarketPlaceName"): the first part of its message box addresses.
-        public static string MarketPlaceName => ConfigurationManager.AppSettings["MarketPlaceName"];
-
         // The name of the database the common entities (counters ...) are kept in.
         public static string CommonDataBaseName => ConfigurationManager.AppSettings["CommonDataBaseName"];
         // Fewest characters a quick search takes: the setting "SimpleSearchMinCharacters", else 0 (no minimum).

@@ -10,8 +10,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Attributes;
-	using Fenlalio.CommonLibrary.MvcBase.ModelStorageData;
-	using Fenlalio.CommonLibrary.Mvc.ModelStorage.Providers;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Converters;
@@ -27,13 +25,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.Mvc.Documents.DataSheetCreation.Models;
-	using AlneDex.Mvc.Infra.DocumentGenerator.Models;
 	using ReferenceData;
 	using AlneDex.Mvc.Community.Tendering;
 	using AlneDex.Mvc.Community.Tendering.Models;
 	using AlneDex.BLTemplate.Services.Contracts.Tendering;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Core.Models;
 
 	/// <summary>
 	/// WidgetRepliersListControllerGenerated
@@ -630,7 +625,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				ParentElement = parent,
 				HelpText = helpText,
 				Title = helpText,
-				Value = (IValueWrapper<DateTime?>)item.Value.ArrivalDateTime,
+				Value = item.Value.ArrivalDateTime,
 				Pattern = MVCViewDateBox.DatePattern.Medium,
 			};
 			// The key names the model path of the bound value, which the working-hours check

@@ -4,9 +4,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Editors;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validators;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.StateTransition;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using AlneDex.Mvc.Community.Tendering.Models;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated

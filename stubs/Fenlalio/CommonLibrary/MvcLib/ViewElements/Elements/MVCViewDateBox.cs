@@ -58,6 +58,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             FullDateWithHourAndMinutes = DateTimeHourAndMinuteInterval,
             // ... the day with its hour and minute, as part 024's qualification item notes dialog names it.
             DDMMYYYY_HHMM = DateTimeHourAndMinuteInterval,
+            // ... the day with its time, as part 024's repliers list widget names it (a reply's arrival).
+            Medium = DateTime,
             // ... the day alone, as part 004's contract notice view names it.
             PatternDefault1 = Default,
             // ... the day alone, as part 024's budgets widget names it (a budget's creation date).
