@@ -1669,6 +1669,46 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("You do not have any bidder reply", body);
         }
 
+        // The repliers list widget's redraw on a model it holds: with two replies it lists both bidders, its empty message hidden; with
+        // none it lists no bidder and shows its empty message.
+        [Test]
+        public void TheRepliersListWidgetRefreshListsItsBiddersOrItsEmptyMessage()
+        {
+            System.Func<string[], string> refresh = companies =>
+            {
+                System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+                var output = new System.IO.StringWriter();
+                var controller = InRequest(new WidgetRepliersListController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+                controller.AvoidCallingInitTransaction = true;
+                controller.Model = new WidgetRepliersListModel(WidgetRepliersListInitActionEnum.Index, null);
+                controller.Model.IsInBiddersRepliesList.Value = true;
+                controller.Model.CurrentBiddersRepliesList.Value = new AlneDex.Mvc.Community.Tendering.Models.ProcedureBiddersRepliesListModel();
+                controller.Model.CurrentBiddersRepliesList.Value.BiddersRepliesList.Value =
+                    new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Tendering.Models.ProcedureBiddersRepliesListItemModelValueNode>();
+                foreach (var company in companies)
+                {
+                    var reply = new AlneDex.Mvc.Community.Tendering.Models.ProcedureBiddersRepliesListItemModel();
+                    reply.CompanyName.Value = company;
+                    reply.ReplyReference.Value = "R-" + company;
+                    controller.Model.CurrentBiddersRepliesList.Value.BiddersRepliesList.Value.AddChildNode(
+                        new AlneDex.Mvc.Community.Tendering.Models.ProcedureBiddersRepliesListItemModelValueNode(reply));
+                }
+                controller.RefreshWidget("CN1");
+                return output.ToString();
+            };
+
+            string body = refresh(new[] { "Acme", "Globex" });
+            StringAssert.Contains("id=\"spnCompanyName_0\"", body);
+            StringAssert.Contains("Acme", body);
+            StringAssert.Contains("id=\"spnCompanyName_1\"", body);
+            StringAssert.Contains("Globex", body);
+            StringAssert.DoesNotContain("You do not have any bidder reply", body);
+
+            body = refresh(new string[0]);
+            StringAssert.DoesNotContain("spnCompanyName_0", body);
+            StringAssert.Contains("You do not have any bidder reply", body);
+        }
+
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
         {
             // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.
