@@ -1713,6 +1713,58 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("&OpportunityDossierUniqueIdentifier=", body);
         }
 
+        // The repliers list widget of a contract notice: the business-line Tendering service's plain stand-in gives no reply, so the widget
+        // opens on its own empty message.
+        [Test]
+        public void TheRepliersListWidgetShowsItsEmptyMessage()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetRepliersList/Index?contractNoticeUniqueIdentifier=CN1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"divWidgetRepliersListContainer\"", body);
+            StringAssert.Contains("You do not have any bidder reply", body);
+        }
+
+        // The repliers list widget's redraw on a model it holds: with two replies it lists both bidders, its empty message hidden; with
+        // none it lists no bidder and shows its empty message.
+        [Test]
+        public void TheRepliersListWidgetRefreshListsItsBiddersOrItsEmptyMessage()
+        {
+            System.Func<string[], string> refresh = companies =>
+            {
+                System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+                var output = new System.IO.StringWriter();
+                var controller = InRequest(new WidgetRepliersListController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+                controller.AvoidCallingInitTransaction = true;
+                controller.Model = new WidgetRepliersListModel(WidgetRepliersListInitActionEnum.Index, null);
+                controller.Model.IsInBiddersRepliesList.Value = true;
+                controller.Model.CurrentBiddersRepliesList.Value = new AlneDex.Mvc.Community.Tendering.Models.ProcedureBiddersRepliesListModel();
+                controller.Model.CurrentBiddersRepliesList.Value.BiddersRepliesList.Value =
+                    new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Tendering.Models.ProcedureBiddersRepliesListItemModelValueNode>();
+                foreach (var company in companies)
+                {
+                    var reply = new AlneDex.Mvc.Community.Tendering.Models.ProcedureBiddersRepliesListItemModel();
+                    reply.CompanyName.Value = company;
+                    reply.ReplyReference.Value = "R-" + company;
+                    controller.Model.CurrentBiddersRepliesList.Value.BiddersRepliesList.Value.AddChildNode(
+                        new AlneDex.Mvc.Community.Tendering.Models.ProcedureBiddersRepliesListItemModelValueNode(reply));
+                }
+                controller.RefreshWidget("CN1");
+                return output.ToString();
+            };
+
+            string body = refresh(new[] { "Acme", "Globex" });
+            StringAssert.Contains("id=\"spnCompanyName_0\"", body);
+            StringAssert.Contains("Acme", body);
+            StringAssert.Contains("id=\"spnCompanyName_1\"", body);
+            StringAssert.Contains("Globex", body);
+            StringAssert.DoesNotContain("You do not have any bidder reply", body);
+
+            body = refresh(new string[0]);
+            StringAssert.DoesNotContain("spnCompanyName_0", body);
+            StringAssert.Contains("You do not have any bidder reply", body);
+        }
+
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
         {
             // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.
