@@ -1471,6 +1471,58 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
 
+        // The confidentiality disclaimer of the reply analysis edit (a dialog on its model; the edit is out of the build): opened without
+        // that stored model, its View closes it.
+        [Test]
+        public void TheReplyConfidentialityDisclaimerClosesWithoutTheReplyAnalysisModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ReplyAnalysisConfidentialityDisclaimerSupport/View", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // Under a credits rule that the company's credits do not cover, showing the disclaimer is refused with the credits message.
+        [Test]
+        public void TheReplyConfidentialityDisclaimerUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = InRequest(new ReplyAnalysisConfidentialityDisclaimerSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            controller.Model = new ReplyAnalysisEditModel(ReplyAnalysisEditInitActionEnum.Update, ReplyAnalysisEditPerspectiveEnum.UpdateReply);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ReplyAnalysisConfidentialityDisclaimer.ReplyAnalysisConfidentialityDisclaimerSupport.View",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            Assert.That(controller.View(), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // The reply's additional information, a dialog of the reply analysis edit on its model: without that stored model, ViewDoc and
+        // Cancel close it.
+        [Test]
+        public void TheReplyAdditionalInformationClosesWithoutTheReplyAnalysisModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ReplyAnalysisViewAddtionalInformationSupport/ViewDoc?id=5", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            body = WebApplication.Get("Tendering/ReplyAnalysisViewAddtionalInformationSupport/Cancel", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On the reply analysis edit's model, ViewDoc shows the reply's additional information that the model holds.
+        [Test]
+        public void TheReplyAdditionalInformationShowsWhatTheReplyAnalysisHolds()
+        {
+            var controller = InRequest(new ReplyAnalysisViewAddtionalInformationSupportController(), new NameValueCollection());
+            controller.Model = new ReplyAnalysisEditModel(ReplyAnalysisEditInitActionEnum.View, ReplyAnalysisEditPerspectiveEnum.ViewReply);
+            controller.Model.AdditionalInformation.Value = "Delivery in two lots";
+
+            Assert.That(controller.ViewDoc(5), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.ViewDocId, Is.EqualTo(5));
+            StringAssert.Contains("Delivery in two lots", Rendered(controller, "frmMainForm"));
+        }
+
         // The business operation selection of a buyer dossier: it opens on the operations the marketplace operations service's search
         // finds (its plain stand-in finds none: an empty grid); a search by words redraws the grid, still empty; choosing an operation
         // closes the dialog.

@@ -1,9 +1,6 @@
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Commands.NavigationCommand;
-using Fenlalio.CommonLibrary.Exceptions.BL;
-using Fenlalio.CommonLibrary.EntitiesBase.Logging;
 using Fenlalio.CommonLibrary.Resources;
 
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -11,14 +8,10 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 
 using CommonConstants = Fenlalio.CommonLibrary.Constants;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using System.Linq.Expressions;
-using AlneDex.CommonBusiness.ClientLib.Resources;
-using AMIModel = Fenlalio.CommonLibrary.MvcBase.Admin.Models;
-using Fenlalio.Translator.ClientLib.Resources;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -12,19 +12,12 @@ using AlneDex.BLTemplate.Mvc.Tendering.Resources;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.DataContracts;
 
-using AlneDex.BLTemplate.Mvc.Tendering.ScreenMappers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 using AlneDex.BusinessItemLibrary;
-using AlneDex.CommonBusiness.MetaModels.MetaEnums;
-using Fenlalio.ReferenceData.MetaModels.ScreenMapperElements.DataSheetElements;
 using AlneDex.BusinessItemLibrary.MVC;
 
-using AlneDex.Mvc.Community.Profiles.Models;
-using AlneDex.Mvc.Community.Profiles.ScreenMappers;
 
-using AlneDex.Mvc.Marketplace.Models.Common;
-using AlneDex.Mvc.Marketplace.ScreenMappers;
 
 using AlneDex.Services.Marketplace.Contracts;
 
@@ -32,8 +25,6 @@ using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager.Constants;
 
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.GridAPI;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -8,16 +8,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Services.Contracts.Mvc.Actions;
-using Fenlalio.CommonLibrary.Services.Contracts.Mvc.Configurations;
-using Fenlalio.CommonLibrary.Helpers.ServiceHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.AutoCompleteController;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.AutoCompleteController.Models;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Actions;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Configurations;
-using Fenlalio.CommonLibrary.DoumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
