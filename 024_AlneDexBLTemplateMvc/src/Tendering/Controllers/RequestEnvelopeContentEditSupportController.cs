@@ -1,13 +1,11 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Common.Utils.Articles;
 
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using System;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.RequestTemplate;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.EntitiesBase.Common.Models;
-using Fenlalio.CommonLibrary.EntitiesBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.EntitiesBase.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.TreeModel;
@@ -19,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Options;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.AsyncDataResult;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class RequestEnvelopeContentEditSupportControllerGenerated : BusinessLineSupportControllerBase<ProcedureRequestEnvelopeConfigModel>

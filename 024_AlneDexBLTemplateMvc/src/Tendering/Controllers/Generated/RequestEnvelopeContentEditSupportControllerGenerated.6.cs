@@ -5,21 +5,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Runtime.InteropServices.ComTypes;
 	using System.Drawing.Design;
 
-	using Fenlalio.CommonLibrary.AssemblyIdentification;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.MetaModels.ArtifactMetadata;
-	using Fenlalio.CommonLibrary.MetaModels.DocumentStructureMetadata;
-	using Fenlalio.CommonLibrary.MetaModels.KeyValueCollections;
-	using Fenlalio.CommonLibrary.MetaModels.LOVMetadata;
-	using Fenlalio.CommonLibrary.MetaModels.Metadata;
-	using Fenlalio.CommonLibrary.MetaModels.SectionMetadata;
-	using Fenlalio.CommonLibrary.MetaModels.TemplateMetadata;
-	using Fenlalio.CommonLibrary.MvcBase.BusinessLine;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Common.StructuredDocuments;
-	using Fenlalio.CommonLibrary.MvcBase.EditionTables;
 	using Fenlalio.CommonLibrary.MvcBase.Filters;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -27,123 +16,37 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Validation;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Artifacts;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composites;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.LiteElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.RelatedElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sections;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeViews;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.UXDSL;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.UXDSL.Editor;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModelFlow.Navigation;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewProperties;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewProperties.ValidationRules;
 	using Fenlalio.CommonLibrary.MvcLib.ViewStates;
-	using Fenlalio.CommonLibrary.MvcLib.ViewStates.Authorization;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using System.Data.SqlClient;
 	using System.Transactions;
-	using Fenlalio.CommonLibrary.Analysis;
-	using Fenlalio.CommonLibrary.AssemblyIdentification.ModuleIdentification;
-	using Fenlalio.CommonLibrary.AssemblyIdentification.ServicesIdentification;
-	using Fenlalio.CommonLibrary.AssemblyIdentification.UseCaseIdentification;
 	using Fenlalio.CommonLibrary.Constants;
-	using Fenlalio.CommonLibrary.Core.DBInfo;
-	using Fenlalio.CommonLibrary.Core.Support;
-	using Fenlalio.CommonLibrary.DataContainers.BusinessModel;
-	using Fenlalio.CommonLibrary.DataContainers.MetaModels.ArtifactMetadata;
-	using Fenlalio.CommonLibrary.DataContainers.MetaModels.Base;
-	using Fenlalio.CommonLibrary.DataContainers.MetaModels.LOVMetadata;
-	using Fenlalio.CommonLibrary.DataContainers.ReferenceGeneration;
-	using Fenlalio.CommonLibrary.DataContainers.Request;
-	using Fenlalio.CommonLibrary.DataContainers.Request.Processing;
-	using Fenlalio.CommonLibrary.DataContainers.Response;
 	using Fenlalio.CommonLibrary.Enumerations;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Extensions;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.HtmlPartialAgent;
-	using Fenlalio.CommonLibrary.Identification;
-	using Fenlalio.CommonLibrary.IdentityModel;
 	using Fenlalio.CommonLibrary.Logging;
-	using Fenlalio.CommonLibrary.MetaModels.DomainMetadata;
-	using Fenlalio.CommonLibrary.MetaModels.DomainMetadata.Base;
-	using Fenlalio.CommonLibrary.MetaModels.GenericFilters;
-	using Fenlalio.CommonLibrary.MetaModels.WorkflowMetadata;
-	using Fenlalio.CommonLibrary.MetaModels.WorkflowMetadata.Base;
-	using Fenlalio.CommonLibrary.PersistenceController.DataAccessMetaData;
-	using Fenlalio.CommonLibrary.PersistenceController.Factory;
 	using Fenlalio.CommonLibrary.Repository;
-	using Fenlalio.CommonLibrary.Repository.DataAccess;
-	using Fenlalio.CommonLibrary.Repository.DataAccess.CommonDataAccess;
-	using Fenlalio.CommonLibrary.Repository.DataAccess.CommonDataAccess.Base;
-	using Fenlalio.CommonLibrary.Repository.DataAccess.CommonDataAccess.Identity;
-	using Fenlalio.CommonLibrary.Repository.DataAccess.Query;
-	using Fenlalio.CommonLibrary.ServiceLib.Serialization;
-	using Fenlalio.CommonLibrary.ServiceLib.Services.Tools.Reports;
-	using Fenlalio.CommonLibrary.ServiceLib.Validation;
-	using Fenlalio.CommonLibrary.ServiceLib.Validation.Rules;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContainers;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContainers.Attachments;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContainers.BusinessModel;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContainers.BusinessModel.Contracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContainers.BusinessModel.ReportServer;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContainers.BusinessModel.ReportServer.Base;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContainers.BusinessModel.ReportServer.Themes;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContainers.BusinessModel.ReportWiter;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContainers.BusinessModel.ReportWiter.Base;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContainers.BusinessModel.ReportWiter.Structures;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContainers.CollectiveViews;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContainers.DataSheets.Builders;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContainers.DataSheets.Entities;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContainers.LOV;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContainers.ReferenceData;
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
-	using Fenlalio.CommonLibrary.MetaModels.ArtifactMetadata.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.BIElements;
-	using Fenlalio.CommonLibrary.MetaModels.TemplateMetadata.Base;
-	using Fenlalio.CommonLibrary.DataContainers.MetaModels.UIStructure;
-	using Fenlalio.CommonLibrary.MvcBase.Recordables;
 	using System.Web.Mvc;
-	using Fenlalio.CommonLibrary.Exceptions.Localizable;
-	using Fenlalio.CommonLibrary.Helpers.Generics;
-	using Fenlalio.CommonLibrary.Logging.Base;
 	using Fenlalio.CommonLibrary.Messages;
 	using Fenlalio.CommonLibrary.Security;
-	using Fenlalio.CommonLibrary.ServiceLib;
-	using Fenlalio.CommonLibrary.ServiceLib.Services.Core;
-	using Fenlalio.CommonLibrary.ServiceLib.Services.Core.Persistence;
-	using Fenlalio.CommonLibrary.MetaModels.WorkflowMetadata.Base.Support;
-	using Fenlalio.CommonLibrary.Logging.Log4Net;
-	using Fenlalio.Services.Marketplace.Contracts.DataContainers.Bidding;
 	using AlneDex.BLTemplate.Services.Contracts;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Proxy;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.BI.DataManager;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.BI.DataManager.Recipes;
-	using AlneDex.CommonBusiness.Mvc.Proxy;
 	using System.Xml.Serialization;
-	using AlneDex.Services.Community.Contracts.DataContainers.Documents;
-	using Fenlalio.CommonLibrary.Constants.Automation;
-	using Fenlalio.ReferenceData.Mvc.Proxy;
 	using Fenlalio.ReferenceData.Mvc.Controllers;
 	using Fenlalio.ReferenceData.Mvc.Models;
-	using Fenlalio.ReferenceData.Mvc.ViewStates;
 	using Fenlalio.ReferenceData.Mvc.Helpers;
-	using AlneDex.BusinessItemLibrary.MVC.Proxy;
-	using Fenlalio.CommonLibrary.ServiceLib.DataContainers.BusinessModel.DocumentRecognition;
-	using Fenlalio.CommonLibrary.ServiceLib.DataContainers.BusinessModel.DocumentRecognition.Enums;
-	using Fenlalio.CommonLibrary.MvcLib.Utils.Authorization;
-	using AlneDex.CommonBusiness.Services.DataContainers;
 	using AlneDex.CommonBusiness.Services.Contracts;
-	using Fenlalio.Communication.Contracts.DataContainers.ReferenceData;
 
 	public abstract partial class RequestEnvelopeContentEditSupportControllerGenerated : BusinessLineSupportControllerBase<ProcedureRequestEnvelopeConfigModel>
 	{
@@ -326,8 +229,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				var onClickActions = control216.OnClick;
 				var onClick216 = new MVCViewElementCallActionTrigger()
 				{
-					AreaName = this.AREA_NAME,
-					ControllerName = this.CONTROLLER_NAME,
+					AreaName = AREA_NAME,
+					ControllerName = CONTROLLER_NAME,
 					ActionName = "Cancel",
 					UseAjax = true,
 					BlockForm = true,

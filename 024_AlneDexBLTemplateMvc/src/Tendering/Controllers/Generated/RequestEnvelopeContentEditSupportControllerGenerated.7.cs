@@ -1,7 +1,6 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Community;
-using AlneDex.Services.Marketplace.Contracts.Project;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;

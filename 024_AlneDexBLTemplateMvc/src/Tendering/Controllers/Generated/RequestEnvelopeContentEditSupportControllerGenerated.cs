@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.Configurations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Data;
-using Fenlalio.CommonLibrary.MvcLib.Data.Listeners;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Tools;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
