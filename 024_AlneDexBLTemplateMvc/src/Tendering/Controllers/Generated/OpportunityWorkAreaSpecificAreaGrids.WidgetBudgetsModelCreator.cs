@@ -8,16 +8,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels.Form;
-using Fenlalio.CommonLibrary.MvcLib.Hooks;
-using Fenlalio.CommonLibrary.MvcLib.Hooks.ModelFilters;
-using Fenlalio.CommonLibrary.MvcLib.Hooks.HooksInterfaces;
-using Fenlalio.CommonLibrary.MvcLib.Resources.MeasureUnitConversion;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MetaModels.ModelAttributes;
-using Fenlalio.CommonLibrary.MvcLib.WebSite;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.RefereceDataMvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

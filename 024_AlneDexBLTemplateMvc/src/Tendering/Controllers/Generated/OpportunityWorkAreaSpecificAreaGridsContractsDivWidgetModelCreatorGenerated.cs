@@ -8,12 +8,9 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Transactions;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.EntitiesBase.Translations;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.BundleWeb;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.ReferenceData.Mvc.Resources;
 
@@ -22,36 +19,23 @@ using Fenlalio.ReferenceData.Mvc.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models.Validators;
-using Fenlalio.CommonLibrary.MvcLib.AttachmentsExtensions;
-using Fenlalio.CommonLibrary.MvcLib.CustomFilters;
-using Fenlalio.CommonLibrary.MvcLib.Models.I18N;
 //	Mvc comm lib
 
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.AdvancedSearch;
 
 
 
 
-using AlneDex.Services.Contracts.Views;
-using AlneDex.Services.Community.Contracts.Forum;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.DocumentsManager.WaitingForAttachments;
-using Fenlalio.CommonLibrary.MvcLib.AttachmentsExtensions.OutputEntities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigator;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.EntitiesManager;
  
-using Fenlalio.CommonLibrary.MvcLib.Models.AbstractModels;
 using Fenlalio.CommonLibrary.MvcLib.Models.Validators;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Services.Marketplace.Contracts.Tendering.LongLists;
-using AlneDex.CommonBusiness.Mvc.Forum;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 	

@@ -13,10 +13,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using Platform = Fenlalio.CommonLibrary.Common.Platform;
     
     
-    public abstract partial class OpportunityWorkAreaSpecificAreaGridsControllerGenerated : AlneDex.Mvc.Community.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityWorkAreaSpecificAreaGridsModel> {
+    public abstract partial class OpportunityWorkAreaSpecificAreaGridsControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityWorkAreaSpecificAreaGridsModel> {
         
         [AcceptVerbs(HttpVerbs.Get)]
         public System.Web.Mvc.ActionResult OpportunityDossierNoAccessBlock(System.Nullable<int> opportunityPointPerUse) {

@@ -9,10 +9,9 @@ using Fenlalio.CommonLibrary.MvcLib.Model;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.State;
-using AlneDex.BLTemplate.Mvc.Tendering.Attributes;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
-    public abstract partial class OpportunityWorkAreaSpecificAreaGridsControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityWorkAreaSpecificAreaGridsModel>
+    public abstract partial class OpportunityWorkAreaSpecificAreaGridsControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityWorkAreaSpecificAreaGridsModel>
     {
         [System.Web.Mvc.AcceptVerbs(HttpVerbs.Get)]
         public ActionResult ContractsBlock(string currentDossierUniqueIdentifier, string currentContractNoticeUniqueIdentifier)

@@ -8,19 +8,14 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.BLTemplate.Services.Shared;
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Mvc.Shared.ViewElements.Elements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Views;
 using AlneDex.BLTemplate.Mvc.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Authorization;
 using Fenlalio.CommonLibrary.Services;
 using System;
-using AlneDex.BLTemplate.Mvc.Shared;
-using AlneDex.BLTemplate.Services.Shared.MetaModels;
 
     namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     

@@ -6,7 +6,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Decorators;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 

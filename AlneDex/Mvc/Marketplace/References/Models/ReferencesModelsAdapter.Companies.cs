@@ -23,6 +23,15 @@ namespace AlneDex.Mvc.Marketplace.References.Models
             return model;
         }
 
+        // A company as a drop down's choice (a new model when none is given; none without its contract): the contract carries no member
+        // the model holds (part 024's opportunity work area grids' originator company).
+        public static CompanyRefModel Transform(CompanyRefModel model, CompanyRefDropDownDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            return model ?? new CompanyRefModel();
+        }
+
         // Adds a model per company to the list (a new list when none is given).
         public static NodeBase<CompanyRefModelValueNode> Transform(NodeBase<CompanyRefModelValueNode> list, CustomListDataContract<CompanyRefDataContract> dcs)
         {

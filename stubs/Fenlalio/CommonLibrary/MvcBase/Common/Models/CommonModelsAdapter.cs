@@ -393,5 +393,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
             }
             return list;
         }
+
+        // A horizontal timeline (the model given, a new one when none is given; none without its contract): the contract carries no
+        // member the model holds.
+        public static HorizontalTimelineModel Transform(HorizontalTimelineModel model, HorizontalTimelineDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            return model ?? new HorizontalTimelineModel();
+        }
     }
 }
