@@ -1020,6 +1020,35 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The opportunity work area's no-access block, as the work area asks it for an opportunity that costs credits: it opens with
+        // the buy button and the credits message naming the credits the opportunity needs, without the upgrade link.
+        [Test]
+        public void TheOpportunityNoAccessBlockOffersToBuyTheOpportunityForItsCredits()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/OpportunityWorkAreaSpecificAreaGrids/OpportunityDossierNoAccessBlock?opportunityPointPerUse=5", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"divWidgetOpportunityDossierNoAccess\"", body);
+            StringAssert.Contains("id=\"btnWidgetNoResultsCreateReplyWidgetOpportunityDossierNoAccess_BuyOpportunity\"", body);
+            StringAssert.Contains("To access to this opportunity you will need 5 credits.", body);
+            StringAssert.DoesNotContain("id=\"lnkUpgradeServiceButton\"", body);
+        }
+
+        // The no-access block of an opportunity that costs no credits per use: no credits message, but the upgrade link and the text
+        // asking for access.
+        [Test]
+        public void TheOpportunityNoAccessBlockWithoutACostOffersTheUpgrade()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/OpportunityWorkAreaSpecificAreaGrids/OpportunityDossierNoAccessBlock?opportunityPointPerUse=0", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"lnkUpgradeServiceButton\"", body);
+            StringAssert.Contains("id=\"spnNoAccessContactAdmin2\"", body);
+            StringAssert.DoesNotContain("id=\"divWidgetOpportunityDossierNoAccess_BuyOpportunity_CreditsMessage\"", body);
+        }
+
         // The controller in an ajax request, on a question evaluation configuration's model whose matrix holds scales of the given ids.
         private static EditAssociatedQuestionScaleSupportController OnScaleOfAConfiguration(EditAssociatedQuestionScaleSupportController controller, System.IO.TextWriter output, params long[] scaleIds)
         {
