@@ -1765,6 +1765,113 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("You do not have any bidder reply", body);
         }
 
+        // The reply envelope's confidentiality notice: opened without the envelope's stored model, View closes it at once; on the
+        // envelope's model it shows the notice that a document marked confidential is not made public.
+        [Test]
+        public void TheReplyEnvelopeConfidentialityNoticeClosesWithoutTheEnvelopesModelAndShowsOnIt()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ReplyEnvelopeConfidentialityDisclaimerSupport/View", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            var controller = InRequest(new ReplyEnvelopeConfidentialityDisclaimerSupportController(), new NameValueCollection());
+            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.Edit, ReplyEnvelopePerspectiveEnum.Edit);
+            Assert.That(controller.View(), Is.InstanceOf<ViewResult>());
+            StringAssert.Contains("no serà público", Rendered(controller, "tblDisclaimerTable"));
+        }
+
+        // The additional information of a reply envelope's document: opened without the envelope's stored model, ViewDoc closes it at
+        // once.
+        [Test]
+        public void TheReplyDocumentsAdditionalInformationClosesWithoutTheEnvelopesModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ReplyViewAddtionalInformationSupport/ViewDoc?id=2", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On the envelope's model, ViewDoc shows the additional information of the envelope's document given by id (looked up in all
+        // the envelope's items); an id that no document holds leaves the text shown before.
+        [Test]
+        public void TheReplyDocumentsAdditionalInformationIsTheChosenDocuments()
+        {
+            var controller = InRequest(new ReplyViewAddtionalInformationSupportController(), new NameValueCollection());
+            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.View, ReplyEnvelopePerspectiveEnum.View);
+            var envelope = new AlneDex.Mvc.Marketplace.Tendering.Models.ReplyEnvelopeModel();
+            foreach (var documents in new[] { new[] { 1L }, new[] { 2L, 3L } })
+            {
+                var item = new ReplyEnvelopeItemModel();
+                foreach (var id in documents)
+                {
+                    var document = new ReplyEnvelopeItemDocModel();
+                    document.Id.Value = id;
+                    document.AdditionalInformation.Value = "Information of document " + id;
+                    item.Documents.Value.AddChildNode(new ReplyEnvelopeItemDocModelValueNode(document));
+                }
+                envelope.Items.Value.AddChildNode(new ReplyEnvelopeItemModelValueNode(item));
+            }
+            controller.Model.CurrentEnvelope.Value = envelope;
+
+            Assert.That(controller.ViewDoc(2), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.AdditionalInformation.Value, Is.EqualTo("Information of document 2"));
+            StringAssert.Contains("Information of document 2", Rendered(controller, "frmMainForm"));
+
+            controller.ViewDoc(9);
+            Assert.That(controller.Model.AdditionalInformation.Value, Is.EqualTo("Information of document 2"));
+        }
+
+        // The related documents of a reply's administrative document: opened without the envelope's stored model, View closes it at
+        // once.
+        [Test]
+        public void TheReplyRelatedDocumentsCloseWithoutTheEnvelopesModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ReplyShowRelatedDocumentsSupport/View?id=12", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On the envelope's model, View lists the documents that the chosen document template names as related ("40|41|": its
+        // separators' empty pieces skipped), in that order, replacing those listed before.
+        [Test]
+        public void TheReplyRelatedDocumentsAreThoseTheChosenTemplateNames()
+        {
+            var controller = InRequest(new ReplyShowRelatedDocumentsSupportController(), new NameValueCollection());
+            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.View, ReplyEnvelopePerspectiveEnum.View);
+            controller.Model.AllDocuments.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateAndFamilyByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode>();
+            foreach (var template in new[] { new { Id = 12L, Related = "41||40|" }, new { Id = 40L, Related = "" }, new { Id = 41L, Related = "" }, new { Id = 50L, Related = "" } })
+            {
+                var document = new AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateAndFamilyByAdministrativeDossierTemplateCountryCodeQueryResultSetModel();
+                document.DocumentTemplateId.Value = template.Id;
+                document.DocumentTemplateName.Value = "Template " + template.Id;
+                document.RelatedDocuments.Value = template.Related;
+                controller.Model.AllDocuments.Value.AddChildNode(new AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateAndFamilyByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode(document));
+            }
+
+            Assert.That(controller.View(12), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.RelatedDocuments.Value.Select(d => d.Value.DocumentTemplateId.Value), Is.EqualTo(new long?[] { 41, 40 }));
+            string grid = Rendered(controller, "frmMainForm");
+            StringAssert.Contains("Template 41", grid);
+            StringAssert.DoesNotContain("Template 50", grid);
+        }
+
+        // Under a credits rule that the company's credits do not cover, showing the related documents is refused with the credits
+        // message, the list left as it was.
+        [Test]
+        public void TheReplyRelatedDocumentsUnderACreditsRuleAreRefusedWithoutCredits()
+        {
+            var controller = InRequest(new ReplyShowRelatedDocumentsSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.View, ReplyEnvelopePerspectiveEnum.View);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ReplyShowRelatedDocuments.ReplyShowRelatedDocumentsSupport.View",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            Assert.That(controller.View(12), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(controller.Model.RelatedDocuments.Value.ChildNodesCount, Is.EqualTo(0));
+        }
+
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
         {
             // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.

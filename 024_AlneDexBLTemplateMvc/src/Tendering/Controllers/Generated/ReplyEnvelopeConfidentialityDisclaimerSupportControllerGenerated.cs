@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.Context;
 
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Upload;
 using AlneDex.DataSheetManager;
 
 
@@ -34,19 +33,15 @@ using System.Web;
 using AlneDex.BLTemplate.Mvc.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.LogActions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementSettings;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.BaseMetaModel;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Uploader.MVCViewFileUpload;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

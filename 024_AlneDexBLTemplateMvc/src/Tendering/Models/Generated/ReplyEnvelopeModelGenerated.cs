@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -192,7 +191,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         /// Holds a nested envelope model value node alongside the envelope-level fields of this
         /// model.
         /// </summary>
-        public virtual ReplyEnvelopeModelValueNode CurrentEnvelope
+        public virtual AlneDex.Mvc.Marketplace.Tendering.Models.ReplyEnvelopeModelValueNode CurrentEnvelope
         {
             get
             {
@@ -883,7 +882,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         private PlaceDocTypeValueNode _mainDocumentType;
         private StringValueNode _mainDocumentUniqueIdentifier;
         private StringValueNode _signatureType;
-        private ReplyEnvelopeModelValueNode _currentEnvelope;
+        private AlneDex.Mvc.Marketplace.Tendering.Models.ReplyEnvelopeModelValueNode _currentEnvelope;
         private StringValueNode _requestIdentifier;
         private ReplyEnvelopeItemDocModelValueNode _documentForUpload;
         private Int32ValueNode _requestedDocuments;
@@ -979,7 +978,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             this.AddChildNode(SignatureType);
             // The nested envelope is a child node of its own. Its dirty state rolls up into this
             // model through _currentEnvelope.IsDirty.
-            CurrentEnvelope = new ReplyEnvelopeModelValueNode();
+            CurrentEnvelope = new AlneDex.Mvc.Marketplace.Tendering.Models.ReplyEnvelopeModelValueNode();
             this.AddChildNode(CurrentEnvelope);
             RequestIdentifier = new StringValueNode();
             this.AddChildNode(RequestIdentifier);

@@ -1,0 +1,11 @@
+// Stand-in for the product's own generated code (not in the first commit): the perspectives of the ReplyEnvelope screen, as its
+// generated controller and model name them (an unset perspective is Default).
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    public enum ReplyEnvelopePerspectiveEnum
+    {
+        Default,
+        Edit,
+        View
+    }
+}
