@@ -1872,6 +1872,49 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.RelatedDocuments.Value.ChildNodesCount, Is.EqualTo(0));
         }
 
+        // The related documents of the request attestation documents' administrative document: opened without their stored model,
+        // View closes it at once.
+        [Test]
+        public void TheAttestationRelatedDocumentsCloseWithoutTheirOpenersModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ShowRelatedDocumentsSupport/View?administratriveDocumentId=12", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On the request attestation documents' model, View lists the documents that the chosen template names as related, each with
+        // the name of its family looked up in the families' list.
+        [Test]
+        public void TheAttestationRelatedDocumentsAreThoseTheChosenTemplateNamesWithTheirFamily()
+        {
+            var controller = InRequest(new ShowRelatedDocumentsSupportController(), new NameValueCollection());
+            controller.Model = new RequestAttestationDocumentsModel(RequestAttestationDocumentsInitActionEnum.Index, RequestAttestationDocumentsPerspectiveEnum.Update);
+            foreach (var template in new[] { new { Id = 12L, Related = "|40|", Family = 6L }, new { Id = 40L, Related = "", Family = 7L }, new { Id = 50L, Related = "", Family = 7L } })
+            {
+                var document = new AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetModel();
+                document.DocumentTemplateId.Value = template.Id;
+                document.DocumentTemplateName.Value = "Template " + template.Id;
+                document.RelatedDocuments.Value = template.Related;
+                document.DocumentTemplateFamily.Value = template.Family;
+                controller.Model.AdministrativeDocumentTemplateListAux.AddValueItem(new AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode(document));
+            }
+            foreach (var family in new[] { new { Id = 6L, Name = "Tax" }, new { Id = 7L, Name = "Insurance" } })
+            {
+                var model = new AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateFamilyModel();
+                model.Id.Value = family.Id;
+                model.Name.SetValue(family.Name);
+                controller.Model.AdministrativeDocumentTemplateFamilyList.AddValueItem(new AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateFamilyModelValueNode(model));
+            }
+
+            Assert.That(controller.View(12), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.RelatedDocuments.Value.Select(d => d.Value.DocumentTemplateId.Value), Is.EqualTo(new long?[] { 40 }));
+            Assert.That(controller.Model.RelatedDocuments.Value.Single().Value.DocumentTemplateFamilyName.Value, Is.EqualTo("Insurance"));
+            string grid = Rendered(controller, "frmMainForm");
+            StringAssert.Contains("Template 40", grid);
+            StringAssert.DoesNotContain("Template 50", grid);
+        }
+
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
         {
             // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.

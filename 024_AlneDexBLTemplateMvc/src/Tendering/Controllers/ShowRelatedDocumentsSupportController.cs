@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Services.Contracts.Contracts.TenderingProcess.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using System.Web.Mvc;
 using System.Linq;
@@ -10,8 +9,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         protected override ActionResult ViewInternal()
         {
             // First() throws if no template matches ViewAdministratriveDocumentId.
-            var administrativeDocumentTemplate = Model.AdministrativeDocumentTemplateListAux.Value.Where(inList => inList.DocumentTemplateId.Value == ViewAdministratriveDocumentId).First();
-            var relatedDocumentsArray = administrativeDocumentTemplate.RelatedDocuments.Value.Split('|');
+            var administrativeDocumentTemplate = Model.AdministrativeDocumentTemplateListAux.Value.Where(inList => inList.Value.DocumentTemplateId.Value == ViewAdministratriveDocumentId).First();
+            var relatedDocumentsArray = administrativeDocumentTemplate.Value.RelatedDocuments.Value.Split('|');
             Model.RelatedDocuments.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode>();
 
             foreach (var relatedDocument in relatedDocumentsArray)
@@ -24,9 +23,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // Each non-blank piece is parsed with long.Parse, so a piece that is not a whole
                 // number throws. First() throws if no template in the list has that id, so every
                 // linked id must be present in AdministrativeDocumentTemplateListAux.
-                var child = Model.AdministrativeDocumentTemplateListAux.Value.Where(inList => inList.DocumentTemplateId.Value == long.Parse(relatedDocument)).First();
-                var enu = child.DocumentTemplateFamilyName;
-                var name = Model.AdministrativeDocumentTemplateFamilyList.Value.Where(inList => inList.Id.Value == child.DocumentTemplateFamily.Value).First().Name.Value;
+                var child = Model.AdministrativeDocumentTemplateListAux.Value.Where(inList => inList.Value.DocumentTemplateId.Value == long.Parse(relatedDocument)).First();
+                var enu = child.Value.DocumentTemplateFamilyName;
+                var name = Model.AdministrativeDocumentTemplateFamilyList.Value.Where(inList => inList.Value.Id.Value == child.Value.DocumentTemplateFamily.Value).First().Value.Name.Value;
                 // This writes the family name onto the list entry itself, so the same object in
                 // AdministrativeDocumentTemplateListAux is changed too.
                 enu.Value = name;

@@ -6,40 +6,29 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.DataBind.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcModel.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BusinessItemLibrary.MVC.BusinessProcess.Controllers;
 using Fenlalio.BI.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Azure.Storage;
-using AlneDex.Archive.Client.Entities.DataContracts;
 using AlneDex.BLTemplate.Services.Contracts.Data;
 using AlneDex.BLTemplate.Services.Contracts.Entities;
 using AlneDex.DataSheetManager;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.MvcModel.Extensions;
-using Fenlalio.CommonLibrary.MvcModel.ExtensionMethods;
 using AlneDex.Mvc.Community.Administrativedocuments;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Mvc.Community.Administrativedocuments.Models.Generated;
 using AlneDex.Mvc.Community.Administrativedocuments.Controllers.Generated;
-using AlneDex.Mvc.Community.Administrativedocuments.Models.Helpers;
-using AlneDex.Mvc.Community.Administrativedocuments.Properties;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Helpers;
-using AlneDex.Mvc.Marketplace.Tendering.Properties;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -354,7 +343,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// Builds one grid row per related document. The five columns are added in the same
 				// order as the header columns above, and each column's HeaderId must match a
 				// header Id so cells line up with their headings.
-				MVCViewGridRowCreator<AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode> rowCreator = (rowIdxgridRelatedDocuments, item) =>
+				MVCViewGridRowCreator<AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode> rowCreator = new MVCViewGridRowCreator<AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode>((rowIdxgridRelatedDocuments, item) =>
 				{
 								
 					var row3 = new MVCViewGridRow(_grdGridRelatedDocumentsP2Gen, rowIdxgridRelatedDocuments)
@@ -431,7 +420,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					column8.Elements.Add(relatedDocumentTemplateCompanyInitialized);
 								
 					return row3;
-				};
+				});
 							
 				// Rows are produced lazily from Model.RelatedDocuments through rowCreator, one
 				// call per item with its zero-based index. Replacing the collection after this
