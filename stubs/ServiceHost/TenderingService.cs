@@ -28,7 +28,8 @@
 // that their CUD creates (a new one gets the next id): the modification view's init answers the modification of the id, with its
 // changes split into the buyer's and the supplier's, or none. It keeps no contract invoice: the invoice view's init answers the invoice
 // of the id asked with no field filled, as the supplier's; nor any supplier warranty: the warranty view's init answers the warranty
-// of the document asked in the contract asked, with no other field. The backend's other operations answer empty.
+// of the document asked in the contract asked, with no other field. The business-line backend's timeline reads the stored
+// holidays of a year. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
     using System;
@@ -711,6 +712,13 @@ namespace ServiceHost.Community
         {
             lock (amendments)
                 return amendments.FirstOrDefault(a => a.Id == id);
+        }
+
+        /// <summary>The stored holidays dated in the year, by date (the business-line backend's timeline shows them).</summary>
+        internal static List<HolidayDataContract> HolidaysOfYear(int year)
+        {
+            lock (holidays)
+                return holidays.Where(h => h.Date.HasValue && h.Date.Value.Year == year).OrderBy(h => h.Date).ToList();
         }
     }
 }

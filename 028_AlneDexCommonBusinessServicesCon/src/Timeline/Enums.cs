@@ -113,6 +113,11 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Timeline
 		[EnumMember] Payload,
 		[EnumMember] ProcessTimeline,
 		[EnumMember] Undefined,
+		// The names part 024's timeline gives the owners of a task (the numbers its page reads: 0, 1, 2 and 9), not on the wire.
+		OthersTasks = ToAll,
+		MyTasks = ForMe,
+		OtherUserTasksMonitoring = ToMyCompany,
+		SupplierTasksMonitoring = FromOthers,
 	}
 
 	#endregion

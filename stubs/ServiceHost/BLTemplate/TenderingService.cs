@@ -32,6 +32,9 @@
 // The init of the procedure assessment edit: the assessments and the replies are kept by the marketplace backend, which no part
 // ships, so it answers the assessment of the document asked for (of the request asked for), with no reply received nor analysed and
 // nothing published.
+// The init of the timeline: the users' time events are kept by the CommonBusiness timeline backend through the procedures of the
+// marketplace backend, which no part ships, so the timeline answered has no event; its holidays are the public holidays of the
+// current year that the Community tendering backend's stand-in keeps (the real one reads those of the user's country division).
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -286,6 +289,23 @@ namespace ServiceHost.BLTemplate
                 IsEditingItem = false,
                 HasAccessToEvaluationModule = false,
                 EvaluationEditable = true
+            };
+        }
+
+        /// <summary>Answers a timeline with no event, with the stored public holidays of the current year.</summary>
+        public InitTimelineModelResponseMessage InitTimelineModel(InitTimelineModelRequestMessage request)
+        {
+            return new InitTimelineModelResponseMessage
+            {
+                Timeline = new AlneDex.CommonBusiness.Services.Contracts.Timeline.ProcessTimelineDataContract { InternalUID = System.Guid.NewGuid() },
+                Holidays = new CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.HolidayGetByCountryDivisionCodesAndYearQueryResultSetDataContract>(
+                    global::ServiceHost.Community.TenderingService.HolidaysOfYear(System.DateTime.Today.Year).Select(h => new AlneDex.Services.Community.Contracts.Tendering.HolidayGetByCountryDivisionCodesAndYearQueryResultSetDataContract
+                    {
+                        InternalUID = h.InternalUID,
+                        Description = h.Description,
+                        Date = h.Date,
+                        Year = h.Date.Value.Year
+                    }).ToList())
             };
         }
     }

@@ -202,6 +202,44 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("objTimelineFlash", body);
         }
 
+        // The timeline of the user: its template (the web application's "Timeline" setting) written out with the backend's time
+        // events (the stand-in's timeline has none) and the holidays of the year (those the Community Tendering stand-in keeps): a
+        // holiday stored on 5 March is written as year, month and day unpadded and its description; the months' labels, which the
+        // translator does not hold, fall back to the template's texts.
+        [Test]
+        public void TheTimelineWritesItsTemplateWithTheHolidaysOfTheYear()
+        {
+            int year = System.DateTime.Today.Year;
+            using (var client = new AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient())
+                client.UpdateHoliday(new AlneDex.Services.Community.Contracts.Tendering.UpdateHolidayRequestMessage { Holiday = new AlneDex.Services.Community.Contracts.Tendering.HolidayDataContract { InternalUID = System.Guid.NewGuid(), PublicHolidayId = "TL1", Name = "Timeline feast", Description = "Timeline feast day", Date = new System.DateTime(year, 3, 5) } });
+
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/Timeline/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.IsMatch("<Holiday>\\s*<Year>" + year + "</Year>\\s*<Month>3</Month>\\s*<Day>5</Day>\\s*<Description><!\\[CDATA\\[Timeline feast day\\]\\]></Description>", body);
+            StringAssert.Contains("<Label>March</Label>", body);
+            StringAssert.IsMatch("<TimeEvents>\\s*</TimeEvents>", body);
+        }
+
+        // The holidays' transform of the timeline (part 004's models adapter): a holiday sent twice in one page (the same InternalUID)
+        // updates the node first made for it, and is not added a second time.
+        [Test]
+        public void TheTimelineHolidaysTransformMergesARepeatedHolidayIntoOneNode()
+        {
+            var id = System.Guid.NewGuid();
+            var dcs = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Community.Contracts.Tendering.HolidayGetByCountryDivisionCodesAndYearQueryResultSetDataContract>(new[]
+            {
+                new AlneDex.Services.Community.Contracts.Tendering.HolidayGetByCountryDivisionCodesAndYearQueryResultSetDataContract { InternalUID = id, Description = "First", Year = 2030 },
+                new AlneDex.Services.Community.Contracts.Tendering.HolidayGetByCountryDivisionCodesAndYearQueryResultSetDataContract { InternalUID = id, Description = "Second", Year = 2030 },
+            });
+
+            var list = AlneDex.Mvc.Community.Tendering.Models.TenderingModelsAdapter.Transform(null, dcs);
+
+            Assert.That(list.ChildNodesCount, Is.EqualTo(1));
+            Assert.That(list.First().Value.Description.Value, Is.EqualTo("Second"));
+        }
+
         // The tasks widget of a dossier: the business-line Tendering service's stand-in holds no dossier (no task, none to create) and
         // the marketplace Tendering service's plain stand-in finds no task of it, so the widget shows its own empty message and no
         // button to create a task.

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.SOA.Messages;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.MvcLib.Data.Configurators;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using System;
 using System.ComponentModel.DataAnnotations;

@@ -99,7 +99,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 				if (model.LotName != null && model.LotName.HasValue) dc.LotName = model.LotName.Value;
 				// ContractDocumentsIds is copied whenever the model list is not null, with no
 				// HasValue check.
-				if (model.ContractDocumentsIds != null) dc.ContractDocumentsIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.ContractDocumentsIds);
+				if (model.ContractDocumentsIds != null) dc.ContractDocumentsIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.ContractDocumentsIds);
 				if (model.WasCeded != null && model.WasCeded.HasValue) dc.WasCeded = model.WasCeded.Value;
 				if (model.Id != null && model.Id.HasValue) dc.Id = model.Id.Value.Value;
 				if (model.AwardDetailAwardContractDetailId != null && model.AwardDetailAwardContractDetailId.HasValue) dc.AwardDetailAwardContractDetailId = model.AwardDetailAwardContractDetailId.Value;
@@ -146,7 +146,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 				if (model.ReplyUniqueIdentifier != null && model.ReplyUniqueIdentifier.HasValue) dc.ReplyUniqueIdentifier = model.ReplyUniqueIdentifier.Value;
 				if (model.ContractValue != null && model.ContractValue.HasValue) dc.ContractValue = model.ContractValue.Value;
 				if (model.LotName != null && model.LotName.HasValue) dc.LotName = model.LotName.Value;
-				if (model.ContractDocumentsIds != null) dc.ContractDocumentsIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.ContractDocumentsIds);
+				if (model.ContractDocumentsIds != null) dc.ContractDocumentsIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.ContractDocumentsIds);
 				if (model.WasCeded != null && model.WasCeded.HasValue) dc.WasCeded = model.WasCeded.Value;
 				if (model.Id != null && model.Id.HasValue) dc.Id = model.Id.Value.Value;
 				if (model.AwardDetailAwardContractDetailId != null && model.AwardDetailAwardContractDetailId.HasValue) dc.AwardDetailAwardContractDetailId = model.AwardDetailAwardContractDetailId.Value;
@@ -188,7 +188,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 				if (model.ReplyUniqueIdentifier != null && model.ReplyUniqueIdentifier.HasValue) dc.ReplyUniqueIdentifier = model.ReplyUniqueIdentifier.Value;
 				if (model.ContractValue != null && model.ContractValue.HasValue) dc.ContractValue = model.ContractValue.Value;
 				if (model.LotName != null && model.LotName.HasValue) dc.LotName = model.LotName.Value;
-				if (model.ContractDocumentsIds != null) dc.ContractDocumentsIds = Fenlalio.CommonLibrary.MvcLib.SOA.SOAAdapter.Transform(model.ContractDocumentsIds);
+				if (model.ContractDocumentsIds != null) dc.ContractDocumentsIds = Fenlalio.CommonLibrary.SOA.SOAAdapter.Transform(model.ContractDocumentsIds);
 				if (model.WasCeded != null && model.WasCeded.HasValue) dc.WasCeded = model.WasCeded.Value;
 				if (model.Id != null && model.Id.HasValue) dc.Id = model.Id.Value.Value;
 				if (model.AwardDetailAwardContractDetailId != null && model.AwardDetailAwardContractDetailId.HasValue) dc.AwardDetailAwardContractDetailId = model.AwardDetailAwardContractDetailId.Value;

@@ -7,13 +7,9 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.ErrorEnums;
-using Fenlalio.CommonLibrary.Validations.Common;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using AlneDex.Services.Community.Contracts.Tendering;
-using ServiceModelUtil = AlneDex.Mvc.Community.ServiceModelUtil;
-using MvcModelUtil = AlneDex.Mvc.Community.Tendering.ModelUtil;
 
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 {

@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Common.Core;
 
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated {
     /// <summary>

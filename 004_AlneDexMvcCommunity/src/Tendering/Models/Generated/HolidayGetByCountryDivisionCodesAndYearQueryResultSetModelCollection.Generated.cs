@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Common.Core;
 
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Common.Core;
 
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 {

@@ -9,5 +9,16 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     [DataContract]
     public class HolidayGetByCountryDivisionCodesAndYearQueryResultSetDataContract
     {
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public DateTime? Date { get; set; }
+
+        [DataMember]
+        public int? Year { get; set; }
     }
 }

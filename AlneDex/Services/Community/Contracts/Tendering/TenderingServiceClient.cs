@@ -1356,5 +1356,23 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.InitSupplierWarrantyViewModel", request);
             }
         }
+
+        public virtual CUDAwardContractDetailResponseMessage CUDAwardContractDetail(CUDAwardContractDetailRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.CUDAwardContractDetail", request);
+                return this.Channel.Service.CUDAwardContractDetail(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.CUDAwardContractDetail", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.CUDAwardContractDetail", request);
+            }
+        }
     }
 }

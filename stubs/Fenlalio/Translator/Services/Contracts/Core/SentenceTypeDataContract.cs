@@ -258,5 +258,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         SENTENCE_1 = TextProcessingExtra + 12,
         // The scope of the errors (part 024's errors and omissions widget: an error and omission past its due date).
         Error = TextProcessingExtra + 13,
+        // The scope of the plain sentences (part 024's timeline: the months' and week days' names).
+        Normal = TextProcessingExtra + 14,
     }
 }
