@@ -688,6 +688,86 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(controller.Messages, Has.Member("CommonLibrary.DocHelper.DocumentNotAvailable"));
         }
 
+        // The opportunity detail's payment details dialog works on the detail's model (the detail is out of the build): opened without
+        // it, it closes itself.
+        [Test]
+        public void TheOpportunityPaymentDetailsDialogWithoutTheDetailsModelClosesItself()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/PaymentDetailsViewForOppDetailSupport/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Is.EqualTo("<script>window.close();</script>"));
+        }
+
+        // On the detail's model, the payment details dialog shows the opportunity's notice's payment information in its read-only
+        // text area, bound to the notice's node.
+        [Test]
+        public void TheOpportunityPaymentDetailsDialogShowsTheNoticesPaymentInformation()
+        {
+            var controller = InRequest(new AlneDex.Mvc.Community.Tendering.Controllers.PaymentDetailsViewForOppDetailSupportController());
+            controller.Model = new AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel(null, null);
+            var notice = new AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel();
+            notice.ContractNoticeDocumentList.Value = new AlneDex.Mvc.Community.Tendering.Models.ContractNoticeDocListModel();
+            notice.ContractNoticeDocumentList.Value.PaymentInfo.Value = "Bank transfer within 30 days of the invoice";
+            controller.Model.CurrentNotice.Value = notice;
+
+            var opened = controller.Index() as System.Web.Mvc.ViewResult;
+
+            Assert.That(opened, Is.Not.Null);
+            var row = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow)((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm)opened.ViewData["frmMainForm"])
+                .ChildElements[0].ChildElements[0];
+            var text = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextArea)row.Cells[0].ChildElements[0];
+            Assert.That(new Fenlalio.CommonLibrary.MvcLib.ViewEngine.ClassViewEngine().FindView(controller.ControllerContext, opened.ViewName, null, false).View, Is.Not.Null);
+            Assert.That(text.Id, Is.EqualTo("txaPaymentDetailsTxtGen"));
+            Assert.That(text.IsEnabled, Is.False);
+            Assert.That(((Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)text.Value).Value, Is.EqualTo("Bank transfer within 30 days of the invoice"));
+        }
+
+        // The opportunity detail's non-compliance dialog, opened on a replies list item without the detail's model, closes itself.
+        [Test]
+        public void TheOpportunityNonComplianceDialogWithoutTheDetailsModelClosesItself()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/ViewNonComplianceSupport/View?itemId=5", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Is.EqualTo("<script>window.close();</script>"));
+        }
+
+        // On the detail's model, the dialog opened on a replies list item selects that item and asks the backend for its
+        // non-compliances (the stand-in knows none: the list is empty, not missing); opened on no item it is refused before any call.
+        [Test]
+        public void TheOpportunityNonComplianceDialogListsTheItemsNonCompliancesAndNeedsAnItem()
+        {
+            var controller = InRequest(new AlneDex.Mvc.Community.Tendering.Controllers.ViewNonComplianceSupportController());
+            controller.Model = new AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel(null, null);
+            var before = controller.Model.AllNonCompliances.Value;
+
+            var opened = controller.View(5) as System.Web.Mvc.ViewResult;
+
+            Assert.That(opened, Is.Not.Null);
+            Assert.That(new Fenlalio.CommonLibrary.MvcLib.ViewEngine.ClassViewEngine().FindView(controller.ControllerContext, opened.ViewName, null, false).View, Is.Not.Null);
+            Assert.That(controller.Model.SelectedItemId.Value, Is.EqualTo(5));
+            Assert.That(controller.Model.AllNonCompliances.Value, Is.Not.Null.And.Empty.And.Not.SameAs(before));
+
+            var unselected = InRequest(new AlneDex.Mvc.Community.Tendering.Controllers.ViewNonComplianceSupportController());
+            unselected.Model = new AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel(null, null);
+            before = unselected.Model.AllNonCompliances.Value;
+            Assert.Throws<InvalidOperationException>(() => unselected.View(null));
+            Assert.That(unselected.Model.AllNonCompliances.Value, Is.SameAs(before));
+        }
+
+        private static T InRequest<T>(T controller) where T : System.Web.Mvc.ControllerBase
+        {
+            var request = new Moq.Mock<System.Web.HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new System.Collections.Specialized.NameValueCollection());
+            var context = new Moq.Mock<System.Web.HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            controller.ControllerContext = new System.Web.Mvc.ControllerContext(context.Object, new System.Web.Routing.RouteData(), controller);
+            return controller;
+        }
+
         private static long StoreHoliday(string name, DateTime date)
         {
             using (var client = new TenderingServiceClient())

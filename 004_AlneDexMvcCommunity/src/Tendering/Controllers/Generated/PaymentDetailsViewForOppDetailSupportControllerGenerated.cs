@@ -372,7 +372,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             // Category descriptions default to loading asynchronously, unless a value has already
             // been set.
             if(!Model.LoadAsyncCategoryDescriptionFromCache.HasValue)
-                Model.LoadAsyncCategoryDescriptionFromCache.Value = AlneDex.CommonBusiness.Services.Contracts.Categories.LoadCategoriesAsyncStateDataContract.AsyncSearchActivated;
+                Model.LoadAsyncCategoryDescriptionFromCache.Value = AlneDex.CommonBusiness.Services.Contracts.Categories.LoadCategoriesAsyncStateDataContract.ShouldLoadAsync;
             if(!Model.DisplayBasePrice.HasValue)
                 Model.DisplayBasePrice.Value = true;
             if(!Model.DisplayCPVCategory.HasValue)

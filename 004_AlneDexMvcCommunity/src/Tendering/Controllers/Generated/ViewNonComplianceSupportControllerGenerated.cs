@@ -943,7 +943,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
             }
             if (!(this.Model.LoadAsyncCategoryDescriptionFromCache.HasValue))
             {
-                this.Model.LoadAsyncCategoryDescriptionFromCache.Value = LoadCategoriesAsyncStateDataContract.True;
+                this.Model.LoadAsyncCategoryDescriptionFromCache.Value = LoadCategoriesAsyncStateDataContract.ShouldLoadAsync;
             }
             if (!(this.Model.DisplayBasePrice.HasValue))
             {
@@ -1053,8 +1053,8 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
             #endregion
 
             // Bound arguments are applied and the context url updated only when model storage is
-            // enabled.
-            if (this.ModelStorageEnabled)
+            // enabled and there is a model to put them in.
+            if (this.ModelStorageEnabled && Model != null)
             {
                 ProcessViewBoundArguments();
                 this.UpdateCurrentContextUrl();

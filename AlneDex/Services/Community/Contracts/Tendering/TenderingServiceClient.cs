@@ -1356,5 +1356,23 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.InitSupplierWarrantyViewModel", request);
             }
         }
+
+        public virtual GetNonCompliancesByProcedureBiddersRepliesListItemIdResponseMessage GetNonCompliancesByProcedureBiddersRepliesListItemId(GetNonCompliancesByProcedureBiddersRepliesListItemIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.GetNonCompliancesByProcedureBiddersRepliesListItemId", request);
+                return this.Channel.Service.GetNonCompliancesByProcedureBiddersRepliesListItemId(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.GetNonCompliancesByProcedureBiddersRepliesListItemId", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.GetNonCompliancesByProcedureBiddersRepliesListItemId", request);
+            }
+        }
     }
 }

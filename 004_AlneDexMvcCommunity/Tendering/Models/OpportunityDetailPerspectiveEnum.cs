@@ -1,0 +1,8 @@
+// The OpportunityDetail screen's perspectives, which its model and its support dialogs name and no file declares (the values they use).
+namespace AlneDex.Mvc.Community.Tendering.Models
+{
+    public enum OpportunityDetailPerspectiveEnum
+    {
+        Default
+    }
+}
