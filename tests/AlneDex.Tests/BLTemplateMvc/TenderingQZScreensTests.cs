@@ -1595,6 +1595,110 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
 
+        // The attestation period dialog of a document (opened by the request attestation documents on a periodic document): it opens on
+        // the document's name; its init (the business-line Tendering service's plain stand-in) gives no period row, and confirming without a
+        // period, or closing with no period kept, is refused with the dialog's message; Cancel closes it and has its opener reload.
+        [Test]
+        public void TheAttestationPeriodDialogOpensOnItsDocumentAndRefusesToCloseWithoutAPeriod()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectPeriodForAttestation/Create?timeMeasurement=Month&administrativeDocumentTemplateCode=DT1&documentTemplateName=Tax+certificate&documentControl=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("name=\"txtDocumentTemplateName\" value=\"Tax certificate\"", body);
+            StringAssert.IsMatch("<div id=\"divRepeaterPeriodContainer\">\\s*</div>", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/SelectPeriodForAttestation/SavePeriods", "__ModelKey=" + key + "&hdnHiddenAdhocPeriodList=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SelectPeriodForAttestationSaveValidationError", body);
+            StringAssert.DoesNotContain("window.close()", body);
+
+            body = WebApplication.Get("Tendering/SelectPeriodForAttestation/Save?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SelectPeriodForAttestationSaveValidationError", body);
+
+            body = WebApplication.Get("Tendering/SelectPeriodForAttestation/Cancel?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.opener.location.reload()", body);
+        }
+
+        // On a document counted from its attestation date (no year fraction asked), the years typed become its periods, all or none: a
+        // year 0 among them is refused with the dialog's message and no period is kept (the dialog stays); valid years are kept, each
+        // with a new temporary id, and the dialog closes.
+        // Under a credits rule on SavePeriods, with no credits, the save is refused with the credits message and keeps nothing.
+        [Test]
+        public void TheAttestationPeriodDialogKeepsItsYearsAllOrNone()
+        {
+            var controller = InRequest(new SelectPeriodForAttestationController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            controller.Model = new SelectPeriodForAttestationModel(SelectPeriodForAttestationInitActionEnum.Create, null);
+            controller.Model.TimeMeasurement.Value = AlneDex.Services.Community.Contracts.Administrativedocuments.TimeMeasurementDataContract.attestationDate;
+
+            controller.Model.AdhocPeriodList.Value = "2024|0";
+            Assert.That(controller.SavePeriods(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Some.Contains("SelectPeriodForAttestationAddPeriodValidationError"));
+            Assert.That(controller.Model.PeriodList.Value.ChildNodesCount, Is.EqualTo(0));
+
+            controller.Messages.Clear();
+            controller.Model.AdhocPeriodList.Value = "2024|2025";
+            StringAssert.Contains("window.close()", ((ContentResult)controller.SavePeriods(new FormCollection())).Content);
+            Assert.That(controller.Messages, Is.Empty);
+            Assert.That(controller.Model.PeriodList.Value.Select(p => p.Value.Year.Value), Is.EqualTo(new int?[] { 2024, 2025 }));
+            Assert.That(controller.Model.PeriodList.Value.All(p => p.Value.Id.Value < 0));
+
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.SelectPeriodForAttestation.SelectPeriodForAttestation.SavePeriods",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            controller.Model.PeriodList.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<RequestAttestationPeriodModelValueNode>();
+            Assert.That(controller.SavePeriods(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(controller.Model.PeriodList.Value.ChildNodesCount, Is.EqualTo(0));
+        }
+
+        // The attestation period dialog of several documents (opened by the request attestation documents on the periodic documents
+        // chosen together): its init (the plain stand-in) gives no document, so it opens with its buttons only, and confirming closes it
+        // and has its opener reload.
+        [Test]
+        public void TheAttestationPeriodDialogOfSeveralDocumentsOpensEmptyAndConfirms()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Post("Tendering/SelectPeriodForAttestationForMultipleDocuments/Create", "timeMeasurement=Month&documentTemplateCodes=DT1|DT2&documentTemplateNames=Tax|Social&documentControl=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.IsMatch("<div id=\"divRepeaterPeriodMultipleDocumentContainer\">\\s*<div id=\"divRepeaterPeriodMultipleDocumentContainer_divButtons\"", body);
+            StringAssert.Contains("id=\"btnSaveGen\"", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"(\\w+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/SelectPeriodForAttestationForMultipleDocuments/SavePeriods", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.opener.location.reload()", body);
+        }
+
+        // With two documents, a document without a typed year is refused with the dialog's message and nothing is kept; with years for
+        // both, each document keeps its own years as periods and the dialog closes.
+        [Test]
+        public void TheAttestationPeriodDialogOfSeveralDocumentsRefusesADocumentWithoutYears()
+        {
+            var controller = InRequest(new SelectPeriodForAttestationForMultipleDocumentsController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            controller.Model = new SelectPeriodForAttestationForMultipleDocumentsModel(SelectPeriodForAttestationForMultipleDocumentsInitActionEnum.Create, null);
+            controller.Model.TimeMeasurement.Value = AlneDex.Services.Community.Contracts.Administrativedocuments.TimeMeasurementDataContract.Yearly;
+            controller.Model.SelectPeriodAdministrativeDocumentTemplates.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<SelectPeriodAdministrativeDocumentTemplateModelValueNode>();
+            var tax = new SelectPeriodAdministrativeDocumentTemplateModel();
+            var social = new SelectPeriodAdministrativeDocumentTemplateModel();
+            controller.Model.SelectPeriodAdministrativeDocumentTemplates.Value.AddChildNode(new SelectPeriodAdministrativeDocumentTemplateModelValueNode(tax));
+            controller.Model.SelectPeriodAdministrativeDocumentTemplates.Value.AddChildNode(new SelectPeriodAdministrativeDocumentTemplateModelValueNode(social));
+
+            tax.PeriodList.Value = "2024|2025";
+            social.PeriodList.Value = "|";
+            Assert.That(controller.SavePeriods(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Some.Contains("PeriodDefinitionModalMultipleDocumentsValidation"));
+            Assert.That(tax.RequestAttestationPeriods.Value == null || tax.RequestAttestationPeriods.Value.ChildNodesCount == 0);
+
+            controller.Messages.Clear();
+            social.PeriodList.Value = "2023";
+            StringAssert.Contains("window.close()", ((ContentResult)controller.SavePeriods(new FormCollection())).Content);
+            Assert.That(controller.Messages, Is.Empty);
+            Assert.That(tax.RequestAttestationPeriods.Value.Select(p => p.Value.Year.Value), Is.EqualTo(new int?[] { 2024, 2025 }));
+            Assert.That(social.RequestAttestationPeriods.Value.Select(p => p.Value.Year.Value), Is.EqualTo(new int?[] { 2023 }));
+        }
+
         private static AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModel Template(long id, string name)
         {
             var template = new AlneDex.Mvc.Marketplace.Office.Models.PDocPrintTemplateModel();

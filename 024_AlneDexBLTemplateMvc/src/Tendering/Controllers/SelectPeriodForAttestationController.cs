@@ -4,7 +4,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

@@ -7,12 +7,13 @@ using AlneDex.Services.Marketplace.Contracts.Common;
 using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Messages;
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 #endregion
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers 

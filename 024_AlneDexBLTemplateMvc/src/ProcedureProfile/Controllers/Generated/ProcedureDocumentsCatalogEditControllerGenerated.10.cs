@@ -809,7 +809,7 @@ namespace AlneDex.BLTemplate.Mvc.ProcedureProfile.Controllers.Generated
             // response never clears it.
             if (resp.RevisionTypes != null && resp.RevisionTypes.Count > 0)
             {
-                this.Model.RevisionTypes.Value = CommonModelsAdapter.Transform(this.Model.RevisionTypes.Value, resp.RevisionTypes);
+                this.Model.RevisionTypes.Value = Fenlalio.CommonLibrary.MvcBase.Common.Models.CommonModelsAdapter.Transform(this.Model.RevisionTypes.Value, resp.RevisionTypes);
                 this.Model.RevisionTypes.OriginalValue = this.Model.RevisionTypes.Value;
             }
 

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Envelopes;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 
@@ -22,13 +21,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.BaseHandlers;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using AlneDex.Mvc.Marketplace.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Validation;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Common;
 using Fenlalio.CommonLibrary.Collections;

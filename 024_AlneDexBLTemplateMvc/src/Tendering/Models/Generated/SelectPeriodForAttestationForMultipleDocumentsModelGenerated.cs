@@ -5,7 +5,6 @@ using AlneDex.Mvc.Marketplace.Common.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Models.ExtensionMethods;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;

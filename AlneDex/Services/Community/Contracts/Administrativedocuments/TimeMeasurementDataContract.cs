@@ -18,6 +18,12 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
         [EnumMember]
         Yearly,
         [EnumMember]
-        Years
+        Years,
+        [EnumMember]
+        none,
+        [EnumMember]
+        attestationDate,
+        [EnumMember]
+        contractInitiationDate
     }
 }

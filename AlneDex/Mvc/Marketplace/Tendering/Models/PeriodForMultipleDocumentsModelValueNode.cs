@@ -1,0 +1,19 @@
+// Stand-in for the product's own code: a node of the model tree holding a PeriodForMultipleDocumentsModel.
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    [Serializable]
+    public class PeriodForMultipleDocumentsModelValueNode : MVCModelValueNodeBase<PeriodForMultipleDocumentsModel>
+    {
+        public PeriodForMultipleDocumentsModelValueNode()
+        {
+        }
+
+        public PeriodForMultipleDocumentsModelValueNode(PeriodForMultipleDocumentsModel value)
+            : base(value)
+        {
+        }
+    }
+}
