@@ -614,6 +614,44 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.IsSendingInterested.Value, Is.True);
         }
 
+        // The other companies' recipients dialog of the supplier documents widget works on the widget's model: opened in the web
+        // application without it, it closes.
+        [Test]
+        public void TheOtherCompaniesRecipientsDialogClosesWithoutTheWidgetsModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WidgetSelectRecipientsForDocumentsSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On the widget's model, Add with no company ticked and sending with no company chosen are refused with the dialog's messages
+        // (the dialog stays open); with a company chosen, it marks the widget's model as not sending to the interested suppliers and
+        // closes back to its opener.
+        [Test]
+        public void TheOtherCompaniesRecipientsDialogSendsOnlyToAChosenCompany()
+        {
+            var controller = InRequest(new WidgetSelectRecipientsForDocumentsSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            controller.Model = new WidgetSupplierDocumentsModel(WidgetSupplierDocumentsInitActionEnum.Index, null);
+            controller.Model.IsSendingInterested.Value = true;
+            controller.Model.SelectedCompaniesMessageRecipients.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode>();
+            controller.Model.CompaniesMessageRecipients.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<SelectedMessageRecipientModelValueNode>();
+
+            Assert.That(controller.Add(null), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages.Count(), Is.EqualTo(1));
+            Assert.That(controller.Model.CompaniesMessageRecipients.Value.ChildNodesCount, Is.EqualTo(0));
+
+            Assert.That(controller.SendDocuments(), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages.Count(), Is.EqualTo(2));
+            Assert.That(controller.Model.IsSendingInterested.Value, Is.True);
+
+            var recipient = new SelectedMessageRecipientModel();
+            recipient.CompanyCode.Value = "C1";
+            controller.Model.CompaniesMessageRecipients.Value.AddChildNode(new SelectedMessageRecipientModelValueNode(recipient));
+            Assert.That(controller.SendDocuments(), Is.Not.InstanceOf<EmptyResult>());
+            Assert.That(controller.Model.IsSendingInterested.Value, Is.False);
+        }
+
         // The auctions widget of a buyer's request: the business-line Tendering stand-in holds no auction and gives no action on them and
         // no right to create one, so the widget opens on its empty state: no grid, its title greyed, its actions menu disabled with
         // only the print link (copy and delete are offered to a buyer with actions).

@@ -211,7 +211,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                               new TranslatorValueWrapper
                                   {
                                       DefaultValue =
-                                          "Please select at least a company to send the documents.",
+                                          new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Please select at least a company to send the documents."),
                                       ScreenCode =
                                           "Global.Messages.BuyerDossierSelectOneSupplierDocuments"
                                   }.Value);

@@ -2,10 +2,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Interfaces.Localization;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.Html.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Trees;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Results;
@@ -15,15 +12,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Defaults;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using AlneDex.BLTemplate.Services.Contracts.Users.DataContracts;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Dto;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Html.Controllers;
     using AlneDex.Mvc.Community.Companies.Models;
     using AlneDex.Mvc.Community.Interests.Models;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;

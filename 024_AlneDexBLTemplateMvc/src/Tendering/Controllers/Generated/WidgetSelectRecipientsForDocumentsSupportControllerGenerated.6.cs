@@ -12,21 +12,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	
 	using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using AlneDex.Mvc.Marketplace.Constants;
-	using AlneDex.Mvc.Marketplace.Profiles.Constants;
-	using AlneDex.Core.Constants;
-	using AlneDex.Mvc.Marketplace.Profiles.Models.Generated;
-	using AlneDex.Mvc.Marketplace.Profiles.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Filters;
-	using AlneDex.Mvc.Marketplace.Profiles.Controllers;
-	using AlneDex.Mvc.ProcurementDocuments.Constants;
 	using Fenlalio.CommonLibrary.Common.Exceptions;
-	using AlneDex.Entities.Common;
-	using AlneDex.Core.Common.Constants.QueryString;
-	using AlneDex.Core.Constants.AccessRestrictions;
-	using AlneDex.Mvc.Community.Common.Constants;
 	using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-	using AlneDex.Core.Constants.AccessRestrictions.ItemVisibility;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	/// <summary>
 	/// Generated - use WidgetSelectRecipientsForDocumentsSupportController.

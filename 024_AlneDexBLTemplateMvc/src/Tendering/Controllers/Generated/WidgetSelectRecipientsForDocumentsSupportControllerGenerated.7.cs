@@ -4,10 +4,8 @@ using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ResponseOutcome;
 using System.Web.UI.WebControls;
 using System.Web.Mvc.Expressions;
-using AlneDex.BLTemplate.Services.Contracts.Security;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
@@ -19,66 +17,36 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.Models;
-using Fenlalio.CommonLibrary.Models.Constants;
 using Fenlalio.CommonLibrary.ServiceProxies;
-using AlneDex.CommonBusiness.Services.Contracts.Configurations;
 using Fenlalio.CommonLibrary.Services.Contracts.Configurations;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLine;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utilities;
 using Fenlalio.CommonLibrary.Mvc.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.PageInfo;
 using Fenlalio.CommonLibrary.Services.Contracts.Base;
-using Fenlalio.CommonLibrary.ServiceProxies.Base;
-using Fenlalio.CommonLibrary.ServiceProxies.ProxyExecutors;
 using AlneDex.CommonBusiness.Services.Contracts.Security;
-using AlneDex.BLTemplate.MetaModel.Tendering;
-using AlneDex.BLTemplate.MetaModel.Exceptions;
 using AlneDex.BLTemplate.MetaModel;
-using Fenlalio.CommonLibrary.Core.Calculations;
-using Fenlalio.CommonLibrary.Models.Notifications;
 using Fenlalio.CommonLibrary.MvcLib.Forms;
-using Fenlalio.CommonLibrary.MvcLib.MvcOutcome;
 using System.Web.Mvc.Html;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.Divelements;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.MvcLib.NotificationService;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Services.Contracts.Prizmo.Authentication;
 using Fenlalio.CommonLibrary.MvcBase.Security;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.MvcOutcome.InvocationServices;
-using Fenlalio.EntityServices.ServiceProxies.Tendering.Documents;
-using Fenlalio.CommonLibrary.MvcLib.MvcOutcome.EntitiesMvcClient;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using Fenlalio.EntityServices.ServiceProxies.Tendering.Structure;
-using AlneDex.Mvc.Community.Common.Model.Localization;
-using AlneDex.BLTemplate.Services.Tendering.Configurations;
 using Fenlalio.ReferenceData.Mvc.Helpers;
 using Fenlalio.CommonLibrary.Templates;
-using Fenlalio.CommonLibrary.Collections.ResultsSet;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.Archive.Client;
-using AlneDex.BLTemplate.MetaModel.Validations;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
-using Fenlalio.CommonLibrary.Models.Enumerations;
 using Fenlalio.CommonLibrary.Models.Request;
 using AlneDex.Mvc.Community.Interests.Models;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Fields;
 using Fenlalio.CommonLibrary.MvcLib.Skins;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Ordering;
-using AlneDex.CommonBusiness.Entities.ReferenceData;
-using Fenlalio.CommonLibrary.MvcLib.Token;
-using Fenlalio.CommonLibrary.DocumentsManager.Metamodels;
 using Fenlalio.CommonLibrary.Enums;
-using AlneDex.CommonBusiness.Mvc.Business.Entities;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
 	public abstract partial class WidgetSelectRecipientsForDocumentsSupportControllerGenerated: BusinessLineSupportControllerBase<WidgetSupplierDocumentsModel>{
 		/// <summary>
@@ -123,16 +91,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
 				// makes a new one only when it gets null, and each row is bound to its result
 				// node.
 				_grdCompaniesMatchingResults.RowCreator=new MVCViewGridCollectionValueNodeRowsCreator<CompanySearchWithInterestsQueryResultSetModelValueNode,
-					CompanySearchWithInterestsQueryResultSetModel>(Model.CompaniesMessageRecipientsSearchResult,grdCompaniesMatchingResultsRowCreator=(wlo,rowIdxCompaniesSearchMatchingResults,row)=>{
-					 if(row==null){ 
-					  row=new MVCViewGridRow(_grdCompaniesMatchingResults);
-					 }
-					 row.ValueNode=wlo;
-					 // The business card is set up before the checkbox. Both take the row index,
-					 // so their element ids differ from row to row.
-					 InitializeSupplierBusinessCardSupplierBusinessCardElement(supplierBusinessCardHeaderColumnVar, wlo, rowIdxCompaniesSearchMatchingResults);
-					 InitializeCheckCompanyCheckElement(checkHeaderColumnVar, wlo, rowIdxCompaniesSearchMatchingResults);
-					return row;});
+					CompanySearchWithInterestsQueryResultSetModel>(Model.CompaniesMessageRecipientsSearchResult,grdCompaniesMatchingResultsRowCreator=new MVCViewGridRowCreator<CompanySearchWithInterestsQueryResultSetModelValueNode>(InitializeCompaniesMatchingResultsRow));
 				// A node id is set only when the result node is present and enabled. A disabled
 				// result keeps whatever node id it already has.
 				if(!ReferenceEquals(Model.CompaniesMessageRecipientsSearchResult,null)&&Model.CompaniesMessageRecipientsSearchResult.IsEnabled){

@@ -76,6 +76,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Mvc = MVC,
         // Part 024's interested suppliers' recipients dialog's name of a zone that shows another screen's action as one of its
         // elements (a supplier's business card in a grid's cell).
-        BusinessCard = ElementZone
+        BusinessCard = ElementZone,
+        // ... and the other companies' recipients dialog's name of it (a company's business card in a grid's cell).
+        MvcControl = ElementZone
     }
 }
