@@ -87,9 +87,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
 				MVCViewGridHeaderColumn supplierBusinessCardHeaderColumnVar=new MVCViewGridHeaderColumn("BusinessLine.Tendering.WidgetSelectRecipientsForDocuments.tdSupplierBusinessCard@"){Id="grdCompaniesMatchingResults_thSupplierBusinessCard",Text=new StringValueWrapper("Company"),DisplayOrderBy=false};
 				_grdCompaniesMatchingResults.HeaderColumns.Add(supplierBusinessCardHeaderColumnVar);
 				MVCViewGridRowCreator<CompanySearchWithInterestsQueryResultSetModelValueNode> grdCompaniesMatchingResultsRowCreator;
-				// Rows come from the result collection. The creator reuses a row it is handed and
-				// makes a new one only when it gets null, and each row is bound to its result
-				// node.
+				// Rows come from the result collection, each built by the grid's row builder.
 				_grdCompaniesMatchingResults.RowCreator=new MVCViewGridCollectionValueNodeRowsCreator<CompanySearchWithInterestsQueryResultSetModelValueNode,
 					CompanySearchWithInterestsQueryResultSetModel>(Model.CompaniesMessageRecipientsSearchResult,grdCompaniesMatchingResultsRowCreator=new MVCViewGridRowCreator<CompanySearchWithInterestsQueryResultSetModelValueNode>(InitializeCompaniesMatchingResultsRow));
 				// A node id is set only when the result node is present and enabled. A disabled
