@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using AlneDex.Mvc.Community.Tendering.Resources;
-using Fenlalio.Receiver.Services.Contracts.Query;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
-using AlneDex.Mvc.Community.Tendering.Resources;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {
