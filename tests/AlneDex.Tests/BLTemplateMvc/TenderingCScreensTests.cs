@@ -727,6 +727,75 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(System.Linq.Enumerable.Count(controller.Messages, m => m == error), Is.EqualTo(2));
         }
 
+        // The contract notice view's additional information dialog works on that view's model (part 024's view is out of the build):
+        // opened on a document, or cancelled, without it, it closes itself.
+        [Test]
+        public void TheNoticeAdditionalInformationDialogClosesItselfWithoutTheNoticeViewModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ContractNoticeViewAddtionalInformationSupport/ViewEnvelopDoc?id=11", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+            StringAssert.DoesNotContain("spntxtDescription", body);
+
+            body = WebApplication.Get("Tendering/ContractNoticeViewAddtionalInformationSupport/Cancel", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On the notice view's model, the dialog opened on a document of an envelope's item shows that document's additional
+        // information, on a document to deliver on award the award document's; an envelope document the notice does not hold leaves the
+        // text shown as it was. Under a credits rule on ViewAwardDoc, a company without the credits is refused with the
+        // insufficient-credits message and the text is not changed.
+        [Test]
+        public void TheNoticeAdditionalInformationDialogShowsTheTextOfTheDocumentAsked()
+        {
+            var controller = InRequest(new ContractNoticeViewAddtionalInformationSupportController(), new NameValueCollection());
+            controller.Model = NoticeView();
+
+            var opened = controller.ViewEnvelopDoc(11) as ViewResult;
+
+            Assert.That(opened, Is.Not.Null);
+            Assert.That(controller.Model.AdditionalInformation.Value, Is.EqualTo("Sign each page"));
+            Assert.That(opened.ViewData["frmMainForm"], Is.InstanceOf<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm>());
+            Assert.That(new Fenlalio.CommonLibrary.MvcLib.ViewEngine.ClassViewEngine().FindView(controller.ControllerContext, opened.ViewName, null, false).View, Is.Not.Null);
+
+            Assert.That(controller.ViewAwardDoc(21), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.AdditionalInformation.Value, Is.EqualTo("Certified by a notary"));
+            Assert.That(controller.ViewEnvelopDoc(99), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.AdditionalInformation.Value, Is.EqualTo("Certified by a notary"));
+
+            var refused = InRequest(new ContractNoticeViewAddtionalInformationSupportController(), new NameValueCollection());
+            refused.Model = NoticeView();
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ContractNoticeViewAddtionalInformation.ContractNoticeViewAddtionalInformationSupport.ViewAwardDoc",
+                CreditManagementHelper.CompanyCredits(refused.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(refused.ViewAwardDoc(21), Is.InstanceOf<ViewResult>());
+            Assert.That(refused.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(refused.Model.AdditionalInformation.HasValue, Is.False);
+        }
+
+        // The contract notice view's model on a notice with an envelope whose item holds document 11, and document 21 to deliver on
+        // award, each with its additional information.
+        private static ContractNoticeViewModel NoticeView()
+        {
+            var notice = new AlneDex.Mvc.Community.Tendering.Models.ContractNoticeModel();
+            var doc = new AlneDex.Mvc.Community.Tendering.Models.ContractEnvelopeItemDocModel();
+            doc.Id.Value = 11;
+            doc.AdditionalInformation.Value = "Sign each page";
+            var item = new AlneDex.Mvc.Community.Tendering.Models.ContractEnvelopeItemModel();
+            item.Documents.AddValueItem(new AlneDex.Mvc.Community.Tendering.Models.ContractEnvelopeItemDocModelValueNode(doc));
+            var envelope = new AlneDex.Mvc.Community.Tendering.Models.ContractEnvelopeModel();
+            envelope.Items.AddValueItem(new AlneDex.Mvc.Community.Tendering.Models.ContractEnvelopeItemModelValueNode(item));
+            notice.RequiredEnvelopes.AddValueItem(new AlneDex.Mvc.Community.Tendering.Models.ContractEnvelopeModelValueNode(envelope));
+            var award = new AlneDex.Mvc.Community.Tendering.Models.ContractEnvelopeItemDocModel();
+            award.Id.Value = 21;
+            award.AdditionalInformation.Value = "Certified by a notary";
+            notice.DocsToDeliverOnAward.AddValueItem(new AlneDex.Mvc.Community.Tendering.Models.ContractEnvelopeItemDocModelValueNode(award));
+            var model = new ContractNoticeViewModel(ContractNoticeViewInitActionEnum.Index, ContractNoticeViewPerspectiveEnum.Default);
+            model.CurrentNotice.Value = notice;
+            return model;
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
         {
             return InRequest(controller, headers, null);

@@ -9,23 +9,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 
 
-    using AlneDex.BLTemplate.Services.Contracts.Modules.Examples;
 
-    using Fenlalio.CommonLibrary.MvcLib.Models.BaseModels;
-    using Fenlalio.BI.Common.Enums;
-    using Fenlalio.BI.MvcLib.Filtering.Models;
-    using Fenlalio.BI.MvcLib.Filtering.Models;
     using Fenlalio.CommonLibrary.Common.Constants;
     using Fenlalio.CommonLibrary.Common.Enums;
-    using Fenlalio.CommonLibrary.Common.ModuleHelpers;
-    using Fenlalio.CommonLibrary.Common.MVCHelpers;
-    using Fenlalio.CommonLibrary.Common.ValidationHelpers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.BaseModels;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-    using Fenlalio.CommonLibrary.Common.Resources.Languages;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Enums;
 

@@ -5,7 +5,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Configuration;
     using System.Web.Mvc;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-    using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -27,14 +26,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Parameters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Parameters.Mappings;
 
     /// <summary>
     /// This an auto generated executing data support Controller.
     /// To extend it, please use ContractNoticeViewAddtionalInformationSupportControllerDecorator.
     /// </summary>
-    public abstract class ContractNoticeViewAddtionalInformationSupportControllerGenerated : BusinessLineSupportControllerBase<ContractNoticeViewModel>
+    public abstract class ContractNoticeViewAddtionalInformationSupportControllerGenerated : BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
 
         #region Constants and Fields

@@ -1,0 +1,19 @@
+// Stand-in for the product's own code: a node of the model tree holding an EAuctionRequestModel.
+namespace AlneDex.Mvc.Marketplace.Eauctions.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    [Serializable]
+    public class EAuctionRequestModelValueNode : MVCModelValueNodeBase<EAuctionRequestModel>
+    {
+        public EAuctionRequestModelValueNode()
+        {
+        }
+
+        public EAuctionRequestModelValueNode(EAuctionRequestModel value)
+            : base(value)
+        {
+        }
+    }
+}
