@@ -3,6 +3,7 @@
 // name it. Part 004's ContractNoticeViewModel is another version (it lacks most of these nodes). Written with the nodes the dialogs'
 // files read, each made and added as the part's generated models do.
 using System;
+using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.SupportData.Models;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
@@ -63,6 +64,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
             AddChildNode(AdditionalLocationSelectedProvince);
             CurrentEAuctionRequest = new EAuctionRequestModelValueNode();
             AddChildNode(CurrentEAuctionRequest);
+            CurrentLocation = new LocationModelValueNode();
+            AddChildNode(CurrentLocation);
+            AdditionalLocationsList = new LocationModelValueNodeCollectionValueNode();
+            AddChildNode(AdditionalLocationsList);
         }
 
         public ContractNoticeViewInitActionEnum InitAction
@@ -76,6 +81,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
             get { return _currentPerspective ?? ContractNoticeViewPerspectiveEnum.Default; }
             set { _currentPerspective = value; }
         }
+
+        // The perspective of the additional location dialog.
+        public ContractNoticeViewContractNoticeAdditionalLocationViewPerspectiveEnum CurrentPerspective_ContractNoticeAdditionalLocationView { get; set; }
 
         // The published contract notice.
         public virtual CommunityModels.ContractNoticeModelValueNode CurrentNotice { get; protected set; }
@@ -117,5 +125,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
         public virtual StringValueNode AdditionalLocationSelectedProvince { get; protected set; }
 
         public virtual EAuctionRequestModelValueNode CurrentEAuctionRequest { get; protected set; }
+
+        // The additional location the location dialog shows, and the notice's additional locations.
+        public virtual LocationModelValueNode CurrentLocation { get; protected set; }
+
+        public virtual LocationModelValueNodeCollectionValueNode AdditionalLocationsList { get; protected set; }
     }
 }

@@ -774,6 +774,58 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(refused.Model.AdditionalInformation.HasValue, Is.False);
         }
 
+        // The contract notice view's additional location dialog, opened on a location without the view's stored model, closes itself.
+        [Test]
+        public void TheNoticeLocationDialogClosesItselfWithoutTheNoticeViewModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ContractNoticeAdditionalLocationViewSupport/View?additionalLocationUniqueIdentifier=L1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+            StringAssert.DoesNotContain("txtLatitudeDegressGen", body);
+        }
+
+        // On the notice view's model, the dialog shows the additional location asked among the notice's (its address, and the names of
+        // its country, state and province, empty where the location reference data holds none); a location the notice does not hold
+        // shows an empty form. Under a credits rule on View, a company without the credits is refused with the insufficient-credits
+        // message and the location asked is not shown.
+        [Test]
+        public void TheNoticeLocationDialogShowsTheLocationAsked()
+        {
+            var controller = InRequest(new ContractNoticeAdditionalLocationViewSupportController(), new NameValueCollection());
+            controller.Model = NoticeView();
+            controller.Model.AdditionalLocationsList.AddValueItem(Location("L1", "Rua Augusta 1"));
+            controller.Model.AdditionalLocationsList.AddValueItem(Location("L2", "Avenida da Liberdade 2"));
+
+            var opened = controller.View("L2") as ViewResult;
+
+            Assert.That(opened, Is.Not.Null);
+            Assert.That(controller.Model.CurrentLocation.Value.StreetAddress.Value, Is.EqualTo("Avenida da Liberdade 2"));
+            Assert.That(controller.Model.AdditionalLocationSelectedCountry.Value, Is.Empty);
+            Assert.That(controller.Model.CurrentPerspective_ContractNoticeAdditionalLocationView, Is.EqualTo(ContractNoticeViewContractNoticeAdditionalLocationViewPerspectiveEnum.ViewLocation));
+            Assert.That(new Fenlalio.CommonLibrary.MvcLib.ViewEngine.ClassViewEngine().FindView(controller.ControllerContext, opened.ViewName, null, false).View, Is.Not.Null);
+
+            Assert.That(controller.View("L9"), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.CurrentLocation.Value.StreetAddress.HasValue, Is.False);
+
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ContractNoticeAdditionalLocationView.ContractNoticeAdditionalLocationViewSupport.View",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(controller.View("L1"), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(controller.Model.CurrentLocation.Value.StreetAddress.HasValue, Is.False);
+        }
+
+        // An additional location of the notice: its identifier and street address.
+        private static AlneDex.Mvc.Community.Common.Models.LocationModelValueNode Location(string id, string street)
+        {
+            var location = new AlneDex.Mvc.Community.Common.Models.LocationModel();
+            location.UniqueIdentifier.Value = id;
+            location.StreetAddress.Value = street;
+            location.SelectedLocationCode.Value = "PT";
+            return new AlneDex.Mvc.Community.Common.Models.LocationModelValueNode(location);
+        }
+
         // The contract notice view's model on a notice with an envelope whose item holds document 11, and document 21 to deliver on
         // award, each with its additional information.
         private static ContractNoticeViewModel NoticeView()

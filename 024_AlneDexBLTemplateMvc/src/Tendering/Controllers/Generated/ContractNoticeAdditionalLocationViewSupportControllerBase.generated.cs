@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// defines properties and methods used/available in the derived validation and action controller classes
 	/// </summary>
 	public abstract partial class ContractNoticeAdditionalLocationViewSupportControllerGenerated
-        : AlneDex.CommonBusiness.Mvc.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+        : AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
 		#region ViewElementsTree properties and initializers
 

@@ -6,23 +6,17 @@ using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Controls;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Controls;
-using Fenlalio.CommonLibrary.Model.Core;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MVCHelperExtensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
-using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling.AbstractUtil;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaModelControls;
 using Fenlalio.CommonLibrary.Types;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;

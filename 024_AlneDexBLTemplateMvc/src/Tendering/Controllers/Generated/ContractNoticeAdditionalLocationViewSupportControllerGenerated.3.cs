@@ -7,22 +7,13 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.BLTemplate.Services.Domain;
-using CommonLibrary;
-using AlneDex.BL.Services.Domain;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Tag;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ProxyList;
-using Fenlalio.CommonLibrary.MvcLib.ModelRestoration;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Text;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Proxies;
-using Fenlalio.CommonLibrary.MetaModels.Json;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewComponents;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -1,67 +1,36 @@
 using Newtonsoft.Json;
-using AlneDex.BLBusinessLine.BusinessData.Common;
-using AlneDex.BLBusinessLine.BusinessItemProcessors;
-using AlneDex.BLBusinessLine.Exceptions;
-using AlneDex.BLBusinessLine.Helpers;
-using AlneDex.CommonBusiness.ComplexTypes;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.DataSheetManager;
-using AlneDex.Mvc.Listing;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.ProcurementProcedureDocuments.ListResultData;
-using AlneDex.ProcurementProcedureProfile.Engine.BusinessPolicies;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System.Collections.Generic;
 using System.Web;
 using Fenlalio.BI.MvcLib;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.AppCacheManager;
-using Fenlalio.CommonLibrary.AppCacheManager.ChannelAdapters;
-using Fenlalio.CommonLibrary.ApplicationPathManager;
-using Fenlalio.CommonLibrary.DigitalSignatures;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.ExceptionManagementFramework.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ListingManager.Binders;
-using Fenlalio.CommonLibrary.ListingManager.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Documents;
-using Fenlalio.CommonLibrary.MvcBase.ViewElementManagement.Validation;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ActionAttributes;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Binders;
-using Fenlalio.CommonLibrary.MvcLib.Binders.ActionParameters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Authentication;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.Cache;
-using Fenlalio.CommonLibrary.MvcLib.VisualizationModes.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JavaScriptFeedback;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Listing;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Processor;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Switchables;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewData;
-using Fenlalio.CommonLibrary.MvcLib.ViewFeedback;
-using Fenlalio.CommonLibrary.MvcLib.ViewFeedback.Generic;
-using Fenlalio.CommonLibrary.Serializers.ModelElementCallback;
-using Fenlalio.ReferenceData.Mvc.Base.ViewElements;
-using Fenlalio.ReferenceData.Mvc.Binding.Model;
 using Fenlalio.ReferenceData.Mvc.Client.Helpers;
-using Fenlalio.ReferenceData.Mvc.Classification.Model;
 using Fenlalio.ReferenceData.Services.Contracts.Data;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class ContractNoticeAdditionalLocationViewSupportControllerGenerated : global::Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineSupportControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+    public abstract partial class ContractNoticeAdditionalLocationViewSupportControllerGenerated : global::AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
         public virtual void InitializeContentTableGeoLocationHeadersCell2GeoLocationTableRow1Cell1Element()
         {

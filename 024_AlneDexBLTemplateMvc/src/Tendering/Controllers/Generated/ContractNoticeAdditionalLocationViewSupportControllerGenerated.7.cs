@@ -7,35 +7,25 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcBase.Dialogs;
 using Fenlalio.CommonLibrary.MvcBase.Enums;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Controllers;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Services.ServiceProxies;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Common.Controllers;
 using AlneDex.Mvc.Community.SupportData.Models;
-using AlneDex.Mvc.Community.Tendering.Services.ServiceProxies;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Services.ServiceProxies;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Security.Helpers;
 using System.Web.Mvc;
 using Fenlalio.BI.MvcLib;
-using Fenlalio.BI.MvcLib.Model.Nodes;
 using System.Configuration;
-using AlneDex.Mvc.Marketplace.ExceptionHandling;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using AlneDex.Mvc.Marketplace.Eauctions.Controllers;
-using AlneDex.Mvc.Marketplace.Exceptions;
-using AlneDex.Mvc.Community.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -44,7 +34,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
   /// Auto-generated base class for BusinessLine controller ContractNoticeAdditionalLocationViewSupport that implements the <see cref="BusinessLineSupportControllerBase{ContractNoticeViewModel}"/>
   /// Support Controller Generated Base
   /// </summary>
-  public abstract partial class ContractNoticeAdditionalLocationViewSupportControllerGenerated : BusinessLineSupportControllerBase<ContractNoticeViewModel>
+  public abstract partial class ContractNoticeAdditionalLocationViewSupportControllerGenerated : BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
   {
     #region Elements
 
@@ -421,7 +411,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
       {
         // The perspective must be set before any element is initialized, because every placeholder
         // lookup switches on it; with any other value the header and button text come back null.
-        Model.CurrentPerspective_ContractNoticeAdditionalLocationView = ContractNoticeViewContractNoticeAdditionalLocationViewPerspectiveEnum.ViewLocation;
+        if (Model != null)
+        {
+          Model.CurrentPerspective_ContractNoticeAdditionalLocationView = ContractNoticeViewContractNoticeAdditionalLocationViewPerspectiveEnum.ViewLocation;
+        }
       
         ProcessViewBoundArguments();
         this.UpdateCurrentContextUrl();

@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using AlneDex.BusinessItemLibrary.MVC.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MIME;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.EntitiesBase;
@@ -16,24 +15,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using AlneDex.BusinessItemLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MvcLib.Providers.Contracts;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using AlneDex.BusinessItemLibrary.MetaModels.AnalysisAreas;
-    using AlneDex.BusinessItemLibrary.MetaModels.AppAreas;
-    using AlneDex.BusinessItemLibrary.MetaModels.DataSheetManager;
-    using AlneDex.ProcurementProcedureProfile.Engine.Services.Entities;
-    using AlneDex.ReferenceData.Services.Library;
-    using AlneDex.ReferenceData.Services.Library.MetaModels.Generated;
-    using Fenlalio.ReferenceData.Services.MetaModels;
-    using Fenlalio.ReferenceData.Services.MetaModels.Generated;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Providers.Contracts;
-    using AlneDex.CommonBusiness.MVC.Controllers;
-    using AlneDex.BusinessItemLibrary.Mvc.Providers.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Models.ViewElements;
     
     
     /// <summary>
@@ -649,7 +634,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 // The label is passed in along with the key, so the placeholder lookup can see the
                 // element it is filling.
                 this._tblMainContentTrHeaderRowTdCell1LblTitle.Text = this.InitializePerspectivePlaceholderValue("HeaderTitle", this._tblMainContentTrHeaderRowTdCell1LblTitle);
-                string _tblMainContentTrHeaderRowTdCell1LblTitle_preSpanPerspectivePlaceholderValue = this.InitializePerspectivePlaceholderValue("HeaderTitle", this._tblMainContentTrHeaderRowTdCell1LblTitle);
+                Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> _tblMainContentTrHeaderRowTdCell1LblTitle_preSpanPerspectivePlaceholderValue = this.InitializePerspectivePlaceholderValue("HeaderTitle", this._tblMainContentTrHeaderRowTdCell1LblTitle);
             }
         }
         
