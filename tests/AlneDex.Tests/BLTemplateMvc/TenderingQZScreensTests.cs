@@ -1765,6 +1765,34 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("You do not have any bidder reply", body);
         }
 
+        // The recipients type dialog of a buyer dossier works on the buyer dossier work area's model (its screen is out of the build):
+        // opened in the web application without it, it closes; on it, Index opens on its two buttons, each choice closes it and has the
+        // work area open that list of suppliers; under a credits rule on a choice, a company without the credits is refused with the
+        // insufficient-credits message and the dialog stays.
+        [Test]
+        public void TheRecipientsTypeDialogSendsTheChoiceToTheWorkArea()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectReciptsTypeSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            var controller = InRequest(new SelectReciptsTypeSupportController(), new NameValueCollection());
+            controller.Model = new BuyerDossierWorkAreaModel(BuyerDossierWorkAreaInitActionEnum.Index, BuyerDossierWorkAreaPerspectiveEnum.Standard);
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+            string form = Rendered(controller, "frmformSelectReciptsType");
+            StringAssert.Contains("id=\"btnSendToSuppliersInterestedGen\"", form);
+            StringAssert.Contains("id=\"btnSendToSuppliersGen\"", form);
+
+            StringAssert.Contains("/Tendering/BuyerWorkArea/OpenSuppliers", ((ContentResult)controller.OpenSuppliers()).Content);
+            StringAssert.Contains("/Tendering/BuyerWorkArea/OpenInterestedSuppliers", ((ContentResult)controller.OpenInterestedSuppliers()).Content);
+
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.SelectReciptsType.SelectReciptsTypeSupport.OpenSuppliers",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(controller.OpenSuppliers(), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
         {
             // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.

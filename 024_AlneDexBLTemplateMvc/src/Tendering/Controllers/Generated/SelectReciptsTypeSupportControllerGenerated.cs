@@ -7,47 +7,26 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using System.Web.UI;
     using Newtonsoft.Json;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using AlneDex.BusinessItemLibrary.MVC.Models.Constants;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Community.Contracts.Entities;
-    using AlneDex.Mvc.Community.Core.Datatables;
     using AlneDex.Services.Community.Contracts.Faults;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Services.Marketplace.Contracts.Entities.Procedures;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Mvc.Community.Core.Helpers;
-    using AlneDex.Mvc.Community.Core.Models;
     using AlneDex.Archive.Client;
-    using AlneDex.BLTemplate.Mvc.GlobalModels;
-    using AlneDex.CommonBusiness.Mvc.Models.Constants;
-    using AlneDex.Mvc.Community.Client.Core;
-    using AlneDex.ReferenceData.Mvc.Client.Core;
     using AlneDex.Services.Community.Contracts.Parameters;
-    using AlneDex.Mvc.Marketplace.ProcedureProfile.Constants;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Helpers;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-    using AlneDex.Mvc.Marketplace.ProcedureProfile.ValueWrappers;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Client.Core;
-    using AlneDex.Services.Marketplace.Contracts.Entities.NegotiationProcedureRound;
-    using AlneDex.Services.Marketplace.Contracts.Entities.PriceListAndReplyingSingleSupplier;
-    using AlneDex.Services.Marketplace.Contracts.Entities.ReplyingBetaVersion;
-    using AlneDex.Services.Marketplace.Contracts.Entities.Reverse;
-    using AlneDex.Services.Marketplace.Contracts.Entities.SelectProposalType;
     using AlneDex.Services.Marketplace.Contracts.ProcurementProcedure;
     using AlneDex.Services.Marketplace.Contracts.Faults;
-    using AlneDex.Services.Marketplace.Contracts.Faults.Tendering;
     using AlneDex.Services.Marketplace.Contracts.Exceptions;
     using Fenlalio.CommonLibrary.Common.Extensions;
     using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Extensions;
-    using Fenlalio.CommonLibrary.MetaModels.Providers;
-    using Fenlalio.CommonLibrary.Services.Contracts.Faults;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Reporting;
     using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Datatables;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation; 
@@ -60,28 +39,11 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Entities;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
-using Fenlalio.CommonLibrary.MvcBase.Messages.Enums;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Enums;
-using AlneDex.Mvc.Community.Common.Constants;
-using AlneDex.ReferenceData.Mvc.Client.ValueWrappers;
-using AlneDex.Mvc.Community.Business.ValueWrappers;
-using AlneDex.Mvc.Community.Core.ValueWrappers;
-using AlneDex.Archive.AzureStorage.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.Constants;
-using AlneDex.Mvc.Community.Interests.Constants;
-using AlneDex.Mvc.Marketplace.Tendering.ValueWrappers;
-using AlneDex.Mvc.Community.Common.ValueWrappers;
-using AlneDex.Mvc.Community.Common.ValueWrappers.Controls;
-using AlneDex.Mvc.Community.Common.Enums;
-using AlneDex.Mvc.Community.Reporting.ValueWrappers;
-using AlneDex.Mvc.Marketplace.Tendering.ValueWrappers.Controls;
 using Fenlalio.CommonLibrary.MvcBase.Helpers.Extensions;
-using AlneDex.Mvc.Community.Common.ValueWrappers.Controls.FilterPages;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ValueWrappers.FilterPages;
     /// <summary>
     /// Generated code by MVC Code Generator. Please override to extend and add missing features.
     /// </summary>
-    public abstract class SelectReciptsTypeSupportControllerGenerated : AlneDex.BusinessItemLibrary.MVC.Controllers.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel> {
+    public abstract class SelectReciptsTypeSupportControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel> {
         
         private const string AREA_NAME = "Tendering";
         

@@ -1,0 +1,184 @@
+// Stand-in for the product's own generated code (not in the first commit): the generated base of the buyer dossier work area's model,
+// with the members that the files in the build read (its dialogs' generated controllers set their defaults and lists), each node made
+// and added to the tree when the model is made, the init action and the current perspective (Default while none is set).
+using System;
+using AlneDex.Mvc.Community.Common.Models;
+using AlneDex.Mvc.Community.Interests.Models;
+using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
+using AlneDex.Mvc.Marketplace.Tendering.Models;
+using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
+using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
+
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
+{
+    [Serializable]
+    public abstract partial class BuyerDossierWorkAreaModelGenerated : MVCInstanceModelBase
+    {
+        private BuyerDossierWorkAreaInitActionEnum? _initAction;
+        private BuyerDossierWorkAreaPerspectiveEnum? _enumCurrentPerspective;
+
+        public BuyerDossierWorkAreaModelGenerated(BuyerDossierWorkAreaInitActionEnum? initAction, BuyerDossierWorkAreaPerspectiveEnum? initPerspective)
+        {
+            _initAction = initAction;
+            _enumCurrentPerspective = initPerspective;
+            NodeIdentifier nodeIdentifier = new NodeIdentifier();
+            nodeIdentifier.Name = "BuyerDossierWorkAreaModel";
+            nodeIdentifier.Owner = this;
+            NodeId = nodeIdentifier;
+            SelectedFilter = new WallFiltersValueNode();
+            this.AddChildNode(SelectedFilter);
+            SelectedOrderFilter = new WallOrderFiltersValueNode();
+            this.AddChildNode(SelectedOrderFilter);
+            IsCreateRequestActionAvailable = new BooleanValueNode();
+            this.AddChildNode(IsCreateRequestActionAvailable);
+            IsCreateAmendmentActionAvailable = new BooleanValueNode();
+            this.AddChildNode(IsCreateAmendmentActionAvailable);
+            IsCreateAwardActionAvailable = new BooleanValueNode();
+            this.AddChildNode(IsCreateAwardActionAvailable);
+            IsCreateComparativeMapActionAvailable = new BooleanValueNode();
+            this.AddChildNode(IsCreateComparativeMapActionAvailable);
+            IsCreateEvaluationSheetActionAvailable = new BooleanValueNode();
+            this.AddChildNode(IsCreateEvaluationSheetActionAvailable);
+            IsOpeningPhase = new BooleanValueNode();
+            this.AddChildNode(IsOpeningPhase);
+            IsExternalProposal = new BooleanValueNode();
+            this.AddChildNode(IsExternalProposal);
+            IsFenlalioConnect = new BooleanValueNode();
+            this.AddChildNode(IsFenlalioConnect);
+            ShowEAuctionWidget = new BooleanValueNode();
+            this.AddChildNode(ShowEAuctionWidget);
+            SaveBuyerDossierAvailable = new BooleanValueNode();
+            this.AddChildNode(SaveBuyerDossierAvailable);
+            CreateTeamAutomatically = new BooleanValueNode();
+            this.AddChildNode(CreateTeamAutomatically);
+            HasAccessToManageTeam = new BooleanValueNode();
+            this.AddChildNode(HasAccessToManageTeam);
+            CanChangeTeam = new BooleanValueNode();
+            this.AddChildNode(CanChangeTeam);
+            InterestedListToPublishPageNumber = new Int32ValueNode();
+            this.AddChildNode(InterestedListToPublishPageNumber);
+            InterestedListToPublishStartIdx = new Int32ValueNode();
+            this.AddChildNode(InterestedListToPublishStartIdx);
+            InterestedListToPublishEndIdx = new Int32ValueNode();
+            this.AddChildNode(InterestedListToPublishEndIdx);
+            CompaniesToInvitePageNumber = new Int32ValueNode();
+            this.AddChildNode(CompaniesToInvitePageNumber);
+            CompaniesToInviteStartIndex = new Int32ValueNode();
+            this.AddChildNode(CompaniesToInviteStartIndex);
+            CompaniesToInviteEndIndex = new Int32ValueNode();
+            this.AddChildNode(CompaniesToInviteEndIndex);
+            SelectedDocsIds = new StringValueNodeCollection();
+            this.AddChildNode(SelectedDocsIds);
+            RequestList = new GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(RequestList);
+            CompaniesMessageRecipients = new SelectedMessageRecipientModelValueNodeCollectionValueNode();
+            this.AddChildNode(CompaniesMessageRecipients);
+            CompaniesMessageRecipientsSearchCriteria = new CompanySearchWithInterestsQueryParametersModelValueNode();
+            this.AddChildNode(CompaniesMessageRecipientsSearchCriteria);
+            CompanySearchCategory = new CategoryRefDataModelValueNode();
+            this.AddChildNode(CompanySearchCategory);
+            CompaniesExternalProposal = new CompanySearchWithInterestsQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(CompaniesExternalProposal);
+            InboxItems = new OpeningPhaseModelValueNodeCollectionValueNode();
+            this.AddChildNode(InboxItems);
+            ErrorsAndOmissions = new GetMessagesByMessageBoxAddressQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(ErrorsAndOmissions);
+            Clarifications = new GetMessagesByMessageBoxAddressQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(Clarifications);
+            CurrentDetails = new WallDetailsModelValueNode();
+            this.AddChildNode(CurrentDetails);
+            AdditionalLocationsList = new LocationModelValueNodeCollectionValueNode();
+            this.AddChildNode(AdditionalLocationsList);
+            SuppliersInterestedInReplyingList = new GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(SuppliersInterestedInReplyingList);
+        }
+
+        public new BuyerDossierWorkAreaInitActionEnum InitAction
+        {
+            get
+            {
+                if (!_initAction.HasValue)
+                {
+                    _initAction = BuyerDossierWorkAreaInitActionEnum.Index;
+                }
+                return _initAction.Value;
+            }
+            set { _initAction = value; }
+        }
+
+        public BuyerDossierWorkAreaPerspectiveEnum CurrentPerspective
+        {
+            get { return _enumCurrentPerspective ?? BuyerDossierWorkAreaPerspectiveEnum.Default; }
+            set { _enumCurrentPerspective = value; }
+        }
+
+        public virtual WallFiltersValueNode SelectedFilter { get; protected set; }
+
+        public virtual WallOrderFiltersValueNode SelectedOrderFilter { get; protected set; }
+
+        public virtual BooleanValueNode IsCreateRequestActionAvailable { get; protected set; }
+
+        public virtual BooleanValueNode IsCreateAmendmentActionAvailable { get; protected set; }
+
+        public virtual BooleanValueNode IsCreateAwardActionAvailable { get; protected set; }
+
+        public virtual BooleanValueNode IsCreateComparativeMapActionAvailable { get; protected set; }
+
+        public virtual BooleanValueNode IsCreateEvaluationSheetActionAvailable { get; protected set; }
+
+        public virtual BooleanValueNode IsOpeningPhase { get; protected set; }
+
+        public virtual BooleanValueNode IsExternalProposal { get; protected set; }
+
+        public virtual BooleanValueNode IsFenlalioConnect { get; protected set; }
+
+        public virtual BooleanValueNode ShowEAuctionWidget { get; protected set; }
+
+        public virtual BooleanValueNode SaveBuyerDossierAvailable { get; protected set; }
+
+        public virtual BooleanValueNode CreateTeamAutomatically { get; protected set; }
+
+        public virtual BooleanValueNode HasAccessToManageTeam { get; protected set; }
+
+        public virtual BooleanValueNode CanChangeTeam { get; protected set; }
+
+        public virtual Int32ValueNode InterestedListToPublishPageNumber { get; protected set; }
+
+        public virtual Int32ValueNode InterestedListToPublishStartIdx { get; protected set; }
+
+        public virtual Int32ValueNode InterestedListToPublishEndIdx { get; protected set; }
+
+        public virtual Int32ValueNode CompaniesToInvitePageNumber { get; protected set; }
+
+        public virtual Int32ValueNode CompaniesToInviteStartIndex { get; protected set; }
+
+        public virtual Int32ValueNode CompaniesToInviteEndIndex { get; protected set; }
+
+        public virtual StringValueNodeCollection SelectedDocsIds { get; protected set; }
+
+        public virtual GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetModelValueNodeCollectionValueNode RequestList { get; protected set; }
+
+        public virtual SelectedMessageRecipientModelValueNodeCollectionValueNode CompaniesMessageRecipients { get; protected set; }
+
+        public virtual CompanySearchWithInterestsQueryParametersModelValueNode CompaniesMessageRecipientsSearchCriteria { get; protected set; }
+
+        public virtual CategoryRefDataModelValueNode CompanySearchCategory { get; protected set; }
+
+        public virtual CompanySearchWithInterestsQueryResultSetModelValueNodeCollectionValueNode CompaniesExternalProposal { get; protected set; }
+
+        public virtual OpeningPhaseModelValueNodeCollectionValueNode InboxItems { get; protected set; }
+
+        public virtual GetMessagesByMessageBoxAddressQueryResultSetModelValueNodeCollectionValueNode ErrorsAndOmissions { get; protected set; }
+
+        public virtual GetMessagesByMessageBoxAddressQueryResultSetModelValueNodeCollectionValueNode Clarifications { get; protected set; }
+
+        public virtual WallDetailsModelValueNode CurrentDetails { get; protected set; }
+
+        public virtual LocationModelValueNodeCollectionValueNode AdditionalLocationsList { get; protected set; }
+
+        public virtual GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNodeCollectionValueNode SuppliersInterestedInReplyingList { get; protected set; }
+    }
+}

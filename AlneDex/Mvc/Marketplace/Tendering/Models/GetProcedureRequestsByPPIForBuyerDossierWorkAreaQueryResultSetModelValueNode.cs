@@ -1,0 +1,19 @@
+// Stand-in for the product's own code: a node of the model tree holding a GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetModel.
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+
+    [Serializable]
+    public class GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetModelValueNode : MVCModelValueNodeBase<GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetModel>
+    {
+        public GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetModelValueNode()
+        {
+        }
+
+        public GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetModelValueNode(GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetModel value)
+            : base(value)
+        {
+        }
+    }
+}
