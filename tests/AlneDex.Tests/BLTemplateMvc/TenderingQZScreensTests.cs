@@ -1793,6 +1793,51 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
 
+        // The interested suppliers' recipients dialog of a buyer dossier works on the buyer dossier work area's model (its screen is out
+        // of the build): opened in the web application without it, it closes; on it, Index lists the dossier's interested suppliers,
+        // Add with none ticked is refused with the work area's "select a company" message, and (in the next request) a ticked one
+        // becomes a recipient and leaves the grid; sending is refused with the dialog's message while there is no recipient, and with one it marks the model as
+        // sending to the interested suppliers and closes back to the work area's SendDocuments.
+        [Test]
+        public void TheInterestedSuppliersRecipientsDialogOfTheWorkAreaSendsOnlyToChosenRecipients()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectRecipientDocumentsInterestedSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new SelectRecipientDocumentsInterestedSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = new BuyerDossierWorkAreaModel(BuyerDossierWorkAreaInitActionEnum.Index, null);
+            controller.Model.SuppliersInterestedList.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode>();
+            foreach (string code in new[] { "SUP1", "SUP2" })
+            {
+                var supplier = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModel();
+                supplier.InterestedCompanyCode.Value = code;
+                supplier.InterestedCompanyName.Value = "Company " + code;
+                controller.Model.SuppliersInterestedList.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode(supplier));
+            }
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.SuppliersInterestedListDocuments.Value.Select(p => p.Value.InterestedCompanyCode.Value), Is.EqualTo(new[] { "SUP1", "SUP2" }));
+
+            Assert.That(controller.SendDocuments(), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { "Please select at least a company to send the documents." }));
+            Assert.That(controller.Model.IsSendingInterested.Value, Is.Not.True);
+
+            Assert.That(controller.Add(""), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.BuyerDossierWorkAreaSelectCompany.Value));
+
+            var model = controller.Model;
+            controller = InRequest(new SelectRecipientDocumentsInterestedSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = model;
+            controller.Add("SUP2");
+            Assert.That(controller.Model.CompaniesInterestedMessageRecipientsDocuments.Value.Select(r => r.Value.Key.Value + "=" + r.Value.Value.Value), Is.EqualTo(new[] { "SUP2=Company SUP2" }));
+            Assert.That(controller.Model.SuppliersInterestedListDocuments.Value.Select(p => p.Value.InterestedCompanyCode.Value), Is.EqualTo(new[] { "SUP1" }));
+
+            StringAssert.Contains("/Tendering/BuyerWorkArea/SendDocuments", ((ContentResult)controller.SendDocuments()).Content);
+            Assert.That(controller.Model.IsSendingInterested.Value, Is.True);
+        }
+
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
         {
             // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.

@@ -1,11 +1,13 @@
 // Stand-in for the product's own generated code (not in the first commit): the generated base of the buyer dossier work area's model,
-// with the members that the files in the build read (its dialogs' generated controllers set their defaults and lists), each node made
+// with the members that the files in the build read (its dialogs' generated controllers set their defaults and lists, the
+// interested suppliers' recipients dialog reads and fills its lists), each node made
 // and added to the tree when the model is made, the init action and the current perspective (Default while none is set).
 using System;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Interests.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
+using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -94,6 +96,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             this.AddChildNode(AdditionalLocationsList);
             SuppliersInterestedInReplyingList = new GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNodeCollectionValueNode();
             this.AddChildNode(SuppliersInterestedInReplyingList);
+            SuppliersInterestedList = new GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(SuppliersInterestedList);
+            SuppliersInterestedListDocuments = new GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(SuppliersInterestedListDocuments);
+            SelectedCompaniesMessageRecipients = new StringValueNodeCollection();
+            this.AddChildNode(SelectedCompaniesMessageRecipients);
+            CompaniesInterestedMessageRecipientsDocuments = new KeyValuePairModelValueNodeCollectionValueNode();
+            this.AddChildNode(CompaniesInterestedMessageRecipientsDocuments);
+            IsSendingInterested = new BooleanValueNode();
+            this.AddChildNode(IsSendingInterested);
         }
 
         public new BuyerDossierWorkAreaInitActionEnum InitAction
@@ -180,5 +192,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         public virtual LocationModelValueNodeCollectionValueNode AdditionalLocationsList { get; protected set; }
 
         public virtual GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNodeCollectionValueNode SuppliersInterestedInReplyingList { get; protected set; }
+
+        public virtual GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNodeCollectionValueNode SuppliersInterestedList { get; protected set; }
+
+        public virtual GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNodeCollectionValueNode SuppliersInterestedListDocuments { get; protected set; }
+
+        public virtual StringValueNodeCollection SelectedCompaniesMessageRecipients { get; protected set; }
+
+        public virtual KeyValuePairModelValueNodeCollectionValueNode CompaniesInterestedMessageRecipientsDocuments { get; protected set; }
+
+        public virtual BooleanValueNode IsSendingInterested { get; protected set; }
     }
 }

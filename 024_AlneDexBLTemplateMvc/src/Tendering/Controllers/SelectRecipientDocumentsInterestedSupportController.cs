@@ -6,7 +6,7 @@ using System.Web.UI;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class SelectRecipientDocumentsInterestedSupportController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.SelectRecipientDocumentsInterestedSupportControllerGenerated
+    public partial class SelectRecipientDocumentsInterestedSupportController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.SelectRecipientDocumentsInterestedSupportControllerGenerated
     {
         #region - Actions -
 

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
@@ -34,13 +33,8 @@ using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System.Web.UI.WebControls;
 using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Communities;
-using Fenlalio.CommonLibrary.MvcBase.Resources.Keys.Generated;
-using Fenlalio.CommonLibrary.MvcBase.CollaborationZone.Models;
-using Fenlalio.CommonLibrary.MvcBase.CollaborationZone.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.IdentityManagement;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
@@ -49,19 +43,11 @@ using Fenlalio.CommonLibrary.MvcLib.STS;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validators;
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using AlneDex.Services.Community.Contracts.InteroperabilityServices;
 using AlneDex.Services.Community.Contracts.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Areas.DataSheetManager.Models;
 using AlneDex.DataSheetManager.Services.Contracts;
-using AlneDex.DataSheetManager.Services.Contracts.XmlTypes;
-using AlneDex.DataSheetManager.Services.Contracts.XmlTypes.Generated;
-using Fenlalio.CommonLibrary.MvcBase.CollaborationZone.Models.Comments;
 using System.Web.UI;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.MvcBase.Forms.Models;
-using Fenlalio.CommonLibrary.MvcBase.Forms.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Forms.ValueWrappers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -70,7 +56,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// BuyerDossierWorkAreaModel. Subclasses must supply the paging action; the other action hooks
 	/// are virtual and may be overridden.
 	/// </summary>
-	public abstract class SelectRecipientDocumentsInterestedSupportControllerGenerated : AlneDex.CommonBusiness.Mvc.Controllers.BusinessLineSupportControllerBase<BuyerDossierWorkAreaModel>
+	public abstract class SelectRecipientDocumentsInterestedSupportControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<BuyerDossierWorkAreaModel>
 	{
 		private const string AREA_NAME = "Tendering";
 		private const string CONTROLLER_NAME = "SelectRecipientDocumentsInterestedSupport";
@@ -394,7 +380,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				grdCompaniesMatchingResultsHInterestedCompanyNameHeaderColumn1.Text = new StringValueWrapper("Name");
 				grdCompaniesMatchingResultsHInterestedCompanyNameHeaderColumn1.DisplayOrderBy = false;
 				this._grdCompaniesMatchingResults.HeaderColumns.Add(grdCompaniesMatchingResultsHInterestedCompanyNameHeaderColumn1);
-				MVCViewGridRowCreator<GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode> grdCompaniesMatchingResultsRowCreator = (rowIdxCompaniesSearchMatchingResults, item) =>
+				MVCViewGridRowCreator<GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode> grdCompaniesMatchingResultsRowCreator = new MVCViewGridRowCreator<GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode>((rowIdxCompaniesSearchMatchingResults, item) =>
 				{
 					var grdCompaniesMatchingResultsRow = new MVCViewGridRow(_grdCompaniesMatchingResults, rowIdxCompaniesSearchMatchingResults);
 					grdCompaniesMatchingResultsRow.Controller = this;
@@ -444,7 +430,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					var grdCompaniesMatchingResultsSpnspanInterestedCompanyNameSpan = InitializespanInterestedCompanyNameElement(grdCompaniesMatchingResultsTdcolInterestedCompanyNameGridColumn, item, rowIdxCompaniesSearchMatchingResults);
 					grdCompaniesMatchingResultsTdcolInterestedCompanyNameGridColumn.Elements.Add(grdCompaniesMatchingResultsSpnspanInterestedCompanyNameSpan);
 					return grdCompaniesMatchingResultsRow;
-				};
+				});
 				this._grdCompaniesMatchingResults.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode, GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModel>(this.Model.SuppliersInterestedListDocuments, grdCompaniesMatchingResultsRowCreator);
 				// As with the recipients repeater, only an enabled result list receives the grid's
 				// node identifier.

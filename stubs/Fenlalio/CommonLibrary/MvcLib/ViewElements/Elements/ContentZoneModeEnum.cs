@@ -76,6 +76,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Mvc = MVC,
         // Part 024's interested suppliers' recipients dialog's name of a zone that shows another screen's action as one of its
         // elements (a supplier's business card in a grid's cell).
-        BusinessCard = ElementZone
+        BusinessCard = ElementZone,
+        // Part 024's interested suppliers' recipients dialog of the buyer dossier work area names it so (a supplier's business card in
+        // a grid's cell).
+        Static = ElementZone
     }
 }
