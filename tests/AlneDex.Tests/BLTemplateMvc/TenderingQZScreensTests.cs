@@ -1838,6 +1838,50 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.IsSendingInterested.Value, Is.True);
         }
 
+        // The recipients dialog of a buyer dossier's documents works on the buyer dossier work area's model (its screen is out of the
+        // build): opened in the web application without it, it closes; on it, Index opens with no recipient, a search goes to the
+        // business-line Tendering service's company search (its plain stand-in finds none: an empty grid), Add with none ticked is
+        // refused with the work area's "select a company" message, a ticked company of the results becomes a recipient; sending is
+        // refused with the dialog's message while there is no recipient, and with one it closes back to the work area's SendDocuments.
+        [Test]
+        public void TheDocumentsRecipientsDialogOfTheWorkAreaSendsOnlyToChosenRecipients()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectRecipientsForDocumentsSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            // The dialog renders its grid between its service calls: as for the evaluation matrix's redraw, an encoder set keeps Mono
+            // from reading the web configuration as this process's (its service endpoints with it).
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new SelectRecipientsForDocumentsSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = new BuyerDossierWorkAreaModel(BuyerDossierWorkAreaInitActionEnum.Index, null);
+            controller.Model.CompaniesMessageRecipientsSearchCriteria.Value = new AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryParametersModel();
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.CompaniesMessageRecipients.Value.ChildNodesCount, Is.EqualTo(0));
+
+            Assert.That(controller.SendDocuments(), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { "Please select at least a company to send the documents." }));
+
+            Assert.That(controller.SearchCompanies("acme", null, null, null, null), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Model.CompaniesMessageRecipientsSearchResult.Value?.ChildNodesCount ?? 0, Is.EqualTo(0));
+            StringAssert.Contains("id=\"grdCompaniesMatchingResults\"", output.ToString());
+
+            Assert.That(controller.Add(""), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.BuyerDossierWorkAreaSelectCompany.Value));
+
+            var company = new AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryResultSetModel();
+            company.CompanyCode.Value = "C1";
+            company.CompanyName.Value = "Acme";
+            controller.Model.CompaniesMessageRecipientsSearchResult.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryResultSetModelValueNode>();
+            controller.Model.CompaniesMessageRecipientsSearchResult.Value.AddChildNode(new AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryResultSetModelValueNode(company));
+            controller.Add("C1");
+            Assert.That(controller.Model.CompaniesMessageRecipients.Value.Select(r => r.Value.CompanyCode.Value + "=" + r.Value.CompanyName.Value), Is.EqualTo(new[] { "C1=Acme" }));
+
+            StringAssert.Contains("/Tendering/BuyerWorkArea/SendDocuments", ((ContentResult)controller.SendDocuments()).Content);
+        }
+
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
         {
             // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.

@@ -1,6 +1,6 @@
 // Stand-in for the product's own generated code (not in the first commit): the generated base of the buyer dossier work area's model,
 // with the members that the files in the build read (its dialogs' generated controllers set their defaults and lists, the
-// interested suppliers' recipients dialog reads and fills its lists), each node made
+// interested suppliers' recipients dialog reads and fills its lists, the recipients dialog its search's results and countries), each node made
 // and added to the tree when the model is made, the init action and the current perspective (Default while none is set).
 using System;
 using AlneDex.Mvc.Community.Common.Models;
@@ -106,6 +106,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             this.AddChildNode(CompaniesInterestedMessageRecipientsDocuments);
             IsSendingInterested = new BooleanValueNode();
             this.AddChildNode(IsSendingInterested);
+            CompaniesMessageRecipientsSearchResult = new CompanySearchWithInterestsQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(CompaniesMessageRecipientsSearchResult);
         }
 
         public new BuyerDossierWorkAreaInitActionEnum InitAction
@@ -202,5 +204,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         public virtual KeyValuePairModelValueNodeCollectionValueNode CompaniesInterestedMessageRecipientsDocuments { get; protected set; }
 
         public virtual BooleanValueNode IsSendingInterested { get; protected set; }
+
+        public virtual CompanySearchWithInterestsQueryResultSetModelValueNodeCollectionValueNode CompaniesMessageRecipientsSearchResult { get; protected set; }
+
+        // The locations of the reference data (the recipients dialog's country choice): every location the cache holds, in a new
+        // list on each call, out of the model's tree.
+        public virtual LocationRefDataModelValueNodeCollectionValueNode GetLocationRefDataList()
+        {
+            LocationRefDataModelValueNodeCollectionValueNode locations = new LocationRefDataModelValueNodeCollectionValueNode();
+            locations.Value = AlneDex.ReferenceData.Mvc.Client.Helpers.LocationRefDataCache.Instance.GetAllAsNodeList();
+            return locations;
+        }
     }
 }

@@ -7,7 +7,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Controller SelectRecipientsForDocumentsSupportController
 	/// </summary>
-	public abstract partial class SelectRecipientsForDocumentsSupportControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel>
+	public abstract partial class SelectRecipientsForDocumentsSupportControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel>
 	{
 	
 		

@@ -19,10 +19,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.Mvc.Community.Interests.Models;
 	using AlneDex.Mvc.Community.Interests.Models.Generated;
-	using AlneDex.BLTemplate.Mvc.Tendering.Partner.Models;
 	using AlneDex.Mvc.Marketplace.Models;
-	using Fenlalio.CommonLibrary.Extensions.String;
-	using Fenlalio.CommonLibrary.Extensions.Object;
 	
 	/// <summary>
 	/// Generated Controller that contains actions for presentation (views) for the

@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 
-	public abstract partial class SelectRecipientsForDocumentsSupportControllerGenerated:AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel> 
+	public abstract partial class SelectRecipientsForDocumentsSupportControllerGenerated:AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel> 
 	{
 		/// <summary>
 		/// Builds the field cell of search row 2 once. A second call finds the cell set and

@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.CommonBusiness.Mvc.Core.Controllers;
 using AlneDex.BLTemplate.Mvc.Core.Controllers;
 using Fenlalio.CommonLibrary.Metadata;
 using Fenlalio.CommonLibrary.Common;

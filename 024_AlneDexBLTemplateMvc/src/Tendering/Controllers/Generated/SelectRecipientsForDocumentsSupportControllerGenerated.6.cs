@@ -5,13 +5,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Logs;
     using Fenlalio.CommonLibrary.Common.IO;
     using Fenlalio.CommonLibrary.Common.Security;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.Common.Helpers;
-    using Fenlalio.CommonLibrary.Archive.Provider.FileSystem;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.General;
@@ -22,14 +20,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.Business.Client;
 
     using EX = Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 
     
     public abstract partial class SelectRecipientsForDocumentsSupportControllerGenerated
-        : global::AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineSupportControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel> {
+        : global::AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel> {
         
 
         #region MVCViewElementCreators

@@ -12,35 +12,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ScreenLanguages.Post;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Layout;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generic.Composite;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueBinding;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.BI.MVC;
     using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.Translator.Services.Contracts.Enums;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.ValueObjects;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.ValueObjects.Internal;
     using AlneDex.Services.Community.Contracts.Community;
-    using AlneDex.Services.Community.Contracts.Community.ValueObjects;
-    using AlneDex.Services.Community.Contracts.Community.ValueObjects.Internal;
-    using AlneDex.Services.Community.Contracts.Community.ValueObjects.Queries;
-    using AlneDex.Services.Community.Contracts.Community.ValueObjects.Queries.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-    using AlneDex.BLTemplate.Mvc.ProcurementProcedureDocuments.Models;
-    using AlneDex.BLTemplate.Mvc.ProcurementProcedureDocuments.Models.Generated;
-    using Fenlalio.ReferenceData.Mvc.Client.Types;
     using AlneDex.Mvc.Community.Interests.Models;
     using AlneDex.Mvc.Community.Interests.Models.Generated;
 
@@ -322,7 +308,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         // Each placeholder becomes a pair of an empty key and its value, and a
                         // placeholder with no value becomes an empty string, so the list always
                         // has one entry per placeholder.
-                        oFormatValues.Add(new Tuple<string, string>(string.Empty, oPostValue.HasValue ? oPostValue.Value : string.Empty));
+                        oFormatValues.Add(new System.Tuple<string, string>(string.Empty, oPostValue.HasValue ? oPostValue.Value : string.Empty));
                     }
                     // The list is serialized in a form that can sit in an HTML attribute, so that
                     // the client can rebuild the formatted caption.

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Data;
-using AlneDex.BLTemplate.Services.Contracts.Services;
 using AlneDex.CommonBusiness.Services.Contracts.Data;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -79,6 +79,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         BusinessCard = ElementZone,
         // Part 024's interested suppliers' recipients dialog of the buyer dossier work area names it so (a supplier's business card in
         // a grid's cell).
-        Static = ElementZone
+        Static = ElementZone,
+        // Part 024's recipients dialog of the buyer dossier work area's name of a zone loaded by the page's script (a company's business
+        // card in a grid's cell).
+        Asynchronous = Ajax
     }
 }

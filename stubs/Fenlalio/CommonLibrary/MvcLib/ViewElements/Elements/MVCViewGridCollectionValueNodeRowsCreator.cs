@@ -18,6 +18,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The row's cells' elements given as a function (adding them to the list, of the item and the row's index).
+        public MVCViewGridCollectionValueNodeRowsCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, System.Action<List<MVCViewElement>, TNode, int> addColumns)
+            : this(collection, new MVCViewGridRowCreator<TNode>(addColumns))
+        {
+        }
+
         public MVCViewGridCollectionValueNodeRowsCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, MVCViewGridRowCreator<TNode> rowCreator)
         {
             this.collection = collection;

@@ -59,6 +59,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.addCells = addCells;
         }
 
+        private readonly Action<List<MVCViewElement>, TNode, int> addColumns;
+
+        // The row whose cells' elements the function given adds to the list (of the item and the row's index), as another generator
+        // version builds a row (part 024's recipients dialog of the buyer dossier work area): each element becomes a column of the
+        // row, a column as it is, another element in a column of its own.
+        public MVCViewGridRowCreator(Action<List<MVCViewElement>, TNode, int> addColumns)
+        {
+            this.addColumns = addColumns;
+        }
+
         // The cells of the row being made.
         public List<MVCViewGridCell> Cells { get; private set; } = new List<MVCViewGridCell>();
 
@@ -112,6 +122,25 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                         cellsRow.Columns.Add(cellColumn);
                     }
                 return cellsRow;
+            }
+            if (addColumns != null)
+            {
+                var elements = new List<MVCViewElement>();
+                addColumns(elements, item, rowIndex);
+                var columnsRow = new MVCViewGridRow(grid, rowIndex) { Controller = grid?.Controller };
+                foreach (MVCViewElement element in elements)
+                {
+                    var elementColumn = element as MVCViewGridColumn;
+                    if (elementColumn == null)
+                    {
+                        elementColumn = new MVCViewGridColumn(columnsRow) { Controller = element?.Controller };
+                        if (element != null)
+                            elementColumn.Elements.Add(element);
+                    }
+                    elementColumn.ParentElement = columnsRow;
+                    columnsRow.Columns.Add(elementColumn);
+                }
+                return columnsRow;
             }
             if (fill != null)
             {

@@ -58,6 +58,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the community categories groups management screen's: its 0 and its 1.
         Google = Normal,
         Basic = Pagination,
+        // ... and part 024's recipients dialog of the buyer dossier work area's: the page links.
+        Navigation = Normal,
         // ... and the company type profile management screen's: its 0 and its 1.
         PaginatorStyleType1 = Normal,
         PaginatorStyleType2 = Pagination,

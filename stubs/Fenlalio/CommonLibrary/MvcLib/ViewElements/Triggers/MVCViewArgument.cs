@@ -10,6 +10,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         // The value goes into the URL as it is, not URL-encoded.
         public bool AvoidEncode { get; set; }
 
+        // The page the argument's value is read from (Contents.WebAppBaseAgent.DefaultPageIdentifier: the page of the trigger).
+        public string PageIdentifier { get; set; }
+
         // The selection of the grid an element is in (the values of its ticked rows), read in the browser; a trigger takes a
         // clone of it (the award bulk action's grid links).
         public static readonly MVCViewSelectionArgumentValue SELECTION_GRID_VALUE = new MVCViewSelectionArgumentValue { MultiSelection = true };
