@@ -2147,6 +2147,123 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("Template 50", grid);
         }
 
+        // The recipients type dialog of a buyer dossier works on the buyer dossier work area's model (its screen is out of the build):
+        // opened in the web application without it, it closes; on it, Index opens on its two buttons, each choice closes it and has the
+        // work area open that list of suppliers; under a credits rule on a choice, a company without the credits is refused with the
+        // insufficient-credits message and the dialog stays.
+        [Test]
+        public void TheRecipientsTypeDialogSendsTheChoiceToTheWorkArea()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectReciptsTypeSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            var controller = InRequest(new SelectReciptsTypeSupportController(), new NameValueCollection());
+            controller.Model = new BuyerDossierWorkAreaModel(BuyerDossierWorkAreaInitActionEnum.Index, BuyerDossierWorkAreaPerspectiveEnum.Standard);
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+            string form = Rendered(controller, "frmformSelectReciptsType");
+            StringAssert.Contains("id=\"btnSendToSuppliersInterestedGen\"", form);
+            StringAssert.Contains("id=\"btnSendToSuppliersGen\"", form);
+
+            StringAssert.Contains("/Tendering/BuyerWorkArea/OpenSuppliers", ((ContentResult)controller.OpenSuppliers()).Content);
+            StringAssert.Contains("/Tendering/BuyerWorkArea/OpenInterestedSuppliers", ((ContentResult)controller.OpenInterestedSuppliers()).Content);
+
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.SelectReciptsType.SelectReciptsTypeSupport.OpenSuppliers",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(controller.OpenSuppliers(), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // The interested suppliers' recipients dialog of a buyer dossier works on the buyer dossier work area's model (its screen is out
+        // of the build): opened in the web application without it, it closes; on it, Index lists the dossier's interested suppliers,
+        // Add with none ticked is refused with the work area's "select a company" message, and (in the next request) a ticked one
+        // becomes a recipient and leaves the grid; sending is refused with the dialog's message while there is no recipient, and with one it marks the model as
+        // sending to the interested suppliers and closes back to the work area's SendDocuments.
+        [Test]
+        public void TheInterestedSuppliersRecipientsDialogOfTheWorkAreaSendsOnlyToChosenRecipients()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectRecipientDocumentsInterestedSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new SelectRecipientDocumentsInterestedSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = new BuyerDossierWorkAreaModel(BuyerDossierWorkAreaInitActionEnum.Index, null);
+            controller.Model.SuppliersInterestedList.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode>();
+            foreach (string code in new[] { "SUP1", "SUP2" })
+            {
+                var supplier = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModel();
+                supplier.InterestedCompanyCode.Value = code;
+                supplier.InterestedCompanyName.Value = "Company " + code;
+                controller.Model.SuppliersInterestedList.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode(supplier));
+            }
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.SuppliersInterestedListDocuments.Value.Select(p => p.Value.InterestedCompanyCode.Value), Is.EqualTo(new[] { "SUP1", "SUP2" }));
+
+            Assert.That(controller.SendDocuments(), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { "Please select at least a company to send the documents." }));
+            Assert.That(controller.Model.IsSendingInterested.Value, Is.Not.True);
+
+            Assert.That(controller.Add(""), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.BuyerDossierWorkAreaSelectCompany.Value));
+
+            var model = controller.Model;
+            controller = InRequest(new SelectRecipientDocumentsInterestedSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = model;
+            controller.Add("SUP2");
+            Assert.That(controller.Model.CompaniesInterestedMessageRecipientsDocuments.Value.Select(r => r.Value.Key.Value + "=" + r.Value.Value.Value), Is.EqualTo(new[] { "SUP2=Company SUP2" }));
+            Assert.That(controller.Model.SuppliersInterestedListDocuments.Value.Select(p => p.Value.InterestedCompanyCode.Value), Is.EqualTo(new[] { "SUP1" }));
+
+            StringAssert.Contains("/Tendering/BuyerWorkArea/SendDocuments", ((ContentResult)controller.SendDocuments()).Content);
+            Assert.That(controller.Model.IsSendingInterested.Value, Is.True);
+        }
+
+        // The recipients dialog of a buyer dossier's documents works on the buyer dossier work area's model (its screen is out of the
+        // build): opened in the web application without it, it closes; on it, Index opens with no recipient, a search goes to the
+        // business-line Tendering service's company search (its plain stand-in finds none: an empty grid), Add with none ticked is
+        // refused with the work area's "select a company" message, a ticked company of the results becomes a recipient; sending is
+        // refused with the dialog's message while there is no recipient, and with one it closes back to the work area's SendDocuments.
+        [Test]
+        public void TheDocumentsRecipientsDialogOfTheWorkAreaSendsOnlyToChosenRecipients()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectRecipientsForDocumentsSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            // The dialog renders its grid between its service calls: as for the evaluation matrix's redraw, an encoder set keeps Mono
+            // from reading the web configuration as this process's (its service endpoints with it).
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new SelectRecipientsForDocumentsSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = new BuyerDossierWorkAreaModel(BuyerDossierWorkAreaInitActionEnum.Index, null);
+            controller.Model.CompaniesMessageRecipientsSearchCriteria.Value = new AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryParametersModel();
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.CompaniesMessageRecipients.Value.ChildNodesCount, Is.EqualTo(0));
+
+            Assert.That(controller.SendDocuments(), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { "Please select at least a company to send the documents." }));
+
+            Assert.That(controller.SearchCompanies("acme", null, null, null, null), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Model.CompaniesMessageRecipientsSearchResult.Value?.ChildNodesCount ?? 0, Is.EqualTo(0));
+            StringAssert.Contains("id=\"grdCompaniesMatchingResults\"", output.ToString());
+
+            Assert.That(controller.Add(""), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.BuyerDossierWorkAreaSelectCompany.Value));
+
+            var company = new AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryResultSetModel();
+            company.CompanyCode.Value = "C1";
+            company.CompanyName.Value = "Acme";
+            controller.Model.CompaniesMessageRecipientsSearchResult.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryResultSetModelValueNode>();
+            controller.Model.CompaniesMessageRecipientsSearchResult.Value.AddChildNode(new AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsQueryResultSetModelValueNode(company));
+            controller.Add("C1");
+            Assert.That(controller.Model.CompaniesMessageRecipients.Value.Select(r => r.Value.CompanyCode.Value + "=" + r.Value.CompanyName.Value), Is.EqualTo(new[] { "C1=Acme" }));
+
+            StringAssert.Contains("/Tendering/BuyerWorkArea/SendDocuments", ((ContentResult)controller.SendDocuments()).Content);
+        }
+
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
         {
             // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.

@@ -78,6 +78,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // elements (a supplier's business card in a grid's cell).
         BusinessCard = ElementZone,
         // ... and the other companies' recipients dialog's name of it (a company's business card in a grid's cell).
-        MvcControl = ElementZone
+        MvcControl = ElementZone,
+        // Part 024's interested suppliers' recipients dialog of the buyer dossier work area names it so (a supplier's business card in
+        // a grid's cell).
+        Static = ElementZone,
+        // Part 024's recipients dialog of the buyer dossier work area's name of a zone loaded by the page's script (a company's business
+        // card in a grid's cell).
+        Asynchronous = Ajax
     }
 }
