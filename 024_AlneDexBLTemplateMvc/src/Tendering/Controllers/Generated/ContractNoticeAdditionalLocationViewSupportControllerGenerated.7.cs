@@ -420,9 +420,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         this.UpdateCurrentContextUrl();
       }
 
-      // This check runs after the perspective assignment above, so with model storage enabled a
-      // null Model would already have failed there; it only guards the path where storage is
-      // disabled.
+      // Without a model there is nothing to show, with model storage enabled or not, so the
+      // dialog is closed instead of rendering.
       if (Model == null) {
         return this.CloseModal();
       }
