@@ -651,6 +651,67 @@ namespace AlneDex.Tests.BLTemplateMvc
             return team;
         }
 
+        // The team change dialog of a buyer dossier works on the buyer dossier work area's model (its screen is out of the build): opened
+        // in the web application without it, it closes; on it, Index offers the dossier's teams, and ChangeTeam with one chosen asks the
+        // business-line Tendering service to change the dossier's team, then closes back to the work area's OnTeamChanged.
+        [Test]
+        public void TheDossierTeamChangeDialogOffersTheTeamsAndChangesTheChosenOne()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ChangeProcTeamBuyerSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            var controller = OnBuyerDossier(new ChangeProcTeamBuyerSupportController());
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+            string form = RenderedForm(controller);
+            StringAssert.Contains("id=\"selProcTeamSelect\"", form);
+            StringAssert.Contains("Buyers", form);
+            StringAssert.Contains("Legal", form);
+
+            controller.Model.NewProcTeamId.Value = 2;
+            StringAssert.Contains("/Tendering/BuyerWorkArea/OnTeamChanged", ((ContentResult)controller.ChangeTeam(new FormCollection())).Content);
+        }
+
+        // The team change dialog of a buyer dossier refuses ChangeTeam with no team chosen: it stays open, and the team choice (and
+        // nothing else) holds the "select a team" message.
+        [Test]
+        public void TheDossierTeamChangeDialogRefusesAChangeWithNoTeamChosen()
+        {
+            var controller = OnBuyerDossier(new ChangeProcTeamBuyerSupportController());
+            controller.Index();
+
+            Assert.That(controller.ChangeTeam(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(NodeValidation.Messages(controller.Model).Select(m => m.NodeName + ": " + m.Message),
+                Is.EqualTo(new[] { "selProcTeamSelect: " + AlneDex.Mvc.Marketplace.Helpers.MarketplaceSentences.CommonMessages.TeamSelect.Value }));
+        }
+
+        // The controller in a request, on a buyer dossier work area's model with its dossier and two teams offered (Buyers, the
+        // dossier's own, and Legal), a team to choose (not one to create automatically), no team alert.
+        private static ChangeProcTeamBuyerSupportController OnBuyerDossier(ChangeProcTeamBuyerSupportController controller)
+        {
+            InRequest(controller, new NameValueCollection());
+            controller.Model = new BuyerDossierWorkAreaModel(BuyerDossierWorkAreaInitActionEnum.Index, BuyerDossierWorkAreaPerspectiveEnum.Standard);
+            controller.Model.CurrentDossier.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.BuyerDossierModel();
+            controller.Model.CurrentDossier.Value.UniqueIdentifier.Value = "BD-1";
+            controller.Model.ShowTeamAlert.Value = false;
+            controller.Model.CreateTeamAutomatically.Value = false;
+            controller.Model.AvaiableTeams.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode>();
+            controller.Model.AvaiableTeams.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode(Team(1, "Buyers")));
+            controller.Model.AvaiableTeams.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode(Team(2, "Legal")));
+            return controller;
+        }
+
+        // The dialog's form as it renders.
+        private static string RenderedForm(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller)
+        {
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var writer = new System.IO.StringWriter();
+            using (var html = new System.Web.UI.HtmlTextWriter(writer))
+                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)controller.ViewData["frmMainForm"]).Render(html);
+            return writer.ToString();
+        }
+
         // The main information dialog of an opportunity dossier works on the opportunity work area's model (its screen is out of the
         // build): without it, it closes; on it, it opens on the dossier, and a save with its name and reference goes to the
         // business-line Tendering service's ChangeOpportunityDossierMainInfo, whose plain stand-in reports no success: the dialog stays

@@ -1,11 +1,13 @@
 // Stand-in for the product's own generated code (not in the first commit): the generated base of the buyer dossier work area's model,
 // with the members that the files in the build read (its dialogs' generated controllers set their defaults and lists, the
-// interested suppliers' recipients dialog reads and fills its lists, the recipients dialog its search's results and countries), each node made
-// and added to the tree when the model is made, the init action and the current perspective (Default while none is set).
+// interested suppliers' recipients dialog reads and fills its lists, the recipients dialog its search's results and countries, the
+// team change dialog the dossier, the teams offered, the one chosen and the team alert's flag), each node made and added to the tree
+// when the model is made, the init action and the current perspective (Default while none is set).
 using System;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Interests.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
+using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
@@ -108,6 +110,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             this.AddChildNode(IsSendingInterested);
             CompaniesMessageRecipientsSearchResult = new CompanySearchWithInterestsQueryResultSetModelValueNodeCollectionValueNode();
             this.AddChildNode(CompaniesMessageRecipientsSearchResult);
+            CurrentDossier = new BuyerDossierModelValueNode();
+            this.AddChildNode(CurrentDossier);
+            AvaiableTeams = new ProcedureTeamModelValueNodeCollectionValueNode();
+            this.AddChildNode(AvaiableTeams);
+            NewProcTeamId = new Int64ValueNode();
+            this.AddChildNode(NewProcTeamId);
+            ShowTeamAlert = new BooleanValueNode();
+            this.AddChildNode(ShowTeamAlert);
         }
 
         public new BuyerDossierWorkAreaInitActionEnum InitAction
@@ -206,6 +216,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         public virtual BooleanValueNode IsSendingInterested { get; protected set; }
 
         public virtual CompanySearchWithInterestsQueryResultSetModelValueNodeCollectionValueNode CompaniesMessageRecipientsSearchResult { get; protected set; }
+
+        public virtual BuyerDossierModelValueNode CurrentDossier { get; protected set; }
+
+        public virtual ProcedureTeamModelValueNodeCollectionValueNode AvaiableTeams { get; protected set; }
+
+        public virtual Int64ValueNode NewProcTeamId { get; protected set; }
+
+        public virtual BooleanValueNode ShowTeamAlert { get; protected set; }
 
         // The locations of the reference data (the recipients dialog's country choice): every location the cache holds, in a new
         // list on each call, out of the model's tree.

@@ -55,6 +55,9 @@ namespace AlneDex.Mvc.Marketplace.Helpers
 
             public static TranslatorValueWrapper EvaluationSystemMIN_VALUE => Sentence("EvaluationSystemMIN_VALUE", "Minimum Value");
 
+            // A team must be chosen (part 024's team change dialog of a buyer dossier).
+            public static TranslatorValueWrapper TeamSelect => Sentence("TeamSelect", "Select a team.");
+
             private static TranslatorValueWrapper Sentence(string code, string defaultValue)
             {
                 return new TranslatorValueWrapper

@@ -126,5 +126,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         Base_required = RequiredPropery,
         User_confirmpassworddoesn_0027t_match_new_password = AreNotEqual,
         User_passworddoesn_0027t_comply_with_security_policy = ConfirmationOverride1 + 1,
+        // The message of a required field left empty (the buyer dossier's team change dialog, with no team chosen).
+        RequiredFieldErrorMessage,
     }
 }
