@@ -1,5 +1,6 @@
 // Stands in for the product's own code (not in the first commit): part 024's contract notice view model, on which the view's two
-// dialogs (ContractNoticeViewAddtionalInformationSupport, ContractNoticeAdditionalLocationViewSupport) work; their views and pieces
+// dialogs (ContractNoticeViewAddtionalInformationSupport, ContractNoticeAdditionalLocationViewSupport, and ViewNonComplianceSupport)
+// work; their views and pieces
 // name it. Part 004's ContractNoticeViewModel is another version (it lacks most of these nodes). Written with the nodes the dialogs'
 // files read, each made and added as the part's generated models do.
 using System;
@@ -68,6 +69,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
             AddChildNode(CurrentLocation);
             AdditionalLocationsList = new LocationModelValueNodeCollectionValueNode();
             AddChildNode(AdditionalLocationsList);
+            SelectedItemId = new Int64ValueNode();
+            AddChildNode(SelectedItemId);
+            AllNonCompliances = new CommunityModels.ProcedureBiddersRepliesListItemNonComplianceModelValueNodeCollectionValueNode();
+            AddChildNode(AllNonCompliances);
         }
 
         public ContractNoticeViewInitActionEnum InitAction
@@ -130,5 +135,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
         public virtual LocationModelValueNode CurrentLocation { get; protected set; }
 
         public virtual LocationModelValueNodeCollectionValueNode AdditionalLocationsList { get; protected set; }
+
+        // The bidders' replies list item whose non-compliances the non-compliance dialog shows, and those non-compliances.
+        public virtual Int64ValueNode SelectedItemId { get; protected set; }
+
+        public virtual CommunityModels.ProcedureBiddersRepliesListItemNonComplianceModelValueNodeCollectionValueNode AllNonCompliances { get; protected set; }
     }
 }

@@ -2264,6 +2264,48 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("/Tendering/BuyerWorkArea/SendDocuments", ((ContentResult)controller.SendDocuments()).Content);
         }
 
+        // The non-compliances dialog of the contract notice view's replies list item: part 004 holds a dialog of the same name, and this
+        // marketplace application answers part 024's (the business line's), which answers a GET only. Without the view's stored model
+        // it closes itself; a POST finds no action (part 004's dialog would take it).
+        [Test]
+        public void TheNoticeNonComplianceDialogClosesItselfWithoutTheNoticeViewModelAndTakesNoPost()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ViewNonComplianceSupport/View?itemId=5", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Is.EqualTo("<script>window.close();</script>"));
+
+            body = WebApplication.Post("Tendering/ViewNonComplianceSupport/View?itemId=5", "", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.NotFound), body);
+        }
+
+        // On the notice view's model, the dialog opened on a replies list item selects it and asks the Community Tendering service
+        // for its non-compliances (the plain stand-in knows none: the list is empty, not missing). Under a credits rule on View, a
+        // company without the credits is refused with the insufficient-credits message and no non-compliances are asked.
+        [Test]
+        public void TheNoticeNonComplianceDialogListsTheItemsNonCompliancesUnderItsCreditsRule()
+        {
+            var controller = InRequest(new ViewNonComplianceSupportController(), new NameValueCollection());
+            controller.Model = new ContractNoticeViewModel(null, null);
+            var before = controller.Model.AllNonCompliances.Value;
+
+            var opened = controller.View(5) as ViewResult;
+
+            Assert.That(opened, Is.Not.Null);
+            Assert.That(new Fenlalio.CommonLibrary.MvcLib.ViewEngine.ClassViewEngine().FindView(controller.ControllerContext, opened.ViewName, null, false).View, Is.Not.Null);
+            Assert.That(controller.Model.SelectedItemId.Value, Is.EqualTo(5));
+            Assert.That(controller.Model.AllNonCompliances.Value, Is.Not.Null.And.Empty.And.Not.SameAs(before));
+
+            var refused = InRequest(new ViewNonComplianceSupportController(), new NameValueCollection());
+            refused.Model = new ContractNoticeViewModel(null, null);
+            before = refused.Model.AllNonCompliances.Value;
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ViewNonCompliance.ViewNonComplianceSupport.View",
+                CreditManagementHelper.CompanyCredits(refused.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(refused.View(5), Is.InstanceOf<ViewResult>());
+            Assert.That(refused.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(refused.Model.AllNonCompliances.Value, Is.SameAs(before));
+        }
+
         private static string Rendered(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string element)
         {
             // As for the evaluation matrix's redraw: an encoder set keeps Mono from reading the web configuration as this process's.

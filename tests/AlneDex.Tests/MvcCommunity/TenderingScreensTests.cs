@@ -725,14 +725,17 @@ namespace AlneDex.Tests.MvcCommunity
         }
 
         // The opportunity detail's non-compliance dialog, opened on a replies list item without the detail's model, closes itself.
+        // (Its URL, Tendering/ViewNonComplianceSupport/View, is answered by part 024's dialog of the same name since that one is in
+        // the build too: this marketplace application answers the business line's. Part 004's is run here as the program holds it.)
         [Test]
         public void TheOpportunityNonComplianceDialogWithoutTheDetailsModelClosesItself()
         {
-            HttpStatusCode status;
-            string page = WebApplication.Get("Tendering/ViewNonComplianceSupport/View?itemId=5", out status);
+            var controller = InRequest(new AlneDex.Mvc.Community.Tendering.Controllers.ViewNonComplianceSupportController());
 
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
-            Assert.That(page, Is.EqualTo("<script>window.close();</script>"));
+            var closed = controller.View(5) as System.Web.Mvc.ContentResult;
+
+            Assert.That(closed, Is.Not.Null);
+            Assert.That(closed.Content, Is.EqualTo("<script>window.close();</script>"));
         }
 
         // On the detail's model, the dialog opened on a replies list item selects that item and asks the backend for its

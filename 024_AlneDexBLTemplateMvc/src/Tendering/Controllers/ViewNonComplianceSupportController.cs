@@ -1,6 +1,4 @@
-using AlneDex.Mvc.Common.Controls;
 using Fenlalio.CommonLibrary.Common.Session;
-using Fenlalio.CommonLibrary.EntityFramework.Db;
 using Fenlalio.CommonLibrary.MvcLib;
 using Newtonsoft.Json;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
@@ -10,46 +8,22 @@ using AlneDex.Mvc.Common.Helpers;
 using AlneDex.BusinessItemLibrary.MVC.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Buttons;
 using AlneDex.Mvc.Common.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.Descriptions;
-using Fenlalio.CommonLibrary.Common.Descriptions.Metadata;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Echarts;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Client.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
 using Fenlalio.CommonLibrary.Common.Models;
-using AlneDex.Mvc.Community.Common.Managers;
-using AlneDex.Mvc.Community.Common.Providers.EntityTypes;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
 // ContractNoticeViewController: start includes
-using AlneDex.Services.Community.Contracts.Fulfillment;
-using AlneDex.Services.Community.Contracts.Ordering;
-using AlneDex.Services.Community.Contracts.Monitoring;
-using AlneDex.Services.Community.Contracts.Evaluation;
 using Newtonsoft.Json.Linq;
-using Fenlalio.BI.MvcLib.Controls.Echarts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Client.Helpers;
-using AlneDex.Mvc.Community.Tendering.Providers.EntityTypes;
 using AlneDex.BusinessItemLibrary.Services.Contracts;
-using AlneDex.Mvc.Community.Helpers.Cache;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Web.Common;
 using AlneDex.Mvc.Community.Tendering.Helpers;
-using AlneDex.Mvc.Community.Tendering.DataSheetTemplates;
-using AlneDex.BLTemplate.Mvc.Tendering.Utils;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Diagnostics;
-using AlneDex.Mvc.Community.Common.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Payments;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Common.EventLog.MessageEventLog;
-using AlneDex.Mvc.Common.Models.Entities;
-using Fenlalio.ReferenceData.Services.Contracts.Resources;
-using AlneDex.Mvc.Community.Tendering.Providers.z_EntityTypes;
 // ContractNoticeViewController: end includes
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
     /// <summary>

@@ -12,7 +12,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using System.Web.UI.WebControls;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.EventArgs;
     using global::AlneDex.BLTemplate.Services.Contracts.Tendering;
     using global::AlneDex.Mvc.Community.Tendering;
     using global::AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -927,10 +926,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public ActionResult View(System.Nullable<System.Int64> itemId)
         {
             _viewItemId = itemId;
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 // Bound arguments are applied and the context url is refreshed only when model
-                // storage is enabled.
+                // storage is enabled and there is a model to put them in.
                 ProcessViewBoundArguments();
                 UpdateCurrentContextUrl();
             }

@@ -84,6 +84,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Static = ElementZone,
         // Part 024's recipients dialog of the buyer dossier work area's name of a zone loaded by the page's script (a company's business
         // card in a grid's cell).
-        Asynchronous = Ajax
+        Asynchronous = Ajax,
+        // Part 024's non-compliance dialog's name of a zone that shows another screen's action, called with its arguments, as one of
+        // its elements (the user's business card in a row).
+        MvcArguments = ElementZone
     }
 }
