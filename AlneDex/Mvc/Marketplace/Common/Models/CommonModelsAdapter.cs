@@ -2,28 +2,19 @@
 // models, beside part 004's community one).
 namespace AlneDex.Mvc.Marketplace.Common.Models
 {
+    using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.SOA;
 
     public static partial class CommonModelsAdapter
     {
-        // A list of choices (the fractions of a year ...): a node per choice added to the given list (a new one when none is given).
+        // A list of choices (the fractions of a year ...): a node per choice, by the framework's enumeration list transform.
         public static NodeBase<TNode> Transform<TNode, TEnum>(NodeBase<TNode> models, CustomListDataContract<TEnum> dataContracts)
             where TNode : EnumValueNodeBase<TEnum>, new()
             where TEnum : struct
         {
-            if (models == null)
-                models = new NodeBase<TNode>();
-            if (dataContracts == null)
-                return models;
-            foreach (TEnum dataContract in dataContracts)
-            {
-                var node = new TNode();
-                node.Value = dataContract;
-                models.AddChildNode(node);
-            }
-            return models;
+            return ModelsAdapterHelper.TransformEnumList(models, dataContracts, dataContract => new TNode { Value = dataContract });
         }
     }
 }

@@ -2,6 +2,7 @@
 // into their list, as the states' names.
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
+    using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.SOA;
@@ -9,16 +10,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
     public static partial class TenderingModelsAdapter
     {
-        // The states: a node per state, holding its name, added to the given list (a new one when none is given).
+        // The states: a node per state, holding its name, by the framework's enumeration list transform.
         public static NodeBase<StringValueNode> Transform(NodeBase<StringValueNode> models, CustomListDataContract<UserTaskStateDataContract> dataContracts)
         {
-            if (models == null)
-                models = new NodeBase<StringValueNode>();
-            if (dataContracts == null)
-                return models;
-            foreach (UserTaskStateDataContract dataContract in dataContracts)
-                models.AddChildNode(new StringValueNode(dataContract.ToString()));
-            return models;
+            return ModelsAdapterHelper.TransformEnumList(models, dataContracts, dataContract => new StringValueNode(dataContract.ToString()));
         }
     }
 }
