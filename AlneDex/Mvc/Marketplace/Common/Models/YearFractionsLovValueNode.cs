@@ -12,10 +12,5 @@ namespace AlneDex.Mvc.Marketplace.Common.Models
         public YearFractionsLovValueNode()
         {
         }
-
-        public YearFractionsLovValueNode(YearFractionsLovDataContract? value)
-            : base(value)
-        {
-        }
     }
 }

@@ -10,10 +10,5 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models
         public EAuctionRequestModelValueNode()
         {
         }
-
-        public EAuctionRequestModelValueNode(EAuctionRequestModel value)
-            : base(value)
-        {
-        }
     }
 }

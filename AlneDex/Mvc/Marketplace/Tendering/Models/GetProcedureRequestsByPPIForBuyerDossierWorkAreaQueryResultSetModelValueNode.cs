@@ -10,10 +10,5 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetModelValueNode()
         {
         }
-
-        public GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetModelValueNode(GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetModel value)
-            : base(value)
-        {
-        }
     }
 }

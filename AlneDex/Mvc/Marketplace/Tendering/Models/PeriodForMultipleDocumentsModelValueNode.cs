@@ -10,10 +10,5 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public PeriodForMultipleDocumentsModelValueNode()
         {
         }
-
-        public PeriodForMultipleDocumentsModelValueNode(PeriodForMultipleDocumentsModel value)
-            : base(value)
-        {
-        }
     }
 }

@@ -11,10 +11,5 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public ProcurementContractModificationStateValueNode()
         {
         }
-
-        public ProcurementContractModificationStateValueNode(ProcurementContractModificationStateDataContract? value)
-            : base(value)
-        {
-        }
     }
 }

@@ -11,10 +11,5 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public SalesContractStateValueNode()
         {
         }
-
-        public SalesContractStateValueNode(SalesContractStateDataContract? value)
-            : base(value)
-        {
-        }
     }
 }
