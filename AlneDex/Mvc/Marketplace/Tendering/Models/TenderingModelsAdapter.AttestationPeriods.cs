@@ -8,7 +8,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
     public static partial class TenderingModelsAdapter
     {
-        // The periods: a node per period added to the given list (a new one when none is given).
+        // The periods: a node per period added to the given list (a new one when none is given); the contract carries no member the
+        // model holds, so each node's model stays empty.
         public static NodeBase<RequestAttestationPeriodModelValueNode> Transform(NodeBase<RequestAttestationPeriodModelValueNode> models, CustomListDataContract<RequestAttestationPeriodDataContract> dataContracts)
         {
             if (models == null)
@@ -20,7 +21,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return models;
         }
 
-        // The document templates: a node per template added to the given list (a new one when none is given).
+        // The document templates: a node per template added to the given list (a new one when none is given); the contract carries no
+        // member the model holds, so each node's model stays empty.
         public static NodeBase<SelectPeriodAdministrativeDocumentTemplateModelValueNode> Transform(NodeBase<SelectPeriodAdministrativeDocumentTemplateModelValueNode> models, CustomListDataContract<SelectPeriodAdministrativeDocumentTemplateDataContract> dataContracts)
         {
             if (models == null)
