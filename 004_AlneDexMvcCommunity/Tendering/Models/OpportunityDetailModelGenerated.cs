@@ -268,47 +268,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
         }
 
         /// <summary>
-        /// Dirty when the model itself or any of its nodes is.
-        /// </summary>
-        public override bool IsDirty
-        {
-            get
-            {
-                return base.IsDirty ||
-                    _currentNotice.IsDirty ||
-                    _selectedItemId.IsDirty ||
-                    _allNonCompliances.IsDirty ||
-                    _financialSettingsDoc.IsDirty ||
-                    _buyerDossierCommercialAgreements.IsDirty ||
-                    _loadAsyncCategoryDescriptionFromCache.IsDirty ||
-                    _interestedListToPublishPageNumber.IsDirty ||
-                    _interestedListToPublishStartIdx.IsDirty ||
-                    _interestedListToPublishEndIdx.IsDirty ||
-                    _isFromPublicArea.IsDirty ||
-                    _allowVisitsToThePlaceOfWork.IsDirty ||
-                    _displayAwardInformation.IsDirty ||
-                    _displayBasePrice.IsDirty ||
-                    _displayBuyerName.IsDirty ||
-                    _displayCPVCategory.IsDirty ||
-                    _displayContractDocuments.IsDirty ||
-                    _displayContractLocation.IsDirty ||
-                    _displayLegalFramework.IsDirty ||
-                    _displayNationalPublishingDate.IsDirty ||
-                    _displayObjectOfTheContract.IsDirty ||
-                    _displayProcedureType.IsDirty ||
-                    _displayQuestionaire.IsDirty ||
-                    _displayReplySubmissionDeadLineDate.IsDirty ||
-                    _displayRequestDescription.IsDirty ||
-                    _displayRequestName.IsDirty ||
-                    _displayRequestPublishDate.IsDirty ||
-                    _displayRequestReference.IsDirty ||
-                    _displayScheduling.IsDirty ||
-                    _displaySummaryInformation.IsDirty ||
-                    _displayTypeOfContract.IsDirty;
-            }
-        }
-
-        /// <summary>
         /// Both arguments may be null: InitAction then falls back to Index on first read and CurrentPerspective to Default. Each node
         /// is made and added to the model's tree.
         /// </summary>
