@@ -1,11 +1,9 @@
-// Stand-in for the product's own generated code (not in the first commit): the perspectives of the ReplyEnvelope screen, as its
-// generated controller and model name them (an unset perspective is Default).
+// Stand-in for the product's own generated code (not in the first commit): the perspectives of the ReplyEnvelope screen, with the
+// values the files in the build read (an unset perspective is Default).
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models
 {
     public enum ReplyEnvelopePerspectiveEnum
     {
-        Default,
-        Edit,
-        View
+        Default
     }
 }

@@ -2008,7 +2008,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", body);
 
             var controller = InRequest(new ReplyEnvelopeConfidentialityDisclaimerSupportController(), new NameValueCollection());
-            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.Edit, ReplyEnvelopePerspectiveEnum.Edit);
+            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.Edit, ReplyEnvelopePerspectiveEnum.Default);
             Assert.That(controller.View(), Is.InstanceOf<ViewResult>());
             StringAssert.Contains("no serà público", Rendered(controller, "tblDisclaimerTable"));
         }
@@ -2030,7 +2030,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         public void TheReplyDocumentsAdditionalInformationIsTheChosenDocuments()
         {
             var controller = InRequest(new ReplyViewAddtionalInformationSupportController(), new NameValueCollection());
-            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.View, ReplyEnvelopePerspectiveEnum.View);
+            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.Edit, ReplyEnvelopePerspectiveEnum.Default);
             var envelope = new AlneDex.Mvc.Marketplace.Tendering.Models.ReplyEnvelopeModel();
             foreach (var documents in new[] { new[] { 1L }, new[] { 2L, 3L } })
             {
@@ -2071,7 +2071,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         public void TheReplyRelatedDocumentsAreThoseTheChosenTemplateNames()
         {
             var controller = InRequest(new ReplyShowRelatedDocumentsSupportController(), new NameValueCollection());
-            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.View, ReplyEnvelopePerspectiveEnum.View);
+            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.Edit, ReplyEnvelopePerspectiveEnum.Default);
             controller.Model.AllDocuments.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateAndFamilyByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode>();
             foreach (var template in new[] { new { Id = 12L, Related = "41||40|" }, new { Id = 40L, Related = "" }, new { Id = 41L, Related = "" }, new { Id = 50L, Related = "" } })
             {
@@ -2095,7 +2095,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         public void TheReplyRelatedDocumentsUnderACreditsRuleAreRefusedWithoutCredits()
         {
             var controller = InRequest(new ReplyShowRelatedDocumentsSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
-            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.View, ReplyEnvelopePerspectiveEnum.View);
+            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.Edit, ReplyEnvelopePerspectiveEnum.Default);
             CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ReplyShowRelatedDocuments.ReplyShowRelatedDocumentsSupport.View",
                 CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
 
@@ -2160,7 +2160,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", body);
 
             var controller = InRequest(new SelectReciptsTypeSupportController(), new NameValueCollection());
-            controller.Model = new BuyerDossierWorkAreaModel(BuyerDossierWorkAreaInitActionEnum.Index, BuyerDossierWorkAreaPerspectiveEnum.Standard);
+            controller.Model = new BuyerDossierWorkAreaModel(BuyerDossierWorkAreaInitActionEnum.Index, BuyerDossierWorkAreaPerspectiveEnum.Default);
             Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
             string form = Rendered(controller, "frmformSelectReciptsType");
             StringAssert.Contains("id=\"btnSendToSuppliersInterestedGen\"", form);
