@@ -652,6 +652,31 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.IsSendingInterested.Value, Is.True);
         }
 
+        // The interested suppliers' grid of the widget's recipients dialog pages: the page asked for is redrawn from the interested
+        // suppliers (one past a page: the second page shows the last one only).
+        [Test]
+        public void TheInterestedSuppliersRecipientsDialogOfTheWidgetPagesItsSuppliers()
+        {
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new WidgetSelectRecipientDocumentsInterestedSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = new WidgetSupplierDocumentsModel(WidgetSupplierDocumentsInitActionEnum.Index, null);
+            controller.Model.SuppliersInterestedList.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode>();
+            int pageSize = Fenlalio.CommonLibrary.Common.CommonSettings.DefaultGridPageSize;
+            for (int i = 1; i <= pageSize + 1; i++)
+            {
+                var supplier = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModel();
+                supplier.InterestedCompanyCode.Value = "SUP" + i.ToString("000");
+                supplier.InterestedCompanyName.Value = "Supplier " + i.ToString("000");
+                controller.Model.SuppliersInterestedList.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode(supplier));
+            }
+
+            Assert.That(controller.CompaniesSearchMatchingResultsGoToPage(pageSize, 2 * pageSize - 1, 2, null, ""), Is.InstanceOf<EmptyResult>());
+            string grid = output.ToString();
+            StringAssert.Contains("Supplier " + (pageSize + 1).ToString("000"), grid);
+            StringAssert.DoesNotContain("Supplier 001", grid);
+        }
+
         // The other companies' recipients dialog of the supplier documents widget works on the widget's model: opened in the web
         // application without it, it closes.
         [Test]
@@ -2218,6 +2243,31 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             StringAssert.Contains("/Tendering/BuyerWorkArea/SendDocuments", ((ContentResult)controller.SendDocuments()).Content);
             Assert.That(controller.Model.IsSendingInterested.Value, Is.True);
+        }
+
+        // The interested suppliers' grid of the work area's recipients dialog pages: the page asked for is redrawn from the dossier's
+        // interested suppliers (one past a page: the second page shows the last one only).
+        [Test]
+        public void TheInterestedSuppliersRecipientsDialogOfTheWorkAreaPagesItsSuppliers()
+        {
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new SelectRecipientDocumentsInterestedSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = new BuyerDossierWorkAreaModel(BuyerDossierWorkAreaInitActionEnum.Index, null);
+            controller.Model.SuppliersInterestedList.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode>();
+            int pageSize = Fenlalio.CommonLibrary.Common.CommonSettings.DefaultGridPageSize;
+            for (int i = 1; i <= pageSize + 1; i++)
+            {
+                var supplier = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModel();
+                supplier.InterestedCompanyCode.Value = "SUP" + i.ToString("000");
+                supplier.InterestedCompanyName.Value = "Supplier " + i.ToString("000");
+                controller.Model.SuppliersInterestedList.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode(supplier));
+            }
+
+            Assert.That(controller.CompaniesSearchMatchingResultsGoToPage(pageSize, 2 * pageSize - 1, 2, null, ""), Is.InstanceOf<EmptyResult>());
+            string grid = output.ToString();
+            StringAssert.Contains("Supplier " + (pageSize + 1).ToString("000"), grid);
+            StringAssert.DoesNotContain("Supplier 001", grid);
         }
 
         // The recipients dialog of a buyer dossier's documents works on the buyer dossier work area's model (its screen is out of the
