@@ -652,6 +652,31 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.IsSendingInterested.Value, Is.True);
         }
 
+        // The interested suppliers' grid of the widget's recipients dialog pages: the page asked for is redrawn from the interested
+        // suppliers (one past a page: the second page shows the last one only).
+        [Test]
+        public void TheInterestedSuppliersRecipientsDialogOfTheWidgetPagesItsSuppliers()
+        {
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new WidgetSelectRecipientDocumentsInterestedSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = new WidgetSupplierDocumentsModel(WidgetSupplierDocumentsInitActionEnum.Index, null);
+            controller.Model.SuppliersInterestedList.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode>();
+            int pageSize = Fenlalio.CommonLibrary.Common.CommonSettings.DefaultGridPageSize;
+            for (int i = 1; i <= pageSize + 1; i++)
+            {
+                var supplier = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModel();
+                supplier.InterestedCompanyCode.Value = "SUP" + i.ToString("000");
+                supplier.InterestedCompanyName.Value = "Supplier " + i.ToString("000");
+                controller.Model.SuppliersInterestedList.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode(supplier));
+            }
+
+            Assert.That(controller.CompaniesSearchMatchingResultsGoToPage(pageSize, 2 * pageSize - 1, 2, null, ""), Is.InstanceOf<EmptyResult>());
+            string grid = output.ToString();
+            StringAssert.Contains("Supplier " + (pageSize + 1).ToString("000"), grid);
+            StringAssert.DoesNotContain("Supplier 001", grid);
+        }
+
         // The other companies' recipients dialog of the supplier documents widget works on the widget's model: opened in the web
         // application without it, it closes.
         [Test]
@@ -2008,7 +2033,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", body);
 
             var controller = InRequest(new ReplyEnvelopeConfidentialityDisclaimerSupportController(), new NameValueCollection());
-            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.Edit, ReplyEnvelopePerspectiveEnum.Edit);
+            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.Edit, ReplyEnvelopePerspectiveEnum.Default);
             Assert.That(controller.View(), Is.InstanceOf<ViewResult>());
             StringAssert.Contains("no serà público", Rendered(controller, "tblDisclaimerTable"));
         }
@@ -2030,7 +2055,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         public void TheReplyDocumentsAdditionalInformationIsTheChosenDocuments()
         {
             var controller = InRequest(new ReplyViewAddtionalInformationSupportController(), new NameValueCollection());
-            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.View, ReplyEnvelopePerspectiveEnum.View);
+            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.Edit, ReplyEnvelopePerspectiveEnum.Default);
             var envelope = new AlneDex.Mvc.Marketplace.Tendering.Models.ReplyEnvelopeModel();
             foreach (var documents in new[] { new[] { 1L }, new[] { 2L, 3L } })
             {
@@ -2071,7 +2096,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         public void TheReplyRelatedDocumentsAreThoseTheChosenTemplateNames()
         {
             var controller = InRequest(new ReplyShowRelatedDocumentsSupportController(), new NameValueCollection());
-            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.View, ReplyEnvelopePerspectiveEnum.View);
+            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.Edit, ReplyEnvelopePerspectiveEnum.Default);
             controller.Model.AllDocuments.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Community.Administrativedocuments.Models.AdministrativeDocumentTemplateAndFamilyByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode>();
             foreach (var template in new[] { new { Id = 12L, Related = "41||40|" }, new { Id = 40L, Related = "" }, new { Id = 41L, Related = "" }, new { Id = 50L, Related = "" } })
             {
@@ -2095,7 +2120,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         public void TheReplyRelatedDocumentsUnderACreditsRuleAreRefusedWithoutCredits()
         {
             var controller = InRequest(new ReplyShowRelatedDocumentsSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
-            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.View, ReplyEnvelopePerspectiveEnum.View);
+            controller.Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel(ReplyEnvelopeInitActionEnum.Edit, ReplyEnvelopePerspectiveEnum.Default);
             CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ReplyShowRelatedDocuments.ReplyShowRelatedDocumentsSupport.View",
                 CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
 
@@ -2160,7 +2185,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", body);
 
             var controller = InRequest(new SelectReciptsTypeSupportController(), new NameValueCollection());
-            controller.Model = new BuyerDossierWorkAreaModel(BuyerDossierWorkAreaInitActionEnum.Index, BuyerDossierWorkAreaPerspectiveEnum.Standard);
+            controller.Model = new BuyerDossierWorkAreaModel(BuyerDossierWorkAreaInitActionEnum.Index, BuyerDossierWorkAreaPerspectiveEnum.Default);
             Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
             string form = Rendered(controller, "frmformSelectReciptsType");
             StringAssert.Contains("id=\"btnSendToSuppliersInterestedGen\"", form);
@@ -2218,6 +2243,31 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             StringAssert.Contains("/Tendering/BuyerWorkArea/SendDocuments", ((ContentResult)controller.SendDocuments()).Content);
             Assert.That(controller.Model.IsSendingInterested.Value, Is.True);
+        }
+
+        // The interested suppliers' grid of the work area's recipients dialog pages: the page asked for is redrawn from the dossier's
+        // interested suppliers (one past a page: the second page shows the last one only).
+        [Test]
+        public void TheInterestedSuppliersRecipientsDialogOfTheWorkAreaPagesItsSuppliers()
+        {
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new SelectRecipientDocumentsInterestedSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = new BuyerDossierWorkAreaModel(BuyerDossierWorkAreaInitActionEnum.Index, null);
+            controller.Model.SuppliersInterestedList.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode>();
+            int pageSize = Fenlalio.CommonLibrary.Common.CommonSettings.DefaultGridPageSize;
+            for (int i = 1; i <= pageSize + 1; i++)
+            {
+                var supplier = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModel();
+                supplier.InterestedCompanyCode.Value = "SUP" + i.ToString("000");
+                supplier.InterestedCompanyName.Value = "Supplier " + i.ToString("000");
+                controller.Model.SuppliersInterestedList.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetInterestedSuppliersFromPPIByDossierUniqueIdentifierQueryResultSetModelValueNode(supplier));
+            }
+
+            Assert.That(controller.CompaniesSearchMatchingResultsGoToPage(pageSize, 2 * pageSize - 1, 2, null, ""), Is.InstanceOf<EmptyResult>());
+            string grid = output.ToString();
+            StringAssert.Contains("Supplier " + (pageSize + 1).ToString("000"), grid);
+            StringAssert.DoesNotContain("Supplier 001", grid);
         }
 
         // The recipients dialog of a buyer dossier's documents works on the buyer dossier work area's model (its screen is out of the
