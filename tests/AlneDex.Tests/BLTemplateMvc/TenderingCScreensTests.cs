@@ -691,7 +691,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         private static ChangeProcTeamBuyerSupportController OnBuyerDossier(ChangeProcTeamBuyerSupportController controller)
         {
             InRequest(controller, new NameValueCollection());
-            controller.Model = new BuyerDossierWorkAreaModel(BuyerDossierWorkAreaInitActionEnum.Index, BuyerDossierWorkAreaPerspectiveEnum.Standard);
+            controller.Model = new BuyerDossierWorkAreaModel(BuyerDossierWorkAreaInitActionEnum.Index, BuyerDossierWorkAreaPerspectiveEnum.Default);
             controller.Model.CurrentDossier.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.BuyerDossierModel();
             controller.Model.CurrentDossier.Value.UniqueIdentifier.Value = "BD-1";
             controller.Model.ShowTeamAlert.Value = false;
