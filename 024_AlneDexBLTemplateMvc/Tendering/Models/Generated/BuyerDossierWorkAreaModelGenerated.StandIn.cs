@@ -1,6 +1,7 @@
 // Stand-in for the product's own generated code (not in the first commit): the generated base of the buyer dossier work area's model,
 // with the members that the files in the build read (its dialogs' generated controllers set their defaults and lists, the
-// interested suppliers' recipients dialog reads and fills its lists, the recipients dialog its search's results and countries), each node made
+// interested suppliers' recipients dialog reads and fills its lists, the recipients dialog its search's results and countries, the interested
+// list's publication dialog its list, its rows, the rows to save, the procedure profile instance and its perspective), each node made
 // and added to the tree when the model is made, the init action and the current perspective (Default while none is set).
 using System;
 using AlneDex.Mvc.Community.Common.Models;
@@ -21,6 +22,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
     {
         private BuyerDossierWorkAreaInitActionEnum? _initAction;
         private BuyerDossierWorkAreaPerspectiveEnum? _enumCurrentPerspective;
+        private BuyerDossierWorkAreaPublishInterestedListPerspectiveEnum? _enumCurrentPerspective_PublishInterestedList;
 
         public BuyerDossierWorkAreaModelGenerated(BuyerDossierWorkAreaInitActionEnum? initAction, BuyerDossierWorkAreaPerspectiveEnum? initPerspective)
         {
@@ -108,6 +110,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             this.AddChildNode(IsSendingInterested);
             CompaniesMessageRecipientsSearchResult = new CompanySearchWithInterestsQueryResultSetModelValueNodeCollectionValueNode();
             this.AddChildNode(CompaniesMessageRecipientsSearchResult);
+            CurrentPPI = new ProcedureProfileInstanceModelValueNode();
+            this.AddChildNode(CurrentPPI);
+            SupplierBusinessCardName = new StringValueNode();
+            this.AddChildNode(SupplierBusinessCardName);
+            CurrentInterestedListToPublish = new ProcedureInterestedListToPublishModelValueNode();
+            this.AddChildNode(CurrentInterestedListToPublish);
+            CurrentInterestedListToPublishItems = new GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(CurrentInterestedListToPublishItems);
+            InterestedListToPublishItems2Save = new GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(InterestedListToPublishItems2Save);
         }
 
         public new BuyerDossierWorkAreaInitActionEnum InitAction
@@ -127,6 +139,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         {
             get { return _enumCurrentPerspective ?? BuyerDossierWorkAreaPerspectiveEnum.Default; }
             set { _enumCurrentPerspective = value; }
+        }
+
+        public BuyerDossierWorkAreaPublishInterestedListPerspectiveEnum CurrentPerspective_PublishInterestedList
+        {
+            get { return _enumCurrentPerspective_PublishInterestedList ?? BuyerDossierWorkAreaPublishInterestedListPerspectiveEnum.Default; }
+            set { _enumCurrentPerspective_PublishInterestedList = value; }
         }
 
         public virtual WallFiltersValueNode SelectedFilter { get; protected set; }
@@ -206,6 +224,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         public virtual BooleanValueNode IsSendingInterested { get; protected set; }
 
         public virtual CompanySearchWithInterestsQueryResultSetModelValueNodeCollectionValueNode CompaniesMessageRecipientsSearchResult { get; protected set; }
+
+        public virtual ProcedureProfileInstanceModelValueNode CurrentPPI { get; protected set; }
+
+        public virtual StringValueNode SupplierBusinessCardName { get; protected set; }
+
+        public virtual ProcedureInterestedListToPublishModelValueNode CurrentInterestedListToPublish { get; protected set; }
+
+        public virtual GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNodeCollectionValueNode CurrentInterestedListToPublishItems { get; protected set; }
+
+        public virtual GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNodeCollectionValueNode InterestedListToPublishItems2Save { get; protected set; }
 
         // The locations of the reference data (the recipients dialog's country choice): every location the cache holds, in a new
         // list on each call, out of the model's tree.

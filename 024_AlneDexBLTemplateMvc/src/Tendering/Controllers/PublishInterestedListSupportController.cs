@@ -100,7 +100,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             SaveProcedureInterestedListToPublishResponseMessage response = null;
 
-            using (var service = new TenderingServiceClient())
+            using (var service = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 response = service.SaveProcedureInterestedListToPublish(request);
             }

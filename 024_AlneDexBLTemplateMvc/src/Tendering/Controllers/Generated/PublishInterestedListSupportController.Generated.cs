@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts.Tendering.Messages;
-    using AlneDex.BLTemplate.Translations.Tendering.Controllers.PublishInterestedListSupportController;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Marketplace.Common;
@@ -12,11 +11,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcLib.DetailPopup;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enumerators;
-    using Fenlalio.CommonLibrary.MvcLib.WorkAreas;
     using Fenlalio.ReferenceData.Mvc;
     
     

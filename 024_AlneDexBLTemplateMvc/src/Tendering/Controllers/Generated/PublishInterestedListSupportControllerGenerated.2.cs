@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.BI.MvcLib.BI.Expressions;
 
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -21,16 +20,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations.Expressions;
 
-using Fenlalio.CommonLibrary.MetaModels.Dataviews;
-using Fenlalio.CommonLibrary.Dataviews.Intefaces;
-using Fenlalio.CommonLibrary.Dataviews.Intefaces.Enums;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.CommonBusiness.Mvc.BusinessLineMedia.Helpers;
-using AlneDex.BLTemplate.Mvc.BLTemplateMedia.Helpers;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Enums;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

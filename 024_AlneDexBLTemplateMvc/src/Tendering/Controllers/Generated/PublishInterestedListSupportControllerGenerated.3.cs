@@ -4,36 +4,20 @@ using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ControllerViewModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Executors;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Expression;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.BusinessItems.MVC.AuthenticationService;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Common.Client;
 using Fenlalio.CommonLibrary.Context;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Validation;
-using Fenlalio.CommonLibrary.MvcLib.CollectionUtils;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelSpecifications.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Settings;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ImportExportModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SettingsModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizards;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Cascades;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Dummy;
 using System.Web;
-using AlneDex.ServiceSupporters.Security.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.FilterModel;
-using AlneDex.Mvc.Marketplace.Basic.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

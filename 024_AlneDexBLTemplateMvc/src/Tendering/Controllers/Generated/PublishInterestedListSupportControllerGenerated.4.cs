@@ -11,46 +11,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class PublishInterestedListSupportControllerGenerated: BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkAreaModel>
     {
-        #region Constants
-
-        private const string AREA_NAME = "Tendering";
-        private const string CONTROLLER_NAME = "PublishInterestedListSupport";
-
-        #endregion
-
-        #region Elements
-
-        protected MVCViewTable _tblContentTable;
-        protected MVCViewTableRow _tblContentTableTrRowRealizedLottery;
-        protected MVCViewLabel _lblRealizedLotteryLabel;
-        protected MVCViewTableCell _tblContentTableTrRowRealizedLotteryTdCell2;
-        protected MVCViewRadioButtonGroup _rdbgRealizedLottery;
-        protected MVCViewTableCell _tblContentTableTrRowRealizedLotteryTdCell3;
-        protected MVCViewTableRow _tblContentTableTrRowList;
-        protected MVCViewTableCell _tblContentTableTrRowListTdCell1;
-        protected MVCViewGrid _grdInterestedList;
-        #endregion
-        
-        #region Properties
-
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
-
-        public override string ControllerName
-        {
-            get
-            {
-                return CONTROLLER_NAME;
-            }
-        }
-
-        #endregion
-
         #region Methods
 
         public virtual void InitializeRealizedLotteryElement()

@@ -9,7 +9,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
-using Fenlalio.CommonLibrary.DocumentsManager.Enumerators;
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
@@ -18,11 +17,8 @@ using System.Collections.Generic;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-using Fenlalio.CommonLibrary.ReferenceData.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Translator.Identification;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationConfiguration;
 
 /// <summary>
 /// Auto generated class.
@@ -113,7 +109,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 }
                 // Called once per item with its row index. Each row's element ids are suffixed
                 // with this index so they stay unique within the page.
-                MVCViewGridRowCreator<GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode> lambdaInit_grdInterestedList = delegate(int rowIdxInterestedList, GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode item) 
+                MVCViewGridRowCreator<GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode> lambdaInit_grdInterestedList = new MVCViewGridRowCreator<GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode>(delegate(int rowIdxInterestedList, GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode item) 
                 {
                     // Clicking and hovering a row both open the company quick preview in the
                     // Companies area. They are keyed by the row owner's company code.
@@ -178,7 +174,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         }
                     }
                     return row;
-                };
+                });
                 // Rows are produced from the items value node through the creator above. The row
                 // count follows the loaded child nodes.
                 _grdInterestedList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode, GetProcedureInterestedListToPublishItemsQueryResultSetModel>(

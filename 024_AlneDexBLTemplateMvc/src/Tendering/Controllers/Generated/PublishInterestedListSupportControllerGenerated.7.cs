@@ -1,7 +1,5 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.BusinessItemLibrary.MVC.Helpers.Marketplace;
-using AlneDex.ReferenceData.Mvc.ClientWrappers.Tendering.OrderTypes;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -13,22 +11,16 @@ using System.Collections.Generic;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BusinessItemLibrary.MVC.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.BI.MvcLib.BIExportManager;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.ReferenceData.Mvc.ClientWrappers.Generated;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers.WallData;
 using System.Configuration;
-using Fenlalio.BI.MvcLib.BIExportManager;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.ReferenceData.Mvc.Helpers.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.ReferenceData.Mvc.ClientWrappers.Generated;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Common;
 
@@ -48,7 +40,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 				_tbToolBarPlaceHolderBtnSave = new MVCViewButton("BusinessLine.Tendering.PublishInterestedList.btnSave")
 				{
-					Controller = Controller,
+					Controller = this,
 					Id = "tbToolBarPlaceHolder_btnSave",
 					CssClass = "btn btn-secondary btn-sm",
 					IsVisible = new DelegateValueWrapper<bool?>(() => !Equals(Model.CurrentPerspective_PublishInterestedList, BuyerDossierWorkAreaPublishInterestedListPerspectiveEnum.View)),
@@ -102,7 +94,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 				_tbToolBarPlaceHolderBtnPublish = new MVCViewButton("BusinessLine.Tendering.PublishInterestedList.btnPublish")
 				{
-					Controller = Controller,
+					Controller = this,
 					Id = "tbToolBarPlaceHolder_btnPublish",
 					CssClass = "btn btn-secondary btn-sm",
 					IsVisible = new DelegateValueWrapper<bool?>(() => !Equals(Model.CurrentPerspective_PublishInterestedList, BuyerDossierWorkAreaPublishInterestedListPerspectiveEnum.View)),
@@ -147,7 +139,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 				_tbToolBarPlaceHolderBtnClosePopUp = new MVCViewButton("BusinessLine.Tendering.PublishInterestedList.tbToolBar_btnClosePopUp")
 				{
-					Controller = Controller,
+					Controller = this,
 					Id = "tbToolBarPlaceHolder_btnClosePopUp",
 					IsVisible = new DelegateValueWrapper<bool?>(() => (bool)Model.DisplayViewAsPopup.Value || IsSupportController),
 					ParentElement = _tbToolBarPlaceHolder,

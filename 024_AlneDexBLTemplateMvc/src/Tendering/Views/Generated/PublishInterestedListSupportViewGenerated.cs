@@ -5,14 +5,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Views.Generated {
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.MvcBase.Common;
 	using Fenlalio.CommonLibrary.MvcBase.Enums;
-	using Fenlalio.CommonLibrary.MvcBase.Marketplace.Basic.Controls;
-	using Fenlalio.CommonLibrary.MvcBase.Marketplace.Collection;
-	using Fenlalio.CommonLibrary.MvcBase.Marketplace.Common;
-	using Fenlalio.CommonLibrary.MvcBase.Marketplace.Controls;
-	using Fenlalio.CommonLibrary.MvcBase.Marketplace.Handlers;
-	using Fenlalio.CommonLibrary.MvcBase.Marketplace.ViewElements;
-	using Fenlalio.CommonLibrary.MvcBase.Marketplace.ViewElements.Interfaces;
-	using Fenlalio.CommonLibrary.MvcBase.Marketplace.Views;
 	using Fenlalio.CommonLibrary.MvcBase.Utils;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Views;

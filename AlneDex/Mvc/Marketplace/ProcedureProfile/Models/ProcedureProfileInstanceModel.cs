@@ -19,6 +19,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(CatalogVersion);
             Team = new AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode();
             AddChildNode(Team);
+            Id = new Int64ValueNode();
+            AddChildNode(Id);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -31,5 +33,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 
         // The instance's team (part 024's supplier replies widget creates a reply only for an instance with a team).
         public AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode Team { get; set; }
+
+        // The instance's id (part 024's interested list publication dialog loads and saves the list of the instance by it).
+        public Int64ValueNode Id { get; set; }
     }
 }

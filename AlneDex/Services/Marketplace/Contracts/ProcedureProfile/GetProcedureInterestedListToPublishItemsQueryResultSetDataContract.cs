@@ -9,5 +9,19 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [DataContract]
     public class GetProcedureInterestedListToPublishItemsQueryResultSetDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public int? Order { get; set; }
+
+        [DataMember]
+        public DateTime? InterestInReplyingDate { get; set; }
+
+        [DataMember]
+        public string OwnerCompanyCode { get; set; }
+
+        [DataMember]
+        public bool? ExcludedByBuyer { get; set; }
     }
 }

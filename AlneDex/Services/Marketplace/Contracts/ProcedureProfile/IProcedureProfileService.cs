@@ -17,5 +17,9 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
 
         [OperationContract()]
         GetRelatedPPIMarketplaceForOpportunityPPIResponseMessage GetRelatedPPIMarketplaceForOpportunityPPI(GetRelatedPPIMarketplaceForOpportunityPPIRequestMessage request);
+
+        // A chunk of the items of a procedure's interested list to publish (part 024's publication dialog of the buyer dossier work area).
+        [OperationContract()]
+        GetProcedureInterestedListToPublishItemsResponseMessage GetProcedureInterestedListToPublishItems(GetProcedureInterestedListToPublishItemsRequestMessage request);
     }
 }

@@ -46,5 +46,23 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
                 this.Channel.AfterRequest("Marketplace.ProcedureProfile.GetRelatedPPIMarketplaceForOpportunityPPI", request);
             }
         }
+
+        public virtual GetProcedureInterestedListToPublishItemsResponseMessage GetProcedureInterestedListToPublishItems(GetProcedureInterestedListToPublishItemsRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.ProcedureProfile.GetProcedureInterestedListToPublishItems", request);
+                return this.Channel.Service.GetProcedureInterestedListToPublishItems(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.ProcedureProfile.GetProcedureInterestedListToPublishItems", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.ProcedureProfile.GetProcedureInterestedListToPublishItems", request);
+            }
+        }
     }
 }

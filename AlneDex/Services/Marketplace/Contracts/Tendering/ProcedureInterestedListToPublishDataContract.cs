@@ -9,5 +9,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ProcedureInterestedListToPublishDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public int? ListVersion { get; set; }
+
+        [DataMember]
+        public ListToPublishStateDataContract? State { get; set; }
+
+        [DataMember]
+        public bool? RealizedLottery { get; set; }
     }
 }

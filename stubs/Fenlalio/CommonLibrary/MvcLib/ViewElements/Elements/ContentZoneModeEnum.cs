@@ -84,6 +84,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Static = ElementZone,
         // Part 024's recipients dialog of the buyer dossier work area's name of a zone loaded by the page's script (a company's business
         // card in a grid's cell).
-        Asynchronous = Ajax
+        Asynchronous = Ajax,
+        // Part 024's interested list publication dialog of the buyer dossier work area names it so (a supplier's business card
+        // shown inside a grid's cell).
+        NestedInnerHtml = ElementZone
     }
 }

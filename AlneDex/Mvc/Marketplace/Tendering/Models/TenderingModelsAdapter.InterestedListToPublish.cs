@@ -1,0 +1,34 @@
+// Stand-in for the product's own code: the transforms of a procedure's interested list to publish (its version, state and lottery
+// flag) that part 024's publication dialog of the buyer dossier work area saves and reads back.
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
+
+    public static partial class TenderingModelsAdapter
+    {
+        public static ProcedureInterestedListToPublishModel Transform(ProcedureInterestedListToPublishModel model, ProcedureInterestedListToPublishDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            model = model ?? new ProcedureInterestedListToPublishModel();
+            model.Id.Value = dataContract.Id;
+            model.ListVersion.Value = dataContract.ListVersion;
+            model.State.Value = dataContract.State;
+            model.RealizedLottery.Value = dataContract.RealizedLottery;
+            return model;
+        }
+
+        public static ProcedureInterestedListToPublishDataContract Transform(ProcedureInterestedListToPublishModel model)
+        {
+            if (model == null)
+                return null;
+            return new ProcedureInterestedListToPublishDataContract
+            {
+                Id = model.Id.Value ?? 0,
+                ListVersion = model.ListVersion.Value,
+                State = model.State.Value,
+                RealizedLottery = model.RealizedLottery.Value
+            };
+        }
+    }
+}
