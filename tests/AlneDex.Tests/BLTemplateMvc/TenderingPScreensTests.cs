@@ -433,6 +433,94 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(answer.ToString(), Is.Empty);
         }
 
+        // The interested list publication dialog works on the buyer dossier work area's model (its screen is out of the build): opened
+        // in the web application without it, it closes; on it, Update asks the marketplace procedure profile service for the first
+        // chunk of the list's rows (its plain stand-in gives none: the rows the model holds stay) and opens on the list's version,
+        // state and rows; a row the buyer excludes, however often toggled, is queued once to be saved.
+        [Test]
+        public void TheInterestedListPublicationDialogOpensOnTheListAndQueuesTheBuyersExclusions()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/PublishInterestedListSupport/Update", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            var controller = OnInterestedList(ListToPublishStateDataContract.Draft);
+            Assert.That(controller.Update(), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.CurrentPerspective_PublishInterestedList, Is.EqualTo(BuyerDossierWorkAreaPublishInterestedListPerspectiveEnum.Update));
+            Assert.That(controller.Model.CurrentInterestedListToPublishItems.Value.ChildNodes.Select(r => r.Value.OwnerCompanyCode.Value), Is.EqualTo(new[] { "SUP1" }));
+            string form = RenderedElement(controller, "frmMainForm");
+            StringAssert.Contains("id=\"spnListVersion\"", form);
+            StringAssert.Contains("id=\"grdInterestedList\"", form);
+
+            controller.ExcludedByBuyerChanged(true, 31);
+            controller.ExcludedByBuyerChanged(false, 31);
+            controller.ExcludedByBuyerChanged(true, 31);
+            Assert.That(controller.Model.InterestedListToPublishItems2Save.Value.ChildNodes.Select(r => r.Value.Id.Value), Is.EqualTo(new long?[] { 31 }));
+            Assert.That(controller.Model.CurrentInterestedListToPublishItems.Value.ChildNodes.Single().Value.ExcludedByBuyer.Value, Is.True);
+        }
+
+        // A list already published opens read-only (the View perspective); publishing a list that the business-line Tendering service
+        // does not confirm (its plain stand-in answers no success) keeps the dialog open, with the buyer's changes still queued.
+        [Test]
+        public void APublishedInterestedListOpensReadOnlyAndAnUnconfirmedPublicationKeepsTheDialogOpen()
+        {
+            var controller = OnInterestedList(ListToPublishStateDataContract.Published);
+            controller.Update();
+            Assert.That(controller.Model.CurrentPerspective_PublishInterestedList, Is.EqualTo(BuyerDossierWorkAreaPublishInterestedListPerspectiveEnum.View));
+            Assert.That(controller.Model.CurrentInterestedListToPublish.IsEnabled, Is.False);
+
+            controller = OnInterestedList(ListToPublishStateDataContract.Draft);
+            controller.Update();
+            controller.ExcludedByBuyerChanged(true, 31);
+            var result = controller.Publish(new FormCollection());
+            Assert.That(result, Is.Not.InstanceOf<ContentResult>());
+            Assert.That(controller.Model.InterestedListToPublishItems2Save.Value.ChildNodesCount, Is.EqualTo(1));
+        }
+
+        // The publication dialog on a buyer dossier work area's model holding a list (version 2, in the state given) of the procedure
+        // profile instance 9 with one row (id 31, of the company SUP1), in a request.
+        private static PublishInterestedListSupportController OnInterestedList(ListToPublishStateDataContract state)
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            request.Setup(r => r.Form).Returns(new NameValueCollection());
+            var response = new Mock<HttpResponseBase>();
+            response.Setup(r => r.Output).Returns(new System.IO.StringWriter());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            context.Setup(c => c.Response).Returns(response.Object);
+            var controller = new PublishInterestedListSupportController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+
+            var model = new BuyerDossierWorkAreaModel(BuyerDossierWorkAreaInitActionEnum.Index, null);
+            var ppi = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileInstanceModel();
+            ppi.Id.Value = 9;
+            model.CurrentPPI.Value = ppi;
+            var list = new ProcedureInterestedListToPublishModel();
+            list.ListVersion.Value = 2;
+            list.State.Value = state;
+            model.CurrentInterestedListToPublish.Value = list;
+            var row = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModel();
+            row.Id.Value = 31;
+            row.Order.Value = 1;
+            row.OwnerCompanyCode.Value = "SUP1";
+            model.CurrentInterestedListToPublishItems.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode>();
+            model.CurrentInterestedListToPublishItems.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode(row));
+            controller.Model = model;
+            return controller;
+        }
+
+        private static string RenderedElement(MVCControllerBase controller, string element)
+        {
+            // An encoder set keeps Mono from reading the web configuration as this process's.
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var writer = new System.IO.StringWriter();
+            using (var html = new System.Web.UI.HtmlTextWriter(writer))
+                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)controller.ViewData[element]).Render(html);
+            return writer.ToString();
+        }
+
         private static ReplyAnalysisModel Analysis(string uniqueIdentifier)
         {
             var analysis = new ReplyAnalysisModel();

@@ -245,7 +245,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// The perspective is written before the null check. With storage enabled this assumes
 			// the restored model exists; a null model here would throw before CloseModal is
 			// reached.
-			if (ModelStorageEnabled)
+			if (ModelStorageEnabled && Model != null)
 			{
                 Model.CurrentPerspective_PublishInterestedList = BuyerDossierWorkAreaPublishInterestedListPerspectiveEnum.Update;
 			}
@@ -321,7 +321,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             // This mirrors Update, except that the perspective is set to View. The same ordering
             // applies: the perspective is set before the null check.
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 Model.CurrentPerspective_PublishInterestedList = BuyerDossierWorkAreaPublishInterestedListPerspectiveEnum.View;
             }
