@@ -1,8 +1,9 @@
 // Stand-in for the product's own generated code (not in the first commit): the generated base of the buyer dossier work area's model,
 // with the members that the files in the build read (its dialogs' generated controllers set their defaults and lists, the
 // interested suppliers' recipients dialog reads and fills its lists, the recipients dialog its search's results and countries, the
-// team change dialog the dossier, the teams offered, the one chosen and the team alert's flag), each node made and added to the tree
-// when the model is made, the init action and the current perspective (Default while none is set).
+// team change dialog the dossier, the teams offered, the one chosen and the team alert's flag, the interested list's publication
+// dialog its list, its rows, the rows to save, the procedure profile instance and its perspective), each node made and added to the
+// tree when the model is made, the init action and the current perspective (Default while none is set).
 using System;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Interests.Models;
@@ -23,6 +24,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
     {
         private BuyerDossierWorkAreaInitActionEnum? _initAction;
         private BuyerDossierWorkAreaPerspectiveEnum? _enumCurrentPerspective;
+        private BuyerDossierWorkAreaPublishInterestedListPerspectiveEnum? _enumCurrentPerspective_PublishInterestedList;
 
         public BuyerDossierWorkAreaModelGenerated(BuyerDossierWorkAreaInitActionEnum? initAction, BuyerDossierWorkAreaPerspectiveEnum? initPerspective)
         {
@@ -118,6 +120,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             this.AddChildNode(NewProcTeamId);
             ShowTeamAlert = new BooleanValueNode();
             this.AddChildNode(ShowTeamAlert);
+            CurrentPPI = new ProcedureProfileInstanceModelValueNode();
+            this.AddChildNode(CurrentPPI);
+            SupplierBusinessCardName = new StringValueNode();
+            this.AddChildNode(SupplierBusinessCardName);
+            CurrentInterestedListToPublish = new ProcedureInterestedListToPublishModelValueNode();
+            this.AddChildNode(CurrentInterestedListToPublish);
+            CurrentInterestedListToPublishItems = new GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(CurrentInterestedListToPublishItems);
+            InterestedListToPublishItems2Save = new GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(InterestedListToPublishItems2Save);
         }
 
         public new BuyerDossierWorkAreaInitActionEnum InitAction
@@ -137,6 +149,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         {
             get { return _enumCurrentPerspective ?? BuyerDossierWorkAreaPerspectiveEnum.Default; }
             set { _enumCurrentPerspective = value; }
+        }
+
+        public BuyerDossierWorkAreaPublishInterestedListPerspectiveEnum CurrentPerspective_PublishInterestedList
+        {
+            get { return _enumCurrentPerspective_PublishInterestedList ?? BuyerDossierWorkAreaPublishInterestedListPerspectiveEnum.Default; }
+            set { _enumCurrentPerspective_PublishInterestedList = value; }
         }
 
         public virtual WallFiltersValueNode SelectedFilter { get; protected set; }
@@ -224,6 +242,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         public virtual Int64ValueNode NewProcTeamId { get; protected set; }
 
         public virtual BooleanValueNode ShowTeamAlert { get; protected set; }
+
+        public virtual ProcedureProfileInstanceModelValueNode CurrentPPI { get; protected set; }
+
+        public virtual StringValueNode SupplierBusinessCardName { get; protected set; }
+
+        public virtual ProcedureInterestedListToPublishModelValueNode CurrentInterestedListToPublish { get; protected set; }
+
+        public virtual GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNodeCollectionValueNode CurrentInterestedListToPublishItems { get; protected set; }
+
+        public virtual GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNodeCollectionValueNode InterestedListToPublishItems2Save { get; protected set; }
 
         // The locations of the reference data (the recipients dialog's country choice): every location the cache holds, in a new
         // list on each call, out of the model's tree.

@@ -3,11 +3,9 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Mappers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
-using AlneDex.BusinessItemLibrary.MVC.ValueProviders;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -17,17 +15,11 @@ using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Tendering.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Client;
-using Fenlalio.CommonLibrary.Common.Client.Models;
 using Fenlalio.CommonLibrary.Converters;
-using Fenlalio.CommonLibrary.Converters.Xmls;
-using Fenlalio.CommonLibrary.DataSheetManager.Services.Contracts;
-using Fenlalio.CommonLibrary.EntitiesBase.Models;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Identity;
-using Fenlalio.CommonLibrary.MvcLib.JSTree;
-using Fenlalio.CommonLibrary.MvcLib.LocalExecution;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -253,7 +245,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// The perspective is written before the null check. With storage enabled this assumes
 			// the restored model exists; a null model here would throw before CloseModal is
 			// reached.
-			if (ModelStorageEnabled)
+			if (ModelStorageEnabled && Model != null)
 			{
                 Model.CurrentPerspective_PublishInterestedList = BuyerDossierWorkAreaPublishInterestedListPerspectiveEnum.Update;
 			}
@@ -329,7 +321,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             // This mirrors Update, except that the perspective is set to View. The same ordering
             // applies: the perspective is set before the null check.
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 Model.CurrentPerspective_PublishInterestedList = BuyerDossierWorkAreaPublishInterestedListPerspectiveEnum.View;
             }

@@ -87,6 +87,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Asynchronous = Ajax,
         // Part 024's non-compliance dialog's name of a zone that shows another screen's action, called with its arguments, as one of
         // its elements (the user's business card in a row).
-        MvcArguments = ElementZone
+        MvcArguments = ElementZone,
+        // Part 024's interested list publication dialog of the buyer dossier work area names it so (a supplier's business card
+        // shown inside a grid's cell).
+        NestedInnerHtml = ElementZone
     }
 }
