@@ -702,13 +702,13 @@ namespace AlneDex.Tests.BLTemplateMvc
             return controller;
         }
 
-        // The dialog's form as it renders.
-        private static string RenderedForm(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller)
+        // The dialog's form (its main form, or the one named) as it renders.
+        private static string RenderedForm(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, string formId = "frmMainForm")
         {
             System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
             var writer = new System.IO.StringWriter();
             using (var html = new System.Web.UI.HtmlTextWriter(writer))
-                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)controller.ViewData["frmMainForm"]).Render(html);
+                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)controller.ViewData[formId]).Render(html);
             return writer.ToString();
         }
 
@@ -755,6 +755,86 @@ namespace AlneDex.Tests.BLTemplateMvc
             controller.Model.OriginatorCompany.Value = new AlneDex.Mvc.Marketplace.References.Models.CompanyRefModel();
             controller.Model.OriginatorCompany.Value.Code.Value = "company1";
             controller.Model.OriginatorCompany.Value.Name.Value = "Company 1";
+            return controller;
+        }
+
+        // The deprecated main information dialog works on the opportunity dossier work area's model (its screen is out of the build):
+        // without it, Edit closes it; on it, Edit opens the form on the dossier's name, and the link to reply with another replying
+        // authority is offered only when the company has other replying authorities and the dossier already has a reply.
+        [Test]
+        public void TheDeprecatedMainInfoDialogOffersAnotherReplyingAuthorityOnlyOnADossierWithReplies()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/ChangeMainInfo_DeprecatedSupport/Edit", out status));
+
+            var controller = OnOpportunityDossier(new ChangeMainInfo_DeprecatedSupportController());
+            controller.Model.HasOtherReplyManagingAuthorities.Value = true;
+            Assert.That(controller.Edit(), Is.InstanceOf<ViewResult>());
+            string form = RenderedForm(controller, "frmSupportMainForm");
+            StringAssert.Contains("Roads 2027", form);
+            StringAssert.DoesNotContain("id=\"lnkDiffReplyingAuthorityP3Gen\"", form);
+
+            controller.Model.ReplyList.Value.AddChildNode(new AlneDex.Mvc.Marketplace.Tendering.Models.OpportunityDossierWorkAreaProcedureReplyByOpportunityDossierQueryResultSetModelValueNode(
+                new AlneDex.Mvc.Marketplace.Tendering.Models.OpportunityDossierWorkAreaProcedureReplyByOpportunityDossierQueryResultSetModel()));
+            StringAssert.Contains("id=\"lnkDiffReplyingAuthorityP3Gen\"", RenderedForm(controller, "frmSupportMainForm"));
+        }
+
+        // The deprecated supplier team change dialog works on the opportunity dossier work area's model (its screen is out of the
+        // build): without it, Index closes it; on it, Index offers the teams the model holds, and ChangeTeam with one chosen asks the
+        // business-line Tendering service to change the dossier's team, then closes back to the work area's OnTeamChanged.
+        [Test]
+        public void TheDeprecatedSupplierTeamChangeDialogChangesTheChosenTeam()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/ChangeProcTeamSuplier_DeprecatedSupport/Index", out status));
+
+            var controller = OnOpportunityDossier(new ChangeProcTeamSuplier_DeprecatedSupportController());
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+            string form = RenderedForm(controller);
+            StringAssert.Contains("Buyers", form);
+            StringAssert.Contains("Legal", form);
+
+            controller.Model.NewProcTeamId.Value = 2;
+            StringAssert.Contains("/Tendering/OpportunityDossierWorkArea/OnTeamChanged", ((ContentResult)controller.ChangeTeam(new FormCollection())).Content);
+        }
+
+        // The deprecated supplier team change dialog under a credits rule on ChangeTeam: a company without the credits is refused with
+        // the insufficient-credits message and the dialog stays open (the team is not changed).
+        [Test]
+        public void TheDeprecatedSupplierTeamChangeIsRefusedWithoutCredits()
+        {
+            var controller = OnOpportunityDossier(new ChangeProcTeamSuplier_DeprecatedSupportController());
+            controller.Index();
+            controller.Model.NewProcTeamId.Value = 2;
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ChangeProcTeamSuplier_Deprecated.ChangeProcTeamSuplier_DeprecatedSupport.ChangeTeam",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            Assert.That(controller.ChangeTeam(new FormCollection()), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // The controller in a request, on an opportunity dossier work area's model with its dossier (Roads 2027), its replying company,
+        // no reply yet, and two teams offered (Buyers and Legal, the names the list shows), a team to choose (not one to create automatically), no team alert.
+        private static TController OnOpportunityDossier<TController>(TController controller)
+            where TController : Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase<OpportunityDossierWorkAreaModel>
+        {
+            InRequest(controller, new NameValueCollection());
+            controller.Model = new OpportunityDossierWorkAreaModel(OpportunityDossierWorkAreaInitActionEnum.Index, OpportunityDossierWorkAreaPerspectiveEnum.Default);
+            controller.Model.CurrentDossier.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.OpportunityDossierModel();
+            controller.Model.CurrentDossier.Value.UniqueIdentifier.Value = "OD1";
+            controller.Model.CurrentDossier.Value.Name.Value = "Roads 2027";
+            controller.Model.OriginatorCompany.Value = new AlneDex.Mvc.Marketplace.References.Models.CompanyRefModel();
+            controller.Model.OriginatorCompany.Value.Code.Value = "company1";
+            controller.Model.OriginatorCompany.Value.Name.Value = "Company 1";
+            controller.Model.ReplyList.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.OpportunityDossierWorkAreaProcedureReplyByOpportunityDossierQueryResultSetModelValueNode>();
+            controller.Model.ShowTeamAlert.Value = false;
+            controller.Model.CreateTeamAutomatically.Value = false;
+            controller.Model.AvaiableTeams.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode>();
+            foreach (var team in new[] { Team(1, "Buyers"), Team(2, "Legal") })
+            {
+                team.Description.Value = team.Name.Value;
+                controller.Model.AvaiableTeams.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode(team));
+            }
             return controller;
         }
 

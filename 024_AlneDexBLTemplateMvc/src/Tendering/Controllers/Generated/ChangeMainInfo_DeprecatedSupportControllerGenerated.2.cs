@@ -16,12 +16,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Session;
-    using Fenlalio.CommonLibrary.Frameworks.ProfileFramework;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using AlneDex.BLTemplate.Services.Contracts.OpportunityDossierClasses;
-    using AlneDex.BLTemplate.Services.Contracts.OpportunityDossierClasses.Extensions;
-    using AlneDex.CommonBusiness.Services.Contracts.ProductCategory;
-    using AlneDex.CommonBusiness.Services.Contracts.ProductCategoryExtensions;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     #endregion

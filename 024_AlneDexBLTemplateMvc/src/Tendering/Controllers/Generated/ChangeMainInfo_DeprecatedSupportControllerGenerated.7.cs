@@ -85,7 +85,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     ActionName = "Single",
                     Arguments = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument[] {new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() {Name = @"companyCode", Value = this.Model.OriginatorCompany.Value.Code}, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument() { Name = @"filterChildCompany", Value = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("true") }}),
                     ConfirmationMessage = new Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper() { ScreenCode = "BusinessLine.Tendering.OpportunityDossierWorkArea.confMsg_DiffReplyingAuthorityP3Gen", ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.UIComposing, DefaultValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("You have already created a reply with this selected company. If you want to create a new one with a different replying authority, please click &quot;OK&quot; and select the new company/company group that you belong, linking to a new opportunity dossier.") },
-                    CallBackUrl = Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl((this.Model.ModelKey).Value, AREA_NAME, CONTROLLER_NAME, @"OnCreateOpportunityDossierReplyingAuthorityChanged", useArguments: false),
+                    CallBackUrl = Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrl((this.Model.ModelKey).Value, AREA_NAME, CONTROLLER_NAME, @"OnCreateOpportunityDossierReplyingAuthorityChanged", false),
                 };
 
                 // Add the trigger to the element
@@ -104,7 +104,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 // Initialize div element
                 var controllerObject = this;
-                var localObject = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv(id: null)
+                var localObject = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv(null)
                 {
                     Controller = (Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase)this,
                     Id = "frmSupportMainForm_divButtons",

@@ -15,44 +15,24 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MetaModels.Enumerations;
 	using Fenlalio.CommonLibrary.Common.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-	using Fenlalio.CommonLibrary.MvcBase.Routes;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.Expressions.Common;
 	using Fenlalio.CommonLibrary.MvcBase.Logging;
-	using Fenlalio.CommonLibrary.MvcBase.Repositories.RevalidationTokenRepository;
 	using Fenlalio.CommonLibrary.MvcBase.Notifications;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.ReferenceData.References.Enumerations;
-	using Fenlalio.CommonLibrary.MvcBase.BAModuleMvcWrappers;
-	using Fenlalio.CommonLibrary.MvcBase.ExternalServices.Archive;
-	using Fenlalio.CommonLibrary.MvcBase.ExternalServices.Vosfu;
 	using Fenlalio.CommonLibrary.MvcBase.Menu;
-	using Fenlalio.CommonLibrary.MvcLib.ActionSubscriptors;
 	using Fenlalio.CommonLibrary.MvcBase.Archive;
-	using Fenlalio.CommonLibrary.MvcBase.UserProfilesMenu;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
-	using Fenlalio.CommonLibrary.MvcBase.ViewActions.ViewActionDropDownItems;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
-	using Fenlalio.CommonLibrary.DocumentsManager.Contracts.DocumentMetaModel;
-	using Fenlalio.CommonLibrary.EntitiesBase.DynamicAttributeTypes;
-	using Fenlalio.CommonLibrary.MvcBase.ModelCustomChanges;
 	using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-	using Fenlalio.CommonLibrary.MvcBase.MessageBox.Filters;
-	using Fenlalio.CommonLibrary.MvcBase.ModalActionResults;
-	using Fenlalio.CommonLibrary.MvcBase.ExportProjects;
 	using Fenlalio.CommonLibrary.MvcBase.Questionnaires;
 	
 	using Fenlalio.ReferenceData.Mvc.Client;
-	using Fenlalio.CommonLibrary.MvcBase.Origins;
-	using Fenlalio.CommonLibrary.MvcBase.ApplicationActions;
 
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.Mvc.Marketplace.Rule;
 	using AlneDex.Mvc.Marketplace.References.Models;
-	using AlneDex.ProcurementProcedureProfile.Mvc.Procurement.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 
     /// <summary>
@@ -60,7 +40,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Implementation of ChangeMainInfo_DeprecatedSupport
 	/// Id - c9da0440a27fb6012e8bcea39f01cdc1
     /// </summary>
-    abstract public partial class ChangeMainInfo_DeprecatedSupportControllerGenerated: AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineSupportControllerBase<OpportunityDossierWorkAreaModel>
+    abstract public partial class ChangeMainInfo_DeprecatedSupportControllerGenerated: AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<OpportunityDossierWorkAreaModel>
     {
 		protected override void InitializeModelAttributes()
 		{

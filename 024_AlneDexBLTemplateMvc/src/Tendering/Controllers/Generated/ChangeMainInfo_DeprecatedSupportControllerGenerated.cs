@@ -3,46 +3,28 @@ using System.Web.Mvc;
 using System.Web;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DatabaseAccess;
-using Fenlalio.CommonLibrary.EntityManager;
-using Fenlalio.CommonLibrary.EntityManager.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.ClientSideHandlers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ModelView;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Enumerations;
-using Fenlalio.CommonLibrary.Redirector;
 using Fenlalio.CommonLibrary.ReferenceData.MetaModels;
-using Fenlalio.CommonLibrary.ReferenceData.EntityManager.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts.Enumerations;
-using Fenlalio.CommonLibrary.SqlDataAccess;
 using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.Translator.Enumerations;
-using Fenlalio.CommonLibrary.Translator.MetaModels;
-using AlneDex.Community.Instrumentation;
 
-using Fenlalio.CommonLibrary.DynamicAttributes.Data.Expressions;
-using Fenlalio.CommonLibrary.DynamicAttributes.Data.Mvc;
-using Fenlalio.CommonLibrary.DynamicAttributes.Data.MetaModels;
-using Fenlalio.CommonLibrary.DynamicAttributes.Data.Providers;
-using Fenlalio.CommonLibrary.DynamicAttributes.Data.MetaModels.Enums;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Converters;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
 using Fenlalio.CommonLibrary.MvcLib.Validations;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Validations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicExtensions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -16,7 +16,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcBase.MetaModels;
-    using Fenlalio.CommonLibrary.MvcBase.MetaModels.Commands.StateMachines;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;

@@ -29,5 +29,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         {
             return Value ?? false;
         }
+
+        // The node against a flag: true when it holds that flag (a node holding none, or no node, equals neither).
+        public static bool operator ==(BooleanValueNode node, bool value) => !ReferenceEquals(node, null) && node.Value == value;
+
+        public static bool operator !=(BooleanValueNode node, bool value) => !(node == value);
     }
 }

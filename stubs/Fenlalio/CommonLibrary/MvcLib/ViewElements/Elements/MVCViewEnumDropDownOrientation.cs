@@ -128,5 +128,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Cascade = Down,
         // The evaluation configuration edit's selects: the list opens above the field.
         Upwards = Up,
+        // Part 024's deprecated supplier team change dialog's team select: the side the list opens to is found as it opens.
+        Autofind = Auto,
     }
 }

@@ -260,5 +260,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Error = TextProcessingExtra + 13,
         // The scope of the plain sentences (part 024's timeline: the months' and week days' names).
         Normal = TextProcessingExtra + 14,
+        // The scope of the interface's composed sentences (part 024's deprecated opportunity main information dialog: its
+        // confirmation on another replying authority).
+        UIComposing = TextProcessingExtra + 15,
     }
 }
