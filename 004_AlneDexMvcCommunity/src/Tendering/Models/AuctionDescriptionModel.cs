@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Fenlalio.CommonLibrary.Assertions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -9,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.Receiver.Services.Contracts.FileTypes;
 using Fenlalio.CommonLibrary.Common;
 
 using AlneDex.Mvc.Community.Tendering.Models.Generated;

@@ -1,5 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.CommonBusinessObject;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.Mvc.Community.Tendering.Models.Generated;

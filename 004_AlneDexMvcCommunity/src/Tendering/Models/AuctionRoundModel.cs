@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.STS;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.Mvc.Community.Tendering.Models.Validation;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {

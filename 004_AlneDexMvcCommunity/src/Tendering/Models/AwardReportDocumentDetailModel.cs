@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.ErrorHandling;
 
 namespace AlneDex.Mvc.Community.Tendering.Models
 {

@@ -7,11 +7,9 @@ namespace AlneDex.Mvc.Community.Tendering.Models
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using TM = Fenlalio.CommonLibrary.TupleModel;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using MSS = Fenlalio.CommonLibrary.MetaModels.StandardDataContracts;
 	using MeSes = Fenlalio.CommonLibrary.MvcLib.Session;
 	using Fenlalio.CommonLibrary.MvcLib.WebControls.Grid;
 	using Fenlalio.CommonLibrary.MetaModels.WebControls.Grid;
-	using MeWeCoGRI = Fenlalio.CommonLibrary.MetaModels.WebControls.Common.Repeater.Items;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.MvcLib.Internationalization;
 	using Fenlalio.CommonLibrary.MetaModels.WebControls.Common;

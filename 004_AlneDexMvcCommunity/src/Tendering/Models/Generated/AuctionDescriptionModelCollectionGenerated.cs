@@ -1,6 +1,4 @@
 using System;
-using Fenlalio.CommonLibrary.Assertions;
-using Fenlalio.CommonLibrary.Headers;
 using Fenlalio.CommonLibrary.MvcLib.Binders;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;

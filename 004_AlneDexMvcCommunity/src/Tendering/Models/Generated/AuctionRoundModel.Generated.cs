@@ -2,7 +2,6 @@ using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Adapters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Common;
@@ -10,27 +9,14 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Validator;
-using Fenlalio.CommonLibrary.Common.Message.Reply;
-using Vortal.Translator.Services.Contracts;
-using Vortal.ReferenceData.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using AlneDex.Mvc.Community.Process.Service;
-using AlneDex.Services.Community.Contracts.Process;
-using AlneDex.Mvc.Community.Process.Adapter;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using System.Web;
-using Vortal.Translator.Mvc.Helper;
-using AlneDex.Services.Community.Contracts.DecisionEngine;
-using AlneDex.Mvc.Community.DecisionEngine.Adapter;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.Mvc.Community.Common.Service;
-using AlneDex.Mvc.Community.Common.Service.Models;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.Mvc.Community.Tendering.Adapters;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.ViewBags;
 
 
 

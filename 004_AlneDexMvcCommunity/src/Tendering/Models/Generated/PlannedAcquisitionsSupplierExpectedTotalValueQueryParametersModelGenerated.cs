@@ -4,9 +4,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 	using System.ComponentModel.DataAnnotations;
 
 	using Fenlalio.CommonLibrary.MvcLib.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.ComponentModel;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.SchemaInfo;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 

@@ -24,7 +24,6 @@ using Fenlalio.CommonLibrary.MetaModels.WebControls.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ApplicationManagement;
 using Fenlalio.CommonLibrary.MvcLib.Session;
 using Fenlalio.CommonLibrary.MvcLib.WebControls.Editors;
-using MetaModelsStd = Fenlalio.CommonLibrary.MetaModels.StandardDataContracts;
 using Newtonsoft.Json.Linq;
 using Fenlalio.CommonLibrary;
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated
