@@ -1,7 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.Mvc.Community.Participants;
     using AlneDex.Mvc.Marketplace.Tendering;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using System;
@@ -16,23 +15,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcBase.Attributes;
     using Fenlalio.CommonLibrary.MvcBase.Models;
-    using Fenlalio.CommonLibrary.MvcLib.DocumentsService;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Results;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.UI;
-    using Fenlalio.CommonLibrary.MvcLib.UIImplementation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.WidgetHandlers;
-    using Fenlalio.CommonLibrary.MvcLib.WidgetHandlers.TabWidgetHandlers;
-    using Fenlalio.CommonLibrary.MvcLib.WidgetHandlers.WidgetHandlers;
     using Fenlalio.ReferenceData.Mvc;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using Fenlalio.CommonLibrary.MvcLib.DbEntities;
 
     public abstract partial class AwardObjectionReplySupportControllerGenerated : BusinessLineSupportControllerBase<AwardEditModel>
     {

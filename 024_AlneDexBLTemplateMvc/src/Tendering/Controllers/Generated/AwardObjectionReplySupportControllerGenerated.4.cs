@@ -16,22 +16,14 @@ using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FenlalioCommon;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaModel;
 using AlneDex.BusinessItemLibrary.MVC.Models;
 using AlneDex.BusinessItemLibrary.MVC.ViewElements;
-using AlneDex.DataSheetManager.MVC.ViewElements;
-using AlneDex.DataSheetManager.MVC.Models;
-using AlneDex.DataSheetManager.MVC.Controllers;
-using AlneDex.DataSheetManager.MVC.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.BLTemplate.Mvc.Shared.Controllers.Generated;
 using System.ServiceModel;
 
 

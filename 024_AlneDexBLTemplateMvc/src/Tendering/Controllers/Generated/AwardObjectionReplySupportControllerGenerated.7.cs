@@ -8,48 +8,21 @@
   using Fenlalio.CommonLibrary.MvcLib.ModelValidation;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-  using Fenlalio.CommonLibrary.MvcLib.TreeModel.TreeUserInterface;
   using Fenlalio.CommonLibrary.MvcLib.Identity;
-  using Fenlalio.CommonLibrary.MvcLib.UI.WebWidget;
   using Fenlalio.CommonLibrary.MvcBase;
-  using Fenlalio.CommonLibrary.MvcBase.AspNetSecurity;
   using Fenlalio.CommonLibrary.MvcBase.Helpers;
   using Fenlalio.CommonLibrary.MvcBase.Models;
   using Fenlalio.CommonLibrary.MvcBase.Common;
   using Fenlalio.CommonLibrary.MvcBase.Common.Models;
   using Fenlalio.CommonLibrary.MvcBase.Documents;
   using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-  using Fenlalio.CommonLibrary.MvcBase.FilterBase;
-  using Fenlalio.CommonLibrary.MvcBase.FilterBase.Models;
-  using Fenlalio.CommonLibrary.MvcBase.FilterBase.HelperObjects;
-  using Fenlalio.CommonLibrary.MvcBase.PerspectiveFramework;
-  using Fenlalio.CommonLibrary.MvcBase.PopupWindows;
-  using Fenlalio.CommonLibrary.MvcBase.SmartRules;
-  using Fenlalio.CommonLibrary.MvcBase.CommonFields;
-  using Fenlalio.CommonLibrary.MvcBase.CommonFields.Models;
-  using Fenlalio.CommonLibrary.MvcBase.ExceptionHandling;
-  using Fenlalio.CommonLibrary.MvcBase.FilterByOrderByFramework.Models;
-  using Fenlalio.CommonLibrary.MvcBase.FilterByOrderByFramework.FilterSettings;
-  using Fenlalio.CommonLibrary.MvcBase.FilterByOrderByFramework.OrderSettings;
-  using Fenlalio.CommonLibrary.MvcBase.ModelReferences;
 
-  using AlneDex.Services.Forums;
-  using AlneDex.Services.Forums.Contracts;
-  using AlneDex.Services.Forums.Contracts.DataContracts;
-  using AlneDex.Services.Forums.Contracts.DataContracts.Query;
   using AlneDex.CommonBusiness.Services.Contracts;
-  using AlneDex.CommonBusiness.Services.Contracts.FilterByOrderByFramework.FilterWrappers;
-  using AlneDex.CommonBusiness.Services.Contracts.FilterByOrderByFramework.OrderByWrappers;
-  using AlneDex.CommonBusiness.Services.Contracts.FilterByOrderByFramework;
-  using AlneDex.CommonBusiness.Services.Contracts.FilterByOrderByFramework.Filters;
-  using AlneDex.CommonBusiness.Services.Contracts.FilterByOrderByFramework.Tags;
-  using AlneDex.CommonBusiness.Services.Contracts.FilterByOrderByFramework.FilterSerializers.Json;
   using AlneDex.Services.Marketplace.Contracts;
   using AlneDex.Services.Marketplace.Contracts.Tendering;
   using AlneDex.Mvc.Marketplace;
   using AlneDex.Mvc.Marketplace.Tendering.Models;
 
-  using AlneDex.BLTemplate.Core.Tendering;
   using AlneDex.BLTemplate.Services.Contracts.Tendering;
   using AlneDex.BLTemplate.Services.Contracts;
   using AlneDex.BLTemplate.Mvc.Common.Models;
@@ -63,7 +36,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
   /// action, run the overridable Internal step, run the after meta action, then charge credits only
   /// if the action succeeded.
   /// </summary>
-  public abstract class AwardObjectionReplySupportControllerGenerated : BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel>
+  public abstract partial class AwardObjectionReplySupportControllerGenerated : BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.AwardEditModel>
   {
     /// <summary>
     /// Passed to the credit helper as the controller part of each charge.

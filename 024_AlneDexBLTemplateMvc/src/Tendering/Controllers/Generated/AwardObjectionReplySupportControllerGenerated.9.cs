@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.GeneratedChanges;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc.Controls;
@@ -12,32 +11,24 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.Logging.ContextData;
 using Fenlalio.CommonLibrary.Common.Security;
 using Fenlalio.CommonLibrary.DocumentsManager.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts.Types;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcBase.AttachmentsGridOptions;
-using Fenlalio.CommonLibrary.MvcBase.BusinessLine.Models;
-using Fenlalio.CommonLibrary.MvcBase.Components;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Users.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Security;
-using Fenlalio.CommonLibrary.MvcLib.Models.VortalComponents.Client;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Vortal.ReferenceData.Services.Contracts;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     
