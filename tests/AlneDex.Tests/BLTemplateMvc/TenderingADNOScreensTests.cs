@@ -791,6 +791,35 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
 
+        // The objection reply dialog works on the award edit's model (its screen is out of the build): without it, it closes; on it,
+        // Create opens a new decision bound to the award and to the objection message asked for, in the decision asked for; the
+        // reply is refused with the award edit's message while no recipients are chosen, and, under a credits rule, without the
+        // credits, the reply is refused.
+        [Test]
+        public void TheObjectionReplyDialogRefusesAReplyWithoutRecipients()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/AwardObjectionReplySupport/Create?id=5&objectionDecision=Rejected", out status));
+
+            var controller = InRequest(new AwardObjectionReplySupportController(), new NameValueCollection());
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Create, AwardEditPerspectiveEnum.CreateAward);
+            controller.Model.CurrentAward.Value = new AwardModel();
+            controller.Model.CurrentAward.Value.Id.Value = 7;
+            Assert.That(controller.Create(5, AlneDex.Services.Marketplace.Contracts.Tendering.ObjectionDecisionStateDataContract.Rejected), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.CurrentObjectionDecision.Value.ObjectionMessageId.Value, Is.EqualTo(5));
+            Assert.That(controller.Model.CurrentObjectionDecision.Value.AwardObjectionDecisionsId.Value, Is.EqualTo(7));
+            Assert.That(controller.Model.CurrentObjectionDecision.Value.State.Value, Is.EqualTo(AlneDex.Services.Marketplace.Contracts.Tendering.ObjectionDecisionStateDataContract.Rejected));
+
+            controller.Model.CurrentObjectionDecision.Value.Reasons.Value = "The objection is not founded.";
+            Assert.That(controller.SubmitObjectionReply(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.AwardEditSelectRecipients.Value));
+
+            CreditManagementHelper.SetCreditsRule("BLTEMPLATE.AwardObjectionReplySupport.SubmitObjectionReply",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            controller.SubmitObjectionReply(new FormCollection());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
         // The evaluation sheet's task alerts dialog works on the evaluation sheet edit's model (its screen is out of the build): without
         // it, it closes; on it, it opens, and Confirm, with the approval workflow tree's model among the sheet's and on the option of the
         // step that leads to the state asked for, saves the team through the marketplace procedure teams service and closes back to the

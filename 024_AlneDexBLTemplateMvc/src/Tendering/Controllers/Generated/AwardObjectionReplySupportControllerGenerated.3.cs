@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
@@ -257,7 +258,7 @@ var viewObjectionDecisionDocsLinkElement = new MVCViewLink(null)
     ParentElement = column5Column,
     CssClass = @"DownloadLink",
     Text = new StringValueWrapper("View"),
-    NavigateUrl = new DelegateValueWrapper<Uri>(() =>
+    NavigateUrl = new DelegateValueWrapper<string>(() =>
     {
         // The view URL carries no document id. It carries a cache key returned by RegisterInCache,
         // which ties the row's document node to the current user session's identifier. A new key

@@ -241,7 +241,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
       _createId = id;
       _createObjectionDecision = objectionDecision;
       // Choose perspective in model and set up breadcrumb.
-      if (ModelStorageEnabled)
+      if (ModelStorageEnabled && Model != null)
       {
         // The perspective is set before the bound arguments are processed, so an override already
         // sees the ReplyObjection perspective.
@@ -315,7 +315,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     {
       _viewId = id;
       // Choose perspective in model and set up breadcrumb.
-      if (ModelStorageEnabled)
+      if (ModelStorageEnabled && Model != null)
       {
         // The ViewObjection perspective is set before ProcessViewBoundArguments runs, as Create
         // does for ReplyObjection.

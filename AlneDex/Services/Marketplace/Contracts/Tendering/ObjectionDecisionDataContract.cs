@@ -9,5 +9,25 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ObjectionDecisionDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public long? AwardObjectionDecisionsId { get; set; }
+
+        [DataMember]
+        public long? ObjectionMessageId { get; set; }
+
+        [DataMember]
+        public long? ReplyMessageId { get; set; }
+
+        [DataMember]
+        public ObjectionDecisionStateDataContract? State { get; set; }
+
+        [DataMember]
+        public ObjectionDecisionTargetDataContract? Target { get; set; }
+
+        [DataMember]
+        public string Reasons { get; set; }
     }
 }

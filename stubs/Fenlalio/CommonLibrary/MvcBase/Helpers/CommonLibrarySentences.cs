@@ -81,6 +81,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             public static TranslatorValueWrapper TimestampsBalanceBuyMessage => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.MessagesMessages.TimestampsBalanceBuyMessage", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.MessagesMessages.TimestampsBalanceBuyMessage") };
             public static TranslatorValueWrapper TimestampsBalanceBuyMessageHere => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.MessagesMessages.TimestampsBalanceBuyMessageHere", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.MessagesMessages.TimestampsBalanceBuyMessageHere") };
 
+            // A message whose text held characters it may not carry (they are taken out; its text answers the sentence's code).
+            public static TranslatorValueWrapper MessageHasSpecialCharacters => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.MessagesMessages.MessageHasSpecialCharacters", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.MessagesMessages.MessageHasSpecialCharacters") };
+
             // The award edit's company documents dialog confirmed with no document selected (its text answers the sentence's code).
             public static TranslatorValueWrapper AddCompanyDocumentSupportConfirmSelectionValidation => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.MessagesMessages.AddCompanyDocumentSupportConfirmSelectionValidation", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.MessagesMessages.AddCompanyDocumentSupportConfirmSelectionValidation") };
         }

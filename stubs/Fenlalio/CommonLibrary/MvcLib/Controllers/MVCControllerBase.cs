@@ -80,6 +80,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // The caller a service request is made for, under the name another generator version gives it (the ad zone bulk action's).
         public UserContext CurrentCaller => CurrentUserContext;
 
+        // The session of the user the screen serves (its unique identifier keys what the screen caches for it).
+        public UserContext CurrentServiceUserSession => CurrentUserContext;
+
         // The value the post-back trigger that called the action sent with it (its CommandArguments).
         public string PostBackArguments => Request == null ? null : Request[Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger.CommandArgumentsField];
 

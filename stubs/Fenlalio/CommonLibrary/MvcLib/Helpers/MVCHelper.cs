@@ -58,6 +58,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return asScriptText ? "'" + HttpUtility.JavaScriptStringEncode(url) + "'" : url;
         }
 
+        // The same, relative to the site (part 024's objection reply dialog's call-back URLs).
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, System.Collections.Generic.IDictionary<string, object> parameters)
+        {
+            return CreateUrl(modelKey, areaName, controllerName, actionName, false, false, parameters);
+        }
+
         // The same, as the message edit asks for it (includeDomain: the address with the site's scheme and host).
         public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, System.Collections.Generic.IDictionary<string, object> parameters, bool includeDomain)
         {

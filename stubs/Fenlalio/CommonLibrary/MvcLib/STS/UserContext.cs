@@ -47,6 +47,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
 
         public string UserCode { get; private set; }
 
+        // The session's unique identifier: the user's access id (the user's code when signed in without one).
+        public string UniqueIdentifier => UserAccessId ?? UserCode;
+
         // The id of the signed-in user in the application (the setting "SignedInAppUserId"; none when not set).
         public long? CurrentAppUserId
         {

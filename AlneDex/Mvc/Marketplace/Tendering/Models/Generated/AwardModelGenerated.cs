@@ -14,7 +14,21 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(BaseState);
             UniqueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
             AddChildNode(UniqueIdentifier);
+            Id = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode();
+            AddChildNode(Id);
+            PPI = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
+            AddChildNode(PPI);
+            RequestUniqueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
+            AddChildNode(RequestUniqueIdentifier);
         }
+
+        // The award's id (part 024's objection reply dialog binds a new decision to it).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode Id { get; set; }
+
+        // The procedure's PPI and the request's unique identifier (the objection reply's submission carries them).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode PPI { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode RequestUniqueIdentifier { get; set; }
 
         // The award's state (an open award takes notes and non-compliances on its qualification items).
         public AwardStateValueNode BaseState { get; set; }

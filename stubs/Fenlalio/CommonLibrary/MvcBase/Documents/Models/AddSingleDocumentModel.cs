@@ -12,5 +12,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
         public Int64ValueNode DocumentSelectedId { get; set; } = new Int64ValueNode();
 
         public StringValueNode DocumentSelectedName { get; set; } = new StringValueNode();
+
+        // The documents its search found (the chosen one is among them).
+        public DocumentSearchByExtQueryResultSetModelValueNodeCollectionValueNode DocumentsToAdd { get; set; } = new DocumentSearchByExtQueryResultSetModelValueNodeCollectionValueNode();
     }
 }

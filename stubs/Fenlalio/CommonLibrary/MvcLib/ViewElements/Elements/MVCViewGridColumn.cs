@@ -5,6 +5,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
     public class MVCViewGridColumn : MVCViewElement
     {
+        // With no row yet (part 024's objection reply dialog puts its columns into a row it makes afterwards).
+        public MVCViewGridColumn()
+        {
+            ChildElements = Elements;
+        }
+
         // The row, as part 024's contracts widget names it (parent).
         public MVCViewGridColumn(MVCViewGridRow parent)
         {
@@ -17,6 +23,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             SentenceCode = sentenceCode;
         }
+
+        // The name of the converter of the column's value (none: an empty name).
+        public string Converter { get; set; }
 
         // Id of the header cell of the column.
         public string HeaderId { get; set; }

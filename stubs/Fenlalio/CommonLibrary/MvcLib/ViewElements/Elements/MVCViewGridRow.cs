@@ -7,6 +7,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
     public class MVCViewGridRow : MVCViewElement
     {
+        // With no grid yet (part 024's objection reply dialog makes its row with its columns as child elements; the row creator
+        // puts it into its grid).
+        public MVCViewGridRow()
+        {
+        }
+
         // The grid and the row's index, as part 024's contracts widget names them (parent, index).
         public MVCViewGridRow(MVCViewGrid parent, int index)
         {

@@ -43,6 +43,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         private readonly Action<MVCViewGridRow, TNode> fill;
 
+        private readonly Func<TNode, int, MVCViewGridRow> createIndexedRow;
+
+        // The row as a grid row of the item and its index, its columns given as its child elements (part 024's objection reply
+        // dialog's attachments grid): the row is put into the grid, each column among its child elements becomes one of its columns.
+        public MVCViewGridRowCreator(Func<TNode, int, MVCViewGridRow> createIndexedRow)
+        {
+            this.createIndexedRow = createIndexedRow;
+        }
+
         // The row made here and filled by the function given (its cells add themselves to it: MVCViewGridCell), as another
         // generator version builds a row (the award bulk action's grid).
         public MVCViewGridRowCreator(Action<MVCViewGridRow, TNode> fill)
@@ -93,6 +102,27 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                     cellsRow.Columns.Add(cell);
                 }
                 return cellsRow;
+            }
+            if (createIndexedRow != null)
+            {
+                var indexedRow = createIndexedRow(item, rowIndex);
+                if (indexedRow == null)
+                    return null;
+                if (indexedRow.ParentElement == null)
+                    indexedRow.ParentElement = grid;
+                if (indexedRow.Controller == null)
+                    indexedRow.Controller = grid?.Controller;
+                if (indexedRow.ChildElements != null)
+                    foreach (MVCViewElement element in indexedRow.ChildElements)
+                    {
+                        var rowColumn = element as MVCViewGridColumn;
+                        if (rowColumn != null && !indexedRow.Columns.Contains(rowColumn))
+                        {
+                            rowColumn.ParentElement = indexedRow;
+                            indexedRow.Columns.Add(rowColumn);
+                        }
+                    }
+                return indexedRow;
             }
             if (createTableRow != null)
             {

@@ -16,5 +16,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
 
         [OperationContract]
         SendMessageResponseMessage SendMessage(SendMessageRequestMessage request);
+
+        [OperationContract]
+        GetMessageWithAttachmentsResponseMessage GetMessageWithAttachments(GetMessageWithAttachmentsRequestMessage request);
     }
 }

@@ -45,5 +45,23 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
                 Channel.AfterRequest("Framework.Messages.SendMessage", request);
             }
         }
+
+        public GetMessageWithAttachmentsResponseMessage GetMessageWithAttachments(GetMessageWithAttachmentsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Framework.Messages.GetMessageWithAttachments", request);
+                return Channel.Service.GetMessageWithAttachments(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Framework.Messages.GetMessageWithAttachments", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Framework.Messages.GetMessageWithAttachments", request);
+            }
+        }
     }
 }
