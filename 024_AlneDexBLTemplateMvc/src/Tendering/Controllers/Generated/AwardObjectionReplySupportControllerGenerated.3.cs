@@ -1,4 +1,5 @@
 using System;
+using Fenlalio.CommonLibrary;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
@@ -18,48 +19,21 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.StaticHelper;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeModel;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.CommonBusiness.Core.Services;
-using AlneDex.Services.MetaModels;
-using AlneDex.BusinessItemLibrary.Coverage;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.StaticHelper;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Identification;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Server;
-using Fenlalio.CommonLibrary.MvcBase.Server.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Server.CommandLineAndControl;
-using Fenlalio.CommonLibrary.MvcBase.Server.Environment;
-using Fenlalio.CommonLibrary.MvcBase.Main.HelpContextLib;
-using Fenlalio.CommonLibrary.MvcBase.Server.Processing;
-using Fenlalio.CommonLibrary.MvcBase.NotificationMessageLibrary;
-using Fenlalio.CommonLibrary.MvcBase.EmailLibrary;
-using Fenlalio.CommonLibrary.MvcBase.ReportsLibrary;
-using Fenlalio.CommonLibrary.MvcBase.VerificationLibrary;
 using Fenlalio.CommonLibrary.MvcBase.Documents;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Documents.StaticHelper;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Server.TableSupport;
-using Fenlalio.CommonLibrary.MvcBase.Server.TableSupport.Generated;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.RichTextEditor;
 using Fenlalio.BI.MvcLib.ViewElements;
-using AlneDex.Mvc.Marketplace.StaticHelper;
 using AlneDex.BLTemplate.Mvc.Common;
 using AlneDex.BLTemplate.Mvc.Common.Controllers;
-using AlneDex.BLTemplate.Mvc.Common.Controllers.Staging;
 using AlneDex.BLTemplate.Mvc.Common.Models;
-using AlneDex.BLTemplate.Mvc.Common.StaticHelper;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Common.StaticHelper;
-using AlneDex.BLTemplate.Services.Contracts.Common.Staging;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Staging;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Staging;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Staging;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -284,7 +258,7 @@ var viewObjectionDecisionDocsLinkElement = new MVCViewLink(null)
     ParentElement = column5Column,
     CssClass = @"DownloadLink",
     Text = new StringValueWrapper("View"),
-    NavigateUrl = new DelegateValueWrapper<Uri>(() =>
+    NavigateUrl = new DelegateValueWrapper<string>(() =>
     {
         // The view URL carries no document id. It carries a cache key returned by RegisterInCache,
         // which ties the row's document node to the current user session's identifier. A new key
