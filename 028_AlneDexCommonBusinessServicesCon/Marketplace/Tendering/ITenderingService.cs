@@ -113,6 +113,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         DocumentGroupDetailSearch4WidgetResponseMessage DocumentGroupDetailSearch4Widget(DocumentGroupDetailSearch4WidgetRequestMessage request);
 
         [OperationContract()]
+        GetProcedureInterestedListToPublishResponseMessage GetProcedureInterestedListToPublish(GetProcedureInterestedListToPublishRequestMessage request);
+
+        [OperationContract()]
         BuyerDossierGetByUniqueIdentifierResponseMessage BuyerDossierGetByUniqueIdentifier(BuyerDossierGetByUniqueIdentifierRequestMessage request);
 
         [OperationContract()]

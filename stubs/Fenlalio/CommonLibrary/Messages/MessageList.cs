@@ -22,6 +22,17 @@ namespace Fenlalio.CommonLibrary.Messages
             return messages;
         }
 
+        // Whether a message matches, each read as a message of its text (a screen's code asks so of its messages' texts).
+        public bool Any(System.Func<IMessage, bool> match)
+        {
+            foreach (string text in this)
+            {
+                if (match(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewMessage { Text = text }))
+                    return true;
+            }
+            return false;
+        }
+
         // The first message that matches, read as a message of its text (none: null).
         public IMessage Find(System.Predicate<IMessage> match)
         {

@@ -7,6 +7,7 @@ using System.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
 
@@ -16,48 +17,32 @@ using Fenlalio.CommonLibrary.MvcBase.Constants;
 using Fenlalio.CommonLibrary.MvcBase.Services;
 using Fenlalio.CommonLibrary.MvcBase.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
-using Fenlalio.CommonLibrary.MvcBase.UI;
-using Fenlalio.CommonLibrary.MvcBase.DocumentsManager.Helpers;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Contracts;
 
-using Vortal.ReferenceData.Mvc.Core.Models;
-using Vortal.ReferenceData.Mvc.Core.Engine.Services;
 
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services;
-using AlneDex.ProcurementProcedureProfile.Models;
-using AlneDex.ProcurementProcedureProfile.ReferenceData.Models;
 using AlneDex.Services.Marketplace.Contracts.Messages;
 using AlneDex.Services.Marketplace.Contracts;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Messages;
 
-using AlneDex.CommonBusiness.Mvc.Engine.Services;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 
-using AlneDex.Archive.Client.Mvc.Engine.Services;
-using AlneDex.Archive.Client.Mvc.Models;
-using AlneDex.Archive.Azure.Storage.Messages;
-using AlneDex.Archive.Client.Mvc.Engine.Messages;
 
 using AlneDex.Mvc.Community.Interests.Models;
 using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.Mvc.Community.Common.Services;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
 
-using BLTemplate.Mvc.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -67,13 +52,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class PublishInterestedInReplyingListSupportControllerGenerated : BusinessLineSupportControllerBase<BuyerWorkAreaModel>
     {        
             #region UIMetaData.json
-            private const string CONTROLLER_NAME = "PublishInterestedInReplyingListSupport";
         #region ViewData
-            public override string ViewName { get { return "Views/Tendering/PublishInterestedInReplyingListSupport.cshtml"; } }
     #endregion
 
 	#region ScreenCode
-		public override string ScreenCode { get { return CommonPageFieldsConstants.PROCUREMENT_SUPPORT_MODULE_CODE; } }
 	#endregion
 		/// <summary>
 		/// Fills only the values the model does not already carry, so posted or stored values

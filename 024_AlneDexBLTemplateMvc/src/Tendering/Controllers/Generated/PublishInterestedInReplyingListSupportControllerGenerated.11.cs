@@ -13,25 +13,19 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
 
-using Fenlalio.CommonLibrary.MvcBase.Helpers.TreeModelParser;
 using Fenlalio.CommonLibrary.MvcBase.Elements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Elements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Html.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Html.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ClientScripting;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.MetaActions;
 
-using Fenlalio.ReferenceData.Mvc.Shared.Utils;
-using Fenlalio.ReferenceData.Mvc.Shared.Ref;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>
@@ -39,7 +33,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// the controller for the support business line view
     ///
     /// </summary>
-	public abstract partial class PublishInterestedInReplyingListSupportControllerGenerated : AlneDex.BLTemplate.Mvc.CommonBusiness.BusinessLineControllerBase.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerWorkAreaModel>  {
+	public abstract partial class PublishInterestedInReplyingListSupportControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerWorkAreaModel>  {
         
         /// <summary>
         /// Buttons displayed in the main form of the view
@@ -59,41 +53,25 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         /// Referenced ViewElements
         ///
         /// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgRealizedLottery;
         /// <summary>
         /// Values for ViewElements
         ///
         /// </summary>
-		private bool? _realizedLotteryChangedValue ;
 
         /// <summary>
         /// This is the prefix of every credit key this controller checks or charges, so renaming it
         /// changes which credits apply.
         /// </summary>
-        private const string CONTROLLER_NAME = "PublishInterestedInReplyingListSupport" ;
 
         /// <summary>
         /// Returns the ViewName of the current view
         ///
         /// </summary>
-		public override string ViewName {
-            get {
-                // This path is passed to every View call in this controller.
-                return "Tendering/Views/BusinessView/Support/PublishInterestedInReplyingListSupport.cshtml" ;
-            }
-        }
 
         /// <summary>
         /// Returns the ScreenCode of the current view. ScreenCode is used for credit management.
         ///
         /// </summary>
-		public override string ScreenCode {
-            get {
-                // This is the prefix of every credit charge key. It must match the credit
-                // management configuration exactly.
-                return "/Business_Line_1/Tabs/Terminate_Selection_1/Buyer_Work_Area/Publish_Interested_List/Interested_List_Publish" ;
-            }
-        }
 
 #pragma warning disable CS1591
 

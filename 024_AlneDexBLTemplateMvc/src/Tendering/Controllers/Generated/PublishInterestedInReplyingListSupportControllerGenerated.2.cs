@@ -5,7 +5,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.ContextBase;
     using Fenlalio.CommonLibrary.MvcLib.Util;
     using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.Nodes;
@@ -15,7 +14,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Configurations;
     using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.Common.ServiceResults;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
@@ -24,29 +22,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValidationRules;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValidationRules.Attributes;
     
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.CommonLibrary.Common.SystemMessaging;
     
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Marketplace;
     using AlneDex.Archive.Client;
-    using AlneDex.Common.Framework.Components.ProcurementProcedureProfile.Engine.Mvc.Models;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using AlneDex.CommonBusiness.Mvc.Components.DataSheetTable.Models;
-    using AlneDex.CommonBusiness.Mvc.Components.DataSheetMetaData.Models;
-    using AlneDex.Common.Framework.Components.ProcurementProcedureProfile.Engine.Services.Contracts;
     
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Profile;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.DataTransferObjects;
     
-    using AlneDex.CommonBusiness.Mvc.Profile;
     using AlneDex.CommonBusiness.Mvc.Controllers;
-    using AlneDex.ReferenceData.Mvc.Client.Profile;
     using AlneDex.ReferenceData.Mvc.Client.Controllers;
     using AlneDex.Mvc.Marketplace.Controllers;
 

@@ -14,44 +14,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.EntitiesBase.Paging;
 	using Fenlalio.CommonLibrary.EntitiesBase.Security;
 	using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
-	using Fenlalio.CommonLibrary.EntitiesBase.Data;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.EntitiesBase.Aspects;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.LanguageProvider;
-	using Fenlalio.CommonLibrary.PropertyDefinition;
-	using Fenlalio.CommonLibrary.PropertyDefinition.BindingPath;
-	using Fenlalio.CommonLibrary.PropertyDefinition.Exceptions;
-	using Fenlalio.CommonLibrary.PropertyDefinition.Factories;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.CommandActions;
-	using Fenlalio.CommonLibrary.CommandActions.Factories;
-	using Fenlalio.CommonLibrary.Assertions;
 	using Fenlalio.CommonLibrary.Converters;
 	using AlneDex.BusinessItemLibrary.MVC.Helpers;
-	using AlneDex.BLTemplate.Tendering.Models;
-	using AlneDex.BLTemplate.Tendering.Models.Generated;
-	using AlneDex.BusinessItemLibrary.MVC.Models.StaticModels;
-	using AlneDex.Mvc.Marketplace.ProcedureDocuments.Models;
-	using AlneDex.Mvc.Marketplace.ProcedureDocuments.Models.Generated;
-	using AlneDex.Mvc.Marketplace.Routines.Models;
-	using AlneDex.Mvc.Marketplace.Routines.Models.Generated;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-	using AlneDex.Mvc.Marketplace.Tendering.Models.Enums;
 	using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 	using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-	using AlneDex.Mvc.Marketplace.ProcedureProfile.Exceptions;
-	using AlneDex.Mvc.Marketplace.FileTransfer.Repositories;
-	using AlneDex.Mvc.Marketplace.ProcedureProfile.Repositories;
 	using Fenlalio.CommonLibrary.MvcBase.Attributes;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 	using Fenlalio.CommonLibrary.Security;
-	using Fenlalio.CommonLibrary.Assertions.Exceptions;
-	using Fenlalio.CommonLibrary.EntitiesBase.Security.Definitions;
 	
 	using global::AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using System.Web;
@@ -130,7 +109,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				
 				// Runs once per row with a zero-based index, which becomes the suffix of per-row
 				// element ids such as spnPositionView_0, spnPositionView_1.
-				MVCViewGridRowCreator<ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode> rowCreator = new MVCViewGridRowCreator<ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode>(
+				MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode> rowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode>(
 					(rowIdxInterestedListView, item) =>
 					{
 						#region Row						
@@ -194,7 +173,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				
 				// Rows are built from the same value node the grid is bound to, so what the grid
 				// shows and where its rows come from stay the same collection.
-				_grdInterestedListView.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode, ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModel>(Model.CurrentInterestedListToPublishItems,rowCreator);
+				_grdInterestedListView.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode, AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModel>(Model.CurrentInterestedListToPublishItems,rowCreator);
 				//Initialize @interestedListView element identifier
 				if (!ReferenceEquals(Model.CurrentInterestedListToPublishItems, null) && Model.CurrentInterestedListToPublishItems.IsEnabled)
 				{
@@ -212,7 +191,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// <summary>
 		/// Initializes position element element.
 		/// </summary>
-		public virtual MVCViewSpan InitializePositionViewElement(MVCViewElement positionColumnViewColumn, ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode item, int rowIdxInterestedListView)
+		public virtual MVCViewSpan InitializePositionViewElement(MVCViewElement positionColumnViewColumn, AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode item, int rowIdxInterestedListView)
 		{
 			
 			// The span id carries the row index, for example spnPositionView_3 for the fourth row,

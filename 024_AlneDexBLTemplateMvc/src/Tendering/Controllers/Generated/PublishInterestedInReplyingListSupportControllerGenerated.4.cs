@@ -2,8 +2,6 @@ using System;
 using System.Web;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Localization;
-using Fenlalio.CommonLibrary.MetaModels.MetaModelElements;
-using Fenlalio.CommonLibrary.MetaModels.MetaModelElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -14,9 +12,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcModel.Contract;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.AuthorizationSpace;
 using Fenlalio.CommonLibrary.DocumentsManager;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

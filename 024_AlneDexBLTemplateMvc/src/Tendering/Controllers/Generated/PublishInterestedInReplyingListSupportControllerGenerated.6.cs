@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.PagingAndSorting;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 

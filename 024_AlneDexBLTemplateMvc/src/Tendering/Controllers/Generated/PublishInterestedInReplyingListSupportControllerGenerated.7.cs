@@ -9,62 +9,27 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Resources;
-    using AlneDex.BLTemplate.Mvc.Tendering.ReferenceData;
     
-    using AlneDex.BLTemplate.Services.Contracts.MethodParameters;
-    using AlneDex.BLTemplate.Services.Contracts.EntitiesView;
-    using AlneDex.BLTemplate.Services.Contracts.BusinessServices;
-    using AlneDex.BLTemplate.Services.Contracts.BusinessEntities.BusinessLine;
-    using AlneDex.BLTemplate.Services.Contracts.BusinessReferenceEntities;
-    using AlneDex.BLTemplate.Services.Contracts.BusinessEntities.BusinessLine.Enums;
     
     using AlneDex.Mvc.Marketplace.Tendering;
     using AlneDex.Mvc.Marketplace.Notifications;
-    using AlneDex.Mvc.Marketplace.Validations;
-    using AlneDex.Mvc.Marketplace.Notifications.Models;
-    using AlneDex.Mvc.Marketplace.Validations.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace._Compatibility.Controllers;
-    using AlneDex.Mvc.Marketplace.ReferenceData;
-    using AlneDex.Mvc.Marketplace.ReferenceData.Models;
     
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.DateTimeLib;
-    using Fenlalio.CommonLibrary.Entities.Enums;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.SessionManagement;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.CommonBusiness.Mvc.Core.Logger;
-    using AlneDex.Mvc.Marketplace.Current.Models;
     using AlneDex.Archive.Client;
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.Mvc.Marketplace.Supplier.Controllers;
-    using AlneDex.Services.Marketplace.Contracts.MethodParameters;
-    using AlneDex.Services.Marketplace.Contracts.EntitiesView;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     using Fenlalio.Translator.Services.Contracts.Helpers;
     using Fenlalio.CommonLibrary.BaseClasses;
-    using AlneDex.CommonBusiness.Services.Contracts.MethodParameters;
-    using AlneDex.CommonBusiness.Services.Contracts.EntitiesView;
-    using AlneDex.CommonBusiness.Services.Contracts.BusinessEntities;
-    using AlneDex.CommonBusiness.Services.Contracts.BusinessReferenceEntities;
-    using AlneDex.CommonBusiness.Services.Contracts.MethodParameters.Generated;
-    using AlneDex.BLTemplate.Services.Contracts.MethodParameters.Generated;
-    using AlneDex.CommonBusiness.Services.Contracts.BusinessEntities.Application;
-    using AlneDex.CommonBusiness.Services.Contracts.BusinessEntities.Application.Enums;
-    using AlneDex.BLTemplate.Services.Contracts.MethodParameters.Custom;
-    using AlneDex.Services.Community.Contracts.MethodParameters;
-    using AlneDex.Services.Community.Contracts.MethodParameters.Generated;
-    using AlneDex.Mvc.Marketplace._Compatibility.Models;
 	using System.Web;
-	using AlneDex.BLTemplate.Mvc.Create;
 	using AlneDex.Mvc.Marketplace;
 	using AlneDex.BLTemplate.Services.Contracts;
 	using AlneDex.ProcurementProcedureDocuments.MetaModel;
-	using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Custom;
 	using AlneDex.Services.Community.Contracts;
-	using AlneDex.BLTemplate.Services.Contracts.Reporting;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Api;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -130,7 +95,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 this._grdInterestedList.HeaderColumns.Add(hfp7);
                 // Builds one row for each item. The index is used in the element ids, such as
                 // spnPosition_{index}, so ids stay unique across rows.
-                global::Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<global::AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode> hfp9 = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode>((int rowIdxInterestedList, AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode item) => {
+                global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<global::AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode> hfp9 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode>((int rowIdxInterestedList, AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode item) => {
                     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow row = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(_grdInterestedList, rowIdxInterestedList, null);
                     row.Controller = @__ctrl;
                     // Rows copy the grid's visibility wrapper, so hiding the grid also hides every
@@ -154,7 +119,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                                                 Value = (item.Value.OwnerCompanyCode as global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.IMVCViewArgumentValue)}})});
                     // Hovering uses the same preview target and the same argument as the click, so
                     // any change has to be made to both triggers.
-                    row.OnMouseHover.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewQuickPreviewTrigger {
+                    row.OnMouseHover.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewQuickPreviewTrigger {
                             Controller = @__ctrl,
                             ApplicationName = "Marketplace",
                             ActionName = "Index",

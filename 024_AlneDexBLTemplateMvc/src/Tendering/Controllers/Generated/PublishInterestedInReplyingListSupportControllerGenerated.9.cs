@@ -1,12 +1,6 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.PageExecutors;
-using Fenlalio.CommonLibrary.Entities.AccessStrategies;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Helpers;
-using Fenlalio.CommonLibrary.Services.Marshaling;
-using Fenlalio.CommonLibrary.Services.Marshaling.Marshalers.Xml;
-using Fenlalio.CommonLibrary.Services.Transactional;
-using Fenlalio.CommonLibrary.Services.Wcf.Proxies;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.Helpers;
@@ -15,15 +9,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewSubElements;
-using Fenlalio.CommonLibrary.Account;
-using AlneDex.CommonBusiness.Mvc.Validators.EntityValidators;
 using Newtonsoft.Json;
 using System;
 using System.Web;
 using System.Web.Mvc;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.DataSources.ReferenceData;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
@@ -39,7 +29,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// field.
 			if (this._tbToolBarPlaceHolderBtnPrintPDF == null)
 			{
-				this._tbToolBarPlaceHolderBtnPrintPDF = new MVCViewButton("BusinessLine.Tendering.PublishInterestedInReplyingList.btnPrintPDF") { Controller = this, Id = "tbToolBarPlaceHolder_btnPrintPDF", CssClass = "btn btn-secondary btn-sm", ParentElement = this._tbToolBarPlaceHolder, HelpText = "Print PDF", Text = "Print PDF" };
+				this._tbToolBarPlaceHolderBtnPrintPDF = new MVCViewButton("BusinessLine.Tendering.PublishInterestedInReplyingList.btnPrintPDF") { Controller = this, Id = "tbToolBarPlaceHolder_btnPrintPDF", CssClass = "btn btn-secondary btn-sm", ParentElement = this._tbToolBarPlaceHolder, HelpText = new StringValueWrapper("Print PDF"), Text = new StringValueWrapper("Print PDF") };
 				// Text is assigned a plain string just above, so this branch only runs if the
 				// framework converts it into a StringFormatValueWrapper. Each format value becomes
 				// an entry with an empty Key, and a value without content is sent as an empty
@@ -75,7 +65,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// including one not in the enum's named cases, leaves it visible. The delegate
 				// reads the model each time visibility is evaluated, so a perspective change after
 				// creation is reflected.
-				this._tbToolBarPlaceHolderBtnPublish = new MVCViewButton("BusinessLine.Tendering.PublishInterestedInReplyingList.btnPublish") { Controller = this, Id = "tbToolBarPlaceHolder_btnPublish", CssClass = "btn btn-secondary btn-sm", IsVisible = new DelegateValueWrapper<bool?>(() => !object.Equals(((BuyerWorkAreaModel)this.Model).CurrentPerspective_PublishInterestedInReplyingList, BuyerWorkAreaPublishInterestedInReplyingListPerspectiveEnum.View)), ParentElement = this._tbToolBarPlaceHolder, HelpText = "Publish", Text = "Publish" };
+				this._tbToolBarPlaceHolderBtnPublish = new MVCViewButton("BusinessLine.Tendering.PublishInterestedInReplyingList.btnPublish") { Controller = this, Id = "tbToolBarPlaceHolder_btnPublish", CssClass = "btn btn-secondary btn-sm", IsVisible = new DelegateValueWrapper<bool?>(() => !object.Equals(((BuyerWorkAreaModel)this.Model).CurrentPerspective_PublishInterestedInReplyingList, BuyerWorkAreaPublishInterestedInReplyingListPerspectiveEnum.View)), ParentElement = this._tbToolBarPlaceHolder, HelpText = new StringValueWrapper("Publish"), Text = new StringValueWrapper("Publish") };
 				if (this._tbToolBarPlaceHolderBtnPublish.Text is StringFormatValueWrapper)
 				{
 					var l_lstSentencesValues = new List<object>();
@@ -99,7 +89,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// The delegate casts DisplayViewAsPopup to ValueWrapper<bool?> and reads
 				// Value.Value, so it throws if the wrapper is of another type or holds null, even
 				// when IsSupportController is true, because the left operand is evaluated first.
-				this._tbToolBarPlaceHolderBtnClosePopUp = new MVCViewButton("BusinessLine.Tendering.PublishInterestedInReplyingList.tbToolBar_btnClosePopUp") { Controller = this, Id = "tbToolBarPlaceHolder_btnClosePopUp", IsVisible = new DelegateValueWrapper<bool?>(() => ((ValueWrapper<bool?>)(((BuyerWorkAreaModel)this.Model).DisplayViewAsPopup)).Value.Value || this.IsSupportController), ParentElement = this._tbToolBarPlaceHolder, HelpText = "Close", Text = "Close" };
+				this._tbToolBarPlaceHolderBtnClosePopUp = new MVCViewButton("BusinessLine.Tendering.PublishInterestedInReplyingList.tbToolBar_btnClosePopUp") { Controller = this, Id = "tbToolBarPlaceHolder_btnClosePopUp", IsVisible = new DelegateValueWrapper<bool?>(() => ((ValueWrapper<bool?>)(((BuyerWorkAreaModel)this.Model).DisplayViewAsPopup)).Value.Value || this.IsSupportController), ParentElement = this._tbToolBarPlaceHolder, HelpText = new StringValueWrapper("Close"), Text = new StringValueWrapper("Close") };
 				if (this._tbToolBarPlaceHolderBtnClosePopUp.Text is StringFormatValueWrapper)
 				{
 					var l_lstSentencesValues = new List<object>();

@@ -21,7 +21,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Filters.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Routes;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
@@ -31,41 +30,25 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Services.Contracts.DataTemplate;
-using Fenlalio.CommonLibrary.Services.Contracts.DataTemplate.GroupedReportConfiguration;
-using Fenlalio.CommonLibrary.Services.Contracts.DataTemplate.ReportConfiguration;
 using Fenlalio.CommonLibrary.Services.Contracts.Request;
-using Fenlalio.CommonLibrary.Services.Contracts.Response;
 using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.Translator.Services.Contracts;
 
-using KeyValue = Fenlalio.CommonLibrary.MvcLib.ViewElements.KeyValue;
 
 using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Datasource;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Datasource;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 
-using Fenlalio.CommonLibrary.MvcLib.Routes.Constraints;
-using Fenlalio.CommonLibrary.MvcLib.HttpModules.MobileMatch;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSource;
-using AlneDex.CommonBusiness.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 
 using AlneDex.BLTemplate.Services.Contracts.Common;
-using AlneDex.BLTemplate.Services.Contracts.Evaluation;
-using AlneDex.BLTemplate.Services.Contracts.Negotiation;
-using AlneDex.BLTemplate.Services.Contracts.Participation;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Resource;
-using AlneDex.CommonBusiness.Services.Utilities;
 
 using g = System.Collections.Generic.KeyValuePair<string, string>;
 using ges = System.Collections.Generic.KeyValuePair<string, string[]>;
-using r = Fenlalio.CommonLibrary.MetaModels.ReleaseDescriptionCache;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

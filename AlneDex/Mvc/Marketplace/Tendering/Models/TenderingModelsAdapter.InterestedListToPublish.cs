@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: the transforms of a procedure's interested list to publish (its version, state and lottery
-// flag) that part 024's publication dialog of the buyer dossier work area saves and reads back.
+// flag, its procedure request and publication date) that part 024's publication dialogs save and read back.
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -15,6 +15,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.ListVersion.Value = dataContract.ListVersion;
             model.State.Value = dataContract.State;
             model.RealizedLottery.Value = dataContract.RealizedLottery;
+            model.RequestId.Value = dataContract.RequestId;
+            model.PublishDate.Value = dataContract.PublishDate;
             return model;
         }
 
@@ -27,7 +29,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 Id = model.Id.Value ?? 0,
                 ListVersion = model.ListVersion.Value,
                 State = model.State.Value,
-                RealizedLottery = model.RealizedLottery.Value
+                RealizedLottery = model.RealizedLottery.Value,
+                RequestId = model.RequestId.Value,
+                PublishDate = model.PublishDate.Value
             };
         }
     }

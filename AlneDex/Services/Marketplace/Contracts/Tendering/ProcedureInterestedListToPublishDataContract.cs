@@ -20,5 +20,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public bool? RealizedLottery { get; set; }
+
+        [DataMember]
+        public long? RequestId { get; set; }
+
+        [DataMember]
+        public DateTime? PublishDate { get; set; }
     }
 }

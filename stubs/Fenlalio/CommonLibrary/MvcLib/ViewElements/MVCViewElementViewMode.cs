@@ -10,6 +10,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         Print,
         Hidden,
         // The print version of an element (part 024's auctions widget's PDF).
-        PrinterFriendly = Print
+        PrinterFriendly = Print,
+        // ... and as part 024's interested-in-replying list publication dialog writes it (its PDF).
+        print = Print
     }
 }

@@ -90,6 +90,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         MvcArguments = ElementZone,
         // Part 024's interested list publication dialog of the buyer dossier work area names it so (a supplier's business card
         // shown inside a grid's cell).
-        NestedInnerHtml = ElementZone
+        NestedInnerHtml = ElementZone,
+        // Part 024's interested-in-replying list publication dialog of the buyer work area names it so, in its list's two versions
+        // (a supplier's business card shown inside a grid's cell).
+        Block = ElementZone,
+        Plain = ElementZone
     }
 }
