@@ -478,6 +478,81 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.InterestedListToPublishItems2Save.Value.ChildNodesCount, Is.EqualTo(1));
         }
 
+        // The interested-in-replying list's publication dialog works on the buyer work area's model (its screen is out of the build):
+        // opened in the web application without it, it closes; on it, Update reads the list's rows (the marketplace procedure profile
+        // service's plain stand-in gives none: the rows the model holds stay) and whether its lottery was held (the marketplace
+        // Tendering service's GetProcedureInterestedListToPublish: its plain stand-in answers no list, taken as no lottery), and shows
+        // each row's stored exclusion in the screen's sense (inverted: a supplier stored as excluded shows unticked).
+        [Test]
+        public void TheInterestedInReplyingListPublicationDialogOpensOnTheListWithItsExclusionsInTheScreensSense()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/PublishInterestedInReplyingListSupport/Update", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            var controller = OnInterestedInReplyingList(true);
+            Assert.That(controller.Update(), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.CurrentPerspective_PublishInterestedInReplyingList, Is.EqualTo(BuyerWorkAreaPublishInterestedInReplyingListPerspectiveEnum.Update));
+            Assert.That(controller.Model.CurrentInterestedListToPublish.Value.RealizedLottery.Value, Is.False);
+            var row = controller.Model.CurrentInterestedListToPublishItems.Value.ChildNodes.Single().Value;
+            Assert.That(row.OwnerCompanyCode.Value, Is.EqualTo("SUP1"));
+            Assert.That(row.ExcludedByBuyer.Value, Is.False);
+            StringAssert.Contains("id=\"grdInterestedList\"", RenderedElement(controller, "frmMainForm"));
+        }
+
+        // Publishing a list whose every supplier the buyer excluded is refused with the screen's own warning: the posted exclusions,
+        // in the screen's sense, are turned back to the stored sense (excluded) and queued once, and the dialog stays (nothing sent,
+        // the work area not called back).
+        [Test]
+        public void PublishingAnInterestedInReplyingListWithEverySupplierExcludedIsRefused()
+        {
+            var controller = OnInterestedInReplyingList(true);
+            controller.Update();
+            var result = controller.Publish(new FormCollection());
+
+            Assert.That(result, Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.PublishIterestedListWithoutSuppliersError.Value));
+            Assert.That(controller.Model.InterestedListToPublishItems2Save.Value.ChildNodes.Select(r => r.Value.ExcludedByBuyer.Value), Is.EqualTo(new bool?[] { true }));
+        }
+
+        // The interested-in-replying publication dialog on a buyer work area's model holding a draft list of the procedure request 4
+        // (procedure profile instance 9, its publication available) with one row (id 41, of the company SUP1, stored as excluded or
+        // not), in a request.
+        private static PublishInterestedInReplyingListSupportController OnInterestedInReplyingList(bool excluded)
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            request.Setup(r => r.Form).Returns(new NameValueCollection());
+            var response = new Mock<HttpResponseBase>();
+            response.Setup(r => r.Output).Returns(new System.IO.StringWriter());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            context.Setup(c => c.Response).Returns(response.Object);
+            var controller = new PublishInterestedInReplyingListSupportController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+
+            var model = new BuyerWorkAreaModel(BuyerWorkAreaInitActionEnum.Index, null);
+            var ppi = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileInstanceModel();
+            ppi.Id.Value = 9;
+            model.CurrentPPI.Value = ppi;
+            model.PublishInterestedListAvailable.Value = true;
+            var list = new ProcedureInterestedListToPublishModel();
+            list.ListVersion.Value = 1;
+            list.State.Value = ListToPublishStateDataContract.Draft;
+            list.RequestId.Value = 4;
+            model.CurrentInterestedListToPublish.Value = list;
+            var row = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModel();
+            row.Id.Value = 41;
+            row.Order.Value = 1;
+            row.OwnerCompanyCode.Value = "SUP1";
+            row.ExcludedByBuyer.Value = excluded;
+            model.CurrentInterestedListToPublishItems.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode>();
+            model.CurrentInterestedListToPublishItems.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNode(row));
+            controller.Model = model;
+            return controller;
+        }
+
         // The publication dialog on a buyer dossier work area's model holding a list (version 2, in the state given) of the procedure
         // profile instance 9 with one row (id 31, of the company SUP1), in a request.
         private static PublishInterestedListSupportController OnInterestedList(ListToPublishStateDataContract state)

@@ -257,7 +257,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         public ActionResult Update() {
             // The perspective is set before the action body runs, so InitializeElements sees
             // Update. The RealizedLottery checks then treat the control as editable.
-            if (this.ModelStorageEnabled) {
+            if (this.ModelStorageEnabled && base.Model != null) {
                 base.Model.CurrentPerspective_PublishInterestedInReplyingList = Tendering.Models.BuyerWorkAreaPublishInterestedInReplyingListPerspectiveEnum.Update;
             }
             // With no model to show, the popup is closed and no credit check or charge happens.
@@ -314,7 +314,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         public ActionResult View() {
             // The View perspective makes every RealizedLottery editable and enabled check return
             // false, so the control renders read-only.
-            if (this.ModelStorageEnabled) {
+            if (this.ModelStorageEnabled && base.Model != null) {
                 base.Model.CurrentPerspective_PublishInterestedInReplyingList = Tendering.Models.BuyerWorkAreaPublishInterestedInReplyingListPerspectiveEnum.View;
             }
             if ((base.Model == null)) {
