@@ -1,5 +1,5 @@
 // Stand-in for the product's own generated code (not in the first commit): the perspectives of the OpportunityDossierWorkArea screen,
-// with the value the files in the build read (the model's getter reports Default for an unset one).
+// with the value its model is made in.
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models
 {
     public enum OpportunityDossierWorkAreaPerspectiveEnum

@@ -1,8 +1,8 @@
 // Stand-in for the product's own generated code (not in the first commit): the generated base of the opportunity dossier work area's
 // model, with the members that the files in the build read (its two dialogs' generated controllers: the main information dialog's
 // dossier, replying company and companies found, replies and flags; the team change dialog's teams offered, the one chosen and its
-// flags; the defaults both set), each node made and added to the tree when the model is made, the init action and the current
-// perspective (Default while none is set).
+// flags; the defaults both set), each node made and added to the tree when the model is made (the init action and perspective it is
+// made in are taken and not kept: no file in the build reads them back).
 using System;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
@@ -17,13 +17,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
     [Serializable]
     public abstract partial class OpportunityDossierWorkAreaModelGenerated : MVCInstanceModelBase
     {
-        private OpportunityDossierWorkAreaInitActionEnum? _initAction;
-        private OpportunityDossierWorkAreaPerspectiveEnum? _enumCurrentPerspective;
-
         public OpportunityDossierWorkAreaModelGenerated(OpportunityDossierWorkAreaInitActionEnum? initAction, OpportunityDossierWorkAreaPerspectiveEnum? initPerspective)
         {
-            _initAction = initAction;
-            _enumCurrentPerspective = initPerspective;
             NodeIdentifier nodeIdentifier = new NodeIdentifier();
             nodeIdentifier.Name = "OpportunityDossierWorkAreaModel";
             nodeIdentifier.Owner = this;
@@ -76,25 +71,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             this.AddChildNode(Clarifications);
             Objections = new GetMessagesByMessageBoxAddressQueryResultSetModelValueNodeCollectionValueNode();
             this.AddChildNode(Objections);
-        }
-
-        public new OpportunityDossierWorkAreaInitActionEnum InitAction
-        {
-            get
-            {
-                if (!_initAction.HasValue)
-                {
-                    _initAction = OpportunityDossierWorkAreaInitActionEnum.Index;
-                }
-                return _initAction.Value;
-            }
-            set { _initAction = value; }
-        }
-
-        public OpportunityDossierWorkAreaPerspectiveEnum CurrentPerspective
-        {
-            get { return _enumCurrentPerspective ?? OpportunityDossierWorkAreaPerspectiveEnum.Default; }
-            set { _enumCurrentPerspective = value; }
         }
 
         public virtual ProcedureTeamModelValueNodeCollectionValueNode AvaiableTeams { get; protected set; }
