@@ -49,30 +49,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             ClosePopUp,
         }
         
-        /// <summary>
-        /// Referenced ViewElements
-        ///
-        /// </summary>
-        /// <summary>
-        /// Values for ViewElements
-        ///
-        /// </summary>
-
-        /// <summary>
-        /// This is the prefix of every credit key this controller checks or charges, so renaming it
-        /// changes which credits apply.
-        /// </summary>
-
-        /// <summary>
-        /// Returns the ViewName of the current view
-        ///
-        /// </summary>
-
-        /// <summary>
-        /// Returns the ScreenCode of the current view. ScreenCode is used for credit management.
-        ///
-        /// </summary>
-
 #pragma warning disable CS1591
 
         /// <summary>
