@@ -116,6 +116,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         BuyerDossierGetByUniqueIdentifierResponseMessage BuyerDossierGetByUniqueIdentifier(BuyerDossierGetByUniqueIdentifierRequestMessage request);
 
         [OperationContract()]
+        BuyerRelatedDossierSearchResponseMessage BuyerRelatedDossierSearch(BuyerRelatedDossierSearchRequestMessage request);
+
+        [OperationContract()]
         GetCompaniesAvailableToSendMessageResponseMessage GetCompaniesAvailableToSendMessage(GetCompaniesAvailableToSendMessageRequestMessage request);
 
         [OperationContract()]

@@ -1267,6 +1267,24 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("RefreshCompaniesLookup", body);
         }
 
+        // The related dossier selection of a buyer dossier's first step (whose model cannot be made on the framework stand-in): opened
+        // without its opener's model, Select closes it before any search, and choosing a dossier closes it without asking the opener
+        // to refresh its related dossier lookup.
+        [Test]
+        public void TheRelatedDossierChoiceOfADossierClosesWithoutItsOpenersModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectBuyerDossierSupport/Select?textBoxReference=R1&textBoxName=Dossier+A&textBoxDescription=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+            StringAssert.DoesNotContain("grdFoundDossiers", body);
+
+            body = WebApplication.Get("Tendering/SelectBuyerDossierSupport/SelectDossier?dossierId=7&dossierName=Dossier+B", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+            StringAssert.DoesNotContain("RefreshRelatedDossierLookup", body);
+        }
+
         // The choice of the recipients of a procedure message: it opens on the dossier's procedure with its choice of a group of
         // recipients; a search of the companies by name (the marketplace Tendering service's plain stand-in finds none) redraws the
         // companies grid empty; adding with no company ticked is refused with the screen's warning.

@@ -12,8 +12,17 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         {
             WithProposalsPresentationPhase = new BooleanValueNode();
             AddChildNode(WithProposalsPresentationPhase);
+            Description = new StringValueNode();
+            AddChildNode(Description);
+            IsRelatedToBuyerDossier = new BooleanValueNode();
+            AddChildNode(IsRelatedToBuyerDossier);
         }
 
         public BooleanValueNode WithProposalsPresentationPhase { get; set; }
+
+        public StringValueNode Description { get; set; }
+
+        // Whether the dossier is related to another buyer dossier (chosen in the related dossier selection).
+        public BooleanValueNode IsRelatedToBuyerDossier { get; set; }
     }
 }

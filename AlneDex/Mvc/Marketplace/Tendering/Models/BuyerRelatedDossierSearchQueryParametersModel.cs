@@ -3,9 +3,18 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public class BuyerRelatedDossierSearchQueryParametersModel : MVCEntityModelBase
     {
+        public BuyerRelatedDossierSearchQueryParametersModel()
+        {
+            AllWords2Search = new StringValueNode();
+            AddChildNode(AllWords2Search);
+        }
+
+        // The text looked for.
+        public StringValueNode AllWords2Search { get; set; }
     }
 }

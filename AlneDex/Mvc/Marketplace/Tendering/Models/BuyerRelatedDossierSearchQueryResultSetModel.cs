@@ -3,9 +3,29 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public class BuyerRelatedDossierSearchQueryResultSetModel : MVCEntityModelBase
     {
+        public BuyerRelatedDossierSearchQueryResultSetModel()
+        {
+            UniqueIdentifier = new StringValueNode();
+            AddChildNode(UniqueIdentifier);
+            Reference = new StringValueNode();
+            AddChildNode(Reference);
+            Name = new StringValueNode();
+            AddChildNode(Name);
+            Description = new StringValueNode();
+            AddChildNode(Description);
+        }
+
+        public StringValueNode UniqueIdentifier { get; set; }
+
+        public StringValueNode Reference { get; set; }
+
+        public StringValueNode Name { get; set; }
+
+        public StringValueNode Description { get; set; }
     }
 }

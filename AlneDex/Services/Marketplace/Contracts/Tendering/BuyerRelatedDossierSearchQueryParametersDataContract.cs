@@ -9,5 +9,35 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class BuyerRelatedDossierSearchQueryParametersDataContract
     {
+        // The window of rows asked for (1-based, both ends included).
+        [DataMember]
+        public int? StartIdx { get; set; }
+
+        [DataMember]
+        public int? EndIdx { get; set; }
+
+        // The text looked for in the dossiers' reference, name and description (with its % wildcards).
+        [DataMember]
+        public string AllWords2Search { get; set; }
+
+        // The dossier left out of the results (the one being edited).
+        [DataMember]
+        public string UniqueIdentifierToExlude { get; set; }
+
+        // Only the dossiers whose procedure is in one of the states (types) given, when the filter is on.
+        [DataMember]
+        public bool FilterByProcedureStates { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.Collections.StringListDataRecord AllowedProcedureStates { get; set; }
+
+        [DataMember]
+        public bool FilterByProcedureTypes { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.Collections.StringListDataRecord AllowedProcedureTypes { get; set; }
+
+        [DataMember]
+        public BuyerRelatedDossierSearchOrderParamDataContract OrderParam { get; set; }
     }
 }

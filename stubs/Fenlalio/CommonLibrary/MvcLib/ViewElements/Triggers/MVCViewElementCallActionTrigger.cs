@@ -63,6 +63,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public bool UseAjax { get; set; }
 
+        // The action called when the confirmation is refused.
+        public MVCViewElementCallActionTrigger ConfirmationCancelTrigger { get; set; }
+
         // What kind of answer the action gives (the ad type management's folder links name it).
         public MVCActionHttpResultType HttpResultType { get; set; }
 
@@ -129,7 +132,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         {
             string url = UrlScript();
             string message = ValueOf(ConfirmationMessage);
-            string ask = message.Length > 0 ? "if(!confirm('" + HttpUtility.JavaScriptStringEncode(message) + "')) return false; " : string.Empty;
+            // Refused, the confirmation runs its cancel trigger when it has one.
+            string refused = ConfirmationCancelTrigger != null ? "{ " + ConfirmationCancelTrigger.GetScript(element) + " }" : "return false;";
+            string ask = message.Length > 0 ? "if(!confirm('" + HttpUtility.JavaScriptStringEncode(message) + "')) " + refused + " " : string.Empty;
             string modelKey = IncludeSpecifiedModelKey ? ModelKey : element?.Controller?.CurrentModelKey;
             if ((IncludeModelKey || IncludeSpecifiedModelKey) && Method == HttpVerbs.Get && !string.IsNullOrEmpty(modelKey))
                 url += "+'" + (Arguments != null && Arguments.Count > 0 ? "&" : "?") + "__ModelKey=" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(modelKey)) + "'";

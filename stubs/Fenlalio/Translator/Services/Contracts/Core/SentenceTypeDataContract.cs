@@ -260,5 +260,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Error = TextProcessingExtra + 13,
         // The scope of the plain sentences (part 024's timeline: the months' and week days' names).
         Normal = TextProcessingExtra + 14,
+        // The scope of the system's messages (part 024's related dossier selection: its confirmation before replacing the dossier's texts).
+        SystemMessage = TextProcessingExtra + 15,
     }
 }
