@@ -263,5 +263,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of the interface's composed sentences (part 024's deprecated opportunity main information dialog: its
         // confirmation on another replying authority).
         UIComposing = TextProcessingExtra + 15,
+        // The scope of the system's messages (part 024's related dossier selection: its confirmation before replacing the dossier's texts).
+        SystemMessage = TextProcessingExtra + 16,
     }
 }
