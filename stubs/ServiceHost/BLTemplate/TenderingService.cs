@@ -35,6 +35,10 @@
 // The init of the timeline: the users' time events are kept by the CommonBusiness timeline backend through the procedures of the
 // marketplace backend, which no part ships, so the timeline answered has no event; its holidays are the public holidays of the
 // current year that the Community tendering backend's stand-in keeps (the real one reads those of the user's country division).
+// The init of the procedure events subscription: the events a procedure profile offers and the alert groups are kept by the marketplace
+// and CommonBusiness events backends, which no part ships, so it answers the profile instance asked for (its identifier) with no alert
+// group and, as its events, those saved for it here (none until a save): saving a subscription keeps the events sent for the instance
+// and answers it saved (a save naming no instance is not).
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -51,6 +55,7 @@ namespace ServiceHost.BLTemplate
         private static readonly List<DocumentGroupDetail> details = new List<DocumentGroupDetail>();
         private static readonly Dictionary<string, KeyValuePair<ProcedureInboxDataContract, List<OpeningPhaseDataContract>>> inboxes = new Dictionary<string, KeyValuePair<ProcedureInboxDataContract, List<OpeningPhaseDataContract>>>();
         private static long lastPlaceId;
+        private static readonly Dictionary<string, CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract>> subscriptions = new Dictionary<string, CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract>>();
 
         /// <summary>Answers the replies of the list asked for (none), for the buyer's process code asked for.</summary>
         public InitBiddersRepliesListItemsModelResponseMessage InitBiddersRepliesListItemsModel(InitBiddersRepliesListItemsModelRequestMessage request)
@@ -189,6 +194,31 @@ namespace ServiceHost.BLTemplate
                 if (flag.GetValue(response) == null)
                     flag.SetValue(response, false);
             return response;
+        }
+
+        /// <summary>Answers the profile instance asked for, the events saved for it (none until a save) and no alert group.</summary>
+        public InitProcedureEventsSubscriptionModelResponseMessage InitProcedureEventsSubscriptionModel(InitProcedureEventsSubscriptionModelRequestMessage request)
+        {
+            CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract> events = null;
+            lock (subscriptions)
+                if (request.PPI != null)
+                    subscriptions.TryGetValue(request.PPI, out events);
+            return new InitProcedureEventsSubscriptionModelResponseMessage
+            {
+                CurrentPPI = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileInstanceDataContract { UniqueIdentifier = request.PPI },
+                AvailableEvents = events,
+            };
+        }
+
+        /// <summary>Keeps the events sent for the profile instance (in place of those kept before) and answers them saved; with no
+        /// instance named, nothing is saved.</summary>
+        public SaveProcedureEventsSubscriptionResponseMessage SaveProcedureEventsSubscription(SaveProcedureEventsSubscriptionRequestMessage request)
+        {
+            if (request.CurrentPPI == null)
+                return new SaveProcedureEventsSubscriptionResponseMessage { Success = false };
+            lock (subscriptions)
+                subscriptions[request.CurrentPPI] = request.ConfiguredEvents;
+            return new SaveProcedureEventsSubscriptionResponseMessage { Success = true };
         }
 
         /// <summary>Answers a request to cancel with no reason yet (the include names no request: the opener's is canceled).</summary>

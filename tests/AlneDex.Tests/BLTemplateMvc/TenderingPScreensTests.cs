@@ -46,6 +46,71 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("id=\"btnOpen\"", body);
         }
 
+        // The procedure events subscription of a procedure profile instance: the business-line Tendering service's stand-in answers
+        // the instance asked for with no event saved for it yet and no alert group: the page shows the instance and its subscription
+        // table with its header alone; saving it answers with its Save buttons redrawn.
+        [Test]
+        public void TheProcedureEventsSubscriptionOpensOnTheInstanceWithNoEventAndSaves()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ProcedureEventsSubscription/Subscribe?pPI=PPI-EV1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"fdsDetailsP2Gen_tblHeaderTable_trRow1_tdCell2_spnUniqueIdentifier\">PPI-EV1<", body);
+            StringAssert.Contains("id=\"tblSubscriptionTable_trHeader\"", body);
+            StringAssert.DoesNotContain("rptAvailableEventsRepeater", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/ProcedureEventsSubscription/Save", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"btnTopUpdateButton\"", body);
+            StringAssert.Contains("id=\"btnUpdateButton\"", body);
+        }
+
+        // Saving the subscription sends the instance's events with the user's choices: the service's stand-in keeps them, and the next
+        // subscription page of that instance opens on them, the event still subscribed.
+        [Test]
+        public void TheSavedEventsOfAnInstanceComeBackSubscribed()
+        {
+            var controller = InRequest(new ProcedureEventsSubscriptionController(), EventsSubscription("PPI-EV2"), new System.IO.StringWriter());
+            var ev = new AlneDex.CommonBusiness.Mvc.Events.Models.EventForSubscriptionModel();
+            ev.InternalUID = System.Guid.NewGuid();
+            ev.EventName.Value = "Published";
+            ev.EventDescription.Value = "The request is published";
+            ev.Subscribe.Value = true;
+            controller.Model.AvailableEvents.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.CommonBusiness.Mvc.Events.Models.EventForSubscriptionModelValueNode>();
+            controller.Model.AvailableEvents.Value.AddChildNode(new AlneDex.CommonBusiness.Mvc.Events.Models.EventForSubscriptionModelValueNode(ev));
+
+            controller.Save(new FormCollection());
+            Assert.That(controller.Messages, Has.Some.Contains("Events"));
+
+            var next = InRequest(new ProcedureEventsSubscriptionController(), null, new System.IO.StringWriter());
+            next.Subscribe("PPI-EV2");
+            Assert.That(next.Model.AvailableEvents.Value.Select(e => e.Value.EventName.Value + "/" + e.Value.Subscribe.Value), Is.EqualTo(new[] { "Published/True" }));
+        }
+
+        // Under a credits rule on saving, a company without the credits is refused with the insufficient-credits message, and nothing
+        // is saved for the instance.
+        [Test]
+        public void SavingTheEventsSubscriptionUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            const string Rule = "BusinessLine.Tendering.ProcedureEventsSubscription.ProcedureEventsSubscription.Save";
+            var controller = InRequest(new ProcedureEventsSubscriptionController(), EventsSubscription("PPI-EV3"), new System.IO.StringWriter());
+            CreditManagementHelper.SetCreditsRule(Rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                var result = controller.Save(new FormCollection()) as ViewResult;
+
+                Assert.That(result, Is.Not.Null);
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+                Assert.That(controller.Messages, Has.None.Contains("Events"));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(Rule, 0);
+            }
+        }
+
         // The procedures helper page: its init operation (the business-line Tendering service's plain stand-in) gives nothing, and
         // the page shows its form with its one (empty) field.
         [Test]
@@ -626,6 +691,35 @@ namespace AlneDex.Tests.BLTemplateMvc
             var request = new Mock<HttpRequestBase>();
             request.Setup(r => r.Headers).Returns(new NameValueCollection());
             request.Setup(r => r.Form).Returns(new NameValueCollection());
+            var response = new Mock<HttpResponseBase>();
+            response.Setup(r => r.Output).Returns(answer);
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            context.Setup(c => c.Response).Returns(response.Object);
+            context.Setup(c => c.Cache).Returns(new System.Web.Caching.Cache());
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            controller.Model = model;
+            return controller;
+        }
+
+        // The events subscription of the instance given (its identifier), as its Subscribe opens it.
+        private static ProcedureEventsSubscriptionModel EventsSubscription(string ppi)
+        {
+            var model = new ProcedureEventsSubscriptionModel(ProcedureEventsSubscriptionInitActionEnum.Subscribe, null);
+            model.CurrentPPI.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileInstanceModel();
+            model.CurrentPPI.Value.UniqueIdentifier.Value = ppi;
+            return model;
+        }
+
+        // The events subscription on the model given (none: its action makes it), in a request whose answer it writes to.
+        private static ProcedureEventsSubscriptionController InRequest(ProcedureEventsSubscriptionController controller, ProcedureEventsSubscriptionModel model, System.IO.TextWriter answer)
+        {
+            // An encoder set keeps Mono from reading the web configuration as this process's (its Save writes its buttons).
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            request.Setup(r => r.Form).Returns(new NameValueCollection());
+            request.Setup(r => r.QueryString).Returns(new NameValueCollection());
             var response = new Mock<HttpResponseBase>();
             response.Setup(r => r.Output).Returns(answer);
             var context = new Mock<HttpContextBase>();

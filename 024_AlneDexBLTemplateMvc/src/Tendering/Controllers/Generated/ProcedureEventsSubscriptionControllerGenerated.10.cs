@@ -1,26 +1,21 @@
-using Microsoft.Practices.ObjectBuilder2;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
+using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
-using AlneDex.BusinessItemLibrary.MVC.Resources;
 using Fenlalio.CommonLibrary.Common.ExceptionManagement;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Processing;
-using Fenlalio.CommonLibrary.MvcLib.Resources.Culture;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utils.Binding;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HtmlElements;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.SOA.Entities;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.ProcedureProfile;
+using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.Common.Entities;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 using Fenlalio.CommonLibrary.MvcBase.Alerts.Models;
@@ -35,9 +30,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.SessionState;
     using System.Web.Caching;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.Resources.Files.Excel;
-    using Fenlalio.CommonLibrary.MvcLib.Resources.Files.Word;
-    using Fenlalio.CommonLibrary.RemoteNavigation.Util;
     using System.Web.Mvc;
 
 

@@ -5,38 +5,20 @@ using System.Text.RegularExpressions;
 
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.SimulatedEnums;
-using Fenlalio.CommonLibrary.Common.ExtendedClasses;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.EntityMetaModel;
-using Fenlalio.CommonLibrary.EntitiesBase.Manipulator;
-using Fenlalio.CommonLibrary.EntitiesBase.QueryFilters;
-using Fenlalio.CommonLibrary.EntitiesBase.ReportSupport;
-using Fenlalio.CommonLibrary.DocumentsManager.Rendering;
-using Fenlalio.CommonLibrary.DocumentsManager.Generating.ReportBuilding;
 
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Criteria;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enumerators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Executors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ExcelHelper;
 
 using AlneDex.CommonBusiness.MetaModels;
-using AlneDex.ProcurementProcedureProfile.Engine.Entities;
 using AlneDex.ProcurementProcedureProfile.Engine.Services;
-using AlneDex.ProcurementProcedureProfile.Engine.Procedures;
-using AlneDex.CommonBusiness.MetaModels.ViewModels;
-using AlneDex.ProcurementProcedureProfile.Engine.Processes;
 using AlneDex.BLTemplate.Services.Contracts.Entities;
-using AlneDex.Archive.Logic.Entities;
-using AlneDex.ProcurementProcedureProfile.Engine.Providers;
-using AlneDex.CommonBusiness.Collections;
-using AlneDex.MarketIntegration.Framework.Support;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 

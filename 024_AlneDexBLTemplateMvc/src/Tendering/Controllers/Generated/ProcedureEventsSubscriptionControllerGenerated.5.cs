@@ -21,8 +21,6 @@ using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.ActionsEngine;
-using AlneDex.CommonBusiness.Mvc.BusinessLine.Models;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.DataSheetManager;
@@ -32,7 +30,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	/// <summary>Generated MVCController for ProcedureEventsSubscriptionControllerGenerated</summary>
 	public abstract partial class ProcedureEventsSubscriptionControllerGenerated
-		: Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEventsSubscriptionModel>
+		: BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEventsSubscriptionModel>
 	{
 		public virtual void InitializeSubscriptionTableElement()
 		{

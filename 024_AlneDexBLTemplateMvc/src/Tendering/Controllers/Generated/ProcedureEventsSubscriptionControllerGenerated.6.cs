@@ -6,28 +6,20 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BindingModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
-using Fenlalio.CommonLibrary.MvcLib.SecurityModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Modal;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using WorkflowDataContracts = Fenlalio.Community.Services.Contracts.WorkflowModel.DataContracts;
-using CommonDataContracts = Fenlalio.Community.Services.Contracts.CommonModel.DataContracts;
 using CommunityDataContracts = AlneDex.Services.Community.Contracts.DataContracts;
 using MarketplaceDataContracts = AlneDex.Services.Marketplace.Contracts.DataContracts;
 using ServiceResultsContracts = AlneDex.CommonBusiness.Services.Contracts.DataContracts;
 using CommonLibraryDataContracts = Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-using ReferenceDataDataContracts = Fenlalio.Common.ReferenceData.Services.Contracts.DataContracts;
-using ProcurementProcedureDocumentsMetaModelDataContracts = AlneDex.ProcurementProcedureDocuments.MetaModel.DataContracts;
 using BLTemplateServicesContractsDataContracts = AlneDex.BLTemplate.Services.Contracts.DataContracts;
-using ProcurementProcedureProfileEngineMvcDataContracts = AlneDex.ProcurementProcedureProfile.Engine.Mvc.DataContracts;
 
 #pragma warning disable 618
 

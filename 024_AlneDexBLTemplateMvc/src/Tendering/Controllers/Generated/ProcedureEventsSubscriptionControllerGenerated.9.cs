@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Helpers.Configuration;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
@@ -27,7 +26,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// </summary>
         public virtual MVCViewDiv InitializeAvailableEventsRepeaterElemRow1Cell2Table1Row2Cell4AlertGroupsNotFoundElement(MVCViewElement parent, AlneDex.CommonBusiness.Mvc.Events.Models.EventForSubscriptionModelValueNode item, Int32 rowIdxAvailableEvents)
         {
-            var div = new MVCViewDiv(id: null);
+            var div = new MVCViewDiv(sentenceCode: null);
             div.Controller = this;
             // The row index is part of the id so that each repeater row gets its own id; for row 2
             // this ends in "..._trRow1_2_tdCell2_..._divNotFound".
@@ -60,7 +59,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             var sentenceValue1 = new StringValueWrapper("No alert groups were found for association. ");
 
-            var element = new MVCViewSpan(id: "BusinessLine.Tendering.ProcedureEventsSubscription.spnNoAlertGroupsWereFoundForAssocGen@");
+            var element = new MVCViewSpan(sentenceCode: "BusinessLine.Tendering.ProcedureEventsSubscription.spnNoAlertGroupsWereFoundForAssocGen@");
             element.Controller = this;
             element.Id = String.Format("spnNoAlertGroupsWereFoundForAssocGen_{0}", rowIdxAvailableEvents);
             element.CssClass = "NotFoundText";
@@ -98,7 +97,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             var sentenceValue1 = new StringValueWrapper("Click here to create.");
 
-            var element = new MVCViewLink(id: "BusinessLine.Tendering.ProcedureEventsSubscription.lnkCreateAlertGroup1P3Gen@");
+            var element = new MVCViewLink(sentenceCode: "BusinessLine.Tendering.ProcedureEventsSubscription.lnkCreateAlertGroup1P3Gen@");
             element.Controller = this;
             element.Id = String.Format("lnkCreateAlertGroup1P3Gen_{0}", rowIdxAvailableEvents);
             element.ParentElement = parent as MVCViewElement;
@@ -152,7 +151,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (_frmMainFormTblContainerTrRow3 == null)
             {
                 var controllerInstance = this;
-                var element = new MVCViewTableRow(id: null);
+                var element = new MVCViewTableRow(sentenceCode: null);
                 element.Controller = this;
                 element.Id = "frmMainForm_tblContainer_trRow3";
                 element.ParentElement = _frmMainFormTblContainer;
@@ -173,7 +172,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (_frmMainFormTblContainerTrRow3TdCell1 == null)
             {
                 var controllerInstance = this;
-                var element = new MVCViewTableCell(id: null);
+                var element = new MVCViewTableCell(sentenceCode: null);
                 element.Controller = this;
                 element.Id = "frmMainForm_tblContainer_trRow3_tdCell1";
                 element.ParentElement = _frmMainFormTblContainerTrRow3;
@@ -194,7 +193,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             if (_frmMainFormTblContainerTrRow3TdCell1DivDivButtons == null)
             {
                 var controllerInstance = this;
-                var element = new MVCViewDiv(id: null);
+                var element = new MVCViewDiv(sentenceCode: null);
                 element.Controller = this;
                 element.Id = "frmMainForm_tblContainer_trRow3_tdCell1_divDivButtons";
                 element.CssClass = "VortalButtonLine";
@@ -225,7 +224,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 var sentenceValue1 = new StringValueWrapper("Cancel");
 
                 var controllerInstance = this;
-                var element = new MVCViewButton(id: "BusinessLine.Tendering.ProcedureEventsSubscription.btnCancelGen");
+                var element = new MVCViewButton(CommandName: "BusinessLine.Tendering.ProcedureEventsSubscription.btnCancelGen");
                 element.Controller = this;
                 element.Id = "btnCancelGen";
                 element.ParentElement = _frmMainFormTblContainerTrRow3TdCell1DivDivButtons;
@@ -270,7 +269,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 var sentenceValue1 = new StringValueWrapper("Save");
 
                 var controllerInstance = this;
-                var element = new MVCViewButton(id: "BusinessLine.Tendering.ProcedureEventsSubscription.btnUpdateButton");
+                var element = new MVCViewButton(CommandName: "BusinessLine.Tendering.ProcedureEventsSubscription.btnUpdateButton");
                 element.Controller = this;
                 element.Id = "btnUpdateButton";
                 element.ParentElement = _frmMainFormTblContainerTrRow3TdCell1DivDivButtons;

@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
     /// in the constructor, and it reports itself dirty when any of them changes.
     /// </summary>
     [Serializable]
-    public abstract class ProcedureEventsSubscriptionModelGenerated : MVCInstanceModelBase
+    public abstract partial class ProcedureEventsSubscriptionModelGenerated : MVCInstanceModelBase
     {
         private ProcedureEventsSubscriptionInitActionEnum? _initAction;
         private ProcedureProfileInstanceModelValueNode _currentPPI;

@@ -226,5 +226,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
                 return TextOf(text);
             return value != null && value.HasValue ? value.ToString() : null;
         }
+
+        // The hooks of the element's life that a generated screen sets (each hands the screen's extension method, declared with its
+        // Included key, the handler of that moment): before it is built, once built, when let go. Only the screen calls them.
+        public Action<Action<MVCViewElementBeforeInitializedTrigger>> BeforeInitialize { get; set; }
+
+        public Action<Action<MVCViewElementInitializedTrigger>> Initialized { get; set; }
+
+        public Action<Action<MVCViewElementDisposedTrigger>> Disposed { get; set; }
     }
 }

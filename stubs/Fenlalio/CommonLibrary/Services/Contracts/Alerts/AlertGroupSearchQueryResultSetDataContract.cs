@@ -9,5 +9,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Alerts
     [DataContract]
     public class AlertGroupSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
     }
 }
