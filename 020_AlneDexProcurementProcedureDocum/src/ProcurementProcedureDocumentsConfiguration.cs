@@ -898,6 +898,10 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         Create,
 
         // Added (not in the first commit): the link action whose parameters name the document a supplier's replies widget (part 024) creates a reply as.
-        LinkAction
+        LinkAction,
+
+        // Added (not in the first commit): the publication of the bidders' replies list, whose AllowDocumentReprint parameter the
+        // bidders' replies list (part 024) reads.
+        PUBLISH_BIDDERS_REPLIES_LIST
     }
 }

@@ -35,6 +35,10 @@
 // The init of the timeline: the users' time events are kept by the CommonBusiness timeline backend through the procedures of the
 // marketplace backend, which no part ships, so the timeline answered has no event; its holidays are the public holidays of the
 // current year that the Community tendering backend's stand-in keeps (the real one reads those of the user's country division).
+// The init of the bidders' replies list of a request: the lists to publish are kept by the marketplace backend, which no part ships,
+// so the request asked for has its first list (version 1, id 1) with no bidder in it (the replies are the marketplace backend's) and
+// neither of its publications (the bidders list, the replies list) done yet, both still to be made; the assessment's main forms are
+// the marketplace backend's too, so none is confirmed. The phase and the request asked for are kept.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -189,6 +193,30 @@ namespace ServiceHost.BLTemplate
                 if (flag.GetValue(response) == null)
                     flag.SetValue(response, false);
             return response;
+        }
+
+        /// <summary>Answers the first list to publish of the request asked for: no bidder in it, neither publication done, no main form
+        /// confirmed.</summary>
+        public InitBiddersRepliesListModelResponseMessage InitBiddersRepliesListModel(InitBiddersRepliesListModelRequestMessage request)
+        {
+            var list = new ProcedureBiddersRepliesListToPublishDataContract
+            {
+                Id = 1,
+                ListVersion = 1,
+                BiddersListDetail = new ProcedureBiddersRepliesListToPublishDetailDataContract { State = ListToPublishStateDataContract.NotPublished },
+                RepliesListDetail = new ProcedureBiddersRepliesListToPublishDetailDataContract { State = ListToPublishStateDataContract.NotPublished },
+                BiddersRepliesList = new CustomListDataContract<ProcedureBiddersRepliesListToPublishItemDataContract>()
+            };
+            return new InitBiddersRepliesListModelResponseMessage
+            {
+                AllLists = new CustomListDataContract<ProcedureBiddersRepliesListToPublishDataContract>(new List<ProcedureBiddersRepliesListToPublishDataContract> { list }),
+                RequestUniqueIdentifier = request.RequestUniqueIdentifier,
+                PhaseId = request.PhaseId,
+                CanCreateNewVersion = false,
+                AllMainFormsConfirmed = false,
+                IsPublishBiddersListAvailable = true,
+                IsPublishBiddersRepliesListAvailable = true
+            };
         }
 
         /// <summary>Answers a request to cancel with no reason yet (the include names no request: the opener's is canceled).</summary>

@@ -375,6 +375,44 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("<div id=\"grdGeneratedReportsGrid\">", body);
         }
 
+        // The bidders list of a request's bidders' replies list: the service host's stand-in answers the request's first list with no
+        // bidder and nothing published, so it opens on the list's empty grid (its paging redraws it on the stored model); publishing
+        // it while the assessment's main forms are not confirmed is refused with the screen's warning.
+        [Test]
+        public void TheBiddersListOpensEmptyAndRefusesToPublishWithUnconfirmedForms()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BiddersRepliesList/BiddersList?requestUniqueIdentifier=R1&isPublic=false&phaseId=2", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<th id=\"grdBiddersRepliesList_thPositionCol\"", body);
+            StringAssert.DoesNotContain("tdPositionColP2Gen_spnPosition_0", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/BiddersRepliesList/BiddersRepliesListGoToPage", "__ModelKey=" + key + "&startIdx=0&endIdx=10&pageNumber=1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.StartsWith("<div id=\"grdBiddersRepliesList\">", body);
+
+            body = WebApplication.Get("Tendering/BiddersRepliesList/PublishBiddersList?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains(BusinessLineSentences.TenderingMessages.BiddersRepliesListPublishBiddersListFormsValidation.Value, body);
+        }
+
+        // The replies list of the same screen warns, each time it opens, to review the treatment of personal data in the replies'
+        // documents; the bidders list does not.
+        [Test]
+        public void TheRepliesListWarnsToReviewPersonalDataAndTheBiddersListDoesNot()
+        {
+            HttpStatusCode status;
+            string warning = BusinessLineSentences.TenderingMessages.ReviewTreatmentOfPersonalDataInDocumentsWarning.Value;
+            string body = WebApplication.Get("Tendering/BiddersRepliesList/RepliesList?perspective=RepliesList&requestUniqueIdentifier=R1&isPublic=false&phaseId=2", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains(warning, body);
+
+            body = WebApplication.Get("Tendering/BiddersRepliesList/BiddersList?perspective=BiddersList&requestUniqueIdentifier=R1&isPublic=false&phaseId=2", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.DoesNotContain(warning, body);
+        }
+
         private static BuyerCatalogIndexedSearchQueryParametersDataContract CatalogQuery(BuyerCatalogManagementPerspectiveEnum folder)
         {
             var model = new BuyerCatalogManagementModel(BuyerCatalogManagementInitActionEnum.Index, folder);

@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.DataContracts;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.ServiceContracts;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.ServiceOperations;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.ModelsBase;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -21,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.Containers;
 using Fenlalio.CommonLibrary.MvcLib.Processors;
 using Fenlalio.CommonLibrary.Localization;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.BusinessItemLibrary.Services.Contracts.Enumerations;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

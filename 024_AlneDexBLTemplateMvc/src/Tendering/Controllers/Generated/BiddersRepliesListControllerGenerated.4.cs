@@ -7,22 +7,11 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcBase;
 using AlneDex.BusinessItemLibrary.MVC.Models;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.Models.Filters;
-using AlneDex.CommonBusiness.Mvc.Models.Filters.Elements;
-using AlneDex.CommonBusiness.Mvc.Models.Filters.Items;
-using AlneDex.CommonBusiness.Mvc.Models.Lists;
-using AlneDex.CommonBusiness.Mvc.Models.Lists.Elements;
-using AlneDex.CommonBusiness.Mvc.Models.Lists.Items;
 using Fenlalio.CommonLibrary.MvcLib.Application;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeModel.ViewElementBindings;
-using Fenlalio.CommonLibrary.MvcLib.ViewFramework;
-using Fenlalio.CommonLibrary.MvcLib.ViewFramework.ActionConfiguration;
-using Fenlalio.CommonLibrary.MvcLib.ViewFramework.Localization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewFramework.DocumentsManager;
 using AlneDex.BLTemplate.Services.Contracts.Generated;
 using AlneDex.BLTemplate.Services.Contracts;
 
@@ -31,24 +20,13 @@ using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Diagnostics;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ActionGroups;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.MvcLib.Backup;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.MvcLib.OperationContext;
-using Help = Fenlalio.CommonLibrary.Diagnostics.Help;
-using OperationContext = Fenlalio.CommonLibrary.MvcLib.OperationContext.OperationContext;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Community.ProcurementProcedures;
 
-using AlneDex.CommonBusiness.Mvc.Models.ExternalFilters;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Elements;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Items;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Lists.Items;
-using AlneDex.Mvc.Community.Activities;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 

@@ -19,14 +19,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
-    using Fenlalio.CommonLibrary.MvcBase.Models.MvcModels;
     
     
     using Fenlalio.CommonLibrary.MetaModels;
     
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Archive.Client;
-    using AlneDex.Archive.Client.Contracts;
     using Vortal.Translator.Services.Contracts;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using AlneDex.Services.Community.Contracts;

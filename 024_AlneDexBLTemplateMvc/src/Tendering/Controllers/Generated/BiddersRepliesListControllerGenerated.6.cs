@@ -11,26 +11,15 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.ReferenceData.Mvc.Models.Elements;
 using Fenlalio.ReferenceData.Mvc;
-using AlneDex.ReferenceData.Mvc.Client.Models.Elements;
 using AlneDex.ReferenceData.Mvc.Client.Models;
 using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.BusinessItemLibrary.MVC.Models.Elements;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.Models.DefinitionsModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Elements;
 using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Models.Elements;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Models.Elements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Elements;
-using AlneDex.Mvc.Marketplace.Presales.Models;
-using AlneDex.Mvc.Marketplace.Presales.Models.Elements;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Elements;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

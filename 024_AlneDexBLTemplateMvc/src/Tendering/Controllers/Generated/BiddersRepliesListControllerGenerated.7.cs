@@ -5,15 +5,12 @@ using System.Text;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.WebElementsTable;
 using Fenlalio.CommonLibrary.MVCLib.Controllers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.GUID;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.ExtensionMethods;
 using Fenlalio.CommonLibrary.Common.ReferenceData;
 using Fenlalio.CommonLibrary.Types;
-using Fenlalio.CommonLibrary.TypesSerialization.Reader;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using System.Web.Mvc;
@@ -29,8 +26,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Translator;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
 using AlneDex.Services.Community.Contracts.Communities;
-using Fenlalio.CommonLibrary.Services.Contracts.GenericService;
-using AlneDex.Services.Marketplace.Contracts.Tenders;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {

@@ -11,18 +11,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     ///<summary>
     ///Represents the generated base class for the controller named BiddersRepliesList
     ///</summary>
-    public abstract class BiddersRepliesListControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BiddersRepliesListModel>
+    public abstract partial class BiddersRepliesListControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BiddersRepliesListModel>
     {
-        /// <summary>
-        /// Start-up parameters for the bidders view, sent when the init action is BiddersList.
-        /// </summary>
-        private String _biddersListRequestUniqueIdentifier;
-        private System.Nullable<Int64> _biddersListPhaseId;
-        /// <summary>
-        /// Start-up parameters for the replies view, sent when the init action is RepliesList.
-        /// </summary>
-        private String _repliesListRequestUniqueIdentifier;
-        private System.Nullable<Int64> _repliesListPhaseId;
         ///<summary>
         ///Controller's action that populates the presentation model using the information available in the received response message 
         ///</summary>

@@ -5,28 +5,14 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.DataSvcLib;
 using Fenlalio.CommonLibrary.Common;
-using static Fenlalio.CommonLibrary.Collections.CommonListGenericExtensions;
-using Fenlalio.CommonLibrary.MemoryManagement;
 using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Data_Types;
-using Fenlalio.CommonLibrary.Tests;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Exceptions.Catcher;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Logs;
-using Fenlalio.CommonLibrary.FilterExpressions;
-using Fenlalio.CommonLibrary.Controls;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.HTML;
-using Fenlalio.CommonLibrary.Localization.CommonRelated;
-using Fenlalio.CommonLibrary.Collections.Specialized;
-using Fenlalio.CommonLibrary.Crypto;
-using Fenlalio.CommonLibrary.Cloning;
 using Fenlalio.CommonLibrary.Filters;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.EventArgs;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Binding;
@@ -34,19 +20,10 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.LinkTargets;
-using Fenlalio.CommonLibrary.MvcLib.Reporting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AjaxRelated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataEntryRelated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataEntryRelated.Calendars;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Scripting;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.StylingRelated;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.MetaData;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Validators;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -20,5 +20,12 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
                 list.AddChildNode(new DataSheetDivisionInformationModelValueNode { Value = new DataSheetDivisionInformationModel() });
             return list;
         }
+
+        // The data sheet received: its data contract (a stand-in) carries no field and no class of the sheet's model is rebuilt (the
+        // data sheet manager is not), so the model given is returned as it is.
+        public static IDataSheetModel Transform(IDataSheetModel model, IDataSheetDataContract dc)
+        {
+            return model;
+        }
     }
 }

@@ -62,6 +62,17 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             return action != null && action.Value.Parameters.TryGetValue(parameterName, out value) ? value : null;
         }
 
+        // The same, the parameter being mandatory or not: a mandatory one that the step's action does not hold is refused
+        // (KeyNotFoundException); one that is not reads as null (the callers give false: the bidders' replies list's reprint flag, the
+        // evaluation sheet's document names).
+        public string GetActionParameterValue(Enum actionType, string parameterName, bool mandatory)
+        {
+            string value = GetActionParameterValue(actionType, parameterName);
+            if (value == null && mandatory)
+                throw new System.Collections.Generic.KeyNotFoundException(string.Format("The step's action {0} has no parameter {1}.", actionType, parameterName));
+            return value;
+        }
+
         // The same, read as a value of the type of the default given (the default when the step has no such parameter or it does not
         // read as that type).
         public T GetActionParameterValue<T>(Enum actionType, string parameterName, T defaultValue)

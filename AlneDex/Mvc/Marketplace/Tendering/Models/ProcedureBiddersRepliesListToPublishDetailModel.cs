@@ -13,8 +13,17 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         {
             State = new ListToPublishStateValueNode();
             AddChildNode(State);
+            PublishDate = new DateTimeValueNode();
+            AddChildNode(PublishDate);
+            PublishedByUserCode = new StringValueNode();
+            AddChildNode(PublishedByUserCode);
         }
 
         public ListToPublishStateValueNode State { get; set; }
+
+        // When and by whom (the user's code) the list was published.
+        public DateTimeValueNode PublishDate { get; set; }
+
+        public StringValueNode PublishedByUserCode { get; set; }
     }
 }

@@ -15,10 +15,19 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(BiddersListDetail);
             RepliesListDetail = new ProcedureBiddersRepliesListToPublishDetailModelValueNode();
             AddChildNode(RepliesListDetail);
+            ListVersion = new Int32ValueNode();
+            AddChildNode(ListVersion);
+            BiddersRepliesList = new ProcedureBiddersRepliesListToPublishItemModelValueNodeCollectionValueNode();
+            AddChildNode(BiddersRepliesList);
         }
 
         public ProcedureBiddersRepliesListToPublishDetailModelValueNode BiddersListDetail { get; set; }
 
         public ProcedureBiddersRepliesListToPublishDetailModelValueNode RepliesListDetail { get; set; }
+
+        // The list's version (a new version of the list is made while the previous one is published) and its items, in order.
+        public Int32ValueNode ListVersion { get; set; }
+
+        public ProcedureBiddersRepliesListToPublishItemModelValueNodeCollectionValueNode BiddersRepliesList { get; set; }
     }
 }

@@ -9,5 +9,7 @@ namespace AlneDex.Services.Marketplace.Contracts.DataSheet
     [DataContract]
     public class DataSheetDocumentInformationDataContract
     {
+        [DataMember]
+        public string FileName { get; set; }
     }
 }

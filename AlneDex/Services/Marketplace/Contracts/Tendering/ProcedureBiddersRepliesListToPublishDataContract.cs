@@ -9,5 +9,19 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ProcedureBiddersRepliesListToPublishDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public int? ListVersion { get; set; }
+
+        [DataMember]
+        public ProcedureBiddersRepliesListToPublishDetailDataContract BiddersListDetail { get; set; }
+
+        [DataMember]
+        public ProcedureBiddersRepliesListToPublishDetailDataContract RepliesListDetail { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<ProcedureBiddersRepliesListToPublishItemDataContract> BiddersRepliesList { get; set; }
     }
 }

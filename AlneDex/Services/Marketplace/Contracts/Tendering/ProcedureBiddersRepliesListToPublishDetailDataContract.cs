@@ -9,5 +9,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ProcedureBiddersRepliesListToPublishDetailDataContract
     {
+        [DataMember]
+        public ListToPublishStateDataContract? State { get; set; }
+
+        [DataMember]
+        public DateTime? PublishDate { get; set; }
+
+        [DataMember]
+        public string PublishedByUserCode { get; set; }
     }
 }

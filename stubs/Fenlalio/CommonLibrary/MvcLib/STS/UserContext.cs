@@ -175,6 +175,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
             return this.LanguageCode;
         }
 
+        // The user's horizontal language (the translator's language of a business line), which the services' request information
+        // carries; the sign-in stand-in names none, so it is none unless set.
+        public string HorizontalLanguageCode { get; set; }
+
+        public string GetHorizontalLanguageCode()
+        {
+            return this.HorizontalLanguageCode;
+        }
+
         // The user picks another language: the texts of the next pages are in it.
         public void SwitchLanguage(string languageCode)
         {

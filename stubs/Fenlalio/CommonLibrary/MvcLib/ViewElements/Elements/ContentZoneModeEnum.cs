@@ -94,6 +94,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Part 024's interested-in-replying list publication dialog of the buyer work area names it so, in its list's two versions
         // (a supplier's business card shown inside a grid's cell).
         Block = ElementZone,
-        Plain = ElementZone
+        Plain = ElementZone,
+        // Part 024's bidders' replies list's names: the publishing user's business card loaded by invoking its action (PartialView),
+        // and a bidder's business card shown as one of the zone's elements in a grid's cell (LoadOnce).
+        PartialView = InvokeAction,
+        LoadOnce = ElementZone
     }
 }

@@ -1,0 +1,81 @@
+// Plain stand-in of the missing data sheet manager (the product's questionnaire engine, which no part holds): the model its callers
+// fill before asking it to print a questionnaire (the sheet, its owner, lots, divisions, decimal places, types and currency).
+namespace AlneDex.DataSheetManager.DataSheet.Models
+{
+    using System;
+    using AlneDex.Mvc.Marketplace.DataSheet.Models;
+    using AlneDex.Mvc.Marketplace.Tendering.Models;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.ReferenceData.Mvc.Core.Models;
+
+    [Serializable]
+    public class DataSheetManagerModel : MVCEntityModelBase
+    {
+        public DataSheetManagerModel(DataSheetManagerInitActionEnum initAction, DataSheetManagerPerspectiveEnum perspective)
+        {
+            InitAction = initAction;
+            CurrentPerspective = perspective;
+            SheetOwnerUniqueIdentifier = new StringValueNode();
+            AddChildNode(SheetOwnerUniqueIdentifier);
+            CurrentSheet = new IDataSheetModelValueNode();
+            AddChildNode(CurrentSheet);
+            Lots = new LotModelValueNodeCollectionValueNode();
+            AddChildNode(Lots);
+            DivisionInformations = new DataSheetDivisionInformationModelValueNodeCollectionValueNode();
+            AddChildNode(DivisionInformations);
+            PrintDivisionInformations = new DataSheetDivisionInformationModelValueNodeCollectionValueNode();
+            AddChildNode(PrintDivisionInformations);
+            IntermediumDecimalPlaces = new Int16ValueNode();
+            AddChildNode(IntermediumDecimalPlaces);
+            TotalsDecimalPlaces = new Int16ValueNode();
+            AddChildNode(TotalsDecimalPlaces);
+            UseLotsFilter = new BooleanValueNode();
+            AddChildNode(UseLotsFilter);
+            DocumentType = new DataSheetDocumentTypeValueNode();
+            AddChildNode(DocumentType);
+            DataSheetType = new DataSheetTypeValueNode();
+            AddChildNode(DataSheetType);
+            LotsEnabled = new BooleanValueNode();
+            AddChildNode(LotsEnabled);
+            UseDataSheetSummary = new BooleanValueNode();
+            AddChildNode(UseDataSheetSummary);
+            CurrentCurrency = new CurrencyRefDataModelValueNode();
+            AddChildNode(CurrentCurrency);
+            ProcedureRequestUniqueIdentifier = new StringValueNode();
+            AddChildNode(ProcedureRequestUniqueIdentifier);
+        }
+
+        public DataSheetManagerInitActionEnum InitAction { get; private set; }
+
+        public DataSheetManagerPerspectiveEnum CurrentPerspective { get; private set; }
+
+        public StringValueNode SheetOwnerUniqueIdentifier { get; set; }
+
+        public IDataSheetModelValueNode CurrentSheet { get; set; }
+
+        public LotModelValueNodeCollectionValueNode Lots { get; set; }
+
+        public DataSheetDivisionInformationModelValueNodeCollectionValueNode DivisionInformations { get; set; }
+
+        public DataSheetDivisionInformationModelValueNodeCollectionValueNode PrintDivisionInformations { get; set; }
+
+        public Int16ValueNode IntermediumDecimalPlaces { get; set; }
+
+        public Int16ValueNode TotalsDecimalPlaces { get; set; }
+
+        public BooleanValueNode UseLotsFilter { get; set; }
+
+        public DataSheetDocumentTypeValueNode DocumentType { get; set; }
+
+        public DataSheetTypeValueNode DataSheetType { get; set; }
+
+        public BooleanValueNode LotsEnabled { get; set; }
+
+        public BooleanValueNode UseDataSheetSummary { get; set; }
+
+        public CurrencyRefDataModelValueNode CurrentCurrency { get; set; }
+
+        public StringValueNode ProcedureRequestUniqueIdentifier { get; set; }
+    }
+}

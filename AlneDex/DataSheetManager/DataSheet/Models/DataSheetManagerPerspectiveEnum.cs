@@ -1,0 +1,9 @@
+// Plain stand-in of the missing data sheet manager (the product's questionnaire engine, which no part holds): the perspectives of its
+// controller, as its callers name them.
+namespace AlneDex.DataSheetManager.DataSheet.Models
+{
+    public enum DataSheetManagerPerspectiveEnum
+    {
+        StoreDivisions
+    }
+}
