@@ -1078,6 +1078,49 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("id=\"divWidgetOpportunityDossierNoAccess_BuyOpportunity_CreditsMessage\"", body);
         }
 
+        // The cancelation popup of a supplier's opportunity dossier (opened from the dossier management on the contract notice's unique
+        // identifier): the business-line Tendering service's init tells whether the supplier may see the contract notice; the host's
+        // plain stand-in says not, and the popup closes itself rather than show the cancelation.
+        [Test]
+        public void TheOpportunityCancelationPopupClosesWithoutAccessToTheNotice()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/OpportunityDossierRequestCancelationPopup/Index?contractNoticeUniqueIdentifier=CN-2026-7", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+            StringAssert.DoesNotContain("id=\"frmMainForm\"", body);
+        }
+
+        // On a cancelation the supplier may see, the popup tells by which company the tender was canceled, with the buyer's
+        // comments, and its receipt link closes it and sends its opener to the contract notice's view, going back to the opportunity
+        // dossier management.
+        [Test]
+        public void TheOpportunityCancelationPopupShowsTheCancelationAndLeadsToTheNotice()
+        {
+            var controller = InRequest(new OpportunityDossierRequestCancelationPopupController(), new NameValueCollection());
+            controller.Model = new OpportunityDossierRequestCancelationPopupModel(null, null);
+            controller.Model.HasAccessToContractNotice.Value = true;
+            var reason = controller.Model.CancelationReason.Value = new AlneDex.Mvc.Community.Tendering.Models.GetContractNoticeCancelDataSupplierSideQueryResultSetModel();
+            reason.ContractNoticeUniqueIdentifier.Value = "CN-2026-7";
+            reason.CancelCompanyName.Value = "City of Porto";
+            reason.ExternalComments.Value = "Budget withdrawn";
+
+            controller.InitializeElements();
+            var writer = new System.IO.StringWriter();
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            using (var html = new System.Web.UI.HtmlTextWriter(writer))
+                ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)controller.ViewData["frmMainForm"]).Render(html);
+            string form = writer.ToString();
+            StringAssert.Contains("City of Porto", form);
+            StringAssert.Contains("Budget withdrawn", form);
+            StringAssert.Contains("id=\"lnkCancelReceiptGen\"", form);
+
+            string script = ((ContentResult)controller.AccessCancelReceipt()).Content;
+            StringAssert.Contains("/Tendering/ContractNoticeView/Index?notice=CN-2026-7", script);
+            StringAssert.Contains("OpportunityDossierManagement", script);
+        }
+
         // The controller in an ajax request, on a question evaluation configuration's model whose matrix holds scales of the given ids.
         private static EditAssociatedQuestionScaleSupportController OnScaleOfAConfiguration(EditAssociatedQuestionScaleSupportController controller, System.IO.TextWriter output, params long[] scaleIds)
         {

@@ -9,5 +9,23 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     [DataContract]
     public class GetContractNoticeCancelDataSupplierSideQueryResultSetDataContract
     {
+        // The members the supplier-side cancel data model (part 004) holds, which the opportunity dossier's cancelation popup shows.
+        [DataMember]
+        public string ContractNoticeUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string ContractNoticeMarket { get; set; }
+
+        [DataMember]
+        public DateTime? CancelDate { get; set; }
+
+        [DataMember]
+        public string CancelCompanyName { get; set; }
+
+        [DataMember]
+        public string ExternalComments { get; set; }
+
+        [DataMember]
+        public string CancelReceiptUniqueIdentifier { get; set; }
     }
 }

@@ -970,6 +970,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return CloseModalAndCallOpenerCallBackAction();
         }
 
+        // A screen opened in its own window closes and its opener goes to the URL (alone, the screen goes there itself).
+        protected ActionResult CloseAndRedirectToAction(string url)
+        {
+            return CloseModalAndRedirectToAction(url);
+        }
+
         // A modal screen closes by going back to the page that opened it.
         protected ActionResult CloseModal()
         {
