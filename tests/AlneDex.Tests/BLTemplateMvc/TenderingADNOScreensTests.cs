@@ -439,6 +439,89 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ProcedureReplyEditWithdrawReplyError.Value));
         }
 
+        // The negotiations deletion dialog works on the buyer work area's model (the work area is out of the build): without it, View
+        // closes it; on it, it lists the work area's negotiation requests in draft state, a delete with none selected is refused with
+        // the controller's warning, two selected are cancelled through the marketplace Tendering service (its plain stand-in answers
+        // with no fault) with the success message, closing back to the work area's RefreshFullDetail; under a credits rule on the
+        // delete, a company without the credits is refused with the insufficient-credits message and the dialog stays.
+        [Test]
+        public void DeletingNegotiationsNeedsASelection()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/DisplayNegotiationsSupport/View", out status));
+
+            var controller = InRequest(new DisplayNegotiationsSupportController(), new NameValueCollection());
+            controller.Model = new BuyerWorkAreaModel(BuyerWorkAreaInitActionEnum.Index, BuyerWorkAreaPerspectiveEnum.Buyer);
+            foreach (string id in new[] { "NR-1", "NR-2" })
+            {
+                var negotiation = new GetNegotiationRequestsByPPIQueryResultSetModel();
+                negotiation.UniqueIdentifier.Value = id;
+                negotiation.Name.Value = "Round " + id;
+                controller.Model.NegotiationRequestListInDraftState.Value.AddChildNode(new GetNegotiationRequestsByPPIQueryResultSetModelValueNode(negotiation));
+            }
+            Assert.That(controller.View(), Is.InstanceOf<ViewResult>());
+            var grid = new System.IO.StringWriter();
+            ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)controller.ViewData["grdNegotiationsUnderEdition"]).Render(new System.Web.UI.HtmlTextWriter(grid));
+            StringAssert.Contains("Round NR-2", grid.ToString());
+            StringAssert.Contains("grdNegotiationsUnderEdition_chkCheck_1", grid.ToString());
+
+            Assert.That(controller.DeleteNegotiationsRequests(""), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.BuyerDossierNoSelectedNegotiationRoundsMessage.Value }));
+
+            var result = (ContentResult)controller.DeleteNegotiationsRequests("NR-1,NR-2");
+            StringAssert.Contains("/Tendering/BuyerWorkArea/RefreshFullDetail", result.Content);
+            Assert.That(controller.Model.SelectedNegotiationsForDeletion.Value.Select(id => id.Value), Is.EqualTo(new[] { "NR-1", "NR-2" }));
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.BuyerDossierSuccessOnNegotiationRoundsDelitionMessage.Value));
+
+            controller = InRequest(new DisplayNegotiationsSupportController(), new NameValueCollection());
+            controller.Model = new BuyerWorkAreaModel(BuyerWorkAreaInitActionEnum.Index, BuyerWorkAreaPerspectiveEnum.Buyer);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.DisplayNegotiations.DisplayNegotiationsSupport.DeleteNegotiationsRequests",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(controller.DeleteNegotiationsRequests("NR-1"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { MVCControllerBase.InsufficientCreditsMessage }));
+        }
+
+        // The negotiation notices list dialog works on the negotiation notices widget's model: without it, Index closes it; the widget's
+        // full-list action opens it in the web application on the widget's model (its key), which holds no notice (the plain stand-in);
+        // on a widget model holding two notices it lists both, each linking to the negotiation round notice's view; under a credits rule
+        // on Index, an ajax call from a company without the credits is refused with the insufficient-credits message.
+        [Test]
+        public void TheNegotiationNoticesListDialogListsTheWidgetsFullList()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/ListNegotiationNoticesViewSupport/Index", out status));
+
+            string body = WebApplication.Get("Tendering/WidgetNegotiationNotices/ListNegotiationNotices", out status);
+            string key = Regex.Match(body, "__ModelKey=(\\w+)").Groups[1].Value;
+            body = WebApplication.Get("Tendering/ListNegotiationNoticesViewSupport/Index?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"grdNegotiationNoticesGrid\"", body);
+            StringAssert.DoesNotContain("lnkNegotiationRoundNotice_0", body);
+
+            var controller = InRequest(new ListNegotiationNoticesViewSupportController(), new NameValueCollection());
+            controller.Model = new WidgetNegotiationNoticesModel(null, null);
+            foreach (string id in new[] { "NN-1", "NN-2" })
+            {
+                var notice = new AlneDex.Mvc.Community.Tendering.Models.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierQueryResultSetModel();
+                notice.UniqueIdentifier.Value = id;
+                notice.Reference.Value = "Ref " + id;
+                controller.Model.NegotiationNoticesListFull.Value.AddChildNode(new AlneDex.Mvc.Community.Tendering.Models.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierQueryResultSetModelValueNode(notice));
+            }
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+            var html = new System.IO.StringWriter();
+            ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)controller.ViewData["frmMainForm"]).Render(new System.Web.UI.HtmlTextWriter(html));
+            StringAssert.Contains("NegotiationRoundNoticeView/Index", html.ToString());
+            StringAssert.Contains("Ref NN-2", html.ToString());
+            StringAssert.Contains("lnkNegotiationRoundNotice_1", html.ToString());
+
+            controller = InRequest(new ListNegotiationNoticesViewSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            controller.Model = new WidgetNegotiationNoticesModel(null, null);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ListNegotiationNoticesView.ListNegotiationNoticesViewSupport.Index",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(controller.Index(), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { MVCControllerBase.InsufficientCreditsMessage }));
+        }
+
         // The dialog on an award with an e-auction not finished works on the award edit's model (its screen is out of the build): without
         // it, it closes; on it, it opens, and Confirm closes it and has the award edit go on creating the award.
         [Test]

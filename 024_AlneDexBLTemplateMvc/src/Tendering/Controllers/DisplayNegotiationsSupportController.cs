@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Linq;
 using System.Web.UI.WebControls;
-using AlneDex.Archive.Model;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.Services.Marketplace.Contracts.Communication;
 using AlneDex.Services.Marketplace.Contracts.Tendering;

@@ -1089,6 +1089,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return CloseModalAndCallOpenerAction(areaName, controllerName, actionName, modelKey, parameters, false);
         }
 
+        // The same, with no arguments (part 024's negotiations deletion dialog); no model key given, the opener calls it with its own.
+        protected ActionResult CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName, string modelKey)
+        {
+            if (modelKey == null)
+                return CloseModalAndCallOpenerAction(areaName, controllerName, actionName);
+            return CloseModalAndCallOpenerAction(areaName, controllerName, actionName, modelKey, null, false);
+        }
+
         // The script that closes the dialog after its opener called the action at the (script-encoded) url.
         private ActionResult CallOpener(string areaName, string controllerName, string actionName, string url)
         {
