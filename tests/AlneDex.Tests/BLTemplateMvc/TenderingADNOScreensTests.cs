@@ -522,6 +522,49 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Is.EqualTo(new[] { MVCControllerBase.InsufficientCreditsMessage }));
         }
 
+        // The other document dialog of the request attestation documents works on their model (the attestation documents screen is out
+        // of the build): without it, Create closes it; on it, Create opens its form, and Confirm refuses an empty description (spaces only)
+        // and one another document of the request already has, each with the dialog's own message and nothing added; a new description
+        // goes to the business-line Tendering service's AddOtherDocumentToRequest, whose plain stand-in creates no attestation (the dialog
+        // reports it and stays, nothing added); under a credits rule on Confirm, a company without the credits is refused.
+        [Test]
+        public void AnOtherDocumentNeedsANewDescription()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/AddOtherDocumentTypeSupport/Create", out status));
+
+            var controller = InRequest(new AddOtherDocumentTypeSupportController(), new NameValueCollection());
+            controller.Model = new RequestAttestationDocumentsModel(RequestAttestationDocumentsInitActionEnum.Index, RequestAttestationDocumentsPerspectiveEnum.Update);
+            var other = new RequiredOtherDocumentModel();
+            other.Id.Value = 3;
+            other.Description.Value = "Sworn translation";
+            controller.Model.OtherDocumentsList.AddValueItem(new RequiredOtherDocumentModelValueNode(other));
+            var opened = (ViewResult)controller.Create();
+            Assert.That(opened.ViewData["frmMainForm"], Is.InstanceOf<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm>());
+            Assert.That(new Fenlalio.CommonLibrary.MvcLib.ViewEngine.ClassViewEngine().FindView(controller.ControllerContext, opened.ViewName, null, false).View, Is.Not.Null);
+
+            Assert.That(controller.ConfirmNewDocument(new FormCollection { { "txttxtDescription", "   " } }), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.AddOtherDocumentTypeDescriptionIsEmpty.Value }));
+
+            var duplicate = InRequest(new AddOtherDocumentTypeSupportController(), new NameValueCollection());
+            duplicate.Model = controller.Model;
+            Assert.That(duplicate.ConfirmNewDocument(new FormCollection { { "txttxtDescription", " Sworn translation " } }), Is.InstanceOf<EmptyResult>());
+            Assert.That(duplicate.Messages, Is.EqualTo(new[] { AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.AddOtherDocumentTypeAnotherDocumentExistsWithTheSameDescription.Value }));
+            Assert.That(duplicate.Model.DocumentToAddDescription.Value, Is.EqualTo("Sworn translation"));
+
+            var added = InRequest(new AddOtherDocumentTypeSupportController(), new NameValueCollection());
+            added.Model = controller.Model;
+            Assert.That(added.ConfirmNewDocument(new FormCollection { { "txttxtDescription", "Insurance policy" } }), Is.InstanceOf<EmptyResult>());
+            Assert.That(added.Model.OtherDocumentsList.Value.Count(), Is.EqualTo(1));
+
+            var refused = InRequest(new AddOtherDocumentTypeSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            refused.Model = controller.Model;
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.AddOtherDocumentType.AddOtherDocumentTypeSupport.ConfirmNewDocument",
+                CreditManagementHelper.CompanyCredits(refused.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(refused.ConfirmNewDocument(new FormCollection { { "txttxtDescription", "Insurance policy" } }), Is.InstanceOf<EmptyResult>());
+            Assert.That(refused.Messages, Is.EqualTo(new[] { MVCControllerBase.InsufficientCreditsMessage }));
+        }
+
         // The dialog on an award with an e-auction not finished works on the award edit's model (its screen is out of the build): without
         // it, it closes; on it, it opens, and Confirm closes it and has the award edit go on creating the award.
         [Test]

@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: a request attestation (a document a procedure request asks its bidders for), as part 024's
-// request attestation documents model lists it and the additional information dialog reads it.
+// request attestation documents model lists it and the additional information and other document dialogs read it.
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
@@ -13,10 +13,24 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         {
             AddChildNode(Id = new Int64ValueNode());
             AddChildNode(AdditionalInformation = new StringValueNode());
+            AddChildNode(Name = new StringValueNode());
+            AddChildNode(DeliveredOnAward = new BooleanValueNode());
+            AddChildNode(SubmissionAlsoInPaper = new BooleanValueNode());
+            AddChildNode(OrderNumber = new Int32ValueNode());
         }
 
         public Int64ValueNode Id { get; set; }
 
         public StringValueNode AdditionalInformation { get; set; }
+
+        public StringValueNode Name { get; set; }
+
+        // Whether the document is delivered on the award (not with the reply), and also on paper.
+        public BooleanValueNode DeliveredOnAward { get; set; }
+
+        public BooleanValueNode SubmissionAlsoInPaper { get; set; }
+
+        // Its place in the request's list of documents.
+        public Int32ValueNode OrderNumber { get; set; }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the product's own code: another document (outside the administrative documents' templates) that a procedure request
-// asks its bidders for, as part 024's request attestation documents model lists it and the additional information dialog reads it.
+// asks its bidders for, as part 024's request attestation documents model lists it and the additional information and other document
+// dialogs read it.
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
@@ -16,6 +17,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(AdditionalInformation = new StringValueNode());
             AddChildNode(AddedOnAmendment = new BooleanValueNode());
             AddChildNode(AmendmentChange = new BooleanValueNode());
+            AddChildNode(Description = new StringValueNode());
+            AddChildNode(DeliveredOnAward = new BooleanValueNode());
+            AddChildNode(SubmissionAlsoInPaper = new BooleanValueNode());
+            AddChildNode(OrderNumber = new Int32ValueNode());
         }
 
         public Int64ValueNode Id { get; set; }
@@ -29,5 +34,15 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public BooleanValueNode AddedOnAmendment { get; set; }
 
         public BooleanValueNode AmendmentChange { get; set; }
+
+        // The document's description (another document of the request may not have the same).
+        public StringValueNode Description { get; set; }
+
+        public BooleanValueNode DeliveredOnAward { get; set; }
+
+        public BooleanValueNode SubmissionAlsoInPaper { get; set; }
+
+        // Its place in the request's list of documents.
+        public Int32ValueNode OrderNumber { get; set; }
     }
 }

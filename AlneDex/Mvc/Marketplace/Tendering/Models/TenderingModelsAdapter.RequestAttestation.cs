@@ -1,5 +1,6 @@
 // Stand-in for the product's own code: puts a request attestation, as the service returns it after a change, into its model (part 024's
-// additional information dialog of the request attestation documents, which refreshes the attestation it changed).
+// additional information dialog of the request attestation documents, which refreshes the attestation it changed, and its other
+// document dialog, which lists the attestation it created).
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -15,6 +16,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 model = new RequestAttestationModel();
             model.Id.Value = dataContract.Id;
             model.AdditionalInformation.Value = dataContract.AdditionalInformation;
+            model.Name.Value = dataContract.Name;
+            model.DeliveredOnAward.Value = dataContract.DeliveredOnAward;
+            model.SubmissionAlsoInPaper.Value = dataContract.SubmissionAlsoInPaper;
+            model.OrderNumber.Value = dataContract.OrderNumber;
             return model;
         }
     }

@@ -14,5 +14,17 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public string AdditionalInformation { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public bool? DeliveredOnAward { get; set; }
+
+        [DataMember]
+        public bool? SubmissionAlsoInPaper { get; set; }
+
+        [DataMember]
+        public int? OrderNumber { get; set; }
     }
 }
