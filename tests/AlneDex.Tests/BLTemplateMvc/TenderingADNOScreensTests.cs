@@ -439,17 +439,15 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ProcedureReplyEditWithdrawReplyError.Value));
         }
 
-        // The negotiations deletion dialog works on the buyer work area's model (the work area is out of the build): without it, View
-        // closes it; on it, it lists the work area's negotiation requests in draft state, a delete with none selected is refused with
-        // the controller's warning, two selected are cancelled through the marketplace Tendering service (its plain stand-in answers
-        // with no fault) with the success message, closing back to the work area's RefreshFullDetail; under a credits rule on the
-        // delete, a company without the credits is refused with the insufficient-credits message and the dialog stays.
+        // The negotiations deletion dialog works on the buyer work area's model (the work area is out of the build): on it, it lists the
+        // work area's negotiation requests in draft state, a delete with none selected is refused with the controller's warning, two
+        // selected are cancelled through the marketplace Tendering service (its plain stand-in answers with no fault) with the success
+        // message, closing back to the work area's RefreshFullDetail; under a credits rule on the delete, a company without the credits is refused with the insufficient-credits message and the dialog stays; opened in the
+        // web application without the work area's model, View closes it. (The service is called before anything is rendered here: once
+        // System.Web renders in the tests' process, the WCF client section it reads there is empty.)
         [Test]
         public void DeletingNegotiationsNeedsASelection()
         {
-            HttpStatusCode status;
-            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/DisplayNegotiationsSupport/View", out status));
-
             var controller = InRequest(new DisplayNegotiationsSupportController(), new NameValueCollection());
             controller.Model = new BuyerWorkAreaModel(BuyerWorkAreaInitActionEnum.Index, BuyerWorkAreaPerspectiveEnum.Buyer);
             foreach (string id in new[] { "NR-1", "NR-2" })
@@ -460,10 +458,6 @@ namespace AlneDex.Tests.BLTemplateMvc
                 controller.Model.NegotiationRequestListInDraftState.Value.AddChildNode(new GetNegotiationRequestsByPPIQueryResultSetModelValueNode(negotiation));
             }
             Assert.That(controller.View(), Is.InstanceOf<ViewResult>());
-            var grid = new System.IO.StringWriter();
-            ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)controller.ViewData["grdNegotiationsUnderEdition"]).Render(new System.Web.UI.HtmlTextWriter(grid));
-            StringAssert.Contains("Round NR-2", grid.ToString());
-            StringAssert.Contains("grdNegotiationsUnderEdition_chkCheck_1", grid.ToString());
 
             Assert.That(controller.DeleteNegotiationsRequests(""), Is.InstanceOf<EmptyResult>());
             Assert.That(controller.Messages, Is.EqualTo(new[] { AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.BuyerDossierNoSelectedNegotiationRoundsMessage.Value }));
@@ -472,6 +466,10 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("/Tendering/BuyerWorkArea/RefreshFullDetail", result.Content);
             Assert.That(controller.Model.SelectedNegotiationsForDeletion.Value.Select(id => id.Value), Is.EqualTo(new[] { "NR-1", "NR-2" }));
             Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.BuyerDossierSuccessOnNegotiationRoundsDelitionMessage.Value));
+            var grid = new System.IO.StringWriter();
+            ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)controller.ViewData["grdNegotiationsUnderEdition"]).Render(new System.Web.UI.HtmlTextWriter(grid));
+            StringAssert.Contains("Round NR-2", grid.ToString());
+            StringAssert.Contains("grdNegotiationsUnderEdition_chkCheck_1", grid.ToString());
 
             controller = InRequest(new DisplayNegotiationsSupportController(), new NameValueCollection());
             controller.Model = new BuyerWorkAreaModel(BuyerWorkAreaInitActionEnum.Index, BuyerWorkAreaPerspectiveEnum.Buyer);
@@ -479,6 +477,9 @@ namespace AlneDex.Tests.BLTemplateMvc
                 CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
             Assert.That(controller.DeleteNegotiationsRequests("NR-1"), Is.InstanceOf<EmptyResult>());
             Assert.That(controller.Messages, Is.EqualTo(new[] { MVCControllerBase.InsufficientCreditsMessage }));
+
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/DisplayNegotiationsSupport/View", out status));
         }
 
         // The negotiation notices list dialog works on the negotiation notices widget's model: without it, Index closes it; the widget's
