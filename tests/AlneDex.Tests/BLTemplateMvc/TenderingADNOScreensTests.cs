@@ -439,6 +439,133 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ProcedureReplyEditWithdrawReplyError.Value));
         }
 
+        // The negotiations deletion dialog works on the buyer work area's model (the work area is out of the build): on it, it lists the
+        // work area's negotiation requests in draft state, a delete with none selected is refused with the controller's warning, two
+        // selected are cancelled through the marketplace Tendering service (its plain stand-in answers with no fault) with the success
+        // message, closing back to the work area's RefreshFullDetail; under a credits rule on the delete, a company without the credits is refused with the insufficient-credits message and the dialog stays; opened in the
+        // web application without the work area's model, View closes it. (The service is called before anything is rendered here: once
+        // System.Web renders in the tests' process, the WCF client section it reads there is empty.)
+        [Test]
+        public void DeletingNegotiationsNeedsASelection()
+        {
+            var controller = InRequest(new DisplayNegotiationsSupportController(), new NameValueCollection());
+            controller.Model = new BuyerWorkAreaModel(BuyerWorkAreaInitActionEnum.Index, BuyerWorkAreaPerspectiveEnum.Buyer);
+            foreach (string id in new[] { "NR-1", "NR-2" })
+            {
+                var negotiation = new GetNegotiationRequestsByPPIQueryResultSetModel();
+                negotiation.UniqueIdentifier.Value = id;
+                negotiation.Name.Value = "Round " + id;
+                controller.Model.NegotiationRequestListInDraftState.Value.AddChildNode(new GetNegotiationRequestsByPPIQueryResultSetModelValueNode(negotiation));
+            }
+            Assert.That(controller.View(), Is.InstanceOf<ViewResult>());
+
+            Assert.That(controller.DeleteNegotiationsRequests(""), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.BuyerDossierNoSelectedNegotiationRoundsMessage.Value }));
+
+            var result = (ContentResult)controller.DeleteNegotiationsRequests("NR-1,NR-2");
+            StringAssert.Contains("/Tendering/BuyerWorkArea/RefreshFullDetail", result.Content);
+            Assert.That(controller.Model.SelectedNegotiationsForDeletion.Value.Select(id => id.Value), Is.EqualTo(new[] { "NR-1", "NR-2" }));
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.BuyerDossierSuccessOnNegotiationRoundsDelitionMessage.Value));
+            var grid = new System.IO.StringWriter();
+            ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)controller.ViewData["grdNegotiationsUnderEdition"]).Render(new System.Web.UI.HtmlTextWriter(grid));
+            StringAssert.Contains("Round NR-2", grid.ToString());
+            StringAssert.Contains("grdNegotiationsUnderEdition_chkCheck_1", grid.ToString());
+
+            controller = InRequest(new DisplayNegotiationsSupportController(), new NameValueCollection());
+            controller.Model = new BuyerWorkAreaModel(BuyerWorkAreaInitActionEnum.Index, BuyerWorkAreaPerspectiveEnum.Buyer);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.DisplayNegotiations.DisplayNegotiationsSupport.DeleteNegotiationsRequests",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(controller.DeleteNegotiationsRequests("NR-1"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { MVCControllerBase.InsufficientCreditsMessage }));
+
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/DisplayNegotiationsSupport/View", out status));
+        }
+
+        // The negotiation notices list dialog works on the negotiation notices widget's model: without it, Index closes it; the widget's
+        // full-list action opens it in the web application on the widget's model (its key), which holds no notice (the plain stand-in);
+        // on a widget model holding two notices it lists both, each linking to the negotiation round notice's view; under a credits rule
+        // on Index, an ajax call from a company without the credits is refused with the insufficient-credits message.
+        [Test]
+        public void TheNegotiationNoticesListDialogListsTheWidgetsFullList()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/ListNegotiationNoticesViewSupport/Index", out status));
+
+            string body = WebApplication.Get("Tendering/WidgetNegotiationNotices/ListNegotiationNotices", out status);
+            string key = Regex.Match(body, "__ModelKey=(\\w+)").Groups[1].Value;
+            body = WebApplication.Get("Tendering/ListNegotiationNoticesViewSupport/Index?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"grdNegotiationNoticesGrid\"", body);
+            StringAssert.DoesNotContain("lnkNegotiationRoundNotice_0", body);
+
+            var controller = InRequest(new ListNegotiationNoticesViewSupportController(), new NameValueCollection());
+            controller.Model = new WidgetNegotiationNoticesModel(null, null);
+            foreach (string id in new[] { "NN-1", "NN-2" })
+            {
+                var notice = new AlneDex.Mvc.Community.Tendering.Models.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierQueryResultSetModel();
+                notice.UniqueIdentifier.Value = id;
+                notice.Reference.Value = "Ref " + id;
+                controller.Model.NegotiationNoticesListFull.Value.AddChildNode(new AlneDex.Mvc.Community.Tendering.Models.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierQueryResultSetModelValueNode(notice));
+            }
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+            var html = new System.IO.StringWriter();
+            ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)controller.ViewData["frmMainForm"]).Render(new System.Web.UI.HtmlTextWriter(html));
+            StringAssert.Contains("NegotiationRoundNoticeView/Index", html.ToString());
+            StringAssert.Contains("Ref NN-2", html.ToString());
+            StringAssert.Contains("lnkNegotiationRoundNotice_1", html.ToString());
+
+            controller = InRequest(new ListNegotiationNoticesViewSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            controller.Model = new WidgetNegotiationNoticesModel(null, null);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ListNegotiationNoticesView.ListNegotiationNoticesViewSupport.Index",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(controller.Index(), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { MVCControllerBase.InsufficientCreditsMessage }));
+        }
+
+        // The other document dialog of the request attestation documents works on their model (the attestation documents screen is out
+        // of the build): without it, Create closes it; on it, Create opens its form, and Confirm refuses an empty description (spaces only)
+        // and one another document of the request already has, each with the dialog's own message and nothing added; a new description
+        // goes to the business-line Tendering service's AddOtherDocumentToRequest, whose plain stand-in creates no attestation (the dialog
+        // reports it and stays, nothing added); under a credits rule on Confirm, a company without the credits is refused.
+        [Test]
+        public void AnOtherDocumentNeedsANewDescription()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/AddOtherDocumentTypeSupport/Create", out status));
+
+            var controller = InRequest(new AddOtherDocumentTypeSupportController(), new NameValueCollection());
+            controller.Model = new RequestAttestationDocumentsModel(RequestAttestationDocumentsInitActionEnum.Index, RequestAttestationDocumentsPerspectiveEnum.Update);
+            var other = new RequiredOtherDocumentModel();
+            other.Id.Value = 3;
+            other.Description.Value = "Sworn translation";
+            controller.Model.OtherDocumentsList.AddValueItem(new RequiredOtherDocumentModelValueNode(other));
+            var opened = (ViewResult)controller.Create();
+            Assert.That(opened.ViewData["frmMainForm"], Is.InstanceOf<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm>());
+            Assert.That(new Fenlalio.CommonLibrary.MvcLib.ViewEngine.ClassViewEngine().FindView(controller.ControllerContext, opened.ViewName, null, false).View, Is.Not.Null);
+
+            Assert.That(controller.ConfirmNewDocument(new FormCollection { { "txttxtDescription", "   " } }), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.AddOtherDocumentTypeDescriptionIsEmpty.Value }));
+
+            var duplicate = InRequest(new AddOtherDocumentTypeSupportController(), new NameValueCollection());
+            duplicate.Model = controller.Model;
+            Assert.That(duplicate.ConfirmNewDocument(new FormCollection { { "txttxtDescription", " Sworn translation " } }), Is.InstanceOf<EmptyResult>());
+            Assert.That(duplicate.Messages, Is.EqualTo(new[] { AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.AddOtherDocumentTypeAnotherDocumentExistsWithTheSameDescription.Value }));
+            Assert.That(duplicate.Model.DocumentToAddDescription.Value, Is.EqualTo("Sworn translation"));
+
+            var added = InRequest(new AddOtherDocumentTypeSupportController(), new NameValueCollection());
+            added.Model = controller.Model;
+            Assert.That(added.ConfirmNewDocument(new FormCollection { { "txttxtDescription", "Insurance policy" } }), Is.InstanceOf<EmptyResult>());
+            Assert.That(added.Model.OtherDocumentsList.Value.Count(), Is.EqualTo(1));
+
+            var refused = InRequest(new AddOtherDocumentTypeSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            refused.Model = controller.Model;
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.AddOtherDocumentType.AddOtherDocumentTypeSupport.ConfirmNewDocument",
+                CreditManagementHelper.CompanyCredits(refused.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(refused.ConfirmNewDocument(new FormCollection { { "txttxtDescription", "Insurance policy" } }), Is.InstanceOf<EmptyResult>());
+            Assert.That(refused.Messages, Is.EqualTo(new[] { MVCControllerBase.InsufficientCreditsMessage }));
+        }
+
         // The dialog on an award with an e-auction not finished works on the award edit's model (its screen is out of the build): without
         // it, it closes; on it, it opens, and Confirm closes it and has the award edit go on creating the award.
         [Test]
