@@ -7,9 +7,7 @@ using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Community.SupportData.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using AlneDex.Mvc.Marketplace.Tendering.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ConsoleSupport;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 

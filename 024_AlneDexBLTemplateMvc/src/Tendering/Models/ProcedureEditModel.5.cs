@@ -14,12 +14,9 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Services.Marketplace.Contracts.DataStructures;
 using AlneDex.Services.Community.Contracts.Caching;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Structures;
-using AlneDex.Mvc.Marketplace.Logistics.Models;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models

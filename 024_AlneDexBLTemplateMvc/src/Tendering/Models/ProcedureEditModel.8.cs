@@ -3,7 +3,6 @@ using AlneDex.DataSheetManager.DataSheet.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.VectorNodes;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using System.ComponentModel.DataAnnotations;
@@ -46,9 +45,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
             // Read-only dates are never forced, even when flagged as required.
             foreach (var scheduleDateItem in this.CurrentRequest.Value.Schedule.Value.ChildNodes)
                 {
-                    if (scheduleDateItem.Value.Editable.Value)
+                    if (scheduleDateItem.Value.Editable.Value == true)
                     {
-                        if (scheduleDateItem.Value.Required.Value)
+                        if (scheduleDateItem.Value.Required.Value == true)
                         {
                             scheduleDateItem.Value.SelectedDateTime.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                         }
@@ -63,9 +62,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
                 // dates.
                 foreach (var amendmentScheduleDateItem in this.CurrentAmendment.Value.Schedule.Value.ChildNodes)
                 {
-                    if (amendmentScheduleDateItem.Value.Editable.Value)
+                    if (amendmentScheduleDateItem.Value.Editable.Value == true)
                     {
-                        if (amendmentScheduleDateItem.Value.Required.Value)
+                        if (amendmentScheduleDateItem.Value.Required.Value == true)
                         {
                             amendmentScheduleDateItem.Value.SelectedDateTime.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => true);
                         }

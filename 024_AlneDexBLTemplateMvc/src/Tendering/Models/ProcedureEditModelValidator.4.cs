@@ -11,25 +11,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
     using AlneDex.Mvc.Marketplace;
     using AlneDex.Mvc.Marketplace.Eauctions.Models;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-    using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Indicators;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Indicators;
     using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-    using AlneDex.Mvc.ProcurementProcedureProfile.Engine.Models.ProcedureProfileInstance.Display;
-    using AlneDex.Mvc.Community.Models.BundleAdministration;
     using Fenlalio.Translator.Services.Contracts.Translation;
-    using Fenlalio.Translator.Services.Contracts.Translation.Requests;
-    using Fenlalio.ReferenceData.Services.Contracts.ReferenceData.Requests;
     using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
-    using Fenlalio.CommonLibrary.MvcBase.BasicModelBuildingControls;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.ProcessAnnotations;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Constants.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Register.Requests;
-    using Fenlalio.CommonLibrary.Services.Contracts.Register;
 
     /// <summary>
     /// Class that defines each rule.

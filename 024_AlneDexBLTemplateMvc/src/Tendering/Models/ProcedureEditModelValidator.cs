@@ -7,8 +7,6 @@ using AlneDex.ProcurementProcedureProfile.Engine.Model;
 
 using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcUtils.Errors;
-using Fenlalio.CommonLibrary.MvcUtils.Models.ModelCallback;
 using Fenlalio.CommonLibrary.Services.Contracts.Tools;
 using AlneDex.Services.Marketplace.Contracts;
 

@@ -1,19 +1,10 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DataWrappers;
-using Fenlalio.CommonLibrary.DataWrappers.DataCategories;
-using Fenlalio.CommonLibrary.DataWrappers.DataCategories.DataGroups;
-using Fenlalio.CommonLibrary.DataWrappers.Enums;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
-using Fenlalio.CommonLibrary.EntitiesBase.TypedWrappers;
-using Fenlalio.CommonLibrary.EntitiesBase.Common.BaseDetails;
-using Fenlalio.CommonLibrary.EntitiesBase.Common.Contracts;
-using Fenlalio.CommonLibrary.EntitiesBase.Identity.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Security.Common;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 {

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcBase.Common.SearchManager;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Workflow.Models;
@@ -17,14 +16,7 @@ using AlneDex.Mvc.Marketplace.Office.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionsCommon;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.UseCase;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.CollectionsCommon;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Polymorphic;
 using AlneDex.Mvc.Marketplace.Operations.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Manager;
-using Fenlalio.CommonLibrary.MvcLib.UseCase;
-using Fenlalio.ReferenceData.Mvc.Core.Models.Flow;
 ///<summary>
 /// 'ProcedureEditModel' design-time helper class for partial classes. 
 ///</summary>

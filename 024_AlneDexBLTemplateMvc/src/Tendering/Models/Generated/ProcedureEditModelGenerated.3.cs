@@ -7,12 +7,7 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MetaModels;
  
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.MetaModel; 
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.QueriesResultSetElements; 
-using AlneDex.ProcurementProcedureProfile.MetaModel.BusinessEntities.QueryResultSetElements; 
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.BusinessEntities; 
 using AlneDex.Services.Marketplace.Contracts; 
-using Fenlalio.CommonLibrary.MvcBase.BusinessEntities.MetaModel; 
 
 // This is a partial class to enable updates to the view model manually, if required
 

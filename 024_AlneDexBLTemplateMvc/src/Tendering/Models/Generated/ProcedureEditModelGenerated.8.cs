@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ReferenceData.Mvc.Client.Models;
-using AlneDex.BLTemplate.Mvc.Framework;
 using AlneDex.BusinessItemLibrary.MVC.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness.Mvc.Models;

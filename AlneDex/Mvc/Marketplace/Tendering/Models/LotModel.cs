@@ -33,6 +33,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(LotNumber);
             LotAssessmentState = new LotAssessmentStateEnumValueNode();
             AddChildNode(LotAssessmentState);
+            BasePrice = new DecimalValueNode();
+            AddChildNode(BasePrice);
+            MinPrice = new DecimalValueNode();
+            AddChildNode(MinPrice);
         }
 
         public StringValueNode Identifier { get; set; }
@@ -59,10 +63,31 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         public LotAssessmentStateEnumValueNode LotAssessmentState { get; set; }
 
+        // The lot's base and minimum prices (a procedure request's lots).
+        public DecimalValueNode BasePrice { get; set; }
+
+        public DecimalValueNode MinPrice { get; set; }
+
         // A lot that does not inherit its category must have one of its own: the category node is required then.
         public void UpdateCategorizationIsRequired()
         {
             VirtualCategory.IsRequiredAttribute = new DelegateValueWrapper<bool>(() => IsCategoryInherited.Value != true);
+        }
+
+        // Takes the lot's refreshed prices.
+        public void UpdateLot(AlneDex.Services.Marketplace.Contracts.Tendering.LotRefreshDataContract lot)
+        {
+            BasePrice.Value = lot.BasePrice;
+            MinPrice.Value = lot.MinPrice;
+        }
+
+        // The lot as the JS math engine reads it: its identifier and its prices, a missing price as 0.
+        public AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine.JsonModels.LotJsonModel GetJsonModel(AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine.JsMathEngine engine)
+        {
+            var lot = new AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine.JsonModels.LotJsonModel { Identifier = Identifier.Value };
+            lot.BasePrice.Value = BasePrice.Value.GetValueOrDefault();
+            lot.MinimumPrice.Value = MinPrice.Value.GetValueOrDefault();
+            return lot;
         }
     }
 }

@@ -14,6 +14,30 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(Id = new Int64ValueNode());
             AddChildNode(UniqueIdentifier = new StringValueNode());
             AddChildNode(PPI = new StringValueNode());
+            AddChildNode(TimeZoneCode = new StringValueNode());
+            AddChildNode(TypeOfContractCode = new StringValueNode());
+            AddChildNode(JustificationTypeOfContractCode = new StringValueNode());
+            AddChildNode(OnlyPublicity = new BooleanValueNode());
+            AddChildNode(AwardedCompanyCode = new StringValueNode());
+            AddChildNode(RenewableContract = new BooleanValueNode());
+            AddChildNode(DueDateRenewingContract = new DateTimeValueNode());
+            AddChildNode(DefineLots = new BooleanValueNode());
+            AddChildNode(Lots = new LotModelValueNodeCollectionValueNode());
+            AddChildNode(PriceBoundariesPerLot = new BooleanValueNode());
+            AddChildNode(DefineBasePrice = new BooleanValueNode());
+            AddChildNode(BasePrice = new DecimalValueNode());
+            AddChildNode(DefineMinimumPrice = new BooleanValueNode());
+            AddChildNode(MinPrice = new DecimalValueNode());
+            AddChildNode(UsePriceListValues = new BooleanValueNode());
+            AddChildNode(LimitRepliesToSmallCompanies = new BooleanValueNode());
+            AddChildNode(LimitRepliesToSmallCompaniesByLot = new BooleanValueNode());
+            AddChildNode(AllowAuctionInfo = new BooleanValueNode());
+            AddChildNode(AuctionPublishingDate = new DateTimeValueNode());
+            AddChildNode(AuctionStartDateTime = new DateTimeValueNode());
+            AddChildNode(AuctionEndDateTime = new DateTimeValueNode());
+            AddChildNode(Schedule = new RequestDateModelValueNodeCollectionValueNode());
+            AddChildNode(SIIFIntegration = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode());
+            AddChildNode(FinancialSettings = new FinancialSettingsModelValueNode());
         }
 
         public Int64ValueNode Id { get; set; }
@@ -22,5 +46,57 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public StringValueNode UniqueIdentifier { get; set; }
 
         public StringValueNode PPI { get; set; }
+
+        // The amended settings of the request as the procedure edit reads them (its amendment perspective): time zone, type of contract and
+        // its justification, publicity only and the awarded company, a renewable contract's due date, its lots and their prices, the
+        // small companies limits, its auction's dates and its schedule.
+        public StringValueNode TimeZoneCode { get; set; }
+
+        public StringValueNode TypeOfContractCode { get; set; }
+
+        public StringValueNode JustificationTypeOfContractCode { get; set; }
+
+        public BooleanValueNode OnlyPublicity { get; set; }
+
+        public StringValueNode AwardedCompanyCode { get; set; }
+
+        public BooleanValueNode RenewableContract { get; set; }
+
+        public DateTimeValueNode DueDateRenewingContract { get; set; }
+
+        public BooleanValueNode DefineLots { get; set; }
+
+        public LotModelValueNodeCollectionValueNode Lots { get; set; }
+
+        public BooleanValueNode PriceBoundariesPerLot { get; set; }
+
+        public BooleanValueNode DefineBasePrice { get; set; }
+
+        public DecimalValueNode BasePrice { get; set; }
+
+        public BooleanValueNode DefineMinimumPrice { get; set; }
+
+        public DecimalValueNode MinPrice { get; set; }
+
+        public BooleanValueNode UsePriceListValues { get; set; }
+
+        public BooleanValueNode LimitRepliesToSmallCompanies { get; set; }
+
+        public BooleanValueNode LimitRepliesToSmallCompaniesByLot { get; set; }
+
+        public BooleanValueNode AllowAuctionInfo { get; set; }
+
+        public DateTimeValueNode AuctionPublishingDate { get; set; }
+
+        public DateTimeValueNode AuctionStartDateTime { get; set; }
+
+        public DateTimeValueNode AuctionEndDateTime { get; set; }
+
+        public RequestDateModelValueNodeCollectionValueNode Schedule { get; set; }
+
+        // Its SIIF integration data and its financial settings.
+        public AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode SIIFIntegration { get; set; }
+
+        public FinancialSettingsModelValueNode FinancialSettings { get; set; }
     }
 }

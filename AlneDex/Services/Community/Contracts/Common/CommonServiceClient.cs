@@ -441,5 +441,23 @@ namespace AlneDex.Services.Community.Contracts.Common
                 Channel.AfterRequest("Community.Common.CUDExternalIntegrationIdentifier", request);
             }
         }
+
+        public GetLocationsByUniqueIdentifiersResponseMessage GetLocationsByUniqueIdentifiers(GetLocationsByUniqueIdentifiersRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Common.GetLocationsByUniqueIdentifiers", request);
+                return Channel.Service.GetLocationsByUniqueIdentifiers(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Common.GetLocationsByUniqueIdentifiers", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Common.GetLocationsByUniqueIdentifiers", request);
+            }
+        }
     }
 }

@@ -49,6 +49,9 @@ namespace AlneDex.Services.Community.Contracts.Common
         InitLocationEditModelResponseMessage InitLocationEditModel(InitLocationEditModelRequestMessage request);
 
         [OperationContract]
+        GetLocationsByUniqueIdentifiersResponseMessage GetLocationsByUniqueIdentifiers(GetLocationsByUniqueIdentifiersRequestMessage request);
+
+        [OperationContract]
         InitFileBaseConfigurationsEditModelResponseMessage InitFileBaseConfigurationsEditModel(InitFileBaseConfigurationsEditModelRequestMessage request);
 
         [OperationContract]

@@ -9,5 +9,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class LotSimpleViewDataContract
     {
+        // The lot's identifier and name (the procedure edit adds the lot its lot dialog created).
+        [DataMember]
+        public string Identifier { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
     }
 }

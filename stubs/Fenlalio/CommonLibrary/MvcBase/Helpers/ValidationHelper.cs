@@ -11,15 +11,17 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
     public static class ValidationHelper
     {
         // The message shown is the translated one when given, else the default text.
+        // A label may name the field the message is of (a date rule's own message); it is shown when no message is given.
         public static void AddValidationErrorMessage(INode node, ValidationMessagesTypeEnum type, string message,
-            string defaultMessage = null, string detail = null, string field = null, string sentenceCode = null, List<object> values = null)
+            string defaultMessage = null, string detail = null, string field = null, string sentenceCode = null, List<object> values = null,
+            string label = null)
         {
             node.ValidationMessages.Add(new ValidationMessage
             {
                 Type = type,
                 // A dialog's message: the node named first, the text shown after it. So too a message given as the node's path
                 // (a dotted name without spaces, "node.CurrentSkin.Value.Code", as the generated validators name it) with its text.
-                Message = (type == ValidationMessagesTypeEnum.UserDialog || type == ValidationMessagesTypeEnum.UserDialogMessage || IsNodePath(message)) && defaultMessage != null ? defaultMessage : message ?? defaultMessage,
+                Message = (type == ValidationMessagesTypeEnum.UserDialog || type == ValidationMessagesTypeEnum.UserDialogMessage || IsNodePath(message)) && defaultMessage != null ? defaultMessage : message ?? defaultMessage ?? label,
                 SentenceCode = sentenceCode,
                 NodeName = node.NodeId?.Name
             });

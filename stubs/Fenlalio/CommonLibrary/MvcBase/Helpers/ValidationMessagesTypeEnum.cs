@@ -128,5 +128,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         User_passworddoesn_0027t_comply_with_security_policy = ConfirmationOverride1 + 1,
         // The message of a required field left empty (the buyer dossier's team change dialog, with no team chosen).
         RequiredFieldErrorMessage,
+        // The messages of a request's schedule broken against its step's date rules (the procedure edit's validator): a number
+        // of working days out of its range, a holiday, an hour outside the working hours, a date in the past or the future; and
+        // a content that is not valid (its e-auction checks).
+        PropertyOperationWorkingDaysRange,
+        DateIsHoliday,
+        TimeOutsideOfWorkingHours,
+        DateIsInThePast,
+        DateIsInTheFuture,
+        Content,
     }
 }

@@ -68,6 +68,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         // Rules are not switched off one by one here: a rule runs when its node is validated.
         public static bool ShouldValidateNodeRule(INode node, string ruleName) => ShouldValidateNode(node);
 
+        // A rule named by a model's validation business rule enum (the procedure edit's), as by its name.
+        public static bool ShouldValidateNodeRule(INode node, System.Enum rule) => ShouldValidateNodeRule(node, rule.ToString());
+
         public void Dispose()
         {
             if (current == this)

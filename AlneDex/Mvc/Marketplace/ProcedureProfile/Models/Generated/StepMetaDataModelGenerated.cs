@@ -17,6 +17,11 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated
             AddChildNode(ProfileVersion);
             DocUniqueName = new StringValueNode();
             AddChildNode(DocUniqueName);
+            AddChildNode(WorkdaysDefaultTime = new StringValueNode());
+            AddChildNode(WorkdaysStartTime = new StringValueNode());
+            AddChildNode(WorkdaysEndTime = new StringValueNode());
+            AddChildNode(WorkdaysEnum = new WorkingDaysValueNode());
+            AddChildNode(ExecuteSpecificDateRulesOverSpecificTarget = new ExecuteSpecificDateRulesOverSpecificTargetValueNode());
         }
 
         public StringValueNode ProfileName { get; set; }
@@ -25,5 +30,16 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated
 
         // The unique name of the procedure document the step works on.
         public StringValueNode DocUniqueName { get; set; }
+
+        // The step's working hours (HH:mm) and days, and whose country's holidays its date rules count.
+        public StringValueNode WorkdaysDefaultTime { get; set; }
+
+        public StringValueNode WorkdaysStartTime { get; set; }
+
+        public StringValueNode WorkdaysEndTime { get; set; }
+
+        public WorkingDaysValueNode WorkdaysEnum { get; set; }
+
+        public ExecuteSpecificDateRulesOverSpecificTargetValueNode ExecuteSpecificDateRulesOverSpecificTarget { get; set; }
     }
 }

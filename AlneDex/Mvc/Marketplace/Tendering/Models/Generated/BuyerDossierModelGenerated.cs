@@ -77,6 +77,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(PPI);
             GeneralMessageBoxId = new Int64ValueNode();
             AddChildNode(GeneralMessageBoxId);
+            AddChildNode(OnlyPublicity = new BooleanValueNode());
+            AddChildNode(AwardedCompanyCode = new StringValueNode());
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -157,5 +159,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // The id of the dossier's message box of general messages (the buyer messages widget's "see more" opens it).
         public Int64ValueNode GeneralMessageBoxId { get; set; }
+
+        // Whether the dossier is for publicity only, and then the company awarded (the procedure edit's dossier dialog asks it).
+        public BooleanValueNode OnlyPublicity { get; set; }
+
+        public StringValueNode AwardedCompanyCode { get; set; }
     }
 }

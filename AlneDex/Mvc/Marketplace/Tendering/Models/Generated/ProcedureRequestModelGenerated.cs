@@ -29,6 +29,24 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(DueDateForReceivingClarifications = new DateTimeValueNode());
             AddChildNode(DueDateForReceivingReplies = new DateTimeValueNode());
             AddChildNode(OpeningRepliesDate = new DateTimeValueNode());
+            AddChildNode(IsPublic = new BooleanValueNode());
+            AddChildNode(CopiedFrom = new StringValueNode());
+            AddChildNode(AnnouncementId = new StringValueNode());
+            AddChildNode(ProcedureCountryCode = new StringValueNode());
+            AddChildNode(TimeZoneCode = new StringValueNode());
+            AddChildNode(NationalOfficialPlatformOriginated = new BooleanValueNode());
+            AddChildNode(DefineLots = new BooleanValueNode());
+            AddChildNode(PriceBoundariesPerLot = new BooleanValueNode());
+            AddChildNode(DefineBasePrice = new BooleanValueNode());
+            AddChildNode(BasePrice = new DecimalValueNode());
+            AddChildNode(DefineMinimumPrice = new BooleanValueNode());
+            AddChildNode(MinPrice = new DecimalValueNode());
+            AddChildNode(UsePriceListValues = new BooleanValueNode());
+            AddChildNode(LimitRepliesToSmallCompanies = new BooleanValueNode());
+            AddChildNode(LimitRepliesToSmallCompaniesByLot = new BooleanValueNode());
+            AddChildNode(Schedule = new RequestDateModelValueNodeCollectionValueNode());
+            AddChildNode(SIIFIntegration = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode());
+            AddChildNode(FinancialSettings = new FinancialSettingsModelValueNode());
         }
 
         // The reason the buyer gives for canceling the request.
@@ -67,5 +85,45 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public DateTimeValueNode DueDateForReceivingReplies { get; set; }
 
         public DateTimeValueNode OpeningRepliesDate { get; set; }
+
+        // The request's settings as its edit screen (part 024's procedure edit) reads them: public or not, the request it was copied from, its
+        // announcement, country and time zone; its lots and their prices (base and minimum, per lot or not, from the price list); the
+        // small companies limits; its schedule (the dates its step's rules check).
+        public BooleanValueNode IsPublic { get; set; }
+
+        public StringValueNode CopiedFrom { get; set; }
+
+        public StringValueNode AnnouncementId { get; set; }
+
+        public StringValueNode ProcedureCountryCode { get; set; }
+
+        public StringValueNode TimeZoneCode { get; set; }
+
+        public BooleanValueNode NationalOfficialPlatformOriginated { get; set; }
+
+        public BooleanValueNode DefineLots { get; set; }
+
+        public BooleanValueNode PriceBoundariesPerLot { get; set; }
+
+        public BooleanValueNode DefineBasePrice { get; set; }
+
+        public DecimalValueNode BasePrice { get; set; }
+
+        public BooleanValueNode DefineMinimumPrice { get; set; }
+
+        public DecimalValueNode MinPrice { get; set; }
+
+        public BooleanValueNode UsePriceListValues { get; set; }
+
+        public BooleanValueNode LimitRepliesToSmallCompanies { get; set; }
+
+        public BooleanValueNode LimitRepliesToSmallCompaniesByLot { get; set; }
+
+        public RequestDateModelValueNodeCollectionValueNode Schedule { get; set; }
+
+        // Its SIIF integration data and its financial settings.
+        public AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode SIIFIntegration { get; set; }
+
+        public FinancialSettingsModelValueNode FinancialSettings { get; set; }
     }
 }

@@ -265,5 +265,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         UIComposing = TextProcessingExtra + 15,
         // The scope of the system's messages (part 024's related dossier selection: its confirmation before replacing the dossier's texts).
         SystemMessage = TextProcessingExtra + 16,
+        // The scope of a screen's client element sentences (part 024's procedure edit validator: its e-auction lot checks).
+        ScreenClientElement = TextProcessingExtra + 17,
     }
 }

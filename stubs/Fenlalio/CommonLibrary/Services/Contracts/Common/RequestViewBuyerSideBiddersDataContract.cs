@@ -1,9 +1,9 @@
-// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.ProcedureProfile.RequestViewBuyerSideBiddersDataContract.
-namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
+// Stand-in for the maker's framework: which bidders of a request a buyer's view lists (the framework's common choice, as the
+// procedure edit's model offers it, and part 025's init answer of the procedure edit holds it).
+namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 {
     using System.Runtime.Serialization;
 
-    /// <summary>The request view buyer side bidders data contract values.</summary>
     [DataContract]
     public enum RequestViewBuyerSideBiddersDataContract
     {

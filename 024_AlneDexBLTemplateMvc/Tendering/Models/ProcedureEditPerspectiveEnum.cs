@@ -1,0 +1,14 @@
+// Stand-in for the product's own generated code (not in the first commit): the perspectives of the ProcedureEdit screen,
+// as its generated model and controllers name them (the model's getter reports Default for an unset one).
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    public enum ProcedureEditPerspectiveEnum
+    {
+        Default,
+        DefaultPerspective,
+        Main,
+        UpdateProcedure,
+        ViewProcedure,
+        AmendmentRequest
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for the product's own code: a value node holding the type of an e-auction request.
+namespace AlneDex.Mvc.Marketplace.Eauctions.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using AlneDex.Services.Marketplace.Contracts.Eauctions;
+
+    [Serializable]
+    public class EAuctionRequestTypeValueNode : EnumValueNodeBase<EAuctionRequestTypeDataContract>
+    {
+        public EAuctionRequestTypeValueNode()
+        {
+        }
+
+        public EAuctionRequestTypeValueNode(EAuctionRequestTypeDataContract? value)
+            : base(value)
+        {
+        }
+    }
+}

@@ -1,0 +1,106 @@
+// Stand-in for the product's own code: the SIIF integration data of a procedure request or amendment (the national financial
+// system's), as part 024's procedure edit model reads and validates them.
+namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public class SIIFIntegrationModel : MVCEntityModelBase
+    {
+        public SIIFIntegrationModel()
+        {
+            AddChildNode(ExpenseType = new ExpenseTypeEnumValueNode());
+            AddChildNode(BudgetOrigin = new BudgetOriginEnumValueNode());
+            AddChildNode(AgreementPointCode = new StringValueNode());
+            AddChildNode(AgreementPillarCode = new StringValueNode());
+            AddChildNode(GeneralNationalBudget = new DecimalValueNode());
+            AddChildNode(GeneralRoyaltySystem = new DecimalValueNode());
+            AddChildNode(GeneralSystemOfParticipations = new DecimalValueNode());
+            AddChildNode(OwnResources = new DecimalValueNode());
+            AddChildNode(OwnResourcesAGRI = new DecimalValueNode());
+            AddChildNode(CreditResources = new DecimalValueNode());
+            AddChildNode(ComprehensiveEarlyChildhoodCareCheck = new BooleanValueNode());
+            AddChildNode(CreditResourcesCheck = new BooleanValueNode());
+            AddChildNode(CultureCheck = new BooleanValueNode());
+            AddChildNode(DrinkingWaterAndBasicSanitationCheck = new BooleanValueNode());
+            AddChildNode(GeneralNationalBudgetCheck = new BooleanValueNode());
+            AddChildNode(GeneralPurposeFreeInvestmentCheck = new BooleanValueNode());
+            AddChildNode(GeneralPurposeParticipationCheck = new BooleanValueNode());
+            AddChildNode(GeneralPurposeUnrestrictedCategoriesCheck = new BooleanValueNode());
+            AddChildNode(GeneralRoyaltySystemCheck = new BooleanValueNode());
+            AddChildNode(GeneralSystemOfParticipationsCheck = new BooleanValueNode());
+            AddChildNode(IndigenousReservesCheck = new BooleanValueNode());
+            AddChildNode(MunicipalitiesBanksMagdalenaRiverCheck = new BooleanValueNode());
+            AddChildNode(OwnResourcesAGRICheck = new BooleanValueNode());
+            AddChildNode(OwnResourcesCheck = new BooleanValueNode());
+            AddChildNode(ParticipationForEducationCheck = new BooleanValueNode());
+            AddChildNode(ParticipationForHealthCheck = new BooleanValueNode());
+            AddChildNode(SchoolFeedingProgramsCheck = new BooleanValueNode());
+            AddChildNode(SpecialAllocationsCheck = new BooleanValueNode());
+            AddChildNode(SportsAndRecreationCheck = new BooleanValueNode());
+        }
+
+        // The expense type and the budget origin, and the framework agreement's point and pillar (their codes).
+        public ExpenseTypeEnumValueNode ExpenseType { get; set; }
+
+        public BudgetOriginEnumValueNode BudgetOrigin { get; set; }
+
+        public StringValueNode AgreementPointCode { get; set; }
+
+        public StringValueNode AgreementPillarCode { get; set; }
+
+        // The amounts of each budget source.
+        public DecimalValueNode GeneralNationalBudget { get; set; }
+
+        public DecimalValueNode GeneralRoyaltySystem { get; set; }
+
+        public DecimalValueNode GeneralSystemOfParticipations { get; set; }
+
+        public DecimalValueNode OwnResources { get; set; }
+
+        public DecimalValueNode OwnResourcesAGRI { get; set; }
+
+        public DecimalValueNode CreditResources { get; set; }
+
+        // Whether each budget source or special allocation is chosen.
+        public BooleanValueNode ComprehensiveEarlyChildhoodCareCheck { get; set; }
+
+        public BooleanValueNode CreditResourcesCheck { get; set; }
+
+        public BooleanValueNode CultureCheck { get; set; }
+
+        public BooleanValueNode DrinkingWaterAndBasicSanitationCheck { get; set; }
+
+        public BooleanValueNode GeneralNationalBudgetCheck { get; set; }
+
+        public BooleanValueNode GeneralPurposeFreeInvestmentCheck { get; set; }
+
+        public BooleanValueNode GeneralPurposeParticipationCheck { get; set; }
+
+        public BooleanValueNode GeneralPurposeUnrestrictedCategoriesCheck { get; set; }
+
+        public BooleanValueNode GeneralRoyaltySystemCheck { get; set; }
+
+        public BooleanValueNode GeneralSystemOfParticipationsCheck { get; set; }
+
+        public BooleanValueNode IndigenousReservesCheck { get; set; }
+
+        public BooleanValueNode MunicipalitiesBanksMagdalenaRiverCheck { get; set; }
+
+        public BooleanValueNode OwnResourcesAGRICheck { get; set; }
+
+        public BooleanValueNode OwnResourcesCheck { get; set; }
+
+        public BooleanValueNode ParticipationForEducationCheck { get; set; }
+
+        public BooleanValueNode ParticipationForHealthCheck { get; set; }
+
+        public BooleanValueNode SchoolFeedingProgramsCheck { get; set; }
+
+        public BooleanValueNode SpecialAllocationsCheck { get; set; }
+
+        public BooleanValueNode SportsAndRecreationCheck { get; set; }
+    }
+}

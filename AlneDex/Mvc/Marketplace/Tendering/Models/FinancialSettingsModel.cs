@@ -1,0 +1,23 @@
+// Stand-in for the product's own code: the financial settings of a procedure request or amendment (its advance payments), as part
+// 024's procedure edit model reads them.
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public class FinancialSettingsModel : MVCEntityModelBase
+    {
+        public FinancialSettingsModel()
+        {
+            AddChildNode(AdvancePayments = new BooleanValueNode());
+            AddChildNode(AdvancePaymentsPercentage = new DecimalValueNode());
+        }
+
+        // Whether advance payments are made, and their percentage of the price.
+        public BooleanValueNode AdvancePayments { get; set; }
+
+        public DecimalValueNode AdvancePaymentsPercentage { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for the product's own code: the data of a procedure request, as part 024's procedure edit model holds it.
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public class RequestDataModel : MVCEntityModelBase
+    {
+        public RequestDataModel()
+        {
+            AddChildNode(DataSheetSelection = new AlneDex.Mvc.Marketplace.DataSheet.Models.DataSheetSelectionModel());
+        }
+
+        // The data sheet selected for the request (the e-auction's questionnaire).
+        public AlneDex.Mvc.Marketplace.DataSheet.Models.DataSheetSelectionModel DataSheetSelection { get; set; }
+    }
+}

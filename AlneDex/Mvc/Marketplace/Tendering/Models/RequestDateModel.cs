@@ -1,0 +1,50 @@
+// Stand-in for the product's own code: a date of a procedure request, as part 024's procedure edit model holds it.
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.MvcBase.Common.Models;
+
+    [Serializable]
+    public class RequestDateModel : MVCEntityModelBase
+    {
+        public RequestDateModel()
+        {
+            Type = new DateTypeValueNode();
+            AddChildNode(Type);
+            Label = new StringValueNode();
+            AddChildNode(Label);
+            SelectedDateTime = new DateTimeValueNode();
+            AddChildNode(SelectedDateTime);
+            RequestUniqueName = new StringValueNode();
+            AddChildNode(RequestUniqueName);
+            OpeningEnvelopeIndex = new Int32ValueNode();
+            AddChildNode(OpeningEnvelopeIndex);
+            AddChildNode(Editable = new BooleanValueNode());
+            AddChildNode(Required = new BooleanValueNode());
+            AddChildNode(Rules = new DateRuleModelValueNodeCollectionValueNode());
+        }
+
+        // The kind of date (publication, proposals deadline ...), as the date rules target it.
+        public DateTypeValueNode Type { get; set; }
+
+        // Its label, as the validation messages name the date.
+        public StringValueNode Label { get; set; }
+
+        // The date and time chosen.
+        public DateTimeValueNode SelectedDateTime { get; set; }
+
+        // The request step it belongs to, and the opening envelope it is of (none for the other dates).
+        public StringValueNode RequestUniqueName { get; set; }
+
+        public Int32ValueNode OpeningEnvelopeIndex { get; set; }
+
+        // Whether the date may be changed and must be given, and the rules it must keep.
+        public BooleanValueNode Editable { get; set; }
+
+        public BooleanValueNode Required { get; set; }
+
+        public DateRuleModelValueNodeCollectionValueNode Rules { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the maker's framework: a list of value nodes holding the type of a business card (the choices of a drop-down).
+namespace Fenlalio.CommonLibrary.MvcBase.Businesscards.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.Services.Contracts.Businesscards;
+
+    [Serializable]
+    public class CardTypeValueNodeCollection : PrimitiveValueNodeCollectionBase<CardTypeValueNode, CardTypeDataContract?>
+    {
+    }
+}

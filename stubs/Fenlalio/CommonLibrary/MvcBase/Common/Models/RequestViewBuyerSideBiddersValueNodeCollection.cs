@@ -1,0 +1,12 @@
+// Stand-in for the maker's framework: a list of value nodes holding which bidders of a request a buyer sees (the choices of a drop-down).
+namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
+
+    [Serializable]
+    public class RequestViewBuyerSideBiddersValueNodeCollection : PrimitiveValueNodeCollectionBase<RequestViewBuyerSideBiddersValueNode, RequestViewBuyerSideBiddersDataContract?>
+    {
+    }
+}
