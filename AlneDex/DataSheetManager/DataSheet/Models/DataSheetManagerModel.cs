@@ -1,5 +1,5 @@
 // Plain stand-in of the missing data sheet manager (the product's questionnaire engine, which no part holds): the model its callers
-// fill before asking it to print a questionnaire (the sheet, its owner, lots, divisions, decimal places, types and currency).
+// fill before asking it to print a questionnaire (the sheet, its owner, lots, divisions, decimal places, types and currency), and the division being edited, which an including screen takes back.
 namespace AlneDex.DataSheetManager.DataSheet.Models
 {
     using System;
@@ -44,6 +44,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             AddChildNode(CurrentCurrency);
             ProcedureRequestUniqueIdentifier = new StringValueNode();
             AddChildNode(ProcedureRequestUniqueIdentifier);
+            AddChildNode(CurrentDivision = new AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemOutlineContainerModelValueNode());
         }
 
         public DataSheetManagerInitActionEnum InitAction { get; private set; }
@@ -77,5 +78,8 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
         public CurrencyRefDataModelValueNode CurrentCurrency { get; set; }
 
         public StringValueNode ProcedureRequestUniqueIdentifier { get; set; }
+
+        // The division of the data sheet being edited, which the including screen takes back.
+        public AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemOutlineContainerModelValueNode CurrentDivision { get; set; }
     }
 }
