@@ -92,6 +92,18 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         GetOpenedOpeningPhasesByRequestIdentifierWithNolockResponseMessage GetOpenedOpeningPhasesByRequestIdentifierWithNolock(GetOpenedOpeningPhasesByRequestIdentifierWithNolockRequestMessage request);
 
         [OperationContract()]
+        RepliesListGetInboxEnvelopesResponseMessage RepliesListGetInboxEnvelopes(RepliesListGetInboxEnvelopesRequestMessage request);
+
+        [OperationContract()]
+        GetReplyAnalysisByReplyUniqueIdentifierResponseMessage GetReplyAnalysisByReplyUniqueIdentifier(GetReplyAnalysisByReplyUniqueIdentifierRequestMessage request);
+
+        [OperationContract()]
+        GetInboxEnvelopesByReplyIdentifierResponseMessage GetInboxEnvelopesByReplyIdentifier(GetInboxEnvelopesByReplyIdentifierRequestMessage request);
+
+        [OperationContract()]
+        BuyerCatalogByPPIResponseMessage BuyerCatalogByPPI(BuyerCatalogByPPIRequestMessage request);
+
+        [OperationContract()]
         CheckIfProcedureReplyIsInvalidByAmendmentResponseMessage CheckIfProcedureReplyIsInvalidByAmendment(CheckIfProcedureReplyIsInvalidByAmendmentRequestMessage request);
 
         [OperationContract()]

@@ -829,5 +829,77 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.NegotiationsUpdateState", request);
             }
         }
+
+        public virtual RepliesListGetInboxEnvelopesResponseMessage RepliesListGetInboxEnvelopes(RepliesListGetInboxEnvelopesRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.RepliesListGetInboxEnvelopes", request);
+                return this.Channel.Service.RepliesListGetInboxEnvelopes(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.RepliesListGetInboxEnvelopes", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.RepliesListGetInboxEnvelopes", request);
+            }
+        }
+
+        public virtual GetReplyAnalysisByReplyUniqueIdentifierResponseMessage GetReplyAnalysisByReplyUniqueIdentifier(GetReplyAnalysisByReplyUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetReplyAnalysisByReplyUniqueIdentifier", request);
+                return this.Channel.Service.GetReplyAnalysisByReplyUniqueIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetReplyAnalysisByReplyUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetReplyAnalysisByReplyUniqueIdentifier", request);
+            }
+        }
+
+        public virtual GetInboxEnvelopesByReplyIdentifierResponseMessage GetInboxEnvelopesByReplyIdentifier(GetInboxEnvelopesByReplyIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetInboxEnvelopesByReplyIdentifier", request);
+                return this.Channel.Service.GetInboxEnvelopesByReplyIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetInboxEnvelopesByReplyIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetInboxEnvelopesByReplyIdentifier", request);
+            }
+        }
+
+        public virtual BuyerCatalogByPPIResponseMessage BuyerCatalogByPPI(BuyerCatalogByPPIRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.BuyerCatalogByPPI", request);
+                return this.Channel.Service.BuyerCatalogByPPI(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.BuyerCatalogByPPI", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.BuyerCatalogByPPI", request);
+            }
+        }
     }
 }

@@ -413,6 +413,46 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain(warning, body);
         }
 
+        // The buyer work area's blocks, as the work area includes them, on a work area model key that is stored nowhere: the awards, the
+        // catalogues (which the marketplace Tendering service's stand-in answers with none) and the negotiation requests open on their
+        // widgets with no row, and the actions menu of a widget with no row is disabled.
+        [Test]
+        public void TheBuyerWorkAreaBlocksOpenOnTheirEmptyWidgets()
+        {
+            HttpStatusCode status;
+            string query = "?buyerDossierModelKey=0123abcd&isContentZone=true";
+            string body = WebApplication.Get("Tendering/BuyerWorkAreaSpecificAreaGrids/AwardsBlock" + query, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.StartsWith("<div id=\"sumAwards\"", body);
+            StringAssert.Contains("<div id=\"cmActionsAwardsContextMenu\" class=\"ContextMenu4 ContextMenuRightAligned\" disabled=\"disabled\">", body);
+
+            body = WebApplication.Get("Tendering/BuyerWorkAreaSpecificAreaGrids/BuyerCatalogBlock" + query, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.StartsWith("<div id=\"sumCatalogsInfo\"", body);
+            StringAssert.Contains("<div id=\"cmCatalogsActionsContextMenu\" class=\"ContextMenu4 ContextMenuRightAligned\" disabled=\"disabled\">", body);
+            StringAssert.DoesNotContain("grdCatalogGrid", body);
+
+            body = WebApplication.Get("Tendering/BuyerWorkAreaSpecificAreaGrids/NegotiationBlock" + query, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.StartsWith("<div id=\"sumNegotiationRequests\"", body);
+            StringAssert.Contains("<div id=\"cmNegotiationsActionsContextMenu\" class=\"ContextMenu4 ContextMenuRightAligned\" disabled=\"disabled\">", body);
+        }
+
+        // A block is written only into the work area's content zone: the negotiation requests block asked outside it, or with no zone
+        // given (which counts as outside), answers nothing.
+        [Test]
+        public void TheNegotiationBlockWritesNothingOutsideTheContentZone()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerWorkAreaSpecificAreaGrids/NegotiationBlock?buyerDossierModelKey=0123abcd&isContentZone=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Is.Empty);
+
+            body = WebApplication.Get("Tendering/BuyerWorkAreaSpecificAreaGrids/NegotiationBlock?buyerDossierModelKey=0123abcd", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            Assert.That(body, Is.Empty);
+        }
+
         private static BuyerCatalogIndexedSearchQueryParametersDataContract CatalogQuery(BuyerCatalogManagementPerspectiveEnum folder)
         {
             var model = new BuyerCatalogManagementModel(BuyerCatalogManagementInitActionEnum.Index, folder);

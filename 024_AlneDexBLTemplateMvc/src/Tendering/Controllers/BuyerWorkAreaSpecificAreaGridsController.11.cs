@@ -57,7 +57,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // An empty grid is hidden rather than rendered without rows.
             if (this.Model.RepliesGridList.Count() <= 0)
             {
-                this._grdRepliesListGrid.IsVisible = false;
+                this._grdRepliesListGrid.IsVisible = (Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper)false;
             }
         }
 
@@ -73,8 +73,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     if (!this.Model.IsNoRepliesCountDownLabelHidden.Value.Value)
                     {
-                        this._divNoRepliesDiv.IsVisible = true;
-                        this._sumWidgetRequestReplies.SeeMore.IsVisible = false;
+                        this._divNoRepliesDiv.IsVisible = (Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper)true;
+                        this._sumWidgetRequestReplies.SeeMore.IsVisible = (Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper)false;
                     }
                 }
             }
@@ -91,7 +91,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 (this.Model.IsNegotiationRequest.Value == null || this.Model.IsNegotiationRequest.Value.Value == false))
             {
 
-                this._btnRepliesGoToPanel.IsVisible = false;
+                this._btnRepliesGoToPanel.IsVisible = (Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper)false;
                 return;
             }
 
@@ -103,7 +103,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             }
             else if (this.Model.IsOpened.Value.Value == false || this.Model.IsOpening.Value.Value == true)
             {
-                this._btnRepliesGoToPanel.IsVisible = true;
+                this._btnRepliesGoToPanel.IsVisible = (Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper)true;
                 // The button is enabled only when at least one reply is in edition; a null reply
                 // list disables it.
                 if (this.Model.RepliesList.Value == null ||

@@ -18,6 +18,7 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Newtonsoft.Json;
 using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages;
 using AlneDex.BLTemplate.Mvc.Helpers;
+using TenderingServiceClient = AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

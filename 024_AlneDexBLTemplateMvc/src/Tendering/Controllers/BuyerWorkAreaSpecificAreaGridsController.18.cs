@@ -72,7 +72,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
 			// Rendering happens only for the content zone, and a null IsContentZone counts as
 			// false.
-			if (Model.IsContentZone ?? false)
+			if (Model.IsContentZone.Value ?? false)
 			{
 				InitializeNegotiationRequestsElement();
 

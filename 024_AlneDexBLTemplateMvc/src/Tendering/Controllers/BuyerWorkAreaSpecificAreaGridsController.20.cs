@@ -38,6 +38,7 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Request;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using TenderingMessages = AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages;
+using ProcedureProfileRuntime = AlneDex.BLTemplate.Mvc.ProcedureProfile.ProcedureProfileRuntime;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -142,15 +142,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				}
 			}
 
-			using (Services.Marketplace.Contracts.Tendering.TenderingServiceClient service = new Services.Marketplace.Contracts.Tendering.TenderingServiceClient())
+			using (AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient service = new AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient())
 			{
 				// Invoke service
-				Services.Marketplace.Contracts.Tendering.BuyerCatalogByPPIRequestMessage requestMessage = new Services.Marketplace.Contracts.Tendering.BuyerCatalogByPPIRequestMessage(CurrentUserContext);
+				AlneDex.Services.Marketplace.Contracts.Tendering.BuyerCatalogByPPIRequestMessage requestMessage = new AlneDex.Services.Marketplace.Contracts.Tendering.BuyerCatalogByPPIRequestMessage(CurrentUserContext);
 				// The request uses the PPI identifier copied above, so the copy must come before
 				// this call.
 				requestMessage.PPI = Model.CurrentPPIUniqueIdentifier;
 
-				Services.Marketplace.Contracts.Tendering.BuyerCatalogByPPIResponseMessage responseMessage = service.BuyerCatalogByPPI(requestMessage);
+				AlneDex.Services.Marketplace.Contracts.Tendering.BuyerCatalogByPPIResponseMessage responseMessage = service.BuyerCatalogByPPI(requestMessage);
 
 				// A null or empty result leaves the grid value as it was, so the grid is not
 				// cleared by this step.

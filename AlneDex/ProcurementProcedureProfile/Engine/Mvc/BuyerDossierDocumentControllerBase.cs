@@ -7,5 +7,29 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
 
     public abstract class BuyerDossierDocumentControllerBase<TModel> : ProcedureDocumentControllerBase<TModel> where TModel : MVCInstanceModelBase, INode
     {
+        // The engine's creation, in the buyer's dossier, of a document of the procedure profile instance (the instance's unique
+        // identifier) from the step the screen is on: an external proposal, an award (with the business request that creates it
+        // from the procedure request), a comparative analysis or a comparative evaluation; the commit request (the business-line
+        // ProcedureProfile service's, filled by the caller) carries the transaction. The engine's steps and documents are not
+        // rebuilt: no document is created, the screen stays as it is.
+        protected System.Web.Mvc.ActionResult CreateExternalProposalForBuyer(object commitRequest, string ppiUniqueIdentifier, string contextUrl, string pageName)
+        {
+            return new System.Web.Mvc.EmptyResult();
+        }
+
+        protected System.Web.Mvc.ActionResult CreateAwardForBuyer(object commitRequest, object businessRequest, string ppiUniqueIdentifier, AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel step, string contextUrl, string pageName)
+        {
+            return new System.Web.Mvc.EmptyResult();
+        }
+
+        protected System.Web.Mvc.ActionResult CreateComparativeAnalysisForBuyer(object commitRequest, string ppiUniqueIdentifier, string contextUrl, string pageName)
+        {
+            return new System.Web.Mvc.EmptyResult();
+        }
+
+        protected System.Web.Mvc.ActionResult CreateComparativeEvaluationForBuyer(object commitRequest, string ppiUniqueIdentifier, string contextUrl, string pageName)
+        {
+            return new System.Web.Mvc.EmptyResult();
+        }
     }
 }

@@ -51,5 +51,7 @@ namespace Fenlalio.CommonLibrary.Common
         [EnumMember] Home = 42,
         // The community screens' web application (part 004's screens, under part 009).
         [EnumMember] CommunityMVC = 43,
+        // The contracts management application (part 024's buyer work area grids open a contract in it).
+        [EnumMember] MDW = 44,
     }
 }

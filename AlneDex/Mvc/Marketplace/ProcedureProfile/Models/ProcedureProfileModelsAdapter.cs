@@ -22,7 +22,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
         }
 
         // The step, as the services take it (none for no model): its profile, the profile's version and its document.
-        public static StepMetaDataDataContract Transform(StepMetaDataModel model)
+        public static StepMetaDataDataContract Transform(this StepMetaDataModel model)
         {
             return model == null ? null : new StepMetaDataDataContract { ProfileName = model.ProfileName.Value, ProfileVersion = model.ProfileVersion.Value, DocUniqueName = model.DocUniqueName.Value };
         }

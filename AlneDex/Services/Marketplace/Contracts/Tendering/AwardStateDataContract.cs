@@ -30,6 +30,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         Editable,
         // An award being edited (the award edit's report details dialog offers its documents' removal then).
         [EnumMember]
-        Edition
+        Edition,
+        // An award awarded or ready to finalize (part 024's buyer work area grids offer its contract then).
+        [EnumMember]
+        Awarded,
+        [EnumMember]
+        ReadyToFinalize
     }
 }

@@ -9,5 +9,17 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class BuyerCatalogByPPIQueryResultSetDataContract
     {
+        // The members part 024's buyer work area grids show (the catalogues widget).
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string CatalogTitle { get; set; }
+
+        [DataMember]
+        public DateTime? StartDate { get; set; }
+
+        [DataMember]
+        public string ActivationState { get; set; }
     }
 }

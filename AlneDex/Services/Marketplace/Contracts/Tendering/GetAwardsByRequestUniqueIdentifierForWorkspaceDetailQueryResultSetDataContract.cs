@@ -9,5 +9,26 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class GetAwardsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetDataContract
     {
+        // The members part 024's buyer work area grids show.
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string StateLabel { get; set; }
+
+        [DataMember]
+        public AwardStateDataContract? BaseState { get; set; }
+
+        [DataMember]
+        public decimal? AwardTotalPrice { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDate { get; set; }
+
+        [DataMember]
+        public DateTime? ApprovedDate { get; set; }
+
+        [DataMember]
+        public DateTime? ConfirmationDate { get; set; }
     }
 }

@@ -9,5 +9,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class GetEvaluationSheetsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetDataContract
     {
+        // The members part 024's buyer work area grids show.
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string BaseState { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDate { get; set; }
+
+        [DataMember]
+        public DateTime? ApprovedDate { get; set; }
     }
 }

@@ -102,6 +102,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         WaitingForModification,
         [EnumMember]
-        Terminated
+        Terminated,
+        // The states part 024's buyer work area grids tell apart (a request approved, accepted or pending).
+        [EnumMember]
+        Approved,
+        [EnumMember]
+        Accepted,
+        [EnumMember]
+        Pending
     }
 }

@@ -9,5 +9,32 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ProcurementContractBuyerDossierWidgetQueryResultSetDataContract
     {
+        // The members part 024's buyer work area grids show.
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string AwardUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string State { get; set; }
+
+        [DataMember]
+        public decimal? ContractValue { get; set; }
+
+        [DataMember]
+        public DateTime? ApprovalDate { get; set; }
+
+        [DataMember]
+        public DateTime? ConfirmationDate { get; set; }
+
+        [DataMember]
+        public bool? WasCeded { get; set; }
     }
 }

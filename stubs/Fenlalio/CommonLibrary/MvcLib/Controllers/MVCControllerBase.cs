@@ -552,6 +552,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             WriteRedirectToAction(writer, areaName, controllerName, actionName, parameters, newWindow);
         }
 
+        // ... in this window (part 024's buyer work area grids hand the user to a contract's edit in the contracts management).
+        protected void WriteRedirectToAction(HtmlTextWriter writer, string applicationName, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments)
+        {
+            WriteRedirectToAction(writer, applicationName, areaName, controllerName, actionName, arguments, false);
+        }
+
         // Whether an action answered nothing of its own (no result, or an empty one).
         protected bool IHttpResponseIsEmptyResult(ActionResult result)
         {

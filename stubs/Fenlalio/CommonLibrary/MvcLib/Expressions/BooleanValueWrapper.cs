@@ -28,8 +28,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 
         public new bool HasValue => Value.HasValue;
 
-        // The generated screens cast a flag worked out by the controller (e.g. ValidateWorkingHours) to a wrapper.
-        public static explicit operator BooleanValueWrapper(bool value) => new BooleanValueWrapper(value);
+        // The generated screens cast a flag worked out by the controller (e.g. ValidateWorkingHours) to a wrapper; the screens' own
+        // code sets a context menu's IsEnabled to a plain flag (part 024's buyer work area grids).
+        public static implicit operator BooleanValueWrapper(bool value) => new BooleanValueWrapper(value);
 
         // The wrapper of the value given.
         public static BooleanValueWrapper FromValue(bool? value) => new BooleanValueWrapper(value);

@@ -33,6 +33,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return GetRetrieveFileURL(documentId, false, false);
         }
 
+        // ... of a document the archive answered with (its identifier as the archive's answer holds it; callers check it is there).
+        public static string GetRetrieveFileURL(long? documentId)
+        {
+            return GetRetrieveFileURL(documentId.Value);
+        }
+
         // The address that shows a file of the archive, from the parameters the archive gave for it (ShowFileURIParameters).
         public static string GetShowFileURL(string parameters)
         {

@@ -120,6 +120,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return url;
         }
 
+        // The query string of the arguments ("?name=value&..."; empty with none), to append to a link built elsewhere (part 024's
+        // buyer work area grids: a contract opened in the contracts management application).
+        public static string CreateUrlArguments(Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments)
+        {
+            string query = string.Empty;
+            if (arguments != null)
+                foreach (var argument in arguments)
+                    query += (query.Length == 0 ? "?" : "&") + HttpUtility.UrlEncode(argument.Name) + "=" + HttpUtility.UrlEncode(Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger.ValueOf(argument.Value));
+            return query;
+        }
+
         // The same under the parameter names the comparative evaluation management's links pass (AreaName: the model key, null
         // for a link to another screen).
         public static string CreateUrl(object AreaName, string AreaNameArgument, string ControllerNameArgument, string ActionNameArgument, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection ArgumentCollection)
@@ -147,10 +158,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return CreateUrl(null, area, controller, action, arguments);
         }
 
-        // The action's URL (no screen's model) with the arguments in its query string, as a quoted script text when asScriptText.
-        public static string CreateUrl(string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, bool asScriptText)
+        // The action's URL (no screen's model) with the arguments (action) in its query string, as a quoted script text when it is
+        // for a script's ajax request (isAjaxRequest), under the parameter names its named callers give (part 024's buyer work area
+        // grids: a reply's analysis link).
+        public static string CreateUrl(string area, string controller, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection action, bool isAjaxRequest)
         {
-            return CreateUrl(null, areaName, controllerName, actionName, arguments, asScriptText);
+            return CreateUrl(null, area, controller, actionName, action, isAjaxRequest);
         }
 
         // The same, as a quoted script text when asScriptText; the messages to pass on to the target page go with the framework's

@@ -111,8 +111,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         // The tag the element renders.
         protected abstract string TagName { get; }
 
-        // The key of the context the element's dynamic children are made in (its id in the page).
-        public string ContextKey => ClientId;
+        // The key of the context the element's dynamic children are made in (its id in the page, unless the screen sets another:
+        // a flat tree bound to the key its data is kept under).
+        public string ContextKey
+        {
+            get { return contextKey ?? ClientId; }
+            set { contextKey = value; }
+        }
+
+        private string contextKey;
 
         // The id the element has in the page.
         public string ClientId

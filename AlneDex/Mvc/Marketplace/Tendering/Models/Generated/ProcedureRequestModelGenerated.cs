@@ -29,6 +29,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(DueDateForReceivingClarifications = new DateTimeValueNode());
             AddChildNode(DueDateForReceivingReplies = new DateTimeValueNode());
             AddChildNode(OpeningRepliesDate = new DateTimeValueNode());
+            AddChildNode(TotalsDecimalPlaces = new Int16ValueNode());
+            AddChildNode(RequestType = new RequestTypeValueNode());
+            AddChildNode(DefineLots = new BooleanValueNode());
         }
 
         // The reason the buyer gives for canceling the request.
@@ -67,5 +70,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public DateTimeValueNode DueDateForReceivingReplies { get; set; }
 
         public DateTimeValueNode OpeningRepliesDate { get; set; }
+
+        // Part 024's buyer work area grids: the decimal places of the request's totals, its type and whether it defines lots.
+        public Int16ValueNode TotalsDecimalPlaces { get; set; }
+
+        public RequestTypeValueNode RequestType { get; set; }
+
+        public BooleanValueNode DefineLots { get; set; }
     }
 }

@@ -30,6 +30,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
             return Value ?? false;
         }
 
+        // The yes/no held, or the default given when the node holds none.
+        public bool GetValueOrDefault(bool defaultValue)
+        {
+            return Value ?? defaultValue;
+        }
+
         // The node against a flag: true when it holds that flag (a node holding none, or no node, equals neither).
         public static bool operator ==(BooleanValueNode node, bool value) => !ReferenceEquals(node, null) && node.Value == value;
 

@@ -101,7 +101,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // minute (a reply's dates) and the long UTC date of an amendment.
             Day = Default,
             DateHourMin = DateTimeHourAndMinuteInterval,
-            LongUTCPattern = DateTime
+            LongUTCPattern = DateTime,
+            // ... the day alone, picked, and the day with its hour and minute, as part 024's buyer work area grids name them.
+            DatePicker = Default,
+            DateAndTimeNoSeconds = DateTimeHourAndMinuteInterval,
+            DateMinutes = DateTimeHourAndMinuteInterval
         }
 
         public MVCViewDateBox()

@@ -40,6 +40,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
             // The day with its time (part 024's qualification item notes dialog: when a note was written).
             public const MVCViewDateBox.DatePattern DateTimeFromNow = MVCViewDateBox.DatePattern.DateTime;
+
+            // The day alone, under its short format's letter (part 024's buyer work area grids: a comparative analysis's dates).
+            public const MVCViewDateBox.DatePattern d = MVCViewDateBox.DatePattern.Default;
         }
 
         // The time of day that a day chosen in the browser gets (sent to the browser), as the company feedback review's dates give it.

@@ -36,6 +36,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IMVCViewGridRowsCreator RowCreator { get; set; }
 
+        // The rows a row creator added to the grid itself as it built them (part 024's buyer work area grids' replies).
+        public List<MVCViewGridRow> Rows { get; } = new List<MVCViewGridRow>();
+
         // The link that switches the paginator's style, rendered after the paginator.
         public MVCViewElement ChangePagingStyleButton { get; set; }
 

@@ -26,6 +26,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         // Part 024's auctions widget: its content opens from its right edge.
         StartRight = Right,
         // Part 024's opportunity documents widget: its content opens above it.
-        Up = Top
+        Up = Top,
+        // Part 024's buyer work area grids: the negotiation requests' summary opens on its content, the catalogues' below their
+        // title, the evaluation sheets' as the widget decides.
+        Center = Content,
+        HeaderDetails = BelowTitle,
+        FirstTime = Auto
     }
 }

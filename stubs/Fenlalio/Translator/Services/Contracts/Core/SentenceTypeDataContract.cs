@@ -265,5 +265,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         UIComposing = TextProcessingExtra + 15,
         // The scope of the system's messages (part 024's related dossier selection: its confirmation before replacing the dossier's texts).
         SystemMessage = TextProcessingExtra + 16,
+        // The scope of the common messages (part 024's buyer work area grids: the countdown's days, hours and minutes).
+        CommonMessage = TextProcessingExtra + 17,
     }
 }
