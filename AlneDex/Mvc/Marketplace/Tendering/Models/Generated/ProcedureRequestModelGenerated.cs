@@ -47,6 +47,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(Schedule = new RequestDateModelValueNodeCollectionValueNode());
             AddChildNode(SIIFIntegration = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode());
             AddChildNode(FinancialSettings = new FinancialSettingsModelValueNode());
+            AddChildNode(TotalsDecimalPlaces = new Int16ValueNode());
+            AddChildNode(RequestType = new RequestTypeValueNode());
         }
 
         // The reason the buyer gives for canceling the request.
@@ -125,5 +127,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode SIIFIntegration { get; set; }
 
         public FinancialSettingsModelValueNode FinancialSettings { get; set; }
+
+        // Part 024's buyer work area grids: the decimal places of the request's totals and its type (and whether it defines lots, above).
+        public Int16ValueNode TotalsDecimalPlaces { get; set; }
+
+        public RequestTypeValueNode RequestType { get; set; }
     }
 }
