@@ -428,6 +428,42 @@ namespace AlneDex.Tests.BLTemplateMvc
             return query;
         }
 
+        // The quick preview of a buyer dossier (opened from the buyer dossier management's result rows on the dossier's unique
+        // identifier): the business-line Tendering service's plain stand-in knows no dossier, so each of its fields shows empty under its
+        // label, with the close image of the quick preview.
+        [Test]
+        public void TheBuyerDossierQuickPreviewOpensOnAnEmptyDossier()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerDossierQuickPreview/Index?uniqueIdentifier=D1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"frmMainForm_imgClose\"", body);
+            StringAssert.Contains("<span id=\"spnReferenceGen\" title=\"Reference\">Reference</span>", body);
+            StringAssert.Contains("<span id=\"frmMainForm_tblMainTable_trReferenceRow_tdReferenceCell_spnReferenceField\"></span>", body);
+            StringAssert.Contains("<span id=\"frmMainForm_tblMainTable_trRepliesDeadLineRow_tdRepliesDeadLineCell_spnRepliesDeadLineField\"></span>", body);
+        }
+
+        // Under a credits rule the quick preview of a buyer dossier opens with the insufficient-credits message, and without the
+        // dossier (the init is not asked), while the company holds fewer credits than the view costs.
+        [Test]
+        public void TheBuyerDossierQuickPreviewUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new BuyerDossierQuickPreviewController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.BuyerDossierQuickPreview.BuyerDossierQuickPreview.Index",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            var result = controller.Index("D1") as ViewResult;
+
+            Assert.That(result, Is.Not.Null);
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(controller.Model.UniqueIdentifier.Value, Is.Null);
+        }
+
         private class CatalogManagement : BuyerCatalogManagementController
         {
             public void Fill(BuyerCatalogIndexedSearchQueryParametersDataContract query) => FillQueryParameters(query);
