@@ -464,6 +464,27 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.UniqueIdentifier.Value, Is.Null);
         }
 
+        // The clarifications message box of a buyer dossier's work area (opened from the clarifications widget's reply button): the
+        // business-line Tendering service's plain stand-in gives the dossier no message, so the grid shows its columns and no row, and the
+        // placeholder toolbar's back link to the previous context carries the toolbar back link's sentence code (the controller's own
+        // override); a reply with no message selected is refused with the screen's warning, and no message is created.
+        [Test]
+        public void TheClarificationsMessageBoxOpensEmptyAndRefusesAReplyToNoMessage()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerDossierWorkAreaClarificationsMessageBox/Index?docUniqueIdentifier=D1&prevCtxUrl=%2FTendering%2FBuyerDossierWorkArea%2FIndex&prevCtxLbl=Dossier", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<th id=\"grdClarificationsGrid_thSubjectCol\"", body);
+            StringAssert.Contains("tbToolBarPlaceholder_lnkBack\" class=\"LinkBack\" title=\"Back\" onclick=\"window.location.href=&#39;/Tendering/BuyerDossierWorkArea/Index&#39;; return false;\" data-sentencecode=\"BusinessLine.Tendering.BuyerDossierWorkAreaClarificationsMessageBox.nullBrowser\"", body);
+            StringAssert.DoesNotContain("grdClarificationsGrid_chkCheck_0", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/BuyerDossierWorkAreaClarificationsMessageBox/Reply", "__ModelKey=" + key + "&grdClarificationsGridSelection=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BuyerDossierWorkAreaClarificationsMessageBoxSelectClarificationForReply", body);
+            StringAssert.DoesNotContain("ProcedureMessage/Edit", body);
+        }
+
         private class CatalogManagement : BuyerCatalogManagementController
         {
             public void Fill(BuyerCatalogIndexedSearchQueryParametersDataContract query) => FillQueryParameters(query);

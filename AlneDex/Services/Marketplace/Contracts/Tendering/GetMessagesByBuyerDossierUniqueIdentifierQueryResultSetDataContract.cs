@@ -9,5 +9,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class GetMessagesByBuyerDossierUniqueIdentifierQueryResultSetDataContract
     {
+        // The members part 024's clarifications message box reads of a message.
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string Subject { get; set; }
+
+        [DataMember]
+        public DateTime? MessageDate { get; set; }
+
+        [DataMember]
+        public string From { get; set; }
+
+        [DataMember]
+        public string FromFriendlyname { get; set; }
+
+        [DataMember]
+        public string MessageBody { get; set; }
     }
 }

@@ -14,5 +14,12 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
 
         [DataMember]
         public string Address { get; set; }
+
+        // The recipient's message box and its friendly name (part 024's reply to clarifications names them).
+        [DataMember]
+        public string MessageBoxUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Friendlyname { get; set; }
     }
 }
