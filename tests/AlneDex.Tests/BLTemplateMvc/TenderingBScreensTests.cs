@@ -468,6 +468,63 @@ namespace AlneDex.Tests.BLTemplateMvc
             return query;
         }
 
+        // The quick preview of a buyer dossier (opened from the buyer dossier management's result rows on the dossier's unique
+        // identifier): the business-line Tendering service's plain stand-in knows no dossier, so each of its fields shows empty under its
+        // label, with the close image of the quick preview.
+        [Test]
+        public void TheBuyerDossierQuickPreviewOpensOnAnEmptyDossier()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerDossierQuickPreview/Index?uniqueIdentifier=D1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"frmMainForm_imgClose\"", body);
+            StringAssert.Contains("<span id=\"spnReferenceGen\" title=\"Reference\">Reference</span>", body);
+            StringAssert.Contains("<span id=\"frmMainForm_tblMainTable_trReferenceRow_tdReferenceCell_spnReferenceField\"></span>", body);
+            StringAssert.Contains("<span id=\"frmMainForm_tblMainTable_trRepliesDeadLineRow_tdRepliesDeadLineCell_spnRepliesDeadLineField\"></span>", body);
+        }
+
+        // Under a credits rule the quick preview of a buyer dossier opens with the insufficient-credits message, and without the
+        // dossier (the init is not asked), while the company holds fewer credits than the view costs.
+        [Test]
+        public void TheBuyerDossierQuickPreviewUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new BuyerDossierQuickPreviewController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.BuyerDossierQuickPreview.BuyerDossierQuickPreview.Index",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            var result = controller.Index("D1") as ViewResult;
+
+            Assert.That(result, Is.Not.Null);
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(controller.Model.UniqueIdentifier.Value, Is.Null);
+        }
+
+        // The clarifications message box of a buyer dossier's work area (opened from the clarifications widget's reply button): the
+        // business-line Tendering service's plain stand-in gives the dossier no message, so the grid shows its columns and no row, and the
+        // placeholder toolbar's back link to the previous context carries the toolbar back link's sentence code (the controller's own
+        // override); a reply with no message selected is refused with the screen's warning, and no message is created.
+        [Test]
+        public void TheClarificationsMessageBoxOpensEmptyAndRefusesAReplyToNoMessage()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerDossierWorkAreaClarificationsMessageBox/Index?docUniqueIdentifier=D1&prevCtxUrl=%2FTendering%2FBuyerDossierWorkArea%2FIndex&prevCtxLbl=Dossier", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<th id=\"grdClarificationsGrid_thSubjectCol\"", body);
+            StringAssert.Contains("tbToolBarPlaceholder_lnkBack\" class=\"LinkBack\" title=\"Back\" onclick=\"window.location.href=&#39;/Tendering/BuyerDossierWorkArea/Index&#39;; return false;\" data-sentencecode=\"BusinessLine.Tendering.BuyerDossierWorkAreaClarificationsMessageBox.nullBrowser\"", body);
+            StringAssert.DoesNotContain("grdClarificationsGrid_chkCheck_0", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/BuyerDossierWorkAreaClarificationsMessageBox/Reply", "__ModelKey=" + key + "&grdClarificationsGridSelection=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BuyerDossierWorkAreaClarificationsMessageBoxSelectClarificationForReply", body);
+            StringAssert.DoesNotContain("ProcedureMessage/Edit", body);
+        }
+
         private class CatalogManagement : BuyerCatalogManagementController
         {
             public void Fill(BuyerCatalogIndexedSearchQueryParametersDataContract query) => FillQueryParameters(query);
