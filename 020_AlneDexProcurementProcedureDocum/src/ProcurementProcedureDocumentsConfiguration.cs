@@ -902,6 +902,11 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
 
         // Added (not in the first commit): the publication of the bidders' replies list, whose AllowDocumentReprint parameter the
         // bidders' replies list (part 024) reads.
-        PUBLISH_BIDDERS_REPLIES_LIST
+        PUBLISH_BIDDERS_REPLIES_LIST,
+
+        // Added (not in the first commit): the procedure edit's action on a buyer dossier's step, and the generic navigation action on
+        // a request's step, whose workflow hooks the procedure edit's task alerts dialog (part 024) runs.
+        ProcedureEdit,
+        GenericNavigation
     }
 }

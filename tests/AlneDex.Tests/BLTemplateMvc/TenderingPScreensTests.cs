@@ -731,6 +731,79 @@ namespace AlneDex.Tests.BLTemplateMvc
             return controller;
         }
 
+        // The procedure edit's task alerts dialog works on the procedure edit's model (its screen is out of the build): without it, it
+        // closes; on it (made against the support data service's plain stand-in, which gives the company no sub procedure type), it
+        // opens, and Confirm, on a request whose step has the option of the state asked for and with the approval workflow tree's model
+        // among the procedure edit's, closes back to the procedure edit's call-back with the state OK.
+        [Test]
+        public void TheProcedureEditTaskAlertsDialogConfirmsToTheProcedureEdit()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/ProcedureEditContinueWithTaskAlertsSupport/Index?state=OK", out status));
+
+            var controller = OnTaskAlertsRequest();
+            Assert.That(controller.Index("OK"), Is.InstanceOf<ViewResult>());
+            controller.Model.ChangeDocStatePostbackArguments.Value = "Published";
+
+            var result = (ContentResult)controller.Confirm();
+            StringAssert.Contains("/Tendering/ProcedureEdit/OnTaskAlerts", result.Content);
+            StringAssert.Contains("State=OK", result.Content);
+            StringAssert.Contains("window.close()", result.Content);
+            Assert.That(controller.Model.TaskOwnersValidation.Value, Is.False);
+        }
+
+        // Confirming the task alerts of a request with no state asked for is a configuration error of the request's step; under a
+        // credits rule on Confirm, without the credits, Confirm is refused with the insufficient-credits message.
+        [Test]
+        public void TheProcedureEditTaskAlertsAreRefusedWithNoStateAndWithoutCredits()
+        {
+            var controller = OnTaskAlertsRequest();
+            var error = Assert.Throws<System.Exception>(() => controller.Confirm());
+            StringAssert.StartsWith("PPC Configuration Error", error.Message);
+
+            controller.Model.ChangeDocStatePostbackArguments.Value = "Published";
+            const string Rule = "BusinessLine.Tendering.ProcedureEditContinueWithTaskAlerts.ProcedureEditContinueWithTaskAlertsSupport.Confirm";
+            CreditManagementHelper.SetCreditsRule(Rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                Assert.That(controller.Confirm(), Is.Not.InstanceOf<ContentResult>());
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(Rule, 0);
+            }
+        }
+
+        // The task alerts dialog on a new procedure edit's model of a request (a dossier with its team and step, the request's step with
+        // the option leading to Published, the call-back named) with the approval workflow tree's model of the dossier's team.
+        private static ProcedureEditContinueWithTaskAlertsSupportController OnTaskAlertsRequest()
+        {
+            var controller = new ProcedureEditContinueWithTaskAlertsSupportController();
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            request.Setup(r => r.Form).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            var model = new ProcedureEditModel(ProcedureEditInitActionEnum.Update, ProcedureEditPerspectiveEnum.UpdateProcedure);
+            model.CurrentDossier.Value = new BuyerDossierModel();
+            model.CurrentDossier.Value.Team.Value = new AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModel();
+            model.CurrentDossierStep.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel();
+            model.CurrentRequest.Value = new ProcedureRequestModel();
+            model.CurrentRequestStep.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel();
+            var option = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataOptionModel();
+            option.NextDocStateName.Value = "Published";
+            model.CurrentRequestStep.Value.Options.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataOptionModelValueNode(option));
+            model.ProcedureTeamTaskAlertsCallbackAction.Value = "OnTaskAlerts";
+            var tree = new AlneDex.Mvc.Marketplace.TenderingSupport.Models.ApprovalWorkflowInstanceTreeViewModel();
+            tree.Team.Value = model.CurrentDossier.Value.Team.Value;
+            model.AddChildModel(tree);
+            model.TreeViewModelKey.Value = tree.ModelKey.Value;
+            controller.Model = model;
+            return controller;
+        }
+
         // The dialog on the procedure assessment edit's model, in a request.
         private static T OnAssessment<T>(T controller) where T : MVCControllerBase<ProcedureAssessmentEditModel>
         {

@@ -181,6 +181,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
                 // never receive the root returned by the transform.
                 SubProcedureTypeItemModelValueNodeCollectionValueNode temp = new SubProcedureTypeItemModelValueNodeCollectionValueNode();
                 temp.Value = new NodeBase<SubProcedureTypeItemModelValueNode>();
+                // The transform gives no list when the company has no sub procedure types: the collection stays empty.
+                if (root != null)
                 foreach (SubProcedureTypeItemModelValueNode node in root)
                 {
                     temp.Value.AddChildNode(node);

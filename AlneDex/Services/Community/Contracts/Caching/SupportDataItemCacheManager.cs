@@ -1,7 +1,7 @@
 // Stand-in for the product's own code: the support data items' cache of the active reference lists (delivery conditions, payment
 // terms and modes, framework agreement points and pillars, fiduciary entities), which the contract detail modification view reads to
 // show an item's description for its identifier, the supplier warranty view's fiduciary entity choices, and the support data models'
-// lists of a company. It reads them from the Community support data
+// lists of a company (the sub procedure types among them). It reads them from the Community support data
 // service at each call (none when it answers none).
 namespace AlneDex.Services.Community.Contracts.Caching
 {
@@ -39,8 +39,9 @@ namespace AlneDex.Services.Community.Contracts.Caching
         }
 
         // The active items of a kind that a company's screens list (the support data value nodes ask so): the framework agreement
-        // points and pillars are read from the support data service for the signed-in user; for the other kinds (type of contracts,
-        // sub procedure types, justifications) the service offers no list here, so the cache holds none of them.
+        // points and pillars are read from the support data service for the signed-in user, the sub procedure types for the company
+        // (their query parameters' owner); for the other kinds (type of contracts, justifications) the service offers no list here,
+        // so the cache holds none of them.
         public object Get(SupportDataTypeDataContract type, string companyCode)
         {
             var caller = Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext;
@@ -48,7 +49,16 @@ namespace AlneDex.Services.Community.Contracts.Caching
                 return GetAllActiveFrameworkAgreementPointItems(caller);
             if (type == SupportDataTypeDataContract.FrameworkAgreementPillarItem)
                 return GetAllActiveFrameworkAgreementPillarItems(caller);
+            if (type == SupportDataTypeDataContract.SubProcedureType)
+                return GetActiveSubProcedureTypes(caller, companyCode);
             return null;
+        }
+
+        // The active sub procedure types that a company owns (none when the service answers none).
+        public CustomListDataContract<SubProcedureTypeItemDataContract> GetActiveSubProcedureTypes(IRequestCaller caller, string companyCode)
+        {
+            var parameters = new GetActiveSubProcedureTypesQueryParametersDataContract { AccessType = SupportDataAccessTypeDataContract.Company, OwnerCompanyCode = companyCode };
+            return Read(client => client.GetActiveSubProcedureTypes(new GetActiveSubProcedureTypesRequestMessage(caller) { QueryParameters = parameters })?.QueryResult);
         }
 
         // The key of a support data list's cached instances, by its kind and unique identifier (the support data edit invalidates

@@ -437,5 +437,8 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
         [OperationContract()]
         GetAllActiveFiduciaryEntitiesResponseMessage GetAllActiveFiduciaryEntities(GetAllActiveFiduciaryEntitiesRequestMessage request);
+
+        [OperationContract]
+        GetActiveSubProcedureTypesResponseMessage GetActiveSubProcedureTypes(GetActiveSubProcedureTypesRequestMessage request);
     }
 }

@@ -2259,5 +2259,23 @@ namespace AlneDex.Services.Community.Contracts.SupportData
                 Channel.AfterRequest("Community.SupportData.GetAllActiveFiduciaryEntities", request);
             }
         }
+
+        public virtual GetActiveSubProcedureTypesResponseMessage GetActiveSubProcedureTypes(GetActiveSubProcedureTypesRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.GetActiveSubProcedureTypes", request);
+                return Channel.Service.GetActiveSubProcedureTypes(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.GetActiveSubProcedureTypes", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.GetActiveSubProcedureTypes", request);
+            }
+        }
     }
 }
