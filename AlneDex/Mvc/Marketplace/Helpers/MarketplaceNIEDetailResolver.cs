@@ -1,7 +1,7 @@
 // Stand-in for the product's own code: the marketplace's resolver of the detail screens of its entities. The contract notice view's
 // address: its Index with the notice's unique identifier ("notice"), the supplier's process code when given ("processCodeSupplier",
-// as the view's Index takes them), the address to go back to ("prevCtxUrl", as the screens that open the view pass it) when given, and
-// the region of the view to open at ("region", by its number).
+// as the view's Index takes them) and the address to go back to ("prevCtxUrl", as the screens that open the view pass it) when given.
+// The view's Index takes no region to open at, so the region asked for is not put in the address.
 namespace AlneDex.Mvc.Marketplace.Helpers
 {
     using System.Collections.Generic;
@@ -17,7 +17,6 @@ namespace AlneDex.Mvc.Marketplace.Helpers
                 parameters.Add("processCodeSupplier", processCodeSupplier);
             if (!string.IsNullOrEmpty(prevCtxUrl))
                 parameters.Add("prevCtxUrl", prevCtxUrl);
-            parameters.Add("region", (int)region);
             return MVCHelper.CreateUrl(null, "Tendering", "ContractNoticeView", "Index", parameters);
         }
     }
