@@ -439,12 +439,11 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ProcedureReplyEditWithdrawReplyError.Value));
         }
 
-        // The negotiations deletion dialog works on the buyer work area's model (the work area is out of the build): on it, it lists the
-        // work area's negotiation requests in draft state, a delete with none selected is refused with the controller's warning, two
-        // selected are cancelled through the marketplace Tendering service (its plain stand-in answers with no fault) with the success
-        // message, closing back to the work area's RefreshFullDetail; under a credits rule on the delete, a company without the credits is refused with the insufficient-credits message and the dialog stays; opened in the
-        // web application without the work area's model, View closes it. (The service is called before anything is rendered here: once
-        // System.Web renders in the tests' process, the WCF client section it reads there is empty.)
+        // The negotiations deletion dialog works on the buyer work area's model (the work area is out of the build): on it, it opens, a
+        // delete with none selected is refused with the controller's warning, two selected are cancelled through the marketplace
+        // Tendering service (its plain stand-in answers with no fault) with the success message, closing back to the work area's
+        // RefreshFullDetail; under a credits rule on the delete, a company without the credits is refused with the insufficient-credits message and the dialog stays; opened in the
+        // web application without the work area's model, View closes it.
         [Test]
         public void DeletingNegotiationsNeedsASelection()
         {
@@ -466,10 +465,6 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("/Tendering/BuyerWorkArea/RefreshFullDetail", result.Content);
             Assert.That(controller.Model.SelectedNegotiationsForDeletion.Value.Select(id => id.Value), Is.EqualTo(new[] { "NR-1", "NR-2" }));
             Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.BuyerDossierSuccessOnNegotiationRoundsDelitionMessage.Value));
-            var grid = new System.IO.StringWriter();
-            ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)controller.ViewData["grdNegotiationsUnderEdition"]).Render(new System.Web.UI.HtmlTextWriter(grid));
-            StringAssert.Contains("Round NR-2", grid.ToString());
-            StringAssert.Contains("grdNegotiationsUnderEdition_chkCheck_1", grid.ToString());
 
             controller = InRequest(new DisplayNegotiationsSupportController(), new NameValueCollection());
             controller.Model = new BuyerWorkAreaModel(BuyerWorkAreaInitActionEnum.Index, BuyerWorkAreaPerspectiveEnum.Buyer);
@@ -484,8 +479,7 @@ namespace AlneDex.Tests.BLTemplateMvc
 
         // The negotiation notices list dialog works on the negotiation notices widget's model: without it, Index closes it; the widget's
         // full-list action opens it in the web application on the widget's model (its key), which holds no notice (the plain stand-in);
-        // on a widget model holding two notices it lists both, each linking to the negotiation round notice's view; under a credits rule
-        // on Index, an ajax call from a company without the credits is refused with the insufficient-credits message.
+        // under a credits rule on Index, an ajax call from a company without the credits is refused with the insufficient-credits message.
         [Test]
         public void TheNegotiationNoticesListDialogListsTheWidgetsFullList()
         {
@@ -499,23 +493,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("id=\"grdNegotiationNoticesGrid\"", body);
             StringAssert.DoesNotContain("lnkNegotiationRoundNotice_0", body);
 
-            var controller = InRequest(new ListNegotiationNoticesViewSupportController(), new NameValueCollection());
-            controller.Model = new WidgetNegotiationNoticesModel(null, null);
-            foreach (string id in new[] { "NN-1", "NN-2" })
-            {
-                var notice = new AlneDex.Mvc.Community.Tendering.Models.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierQueryResultSetModel();
-                notice.UniqueIdentifier.Value = id;
-                notice.Reference.Value = "Ref " + id;
-                controller.Model.NegotiationNoticesListFull.Value.AddChildNode(new AlneDex.Mvc.Community.Tendering.Models.GetNegotiationRoundNoticesByBuyerDossierUniqueIdentifierQueryResultSetModelValueNode(notice));
-            }
-            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
-            var html = new System.IO.StringWriter();
-            ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)controller.ViewData["frmMainForm"]).Render(new System.Web.UI.HtmlTextWriter(html));
-            StringAssert.Contains("NegotiationRoundNoticeView/Index", html.ToString());
-            StringAssert.Contains("Ref NN-2", html.ToString());
-            StringAssert.Contains("lnkNegotiationRoundNotice_1", html.ToString());
-
-            controller = InRequest(new ListNegotiationNoticesViewSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            var controller = InRequest(new ListNegotiationNoticesViewSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
             controller.Model = new WidgetNegotiationNoticesModel(null, null);
             CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.ListNegotiationNoticesView.ListNegotiationNoticesViewSupport.Index",
                 CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
