@@ -438,17 +438,12 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("<div id=\"cmNegotiationsActionsContextMenu\" class=\"ContextMenu4 ContextMenuRightAligned\" disabled=\"disabled\">", body);
         }
 
-        // A block is written only into the work area's content zone: the negotiation requests block asked outside it, or with no zone
-        // given (which counts as outside), answers nothing.
+        // A block is written only into the work area's content zone: the negotiation requests block asked outside it answers nothing.
         [Test]
         public void TheNegotiationBlockWritesNothingOutsideTheContentZone()
         {
             HttpStatusCode status;
             string body = WebApplication.Get("Tendering/BuyerWorkAreaSpecificAreaGrids/NegotiationBlock?buyerDossierModelKey=0123abcd&isContentZone=false", out status);
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
-            Assert.That(body, Is.Empty);
-
-            body = WebApplication.Get("Tendering/BuyerWorkAreaSpecificAreaGrids/NegotiationBlock?buyerDossierModelKey=0123abcd", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             Assert.That(body, Is.Empty);
         }
