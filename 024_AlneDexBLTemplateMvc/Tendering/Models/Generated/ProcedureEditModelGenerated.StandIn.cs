@@ -498,7 +498,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         private AlneDex.Mvc.Community.SupportData.Models.JustificationTypeOfContractItemModelValueNodeCollectionValueNode _justificationTypeOfContractList;
         private BooleanValueNode _bPINTableIsVisible;
         private ProcedureEditInitActionEnum? _initAction;
-        private TypeOfContractItemModelValueNode _value;
         private AlneDex.Mvc.Community.Common.Models.LocationModelValueNodeCollectionValueNode _foundLocations;
         private AlneDex.Mvc.Marketplace.Operations.Models.OperationModelValueNodeCollectionValueNode _foundBusinessOperations;
         private AlneDex.Mvc.Marketplace.Tendering.Models.BuyerCatalogSimpleSearchQueryResultSetModelValueNodeCollectionValueNode _foundBuyerCatalogs;
