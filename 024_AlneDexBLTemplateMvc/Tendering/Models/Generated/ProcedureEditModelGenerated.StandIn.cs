@@ -723,10 +723,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             return true;
         }
 
-        // The time zones the screen offers; the model's own piece fills them from the reference data cache.
-        public virtual Fenlalio.ReferenceData.Mvc.Core.Models.TimeZoneRefDataModelValueNodeCollectionValueNode GetTimeZones()
-        {
-            return new Fenlalio.ReferenceData.Mvc.Core.Models.TimeZoneRefDataModelValueNodeCollectionValueNode();
-        }
+        // The time zones the screen offers; the model's own piece (piece 9) fills them from the reference data cache.
+        public abstract Fenlalio.ReferenceData.Mvc.Core.Models.TimeZoneRefDataModelValueNodeCollectionValueNode GetTimeZones();
     }
 }
