@@ -498,7 +498,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         private AlneDex.Mvc.Community.SupportData.Models.JustificationTypeOfContractItemModelValueNodeCollectionValueNode _justificationTypeOfContractList;
         private BooleanValueNode _bPINTableIsVisible;
         private ProcedureEditInitActionEnum? _initAction;
-        private TypeOfContractItemModelValueNode _value;
         private AlneDex.Mvc.Community.Common.Models.LocationModelValueNodeCollectionValueNode _foundLocations;
         private AlneDex.Mvc.Marketplace.Operations.Models.OperationModelValueNodeCollectionValueNode _foundBusinessOperations;
         private AlneDex.Mvc.Marketplace.Tendering.Models.BuyerCatalogSimpleSearchQueryResultSetModelValueNodeCollectionValueNode _foundBuyerCatalogs;
@@ -724,10 +723,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             return true;
         }
 
-        // The time zones the screen offers; the model's own piece fills them from the reference data cache.
-        public virtual Fenlalio.ReferenceData.Mvc.Core.Models.TimeZoneRefDataModelValueNodeCollectionValueNode GetTimeZones()
-        {
-            return new Fenlalio.ReferenceData.Mvc.Core.Models.TimeZoneRefDataModelValueNodeCollectionValueNode();
-        }
+        // The time zones the screen offers; the model's own piece (piece 9) fills them from the reference data cache.
+        public abstract Fenlalio.ReferenceData.Mvc.Core.Models.TimeZoneRefDataModelValueNodeCollectionValueNode GetTimeZones();
     }
 }
