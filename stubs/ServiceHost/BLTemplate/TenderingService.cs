@@ -40,7 +40,7 @@
 // group and, as its events, those saved for it here (none until a save): saving a subscription keeps the events sent for the instance
 // and answers it saved (a save naming no instance is not).
 // The init of the bidders' replies list of a request: the lists to publish are kept by the marketplace backend, which no part ships,
-// so the request asked for has its first list (version 1, id 1) with no bidder in it (the replies are the marketplace backend's) and
+// so the request asked for has its first list (id 1, no version named) with no bidder in it (the replies are the marketplace backend's) and
 // neither of its publications (the bidders list, the replies list) done yet, both still to be made; the assessment's main forms are
 // the marketplace backend's too, so none is confirmed. The phase and the request asked for are kept.
 // The backend's other operations answer empty.
@@ -232,7 +232,6 @@ namespace ServiceHost.BLTemplate
             var list = new ProcedureBiddersRepliesListToPublishDataContract
             {
                 Id = 1,
-                ListVersion = 1,
                 BiddersListDetail = new ProcedureBiddersRepliesListToPublishDetailDataContract { State = ListToPublishStateDataContract.NotPublished },
                 RepliesListDetail = new ProcedureBiddersRepliesListToPublishDetailDataContract { State = ListToPublishStateDataContract.NotPublished },
                 BiddersRepliesList = new CustomListDataContract<ProcedureBiddersRepliesListToPublishItemDataContract>()
@@ -243,9 +242,7 @@ namespace ServiceHost.BLTemplate
                 RequestUniqueIdentifier = request.RequestUniqueIdentifier,
                 PhaseId = request.PhaseId,
                 CanCreateNewVersion = false,
-                AllMainFormsConfirmed = false,
-                IsPublishBiddersListAvailable = true,
-                IsPublishBiddersRepliesListAvailable = true
+                AllMainFormsConfirmed = false
             };
         }
 
