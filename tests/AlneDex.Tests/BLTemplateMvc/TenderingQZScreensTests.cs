@@ -2385,6 +2385,47 @@ namespace AlneDex.Tests.BLTemplateMvc
             return writer.ToString();
         }
 
+        // The procedure edit's dialogs on its model (ProcedureEditModel; the edit is out of the build, and its model cannot be made at run
+        // time yet): opened in the web application without that stored model, each closes. The suspension reason: Edit and Cancel.
+        [Test]
+        public void TheSuspensionReasonDialogClosesWithoutTheProcedureEditModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SuspensionReasonSupport/Edit", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // The migration option selection of the procedure edit: without its opener's model, Index closes.
+        [Test]
+        public void TheMigrationOptionSelectionClosesWithoutTheProcedureEditModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectOptionForMigrationSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // The lots import mode selection of the procedure edit: without its opener's model, SelectMode closes.
+        [Test]
+        public void TheLotsImportModeSelectionClosesWithoutTheProcedureEditModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/RequestLotsImportSelectModeSupport/SelectMode", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // The contracting authority's companies selection of the procedure edit: without its opener's model, Index closes.
+        [Test]
+        public void TheContractingAuthorityCompaniesSelectionClosesWithoutTheProcedureEditModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SelectCompaniesContractingAuthoritySupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();

@@ -1,11 +1,6 @@
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MvcLib.MVCController;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.WebUtils.Partial;
-using Fenlalio.CommonLibrary.WebUtils.Controllers;
-using Fenlalio.CommonLibrary.WebUtils.Attributes;
-using Fenlalio.CommonLibrary.WebUtils.Tree;
 using System.Web.Mvc;
 using System.Collections.Generic;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.MVC;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.Rendering;
 using Fenlalio.CommonLibrary.MvcLib.Rendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.Tenant;
 using Fenlalio.CommonLibrary.MvcLib.Translator;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -15,10 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.Views;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Models;
 using Newtonsoft.Json;
-using AlneDex.BLTemplate.Services.Contracts.Api.Marketplace.MarketplaceServices;
-using AlneDex.BLTemplate.Services.Contracts.Api.Marketplace.Modell;
-using AlneDex.BLTemplate.Services.Contracts.Api.Community.Modell;
-using AlneDex.BLTemplate.Services.Contracts.Api.Community.CommunityContractService;
 using AlneDex.BLTemplate.Mvc.Tendering.Views.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Views

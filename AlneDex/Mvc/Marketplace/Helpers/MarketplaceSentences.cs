@@ -45,6 +45,22 @@ namespace AlneDex.Mvc.Marketplace.Helpers
             }
         }
 
+        // The tendering support dialogs' messages (part 024's lots import mode dialog: an import asked for with no mode chosen).
+        public static class TenderingSupportMessages
+        {
+            public static TranslatorValueWrapper RequestImportLotsSelectMode => Sentence("RequestImportLotsSelectMode", "Select how the lots are to be imported.");
+
+            private static TranslatorValueWrapper Sentence(string code, string defaultValue)
+            {
+                return new TranslatorValueWrapper
+                {
+                    ScreenCode = "Marketplace.Tendering.TenderingSupportMessages." + code,
+                    ScopeCode = SentenceTypeDataContract.Global,
+                    DefaultValue = new StringValueWrapper(defaultValue)
+                };
+            }
+        }
+
         public static class CommonMessages
         {
             public static TranslatorValueWrapper EvaluationSystemTENDER_VALUE => Sentence("EvaluationSystemTENDER_VALUE", "Tender Value");

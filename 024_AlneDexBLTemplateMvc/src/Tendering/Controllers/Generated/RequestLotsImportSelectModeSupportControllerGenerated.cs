@@ -7,7 +7,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Controller RequestLotsImportSelectModeSupportController
 	/// </summary>
-	public abstract class RequestLotsImportSelectModeSupportControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
+	public abstract class RequestLotsImportSelectModeSupportControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
     	
         /// <summary>

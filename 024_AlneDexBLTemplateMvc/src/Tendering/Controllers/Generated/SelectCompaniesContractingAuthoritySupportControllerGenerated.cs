@@ -11,14 +11,10 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.EWArchiveClient.EWArchiveServiceReference;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Editors;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Log;
 using Fenlalio.CommonLibrary.Services.Contracts.Businesscards;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Services.Contracts.Metaflow;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Utils;
 using Fenlalio.CommonLibrary.Services.Contracts.Referencedata;
@@ -752,7 +748,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 				#region Body
 
 				//Create MVCViewRow and its children columns and elements
-				Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Community.Companies.Models.GetAllGroupCompaniesQueryResultSetModelValueNode> viewGridRowsCreatorCompanies = delegate(int rowIdxCompanies, AlneDex.Mvc.Community.Companies.Models.GetAllGroupCompaniesQueryResultSetModelValueNode item) 
+				MVCViewGridRowCreator<AlneDex.Mvc.Community.Companies.Models.GetAllGroupCompaniesQueryResultSetModelValueNode> viewGridRowsCreatorCompanies = new MVCViewGridRowCreator<AlneDex.Mvc.Community.Companies.Models.GetAllGroupCompaniesQueryResultSetModelValueNode>(delegate(int rowIdxCompanies, AlneDex.Mvc.Community.Companies.Models.GetAllGroupCompaniesQueryResultSetModelValueNode item) 
 				{
 					// Rows take their visibility from the grid, so hiding the grid hides every row
 					// as well.
@@ -783,7 +779,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 					selectGroupColtd.Elements.Add(selectGroupColSelectGroup);
 
 					return dataRowCompanies;
-				};
+				});
 
 				//Create rows from the collection of data items in _grdCompanies grid
 				_grdCompanies.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Community.Companies.Models.GetAllGroupCompaniesQueryResultSetModelValueNode,AlneDex.Mvc.Community.Companies.Models.GetAllGroupCompaniesQueryResultSetModel>(Model.CompaniesSearchResults, viewGridRowsCreatorCompanies);

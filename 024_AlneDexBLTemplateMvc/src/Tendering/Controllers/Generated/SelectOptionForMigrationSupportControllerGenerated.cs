@@ -16,25 +16,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.Services.Contracts.Attributes;
 	using Fenlalio.CommonLibrary.Services.Contracts.Businesscards;
-	using Fenlalio.CommonLibrary.Services.Contracts.Processes;
 	using Fenlalio.CommonLibrary.Services.Contracts.Security;
 	using Fenlalio.CommonLibrary.Services.Contracts.Users;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Security;
-	using Fenlalio.CommonLibrary.Common.Security.Attributes;
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.MvcLib.MetaModels;
-	using Fenlalio.CommonLibrary.MvcLib.MetaModels.Actions;
-	using Fenlalio.CommonLibrary.MvcLib.MetaModels.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.MetaModels.Commands;
-	using Fenlalio.CommonLibrary.MvcLib.MetaModels.Scripts;
-	using Fenlalio.CommonLibrary.MvcLib.MetaModels.StateMachines;
 	
 	using AlneDex.Services.Marketplace.Contracts;
 	using AlneDex.BLTemplate.Services.Contracts;
 	using AlneDex.Services.Community.Contracts;
 	using AlneDex.Services.Marketplace.Contracts.DataSheet;
-	using AlneDex.Services.Marketplace.Contracts.BuyerDossier;
 	using AlneDex.ProcurementProcedureDocuments.MetaModel;
 	
 	
@@ -49,23 +41,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Security;
 
-	using Fenlalio.CommonLibrary.MvcBase.Models.CreditSystem;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	
 	//Specific references for supporting the model of the main form for the screen
-	using Fenlalio.CommonLibrary.MvcBase.Helpers.Tokenizer;
 	using Fenlalio.CommonLibrary.MvcBase.Models;
-	using Fenlalio.CommonLibrary.MvcBase.MetaModels.Script.Data;
-	using Fenlalio.CommonLibrary.MvcBase.Tokenizer;
-	using Fenlalio.CommonLibrary.MvcBase.Tokenizer.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Exceptions;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Tokenizer.MetaModels;
 	using Fenlalio.CommonLibrary.MvcBase.MetaModels;
-	using Fenlalio.CommonLibrary.MvcLib.MetaModels.BPM;
-	using Fenlalio.CommonLibrary.MvcLib.MetaModels.BusinessProcess;
-	using Fenlalio.CommonLibrary.MvcLib.MetaModels.BusinessProcessStage;
-	using Fenlalio.CommonLibrary.MvcLib.MetaModels.BusinessProcessState;
 	using ProcedureEditInitActionEnum = AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditInitActionEnum;
 	
 	/// Controller SelectOptionForMigrationSupportController handles the actions on screen view SelectOptionForMigrationSupport belonging 

@@ -1070,8 +1070,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         // An opener action that takes a post gets the opener's form; one that takes only a get is called by the opener in the background
         // with its model key, and the elements of its answer replace the opener's elements of the same ids (the grid it writes again).
-        protected ActionResult CloseModalAndCallOpenerAction(string areaName, string controllerName, string actionName)
+        // Its parameters bear the names the framework gives them (part 024's suspension reason dialog names them): the area, the
+        // opener's screen and that screen's action, in that order.
+        protected ActionResult CloseModalAndCallOpenerAction(string _ControllerName, string _ActionName, string _ModalAction)
         {
+            string areaName = _ControllerName, controllerName = _ActionName, actionName = _ModalAction;
             string url = HttpUtility.JavaScriptStringEncode("/" + areaName + "/" + controllerName + "/" + actionName);
             if (OnlyGet(areaName, controllerName, actionName))
                 return closeAndCallOpenerResult = Content("<script>var o=window.opener;if(o&&o.document){new o.Function('u',\"var k=document.querySelector('input[name=__ModelKey]'),r=new XMLHttpRequest();"
