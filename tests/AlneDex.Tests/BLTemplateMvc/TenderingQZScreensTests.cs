@@ -2426,6 +2426,27 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", body);
         }
 
+        // The procedure edit's dialog on the current year's planned acquisitions (there are some for the category): without its opener's
+        // model, Index closes.
+        [Test]
+        public void ThePlannedAcquisitionsOfTheYearDialogClosesWithoutTheProcedureEditModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ThereAreAcquisitionsForPAACurrentYearSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // The procedure edit's dialog on no planned acquisitions of the current year: without its opener's model, Index closes.
+        [Test]
+        public void TheNoPlannedAcquisitionsOfTheYearDialogClosesWithoutTheProcedureEditModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ThereAreNOTAcquisitionsForPAACurrentYearSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Events;
-using AlneDex.Mvc.Marketplace.App.Models.Events;
 
 using System;
 using System.Web.UI;
@@ -11,13 +10,13 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.BLTemplate.Mvc.ViewModels;
 using AlneDex.BLTemplate.Mvc.Controllers;
 using AlneDex.Mvc.Marketplace.Community.Models;
-using Fenlalio.CommonLibrary.Security.MetaModel;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Mvc.Marketplace.App;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
+using TenderingServiceClient = AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.Mvc.Marketplace.App.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;

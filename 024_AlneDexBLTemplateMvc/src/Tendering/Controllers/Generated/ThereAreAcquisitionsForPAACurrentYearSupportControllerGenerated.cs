@@ -12,10 +12,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.PostService;
-    using Fenlalio.CommonLibrary.MvcLib.ExtensibleServices;
-    using Fenlalio.CommonLibrary.MvcLib.ExtensibleServices.Queries;
-    using Fenlalio.CommonLibrary.MvcLib.ExtensibleServices.Commands;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Grids;
     using Fenlalio.CommonLibrary.MvcLib.Commands;
@@ -27,10 +23,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.AccessManagement;
     using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.PopUpManagement;
     using Fenlalio.CommonLibrary.MvcLib.ContextManagement;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -40,11 +34,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.Services.Contracts.Queries;
     using Fenlalio.CommonLibrary.Services.Contracts.Commands;
-    using Fenlalio.CommonLibrary.Services.Contracts.ResultSets;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Models;
-    using AlneDex.Services.Marketplace.Contracts.Engine;
     
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -53,7 +45,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Operations.Models;
     using AlneDex.Services.Marketplace.Contracts.DataSheet;
     using AlneDex.Services.Marketplace.Contracts.Operations;
-    using AlneDex.Services.Marketplace.Contracts.Lots;
     using AlneDex.Services.Marketplace.Contracts.Procedures;
     using AlneDex.Services.Marketplace.Contracts.DataSheet;
     using AlneDex.Services.Marketplace.Contracts.Operations;
@@ -62,7 +53,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using AlneDex.Mvc.Marketplace.Eauctions.App_GlobalResources;
     using AlneDex.Mvc.Marketplace.Eauctions.Models;
     using AlneDex.Mvc.Marketplace.References.Models;
     using AlneDex.Services.Marketplace.Contracts.Eauctions;
@@ -73,8 +63,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Conditions;
     using Fenlalio.CommonLibrary.MetaModels.Enums;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
-    using Fenlalio.ReferenceData.Mvc.Configuration;
-    using Fenlalio.ReferenceData.Services.Contracts.Queries;
     using AlneDex.Mvc.Community.Common.Models;    
     using AlneDex.Mvc.Community.Companies.Models;
 

@@ -4,13 +4,10 @@ using System.Linq;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcBase;
 using AlneDex.BLTemplate.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Builder;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Filtering.Parser;
 using Fenlalio.CommonLibrary.MvcLib.Objects;
-using Fenlalio.CommonLibrary.MvcLib.Objects.Models;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -20,13 +17,9 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Pagination;
 using System.Web.Routing;
 using System.IO;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TreeList.Model;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Styles;
-using Fenlalio.CommonLibrary.MvcLib.Objects.Models.DependencyInjection;
-using Fenlalio.CommonLibrary.MvcBase.Objects.Models.Telemetry;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
@@ -168,7 +161,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					ParentElement = this._frmMainForm
 				};
 				
-				this._frmMainFormTblmodalContentTable.AddAttributes["style"] = "width:100%; margin-top: 10px;";
+				this._frmMainFormTblmodalContentTable.AddAttributes["style"] = new StringValueWrapper("width:100%; margin-top: 10px;");
 				this._frmMainFormTblmodalContentTable.ChildElements = new MVCViewElementCollection<MVCViewElement>();								
 				
 				// Construct child items
@@ -244,7 +237,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					ParentElement = this._frmMainFormTblmodalContentTableTrrow1Tdcell1
 				};
 				
-				this._frmMainFormTblmodalContentTableTrrow1Tdcell1DivWarning1.AddAttributes["style"] = "overflow: auto; height: 30px; width:100%; position: relative";
+				this._frmMainFormTblmodalContentTableTrrow1Tdcell1DivWarning1.AddAttributes["style"] = new StringValueWrapper("overflow: auto; height: 30px; width:100%; position: relative");
 				this._frmMainFormTblmodalContentTableTrrow1Tdcell1DivWarning1.ChildElements = new MVCViewElementCollection<MVCViewElement>();								
 				
 				// Construct child items
@@ -304,7 +297,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				
 				// The fixed 150px height with overflow auto keeps the question area the same size
 				// whether or not the reason block is shown.
-				this._frmMainFormTblmodalContentTableTrrow1Tdcell1DivWarning2.AddAttributes["style"] = "overflow: auto; height: 150px; width:100%; position: relative";
+				this._frmMainFormTblmodalContentTableTrrow1Tdcell1DivWarning2.AddAttributes["style"] = new StringValueWrapper("overflow: auto; height: 150px; width:100%; position: relative");
 				this._frmMainFormTblmodalContentTableTrrow1Tdcell1DivWarning2.ChildElements = new MVCViewElementCollection<MVCViewElement>();								
 				
 				// Construct child items
@@ -507,7 +500,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					ParentElement = this._frmMainFormTblmodalContentTableTrrow1Tdcell1DivWarning2
 				};
 				
-				this._divWarning3Div.AddAttributes["style"] = "overflow: auto; height: 65px; width:80%; position: relative";
+				this._divWarning3Div.AddAttributes["style"] = new StringValueWrapper("overflow: auto; height: 65px; width:80%; position: relative");
 				this._divWarning3Div.ChildElements = new MVCViewElementCollection<MVCViewElement>();								
 				
 				// Construct child items

@@ -4,10 +4,21 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The associated buyer dossier paa reason on the wire.</summary>
+    /// <summary>The associated buyer dossier paa reason on the wire: the saved reason's date, text, type and user.</summary>
     [Serializable]
     [DataContract]
     public class AssociatedBuyerDossierPAAReasonDataContract
     {
+        [DataMember]
+        public DateTime Date { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public ReasonTypeEnumDataContract ReasonType { get; set; }
+
+        [DataMember]
+        public string User { get; set; }
     }
 }

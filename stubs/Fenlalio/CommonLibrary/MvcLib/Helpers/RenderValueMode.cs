@@ -20,5 +20,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         Element,
         // The smarty tip edit's description: the model node's value (rendered as Default).
         ModelValue,
+        // The annual purchasing plan reason dialogs' modes: the value shown, and the value to edit (both rendered as Default).
+        Display,
+        Edit,
     }
 }

@@ -47,6 +47,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
 
         public string UserCode { get; private set; }
 
+        // The name the user signed in under, as a service records who saved a thing (part 024's annual purchasing plan reason dialogs): the user's code.
+        public string UserName => UserCode;
+
         // The session's unique identifier: the user's access id (the user's code when signed in without one).
         public string UniqueIdentifier => UserAccessId ?? UserCode;
 
