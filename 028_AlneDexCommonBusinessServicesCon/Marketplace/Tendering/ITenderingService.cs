@@ -79,6 +79,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [OperationContract()]
         GetInboxEnvelopeNonCompliancesByEnvelopeIdResponseMessage GetInboxEnvelopeNonCompliancesByEnvelopeId(GetInboxEnvelopeNonCompliancesByEnvelopeIdRequestMessage request);
 
+        // A buyer dossier by its id (part 024's related dossier selection).
+        [OperationContract]
+        BuyerDossierGetByIdResponseMessage BuyerDossierGetById(BuyerDossierGetByIdRequestMessage request);
+
         [OperationContract()]
         GetInboxEnvelopesByReplyAnalysisIdentifierResponseMessage GetInboxEnvelopesByReplyAnalysisIdentifier(GetInboxEnvelopesByReplyAnalysisIdentifierRequestMessage request);
 

@@ -2447,6 +2447,16 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", body);
         }
 
+        // The related buyer dossier selection of the procedure edit: without its opener's model, Cancel and Confirm close it.
+        [Test]
+        public void TheRelatedDossierSelectionClosesWithoutTheProcedureEditModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Post("Tendering/SelectRelatedBuyerDossierSupport/Cancel", "", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();

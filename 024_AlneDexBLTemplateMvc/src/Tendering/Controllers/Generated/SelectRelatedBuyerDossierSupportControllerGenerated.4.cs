@@ -31,7 +31,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Tendering.Controllers;
     
     
-    public  abstract partial class SelectRelatedBuyerDossierSupportControllerGenerated : BusinessLine.Core.Mvc.Controllers.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
+    public  abstract partial class SelectRelatedBuyerDossierSupportControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
 
         #region Elements Initializers
@@ -113,7 +113,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         // Runs once for each result row; rowIdxFoundDossiers is the row's position
                         // and goes into the element ids, so ids are unique only within one
                         // rendered page.
-                        MVCViewGridRowCreator<BuyerRelatedDossierSearchQueryResultSetModelValueNode> grdFoundDossiersRowCreator = (rowIdxFoundDossiers, item) =>
+                        MVCViewGridRowCreator<BuyerRelatedDossierSearchQueryResultSetModelValueNode> grdFoundDossiersRowCreator = new MVCViewGridRowCreator<BuyerRelatedDossierSearchQueryResultSetModelValueNode>((int rowIdxFoundDossiers, BuyerRelatedDossierSearchQueryResultSetModelValueNode item) =>
                             {
                                 // The row copies the grid's visibility at the moment it is
                                 // created, so a later change to the grid's IsVisible does not
@@ -163,7 +163,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                                 var lblCol1P2GenNameElement = InitializeNameCol1P2GenNameElement(_frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrBottomRowTdCell1TblTableResultsTrGridRowTdCell1grdFoundDossierstd_thNameColCol, item, rowIdxFoundDossiers);
                                 _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrBottomRowTdCell1TblTableResultsTrGridRowTdCell1grdFoundDossierstd_thNameColCol.Elements.Add(lblCol1P2GenNameElement);
                                 return _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrBottomRowTdCell1TblTableResultsTrGridRowTdCell1grdFoundDossierstdtrManageDossier1P3_GridRow;
-                            };
+                            });
                 // Rows are produced from the Model.FoundDossiers collection through the row
                 // creator above, so the grid has no rows of its own.
                 this._grdFoundDossiers.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<BuyerRelatedDossierSearchQueryResultSetModelValueNode, BuyerRelatedDossierSearchQueryResultSetModel>(Model.FoundDossiers, grdFoundDossiersRowCreator);

@@ -4,23 +4,15 @@ using AlneDex.DataSheetManager;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Extensions;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using System.Configuration;
 using System.Web.Mvc;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Procedures;
 using AlneDex.Services.Marketplace.Contracts.Community;
-using AlneDex.Services.Marketplace.Contracts.BuyerDossier;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Audits;
-using AlneDex.Mvc.Marketplace.BuyerDossier;
-using AlneDex.Services.Marketplace.Contracts.Community.Extensions;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Services.Contracts.Businesscards;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Procedures.Prequalification.SupplierGroups;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Procedures.Prequalification;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public

@@ -3,13 +3,8 @@ using System.Web.UI;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using AlneDex.BusinessItemLibrary.MVC.Constants;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using AlneDex.BusinessItemLibrary.MVC.Helpers;
-using AlneDex.BusinessItemLibrary.MVC.MetaActions;
-using AlneDex.BusinessItemLibrary.MVC.MetaModel.Dynamic;
-using AlneDex.BusinessItemLibrary.MVC.Models.GenericMetaActionsModels;
-using AlneDex.BusinessItemLibrary.MVC.Models.Messages;
 
 using AlneDex.CommonBusiness.Mvc.Helpers;
 

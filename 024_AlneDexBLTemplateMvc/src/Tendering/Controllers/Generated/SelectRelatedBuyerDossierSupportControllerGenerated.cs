@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using Fenlalio.CommonLibrary.Repository;
-using GridFilter = Fenlalio.CommonLibrary.Repository.GridFilter;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

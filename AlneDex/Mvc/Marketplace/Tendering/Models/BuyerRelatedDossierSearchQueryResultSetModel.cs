@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: a buyer dossier found by the related dossiers search, as the buyer dossier edit model holds it.
+// Stand-in for the product's own code: a buyer dossier found by the related dossiers search, as the buyer dossier edit model holds it (its id and unique identifier in its generated base).
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
@@ -6,12 +6,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class BuyerRelatedDossierSearchQueryResultSetModel : MVCEntityModelBase
+    public class BuyerRelatedDossierSearchQueryResultSetModel : Generated.BuyerRelatedDossierSearchQueryResultSetModelGenerated
     {
         public BuyerRelatedDossierSearchQueryResultSetModel()
         {
-            UniqueIdentifier = new StringValueNode();
-            AddChildNode(UniqueIdentifier);
             Reference = new StringValueNode();
             AddChildNode(Reference);
             Name = new StringValueNode();
@@ -19,8 +17,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             Description = new StringValueNode();
             AddChildNode(Description);
         }
-
-        public StringValueNode UniqueIdentifier { get; set; }
 
         public StringValueNode Reference { get; set; }
 

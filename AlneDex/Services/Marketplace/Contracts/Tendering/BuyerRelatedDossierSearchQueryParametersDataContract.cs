@@ -11,10 +11,14 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     {
         // The window of rows asked for (1-based, both ends included).
         [DataMember]
-        public int? StartIdx { get; set; }
+        public long? StartIdx { get; set; }
 
         [DataMember]
         public int? EndIdx { get; set; }
+
+        // The ids of the dossiers left out of the search (those already related).
+        [DataMember]
+        public Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord IdsToIgnoreList { get; set; }
 
         // The text looked for in the dossiers' reference, name and description (with its % wildcards).
         [DataMember]

@@ -79,6 +79,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(GeneralMessageBoxId);
             AddChildNode(OnlyPublicity = new BooleanValueNode());
             AddChildNode(AwardedCompanyCode = new StringValueNode());
+            RelatedBuyerDossiersIds = new Int64ValueNodeCollection();
+            AddChildNode(RelatedBuyerDossiersIds);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -164,5 +166,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public BooleanValueNode OnlyPublicity { get; set; }
 
         public StringValueNode AwardedCompanyCode { get; set; }
+
+        // The ids of the dossiers related to this one (part 024's related dossier selection adds to them).
+        public Int64ValueNodeCollection RelatedBuyerDossiersIds { get; set; }
     }
 }
