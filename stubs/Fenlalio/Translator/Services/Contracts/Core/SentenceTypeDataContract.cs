@@ -269,5 +269,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ScreenClientElement = TextProcessingExtra + 17,
         // The scope of the common messages (part 024's buyer work area grids: the countdown's days, hours and minutes).
         CommonMessage = TextProcessingExtra + 18,
+        // The scope of the enumerations' sentences (part 024's suspension reason dialog: its suspension already executed).
+        Enumeration = TextProcessingExtra + 19,
     }
 }
