@@ -989,6 +989,44 @@ namespace AlneDex.Tests.BLTemplateMvc
             return model;
         }
 
+        // The cancelation of a procedure request before its publication, in its dialog, works on the procedure edit's stored model (the
+        // procedure edit is not in the build and its model cannot be made yet): opened in the web application without it, the dialog
+        // and the cancelation it includes close. The cancelation keeps the annual purchasing plan flag it is opened with, even when it
+        // closes for want of the edit's model; under a credits rule on its Index, a company without the credits is refused with the
+        // insufficient-credits message, and the cancelation is not even looked at (it neither closes nor keeps the flag).
+        [Test]
+        public void TheCancelationBeforePublicationClosesWithoutTheProcedureEditAndIsRefusedWithoutCredits()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/CancelProcedureRequestBeforePublishSupport/Index?mkey=0123abcd", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+            StringAssert.DoesNotContain("incCancelProcedureRequestBeforePublish", body);
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/CancelProcedureRequestBeforePublish/Index?callBackControllerName=ProcedureEdit&callBackModelKey=0123abcd", out status));
+
+            var closing = InRequest(new CancelationBeforePublication(), new NameValueCollection());
+            var closed = closing.Index("ProcedureEdit", "0123abcd", true) as ContentResult;
+            Assert.That(closed, Is.Not.Null);
+            StringAssert.Contains("window.close()", closed.Content);
+            Assert.That(closing.Model.AcquisitionFromAnnualPurchasingPlan.Value, Is.True);
+
+            var refused = InRequest(new CancelationBeforePublication(), new NameValueCollection());
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.CancelProcedureRequestBeforePublish.CancelProcedureRequestBeforePublish.Index",
+                CreditManagementHelper.CompanyCredits(refused.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(refused.Index("ProcedureEdit", "0123abcd", true), Is.InstanceOf<ViewResult>());
+            Assert.That(refused.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(refused.Model.AcquisitionFromAnnualPurchasingPlan.HasValue, Is.False);
+        }
+
+        // The cancelation before publication outside the web application, where no procedure edit's model is kept.
+        private sealed class CancelationBeforePublication : CancelProcedureRequestBeforePublishController
+        {
+            public override TModel GetModelInstance<TModel>(string modelKey)
+            {
+                return null;
+            }
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
         {
             return InRequest(controller, headers, null);

@@ -16,6 +16,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(Description);
             IsRelatedToBuyerDossier = new BooleanValueNode();
             AddChildNode(IsRelatedToBuyerDossier);
+            AcquisitionFromAnnualPurchasingPlan = new BooleanValueNode();
+            AddChildNode(AcquisitionFromAnnualPurchasingPlan);
         }
 
         public BooleanValueNode WithProposalsPresentationPhase { get; set; }
@@ -24,5 +26,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // Whether the dossier is related to another buyer dossier (chosen in the related dossier selection).
         public BooleanValueNode IsRelatedToBuyerDossier { get; set; }
+
+        // Whether the dossier's acquisitions come from the annual purchasing plan (the procedure cancelation before publication is
+        // opened with it).
+        public BooleanValueNode AcquisitionFromAnnualPurchasingPlan { get; set; }
     }
 }
