@@ -829,5 +829,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.NegotiationsUpdateState", request);
             }
         }
+
+        public virtual CheckExistenceOfDraftAmendmentsByRequestUniqueIdentifierResponseMessage CheckExistenceOfDraftAmendmentsByRequestUniqueIdentifier(CheckExistenceOfDraftAmendmentsByRequestUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.CheckExistenceOfDraftAmendmentsByRequestUniqueIdentifier", request);
+                return this.Channel.Service.CheckExistenceOfDraftAmendmentsByRequestUniqueIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.CheckExistenceOfDraftAmendmentsByRequestUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.CheckExistenceOfDraftAmendmentsByRequestUniqueIdentifier", request);
+            }
+        }
     }
 }

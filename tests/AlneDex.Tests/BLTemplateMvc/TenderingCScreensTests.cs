@@ -1027,6 +1027,36 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The cancelation of a published procedure request, in its dialog, works on the procedure edit's stored model (not made at run
+        // time yet): opened in the web application without it, the dialog and the cancelation it includes close. Its Confirm is
+        // refused, with the screen's own messages, while the terms of use are not accepted and the external comment is empty (one
+        // message on each); with both, it closes and calls back the procedure edit's OnCancelProcedureRequestAfterPublish.
+        [Test]
+        public void TheCancelationAfterPublicationNeedsTheTermsAcceptedAndAnExternalComment()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/CancelProcedureRequestAfterPublishSupport/Index?mkey=0123abcd", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+            StringAssert.DoesNotContain("incCancelProcedureRequestAfterPublish", body);
+            StringAssert.Contains("window.close()", WebApplication.Post("Tendering/CancelProcedureRequestAfterPublish/Index", "callBackControllerName=ProcedureEdit&callBackModelKey=0123abcd", out status));
+
+            var controller = InRequest(new CancelProcedureRequestAfterPublishController(), new NameValueCollection());
+            controller.Model = new CancelProcedureRequestAfterPublishModel(CancelProcedureRequestAfterPublishInitActionEnum.Index, CancelProcedureRequestAfterPublishPerspectiveEnum.ThisUser);
+            controller.Model.CallBackUrl = new Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper("/Tendering/ProcedureEdit/OnCancelProcedureRequestAfterPublish?mkey=E1");
+            Assert.That(controller.Confirm(new FormCollection()), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.IsValid, Is.False);
+            Assert.That(controller.Model.AcceptedTermsOfUse.ValidationMessages.Select(m => m.Message), Has.Some.Contains("You must accept terms and conditions"));
+            Assert.That(controller.Model.ExternalComments.ValidationMessages, Is.Not.Empty);
+
+            controller.Model.IsValid = true;
+            controller.Model.AcceptedTermsOfUse.Value = true;
+            controller.Model.ExternalComments.Value = "The need is gone";
+            var confirmed = controller.Confirm(new FormCollection()) as ContentResult;
+            Assert.That(confirmed, Is.Not.Null);
+            StringAssert.Contains("OnCancelProcedureRequestAfterPublish", confirmed.Content);
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
         {
             return InRequest(controller, headers, null);

@@ -79,6 +79,7 @@ namespace Fenlalio.CommonLibrary.Messages
         // ... and the refusal of part 024's contract company selection (no company selected, no contracting company).
         NegativeFeedback = Error,
         // ... and part 004's contract notice management's refusal of a search criterion too short.
-        Exception = Error
+        Exception = Error,
+        Chwarning = Warning
     }
 }

@@ -1,7 +1,6 @@
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MetaModels.Datasheets;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -9,8 +8,6 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Constraints;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Orchestrator.Context;
-using Fenlalio.CommonLibrary.Orchestrator.Context.Wrappers;
 using Fenlalio.CommonLibrary.Services.References;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 

@@ -9,48 +9,36 @@ using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcBase.ApiExtensions;
-using Fenlalio.CommonLibrary.Common.UserContexts;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Extentions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MVCAppContext;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Web.Extensions;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcLib.Grid;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.ReferenceData.UI.MultipleSelect.Treeview.Models;
 using Fenlalio.Translator.Client;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Mvc.Marketplace.AdminLog.Models;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using TranslateExternals_Core = Fenlalio.Translator.External.Translate_Core;
 using AlneDex.Mvc.Community.ReferenceData.Models;
 using Fenlalio.ReferenceData.Mvc;
 using Model = AlneDex.BLTemplate.Mvc.Tendering.Models.CancelProcedureRequestAfterPublishModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using Fenlalio.Translator.External;
-using Translate = Fenlalio.Translator.External.Translate_Core;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 
 
 
-using AlneDex.Services.Marketplace.Contracts.PlaceHolder;
 using AlneDex.BLTemplate.Services.Contracts.Common;
 using AlneDex.Services.Marketplace.Contracts.Common;
 using AlneDex.Mvc.Marketplace.Common.Models;
-using AlneDex.Services.Marketplace.Contracts.EVentsAndActions;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
     /// Base for the cancel-after-publish dialog controller. It copies the init response into the
     /// model and fills the init request; the derived controller overrides both hooks.
     /// </summary>
-    public abstract class CancelProcedureRequestAfterPublishControllerGenerated	: BusinessLineControllerBase<Model>
+    public abstract partial class CancelProcedureRequestAfterPublishControllerGenerated	: BusinessLineControllerBase<Model>
 	{
 		/// <summary>
 		/// Each field is copied only when the response carries it, so a null or missing field

@@ -14,8 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewLayout;
-using Fenlalio.CommonLibrary.QueryProviders;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Utils;
 

@@ -14,34 +14,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Security.Context;
     using Fenlalio.CommonLibrary.Services.Exceptions;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.OnlineService;
     using Fenlalio.CommonLibrary.Validation;
-    using Fenlalio.CommonLibrary.Validation.Metadata;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModalService;
     using Fenlalio.CommonLibrary.MvcLib.Options;
     using Fenlalio.CommonLibrary.MvcLib.Resolvers;
-    using Fenlalio.CommonLibrary.MvcLib.ResponseHandler;
     using Fenlalio.CommonLibrary.MvcLib.Services;
-    using Fenlalio.CommonLibrary.MvcLib.StructuralElements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Validation.Metadata;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Dashboard;
     using Fenlalio.CommonLibrary.MvcLib.ViewModels;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.RichText;
     using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.CommonLibrary.Security.BusinessProcessConfigurations;
-    using Fenlalio.CommonLibrary.Security.MetaModel;
-    using Fenlalio.CommonLibrary.Security.MetaModel.BusinessProcessConfigurations;
-    using Fenlalio.CommonLibrary.Security.MetaModel.OperationGroupPermission;
-    using BL.Result;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     
     

@@ -8,11 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MetaModels.Models;
-using AlneDex.DataSheetManager.ViewModels;
-using AlneDex.DataSheetManager.Converters;
-using AlneDex.Services.Community.Classes;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedures.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Models;
@@ -21,13 +17,7 @@ using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Common;
-using Fenlalio.Common.Enumerator;
-using Fenlalio.Common.StateWorkflows;
-using Fenlalio.Common.MetaModel.User.Models;
-using Fenlalio.Common.ServiceModel.Models;
-using Fenlalio.Common.MetaModel.User;
 using AlneDex.ProcurementProcedureProfile.Engine;
-using AlneDex.ProcurementProcedureDocuments.Engine;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 

@@ -21,7 +21,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Auto generated support controller for releasing the given controls and view for the screen code BusinessLine.Tendering.CancelProcedureRequestAfterPublish.
     /// </summary>
-    public abstract class CancelProcedureRequestAfterPublishSupportControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineSupportControllerBase<ProcedureEditModel>
+    public abstract class CancelProcedureRequestAfterPublishSupportControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineSupportControllerBase<ProcedureEditModel>
     {
         public override string ReleaseName { get { return "BusinessLine"; } }
         public override string AreaName { get { return CancelProcedureRequestAfterPublishSupportControllerGenerated.AREA_NAME; } }
@@ -105,7 +105,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 _incCancelProcedureRequestAfterPublish.RenderElementId = "RenderElement";
                 // The model creator takes the current Model at creation time, so the include works
                 // on the model present when this first runs.
-                _incCancelProcedureRequestAfterPublish.ModelCreator = new AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureEditCancelProcedureRequestAfterPublishModelCreator(this.Model);
+                _incCancelProcedureRequestAfterPublish.ModelCreator = new AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ProcedureEditCancelProcedureRequestAfterPublishModelCreator(this.Model);
             }
         }
 

@@ -137,5 +137,6 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         DateIsInThePast,
         DateIsInTheFuture,
         Content,
+        IS_REQUIRED = IsRequired,
     }
 }

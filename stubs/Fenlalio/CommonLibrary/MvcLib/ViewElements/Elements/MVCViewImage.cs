@@ -19,12 +19,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Alt { get; set; }
 
+        // The image's height (its width is the element's).
+        public System.Web.UI.WebControls.Unit Height { get; set; }
+
         protected override string TagName => "img";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Src, TextOf(Source) ?? string.Empty);
             writer.AddAttribute(HtmlTextWriterAttribute.Alt, TextOf(Alt) ?? string.Empty);
+            if (!Height.IsEmpty)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Height, Height.ToString());
             base.AddAttributesToRender(writer);
         }
     }

@@ -267,5 +267,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         SystemMessage = TextProcessingExtra + 16,
         // The scope of a screen's client element sentences (part 024's procedure edit validator: its e-auction lot checks).
         ScreenClientElement = TextProcessingExtra + 17,
+        Form = TextProcessingExtra + 18,
     }
 }
