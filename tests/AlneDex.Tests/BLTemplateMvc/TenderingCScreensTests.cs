@@ -1057,6 +1057,27 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("OnCancelProcedureRequestAfterPublish", confirmed.Content);
         }
 
+        // The procedure request copy: opened in the web application on a request to copy, it asks the business-line Tendering service
+        // for the request (the service host's plain stand-in gives none) and shows its empty reference box. Its ConfirmCopy asks the service to create the
+        // copy under the reference typed; the stand-in creating nothing, the copy is refused with the screen's own error message and the
+        // dialog stays open (nothing is added to the opener).
+        [Test]
+        public void TheProcedureRequestCopyIsRefusedWhenTheServiceCreatesNoCopy()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/CopyProcedureRequest/Index?docUniqueIdentifierRequestToCopy=R1&modelKey=0123abcd", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("txtCopyRequestUniqueIdentifier", body);
+
+            var controller = InRequest(new CopyProcedureRequestController(), new NameValueCollection());
+            controller.Model = new CopyProcedureRequestModel(CopyProcedureRequestInitActionEnum.Index, CopyProcedureRequestPerspectiveEnum.Value1);
+            controller.Model.RequestToCopy.Value.UniqueIdentifier.Value = "R1";
+            controller.Model.RequestToCopy.Value.Reference.Value = "REQ-2";
+            var result = controller.ConfirmCopy(new FormCollection());
+            Assert.That(result, Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member("Error cloning the Request!"));
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
         {
             return InRequest(controller, headers, null);

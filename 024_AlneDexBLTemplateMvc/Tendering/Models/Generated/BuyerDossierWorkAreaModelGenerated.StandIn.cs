@@ -40,6 +40,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             this.AddChildNode(SelectedOrderFilter);
             IsCreateRequestActionAvailable = new BooleanValueNode();
             this.AddChildNode(IsCreateRequestActionAvailable);
+            RequestReferenceToCopy = new StringValueNode();
+            this.AddChildNode(RequestReferenceToCopy);
+            RequestUIdBeingCloned = new StringValueNode();
+            this.AddChildNode(RequestUIdBeingCloned);
+            HasRequestCloningFinished = new BooleanValueNode();
+            this.AddChildNode(HasRequestCloningFinished);
+            IsCopyRequestActionAvailable = new BooleanValueNode();
+            this.AddChildNode(IsCopyRequestActionAvailable);
+            IsFinishProcedureDraftPhaseAvailable = new BooleanValueNode();
+            this.AddChildNode(IsFinishProcedureDraftPhaseAvailable);
             IsCreateAmendmentActionAvailable = new BooleanValueNode();
             this.AddChildNode(IsCreateAmendmentActionAvailable);
             IsCreateAwardActionAvailable = new BooleanValueNode();
@@ -162,6 +172,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         public virtual WallOrderFiltersValueNode SelectedOrderFilter { get; protected set; }
 
         public virtual BooleanValueNode IsCreateRequestActionAvailable { get; protected set; }
+
+        // The procedure request copy's marks (read by the procedure request copy, CopyProcedureRequest): the reference of the copy
+        // and the request being cloned; while cloning is not finished, copying, creating and finishing the draft phase are not offered.
+        public virtual StringValueNode RequestReferenceToCopy { get; protected set; }
+
+        public virtual StringValueNode RequestUIdBeingCloned { get; protected set; }
+
+        public virtual BooleanValueNode HasRequestCloningFinished { get; protected set; }
+
+        public virtual BooleanValueNode IsCopyRequestActionAvailable { get; protected set; }
+
+        public virtual BooleanValueNode IsFinishProcedureDraftPhaseAvailable { get; protected set; }
 
         public virtual BooleanValueNode IsCreateAmendmentActionAvailable { get; protected set; }
 

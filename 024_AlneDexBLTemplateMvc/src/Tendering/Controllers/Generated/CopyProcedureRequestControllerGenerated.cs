@@ -26,7 +26,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// The generated base of the controller class for model CopyProcedureRequestModel
     /// </summary>
-    public abstract class CopyProcedureRequestControllerGenerated : Fenlalio.CommonLibrary.Mvc.Controllers.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.CopyProcedureRequestModel>
+    public abstract class CopyProcedureRequestControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.CopyProcedureRequestModel>
     {
         #pragma warning disable 0618
         

@@ -7,5 +7,28 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     [Serializable]
     public class GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetModel : MVCEntityModelBase
     {
+        public GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetModel()
+        {
+            AddChildNode(Name = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(BaseState = new ProcedureRequestStateValueNode());
+            AddChildNode(StateLabel = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(State = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(UniqueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
+            AddChildNode(RequestType = new RequestTypeValueNode());
+        }
+
+        // The request's name, state (its base state, code and label), identifier and type, as the procedure request copy puts a
+        // new copy at the top of the list.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Name { get; set; }
+
+        public ProcedureRequestStateValueNode BaseState { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode StateLabel { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode State { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode UniqueIdentifier { get; set; }
+
+        public RequestTypeValueNode RequestType { get; set; }
     }
 }

@@ -18,5 +18,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         // The buyer dossier the request belongs to.
         [DataMember]
         public string BuyerDossierUniqueIdentifier { get; set; }
+
+        // The request's PPI (the procedure request copy reads it to create the copy's e-auction).
+        [DataMember]
+        public string PPI { get; set; }
     }
 }

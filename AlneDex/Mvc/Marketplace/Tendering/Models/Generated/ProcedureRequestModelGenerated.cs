@@ -47,6 +47,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(Schedule = new RequestDateModelValueNodeCollectionValueNode());
             AddChildNode(SIIFIntegration = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode());
             AddChildNode(FinancialSettings = new FinancialSettingsModelValueNode());
+            AddChildNode(RequestType = new RequestTypeValueNode());
         }
 
         // The reason the buyer gives for canceling the request.
@@ -77,6 +78,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public StringValueNode Name { get; set; }
 
         public StringValueNode Reference { get; set; }
+
+        // The request's type (the procedure request copy creates an e-auction for a copied e-auction request).
+        public RequestTypeValueNode RequestType { get; set; }
 
         public DateTimeValueNode RequestOnlinePublishingDate { get; set; }
 

@@ -58,6 +58,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override string TagName => "td";
 
+        // The space left of the cell's content.
+        public System.Web.UI.WebControls.Unit PaddingLeft { get; set; }
+
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             var spanWrapper = ColumnSpan as IValueWrapper;
@@ -70,6 +73,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddStyleAttribute(HtmlTextWriterStyle.Height, Height.ToString());
             if (Alt != null && Alt.HasValue)
                 writer.AddAttribute(HtmlTextWriterAttribute.Title, Alt.Value);
+            if (!PaddingLeft.IsEmpty)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.PaddingLeft, PaddingLeft.ToString());
             base.AddAttributesToRender(writer);
         }
     }
