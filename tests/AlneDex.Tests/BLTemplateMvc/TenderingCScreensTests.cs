@@ -989,6 +989,95 @@ namespace AlneDex.Tests.BLTemplateMvc
             return model;
         }
 
+        // The cancelation of a procedure request before its publication, in its dialog, works on the procedure edit's stored model (the
+        // procedure edit is not in the build and its model cannot be made yet): opened in the web application without it, the dialog
+        // and the cancelation it includes close. The cancelation keeps the annual purchasing plan flag it is opened with, even when it
+        // closes for want of the edit's model; under a credits rule on its Index, a company without the credits is refused with the
+        // insufficient-credits message, and the cancelation is not even looked at (it neither closes nor keeps the flag).
+        [Test]
+        public void TheCancelationBeforePublicationClosesWithoutTheProcedureEditAndIsRefusedWithoutCredits()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/CancelProcedureRequestBeforePublishSupport/Index?mkey=0123abcd", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+            StringAssert.DoesNotContain("incCancelProcedureRequestBeforePublish", body);
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/CancelProcedureRequestBeforePublish/Index?callBackControllerName=ProcedureEdit&callBackModelKey=0123abcd", out status));
+
+            var closing = InRequest(new CancelationBeforePublication(), new NameValueCollection());
+            var closed = closing.Index("ProcedureEdit", "0123abcd", true) as ContentResult;
+            Assert.That(closed, Is.Not.Null);
+            StringAssert.Contains("window.close()", closed.Content);
+            Assert.That(closing.Model.AcquisitionFromAnnualPurchasingPlan.Value, Is.True);
+
+            var refused = InRequest(new CancelationBeforePublication(), new NameValueCollection());
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.CancelProcedureRequestBeforePublish.CancelProcedureRequestBeforePublish.Index",
+                CreditManagementHelper.CompanyCredits(refused.CurrentUserContext.CurrentCompanyCode) + 1);
+            Assert.That(refused.Index("ProcedureEdit", "0123abcd", true), Is.InstanceOf<ViewResult>());
+            Assert.That(refused.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(refused.Model.AcquisitionFromAnnualPurchasingPlan.HasValue, Is.False);
+        }
+
+        // The cancelation before publication outside the web application, where no procedure edit's model is kept.
+        private sealed class CancelationBeforePublication : CancelProcedureRequestBeforePublishController
+        {
+            public override TModel GetModelInstance<TModel>(string modelKey)
+            {
+                return null;
+            }
+        }
+
+        // The cancelation of a published procedure request, in its dialog, works on the procedure edit's stored model (not made at run
+        // time yet): opened in the web application without it, the dialog and the cancelation it includes close. Its Confirm is
+        // refused, with the screen's own messages, while the terms of use are not accepted and the external comment is empty (one
+        // message on each); with both, it closes and calls back the procedure edit's OnCancelProcedureRequestAfterPublish.
+        [Test]
+        public void TheCancelationAfterPublicationNeedsTheTermsAcceptedAndAnExternalComment()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/CancelProcedureRequestAfterPublishSupport/Index?mkey=0123abcd", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+            StringAssert.DoesNotContain("incCancelProcedureRequestAfterPublish", body);
+            StringAssert.Contains("window.close()", WebApplication.Post("Tendering/CancelProcedureRequestAfterPublish/Index", "callBackControllerName=ProcedureEdit&callBackModelKey=0123abcd", out status));
+
+            var controller = InRequest(new CancelProcedureRequestAfterPublishController(), new NameValueCollection());
+            controller.Model = new CancelProcedureRequestAfterPublishModel(CancelProcedureRequestAfterPublishInitActionEnum.Index, CancelProcedureRequestAfterPublishPerspectiveEnum.ThisUser);
+            controller.Model.CallBackUrl = new Fenlalio.CommonLibrary.MvcLib.Expressions.UrlValueWrapper("/Tendering/ProcedureEdit/OnCancelProcedureRequestAfterPublish?mkey=E1");
+            Assert.That(controller.Confirm(new FormCollection()), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.IsValid, Is.False);
+            Assert.That(controller.Model.AcceptedTermsOfUse.ValidationMessages.Select(m => m.Message), Has.Some.Contains("You must accept terms and conditions"));
+            Assert.That(controller.Model.ExternalComments.ValidationMessages, Is.Not.Empty);
+
+            controller.Model.IsValid = true;
+            controller.Model.AcceptedTermsOfUse.Value = true;
+            controller.Model.ExternalComments.Value = "The need is gone";
+            var confirmed = controller.Confirm(new FormCollection()) as ContentResult;
+            Assert.That(confirmed, Is.Not.Null);
+            StringAssert.Contains("OnCancelProcedureRequestAfterPublish", confirmed.Content);
+        }
+
+        // The procedure request copy: opened in the web application on a request to copy, it asks the business-line Tendering service
+        // for the request (the service host's plain stand-in gives none) and shows its empty reference box. Its ConfirmCopy asks the service to create the
+        // copy under the reference typed; the stand-in creating nothing, the copy is refused with the screen's own error message and the
+        // dialog stays open (nothing is added to the opener).
+        [Test]
+        public void TheProcedureRequestCopyIsRefusedWhenTheServiceCreatesNoCopy()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/CopyProcedureRequest/Index?docUniqueIdentifierRequestToCopy=R1&modelKey=0123abcd", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("txtCopyRequestUniqueIdentifier", body);
+
+            var controller = InRequest(new CopyProcedureRequestController(), new NameValueCollection());
+            controller.Model = new CopyProcedureRequestModel(CopyProcedureRequestInitActionEnum.Index, CopyProcedureRequestPerspectiveEnum.Value1);
+            controller.Model.RequestToCopy.Value.UniqueIdentifier.Value = "R1";
+            controller.Model.RequestToCopy.Value.Reference.Value = "REQ-2";
+            var result = controller.ConfirmCopy(new FormCollection());
+            Assert.That(result, Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member("Error cloning the Request!"));
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
         {
             return InRequest(controller, headers, null);

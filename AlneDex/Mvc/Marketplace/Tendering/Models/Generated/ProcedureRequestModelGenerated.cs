@@ -80,6 +80,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         public StringValueNode Reference { get; set; }
 
+        // The request's type (the procedure request copy creates an e-auction for a copied e-auction request; the buyer work area grids).
+        public RequestTypeValueNode RequestType { get; set; }
+
         public DateTimeValueNode RequestOnlinePublishingDate { get; set; }
 
         public DateTimeValueNode DueDateForReceivingClarifications { get; set; }
@@ -128,9 +131,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         public FinancialSettingsModelValueNode FinancialSettings { get; set; }
 
-        // Part 024's buyer work area grids: the decimal places of the request's totals and its type (and whether it defines lots, above).
+        // Part 024's buyer work area grids: the decimal places of the request's totals (its type and whether it defines lots, above).
         public Int16ValueNode TotalsDecimalPlaces { get; set; }
-
-        public RequestTypeValueNode RequestType { get; set; }
     }
 }

@@ -271,5 +271,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         CommonMessage = TextProcessingExtra + 18,
         // The scope of the enumerations' sentences (part 024's suspension reason dialog: its suspension already executed).
         Enumeration = TextProcessingExtra + 19,
+        // The scope of a form's sentences (part 024's cancelation after publication: its terms and conditions message).
+        Form = TextProcessingExtra + 20,
     }
 }
