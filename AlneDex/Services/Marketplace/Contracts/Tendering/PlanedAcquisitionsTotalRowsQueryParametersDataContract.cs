@@ -1,5 +1,5 @@
 // Product stand-in: the marketplace tendering service (AlneDex.Services.Marketplace.Contracts.Tendering), a backend the first commit does not hold;
-// the operations and members that part 027's category screens call, written from those callers (beside part 028: they carry its categorization contract).
+// the operations and members that part 027's category screens call, written from those callers (in AlneDex/, which references part 028: they carry its categorization contract).
 using System;
 using System.Runtime.Serialization;
 
