@@ -26,7 +26,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.ReferenceData.Mvc.Currencies.Models;
-using AlneDex.Mvc.Marketplace.Vortalconnect.Models;
+using AlneDex.Mvc.Marketplace.Fenlalioconnect.Models;
 using Fenlalio.CommonLibrary.MvcLib.Localisation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popups;
 using AlneDex.ReferenceData.Mvc.Client.Models;

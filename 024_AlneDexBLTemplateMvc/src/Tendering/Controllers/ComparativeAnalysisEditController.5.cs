@@ -37,7 +37,7 @@ using AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers;
 using AlneDex.CommonBusiness.Mvc.Mails;
 using AlneDex.Mvc.Marketplace.BusinessItem.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.Vortalconnect.Models;
+using AlneDex.Mvc.Marketplace.Fenlalioconnect.Models;
 using AlneDex.Services.Community.Contracts.MetaModel;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Evaluation;

@@ -9,7 +9,7 @@ using AlneDex.BLTemplate.Services.Contracts.ProcurementProject;
 using AlneDex.Mvc.Marketplace.BusinessItem.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Vortalconnect.Models;
+using AlneDex.Mvc.Marketplace.Fenlalioconnect.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts.Tendering;

@@ -72,7 +72,7 @@ using Vortal.ReferenceData.MvcLib.Extensions;
 using Vortal.ReferenceData.Services.Contracts.Profile.Extensions;
 using Vortal.ReferenceData.Services.Contracts.Profile.Services;
 using Vortal.ReferenceData.Services.Contracts.Services;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts.Models.Profile;
 using Fenlalio.CommonLibrary.MvcLib.Services;

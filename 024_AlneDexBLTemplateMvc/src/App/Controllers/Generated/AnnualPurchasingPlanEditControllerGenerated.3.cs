@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Mvc.Marketplace.App.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Vortal.ReferenceData.Mvc.Client;
+using Fenlalio.ReferenceData.Mvc.Client;
 using AlneDex.Mvc.Marketplace.Models;
 using Fenlalio.CommonLibrary.MvcLib.Composers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -21,7 +21,7 @@ using Fenlalio.CommonLibrary.MvcLib.Tabs;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MetaModels.Services;
 using Vortal.Translator.MvcLib;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using Vortal.Translator.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Decorators;

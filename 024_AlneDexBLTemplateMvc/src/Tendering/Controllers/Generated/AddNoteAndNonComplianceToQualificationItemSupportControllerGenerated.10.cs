@@ -41,7 +41,7 @@ using Fenlalio.CommonLibrary.Security.Authorization;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Utility;
 using Fenlalio.CommonLibrary.Validation;
-using Vortal.ReferenceData.Mvc;
+using Fenlalio.ReferenceData.Mvc;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Common;

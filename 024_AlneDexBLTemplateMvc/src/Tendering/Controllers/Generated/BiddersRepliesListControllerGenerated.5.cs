@@ -25,7 +25,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Archive.Client;
-    using Vortal.Translator.Services.Contracts;
+    using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using AlneDex.Services.Community.Contracts;
     

@@ -23,7 +23,7 @@ using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.Vortalconnect.Models;
+using AlneDex.Mvc.Marketplace.Fenlalioconnect.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ClientEvents;
 using Fenlalio.ReferenceData.Mvc.Core.Models;

@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Web.Mvc;
 using System.Web.Routing;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.DataSheetManager.Fields;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts.DataSheetManager;

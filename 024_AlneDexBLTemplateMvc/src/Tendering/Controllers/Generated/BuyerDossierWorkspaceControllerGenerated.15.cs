@@ -21,7 +21,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tooltip;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewResults;
 using System.Web.UI.WebControls;
-using Vortal.Translator;
+using Fenlalio.Translator;
 using Fenlalio.CommonLibrary.Controllers.AdditionalModelProvider;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModelHolder;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossier;

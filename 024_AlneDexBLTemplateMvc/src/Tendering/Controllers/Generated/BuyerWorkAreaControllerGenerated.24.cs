@@ -27,7 +27,7 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Archive.Client;
 using Vortal.ReferenceData.Services.Contracts;
-using Vortal.ReferenceData.Mvc;
+using Fenlalio.ReferenceData.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Community.Contracts.Procedure;
 using AlneDex.Services.Marketplace.Contracts.ConceptNote;
@@ -37,7 +37,7 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.MarketplaceManagement;
 
 using AlneDex.Archive.Client;
-using Vortal.ReferenceData.Mvc;
+using Fenlalio.ReferenceData.Mvc;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.ProcedureProfile;

@@ -37,7 +37,7 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
-using Vortal.ReferenceData.Mvc;
+using Fenlalio.ReferenceData.Mvc;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;

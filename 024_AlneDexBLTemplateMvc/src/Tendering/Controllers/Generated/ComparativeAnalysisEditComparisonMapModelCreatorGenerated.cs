@@ -14,7 +14,7 @@ using Fenlalio.CommonLibrary.MvcLib.Documents;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.Vortalconnect.Models;
+using AlneDex.Mvc.Marketplace.Fenlalioconnect.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using UnitsOfMeasurementListType = AlneDex.Services.Marketplace.Contracts.UnitsOfMeasurementListType;
 using AlneDex.Services.Marketplace.Contracts.Criteria;

@@ -30,7 +30,7 @@ using AlneDex.Mvc.Intranet.ViewTemplates;
 using AlneDex.Services.Common.Common.DataCapture;
 using System.ServiceModel;
 using AlneDex.Archive.Client;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using AlneDex.ReferenceData.Common;
 using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.ReferenceData.MetaModel;

@@ -19,8 +19,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Vortal.ReferenceData.Mvc;
-	using Vortal.Translator.Services.Contracts;
+	using Fenlalio.ReferenceData.Mvc;
+	using Fenlalio.Translator.Services.Contracts;
 	using AlneDex.BLTemplate.Mvc.Tendering.ActionResults;
 	using AlneDex.BLTemplate.Mvc.Tendering.ActionResults.NoticeActionResults;
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;

@@ -31,9 +31,9 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Vortal.ReferenceData.Mvc;
-using Vortal.ReferenceData.Mvc.Client;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.ReferenceData.Mvc;
+using Fenlalio.ReferenceData.Mvc.Client;
+using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.MvcExtensions;
 
 #endregion

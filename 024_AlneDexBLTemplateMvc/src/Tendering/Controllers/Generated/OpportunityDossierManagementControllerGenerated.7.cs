@@ -15,7 +15,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Paging;
 using Fenlalio.CommonLibrary.QueryParameters;
-using Vortal.ReferenceData.Mvc;
+using Fenlalio.ReferenceData.Mvc;
 using System;
 using System.Collections.Generic;
 using System.Web;

@@ -22,7 +22,7 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Community.Framework;
-using Vortal.ReferenceData.Mvc.Client;
+using Fenlalio.ReferenceData.Mvc.Client;
 using Vortal.ReferenceData.Mvc.Client.Forms;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Services.Community.Contracts;

@@ -11,7 +11,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.G;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Vortal.ReferenceData.Mvc;
+using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.MetaModels.Authorization;
 using Fenlalio.CommonLibrary.Common.WorkFlows.Definitions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -24,7 +24,7 @@ using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Vortal.ReferenceData.Services.Contracts;
 using Vortal.Scheduler.Service.Contracts;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	/// <summary>

@@ -8,9 +8,9 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Vortal.BI.MvcLib.Controllers;
-using Vortal.ReferenceData.Mvc;
+using Fenlalio.ReferenceData.Mvc;
 using Vortal.ReferenceData.Mvc.Models;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -24,7 +24,7 @@ using AlneDex.Mvc.Marketplace.Lots.Models;
 using AlneDex.CommonBusiness.Mvc.Models;
 using Fenlalio.CommonLibrary.Metadata;
 using Fenlalio.CommonLibrary.Metadata.Services;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Helpers.Html;
 using Fenlalio.CommonLibrary.Metadata.Services.Contracts.Exceptions;

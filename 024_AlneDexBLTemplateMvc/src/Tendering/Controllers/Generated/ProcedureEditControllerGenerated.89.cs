@@ -10,7 +10,7 @@ using Fenlalio.CommonLibrary.PageDispatcher;
 using Fenlalio.CommonLibrary.Pages;
 using Fenlalio.CommonLibrary.Validations;
 using Fenlalio.CommonLibrary.RequestDispatcher;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Facade;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.EntityManager.UserProjectEntityManager;

@@ -21,7 +21,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientEvents;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using VortalCLCommon = Fenlalio.CommonLibrary.Common;
-using Vortal.ReferenceData.Mvc;
+using Fenlalio.ReferenceData.Mvc;
 using Vortal.ReferenceData.Services;
 using Vortal.ReferenceData.Services.Contracts.Entities;
 using AlneDex.CommonBusiness.Mvc.Controllers;

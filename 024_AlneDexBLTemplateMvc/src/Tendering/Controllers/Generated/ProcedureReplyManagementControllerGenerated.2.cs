@@ -17,7 +17,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.EDiSys;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Vortal.Crypto;
-using Vortal.ReferenceData.Mvc;
+using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase.Common.Widgets;
 using Fenlalio.CommonLibrary.Types;

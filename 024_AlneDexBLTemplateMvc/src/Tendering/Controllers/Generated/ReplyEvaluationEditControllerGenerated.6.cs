@@ -72,7 +72,7 @@ using Fenlalio.CommonLibrary.Services.ExceptionHandling;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Vortal.BI.MvcLib.Enums;
 using Vortal.Translator.Services.Contracts.DataContracts;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using Vortal.Localization.Services.Contracts;
 using Vortal.Reporting.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Landing.ViewModels.HomeMenu;

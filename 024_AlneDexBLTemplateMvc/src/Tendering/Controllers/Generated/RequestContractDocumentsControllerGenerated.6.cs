@@ -43,7 +43,7 @@
 	using Vortal.ReferenceData.Services.Contracts;
 	using Vortal.ReferenceData.Services.Contracts.DataMessages;
 	using Vortal.ReferenceData.Services.Rights;
-	using Vortal.Translator.Services.Contracts;
+	using Fenlalio.Translator.Services.Contracts;
 	namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	{
 		public abstract partial class RequestContractDocumentsControllerGenerated:ProcedureDocumentControllerBase<RequestContractDocumentsModel>

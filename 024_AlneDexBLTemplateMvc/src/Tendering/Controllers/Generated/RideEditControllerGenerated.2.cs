@@ -15,7 +15,7 @@ using Fenlalio.CommonLibrary.EntitiesBase.Session;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Community;
 using AlneDex.CommonBusiness.Mvc;
-using Vortal.ReferenceData.Mvc;
+using Fenlalio.ReferenceData.Mvc;
 using AlneDex.DataSheetManager;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BusinessItemLibrary.MVC;

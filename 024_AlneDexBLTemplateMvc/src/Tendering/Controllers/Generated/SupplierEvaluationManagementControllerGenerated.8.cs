@@ -19,7 +19,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Tasks;
 using Vortal.ReferenceData.Services.Contracts;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Mvc.FileTypeDefinition;
 using AlneDex.BLTemplate.Mvc.Suppliers.Metadata;
 using AlneDex.BLTemplate.Mvc.Tendering.Metadata;

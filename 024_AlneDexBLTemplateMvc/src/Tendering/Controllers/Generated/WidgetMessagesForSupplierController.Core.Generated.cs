@@ -61,7 +61,7 @@ using Fenlalio.ReferenceData.Services.Contracts;
 
 using Fenlalio.CommonLibrary.HandlerBuilders.ValueAttributes.AutoStore.Entities.Procurement;
 
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 
 
 using Fenlalio.ReferenceData.Mvc.Client.References;

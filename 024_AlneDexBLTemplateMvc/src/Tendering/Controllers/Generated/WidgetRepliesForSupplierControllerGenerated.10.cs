@@ -34,7 +34,7 @@ using System.Web.UI.HtmlControls;
 using DateTime = System.DateTime;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using Vortal.Translator.Services.Contracts;
+using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary;
 using System.Xml.Serialization;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

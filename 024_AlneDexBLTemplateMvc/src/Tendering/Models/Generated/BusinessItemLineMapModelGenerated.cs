@@ -4,7 +4,7 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Vortalconnect.Models;
+using AlneDex.Mvc.Marketplace.Fenlalioconnect.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using AlneDex.Mvc.Community.Companies.Models;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated

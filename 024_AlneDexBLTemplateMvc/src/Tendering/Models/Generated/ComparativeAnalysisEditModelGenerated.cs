@@ -7,7 +7,7 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.Vortalconnect.Models;
+using AlneDex.Mvc.Marketplace.Fenlalioconnect.Models;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Marketplace.OpportunityBudget.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;

@@ -26,7 +26,7 @@ using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.MetaModels.Base;
 using Fenlalio.CommonLibrary.Utilities;
-using Vortal.ReferenceData.Mvc.Client;
+using Fenlalio.ReferenceData.Mvc.Client;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.Resources;
