@@ -1,6 +1,6 @@
 // Stand-in for the product's own generated code (not in the first commit): the piece of the buyer work area grids' generated model that
 // holds the fields behind its properties, which the first commit's pieces read and write but none declares (each of its property's
-// type), its init action and the connect flag its change tracking reads.
+// type) and its init action.
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 {
     using System;
@@ -48,8 +48,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
     public abstract partial class BuyerWorkAreaSpecificAreaGridsModelGenerated
     {
         private BuyerWorkAreaSpecificAreaGridsInitActionEnum? _initAction;
-
-        private BooleanValueNode _isVortalConnect = new BooleanValueNode();
 
         private StringValueNode _buyerDossierModelKey;
         private BooleanValueNode _isContentZone;

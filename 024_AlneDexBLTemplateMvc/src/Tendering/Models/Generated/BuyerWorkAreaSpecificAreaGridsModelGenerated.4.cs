@@ -228,7 +228,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated {
 		                    this._isOpeningPhase.IsDirty || 
 		                    this._isAutomaticallyOpen.IsDirty || 
 		                    this._isExternalProposal.IsDirty || 
-		                    this._isVortalConnect.IsDirty || 
+		                    this._isFenlalioConnect.IsDirty || 
 		                    this._currentHorizontalTimeline.IsDirty || 
 		                    this._isFullTimelineAvailable.IsDirty || 
 		                    this._evaluationSheetList.IsDirty || 
