@@ -2000,6 +2000,19 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("You do not have any bidder reply", body);
         }
 
+        // A qualified supplier's details on a supplier id and a company code: the marketplace Tendering service's plain stand-in holds
+        // no such supplier (CatalogSupplierDataGetById), so the page opens on the company's business card and its lots grid with no lot row.
+        [Test]
+        public void TheQualifiedSupplierDetailsOpenWithNoLotForAnUnknownSupplier()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/QualifiedSuppliersDetailsList/Index?companyCode=C1&supplierId=7", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BusinessCard?code=C1&", body);
+            StringAssert.Contains("id=\"grdSupplierLotsGrid\"", body);
+            StringAssert.DoesNotContain("grdSupplierLotsGridtd_thLotNameColumn", body);
+        }
+
         // The repliers list widget's redraw on a model it holds: with two replies it lists both bidders, its empty message hidden; with
         // none it lists no bidder and shows its empty message.
         [Test]

@@ -680,4 +680,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
         
         Default = 0,
     }
+    
+    
+    public enum QualifiedSuppliersDetailsListInitActionEnum {
+        
+        Index = 0,
+    }
+    
+    
+    public enum QualifiedSuppliersDetailsListPerspectiveEnum {
+        
+        Default = 0,
+    }
 }

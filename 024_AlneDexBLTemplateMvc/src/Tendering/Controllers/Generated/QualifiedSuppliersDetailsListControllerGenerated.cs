@@ -369,7 +369,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 this._grdSupplierLotsGrid.HeaderColumns.Add(tdLotStateColumnHeaderColumn);
                 // Each row gets five columns in the same order as the header columns; HeaderId
                 // must match the header Id for each column to align.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.LotModelValueNode> rowCreatorInDefinition = delegate (int rowIdxSupplierLotsGrid, AlneDex.Mvc.Marketplace.Tendering.Models.LotModelValueNode item)
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.LotModelValueNode> rowCreatorInDefinition = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.LotModelValueNode>(delegate (int rowIdxSupplierLotsGrid, AlneDex.Mvc.Marketplace.Tendering.Models.LotModelValueNode item)
                     {
                         Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow gridRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._grdSupplierLotsGrid, rowIdxSupplierLotsGrid, null);
                         gridRow.Controller = this;
@@ -407,8 +407,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan notQuotedGenInitVar = this.InitializeNotQuotedGenElement(tdLotStateColumnColumn, item, rowIdxSupplierLotsGrid);
                         tdLotStateColumnColumn.Elements.Add(notQuotedGenInitVar);
                         return gridRow;
-                    };
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.LotModelValueNode> rowCreatorInInstance = rowCreatorInDefinition;
+                    });
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.LotModelValueNode> rowCreatorInInstance = rowCreatorInDefinition;
                 // The row creator is bound to the LotsDataSource instance present when the grid is
                 // built, so the model data must already be filled before InitializeElements runs.
                 this._grdSupplierLotsGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.Tendering.Models.LotModelValueNode, AlneDex.Mvc.Marketplace.Tendering.Models.LotModel>(this.Model.LotsDataSource, rowCreatorInInstance);

@@ -5,6 +5,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.MvcLib.STS;
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
 
     [Serializable]
     public class CatalogSupplierDataModel : MVCEntityModelBase
@@ -15,10 +17,25 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(SupplierPartyId);
             LotsDataSource = new LotModelValueNodeCollectionValueNode();
             AddChildNode(LotsDataSource);
+            LotsIds = new Int64ValueNodeCollection();
+            AddChildNode(LotsIds);
         }
 
         public Int64ValueNode SupplierPartyId { get; set; }
 
         public LotModelValueNodeCollectionValueNode LotsDataSource { get; set; }
+
+        // The ids of the catalogue's lots the supplier supplies.
+        public Int64ValueNodeCollection LotsIds { get; set; }
+
+        // The supplier the marketplace Tendering service holds under the id (null when it holds none).
+        public static CatalogSupplierDataModel GetById(long id)
+        {
+            using (var client = new TenderingServiceClient())
+            {
+                var response = client.CatalogSupplierDataGetById(new CatalogSupplierDataGetByIdRequestMessage(UserContext.CurrentUserContext) { Id = id });
+                return response.QueryResult == null ? null : TenderingModelsAdapter.Transform((CatalogSupplierDataModel)null, response.QueryResult);
+            }
+        }
     }
 }

@@ -68,6 +68,16 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         public DecimalValueNode MinPrice { get; set; }
 
+        // The lot the marketplace Tendering service holds under the id (null when it holds none).
+        public static LotModel GetById(long id)
+        {
+            using (var client = new AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient())
+            {
+                var response = client.LotGetById(new AlneDex.Services.Marketplace.Contracts.Tendering.LotGetByIdRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext) { Id = id });
+                return response.QueryResult == null ? null : TenderingModelsAdapter.Transform((LotModel)null, response.QueryResult);
+            }
+        }
+
         // A lot that does not inherit its category must have one of its own: the category node is required then.
         public void UpdateCategorizationIsRequired()
         {

@@ -14,5 +14,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public Fenlalio.CommonLibrary.SOA.CustomListDataContract<LotDataContract> LotsDataSource { get; set; }
+
+        // The ids of the catalogue's lots the supplier supplies.
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> LotsIds { get; set; }
     }
 }

@@ -166,5 +166,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [OperationContract()]
         CheckExistenceOfDraftAmendmentsByRequestUniqueIdentifierResponseMessage CheckExistenceOfDraftAmendmentsByRequestUniqueIdentifier(CheckExistenceOfDraftAmendmentsByRequestUniqueIdentifierRequestMessage request);
+
+        // A buyer catalogue's supplier by its id, with the ids of the catalogue's lots it supplies (part 024's qualified supplier's details).
+        [OperationContract()]
+        CatalogSupplierDataGetByIdResponseMessage CatalogSupplierDataGetById(CatalogSupplierDataGetByIdRequestMessage request);
+
+        // A lot by its id (part 024's qualified supplier's details).
+        [OperationContract()]
+        LotGetByIdResponseMessage LotGetById(LotGetByIdRequestMessage request);
     }
 }

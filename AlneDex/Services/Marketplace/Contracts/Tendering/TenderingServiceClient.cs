@@ -938,5 +938,41 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.CheckExistenceOfDraftAmendmentsByRequestUniqueIdentifier", request);
             }
         }
+
+        public virtual CatalogSupplierDataGetByIdResponseMessage CatalogSupplierDataGetById(CatalogSupplierDataGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.CatalogSupplierDataGetById", request);
+                return this.Channel.Service.CatalogSupplierDataGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.CatalogSupplierDataGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.CatalogSupplierDataGetById", request);
+            }
+        }
+
+        public virtual LotGetByIdResponseMessage LotGetById(LotGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.LotGetById", request);
+                return this.Channel.Service.LotGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.LotGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.LotGetById", request);
+            }
+        }
 }
 }

@@ -98,6 +98,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Part 024's bidders' replies list's names: the publishing user's business card loaded by invoking its action (PartialView),
         // and a bidder's business card shown as one of the zone's elements in a grid's cell (LoadOnce).
         PartialView = InvokeAction,
-        LoadOnce = ElementZone
+        LoadOnce = ElementZone,
+        // Part 024's qualified supplier's details names it so (the supplier's business card in a cell of its data table).
+        NestedElementsContentZone = ElementZone
     }
 }
