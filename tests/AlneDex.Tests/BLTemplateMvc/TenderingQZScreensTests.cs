@@ -620,6 +620,30 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Is.Empty);
         }
 
+        // The envelope configuration's add envelope dialog works on the configuration's stored model: opened in the web application
+        // without it, to add an envelope or to update one, it closes; on it, Create opens with the envelope's name and encryption,
+        // and Confirm with a name closes it and has the configuration draw the added envelope.
+        [Test]
+        public void TheAddEnvelopeDialogOpensOnTheEnvelopeConfigurationsModelAndConfirmsAnEnvelope()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/AddEnvelopeToRequestSupport/Create", out status));
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/AddEnvelopeToRequestSupport/Update?envelopeId=21&envelopeIndex=1", out status));
+
+            string body = WebApplication.Get("Tendering/ProcedureRequestEnvelopeConfig/Update?requestId=5", out status);
+            string key = Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
+            Assert.That(key, Is.Not.Empty, body);
+
+            body = WebApplication.Get("Tendering/AddEnvelopeToRequestSupport/Create?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"txtNameGen\"", body);
+            StringAssert.Contains("id=\"chkIsEncryptedP3Gen\"", body);
+
+            body = WebApplication.Post("Tendering/AddEnvelopeToRequestSupport/Confirm", "__ModelKey=" + key + "&txtNameGen=Technical", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("OnEnvelopeAdded", body);
+        }
+
         // The interested suppliers' recipients dialog of the supplier documents widget works on the widget's model: opened in the web
         // application without it, it closes.
         [Test]

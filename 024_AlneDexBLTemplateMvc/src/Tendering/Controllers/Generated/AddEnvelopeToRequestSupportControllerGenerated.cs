@@ -987,7 +987,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             // The perspective is set only when model storage is on. Without storage, Model can
             // still be null here and would be dereferenced.
-            if (this.ModelStorageEnabled)
+            if (this.ModelStorageEnabled && this.Model != null)
             {
                 Model.CurrentPerspective_AddEnvelopeToRequest = ProcedureRequestEnvelopeConfigAddEnvelopeToRequestPerspectiveEnum.CreateEnvelope;
             }
@@ -1049,7 +1049,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // Update overrides read them through these fields, even when model storage is off.
             this._updateEnvelopeId = envelopeId;
             this._updateEnvelopeIndex = envelopeIndex;
-            if (this.ModelStorageEnabled)
+            if (this.ModelStorageEnabled && this.Model != null)
             {
                 Model.CurrentPerspective_AddEnvelopeToRequest = ProcedureRequestEnvelopeConfigAddEnvelopeToRequestPerspectiveEnum.UpdateEnvelope;
                 // This runs only with model storage, after the perspective is switched to
