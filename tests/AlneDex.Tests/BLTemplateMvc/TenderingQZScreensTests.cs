@@ -644,6 +644,33 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("OnEnvelopeAdded", body);
         }
 
+        // The envelope configuration's content dialog works on the configuration's stored model: opened in the web application without
+        // it, it closes; on it, Create on an envelope opens with the content's type select, a type chosen brings its restriction check box, and Confirm adds
+        // the content to the envelope and has the configuration draw it.
+        [Test]
+        public void TheEnvelopeContentDialogOpensOnTheEnvelopeConfigurationsModelAndConfirmsAContent()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/RequestEnvelopeContentEditSupport/Create?envelopeId=21&envelopeIndex=1", out status));
+
+            string body = WebApplication.Get("Tendering/ProcedureRequestEnvelopeConfig/Update?requestId=5", out status);
+            string key = Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
+            Assert.That(key, Is.Not.Empty, body);
+
+            body = WebApplication.Get("Tendering/RequestEnvelopeContentEditSupport/Create?envelopeId=21&envelopeIndex=1&__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"selTypeP2Gen\"", body);
+            StringAssert.DoesNotContain("id=\"chkRestrictedP3Gen\"", body);
+
+            body = WebApplication.Post("Tendering/RequestEnvelopeContentEditSupport/ContentTypeChanged", "__ModelKey=" + key + "&selTypeP2Gen=Item", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"chkRestrictedP3Gen\"", body);
+
+            body = WebApplication.Post("Tendering/RequestEnvelopeContentEditSupport/Confirm", "__ModelKey=" + key + "&selTypeP2Gen=Item", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("OnContentAdded", body);
+        }
+
         // The interested suppliers' recipients dialog of the supplier documents widget works on the widget's model: opened in the web
         // application without it, it closes.
         [Test]

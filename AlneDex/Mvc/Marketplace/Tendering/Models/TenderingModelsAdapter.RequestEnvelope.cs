@@ -54,6 +54,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.DocumentIdentifier.Value = dataContract.DocumentIdentifier;
             model.DivisionIdentifier.Value = dataContract.DivisionIdentifier;
             model.LotIdentifier.Value = dataContract.LotIdentifier;
+            model.Restricted.Value = !string.IsNullOrEmpty(dataContract.DocumentIdentifier) || !string.IsNullOrEmpty(dataContract.DivisionIdentifier) || !string.IsNullOrEmpty(dataContract.LotIdentifier);
             return model;
         }
 

@@ -19,6 +19,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(DivisionIdentifier);
             LotIdentifier = new StringValueNode();
             AddChildNode(LotIdentifier);
+            Restricted = new BooleanValueNode();
+            AddChildNode(Restricted);
         }
 
         public ProcedureRequestEnvelopeContentTypeValueNode Type { get; set; }
@@ -28,6 +30,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public StringValueNode DivisionIdentifier { get; set; }
 
         public StringValueNode LotIdentifier { get; set; }
+
+        // Whether the content is restricted to a document, division or lot (part 024's content dialog's check box).
+        public BooleanValueNode Restricted { get; set; }
 
         // Whether the content is ticked in its envelope's content list.
         public bool? IsChecked { get; set; }

@@ -130,5 +130,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Upwards = Up,
         // Part 024's deprecated supplier team change dialog's team select: the side the list opens to is found as it opens.
         Autofind = Auto,
+        // Part 024's envelope content dialog's type select: the side the list opens to is found as it opens.
+        AutoDropDown = Auto,
     }
 }
