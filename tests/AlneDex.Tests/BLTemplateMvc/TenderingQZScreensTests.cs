@@ -671,6 +671,24 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("OnContentAdded", body);
         }
 
+        // The phase dialog of the opening phases configuration works on the configuration's model (its screen is out of the build):
+        // opened in the web application without it, it closes; on it, Create opens the dialog to add a phase.
+        [Test]
+        public void ThePhaseDialogClosesWithoutTheOpeningPhasesConfigurationsModelAndOpensOnIt()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/AddPhaseToRequestSupport/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            var controller = InRequest(new AddPhaseToRequestSupportController(), new NameValueCollection());
+            controller.Model = new ProcedureRequestOpeningPhasesConfigModel(ProcedureRequestOpeningPhasesConfigInitActionEnum.Update, ProcedureRequestOpeningPhasesConfigPerspectiveEnum.MainPerspective);
+            controller.Model.CurrentRequest.Value = new ProcedureRequestModel();
+            controller.Model.CurrentStep.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel();
+            Assert.That(controller.Create(), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.CurrentPerspective_AddPhaseToRequest, Is.EqualTo(ProcedureRequestOpeningPhasesConfigAddPhaseToRequestPerspectiveEnum.CreatePhase));
+        }
+
         // The interested suppliers' recipients dialog of the supplier documents widget works on the widget's model: opened in the web
         // application without it, it closes.
         [Test]

@@ -12,16 +12,12 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Strongly_Typed;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.DocumentsManager.SearchEngine.Elements;
-using AlneDex.Mvc.ProcedureProfile.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Documents.Download;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
@@ -1076,7 +1072,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             // The perspective can only be set when model storage is enabled. Without storage, the
             // Model == null check below closes the modal.
-            if (this.ModelStorageEnabled)
+            if (this.ModelStorageEnabled && this.Model != null)
             {
                 this.Model.CurrentPerspective_AddPhaseToRequest = ProcedureRequestOpeningPhasesConfigAddPhaseToRequestPerspectiveEnum.CreatePhase;
             }
@@ -1131,7 +1127,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // UpdatePhaseIndex.
             _updatePhaseId = phaseId;
             _updatePhaseIndex = phaseIndex;
-            if (this.ModelStorageEnabled)
+            if (this.ModelStorageEnabled && this.Model != null)
             {
                 this.Model.CurrentPerspective_AddPhaseToRequest = ProcedureRequestOpeningPhasesConfigAddPhaseToRequestPerspectiveEnum.UpdatePhase;
                 // Argument processing runs after the perspective is set and before the context URL
@@ -1195,7 +1191,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // arguments never overwrite each other.
             _viewPhaseId = phaseId;
             _viewPhaseIndex = phaseIndex;
-            if (this.ModelStorageEnabled)
+            if (this.ModelStorageEnabled && this.Model != null)
             {
                 this.Model.CurrentPerspective_AddPhaseToRequest = ProcedureRequestOpeningPhasesConfigAddPhaseToRequestPerspectiveEnum.ViewPhase;
                 ProcessViewBoundArguments();

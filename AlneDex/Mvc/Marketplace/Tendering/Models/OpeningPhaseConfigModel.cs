@@ -7,6 +7,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using Fenlalio.CommonLibrary.MvcLib.STS;
+    using AlneDex.Services.Marketplace.Contracts.Tendering;
 
     [Serializable]
     public class OpeningPhaseConfigModel : MVCModelBase
@@ -45,5 +47,16 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // The envelopes the phase opens (id and name).
         public KeyValuePairModelValueNodeCollectionValueNode EnvelopesHelperList { get; set; }
+
+        // The phase the marketplace tendering service holds under the id (null when it holds none; part 024's phase dialog loads one
+        // missing from its configuration's list).
+        public static OpeningPhaseConfigModel GetById(long id)
+        {
+            using (var client = new TenderingServiceClient())
+            {
+                var response = client.OpeningPhaseConfigGetById(new OpeningPhaseConfigGetByIdRequestMessage(UserContext.CurrentUserContext) { Id = id });
+                return response.QueryResult == null ? null : TenderingModelsAdapter.Transform((OpeningPhaseConfigModel)null, response.QueryResult);
+            }
+        }
     }
 }

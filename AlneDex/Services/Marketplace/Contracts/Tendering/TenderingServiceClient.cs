@@ -830,6 +830,24 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             }
         }
 
+        public virtual OpeningPhaseConfigGetByIdResponseMessage OpeningPhaseConfigGetById(OpeningPhaseConfigGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.OpeningPhaseConfigGetById", request);
+                return this.Channel.Service.OpeningPhaseConfigGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.OpeningPhaseConfigGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.OpeningPhaseConfigGetById", request);
+            }
+        }
+
         public virtual CheckIfProcedureReplyIsInvalidByAmendmentResponseMessage CheckIfProcedureReplyIsInvalidByAmendment(CheckIfProcedureReplyIsInvalidByAmendmentRequestMessage request)
         {
             try
