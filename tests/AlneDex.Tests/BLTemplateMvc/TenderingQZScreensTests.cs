@@ -620,6 +620,75 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Is.Empty);
         }
 
+        // The envelope configuration's add envelope dialog works on the configuration's stored model: opened in the web application
+        // without it, to add an envelope or to update one, it closes; on it, Create opens with the envelope's name and encryption,
+        // and Confirm with a name closes it and has the configuration draw the added envelope.
+        [Test]
+        public void TheAddEnvelopeDialogOpensOnTheEnvelopeConfigurationsModelAndConfirmsAnEnvelope()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/AddEnvelopeToRequestSupport/Create", out status));
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/AddEnvelopeToRequestSupport/Update?envelopeId=21&envelopeIndex=1", out status));
+
+            string body = WebApplication.Get("Tendering/ProcedureRequestEnvelopeConfig/Update?requestId=5", out status);
+            string key = Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
+            Assert.That(key, Is.Not.Empty, body);
+
+            body = WebApplication.Get("Tendering/AddEnvelopeToRequestSupport/Create?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"txtNameGen\"", body);
+            StringAssert.Contains("id=\"chkIsEncryptedP3Gen\"", body);
+
+            body = WebApplication.Post("Tendering/AddEnvelopeToRequestSupport/Confirm", "__ModelKey=" + key + "&txtNameGen=Technical", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("OnEnvelopeAdded", body);
+        }
+
+        // The envelope configuration's content dialog works on the configuration's stored model: opened in the web application without
+        // it, it closes; on it, Create on an envelope opens with the content's type select, a type chosen brings its restriction check box, and Confirm adds
+        // the content to the envelope and has the configuration draw it.
+        [Test]
+        public void TheEnvelopeContentDialogOpensOnTheEnvelopeConfigurationsModelAndConfirmsAContent()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/RequestEnvelopeContentEditSupport/Create?envelopeId=21&envelopeIndex=1", out status));
+
+            string body = WebApplication.Get("Tendering/ProcedureRequestEnvelopeConfig/Update?requestId=5", out status);
+            string key = Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
+            Assert.That(key, Is.Not.Empty, body);
+
+            body = WebApplication.Get("Tendering/RequestEnvelopeContentEditSupport/Create?envelopeId=21&envelopeIndex=1&__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"selTypeP2Gen\"", body);
+            StringAssert.DoesNotContain("id=\"chkRestrictedP3Gen\"", body);
+
+            body = WebApplication.Post("Tendering/RequestEnvelopeContentEditSupport/ContentTypeChanged", "__ModelKey=" + key + "&selTypeP2Gen=Item", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"chkRestrictedP3Gen\"", body);
+
+            body = WebApplication.Post("Tendering/RequestEnvelopeContentEditSupport/Confirm", "__ModelKey=" + key + "&selTypeP2Gen=Item", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("OnContentAdded", body);
+        }
+
+        // The phase dialog of the opening phases configuration works on the configuration's model (its screen is out of the build):
+        // opened in the web application without it, it closes; on it, Create opens the dialog to add a phase.
+        [Test]
+        public void ThePhaseDialogClosesWithoutTheOpeningPhasesConfigurationsModelAndOpensOnIt()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/AddPhaseToRequestSupport/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            var controller = InRequest(new AddPhaseToRequestSupportController(), new NameValueCollection());
+            controller.Model = new ProcedureRequestOpeningPhasesConfigModel(ProcedureRequestOpeningPhasesConfigInitActionEnum.Update, ProcedureRequestOpeningPhasesConfigPerspectiveEnum.MainPerspective);
+            controller.Model.CurrentRequest.Value = new ProcedureRequestModel();
+            controller.Model.CurrentStep.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel();
+            Assert.That(controller.Create(), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.CurrentPerspective_AddPhaseToRequest, Is.EqualTo(ProcedureRequestOpeningPhasesConfigAddPhaseToRequestPerspectiveEnum.CreatePhase));
+        }
+
         // The interested suppliers' recipients dialog of the supplier documents widget works on the widget's model: opened in the web
         // application without it, it closes.
         [Test]
