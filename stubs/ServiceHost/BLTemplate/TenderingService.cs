@@ -43,6 +43,9 @@
 // so the request asked for has its first list (id 1, no version named) with no bidder in it (the replies are the marketplace backend's) and
 // neither of its publications (the bidders list, the replies list) done yet, both still to be made; the assessment's main forms are
 // the marketplace backend's too, so none is confirmed. The phase and the request asked for are kept.
+// The init of the buyer catalogue items list: the catalogues and their data sheets are kept by the marketplace backend, which no part
+// ships, so the catalogue asked for (its id and creation company code, kept) answers an empty data sheet: its data and one division with
+// no item, and no lot, time unit or currency.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -361,6 +364,18 @@ namespace ServiceHost.BLTemplate
                         Date = h.Date,
                         Year = h.Date.Value.Year
                     }).ToList())
+            };
+        }
+
+        /// <summary>Answers the catalogue asked for with an empty data sheet: its data and a division with no item, no lot, time unit or currency.</summary>
+        public InitBuyerCatalogItemsListViewModelResponseMessage InitBuyerCatalogItemsListViewModel(InitBuyerCatalogItemsListViewModelRequestMessage request)
+        {
+            return new InitBuyerCatalogItemsListViewModelResponseMessage
+            {
+                CurrentCatalogId = request.CatalogId,
+                CurrentCatalogCompanyCreationCode = request.CatalogCompanyCreationCode,
+                BuyerCatalogData = new RequestDataDataContract(),
+                BuyerCatalogDivision = new AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemOutlineContainerDataContract()
             };
         }
     }

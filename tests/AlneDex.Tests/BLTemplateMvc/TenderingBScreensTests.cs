@@ -499,6 +499,41 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.UniqueIdentifier.Value, Is.Null);
         }
 
+        // The items list of a buyer catalogue (opened from the catalogue summary's items list button): the service host answers the
+        // catalogue with an empty data sheet, so the page shows the data sheet manager's questionnaire include (its main form's data sheet,
+        // which holds no question: the engine is not rebuilt) in its main table, and the steps and approval areas empty.
+        [Test]
+        public void TheBuyerCatalogItemsListOpensWithItsQuestionnaireInclude()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerCatalogItemsListView/Index?bCatId=7&bCatCompanyCreationCode=C1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.IsMatch("<td id=\"frmMainForm_tblMainTable_trQuestionnaireRow_tdQuestionnaireCell\"><div id=\"incQuestionnaire\">\\s*<div id=\"MainFormDataSheet\">\\s*</div>\\s*</div></td>", body);
+            StringAssert.IsMatch("<div id=\"divStepsArea\">\\s*</div>", body);
+            StringAssert.IsMatch("<div id=\"divApprovalArea\">\\s*</div>", body);
+        }
+
+        // Under a credits rule the items list of a buyer catalogue opens with the insufficient-credits message, and without the catalogue
+        // (the init is not asked), while the company holds fewer credits than the view costs.
+        [Test]
+        public void TheBuyerCatalogItemsListUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new BuyerCatalogItemsListViewController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.BuyerCatalogItemsListView.BuyerCatalogItemsListView.Index",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            var result = controller.Index(7, "C1") as ViewResult;
+
+            Assert.That(result, Is.Not.Null);
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(controller.Model.CurrentCatalogId.Value, Is.Null);
+        }
+
         // The clarifications message box of a buyer dossier's work area (opened from the clarifications widget's reply button): the
         // business-line Tendering service's plain stand-in gives the dossier no message, so the grid shows its columns and no row, and the
         // placeholder toolbar's back link to the previous context carries the toolbar back link's sentence code (the controller's own

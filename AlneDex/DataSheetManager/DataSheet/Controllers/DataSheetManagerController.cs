@@ -1,25 +1,70 @@
 // Plain stand-in of the missing data sheet manager (the product's questionnaire engine, which no part holds): its controller as a
 // screen makes one to print a questionnaire. The engine's printing is not rebuilt: asking it to print and store a questionnaire
 // refuses with NotSupportedException (no document is made up).
+// It is also the controller of the questionnaire include that a screen shows (an include's model creator makes it, gives it its
+// parent's context and its model's key, opens it with View and builds its main form's data sheet element): its model is kept under
+// its key for the parent's later requests; the engine's questionnaire editor is not rebuilt, so its element shows no question.
 namespace AlneDex.DataSheetManager.DataSheet.Controllers
 {
     using System;
     using System.Collections.Generic;
+    using System.Web.Mvc;
     using AlneDex.DataSheetManager.DataSheet.Models;
     using AlneDex.Services.Marketplace.Contracts.DataSheet;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-    public class DataSheetManagerController
+    public class DataSheetManagerController : MVCControllerBase<DataSheetManagerModel>
     {
+        // The id of the main form's data sheet element, which an include of the questionnaire shows.
+        public const string MainFormDataSheetElementId = "MainFormDataSheet";
+
+        private MVCViewDiv _divMainFormDataSheet;
+
         private DataSheetManagerController(MVCControllerBase parentController, DataSheetManagerModel model)
         {
             ParentController = parentController;
             Model = model;
         }
 
-        public MVCControllerBase ParentController { get; private set; }
+        // The controller of an include (its model creator sets its context, parent and model key).
+        public DataSheetManagerController()
+        {
+        }
 
-        public DataSheetManagerModel Model { get; private set; }
+        public override string ReleaseName => "BusinessLine";
+
+        public override string ViewName => "DataSheetManager";
+
+        protected override DataSheetManagerModel CreateModel() => new DataSheetManagerModel(DataSheetManagerInitActionEnum.View, DataSheetManagerPerspectiveEnum.Default);
+
+        // Opens the questionnaire: makes its model (loaded from the services unless AvoidCallingInitTransaction; the engine has none
+        // to call) and keeps it under its key, where the including screen's later requests find it; builds its elements unless
+        // AvoidInitializingElements (an include's model creator builds them itself).
+        public new ActionResult View()
+        {
+            InitializeModel(!AvoidCallingInitTransaction);
+            if (!AvoidInitializingElements)
+                InitializeMainFormDataSheetElement();
+            if (HttpContext != null && HttpContext.Cache != null)
+                AddModel(Model.ModelKey.Value, Model);
+            return new EmptyResult();
+        }
+
+        // The main form's data sheet element: the questionnaire editor of the division being edited, which the engine would fill with
+        // the division's questions; not rebuilt, it holds none.
+        public virtual void InitializeMainFormDataSheetElement()
+        {
+            if (_divMainFormDataSheet != null)
+                return;
+            _divMainFormDataSheet = new MVCViewDiv();
+            _divMainFormDataSheet.Controller = this;
+            _divMainFormDataSheet.Id = MainFormDataSheetElementId;
+            _divMainFormDataSheet.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+            ViewElementInstances[MainFormDataSheetElementId] = _divMainFormDataSheet;
+            ViewData[MainFormDataSheetElementId] = _divMainFormDataSheet;
+        }
 
         // A controller on a new model, opened with the init action and perspective given, for the screen that asks.
         public static DataSheetManagerController Factory(MVCControllerBase parentController, DataSheetManagerInitActionEnum initAction, DataSheetManagerPerspectiveEnum perspective)

@@ -4,6 +4,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
 {
     public enum DataSheetManagerInitActionEnum
     {
-        SingleSheet
+        SingleSheet,
+        View
     }
 }

@@ -45,6 +45,11 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             ProcedureRequestUniqueIdentifier = new StringValueNode();
             AddChildNode(ProcedureRequestUniqueIdentifier);
             AddChildNode(CurrentDivision = new AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemOutlineContainerModelValueNode());
+            AddChildNode(CurrentDivisionIdentifier = new StringValueNode());
+            AddChildNode(TimeUnits = new AlneDex.Mvc.Marketplace.TenderingSupport.Models.TimeUnitLovValueNodeCollection());
+            AddChildNode(SaveBusinessItems = new BooleanValueNode());
+            AddChildNode(SaveBusinessItemLineValues = new BooleanValueNode());
+            AddChildNode(SavePriceListBusinessItemLineValues = new BooleanValueNode());
         }
 
         public DataSheetManagerInitActionEnum InitAction { get; private set; }
@@ -81,5 +86,19 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
 
         // The division of the data sheet being edited, which the including screen takes back.
         public AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemOutlineContainerModelValueNode CurrentDivision { get; set; }
+
+        // The identifier of the division being edited, as the including screen gives it.
+        public StringValueNode CurrentDivisionIdentifier { get; set; }
+
+        // The time units the questionnaire's answers may be given in.
+        public AlneDex.Mvc.Marketplace.TenderingSupport.Models.TimeUnitLovValueNodeCollection TimeUnits { get; set; }
+
+        // Whether the questionnaire saves its business items, their lines' values and the price list lines' values (an including
+        // screen that only shows them sets none).
+        public BooleanValueNode SaveBusinessItems { get; set; }
+
+        public BooleanValueNode SaveBusinessItemLineValues { get; set; }
+
+        public BooleanValueNode SavePriceListBusinessItemLineValues { get; set; }
     }
 }

@@ -4,6 +4,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
 {
     public enum DataSheetManagerPerspectiveEnum
     {
-        StoreDivisions
+        StoreDivisions,
+        Default
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for the product's own code: the data of a procedure request, as part 024's procedure edit model holds it.
+// Stand-in for the product's own code: the data of a procedure request, as part 024's procedure edit model holds it; a data sheet
+// (the buyer catalogue items list gives it to the data sheet manager as the sheet it shows).
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
@@ -6,7 +7,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class RequestDataModel : MVCEntityModelBase
+    public class RequestDataModel : MVCEntityModelBase, AlneDex.Mvc.Marketplace.DataSheet.Models.IDataSheetModel
     {
         public RequestDataModel()
         {

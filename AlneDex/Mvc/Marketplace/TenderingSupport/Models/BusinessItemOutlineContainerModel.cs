@@ -4,9 +4,17 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 {
     using System;
     using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public class BusinessItemOutlineContainerModel : MVCEntityModelBase
     {
+        public BusinessItemOutlineContainerModel()
+        {
+            AddChildNode(Identifier = new StringValueNode());
+        }
+
+        // The division's identifier (a data sheet manager that edits the division is given it).
+        public StringValueNode Identifier { get; set; }
     }
 }

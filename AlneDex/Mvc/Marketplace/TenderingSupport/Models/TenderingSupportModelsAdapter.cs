@@ -658,5 +658,26 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
                 return new BusinessItemLineSearchItemLinesForComparativeAnalysisQueryResultSetModelValueNode(model);
             });
         }
+
+        // A division (a business item outline's container): into the given model (a new one when none is given); the data contract
+        // names no member.
+        public static BusinessItemOutlineContainerModel Transform(BusinessItemOutlineContainerModel model, BusinessItemOutlineContainerDataContract dc)
+        {
+            if (model == null)
+                model = new BusinessItemOutlineContainerModel();
+            return model;
+        }
+
+        // The time units' list of values: added to the given list (a new one when none is given), a node holding each.
+        public static NodeBase<TimeUnitLovValueNode> Transform(NodeBase<TimeUnitLovValueNode> list, CustomListDataContract<TimeUnitLovDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<TimeUnitLovValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (TimeUnitLovDataContract dc in dcs)
+                list.AddChildNode(new TimeUnitLovValueNode { Value = dc });
+            return list;
+        }
     }
 }
