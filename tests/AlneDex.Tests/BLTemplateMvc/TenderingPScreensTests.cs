@@ -498,6 +498,70 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(answer.ToString(), Is.Empty);
         }
 
+        // The opening phases configuration of a request, as its links open it (Update?requestId=..): the business-line Tendering
+        // service's plain stand-in gives no phase and does not say phases may be added, and the page shows its phases region with no
+        // phase in it and no Add Phase button.
+        [Test]
+        public void TheOpeningPhasesConfigurationOpensOnARequestWithNoPhase()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ProcedureRequestOpeningPhasesConfig/Update?requestId=5", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Phases List", body);
+            StringAssert.Contains("<td id=\"tdPhasesRepeaterContainer\" class=\"RequestEnvelopesTableContainer\"></td>", body);
+            StringAssert.DoesNotContain("btnAddPhaseGen", body);
+        }
+
+        // A phase added while the page already shows phases (the last one numbered 3) is drawn as phase 4, put after phase 3, its
+        // name of the form prefix#sentence#default#suffix shown with the default where no sentence answers; the last index goes to 4.
+        [Test]
+        public void APhaseAddedAfterOthersIsDrawnAfterTheLastPhase()
+        {
+            var answer = new System.IO.StringWriter();
+            var model = new ProcedureRequestOpeningPhasesConfigModel(null, null);
+            model.CurrentRequest.Value = new ProcedureRequestModel();
+            model.CurrentStep.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel();
+            var phase = new OpeningPhaseConfigModel();
+            phase.Id.Value = 31;
+            phase.Index.Value = 1;
+            phase.Label.Value = "Phase: #NoSuchSentence#Technical opening#.";
+            model.PhaseInEdition.Value = phase;
+            model.LastPhaseIndex.Value = 3;
+            var controller = InRequest(new ProcedureRequestOpeningPhasesConfigController(), model, answer);
+
+            controller.OnPhaseAdded();
+
+            string written = answer.ToString();
+            StringAssert.Contains("getElementById('tblPhaseItem_3')", written);
+            StringAssert.Contains("insertAdjacentHTML('afterend'", written);
+            StringAssert.Contains("tblPhaseItem_4", written);
+            StringAssert.Contains("Phase: Technical opening.", written);
+            Assert.That(model.LastPhaseIndex.Value, Is.EqualTo(4));
+        }
+
+        // Removing a phase under a credits rule the company's credits do not cover is refused with the screen's credits message, and
+        // nothing is written.
+        [Test]
+        public void RemovingAPhaseUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var answer = new System.IO.StringWriter();
+            var controller = InRequest(new ProcedureRequestOpeningPhasesConfigController(), new ProcedureRequestOpeningPhasesConfigModel(null, null), answer);
+            controller.Request.Headers["X-Requested-With"] = "XMLHttpRequest";
+            string rule = controller.ScreenCode + ".ProcedureRequestOpeningPhasesConfig.RemovePhase";
+            CreditManagementHelper.SetCreditsRule(rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                Assert.That(controller.RemovePhase(31, 1), Is.InstanceOf<EmptyResult>());
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+                Assert.That(answer.ToString(), Is.Empty);
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(rule, 0);
+            }
+        }
+
         // The interested list publication dialog works on the buyer dossier work area's model (its screen is out of the build): opened
         // in the web application without it, it closes; on it, Update asks the marketplace procedure profile service for the first
         // chunk of the list's rows (its plain stand-in gives none: the rows the model holds stay) and opens on the list's version,
@@ -670,6 +734,23 @@ namespace AlneDex.Tests.BLTemplateMvc
 
         // The reply assessment edit on the model given, in a request whose answer it writes to (the assessment's content it redraws).
         private static ReplyAssessmentEditController InRequest(ReplyAssessmentEditController controller, ReplyAssessmentEditModel model, System.IO.TextWriter answer)
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            request.Setup(r => r.Form).Returns(new NameValueCollection());
+            var response = new Mock<HttpResponseBase>();
+            response.Setup(r => r.Output).Returns(answer);
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            context.Setup(c => c.Response).Returns(response.Object);
+            context.Setup(c => c.Cache).Returns(new System.Web.Caching.Cache());
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            controller.Model = model;
+            return controller;
+        }
+
+        // The opening phases configuration on the model given, in a request whose answer it writes to.
+        private static ProcedureRequestOpeningPhasesConfigController InRequest(ProcedureRequestOpeningPhasesConfigController controller, ProcedureRequestOpeningPhasesConfigModel model, System.IO.TextWriter answer)
         {
             var request = new Mock<HttpRequestBase>();
             request.Setup(r => r.Headers).Returns(new NameValueCollection());

@@ -1,13 +1,11 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Components;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System.Linq;
 using System.Web.Mvc;
 using System.Web.UI;
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.ClientScripting;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -16,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.UserComponents;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
@@ -29,11 +26,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // item is inserted after the last one instead of rebuilding the whole repeater.
             if (Model.PhaseInEdition.Value.Index.Value.Value > 0)
             {
-                MVCViewTable phaseItem = InitializePhaseItemElement(clientAction: null, phase: Model.PhaseInEdition, index: Model.LastPhaseIndex.Value.Value + 1);
+                MVCViewTable phaseItem = InitializePhaseItemElement(null, Model.PhaseInEdition, Model.LastPhaseIndex.Value.Value + 1);
                 // This element is built only to obtain the client id of the currently last phase
                 // item, which is the insertion anchor; it must use the index before LastPhaseIndex
                 // is incremented.
-                MVCViewTable lastPhaseItem = InitializePhaseItemElement(clientAction: null, phase: Model.PhaseInEdition, index: Model.LastPhaseIndex.Value.Value);
+                MVCViewTable lastPhaseItem = InitializePhaseItemElement(null, Model.PhaseInEdition, Model.LastPhaseIndex.Value.Value);
 
                 using (var writer = CreateHtmlTextWriter())
                     WriteAddElementAfter("#" + lastPhaseItem.ClientId, phaseItem, writer);

@@ -20,7 +20,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using global::Fenlalio.CommonLibrary.MvcLib.Enums;
 	using global::Fenlalio.CommonLibrary.MvcLib.Models;
 	using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using global::Fenlalio.CommonLibrary.MvcLib.TreeModel.Common;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -18,7 +18,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewResults;
     using global::Fenlalio.CommonLibrary.Services.Contracts.Base;
-    using global::Fenlalio.CommonLibrary.Services.Contracts.Eventing;
     using global::Fenlalio.CommonLibrary.Services.Contracts.Validation;
     using global::Fenlalio.ReferenceData.Mvc.Controllers;
     using global::Fenlalio.ReferenceData.Services.Contracts;
@@ -31,14 +30,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using global::AlneDex.Mvc.Community.Models;
     using global::AlneDex.Mvc.Marketplace.Common.Models;
     using global::AlneDex.Mvc.Marketplace.Controllers;
-    using global::AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestPhases;
     using global::AlneDex.ProcurementProcedureDocuments.MetaModel;
     using global::AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-    using global::AlneDex.Services.Community.Contracts.Providers;
-    using global::AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureRequestPhases;
     using global::Fenlalio.BI.MvcLib.Models;
-    using global::Fenlalio.Services.Contracts.Providers;
     using global::AlneDex.BLTemplate.Mvc.Tendering.Models;
     using global::AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
     using global::System;
@@ -58,7 +53,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// Builds the single cell of the content region's title row, holding the envelopes title
         /// span for the phase at rowIdxPhases.
         /// </summary>
-        public virtual MVCViewTableCell InitializePhaseItemRow2Cell1PhaseContentRow3Cell1ContentRegionTitleCell1Element(MVCViewElement parent, Marketplace.Tendering.Models.OpeningPhaseConfigModelValueNode item, System.Int32 rowIdxPhases)
+        public virtual MVCViewTableCell InitializePhaseItemRow2Cell1PhaseContentRow3Cell1ContentRegionTitleCell1Element(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseConfigModelValueNode item, System.Int32 rowIdxPhases)
         {
             // Every Id embeds rowIdxPhases and the full container path, so each phase row yields
             // distinct Ids; the same index given twice would produce duplicate Ids in the page.
@@ -75,7 +70,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// Builds the title span for the envelopes opened in one phase; the English text is the
         /// default shown when the sentence code has no translation.
         /// </summary>
-        public virtual MVCViewSpan InitializeEnvelopesToBeOpenedInThisPhaseGenElement(MVCViewElement parent, Marketplace.Tendering.Models.OpeningPhaseConfigModelValueNode item, System.Int32 rowIdxPhases)
+        public virtual MVCViewSpan InitializeEnvelopesToBeOpenedInThisPhaseGenElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseConfigModelValueNode item, System.Int32 rowIdxPhases)
         {
             StringValueWrapper helpValueWrapper = new StringValueWrapper("Envelopes to be opened in this phase");
             // The same wrapper serves as help text, title and text, so all three show the same
@@ -111,7 +106,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// Builds the link that removes one phase; the phase's Id and Index are read from item when
         /// the link is built.
         /// </summary>
-        public virtual MVCViewLink InitializeRemovePhaseP3GenElement(MVCViewElement parent, Marketplace.Tendering.Models.OpeningPhaseConfigModelValueNode item, System.Int32 rowIdxPhases)
+        public virtual MVCViewLink InitializeRemovePhaseP3GenElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseConfigModelValueNode item, System.Int32 rowIdxPhases)
         {
             StringValueWrapper helpValueWrapper = new StringValueWrapper("Remove this");
             // The link shows only while the Phases collection is enabled and CanAddOrRemovePhases
@@ -157,7 +152,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// Title row of the content region; the SubTitleRow class styles it apart from the content
         /// rows below it.
         /// </summary>
-        public virtual MVCViewTableRow InitializePhaseItemRow2Cell1PhaseContentRow3Cell1ContentRegionTitleElement(MVCViewElement parent, Marketplace.Tendering.Models.OpeningPhaseConfigModelValueNode item, System.Int32 rowIdxPhases)
+        public virtual MVCViewTableRow InitializePhaseItemRow2Cell1PhaseContentRow3Cell1ContentRegionTitleElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseConfigModelValueNode item, System.Int32 rowIdxPhases)
         {
             var element_self = new MVCViewTableRow(null) { Controller = this, Id = $"tblPhaseItem_{rowIdxPhases}_trRow2_tdCell1_tblPhaseContent_trRow3_tdCell1_tblContentRegion_trTitle", CssClass = "SubTitleRow", ParentElement = parent };
             element_self.Cells = new MVCViewTableCellCollection();
@@ -170,7 +165,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// Content region table for one phase; the title, content and button rows are added in this
         /// order, which is the order they render.
         /// </summary>
-        public virtual MVCViewTable InitializePhaseItemRow2Cell1PhaseContentRow3Cell1ContentRegionElement(MVCViewElement parent, Marketplace.Tendering.Models.OpeningPhaseConfigModelValueNode item, System.Int32 rowIdxPhases)
+        public virtual MVCViewTable InitializePhaseItemRow2Cell1PhaseContentRow3Cell1ContentRegionElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseConfigModelValueNode item, System.Int32 rowIdxPhases)
         {
             var element_self = new MVCViewTable(null) { Controller = this, Id = $"tblPhaseItem_{rowIdxPhases}_trRow2_tdCell1_tblPhaseContent_trRow3_tdCell1_tblContentRegion", CssClass = "Form", ParentElement = parent };
             element_self.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -186,7 +181,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Cell that wraps the content region table of the phase.
         /// </summary>
-        public virtual MVCViewTableCell InitializePhaseItemRow2Cell1PhaseContentRow3Cell1Element(MVCViewElement parent, Marketplace.Tendering.Models.OpeningPhaseConfigModelValueNode item, System.Int32 rowIdxPhases)
+        public virtual MVCViewTableCell InitializePhaseItemRow2Cell1PhaseContentRow3Cell1Element(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseConfigModelValueNode item, System.Int32 rowIdxPhases)
         {
             var element_self = new MVCViewTableCell(null) { Controller = this, Id = $"tblPhaseItem_{rowIdxPhases}_trRow2_tdCell1_tblPhaseContent_trRow3_tdCell1", ParentElement = parent };
             element_self.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -198,7 +193,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Third row of the phase content table, holding the content region cell.
         /// </summary>
-        public virtual MVCViewTableRow InitializePhaseItemRow2Cell1PhaseContentRow3Element(MVCViewElement parent, Marketplace.Tendering.Models.OpeningPhaseConfigModelValueNode item, System.Int32 rowIdxPhases)
+        public virtual MVCViewTableRow InitializePhaseItemRow2Cell1PhaseContentRow3Element(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseConfigModelValueNode item, System.Int32 rowIdxPhases)
         {
             var element_self = new MVCViewTableRow(null) { Controller = this, Id = $"tblPhaseItem_{rowIdxPhases}_trRow2_tdCell1_tblPhaseContent_trRow3", ParentElement = parent };
             element_self.Cells = new MVCViewTableCellCollection();
@@ -210,7 +205,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Phase content table nested in the second row of a phase item.
         /// </summary>
-        public virtual MVCViewTable InitializePhaseItemRow2Cell1PhaseContentElement(MVCViewElement parent, Marketplace.Tendering.Models.OpeningPhaseConfigModelValueNode item, System.Int32 rowIdxPhases)
+        public virtual MVCViewTable InitializePhaseItemRow2Cell1PhaseContentElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseConfigModelValueNode item, System.Int32 rowIdxPhases)
         {
             var element_self = new MVCViewTable(null) { Controller = this, Id = $"tblPhaseItem_{rowIdxPhases}_trRow2_tdCell1_tblPhaseContent", CssClass = "Form", ParentElement = parent };
             element_self.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -223,7 +218,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// Only cell of the second phase item row; every element below it receives the same item
         /// and rowIdxPhases.
         /// </summary>
-        public virtual MVCViewTableCell InitializePhaseItemRow2Cell1Element(MVCViewElement parent, Marketplace.Tendering.Models.OpeningPhaseConfigModelValueNode item, System.Int32 rowIdxPhases)
+        public virtual MVCViewTableCell InitializePhaseItemRow2Cell1Element(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseConfigModelValueNode item, System.Int32 rowIdxPhases)
         {
             var element_self = new MVCViewTableCell(null) { Controller = this, Id = $"tblPhaseItem_{rowIdxPhases}_trRow2_tdCell1", ParentElement = parent };
             element_self.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -235,7 +230,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// Second row of a phase item table; each builder creates its element, sets parent and
         /// children, and returns it for the caller to add.
         /// </summary>
-        public virtual MVCViewTableRow InitializePhaseItemRow2Element(MVCViewElement parent, Marketplace.Tendering.Models.OpeningPhaseConfigModelValueNode item, System.Int32 rowIdxPhases)
+        public virtual MVCViewTableRow InitializePhaseItemRow2Element(MVCViewElement parent, AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseConfigModelValueNode item, System.Int32 rowIdxPhases)
         {
             var element_self = new MVCViewTableRow(null) { Controller = this, Id = $"tblPhaseItem_{rowIdxPhases}_trRow2", ParentElement = parent };
             element_self.Cells = new MVCViewTableCellCollection();

@@ -17,8 +17,6 @@ using ServicesContracts=Fenlalio.CommonLibrary.Services.Contracts;
 using Entities=Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Code.Conditions;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Conditions;
 using System.Web.UI.WebControls;
 using System.Web.Mvc;
 using AlneDex.Mvc.Marketplace.Helpers;
@@ -26,13 +24,10 @@ using AlneDex.Mvc.Marketplace.Tendering.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Security;
 using ProceduresServiceContracts=AlneDex.Services.Marketplace.Tendering.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Extension;
-using Fenlalio.CommonLibrary.MvcBase.Params;
-using Fenlalio.CommonLibrary.MvcBase.Common.Filters;
 using BodKeyValuePairModel=Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModel;
 using BodKeyValuePairModelValueNode=Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModelValueNode;
-using BodKeyValuePairModelCollection=Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModelCollection;
-using QueryModel=Fenlalio.CommonLibrary.MvcBase.Common.Models.QueryModel;
 using Entity=Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModel;
+using OpeningPhaseConfigModelGenerated=AlneDex.Mvc.Marketplace.Tendering.Models.OpeningPhaseConfigModel;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
@@ -109,9 +104,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             thEnvelopeCol.Text = new StringValueWrapper("Envelope Name");
             thEnvelopeCol.DisplayOrderBy = false;
             grdContentList.HeaderColumns.Add(thEnvelopeCol);
-            DS.MVCViewGridRowCreator<KeyValuePairModelValueNode> grdContentListRowCreator = new DS.MVCViewGridRowCreator<KeyValuePairModelValueNode>
+            MVCViewGridRowCreator<KeyValuePairModelValueNode> grdContentListRowCreator = new MVCViewGridRowCreator<KeyValuePairModelValueNode>
             (
-                 rowCreator: (rowIdxContentList, contentListItem) =>
+                 (rowIdxContentList, contentListItem) =>
                 {
                     // Runs once per envelope. rowIdxContentList is the envelope's position inside
                     // this phase, and rowIdxPhases is captured from the enclosing method.

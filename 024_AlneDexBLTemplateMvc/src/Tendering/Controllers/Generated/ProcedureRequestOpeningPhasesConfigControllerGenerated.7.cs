@@ -4,14 +4,10 @@ using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels.MetaModel.Types.Abstract;
-using Fenlalio.CommonLibrary.MetaModels.MetaModel.Types.ValueObjects;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Dependable;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelSerializer;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -28,7 +24,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Generated base for the opening phases screen. Behaviour is changed by overriding the virtual
     /// Internal, Fill and Process methods, not by editing this class.
     /// </summary>
-    public abstract class ProcedureRequestOpeningPhasesConfigControllerGenerated
+    public abstract partial class ProcedureRequestOpeningPhasesConfigControllerGenerated
         : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcedureRequestOpeningPhasesConfigModel>
     {
         

@@ -38,6 +38,23 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return model;
         }
 
+        // A request's phases received: a node per phase added to the given list (a new one when none is given), each phase's index
+        // its place in the list (the opening phases configuration's rows and its remove link read it).
+        public static NodeBase<OpeningPhaseConfigModelValueNode> Transform(NodeBase<OpeningPhaseConfigModelValueNode> models, CustomListDataContract<OpeningPhaseConfigDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<OpeningPhaseConfigModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (OpeningPhaseConfigDataContract dataContract in dataContracts)
+            {
+                var model = Transform((OpeningPhaseConfigModel)null, dataContract);
+                model.Index.Value = models.ChildNodesCount;
+                models.AddChildNode(new OpeningPhaseConfigModelValueNode(model));
+            }
+            return models;
+        }
+
         // The envelopes a phase may open: a node per envelope added to the given list (a new one when none is given).
         public static NodeBase<GetAvailableEnvelopeConfigListForPhaseQueryResultSetModelValueNode> Transform(NodeBase<GetAvailableEnvelopeConfigListForPhaseQueryResultSetModelValueNode> models, CustomListDataContract<GetAvailableEnvelopeConfigListForPhaseQueryResultSetDataContract> dataContracts)
         {

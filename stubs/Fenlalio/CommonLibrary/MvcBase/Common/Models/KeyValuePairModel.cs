@@ -3,12 +3,18 @@
 namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
 {
     using System;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public class KeyValuePairModel : Generated.KeyValuePairModelGenerated
     {
         public KeyValuePairModel()
         {
+            Id = new Int64ValueNode();
+            AddChildNode(Id);
         }
+
+        // The id of the entry (part 024's opening phases configuration: an envelope of a phase, posted back in a hidden field).
+        public Int64ValueNode Id { get; set; }
     }
 }

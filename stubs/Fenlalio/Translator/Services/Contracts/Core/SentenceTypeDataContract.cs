@@ -273,5 +273,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Enumeration = TextProcessingExtra + 19,
         // The scope of a form's sentences (part 024's cancelation after publication: its terms and conditions message).
         Form = TextProcessingExtra + 20,
+        // The scopes of the internal messages and of the services' sentences (part 024's opening phases configuration: its phase's
+        // removal confirmation, the names of its phases and envelopes).
+        InternalMessage = TextProcessingExtra + 21,
+        SERVICE = TextProcessingExtra + 22,
     }
 }
