@@ -990,7 +990,7 @@ namespace AlneDex.Tests.BLTemplateMvc
         }
 
         // The cancelation of a procedure request before its publication, in its dialog, works on the procedure edit's stored model (the
-        // procedure edit is not in the build and its model cannot be made yet): opened in the web application without it, the dialog
+        // procedure edit, which stores it, is not in the build; on the model, see below): opened in the web application without it, the dialog
         // and the cancelation it includes close. The cancelation keeps the annual purchasing plan flag it is opened with, even when it
         // closes for want of the edit's model; under a credits rule on its Index, a company without the credits is refused with the
         // insufficient-credits message, and the cancelation is not even looked at (it neither closes nor keeps the flag).
@@ -1011,11 +1011,18 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(closing.Model.AcquisitionFromAnnualPurchasingPlan.Value, Is.True);
 
             var refused = InRequest(new CancelationBeforePublication(), new NameValueCollection());
-            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.CancelProcedureRequestBeforePublish.CancelProcedureRequestBeforePublish.Index",
-                CreditManagementHelper.CompanyCredits(refused.CurrentUserContext.CurrentCompanyCode) + 1);
-            Assert.That(refused.Index("ProcedureEdit", "0123abcd", true), Is.InstanceOf<ViewResult>());
-            Assert.That(refused.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
-            Assert.That(refused.Model.AcquisitionFromAnnualPurchasingPlan.HasValue, Is.False);
+            const string Rule = "BusinessLine.Tendering.CancelProcedureRequestBeforePublish.CancelProcedureRequestBeforePublish.Index";
+            CreditManagementHelper.SetCreditsRule(Rule, CreditManagementHelper.CompanyCredits(refused.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                Assert.That(refused.Index("ProcedureEdit", "0123abcd", true), Is.InstanceOf<ViewResult>());
+                Assert.That(refused.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+                Assert.That(refused.Model.AcquisitionFromAnnualPurchasingPlan.HasValue, Is.False);
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(Rule, 0);
+            }
         }
 
         // The cancelation before publication outside the web application, where no procedure edit's model is kept.
@@ -1027,8 +1034,8 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
-        // The cancelation of a published procedure request, in its dialog, works on the procedure edit's stored model (not made at run
-        // time yet): opened in the web application without it, the dialog and the cancelation it includes close. Its Confirm is
+        // The cancelation of a published procedure request, in its dialog, works on the procedure edit's stored model (stored by the
+        // edit, not in the build; on the model, see below): opened in the web application without it, the dialog and the cancelation it includes close. Its Confirm is
         // refused, with the screen's own messages, while the terms of use are not accepted and the external comment is empty (one
         // message on each); with both, it closes and calls back the procedure edit's OnCancelProcedureRequestAfterPublish.
         [Test]
@@ -1076,6 +1083,110 @@ namespace AlneDex.Tests.BLTemplateMvc
             var result = controller.ConfirmCopy(new FormCollection());
             Assert.That(result, Is.InstanceOf<EmptyResult>());
             Assert.That(controller.Messages, Has.Member("Error cloning the Request!"));
+        }
+
+        // The cancelation before publication on the procedure edit's model (the opener's, by its key): while the edit's request is in
+        // a state that may be canceled before publication (10, a draft's, as the model's rule reads it) it opens, its model made by the
+        // business-line Tendering service's init (the plain stand-in), its call-back the edit's OnCancelProcedureRequestBeforePublish on
+        // the edit's key; once the request is published (50) it closes without opening.
+        [Test]
+        public void TheCancelationBeforePublicationOpensOnlyWhileTheRequestIsNotPublished()
+        {
+            var draft = InRequest(new CancelationOnProcedureEdit(ProcedureEditOfRequestIn((ProcedureRequestStateDataContract)10)), new NameValueCollection());
+            Assert.That(draft.Index("ProcedureEdit", "E1", null), Is.InstanceOf<ViewResult>());
+            StringAssert.Contains("/Tendering/ProcedureEdit/OnCancelProcedureRequestBeforePublish", draft.Model.CallBackUrl.Value);
+            StringAssert.Contains("E1", draft.Model.CallBackUrl.Value);
+
+            var published = InRequest(new CancelationOnProcedureEdit(ProcedureEditOfRequestIn((ProcedureRequestStateDataContract)50)), new NameValueCollection());
+            var closed = published.Index("ProcedureEdit", "E1", null) as ContentResult;
+            Assert.That(closed, Is.Not.Null);
+            StringAssert.Contains("window.close()", closed.Content);
+        }
+
+        // The cancelation before publication on a given procedure edit's model, as the web application finds it by the opener's key.
+        private sealed class CancelationOnProcedureEdit : CancelProcedureRequestBeforePublishController
+        {
+            private readonly ProcedureEditModel procedureEdit;
+
+            public CancelationOnProcedureEdit(ProcedureEditModel procedureEdit)
+            {
+                this.procedureEdit = procedureEdit;
+            }
+
+            public override TModel GetModelInstance<TModel>(string modelKey)
+            {
+                return procedureEdit as TModel;
+            }
+        }
+
+        // The cancelation of a published request on the procedure edit's model: while the edit's request is published (50) it opens,
+        // asking the marketplace Tendering service whether the request has draft amendments (the plain stand-in: none), its call-back
+        // the edit's OnCancelProcedureRequestAfterPublish on the edit's key; a request not yet published (10) closes it without asking.
+        [Test]
+        public void TheCancelationAfterPublicationOpensOnlyOnAPublishedRequest()
+        {
+            var published = InRequest(new CancelationAfterPublicationOnProcedureEdit(ProcedureEditOfRequestIn((ProcedureRequestStateDataContract)50)), new NameValueCollection());
+            Assert.That(published.Index("ProcedureEdit", "E1", null), Is.InstanceOf<ViewResult>());
+            Assert.That(published.Model.DraftAmendmentsExist.Value, Is.False);
+            StringAssert.Contains("/Tendering/ProcedureEdit/OnCancelProcedureRequestAfterPublish", published.Model.CallBackUrl.Value);
+            StringAssert.Contains("E1", published.Model.CallBackUrl.Value);
+
+            var draft = InRequest(new CancelationAfterPublicationOnProcedureEdit(ProcedureEditOfRequestIn((ProcedureRequestStateDataContract)10)), new NameValueCollection());
+            var closed = draft.Index("ProcedureEdit", "E1", null) as ContentResult;
+            Assert.That(closed, Is.Not.Null);
+            StringAssert.Contains("window.close()", closed.Content);
+            Assert.That(draft.Model.DraftAmendmentsExist.HasValue, Is.False);
+        }
+
+        // The cancelation after publication on a given procedure edit's model, as the web application finds it by the opener's key.
+        private sealed class CancelationAfterPublicationOnProcedureEdit : CancelProcedureRequestAfterPublishController
+        {
+            private readonly ProcedureEditModel procedureEdit;
+
+            public CancelationAfterPublicationOnProcedureEdit(ProcedureEditModel procedureEdit)
+            {
+                this.procedureEdit = procedureEdit;
+            }
+
+            public override TModel GetModelInstance<TModel>(string modelKey)
+            {
+                return procedureEdit as TModel;
+            }
+        }
+
+        // A procedure edit's model (an update of a procedure) on a request in the given state, its active request.
+        private static ProcedureEditModel ProcedureEditOfRequestIn(ProcedureRequestStateDataContract state)
+        {
+            var model = new ProcedureEditModel(ProcedureEditInitActionEnum.Update, ProcedureEditPerspectiveEnum.UpdateProcedure);
+            var request = new AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel();
+            request.UniqueIdentifier.Value = "R1";
+            request.BaseState.Value = state;
+            model.CurrentRequest.Value = request;
+            model.ActiveRequest.Value = request;
+            return model;
+        }
+
+        // The procedure request copy under a credits rule on ConfirmCopy: without the credits the copy is refused with the
+        // insufficient-credits message, before the service is asked for it (no copy error), and the dialog stays.
+        [Test]
+        public void TheProcedureRequestCopyIsRefusedWithoutCredits()
+        {
+            var controller = InRequest(new CopyProcedureRequestController(), new NameValueCollection());
+            controller.Model = new CopyProcedureRequestModel(CopyProcedureRequestInitActionEnum.Index, CopyProcedureRequestPerspectiveEnum.Value1);
+            controller.Model.RequestToCopy.Value.UniqueIdentifier.Value = "R1";
+            controller.Model.RequestToCopy.Value.Reference.Value = "REQ-2";
+            const string Rule = "BusinessLine.Tendering.CopyProcedureRequest.CopyProcedureRequest.ConfirmCopy";
+            CreditManagementHelper.SetCreditsRule(Rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                Assert.That(controller.ConfirmCopy(new FormCollection()), Is.InstanceOf<ViewResult>());
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+                Assert.That(controller.Messages, Has.No.Member("Error cloning the Request!"));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(Rule, 0);
+            }
         }
 
         private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase

@@ -2467,8 +2467,8 @@ namespace AlneDex.Tests.BLTemplateMvc
             return writer.ToString();
         }
 
-        // The procedure edit's dialogs on its model (ProcedureEditModel; the edit is out of the build, and its model cannot be made at run
-        // time yet): opened in the web application without that stored model, each closes. The suspension reason: Edit and Cancel.
+        // The procedure edit's dialogs on its model (ProcedureEditModel; the edit, which stores it, is out of the build; the dialogs'
+        // rules on the model are tested below): opened in the web application without that stored model, each closes. The suspension reason: Edit and Cancel.
         [Test]
         public void TheSuspensionReasonDialogClosesWithoutTheProcedureEditModel()
         {
@@ -2537,6 +2537,225 @@ namespace AlneDex.Tests.BLTemplateMvc
             string body = WebApplication.Post("Tendering/SelectRelatedBuyerDossierSupport/Cancel", "", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("window.close()", body);
+        }
+
+        // The suspension reason on the procedure edit's model: Edit opens the dialog with its reason field editable; Confirm keeps the
+        // reason typed on the model and, while the request step's Request_Suspend action is enabled, closes calling back the edit's
+        // SuspendRequest. Once that action has run (disabled on the step), Confirm is refused with the screen's "Suspension already
+        // executed." and the dialog stays; under a credits rule on Confirm, without the credits, it is refused with the
+        // insufficient-credits message.
+        [Test]
+        public void TheSuspensionReasonIsKeptAndSuspendsOnlyOnceAndNotWithoutCredits()
+        {
+            var controller = OnProcedureEdit(new SuspensionReasonSupportController());
+            controller.Model.CurrentRequestStep.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel();
+            Assert.That(controller.Edit(), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.SuspensionReason.IsEnabled, Is.True);
+
+            var suspended = controller.Confirm(new FormCollection { { "txaTxtSuspensionReasonGen", "A court order" } }) as ContentResult;
+            Assert.That(suspended, Is.Not.Null);
+            StringAssert.Contains("/Tendering/ProcedureEdit/SuspendRequest", suspended.Content);
+            Assert.That(controller.Model.SuspensionReason.Value, Is.EqualTo("A court order"));
+
+            var again = OnProcedureEdit(new SuspensionReasonSupportController());
+            again.Model.CurrentRequestStep.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel();
+            var suspend = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataActionModel();
+            suspend.Name.Value = "Request_Suspend";
+            suspend.Enabled.Value = false;
+            again.Model.CurrentRequestStep.Value.Actions.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataActionModelValueNode(suspend));
+            Assert.That(again.Confirm(new FormCollection()), Is.InstanceOf<ViewResult>());
+            Assert.That(again.Messages, Has.Member("Suspension already executed."));
+
+            var refused = OnProcedureEdit(new SuspensionReasonSupportController());
+            refused.Model.CurrentRequestStep.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel();
+            const string Rule = "BusinessLine.Tendering.SuspensionReason.SuspensionReasonSupport.Confirm";
+            CreditManagementHelper.SetCreditsRule(Rule, CreditManagementHelper.CompanyCredits(refused.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                Assert.That(refused.Confirm(new FormCollection()), Is.InstanceOf<ViewResult>());
+                Assert.That(refused.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(Rule, 0);
+            }
+        }
+
+        // The migration option selection on the procedure edit's model: Index lists the model's migration options, each its label and
+        // a select link; the option chosen goes back, under "Value" and on the edit's model key, to the edit's OnMigrationOptionSelected.
+        [Test]
+        public void TheMigrationOptionChosenGoesBackToTheProcedureEdit()
+        {
+            var controller = OnProcedureEdit(new SelectOptionForMigrationSupportController());
+            var option = new DossierMigrationOptionModel();
+            option.OptionName.Value = "MoveToNewProfile";
+            option.Label.Value = "Move to the new profile";
+            controller.Model.MigrationOptions.Value.AddChildNode(new DossierMigrationOptionModelValueNode(option));
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+            string form = Rendered(controller, "frmMainForm");
+            StringAssert.Contains("Move to the new profile", form);
+            StringAssert.Contains("btnOptionSelect_0", form);
+
+            var chosen = controller.SelectOption("MoveToNewProfile") as ContentResult;
+            Assert.That(chosen, Is.Not.Null);
+            StringAssert.Contains("/Tendering/ProcedureEdit/OnMigrationOptionSelected", chosen.Content);
+            StringAssert.Contains("Value=MoveToNewProfile", chosen.Content);
+            StringAssert.Contains(controller.Model.ModelKey.Value, chosen.Content);
+        }
+
+        // The lots import mode selection on the procedure edit's model: opened, it marks the model as importing lots in its dialog; an
+        // import with no mode chosen is refused with the screen's warning and the dialog stays; with the mode chosen the model keeps it,
+        // the import mark is cleared and the dialog closes calling back the edit's OnLotsImportModeSelected.
+        [Test]
+        public void TheLotsImportModeChosenGoesBackToTheProcedureEdit()
+        {
+            var controller = OnProcedureEdit(new RequestLotsImportSelectModeSupportController());
+            Assert.That(controller.SelectMode(), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.OnLotImport.Value, Is.True);
+            Assert.That(controller.Model.IsImportLotsSupportModal.Value, Is.True);
+
+            Assert.That(controller.ImportModeSelect(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.Mvc.Marketplace.Helpers.MarketplaceSentences.TenderingSupportMessages.RequestImportLotsSelectMode.Value));
+            Assert.That(controller.Model.OnLotImport.Value, Is.True);
+
+            var chosen = controller.ImportModeSelect(new FormCollection { { "fdsSelectImportModeFS_rdbgRBG1", ((int)ImportMultipleLotsModeDataContract.MERGE).ToString() } }) as ContentResult;
+            Assert.That(chosen, Is.Not.Null);
+            StringAssert.Contains("/Tendering/ProcedureEdit/OnLotsImportModeSelected", chosen.Content);
+            Assert.That(controller.Model.SelectedImportMultipleLotsMode.Value, Is.EqualTo(ImportMultipleLotsModeDataContract.MERGE));
+            Assert.That(controller.Model.OnLotImport.Value, Is.False);
+        }
+
+        // The contracting authority's companies selection on the procedure edit's model: Index shows the model's companies found, each
+        // with a link choosing its group (its id and name); under a credits rule on that choice, without the credits, it is refused with
+        // the insufficient-credits message.
+        [Test]
+        public void TheContractingAuthorityCompaniesAreListedAndTheirChoiceNeedsCredits()
+        {
+            var controller = OnProcedureEdit(new SelectCompaniesContractingAuthoritySupportController());
+            var company = new AlneDex.Mvc.Community.Companies.Models.GetAllGroupCompaniesQueryResultSetModel();
+            company.Id.Value = 42;
+            company.Name.Value = "North Hospital Group";
+            controller.Model.CompaniesSearchResults.Value.AddChildNode(new AlneDex.Mvc.Community.Companies.Models.GetAllGroupCompaniesQueryResultSetModelValueNode(company));
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+            string form = Rendered(controller, "frmMainForm");
+            StringAssert.Contains("North Hospital Group", form);
+            StringAssert.Contains("SelectCompanyGroup", form);
+            StringAssert.Contains("42", form);
+
+            const string Rule = "BusinessLine.Tendering.SelectCompaniesContractingAuthority.SelectCompaniesContractingAuthoritySupport.SelectCompanyGroup";
+            CreditManagementHelper.SetCreditsRule(Rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                Assert.That(controller.SelectCompanyGroup(42, "North Hospital Group"), Is.InstanceOf<ViewResult>());
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(Rule, 0);
+            }
+        }
+
+        // The current year's planned acquisitions dialog (there are some) on the procedure edit's model: relating the procedure to
+        // them closes calling back the edit's AfterConfirmWithRelationToProcedure; not relating it needs a reason (the screen's
+        // warning, the dialog stays); with a reason, it is saved through the business-line Tendering service, whose plain stand-in
+        // saves nothing: the dialog stays and the model's history of such reasons gets none.
+        [Test]
+        public void NotRelatingTheProcedureToThePlannedAcquisitionsNeedsASavedReason()
+        {
+            var controller = OnProcedureEdit(new ThereAreAcquisitionsForPAACurrentYearSupportController());
+            controller.Model.AssociateAquisitionsWithProcedure.Value = true;
+            var related = controller.ConfirmThereAreAcquisitionsForPAACurrentYear(new FormCollection()) as ContentResult;
+            Assert.That(related, Is.Not.Null);
+            StringAssert.Contains("/Tendering/ProcedureEdit/AfterConfirmWithRelationToProcedure", related.Content);
+
+            var unrelated = OnProcedureEdit(new ThereAreAcquisitionsForPAACurrentYearSupportController());
+            unrelated.Model.AssociateAquisitionsWithProcedure.Value = false;
+            Assert.That(unrelated.ConfirmThereAreAcquisitionsForPAACurrentYear(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(unrelated.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.PlannedAcquisitionProvideReason.Value));
+
+            unrelated.Messages.Clear();
+            unrelated.Model.AssociateAquisitionsWithProcedureLastReason.Value = "Bought under last year's framework";
+            unrelated.Model.CurrentYearAnnualPurchasingPlan.Value = new AlneDex.Mvc.Marketplace.App.Models.AnnualPurchasingPlanModel();
+            unrelated.Model.CurrentYearAnnualPurchasingPlan.Value.Id.Value = 2026;
+            unrelated.Model.CurrentDossier.Value.Id.Value = 7;
+            Assert.That(unrelated.ConfirmThereAreAcquisitionsForPAACurrentYear(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(unrelated.Messages, Is.Empty);
+            Assert.That(unrelated.Model.AssociateBuyerDossierPAAReasonNoAquisitions.HasValue
+                && unrelated.Model.AssociateBuyerDossierPAAReasonNoAquisitions.Value.ChildNodesCount > 0, Is.False);
+        }
+
+        // The dialog on no planned acquisitions of the current year, on the procedure edit's model: not going on closes calling back
+        // the edit's AfterConfirmNoProcedureCreation; going on needs a reason (the screen's warning, the dialog stays); under a credits
+        // rule on the confirmation, without the credits, it is refused with the insufficient-credits message.
+        [Test]
+        public void GoingOnWithNoPlannedAcquisitionsNeedsAReasonAndCredits()
+        {
+            var controller = OnProcedureEdit(new ThereAreNOTAcquisitionsForPAACurrentYearSupportController());
+            controller.Model.NoAcquisitionsProceedProcedureCreation.Value = false;
+            var stopped = controller.ConfirmThereAreNOTAcquisitionsForPAACurrentYear(new FormCollection()) as ContentResult;
+            Assert.That(stopped, Is.Not.Null);
+            StringAssert.Contains("/Tendering/ProcedureEdit/AfterConfirmNoProcedureCreation", stopped.Content);
+
+            var goingOn = OnProcedureEdit(new ThereAreNOTAcquisitionsForPAACurrentYearSupportController());
+            goingOn.Model.NoAcquisitionsProceedProcedureCreation.Value = true;
+            Assert.That(goingOn.ConfirmThereAreNOTAcquisitionsForPAACurrentYear(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(goingOn.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.PlannedAcquisitionProvideReason.Value));
+
+            var refused = OnProcedureEdit(new ThereAreNOTAcquisitionsForPAACurrentYearSupportController());
+            refused.Model.NoAcquisitionsProceedProcedureCreation.Value = false;
+            const string Rule = "BusinessLine.Tendering.ThereAreNOTAcquisitionsForPAACurrentYear.ThereAreNOTAcquisitionsForPAACurrentYearSupport.ConfirmThereAreNOTAcquisitionsForPAACurrentYear";
+            CreditManagementHelper.SetCreditsRule(Rule, CreditManagementHelper.CompanyCredits(refused.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                Assert.That(refused.ConfirmThereAreNOTAcquisitionsForPAACurrentYear(new FormCollection()), Is.Not.InstanceOf<ContentResult>());
+                Assert.That(refused.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(Rule, 0);
+            }
+        }
+
+        // The related buyer dossier selection on the procedure edit's model: it opens on a search of the buyer's other dossiers (the
+        // marketplace Tendering service's plain stand-in finds none); a dossier ticked twice is unticked; Confirm with none ticked is
+        // refused with the screen's warning; with one ticked, it is loaded (BuyerDossierGetById) into the model's related dossiers, the
+        // current dossier marked as related, and the dialog closes calling back the edit's RefreshRelatedDossierField.
+        [Test]
+        public void TheRelatedDossierChosenIsKeptOnTheProcedureEdit()
+        {
+            var controller = OnProcedureEdit(new SelectRelatedBuyerDossierSupportController());
+            controller.Model.DossierSearchCriteria.Value = new BuyerRelatedDossierSearchQueryParametersModel();
+            Assert.That(controller.Select(null, null, null), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.FoundDossiers.Value.ChildNodesCount, Is.EqualTo(0));
+
+            controller.SelectDossier(31, true);
+            controller.SelectDossier(31, false);
+            Assert.That(controller.Model.DossiersIdsToAdd.Value.ChildNodesCount, Is.EqualTo(0));
+            Assert.That(controller.Confirm(), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.SelectRelatedBuyerDossier.Value));
+
+            controller.SelectDossier(31, true);
+            var confirmed = controller.Confirm() as ContentResult;
+            Assert.That(confirmed, Is.Not.Null);
+            StringAssert.Contains("/Tendering/ProcedureEdit/RefreshRelatedDossierField", confirmed.Content);
+            Assert.That(controller.Model.SelectedRelatedDossiers.Value.ChildNodesCount, Is.EqualTo(1));
+            Assert.That(controller.Model.CurrentDossier.Value.IsRelatedToBuyerDossier.Value, Is.True);
+        }
+
+        // A dialog of the procedure edit on a new model of the edit (as the edit makes it: an update of a procedure, on its dossier), in
+        // a request.
+        private static T OnProcedureEdit<T>(T controller) where T : MVCControllerBase<ProcedureEditModel>
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            request.Setup(r => r.Form).Returns(new NameValueCollection());
+            request.Setup(r => r.QueryString).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            controller.Model = new ProcedureEditModel(ProcedureEditInitActionEnum.Update, ProcedureEditPerspectiveEnum.UpdateProcedure);
+            controller.Model.CurrentDossier.Value = new BuyerDossierModel();
+            return controller;
         }
 
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
