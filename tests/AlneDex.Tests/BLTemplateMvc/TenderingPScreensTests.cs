@@ -775,6 +775,51 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The procedure edit's date rule on working hours, whose working days exclude the holidays, refuses a date on a holiday of the
+        // procedure's country (one that the Community Tendering backend holds: the holiday cache finds it through the backend's holiday
+        // search) and keeps the same hour on the working day before it.
+        [Test]
+        public void TheWorkingHoursDateRuleRefusesADateOnAHolidayOfTheCountry()
+        {
+            long stored;
+            using (var client = new AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient())
+                stored = client.UpdateHoliday(new AlneDex.Services.Community.Contracts.Tendering.UpdateHolidayRequestMessage { Holiday = new AlneDex.Services.Community.Contracts.Tendering.HolidayDataContract { InternalUID = System.Guid.NewGuid(), PublicHolidayId = "QP-AUTUMN", Name = "Autumn feast", Date = new System.DateTime(2095, 10, 11), CountryCode = "QP" } }).HolidayUpdated.Id;
+            var rule = new DateRuleModelValueNode(new DateRuleModel());
+            rule.Value.Type.Value = AlneDex.Services.Marketplace.Contracts.ProcedureProfile.DateSpecificRuleTypeDataContract.DateOutsideOfWorkingHours;
+            rule.Value.UseDefaultWorkingHours.Value = false;
+            rule.Value.SpecificWorkingHours.Value = new DateRuleSpecificWorkingHoursModel();
+            rule.Value.SpecificWorkingHours.Value.DateRuleStartTime.Value = "08:00";
+            rule.Value.SpecificWorkingHours.Value.DateRuleEndTime.Value = "17:00";
+            rule.Value.SpecificWorkingHours.Value.DateRuleSpecificWorkingDays.Value = AlneDex.Services.Marketplace.Contracts.ProcedureProfile.WorkingDaysDataContract.WorkDaysHolidaysExcluded;
+            System.Func<System.DateTime, RequestDateModelValueNode> dated = day =>
+            {
+                var date = new RequestDateModelValueNode(new RequestDateModel());
+                date.Value.Label.Value = "Proposals deadline";
+                date.Value.SelectedDateTime.Value = day;
+                return date;
+            };
+
+            bool valid = true;
+            RequestDateModelValueNode holiday = dated(new System.DateTime(2095, 10, 11, 10, 0, 0));
+            try
+            {
+                ProcedureEditModelValidator.ExecuteSpecificDateRule(null, null, ref valid, holiday, rule, null, "QP", "UTC");
+            }
+            finally
+            {
+                // The holiday goes (the holiday lists of the web application cannot name its country).
+                using (var client = new AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient())
+                    client.CUDHoliday(new AlneDex.Services.Community.Contracts.Tendering.CUDHolidayRequestMessage { EntitiesToDelete = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<long>(new[] { stored }) });
+            }
+            Assert.That(valid, Is.False);
+            Assert.That(holiday.Value.SelectedDateTime.ValidationMessages.Select(m => m.Type), Is.EqualTo(new[] { ValidationMessagesTypeEnum.DateIsHoliday }));
+
+            valid = true;
+            RequestDateModelValueNode workingDay = dated(new System.DateTime(2095, 10, 10, 10, 0, 0));
+            ProcedureEditModelValidator.ExecuteSpecificDateRule(null, null, ref valid, workingDay, rule, null, "QP", "UTC");
+            Assert.That(valid, Is.True);
+        }
+
         // The task alerts dialog on a new procedure edit's model of a request (a dossier with its team and step, the request's step with
         // the option leading to Published, the call-back named) with the approval workflow tree's model of the dossier's team.
         private static ProcedureEditContinueWithTaskAlertsSupportController OnTaskAlertsRequest()

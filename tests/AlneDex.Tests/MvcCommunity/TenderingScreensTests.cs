@@ -130,6 +130,43 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(next, Does.Contain("Second Feast").And.Contain("2/2").And.Not.Contain("Feast of the Kings"));
         }
 
+        // A holiday saved through the holiday edit (its Create, then Save of the fields posted) is stored by the Community Tendering
+        // backend, and the edit has the holiday caches of its country emptied: part 027's holiday cache, filled before from the
+        // backend's holiday search with the day still a working day, asks it again and finds the day a holiday. (The location cache,
+        // whose reference data service is not rebuilt, is given the country, as that service would give it, for the edit to save.)
+        [Test]
+        public void TheHolidaySavedByTheHolidayEditIsNoWorkingDayOnceTheCacheIsEmptied()
+        {
+            var tuesday = new DateTime(2096, 4, 3);
+            Assert.That(AlneDex.CommonBusiness.Mvc.Caching.HolidayCache.IsWorkingDay("QH", tuesday), Is.True);
+            var countries = (System.Collections.Generic.List<Fenlalio.ReferenceData.Mvc.Core.Models.LocationRefDataModel>)typeof(AlneDex.ReferenceData.Mvc.Client.Helpers.LocationRefDataCache)
+                .GetField("entries", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(AlneDex.ReferenceData.Mvc.Client.Helpers.LocationRefDataCache.Instance);
+            var country = new Fenlalio.ReferenceData.Mvc.Core.Models.LocationRefDataModel();
+            country.Code.Value = "QH";
+            country.Level.Value = 1;
+            countries.Add(country);
+            long? saved = null;
+            try
+            {
+                var controller = InRequest(new AlneDex.Mvc.Community.Tendering.Controllers.HolidayEditController());
+                controller.Create();
+                // The date box posts under the name that its rendering gives it (no page is rendered here): its date is set as it posts it.
+                controller.Model.HolidayToEdit.Value.Date.Value = tuesday;
+                controller.Save(new System.Web.Mvc.FormCollection { { "txtPublicHolidayId", "QH-SPRING" }, { "txtName", "Spring feast" }, { "selCountry", "QH" } });
+                saved = controller.Model.HolidayToEdit.Value.Id.Value;
+
+                Assert.That(saved, Is.GreaterThan(0));
+                Assert.That(() => AlneDex.CommonBusiness.Mvc.Caching.HolidayCache.IsWorkingDay("QH", tuesday), Is.False.After(10000, 100));
+            }
+            finally
+            {
+                // The holiday goes (the lists of the other tests, in the web application, cannot name its country).
+                countries.Remove(country);
+                using (var client = new TenderingServiceClient())
+                    client.CUDHoliday(new CUDHolidayRequestMessage { EntitiesToDelete = new CustomListDataContract<long>(new[] { saved ?? 0 }) });
+            }
+        }
+
         // The quick preview of a holiday the backend does not hold says there is none.
         [Test]
         public void TheHolidayQuickPreviewOfAnUnknownHolidaySaysThereIsNone()
