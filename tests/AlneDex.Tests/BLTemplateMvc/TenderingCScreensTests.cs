@@ -1078,6 +1078,47 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member("Error cloning the Request!"));
         }
 
+        // The object classification change of an amendment (ChangeObjectClassificationForAmendmentSupport) works on the procedure edit's
+        // stored model: opened in the web application without it, Update closes the dialog.
+        [Test]
+        public void TheAmendmentObjectClassificationChangeClosesWithoutTheProcedureEditModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ChangeObjectClassificationForAmendmentSupport/Update", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On a procedure edit's model with an amendment whose type of contract is required: Confirm with it empty is refused, with the
+        // required field's message on the type of contract; with it (and the duration) given, Confirm keeps them on the amendment and
+        // asks the business-line Tendering service to change the amendment: the service host's plain stand-in changing nothing, the
+        // dialog stays open with the screen's own error message.
+        [Test]
+        public void TheAmendmentObjectClassificationChangeNeedsItsRequiredTypeOfContract()
+        {
+            var controller = InRequest(new ChangeObjectClassificationForAmendmentSupportController(), new NameValueCollection());
+            var model = new ProcedureEditModel(ProcedureEditInitActionEnum.Update, ProcedureEditPerspectiveEnum.AmendmentRequest);
+            model.CurrentDossier.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.BuyerDossierModel();
+            model.CurrentAmendment.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel();
+            model.CurrentAmendment.Value.UniqueIdentifier.Value = "AM1";
+            model.CurrentAmendment.Value.TypeOfContractCode.IsRequiredAttribute = new Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<bool> { Value = true };
+            model.CurrentAmendment.Value.JustificationTypeOfContractCode.IsRequiredAttribute = new Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<bool> { Value = false };
+            controller.Model = model;
+
+            controller.Confirm(new FormCollection());
+            Assert.That(controller.Model.IsValid, Is.False);
+            Assert.That(model.CurrentAmendment.Value.TypeOfContractCode.ValidationMessages.Select(m => m.Message), Has.Member(string.Format(NodeValidation.RequiredFieldMessage, "TypeOfContractCode")));
+
+            controller.Model.IsValid = true;
+            model.CurrentAmendment.Value.TypeOfContractCode.Value = "W";
+            model.CurrentAmendment.Value.Duration.Value = 12;
+            controller.Confirm(new FormCollection());
+            Assert.That(controller.Model.IsValid, Is.True);
+            Assert.That(model.CurrentAmendment.Value.TypeOfContractCode.Value, Is.EqualTo("W"));
+            Assert.That(model.CurrentAmendment.Value.Duration.Value, Is.EqualTo(12));
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ChangeRequestSettingsConfirmError.Value));
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
         {
             return InRequest(controller, headers, null);

@@ -1,19 +1,12 @@
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Mvc.BaseController;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ControllersActions.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Path;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcLib.Functional.ListExtension;
-using Fenlalio.CommonLibrary.MvcLib.Models.ModelProcessors;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ModelProcessors.Elements;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ModelProcessors.Sections;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.Messages;
 using AlneDex.Mvc.Marketplace.Helpers;
@@ -22,24 +15,14 @@ using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using Fenlalio.Translator.CommonObjects.Language;
-using AlneDex.CommonBusiness.MetaViewModelLib.Services.Users;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Security.DataCustomSecurity;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ControllersActions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Security.Views;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ModelProcessors;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.ReferenceData.Mvc.ModelsView.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Security.DataSecurity;
-using AlneDex.Mvc.Marketplace.Tendering.MetaModels;
-using AlneDex.Services.Community.Contracts.Procedures;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
@@ -162,7 +145,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             ChangeObjectClassificationAmendmentResponseMessage response = null;
 
-            using (var serviceClient = new TenderingServiceClient())
+            using (var serviceClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 var request = new ChangeObjectClassificationAmendmentRequestMessage(CurrentUserContext);
                 request.AmendmentUniqueIdentifier = Model.CurrentAmendment.Value.UniqueIdentifier.Value;

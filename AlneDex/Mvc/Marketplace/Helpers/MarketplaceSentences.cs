@@ -34,6 +34,12 @@ namespace AlneDex.Mvc.Marketplace.Helpers
         {
             public static TranslatorValueWrapper ArchiveStoringFileGenericError => Sentence("ArchiveStoringFileGenericError", "The file could not be stored in the archive.");
 
+            // A type of contract, and its justification, left empty where required (part 024's object classification change of an
+            // amendment). Their text is in no part: no default is given, so without the translator each reads as its screen code.
+            public static TranslatorValueWrapper TypeOfContractRequired => Sentence("TypeOfContractRequired", null);
+
+            public static TranslatorValueWrapper JustificationTypeOfContractRequired => Sentence("JustificationTypeOfContractRequired", null);
+
             private static TranslatorValueWrapper Sentence(string code, string defaultValue)
             {
                 return new TranslatorValueWrapper

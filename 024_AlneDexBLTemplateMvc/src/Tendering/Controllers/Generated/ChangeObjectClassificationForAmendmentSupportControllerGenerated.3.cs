@@ -13,30 +13,14 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Dto;
-using Fenlalio.CommonLibrary.Dto.RulesEngine;
 using Fenlalio.Translator.Services.Contracts;
 using Shared = AlneDex.Mvc.Shared;
 using Marketplace = AlneDex.Mvc.Marketplace;
-using Auction = AlneDex.Mvc.Auction;
-using Analysis = AlneDex.Mvc.Analysis;
 using Community = AlneDex.Mvc.Community;
-using Consulting = AlneDex.Mvc.Consulting;
-using Integrations = AlneDex.Mvc.Integrations;
-using Notifications = AlneDex.Mvc.Notifications;
-using SupplierManagement = AlneDex.Mvc.SupplierManagement;
 using Extensions = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Extensions;
-using JSNIBindingParameters = AlneDex.Mvc.Shared.JSNIBindingParameters;
-using JSNIReferenceDataItemRestriction = AlneDex.Mvc.Shared.JSNIReferenceDataItemRestriction;
-using Fenlalio.CommonLibrary.Services.Contracts.Search.Attributes;
-using Fenlalio.CommonLibrary.Services.Contracts.Search.Enums;
-using MessagesResources = AlneDex.Mvc.AllAppsResources.Resources.Messages;
-using MessagesPMResources = AlneDex.Mvc.PMResources.Resources.Messages;
-using MessagesMarketplaceResources = AlneDex.Mvc.Marketplace.Resources.Messages;
-using WebHelpersResources = AlneDex.Mvc.AllAppsResources.Resources.WebHelpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using ModuleService = AlneDex.ProcurementProcedureProfile.Engine.Mvc.ModuleService;
-using WorkspaceService = AlneDex.ProcurementProcedureProfile.Engine.Mvc.WorkspaceService;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -17,7 +17,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Members;
     using Fenlalio.CommonLibrary.MvcLib.Events.Method;
-    using Fenlalio.CommonLibrary.Methods;
     using Fenlalio.CommonLibrary.MvcLib.Events;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -25,20 +24,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using System.Linq.Expressions;
 
-    using Fenlalio.CommonLibrary.Collections.Behaviors;
-    using Fenlalio.CommonLibrary.Common.Behaviors;
-    using Fenlalio.CommonLibrary.CustomException;
-    using Fenlalio.CommonLibrary.DocumentsManager.References;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Helpers.File;
-    using Fenlalio.CommonLibrary.Helpers.Json;
-    using Fenlalio.CommonLibrary.Helpers.Json.Build;
-    using Fenlalio.CommonLibrary.Helpers.Json.Build.Impl;
     using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.Methods;
-    using Fenlalio.CommonLibrary.Methods.File;
-    using Fenlalio.CommonLibrary.Methods.Json;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Args;
@@ -46,11 +34,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Events.Method;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.MemberInitializationStrategy;
     using Fenlalio.CommonLibrary.MvcLib.Members;
-    using Fenlalio.CommonLibrary.MvcLib.OCES;
     using Fenlalio.CommonLibrary.MvcLib.ServiceActions;
-    using Fenlalio.CommonLibrary.MvcLib.TranslationStrategies;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.View;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -62,10 +47,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewModel;
     using Fenlalio.CommonLibrary.Session;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.FieldTypes;
     using Fenlalio.CommonLibrary.Models;
     using Fenlalio.CommonLibrary.Common.Member;
-    using Fenlalio.CommonLibrary.Users.Logging.Tracking;
     // ReSharper restore RedundantUsingDirective
     // ReSharper restore UnusedImports
 
@@ -194,11 +177,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Controller = this, 
                     Id = "dtmbContractEndDateGen", 
                     Name = "dtmbContractEndDateGen", 
-                    ValueNode = () => ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated)Model.CurrentAmendment.Value).ContractEndDate, 
+                    ValueNode = () => ((AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel)Model.CurrentAmendment.Value).ContractEndDate, 
                     ParentElement = _fdsObjectClassificationAmendmentTblObjectClassificationTableTrContractEndDateRowTdContractEndCell2, 
                     HelpText = toolTipFunctionTrimmedValueWrapperInternal, 
                     Title = toolTipFunctionTrimmedValueWrapperInternal, 
-                    Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated)Model.CurrentAmendment.Value).ContractEndDate};
+                    Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel)Model.CurrentAmendment.Value).ContractEndDate};
                 comp._dtmbContractEndDateGen = tempDtmbContractEndDateGen;
                 // The time zone comes from the procedure's default request time zone. It is set
                 // after the box already holds its Value, so the value is shown in that zone.

@@ -1,11 +1,7 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
-    using AlneDex.BLTemplate.Mvc.Client;
-    using AlneDex.BLTemplate.Mvc.Documents.Helpers.Interface;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BusinessItemLibrary.MVC.BILModels;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.CommonBusiness.Mvc.Controllers;
-    using AlneDex.CommonBusiness.Mvc.Helpers.Interface;
     using AlneDex.Mvc.Community.Companies.Models;
     using AlneDex.Mvc.Community.Common.Models;
     using AlneDex.Mvc.Marketplace.Eauctions.Models;
@@ -14,15 +10,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.GenericRequest;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.GenericResponse;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Common.Documents.Metamodel.DocumentsSearch;
-    using Fenlalio.CommonLibrary.Common.GenericExceptions;
-    using Fenlalio.CommonLibrary.Common.GenericRequest;
-    using Fenlalio.CommonLibrary.Common.GenericResponse;
     using Fenlalio.CommonLibrary.DocumentsManager.MetaModel;
     using Fenlalio.CommonLibrary.Functions;
     using Fenlalio.CommonLibrary.MvcBase;
@@ -32,8 +22,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.ReferenceData.Mvc.Core;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
-    using BIModels = AlneDex.BusinessItemLibrary.MVC.BILModels;
-    using ModelCopyHelperRules = AlneDex.ProcurementProcedureDocuments.MetaModel.ModelCopyHelperRules;
     
     
     public abstract partial class ChangeObjectClassificationForAmendmentSupportControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>

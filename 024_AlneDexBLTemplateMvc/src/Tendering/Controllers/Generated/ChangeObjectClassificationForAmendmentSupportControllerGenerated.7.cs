@@ -19,11 +19,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Localization;
 	using System.Web;
 	using Fenlalio.Translator.Services.Contracts;
-	using Fenlalio.CommonLibrary.MvcLib.ApplicationState;
 	using Fenlalio.CommonLibrary.MvcBase.Security;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Security;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.Security.Permissions;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Extensions;
 

@@ -17,6 +17,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(TimeZoneCode = new StringValueNode());
             AddChildNode(TypeOfContractCode = new StringValueNode());
             AddChildNode(JustificationTypeOfContractCode = new StringValueNode());
+            AddChildNode(JustificationTypeOfContractFreeText = new StringValueNode());
+            AddChildNode(Duration = new Int32ValueNode());
+            AddChildNode(DurationType = new DurationTypeLovValueNode());
+            AddChildNode(ContractEndDate = new DateTimeValueNode());
             AddChildNode(OnlyPublicity = new BooleanValueNode());
             AddChildNode(AwardedCompanyCode = new StringValueNode());
             AddChildNode(RenewableContract = new BooleanValueNode());
@@ -55,6 +59,17 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public StringValueNode TypeOfContractCode { get; set; }
 
         public StringValueNode JustificationTypeOfContractCode { get; set; }
+
+        // The amended object classification as the procedure edit's amendment dialog changes it (part 024's
+        // ChangeObjectClassificationForAmendmentSupport): the free text of an "other" justification, the expected duration of the
+        // contract with its unit, and the contract's end date.
+        public StringValueNode JustificationTypeOfContractFreeText { get; set; }
+
+        public Int32ValueNode Duration { get; set; }
+
+        public DurationTypeLovValueNode DurationType { get; set; }
+
+        public DateTimeValueNode ContractEndDate { get; set; }
 
         public BooleanValueNode OnlyPublicity { get; set; }
 

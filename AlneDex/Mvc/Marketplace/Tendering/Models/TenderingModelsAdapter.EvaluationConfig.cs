@@ -67,12 +67,18 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         }
 
         // The amendment of the request in course: into the given model (a new one when none is given). Its data contract (a stand-in)
-        // carries no field, so nothing is copied: the model stays as given (blank when new).
+        // carries only the amended object classification's justification free text, duration, its unit and contract end date: those
+        // are copied, the rest of the model stays as given (blank when new).
         public static RequestAmendmentModel Transform(RequestAmendmentModel model, RequestAmendmentDataContract dataContract)
         {
             if (dataContract == null)
                 return model;
-            return model ?? new RequestAmendmentModel();
+            model = model ?? new RequestAmendmentModel();
+            model.JustificationTypeOfContractFreeText.Value = dataContract.JustificationTypeOfContractFreeText;
+            model.Duration.Value = dataContract.Duration;
+            model.DurationType.Value = dataContract.DurationType;
+            model.ContractEndDate.Value = dataContract.ContractEndDate;
+            return model;
         }
 
         // The configuration's items as the service answers them: a node per item, added to the list (a new list when none is given).

@@ -9,5 +9,18 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class RequestAmendmentDataContract
     {
+        // The amended object classification (the request amendment model's members of the same names): the free text of an "other"
+        // justification of the type of contract, the expected duration of the contract with its unit, and the contract's end date.
+        [DataMember]
+        public string JustificationTypeOfContractFreeText { get; set; }
+
+        [DataMember]
+        public int? Duration { get; set; }
+
+        [DataMember]
+        public DurationTypeLovDataContract? DurationType { get; set; }
+
+        [DataMember]
+        public DateTime? ContractEndDate { get; set; }
     }
 }

@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using System.Web.UI;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-    public class MVCViewSpan : MVCViewNamedElement
+    public class MVCViewSpan : MVCViewNamedElement, IViewSpan
     {
         public MVCViewSpan()
         {
