@@ -133,6 +133,7 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
         [EnumMemberAttribute()] USER_VERIFICATION_REJECTED,
         [EnumMemberAttribute()] USER_WAITING_INPUT,
         [EnumMemberAttribute()] WaitingApproval,
+        [EnumMemberAttribute()] AwardPending,
     }
 
     /// <summary>

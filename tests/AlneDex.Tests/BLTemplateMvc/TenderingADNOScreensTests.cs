@@ -1183,6 +1183,41 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("id=\"divWidgetOpportunityDossierNoAccess_BuyOpportunity_CreditsMessage\"", body);
         }
 
+        // The supplier's opportunity dossier workspace's specific area grids, each block as the workspace asks it for a request of a
+        // dossier: the host's plain stand-in knows no replies, contracts or e-auction invitations, so each block shows its empty grid
+        // (the replies block with its create button, the contracts and e-auctions blocks with their counts at 0).
+        [Test]
+        public void TheOpportunityWorkspaceGridsShowTheirEmptyBlocks()
+        {
+            HttpStatusCode status;
+            const string screen = "Tendering/OpportunityDossierWorkspaceSpecificAreaGrids/";
+            string replies = WebApplication.Get(screen + "RepliesBlock?selectedRequestUniqueIdentifier=R-1&opportunityDossierUniqueIdentifier=OD-1&pPI=P-1&isCreateReplyActionAvailable=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), replies);
+            StringAssert.Contains("id=\"btnCreateProcedureReply\"", replies);
+            StringAssert.DoesNotContain("<tr", replies);
+
+            string contracts = WebApplication.Get(screen + "SalesContractsBlock?opportunityDossierUniqueIdentifier=OD-1&selectedRequestUniqueIdentifier=R-1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), contracts);
+            StringAssert.Contains("Contracts (0)", contracts);
+
+            string auctions = WebApplication.Get(screen + "EAuctionInvitationsBlock?opportunityDossierUniqueIdentifier=OD-1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), auctions);
+            StringAssert.Contains("EAuctions (0)", auctions);
+        }
+
+        // Creating a reply from the workspace's replies block needs the procedure profile instance of the dossier's request: without
+        // one (no stored block model) it is refused with the screen's own message, and no reply is asked of the service.
+        [Test]
+        public void CreatingAReplyWithoutTheProcedureInstanceIsRefused()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/OpportunityDossierWorkspaceSpecificAreaGrids/CreateReply", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("OpportunityDossierWorkAreaCreateReplyTeamValidation", body);
+            StringAssert.DoesNotContain("window.location", body);
+        }
+
         // The cancelation popup of a supplier's opportunity dossier (opened from the dossier management on the contract notice's unique
         // identifier): the business-line Tendering service's init tells whether the supplier may see the contract notice; the host's
         // plain stand-in says not, and the popup closes itself rather than show the cancelation.

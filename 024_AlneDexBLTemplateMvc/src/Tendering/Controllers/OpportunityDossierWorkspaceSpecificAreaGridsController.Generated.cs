@@ -7,7 +7,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 		/// <summary>
 		/// Controller class for BusinessLine>Tendering>OpportunityDossierWorkspaceSpecificAreaGrids
 		/// </summary>
-		public abstract partial class OpportunityDossierWorkspaceSpecificAreaGridsControllerGenerated : Fenlalio.Common.Mvc.BusinessLine.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityDossierWorkspaceSpecificAreaGridsModel>
+		public abstract partial class OpportunityDossierWorkspaceSpecificAreaGridsControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityDossierWorkspaceSpecificAreaGridsModel>
 		{
             public virtual void InitializeEAuctionsNoResultsDivElement()
 			{
@@ -84,7 +84,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 			{
 				// Declared outside the lazy block; it is only assigned and used on the first call,
 				// when the grid is built.
-				Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Eauctions.Models.GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode> rowCreatorMethod = null;
+				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Eauctions.Models.GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode> rowCreatorMethod = null;
 				if (_grdEAuctions == null)
 				{
 					var tooltipText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("");
@@ -155,7 +155,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 					_grdEAuctions.HeaderColumns.Add(grdEAuctions_HeaderColumn_EAuctionState);
 
 					if (rowCreatorMethod == null)
-							rowCreatorMethod = (int rowIdxEAuctions, AlneDex.Mvc.Marketplace.Eauctions.Models.GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode item) => {
+							rowCreatorMethod = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Eauctions.Models.GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode>((int rowIdxEAuctions, AlneDex.Mvc.Marketplace.Eauctions.Models.GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode item) => {
 								var row = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(_grdEAuctions, rowIdxEAuctions, null)
 								{
 									Controller = this,
@@ -213,7 +213,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 								row_col_EAuctionState.Elements.Add(row_col_EAuctionState_elem_WarningNoState);
 
 								return row;
-							};
+							});
 					// The row creator receives Model.EAuctions as read now, so the model must be
 					// populated before the grid is initialized.
 					_grdEAuctions.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.Eauctions.Models.GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode, AlneDex.Mvc.Marketplace.Eauctions.Models.GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModel>(

@@ -215,7 +215,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // it already held and no call is made.
             if (Model.OpportunityDossierUniqueIdentifier.HasValue && Model.NumberOfResultsToShow.HasValue && Model.SelectedRequestUniqueIdentifier.HasValue)
             {
-                using (var client = new TenderingServiceClient())
+                using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     var request = new GetProcedureReplyByOpportunityDossierRequestMessage(CurrentUserContext)
                     {
@@ -253,7 +253,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // SalesContracts already holds.
             if (Model.SelectedRequestUniqueIdentifier.Value != null)
             {
-                using (var client = new TenderingServiceClient())
+                using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     var requestSalesContracts = new GetSalesContractsByRequestUniqueIdentifierRequestMessage(CurrentUserContext)
                     {
@@ -695,7 +695,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             }
             else if (!string.IsNullOrEmpty(Model.SelectedContractNoticeUniqueIdentifier.Value) && !string.IsNullOrEmpty(Model.PPI.Value))
             {
-                using (var client = new TenderingServiceClient())
+                using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     var request = new GetProcedureReplyIdentifierRequestMessage(CurrentUserContext)
                     {
@@ -743,7 +743,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             }
             else
             {
-                using (var client = new TenderingServiceClient())
+                using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     var request = new CreateProcedureReplyFromScratchRequestMessage(CurrentUserContext)
                     {

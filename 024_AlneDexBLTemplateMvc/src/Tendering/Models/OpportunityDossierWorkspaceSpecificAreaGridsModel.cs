@@ -2,29 +2,20 @@ using System;
 using System.Linq;
 using System.Web.Security;
 
-using Fenlalio.CommonLibrary.AspNet.Services;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.Common.Facility.Services;
-using Fenlalio.CommonLibrary.Common.Facility.FenlalioExceptions;
-using Fenlalio.CommonLibrary.Common.Facility.ManagedExceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ModelActions;
-using Fenlalio.CommonLibrary.DocumentsManager.DTO;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Config;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Grids;
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.ModelActions;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ModelActions.ValueNodes;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
 	/// <summary>Represents tree model for the opportunity dossier workspace specific area grids.</summary>

@@ -53,5 +53,8 @@ namespace Fenlalio.CommonLibrary.Common
         [EnumMember] CommunityMVC = 43,
         // The contracts management application (part 024's buyer work area grids open a contract in it).
         [EnumMember] MDW = 44,
+        // The Tendering applications whose screens part 024's supplier's opportunity dossier workspace links to (a sales contract, a reply).
+        [EnumMember] Tendering = 45,
+        [EnumMember] MarketplaceTendering = 46,
     }
 }

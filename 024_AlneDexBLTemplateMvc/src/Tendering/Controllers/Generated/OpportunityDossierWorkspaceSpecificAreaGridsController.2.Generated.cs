@@ -5,14 +5,11 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.Common.JsonUtils;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Conventions;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.ConventionService;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -23,12 +20,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.WebApi;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.WebServiceData.ReceivedData;
 
-using AlneDex.BLTemplate.Mvc.Tendering.ActionResults;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.WebServices.ReceivedData;
 
 #endregion Using Directives
 

@@ -343,7 +343,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// A full page request still gets the view with its elements initialised, so the
 				// failure message can be shown in place. View actions are not initialised on this
 				// path.
-				if (!Request.IsAjaxRequest())
+				if (!System.Web.Mvc.AjaxRequestExtensions.IsAjaxRequest(Request))
 				{
 					InitializeElements();
 					actionResult = View(ViewName, Model);

@@ -738,7 +738,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 InitOpportunityDossierWorkspaceSpecificAreaGridsModelResponseMessage responseMessage = null;
                 // The client is disposed as soon as the call returns, before the model is filled.
                 // The response is held outside the using block for that reason.
-                using (TenderingServiceClient client = new TenderingServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     InitOpportunityDossierWorkspaceSpecificAreaGridsModelRequestMessage requestMessage = new InitOpportunityDossierWorkspaceSpecificAreaGridsModelRequestMessage(CurrentUserContext);
                     // The request is built from the current user context first, and then

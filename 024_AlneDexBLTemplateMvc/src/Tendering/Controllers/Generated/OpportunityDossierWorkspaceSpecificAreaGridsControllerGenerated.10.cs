@@ -14,14 +14,9 @@ using System.Web.Security;
 using System.Web.UI;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.View.Binders;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Tables;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Utils;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.MetaCode;
-using AlneDex.BLTemplate.Mvc.Tendering.Utils;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

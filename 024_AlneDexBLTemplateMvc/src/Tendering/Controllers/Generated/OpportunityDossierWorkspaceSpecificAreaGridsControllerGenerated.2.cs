@@ -6,39 +6,26 @@ using System.Web.UI.WebControls;
 using System.Xml.Serialization;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.PropertyAccessors;
 using Fenlalio.CommonLibrary.Common.Settings;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModel;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Properties;
-using Fenlalio.CommonLibrary.MetaModels.ValuePropertyMetaModels;
 using Tendering = AlneDex.BLTemplate.Services.Contracts.Tendering;
-using StringQueryDescriptions = Fenlalio.CommonLibrary.Common.StringQueryDescriptions;
-using EntityTypeNamesGenerated = AlneDex.BLTemplate.Services.Contracts.EntityTypeNamesGenerated;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Data;
-using Fenlalio.CommonLibrary.Services.Contracts.CustomQuery;
-using Fenlalio.CommonLibrary.Translations.Services.Contracts;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.MetaModel;
 
-using Fenlalio.CommonLibrary.MetaModels.Descriptions;
 
 using System.ServiceModel.Description;
-using Fenlalio.CommonLibrary.Services.WCF.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.BICommonDefinitions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Descriptions;
-using Fenlalio.CommonLibrary.MvcBase.Remoting;
-using FlowDocumentBTMeta = AlneDex.BLTemplate.Services.Contracts.FlowDocumentBTMeta;
 using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
-using Fenlalio.BI.MvcLib.ViewElements.Descriptions;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
@@ -52,8 +39,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
 	public abstract partial class OpportunityDossierWorkspaceSpecificAreaGridsControllerGenerated : BusinessLineControllerBase<OpportunityDossierWorkspaceSpecificAreaGridsModel>
 	{
-		protected MVCViewDiv _divRepliesDiv;
-		protected MVCViewGrid _grdReplies;
 		public virtual void InitializeRepliesElement ()
 		{
 			// Builds the grid once per controller instance; later calls reuse it, so changes made
@@ -107,7 +92,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// Called once per reply by the row creator with the row's index; every element id
 				// below takes that index as suffix, e.g. row 3 yields "spnReplyState_3", keeping
 				// ids unique across rows.
-				MVCViewGridRowCreator<ProcedureReplyModelValueNode> rowCreatorReplies = (rowIdxReplies, item) =>
+				MVCViewGridRowCreator<ProcedureReplyModelValueNode> rowCreatorReplies = new MVCViewGridRowCreator<ProcedureReplyModelValueNode>((rowIdxReplies, item) =>
 					{
 						MVCViewGridRow row = new MVCViewGridRow(_grdReplies, rowIdxReplies) { Controller = this};
 						// A row follows the grid's own visibility, so hiding the grid hides every
@@ -150,7 +135,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				MVCViewDiv elementReplyGlobalValueColDiv = InitializeReplyGlobalValueColDivElement(rowitemReplyGlobalValue, item, rowIdxReplies);
 				rowitemReplyGlobalValue.Elements.Add(elementReplyGlobalValueColDiv);
 			return row;
-					};
+					});
 				_grdReplies.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<ProcedureReplyModelValueNode,ProcedureReplyModel>(Model.Replies, rowCreatorReplies);
 				// Row ids and the node id take the name "grdReplies" only when the replies node
 				// exists and is enabled; a null or disabled node keeps whatever NodeId it already

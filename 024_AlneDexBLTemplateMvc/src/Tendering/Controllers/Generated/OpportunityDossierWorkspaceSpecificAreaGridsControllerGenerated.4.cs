@@ -2,19 +2,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System.Collections.Generic;
     using System.Web.Mvc;
-    using AlneDex.BLTemplate.Services.Contracts.Interfaces.Tendering;
-    using AlneDex.BLTemplate.Services.Contracts.MetaModel.Marketplace.Tendering;
-    using AlneDex.BLTemplate.Services.Contracts.MetaModel.Marketplace.Tendering.Generated;
-    using AlneDex.BLTemplate.Services.Contracts.Models.Tendering;
-    using AlneDex.BLTemplate.Services.Contracts.Models.Tendering.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Community.Helpers;
     using AlneDex.Services.Community.Contracts.Models;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Marketplace.Contracts.Models;
-    using AlneDex.Services.Marketplace.Contracts.Models.Meeting;
-    using AlneDex.Services.Marketplace.Contracts.Models.Tendering;
-    using AlneDex.Mvc.Marketplace.Committee.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using Fenlalio.CommonLibrary.Common.Models;
     using Fenlalio.CommonLibrary.Common.Services;
@@ -26,19 +18,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Providers;
-    using AlneDex.Archive.Client.Enums;
     using AlneDex.Archive.Client.Model;
     using AlneDex.Archive.Client.Services;
     using AlneDex.BusinessItemLibrary.MVC.Controllers;
     using AlneDex.BusinessItemLibrary.MVC.Models;
-    using AlneDex.BusinessItemLibrary.MVC.Models.BIL;
     using AlneDex.CommonBusiness.Mvc.Services;
-    using AlneDex.CommonBusiness.Services.Contracts.MetaModel;
     using AlneDex.CommonBusiness.Services.Contracts.Models;
-    using AlneDex.CommonBusiness.Services.Contracts.Models.Membership.Votes;
     using AlneDex.DataSheetManager;
-    using AlneDex.ReferenceData.Mvc.Client.EconomicOperators.Models.Generated;
-    using AlneDex.ReferenceData.Mvc.Client.RefData.Models;
     using Fenlalio.BI.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.DocumentsManager;
@@ -46,12 +32,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Providers;
     using Fenlalio.CommonLibrary.Services.Contracts.Models;
-    using Fenlalio.CommonLibrary.Services.Contracts.Models.Interfaces;
-    using Fenlalio.CommonLibrary.TraceLibrary;
-    using AlneDex.DataSheetManager.MVC.ViewElements.MVCViewElementDataSheet;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
-    using AlneDex.Services.Marketplace.Contracts.MetaModel;
     
     
     public abstract partial class OpportunityDossierWorkspaceSpecificAreaGridsControllerGenerated : BusinessLineControllerBase<OpportunityDossierWorkspaceSpecificAreaGridsModel>

@@ -5,76 +5,23 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.HTMLGeneration;
-using Fenlalio.CommonLibrary.MvcLib.HTMLGeneration.FormatSheets;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AuxiliaryViewElements.MenuElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AuxiliaryViewElements.TreeViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TableElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.VideoElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DivElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ListElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.FormElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.LightBoxElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TabElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TitleElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.ExcelImportExport;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Grids.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Grids.TreeGrid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Grids.TreeGrids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Community.Controllers.Base;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Store.Forms;
-using AlneDex.Mvc.Marketplace.Tendering.Forms;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Base;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Model;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Wrappers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class OpportunityDossierWorkspaceSpecificAreaGridsControllerGenerated : BusinessLineControllerBase<OpportunityDossierWorkspaceSpecificAreaGridsModel>
+    public abstract partial class OpportunityDossierWorkspaceSpecificAreaGridsControllerGenerated : BusinessLineControllerBase<OpportunityDossierWorkspaceSpecificAreaGridsModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divRepliesDiv;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divRepliesCreditMessageDiv;        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnRepliesCreditMessageSpan;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _spnRepliesCreditMessage_Space;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _lnkPurchaseCreditsLink;
 
         
-        /// <summary>
-        /// Fenlalio release containing the controller.
-        /// </summary>
-        public override string ReleaseName
-        {
-           // The release, area and controller names together identify this controller when routes
-           // and resources are resolved.
-           get { return "BLTemplate"; }
-        }
-        
-        
-        /// <summary>
-        /// Business Line Area.
-        /// </summary>
-        public override string AreaName
-        {
-           get { return "Business"; }
-        }
-        
-        /// <summary>
-        /// SingleGridController name to build.
-        /// </summary>
-        public override string ControllerName
-        {
-           get { return "OpportunityDossierWorkspaceSpecificAreaGrids"; }
-        }
         
         /// <summary>
         /// Builds the read-only currency box for one reply row. It is visible only when the reply

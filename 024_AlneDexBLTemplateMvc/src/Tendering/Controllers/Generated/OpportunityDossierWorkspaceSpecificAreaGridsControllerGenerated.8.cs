@@ -8,7 +8,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Translator.Services.Contracts;
 	using Fenlalio.CommonLibrary.BI.MvcLib;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Common.Criteria;
 	using Fenlalio.CommonLibrary.Common.DataStructures;
 	using Fenlalio.CommonLibrary.Common.Exceptions;
 	using Fenlalio.CommonLibrary.DocumentsManager;
@@ -24,39 +23,22 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.Models.DataModels;
-	using Fenlalio.CommonLibrary.Services.Contracts.Models.DataModels.Configuration.InformationSensitivity;
 	using AlneDex.Archive.Client;
 	using AlneDex.CommonBusiness.Mvc;
 	using AlneDex.CommonBusiness.Services.Contracts;
-	using AlneDex.CommonBusiness.Services.Contracts.Parameterizations;
 	using AlneDex.Mvc.Community;
 	using AlneDex.Mvc.Community.Models;
-	using AlneDex.BL.Procurement.Fund.Mvc;
-	using AlneDex.BL.Procurement.Fund.Mvc.Models;
 	using AlneDex.Services.Marketplace.Contracts;
 	using AlneDex.Services.Marketplace.Contracts.Configuration;
 	using AlneDex.Mvc.Marketplace;
 	using AlneDex.Mvc.Marketplace.Companies.Models;
 	using AlneDex.Mvc.Marketplace.Eauctions.Models;
-	using AlneDex.Mvc.Marketplace.Market.Models;
 	using AlneDex.Mvc.Marketplace.Models;
-	using AlneDex.Mvc.Marketplace.Opportunities.Models;
-	using AlneDex.Mvc.Marketplace.Procurements.Models;
-	using AlneDex.Mvc.Marketplace.Purchasings.Models;
 	using AlneDex.ProcurementProcedureDocuments.MetaModel;
 	using ReferenceData.Mvc.Client;
-	using AlneDex.BLTemplate.BusinessCases.GenericBC.Mvc.Services;
-	using AlneDex.BLTemplate.BusinessCases.GenericBC.Services.Contracts;
-	using AlneDex.BLTemplate.BusinessCases.Procurement.Mvc;
-	using AlneDex.BLTemplate.BusinessCases.Procurement.Mvc.Models;
-	using AlneDex.BLTemplate.BusinessCases.Procurement.Services.Contracts;
-	using AlneDex.BLTemplate.MVC.Client;
 	using AlneDex.BLTemplate.Mvc.Models;
 	using AlneDex.BLTemplate.Services.Contracts;
 	using AlneDex.BLTemplate.Services.Contracts.Models;
-	using AlneDex.Marketplace.BLTemplate.Services.Contracts;
-	using AlneDex.Mvc.Marketplace.Opportunities.Controllers;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	#endregion
 	

@@ -9,7 +9,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.Mvc;
-    using Fenlalio.CommonLibrary.Mvc.Metadata;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -22,11 +21,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Select;
-    using Fenlalio.CommonLibrary.ValidationEngine;
     using Fenlalio.CommonLibrary.Validation;
-    using Fenlalio.CommonLibrary.WebConfigurationManager.Models.Normalization;
-    using Fenlalio.CommonLibrary.MvcLib.Validation.Rules;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
     using AlneDex.BLTemplate.Services.Contracts.Helpers;

@@ -13,14 +13,7 @@ using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Appendix;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.Application;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models.Columns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models.Columns.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models.Columns.Elements.Data;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models.MenuItems;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 

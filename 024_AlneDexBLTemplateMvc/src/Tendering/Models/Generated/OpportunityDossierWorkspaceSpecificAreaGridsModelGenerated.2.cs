@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Mvc.Tendering.Grids;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
@@ -7,10 +6,7 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.BusinessItemLibrary.Service.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.DocumentsManager.DTO;
-using Fenlalio.CommonLibrary.Common.Utils.ExpressionUtils;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
 

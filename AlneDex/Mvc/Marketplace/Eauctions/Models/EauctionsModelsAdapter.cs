@@ -41,5 +41,34 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models
             model.EAuctionStateLabel.Value = dc.EAuctionStateLabel;
             return model;
         }
+
+        // The e-auction invitations of a request (the supplier's opportunity dossier workspace): a node per invitation added to the
+        // given list (a new one when none is given).
+        public static NodeBase<GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode> Transform(NodeBase<GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode> models, CustomListDataContract<GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetDataContract> dcs)
+        {
+            models = models ?? new NodeBase<GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode>();
+            if (dcs == null)
+                return models;
+            foreach (var dc in dcs)
+                models.AddChildNode(new GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModelValueNode(Transform(null, dc)));
+            return models;
+        }
+
+        // An e-auction invitation, into the given model (a new one when none is given).
+        public static GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModel Transform(GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModel model, GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetDataContract dc)
+        {
+            model = model ?? new GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetModel();
+            if (dc == null)
+                return model;
+            model.Reference.Value = dc.Reference;
+            model.Market.Value = dc.Market;
+            model.ExternalId.Value = dc.ExternalId;
+            model.EAuctionCreatedDate.Value = dc.EAuctionCreatedDate;
+            model.EAuctionStartDate.Value = dc.EAuctionStartDate;
+            model.EAuctionEndDate.Value = dc.EAuctionEndDate;
+            model.EAuctionState.Value = dc.EAuctionState;
+            model.StateLabel.Value = dc.StateLabel;
+            return model;
+        }
     }
 }

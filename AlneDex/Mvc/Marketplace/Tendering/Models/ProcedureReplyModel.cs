@@ -6,35 +6,46 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class ProcedureReplyModel : MVCModelBase
+    public class ProcedureReplyModel : Generated.ProcedureReplyModelGenerated
     {
         public ProcedureReplyModel()
         {
-            UniqueIdentifier = new StringValueNode();
-            AddChildNode(UniqueIdentifier);
             Reference = new StringValueNode();
             AddChildNode(Reference);
-            PPI = new StringValueNode();
-            AddChildNode(PPI);
             LastUserDateModified = new DateTimeValueNode();
             AddChildNode(LastUserDateModified);
             BaseState = new ReplyStateValueNode();
             AddChildNode(BaseState);
             TotalValue = new DecimalValueNode();
             AddChildNode(TotalValue);
+            State = new StringValueNode();
+            AddChildNode(State);
+            LastUserCodeModified = new StringValueNode();
+            AddChildNode(LastUserCodeModified);
+            ContractNoticeVersion = new Int32ValueNode();
+            AddChildNode(ContractNoticeVersion);
+            BuyerState = new ProcedureReplyBuyerStateValueNode();
+            AddChildNode(BuyerState);
         }
 
-        public StringValueNode UniqueIdentifier { get; set; }
-
         public StringValueNode Reference { get; set; }
-
-        // The procedure profile instance the reply belongs to.
-        public StringValueNode PPI { get; set; }
 
         public DateTimeValueNode LastUserDateModified { get; set; }
 
         public ReplyStateValueNode BaseState { get; set; }
 
         public DecimalValueNode TotalValue { get; set; }
+
+        // The state's sentence as the supplier's opportunity dossier workspace shows it.
+        public StringValueNode State { get; set; }
+
+        // The user who last changed the reply (his code).
+        public StringValueNode LastUserCodeModified { get; set; }
+
+        // The version of the contract notice the reply was made on.
+        public Int32ValueNode ContractNoticeVersion { get; set; }
+
+        // The buyer's state of the reply (awarded, award pending ...).
+        public ProcedureReplyBuyerStateValueNode BuyerState { get; set; }
     }
 }

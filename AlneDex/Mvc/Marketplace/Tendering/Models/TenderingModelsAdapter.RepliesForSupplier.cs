@@ -34,6 +34,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.LastUserDateModified.Value = dataContract.LastUserDateModified;
             model.BaseState.Value = dataContract.BaseState;
             model.TotalValue.Value = dataContract.TotalValue;
+            model.State.Value = dataContract.State;
+            model.ContractNoticeVersion.Value = dataContract.ContractNoticeVersion;
             return model;
         }
 

@@ -9,5 +9,29 @@ namespace AlneDex.Services.Marketplace.Contracts.Eauctions
     [DataContract]
     public class GetEAuctionInvitationsByRequestUniqueIdentifierForWorkspaceDetailQueryResultSetDataContract
     {
+        // The auction: its reference, its market and its identifier there, its dates, its state and that state's label.
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string Market { get; set; }
+
+        [DataMember]
+        public string ExternalId { get; set; }
+
+        [DataMember]
+        public DateTime? EAuctionCreatedDate { get; set; }
+
+        [DataMember]
+        public DateTime? EAuctionStartDate { get; set; }
+
+        [DataMember]
+        public DateTime? EAuctionEndDate { get; set; }
+
+        [DataMember]
+        public int? EAuctionState { get; set; }
+
+        [DataMember]
+        public string StateLabel { get; set; }
     }
 }

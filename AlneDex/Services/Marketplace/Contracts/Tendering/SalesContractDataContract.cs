@@ -9,5 +9,33 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class SalesContractDataContract
     {
+        // The contract: its identifiers, the reply it came from, when it was sent to the buyer, its state (its name and base state),
+        // its document in the procedure profile, its value and currency.
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string ReplyUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public DateTime? SendToBuyerDate { get; set; }
+
+        [DataMember]
+        public string State { get; set; }
+
+        [DataMember]
+        public SalesContractStateDataContract? BaseState { get; set; }
+
+        [DataMember]
+        public string ProfileDocUniqueName { get; set; }
+
+        [DataMember]
+        public decimal? ContractValue { get; set; }
+
+        [DataMember]
+        public string SalesContractCurrencyCode { get; set; }
     }
 }

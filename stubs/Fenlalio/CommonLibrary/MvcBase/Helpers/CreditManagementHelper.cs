@@ -47,6 +47,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             return CompanyCredits(companyCode) >= cost * uses;
         }
 
+        // The cost of an action and the signed-in company's credits (part 024's supplier's opportunity dossier workspace shows both
+        // before a reply is submitted); it grants and charges nothing.
+        public static CreditDetails GetCreditDetailsByAction(MVCControllerBase controller, string actionCode)
+        {
+            int cost;
+            costs.TryGetValue(actionCode, out cost);
+            return new CreditDetails
+            {
+                Balance = CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode),
+                Credit = cost,
+            };
+        }
+
         // Charges the company for an action that has run.
         public static void CreditViewAction(MVCControllerBase controller, string actionCode, string viewName, string releaseName)
         {

@@ -199,7 +199,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         public bool AvoidCallingInitTransaction { get; set; }
 
         // The URL of the screen's current state, as the generated GetHyperLink builds it.
-        public UrlValueWrapper CurrentContextUrl { get; private set; }
+        public UrlValueWrapper CurrentContextUrl { get; private set; } = new UrlValueWrapper();
 
         // Prefix of the sentence codes of the screen's elements: "<release>.<area>.<controller>".
         public string ControllerKey => ReleaseName + "." + AreaName + "." + ControllerName;
@@ -609,6 +609,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected void AddExecuteBeforeActionFailedMessage(string actionName)
         {
             Messages.Add("The action " + actionName + " could not be performed.");
+        }
+
+        // The before-action meta action refused the action: its message, and the screen's view again around it (an ajax request's
+        // answer is the message alone), as part 024's supplier's opportunity dossier workspace answers a refused block.
+        protected ActionResult AddExecuteBeforeActionFailedMessageAndReRenderView(string actionName)
+        {
+            AddExecuteBeforeActionFailedMessage(actionName);
+            if (IsAjaxRequest())
+                return new EmptyResult();
+            InitializeElements();
+            return View(ViewName, ViewData.Model);
         }
 
         // An action succeeded when it left no message.

@@ -209,5 +209,42 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
                 data += "+'&" + HttpUtility.JavaScriptStringEncode(HttpUtility.UrlEncode(argument.Name)) + "='+" + Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger.ArgumentScript(argument);
             writer.WriteLine("$.post('" + HttpUtility.JavaScriptStringEncode(CreateUrl(modelKey, areaName, controllerName, actionName)) + "', " + data + ", function(answer) { $(document.body).append(answer); });");
         }
+
+        // The opportunity dossier workspace's URL (given up to its "?") with the search it was left on, as its Index reads it back
+        // (allWords2Search, name, ..., selectedDossier): part 024's supplier's opportunity dossier workspace grids keep it as the
+        // context to return to. The buyer and the users who viewed or replied are not among the arguments Index takes: not written.
+        public static string OpportunityDossierUrlBuilder(this string url, string globalKeyword, string name, string reference, string description,
+            string procedureProfile, string location, string findingInSelectedFolderCode, string buyer, System.DateTime? replyDeadlineFrom,
+            System.DateTime? replyDeadlineTo, System.DateTime? createDateFrom, System.DateTime? createDateTo, string state, string viewedByUserList,
+            string repliedByUserList, int? selectedFilter, object selectedSort, bool? showAdvancedSearch, bool? showAdvancedSearchFields,
+            string selectedFolderCode, string advancedSearchFolderCode, string selectedDossier)
+        {
+            var arguments = new List<string>();
+            System.Action<string, object> add = (key, value) =>
+            {
+                string text = value is System.DateTime ? ((System.DateTime)value).ToString("s", System.Globalization.CultureInfo.InvariantCulture) : value?.ToString();
+                if (!string.IsNullOrEmpty(text))
+                    arguments.Add(key + "=" + HttpUtility.UrlEncode(text));
+            };
+            add("allWords2Search", globalKeyword);
+            add("name", name);
+            add("reference", reference);
+            add("description", description);
+            add("procedureProfileType", procedureProfile);
+            add("location", location);
+            add("createDateFrom", createDateFrom);
+            add("createDateTo", createDateTo);
+            add("replyDeadlineFrom", replyDeadlineFrom);
+            add("replyDeadlineTo", replyDeadlineTo);
+            add("baseState", state);
+            add("filteringState", selectedFilter);
+            add("sortingState", selectedSort);
+            add("folderCode", selectedFolderCode);
+            add("advSrchFolderCode", advancedSearchFolderCode);
+            add("selectedDossier", selectedDossier);
+            add("showAdvancedSearch", showAdvancedSearch);
+            add("showadvancedsearchfields", showAdvancedSearchFields);
+            return (url ?? string.Empty) + string.Join("&", arguments);
+        }
     }
 }

@@ -25,6 +25,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         // The company's connect service (its settings, such as the quantities' editing, apply) is on.
         public bool FenlalioConnectServiceIsActive => IsActive("FenlalioConnectService");
 
+        // The buyers' total feedback on the replies is shown (part 024's supplier's opportunity dossier workspace).
+        public bool TotalFeedbackIsActive => IsActive("TotalFeedback");
+
         private static bool IsActive(string resource)
         {
             bool active;

@@ -70,6 +70,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             ddMMMyyyyHHmm = DateTimeHourAndMinuteInterval,
             // ... the day alone with slashes, as part 024's e-auction copy dialog names it (an auction's dates).
             dd_slash_MM_slash_yyyy = Default,
+            // ... the system's and the configuration's pattern, as part 024's supplier's opportunity dossier workspace names them.
+            SYSTEM = Default,
+            DefinedInConfiguration = Default,
             // A day and a time, as the contract notice management's date filters name it.
             DATEANDTIME = DateTime,
             // A day with its hour, as the contract notice management's result rows show their dates.

@@ -30,6 +30,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public List<MVCViewGridHeaderColumn> HeaderColumns { get; } = new Fenlalio.CommonLibrary.Collections.CustomList<MVCViewGridHeaderColumn>();
 
+        // The header row is not rendered (its columns still give the widths): part 024's supplier's opportunity dossier workspace's
+        // replies grid, whose header texts are empty.
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper HideGridHeader { get; set; }
+
         public MVCViewPaginatorCollection Paginators { get; } = new MVCViewPaginatorCollection();
 
         public IMVCViewPaginator ActivePaginator { get; set; }
@@ -73,7 +77,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (!string.IsNullOrEmpty(TableCssClass))
                 writer.AddAttribute(HtmlTextWriterAttribute.Class, TableCssClass);
             writer.RenderBeginTag(HtmlTextWriterTag.Table);
-            if (HeaderColumns.Count > 0)
+            if (HeaderColumns.Count > 0 && !(HideGridHeader != null && HideGridHeader.Value == true))
             {
                 writer.RenderBeginTag(HtmlTextWriterTag.Tr);
                 foreach (MVCViewGridHeaderColumn header in HeaderColumns)

@@ -273,5 +273,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Enumeration = TextProcessingExtra + 19,
         // The scope of a form's sentences (part 024's cancelation after publication: its terms and conditions message).
         Form = TextProcessingExtra + 20,
+        // The scopes of the reference data's sentences and of the states' names (part 024's supplier's opportunity dossier workspace:
+        // a sales contract's state in its profile, a reply's buyer state).
+        ReferenceData = TextProcessingExtra + 21,
+        Status = TextProcessingExtra + 22,
     }
 }
