@@ -277,5 +277,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // removal confirmation, the names of its phases and envelopes).
         InternalMessage = TextProcessingExtra + 21,
         SERVICE = TextProcessingExtra + 22,
+        // The scopes of the reference data's sentences and of the states' names (part 024's supplier's opportunity dossier workspace:
+        // a sales contract's state in its profile, a reply's buyer state).
+        ReferenceData = TextProcessingExtra + 23,
+        Status = TextProcessingExtra + 24,
     }
 }
