@@ -2082,6 +2082,34 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("grdSupplierLotsGridtd_thLotNameColumn", body);
         }
 
+        // A qualified contracting authority's details on an authority id and a company code: the marketplace Tendering service's plain
+        // stand-in holds no such authority (QualifiedCntAuthGetById), so the page opens on the company's business card and its lots grid
+        // with no lot row.
+        [Test]
+        public void TheQualifiedAuthorityDetailsOpenWithNoLotForAnUnknownAuthority()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/QualifiedCntAuthDetailsList/Index?companyCode=C1&cntAuthId=7", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BusinessCard?code=C1&", body);
+            StringAssert.Contains("id=\"grdLotsGrid\"", body);
+            StringAssert.Contains("id=\"grdLotsGrid_thLotNameColumn\"", body);
+            StringAssert.DoesNotContain("grdLotsGridtd_thLotNameColumn", body);
+        }
+
+        // Opening a qualified contracting authority's details falls under the credits check of its action: under a rule, a company
+        // without the credits is refused with the insufficient-credits message (an ajax open answers nothing else).
+        [Test]
+        public void TheQualifiedAuthorityDetailsUnderACreditsRuleAreRefusedWithoutCredits()
+        {
+            var controller = InRequest(new QualifiedCntAuthDetailsListController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.QualifiedCntAuthDetailsList.QualifiedCntAuthDetailsList.Index",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            Assert.That(controller.Index("C1", 7), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Is.EqualTo(new[] { MVCControllerBase.InsufficientCreditsMessage }));
+        }
+
         // The repliers list widget's redraw on a model it holds: with two replies it lists both bidders, its empty message hidden; with
         // none it lists no bidder and shows its empty message.
         [Test]

@@ -692,4 +692,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
         
         Default = 0,
     }
+    
+    
+    public enum QualifiedCntAuthDetailsListInitActionEnum {
+        
+        Index = 0,
+    }
+    
+    
+    public enum QualifiedCntAuthDetailsListPerspectiveEnum {
+        
+        Default = 0,
+    }
 }

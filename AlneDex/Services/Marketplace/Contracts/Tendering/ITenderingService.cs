@@ -183,5 +183,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         // A lot by its id (part 024's qualified supplier's details).
         [OperationContract()]
         LotGetByIdResponseMessage LotGetById(LotGetByIdRequestMessage request);
+
+        // A buyer catalogue's qualified contracting authority by its id, with the ids of the catalogue's lots it may buy from (part
+        // 024's qualified contracting authority's details).
+        [OperationContract()]
+        QualifiedCntAuthGetByIdResponseMessage QualifiedCntAuthGetById(QualifiedCntAuthGetByIdRequestMessage request);
     }
 }

@@ -9,5 +9,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class QualifiedCntAuthDataContract
     {
+        // The ids of the catalogue's lots the authority may buy from.
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> LotsIds { get; set; }
     }
 }

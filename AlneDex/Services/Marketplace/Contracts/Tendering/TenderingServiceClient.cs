@@ -1028,5 +1028,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.LotGetById", request);
             }
         }
+
+        public virtual QualifiedCntAuthGetByIdResponseMessage QualifiedCntAuthGetById(QualifiedCntAuthGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.QualifiedCntAuthGetById", request);
+                return this.Channel.Service.QualifiedCntAuthGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.QualifiedCntAuthGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.QualifiedCntAuthGetById", request);
+            }
+        }
 }
 }
