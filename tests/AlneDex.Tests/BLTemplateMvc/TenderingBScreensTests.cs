@@ -555,6 +555,62 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("ProcedureMessage/Edit", body);
         }
 
+        // The procedure edit's dialog on a base price above the plan's contract limit (BasePriceHigherThanContractLimitSupport): without
+        // its opener's stored model (the procedure edit stays out), Index closes it.
+        [Test]
+        public void TheBasePriceAboveTheContractLimitDialogClosesWithoutTheProcedureEditModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BasePriceHigherThanContractLimitSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // The base price dialog on the procedure edit's model: it opens; not going on with the publishing closes it; going on needs a
+        // reason (the screen's warning, the dialog stays); with a reason it is saved through the business-line Tendering service, whose
+        // plain stand-in saves nothing: the dialog stays, the edit is not called back and the model's history of such reasons gets none.
+        [Test]
+        public void PublishingWithABasePriceAboveTheContractLimitNeedsASavedReason()
+        {
+            var controller = OnProcedureEdit(new BasePriceHigherThanContractLimitSupportController());
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+            controller.Model.BasePriceHigherThanContactLimitProcedurePublishing.Value = false;
+            var declined = controller.ConfirmBasePriceHigherThanContactLimit(new FormCollection()) as ContentResult;
+            Assert.That(declined, Is.Not.Null);
+            StringAssert.Contains("window.close()", declined.Content);
+
+            var goingOn = OnProcedureEdit(new BasePriceHigherThanContractLimitSupportController());
+            goingOn.Model.BasePriceHigherThanContactLimitProcedurePublishing.Value = true;
+            Assert.That(goingOn.ConfirmBasePriceHigherThanContactLimit(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(goingOn.Messages, Has.Member(BusinessLineSentences.TenderingMessages.PlannedAcquisitionProvideReason.Value));
+
+            goingOn.Messages.Clear();
+            goingOn.Model.BasePriceHigherThanContactLimitReason.Value = "Urgent works after the floods";
+            goingOn.Model.CurrentYearAnnualPurchasingPlan.Value = new AlneDex.Mvc.Marketplace.App.Models.AnnualPurchasingPlanModel();
+            goingOn.Model.CurrentYearAnnualPurchasingPlan.Value.Id.Value = 2026;
+            goingOn.Model.CurrentDossier.Value.Id.Value = 7;
+            Assert.That(goingOn.ConfirmBasePriceHigherThanContactLimit(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(goingOn.Messages, Is.Empty);
+            Assert.That(goingOn.Model.AssociateBuyerDossierPAAReasonHigherBasePrice.HasValue
+                && goingOn.Model.AssociateBuyerDossierPAAReasonHigherBasePrice.Value.ChildNodesCount > 0, Is.False);
+        }
+
+        // A dialog of the procedure edit on a new model of the edit (as the edit makes it: an update of a procedure, on its dossier), in
+        // a request.
+        private static T OnProcedureEdit<T>(T controller) where T : MVCControllerBase<ProcedureEditModel>
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            request.Setup(r => r.Form).Returns(new NameValueCollection());
+            request.Setup(r => r.QueryString).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            controller.Model = new ProcedureEditModel(ProcedureEditInitActionEnum.Update, ProcedureEditPerspectiveEnum.UpdateProcedure);
+            controller.Model.CurrentDossier.Value = new BuyerDossierModel();
+            return controller;
+        }
+
         private class CatalogManagement : BuyerCatalogManagementController
         {
             public void Fill(BuyerCatalogIndexedSearchQueryParametersDataContract query) => FillQueryParameters(query);

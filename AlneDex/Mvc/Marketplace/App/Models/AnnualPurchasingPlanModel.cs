@@ -11,9 +11,16 @@ namespace AlneDex.Mvc.Marketplace.App.Models
         public AnnualPurchasingPlanModel()
         {
             AddChildNode(Team = new ProcedureTeamModelValueNode());
+            AddChildNode(BudgetMenorQuantia = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
+            AddChildNode(BudgetMinimaQuantia = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode());
         }
 
         // The plan's team (its workflow hooks hold the tasks whose owners its select-owner dialog chooses).
         public ProcedureTeamModelValueNode Team { get; set; }
+
+        // The plan's contract limits (the Menor and Minima Cuantia budgets): the base price dialog shows the warning of each that is visible.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode BudgetMenorQuantia { get; set; }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.DecimalValueNode BudgetMinimaQuantia { get; set; }
     }
 }

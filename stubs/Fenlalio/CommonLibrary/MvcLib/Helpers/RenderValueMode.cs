@@ -23,5 +23,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         // The annual purchasing plan reason dialogs' modes: the value shown, and the value to edit (both rendered as Default).
         Display,
         Edit,
+        // The base price dialog's reason: the string node's value (rendered as Default).
+        StringValueNode,
     }
 }
