@@ -28,7 +28,8 @@
 // that their CUD creates (a new one gets the next id): the modification view's init answers the modification of the id, with its
 // changes split into the buyer's and the supplier's, or none. It keeps no contract invoice: the invoice view's init answers the invoice
 // of the id asked with no field filled, as the supplier's; nor any supplier warranty: the warranty view's init answers the warranty
-// of the document asked in the contract asked, with no other field. The business-line backend's timeline reads the stored
+// of the document asked in the contract asked, with no other field; nor any contract notice: the opportunity detail's init answers
+// the notice asked as one the user has no access to, with nothing to show. The business-line backend's timeline reads the stored
 // holidays of a year. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
@@ -677,6 +678,30 @@ namespace ServiceHost.Community
                 CUFEState = false,
                 IsFromContractNotice = request.IsFromContractNotice ?? false,
                 ShowSpreadsheets = request.ShowSpreadsheets ?? false
+            };
+        }
+
+        // The opportunity detail's init: the backend keeps no contract notice, so a notice asked for is answered as one the user has
+        // no access to, with no list, document, evaluation or plan figure to show (the notice's own fields stay empty).
+        public InitOpportunityDetailModelResponseMessage InitOpportunityDetailModel(InitOpportunityDetailModelRequestMessage request)
+        {
+            return new InitOpportunityDetailModelResponseMessage
+            {
+                CurrentNoticeUID = request.NoticeUID,
+                HasAccessToContractNotice = false,
+                ShowEvaluations = false,
+                DisplayBiddersListInPublic = false,
+                DisplayPublicMessages = false,
+                CanManuallyCreatedContracts = false,
+                IsVisibleAccessToDocumentsRequiresPayme = false,
+                InPrintMode = false,
+                IsDefinePaymentPlanVisible = false,
+                QuestionnaireHTMLFilledFromPublicStorage = false,
+                EvaluationHTMLFilledFromPublicStorage = false,
+                BudgetSettingsHTMLFilledFromPublicStorage = false,
+                ShowAppEstimatedTotalValue = false,
+                ShowAppMenorCuantia = false,
+                ShowAppMinimaCuantia = false
             };
         }
 

@@ -122,6 +122,25 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Categories
         
         [EnumMemberAttribute()]
         LoadAsyncComplete,
+        
+        // Another version of this enum, which part 004's opportunity detail names (joined here, one type, all members).
+        [EnumMemberAttribute()]
+        Pending,
+        
+        [EnumMemberAttribute()]
+        Started,
+        
+        [EnumMemberAttribute()]
+        InProgress,
+        
+        [EnumMemberAttribute()]
+        Completed,
+        
+        [EnumMemberAttribute()]
+        Forced,
+        
+        [EnumMemberAttribute()]
+        WaitingInCache,
     }
 
     

@@ -761,6 +761,30 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(unselected.Model.AllNonCompliances.Value, Is.SameAs(before));
         }
 
+        // The opportunity detail of a notice that the backend's stand-in does not hold: it opens on the notice as one the user has
+        // no access to (the buyer and the reference shown as N/A) with its access button, which opens the login or registration
+        // dialog on that notice.
+        [Test]
+        public void TheOpportunityDetailOfAnUnknownNoticeOpensWithoutAccess()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/OpportunityDetail/Index?NoticeUID=CN-2091%2F7%20A", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("Contract Notice Detail").And.Contain("<span id=\"spnBusinessCardNA\" title=\"N/A\">N/A</span>").And.Contain("<span id=\"spnNAGen\" title=\"N/A\">N/A</span>"));
+            Assert.That(page, Does.Contain("/Users/LoginOrRegister/Index&#39;+&#39;?NoticeUID=&#39;+&#39;CN-2091%2f7+A&#39;"));
+        }
+
+        // Without a notice the detail does not open: the request is sent to the error page (which this application does not hold).
+        [Test]
+        public void TheOpportunityDetailWithoutANoticeGoesToTheErrorPage()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/OpportunityDetail/Index?WidgetGuid=5d0c1f9e-8a51-4a5e-9d2a-1c3b4f6e7a80", out status);
+
+            Assert.That(page, Does.Contain("/Common/ErrorPage/Index").And.Not.Contain("frmMainForm"), page);
+        }
+
         private static T InRequest<T>(T controller) where T : System.Web.Mvc.ControllerBase
         {
             var request = new Moq.Mock<System.Web.HttpRequestBase>();

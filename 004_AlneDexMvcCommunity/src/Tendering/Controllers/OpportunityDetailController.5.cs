@@ -12,6 +12,7 @@ using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Community.Contracts.Tendering;
+using AlneDex.Services.Community.Contracts.Fenlalioreceiver;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Messages;
@@ -54,12 +55,12 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
 				base.Model.InterestedListToPublishEndIdx.Value = new int?(Math.Max(endIdx, base.Model.InterestedListToPublishEndIdx.Value.Value + int.Parse(ConfigurationManager.AppSettings["DefaultGridDatasourceSize"])));
 				if (value < base.Model.InterestedListToPublishEndIdx.Value.Value)
 				{
-					base.PerformSearch(true);
+					PerformSearch(true);
 				}
 			}
 
 			// The grid is refreshed for the requested page whether or not new rows were fetched.
-			base.RefreshInterestedListGrid(pageNumber);
+			RefreshInterestedListGrid(pageNumber);
 
 			// The response is written through the writer or the message panel, so the action
 			// result itself stays empty.
@@ -119,7 +120,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
 			if (DownloadReplyDocumentReplyListId.HasValue && DownloadReplyDocumentReplyListId > 0)
 			{
 				GetEnvelopeByProcedureBiddersRepliesListItemIdResponseMessage envelopeResponseMessage = null;
-				using (var bidderLocalServiceClient = new VortalreceiverServiceClient())
+				using (var bidderLocalServiceClient = new FenlalioreceiverServiceClient())
 				{
 					var envelopeRequest = new GetEnvelopeByProcedureBiddersRepliesListItemIdRequestMessage(base.CurrentUserContext);
 					envelopeRequest.ProcedureBiddersRepliesListItemId = DownloadReplyDocumentReplyListId.Value;
@@ -193,7 +194,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
 						return new EmptyResult();
 					}
 
-					var currentBiddersRepliesListItemModel = base.Model.CurrentBiddersRepliesList.Value.BiddersRepliesList.Value.FirstOrDefault(o => o.Id.Value.Value.Equals(DownloadReplyDocumentReplyListId.Value));
+					var currentBiddersRepliesListItemModel = base.Model.CurrentBiddersRepliesList.Value.BiddersRepliesList.Value.FirstOrDefault(o => o.Value.Id.Value.Value.Equals(DownloadReplyDocumentReplyListId.Value));
 
 					GetDocumentsZIPResponseMessage documentResponseMessage = null;
 					using (var documentsServiceClient = new DocumentsServiceClient())
@@ -204,7 +205,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
 						documentRequest.OriginalFileNameList = new CustomListDataContract<string>(documentOriginalNames);
 						// The zip name is the reply's unique identifier followed by a 14-digit UTC
 						// timestamp, for example "<id>_yyyyMMddHHmmss.zip".
-						documentRequest.ZIPFileName = string.Format("{0}_{1}.zip", currentBiddersRepliesListItemModel.ReplyUniqueIdentifier.Value, DateTime.UtcNow.ToString("yyyyMMddHHmmss"));
+						documentRequest.ZIPFileName = string.Format("{0}_{1}.zip", currentBiddersRepliesListItemModel.Value.ReplyUniqueIdentifier.Value, DateTime.UtcNow.ToString("yyyyMMddHHmmss"));
 						documentRequest.DocUniqueIdentifier = base.Model.CurrentNotice.Value.PPI.Value;
 						documentResponseMessage = documentsServiceClient.GetDocumentsZIP(documentRequest);
 					}

@@ -89,16 +89,16 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
                 var sumAmortizationvalue = new decimal(0);
 
                 if (Model.CurrentNotice.Value.FinancialSettings.Value.DefinePaymentPlan.HasValue &&
-                Model.CurrentNotice.Value.FinancialSettings.Value.DefinePaymentPlan.Value)
+                Model.CurrentNotice.Value.FinancialSettings.Value.DefinePaymentPlan.Value.Value)
                 {
                     // When DefinePaymentPlan is true, the total is the sum of PaymentPlanValue
                     // over all rows; every row must carry a value or the unwrap throws.
                     sumAmortizationvalue = Model.CurrentNotice.Value.FinancialSettings.Value.ContractNoticeViewAmortizationPlan.Value.Sum(v => v.Value.PaymentPlanValue.Value.Value);
                 }
                 else if (!Model.CurrentNotice.Value.FinancialSettings.Value.DefinePaymentPlan.HasValue ||
-                    (!Model.CurrentNotice.Value.FinancialSettings.Value.DefinePaymentPlan.Value &&
+                    (!Model.CurrentNotice.Value.FinancialSettings.Value.DefinePaymentPlan.Value.Value &&
                          Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments.HasValue && 
-                         Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments.Value))
+                         Model.CurrentNotice.Value.FinancialSettings.Value.AdvancePayments.Value.Value))
                 {
                     sumAmortizationvalue = Model.CurrentNotice.Value.FinancialSettings.Value.ContractNoticeViewAmortizationPlan.Value.Sum(v => v.Value.AmortizationValue.Value.Value);
                 }

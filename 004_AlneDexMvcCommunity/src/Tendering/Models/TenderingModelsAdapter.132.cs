@@ -6,12 +6,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Vortal.ReferenceData.Services.Contracts.Codebook;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Vortal.ReferenceData.Services.Contracts;
-    using Vortal.ReferenceData.Services.Contracts.MetaModels;
-    using Vortal.ReferenceData.Services.Contracts.Metatypes;
-    using Vortal.ReferenceData.Services.Contracts.Location;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.SOA;
     using AlneDex.Services.Community.Contracts.Tendering;

@@ -7,7 +7,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
-    using Fenlalio.Translator.Mvc.Translation.Models;
     using Fenlalio.Translator.Services.Contracts.Translation;
 
     public static partial class TenderingModelsAdapter

@@ -6,6 +6,9 @@ namespace AlneDex.BLTemplate.Services.Contracts.Tendering.Generated
 	using Fenlalio.CommonLibrary.SOA;
 	using AlneDex.Services.Community.Contracts.Tendering;
 	using AlneDex.Services.Marketplace.Contracts.Eauctions;
+	// Both imported namespaces hold this name (the Community Tendering one since part 004's opportunity detail came in): the round's
+	// auction is the marketplace e-auction's.
+	using ExtensionMethodEnumDataContract = AlneDex.Services.Marketplace.Contracts.Eauctions.ExtensionMethodEnumDataContract;
 	
 	/// <summary>
 	/// Generated response message for InitNegotiationRoundNoticeViewModel request

@@ -67,5 +67,26 @@ namespace Fenlalio.CommonLibrary.Common
         AdvancedDecimalDigits = NumberAsDecimalWithDecimalDigits,
         // A money amount, as part 024's replies deletion dialog names it (a reply's total value).
         Money = Currency,
+            // The opportunity detail's (part 004) names of its boxes' masks: money amounts (its prices, base and procedure values),
+        Amount = Currency,
+        CurrencyComma = Currency,
+        CurrencyDefault = Currency,
+        CurrencyLong = Currency,
+        CurrencyP3 = Currency,
+        // numbers with two decimals (its percentages and rates),
+        Decimal2DigitNoThousand = Numeric_Decimal_2,
+        NumberTwoDigits = Numeric_Decimal_2,
+        Percentage2Digits = Numeric_Decimal_2,
+        PercentageNoCurrency = Numeric_Decimal_2,
+        Two_DecimalNumber = Numeric_Decimal_2,
+        // decimal numbers with the decimals their boxes are given, with or without a sign,
+        DTX3 = NumberAsDecimalWithDecimalDigits,
+        NumberWithDecimals = NumberAsDecimalWithDecimalDigits,
+        NumberWithSign = Decimal,
+        SignedDecimal = Decimal,
+        // and plain numbers (its counts, VAT numbers and terms).
+        NominalNumber = Numeric,
+        NonNegativeNumber = DecimalPositive,
+        VATNumericMask = Digits,
     }
 }

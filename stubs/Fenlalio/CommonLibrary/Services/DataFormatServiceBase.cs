@@ -38,5 +38,11 @@ namespace Fenlalio.CommonLibrary.Services
                 mask == Fenlalio.CommonLibrary.Common.NumberDataMask.Full,
                 options == Fenlalio.CommonLibrary.Common.NumberFormatOptions.SpecificNumberOfDecimalsDisplayTrailingZeroes, numberOfDecimals);
         }
+
+        // The same with no mask nor options (part 004's opportunity detail's planned value): up to the decimals asked.
+        public virtual string FormatNumber(object value, string cultureName, int? numberOfDecimals)
+        {
+            return FormatNumber(value, cultureName, numberOfDecimals, Fenlalio.CommonLibrary.Common.NumberDataMask.NoMask, default(Fenlalio.CommonLibrary.Common.NumberFormatOptions));
+        }
     }
 }

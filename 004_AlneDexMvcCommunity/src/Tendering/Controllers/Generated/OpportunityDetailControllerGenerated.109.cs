@@ -133,7 +133,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 {
                     // Called once per row with the row index and the item; the index is passed to
                     // every element initializer so that each row gets its own element instances.
-                    MVCViewGridRowCreator<ProcedureBiddersRepliesListItemModelValueNode> rowCreatorBiddersList = delegate(Int32 rowIdxBiddersList, ProcedureBiddersRepliesListItemModelValueNode item) {
+                    MVCViewGridRowCreator<ProcedureBiddersRepliesListItemModelValueNode> rowCreatorBiddersList = new MVCViewGridRowCreator<ProcedureBiddersRepliesListItemModelValueNode>(delegate(Int32 rowIdxBiddersList, ProcedureBiddersRepliesListItemModelValueNode item) {
                     //doc.gridRow.CreateNewPlainRow
                         MVCViewGridRow tr = new MVCViewGridRow(this._grdBiddersList, rowIdxBiddersList) { Controller = this , IsVisible = this._grdBiddersList.IsVisible };
                         MVCViewGridColumn tdPositionColP2Gen = new MVCViewGridColumn(tr) { Id = "grdBiddersListtd_thPositionCol", HeaderId = "grdBiddersList_thPositionCol" };
@@ -186,7 +186,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                         // Each cell must be added to tr.Columns before its elements are added, so
                         // the row keeps the header order.
                         return tr;
-                    };
+                    });
                     // Rows are produced from the collection node at render time, one call to the
                     // delegate above per item, rather than being built here.
                     this._grdBiddersList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<ProcedureBiddersRepliesListItemModelValueNode, ProcedureBiddersRepliesListItemModel>(this.Model.CurrentBiddersRepliesList . Value . BiddersRepliesList, rowCreatorBiddersList);

@@ -98,7 +98,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
                 // per-row element id below appends that index, for example row 2 gives
                 // "dtmbExpectedRoundStartDateSpanGen_2", so ids stay unique across rows. Ids
                 // without the index would collide once there is more than one round.
-                MVCViewGridRowCreator<Models.AuctionRoundModelValueNode> roundsGridRowCreator = (int rowIdxRoundsGrid, Models.AuctionRoundModelValueNode item) => {
+                MVCViewGridRowCreator<Models.AuctionRoundModelValueNode> roundsGridRowCreator = new MVCViewGridRowCreator<Models.AuctionRoundModelValueNode>((int rowIdxRoundsGrid, Models.AuctionRoundModelValueNode item) => {
                     // Row visibility is copied from the grid when the row is created. Changing the
                     // grid's IsVisible after rows exist does not update them.
                     MVCViewGridRow rowRoundsGrid = new MVCViewGridRow(_grdRoundsGrid, rowIdxRoundsGrid, null) {
@@ -152,7 +152,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
     	            // reordering a header needs a matching change here, or cells will sit under
     	            // the wrong header.
     	            return rowRoundsGrid;
-    	        };
+    	        });
                 // Rows come from the AuctionRound collection node through roundsGridRowCreator,
                 // which produces one row per model item in collection order.
                 var roundsGridCollectionRowsCreator = new MVCViewGridCollectionValueNodeRowsCreator<Models.AuctionRoundModelValueNode,Models.AuctionRoundModel>(Model.Auction.Value.AuctionRound,roundsGridRowCreator);

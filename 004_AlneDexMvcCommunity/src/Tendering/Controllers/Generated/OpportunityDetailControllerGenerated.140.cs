@@ -134,7 +134,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 _grdPublicMessagesGridBeforeInterest.HeaderColumns.Add(tdAmendmentCol);
 
                 /// Define the MVCViewGridRowCreator describing the structure of the grid rows
-                MVCViewGridRowCreator<GetContractNoticeMessagesBeforeInterestQueryResultSetModelValueNode> gridRowCreator_grdPublicMessagesGridBeforeInterest = (int rowIdxPublicMessagesGridBeforeInterest, GetContractNoticeMessagesBeforeInterestQueryResultSetModelValueNode item) =>
+                MVCViewGridRowCreator<GetContractNoticeMessagesBeforeInterestQueryResultSetModelValueNode> gridRowCreator_grdPublicMessagesGridBeforeInterest = new MVCViewGridRowCreator<GetContractNoticeMessagesBeforeInterestQueryResultSetModelValueNode>((int rowIdxPublicMessagesGridBeforeInterest, GetContractNoticeMessagesBeforeInterestQueryResultSetModelValueNode item) =>
                 {
                     // A row copies the grid's visibility when it is created. A later change to the
                     // grid's IsVisible does not reach rows already built.
@@ -210,7 +210,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     MVCViewLink grdPublicMessagesGridBeforeInteresttdAmendmentColAmendmentDetailLinkBeforeInterest = InitializeAmendmentDetailLinkBeforeInterestElement(grdPublicMessagesGridBeforeInteresttdAmendmentCol, item, rowIdxPublicMessagesGridBeforeInterest);
                     grdPublicMessagesGridBeforeInteresttdAmendmentCol.Elements.Add(grdPublicMessagesGridBeforeInteresttdAmendmentColAmendmentDetailLinkBeforeInterest);
                     return grdPublicMessagesGridBeforeInteresttr;
-                };
+                });
 
                 // Rows are produced lazily from the collection node, one call of the row creator
                 // per item with its row index. Every cell Id below is suffixed with that index,

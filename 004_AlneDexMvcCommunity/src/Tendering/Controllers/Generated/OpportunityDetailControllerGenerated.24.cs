@@ -113,7 +113,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // The row builder runs once per item. The row index is passed to every cell
                 // initializer and ends up in element Ids, for example "spnGridAcqCategoriesSpan_3"
                 // for index 3. This keeps element Ids unique across rows.
-                MVCViewGridRowCreator<PlanedAcquisitionsSupplierQueryResultSetModelValueNode> rowBuilder = (int rowIdxPlannedAcquisitionsGrid, PlanedAcquisitionsSupplierQueryResultSetModelValueNode item) =>
+                MVCViewGridRowCreator<PlanedAcquisitionsSupplierQueryResultSetModelValueNode> rowBuilder = new MVCViewGridRowCreator<PlanedAcquisitionsSupplierQueryResultSetModelValueNode>((int rowIdxPlannedAcquisitionsGrid, PlanedAcquisitionsSupplierQueryResultSetModelValueNode item) =>
                 {
                     var row = new MVCViewGridRow(_grdPlannedAcquisitionsGrid, rowIdxPlannedAcquisitionsGrid, null){Controller = this};
 
@@ -150,7 +150,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     MVCViewSpan GridAcqBusinessOperationSpan2SpanElement = InitializeGridAcqBusinessOperationSpan2Element(gridAcqBusinessOperationColumncolm, item, rowIdxPlannedAcquisitionsGrid);
 		 gridAcqBusinessOperationColumncolm.Elements.Add(GridAcqBusinessOperationSpan2SpanElement);
                    return row;
-                };
+                });
 
                 // Rows are produced from the items of the PlanedAcquisitionResult collection node,
                 // using the builder above.

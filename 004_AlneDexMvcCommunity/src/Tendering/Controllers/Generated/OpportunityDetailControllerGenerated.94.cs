@@ -70,7 +70,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 					ParentElement = _tdComplianceGoodsStartDateFieldCell,
 					HelpText = _defaultStringValueWrapper,
 					Title = _defaultStringValueWrapper,
-					Value = (IValueWrapper<System.Nullable<DateTime>>)this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsStartDate,
+					Value = this.Model.CurrentNotice.Value.FinancialSettings.Value.ComplianceGoodsStartDate,
 					TimeZoneCode = this.Model.CurrentNotice.Value.TimeZone,
 				};
 				local._dtmbComplianceGoodsStartDateBox = _dtmbComplianceGoodsStartDateBox;

@@ -91,7 +91,7 @@ Text = lblLimitRepliesToSmallCompaniesByLotLabelTextWrapper1};
                     StringFormatValueWrapper lblLimitRepliesToSmallCompaniesByLotLabelTextStringFormat = (_lblLimitRepliesToSmallCompaniesByLotLabel.Text as StringFormatValueWrapper);
                     foreach (IValueWrapper<System.String> lblLimitRepliesToSmallCompaniesByLotLabelTextObject in lblLimitRepliesToSmallCompaniesByLotLabelTextStringFormat.Values)
                     {
-                        lblLimitRepliesToSmallCompaniesByLotLabelTextTokens.Add(new Pair<System.String, System.String>(string.Empty, (lblLimitRepliesToSmallCompaniesByLotLabelTextObject.HasValue ? lblLimitRepliesToSmallCompaniesByLotLabelTextObject.Value : string.Empty)));
+                        lblLimitRepliesToSmallCompaniesByLotLabelTextTokens.Add(new Fenlalio.CommonLibrary.Typing.Pair<System.String, System.String>(string.Empty, (lblLimitRepliesToSmallCompaniesByLotLabelTextObject.HasValue ? lblLimitRepliesToSmallCompaniesByLotLabelTextObject.Value : string.Empty)));
                     }
                     // The token list is serialized for an HTML attribute, so it ends up on the
                     // rendered label as the data-sentencevalues attribute.
@@ -156,7 +156,7 @@ Title = rdbgLimitRepliesToSmallCompaniesByLotRadioTextWrapper1};
                     // bound to this radio group.
                     if ((!object.ReferenceEquals(Model.CurrentNotice.Value.LimitRepliesToSmallCompaniesByLot, null) && Model.CurrentNotice.Value.LimitRepliesToSmallCompaniesByLot.IsEnabled))
                     {
-                        MVCViewElementNodeIdentifier rdbgLimitRepliesToSmallCompaniesByLotRadioNodeIdentifier = new MVCViewElementNodeIdentifier(((NodeBase)(Model.CurrentNotice.Value.LimitRepliesToSmallCompaniesByLot)));
+                        MVCViewElementNodeIdentifier rdbgLimitRepliesToSmallCompaniesByLotRadioNodeIdentifier = new MVCViewElementNodeIdentifier(((INode)(Model.CurrentNotice.Value.LimitRepliesToSmallCompaniesByLot)));
                         // The identifier name is the same string as the group's Id and Name. This
                         // is what ties the model node to the rendered radio group, so changing one
                         // without the other breaks that link.
@@ -304,7 +304,7 @@ ParentElement = _tblLotsListTableTrLotsRepeaterRow};
                 // creator above is still set in those cases.
                 if ((!object.ReferenceEquals(Model.CurrentNoticeLots, null) && Model.CurrentNoticeLots.IsEnabled))
                 {
-                    MVCViewElementNodeIdentifier rptLotsRepeaterNodeIdentifier = new MVCViewElementNodeIdentifier(((NodeBase)(Model.CurrentNoticeLots)));
+                    MVCViewElementNodeIdentifier rptLotsRepeaterNodeIdentifier = new MVCViewElementNodeIdentifier(((INode)(Model.CurrentNoticeLots)));
                     // The identifier name repeats the repeater's Id exactly, which binds the lots
                     // collection node to this repeater element. Keep both strings in step when
                     // renaming.

@@ -44,7 +44,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 includeElement.IncludedController.AvoidCallingInitTransaction = true;
                 includeElement.IncludedController.AvoidInitializingElements = true;
                 
-                ((CategorizationEditControllerGenerated)includeElement.IncludedController).View();
+                ((CategorizationEditControllerGenerated)includeElement.IncludedController).View(null);
                 
                 InitIncludeModel(includeElement);
 

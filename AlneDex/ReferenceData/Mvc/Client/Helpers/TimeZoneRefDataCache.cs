@@ -13,6 +13,12 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
 
         public static TimeZoneRefDataCache Instance { get; } = new TimeZoneRefDataCache();
 
+        // The time zone of a code (part 004's opportunity detail shows its description), none when the cache holds no such entry.
+        public TimeZoneRefDataModel Get(string code)
+        {
+            return entries.FirstOrDefault(e => e.Code.Value == code);
+        }
+
         /// <summary>The active time zones as the choices of a drop-down.</summary>
         public NodeBase<TimeZoneRefDataModelValueNode> GetAllActiveAsNodeList()
         {

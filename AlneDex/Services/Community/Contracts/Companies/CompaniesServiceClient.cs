@@ -1535,5 +1535,23 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 this.Channel.AfterRequest("Community.Companies.GetCompaniesByVATList", request);
             }
         }
+
+        public virtual GetCompanyNameByCodeResponseMessage GetCompanyNameByCode(GetCompanyNameByCodeRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Companies.GetCompanyNameByCode", request);
+                return this.Channel.Service.GetCompanyNameByCode(request);
+            }
+            catch (System.Exception e)
+            {
+                this.Channel.OnError("Community.Companies.GetCompanyNameByCode", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Companies.GetCompanyNameByCode", request);
+            }
+        }
     }
 }

@@ -267,5 +267,8 @@ namespace AlneDex.Services.Community.Contracts.Companies
 
         [OperationContract]
         GetCompaniesByVATListResponseMessage GetCompaniesByVATList(GetCompaniesByVATListRequestMessage request);
+
+        [OperationContract]
+        GetCompanyNameByCodeResponseMessage GetCompanyNameByCode(GetCompanyNameByCodeRequestMessage request);
     }
 }

@@ -27,5 +27,23 @@ namespace AlneDex.Services.Community.Contracts.Fenlalioreceiver
                 Channel.AfterRequest("PersistReceipt", request);
             }
         }
+
+        public GetEnvelopeByProcedureBiddersRepliesListItemIdResponseMessage GetEnvelopeByProcedureBiddersRepliesListItemId(GetEnvelopeByProcedureBiddersRepliesListItemIdRequestMessage request)
+        {
+            Channel.BeforeRequest("GetEnvelopeByProcedureBiddersRepliesListItemId", request);
+            try
+            {
+                return Channel.Service.GetEnvelopeByProcedureBiddersRepliesListItemId(request);
+            }
+            catch (Exception e)
+            {
+                Channel.OnError("GetEnvelopeByProcedureBiddersRepliesListItemId", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("GetEnvelopeByProcedureBiddersRepliesListItemId", request);
+            }
+        }
     }
 }

@@ -10,5 +10,9 @@ namespace AlneDex.Services.Community.Contracts.Fenlalioreceiver
         /// <summary>Keeps a receipt.</summary>
         [OperationContract]
         PersistReceiptResponseMessage PersistReceipt(PersistReceiptRequestMessage request);
+
+        /// <summary>The envelopes of a bidder's reply.</summary>
+        [OperationContract]
+        GetEnvelopeByProcedureBiddersRepliesListItemIdResponseMessage GetEnvelopeByProcedureBiddersRepliesListItemId(GetEnvelopeByProcedureBiddersRepliesListItemIdRequestMessage request);
     }
 }

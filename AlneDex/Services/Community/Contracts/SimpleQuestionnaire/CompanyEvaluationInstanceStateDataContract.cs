@@ -6,5 +6,8 @@ namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.SimpleQuestionnaire")]
     public enum CompanyEvaluationInstanceStateDataContract
     {
+        // The one state its callers name: an evaluation finished (the opportunity detail asks only for those).
+        [EnumMember]
+        Completed
     }
 }

@@ -58,5 +58,8 @@ namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
 
         [OperationContract]
         SelectedOptionGetByIdResponseMessage SelectedOptionGetById(SelectedOptionGetByIdRequestMessage request);
+
+        [OperationContract]
+        GetCompanyEvaluationInstanceResponseMessage GetCompanyEvaluationInstance(GetCompanyEvaluationInstanceRequestMessage request);
     }
 }

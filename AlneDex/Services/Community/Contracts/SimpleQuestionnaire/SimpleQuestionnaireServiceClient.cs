@@ -297,5 +297,23 @@ namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
                 Channel.AfterRequest("Community.SimpleQuestionnaire.SelectedOptionGetById", request);
             }
         }
+
+        public virtual GetCompanyEvaluationInstanceResponseMessage GetCompanyEvaluationInstance(GetCompanyEvaluationInstanceRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.SimpleQuestionnaire.GetCompanyEvaluationInstance", request);
+                return this.Channel.Service.GetCompanyEvaluationInstance(request);
+            }
+            catch (System.Exception e)
+            {
+                this.Channel.OnError("Community.SimpleQuestionnaire.GetCompanyEvaluationInstance", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.SimpleQuestionnaire.GetCompanyEvaluationInstance", request);
+            }
+        }
     }
 }

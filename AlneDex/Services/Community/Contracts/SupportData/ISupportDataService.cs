@@ -436,6 +436,9 @@ namespace AlneDex.Services.Community.Contracts.SupportData
         GetUnitOfMeasurementByUniqueIdentifierResponseMessage GetUnitOfMeasurementByUniqueIdentifier(GetUnitOfMeasurementByUniqueIdentifierRequestMessage request);
 
         [OperationContract()]
+        GetSubProcedureTypeByUniqueIdentifierResponseMessage GetSubProcedureTypeByUniqueIdentifier(GetSubProcedureTypeByUniqueIdentifierRequestMessage request);
+
+        [OperationContract()]
         GetAllActiveFiduciaryEntitiesResponseMessage GetAllActiveFiduciaryEntities(GetAllActiveFiduciaryEntitiesRequestMessage request);
 
         [OperationContract]

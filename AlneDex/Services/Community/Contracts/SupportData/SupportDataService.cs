@@ -38,5 +38,16 @@ namespace AlneDex.Services.Community.Contracts.SupportData
                 return response == null ? null : response.QueryResult;
             }
         }
+
+        /// <summary>The sub-procedure type of the unique identifier, read for the caller; none when the service knows no such type.</summary>
+        public static SubProcedureTypeItemDataContract GetSubProcedureTypeByUniqueIdentifier(IRequestCaller caller, string uniqueIdentifier)
+        {
+            var request = new GetSubProcedureTypeByUniqueIdentifierRequestMessage(caller) { UniqueIdentifier = uniqueIdentifier };
+            using (var client = new SupportDataServiceClient())
+            {
+                GetSubProcedureTypeByUniqueIdentifierResponseMessage response = client.GetSubProcedureTypeByUniqueIdentifier(request);
+                return response == null ? null : response.QueryResult;
+            }
+        }
     }
 }

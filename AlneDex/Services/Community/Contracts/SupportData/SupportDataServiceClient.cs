@@ -2242,6 +2242,24 @@ namespace AlneDex.Services.Community.Contracts.SupportData
             }
         }
 
+        public virtual GetSubProcedureTypeByUniqueIdentifierResponseMessage GetSubProcedureTypeByUniqueIdentifier(GetSubProcedureTypeByUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.GetSubProcedureTypeByUniqueIdentifier", request);
+                return Channel.Service.GetSubProcedureTypeByUniqueIdentifier(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.GetSubProcedureTypeByUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.GetSubProcedureTypeByUniqueIdentifier", request);
+            }
+        }
+
         public virtual GetAllActiveFiduciaryEntitiesResponseMessage GetAllActiveFiduciaryEntities(GetAllActiveFiduciaryEntitiesRequestMessage request)
         {
             try

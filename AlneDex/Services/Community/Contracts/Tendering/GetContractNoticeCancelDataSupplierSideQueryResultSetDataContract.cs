@@ -7,7 +7,7 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     /// <summary>The get contract notice cancel data supplier side query result set on the wire.</summary>
     [Serializable]
     [DataContract]
-    public class GetContractNoticeCancelDataSupplierSideQueryResultSetDataContract
+    public class GetContractNoticeCancelDataSupplierSideQueryResultSetDataContract : Fenlalio.CommonLibrary.SOA.EntityDataContract
     {
         // The members the supplier-side cancel data model (part 004) holds, which the opportunity dossier's cancelation popup shows.
         [DataMember]
@@ -23,9 +23,24 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         public string CancelCompanyName { get; set; }
 
         [DataMember]
+        public string CancelUserCode { get; set; }
+
+        [DataMember]
+        public string CancelCompanyCode { get; set; }
+
+        [DataMember]
+        public string InternalComments { get; set; }
+
+        [DataMember]
         public string ExternalComments { get; set; }
 
         [DataMember]
         public string CancelReceiptUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public long? CancelReceiptId { get; set; }
+
+        [DataMember]
+        public long? ContractNoticeId { get; set; }
     }
 }

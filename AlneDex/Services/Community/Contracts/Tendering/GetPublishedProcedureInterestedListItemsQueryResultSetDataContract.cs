@@ -7,7 +7,18 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     /// <summary>The get published procedure interested list items query result set on the wire.</summary>
     [Serializable]
     [DataContract]
-    public class GetPublishedProcedureInterestedListItemsQueryResultSetDataContract
+    public class GetPublishedProcedureInterestedListItemsQueryResultSetDataContract : Fenlalio.CommonLibrary.SOA.EntityDataContract
     {
+        [DataMember]
+        public int? Order { get; set; }
+
+        [DataMember]
+        public string CompanyCode { get; set; }
+
+        [DataMember]
+        public bool? ExcludedByBuyer { get; set; }
+
+        [DataMember]
+        public DateTime? InterestInReplyingDate { get; set; }
     }
 }

@@ -238,5 +238,35 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         GetNonCompliancesByProcedureBiddersRepliesListItemIdResponseMessage GetNonCompliancesByProcedureBiddersRepliesListItemId(GetNonCompliancesByProcedureBiddersRepliesListItemIdRequestMessage request);
+
+        [OperationContract()]
+        InitOpportunityDetailModelResponseMessage InitOpportunityDetailModel(InitOpportunityDetailModelRequestMessage request);
+
+        [OperationContract()]
+        GetPublishedProcedureInterestedListItemsResponseMessage GetPublishedProcedureInterestedListItems(GetPublishedProcedureInterestedListItemsRequestMessage request);
+
+        [OperationContract()]
+        GetHTMLContentFilesFromAzureStorageResponseMessage GetHTMLContentFilesFromAzureStorage(GetHTMLContentFilesFromAzureStorageRequestMessage request);
+
+        [OperationContract()]
+        CUDAuctionDescriptionResponseMessage CUDAuctionDescription(CUDAuctionDescriptionRequestMessage request);
+
+        [OperationContract()]
+        CUDAuctionRoundResponseMessage CUDAuctionRound(CUDAuctionRoundRequestMessage request);
+
+        [OperationContract()]
+        CUDAuctionRoundUserAttributeResponseMessage CUDAuctionRoundUserAttribute(CUDAuctionRoundUserAttributeRequestMessage request);
+
+        [OperationContract()]
+        CUDAwardDetailResponseMessage CUDAwardDetail(CUDAwardDetailRequestMessage request);
+
+        [OperationContract()]
+        CUDAwardReportDetailResponseMessage CUDAwardReportDetail(CUDAwardReportDetailRequestMessage request);
+
+        [OperationContract()]
+        CUDAwardReportDocumentDetailResponseMessage CUDAwardReportDocumentDetail(CUDAwardReportDocumentDetailRequestMessage request);
+
+        [OperationContract()]
+        AuctionRoundUserAttributeGetByIdResponseMessage AuctionRoundUserAttributeGetById(AuctionRoundUserAttributeGetByIdRequestMessage request);
     }
 }

@@ -1392,5 +1392,185 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.GetNonCompliancesByProcedureBiddersRepliesListItemId", request);
             }
         }
+
+        public virtual InitOpportunityDetailModelResponseMessage InitOpportunityDetailModel(InitOpportunityDetailModelRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.InitOpportunityDetailModel", request);
+                return this.Channel.Service.InitOpportunityDetailModel(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.InitOpportunityDetailModel", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.InitOpportunityDetailModel", request);
+            }
+        }
+
+        public virtual GetPublishedProcedureInterestedListItemsResponseMessage GetPublishedProcedureInterestedListItems(GetPublishedProcedureInterestedListItemsRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.GetPublishedProcedureInterestedListItems", request);
+                return this.Channel.Service.GetPublishedProcedureInterestedListItems(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.GetPublishedProcedureInterestedListItems", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.GetPublishedProcedureInterestedListItems", request);
+            }
+        }
+
+        public virtual GetHTMLContentFilesFromAzureStorageResponseMessage GetHTMLContentFilesFromAzureStorage(GetHTMLContentFilesFromAzureStorageRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.GetHTMLContentFilesFromAzureStorage", request);
+                return this.Channel.Service.GetHTMLContentFilesFromAzureStorage(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.GetHTMLContentFilesFromAzureStorage", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.GetHTMLContentFilesFromAzureStorage", request);
+            }
+        }
+
+        public CUDAuctionDescriptionResponseMessage CUDAuctionDescription(CUDAuctionDescriptionRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.CUDAuctionDescription", request);
+                return Channel.Service.CUDAuctionDescription(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.CUDAuctionDescription", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.CUDAuctionDescription", request);
+            }
+        }
+
+        public CUDAuctionRoundResponseMessage CUDAuctionRound(CUDAuctionRoundRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.CUDAuctionRound", request);
+                return Channel.Service.CUDAuctionRound(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.CUDAuctionRound", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.CUDAuctionRound", request);
+            }
+        }
+
+        public CUDAuctionRoundUserAttributeResponseMessage CUDAuctionRoundUserAttribute(CUDAuctionRoundUserAttributeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.CUDAuctionRoundUserAttribute", request);
+                return Channel.Service.CUDAuctionRoundUserAttribute(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.CUDAuctionRoundUserAttribute", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.CUDAuctionRoundUserAttribute", request);
+            }
+        }
+
+        public CUDAwardDetailResponseMessage CUDAwardDetail(CUDAwardDetailRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.CUDAwardDetail", request);
+                return Channel.Service.CUDAwardDetail(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.CUDAwardDetail", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.CUDAwardDetail", request);
+            }
+        }
+
+        public CUDAwardReportDetailResponseMessage CUDAwardReportDetail(CUDAwardReportDetailRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.CUDAwardReportDetail", request);
+                return Channel.Service.CUDAwardReportDetail(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.CUDAwardReportDetail", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.CUDAwardReportDetail", request);
+            }
+        }
+
+        public CUDAwardReportDocumentDetailResponseMessage CUDAwardReportDocumentDetail(CUDAwardReportDocumentDetailRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.CUDAwardReportDocumentDetail", request);
+                return Channel.Service.CUDAwardReportDocumentDetail(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.CUDAwardReportDocumentDetail", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.CUDAwardReportDocumentDetail", request);
+            }
+        }
+
+        public AuctionRoundUserAttributeGetByIdResponseMessage AuctionRoundUserAttributeGetById(AuctionRoundUserAttributeGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.AuctionRoundUserAttributeGetById", request);
+                return Channel.Service.AuctionRoundUserAttributeGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.AuctionRoundUserAttributeGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.AuctionRoundUserAttributeGetById", request);
+            }
+        }
     }
 }

@@ -9,5 +9,23 @@ namespace AlneDex.Services.Marketplace.Contracts.App
     [DataContract]
     public class AnnualPurchasingPlanDataContract
     {
+        // The members the opportunity detail (part 004) shows of the buyer's annual plan, as AnnualPurchasingPlanModel holds them.
+        [DataMember]
+        public int? Year { get; set; }
+
+        [DataMember]
+        public string MissionVision { get; set; }
+
+        [DataMember]
+        public string CurrencyCode { get; set; }
+
+        [DataMember]
+        public short? DecimalPlaces { get; set; }
+
+        [DataMember]
+        public decimal? BudgetMenorQuantia { get; set; }
+
+        [DataMember]
+        public decimal? BudgetMinimaQuantia { get; set; }
     }
 }

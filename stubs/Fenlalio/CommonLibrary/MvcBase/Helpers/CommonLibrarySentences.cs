@@ -72,6 +72,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 
             // {0}: the fewest characters the procedure data criterion of a search takes.
             public static TranslatorValueWrapper ProcedureDataMinCharacters => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.ProcedureDataMinCharacters", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("Please enter at least {0} characters of the procedure data to search.") };
+
+            // The opportunity detail's notice of a company with no finished evaluation (its text answers the sentence's code).
+            public static TranslatorValueWrapper NoEvaluationsCreated => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.NoEvaluationsCreated", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.CommonMessages.NoEvaluationsCreated") };
         }
 
         public static class MessagesMessages
@@ -104,6 +107,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 
             // The notice of a document that its list already holds (its text answers the sentence's code).
             public static TranslatorValueWrapper DocumentAlreadyAdded => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.DocumentAlreadyAdded", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.DocumentAlreadyAdded") };
+
+            // The opportunity detail's notices of a reply's documents that cannot be downloaded, and of a reply with no envelope
+            // (their texts answer the sentences' codes).
+            public static TranslatorValueWrapper DocumentUnavailable => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.DocumentUnavailable", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.DocumentUnavailable") };
+
+            public static TranslatorValueWrapper DocumentNotFound => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.DocumentNotFound", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.DocumentNotFound") };
         }
     }
 }

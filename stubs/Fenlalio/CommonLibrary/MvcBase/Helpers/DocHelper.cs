@@ -39,6 +39,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             return DocumentAvailableWithMessage(documentId, receiptAttachmentId, out messageType, out message);
         }
 
+        // The same with the document's origin alone (part 004's opportunity detail's award report download).
+        public static bool DocumentAvailableWithMessage(long? documentId, long? receiptAttachmentId, out MessageType messageType, out string message, bool isFromMarketplace)
+        {
+            return DocumentAvailableWithMessage(documentId, receiptAttachmentId, out messageType, out message);
+        }
+
         // The documents are available when the documents service returns each of them.
         public static bool DocumentsAvailableWithMessage(Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> documentIds, out MessageType messageType, out string message)
         {

@@ -32,6 +32,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         // code sets a context menu's IsEnabled to a plain flag (part 024's buyer work area grids).
         public static implicit operator BooleanValueWrapper(bool value) => new BooleanValueWrapper(value);
 
+        // A fixed wrapper given as an element's plain flag (part 004's opportunity detail: IsEnabled = new BooleanValueWrapper(false)):
+        // true only when it holds true.
+        public static implicit operator bool(BooleanValueWrapper wrapper) => (object)wrapper != null && wrapper.Value == true;
+
         // The wrapper of the value given.
         public static BooleanValueWrapper FromValue(bool? value) => new BooleanValueWrapper(value);
     }

@@ -13,6 +13,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             Value = value;
         }
 
+        // The same, given as a nullable number (part 004's opportunity detail's bounds): no number is zero.
+        public LongValueWrapper(long? value)
+            : this(value ?? 0L)
+        {
+        }
+
         public long Value { get; set; }
 
         public bool HasValue => true;

@@ -131,6 +131,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return query;
         }
 
+        // The arguments as the query string that follows a link to a screen (part 004's opportunity detail adds them to the
+        // contract notice view's link): ?name=value&... (nothing without arguments); as script text, quoted for a script.
+        public static void WriteArguments(System.IO.TextWriter writer, Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement element, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, string modelKey, bool asScriptText)
+        {
+            writer.Write(asScriptText ? HttpUtility.JavaScriptStringEncode(CreateUrlArguments(arguments)) : CreateUrlArguments(arguments));
+        }
+
         // The same under the parameter names the comparative evaluation management's links pass (AreaName: the model key, null
         // for a link to another screen).
         public static string CreateUrl(object AreaName, string AreaNameArgument, string ControllerNameArgument, string ActionNameArgument, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection ArgumentCollection)

@@ -23,5 +23,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         // The annual purchasing plan reason dialogs' modes: the value shown, and the value to edit (both rendered as Default).
         Display,
         Edit,
+        // The opportunity detail's (part 004) modes: a value written out once, and a value written HTML-encoded (both rendered as Default).
+        ExplicitOnce,
+        Encoded,
     }
 }

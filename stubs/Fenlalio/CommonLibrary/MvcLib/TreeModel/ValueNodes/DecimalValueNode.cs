@@ -1,10 +1,11 @@
-// Stand-in for the maker's framework: a value node holding a decimal number.
+// Stand-in for the maker's framework: a value node holding a decimal number (a number a numeric box shows: part 004's opportunity
+// detail gives its amounts' boxes the node as their value).
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
 {
     using System;
 
     [Serializable]
-    public class DecimalValueNode : ValueNodeBase<decimal?, INode>, Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>
+    public class DecimalValueNode : ValueNodeBase<decimal?, INode>, Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>, Fenlalio.CommonLibrary.MvcLib.Expressions.INumericValueWrapper
     {
         public DecimalValueNode()
         {

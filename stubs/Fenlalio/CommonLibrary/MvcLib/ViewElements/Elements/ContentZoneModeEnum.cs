@@ -100,6 +100,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         PartialView = InvokeAction,
         LoadOnce = ElementZone,
         // Part 024's qualified supplier's details names it so (the supplier's business card in a cell of its data table).
-        NestedElementsContentZone = ElementZone
+        NestedElementsContentZone = ElementZone,
+        // Part 004's opportunity detail names them so: a zone that shows another screen's action as one of its elements (a
+        // supplier's business card in a row of the bidders' and the interested lists), and one loaded at once by invoking its
+        // action (the buyer's company name).
+        MVCAction = ElementZone,
+        Internal = ElementZone,
+        Preload = InvokeAction
     }
 }

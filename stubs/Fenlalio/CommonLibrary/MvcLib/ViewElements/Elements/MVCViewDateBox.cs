@@ -30,6 +30,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             DD_MM_YYYY__HH_mm = DateTimeHourAndMinuteInterval,
             // ... and as part 024's messages widget of a supplier names it.
             DD_MM_YYYY_HH_MM_WITH_DASH = DateTimeHourAndMinuteInterval,
+            // ... the day with its time, as part 004's opportunity detail names it (a contract notice's dates).
+            DateWithTime = DateTime,
             // ... the day alone, as part 024's tasks widget names it.
             DateDDMMYYYY = Default,
             // ... the default pattern with the time, as part 024's interested suppliers widget names it.

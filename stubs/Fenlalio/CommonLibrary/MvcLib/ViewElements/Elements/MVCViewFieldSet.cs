@@ -15,6 +15,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, for the callers that name it SentenceCode (part 004's opportunity detail's auction rounds); the optional
+        // sentenceCodeForm, which no call passes, keeps it apart from the form above (C# can't overload on names alone).
+        public MVCViewFieldSet(string SentenceCode, int sentenceCodeForm = 0)
+            : this(SentenceCode)
+        {
+        }
+
         // The element with the controller of its screen (as another generator version builds it).
         public MVCViewFieldSet(string sentenceCode, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller)
             : this(sentenceCode)

@@ -14,6 +14,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, for the callers that name it SentenceCode (part 004's opportunity detail's auction labels); the optional
+        // sentenceCodeForm, which no call passes, keeps it apart from the forms below (C# can't overload on names alone).
+        public MVCViewLabel(string SentenceCode, byte sentenceCodeForm = 0)
+            : this(SentenceCode)
+        {
+        }
+
         // The same, for the callers that name the sentence code id (the ad zone bulk action's title); the optional formOfTheCall,
         // which no call passes, keeps it apart from the form above (C# can't overload on names alone).
         public MVCViewLabel(string id, int formOfTheCall = 0)

@@ -38,6 +38,26 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, the sentence codes named as part 004's opportunity detail's auction options name them (localeIdTrueText and
+        // localeIdFalseText; trueDisplayText and falseDisplayText with trueTextResourceKey and falseTextResourceKey; rdbg,
+        // nodeToSetValue, trueText and falseText with trueTextDefinition and falseTextDefinition); the optional last argument,
+        // which no call passes, keeps each apart from the others (C# can't overload on names alone), and their sentence codes,
+        // taken as objects, leave the calls that pass them in order to the forms above.
+        public MVCViewRadioButtonBooleanCreator(MVCViewRadioButtonGroup group, BooleanValueNode node, IValueWrapper<string> trueText, IValueWrapper<string> falseText, object localeIdTrueText, object localeIdFalseText, byte localeIdForm = 0)
+            : this(group, node, trueText, falseText, (string)localeIdTrueText, (string)localeIdFalseText, null, null)
+        {
+        }
+
+        public MVCViewRadioButtonBooleanCreator(MVCViewRadioButtonGroup group, BooleanValueNode node, IValueWrapper<string> trueDisplayText, IValueWrapper<string> falseDisplayText, object trueTextResourceKey, object falseTextResourceKey, short resourceKeyForm = 0)
+            : this(group, node, trueDisplayText, falseDisplayText, (string)trueTextResourceKey, (string)falseTextResourceKey, null, null)
+        {
+        }
+
+        public MVCViewRadioButtonBooleanCreator(MVCViewRadioButtonGroup rdbg, BooleanValueNode nodeToSetValue, IValueWrapper<string> trueText, IValueWrapper<string> falseText, object trueTextDefinition, object falseTextDefinition, int definitionForm = 0)
+            : this(rdbg, nodeToSetValue, trueText, falseText, (string)trueTextDefinition, (string)falseTextDefinition, null, null)
+        {
+        }
+
         public IEnumerable<MVCViewRadioButton> CreateRadioButtons()
         {
             yield return Button(true, trueText, trueSentenceCode);

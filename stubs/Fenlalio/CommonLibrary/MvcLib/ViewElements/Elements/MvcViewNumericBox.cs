@@ -17,6 +17,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, for the callers that name the sentence code id (part 004's opportunity detail's fields); the optional
+        // idForm, which no call passes, keeps it apart from the form above (C# can't overload on names alone).
+        public MvcViewNumericBox(string id, int idForm = 0)
+            : this(id)
+        {
+        }
+
         // The value shown when the field has no model node (or the number the box's base holds).
         public new IValueWrapper Value { get; set; }
 

@@ -307,6 +307,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and part 024's add-users-groups dialog's grid: the full paginator.
         FullPaginator = Normal,
         // ... and part 024's other companies' recipients dialog's grid: the page numbers around the current page.
-        SlidingWindow = Normal
+        SlidingWindow = Normal,
+        // ... and part 004's opportunity detail's auction rounds grid: the paging shell.
+        Shell = Normal
     }
 }

@@ -8,11 +8,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     {
         public int PopupWidth { get; set; }
 
-        public int PopupHeight { get; set; }
+        // The height, and whether the window scrolls and resizes (set or left unset: part 004's opportunity detail gives them as
+        // nullable values).
+        public int? PopupHeight { get; set; }
 
-        public bool ShowScrollBars { get; set; }
+        public bool? ShowScrollBars { get; set; }
 
-        public bool PopupResizable { get; set; }
+        public bool? PopupResizable { get; set; }
 
         public string CallBackUrl { get; set; }
 
@@ -21,7 +23,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public override string GetScript(MVCViewElement element)
         {
-            string features = "scrollbars=" + (ShowScrollBars ? "yes" : "no") + ",resizable=" + (PopupResizable ? "yes" : "no");
+            string features = "scrollbars=" + (ShowScrollBars == true ? "yes" : "no") + ",resizable=" + (PopupResizable == true ? "yes" : "no");
             if (PopupWidth > 0)
                 features += ",width=" + PopupWidth;
             if (PopupHeight > 0)

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public override string GetScript(MVCViewElement element)
         {
-            string features = "scrollbars=" + (ShowScrollBars ? "yes" : "no") + ",resizable=" + (PopupResizable ? "yes" : "no");
+            string features = "scrollbars=" + (ShowScrollBars == true ? "yes" : "no") + ",resizable=" + (PopupResizable == true ? "yes" : "no");
             string url = UrlScript();
             string modelKey = element?.Controller?.CurrentModelKey;
             if (!string.IsNullOrEmpty(modelKey))

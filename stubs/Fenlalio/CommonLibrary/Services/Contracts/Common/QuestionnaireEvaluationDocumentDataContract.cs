@@ -7,6 +7,12 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     public enum QuestionnaireEvaluationDocumentDataContract
     {
         [EnumMember] OnDocument = 0,
-        [EnumMember] OutsideDocument = 1
+        [EnumMember] OutsideDocument = 1,
+        // Whose evaluation of a contract it is: the buyer's or the supplier's, of a contract or of a contract notice's contract
+        // (part 004's opportunity detail asks the questionnaire service for each).
+        [EnumMember] Buyer = 2,
+        [EnumMember] Supplier = 3,
+        [EnumMember] ContractNoticeBuyer = 4,
+        [EnumMember] ContractNoticeSupplier = 5
     }
 }

@@ -34,5 +34,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 
         [DataMember]
         public string KeyLocation { get; set; }
+
+        // The tags put on it (a reply's document: whether it is hidden from the receipt's attachments, its confidentiality).
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CUDListDataContract<DocumentTagDataContract, DocumentTagDataContract> Tags { get; set; }
     }
 }

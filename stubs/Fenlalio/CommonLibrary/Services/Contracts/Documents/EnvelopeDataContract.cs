@@ -14,5 +14,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 
         [DataMember]
         public string Name { get; set; }
+
+        // Its documents (a bidder's reply's envelope: part 004's opportunity detail zips the existing ones).
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CUDListDataContract<DocumentDataContract, DocumentDataContract> Documents { get; set; }
     }
 }

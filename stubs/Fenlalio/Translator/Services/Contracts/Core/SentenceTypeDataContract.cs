@@ -273,5 +273,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Enumeration = TextProcessingExtra + 19,
         // The scope of a form's sentences (part 024's cancelation after publication: its terms and conditions message).
         Form = TextProcessingExtra + 20,
+        // The scope of a report's name (part 004's opportunity detail: the award reports' names).
+        ReportName = TextProcessingExtra + 21,
     }
 }

@@ -1,0 +1,12 @@
+// Stand-in for the product's own code: the data contract AuctionRoundUpdateDataContract of the Community tendering service, which no part ships (the members the models adapter names).
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    [Serializable]
+    [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/AlneDex.Services.Community.Contracts.Tendering")]
+    public class AuctionRoundUpdateDataContract : AuctionRoundDataContract
+    {
+    }
+}
