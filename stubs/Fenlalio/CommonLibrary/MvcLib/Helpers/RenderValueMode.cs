@@ -25,5 +25,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         Edit,
         // The base price dialog's reason: the string node's value (rendered as Default).
         StringValueNode,
+        // The opportunity detail's (part 004) modes: a value written out once, and a value written HTML-encoded (both rendered as Default).
+        ExplicitOnce,
+        Encoded,
     }
 }

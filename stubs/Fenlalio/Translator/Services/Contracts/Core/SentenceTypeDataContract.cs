@@ -281,5 +281,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // a sales contract's state in its profile, a reply's buyer state).
         ReferenceData = TextProcessingExtra + 23,
         Status = TextProcessingExtra + 24,
+        // The scope of a report's name (part 004's opportunity detail: the award reports' names).
+        ReportName = TextProcessingExtra + 25,
     }
 }
