@@ -1285,6 +1285,56 @@ namespace AlneDex.Tests.BLTemplateMvc
         }
 
         // The controller in a request with the given headers (and the response's output, when given).
+        // The announcements dialog works on the procedure edit's model (its screen is out of the build): opened in the web application
+        // without it, it closes; on it, SelectSingle picks the announcement chosen among the ones found and copies into the request its
+        // id, its national official notice number and year (split from its journal number "number/year") and its publication date, and
+        // its description as the announcement's name shown; an id not among those found copies nothing but the id; under a credits
+        // rule on SelectSingle, a company without the credits is refused with the insufficient-credits message and nothing changes.
+        [Test]
+        public void TheAnnouncementsDialogCopiesTheChosenAnnouncementIntoTheRequest()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/AnnoucementsSupportViewSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            var controller = InRequest(new AnnoucementsSupportViewSupportController(), new NameValueCollection(), new System.IO.StringWriter());
+            var model = new ProcedureEditModel(ProcedureEditInitActionEnum.Update, ProcedureEditPerspectiveEnum.UpdateProcedure);
+            model.CurrentRequest.Value = new ProcedureRequestModel();
+            model.AnnouncementsSearch.Value = TenderingSupportModelsAdapter.Transform(null, new CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.AnnouncementDataContract>
+            {
+                new AlneDex.Services.Marketplace.Contracts.TenderingSupport.AnnouncementDataContract { Id = 7, Description = "Works", DRcode = "DR7", DRnumber = "123/2019", PublicationDate = new System.DateTime(2019, 3, 4) },
+                new AlneDex.Services.Marketplace.Contracts.TenderingSupport.AnnouncementDataContract { Id = 8, Description = "Goods", DRcode = "DR8", DRnumber = "45/2020", PublicationDate = new System.DateTime(2020, 1, 2) },
+            });
+            controller.Model = model;
+
+            controller.SelectSingle("7");
+            Assert.That(model.CurrentRequest.Value.AnnouncementId.Value, Is.EqualTo(7));
+            Assert.That(model.SelectedAnnouncementName.Value, Is.EqualTo("Works"));
+            Assert.That(model.CurrentRequest.Value.NationalOfficialNoticeNumber.Value, Is.EqualTo("123"));
+            Assert.That(model.CurrentRequest.Value.NationalOfficialNoticeYear.Value, Is.EqualTo(2019));
+            Assert.That(model.CurrentRequest.Value.NationalOfficialPublishingDate.Value, Is.EqualTo(new System.DateTime(2019, 3, 4)));
+
+            controller.SelectSingle("9");
+            Assert.That(model.CurrentRequest.Value.AnnouncementId.Value, Is.EqualTo(9));
+            Assert.That(model.SelectedAnnouncementName.Value, Is.EqualTo("Works"));
+            Assert.That(model.CurrentRequest.Value.NationalOfficialNoticeYear.Value, Is.EqualTo(2019));
+
+            const string action = "BusinessLine.Tendering.AnnoucementsSupportView.AnnoucementsSupportViewSupport.SelectSingle";
+            CreditManagementHelper.SetCreditsRule(action, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                controller.SelectSingle("8");
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+                Assert.That(model.CurrentRequest.Value.AnnouncementId.Value, Is.EqualTo(9));
+                Assert.That(model.SelectedAnnouncementName.Value, Is.EqualTo("Works"));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(action, 0);
+            }
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();

@@ -1,17 +1,10 @@
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MvcLib.MVCController;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.WebUtils.Partial;
-using Fenlalio.CommonLibrary.WebUtils.Controllers;
-using Fenlalio.CommonLibrary.WebUtils.Attributes;
-using Fenlalio.CommonLibrary.WebUtils.Tree;
 using System.Web.Mvc;
 using System;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Documents;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Documents;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.SOA;
 

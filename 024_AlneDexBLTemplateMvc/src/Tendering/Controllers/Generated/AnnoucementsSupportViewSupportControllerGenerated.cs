@@ -23,12 +23,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels.Enums;
-    using Fenlalio.CommonLibrary.MetaModels.MetaModelAttributes;
     using Fenlalio.CommonLibrary.MvcBase.Enums;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.MetaModels;
-    using Fenlalio.CommonLibrary.MvcBase.MetaModels.EntityMetaModelAttributes;
-    using Fenlalio.CommonLibrary.MvcBase.MetaModels.Providers;
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -47,24 +44,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Services.Common.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using AlneDex.Services.Marketplace.Contracts;
-    using Fenlalio.CommonLibrary.Reporting.Models;
-    using AlneDex.Mvc.Common.Invoicing.Models;
-    using AlneDex.Mvc.Common.Models.PriceCatalogDatafile;
-    using AlneDex.Mvc.Common.Models.CPCatalog;
-    using AlneDex.Mvc.Common.Models.POCatalog;
-    using AlneDex.Mvc.Investment.Models;
     using AlneDex.Mvc.Administration.Models;
-    using AlneDex.Services.Marketplace.Contracts.Assemblies.Views;
-    using AlneDex.Services.Marketplace.Contracts.Assemblies.Forms2;
-    using AlneDex.Services.Marketplace.Contracts.Assemblies.Forms;
-    using Fenlalio.EAuctions.Contracts.AuctioningContracts;
     using Fenlalio.CommonLibrary.Security.Models;
     using Fenlalio.BI.MvcLib.Models;
     using Fenlalio.BI.Services.Contracts;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
     using AlneDex.Mvc.Community.Common.Models;
-    using Fenlalio.Archive.MvcLib.Models;
-    using Fenlalio.Archive.Services.Contracts.Common;
     using AlneDex.Services.Archive.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Messaging;
     using AlneDex.Mvc.Community.Companies.Models;
@@ -74,17 +59,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Eauctions.Models;
     using AlneDex.Services.Marketplace.Contracts.Eauctions;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using AlneDex.Services.Marketplace.Contracts.Tenders.Phase52;
-    using AlneDex.Services.Marketplace.Contracts.Report.FLOW;
-    using AlneDex.Services.Marketplace.Contracts.Mispe;
     using AlneDex.Services.Marketplace.Contracts.Services;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-    using AlneDex.ProcurementProcedureProfile.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Models.Attachments;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.Projects;
     
     /// <summary>
     /// Generated controller class for AnnoucementsSupportView view support with respective InputModel
@@ -634,7 +613,7 @@ _grdSingleSelectResults.HeaderColumns.Add(tdDescriptionHeaderColumn);
                 };
                 _grdSingleSelectResults.HeaderColumns.Add(tdSSRSelectHeaderColumn);
                 //One row for each value in value node collection
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AnnouncementModelValueNode> rowCreatorSingleSelectResults = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AnnouncementModelValueNode>((rowIdxSingleSelectResults, item) =>
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AnnouncementModelValueNode> rowCreatorSingleSelectResults = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AnnouncementModelValueNode>((rowIdxSingleSelectResults, item) =>
                 {
                     MVCViewGridRow grdSingleSelectResultsRow = new MVCViewGridRow(_grdSingleSelectResults, rowIdxSingleSelectResults, null)
                     {

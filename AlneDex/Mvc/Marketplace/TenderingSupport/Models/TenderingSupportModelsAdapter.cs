@@ -679,5 +679,27 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
                 list.AddChildNode(new TimeUnitLovValueNode { Value = dc });
             return list;
         }
+
+        // A company's announcements: a model of each added to the given list (a new one when none is given); the list's "more" flag
+        // says whether the search has further pages.
+        public static NodeBase<AnnouncementModelValueNode> Transform(NodeBase<AnnouncementModelValueNode> list, CustomListDataContract<AnnouncementDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<AnnouncementModelValueNode>();
+            if (dcs == null)
+                return list;
+            list.HasMoreChildNodes = dcs.HasMoreEntities;
+            foreach (AnnouncementDataContract dc in dcs)
+            {
+                var model = new AnnouncementModel();
+                model.Id.Value = dc.Id;
+                model.Description.Value = dc.Description;
+                model.DRcode.Value = dc.DRcode;
+                model.DRnumber.Value = dc.DRnumber;
+                model.PublicationDate.Value = dc.PublicationDate;
+                list.AddChildNode(new AnnouncementModelValueNode(model));
+            }
+            return list;
+        }
     }
 }

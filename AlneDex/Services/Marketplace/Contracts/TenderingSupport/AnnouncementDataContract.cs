@@ -9,5 +9,21 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract]
     public class AnnouncementDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        // The announcement's code in the national official journal.
+        [DataMember]
+        public string DRcode { get; set; }
+
+        // Its number in the journal, as number/year.
+        [DataMember]
+        public string DRnumber { get; set; }
+
+        [DataMember]
+        public DateTime? PublicationDate { get; set; }
     }
 }

@@ -66,5 +66,9 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         // The item lines of a comparative analysis whose code or description matches the quick search: a row per property of each line.
         [OperationContract]
         BusinessItemLineSearchItemLinesForComparativeAnalysisResponseMessage BusinessItemLineSearchItemLinesForComparativeAnalysis(BusinessItemLineSearchItemLinesForComparativeAnalysisRequestMessage request);
+
+        // A company's announcements, those tied to a procedure request or not, or all (part 024's announcements dialog).
+        [OperationContract]
+        GetAnnouncementByCompanyResponseMessage GetAnnouncementByCompany(GetAnnouncementByCompanyRequestMessage request);
     }
 }

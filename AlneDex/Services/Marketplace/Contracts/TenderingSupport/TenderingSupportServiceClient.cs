@@ -279,5 +279,23 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
                 Channel.AfterRequest("Marketplace.TenderingSupport.BusinessItemLineSearchItemLinesForComparativeAnalysis", request);
             }
         }
+
+        public virtual GetAnnouncementByCompanyResponseMessage GetAnnouncementByCompany(GetAnnouncementByCompanyRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.TenderingSupport.GetAnnouncementByCompany", request);
+                return Channel.Service.GetAnnouncementByCompany(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.TenderingSupport.GetAnnouncementByCompany", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.TenderingSupport.GetAnnouncementByCompany", request);
+            }
+        }
     }
 }

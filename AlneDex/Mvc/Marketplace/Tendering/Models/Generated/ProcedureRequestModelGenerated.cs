@@ -31,7 +31,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(OpeningRepliesDate = new DateTimeValueNode());
             AddChildNode(IsPublic = new BooleanValueNode());
             AddChildNode(CopiedFrom = new StringValueNode());
-            AddChildNode(AnnouncementId = new StringValueNode());
+            AddChildNode(AnnouncementId = new Int64ValueNode());
             AddChildNode(ProcedureCountryCode = new StringValueNode());
             AddChildNode(TimeZoneCode = new StringValueNode());
             AddChildNode(NationalOfficialPlatformOriginated = new BooleanValueNode());
@@ -49,6 +49,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(FinancialSettings = new FinancialSettingsModelValueNode());
             AddChildNode(TotalsDecimalPlaces = new Int16ValueNode());
             AddChildNode(RequestType = new RequestTypeValueNode());
+            AddChildNode(NationalOfficialNoticeNumber = new StringValueNode());
+            AddChildNode(NationalOfficialNoticeYear = new Int32ValueNode());
+            AddChildNode(NationalOfficialPublishingDate = new DateTimeValueNode());
         }
 
         // The reason the buyer gives for canceling the request.
@@ -98,7 +101,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         public StringValueNode CopiedFrom { get; set; }
 
-        public StringValueNode AnnouncementId { get; set; }
+        public Int64ValueNode AnnouncementId { get; set; }
 
         public StringValueNode ProcedureCountryCode { get; set; }
 
@@ -133,5 +136,13 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // Part 024's buyer work area grids: the decimal places of the request's totals (its type and whether it defines lots, above).
         public Int16ValueNode TotalsDecimalPlaces { get; set; }
+
+        // The request's announcement in the national official journal (part 024's announcements dialog copies them from the
+        // announcement chosen): its notice number and year, and its publication date.
+        public StringValueNode NationalOfficialNoticeNumber { get; set; }
+
+        public Int32ValueNode NationalOfficialNoticeYear { get; set; }
+
+        public DateTimeValueNode NationalOfficialPublishingDate { get; set; }
     }
 }

@@ -307,6 +307,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and part 024's add-users-groups dialog's grid: the full paginator.
         FullPaginator = Normal,
         // ... and part 024's other companies' recipients dialog's grid: the page numbers around the current page.
-        SlidingWindow = Normal
+        SlidingWindow = Normal,
+        // ... and part 024's announcements dialog's: its 0 (the page numbers) and its 1 (more rows as they are reached).
+        Generic = Normal,
+        More = Pagination
     }
 }
