@@ -309,6 +309,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and part 024's other companies' recipients dialog's grid: the page numbers around the current page.
         SlidingWindow = Normal,
         // ... and part 004's opportunity detail's auction rounds grid: the paging shell.
-        Shell = Normal
+        Shell = Normal,
+        // ... and part 024's announcements dialog's: its 0 (the page numbers) and its 1 (more rows as they are reached).
+        Generic = Normal,
+        More = Pagination
     }
 }
