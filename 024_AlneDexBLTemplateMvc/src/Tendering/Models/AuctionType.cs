@@ -692,16 +692,4 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
         
         Default = 0,
     }
-    
-    
-    public enum QualifiedCntAuthDetailsListInitActionEnum {
-        
-        Index = 0,
-    }
-    
-    
-    public enum QualifiedCntAuthDetailsListPerspectiveEnum {
-        
-        Default = 0,
-    }
 }
