@@ -508,7 +508,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             string body = WebApplication.Get("Tendering/ProcedureRequestOpeningPhasesConfig/Update?requestId=5", out status);
 
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
-            StringAssert.Contains("Phases List", body);
+            StringAssert.Contains("id=\"tblRenderElement_trRow1_tdCell1_sumMainRegion\"", body);
             StringAssert.Contains("<td id=\"tdPhasesRepeaterContainer\" class=\"RequestEnvelopesTableContainer\"></td>", body);
             StringAssert.DoesNotContain("btnAddPhaseGen", body);
         }

@@ -155,11 +155,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
+        // No file shows the region's title text: it is left empty.
         public virtual void InitializeRenderElementRow1Cell1MainRegionElement()
         {
             if (_tblRenderElementTrRow1TdCell1SumMainRegion == null)
             {
-                StringValueWrapper sumRegionTitle = new StringValueWrapper("Phases List");
+                StringValueWrapper sumRegionTitle = new StringValueWrapper("");
                 _tblRenderElementTrRow1TdCell1SumMainRegion = new MVCViewSummaryWidget("BusinessLine.Tendering.ProcedureRequestOpeningPhasesConfig.tblRenderElement_trRow1_tdCell1_sumMainRegion");
                 _tblRenderElementTrRow1TdCell1SumMainRegion.Controller = this;
                 _tblRenderElementTrRow1TdCell1SumMainRegion.Id = "tblRenderElement_trRow1_tdCell1_sumMainRegion";
@@ -168,7 +169,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 _tblRenderElementTrRow1TdCell1SumMainRegion.Title = sumRegionTitle;
                 _tblRenderElementTrRow1TdCell1SumMainRegion.HeaderChildElements = new MVCViewElementCollection<MVCViewElement>();
                 _tblRenderElementTrRow1TdCell1SumMainRegion.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-                _tblRenderElementTrRow1TdCell1SumMainRegion.WidgetTitle = new StringValueWrapper("Phases List");
+                _tblRenderElementTrRow1TdCell1SumMainRegion.WidgetTitle = new StringValueWrapper("");
                 _tblRenderElementTrRow1TdCell1SumMainRegion.UseElevator = BooleanValueWrapper.FALSE;
                 _tblRenderElementTrRow1TdCell1SumMainRegion.ShowTitle = BooleanValueWrapper.TRUE;
                 _tblRenderElementTrRow1TdCell1SumMainRegion.OpenContentPosition = SummaryWidgetOpenContentPosition.Left;
