@@ -46,6 +46,9 @@
 // The init of the buyer catalogue items list: the catalogues and their data sheets are kept by the marketplace backend, which no part
 // ships, so the catalogue asked for (its id and creation company code, kept) answers an empty data sheet: its data and one division with
 // no item, and no lot, time unit or currency.
+// The init of the SIIF item edit: the SIIF items are kept in the procedure's request, amendment or award (its opener's model, which
+// the dialog reads itself), so it answers a new item, under a unique identifier of its own (the dialog tells the item edited from
+// the others by it), with nothing else filled.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -364,6 +367,15 @@ namespace ServiceHost.BLTemplate
                         Date = h.Date,
                         Year = h.Date.Value.Year
                     }).ToList())
+            };
+        }
+
+        /// <summary>Answers a new SIIF item, under a unique identifier of its own, nothing else filled.</summary>
+        public InitSIIFIntegrationItemEditModelResponseMessage InitSIIFIntegrationItemEditModel(InitSIIFIntegrationItemEditModelRequestMessage request)
+        {
+            return new InitSIIFIntegrationItemEditModelResponseMessage
+            {
+                CurrentSIIFIntegrationItem = new AlneDex.Services.Marketplace.Contracts.ExternalIntegration.SIIFIntegrationItemDataContract { UniqueIdentifier = System.Guid.NewGuid().ToString() }
             };
         }
 

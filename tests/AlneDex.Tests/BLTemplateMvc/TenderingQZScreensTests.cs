@@ -9,6 +9,7 @@ namespace AlneDex.Tests.BLTemplateMvc
     using System.Web.Routing;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
+    using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -16,6 +17,7 @@ namespace AlneDex.Tests.BLTemplateMvc
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Moq;
     using NUnit.Framework;
 
@@ -1833,6 +1835,85 @@ namespace AlneDex.Tests.BLTemplateMvc
 
             Assert.That(controller.View("PR1"), Is.InstanceOf<EmptyResult>());
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // The SIIF item edit (a dialog of the procedure edit and the award edit) through the web application: its Close closes it.
+        // (Without its opener's stored model its Create and Edit fail: they show the amounts in the opener's currency, read unchecked.)
+        [Test]
+        public void TheSIIFItemEditCloses()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SIIFIntegrationItemEdit/Close", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On the procedure edit's model, an item of a code its request does not hold (and of a type that goes with the request's
+        // items) closes the dialog back to its opener, the item marked to integrate again: created, not valid, no balance.
+        [Test]
+        public void TheSIIFItemEditClosesBackWithANewCode()
+        {
+            var controller = OnSIIFItemOfRequest("C2", ItemTypeEnumDataContract.Works);
+            controller.Model.CurrentSIIFIntegrationItem.Value.IsValid.Value = true;
+            controller.Model.CurrentSIIFIntegrationItem.Value.Balance.Value = 10m;
+
+            var result = controller.Create(new FormCollection()) as ContentResult;
+            Assert.That(result, Is.Not.Null);
+            StringAssert.Contains("window.close()", result.Content);
+            Assert.That(controller.Model.CurrentSIIFIntegrationItem.Value.IntegrationState.Value, Is.EqualTo(ItemIntegrationStateEnumDataContract.Created));
+            Assert.That(controller.Model.CurrentSIIFIntegrationItem.Value.IsValid.Value, Is.False);
+            Assert.That(controller.Model.CurrentSIIFIntegrationItem.Value.Balance.Value, Is.Null);
+        }
+
+        // On the procedure edit's model, an item whose code and type its request already holds (another item) is refused with the
+        // screen's message, and the dialog stays open.
+        [Test]
+        public void TheSIIFItemEditRefusesACodeTheRequestAlreadyHolds()
+        {
+            var controller = OnSIIFItemOfRequest("C1", ItemTypeEnumDataContract.Material);
+
+            Assert.That(controller.Create(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.SIIFIntegrationCodeWasAlreadyAdded.Value));
+        }
+
+        // Under a credits rule that the company's credits do not cover, adding an item is refused with the credits message.
+        [Test]
+        public void TheSIIFItemEditUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = OnSIIFItemOfRequest("C2", ItemTypeEnumDataContract.Works);
+            CreditManagementHelper.SetCreditsRule(controller.ScreenCode + ".SIIFIntegrationItemEdit.Create",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            Assert.That(controller.Create(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
+        // The SIIF item edit on the procedure edit's model (its child, under its key), whose request holds one item (code C1, Material);
+        // the item edited is another, of the given code and type.
+        private static SIIFIntegrationItemEditController OnSIIFItemOfRequest(string code, ItemTypeEnumDataContract type)
+        {
+            var controller = InRequest(new SIIFIntegrationItemEditController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            var procedure = new ProcedureEditModel(ProcedureEditInitActionEnum.Update, ProcedureEditPerspectiveEnum.UpdateProcedure);
+            procedure.CurrentRequest.Value = new ProcedureRequestModel();
+            procedure.CurrentRequest.Value.SIIFIntegration.Value = new SIIFIntegrationModel();
+            procedure.CurrentRequest.Value.SIIFIntegration.Value.Items.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<SIIFIntegrationItemModelValueNode>();
+            var held = new SIIFIntegrationItemModel();
+            held.UniqueIdentifier.Value = "I1";
+            held.Code.Value = "C1";
+            held.ItemType.Value = ItemTypeEnumDataContract.Material;
+            procedure.CurrentRequest.Value.SIIFIntegration.Value.Items.Value.AddChildNode(new SIIFIntegrationItemModelValueNode(held));
+            var model = new SIIFIntegrationItemEditModel(SIIFIntegrationItemEditInitActionEnum.Create, SIIFIntegrationItemEditPerspectiveEnum.Create);
+            model.AddChildModel(procedure);
+            model.RequestModelKey.Value = procedure.ModelKey.Value;
+            model.CompanyRegisterInSIIF.Value = false;
+            var item = new SIIFIntegrationItemModel();
+            item.UniqueIdentifier.Value = "I2";
+            item.Code.Value = code;
+            item.ItemType.Value = type;
+            item.PCICode.Value = "1234";
+            model.CurrentSIIFIntegrationItem.Value = item;
+            controller.Model = model;
+            return controller;
         }
 
         // The attestation period dialog of a document (opened by the request attestation documents on a periodic document): it opens on

@@ -4,17 +4,13 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Settings.AwardSettings;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using System;
 using System.Linq;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Settings.RequestSettings;
 using System.Text.RegularExpressions;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
-using AlneDex.Mvc.Marketplace.Tendering.Settings.OfferSettings;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Settings.OfferSettings;
 using AlneDex.Mvc.Common.Helpers;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 
@@ -33,13 +29,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         {
             base.InitializeSIIFIntegrationItemPCICodeboxElement();
 
-            if (String.IsNullOrEmpty(this._txtSIIFIntegrationItemPCICodebox.Value.Value))
+            if (String.IsNullOrEmpty(((IValueWrapper<string>)this._txtSIIFIntegrationItemPCICodebox.Value).Value))
             {
                 // The company's PCI code is prefilled only for SIIF-registered companies, and only
                 // when the box is still empty, so a value already entered is kept.
                 if (this.Model.CompanyRegisterInSIIF.Value.Value && this.Model.PCICode.HasValue && !String.IsNullOrEmpty(this.Model.PCICode.Value))
                 {
-                    this._txtSIIFIntegrationItemPCICodebox.Value.Value = this.Model.PCICode.Value;
+                    ((IValueWrapper<string>)this._txtSIIFIntegrationItemPCICodebox.Value).Value = this.Model.PCICode.Value;
                 }
             }
         }

@@ -7,7 +7,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Controller responsible for all operations with screen with code SIIFIntegrationItemEdit - this screen is a result of a BusinessLine.
     /// </summary>
-    public abstract partial class SIIFIntegrationItemEditControllerGenerated : Fenlalio.CommonLibrary.MvcBase.BusinessLines.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SIIFIntegrationItemEditModel>
+    public abstract partial class SIIFIntegrationItemEditControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SIIFIntegrationItemEditModel>
     {
 
         #region Initialize Element Methods

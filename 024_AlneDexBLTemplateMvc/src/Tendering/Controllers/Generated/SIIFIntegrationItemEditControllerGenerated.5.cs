@@ -16,7 +16,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.CommonBusiness.Mvc.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Runtime.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.CommonBusiness.Mvc;

@@ -6,24 +6,18 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Components;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Flow;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Flows;
-using Fenlalio.CommonLibrary.MvcLib.Launchers;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Utils.Masks;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees;
-using Fenlalio.CommonLibrary.MvcLib.SubmitActions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.CommonServicesLib;
 using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using System.ServiceModel;
@@ -35,7 +29,6 @@ using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
@@ -209,12 +202,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// </remarks>
         protected virtual void FillInitModelRequestMessage(InitSIIFIntegrationItemEditModelRequestMessage initSIIFIntegrationItemEditModelRequestMessage)
         {
-			// The same null check is repeated below; once the first one has run, the second never
-			// changes anything.
-			if (Model.InitAction == null)
-				Model.InitAction = ActionEnumDataContract.none;
-			if (Model.InitAction == null)
-				Model.InitAction = ActionEnumDataContract.none;
 				
 		}
 

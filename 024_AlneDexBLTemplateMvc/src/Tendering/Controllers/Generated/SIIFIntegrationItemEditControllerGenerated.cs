@@ -19,15 +19,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Properties;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using global::AlneDex.CommonBusiness.Mvc.Client.BusinessObject;
-    using global::AlneDex.CommonBusiness.Mvc.Client.Description;
-    using global::AlneDex.CommonBusiness.Mvc.Client.Helpers;
     using global::AlneDex.CommonBusiness.Mvc.Common;
-    using global::AlneDex.CommonBusiness.Services.Contracts.ServiceContracts.UserAccess;
-    using global::AlneDex.Mvc.Community.Client.Areas.Community.Controllers;
-    using global::AlneDex.Mvc.Community.Configurations;
-    using global::AlneDex.Mvc.Marketplace.Client.Areas.Marketplace.Controllers;
-    using global::AlneDex.Mvc.Marketplace.Configurations;
     using global::AlneDex.BLTemplate.Mvc.Tendering.Models;
 
     /// <summary>

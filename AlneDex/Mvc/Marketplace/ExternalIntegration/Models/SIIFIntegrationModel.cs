@@ -40,6 +40,7 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
             AddChildNode(SchoolFeedingProgramsCheck = new BooleanValueNode());
             AddChildNode(SpecialAllocationsCheck = new BooleanValueNode());
             AddChildNode(SportsAndRecreationCheck = new BooleanValueNode());
+            AddChildNode(Items = new SIIFIntegrationItemModelValueNodeCollectionValueNode());
         }
 
         // The expense type and the budget origin, and the framework agreement's point and pillar (their codes).
@@ -102,5 +103,8 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
         public BooleanValueNode SpecialAllocationsCheck { get; set; }
 
         public BooleanValueNode SportsAndRecreationCheck { get; set; }
+
+        // The SIIF items (codes) of the integration.
+        public SIIFIntegrationItemModelValueNodeCollectionValueNode Items { get; set; }
     }
 }

@@ -3,11 +3,39 @@ namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
     /// <summary>The siif integration item on the wire.</summary>
     [Serializable]
     [DataContract]
     public class SIIFIntegrationItemDataContract
     {
+        // The members of the item model that the SIIF item edit's init fills it with.
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Code { get; set; }
+
+        [DataMember]
+        public ItemTypeEnumDataContract? ItemType { get; set; }
+
+        [DataMember]
+        public string PCICode { get; set; }
+
+        [DataMember]
+        public decimal? UsedValue { get; set; }
+
+        [DataMember]
+        public decimal? Balance { get; set; }
+
+        [DataMember]
+        public ItemIntegrationStateEnumDataContract? IntegrationState { get; set; }
+
+        [DataMember]
+        public bool? IsValid { get; set; }
     }
 }

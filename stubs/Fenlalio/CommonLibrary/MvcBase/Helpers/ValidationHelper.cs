@@ -14,8 +14,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         // A label may name the field the message is of (a date rule's own message); it is shown when no message is given.
         public static void AddValidationErrorMessage(INode node, ValidationMessagesTypeEnum type, string message,
             string defaultMessage = null, string detail = null, string field = null, string sentenceCode = null, List<object> values = null,
-            string label = null)
+            string label = null, string keyMessage = null)
         {
+            // The message's sentence key may be given as keyMessage (the SIIF item edit's PCI code message).
+            sentenceCode = sentenceCode ?? keyMessage;
             node.ValidationMessages.Add(new ValidationMessage
             {
                 Type = type,

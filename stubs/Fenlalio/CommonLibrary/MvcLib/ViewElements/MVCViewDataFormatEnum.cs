@@ -8,6 +8,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         Number,
         // Text of several lines (a text area), and text shown as it is typed (part 024's scale edit dialog).
         MultilineText,
-        UIText
+        UIText,
+        // A plain text box (the SIIF item edit's code).
+        Textbox
     }
 }

@@ -4,7 +4,7 @@
 // name is empty.
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 {
-    public abstract class MVCViewNamedElement : MVCViewElement
+    public abstract class MVCViewNamedElement : MVCViewEnableElement
     {
         public const string BINDED_ELEMENT_NAME_PREFIX = "";
 

@@ -20,6 +20,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(PPI);
             RequestUniqueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode();
             AddChildNode(RequestUniqueIdentifier);
+            SIIFIntegration = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode();
+            AddChildNode(SIIFIntegration);
         }
 
         // The award's id (part 024's objection reply dialog binds a new decision to it).
@@ -35,5 +37,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // The award's unique identifier (the owner code of the documents stored for it).
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode UniqueIdentifier { get; set; }
+
+        // The award's SIIF integration (its items, which part 024's SIIF item edit checks an edited item against).
+        public AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode SIIFIntegration { get; set; }
     }
 }

@@ -402,5 +402,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
                 return model;
             return model ?? new HorizontalTimelineModel();
         }
+
+        // The item types offered (the SIIF item edit's options).
+        public static NodeBase<ItemTypeEnumValueNode> Transform(NodeBase<ItemTypeEnumValueNode> list, CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.ItemTypeEnumDataContract> dcs)
+        {
+            return TransformEnums(list, dcs, value => new ItemTypeEnumValueNode(value));
+        }
     }
 }

@@ -25,7 +25,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public bool AllowHtmlContent { get; set; }
 
         // The format of the value the field takes.
-        public MVCViewDataFormatEnum DataFormat { get; set; }
+        public MVCViewDataFormatEnum? DataFormat { get; set; }
 
         private IValueWrapper otherValue;
 

@@ -1,0 +1,26 @@
+// Stand-in for the product's own code: turns the external integration items of a service response into the models of a screen's model.
+namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
+{
+    using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
+
+    public static class ExternalIntegrationModelsAdapter
+    {
+        // The SIIF item's values put into the model (a new model when none is given).
+        public static SIIFIntegrationItemModel Transform(SIIFIntegrationItemModel model, SIIFIntegrationItemDataContract dc)
+        {
+            model = model ?? new SIIFIntegrationItemModel();
+            if (dc == null)
+                return model;
+            model.Id.Value = dc.Id;
+            model.UniqueIdentifier.Value = dc.UniqueIdentifier;
+            model.Code.Value = dc.Code;
+            model.ItemType.Value = dc.ItemType;
+            model.PCICode.Value = dc.PCICode;
+            model.UsedValue.Value = dc.UsedValue;
+            model.Balance.Value = dc.Balance;
+            model.IntegrationState.Value = dc.IntegrationState;
+            model.IsValid.Value = dc.IsValid;
+            return model;
+        }
+    }
+}
