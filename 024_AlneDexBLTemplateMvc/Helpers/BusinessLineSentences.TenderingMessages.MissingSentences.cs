@@ -24,6 +24,20 @@ namespace AlneDex.BLTemplate.Mvc.Helpers
                     };
                 }
             }
+
+            // The validation messages area of the SPGR item edit (a screen code its page includes).
+            public static TranslatorValueWrapper ModalCodeSPGRValidationMessagesArea
+            {
+                get
+                {
+                    return new TranslatorValueWrapper()
+                    {
+                        ScreenCode = "BusinessLine.Tendering.TenderingMessages.ModalCodeSPGRValidationMessagesArea",
+                        ScopeCode = SentenceTypeDataContract.Static,
+                        DefaultValue = new StringValueWrapper((string)null)
+                    };
+                }
+            }
         }
     }
 }

@@ -48,7 +48,7 @@
 // no item, and no lot, time unit or currency.
 // The init of the SIIF item edit: the SIIF items are kept in the procedure's request, amendment or award (its opener's model, which
 // the dialog reads itself), so it answers a new item, under a unique identifier of its own (the dialog tells the item edited from
-// the others by it), with nothing else filled.
+// the others by it), with nothing else filled. So too the init of the SPGR item edit (its items are the request's or amendment's).
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -376,6 +376,15 @@ namespace ServiceHost.BLTemplate
             return new InitSIIFIntegrationItemEditModelResponseMessage
             {
                 CurrentSIIFIntegrationItem = new AlneDex.Services.Marketplace.Contracts.ExternalIntegration.SIIFIntegrationItemDataContract { UniqueIdentifier = System.Guid.NewGuid().ToString() }
+            };
+        }
+
+        /// <summary>Answers a new SPGR item, under a unique identifier of its own, nothing else filled.</summary>
+        public InitSPGRIntegrationItemEditModelResponseMessage InitSPGRIntegrationItemEditModel(InitSPGRIntegrationItemEditModelRequestMessage request)
+        {
+            return new InitSPGRIntegrationItemEditModelResponseMessage
+            {
+                CurrentSPGRIntegrationItem = new AlneDex.Services.Marketplace.Contracts.ExternalIntegration.SPGRIntegrationItemDataContract { UniqueIdentifier = System.Guid.NewGuid().ToString() }
             };
         }
 

@@ -1888,6 +1888,61 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
         }
 
+        // The SPGR item edit (a dialog of the procedure edit) through the web application: its Close closes it.
+        [Test]
+        public void TheSPGRItemEditCloses()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SPGRIntegrationItemEdit/Close", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On the procedure edit's model, with no BPIN table shown, an item of a CDP code the request already holds is refused with the
+        // screen's message; an item of another code closes the dialog back to its opener, marked to integrate again (no state, not valid).
+        [Test]
+        public void TheSPGRItemEditRefusesACDPCodeTheRequestHoldsAndClosesBackWithAnother()
+        {
+            var controller = OnSPGRItemOfRequest("CDP1");
+            Assert.That(controller.Create(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.SPGRIntegrationCDPCodeWasAlreadyAdded.Value));
+
+            controller = OnSPGRItemOfRequest("CDP2");
+            controller.Model.CurrentSPGRIntegrationItem.Value.IsValid.Value = true;
+            controller.Model.CurrentSPGRIntegrationItem.Value.IntegrationState.Value = SPGRIntegrationStateDataContract.Valid;
+            var result = controller.Create(new FormCollection()) as ContentResult;
+            Assert.That(result, Is.Not.Null);
+            StringAssert.Contains("window.close()", result.Content);
+            Assert.That(controller.Model.CurrentSPGRIntegrationItem.Value.IntegrationState.Value, Is.EqualTo(SPGRIntegrationStateDataContract.None));
+            Assert.That(controller.Model.CurrentSPGRIntegrationItem.Value.IsValid.Value, Is.False);
+        }
+
+        // The SPGR item edit on the procedure edit's model (its child, under its key), whose request holds one item (CDP code CDP1); the
+        // item edited is another, of the given CDP code, with no BPIN table shown.
+        private static SPGRIntegrationItemEditController OnSPGRItemOfRequest(string cdpCode)
+        {
+            var controller = InRequest(new SPGRIntegrationItemEditController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            var procedure = new ProcedureEditModel(ProcedureEditInitActionEnum.Update, ProcedureEditPerspectiveEnum.UpdateProcedure);
+            procedure.CurrentRequest.Value = new ProcedureRequestModel();
+            procedure.CurrentRequest.Value.SPGRIntegration.Value = new SPGRIntegrationModel();
+            procedure.CurrentRequest.Value.SPGRIntegration.Value.Items.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<SPGRIntegrationItemModelValueNode>();
+            var held = new SPGRIntegrationItemModel();
+            held.UniqueIdentifier.Value = "S1";
+            held.CDPCode.Value = "CDP1";
+            procedure.CurrentRequest.Value.SPGRIntegration.Value.Items.Value.AddChildNode(new SPGRIntegrationItemModelValueNode(held));
+            var model = new SPGRIntegrationItemEditModel(SPGRIntegrationItemEditInitActionEnum.Create, SPGRIntegrationItemEditPerspectiveEnum.Create);
+            model.AddChildModel(procedure);
+            model.RequestModelKey.Value = procedure.ModelKey.Value;
+            model.IsBPINVisible.Value = false;
+            var item = new SPGRIntegrationItemModel();
+            item.UniqueIdentifier.Value = "S2";
+            item.CDPCode.Value = cdpCode;
+            item.ValueToUse.Value = 100m;
+            model.CurrentSPGRIntegrationItem.Value = item;
+            controller.Model = model;
+            return controller;
+        }
+
         // The SIIF item edit on the procedure edit's model (its child, under its key), whose request holds one item (code C1, Material);
         // the item edited is another, of the given code and type.
         private static SIIFIntegrationItemEditController OnSIIFItemOfRequest(string code, ItemTypeEnumDataContract type)

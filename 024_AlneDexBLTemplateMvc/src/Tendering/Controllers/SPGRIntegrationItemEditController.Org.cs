@@ -11,7 +11,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Base;
-	using Fenlalio.CommonLibrary.MvcLib.Base.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -41,9 +40,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             // A value already typed into the textbox wins; the model's code is used only to fill
             // an empty box.
-            if (string.IsNullOrEmpty(_txtPCICodeTextbox.Value.Value) && Model.PCICode.HasValue && !String.IsNullOrEmpty(Model.PCICode.Value))
+            if (string.IsNullOrEmpty(((IValueWrapper<string>)_txtPCICodeTextbox.Value).Value) && Model.PCICode.HasValue && !String.IsNullOrEmpty(Model.PCICode.Value))
             {
-                _txtPCICodeTextbox.Value.Value = Model.PCICode.Value;
+                ((IValueWrapper<string>)_txtPCICodeTextbox.Value).Value = Model.PCICode.Value;
             }
         }
 		
@@ -81,7 +80,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 						// matches, the item becomes null, and marking the BPIN code as required
 						// further down would then throw.
 						Model.CurrentSPGRIntegrationItem.Value = procedureEditModel.CurrentAmendment.Value.SPGRIntegration.Value.Items.Value.FirstOrDefault(o => 
-							o.UniqueIdentifier.Value == EditItemUniqueIdentifier)?.Value.Clone(false);
+							o.Value.UniqueIdentifier.Value == EditItemUniqueIdentifier)?.Value.Clone(false);
 					}
 
 					Model.IsBPINVisible.Value = procedureEditModel.BPINTableIsVisible.Value;
@@ -108,7 +107,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				{
 					if (!string.IsNullOrEmpty(EditItemUniqueIdentifier))
 					{
-						Model.CurrentSPGRIntegrationItem.Value = procedureEditModel.CurrentRequest.Value.SPGRIntegration.Value.Items.Value.FirstOrDefault(o => o.UniqueIdentifier.Value == EditItemUniqueIdentifier)?.Value.Clone(false);
+						Model.CurrentSPGRIntegrationItem.Value = procedureEditModel.CurrentRequest.Value.SPGRIntegration.Value.Items.Value.FirstOrDefault(o => o.Value.UniqueIdentifier.Value == EditItemUniqueIdentifier)?.Value.Clone(false);
 					}
 
 					// For a request the visibility is computed by the procedure model, whereas an

@@ -7,19 +7,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Linq;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Attributes;
-    using Fenlalio.CommonLibrary.Cultures.Services.Contracts;
     using Fenlalio.CommonLibrary.DB;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.Generated;
-    using Fenlalio.CommonLibrary.EntitySearch;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.GeneratedItems.Attributes;
-    using Fenlalio.CommonLibrary.GeneratedItems.Helpers;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.IO;
-    using Fenlalio.CommonLibrary.MailTemplates.Services.Contracts;
-    using Fenlalio.CommonLibrary.MessagingBroker.BrokerAbstraction;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Model;
@@ -30,39 +23,30 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.FormElements.Providers;
-    using Fenlalio.CommonLibrary.ProvidedServices;
     using Fenlalio.CommonLibrary.Resources;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
-    using Fenlalio.ReferenceData.Mvc.Core.Models.ValueNodes;
     using Fenlalio.ReferenceData.Services.Contracts.Core;
     using Fenlalio.Translator.Services.Contracts;
-    using Action = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Action;
-    using LogManager = Fenlalio.CommonLibrary.Logging.LogManager;
     using Diag = System.Diagnostics;
     using Common = Fenlalio.CommonLibrary.Common;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Services.Marketplace.EnumerationsList;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
     using AlneDex.CommonBusiness.Mvc.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
-    using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.ValueNodes;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.ValueNodes;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.ValueNodes;
 
     /// <summary>
     /// Abstract base for the screen that edits or creates one integration item of a tender request.
     /// It builds the view element tree lazily from the model and serves the Edit, Create (GET and
     /// POST) and Close actions. Each action is gated by credits and before and after meta actions.
     /// </summary>
-    public abstract class SPGRIntegrationItemEditControllerGenerated : Fenlalio.CommonLibrary.MvcBase.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SPGRIntegrationItemEditModel>
+    public abstract class SPGRIntegrationItemEditControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SPGRIntegrationItemEditModel>
     {
         private const string AREA_NAME = "Tendering";
 

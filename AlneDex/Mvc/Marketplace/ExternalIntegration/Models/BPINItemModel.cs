@@ -14,11 +14,16 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
             AddChildNode(BPINCode);
             Year = new StringValueNode();
             AddChildNode(Year);
+            State = new StateDataContractValueNode();
+            AddChildNode(State);
         }
 
         // The BPIN code and its year: two items of the same code and year are the same item.
         public StringValueNode BPINCode { get; set; }
 
         public StringValueNode Year { get; set; }
+
+        // The code's state (only active codes are offered to an SPGR item).
+        public StateDataContractValueNode State { get; set; }
     }
 }

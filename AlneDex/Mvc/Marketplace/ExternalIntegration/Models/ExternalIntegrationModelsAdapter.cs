@@ -22,5 +22,22 @@ namespace AlneDex.Mvc.Marketplace.ExternalIntegration.Models
             model.IsValid.Value = dc.IsValid;
             return model;
         }
+
+        // The SPGR item's values put into the model (a new model when none is given).
+        public static SPGRIntegrationItemModel Transform(SPGRIntegrationItemModel model, SPGRIntegrationItemDataContract dc)
+        {
+            model = model ?? new SPGRIntegrationItemModel();
+            if (dc == null)
+                return model;
+            model.Id.Value = dc.Id;
+            model.UniqueIdentifier.Value = dc.UniqueIdentifier;
+            model.CDPCode.Value = dc.CDPCode;
+            model.BPINCode.Value = dc.BPINCode;
+            model.PCICode.Value = dc.PCICode;
+            model.ValueToUse.Value = dc.ValueToUse;
+            model.IntegrationState.Value = dc.IntegrationState;
+            model.IsValid.Value = dc.IsValid;
+            return model;
+        }
     }
 }

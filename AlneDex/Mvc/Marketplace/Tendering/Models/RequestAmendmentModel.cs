@@ -41,6 +41,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(AuctionEndDateTime = new DateTimeValueNode());
             AddChildNode(Schedule = new RequestDateModelValueNodeCollectionValueNode());
             AddChildNode(SIIFIntegration = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode());
+            AddChildNode(SPGRIntegration = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SPGRIntegrationModelValueNode());
+            AddChildNode(BPINItems = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.BPINItemModelValueNodeCollectionValueNode());
             AddChildNode(FinancialSettings = new FinancialSettingsModelValueNode());
         }
 
@@ -111,6 +113,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // Its SIIF integration data and its financial settings.
         public AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode SIIFIntegration { get; set; }
+
+        // The amendment's SPGR integration and BPIN codes (the SPGR item edit reads them).
+        public AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SPGRIntegrationModelValueNode SPGRIntegration { get; set; }
+
+        public AlneDex.Mvc.Marketplace.ExternalIntegration.Models.BPINItemModelValueNodeCollectionValueNode BPINItems { get; set; }
 
         public FinancialSettingsModelValueNode FinancialSettings { get; set; }
     }

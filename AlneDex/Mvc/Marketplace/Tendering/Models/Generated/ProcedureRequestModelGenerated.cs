@@ -46,6 +46,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(LimitRepliesToSmallCompaniesByLot = new BooleanValueNode());
             AddChildNode(Schedule = new RequestDateModelValueNodeCollectionValueNode());
             AddChildNode(SIIFIntegration = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode());
+            AddChildNode(SPGRIntegration = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SPGRIntegrationModelValueNode());
+            AddChildNode(BPINItems = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.BPINItemModelValueNodeCollectionValueNode());
             AddChildNode(FinancialSettings = new FinancialSettingsModelValueNode());
             AddChildNode(TotalsDecimalPlaces = new Int16ValueNode());
             AddChildNode(RequestType = new RequestTypeValueNode());
@@ -128,6 +130,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // Its SIIF integration data and its financial settings.
         public AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SIIFIntegrationModelValueNode SIIFIntegration { get; set; }
+
+        // The request's SPGR integration and BPIN codes (the SPGR item edit reads them).
+        public AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SPGRIntegrationModelValueNode SPGRIntegration { get; set; }
+
+        public AlneDex.Mvc.Marketplace.ExternalIntegration.Models.BPINItemModelValueNodeCollectionValueNode BPINItems { get; set; }
 
         public FinancialSettingsModelValueNode FinancialSettings { get; set; }
 

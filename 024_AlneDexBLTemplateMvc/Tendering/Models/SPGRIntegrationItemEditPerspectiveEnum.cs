@@ -1,0 +1,11 @@
+// Stand-in for the product's own generated code (not in the first commit): the perspectives of the SPGRIntegrationItemEdit screen,
+// as its generated controller and model name them.
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    public enum SPGRIntegrationItemEditPerspectiveEnum
+    {
+        Default,
+        Create,
+        Edit
+    }
+}

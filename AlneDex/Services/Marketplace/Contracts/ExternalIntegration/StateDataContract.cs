@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.ExternalIntegration.StateDataContract
+// (the state of an external integration code, as the SPGR item edit reads a BPIN code's: only active codes are offered).
+namespace AlneDex.Services.Marketplace.Contracts.ExternalIntegration
+{
+    using System.Runtime.Serialization;
+
+    [DataContract]
+    public enum StateDataContract
+    {
+        [EnumMember]
+        Active
+    }
+}
