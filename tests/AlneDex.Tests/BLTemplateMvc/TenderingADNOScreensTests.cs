@@ -1261,6 +1261,89 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("OpportunityDossierManagement", script);
         }
 
+        // The amortization plan entry dialog of the procedure edit (on its own model, opened with the edit's model key; the edit, which
+        // stores its model, is out of the build, and without it the dialog's Create cannot draw its percentage rows): Cancel closes it.
+        [Test]
+        public void TheAmortizationPlanEditClosesWithoutTheProcedureEditModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/AmortizationPlanEdit/Cancel", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // The plan's percentages rule, on the procedure edit's model whose request defines a payment plan and advance payments: a new
+        // entry (Create, the plan holding none) is its first payment; confirming it at 110% amortization is refused with the screen's
+        // amortization total message, and at 0% payment with its payment-above-zero message, the dialog staying each time; at 30%
+        // and 40% it is stored and the dialog closes back to its opener. Under a credits rule on Confirm, without the credits, it is
+        // refused with the insufficient-credits message.
+        [Test]
+        public void TheAmortizationPlanEntryIsRefusedOverAHundredPercentOrWithoutPaymentAndNotWithoutCredits()
+        {
+            var overAHundred = OnAmortizationPlanOfAProcedure(110, 40);
+            Assert.That(overAHundred.Model.CurrentAmortizationPlan.Value.PaymentId.Value, Is.EqualTo(1));
+            Assert.That(overAHundred.Confirm(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(overAHundred.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.AmortizationPlanTotalValue.Value));
+            Assert.That(overAHundred.Model.CurrentAmortizationPlan.Value.AmortizationValue.Value, Is.Null);
+
+            var noPayment = OnAmortizationPlanOfAProcedure(30, 0);
+            Assert.That(noPayment.Confirm(new FormCollection()), Is.InstanceOf<EmptyResult>());
+            Assert.That(noPayment.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.PaymentPlanMoreThanZero.Value));
+            Assert.That(noPayment.Model.CurrentAmortizationPlan.Value.AmortizationValue.Value, Is.Null);
+
+            var stored = OnAmortizationPlanOfAProcedure(30, 40);
+            Assert.That(stored.Confirm(new FormCollection()), Is.InstanceOf<ContentResult>());
+            Assert.That(stored.Messages, Is.Empty);
+            Assert.That(stored.Model.CurrentAmortizationPlan.Value.AmortizationValue.Value, Is.EqualTo(30));
+            Assert.That(stored.Model.CurrentAmortizationPlan.Value.PaymentPlanValue.Value, Is.EqualTo(40));
+
+            var noCredits = OnAmortizationPlanOfAProcedure(30, 40);
+            const string Rule = "BusinessLine.Tendering.AmortizationPlanEdit.AmortizationPlanEdit.Confirm";
+            CreditManagementHelper.SetCreditsRule(Rule, CreditManagementHelper.CompanyCredits(noCredits.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                Assert.That(noCredits.Confirm(new FormCollection()), Is.InstanceOf<ViewResult>());
+                Assert.That(noCredits.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+                Assert.That(noCredits.Model.CurrentAmortizationPlan.Value.AmortizationValue.Value, Is.Null);
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(Rule, 0);
+            }
+        }
+
+        // The amortization plan dialog in a request, opened (Create) on a new entry, with as a child of its model the procedure edit's
+        // model (an update of a procedure) whose request defines a payment plan and advance payments, and the entry's percentages typed.
+        // (Its own init transaction, the service's plain stand-in, is skipped; the edit's model is not kept in the application's cache:
+        // a model put there keeps Mono from reading the tests' client endpoints after it.)
+        private static AmortizationPlanEditController OnAmortizationPlanOfAProcedure(decimal? amortization, decimal? payment)
+        {
+            // An encoder set keeps Mono from reading the web configuration as this process's (Create builds the dialog's URL).
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            request.Setup(r => r.Form).Returns(new NameValueCollection());
+            request.Setup(r => r.QueryString).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            context.Setup(c => c.Cache).Returns(new System.Web.Caching.Cache());
+            var controller = new AmortizationPlanEditController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+
+            var procedure = new ProcedureEditModel(ProcedureEditInitActionEnum.Update, ProcedureEditPerspectiveEnum.UpdateProcedure);
+            procedure.CurrentRequest.Value = new ProcedureRequestModel();
+            var settings = new FinancialSettingsModel();
+            settings.DefinePaymentPlan.Value = true;
+            settings.AdvancePayments.Value = true;
+            procedure.CurrentRequest.Value.FinancialSettings.Value = settings;
+            controller.AvoidCallingInitTransaction = true;
+            controller.Create("REQ-AP2", procedure.ModelKey.Value);
+            controller.Model.AddChildModel(procedure);
+            controller.Model.CurrentAmortizationPlan.Value.AmortizationUpdateValue.Value = amortization;
+            controller.Model.CurrentAmortizationPlan.Value.PaymentPlanUpdateValue.Value = payment;
+            return controller;
+        }
+
         // The controller in an ajax request, on a question evaluation configuration's model whose matrix holds scales of the given ids.
         private static EditAssociatedQuestionScaleSupportController OnScaleOfAConfiguration(EditAssociatedQuestionScaleSupportController controller, System.IO.TextWriter output, params long[] scaleIds)
         {

@@ -8,27 +8,22 @@
 using System.Web;
 using System.Web.UI;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Common.Interop;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SectionTree;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Types;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LayoutComponents;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-using Fenlalio.CommonLibrary.MvcLib.Derived.Views;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using System.Web.Mvc;
 using System.Web.Routing;
-using EntityDataObjectCore = Fenlalio.CommonLibrary.Services.Contracts.EntityDataObject;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Views
 {

@@ -5,7 +5,6 @@ using System.Text;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.DataContracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -16,13 +15,12 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Security.Principal;
 using Fenlalio.CommonLibrary.DocumentsManager.Client;
 using Fenlalio.CommonLibrary.DocumentsManager.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Data.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
+using FenlalioEnums = Fenlalio.CommonLibrary.Common.Enums;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -13,11 +13,18 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         {
             AddChildNode(AdvancePayments = new BooleanValueNode());
             AddChildNode(AdvancePaymentsPercentage = new DecimalValueNode());
+            AddChildNode(DefinePaymentPlan = new BooleanValueNode());
+            AddChildNode(AmortizationPlan = new AmortizationPlanModelValueNodeCollectionValueNode());
         }
 
         // Whether advance payments are made, and their percentage of the price.
         public BooleanValueNode AdvancePayments { get; set; }
 
         public DecimalValueNode AdvancePaymentsPercentage { get; set; }
+
+        // Whether the procedure defines a payment plan, and the plan's entries (amortization and payment percentages).
+        public BooleanValueNode DefinePaymentPlan { get; set; }
+
+        public AmortizationPlanModelValueNodeCollectionValueNode AmortizationPlan { get; set; }
     }
 }

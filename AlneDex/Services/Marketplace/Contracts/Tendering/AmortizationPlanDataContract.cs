@@ -9,5 +9,14 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class AmortizationPlanDataContract
     {
+        // The entry's number in the plan, and its payment plan and amortization percentages.
+        [DataMember]
+        public int? PaymentId { get; set; }
+
+        [DataMember]
+        public decimal? PaymentPlanValue { get; set; }
+
+        [DataMember]
+        public decimal? AmortizationValue { get; set; }
     }
 }

@@ -1,0 +1,9 @@
+// Stand-in for the product's own code: the codes of Tendering screens that other screens include (their sentences come with them).
+namespace AlneDex.Mvc.Marketplace.Tendering.Models
+{
+    public static class TenderingScreenIds
+    {
+        // The validation messages of the amortization plan (part 024's AmortizationPlanEdit includes them).
+        public const string AmortizationPlanValidationMessages = "Marketplace.Tendering.AmortizationPlanValidationMessages";
+    }
+}
