@@ -12,10 +12,8 @@ using Fenlalio.CommonLibrary.SOA;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.Security.Messages;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
 
-using C = Fenlalio.CommonLibrary.Constants.Constants;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -24,12 +22,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModelGridView;
-using Fenlalio.CommonLibrary.MvcLib.FooterElements;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.XmlSerializationService;
-using Fenlalio.CommonLibrary.MvcLib.AuditTrailing;
-using Fenlalio.CommonLibrary.MvcLib.DiscardingModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 //MVC Base namespaces
@@ -53,30 +46,13 @@ using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 // AlneDex BusinessItemLibrary
-using AlneDex.BusinessItemLibrary.MVC.Action.Models;
-using AlneDex.BusinessItemLibrary.MVC.Base.Models;
-using AlneDex.BusinessItemLibrary.MVC.Input.Models;
-using AlneDex.BusinessItemLibrary.MVC.StructuredDataType.Models;
-using AlneDex.BusinessItemLibrary.MVC.Base.Controllers;
 
 // AlneDex CommonBusiness
-using AlneDex.CommonBusiness.Mvc.ActiveAuthority.Models;
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
-using AlneDex.CommonBusiness.Mvc.ContactsDetails.Models;
-using AlneDex.CommonBusiness.Mvc.CompanyDataSheet.Models;
-using AlneDex.CommonBusiness.Mvc.ExportCompaniesList.Models;
-using AlneDex.CommonBusiness.Mvc.Resubscribe.Models;
-using AlneDex.CommonBusiness.Mvc.TermsAndConditions.Models;
 using AlneDex.Mvc.Community.Interests.Models;
-using AlneDex.Mvc.Marketplace.Transactions.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.ContractNotice;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.ProcedureRequest;
 
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
-using AlneDex.BusinessItemLibrary.MVC.Base.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated.ContractNotice;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated.ProcedureRequest;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

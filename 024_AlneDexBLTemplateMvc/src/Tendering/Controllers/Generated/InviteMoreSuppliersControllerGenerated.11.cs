@@ -11,18 +11,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Security;
-    using Fenlalio.CommonLibrary.Common.Security.Services;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.Mvc.ContentPresenters;
-    using Fenlalio.CommonLibrary.Mvc.ContentPresenters.Generated;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Common.ArgumentSpecs;
-    using Fenlalio.CommonLibrary.MvcLib.Common.MessagingInterface;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DataGridComposer;
     using Fenlalio.CommonLibrary.MvcLib.Documents;
-    using Fenlalio.CommonLibrary.MvcLib.Excel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -32,14 +25,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Reporting;
     using Fenlalio.CommonLibrary.Resources;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Members;
-    using Fenlalio.CommonLibrary.Services.Plugins.References.Resolvers;
     using Fenlalio.CommonLibrary.Xml;
     using Fenlalio.ReferenceData;
     using Fenlalio.ReferenceData.Mvc.Client;
-    using Fenlalio.ReferenceData.Mvc.Client.Validation;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.Members;
     using TenderingModel = AlneDex.BLTemplate.Mvc.Tendering.Models;
     
     /// <summary>

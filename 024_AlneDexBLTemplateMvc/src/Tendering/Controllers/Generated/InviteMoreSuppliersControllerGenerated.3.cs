@@ -1,7 +1,6 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Data;
-using AlneDex.BLTemplate.Services.Contracts.Services;
 using AlneDex.Mvc.Community.Interests.Models;
 using AlneDex.Services.Community.Contracts.Data;
 using AlneDex.Services.Community.Contracts.Enums;
@@ -12,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.DataAccess;
 using System.Collections.Generic;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

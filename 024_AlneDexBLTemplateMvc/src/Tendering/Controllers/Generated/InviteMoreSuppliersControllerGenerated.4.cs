@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.Rendering;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MetaModel.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;

@@ -16,30 +16,18 @@ using System.Web.Mvc;
 	using HttpPostAttribute = System.Web.Mvc.HttpPostAttribute;
 	using AuthorizeAttribute = System.Web.Mvc.AuthorizeAttribute;
 	using ChildActionOnlyAttribute = System.Web.Mvc.ChildActionOnlyAttribute;
-	using Fenlalio.CommonLibrary.MvcBase.EntityBase;
     using Fenlalio.CommonLibrary.MvcLib.Managers;
     using Fenlalio.CommonLibrary.MvcLib.Models.Common;
     using Fenlalio.CommonLibrary.MvcLib.Services;
     using AlneDex.Mvc.Community.Interests.Models;
-    using Fenlalio.CommonLibrary.MvcLib.LayoutRenderers;
     using System.Runtime.CompilerServices;
     using AlneDex.Mvc.Common;
     using System.Diagnostics.CodeAnalysis;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class InviteMoreSuppliersControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.InviteMoreSuppliersModel>
+	public abstract partial class InviteMoreSuppliersControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.InviteMoreSuppliersModel>
 	{
-		protected MVCViewTable _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow1TdCell1TblSearchWidget;
-		protected MVCViewTableRow _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow1TdCell1TblSearchWidgetTrRow5;
-		protected MVCViewTableCell _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow1TdCell1TblSearchWidgetTrRow5TdCell2;
-		protected MVCViewSelect _selCountryFId;
-		protected MVCViewTableCell _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow1TdCell1TblSearchWidgetTrRow5TdCell3;
-		protected MVCViewTableRow _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow1TdCell1TblSearchWidgetTrRow7;
-		protected MVCViewTableCell _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow1TdCell1TblSearchWidgetTrRow7TdCell1;
-		protected MVCViewTableCell _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow1TdCell1TblSearchWidgetTrRow7TdCell2;
-		protected MVCViewButton _btnGoGen;
-		protected MVCViewTableCell _frmMainFormTblContainerTableTrRow1TdCell1TblMainTableTrRow1TdCell1TblSearchWidgetTrRow7TdCell3;
 
 		/// <summary>
 		/// Builds the country drop-down of the supplier search widget from location reference data

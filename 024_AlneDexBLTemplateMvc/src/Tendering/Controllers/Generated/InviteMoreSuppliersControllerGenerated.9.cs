@@ -13,49 +13,29 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Security.Wrappers;
 using System.IO;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.FilterSearchs;
-using Fenlalio.CommonLibrary.Common.Simple;
-using Fenlalio.CommonLibrary.Documents.MetaModels;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels.ExtensibleAttributes;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels.ProcessSteps;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels.Screens;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewMetaData;
 using Fenlalio.CommonLibrary.MvcLib.Metadata;
 using Fenlalio.CommonLibrary.Services.Contracts.Enumerations;
-using Fenlalio.CommonLibrary.DAL.Schema;
-using Fenlalio.CommonLibrary.DAL.Schema.Query;
 using Fenlalio.CommonLibrary.Entities;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.ClientModels;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Dto;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Enumerations;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering.Factory;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering.Rules;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering.Security;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering.UIWrappers;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.Tendering.Dto;
 
 #endregion
 
 using CompanyDto = AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsAfterPublishQueryParametersModel;
-using Company = AlneDex.Services.Community.Contracts.Objects.Company;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {

@@ -4,16 +4,12 @@ using AlneDex.BLTemplate.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.EntityListing.Sorting.JavascriptSorted;
-using Fenlalio.CommonLibrary.MvcLib.EntityListing.WhereConditions;
 using Fenlalio.CommonLibrary.MvcLib.Messaging;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JavaScripts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles.Embeedded;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
