@@ -3,7 +3,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     public static class TenderingScreenIds
     {
-        // The validation messages of the amortization plan (part 024's AmortizationPlanEdit includes them).
-        public const string AmortizationPlanValidationMessages = "Marketplace.Tendering.AmortizationPlanValidationMessages";
+        // The validation messages of the amortization plan (part 024's AmortizationPlanEdit includes them); no file shows the code's
+        // value, so it is given as its own name.
+        public const string AmortizationPlanValidationMessages = "AmortizationPlanValidationMessages";
     }
 }
