@@ -524,14 +524,20 @@ namespace AlneDex.Tests.BLTemplateMvc
             context.Setup(c => c.Request).Returns(request.Object);
             var controller = new BuyerCatalogItemsListViewController();
             controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
-            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.BuyerCatalogItemsListView.BuyerCatalogItemsListView.Index",
-                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            const string Rule = "BusinessLine.Tendering.BuyerCatalogItemsListView.BuyerCatalogItemsListView.Index";
+            CreditManagementHelper.SetCreditsRule(Rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                var result = controller.Index(7, "C1") as ViewResult;
 
-            var result = controller.Index(7, "C1") as ViewResult;
-
-            Assert.That(result, Is.Not.Null);
-            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
-            Assert.That(controller.Model.CurrentCatalogId.Value, Is.Null);
+                Assert.That(result, Is.Not.Null);
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+                Assert.That(controller.Model.CurrentCatalogId.Value, Is.Null);
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(Rule, 0);
+            }
         }
 
         // The clarifications message box of a buyer dossier's work area (opened from the clarifications widget's reply button): the

@@ -2103,11 +2103,17 @@ namespace AlneDex.Tests.BLTemplateMvc
         public void TheQualifiedAuthorityDetailsUnderACreditsRuleAreRefusedWithoutCredits()
         {
             var controller = InRequest(new QualifiedCntAuthDetailsListController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
-            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.QualifiedCntAuthDetailsList.QualifiedCntAuthDetailsList.Index",
-                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
-
-            Assert.That(controller.Index("C1", 7), Is.InstanceOf<EmptyResult>());
-            Assert.That(controller.Messages, Is.EqualTo(new[] { MVCControllerBase.InsufficientCreditsMessage }));
+            const string Rule = "BusinessLine.Tendering.QualifiedCntAuthDetailsList.QualifiedCntAuthDetailsList.Index";
+            CreditManagementHelper.SetCreditsRule(Rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                Assert.That(controller.Index("C1", 7), Is.InstanceOf<EmptyResult>());
+                Assert.That(controller.Messages, Is.EqualTo(new[] { MVCControllerBase.InsufficientCreditsMessage }));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(Rule, 0);
+            }
         }
 
         // The repliers list widget's redraw on a model it holds: with two replies it lists both bidders, its empty message hidden; with
