@@ -1284,7 +1284,6 @@ namespace AlneDex.Tests.BLTemplateMvc
             return controller;
         }
 
-        // The controller in a request with the given headers (and the response's output, when given).
         // The announcements dialog works on the procedure edit's model (its screen is out of the build): opened in the web application
         // without it, it closes; on it, SelectSingle picks the announcement chosen among the ones found and copies into the request its
         // id, its national official notice number and year (split from its journal number "number/year") and its publication date, and
@@ -1335,6 +1334,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The controller in a request with the given headers (and the response's output, when given).
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();
