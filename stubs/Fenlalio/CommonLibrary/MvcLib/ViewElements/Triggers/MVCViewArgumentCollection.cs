@@ -2,8 +2,6 @@
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 {
     using System.Collections.Generic;
-    using System.Linq;
-    using System.Web;
 
     public class MVCViewArgumentCollection : Fenlalio.CommonLibrary.Collections.CustomList<MVCViewArgument>
     {
@@ -21,17 +19,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         {
         }
 
-        // The arguments as a URL's query ("?name=value&..."; without arguments, nothing), their values as the triggers send them
+        // The arguments as a URL's query ("?name=value&..."; without arguments, nothing), as MVCHelper.CreateUrlArguments writes them
         // (part 024's supplier's opportunity dossier workspace appends them to a screen's link).
         public string CreateUrlArguments()
         {
-            if (Count == 0)
-                return string.Empty;
-            return "?" + string.Join("&", this.Select(a =>
-            {
-                string text = MVCViewElementCallActionTrigger.ValueOf(a.Value);
-                return HttpUtility.UrlEncode(a.Name) + "=" + (a.AvoidEncode ? text : HttpUtility.UrlEncode(text));
-            }));
+            return Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper.CreateUrlArguments(this);
         }
 
         // The arguments written as an array (the opportunities widget configuration's triggers).
