@@ -13,9 +13,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             Value = value;
         }
 
-        // The same, given as a nullable number (part 004's opportunity detail's bounds): no number is zero.
+        // The same, given as a nullable number (part 004's opportunity detail's bounds, each a number given).
         public LongValueWrapper(long? value)
-            : this(value ?? 0L)
+            : this(value.Value)
         {
         }
 
