@@ -49,11 +49,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 
         // The cost of an action and the signed-in company's credits (part 024's supplier's opportunity dossier workspace shows both
         // before a reply is submitted); it grants and charges nothing.
-        public static CreditDetails GetCreditDetailsByAction(MVCControllerBase controller, string actionCode)
+        public static CreditInfo GetCreditDetailsByAction(MVCControllerBase controller, string actionCode)
         {
             int cost;
             costs.TryGetValue(actionCode, out cost);
-            return new CreditDetails
+            return new CreditInfo
             {
                 Balance = CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode),
                 Credit = cost,

@@ -2,7 +2,7 @@
 // (CreditManagementHelper.GetCreditDetailsByAction).
 namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 {
-    public class CreditDetails
+    public class CreditInfo
     {
         // The company's credits.
         public int Balance { get; set; }
