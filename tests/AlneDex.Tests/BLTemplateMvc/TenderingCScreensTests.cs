@@ -1230,6 +1230,45 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ChangeRequestSettingsConfirmError.Value));
         }
 
+        // The schedule change of an amendment (ChangeRequestScheduleForAmendmentSupport) works on the procedure edit's stored model:
+        // opened in the web application without it, Update (a POST) closes the dialog.
+        [Test]
+        public void TheAmendmentScheduleChangeClosesWithoutTheProcedureEditModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Post("Tendering/ChangeRequestScheduleForAmendmentSupport/Update", "", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // On a procedure edit's model with an amendment whose due date for receiving replies is required (its rule
+        // requiredDueDateForReceivingReplies): Confirm with it empty is refused, with the required field's message on the date; with it
+        // given, Confirm asks the business-line Tendering service to change the amendment's schedule: the service host's plain stand-in
+        // changing nothing, the dialog stays open with the screen's own error message.
+        [Test]
+        public void TheAmendmentScheduleChangeNeedsItsRequiredDueDateForReplies()
+        {
+            var controller = InRequest(new ChangeRequestScheduleForAmendmentSupportController(), new NameValueCollection());
+            var model = new ProcedureEditModel(ProcedureEditInitActionEnum.Update, ProcedureEditPerspectiveEnum.AmendmentRequest);
+            model.CurrentDossier.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.BuyerDossierModel();
+            model.CurrentRequest.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.ProcedureRequestModel();
+            model.CurrentAmendment.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel();
+            model.CurrentAmendment.Value.UniqueIdentifier.Value = "AM1";
+            model.CurrentAmendment.Value.IsScheduleAmendment.Value = true;
+            model.CurrentAmendment.Value.DueDateForReceivingReplies.IsRequiredAttribute = new Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<bool> { Value = true };
+            controller.Model = model;
+
+            controller.Confirm(new FormCollection());
+            Assert.That(controller.Model.IsValid, Is.False);
+            Assert.That(model.CurrentAmendment.Value.DueDateForReceivingReplies.ValidationMessages.Select(m => m.Message), Has.Member(string.Format(NodeValidation.RequiredFieldMessage, "DueDateForReceivingReplies")));
+
+            controller.Model.IsValid = true;
+            model.CurrentAmendment.Value.DueDateForReceivingReplies.Value = new System.DateTime(2027, 3, 1, 12, 0, 0, System.DateTimeKind.Utc);
+            controller.Confirm(new FormCollection());
+            Assert.That(controller.Model.IsValid, Is.True);
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ChangeRequestScheduleConfirmError.Value));
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
         {
             return InRequest(controller, headers, null);

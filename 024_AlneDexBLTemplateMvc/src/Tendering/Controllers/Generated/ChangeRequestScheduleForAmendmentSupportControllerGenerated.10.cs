@@ -13,7 +13,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Base for the amendment schedule-change screen; the controller base supplies Model, and this
     /// class only gives its holders empty starting values.
     /// </summary>
-    public abstract class ChangeRequestScheduleForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<Models.ProcedureEditModel>
+    public abstract partial class ChangeRequestScheduleForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<Models.ProcedureEditModel>
     {
     
         /// <summary>

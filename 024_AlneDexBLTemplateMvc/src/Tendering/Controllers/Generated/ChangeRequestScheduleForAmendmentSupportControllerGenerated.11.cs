@@ -11,16 +11,16 @@ using Fenlalio.CommonLibrary.Services.Contracts.Requests;
 using Fenlalio.CommonLibrary.Services.Contracts.Responses;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.EntitiesBase.DataModel;
 using AlneDex.DataSheetManager;
 using Fenlalio.ReferenceData.Services.Contracts;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
     /// Controller for action group ChangeRequestScheduleForAmendmentSupport. Base class for ChangeRequestScheduleForAmendmentSupportController where user actions are implemented
     /// </summary>
-    public abstract class ChangeRequestScheduleForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel> 
+    public abstract partial class ChangeRequestScheduleForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel> 
     {
 
 

@@ -28,7 +28,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Controller = this, 
                     Id = "selListTimeZones", 
                     Name = "selListTimeZones", 
-                    ValueNode = () => ((RequestAmendmentModelGenerated)this.Model.CurrentAmendment.Value).TimeZoneCode, 
+                    ValueNode = () => ((AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel)this.Model.CurrentAmendment.Value).TimeZoneCode, 
                     ParentElement = this._tdUniqueTimeCell2, 
                     HelpText = emptyHelpText, 
                     Title = emptyHelpText, 
@@ -38,17 +38,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 Fenlalio.ReferenceData.Mvc.Core.Models.TimeZoneRefDataModel>(((BLTemplate.Mvc.Tendering.Models.Generated.ProcedureEditModelGenerated)this.Model).GetTimeZones(), 
 new MVCViewOptionValueNodeCreator<Fenlalio.ReferenceData.Mvc.Core.Models.TimeZoneRefDataModelValueNode, Fenlalio.ReferenceData.Mvc.Core.Models.TimeZoneRefDataModel>(item => new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewOption(null)
                     {
-                        Text = ((Fenlalio.ReferenceData.Mvc.Core.Models.Generated.TimeZoneRefDataModelGenerated)item.Value).Description,
-                        Value = ((Fenlalio.ReferenceData.Mvc.Core.Models.Generated.TimeZoneRefDataModelGenerated)item.Value).Code ,
-                        Selected = this.Model.CurrentAmendment.Value.TimeZoneCode.HasValue && this.Model.CurrentAmendment.Value.TimeZoneCode.Value.Equals(((Fenlalio.ReferenceData.Mvc.Core.Models.Generated.TimeZoneRefDataModelGenerated)item.Value).Code.Value) ,                    }))
+                        Text = ((Fenlalio.ReferenceData.Mvc.Core.Models.TimeZoneRefDataModel)item.Value).Description,
+                        Value = ((Fenlalio.ReferenceData.Mvc.Core.Models.TimeZoneRefDataModel)item.Value).Code ,
+                        Selected = this.Model.CurrentAmendment.Value.TimeZoneCode.HasValue && this.Model.CurrentAmendment.Value.TimeZoneCode.Value.Equals(((Fenlalio.ReferenceData.Mvc.Core.Models.TimeZoneRefDataModel)item.Value).Code.Value) ,                    }))
                 };
                 // This links the model's TimeZoneCode node back to this element under the name
                 // "selListTimeZones". The label text is carried on that same identifier.
                 MVCViewElementNodeIdentifier selListTimeZonesNodeIdentifier = null;
                 selListTimeZonesNodeIdentifier =
-                    new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated)this.Model.CurrentAmendment.Value).TimeZoneCode);
+                    new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel)this.Model.CurrentAmendment.Value).TimeZoneCode);
                 selListTimeZonesNodeIdentifier.Name = "selListTimeZones";
-                ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated)this.Model.CurrentAmendment.Value).TimeZoneCode.NodeId = selListTimeZonesNodeIdentifier;
+                ((AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel)this.Model.CurrentAmendment.Value).TimeZoneCode.NodeId = selListTimeZonesNodeIdentifier;
                 selListTimeZonesNodeIdentifier.Label = new StringValueWrapper("Timezone");
                 // The label shares the identifier's "Timezone" wrapper, so the label and the node
                 // identifier show the same text.
@@ -90,7 +90,7 @@ new MVCViewOptionValueNodeCreator<Fenlalio.ReferenceData.Mvc.Core.Models.TimeZon
                 // Lazy creation happens only once, so the image and its "title" tooltip are set up
                 // a single time per controller instance.
                 this._trtimezoneRowTdCell3ImgAmendmentMessage = new MVCViewImage(){Controller = this, Id = "trtimezoneRow_tdCell3_imgAmendmentMessage", Width = new System.Web.UI.WebControls.Unit("20px"), Height = new System.Web.UI.WebControls.Unit("20px"), 
-IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => ((RequestAmendmentModelGenerated)this.Model.CurrentAmendment.Value).TimeZoneCode.Value != ((RequestAmendmentModelGenerated)this.Model.CurrentAmendment.Value).TimeZoneCode.Value), ParentElement = this._trtimezoneRowTdCell3, Source=new StringValueWrapper(GenerateContentUrl("Images\\SubmissionIcons\\036.png")), };
+IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => ((AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel)this.Model.CurrentAmendment.Value).TimeZoneCode.Value != ((AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel)this.Model.CurrentAmendment.Value).TimeZoneCode.Value), ParentElement = this._trtimezoneRowTdCell3, Source=new StringValueWrapper(GenerateContentUrl("Images\\SubmissionIcons\\036.png")), };
                 _trtimezoneRowTdCell3ImgAmendmentMessage.AddAttributes[new StringValueWrapper("title")] = new StringValueWrapper("New timezone will only be active after amendment being sent to market");
                 this.AddViewElementInstance("timezoneRowCell3AmendmentMessage", this._trtimezoneRowTdCell3ImgAmendmentMessage);
             }
@@ -102,7 +102,7 @@ IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<b
             // built here.
             if (_fdsSchedulingTblSchedulingTableRptRequestSchedule == null)
             {
-                this._fdsSchedulingTblSchedulingTableRptRequestSchedule = new MVCViewRepeater(){Controller = this, Id = "fdsScheduling_tblSchedulingTable_rptRequestSchedule", ValueNode = () => ((RequestAmendmentModelGenerated)this.Model.CurrentAmendment.Value).Schedule, ParentElement = this._fdsSchedulingTblSchedulingTable, };
+                this._fdsSchedulingTblSchedulingTableRptRequestSchedule = new MVCViewRepeater(){Controller = this, Id = "fdsScheduling_tblSchedulingTable_rptRequestSchedule", ValueNode = () => ((AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel)this.Model.CurrentAmendment.Value).Schedule, ParentElement = this._fdsSchedulingTblSchedulingTable, };
                 // Runs once per schedule item with its zero-based index. Index 2 gives the row id
                 // "trScheduleItemRow_2" and the first cell id "trScheduleItemRow_2_tdCell1", so
                 // ids stay unique across rows.
@@ -117,17 +117,17 @@ IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<b
                 // Items come from the amendment's Schedule collection, and each item is turned
                 // into a row by the creator above.
                 this._fdsSchedulingTblSchedulingTableRptRequestSchedule.ElementCreator = new MVCViewRepeaterValueNodeElementsCreator<AlneDex.Mvc.Marketplace.Tendering.Models.RequestDateModelValueNode, 
-AlneDex.Mvc.Marketplace.Tendering.Models.RequestDateModel>(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated)Model.CurrentAmendment.Value).Schedule, rptRequestScheduleElementCreator);
+AlneDex.Mvc.Marketplace.Tendering.Models.RequestDateModel>(((AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel)Model.CurrentAmendment.Value).Schedule, rptRequestScheduleElementCreator);
                 // A NodeId is attached only when an amendment exists and its schedule is non-null
                 // and enabled. Otherwise the schedule gets no identifier here.
-                if (Model.CurrentAmendment.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated)Model.CurrentAmendment.Value).Schedule != null &&
-((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated)Model.CurrentAmendment.Value).Schedule.IsEnabled)
+                if (Model.CurrentAmendment.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel)Model.CurrentAmendment.Value).Schedule != null &&
+((AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel)Model.CurrentAmendment.Value).Schedule.IsEnabled)
                 {
                     MVCViewElementNodeIdentifier rptRequestScheduleNodeIdentifier = null;
                     rptRequestScheduleNodeIdentifier =
-                        new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated)this.Model.CurrentAmendment.Value).Schedule);
+                        new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel)this.Model.CurrentAmendment.Value).Schedule);
                     rptRequestScheduleNodeIdentifier.Name = "fdsScheduling_tblSchedulingTable_rptRequestSchedule";
-                    ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentModelGenerated)this.Model.CurrentAmendment.Value).Schedule.NodeId = rptRequestScheduleNodeIdentifier;
+                    ((AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel)this.Model.CurrentAmendment.Value).Schedule.NodeId = rptRequestScheduleNodeIdentifier;
                 }
                 this.AddViewElementInstance("SchedulingSchedulingTableRequestSchedule", this._fdsSchedulingTblSchedulingTableRptRequestSchedule);
             }
@@ -138,7 +138,7 @@ AlneDex.Mvc.Marketplace.Tendering.Models.RequestDateModel>(((AlneDex.Mvc.Marketp
             // The row shows only when the item's Visible value equals true. A null or false value
             // hides the row, but the row is still built and added.
             MVCViewTableRow trScheduleItemRow = new MVCViewTableRow(){Controller = this, Id = string.Format("trScheduleItemRow_{0}", rowIdxRequestSchedule), IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => 
-object.Equals(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestDateModelGenerated)item.Value).Visible.Value, true)), ParentElement = parent, };
+object.Equals(((AlneDex.Mvc.Marketplace.Tendering.Models.RequestDateModel)item.Value).Visible.Value, true)), ParentElement = parent, };
 // Cells are added in column order: 1 holds the label, then 2 and 3.
 trScheduleItemRow.Cells = new MVCViewTableCellCollection();
             MVCViewTableCell trScheduleItemRowCell1 = this.InitializeScheduleItemRowCell1Element(trScheduleItemRow, item, rowIdxRequestSchedule);

@@ -7,10 +7,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.ProcurementProcedureProfile.Services.Contracts;
-    using AlneDex.ProcurementProcedureProfile.Services.Contracts.MetaModel;
     
     using AlneDex.BLTemplate.Services.Contracts;
-    using AlneDex.BLTemplate.Services.Contracts.MetaModel;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Marketplace.Contracts;
     
@@ -19,18 +17,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
-    using ArchiveComponent = AlneDex.Archive.Client.ArchiveComponent;
     using DateTime = System.DateTime;
     using IEnumerable = System.Collections.IEnumerable;
-    using AlneDex.BLTemplate.Mvc.Tendering.Extensions;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Local = AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.Architecture.Mvc;
     using AlneDex.Mvc.Marketplace;
     using AlneDex.Mvc.Marketplace.Tendering.Controllers;
     using AlneDex.Mvc.Community;
-    using AlneDex.ExternalService.Mvc;
     using AlneDex.ReferenceData.Mvc.Client;
 
     using VAL = Fenlalio.CommonLibrary.Services.Contracts.Common;
@@ -39,7 +33,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using ddm = AlneDex.DataSheetManager;
     using mdm = AlneDex.Mvc.Marketplace.Tendering.Models;
     using Base = AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using ubfc = AlneDex.Mvc.Marketplace.Tendering.Models.UserBusinessFunctionCategory;
 
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Common;
@@ -53,16 +46,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Utility;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Requests;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Responses;
     using System;
     using CommunityMvcModels = AlneDex.Mvc.Community.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Controllers.SdkExtensions;
 
     using System.Web;
 
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using AlneDex.BLTemplate.Mvc.Tendering.Mappers;
     
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts;
@@ -74,8 +63,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.ReferenceData.Mvc.Client;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Mvc.Marketplace.Community;
-    using AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureDocuments.Support.Generated.Resources;
-    using AlneDex.BLTemplate.Mvc.Tendering.Controllers.ProcedureDocuments.Support.Generated;
 
 
 	/// <summary>

@@ -3,43 +3,26 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ConfigurationUtilities;
-using Fenlalio.CommonLibrary.Common.ErrorManagement;
-using Fenlalio.CommonLibrary.Common.ErrorManagement.Exceptions;
-using Fenlalio.CommonLibrary.Common.Optimization;
-using Fenlalio.CommonLibrary.Common.PlugIn;
-using Fenlalio.CommonLibrary.Common.ReportingStudio;
-using Fenlalio.CommonLibrary.Common.TextResources;
 using Fenlalio.CommonLibrary.Common.Tracing;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaFormat;
-using Fenlalio.CommonLibrary.MetaFormat.Morphology;
-using Fenlalio.CommonLibrary.MetaFormat.Representation.Render;
-using Fenlalio.CommonLibrary.Metamodels.ComponentModelAdapters;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ExtMethods;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Transformation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Model;
 using Fenlalio.CommonLibrary.MvcLib.Widgets;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.SecurityLib;
-using Fenlalio.CommonLibrary.WorkflowLib.Constants;
-using Fenlalio.CommonLibrary.WorkflowLib.Engine;
-using Fenlalio.CommonLibrary.WorkflowLib.Model;
 using Fenlalio.ReferenceData.Model;
-using Fenlalio.ReferenceData.Mvc.Constants;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.ReferenceData.Mvc.Helpers;
 using Fenlalio.ReferenceData.Mvc.Resources;
@@ -47,32 +30,20 @@ using Fenlalio.ReferenceData.Mvc.ViewElements;
 using AlneDex.BLTemplate.Mvc.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness.Model;
-using AlneDex.CommonBusiness.MVC.Master;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.ViewElements;
 using AlneDex.Mvc.Models;
-using AlneDex.ProcurementProcedureDocuments.Engine.Mvc;
-using AlneDex.ProcurementProcedureDocuments.Engine.Mvc.Constants;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Model;
 using AlneDex.ProcurementProcedureProfile.Engine.Client;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Masters;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Proxies;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Masters;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.ComponentModel;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Entities.Generated;
-using Fenlalio.CommonLibrary.DataContext;
 using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using Fenlalio.CommonLibrary.FilterLogic.Operators;
-using Fenlalio.CommonLibrary.FilterLogic;
 using AlneDex.ProcurementProcedureProfile.Engine.Model;
-using AlneDex.CommonBusiness.Model.Abstract;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Entities;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -171,22 +142,22 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         // The ValueNode lambda reads the amendment's minimum allowed value each
                         // time it is invoked. The Value assignment below casts and reads it only
                         // once, while the hidden field is being built.
-                        return ((RequestAmendmentModelGenerated)Model.CurrentAmendment.Value).BidMaintenanceTermMinAllowedValue;
+                        return ((RequestAmendmentModel)Model.CurrentAmendment.Value).BidMaintenanceTermMinAllowedValue;
                     },
                     ParentElement = _trBidMaintenanceTermRowTdCell1,
-                    Value = ((RequestAmendmentModelGenerated)Model.CurrentAmendment.Value).BidMaintenanceTermMinAllowedValue,
+                    Value = ((RequestAmendmentModel)Model.CurrentAmendment.Value).BidMaintenanceTermMinAllowedValue,
                 };
                 // The node identifier is attached only when an amendment is present, its
                 // minimum-value node is non-null and that node is enabled. In every other case the
                 // node keeps whatever NodeId it already had.
-                if (Model.CurrentAmendment.HasValue && ((RequestAmendmentModelGenerated)Model.CurrentAmendment.Value).BidMaintenanceTermMinAllowedValue != null
-                    && ((RequestAmendmentModelGenerated)Model.CurrentAmendment.Value).BidMaintenanceTermMinAllowedValue.IsEnabled) // if the node is initialized
+                if (Model.CurrentAmendment.HasValue && ((RequestAmendmentModel)Model.CurrentAmendment.Value).BidMaintenanceTermMinAllowedValue != null
+                    && ((RequestAmendmentModel)Model.CurrentAmendment.Value).BidMaintenanceTermMinAllowedValue.IsEnabled) // if the node is initialized
                 {
-                    var newNodeId = new MVCViewElementNodeIdentifier(((RequestAmendmentModelGenerated)Model.CurrentAmendment.Value).BidMaintenanceTermMinAllowedValue);
+                    var newNodeId = new MVCViewElementNodeIdentifier(((RequestAmendmentModel)Model.CurrentAmendment.Value).BidMaintenanceTermMinAllowedValue);
                     // This name is the same string as the hidden field's Id and Name. That ties
                     // the model node to the rendered input.
                     newNodeId.Name = "trBidMaintenanceTermRow_tdCell1_hdnHdnBidMaintenanceTermMinValue";
-                    ((RequestAmendmentModelGenerated)Model.CurrentAmendment.Value).BidMaintenanceTermMinAllowedValue.NodeId = newNodeId;
+                    ((RequestAmendmentModel)Model.CurrentAmendment.Value).BidMaintenanceTermMinAllowedValue.NodeId = newNodeId;
                 }
                 AddViewElementInstance("BidMaintenanceTermRowCell1HdnBidMaintenanceTermMinValue", _trBidMaintenanceTermRowTdCell1HdnHdnBidMaintenanceTermMinValue);
             }

@@ -5,7 +5,6 @@ using Fenlalio.CommonBusiness;
 using AlneDex.CommonBusiness;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.ReferenceData.MVC.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.CommonBusiness.MetaModel;

@@ -2,14 +2,10 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureDocument.Operations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Operations;
-using Fenlalio.CommonLibrary.PerformanceMonitors;
 using Fenlalio.CommonLibrary.Filtering;
 using Fenlalio.CommonLibrary.MvcLib.Sorting;
-using Fenlalio.CommonLibrary.CommunicationObjects;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
@@ -17,9 +13,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.ProcurementProcedureProfile.Renderers.Tendering;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -39,7 +32,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					Controller = this,
 					Id = @"rdbgAmendmentMipymeTableRowRadioButton",
 					Name = @"rdbgAmendmentMipymeTableRowRadioButton",
-					ValueNode = () => ((RequestAmendmentModelGenerated)Model.CurrentAmendment.Value).LimitRepliesToSmallCompanies,
+					ValueNode = () => ((AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel)Model.CurrentAmendment.Value).LimitRepliesToSmallCompanies,
 					ParentElement = _trAmendmentMipymeTableRowTdCell2,
 					HelpText = helpText,
 					Title = helpText,
@@ -76,7 +69,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// The creator turns the boolean node into two items, "Yes" and "No", each with its
 				// own sentence code for translation; it reads the node directly, so a missing
 				// current amendment fails here rather than later.
-				_rdbgAmendmentMipymeTableRowRadioButton.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgAmendmentMipymeTableRowRadioButton, ((RequestAmendmentModelGenerated)Model.CurrentAmendment.Value).LimitRepliesToSmallCompanies, 
+				_rdbgAmendmentMipymeTableRowRadioButton.ItemCreator = new MVCViewRadioButtonBooleanCreator(_rdbgAmendmentMipymeTableRowRadioButton, ((AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel)Model.CurrentAmendment.Value).LimitRepliesToSmallCompanies, 
 				new StringValueWrapper("Yes"),
 				new StringValueWrapper("No"),
 				@"BusinessLine.Tendering.ChangeRequestScheduleForAmendment.rdbgAmendmentMipymeTableRowRadioButtonTrueText", 
@@ -84,13 +77,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// The node identifier is attached only when an amendment is present and its
 				// LimitRepliesToSmallCompanies node exists and is enabled; otherwise the node
 				// keeps whatever identifier it had and no label or sentence code is set on it.
-				if (Model.CurrentAmendment.HasValue && ((RequestAmendmentModelGenerated)Model.CurrentAmendment.Value).LimitRepliesToSmallCompanies != null && ((RequestAmendmentModelGenerated)Model.CurrentAmendment.Value).LimitRepliesToSmallCompanies.IsEnabled)
+				if (Model.CurrentAmendment.HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel)Model.CurrentAmendment.Value).LimitRepliesToSmallCompanies != null && ((AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel)Model.CurrentAmendment.Value).LimitRepliesToSmallCompanies.IsEnabled)
 				{
-					var nodeIdentifier = new MVCViewElementNodeIdentifier(((RequestAmendmentModelGenerated)Model.CurrentAmendment.Value).LimitRepliesToSmallCompanies);
+					var nodeIdentifier = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel)Model.CurrentAmendment.Value).LimitRepliesToSmallCompanies);
 					nodeIdentifier.Name = @"rdbgAmendmentMipymeTableRowRadioButton";
 					nodeIdentifier.Label = new StringValueWrapper("Procedure limited to SME\'S?"); 
 					nodeIdentifier.SentenceCode = new StringValueWrapper(@"BusinessLine.Tendering.ChangeRequestScheduleForAmendment.lblAmendmentMipymeTableRowLabel");
-					((RequestAmendmentModelGenerated)Model.CurrentAmendment.Value).LimitRepliesToSmallCompanies.NodeId = nodeIdentifier;
+					((AlneDex.Mvc.Marketplace.Tendering.Models.RequestAmendmentModel)Model.CurrentAmendment.Value).LimitRepliesToSmallCompanies.NodeId = nodeIdentifier;
 				}
 				GetServiceActionConfiguration(new[] { @"ChangeRequestScheduleForAmendmentSupport.OnLimitRepliesToSmallCompaniesChanged" }, _rdbgAmendmentMipymeTableRowRadioButton);
 				AddViewElementInstance("AmendmentMipymeTableRowRadioButton", _rdbgAmendmentMipymeTableRowRadioButton);

@@ -44,6 +44,60 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(SPGRIntegration = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.SPGRIntegrationModelValueNode());
             AddChildNode(BPINItems = new AlneDex.Mvc.Marketplace.ExternalIntegration.Models.BPINItemModelValueNodeCollectionValueNode());
             AddChildNode(FinancialSettings = new FinancialSettingsModelValueNode());
+            AddChildNode(ProcedureRequestUniqueIdentifier = new StringValueNode());
+            AddChildNode(ProfileDocUniqueName = new StringValueNode());
+            AddChildNode(IsScheduleAmendment = new BooleanValueNode());
+            AddChildNode(BidMaintenanceTerm = new Int32ValueNode());
+            AddChildNode(BidMaintenanceTermType = new DurationTypeLovValueNode());
+            AddChildNode(BidMaintenanceTermMinAllowedValue = new Int32ValueNode());
+            AddChildNode(StartDateTime = new DateTimeValueNode());
+            AddChildNode(OpeningRepliesDate = new DateTimeValueNode());
+            AddChildNode(DueDateForReceivingReplies = new DateTimeValueNode());
+            AddChildNode(DueDateForReceivingClarifications = new DateTimeValueNode());
+            AddChildNode(DueDateForReceivingObjections = new DateTimeValueNode());
+            AddChildNode(NationalOfficialPublishingDate = new DateTimeValueNode());
+            AddChildNode(InternationalOfficialPublishingDate = new DateTimeValueNode());
+            AddChildNode(DeliveryExecutionStartDate = new DateTimeValueNode());
+            AddChildNode(DeliveryExecutionEndDate = new DateTimeValueNode());
+            AddChildNode(DueDateForBidMaintenanceTerm = new DateTimeValueNode());
+            AddChildNode(ContractSignatureDate = new DateTimeValueNode());
+            AddChildNode(OfficialStartDateForSelectionProcess = new DateTimeValueNode());
+            AddChildNode(EvaluationReportPublishingDate = new DateTimeValueNode());
+            AddChildNode(RepliesListPublishingDate = new DateTimeValueNode());
+            AddChildNode(PublicAnnouncementPublishingDate = new DateTimeValueNode());
+            AddChildNode(DeadlineToSubmitClarificationsAboutReplies = new DateTimeValueNode());
+            AddChildNode(DeadlineForContractSubscription = new DateTimeValueNode());
+            AddChildNode(AwardDecisionMeetingDate = new DateTimeValueNode());
+            AddChildNode(ContractWarrantyDeliveryDate = new DateTimeValueNode());
+            AddChildNode(AwardExpeditionDate = new DateTimeValueNode());
+            AddChildNode(AwardDecisioPublishingDate = new DateTimeValueNode());
+            AddChildNode(ShortlistApprovalDate = new DateTimeValueNode());
+            AddChildNode(LotteryPublication = new DateTimeValueNode());
+            AddChildNode(LotteryDate = new DateTimeValueNode());
+            AddChildNode(DraftDocumentsPublishingDate = new DateTimeValueNode());
+            AddChildNode(DeadlineToSubmitObjectionsToEvaluationReport = new DateTimeValueNode());
+            AddChildNode(DeadlineToEvaluateInterestedSuppliers = new DateTimeValueNode());
+            AddChildNode(Deadline2ReplyClarificationsAboutFinalSpecs = new DateTimeValueNode());
+            AddChildNode(ContractWarrantyApprovalDateAndContractExecutionStartDate = new DateTimeValueNode());
+            AddChildNode(TargetDateForReplyRegistration = new DateTimeValueNode());
+            AddChildNode(StartDateExecutionOfContract = new DateTimeValueNode());
+            AddChildNode(ShortlistReportPublishingDate = new DateTimeValueNode());
+            AddChildNode(RiskAssessmentMeetingDate = new DateTimeValueNode());
+            AddChildNode(QualifyingRequirmentsReportPublishingDate = new DateTimeValueNode());
+            AddChildNode(PublicAnnouncementForPreQualificationPublishingDate = new DateTimeValueNode());
+            AddChildNode(OfferAcceptancePublishingDate = new DateTimeValueNode());
+            AddChildNode(InvitationPublishingDate = new DateTimeValueNode());
+            AddChildNode(FinalSpecificationsPublishingDateEstimate = new DateTimeValueNode());
+            AddChildNode(ExecutionOfContractTerm = new DateTimeValueNode());
+            AddChildNode(EligibilityDate = new DateTimeValueNode());
+            AddChildNode(DeadlineToSubmitShortlistReportObjections = new DateTimeValueNode());
+            AddChildNode(DeadlineToSubmitObjectionsToTheAccreditationReport = new DateTimeValueNode());
+            AddChildNode(DeadlineToSubmitDocuments = new DateTimeValueNode());
+            AddChildNode(DeadlineToShowInterest = new DateTimeValueNode());
+            AddChildNode(DeadlineToRequireSMELimitation = new DateTimeValueNode());
+            AddChildNode(DeadlineToReplyClarificationsAboutDraftSpecifications = new DateTimeValueNode());
+            AddChildNode(DeadlineToMakeAmendments = new DateTimeValueNode());
+            AddChildNode(Deadline2SubmitClarificationsAboutFinalSpecs = new DateTimeValueNode());
         }
 
         public Int64ValueNode Id { get; set; }
@@ -120,5 +174,116 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public AlneDex.Mvc.Marketplace.ExternalIntegration.Models.BPINItemModelValueNodeCollectionValueNode BPINItems { get; set; }
 
         public FinancialSettingsModelValueNode FinancialSettings { get; set; }
+
+        // The schedule as part 024's schedule change dialog of an amendment (ChangeRequestScheduleForAmendmentSupport) edits it: the
+        // procedure request amended and its profile's document, whether the amendment is of the schedule, the bid maintenance term (its
+        // length, unit and least length allowed), and the request's dates and terms, each checked by the dialog's date rules.
+        public StringValueNode ProcedureRequestUniqueIdentifier { get; set; }
+
+        public StringValueNode ProfileDocUniqueName { get; set; }
+
+        public BooleanValueNode IsScheduleAmendment { get; set; }
+
+        public Int32ValueNode BidMaintenanceTerm { get; set; }
+
+        public DurationTypeLovValueNode BidMaintenanceTermType { get; set; }
+
+        public Int32ValueNode BidMaintenanceTermMinAllowedValue { get; set; }
+
+        public DateTimeValueNode StartDateTime { get; set; }
+
+        public DateTimeValueNode OpeningRepliesDate { get; set; }
+
+        public DateTimeValueNode DueDateForReceivingReplies { get; set; }
+
+        public DateTimeValueNode DueDateForReceivingClarifications { get; set; }
+
+        public DateTimeValueNode DueDateForReceivingObjections { get; set; }
+
+        public DateTimeValueNode NationalOfficialPublishingDate { get; set; }
+
+        public DateTimeValueNode InternationalOfficialPublishingDate { get; set; }
+
+        public DateTimeValueNode DeliveryExecutionStartDate { get; set; }
+
+        public DateTimeValueNode DeliveryExecutionEndDate { get; set; }
+
+        public DateTimeValueNode DueDateForBidMaintenanceTerm { get; set; }
+
+        public DateTimeValueNode ContractSignatureDate { get; set; }
+
+        public DateTimeValueNode OfficialStartDateForSelectionProcess { get; set; }
+
+        public DateTimeValueNode EvaluationReportPublishingDate { get; set; }
+
+        public DateTimeValueNode RepliesListPublishingDate { get; set; }
+
+        public DateTimeValueNode PublicAnnouncementPublishingDate { get; set; }
+
+        public DateTimeValueNode DeadlineToSubmitClarificationsAboutReplies { get; set; }
+
+        public DateTimeValueNode DeadlineForContractSubscription { get; set; }
+
+        public DateTimeValueNode AwardDecisionMeetingDate { get; set; }
+
+        public DateTimeValueNode ContractWarrantyDeliveryDate { get; set; }
+
+        public DateTimeValueNode AwardExpeditionDate { get; set; }
+
+        public DateTimeValueNode AwardDecisioPublishingDate { get; set; }
+
+        public DateTimeValueNode ShortlistApprovalDate { get; set; }
+
+        public DateTimeValueNode LotteryPublication { get; set; }
+
+        public DateTimeValueNode LotteryDate { get; set; }
+
+        public DateTimeValueNode DraftDocumentsPublishingDate { get; set; }
+
+        public DateTimeValueNode DeadlineToSubmitObjectionsToEvaluationReport { get; set; }
+
+        public DateTimeValueNode DeadlineToEvaluateInterestedSuppliers { get; set; }
+
+        public DateTimeValueNode Deadline2ReplyClarificationsAboutFinalSpecs { get; set; }
+
+        public DateTimeValueNode ContractWarrantyApprovalDateAndContractExecutionStartDate { get; set; }
+
+        public DateTimeValueNode TargetDateForReplyRegistration { get; set; }
+
+        public DateTimeValueNode StartDateExecutionOfContract { get; set; }
+
+        public DateTimeValueNode ShortlistReportPublishingDate { get; set; }
+
+        public DateTimeValueNode RiskAssessmentMeetingDate { get; set; }
+
+        public DateTimeValueNode QualifyingRequirmentsReportPublishingDate { get; set; }
+
+        public DateTimeValueNode PublicAnnouncementForPreQualificationPublishingDate { get; set; }
+
+        public DateTimeValueNode OfferAcceptancePublishingDate { get; set; }
+
+        public DateTimeValueNode InvitationPublishingDate { get; set; }
+
+        public DateTimeValueNode FinalSpecificationsPublishingDateEstimate { get; set; }
+
+        public DateTimeValueNode ExecutionOfContractTerm { get; set; }
+
+        public DateTimeValueNode EligibilityDate { get; set; }
+
+        public DateTimeValueNode DeadlineToSubmitShortlistReportObjections { get; set; }
+
+        public DateTimeValueNode DeadlineToSubmitObjectionsToTheAccreditationReport { get; set; }
+
+        public DateTimeValueNode DeadlineToSubmitDocuments { get; set; }
+
+        public DateTimeValueNode DeadlineToShowInterest { get; set; }
+
+        public DateTimeValueNode DeadlineToRequireSMELimitation { get; set; }
+
+        public DateTimeValueNode DeadlineToReplyClarificationsAboutDraftSpecifications { get; set; }
+
+        public DateTimeValueNode DeadlineToMakeAmendments { get; set; }
+
+        public DateTimeValueNode Deadline2SubmitClarificationsAboutFinalSpecs { get; set; }
     }
 }

@@ -24,6 +24,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(Editable = new BooleanValueNode());
             AddChildNode(Required = new BooleanValueNode());
             AddChildNode(Rules = new DateRuleModelValueNodeCollectionValueNode());
+            AddChildNode(Visible = new BooleanValueNode());
+            AddChildNode(ValidateGenericRules = new BooleanValueNode());
         }
 
         // The kind of date (publication, proposals deadline ...), as the date rules target it.
@@ -46,5 +48,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public BooleanValueNode Required { get; set; }
 
         public DateRuleModelValueNodeCollectionValueNode Rules { get; set; }
+
+        // Whether the date is shown (the schedule change dialog of an amendment shows only those), and whether the generic rules of
+        // its date type hold for it (when not, that dialog takes them off the amendment's date of that type).
+        public BooleanValueNode Visible { get; set; }
+
+        public BooleanValueNode ValidateGenericRules { get; set; }
     }
 }

@@ -176,6 +176,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [OperationContract()]
         CheckExistenceOfDraftAmendmentsByRequestUniqueIdentifierResponseMessage CheckExistenceOfDraftAmendmentsByRequestUniqueIdentifier(CheckExistenceOfDraftAmendmentsByRequestUniqueIdentifierRequestMessage request);
 
+        // A request amendment's stored schedule (part 024's schedule change dialog of an amendment).
+        [OperationContract()]
+        RequestAmendmentGetRequestScheduleResponseMessage RequestAmendmentGetRequestSchedule(RequestAmendmentGetRequestScheduleRequestMessage request);
+
         // A buyer catalogue's supplier by its id, with the ids of the catalogue's lots it supplies (part 024's qualified supplier's details).
         [OperationContract()]
         CatalogSupplierDataGetByIdResponseMessage CatalogSupplierDataGetById(CatalogSupplierDataGetByIdRequestMessage request);

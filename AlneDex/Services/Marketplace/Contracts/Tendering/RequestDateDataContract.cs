@@ -9,5 +9,12 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class RequestDateDataContract
     {
+        // The date's id and the date and time chosen (part 024's schedule change dialog of an amendment sends them, and reads the
+        // dates the business-line service suggests).
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public DateTime? SelectedDateTime { get; set; }
     }
 }

@@ -55,6 +55,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             nodes.Remove(node);
         }
 
+        // Takes a node's rule out: "*" takes the node out of the nodes validated; another key drops the node's registration under it.
+        public void RemoveNode(INode node, string key)
+        {
+            if (key == "*")
+            {
+                RemoveNode(node);
+                return;
+            }
+            INode registered;
+            if (key != null && NodesByKey.TryGetValue(key, out registered) && ReferenceEquals(registered, node))
+                NodesByKey.Remove(key);
+        }
+
+        // The nodes whose rules run (taking one out stops its rules).
+        public ICollection<INode> RulesToExecute => nodes;
+
         public static bool ShouldValidateNode(INode node)
         {
             if (current == null)

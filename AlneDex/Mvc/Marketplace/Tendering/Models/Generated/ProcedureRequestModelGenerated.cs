@@ -54,6 +54,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(NationalOfficialNoticeNumber = new StringValueNode());
             AddChildNode(NationalOfficialNoticeYear = new Int32ValueNode());
             AddChildNode(NationalOfficialPublishingDate = new DateTimeValueNode());
+            AddChildNode(ProfileDocUniqueName = new StringValueNode());
+            AddChildNode(BuyerDossierContractScope = new ContractScopeValueNode());
         }
 
         // The reason the buyer gives for canceling the request.
@@ -151,5 +153,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public Int32ValueNode NationalOfficialNoticeYear { get; set; }
 
         public DateTimeValueNode NationalOfficialPublishingDate { get; set; }
+
+        // The request's profile document (part 024's schedule change dialog of an amendment names its dates' sentences after it) and its
+        // buyer dossier's contract scope (that dialog checks the international publishing date only for an international one).
+        public StringValueNode ProfileDocUniqueName { get; set; }
+
+        public ContractScopeValueNode BuyerDossierContractScope { get; set; }
     }
 }
