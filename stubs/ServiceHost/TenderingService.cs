@@ -29,7 +29,8 @@
 // changes split into the buyer's and the supplier's, or none. It keeps no contract invoice: the invoice view's init answers the invoice
 // of the id asked with no field filled, as the supplier's; nor any supplier warranty: the warranty view's init answers the warranty
 // of the document asked in the contract asked, with no other field; nor any contract notice: the opportunity detail's init answers
-// the notice asked as one the user has no access to, with nothing to show. The business-line backend's timeline reads the stored
+// the notice asked as one the user has no access to, with nothing to show. Nor any amendment notice: the request amendment view's init answers the amendment
+// asked as one the user has no access to, with nothing to show. The business-line backend's timeline reads the stored
 // holidays of a year. The backend's other operations answer empty.
 namespace ServiceHost.Community
 {
@@ -678,6 +679,19 @@ namespace ServiceHost.Community
                 CUFEState = false,
                 IsFromContractNotice = request.IsFromContractNotice ?? false,
                 ShowSpreadsheets = request.ShowSpreadsheets ?? false
+            };
+        }
+
+        // The request amendment view's init: the backend keeps no amendment notice, so the amendment of the document and id asked
+        // for is answered as one the user has no access to, with no field and no change to show (the view reads the notice
+        // unchecked, so an empty one is given).
+        public InitRequestAmendmentViewModelResponseMessage InitRequestAmendmentViewModel(InitRequestAmendmentViewModelRequestMessage request)
+        {
+            return new InitRequestAmendmentViewModelResponseMessage
+            {
+                HasAccessToViewAmendments = false,
+                DocUniqueIdentifier = request.DocUniqueIdentifier,
+                RequestAmendment = new AmendmentNoticeDataContract { InternalUID = Guid.NewGuid(), Id = request.Id ?? 0 }
             };
         }
 

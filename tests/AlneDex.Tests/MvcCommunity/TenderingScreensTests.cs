@@ -8,6 +8,7 @@ namespace AlneDex.Tests.MvcCommunity
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.SOA;
     using NUnit.Framework;
+    using TenderingModels = AlneDex.Mvc.Community.Tendering.Models;
 
     // Part 004's Tendering area in the web application (the Community tendering service is the service host's in-memory stand-in).
     [TestFixture]
@@ -578,6 +579,40 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(page, Does.Contain("value=\"MOD-41\"").And.Contain("Rail transport only").And.Contain("30 days").And.Contain("60 days"));
             string download = WebApplication.Get("Tendering/ContractDetailModificationView/DownloadDocument?documentId=7&__ModelKey=" + ModelKeyOf(page), out status);
             Assert.That(download, Does.Contain("/Archive/Home/RetrieveFile/7"), download);
+        }
+
+        // The request amendment view of an amendment that the backend's stand-in does not hold (it answers it as one the user has no
+        // access to, with no field): the view opens on its empty amendment, its general information's state and reason empty and its
+        // changes table with no change shown.
+        [Test]
+        public void TheRequestAmendmentViewOpensOnAnAmendmentTheBackendDoesNotHold()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/RequestAmendmentView/View?docUniqueIdentifier=DOC-2091-5&id=41", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            Assert.That(page, Does.Contain("General Info").And.Contain("id=\"lblReasonGen\"").And.Contain("id=\"fdsChangesP2Gen_tblTableChanges\""));
+            Assert.That(page, Does.Not.Contain("spnChanged").And.Not.Contain("rptRepeaterChanges"));
+        }
+
+        // The amendment notice that the view's init answers goes into its model through the models adapter: each change of the notice
+        // becomes a change of the model with its field and its old and new values, and a field that the answer leaves empty (the
+        // effective date) keeps the model's value instead of clearing it.
+        [Test]
+        public void TheRequestAmendmentsNoticeFillsItsModelAndKeepsWhatTheAnswerLeavesEmpty()
+        {
+            var model = new TenderingModels.AmendmentNoticeModel();
+            model.EffectiveDate.Value = new DateTime(2091, 4, 1);
+            var change = new AmendmentNoticeDetailDataContract { InternalUID = Guid.NewGuid(), Id = 3, TargetFieldName = AmendmentNoticeDetailFieldTypeDataContract.DocumentPrice, OldValue = "10", NewValue = "12" };
+            var notice = new AmendmentNoticeDataContract { InternalUID = Guid.NewGuid(), Id = 41, DispatchText = "Prices updated", Details = new CustomListDataContract<AmendmentNoticeDetailDataContract>(new[] { change }) };
+
+            model = TenderingModels.TenderingModelsAdapter.Transform(model, notice);
+
+            Assert.That((string)model.DispatchText.Value, Is.EqualTo("Prices updated"));
+            Assert.That(model.EffectiveDate.Value, Is.EqualTo(new DateTime(2091, 4, 1)));
+            var details = model.Details.Value.Select(d => d.Value).ToList();
+            Assert.That(details.Select(d => d.TargetFieldName.Value), Is.EqualTo(new AmendmentNoticeDetailFieldTypeDataContract?[] { AmendmentNoticeDetailFieldTypeDataContract.DocumentPrice }));
+            Assert.That(details.Select(d => d.OldValue.Value + ">" + d.NewValue.Value), Is.EqualTo(new[] { "10>12" }));
         }
 
         private static string SaveRedirection(string title, string from, string until)

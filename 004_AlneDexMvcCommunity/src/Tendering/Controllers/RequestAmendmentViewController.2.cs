@@ -70,16 +70,16 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
                             // Sentence type 14 is used for every yes/no lookup, and the default
                             // text applies when no translation exists for the culture.
                             newValue = TranslatorManager.GetSentenceValue(
-                                TenderingMessages.FinancialSettingsYesText.ScreenCode,
+                                CommunitySentences.TenderingMessages.FinancialSettingsYesText.ScreenCode,
                                 (SentenceTypeDataContract)14,
-                                TenderingMessages.FinancialSettingsYesText.DefaultValue.Value);
+                                CommunitySentences.TenderingMessages.FinancialSettingsYesText.DefaultValue.Value);
                         }
                         else if (item.Value.NewValue.Value == "false")
                         {
                             newValue = TranslatorManager.GetSentenceValue(
-                                TenderingMessages.FinancialSettingsNoText.ScreenCode,
+                                CommunitySentences.TenderingMessages.FinancialSettingsNoText.ScreenCode,
                                 (SentenceTypeDataContract)14,
-                                TenderingMessages.FinancialSettingsNoText.DefaultValue.Value);
+                                CommunitySentences.TenderingMessages.FinancialSettingsNoText.DefaultValue.Value);
                         }
                         else
                         {
@@ -92,16 +92,16 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
                         if (item.Value.OldValue.Value == "true")
                         {
                             oldValue = TranslatorManager.GetSentenceValue(
-                                TenderingMessages.FinancialSettingsYesText.ScreenCode,
+                                CommunitySentences.TenderingMessages.FinancialSettingsYesText.ScreenCode,
                                 (SentenceTypeDataContract)14,
-                                TenderingMessages.FinancialSettingsYesText.DefaultValue.Value);
+                                CommunitySentences.TenderingMessages.FinancialSettingsYesText.DefaultValue.Value);
                         }
                         else if (item.Value.OldValue.Value == "false")
                         {
                             oldValue = TranslatorManager.GetSentenceValue(
-                                TenderingMessages.FinancialSettingsNoText.ScreenCode,
+                                CommunitySentences.TenderingMessages.FinancialSettingsNoText.ScreenCode,
                                 (SentenceTypeDataContract)14,
-                                TenderingMessages.FinancialSettingsNoText.DefaultValue.Value);
+                                CommunitySentences.TenderingMessages.FinancialSettingsNoText.DefaultValue.Value);
                         }
                         else
                         {

@@ -4,6 +4,10 @@ namespace Fenlalio.CommonLibrary.Common
     public enum NumberFormatOptions
     {
         // Exactly the number of decimals asked, trailing zeroes shown (12.5 with two decimals: 12.50).
-        SpecificNumberOfDecimalsDisplayTrailingZeroes
+        SpecificNumberOfDecimalsDisplayTrailingZeroes,
+        // Group separators, no decimals (part 004's request amendment view: a changed percentage or score); no thousand separator
+        // (its changed amounts and counts). The formatter groups by the mask given, as for the other options.
+        ThousandSeparatorWithNoDecimalPoints,
+        NoThousandSeperator
     }
 }

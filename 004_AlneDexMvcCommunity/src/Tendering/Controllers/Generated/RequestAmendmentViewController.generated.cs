@@ -62,7 +62,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     // placeholder order, with an empty key. A new value that has none is written
                     // as an empty string rather than left out, so the list length always matches
                     // the placeholder count the page's scripts expect.
-                    var values = new List<object>() { new ValuePair<string,string>(string.Empty,item.Value.NewValue.HasValue ? item.Value.NewValue.Value.ToString() : string.Empty)};
+                    var values = new List<object>() { new System.Collections.Generic.KeyValuePair<string, string>(string.Empty,item.Value.NewValue.HasValue ? item.Value.NewValue.Value.ToString() : string.Empty)};
 
                     // The values are serialized for an HTML attribute, not as plain JSON, because
                     // they come from the amended request and are placed straight into markup. A
@@ -202,7 +202,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 {
                     // When NewValue has no value, the pair value is an empty string, but the pair
                     // is still emitted so the scripts see one entry for the single placeholder.
-                    var values = new List<object>() { new ValuePair<string,string>(string.Empty,item.Value.NewValue.HasValue ? item.Value.NewValue.Value.ToString() : string.Empty)};
+                    var values = new List<object>() { new System.Collections.Generic.KeyValuePair<string, string>(string.Empty,item.Value.NewValue.HasValue ? item.Value.NewValue.Value.ToString() : string.Empty)};
 
                     // The attribute name data-sentencevalues must match the name used by the three
                     // sentence spans, since the page's scripts look each span up by that name.
@@ -341,7 +341,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     // Value, so the attribute holds the same formatted date the visible sentence
                     // shows. If that helper depended on state that changed between calls, the
                     // attribute and the sentence could disagree.
-                    var values = new List<object>() { new ValuePair<string,string>(string.Empty, this.FormatToHowLongDateTimePattern(item.Value.NewValue).HasValue ? this.FormatToHowLongDateTimePattern(item.Value.NewValue).Value.ToString() : string.Empty)};
+                    var values = new List<object>() { new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, this.FormatToHowLongDateTimePattern(item.Value.NewValue).HasValue ? this.FormatToHowLongDateTimePattern(item.Value.NewValue).Value.ToString() : string.Empty)};
 
                     // The attribute carries the formatted date, not the raw value, so scripts
                     // reading it get the same text the user sees.

@@ -99,7 +99,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 // A null NewValue becomes an empty string rather than a missing entry, so the
                 // client-side sentence still receives exactly one value for its single {0}
                 // placeholder.
-                nextParams_X.Add(new SentenceValue<System.String, System.String>(string.Empty, item.Value.NewValue.HasValue ? item.Value.NewValue.Value.ToString() : string.Empty));
+                nextParams_X.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, item.Value.NewValue.HasValue ? item.Value.NewValue.Value.ToString() : string.Empty));
                 // The sentence values go out as an HTML-safe JSON attribute so the page can
                 // rebuild the translated sentence in the browser; the list order must match the
                 // {0} placeholder order in the format string.
@@ -209,7 +209,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                 List<object> nextParams_X = new List<object>();
                 // An absent NewValue is sent as an empty string so the single placeholder still
                 // gets a value on the client.
-                nextParams_X.Add(new SentenceValue<System.String, System.String>(string.Empty, item.Value.NewValue.HasValue ? item.Value.NewValue.Value.ToString() : string.Empty));
+                nextParams_X.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, item.Value.NewValue.HasValue ? item.Value.NewValue.Value.ToString() : string.Empty));
                 // The serialized order must match the placeholder order in the format string,
                 // because the browser fills the sentence from this list.
                 spn.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute<List<object>>(nextParams_X);

@@ -20,7 +20,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			// Builds the first cell of the Accept Volume Discount row, which only holds the change
 			// icon. The Id ends in _tdCell1, and row 0 gives
 			// ..._trChangedAcceptVolumeDiscount_0_tdCell1.
-			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell __mVCViewTableCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(text: null)
+			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell __mVCViewTableCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(sentenceCode: null)
 				{
 					Controller = this,
 					Id = $"fdsChangesP2Gen_tblTableChanges_rptRepeaterChanges_rpteChangedAcceptVolumeDiscount_trChangedAcceptVolumeDiscount_{rowIdxRepeaterChanges}_tdCell1",
@@ -40,7 +40,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		{
 			// The image Id extends the cell Id with _imgImgChange, so it stays unique per row as
 			// long as the cell Id does.
-			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage __mVCViewImage = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage(text: null)
+			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage __mVCViewImage = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage(sentenceCode: null)
 				{
 					Controller = this,
 					Id = $"fdsChangesP2Gen_tblTableChanges_rptRepeaterChanges_rpteChangedAcceptVolumeDiscount_trChangedAcceptVolumeDiscount_{rowIdxRepeaterChanges}_tdCell1_imgImgChange",
@@ -54,7 +54,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell InitializeChangesP2GenTableChangesRepeaterChangesChangedAcceptVolumeDiscountChangedAcceptVolumeDiscountCell2Element(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Community.Tendering.Models.AmendmentNoticeDetailModelValueNode item, int rowIdxRepeaterChanges)
 		{
 			// The second cell holds the sentence that reports the new value.
-			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell __mVCViewTableCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(text: null)
+			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell __mVCViewTableCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(sentenceCode: null)
 				{
 					Controller = this,
 					Id = $"fdsChangesP2Gen_tblTableChanges_rptRepeaterChanges_rpteChangedAcceptVolumeDiscount_trChangedAcceptVolumeDiscount_{rowIdxRepeaterChanges}_tdCell2",
@@ -71,7 +71,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			// The constructor id ending in "@" is the same for every row, while Id below adds the
 			// row index. Keep the two apart: the first names the sentence and the second names
 			// this row's element.
-			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan __mVCViewSpan = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(id: "Community.Tendering.RequestAmendmentView.spnTheRequestsFieldAcceptVolumeDiGen@")
+			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan __mVCViewSpan = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(sentenceCode: "Community.Tendering.RequestAmendmentView.spnTheRequestsFieldAcceptVolumeDiGen@")
 				{
 					Controller = this,
 					Id = $"spnTheRequestsFieldAcceptVolumeDiGen_{rowIdxRepeaterChanges}",
@@ -140,7 +140,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		/// </summary>
 		public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow InitializeChangesP2GenTableChangesRepeaterChangesChangedAwardsByArticleChangedAwardsByArticleElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Community.Tendering.Models.AmendmentNoticeDetailModelValueNode item, int rowIdxRepeaterChanges)
 		{
-			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow __mVCViewTableRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(text: null)
+			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow __mVCViewTableRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(sentenceCode: null)
 				{
 					Controller = this,
 					Id = $"fdsChangesP2Gen_tblTableChanges_rptRepeaterChanges_rpteChangedAwardsByArticle_trChangedAwardsByArticle_{rowIdxRepeaterChanges}",
@@ -159,7 +159,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell InitializeChangesP2GenTableChangesRepeaterChangesChangedAwardsByArticleChangedAwardsByArticleCell1Element(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Community.Tendering.Models.AmendmentNoticeDetailModelValueNode item, int rowIdxRepeaterChanges)
 		{
 			// Icon cell; its Id is the row Id plus _tdCell1.
-			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell __mVCViewTableCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(text: null)
+			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell __mVCViewTableCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(sentenceCode: null)
 				{
 					Controller = this,
 					Id = $"fdsChangesP2Gen_tblTableChanges_rptRepeaterChanges_rpteChangedAwardsByArticle_trChangedAwardsByArticle_{rowIdxRepeaterChanges}_tdCell1",
@@ -174,7 +174,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage InitializeChangesP2GenTableChangesRepeaterChangesChangedAwardsByArticleChangedAwardsByArticleCell1ImgChangeElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Community.Tendering.Models.AmendmentNoticeDetailModelValueNode item, int rowIdxRepeaterChanges)
 		{
 			// The image Id is the cell Id plus _imgImgChange.
-			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage __mVCViewImage = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage(text: null)
+			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage __mVCViewImage = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage(sentenceCode: null)
 				{
 					Controller = this,
 					Id = $"fdsChangesP2Gen_tblTableChanges_rptRepeaterChanges_rpteChangedAwardsByArticle_trChangedAwardsByArticle_{rowIdxRepeaterChanges}_tdCell1_imgImgChange",
@@ -188,7 +188,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell InitializeChangesP2GenTableChangesRepeaterChangesChangedAwardsByArticleChangedAwardsByArticleCell2Element(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Community.Tendering.Models.AmendmentNoticeDetailModelValueNode item, int rowIdxRepeaterChanges)
 		{
 			// Sentence cell; its Id is the row Id plus _tdCell2.
-			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell __mVCViewTableCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(text: null)
+			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell __mVCViewTableCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(sentenceCode: null)
 				{
 					Controller = this,
 					Id = $"fdsChangesP2Gen_tblTableChanges_rptRepeaterChanges_rpteChangedAwardsByArticle_trChangedAwardsByArticle_{rowIdxRepeaterChanges}_tdCell2",
@@ -206,7 +206,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 			// The sentence key is shared by all rows and the per-row Id is set below. The
 			// truncated "Articl" must stay as written, because the id string and the method name
 			// both use it.
-			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan __mVCViewSpan = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(id: "Community.Tendering.RequestAmendmentView.spnTheRequestsFieldAwardsByArticlGen@")
+			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan __mVCViewSpan = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(sentenceCode: "Community.Tendering.RequestAmendmentView.spnTheRequestsFieldAwardsByArticlGen@")
 				{
 					Controller = this,
 					Id = $"spnTheRequestsFieldAwardsByArticlGen_{rowIdxRepeaterChanges}",
@@ -267,7 +267,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		/// </summary>
 		public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow InitializeChangesP2GenTableChangesRepeaterChangesRenewableContractRenewableContractElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Community.Tendering.Models.AmendmentNoticeDetailModelValueNode item, int rowIdxRepeaterChanges)
 		{
-			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow __mVCViewTableRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(text: null)
+			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow __mVCViewTableRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(sentenceCode: null)
 				{
 					Controller = this,
 					Id = $"fdsChangesP2Gen_tblTableChanges_rptRepeaterChanges_rpteRenewableContract_trRenewableContract_{rowIdxRepeaterChanges}",
@@ -285,7 +285,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell InitializeChangesP2GenTableChangesRepeaterChangesRenewableContractRenewableContractCell1Element(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Community.Tendering.Models.AmendmentNoticeDetailModelValueNode item, int rowIdxRepeaterChanges)
 		{
 			// Icon cell for the Renewable Contract row.
-			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell __mVCViewTableCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(text: null)
+			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell __mVCViewTableCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(sentenceCode: null)
 				{
 					Controller = this,
 					Id = $"fdsChangesP2Gen_tblTableChanges_rptRepeaterChanges_rpteRenewableContract_trRenewableContract_{rowIdxRepeaterChanges}_tdCell1",
@@ -300,7 +300,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage InitializeChangesP2GenTableChangesRepeaterChangesRenewableContractRenewableContractCell1ImgChangeElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Community.Tendering.Models.AmendmentNoticeDetailModelValueNode item, int rowIdxRepeaterChanges)
 		{
 			// Same icon and Id pattern as the other change rows.
-			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage __mVCViewImage = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage(text: null)
+			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage __mVCViewImage = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage(sentenceCode: null)
 				{
 					Controller = this,
 					Id = $"fdsChangesP2Gen_tblTableChanges_rptRepeaterChanges_rpteRenewableContract_trRenewableContract_{rowIdxRepeaterChanges}_tdCell1_imgImgChange",
@@ -314,7 +314,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 		public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell InitializeChangesP2GenTableChangesRepeaterChangesRenewableContractRenewableContractCell2Element(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, AlneDex.Mvc.Community.Tendering.Models.AmendmentNoticeDetailModelValueNode item, int rowIdxRepeaterChanges)
 		{
 			// The value cell for Renewable Contract.
-			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell __mVCViewTableCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(text: null)
+			Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell __mVCViewTableCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(sentenceCode: null)
 				{
 					Controller = this,
 					Id = $"fdsChangesP2Gen_tblTableChanges_rptRepeaterChanges_rpteRenewableContract_trRenewableContract_{rowIdxRepeaterChanges}_tdCell2",

@@ -78,7 +78,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         // The placeholder {0} gets its value from here as a string: a missing NewValue (HasValue
         // false) becomes an empty string, so the sentence ends after "changed to" rather than
         // showing a null marker.
-        parametersValues.Add(new Fenlalio.CommonLibrary.MvcBase.Parameter.Parameter<string, string>(string.Empty, item.Value.NewValue.HasValue ? item.Value.NewValue.Value.ToString() : string.Empty));
+        parametersValues.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, item.Value.NewValue.HasValue ? item.Value.NewValue.Value.ToString() : string.Empty));
         // The sentence values are stored on the element as a data-sentencevalues HTML attribute,
         // serialized by JsonHelper for use in an attribute, so the rendered markup carries the
         // value that fills {0}.
@@ -184,7 +184,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
         var parametersValues = new List<object>();
         // An empty NewValue becomes an empty string, so the sentence reads "changed to" with
         // nothing after it.
-        parametersValues.Add(new Fenlalio.CommonLibrary.MvcBase.Parameter.Parameter<string, string>(string.Empty, item.Value.NewValue.HasValue ? item.Value.NewValue.Value.ToString() : string.Empty));
+        parametersValues.Add(new System.Collections.Generic.KeyValuePair<string, string>(string.Empty, item.Value.NewValue.HasValue ? item.Value.NewValue.Value.ToString() : string.Empty));
         // The value for {0} is written to the data-sentencevalues attribute as JSON suited to an
         // HTML attribute.
         spnTheDocument0WhenWillSampleSubmissionBeRequired.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(parametersValues);

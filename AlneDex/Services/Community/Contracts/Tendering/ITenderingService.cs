@@ -268,5 +268,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         AuctionRoundUserAttributeGetByIdResponseMessage AuctionRoundUserAttributeGetById(AuctionRoundUserAttributeGetByIdRequestMessage request);
+
+        [OperationContract()]
+        InitRequestAmendmentViewModelResponseMessage InitRequestAmendmentViewModel(InitRequestAmendmentViewModelRequestMessage request);
     }
 }

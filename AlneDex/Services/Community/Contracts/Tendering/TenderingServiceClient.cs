@@ -1572,5 +1572,23 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 Channel.AfterRequest("Community.Tendering.AuctionRoundUserAttributeGetById", request);
             }
         }
+
+        public virtual InitRequestAmendmentViewModelResponseMessage InitRequestAmendmentViewModel(InitRequestAmendmentViewModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.InitRequestAmendmentViewModel", request);
+                return Channel.Service.InitRequestAmendmentViewModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.InitRequestAmendmentViewModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.InitRequestAmendmentViewModel", request);
+            }
+        }
     }
 }

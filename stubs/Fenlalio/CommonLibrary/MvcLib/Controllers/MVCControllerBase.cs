@@ -1210,5 +1210,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected virtual void LoadSkinManifest()
         {
         }
+
+        // A date held as text (a change's old or new value) written in the request's culture's date and time pattern; a text that
+        // reads as no date is given as it is, an empty node as no value (part 004's request amendment view: a changed date).
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<string> FormatToHowLongDateTimePattern(Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode node)
+        {
+            string text = node == null ? null : node.Value;
+            System.DateTime date;
+            if (!string.IsNullOrEmpty(text) && System.DateTime.TryParse(text, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date))
+            {
+                System.Globalization.CultureInfo culture = Fenlalio.CommonLibrary.MvcLib.Helpers.MvcCultureHelper.CurrentLanguage;
+                text = date.ToString(Fenlalio.CommonLibrary.MvcLib.Helpers.MvcCultureHelper.GetDateTimePattern(culture), culture);
+            }
+            return new Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<string> { Value = text };
+        }
     }
 }

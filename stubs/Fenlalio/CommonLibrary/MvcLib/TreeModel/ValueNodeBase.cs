@@ -118,6 +118,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         // The node's value (another generator version's grid links read it so).
         public T GetValue() => Value;
 
+        // The value under the typed name generated code reads (a repeater row's model: part 004's request amendment view).
+        public T ValueTyped => Value;
+
         // Sets the node's value (the user edit's membership flags and states are set so).
         public void SetValue(T value)
         {

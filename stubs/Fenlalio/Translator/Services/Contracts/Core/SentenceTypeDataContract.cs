@@ -283,5 +283,13 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Status = TextProcessingExtra + 24,
         // The scope of a report's name (part 004's opportunity detail: the award reports' names).
         ReportName = TextProcessingExtra + 25,
+        // The scopes of part 004's request amendment view: its menu, the symbols of its texts, its enumerations and their values, its
+        // form fields' tool tips and its interface texts.
+        MENU = TextProcessingExtra + 26,
+        TextSymbol = TextProcessingExtra + 27,
+        Enumerations = TextProcessingExtra + 28,
+        EnumerationValue = TextProcessingExtra + 29,
+        FormFieldTooltip = TextProcessingExtra + 30,
+        UiText = TextProcessingExtra + 31,
     }
 }
