@@ -822,6 +822,159 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(page, Does.Contain("/Common/ErrorPage/Index").And.Not.Contain("frmMainForm"), page);
         }
 
+        // The opportunity detail's print waits for its categories: while their asynchronous load has started the print is refused with
+        // the screen's own message and no PDF; the asynchronous load of the categories answers the categories' cell (the notice's
+        // category, as the backend's init gives it) and leaves their state forced, the state in which the print is no longer held.
+        [Test]
+        public void TheOpportunityDetailPrintWaitsForTheCategoriesLoadedAsynchronously()
+        {
+            var answer = new System.IO.StringWriter();
+            var controller = OnOpportunityDetail("CN-2091/7 A", answer);
+            controller.Model.CurrentCategory.Value = new AlneDex.CommonBusiness.Mvc.Categories.Models.CategorizationModel();
+            controller.Model.LoadAsyncCategoryDescriptionFromCache.Value = AlneDex.CommonBusiness.Services.Contracts.Categories.LoadCategoriesAsyncStateDataContract.Started;
+            int written = answer.ToString().Length;
+
+            Assert.That(controller.PrintPDF(), Is.InstanceOf<System.Web.Mvc.EmptyResult>());
+            Assert.That(controller.Messages, Has.Member("Please wait while the categories list is loading"));
+            Assert.That(answer.ToString().Length, Is.EqualTo(written));
+
+            Assert.That(controller.LoadAsyncCategoryFromCache(), Is.InstanceOf<System.Web.Mvc.EmptyResult>());
+            Assert.That(controller.Model.LoadAsyncCategoryDescriptionFromCache.Value, Is.EqualTo(AlneDex.CommonBusiness.Services.Contracts.Categories.LoadCategoriesAsyncStateDataContract.Forced));
+            Assert.That(answer.ToString().Substring(written), Does.StartWith("<div id=\"fdsObjectOfTheContract_tblDetail_trRowMainObjectCPV_tdCellCat_incDossierCategorization\">"));
+        }
+
+        // What the detail shows of the notice's buyer rests on the user's access to the notice: without it (the service host's answer)
+        // the buyer is N/A; the same model given access shows the buyer's business card instead.
+        [Test]
+        public void TheOpportunityDetailShowsTheBuyerOnlyWithAccessToTheNotice()
+        {
+            var model = OnOpportunityDetail("CN-2091/7 A", new System.IO.StringWriter()).Model;
+            string guest = RenderedOpportunityDetail(model);
+            Assert.That(guest, Does.Contain("id=\"spnBusinessCardNA\"").And.Not.Contain("ctzBusinessCard"));
+
+            model.HasAccessToContractNotice.Value = true;
+            string granted = RenderedOpportunityDetail(model);
+
+            Assert.That(granted, Does.Not.Contain("id=\"spnBusinessCardNA\"").And.Contain("ctzBusinessCard"));
+        }
+
+        // A notice in the cancelled state shows the cancel row, naming the buyer that cancelled it and when (the cancel date as the
+        // detail formats it: how long ago); a notice in another state shows no cancel row.
+        [Test]
+        public void TheOpportunityDetailOfACancelledNoticeSaysWhoCancelledItAndWhen()
+        {
+            var model = OnOpportunityDetail("CN-2091/7 A", new System.IO.StringWriter()).Model;
+            model.CancelCompanyName.Value = "Harbour Works Authority";
+            model.ContractNoticeCancelData.Value.CancelDate.Value = DateTime.UtcNow.AddDays(-3).AddHours(-1);
+            // The user's time zone as the web application names it (this fixture's configuration names a Windows one, which Mono lacks).
+            var user = Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext;
+            string zone = user.UserTimeZoneCode;
+            try
+            {
+                user.UserTimeZoneCode = "UTC";
+                model.ContractNoticeBaseState.Value = ContractNoticeStateDataContract.Published;
+                Assert.That(RenderedOpportunityDetail(model), Does.Not.Contain("tblContainer_trRowCanceled"));
+
+                model.ContractNoticeBaseState.Value = ContractNoticeStateDataContract.Cancelled;
+                string page = RenderedOpportunityDetail(model);
+
+                Assert.That(page, Does.Contain("tblContainer_trRowCanceled"));
+                Assert.That(Regex.Match(page, "This Request was cancelled by the buyer Harbour Works Authority on ([^<]+)<").Groups[1].Value, Does.EndWith("(3 d)"));
+            }
+            finally
+            {
+                user.UserTimeZoneCode = zone;
+            }
+        }
+
+        // Paging the interested list past the rows loaded moves the loaded window on (from the row after the old end, by at least one
+        // batch of the configured size) and asks the backend for that window; the grid is written back on the page asked.
+        [Test]
+        public void TheOpportunityDetailInterestedListPagesPastTheLoadedRowsLoadTheNextWindow()
+        {
+            var answer = new System.IO.StringWriter();
+            var controller = OnOpportunityDetail("CN-2091/7 A", answer);
+            controller.Model.CurrentPublishedInterestedList.Value.Id.Value = 7;
+            Assert.That(controller.Model.InterestedListToPublishEndIdx.Value, Is.EqualTo(100));
+
+            Assert.That(controller.InterestedListGoToPage(101, 120, 6, null, null), Is.InstanceOf<System.Web.Mvc.EmptyResult>());
+
+            Assert.That(controller.Model.InterestedListToPublishStartIdx.Value, Is.EqualTo(101));
+            Assert.That(controller.Model.InterestedListToPublishEndIdx.Value, Is.EqualTo(200));
+            Assert.That(controller.Model.InterestedListToPublishPageNumber.Value, Is.EqualTo(6));
+            Assert.That(answer.ToString(), Does.Contain("grdInterestedList"));
+        }
+
+        // The company evaluation dialogs of the contracts grid: without an evaluation the detail warns with its own message and opens
+        // nothing; with one it writes the script opening the evaluation's view in its modal dialog.
+        [Test]
+        public void TheOpportunityDetailOpensAnEvaluationDialogOnlyForAnEvaluation()
+        {
+            var answer = new System.IO.StringWriter();
+            var controller = OnOpportunityDetail("CN-2091/7 A", answer);
+            int written = answer.ToString().Length;
+
+            Assert.That(controller.OpenBuyerEvaluation(null), Is.InstanceOf<System.Web.Mvc.EmptyResult>());
+            Assert.That(controller.Messages, Has.Member("CommonLibrary.CommonMessages.NoEvaluationsCreated"));
+            Assert.That(answer.ToString().Length, Is.EqualTo(written));
+
+            controller.OpenSupplierEvaluation("EV-2091-9");
+            string script = answer.ToString().Substring(written);
+            Assert.That(script, Does.Contain("SimpleQuestionnaire/CompanyEvaluationInstanceView/ViewSupplier").And.Contain("EV-2091-9").And.Contain("CompanyEvaluationModal"));
+        }
+
+        // The download of a bidder's reply documents asks the receiver for the reply's envelopes: for a reply it holds none of (its plain
+        // stand-in) the detail warns that the document is not found and writes no download; a reply id of 0 is no reply (nothing asked).
+        [Test]
+        public void TheOpportunityDetailRefusesTheReplyDocumentsOfAReplyWithoutEnvelopes()
+        {
+            var answer = new System.IO.StringWriter();
+            var controller = OnOpportunityDetail("CN-2091/7 A", answer);
+            int written = answer.ToString().Length;
+
+            Assert.That(controller.DownloadReplyDocument(0), Is.InstanceOf<System.Web.Mvc.EmptyResult>());
+            Assert.That(controller.Messages, Is.Empty);
+
+            Assert.That(controller.DownloadReplyDocument(5), Is.InstanceOf<System.Web.Mvc.EmptyResult>());
+            Assert.That(controller.Messages, Has.Member("CommonLibrary.DocumentsMessages.DocumentNotFound"));
+            Assert.That(answer.ToString().Length, Is.EqualTo(written));
+        }
+
+        // The detail's main form as the view renders it, on the model given (its elements made anew on it).
+        private static string RenderedOpportunityDetail(AlneDex.Mvc.Community.Tendering.Models.OpportunityDetailModel model)
+        {
+            var controller = InRequest(new AlneDex.Mvc.Community.Tendering.Controllers.OpportunityDetailController());
+            controller.Model = model;
+            controller.InitializeElements();
+            using (var text = new System.IO.StringWriter())
+            {
+                using (var writer = new System.Web.UI.HtmlTextWriter(text))
+                    ((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)controller.ViewData["frmMainForm"]).Render(writer);
+                return text.ToString();
+            }
+        }
+
+        // The opportunity detail opened in this process, as its Index opens it on the notice given (its model made by the program, from
+        // the service host's stand-in), in a request whose answer it writes to.
+        private static AlneDex.Mvc.Community.Tendering.Controllers.OpportunityDetailController OnOpportunityDetail(string noticeUID, System.IO.TextWriter answer)
+        {
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var request = new Moq.Mock<System.Web.HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new System.Collections.Specialized.NameValueCollection());
+            request.Setup(r => r.Form).Returns(new System.Collections.Specialized.NameValueCollection());
+            request.Setup(r => r.QueryString).Returns(new System.Collections.Specialized.NameValueCollection { { "noticeUID", noticeUID } });
+            var response = new Moq.Mock<System.Web.HttpResponseBase>();
+            response.Setup(r => r.Output).Returns(answer);
+            var context = new Moq.Mock<System.Web.HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            context.Setup(c => c.Response).Returns(response.Object);
+            context.Setup(c => c.Cache).Returns(new System.Web.Caching.Cache());
+            var controller = new AlneDex.Mvc.Community.Tendering.Controllers.OpportunityDetailController();
+            controller.ControllerContext = new System.Web.Mvc.ControllerContext(context.Object, new System.Web.Routing.RouteData(), controller);
+            Assert.That(controller.Index(noticeUID, null, null, null), Is.InstanceOf<System.Web.Mvc.ViewResult>());
+            return controller;
+        }
+
         private static T InRequest<T>(T controller) where T : System.Web.Mvc.ControllerBase
         {
             var request = new Moq.Mock<System.Web.HttpRequestBase>();

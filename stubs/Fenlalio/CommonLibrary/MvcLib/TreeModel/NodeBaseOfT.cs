@@ -148,9 +148,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
             RemoveChildNode(childNodes[index]);
         }
 
-        // Appends the children of another node (the next rows of a search) after these.
+        // Appends the children of another node (the next rows of a search) after these; none (the models adapter's answer to an
+        // empty page, which the opportunity detail's and the invitation configuration's paging append) adds nothing.
         public void AddRange(IEnumerable<T> nodes)
         {
+            if (nodes == null)
+                return;
             foreach (T node in nodes.ToList())
                 AddChildNode(node);
         }
