@@ -876,6 +876,10 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(controller.LoadAsyncCategoryFromCache(), Is.InstanceOf<System.Web.Mvc.EmptyResult>());
             Assert.That(controller.Model.LoadAsyncCategoryDescriptionFromCache.Value, Is.EqualTo(AlneDex.CommonBusiness.Services.Contracts.Categories.LoadCategoriesAsyncStateDataContract.Forced));
             Assert.That(answer.ToString().Substring(written), Does.StartWith("<div id=\"fdsObjectOfTheContract_tblDetail_trRowMainObjectCPV_tdCellCat_incDossierCategorization\">"));
+            // Forced, the print builds the notice's PDF (the host's answer holds no notice identifier: named after the day).
+            var pdf = controller.PrintPDF() as System.Web.Mvc.FileContentResult;
+            Assert.That(pdf?.ContentType, Is.EqualTo("application/pdf"));
+            Assert.That(pdf.FileContents, Is.Not.Empty);
         }
 
         // What the detail shows of the notice's buyer rests on the user's access to the notice: without it (the service host's answer)
