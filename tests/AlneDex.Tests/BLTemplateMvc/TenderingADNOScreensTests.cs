@@ -1344,6 +1344,65 @@ namespace AlneDex.Tests.BLTemplateMvc
             return controller;
         }
 
+        // The invite more suppliers dialog of the procedure edit (on its own model, opened with the edit's model key; the edit, which
+        // stores its model, is out of the build): through the web application CancelModal closes it (Index without the edit's model
+        // fails: its create-a-company button reads the request's PPI unchecked, as the edit always opens it on its model).
+        [Test]
+        public void TheInviteMoreSuppliersDialogClosesWithoutTheProcedureEditModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/InviteMoreSuppliers/CancelModal", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // Its invitation rule, on a request of the procedure edit: once the request's reply date has passed, inviting is refused with
+        // the screen's date message; before it, inviting with no company selected is refused with its select-a-supplier message; under
+        // a credits rule on AddModal, a company without the credits is refused with the insufficient-credits message. No invitation
+        // is counted on the request's invitation in any of them.
+        [Test]
+        public void InvitingMoreSuppliersIsRefusedPastTheReplyDateOrWithNoSupplierOrWithoutCredits()
+        {
+            var late = OnInvitationOfARequest(System.DateTime.UtcNow.AddDays(-1));
+            Assert.That(late.AddModal(null), Is.InstanceOf<EmptyResult>());
+            Assert.That(late.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.InviteSupplierSupportReceivingRepliesDateIsExceeded.Value));
+            Assert.That(late.Model.CurrentInvitation.Value.NumberInvitedCompanies.Value, Is.Null);
+
+            var noneSelected = OnInvitationOfARequest(System.DateTime.UtcNow.AddDays(10));
+            Assert.That(noneSelected.AddModal(null), Is.InstanceOf<EmptyResult>());
+            Assert.That(noneSelected.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.InviteSupplierSupportSelectSupplierToInvite.Value));
+            Assert.That(noneSelected.Messages, Has.No.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.InviteSupplierSupportReceivingRepliesDateIsExceeded.Value));
+
+            var noCredits = OnInvitationOfARequest(System.DateTime.UtcNow.AddDays(10));
+            const string Rule = "BusinessLine.Tendering.InviteMoreSuppliers.InviteMoreSuppliers.AddModal";
+            CreditManagementHelper.SetCreditsRule(Rule, CreditManagementHelper.CompanyCredits(noCredits.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                noCredits.AddModal(null);
+                Assert.That(noCredits.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+                Assert.That(noCredits.Messages, Has.No.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.InviteSupplierSupportSelectSupplierToInvite.Value));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(Rule, 0);
+            }
+        }
+
+        // The dialog in a request, on its model holding a request of the procedure edit whose replies are due at the given date, with
+        // its invitation, an empty search form and no result, and no company selected.
+        private static InviteMoreSuppliersController OnInvitationOfARequest(System.DateTime repliesDue)
+        {
+            var controller = InRequest(new InviteMoreSuppliersController(), new NameValueCollection(), new System.IO.StringWriter());
+            controller.Model = new InviteMoreSuppliersModel(InviteMoreSuppliersInitActionEnum.Index, null);
+            controller.Model.CurrentRequest.Value = new ProcedureRequestModel();
+            controller.Model.CurrentRequest.Value.DueDateForReceivingReplies.Value = repliesDue;
+            controller.Model.CurrentInvitation.Value = new InvitationConfigModel();
+            // As the dialog opens (its Index): an empty search form and no result.
+            controller.Model.CompaniesToInviteSearchCriteria.Value = new AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsAfterPublishQueryParametersModel();
+            controller.Model.CompaniesToInviteSearchResult.Value = new NodeBase<AlneDex.Mvc.Community.Interests.Models.CompanySearchWithInterestsAfterPublishQueryResultSetModelValueNode>();
+            return controller;
+        }
+
         // The controller in an ajax request, on a question evaluation configuration's model whose matrix holds scales of the given ids.
         private static EditAssociatedQuestionScaleSupportController OnScaleOfAConfiguration(EditAssociatedQuestionScaleSupportController controller, System.IO.TextWriter output, params long[] scaleIds)
         {

@@ -2,10 +2,8 @@ using System;
 
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ValueFormatters;
 using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.ReferencePath;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -3,12 +3,7 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.MvcLib.TreeModelExtension;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.FormNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.TableNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModelJsonConverter;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ConstraintNodes;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 

@@ -141,7 +141,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         /// </summary>
         private void PerformSearch(bool maintainPreviousValues)
         {
-            using(var call = new TenderingServiceClient())
+            using(var call = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 var searchReq = new CallCompanySearchWithInterestsAfterPublishRequestMessage(CurrentUserContext);
                 searchReq.Parameters = new CompanySearchWithInterestsAfterPublishQueryParametersDataContract();
@@ -313,7 +313,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     if (newSelectedBidders.Count() > 0)
                     {
                         RequestViewNotifyBiddersResponseMessage newRequestInvitationsRes = null;
-                        using (var call = new TenderingServiceClient())
+                        using (var call = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                         {
                             var addNewInvitationsReq = new RequestViewNotifyBiddersRequestMessage(CurrentUserContext);
                             addNewInvitationsReq.InvitedBidders = TenderingModelsAdapter.Transform(newSelectedBidders);

@@ -102,23 +102,23 @@ resultListPaginatorGrid.PostBackTrigger.AreaName = AREA_NAME;
                   Controller = this,
                   ParentElement = newRow,
                   Id = String.Format("grdCompaniesSearchMatchingResults_CheckCell_{0}", rowIdx),
-                  HasValue = true
+                  ChildElements = new MVCViewElementCollection<MVCViewElement>()
                 };
 
               // Checked and ValueToPost both come from IsSelected, so a row's selection is shown
               // and posted back unchanged across postbacks such as page changes.
-              checkTableCell.Value = new MVCViewCheckBox("grdCompaniesMatchingResults_check_" + rowIdx) {
+              checkTableCell.ChildElements.Add(new MVCViewCheckBox("grdCompaniesMatchingResults_check_" + rowIdx) {
                 ParentElement = checkTableCell,
                 Checked = item.Value.IsSelected,
                 ValueToPost = item.Value.IsSelected
-              };
+              });
 
               MVCViewTableCell SupplierBusinessCardTableCell =
                 new MVCViewTableCell() {
                   Controller = this,
                   ParentElement = newRow,
                   Id = String.Format("grdCompaniesSearchMatchingResults_SupplierBusinessCardCell_{0}", rowIdx),
-                  HasValue = true
+                  ChildElements = new MVCViewElementCollection<MVCViewElement>()
                 };
 
               // The returned zone is not used here; it is linked to the cell through the

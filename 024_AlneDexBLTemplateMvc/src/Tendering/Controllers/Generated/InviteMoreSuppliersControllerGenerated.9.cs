@@ -10,6 +10,7 @@ using System.Text;
 using System.Web;
 
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.MvcLib.Security;
@@ -95,8 +96,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 					ShowTitle = true,
 					IframeScrollBar = true,
 					AreaName = AREA_NAME,
-					ControllerName = nameof(AlneDex.Mvc.Community.Competences.Controllers.CompanyCreateWithoutResponsibleController).Replace("Controller", string.Empty),
-					ActionName = nameof(AlneDex.Mvc.Community.Competences.Controllers.CompanyCreateWithoutResponsibleController.Create),
+					ControllerName = nameof(AlneDex.BLTemplate.Mvc.Tendering.Controllers.CompanyCreateWithoutResponsibleController).Replace("Controller", string.Empty),
+					ActionName = nameof(AlneDex.BLTemplate.Mvc.Tendering.Controllers.CompanyCreateWithoutResponsibleController.Create),
 					Arguments = new MVCViewArgumentCollection(new MVCViewArgument {
 						Name = "pPI",
 						Value = Model.CurrentRequest.Value.PPI,
@@ -116,7 +117,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 				// The service action key has the form "<route controller name>.Create", matching
 				// the action the modal opens.
 				GetServiceActionConfiguration(new List<String>() {
-					nameof(AlneDex.Mvc.Community.Competences.Controllers.CompanyCreateWithoutResponsibleController).Replace("Controller", string.Empty) + ".Create"
+					nameof(AlneDex.BLTemplate.Mvc.Tendering.Controllers.CompanyCreateWithoutResponsibleController).Replace("Controller", string.Empty) + ".Create"
 				}, _btnCreateNewGen);
 			}
 		}

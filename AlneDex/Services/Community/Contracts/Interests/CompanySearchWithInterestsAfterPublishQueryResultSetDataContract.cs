@@ -9,5 +9,22 @@ namespace AlneDex.Services.Community.Contracts.Interests
     [DataContract]
     public class CompanySearchWithInterestsAfterPublishQueryResultSetDataContract
     {
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public string CompanyCode { get; set; }
+
+        [DataMember]
+        public string CompanyName { get; set; }
+
+        [DataMember]
+        public string CountryCode { get; set; }
+
+        [DataMember]
+        public string CountryVersion { get; set; }
+
+        [DataMember]
+        public string CountryNorm { get; set; }
     }
 }

@@ -9,5 +9,25 @@ namespace AlneDex.Services.Community.Contracts.Interests
     [DataContract]
     public class InterestGetByFiltersQueryResultSetDataContract
     {
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public long? InterestId { get; set; }
+
+        [DataMember]
+        public InterestScopeDataContract? Scope { get; set; }
+
+        [DataMember]
+        public string CompanyCode { get; set; }
+
+        [DataMember]
+        public long? CompanyId { get; set; }
+
+        [DataMember]
+        public string CompanyName { get; set; }
+
+        [DataMember]
+        public bool? IsVisibleToBuyer { get; set; }
     }
 }

@@ -9,5 +9,22 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class InvitedPartiesDataContract
     {
+        [DataMember]
+        public string CompanyCode { get; set; }
+
+        [DataMember]
+        public string PPI { get; set; }
+
+        [DataMember]
+        public long? InvitationConfigInvitedPartiesId { get; set; }
+
+        [DataMember]
+        public bool? AlowSelection { get; set; }
+
+        [DataMember]
+        public bool? DirectInvitation { get; set; }
+
+        [DataMember]
+        public bool? IsVisibleToBuyer { get; set; }
     }
 }

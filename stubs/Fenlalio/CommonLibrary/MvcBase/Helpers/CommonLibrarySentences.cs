@@ -75,6 +75,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 
             // The opportunity detail's notice of a company with no finished evaluation (its text answers the sentence's code).
             public static TranslatorValueWrapper NoEvaluationsCreated => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.NoEvaluationsCreated", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.CommonMessages.NoEvaluationsCreated") };
+
+            // The general error of a failed service call (part 024's invite more suppliers dialog, when the service gives no answer; its text
+            // answers the sentence's code).
+            public static TranslatorValueWrapper ErrorPageErrorCodeGeneral => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.ErrorPageErrorCodeGeneral", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.CommonMessages.ErrorPageErrorCodeGeneral") };
         }
 
         public static class MessagesMessages

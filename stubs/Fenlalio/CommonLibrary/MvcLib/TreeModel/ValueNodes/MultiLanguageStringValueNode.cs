@@ -75,6 +75,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         // As a text (a field bound to the node shows it): the text in the desired language, else the first one.
         public override string ToString() => GetValueFromCulture(true) ?? string.Empty;
 
+        // As a text node (a generated option list casts a location's description to one: part 024's invite more suppliers dialog's
+        // countries): the text in the desired language, else the first one.
+        public static explicit operator ValueNodeBase<string, INode>(MultiLanguageStringValueNode node) => node == null ? null : new StringValueNode(node.GetValueFromCulture(true));
+
         // Every text held, each with its language (a node list of them, as the terms of use version edit reads it).
         public NodeBase<LocalizedStringValueNode> GetAllValues()
         {

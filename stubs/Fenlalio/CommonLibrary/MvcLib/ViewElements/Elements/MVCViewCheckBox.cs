@@ -20,6 +20,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public bool IsChecked { get; set; }
 
+        // The box's yes/no node as a generated grid row gives it (part 024's invite more suppliers dialog): ticked when it holds yes,
+        // and the value the box posts.
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<bool?> Checked { get { return Value as Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<bool?>; } set { Value = value; } }
+
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<bool?> ValueToPost { get { return Value as Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<bool?>; } set { Value = value; } }
+
         public MVCViewLabel AssociatedLabel { get; set; }
 
         // The box's alternative text (what it decides, for a reader of the page).

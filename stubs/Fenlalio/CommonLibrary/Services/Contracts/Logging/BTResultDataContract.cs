@@ -11,5 +11,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Logging
 
         // The name the password recovery screen logs its success under (not a member of the contract: it is sent as SUCCESS).
         Success = SUCCESS,
+
+        // The name part 024's invite more suppliers dialog logs a failed invitation under (sent as FAILURE).
+        Error = FAILURE,
     }
 }

@@ -275,5 +275,20 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
                     list.AddChildNode(new TimeZoneRefDataModelValueNode(Transform((TimeZoneRefDataModel)null, dc)));
             return list;
         }
+
+        // The category types of a response (part 024's invite more suppliers dialog), each with its code, added to the given list (a new
+        // one when none is given).
+        public static NodeBase<CategoryTypeRefDataModelValueNode> Transform(NodeBase<CategoryTypeRefDataModelValueNode> list, CustomListDataContract<CategoryTypeRefDataDataContract> dcs)
+        {
+            list = list ?? new NodeBase<CategoryTypeRefDataModelValueNode>();
+            if (dcs != null && dcs.Items != null)
+                foreach (CategoryTypeRefDataDataContract dc in dcs.Items)
+                {
+                    var model = new CategoryTypeRefDataModel();
+                    model.Code.Value = dc.Code;
+                    list.AddChildNode(new CategoryTypeRefDataModelValueNode(model));
+                }
+            return list;
+        }
     }
 }

@@ -8,9 +8,9 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class LocationRefDataModel : NodeBase<INode>, IMVCModel
+    public class LocationRefDataModel : Generated.LocationRefDataModelGenerated
     {
-        public StringValueNode Code { get; set; } = new StringValueNode();
+        public override StringValueNode Code { get; set; } = new StringValueNode();
 
         // The location's id (the document template edit's countries are told apart by it).
         public Int64ValueNode Id { get; set; } = new Int64ValueNode();
@@ -24,7 +24,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
 
         public StringValueNode Norm { get; set; } = new StringValueNode();
 
-        public MultiLanguageStringValueNode Description { get; set; } = new MultiLanguageStringValueNode();
+        public override MultiLanguageStringValueNode Description { get; set; } = new MultiLanguageStringValueNode();
 
         public BooleanValueNode NotSelectable { get; set; } = new BooleanValueNode();
 

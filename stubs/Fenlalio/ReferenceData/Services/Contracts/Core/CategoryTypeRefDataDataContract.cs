@@ -9,5 +9,8 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
     [DataContract]
     public class CategoryTypeRefDataDataContract
     {
+        // The category type's code (part 024's invite more suppliers dialog lists the types by it).
+        [DataMember]
+        public string Code { get; set; }
     }
 }
