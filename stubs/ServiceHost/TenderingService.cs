@@ -696,12 +696,14 @@ namespace ServiceHost.Community
         }
 
         // The opportunity detail's init: the backend keeps no contract notice, so a notice asked for is answered as one the user has
-        // no access to, with no list, document, evaluation or plan figure to show (the notice's own fields stay empty).
+        // no access to, with no list, document, evaluation or plan figure to show (the notice's own fields stay empty) and a
+        // categorization with no category (the page's categories load reads it unchecked).
         public InitOpportunityDetailModelResponseMessage InitOpportunityDetailModel(InitOpportunityDetailModelRequestMessage request)
         {
             return new InitOpportunityDetailModelResponseMessage
             {
                 CurrentNoticeUID = request.NoticeUID,
+                CurrentCategory = new AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationDataContract(),
                 HasAccessToContractNotice = false,
                 ShowEvaluations = false,
                 DisplayBiddersListInPublic = false,

@@ -865,7 +865,6 @@ namespace AlneDex.Tests.MvcCommunity
         {
             var answer = new System.IO.StringWriter();
             var controller = OnOpportunityDetail("CN-2091/7 A", answer);
-            controller.Model.CurrentCategory.Value = new AlneDex.CommonBusiness.Mvc.Categories.Models.CategorizationModel();
             controller.Model.LoadAsyncCategoryDescriptionFromCache.Value = AlneDex.CommonBusiness.Services.Contracts.Categories.LoadCategoriesAsyncStateDataContract.Started;
             int written = answer.ToString().Length;
 
