@@ -2928,6 +2928,43 @@ namespace AlneDex.Tests.BLTemplateMvc
             return controller;
         }
 
+        // The supplier evaluation bulk action opens on its delete perspective with its result grid (the business-line Tendering
+        // service's plain stand-in finds no evaluation); deleting two selected evaluations sends them to the service's
+        // CUDSupplierEvaluation (the stand-in answers no error), then the grid is searched again and the success message shown.
+        [Test]
+        public void TheSupplierEvaluationBulkActionDeletesTheSelectedEvaluations()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/SupplierEvaluationManagementBulkAction/Delete?perspective=Delete", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("grdResultList_thSupplierCompanyCol", page);
+            StringAssert.DoesNotContain("spnMatchingResultUniqueIdentifier_0", page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string done = WebApplication.Post("Tendering/SupplierEvaluationManagementBulkAction/DeleteSupplierEvaluations?perspective=Delete&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=11%2C12", "__ModelKey=" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+            StringAssert.Contains("SupplierEvaluation: the operation was successful.", done);
+        }
+
+        // Under a credits rule on deleting supplier evaluations, a company without the credits is refused with the insufficient-credits
+        // message and nothing is deleted (no success message).
+        [Test]
+        public void TheSupplierEvaluationDeletionUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new SupplierEvaluationManagementBulkActionController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = new SupplierEvaluationManagementBulkActionModel(SupplierEvaluationManagementBulkActionInitActionEnum.Delete, SupplierEvaluationManagementBulkActionPerspectiveEnum.Delete);
+            CreditManagementHelper.SetCreditsRule(controller.ScreenCode + ".SupplierEvaluationManagementBulkAction.DeleteSupplierEvaluations",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            controller.DeleteSupplierEvaluations(SupplierEvaluationManagementBulkActionPerspectiveEnum.Delete, "11,12");
+
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(controller.Model.SupplierEvaluationsSelected.Value.ChildNodesCount, Is.EqualTo(2));
+            StringAssert.DoesNotContain("the operation was successful", output.ToString());
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();

@@ -21,11 +21,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 	using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.Common.Exceptions;
-	using Fenlalio.CommonLibrary.Contexts;
 	using Fenlalio.CommonLibrary.DocumentsManager;
 	
     using Fenlalio.CommonLibrary.MvcLib.Properties;
-    using AlneDex.DataSheetManager.UIHelpers;
 
 
 	using CL = Fenlalio.CommonLibrary.Common;
@@ -33,8 +31,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.MvcLib.Internationalization;
     using System.Web.Script.Serialization;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.PartialViews;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GridViewColumns;
     using global::AlneDex.BLTemplate.Services.Contracts.Repository;
 
 

@@ -4,15 +4,6 @@ using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Services.Contracts.Services.Tendering.SupplierEvaluationManagement;
-using AlneDex.BusinessItemLibrary.MVC.Base;
-using AlneDex.BusinessItemLibrary.MVC.BusinessLine.Controllers;
-using AlneDex.BusinessItemLibrary.MVC.BusinessLine.Controllers.Generated;
-using AlneDex.BusinessItemLibrary.MVC.BusinessLine.Models.Generated;
-using AlneDex.BusinessItemLibrary.MVC.BusinessLine.Resources;
-using AlneDex.BusinessItemLibrary.MVC.ContentNavigation.Models;
-using AlneDex.BusinessItemLibrary.MVC.Exceptions;
-using AlneDex.BusinessItemLibrary.MVC.Resources.CommonLibrary.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.Common.Presentation;
@@ -23,14 +14,11 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using NodeIdentifier = Fenlalio.CommonLibrary.Common.NodeIdentifier;
-using SearchQueryAggregation = Fenlalio.CommonLibrary.Common.Data.SearchQueryAggregation;
-using SearchQueryFilter = Fenlalio.CommonLibrary.Common.Data.SearchQueryFilter;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     #pragma warning disable
-    public abstract partial class SupplierEvaluationManagementBulkActionControllerGenerated : BusinessLine.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationManagementBulkActionModel>
+    public abstract partial class SupplierEvaluationManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationManagementBulkActionModel>
     {
                 #region UI Element Constructors
         

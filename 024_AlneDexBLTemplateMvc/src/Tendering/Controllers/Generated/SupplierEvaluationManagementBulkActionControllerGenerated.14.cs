@@ -10,15 +10,11 @@
     using AlneDex.BLTemplate.Mvc.Controllers;
     using AlneDex.BLTemplate.Mvc.Models;
     using AlneDex.BLTemplate.Mvc.Resources;
-    using AlneDex.BLTemplate.Mvc.Services;
-    using AlneDex.BLTemplate.Mvc.Validations;
 
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Configuration;
-    using Fenlalio.CommonLibrary.Common.MultiLingualSystem.Exceptions;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Helpers.Configuration;
     using Fenlalio.CommonLibrary.MetaModels;
 
     using Fenlalio.CommonLibrary.MvcBase;
@@ -37,36 +33,23 @@
 
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-    using Fenlalio.CommonLibrary.MvcLib.Tweaks;
-    using Fenlalio.CommonLibrary.MvcLib.Tweaks.ViewTweaksRendering;
-    using Fenlalio.CommonLibrary.MvcLib.Tweaks.TableViewMode;
 
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.InputConstraints;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 
-    using Vortal.ReferenceData.Mvc.Common.Configuration;
-    using Vortal.ReferenceData.Mvc.Common.Configuration.Models;
-    using Vortal.ReferenceData.Mvc.Components;
-    using Vortal.ReferenceData.Mvc.Models;
-    using Vortal.ReferenceData.Mvc.Models.PickValue;
+    using Fenlalio.ReferenceData.Mvc.Models;
 
     using AlneDex.Mvc.Community.Models;
-    using AlneDex.Mvc.Community.Models.UserFilter;
 
     using AlneDex.Mvc.Marketplace;
-    using AlneDex.Mvc.Marketplace.Components;
     using AlneDex.Mvc.Marketplace.Models;
-    using AlneDex.Mvc.Marketplace.Models.CompanyPicker;
     using AlneDex.Mvc.Marketplace.Models.Tendering;
     using AlneDex.Mvc.Marketplace.Services;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Services;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Media;
 
 #endregion
 

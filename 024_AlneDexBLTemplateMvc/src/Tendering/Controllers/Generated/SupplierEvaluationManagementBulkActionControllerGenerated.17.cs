@@ -13,7 +13,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// SupplierEvaluationManagementBulkActionControllerGenerated
 	/// </summary>
-    public abstract class SupplierEvaluationManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<SupplierEvaluationManagementBulkActionModel>
+    public abstract partial class SupplierEvaluationManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<SupplierEvaluationManagementBulkActionModel>
     {
 		#region Fields declaration
 		/// <summary>

@@ -11,7 +11,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.Mvc.Controllers;
-using Fenlalio.CommonLibrary.Enumerations.Search;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -99,7 +98,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     , null
                 );
                 
-                Model.CurrentPageName =  GetScreenLabelSentenceValue(ScreenCode, "Supplier Evaluation Bulk Action") ;
+                Model.CurrentPageName =  new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Supplier Evaluation Bulk Action")) ;
             }
             ActionResult result = new EmptyResult();
             // The credit check uses the action key without the ScreenCode prefix. The charge below
@@ -246,7 +245,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 
                 // The page name is set only on a freshly built model. A model that already exists
                 // keeps the name it has.
-                Model.CurrentPageName =  GetScreenLabelSentenceValue(ScreenCode, "Supplier Evaluation Bulk Action") ;
+                Model.CurrentPageName =  new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Supplier Evaluation Bulk Action")) ;
             }
             ActionResult result = new EmptyResult();
             // The credit check uses the action key without the ScreenCode prefix. The charge below
@@ -342,7 +341,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     , null
                 );
                 
-                Model.CurrentPageName =  GetScreenLabelSentenceValue(ScreenCode, "Supplier Evaluation Bulk Action") ;
+                Model.CurrentPageName =  new StringValueWrapper(GetScreenLabelSentenceValue(ScreenCode, "Supplier Evaluation Bulk Action")) ;
             }
             ActionResult result = new EmptyResult();
             if(HasCreditsToPerformAction("SupplierEvaluationManagementBulkAction.ResetSearchAjax"))

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using AlneDex.BLTemplate.Mvc.Factories;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -20,11 +19,7 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.SOA.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.SOA.ErrorResponseMessageResolvers;
-using AlneDex.Services.Community.Contracts.Community.Std;
 using Fenlalio.ReferenceData.Mvc;
-using AlneDex.Mvc.Marketplace.Tendering.AgrInstances;
-using Fenlalio.CommonLibrary.MvcLib.Models.Shared.SearchEngine;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -146,7 +141,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 InitSupplierEvaluationManagementBulkActionModelResponseMessage response = null;
                 // The client is disposed before FillModel, so only the returned response is used
                 // after the call.
-                using (var client = new TenderingServiceClient())
+                using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     var request = new InitSupplierEvaluationManagementBulkActionModelRequestMessage(CurrentUserContext);
 

@@ -1,6 +1,4 @@
-using Fenlalio.CommonLibrary.ApplicationBlocks.Logging;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Generated;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
@@ -13,8 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQuery;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQuery.Generated;
 using Fenlalio.CommonLibrary.Util;
 using System;
 using System.Configuration;
@@ -109,7 +105,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // FirstOrDefault returns null when no result matches the selected id, for example
                 // when it was already removed or never loaded; that null is then handed to
                 // RemoveChildNode.
-                remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault((__result) => __result.Value.Value == Model.SupplierEvaluationsSelected.Value[__i].Value.Value));
+                remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault((__result) => __result.Value.Id.Value == Model.SupplierEvaluationsSelected.Value[__i].Value.Value));
             }
             
         }

@@ -20,14 +20,12 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
 
-using AlneDex.CommonBusiness.Mvc.Classes.DataSheets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions.Operators;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Operands;
 
 using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -37,7 +35,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DragDropMechanism;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MetaModels.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;

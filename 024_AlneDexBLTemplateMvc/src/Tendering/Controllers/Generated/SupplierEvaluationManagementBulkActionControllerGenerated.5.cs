@@ -6,16 +6,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.MvcModelState;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewEngines;
-    using BusinessLineManagementControllerBase = Controllers.BusinessLineManagementControllerBase<Models.SupplierEvaluationManagementBulkActionModel>;
+    using BusinessLineManagementControllerBase = AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<Models.SupplierEvaluationManagementBulkActionModel>;
 
     /// <summary>
     /// Base Body Generated controller for SupplierEvaluationManagementBulkAction

@@ -24,11 +24,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.Common.Exceptions;
-	using Fenlalio.CommonLibrary.Contexts;
 	using Fenlalio.CommonLibrary.DocumentsManager;
 	
     using Fenlalio.CommonLibrary.MvcLib.Properties;
-    using AlneDex.DataSheetManager.UIHelpers;
 
 
 	using CL = Fenlalio.CommonLibrary.Common;

@@ -8,7 +8,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.Routing;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Business;
-    using Fenlalio.CommonLibrary.Business.RoleIdentifiers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.EntitiesBase;
@@ -16,8 +15,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.Managers;
-    using Fenlalio.CommonLibrary.PerspectiveFramework;
-    using Fenlalio.CommonLibrary.PerspectiveFramework.Response;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Platform;
     using Fenlalio.CommonLibrary.Security;
@@ -32,18 +29,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Messaging;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Notification;
-    using Fenlalio.CommonLibrary.MvcLib.ViewbaseControllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.EntitiesBase.Entities;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.Views;
     using AlneDex.BLTemplate.Services.Contracts.Tendering.Enums;
     using AlneDex.BLTemplate.Services.Contracts.Tendering.Entities;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.Exceptions;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Repository;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
     
     public abstract partial class SupplierEvaluationManagementBulkActionControllerGenerated

@@ -12,9 +12,7 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcLib.DataBinding;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ServiceExpressions;
 using AlneDex.BLTemplate.Mvc.Tendering.Enums;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

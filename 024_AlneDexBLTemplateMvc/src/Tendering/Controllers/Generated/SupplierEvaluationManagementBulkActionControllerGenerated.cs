@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.FileFormat;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -12,16 +11,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Services.Contracts.InputParameters;
-using Fenlalio.ReferenceData.Contracts.Inputs;
 using Newtonsoft.Json;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Archive.Azure.Storage;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataProcessors;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ChartWidgetElements;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -3,19 +3,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
     using System;
     using System.Collections.Generic;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using Fenlalio.CommonLibrary.Common.Mvc.App.Base;
-    using Fenlalio.CommonLibrary.Common.UserLibrary;
-    using Fenlalio.CommonLibrary.Integration.Common.Mvc.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Common.BasicAssetProvider;
-    using Fenlalio.CommonLibrary.MvcBase.Common.HTMLCreationService;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Common.ServiceRunner;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Converters;
-    using Fenlalio.CommonLibrary.MvcServicesProviders;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
 

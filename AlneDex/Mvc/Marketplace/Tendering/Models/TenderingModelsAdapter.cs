@@ -904,5 +904,54 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 list.AddChildNode(new BuyerCatalogTypeValueNode(value));
             return list;
         }
+
+        // The supplier evaluations found by the search: a node each added to the given list (a new one when none is given); the list
+        // says whether the service holds more.
+        public static NodeBase<SupplierEvaluationIndexedSearchQueryResultSetModelValueNode> Transform(NodeBase<SupplierEvaluationIndexedSearchQueryResultSetModelValueNode> models, CustomListDataContract<SupplierEvaluationIndexedSearchQueryResultSetDataContract> dataContracts)
+        {
+            models = models ?? new NodeBase<SupplierEvaluationIndexedSearchQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (SupplierEvaluationIndexedSearchQueryResultSetDataContract dataContract in dataContracts)
+                models.AddChildNode(new SupplierEvaluationIndexedSearchQueryResultSetModelValueNode(Transform(null, dataContract)));
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        public static SupplierEvaluationIndexedSearchQueryResultSetModel Transform(SupplierEvaluationIndexedSearchQueryResultSetModel model, SupplierEvaluationIndexedSearchQueryResultSetDataContract dataContract)
+        {
+            model = model ?? new SupplierEvaluationIndexedSearchQueryResultSetModel();
+            if (dataContract == null)
+                return model;
+            model.Id.Value = dataContract.Id;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Reference.Value = dataContract.Reference;
+            model.Name.Value = dataContract.Name;
+            model.RequestName.Value = dataContract.RequestName;
+            model.DocumentUniqueIdentifier.Value = dataContract.DocumentUniqueIdentifier;
+            model.EvaluationLocation.Value = dataContract.EvaluationLocation;
+            return model;
+        }
+
+        // The criteria of the supplier evaluation search put into the model (a new model when none is given).
+        public static SupplierEvaluationIndexedSearchQueryParametersModel Transform(SupplierEvaluationIndexedSearchQueryParametersModel model, SupplierEvaluationIndexedSearchQueryParametersDataContract dataContract)
+        {
+            model = model ?? new SupplierEvaluationIndexedSearchQueryParametersModel();
+            if (dataContract == null)
+                return model;
+            model.AllWords2Search.Value = dataContract.AllWords2Search;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Reference.Value = dataContract.Reference;
+            model.SupplierCompany.Value = dataContract.SupplierCompany;
+            model.RequestName.Value = dataContract.RequestName;
+            model.DocumentUniqueIdentifier.Value = dataContract.DocumentUniqueIdentifier;
+            model.EvaluationLocation.Value = dataContract.EvaluationLocation;
+            model.CreateDateFrom.Value = dataContract.CreateDateFrom;
+            model.CreateDateTo.Value = dataContract.CreateDateTo;
+            model.OrderParam.Value = dataContract.OrderParam;
+            model.StartIdx.Value = dataContract.StartIdx;
+            model.EndIdx.Value = dataContract.EndIdx;
+            return model;
+        }
     }
 }

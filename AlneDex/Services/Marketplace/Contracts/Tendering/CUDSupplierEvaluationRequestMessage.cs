@@ -8,5 +8,17 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class CUDSupplierEvaluationRequestMessage : RequestMessageDataContract
     {
+        public CUDSupplierEvaluationRequestMessage()
+        {
+        }
+
+        public CUDSupplierEvaluationRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        /// <summary>The ids of the supplier evaluations to delete.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<long> EntitiesToDelete { get; set; }
     }
 }

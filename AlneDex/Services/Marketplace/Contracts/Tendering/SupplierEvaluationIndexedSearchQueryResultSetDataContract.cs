@@ -9,5 +9,25 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class SupplierEvaluationIndexedSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string RequestName { get; set; }
+
+        [DataMember]
+        public string DocumentUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public SupplierEvaluationLocationDataContract? EvaluationLocation { get; set; }
     }
 }

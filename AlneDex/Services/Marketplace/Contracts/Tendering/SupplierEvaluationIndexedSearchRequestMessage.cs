@@ -8,5 +8,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class SupplierEvaluationIndexedSearchRequestMessage : RequestMessageDataContract
     {
+        public SupplierEvaluationIndexedSearchRequestMessage()
+        {
+        }
+
+        public SupplierEvaluationIndexedSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public SupplierEvaluationIndexedSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

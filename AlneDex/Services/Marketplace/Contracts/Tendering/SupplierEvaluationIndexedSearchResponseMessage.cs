@@ -8,5 +8,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class SupplierEvaluationIndexedSearchResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The page of supplier evaluations found, and whether more follow.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<SupplierEvaluationIndexedSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

@@ -78,6 +78,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Validated = Active,
         // The name the skin edition gives a removed menu or footer option.
         Deleted = DELETED,
-        Undefined = Inactive
+        Undefined = Inactive,
+        // The name the supplier evaluation bulk action's delete searches the evaluations taken out of use under.
+        Inactivated = Inactive
     }
 }
