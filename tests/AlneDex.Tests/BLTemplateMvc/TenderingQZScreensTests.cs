@@ -2930,7 +2930,8 @@ namespace AlneDex.Tests.BLTemplateMvc
 
         // The supplier evaluation bulk action opens on its delete perspective with its result grid (the business-line Tendering
         // service's plain stand-in finds no evaluation); deleting two selected evaluations sends them to the service's
-        // CUDSupplierEvaluation (the stand-in answers no error), then the grid is searched again and the success message shown.
+        // CUDSupplierEvaluation (the stand-in answers no error), then the grid is searched again and the success message shown; with
+        // none selected, nothing is sent: its warning, no success.
         [Test]
         public void TheSupplierEvaluationBulkActionDeletesTheSelectedEvaluations()
         {
@@ -2940,6 +2941,10 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("grdResultList_thSupplierCompanyCol", page);
             StringAssert.DoesNotContain("spnMatchingResultUniqueIdentifier_0", page);
             string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string none = WebApplication.Post("Tendering/SupplierEvaluationManagementBulkAction/DeleteSupplierEvaluations?perspective=Delete&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=", "__ModelKey=" + key, out status);
+            StringAssert.Contains("SupplierEvaluation: select at least one to delete.", none);
+            StringAssert.DoesNotContain("the operation was successful", none);
 
             string done = WebApplication.Post("Tendering/SupplierEvaluationManagementBulkAction/DeleteSupplierEvaluations?perspective=Delete&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=11%2C12", "__ModelKey=" + key, out status);
 
