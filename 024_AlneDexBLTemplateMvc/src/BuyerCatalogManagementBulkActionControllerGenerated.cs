@@ -13,7 +13,7 @@ namespace AlneDex.BLTemplate.Mvc
 	/// handling successive call from the input view(s)
 	/// </summary>
 	public abstract partial class BuyerCatalogManagementBulkActionControllerGenerated
-		: Fenlalio.CommonLibrary.MvcBase.Technology.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementBulkActionModel>
+		: BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementBulkActionModel>
 	{
 
 

@@ -617,6 +617,64 @@ namespace AlneDex.Tests.BLTemplateMvc
             return controller;
         }
 
+        // The buyer catalogue bulk action: its Activate and Deactivate perspectives open on the catalogue search (each with its own button),
+        // whose quick search the marketplace Tendering service's plain stand-in answers with no catalogue, so the grid shows its columns and
+        // no row. Activating with no catalogue selected is refused with the bulk action's warning; two selected catalogues go to the
+        // business-line Tendering service's BuyerCatalogActivate and the grid is redrawn with the success message.
+        [Test]
+        public void TheBuyerCatalogBulkActionOpensItsPerspectivesAndActivatesTheSelection()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerCatalogManagementBulkAction/Activate?perspective=Activate", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BUYERCATALOGS AVAILABLE FOR ACTIVATION", body);
+            StringAssert.Contains("id=\"tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnTopActivate\"", body);
+            StringAssert.DoesNotContain("btnTopDeactivate", body);
+
+            body = WebApplication.Get("Tendering/BuyerCatalogManagementBulkAction/QuickSearchAjax?perspective=Activate&allWords2Search=roads&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;roads&#39;", body);
+            StringAssert.Contains("grdResultList_thCatalogReferenceCol", body);
+            StringAssert.DoesNotContain("spnMatchingResultState_", body);
+
+            body = WebApplication.Post("Tendering/BuyerCatalogManagementBulkAction/Deactivate?perspective=Deactivate", "", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BUYERCATALOGS AVAILABLE FOR DEACTIVATION", body);
+            StringAssert.Contains("id=\"tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnTopDeactivate\"", body);
+
+            const string Selection = "Tendering/BuyerCatalogManagementBulkAction/ActivateBuyerCatalogs?perspective=Activate&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+            body = WebApplication.Post(Selection, "", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<li>BuyerCatalog: select at least one to activate.</li>", body);
+            StringAssert.DoesNotContain("grdResultList", body);
+
+            body = WebApplication.Post(Selection + "11%2C12", "", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("grdResultList_thCatalogReferenceCol", body);
+            StringAssert.Contains("<li>BuyerCatalog: the operation was successful.</li>", body);
+        }
+
+        // Under a credits rule on activating catalogues, a company with fewer credits than the action costs is refused with the
+        // insufficient-credits message, and the page is drawn again with its selection kept.
+        [Test]
+        public void ActivatingBuyerCataloguesUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new BuyerCatalogManagementBulkActionController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            CreditManagementHelper.SetCreditsRule("BuyerCatalogManagementBulkAction.BuyerCatalogManagementBulkAction.ActivateBuyerCatalogs",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            var result = controller.ActivateBuyerCatalogs(BuyerCatalogManagementBulkActionPerspectiveEnum.Activate, null, "11,12") as ViewResult;
+
+            Assert.That(result, Is.Not.Null);
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(controller.Model.BuyerCatalogsSelected.Value.ChildNodesCount, Is.EqualTo(2));
+        }
+
         private class CatalogManagement : BuyerCatalogManagementController
         {
             public void Fill(BuyerCatalogIndexedSearchQueryParametersDataContract query) => FillQueryParameters(query);

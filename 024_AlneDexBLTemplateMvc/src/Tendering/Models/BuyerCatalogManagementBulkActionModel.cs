@@ -1,7 +1,6 @@
 using System;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Models;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models			

@@ -1,10 +1,8 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeIdentifiers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models
 {

@@ -26,11 +26,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.BLTemplate.Services.Contracts.Tendering;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
 	using AlneDex.CommonBusiness.Services.Contracts.Common;
-	using AlneDex.Services.Community.Contracts.Statistics.Common;
 	using AlneDex.ReferenceData.Mvc.Client.Controls;
-	using AlneDex.BusinessItemLibrary.MVC.Components;
-	using Fenlalio.BI.MVCLib.Controls.Grid;
-	using AlneDex.Mvc.Common.Tendering.Tool;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 	
@@ -170,7 +166,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				NodeBase<AlneDex.Mvc.Marketplace.Tendering.Models.BuyerCatalogIndexedSearchQueryResultSetModelValueNode> resultset;
 				Fenlalio.CommonLibrary.Collections.CustomList<long> buyerCatalogsIDs;
 				this.GetSelectedBuyerCatalogs(out buyerCatalogsIDs, out resultset);
-				using (TenderingServiceClient client = new TenderingServiceClient())
+				using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 				{
 					del(client, buyerCatalogsIDs);
 				}

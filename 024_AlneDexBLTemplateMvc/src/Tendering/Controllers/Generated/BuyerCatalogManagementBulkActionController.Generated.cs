@@ -5,13 +5,9 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.DataLoading.VirtualLoaders;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.DataLoading.AllRows;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.TreeList;
 using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.DataLoading.RawValues;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

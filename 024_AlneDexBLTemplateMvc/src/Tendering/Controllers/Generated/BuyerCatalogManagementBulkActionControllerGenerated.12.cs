@@ -13,15 +13,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.MvcLib.Views.BaseViewModels;
-using Fenlalio.CommonLibrary.MvcLib.Views.BaseViewModels.Services;
-using Fenlalio.CommonLibrary.MvcLib.Views.BaseViewModels.Services.Data;
-using Fenlalio.CommonLibrary.MvcLib.Views.BuiltInViewModels;
 using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.ReferenceData.Mvc.References.Models;
-using Fenlalio.ReferenceData.Mvc.References.Services.Helpers;
 using AlneDex.Mvc.Marketplace.Marketplace;
-using AlneDex.Mvc.Community.Community;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -10,25 +10,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.Common.Collections;
-using Fenlalio.CommonLibrary.EntitySearch;
 using Fenlalio.CommonLibrary.Paging;
-using Fenlalio.CommonLibrary.CommonEntitySearchMetaModel.Data;
-using Fenlalio.CommonLibrary.CommonEntitySearchMetaModel.Metadata;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.BI.Dashboard.Common.Widget.Config;
-using Fenlalio.BI.Dashboard.Common.Widget.Types;
-using Fenlalio.BI.Dashboard.Tendering.Widget.Config;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.Common.Authentication;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using static Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper;
-using static Fenlalio.CommonLibrary.Converters.CustomConvert;
-using static Fenlalio.CommonLibrary.Context.CommonContext;
-using static Fenlalio.CommonLibrary.Expressions.CommonExpressions;
-using static AlneDex.Context.AlneDexContext;
 using static AlneDex.Mvc.Marketplace.Tendering.Models.Generated.BuyerCatalogIndexedSearchQueryParametersModelGenerated;
 /// <summary>
 /// Generated class. Use BuyerCatalogManagementBulkActionController for non-generated elements.

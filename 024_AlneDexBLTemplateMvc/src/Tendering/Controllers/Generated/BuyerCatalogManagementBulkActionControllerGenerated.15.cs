@@ -1,8 +1,6 @@
 using System;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.Backoffice.Generated;
-using AlneDex.CommonBusiness.Mvc.ModelCreationData;
 using AlneDex.CommonBusiness.Services.Contracts.Events.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using Fenlalio.CommonLibrary.Common.Exceptions;
@@ -13,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.Translations;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

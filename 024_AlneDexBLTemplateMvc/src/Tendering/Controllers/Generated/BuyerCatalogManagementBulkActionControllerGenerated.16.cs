@@ -6,55 +6,36 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Helpers;
-	using Fenlalio.CommonLibrary.AuthenticationBase;
-	using Fenlalio.CommonLibrary.AuthenticationBase.Models;
-	using Fenlalio.CommonLibrary.AuthenticationBase.Definitions;
 	using Fenlalio.CommonLibrary.Common.Interfaces;	
 	using Fenlalio.CommonLibrary.Common.Models;
 	using Fenlalio.CommonLibrary.Common.Attributes;
 	using Fenlalio.CommonLibrary.Contracts;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.SystemConfiguration;
 	using Fenlalio.CommonLibrary.Services.Contracts.Generated;
-	using Fenlalio.CommonLibrary.Mvc.Common.Contracts;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.BusinessProcessEngine.Services.Contracts;
 	using Fenlalio.ReferenceData.Common;
 	using Fenlalio.ReferenceData.Services.Contracts;
-	using Fenlalio.ReferenceData.Common.Models.BusinessLines;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.MvcBase.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;	
+	using Fenlalio.CommonLibrary.MetaModels.FolderPath;
 	using Fenlalio.CommonLibrary.MvcLib.Definitions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Common.CommandHandlers;
-	using Fenlalio.CommonLibrary.MvcLib.Common.Events;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
-	using Microsoft.Practices.Unity;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValidationElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.ViewInitialization;
     using Newtonsoft.Json;
-    using ProcProc.DocumentLib;
 	using Fenlalio.CommonLibrary.DocumentsManager;
-	using Fenlalio.CommonLibrary.Mvc.Common.Contracts.Documents;
 	using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-	using AlneDex.Services.Marketplace.Contracts.Tendering.DataProviders;
 	using Newtonsoft.Json.Serialization;
-	using Fenlalio.CommonLibrary.Contracts.Documents;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using Fenlalio.CommonLibrary.Mvc.Common;
-	using AlneDex.MetaModels.Tendering.Services;
 	using System.ServiceModel;
 	using AlneDex.Services.Marketplace.Contracts;
-	using AlneDex.Services.Marketplace.Contracts.DataProviders;
-	using Fenlalio.CommonLibrary.EntitiesBase.Linq;
-	using Fenlalio.CommonLibrary.EntitiesBase.Linq.Options;
 	
 	/// <summary>
 	/// Represents the controller of the 'BuyerCatalogManagementBulkAction' action of the 'BuyerCatalogManagementBulkAction' controller in Areas.Tendering.AlneDex.Mvc.
@@ -62,7 +43,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	[System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Formolus", "10.4.9.0")]
 	[FolderPath(@"Tendering\BuyerCatalogManagement\BulkAction")]
-	public abstract partial class BuyerCatalogManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementBulkActionModel>
+	public abstract partial class BuyerCatalogManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementBulkActionModel>
 	{	
 		/// <summary>
 		/// Initializes the 'spnMatchingResultCatalogReference' in the 'tblMainTable' table row's 'MiddleCell-1' cell's 'tblForm' table's 'GridRow' row's 'Cell-1' cell's 'grdResultList' grid's 'CatalogReferenceCol' column of the view.

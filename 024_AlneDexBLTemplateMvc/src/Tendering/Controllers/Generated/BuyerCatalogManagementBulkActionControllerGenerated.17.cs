@@ -9,9 +9,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using System.Web.Mvc;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templating;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.TemplateEngine;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Enumerations;
@@ -27,12 +26,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Messages;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common.Messages;
-	using Fenlalio.CommonLibrary.Services.Contracts.Common.MetaModels;
-	using Fenlalio.CommonLibrary.MvcLib.Reporting;
-	using Fenlalio.BI.MvcLib.MVCComponents;
-	using Fenlalio.BI.MvcLib.MVCComponents.Components;
 	using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-	using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 	public abstract partial class BuyerCatalogManagementBulkActionControllerGenerated: BusinessLineManagementControllerBase<BuyerCatalogManagementBulkActionModel>
 	{
 		public virtual MVCViewSpan InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListStateColMatchingResultStateElement(MVCViewElement stateColColumn, BuyerCatalogIndexedSearchQueryResultSetModelValueNode item, Int32 rowIdxResultList)

@@ -14,6 +14,7 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
@@ -23,9 +24,6 @@ using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.ReferenceData.Mvc;
 using Mvc;
-using Mvc.MyProfile;
-using Mvc.MyProfile.Models;
-using Mvc.Authentication.Models;
 
 using ServiceContracts = AlneDex.BLTemplate.Services.Contracts;
 
@@ -38,7 +36,7 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class BuyerCatalogManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementBulkActionModel>
+    public abstract partial class BuyerCatalogManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementBulkActionModel>
     {
         public virtual void InitializeMainTableRowBottomCell1DivBottomButtonsDivClosePopUpElement()
         {

@@ -17,8 +17,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes.ParamMaps;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes.MessageMaps;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using AlneDex.ReferenceData.Mvc.Client;
     /// <summary>
@@ -157,7 +155,7 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
         {
             // Uses the init action and perspective stored by the entry action, so these fields
             // must be set before the model is created.
-            return new BuyerCatalogManagementBulkActionModel(initialAction: this._currentInitAction, perspective: this._currentPerspective);
+            return new BuyerCatalogManagementBulkActionModel(initAction: this._currentInitAction, initPerspective: this._currentPerspective);
         }
 
         /// <summary>
@@ -244,7 +242,7 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
                 // When model storage is on, a fresh model is always built here, replacing any
                 // stored one, so filters from the link win over earlier screen state. Perspective
                 // falls back to Activate when the link gives none.
-                this.Model = new BuyerCatalogManagementBulkActionModel(initialAction: BuyerCatalogManagementBulkActionInitActionEnum.Activate, perspective: this._currentPerspective ?? BuyerCatalogManagementBulkActionPerspectiveEnum.Activate);
+                this.Model = new BuyerCatalogManagementBulkActionModel(initAction: BuyerCatalogManagementBulkActionInitActionEnum.Activate, initPerspective: this._currentPerspective ?? BuyerCatalogManagementBulkActionPerspectiveEnum.Activate);
                 this.AfterModelInstanciation();
 
                 // Order matters: the attributes create the SearchCriteria node and the result

@@ -12,69 +12,26 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 
-using Fenlalio.Bi.Services.Contracts;
-using Fenlalio.Bi.Services.Channels;
 using Fenlalio.CommonLibrary.MvcLib.Validations;
-using AlneDex.BusinessItemLibrary.Client.BusinessItemLibrary.ServicesLocalProxy.BusinessItemLibrary;
-using AlneDex.BusinessItemLibrary.Client.BusinessItemLibrary.ServicesLocalProxy.BusinessItemLibrary.Base.MasterEntity;
-using AlneDex.BusinessItemLibrary.Client.BusinessItemLibrary.ServicesLocalProxy.BusinessItemLibrary.Base.Relationships.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Widget;
-using Fenlalio.CommonLibrary.MvcLib.Widget.DynamicForm;
-using Fenlalio.CommonLibrary.MvcLib.Widget.ErrorPanel;
-using Fenlalio.CommonLibrary.MvcLib.Widget.ErrorPanel.TreeModel;
-using Fenlalio.ContractsOperatingRoom.MvcLib.Rendering;
-using AlneDex.DataSheetManager.MvcClient.Tendering.ContractPrice;
-using AlneDex.DataSheetManager.MvcClient.Tendering.ContractPriceItem2DocItem;
-using AlneDex.DataSheetManager.MvcClient.Tendering.DocItem;
-using AlneDex.DataSheetManager.MvcClient.Tendering.Itemization;
-using AlneDex.DataSheetManager.MvcClient.Tendering.Itemization2Category;
-using AlneDex.DataSheetManager.MvcClient.Tendering.ProcurementItem2ContractDocumentItem;
-using AlneDex.DataSheetManager.MvcClient.Tendering.VORCATNC2DocItem;
-using AlneDex.DataSheetManager.MvcClient.Tendering.VORCATNC2TechCat;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.IFrameExtensibility.ControlTreeProcessors;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.IFrameExtensibility.ControlTreeProcessors.ProcurementProcedure;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.IFrameExtensibility.ControlTreeProcessors.ProcurementItem.Widget;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.IFrameExtensibility.ControlTreeProcessors.ContractSpecificationCPVNCVORCAT.Widget;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.IFrameExtensibility.ControlTreeProcessors.Carousel.Widget;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.IFrameExtensibility.ControlTreeProcessors.SupplierQualification.Widget;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.IFrameExtensibility.Client.ProcurementProcedureService;
-using AlneDex.DataSheetManager.MvcClient.Tendering.Cpv;
-using AlneDex.DataSheetManager.MvcClient.Tendering.VORCATNC;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.DataSheetManager.MvcClient.Tendering.ProcurementItem;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Download;
 using System.Security.AccessControl;
-using Fenlalio.CommonLibrary.MetaModels.Tendering.BLTemplate;
-using Fenlalio.CommonLibrary.MetaModels.ActionLogManagement;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Tableless;
-using Fenlalio.ReferenceData.MvcLib.Tableless;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Tableless.Organization;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Tableless.DomainBoundary;
-using Fenlalio.Translator.Services.Channels;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Tableless.ClassificationSystem;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Archive.Mvc.ControlTreeProcessors;
-using Fenlalio.Archive.Client.Archive.FileTransfer;
-using Fenlalio.Archive.Client.Archive;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Widget.FormUtil;
-using AlneDex.Services.Marketplace.Channels.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Tableless.Folders;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class BuyerCatalogManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<BuyerCatalogManagementBulkActionModel>
+    public abstract partial class BuyerCatalogManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<BuyerCatalogManagementBulkActionModel>
     {
         #region Partial performSearch
 

@@ -4,7 +4,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Auto-generated Controller for Business Controller named BuyerCatalogManagementBulkActionController
     /// </summary>
-    public abstract partial class BuyerCatalogManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementBulkActionModel>
+    public abstract partial class BuyerCatalogManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementBulkActionModel>
     {
         /// <summary>
         /// Fill query parameters based on form inputs
@@ -168,7 +168,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 selectedIds.Add(Model.BuyerCatalogsSelected.Value[i].Value.Value);
                 // Each selected id is looked up among the current results by Id. An id with no
                 // match yields the default (null) node.
-                remainingResults.RemoveChildNode(System.Linq.Enumerable.FirstOrDefault(Model.MatchingResult.Value, x => x.Id.Value == Model.BuyerCatalogsSelected.Value[i].Value));
+                remainingResults.RemoveChildNode(System.Linq.Enumerable.FirstOrDefault(Model.MatchingResult.Value, x => x.Value.Id.Value == Model.BuyerCatalogsSelected.Value[i].Value));
             }
         } //end of 'GetSelectedBuyerCatalogs'
 

@@ -14,13 +14,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.UI.WebControls;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using Fenlalio.CommonLibrary.EntitiesBase.Search;
     using System.Linq;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Listing;
     using AlneDex.ReferenceData.Mvc.Client;
-    using Fenlalio.CommonLibrary.ReferenceDataLib;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
     public abstract partial class BuyerCatalogManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<BuyerCatalogManagementBulkActionModel>

@@ -10,15 +10,8 @@ using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Facebook;
-using Fenlalio.CommonLibrary.MvcLib.GoogleMaps;
-using Fenlalio.CommonLibrary.MvcLib.Google;
 using Fenlalio.CommonLibrary.MvcLib.JqGrid;
-using Fenlalio.CommonLibrary.MvcLib.JQuery;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.Payments.PayPal;
-using Fenlalio.CommonLibrary.MvcLib.Records;
-using Fenlalio.CommonLibrary.MvcLib.RSS;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -28,9 +21,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Page;
 
-using Fenlalio.TranslatorService.Contract;
-using Fenlalio.ReferenceDataService.Controller;
-using Fenlalio.ReferenceDataService.Contract;
 #endregion
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {

@@ -2,16 +2,13 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.FormSection;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Validations.Generated;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Validations;
-using Fenlalio.CommonLibrary.MvcLib.Validations.Results;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 

@@ -1,11 +1,8 @@
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Search.Queries.BuyerCatalogIndexedSearch;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MethodBinding;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Executors;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -15,8 +12,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Transformation;
-using Fenlalio.CommonLibrary.Common.DataAccess.Paging;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.Helpers;
@@ -26,10 +21,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// <para>Class hierarchy: <see cref="BusinessLineManagementControllerBase"/> &gt; <see cref="BuyerCatalogManagementBulkActionControllerGenerated"/> &gt; <see cref="BuyerCatalogManagementBulkActionController"/></para>
     /// </summary>
-    public abstract class BuyerCatalogManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementBulkActionModel>
+    public abstract partial class BuyerCatalogManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementBulkActionModel>
     {
-        private const string AREA_NAME = "Tendering";
-        
         protected MVCViewLookup _lkpContractingAuthName;
         
         protected MVCViewButton _btnContractingAuthNameButton;
@@ -39,28 +32,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewDateTimeBox _dtmbCreateDateTo;
         
         protected MVCViewSelect _selCatalogType;
-        
-        /// <summary>
-        /// <para>Returns the name of the page.</para>
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
-        
-        /// <summary>
-        /// <para>Returns the name of the current controller.</para>
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                return "BuyerCatalogManagementBulkAction";
-            }
-        }
         
         /// <summary>
         /// <para>Initializes MVCViewElement instance and children elements. Sets MVCViewElement instance to the ViewData if element is initialized here. 

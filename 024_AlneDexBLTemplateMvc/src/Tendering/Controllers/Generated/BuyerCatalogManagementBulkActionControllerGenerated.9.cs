@@ -9,63 +9,39 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.Cache;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.DBE;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.Permissions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.IocContainer;
     using Fenlalio.CommonLibrary.Logging;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.Multilinguality;
-    using Fenlalio.Collections.OData;
-    using Fenlalio.CommonLibrary.ReferenceData.Client;
     using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts;
-    using Fenlalio.CommonLibrary.ReferenceData.Domain.ReferenceData;
-    using Fenlalio.CommonLibrary.UserActionLogging;
     using Fenlalio.CommonLibrary.Security;
-    using Fenlalio.CommonLibrary.Security.SecurityCentral;
-    using Fenlalio.CommonLibrary.Services.Butler;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Web.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.Grids.Column;
-    using Fenlalio.CommonLibrary.MvcLib.Grids.GridContentArea;
-    using Fenlalio.CommonLibrary.MvcLib.Grids.GridContentArea.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Grids.Sorting;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataGridDisplayProvider;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GanttViewElement;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.BI.MvcLib.Controllers;
-    using AlneDex.BusinessItemLibrary.MVC.Areas.BusinessLine.Controllers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.Mvc.Community.Models;
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Mvc.Marketplace.Common.Models;
-    using AlneDex.Services.Marketplace.Contracts.Common.Misc;
-    using AlneDex.Mvc.Marketplace.Common.Controllers;
-    using AlneDex.Mvc.Marketplace.Tendering.Permissions;
-    using AlneDex.Mvc.Marketplace.MMIS.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.Services.Marketplace.Contracts.Authorization;
-    using Fenlalio.CommonLibrary.ReferenceData.Domain.ReferenceData;
     using System.ServiceModel;
     
     
-    public abstract partial class BuyerCatalogManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementBulkActionModel>
+    public abstract partial class BuyerCatalogManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogManagementBulkActionModel>
     {
         
         /// <summary>

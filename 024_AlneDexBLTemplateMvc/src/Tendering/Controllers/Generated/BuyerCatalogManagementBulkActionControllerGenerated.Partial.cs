@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Exceptions;
 
-using AlneDex.BLTemplate.Mvc.Tendering.ControllerBases.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeIdentifiers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
@@ -11,7 +10,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 {

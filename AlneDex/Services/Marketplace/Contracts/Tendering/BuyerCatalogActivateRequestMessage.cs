@@ -8,5 +8,17 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class BuyerCatalogActivateRequestMessage : RequestMessageDataContract
     {
+        public BuyerCatalogActivateRequestMessage()
+        {
+        }
+
+        public BuyerCatalogActivateRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        /// <summary>The ids of the catalogues to activate.</summary>
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord BuyerCatalogsToActivate { get; set; }
     }
 }

@@ -8,5 +8,17 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class BuyerCatalogDeactivateRequestMessage : RequestMessageDataContract
     {
+        public BuyerCatalogDeactivateRequestMessage()
+        {
+        }
+
+        public BuyerCatalogDeactivateRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        /// <summary>The ids of the catalogues to deactivate.</summary>
+        [MessageBodyMember]
+        public Fenlalio.CommonLibrary.Collections.EntityIdListDataRecord BuyerCatalogsToDeactivate { get; set; }
     }
 }

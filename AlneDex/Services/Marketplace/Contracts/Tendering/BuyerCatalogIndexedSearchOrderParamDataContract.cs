@@ -27,6 +27,25 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         BaseStateAsc,
         [EnumMember]
-        BaseStateDesc
+        BaseStateDesc,
+        // The names the buyer catalogue bulk action's generated pieces give the same orders.
+        [EnumMember]
+        CatalogReferenceASC,
+        [EnumMember]
+        CatalogReferenceDESC,
+        [EnumMember]
+        TitleColASC,
+        [EnumMember]
+        TitleColDESC,
+        [EnumMember]
+        CatalogTypeColASC,
+        [EnumMember]
+        CatalogTypeColDESC,
+        [EnumMember]
+        BaseStateASC,
+        [EnumMember]
+        BaseStateDESC,
+        [EnumMember]
+        CreateDateDesc
     }
 }

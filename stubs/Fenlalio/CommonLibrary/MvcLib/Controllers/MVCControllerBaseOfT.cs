@@ -304,6 +304,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             InitializeModel(cleanInstance != true, processBoundActions, null, null);
         }
 
+        // The form the generated buyer catalogue bulk action's Activate and Deactivate call by name: the grid's selection posted
+        // (arguments2Bind) put into the model by arguments2ProcessAction before its defaults are set and it is loaded from the services.
+        protected void InitializeModel(string arguments2Bind, Action<string> arguments2ProcessAction)
+        {
+            InitializeModel(true, null, arguments2ProcessAction, arguments2Bind);
+        }
+
         private bool modelInitialized;
 
         // Loads the model from the screen's services (InitModelInternal).

@@ -39,6 +39,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         {
         }
 
+        // A text with the key of its sentence in the texts file (the buyer catalogue bulk action's change paging style link): no texts
+        // file is held, so the text stands as given.
+        public StringValueWrapper(string value, string textKey)
+            : this(value)
+        {
+            this.textKey = textKey;
+        }
+
         // The key of the text in the texts file: no texts file is held, so without a text set the key stands as the text (as the
         // translator's stand-in shows a sentence's code without its default).
         public string TextKey

@@ -158,6 +158,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return CreateUrl(null, areaName, controllerName, actionName, arguments);
         }
 
+        // The same, as the buyer catalogue bulk action's grid links name it: justArguments gives only the query string of the arguments.
+        public static string CreateUrl(bool justArguments, string areaName, string controllerName, string actionName, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments)
+        {
+            return justArguments ? CreateUrlArguments(arguments) : CreateUrl(null, areaName, controllerName, actionName, arguments);
+        }
+
         // The action's URL (no screen's model) with the arguments in its query string, for the callers that name
         // raiseModelStateErrors: whether the target shows the model state's errors is the target's own (no message is passed on).
         public static string CreateUrl(string area, string controller, string action, Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgumentCollection arguments, bool? raiseModelStateErrors)

@@ -132,5 +132,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Autofind = Auto,
         // Part 024's envelope content dialog's type select: the side the list opens to is found as it opens.
         AutoDropDown = Auto,
+        // Part 024's buyer catalogue bulk action's selects: the type's list opens below the field, the state's where there is room.
+        ShowBellow = Down,
+        Dynamic = Auto,
     }
 }

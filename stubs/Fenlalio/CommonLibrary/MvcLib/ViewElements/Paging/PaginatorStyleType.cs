@@ -312,6 +312,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Shell = Normal,
         // ... and part 024's announcements dialog's: its 0 (the page numbers) and its 1 (more rows as they are reached).
         Generic = Normal,
-        More = Pagination
+        More = Pagination,
+        // ... and part 024's buyer catalogue bulk action's 1 (its 0 is Standard): the rows around the current page.
+        MiddleRecords = Pagination
     }
 }
