@@ -314,6 +314,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Generic = Normal,
         More = Pagination,
         // ... and part 024's supplier evaluation bulk action's: its 0 (the page links).
-        Link = Normal
+        Link = Normal,
+        // ... and part 024's buyer catalogue bulk action's 1 (its 0 is Standard): the rows around the current page.
+        MiddleRecords = Pagination
     }
 }
