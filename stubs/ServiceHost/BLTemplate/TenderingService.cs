@@ -49,6 +49,9 @@
 // The init of the SIIF item edit: the SIIF items are kept in the procedure's request, amendment or award (its opener's model, which
 // the dialog reads itself), so it answers a new item, under a unique identifier of its own (the dialog tells the item edited from
 // the others by it), with nothing else filled. So too the init of the SPGR item edit (its items are the request's or amendment's).
+// The init of the comparative analysis management: the analyses and the users' saved folders are kept by the marketplace backend,
+// which no part ships, so it answers the folder of the perspective asked for selected (its name, a folder of the screen's own),
+// no other folder and no analysis (the search is the marketplace Tendering service's).
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -367,6 +370,15 @@ namespace ServiceHost.BLTemplate
                         Date = h.Date,
                         Year = h.Date.Value.Year
                     }).ToList())
+            };
+        }
+
+        /// <summary>Answers the folder of the perspective asked for selected, no other folder and no analysis.</summary>
+        public InitComparativeAnalysisManagementModelResponseMessage InitComparativeAnalysisManagementModel(InitComparativeAnalysisManagementModelRequestMessage request)
+        {
+            return new InitComparativeAnalysisManagementModelResponseMessage
+            {
+                SelectedFolder = new Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract { Name = request.PerpectiveName, FolderCode = "Folder" }
             };
         }
 

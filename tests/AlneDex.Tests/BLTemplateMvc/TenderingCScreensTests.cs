@@ -94,6 +94,38 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("&amp;OrderParam=&#39;+&#39;CodeAsc&#39;", body);
         }
 
+        // The comparative analysis management: it opens on its result grid, and a quick search with words typed keeps the words and
+        // shows the marketplace search's empty result (the plain stand-in finds no analysis).
+        [Test]
+        public void TheComparativeAnalysisQuickSearchKeepsTheWordsAndListsNoAnalysis()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ComparativeAnalysisManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("grdResultList_thNameCol", body);
+
+            body = WebApplication.Get("Tendering/ComparativeAnalysisManagement/QuickSearchAjax?perspective=Default&allWords2Search=analysis&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;analysis&#39;", body);
+            StringAssert.DoesNotContain("spnMatchingResultName_0", body);
+        }
+
+        // Its perspectives order the search as the screen says: the last modified analyses (the one it opens on) by their last change,
+        // the newest first, all the analyses in the search's own order.
+        [Test]
+        public void TheComparativeAnalysisPerspectivesOrderTheSearchByTheirOwnOrder()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ComparativeAnalysisManagement/Index", out status);
+            StringAssert.Contains("&amp;OrderParam=&#39;+&#39;ModifiedDesc&#39;", body);
+
+            body = WebApplication.Get("Tendering/ComparativeAnalysisManagement/Index?perspective=AllComparativeAnalysiss", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("&amp;OrderParam=&#39;+&#39;All&#39;", body);
+        }
+
         // The contract notice management opens on its result grid's columns and its last modified folder; a quick search keeps the words
         // and shows the business-line Tendering service's empty result (the plain stand-in finds no notice).
         [Test]

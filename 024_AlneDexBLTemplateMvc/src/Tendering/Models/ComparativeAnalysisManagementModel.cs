@@ -5,7 +5,7 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models
 {
     [Serializable]
-                public class ComparativeAnalysisManagementModel : ComparativeAnalysisManagementModelGenerated
+                public partial class ComparativeAnalysisManagementModel : ComparativeAnalysisManagementModelGenerated
     {
         /// <summary>
         /// Both arguments pass straight through; null is allowed and is handled by the base class.

@@ -47,10 +47,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Base for the management screen's result-grid cell builders. Every method is virtual, so a
     /// derived controller can replace a single cell without copying the others.
     /// </summary>
-    public abstract class ComparativeAnalysisManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeAnalysisManagementModel>
+    public abstract partial class ComparativeAnalysisManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeAnalysisManagementModel>
     {
         
-        private const string AREA_NAME = "Tendering";
 
         /// <summary>
         /// Initializes a new instance of the <see cref="uniqueIdentifierColColumn"/> element, representing HTML element &lt;span&gt;

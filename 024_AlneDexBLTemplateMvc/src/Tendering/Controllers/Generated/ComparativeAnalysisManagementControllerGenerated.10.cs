@@ -429,7 +429,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // Called once per result item with its row index. It builds five cells in the same
                 // order as the header columns added above, because cells are matched to headers by
                 // position as well as by HeaderId.
-                MVCViewGridRowCreator<ComparativeAnalysisIndexedSearchQueryResultSetModelValueNode> matchingResultRowCreator = (rowIdxResultList,resultListItem) =>
+                MVCViewGridRowCreator<ComparativeAnalysisIndexedSearchQueryResultSetModelValueNode> matchingResultRowCreator = new MVCViewGridRowCreator<ComparativeAnalysisIndexedSearchQueryResultSetModelValueNode>((rowIdxResultList,resultListItem) =>
                 {
                     MVCViewGridRow gridRowResultList;
                     gridRowResultList = new MVCViewGridRow(this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList, null);
@@ -481,7 +481,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     matchingResultViewCol.Elements.Add(matchingResultViewColViewColLinkList);
                     return gridRowResultList;
                 }
-                ;
+                );
                 // Rows are produced from the MatchingResult node through the creator above, so the
                 // grid follows whatever items that node holds when rows are generated.
                 _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<ComparativeAnalysisIndexedSearchQueryResultSetModelValueNode, ComparativeAnalysisIndexedSearchQueryResultSetModel>(this.Model.MatchingResult, matchingResultRowCreator);

@@ -47,7 +47,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Helpers;
 using AlneDex.Mvc.Community.Tendering.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 
 // Generated file
 

@@ -1,7 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using AlneDex.ProcurementProcedureDocuments.MetaModel;
-	using AlneDex.BLTemplate.Mvc.Base;
 	using AlneDex.BLTemplate.Mvc.Tendering;
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;

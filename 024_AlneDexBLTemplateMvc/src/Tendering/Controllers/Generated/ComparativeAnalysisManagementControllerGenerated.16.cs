@@ -24,14 +24,13 @@ using System.Text;
 using System.Web;
 using System.Web.Mvc;
 using System.Linq.Expressions;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.MetaModels;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
     /// Business Line Template ComparativeAnalysis Management Controller Generated Base class.
     /// </summary>
-    public abstract class ComparativeAnalysisManagementControllerGenerated : BusinessLineManagementControllerBase<ComparativeAnalysisManagementModel>
+    public abstract partial class ComparativeAnalysisManagementControllerGenerated : BusinessLineManagementControllerBase<ComparativeAnalysisManagementModel>
     {
 		#region Execute Action Attributes declarations
         // Nullable attributes
@@ -136,7 +135,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 BeforeModelInstanciation();
                 // With no perspective given, the model starts on LastModifiedComparativeAnalysiss,
                 // the same default the parameterless Index overload passes.
-                Model = new ComparativeAnalysisManagementModel(ComparativeAnalysisManagementInitActionEnum.Index, currentPerspective: _currentPerspective.HasValue ? _currentPerspective.Value : ComparativeAnalysisManagementPerspectiveEnum.LastModifiedComparativeAnalysiss);
+                Model = new ComparativeAnalysisManagementModel(ComparativeAnalysisManagementInitActionEnum.Index, initPerspective: _currentPerspective.HasValue ? _currentPerspective.Value : ComparativeAnalysisManagementPerspectiveEnum.LastModifiedComparativeAnalysiss);
                 AfterModelInstanciation();
 
                 // The order is fixed: model attributes are set up first, then the request
@@ -158,7 +157,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				if (!_currentPerspective.HasValue) _currentPerspective = ComparativeAnalysisManagementPerspectiveEnum.LastModifiedComparativeAnalysiss;
 
                 // Initialize Model with only Perspective
-                InitializeModel(isInit: true, processForCreateModelCallback:ProcessIndexBoundArguments);
+                InitializeModel(true, ProcessIndexBoundArguments);
 
                 // The page name is looked up as a screen label keyed by ScreenCode, with
                 // "Procedure Analysis Management" as the sentence passed to the lookup.

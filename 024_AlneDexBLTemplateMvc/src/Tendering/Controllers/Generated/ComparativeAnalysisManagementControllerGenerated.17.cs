@@ -20,7 +20,6 @@ using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Repository;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Enums;
-using AlneDex.BLTemplate.Mvc.Tendering.DataContract;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.FetchControllers;
 using AlneDex.Services.Marketplace.Contracts.DataContracts.Internal.Tendering;

@@ -1,6 +1,5 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    using AlneDex.BLTemplate.Mvc.Tendering.Configuration;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -55,7 +54,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// the before-action hook. It then calls the matching Internal method and charges the view when
     /// the action succeeds.
     /// </summary>
-    public abstract class ComparativeAnalysisManagementControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeAnalysisManagementModel>
+    public abstract partial class ComparativeAnalysisManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeAnalysisManagementModel>
     {
         /// <summary>
         /// Both GET and POST are accepted, so the same arguments can come from the query string or

@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Mvc.Tendering.Localization;
 using Fenlalio.CommonLibrary.Messages;
 using System;
 using System.Collections.Generic;

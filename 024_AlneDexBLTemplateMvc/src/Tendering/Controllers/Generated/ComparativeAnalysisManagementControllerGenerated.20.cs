@@ -5,7 +5,6 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Filters;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.Messages;

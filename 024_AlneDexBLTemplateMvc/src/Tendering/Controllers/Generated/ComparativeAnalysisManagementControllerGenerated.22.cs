@@ -152,7 +152,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					InitComparativeAnalysisManagementModelResponseMessage response = null;
 					// The client is disposed before FillModel runs, so the response must hold
 					// everything the model needs.
-					using (TenderingServiceClient client = new TenderingServiceClient())
+					using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 					{
 						InitComparativeAnalysisManagementModelRequestMessage request = new InitComparativeAnalysisManagementModelRequestMessage(CurrentUserContext);
 						FillInitModelRequestMessage(request);

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Web;
+using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MetaModels;
 using System.Web.UI;
@@ -22,7 +23,6 @@ using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.FullAuditLog;
 using AlneDex.BLTemplate.Mvc.Common;
 using AlneDex.BLTemplate.Mvc.Common.Models;
-using AlneDex.BLTemplate.Mvc.Common.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Services;
 using AlneDex.Mvc.Community.ViewElements;
 using AlneDex.Mvc.Community.Models;
@@ -31,11 +31,9 @@ using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Accounting;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using ProcurementProcedure = AlneDex.ProcurementProcedureProfile.Engine.ProcurementProcedure;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

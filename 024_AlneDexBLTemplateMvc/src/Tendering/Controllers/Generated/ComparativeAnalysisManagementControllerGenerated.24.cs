@@ -46,7 +46,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// This flag is set before validation, so it stays true even when validation fails and
 			// no service call is made.
 			Model.SearchExecuted.Value = true;
-            using (var TenderingServiceClient = new TenderingServiceClient())
+            using (var TenderingServiceClient = new AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient())
             {
 				CustomListDataContract<ComparativeAnalysisIndexedSearchQueryResultSetDataContract> rstQueryResult = null;
 								var attRequest = new ComparativeAnalysisIndexedSearchRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext);

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Mvc.Tendering.Views.ComparativeAnalysisManagement;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -13,10 +12,8 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using BasicHtmlFormBuilder = Fenlalio.CommonLibrary.MvcLib.Expressions.BasicHtmlFormBuilder;
 using AlneDex.BLTemplate.Mvc;
 
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generator;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -38,7 +38,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Globalization;
 	using Fenlalio.ReferenceData.Mvc.Models;
 	using Fenlalio.CommonLibrary.MetaModel.Meta;
-	using AlneDex.BLTemplate.Mvc.Tendering.Models.ListItems;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 	
 	/// <summary>
@@ -47,7 +46,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// To modify the <see cref="ComparativeAnalysisManagementController" /> partial class, go to ComparativeAnalysisManagementController.cs.
 	/// </summary>
 	
-	public abstract partial class ComparativeAnalysisManagementControllerGenerated: Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeAnalysisManagementModel>
+	public abstract partial class ComparativeAnalysisManagementControllerGenerated: AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeAnalysisManagementModel>
 	{
 		#region Methods
 		

@@ -1,6 +1,7 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using Fenlalio.CommonLibrary.Collections;
 	

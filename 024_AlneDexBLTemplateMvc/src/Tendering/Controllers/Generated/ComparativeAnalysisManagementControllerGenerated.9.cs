@@ -23,7 +23,7 @@ using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class ComparativeAnalysisManagementControllerGenerated: AlneDex.Mvc.Marketplace.Tendering.Controllers.BusinessLineManagementControllerBase<ComparativeAnalysisManagementModel>
+	public abstract partial class ComparativeAnalysisManagementControllerGenerated: AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<ComparativeAnalysisManagementModel>
 	{
 		#region Element initializers
 

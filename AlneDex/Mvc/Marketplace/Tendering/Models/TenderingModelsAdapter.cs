@@ -904,5 +904,49 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 list.AddChildNode(new BuyerCatalogTypeValueNode(value));
             return list;
         }
+    
+
+        // The comparative analyses found by the search: a node each added to the given list (a new one when none is given); the
+        // list says whether the service holds more.
+        public static NodeBase<ComparativeAnalysisIndexedSearchQueryResultSetModelValueNode> Transform(NodeBase<ComparativeAnalysisIndexedSearchQueryResultSetModelValueNode> models, CustomListDataContract<ComparativeAnalysisIndexedSearchQueryResultSetDataContract> dataContracts)
+        {
+            models = models ?? new NodeBase<ComparativeAnalysisIndexedSearchQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (ComparativeAnalysisIndexedSearchQueryResultSetDataContract dataContract in dataContracts)
+                models.AddChildNode(new ComparativeAnalysisIndexedSearchQueryResultSetModelValueNode(Transform(null, dataContract)));
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        public static ComparativeAnalysisIndexedSearchQueryResultSetModel Transform(ComparativeAnalysisIndexedSearchQueryResultSetModel model, ComparativeAnalysisIndexedSearchQueryResultSetDataContract dataContract)
+        {
+            model = model ?? new ComparativeAnalysisIndexedSearchQueryResultSetModel();
+            if (dataContract == null)
+                return model;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Name.Value = dataContract.Name;
+            model.BaseState.Value = dataContract.BaseState;
+            model.PPI.Value = dataContract.PPI;
+            return model;
+        }
+
+        // The criteria of the comparative analysis search put into the model (a new model when none is given).
+        public static ComparativeAnalysisIndexedSearchQueryParametersModel Transform(ComparativeAnalysisIndexedSearchQueryParametersModel model, ComparativeAnalysisIndexedSearchQueryParametersDataContract dataContract)
+        {
+            model = model ?? new ComparativeAnalysisIndexedSearchQueryParametersModel();
+            if (dataContract == null)
+                return model;
+            model.AllWords2Search.Value = dataContract.AllWords2Search;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Name.Value = dataContract.Name;
+            model.CreateDateFrom.Value = dataContract.CreateDateFrom;
+            model.CreateDateTo.Value = dataContract.CreateDateTo;
+            model.PPI.Value = dataContract.PPI;
+            model.OrderParam.Value = dataContract.OrderParam;
+            model.StartIdx.Value = dataContract.StartIdx;
+            model.EndIdx.Value = dataContract.EndIdx;
+            return model;
+        }
     }
 }

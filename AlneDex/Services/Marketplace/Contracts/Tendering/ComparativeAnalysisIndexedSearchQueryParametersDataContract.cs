@@ -9,5 +9,31 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ComparativeAnalysisIndexedSearchQueryParametersDataContract
     {
+        [DataMember]
+        public string AllWords2Search { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDateFrom { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDateTo { get; set; }
+
+        [DataMember]
+        public string PPI { get; set; }
+
+        [DataMember]
+        public ComparativeAnalysisIndexedSearchOrderParamDataContract? OrderParam { get; set; }
+
+        [DataMember]
+        public long? StartIdx { get; set; }
+
+        [DataMember]
+        public long? EndIdx { get; set; }
     }
 }

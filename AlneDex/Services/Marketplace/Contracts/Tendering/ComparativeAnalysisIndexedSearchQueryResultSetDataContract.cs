@@ -9,5 +9,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ComparativeAnalysisIndexedSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string BaseState { get; set; }
+
+        [DataMember]
+        public string PPI { get; set; }
     }
 }

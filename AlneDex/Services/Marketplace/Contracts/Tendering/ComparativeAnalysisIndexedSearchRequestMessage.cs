@@ -8,5 +8,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class ComparativeAnalysisIndexedSearchRequestMessage : RequestMessageDataContract
     {
+        public ComparativeAnalysisIndexedSearchRequestMessage()
+        {
+        }
+
+        public ComparativeAnalysisIndexedSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public ComparativeAnalysisIndexedSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -8,5 +8,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class ComparativeAnalysisIndexedSearchResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The page of comparative analyses found, and whether more follow.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<ComparativeAnalysisIndexedSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

@@ -192,5 +192,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         // 024's qualified contracting authority's details).
         [OperationContract()]
         QualifiedCntAuthGetByIdResponseMessage QualifiedCntAuthGetById(QualifiedCntAuthGetByIdRequestMessage request);
+    
+
+        [OperationContract()]
+        ComparativeAnalysisIndexedSearchResponseMessage ComparativeAnalysisIndexedSearch(ComparativeAnalysisIndexedSearchRequestMessage request);
     }
 }

@@ -1064,5 +1064,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.QualifiedCntAuthGetById", request);
             }
         }
-}
+
+        public virtual ComparativeAnalysisIndexedSearchResponseMessage ComparativeAnalysisIndexedSearch(ComparativeAnalysisIndexedSearchRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.ComparativeAnalysisIndexedSearch", request);
+                return this.Channel.Service.ComparativeAnalysisIndexedSearch(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.ComparativeAnalysisIndexedSearch", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.ComparativeAnalysisIndexedSearch", request);
+            }
+        }
+    }
 }

@@ -312,6 +312,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Shell = Normal,
         // ... and part 024's announcements dialog's: its 0 (the page numbers) and its 1 (more rows as they are reached).
         Generic = Normal,
-        More = Pagination
+        More = Pagination,
+        // ... and part 024's comparative analysis management's: its 0 (the page to go to) and its 1 (the paging state by the search).
+        InputField = Normal,
+        SearchCriteria = Pagination
     }
 }

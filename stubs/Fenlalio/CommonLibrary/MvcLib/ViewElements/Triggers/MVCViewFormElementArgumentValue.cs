@@ -36,6 +36,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 
         public bool AddEncodeUri { get; set; }
 
+        // Whether the value is written without quotes (as a literal argument's may be): a field's value is read in the browser by a
+        // script and never quoted, so the flag changes nothing here (the comparative analysis management's search arguments set it).
+        public bool AvoidCommas { get; set; }
+
         public string GetArgumentScript()
         {
             MVCViewElement element = Element?.Invoke();
