@@ -316,6 +316,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and part 024's supplier evaluation bulk action's: its 0 (the page links).
         Link = Normal,
         // ... and part 024's buyer catalogue bulk action's 1 (its 0 is Standard): the rows around the current page.
-        MiddleRecords = Pagination
+        MiddleRecords = Pagination,
+        // ... and part 024's comparative analysis management's: its 0 (the page to go to) and its 1 (the paging state by the search).
+        InputField = Normal,
+        SearchCriteria = Pagination
     }
 }
