@@ -1476,6 +1476,81 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The opportunity dossier management: it opens on its folders, its quick search asks the business-line Tendering service (the
+        // host's plain stand-in finds no dossier: the grid shows its columns and no row), and a folder opens selected.
+        [Test]
+        public void TheOpportunityDossierManagementSearchesAndOpensItsFolders()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/OpportunityDossierManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("/Tendering/OpportunityDossierManagement/Folder?folderName=ActiveOpportunityDossiers", body);
+
+            body = WebApplication.Get("Tendering/OpportunityDossierManagement/QuickSearchAjax?perspective=Default&allWords2Search=roads&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("grdResultList_thRequestNameCol", body);
+            StringAssert.DoesNotContain("grdResultList_tdRequestCanceled_divwarningSpan_0", body);
+
+            body = WebApplication.Get("Tendering/OpportunityDossierManagement/Folder?folderName=DeclinedOpportunityDossiers&folderCode=Folder", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("class=\"Selected\"><a href=\"/Tendering/OpportunityDossierManagement/Folder?folderName=DeclinedOpportunityDossiers", body);
+        }
+
+        // The dossier search asks for the texts typed, trimmed, as contained (%..%) only while the advanced criteria are shown, and for
+        // the folder's state whatever state the criteria name (the active folder's dossiers are active).
+        [Test]
+        public void TheOpportunityDossierSearchAsksTheFoldersStateAndTheTextsContainedOnlyWithTheAdvancedCriteria()
+        {
+            var advanced = DossierQuery(OpportunityDossierManagementPerspectiveEnum.ActiveOpportunityDossiers, true);
+            var quick = DossierQuery(OpportunityDossierManagementPerspectiveEnum.ActiveOpportunityDossiers, false);
+
+            Assert.That(advanced.Name, Is.EqualTo("%gravel roads%"));
+            Assert.That(advanced.BaseState, Is.EqualTo(AlneDex.Services.Marketplace.Contracts.Tendering.OpportunityDossierStateDataContract.Active));
+            Assert.That(quick.Name, Is.Null);
+            Assert.That(quick.AllWords2Search, Is.EqualTo("roads"));
+        }
+
+        // Under a credits rule the dossiers' quick search is refused with the insufficient-credits message while the company holds fewer
+        // credits than it costs.
+        [Test]
+        public void TheOpportunityDossierQuickSearchUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = InRequest(new OpportunityDossierManagementController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            controller.Model = new OpportunityDossierManagementModel(OpportunityDossierManagementInitActionEnum.Index, OpportunityDossierManagementPerspectiveEnum.Default);
+            controller.Model.SearchCriteria.Value = new OpportunityDossierSearchQueryParametersModel();
+            string action = controller.ScreenCode + ".OpportunityDossierManagement.QuickSearchAjax";
+            CreditManagementHelper.SetCreditsRule(action, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                controller.QuickSearchAjax(OpportunityDossierManagementPerspectiveEnum.Default, "roads", false);
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(action, 0);
+            }
+        }
+
+        private static AlneDex.Services.Marketplace.Contracts.Tendering.OpportunityDossierSearchQueryParametersDataContract DossierQuery(OpportunityDossierManagementPerspectiveEnum folder, bool advanced)
+        {
+            var model = new OpportunityDossierManagementModel(OpportunityDossierManagementInitActionEnum.Index, folder);
+            model.CurrentPerspective = folder;
+            model.DisplayAdvancedParams.Value = advanced;
+            model.EndIndex.Value = 10;
+            model.SearchCriteria.Value = new OpportunityDossierSearchQueryParametersModel();
+            model.SearchCriteria.Value.AllWords2Search.Value = " roads ";
+            model.SearchCriteria.Value.Name.Value = " gravel roads ";
+            model.SearchCriteria.Value.BaseState.Value = AlneDex.Services.Marketplace.Contracts.Tendering.OpportunityDossierStateDataContract.Declined;
+            var query = new AlneDex.Services.Marketplace.Contracts.Tendering.OpportunityDossierSearchQueryParametersDataContract();
+            new DossierManagement { Model = model }.Fill(query);
+            return query;
+        }
+
+        private class DossierManagement : OpportunityDossierManagementController
+        {
+            public void Fill(AlneDex.Services.Marketplace.Contracts.Tendering.OpportunityDossierSearchQueryParametersDataContract query) => FillQueryParameters(query);
+        }
+
         // The controller in a request with the given headers (and the response's output, when given).
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {

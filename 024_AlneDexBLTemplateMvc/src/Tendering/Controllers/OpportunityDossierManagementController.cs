@@ -8,27 +8,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using System.Web.UI;
     
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Html.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.Serialization.Xml;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.Entities.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Context;
     using Fenlalio.CommonLibrary.MvcLib.Html;
-    using Fenlalio.CommonLibrary.MvcLib.ContentRequest;
     using Fenlalio.CommonLibrary.MvcLib.Entities;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Json;
-    using Fenlalio.CommonLibrary.MvcLib.Mvc.Html;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.MetaDataSchema;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.Translator.Mvc;
-    using Fenlalio.Translator.Services.MVC.Controllers.Utilities;
 
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.ReferenceData.Mvc.Client.Models;
@@ -39,31 +32,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Enums;
-    using Fenlalio.CommonLibrary.MvcLib.Mvc.Contollers;
-    using Fenlalio.CommonLibrary.MvcLib.Site;
 	using Fenlalio.CommonLibrary.Services.Contracts.Business;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.UserManagement;
-    using Fenlalio.CommonLibrary.Services.MVC.Controllers.Utilities;
-    using Fenlalio.CommonLibrary.Services.Mvc.Controllers;
-    using Fenlalio.CommonLibrary.Services.MVC.Controllers;
     using Fenlalio.CommonLibrary.MvcBase;
 
-    using Fenlalio.CommonLibrary.Services.Contracts.Marketplace.Users;
-    using Fenlalio.CommonLibrary.Services.Contracts.Marketplace.Users.Generated;
-    using Fenlalio.CommonLibrary.Services.Contracts.SLA;
 
-    using AlneDex.BusinessItemLibrary.Mvc.Controllers;
     
     using AlneDex.Archive.Client;
     using AlneDex.CommonBusiness.Mvc.Controllers;
 
-    using AlneDex.DataSheetManager.ServicesContracts;
 
 	using AlneDex.ProcurementProcedureProfile;
 
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Api;
 
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
@@ -77,26 +58,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using AlneDex.Services.Marketplace.Contracts.Common.Generated;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
 
-	using AlneDex.Services.Marketplace.Contracts.Agreements;
-	using AlneDex.Services.Marketplace.Contracts.Agreements.Generated;
-	using AlneDex.Services.Marketplace.Contracts.Business;
-	using AlneDex.Services.Marketplace.Contracts.Business.Generated;
 	using AlneDex.Services.Marketplace.Contracts.Community;
-	using AlneDex.Services.Marketplace.Contracts.Community.Generated;
-	using AlneDex.Services.Marketplace.Contracts.Compliance;
-	using AlneDex.Services.Marketplace.Contracts.Compliance.Generated;
-	using AlneDex.Services.Marketplace.Contracts.FixedIndex;
-	using AlneDex.Services.Marketplace.Contracts.FixedIndex.Generated;
 	using AlneDex.Services.Marketplace.Contracts.Marketplace;
-	using AlneDex.Services.Marketplace.Contracts.Marketplace.Generated;
-	using AlneDex.Services.Marketplace.Contracts.ProcPlan;
-	using AlneDex.Services.Marketplace.Contracts.ProcPlan.Generated;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
 	using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 	using AlneDex.Services.Marketplace.Contracts.Users;
-	using AlneDex.Services.Marketplace.Contracts.Users.Generated;
-	using AlneDex.Services.Marketplace.Contracts.Voting;
-	using AlneDex.Services.Marketplace.Contracts.Voting.Generated;
 
     using AlneDex.Mvc.Marketplace.ServicesPlatform;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -105,11 +71,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using AlneDex.Mvc.Marketplace.Users.Models;
     using AlneDex.Mvc.Marketplace.References.Models;
 
-    using AlneDex.Util;
-    using AlneDex.Util.IO;
     using System.Xml.Linq;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-	using AlneDex.Mvc.Marketplace.ServicesPlatform.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
@@ -176,7 +139,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     req.QueryParameters.ListContractNoticesIdentifiers = new StringListDataRecord(UniqueIdentifiers);
                     ContractNoticeAccessListByCompanyCodeAndContractNoticeResponseMessage resp;
 
-                    using (TenderingServiceClient tenderingClient = new TenderingServiceClient())
+                    using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient tenderingClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                     {
                         resp = tenderingClient.ContractNoticeAccessListByCompanyCodeAndContractNotice(req);
                     }
@@ -184,7 +147,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     Model.ContractNoticeAccessList.Value = new NodeBase<ContractNoticeAccessListByCompanyCodeAndContractNoticeQueryResultSetModelValueNode>();
                     // The list is rebuilt from the service response, so it holds only the notices
                     // of this result page.
-                    Model.ContractNoticeAccessList.Value.AddChildNodes(TenderingModelsAdapter.Transform(null, resp.QueryResult));
+                    Model.ContractNoticeAccessList.Value.AddChildNodes(AlneDex.Mvc.Community.Tendering.Models.TenderingModelsAdapter.Transform(null, resp.QueryResult));
                 }
             }
         }
@@ -442,7 +405,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             if (this.Model.SearchCriteria.Value.ReplySubmissionDeadlineFrom.HasValue || this.Model.SearchCriteria.Value.ReplySubmissionDeadlineTo.HasValue)
             {
                 ContractNoticeGetUniqueIdentifiersBetweenDueDateForRepliesResponseMessage resp;
-                using (TenderingServiceClient client = new TenderingServiceClient())
+                using (AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient client = new AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient())
                 {
                     ContractNoticeGetUniqueIdentifiersBetweenDueDateForRepliesRequestMessage req = new ContractNoticeGetUniqueIdentifiersBetweenDueDateForRepliesRequestMessage(this.CurrentUserContext);
                     req.QueryParameters = new ContractNoticeGetUniqueIdentifiersBetweenDueDateForRepliesQueryParametersDataContract();
@@ -460,7 +423,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 }
                 if ((resp != null) && (resp.QueryResult != null) && (resp.QueryResult.Items != null) && (resp.QueryResult.Items.Count > 0))
                 {
-                    this.Model.ContractNotices.Value.AddChildNodes(TenderingModelsAdapter.Transform(null, resp.QueryResult));
+                    this.Model.ContractNotices.Value.AddChildNodes(AlneDex.Mvc.Community.Tendering.Models.TenderingModelsAdapter.Transform(null, resp.QueryResult));
                 }
 
                 // Set even when no notice matched. That case is what makes PerformSearch return an
@@ -495,7 +458,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             if (uniqueIdentifiers.Count > 0)
             {
                 ContractNoticeGetDueDateForReceivingRepliesResponseMessage resp = null;
-                using (TenderingServiceClient client = new TenderingServiceClient())
+                using (AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient client = new AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient())
                 {
                     ContractNoticeGetDueDateForReceivingRepliesRequestMessage req = new ContractNoticeGetDueDateForReceivingRepliesRequestMessage(this.CurrentUserContext);
                     req.QueryParameters = new ContractNoticeGetDueDateForReceivingRepliesQueryParametersDataContract();
@@ -542,7 +505,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             if (uniqueIdentifiers.Count > 0)
             {
                 ContractNoticeGetDueDateForReceivingRepliesResponseMessage resp = null;
-                using (TenderingServiceClient client = new TenderingServiceClient())
+                using (AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient client = new AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient())
                 {
                     ContractNoticeGetDueDateForReceivingRepliesRequestMessage req = new ContractNoticeGetDueDateForReceivingRepliesRequestMessage(this.CurrentUserContext);
                     req.QueryParameters = new ContractNoticeGetDueDateForReceivingRepliesQueryParametersDataContract();

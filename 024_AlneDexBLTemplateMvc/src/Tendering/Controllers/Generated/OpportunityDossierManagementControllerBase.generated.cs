@@ -10,7 +10,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Authentication;
     using Fenlalio.CommonLibrary.MvcBase.Security;
-    using Fenlalio.CommonLibrary.MvcBase.PresentationEntities;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -28,7 +27,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Marketplace.Contracts.Entities;
-    using AlneDex.Services.Marketplace.Contracts.View;
     using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 
     /// <summary>

@@ -4,9 +4,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
   using System.Web.Mvc;
   using System;
   using Fenlalio.CommonLibrary.EntitiesBase;
-  using Fenlalio.CommonLibrary.EntitiesBase.SortedCriteria;
   using Fenlalio.CommonLibrary.MvcBase;
-  using Fenlalio.CommonLibrary.MvcBase.Controllers.BackgroundFileProcessing;
   using Fenlalio.CommonLibrary.MvcLib;
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -16,44 +14,22 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Specialized;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.BaseObjects;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Specialized.BaseObjects;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Specialized.ValueLists;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Specialized.FileHelpers;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Specialized.Assignment;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Specialized.Reference;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.Specialized.DueDate;
   using Fenlalio.CommonLibrary.Services.Contracts.Search;
   using Fenlalio.CommonLibrary.Helpers;
-  using Fenlalio.CommonLibrary.Common.Description;
   using Fenlalio.CommonLibrary.Services.Contracts;
-  using Fenlalio.CommonLibrary.Services.Contracts.Description;
-  using Fenlalio.CommonLibrary.Contracts.Translation;
   using Fenlalio.Translator.Services.Contracts;
   using Fenlalio.BI.MvcLib;
-  using Fenlalio.BI.BIProvider;
   using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
   using MvcExceptions = Fenlalio.CommonLibrary.MvcLib.Exceptions;
-  using Fenlalio.CommonLibrary.Contracts.Mail;
-  using Fenlalio.CommonLibrary.MailLib.MailObjects; 
-  using Fenlalio.CommonLibrary.Contracts.Logging;
   using Fenlalio.CommonLibrary.Common;
   using Fenlalio.CommonLibrary.MetaModels;
   using Fenlalio.CommonLibrary.MetaModels.Elements;
-  using MetaModelParser = Fenlalio.CommonLibrary.MetaModels.MetaModelParser;
   using Fenlalio.CommonLibrary.Security.Services.Contracts;
-  using Fenlalio.CommonLibrary.Security.Tokens;
-  using Fenlalio.CommonLibrary.Membership.Services.Contracts;
   using Fenlalio.CommonLibrary.MvcLib.Routing;
-  using Fenlalio.CommonLibrary.FrameworkProvider;
-  using Fenlalio.CommonLibrary.Search.Services.Contracts.QueryObjects;
   using ManagementControllers = Fenlalio.CommonLibrary.MvcLib.Controllers.Management;
   using AlneDex.BLTemplate.Mvc.Tendering.Models;
   using AlneDex.Mvc.Marketplace.Tendering.Models;
   using AlneDex.Mvc.Marketplace;
-  using Fenlalio.CommonLibrary.Search.Services.Contracts;
-  using Fenlalio.CommonLibrary.Search.Services.Contracts.SearchAssemblers;
-  using Fenlalio.CommonLibrary.Search.Services.Contracts.QueryManipulation;
 
   
   public abstract partial class OpportunityDossierManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityDossierManagementModel>

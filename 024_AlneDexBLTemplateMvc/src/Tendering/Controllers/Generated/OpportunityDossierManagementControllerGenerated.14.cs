@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using System;
 	using AlneDex.BLTemplate.Services.Contracts;
-	using AlneDex.BLTemplate.Services.Contracts.ApplicationInfoBroker;
 	using AlneDex.BLTemplate.Services.Contracts.Tendering;
 	using AlneDex.BLTemplate.Mvc.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -16,7 +15,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	// ------------------------------------------------------------------
 	// Auto-Generated controller. PLEASE <u>DO NOT</u> MODIFY THIS FILE!
 	// ------------------------------------------------------------------
-	public abstract partial class OpportunityDossierManagementControllerGenerated : AlneDex.BLTemplate.Mvc.Controllers.BusinessLineManagementControllerBase<OpportunityDossierManagementModel>
+	public abstract partial class OpportunityDossierManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<OpportunityDossierManagementModel>
 	{
 		public virtual MVCViewDateTimeBox InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListDueDateForReceivingRepliesColMatchingResultDueDateForReceivingRepliesElement(MVCViewElement dueDateForReceivingRepliesColColumn, AlneDex.Mvc.Marketplace.Tendering.Models.OpportunityDossierSearchQueryResultSetModelValueNode item, int rowIdxResultList)
 		{

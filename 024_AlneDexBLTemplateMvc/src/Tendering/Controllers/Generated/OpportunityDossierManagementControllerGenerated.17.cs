@@ -4,17 +4,14 @@ using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Modals;
-using Fenlalio.CommonLibrary.MvcLib.Modals.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.URLMatching;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modal;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcBase.ControllerProfiles;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	// Template Based Code

@@ -5,39 +5,25 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Constants;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MetaModels.MetaModelElements;
     using Fenlalio.CommonLibrary.MVC;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.HtmlWrappers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Fenlalio.CommonLibrary.MvcLib.UIMessages;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.PopUps;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewingContext;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Services.Metamodeling;
     using Fenlalio.CommonLibrary.Settings;
-    using Fenlalio.ReferenceData.MetaModels.MetaModelElements;
-    using Fenlalio.ReferenceData.Services.Metamodeling;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-    using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Services.Contracts.ProcessManagement;
-    using AlneDex.CommonBusiness.MvcHelpers;
-    using AlneDex.CommonBusiness.Services.Contracts.CommonStore;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using static Fenlalio.ReferenceData.Constants.StringTableNames;
-    using static Fenlalio.CommonLibrary.Constants.StringTableNames;
     
-    public abstract partial class OpportunityDossierManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<OpportunityDossierManagementModel>
+    public abstract partial class OpportunityDossierManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<OpportunityDossierManagementModel>
     {
         
         /// <summary>

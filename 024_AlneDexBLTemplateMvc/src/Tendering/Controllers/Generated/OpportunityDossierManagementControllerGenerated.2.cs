@@ -7,18 +7,10 @@ using System.ServiceModel;
 using System.Web.SessionState;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Core.MetaModel;
-using Fenlalio.CommonLibrary.Core.Ontology;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Content;
-using Fenlalio.CommonLibrary.Content.Common;
-using Fenlalio.CommonLibrary.Content.Services;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Genutil;
-using Fenlalio.CommonLibrary.DocumentsManager.Genutil.ViewElements;
-using Fenlalio.CommonLibrary.DocumentsManager.Genutil.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -31,17 +23,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.Translator.Services.Contracts.ModelData;
 using System.Web.SessionState;
 
 using AlneDex.BLTemplate.Mvc.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Localization.Sentences;
-using AlneDex.BLTemplate.Mvc.Tendering.Persistence;
-using AlneDex.BLTemplate.Mvc.Tendering.ReferenceData;
-using AlneDex.BLTemplate.Services.Contracts.Reporting;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

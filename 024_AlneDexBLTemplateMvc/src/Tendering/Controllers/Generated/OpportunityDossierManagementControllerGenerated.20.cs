@@ -1,5 +1,4 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
-	using AlneDex.BLTemplate.Mvc.Controllers.BusinessLines;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using System.Collections.Generic;
 	using System.Web;
@@ -11,36 +10,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Extenders;
-	using Fenlalio.CommonLibrary.FormRepeater;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Helpers.Common;
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.MetaModels.Common;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.BusinessLines;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.Configurations;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.Requests;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Extenders;
-	using Fenlalio.CommonLibrary.MvcLib.ParametrizationModule;
-	using Fenlalio.CommonLibrary.MvcLib.PermissionAPI;
 	using Fenlalio.CommonLibrary.MvcLib.Security;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configurations;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Requests;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 	using Fenlalio.CommonLibrary.MvcLib.Widgets;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.DataModels;
-	using Fenlalio.CommonLibrary.Services.DataModels.AccessControl;
-	using Fenlalio.CommonLibrary.Services.DataModels.Collections;
-	using Fenlalio.CommonLibrary.Services.DataModels.ExportModels;
-	using Fenlalio.CommonLibrary.Services.DataModels.ViewFilter;
-	using Fenlalio.Common.Services.Contracts.Extensibility;
 	
 	
 	/// <summary>

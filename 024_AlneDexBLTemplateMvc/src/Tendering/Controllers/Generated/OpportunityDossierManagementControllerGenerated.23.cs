@@ -17,28 +17,11 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Translation;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Calendar;
-using Fenlalio.CommonLibrary.MvcLib.Charts;
 using Fenlalio.CommonLibrary.MvcLib.Editors;
 using Fenlalio.CommonLibrary.MvcLib.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Grid.GridTemplates;
-using Fenlalio.CommonLibrary.MvcLib.Grid.MasterDetailTemplates;
-using Fenlalio.CommonLibrary.MvcLib.Grid.TreeListTemplates;
-using Fenlalio.CommonLibrary.MvcLib.GridState;
-using Fenlalio.CommonLibrary.MvcLib.Actions.Implementations;
-using Fenlalio.CommonLibrary.MvcLib.Actions.Implementations.StorableConfigurations;
-using AlneDex.BLTemplate.Mvc.Common.Entities.BusinessLine;
-using AlneDex.BLTemplate.Mvc.Common.Entities.General;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Translator.NUnitManager;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.BaseClasses;
-using Fenlalio.CommonLibrary.Entities.Health;
-using Fenlalio.CommonLibrary.Entities.Monitoring;
-using Fenlalio.CommonLibrary.Entities.Performance;
 using Fenlalio.CommonLibrary.Common.Search;
-using ActionTypeEnum = Fenlalio.CommonLibrary.MvcLib.Actions.ActionTypeEnum;
-using ChangeType = Fenlalio.CommonLibrary.Entities.Monitoring.ChangeType;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

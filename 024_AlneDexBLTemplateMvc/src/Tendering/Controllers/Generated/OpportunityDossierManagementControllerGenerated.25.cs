@@ -4,8 +4,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Util;
 using Fenlalio.CommonLibrary.DataAccess;
-using C = Fenlalio.CommonLibrary.UIUtil.InputControls;
-using btl = Fenlalio.CommonLibrary.Btl;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 
-using AlneDex.BLTemplate.Services.Wcf.Clients.Tendering;
-using AlneDex.BLTemplate.Mvc.Identity;
 using Fenlalio.CommonLibrary.DocumentsManager;
 
 using AlneDex.Mvc.Base;
@@ -22,45 +20,15 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Common.Configuration;
 
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using AlneDex.Mvc.Base.Models;
 using Fenlalio.CommonLibrary.Common.ComponentModel;
-using AlneDex.Mvc.Community.Constants.MessagesModal;
-using AlneDex.Mvc.Community.Constants.WaitModal;
 
-using AlneDex.ReferenceData.ClientSrv.ClientContracts;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Proxy;
-using Fenlalio.CommonLibrary.DocumentsManager.Validator;
-using Fenlalio.CommonLibrary.MvcLib.Models.MultiFileUpload;
 using Fenlalio.CommonLibrary.Common.Collections;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.ReferenceData.ClientSrv.Common;
-using AlneDex.CommonBusiness.Client.CommonContracts.Favorites;
-using AlneDex.BLTemplate.Mvc.Presales.Models.Generated;
-using AlneDex.Share.Contracts;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.Services;
-using AlneDex.DataSheetManager.Services.Client.ClientContracts;
-using Fenlalio.CommonLibrary.DocumentsManager.ClientContracts;
 using System.ComponentModel.DataAnnotations;
-using AlneDex.ReferenceData.ClientSrv.BusinessUnitManagement;
-using AlneDex.Services.Availability.Contracts.BusinessUnitsAvailability;
-using Fenlalio.CommonLibrary.MvcLib.Templates.UploadLogos;
-using Fenlalio.CommonLibrary.DocumentsManager.Strategies;
-using Fenlalio.CommonLibrary.Common.Validator;
-using Fenlalio.CommonLibrary.Common.Document.DataContracts;
-using AlneDex.Mvc.Marketplace.FavoritesMvc;
 using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
-using AlneDex.Services.ToDo.Contracts;
-using AlneDex.PMSRepo.BPInstEmbeddedPanel.ClientContracts;
-using AlneDex.BLTemplate.Mvc.Tendering.Constants;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Constants;
-using AlneDex.Mvc.Marketplace.Constants;
-using AlneDex.Mvc.Marketplace.Constants.TreeId;
-using AlneDex.Mvc.Marketplace.Businessline.Tools;
-using Fenlalio.CommonLibrary.PWRepo.DiagramProcessInst.ClientContracts;
-using AlneDex.PMSRepo.Documents.ClientSrv.ClientContracts.UntainedDocument;
-using Microsoft.ApplicationInsights;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -251,7 +219,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			string _hyperlink = null;
 			// A link is only produced when no InitAction is pending. Any other InitAction, or a
 			// null Model, returns null, so no index link is offered for that request.
-			if (this.Model != null && this.Model.InitAction == InitActionTypeEnum.NotSet)
+			if (this.Model != null && this.Model.InitAction == OpportunityDossierManagementInitActionEnum.Index)
 			{
 				_hyperlink = GetIndexHyperLink();
 			}

@@ -14,16 +14,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.DataContracts.Configuration;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.StateManager;
-	using Fenlalio.CommonLibrary.MvcLib.StateManager.Retrievers;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.Resources;
 
-	using AlneDex.Mvc.Community.Governance.Controllers;
-	using AlneDex.Mvc.Community.Governance.UserContext;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
@@ -32,13 +28,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.Mvc.Community.ReferenceData.Controllers;
 	using AlneDex.ProcurementProcedureProfile.Mvc.Controllers;
 	using AlneDex.BusinessItemLibrary.MVC;
-	using Fenlalio.Translator.Service.Contracts.DataContracts;
 
 	using AlneDex.BLTemplate.Services.Contracts;
-	using AlneDex.Services.Marketplace.Contracts.v2017_09_01;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
-	using AlneDex.Mvc.Marketplace.MarketplaceMutualTypes.Models;
-	using Fenlalio.CommonLibrary.MvcLib.StateManager.Storages;
 	using Fenlalio.CommonLibrary.DocumentsManager.Common;
 
 

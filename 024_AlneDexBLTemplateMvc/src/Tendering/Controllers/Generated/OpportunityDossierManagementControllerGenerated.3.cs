@@ -2,31 +2,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System.ComponentModel;
     using System.Web;
-    using Fenlalio.CommonLibrary.Common.Action;
-    using Fenlalio.CommonLibrary.Common.Action.DataContracts;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesManager;
     using Fenlalio.CommonLibrary.Entity;
-    using Fenlalio.CommonLibrary.Entity.Configuration;
-    using Fenlalio.CommonLibrary.Entity.DataContracts;
-    using Fenlalio.CommonLibrary.EntityValidation.DataContracts;
-    using Fenlalio.CommonLibrary.EntityValidation.Messages;
-    using Fenlalio.CommonLibrary.MessagingBase;
-    using Fenlalio.CommonLibrary.Metadata.Fenlalio.CommonLibrary.Metadata;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.BusinessLinesManager.BusinessLine;
-    using Fenlalio.CommonLibrary.MvcLib.BusinessLinesManager.BusinessLines;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services.Component.TreeService;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services.Component.ViewElement;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services.ViewManager;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services.ViewManager.ViewElements.AssociatedElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services.ViewManager.ViewElements.ReferenceNames;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     
     

@@ -7,21 +7,17 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Component;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.SearchLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.Models.Generated;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Common.Models;
-using AlneDex.Mvc.Marketplace.Common.Resources;
 using AlneDex.ReferenceData.Mvc.Client.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Translation;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -80,35 +76,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         AlneDex.Services.Marketplace.Contracts.Tendering.OpportunityDossierStateDataContract? _advancedSearchAjaxBaseState;
         #endregion
         #region Boundary
-
-        /// <summary>
-        /// This copies the bound advanced-search values into the model one field at a time. A field
-        /// whose bound value is null also clears the model value, so each call fully replaces the
-        /// criteria shown here.
-        /// </summary>
-        protected virtual void ProcessAdvancedSearchAjaxBoundArguments()
-        {
-            Model.SearchCriteria.Value.AllWords2Search.Value = _advancedSearchAjaxAllWords2Search;
-            Model.PageNumber.Value = _advancedSearchAjaxPageNumber;
-            Model.SearchCriteria.Value.StartIdx.Value = _advancedSearchAjaxStartIdx;
-            Model.SearchCriteria.Value.EndIdx.Value = _advancedSearchAjaxEndIdx;
-            Model.CurrentPagingStyle.Value = _advancedSearchAjaxCurrentPagingStyle;
-            Model.DisplayAdvancedParams.Value = _advancedSearchAjaxDisplayAdvancedParams;
-            Model.SearchCriteria.Value.OrderParam.Value = _advancedSearchAjaxOrderParam;
-            Model.SearchExecuted.Value = _advancedSearchAjaxSearchExecuted;
-            Model.SearchCriteria.Value.UniqueIdentifier.Value = _advancedSearchAjaxUniqueIdentifier;
-            Model.SearchCriteria.Value.Reference.Value = _advancedSearchAjaxReference;
-            Model.SearchCriteria.Value.Name.Value = _advancedSearchAjaxName;
-            Model.SearchCriteria.Value.Description.Value = _advancedSearchAjaxDescription;
-            Model.SearchCriteria.Value.ProcedureProfileLabel.Value = _advancedSearchAjaxProcedureProfileLabel;
-            Model.SearchCriteria.Value.ManagingAuthorityCompanyName.Value = _advancedSearchAjaxManagingAuthorityCompanyName;
-            Model.SearchCriteria.Value.Location.Value = _advancedSearchAjaxLocation;
-            Model.SearchCriteria.Value.ReplySubmissionDeadlineFrom.Value = _advancedSearchAjaxReplySubmissionDeadlineFrom;
-            Model.SearchCriteria.Value.ReplySubmissionDeadlineTo.Value = _advancedSearchAjaxReplySubmissionDeadlineTo;
-            Model.SearchCriteria.Value.CreateDateFrom.Value = _advancedSearchAjaxCreateDateFrom;
-            Model.SearchCriteria.Value.CreateDateTo.Value = _advancedSearchAjaxCreateDateTo;
-            Model.SearchCriteria.Value.BaseState.Value = _advancedSearchAjaxBaseState;
-        }
 
         string _folderFolderName;
         string _folderFolderCode;

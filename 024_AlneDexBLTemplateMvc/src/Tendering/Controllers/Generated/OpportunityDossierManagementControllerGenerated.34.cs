@@ -8,23 +8,14 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MultipartForm;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Standard;
-using Fenlalio.CommonLibrary.MvcBase.Common.Model;
-using Fenlalio.CommonLibrary.MvcLib.Common.ViewElements;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.ReferenceData.Mvc.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Bulk;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.ReferenceData.Mvc.ValueWrappers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Standard.Expressions.Predicates;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Predicates;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.NotificationPopup;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.ReferenceData;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Common;
@@ -34,22 +25,14 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-using AlneDex.Mvc.Marketplace.Models.Dossier;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Decorated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Standard.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.ReferenceData.Mvc.Model;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class OpportunityDossierManagementControllerGenerated : BusinessLineManagementControllerBase<OpportunityDossierManagementModel>
     {
-        private OpportunityDossierManagementPerspectiveEnum? _currentPerspective;
         
          protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1;
-         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
-        public override string ScreenCode { get { return "OpportunityDossierManagement"; } }
-        public  string FolderFolderName { get; set; }
        private FolderModel GetSelectedFolder(string folderName, string folderCode)
         {
             FolderModel result = null;
@@ -166,26 +149,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             return SelectedViewedByUserCodeOrderByInternal(columnId, sort, grdSelectedViewedByUserCodeSelection, perspective, allWords2Search, pageNumber, startIdx, endIdx, currentPagingStyle, displayAdvancedParams, orderParam, searchExecuted, uniqueIdentifier, reference, name, description, procedureProfileLabel, managingAuthorityCompanyName, location, replySubmissionDeadlineFrom, replySubmissionDeadlineTo, createDateFrom, createDateTo, baseState);
         }
         
-        private string _advancedSearchAjaxAllWords2Search;
-        private int? _advancedSearchAjaxPageNumber;
-        private long? _advancedSearchAjaxStartIdx;
-        private long? _advancedSearchAjaxEndIdx;
-        private int? _advancedSearchAjaxCurrentPagingStyle;
-        private bool? _advancedSearchAjaxDisplayAdvancedParams;
-        private OpportunityDossierSearchOrderParamDataContract? _advancedSearchAjaxOrderParam;
-        private bool? _advancedSearchAjaxSearchExecuted;
-        private string _advancedSearchAjaxUniqueIdentifier;
-        private string _advancedSearchAjaxReference;
-        private string _advancedSearchAjaxName;
-        private string _advancedSearchAjaxDescription;
-        private string _advancedSearchAjaxProcedureProfileLabel;
-        private string _advancedSearchAjaxManagingAuthorityCompanyName;
-        private string _advancedSearchAjaxLocation;
-        private DateTime? _advancedSearchAjaxReplySubmissionDeadlineFrom;
-        private DateTime? _advancedSearchAjaxReplySubmissionDeadlineTo;
-        private DateTime? _advancedSearchAjaxCreateDateFrom;
-        private DateTime? _advancedSearchAjaxCreateDateTo;
-        private OpportunityDossierStateDataContract? _advancedSearchAjaxBaseState;
         /// <summary>
         /// The request values are staged in the _advancedSearchAjax fields before the model is set
         /// up and ProcessAdvancedSearchAjaxBoundArguments runs. Date strings arrive raw and are

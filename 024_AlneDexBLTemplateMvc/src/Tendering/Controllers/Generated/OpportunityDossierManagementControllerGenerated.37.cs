@@ -4,24 +4,20 @@ using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Common.Structures;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Structures;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.FilteringEngine;
-using Fenlalio.CommonLibrary.MvcBase.P13n;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Generated;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.STS.UserContext;
+using static Fenlalio.CommonLibrary.MvcLib.STS.UserContext;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Generated;
 
-using AlneDex.BLTemplate.Mvc.Base.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Resources;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
@@ -32,10 +28,9 @@ using whcs = AlneDex.Services.Marketplace.Contracts.Tendering;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class OpportunityDossierManagementControllerGenerated : vcebase::Controllers.BusinessLineManagementControllerBase<OpportunityDossierManagementModel>
+	public abstract partial class OpportunityDossierManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<OpportunityDossierManagementModel>
 	{
 		protected vcelib::ViewElements.Elements.MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-		protected vcelib::ViewElements.Widgets.MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
 		protected vcelib::ViewElements.Elements.MVCViewTextBox _txtAllWords2Search;
 		protected vcelib::ViewElements.Elements.MVCViewTextBox _txtAllWords2SearchAdvanced;
 		protected vcelib::ViewElements.Elements.MVCViewTextBox _txtUniqueIdentifier;
@@ -47,7 +42,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected vcelib::ViewElements.Elements.MVCViewTextBox _txtLocation;
 		protected vcelib::ViewElements.Elements.MVCViewDateTimeBox _dtmbReplySubmissionDeadlineFrom;
 		protected vcelib::ViewElements.Elements.MVCViewDateTimeBox _dtmbReplySubmissionDeadlineTo;
-		protected vcelib::ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
 		protected vcelib::ViewElements.Elements.MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 		protected vcebase::ViewElements.MVCViewDynamicGrid _grdCustomQueryResultGrid;
 		

@@ -9,21 +9,16 @@ using Fenlalio.CommonLibrary.Common.Translator;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Linq;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLines;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Options;
-using Fenlalio.CommonLibrary.MvcLib.Options.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.ModelServiceParams;
-using AlneDex.BLTemplate.Mvc.Code.Attributes;
-using AlneDex.BLTemplate.Mvc.Code.Constants.View;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
@@ -40,7 +35,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		private const string AREA_NAME = "Tendering";
 
-		protected MVCViewTextBox _txtAllWords2Search;
 
 
 		protected MVCViewButton _btnGoButton;

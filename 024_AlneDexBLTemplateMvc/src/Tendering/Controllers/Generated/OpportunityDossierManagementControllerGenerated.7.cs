@@ -1,8 +1,6 @@
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Collections;
-using AlneDex.Marketplace.MetaModel.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
@@ -14,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Paging;
-using Fenlalio.CommonLibrary.QueryParameters;
 using Fenlalio.ReferenceData.Mvc;
 using System;
 using System.Collections.Generic;

@@ -4,21 +4,17 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Mvc.Tendering.Constants;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Data;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Configuration;
-using Fenlalio.CommonLibrary.MvcBase.Layout;
 using Fenlalio.CommonLibrary.MvcBase.Models.Layout;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Layout;
-using Fenlalio.CommonLibrary.MvcLib.Modules.Macroses;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -33,13 +29,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     {
         #region Constants
 
-        private const String AREA_NAME = "Tendering";
 
         #endregion
 
         #region Fields
 
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrBetweenSearchWidgetAndResultsGridRowTdBetweenSearchWidgetAndResultsGridCell;
         protected MVCViewTable _tblSelectedViewedByUserCodeButtons;
         protected MVCViewTableRow _tblSelectedViewedByUserCodeButtonsTrSelectedViewedByUserCodeButtonsRow;
@@ -49,33 +43,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewButton _btnRemoveViewedByUserCodeButton;
         protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRow;
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
         protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
 
         #endregion
 
         #region Properties
-
-        /// <summary>
-        ///   Gets the name of the area.
-        /// </summary>
-        /// <value>The name of the area.</value>
-        public override String AreaName
-        {
-            get { return AREA_NAME; }
-        }
-
-        /// <summary>
-        ///   Gets the name of the controller.
-        /// </summary>
-        /// <value>The name of the controller.</value>
-        public override String ControllerName
-        {
-            get { return "OpportunityDossierManagement"; }
-        }
 
         #endregion
 

@@ -3,11 +3,54 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
     /// <summary>The contract notice access list by company code and contract notice query result set on the wire.</summary>
     [Serializable]
     [DataContract]
-    public class ContractNoticeAccessListByCompanyCodeAndContractNoticeQueryResultSetDataContract
+    public class ContractNoticeAccessListByCompanyCodeAndContractNoticeQueryResultSetDataContract : EntityDataContract
     {
+        [DataMember]
+        public string MarketCode { get; set; }
+
+        [DataMember]
+        public string CompanyCode { get; set; }
+
+        [DataMember]
+        public string RegionCode { get; set; }
+
+        [DataMember]
+        public string ContractNoticeUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string ContractNoticeMarket { get; set; }
+
+        [DataMember]
+        public string ProcedureProfileName { get; set; }
+
+        [DataMember]
+        public string ProcedureCountryCode { get; set; }
+
+        [DataMember]
+        public bool? HasAccess { get; set; }
+
+        [DataMember]
+        public ContractNoticeAccessMethodDataContract? AccessMethod { get; set; }
+
+        [DataMember]
+        public bool? IsPublic { get; set; }
+
+        [DataMember]
+        public InvitationScopeTypeDataContract? InvitationScope { get; set; }
+
+        [DataMember]
+        public ContractNoticeStateDataContract? ContractNoticeState { get; set; }
+
+        [DataMember]
+        public bool? ShowAwardDetailsOnPublicSearch { get; set; }
+
+        [DataMember]
+        public bool? DisplayPublicMessageinPublicSearch { get; set; }
     }
 }

@@ -8,5 +8,16 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     [MessageContract]
     public class ContractNoticeAccessListByCompanyCodeAndContractNoticeRequestMessage : RequestMessageDataContract
     {
+        public ContractNoticeAccessListByCompanyCodeAndContractNoticeRequestMessage()
+        {
+        }
+
+        public ContractNoticeAccessListByCompanyCodeAndContractNoticeRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public ContractNoticeAccessListByCompanyCodeAndContractNoticeQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -8,5 +8,8 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     [MessageContract]
     public class ContractNoticeAccessListByCompanyCodeAndContractNoticeResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The company's access to each notice asked for.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<ContractNoticeAccessListByCompanyCodeAndContractNoticeQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

@@ -9,5 +9,13 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     [DataContract]
     public class ContractNoticeDueDatesDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public DateTime? DueDateForReceivingReplies { get; set; }
     }
 }

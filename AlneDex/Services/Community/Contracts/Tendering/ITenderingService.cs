@@ -271,5 +271,11 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         InitRequestAmendmentViewModelResponseMessage InitRequestAmendmentViewModel(InitRequestAmendmentViewModelRequestMessage request);
+
+        [OperationContract()]
+        ContractNoticeGetUniqueIdentifiersBetweenDueDateForRepliesResponseMessage ContractNoticeGetUniqueIdentifiersBetweenDueDateForReplies(ContractNoticeGetUniqueIdentifiersBetweenDueDateForRepliesRequestMessage request);
+
+        [OperationContract()]
+        ContractNoticeGetDueDateForReceivingRepliesResponseMessage ContractNoticeGetDueDateForReceivingReplies(ContractNoticeGetDueDateForReceivingRepliesRequestMessage request);
     }
 }

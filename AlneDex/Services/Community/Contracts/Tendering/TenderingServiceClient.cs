@@ -1590,5 +1590,41 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 Channel.AfterRequest("Community.Tendering.InitRequestAmendmentViewModel", request);
             }
         }
+
+        public virtual ContractNoticeGetUniqueIdentifiersBetweenDueDateForRepliesResponseMessage ContractNoticeGetUniqueIdentifiersBetweenDueDateForReplies(ContractNoticeGetUniqueIdentifiersBetweenDueDateForRepliesRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.ContractNoticeGetUniqueIdentifiersBetweenDueDateForReplies", request);
+                return this.Channel.Service.ContractNoticeGetUniqueIdentifiersBetweenDueDateForReplies(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.ContractNoticeGetUniqueIdentifiersBetweenDueDateForReplies", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.ContractNoticeGetUniqueIdentifiersBetweenDueDateForReplies", request);
+            }
+        }
+
+        public virtual ContractNoticeGetDueDateForReceivingRepliesResponseMessage ContractNoticeGetDueDateForReceivingReplies(ContractNoticeGetDueDateForReceivingRepliesRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.ContractNoticeGetDueDateForReceivingReplies", request);
+                return this.Channel.Service.ContractNoticeGetDueDateForReceivingReplies(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.ContractNoticeGetDueDateForReceivingReplies", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.ContractNoticeGetDueDateForReceivingReplies", request);
+            }
+        }
     }
 }

@@ -3,11 +3,12 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
     using System;
     using System.Runtime.Serialization;
+    using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 
-    /// <summary>The opportunity dossier search query parameters on the wire.</summary>
+    /// <summary>The opportunity dossier search query parameters on the wire (its members are in its generated base).</summary>
     [Serializable]
     [DataContract]
-    public class OpportunityDossierSearchQueryParametersDataContract
+    public class OpportunityDossierSearchQueryParametersDataContract : OpportunityDossierSearchQueryParametersDataContractGenerated
     {
     }
 }

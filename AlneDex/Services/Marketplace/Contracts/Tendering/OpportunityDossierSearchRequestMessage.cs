@@ -8,5 +8,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class OpportunityDossierSearchRequestMessage : RequestMessageDataContract
     {
+        public OpportunityDossierSearchRequestMessage()
+        {
+        }
+
+        public OpportunityDossierSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public OpportunityDossierSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -8,5 +8,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class OpportunityDossierSearchResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The page of opportunity dossiers found, and whether more follow.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<OpportunityDossierSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

@@ -1,7 +1,8 @@
 // Stand-in for the maker's framework: finds a screen's view class: for a controller in
 // "X.Area.Controllers", the view "Name" is the class "X.Area.Views.NameView" of its assembly; a view
 // named by its markup path ("~/Areas/A/Views/C/NameView.aspx") is the class "X.Area.Views.NameView";
-// a view named by its release and area ("Release/Area/Name") is the class "X.Area.Views.NameView". A screen with no view of its
+// a view named by its release and area ("Release/Area/Name") is the class "X.Area.Views.NameView"; a markup path in the folder of
+// its screen ("~/Area.Mvc/Views/Name/Index.cshtml") is the class "X.Area.Views.NameView" when no class bears the file's name. A screen with no view of its
 // own that derives from a screen of another assembly (the framework's) shows that screen's view.
 namespace Fenlalio.CommonLibrary.MvcLib.ViewEngine
 {
@@ -43,6 +44,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewEngine
             else if (partialViewName.Contains("/"))
                 name = ns + ".Views." + partialViewName.Substring(partialViewName.LastIndexOf('/') + 1) + "View";
             Type view = views.GetOrAdd(name + ", " + controller.Assembly.FullName, n => controller.Assembly.GetType(name));
+            // A markup path in the folder of its screen ("~/Area.Mvc/Views/Name/Index.cshtml", as the opportunity dossier management
+            // names its view) is the screen's view class "X.Area.Views.NameView".
+            if (view == null && partialViewName.StartsWith("~/", StringComparison.Ordinal))
+            {
+                string folder = System.IO.Path.GetFileName(System.IO.Path.GetDirectoryName(partialViewName.Substring(2)) ?? string.Empty);
+                if (!string.IsNullOrEmpty(folder) && folder != "Views")
+                {
+                    string folderName = ns + ".Views." + folder + "View";
+                    view = views.GetOrAdd(folderName + ", " + controller.Assembly.FullName, n => controller.Assembly.GetType(folderName));
+                    if (view != null)
+                        name = folderName;
+                }
+            }
             if (view == null || view.IsAbstract || !typeof(IClassView).IsAssignableFrom(view))
                 return new ViewEngineResult(new[] { name });
             return new ViewEngineResult(new ClassView(view), this);

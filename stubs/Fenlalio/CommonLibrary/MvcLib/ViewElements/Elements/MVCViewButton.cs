@@ -18,6 +18,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         // The same, for the callers that name the sentence code translatorKey (the ad zone bulk action's); the optional
         // formOfTheCall, which no call passes, keeps it apart from the form above (C# can't overload on names alone).
+        // The element by the id of its metadata (as part 024's opportunity dossier management names it); the optional metadataForm,
+        // which no call passes, keeps it apart from the forms above (C# can't overload on names alone).
+        public MVCViewButton(string metadataId, byte metadataForm = 0)
+            : this(metadataId)
+        {
+        }
+
         public MVCViewButton(string translatorKey, int formOfTheCall = 0)
             : this(translatorKey)
         {

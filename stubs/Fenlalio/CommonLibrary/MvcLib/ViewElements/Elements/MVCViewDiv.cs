@@ -33,11 +33,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The space left of the div's content.
         public System.Web.UI.WebControls.Unit PaddingLeft { get; set; }
 
+        // The text shown over the div (its title), as part 024's opportunity dossier management gives its canceled request's warning.
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> Alt { get; set; }
+
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             base.AddAttributesToRender(writer);
             if (!PaddingLeft.IsEmpty)
                 writer.AddStyleAttribute(HtmlTextWriterStyle.PaddingLeft, PaddingLeft.ToString());
+            string alt = TextOf(Alt);
+            if (alt != null)
+                writer.AddAttribute(HtmlTextWriterAttribute.Title, alt);
         }
     }
 }

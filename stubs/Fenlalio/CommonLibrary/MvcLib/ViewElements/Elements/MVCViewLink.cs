@@ -14,6 +14,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The element by the id of its metadata (as part 024's opportunity dossier management names it); the optional metadataForm,
+        // which no call passes, keeps it apart from the forms above (C# can't overload on names alone).
+        public MVCViewLink(string metadataId, byte metadataForm = 0)
+            : this(metadataId)
+        {
+        }
+
         public MVCViewLink(string sentenceCode)
             : base(sentenceCode)
         {

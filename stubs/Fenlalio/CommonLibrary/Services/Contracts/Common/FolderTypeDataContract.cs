@@ -125,6 +125,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // path), and the management's own folder (the standard reset).
         SCREENINSTANCEFOLDER = Custom,
         DynamicFolder = Custom,
-        Management = Search
+        Management = Search,
+        // ... and the opportunity dossier management's name of a search a user saves (the standard reset).
+        Generic = Search
     }
 }
