@@ -1,7 +1,7 @@
 // Stand-in for the product's own code: the piece of the generated opportunity dossier management controller that holds what the first
 // commit's pieces name but do not hold: its release name, its perspective folders' tool bar buttons (none selected by default), the
 // fields of its elements and of its actions' arguments (their types as the pieces' initializers and actions give them), the texts of
-// the result rows that the hand-written controller overrides.
+// the result rows (the dossier's own; the hand-written controller overrides them).
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;
@@ -180,17 +180,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         protected virtual IValueWrapper<string> GetRequestName(OpportunityDossierSearchQueryResultSetModelValueNode item)
         {
-            return null;
+            return item.Value.RequestName;
         }
 
         protected virtual IValueWrapper<string> GetRequestReference(OpportunityDossierSearchQueryResultSetModelValueNode item)
         {
-            return null;
+            return item.Value.RequestReference;
         }
 
         protected virtual IValueWrapper<string> GetProcedureProfileLabel(OpportunityDossierSearchQueryResultSetModelValueNode item)
         {
-            return null;
+            return item.Value.ProcedureProfileLabel;
         }
 
         // The grid of the dossiers found: a column per cell initializer the pieces hold, its two paginators (the page numbers and

@@ -13,18 +13,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.Core;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Query;
-    using Fenlalio.CommonLibrary.MvcLib.NodeHolders;
     using Fenlalio.CommonLibrary.MvcLib.Provider;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TriggerGroups;
     using Fenlalio.CommonLibrary.MvcLib.Util;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.Validation.Rules;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ActionResult;
     
     /// <summary>
     /// Bulk Search Controller for the OpportunityDossier Business Line

@@ -1,27 +1,12 @@
-using AlneDex.ReferenceData.Mvc.Client.Config;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.UserProfileContext;
-using Fenlalio.CommonLibrary.Common.Creation;
-using Fenlalio.CommonLibrary.Common.Transport;
-using Fenlalio.CommonLibrary.Common.BaseData;
-using Fenlalio.CommonLibrary.MVCEntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.ReferenceData;
-using Fenlalio.CommonLibrary.ReferenceData.Forms;
-using Fenlalio.CommonLibrary.Structure;
 using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.TypesRegistry;
 using Fenlalio.CommonLibrary.Services;
-using AlneDex.Services.Marketplace.Contracts.Service;
-using AlneDex.Services.Marketplace.Contracts.Structure;
-using AlneDex.Services.Community.Contracts.Service;
-using AlneDex.Services.Community.Contracts.Structure;
-using AlneDex.CommonBusiness.Services.Contracts.Service;
-using AlneDex.CommonBusiness.Services.Contracts.Structure;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -34,7 +19,6 @@ using Fenlalio.CommonLibrary.MvcLib.ClientManagers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ClientManagers.Selector;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.DataSheetManager;
 using AlneDex.BLTemplate.Mvc.Tendering;
@@ -48,7 +32,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Base for the tendering bulk action page. Subclasses call the initializers, and the model
     /// must be set before any initializer runs.
     /// </summary>
-    public abstract class OpportunityDossierManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<OpportunityDossierManagementBulkActionModel>
+    public abstract partial class OpportunityDossierManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<OpportunityDossierManagementBulkActionModel>
     {
         #region Constants
         /// <summary>

@@ -14,23 +14,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Common.Enums;
     using Fenlalio.CommonLibrary.Common.Expressions;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.MvcLibrary.Models;
-    using Fenlalio.CommonLibrary.MvcLibrary.Controllers;
     using Fenlalio.CommonLibrary.Validation;
-    using Fenlalio.CommonLibrary.Validation.ValidationConstraints;
-    using Fenlalio.CommonLibrary.Services.Catalogs.DataModels;
-    using Fenlalio.CommonLibrary.Services.Catalogs.ProcessModels;
     using Fenlalio.CommonLibrary.Services.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.MetaModel.Local;
-    using Fenlalio.CommonLibrary.Services.MetaModel.External;
-    using Fenlalio.CommonLibrary.Services.MetaModel;
     using Fenlalio.CommonLibrary.Services;
-	using Fenlalio.CommonLibrary.Services.Attributes;
 	using Fenlalio.CommonLibrary.Web;
 
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.MetaModels.Entities;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Mappings;
     using Fenlalio.CommonLibrary.MvcLib.Resolvers;
@@ -40,8 +30,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DelegateElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MembershipElements;
 
 	using AlneDex.BLTemplate.Mvc;
 

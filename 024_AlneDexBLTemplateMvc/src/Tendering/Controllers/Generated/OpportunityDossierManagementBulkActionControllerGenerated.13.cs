@@ -1,9 +1,7 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using TreeModel = Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using ViewElements = Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using PropertyNames = Fenlalio.CommonLibrary.MvcLib.PropertyNames;
     using ViewEnum = Fenlalio.CommonLibrary.MvcLib.ViewElements.Enumerations;
-    using UIEnum = Fenlalio.CommonLibrary.MvcLib.UIElements.Enumerations;
     using Expressions = Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Collections = Fenlalio.CommonLibrary.Collections;
     using CommonHelpers = Fenlalio.CommonLibrary.Helpers;
@@ -13,7 +11,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>
     /// This class was generated from DSL model. In order to change this implementation you need to update the libarary and regenerate this code OR derive this class, override appropriate members and create custom controllers based on this implementation
     /// </summary>
-    public abstract partial class OpportunityDossierManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<Models.OpportunityDossierManagementBulkActionModel> {
+    public abstract partial class OpportunityDossierManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<Models.OpportunityDossierManagementBulkActionModel> {
         
         public virtual ViewElements.Elements.MVCViewSpan InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListDueDateForReceivingRepliesColMatchingResultDueDateForReceivingRepliesElement(ViewElements.MVCViewElement dueDateForReceivingRepliesColColumn, AlneDex.Mvc.Marketplace.Tendering.Models.OpportunityDossierSearchQueryResultSetModelValueNode item, int rowIdxResultList) {
             ViewElements.Elements.MVCViewSpan dueDateForReceivingRepliesColMatchingResultDueDateForReceivingReplies = new ViewElements.Elements.MVCViewSpan(null);

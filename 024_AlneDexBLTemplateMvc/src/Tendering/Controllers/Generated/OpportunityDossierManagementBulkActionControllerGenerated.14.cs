@@ -4,8 +4,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views.Pages;
-using Fenlalio.CommonLibrary.MvcLib.ViewDataServices.Tables;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -14,34 +12,22 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Forms;
-using Fenlalio.Authentication;
 using Fenlalio.CommonLibrary.MvcBase.Resources;
 using Fenlalio.CommonLibrary.IoC;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewDataServices.Tables.TableTransformations;
-using Fenlalio.CommonLibrary.MvcLib.ViewDataServices.Tables.TableTransformations.SearchTransformations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels.Generated.Enums;
-using AlneDex.BusinessItemLibrary.MetaModels;
-using AlneDex.BusinessItemLibrary.MetaModels.Generated.Enums;
 using AlneDex.CommonBusiness.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcBase.Formatters;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.Mvc.Community.Definitions;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Mvc;
-using AlneDex.Mvc.Marketplace.Definitions;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Mvc;
-using AlneDex.Mvc.Marketplace.Tendering.Definitions;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.Translator.Resources;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -51,27 +37,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class OpportunityDossierManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<OpportunityDossierManagementBulkActionModel>
     {
         #region CONSTANTS
-        ///	<summary>
-        ///	    <para>The name of this controller area.</para> 
-        ///	</summary>                      
-        private const string AREA_NAME = "Tendering";
         #endregion CONSTANTS
-
-        /// <summary>
-        /// <para>The name of the Area this controller belongs to.</para>
-        /// </summary>
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
-
-        /// <summary>
-        /// <para>The name of this controller.</para>
-        /// </summary>
-        public override string ControllerName
-        {
-            get { return "OpportunityDossierManagementBulkAction"; }
-        }
 
 		#region Elements BulkActionControllerGenerated
         /// <summary>

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.CommonLibrary.ServicesLib.Exceptions;
 using Expressions = Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

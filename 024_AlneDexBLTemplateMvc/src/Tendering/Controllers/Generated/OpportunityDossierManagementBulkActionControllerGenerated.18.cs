@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using TranslationMessageHelper = Fenlalio.CommonLibrary.MvcLib.Translator.ExceptionHelper;
 using Fenlalio.CommonLibrary.MvcLib.Globalization;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

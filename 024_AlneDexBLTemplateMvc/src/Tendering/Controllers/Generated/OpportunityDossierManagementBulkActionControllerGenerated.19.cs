@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	using System;
 	using System.Web;
 	using System.Web.Mvc;
-	public abstract partial class OpportunityDossierManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<OpportunityDossierManagementBulkActionModel> {
+	public abstract partial class OpportunityDossierManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<OpportunityDossierManagementBulkActionModel> {
 		[AcceptVerbs(HttpVerbs.Post)]
 		public ActionResult ChangePagingStyle(Nullable<OpportunityDossierManagementBulkActionPerspectiveEnum> perspective , string allWords2Search , Nullable<int> pageNumber , Nullable<long> startIdx , Nullable<long> endIdx , Nullable<int> currentPagingStyle , Nullable<bool> displayAdvancedParams , Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.OpportunityDossierSearchOrderParamDataContract> orderParam , Nullable<bool> searchExecuted , string uniqueIdentifier , string reference , string name , string description , string procedureProfileLabel , string managingAuthorityCompanyName , string location , string replySubmissionDeadlineFrom , string replySubmissionDeadlineTo , string createDateFrom , string createDateTo , Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.OpportunityDossierStateDataContract> baseState) {
 			_currentPerspective =  perspective;

@@ -3,13 +3,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Attributes;
-    using Fenlalio.CommonLibrary.Common.Entities.LoggedUser;
-    using Fenlalio.CommonLibrary.Common.Entities.Request;
-    using Fenlalio.CommonLibrary.Common.Entities.Response;
     using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.Common.Exceptions.AppWideExceptions;
     using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.CommonLibrary.DocumentsManager.Database.MetaModels;
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -31,10 +26,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using AlneDex.Mvc.Marketplace.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Models.DataContracts;
     using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
     using AlneDex.ReferenceData.Mvc.Client.Helpers;
-    using AlneDex.Mvc.Marketplace.AutoComplete;
     
     
     /// <summary>

@@ -9,7 +9,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Extensions;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.ReferenceData.Mvc.ReferenceDataDTO.Client;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using System.Xml.Serialization;
@@ -19,7 +18,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common.Managers;
     using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-    using Fenlalio.CommonLibrary.MvcLib.Command.Base;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     /// <summary>
     /// OpportunityDossierManagementBulkActionControllerGenerated

@@ -12,30 +12,17 @@ using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.DocumentsManager.DocumentVersions;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Generated.Base;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.InstanceState;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.StateDataElements;
 
 using AlneDex.BLTemplate.Mvc.Common;
-using AlneDex.BLTemplate.Mvc.Common.Tendering;
-using AlneDex.BLTemplate.Mvc.Common.Tendering.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Views.OpportunityDossierManagementBulkAction;
 
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Common;
-using AlneDex.Mvc.Marketplace.Common.Tendering;
-using AlneDex.Mvc.Marketplace.Common.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Views.Opportunity;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Opportunity;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 
 //note: When regenerating, please do not change this file in any way if sections are to be added. There is a partial class generated where these additions go on the right place and where it is safe to customize.
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

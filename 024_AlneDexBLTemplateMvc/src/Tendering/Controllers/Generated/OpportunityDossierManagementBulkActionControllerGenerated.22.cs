@@ -1,17 +1,11 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    using AlneDex.BLTemplate.Mvc.Tendering.Bundles.Tendering;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-    using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Rules.Tendering.OpportunityDossierManagementBulkActionGenerated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-    using AlneDex.Mvc.Common.Context;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Marketplace.Contracts.DataContracts;
-    using AlneDex.Services.Marketplace.Contracts.EnumerationContracts;
-    using AlneDex.Services.Marketplace.Contracts.FaultContracts;
-    using AlneDex.Services.Marketplace.Contracts.MessageContracts;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using System;
     using System.Collections.Generic;
@@ -20,8 +14,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Constants;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.LanguageHandling;
-    using Fenlalio.CommonLibrary.FilterParsers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Entities;
     using Fenlalio.CommonLibrary.Messages;
@@ -29,13 +21,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ModelBundle;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MvcLib.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.Widgets.DataWidget;
-    using Fenlalio.CommonLibrary.Operations.Contracts;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.SOA.Contracts;
     using Fenlalio.CommonLibrary.SOA.Extensions;
@@ -282,7 +271,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 InitOpportunityDossierManagementBulkActionModelResponseMessage initOpportunityDossierManagementBulkActionModelResponseMessage = null;
                 // The client is disposed as soon as the call returns; FillModel works only on the
                 // response message, so it runs outside the using block.
-                using (var serviceClient = new TenderingServiceClient())
+                using (var serviceClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     var initOpportunityDossierManagementBulkActionModelRequestMessage = new InitOpportunityDossierManagementBulkActionModelRequestMessage(this.CurrentUserContext);
                     // Subclasses can add request data here before the call; the request already

@@ -6,28 +6,19 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.AppSettings;
 using Fenlalio.CommonLibrary.MvcBase.Authentication;
-using Fenlalio.CommonLibrary.MvcBase.ClientOS;
 using Fenlalio.CommonLibrary.MvcLib.Controller;
-using Fenlalio.CommonLibrary.MvcLib.Controller.MessagingExceptions;
-using Fenlalio.CommonLibrary.MvcLib.EventManager;
-using Fenlalio.CommonLibrary.MvcBase.LayoutManager;
 using Fenlalio.CommonLibrary.MvcLib.Session;
-using Fenlalio.CommonLibrary.Common.ApplicationGlobalization;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
-using AlneDex.BLTemplate.Services.Contracts.Payments;
-using AlneDex.BLTemplate.Services.Contracts.Payments.Generated;
 
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Messages.Generated.Custom;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -16,25 +16,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.STS;
 	using System.Web.Mvc;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Core;
-	using Fenlalio.CommonLibrary.MvcBase.Common.STS;
 	using AlneDex.BLTemplate.Mvc.Tendering.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using AlneDex.BLTemplate.Mvc.Tendering.BaseControllers.Core;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using System.Web.UI;
 	using System.Web.UI.WebControls;
 	using Fenlalio.CommonLibrary.SOA.Helpers;
-	using System.Data.Linq;
-	using Fenlalio.CommonLibrary.TypeConversion;
-	using Fenlalio.CommonLibrary.Messages.Helpers;
-	using Fenlalio.CommonLibrary.MvcBase.Selenium;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 	using System.Web;
-	using Fenlalio.CommonLibrary.DataTransform.Report;
-	using Fenlalio.CommonLibrary.DataTransform.Report.Elements;
-	using Fenlalio.CommonLibrary.Profiling;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Collections;
 	
@@ -42,15 +32,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// Base screen logic for bulk actions on opportunity dossiers: builds search filters, pages
 	/// through the tendering service, redraws the grid and collects the chosen dossiers.
 	/// </summary>
-	public abstract class OpportunityDossierManagementBulkActionControllerGenerated
+	public abstract partial class OpportunityDossierManagementBulkActionControllerGenerated
 		: BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityDossierManagementBulkActionModel>
 	{
 
 		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
 
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
 
 
 		protected virtual void FillQueryParameters(OpportunityDossierSearchQueryParametersDataContract queryPrms)
@@ -198,7 +186,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
 			Model.SearchExecuted.Value = true;
 
-			using (TenderingServiceClient client = new TenderingServiceClient())
+			using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 			{
 				CustomListDataContract<OpportunityDossierSearchQueryResultSetDataContract> queryResult = null;
 

@@ -1,6 +1,4 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.CommunityProcurementProject.Engine;
-using AlneDex.Mvc.CommunityProcurementProject.Engine.Models;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Shared;
 using System;
@@ -12,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewEngine;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.EntitiesBase;

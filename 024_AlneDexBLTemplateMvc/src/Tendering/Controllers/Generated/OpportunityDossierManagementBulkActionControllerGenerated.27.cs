@@ -7,36 +7,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.UI.WebControls;
     using System.Web.UI;
     using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.CommonLibrary.Common.Extensions.ArrayExtension;
-    using Fenlalio.CommonLibrary.Common.Extensions.CollectionExtension;
-    using Fenlalio.CommonLibrary.Common.Extensions.EnumExtension;
-    using Fenlalio.CommonLibrary.Common.Extensions.NumericExtension;
-    using Fenlalio.CommonLibrary.Common.Extensions.ObjectExtension;
-    using Fenlalio.CommonLibrary.Common.Extensions.StringExtension;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.UUIdGenerator;
-    using Fenlalio.CommonLibrary.Common.Utils.HttpUtils;
-    using Fenlalio.CommonLibrary.Common.Utils.HtmlHelpers;
-    using Fenlalio.CommonLibrary.Common.Utils.HtmlUtils;
-    using Fenlalio.CommonLibrary.Common.Utils.JSONUtils;
-    using Fenlalio.CommonLibrary.Common.Utils.PathUtils;
-    using Fenlalio.CommonLibrary.Common.Utils.PercentCalculatorUtils;
     using Fenlalio.CommonLibrary.MetaModels.Interfaces;
-    using Fenlalio.CommonLibrary.MvcBase.Formatting;
     using Fenlalio.CommonLibrary.MvcBase.Providers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Locators;
     using Fenlalio.CommonLibrary.MvcLib.Renderers.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Utils.ExpressionUtils;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grammar;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.Validators;
-    using Fenlalio.CommonLibrary.Common.DrawingUtils;
-    using Fenlalio.CommonLibrary.Common.Utils.RandomGenerator;
     
     
     public abstract partial class OpportunityDossierManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityDossierManagementBulkActionModel>

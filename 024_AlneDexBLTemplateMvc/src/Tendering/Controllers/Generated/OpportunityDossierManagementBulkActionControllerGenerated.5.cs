@@ -8,8 +8,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.MVCManager;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-	using Fenlalio.CommonLibrary.MvcLib.CommandHandling.Commands;
-	using Fenlalio.CommonLibrary.MvcLib.StateHandling;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -20,18 +18,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
 			
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcessForm;
 	using AlneDex.CommonBusiness.Mvc.Tasks;
-	using AlneDex.DataSheetManager.UIFramework;
-	using AlneDex.DataSheetManager.UIFramework.Models;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using AlneDex.Mvc.Marketplace.Helpers;
 		
-	public abstract class OpportunityDossierManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityDossierManagementBulkActionModel>
+	public abstract partial class OpportunityDossierManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityDossierManagementBulkActionModel>
 	{
 		#region dtmbReplySubmissionDeadlineTo
 		
-		protected MVCViewDateTimeBox _dtmbReplySubmissionDeadlineTo;
 
 		public virtual void InitializeReplySubmissionDeadlineToElement()
 		{
@@ -90,7 +84,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		#region dtmbCreateDateFrom
 		
-		protected MVCViewDateTimeBox _dtmbCreateDateFrom;
 
 		public virtual void InitializeCreateDateFromElement()
 		{
@@ -139,7 +132,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		#region dtmbCreateDateTo
 		
-		protected MVCViewDateTimeBox _dtmbCreateDateTo;
 
 		public virtual void InitializeCreateDateToElement()
 		{
@@ -188,7 +180,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		#region selBaseState
 		
-		protected MVCViewSelect _selBaseState;
 
 		public virtual void InitializeBaseStateElement()
 		{

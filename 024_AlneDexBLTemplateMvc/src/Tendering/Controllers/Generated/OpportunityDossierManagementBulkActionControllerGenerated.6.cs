@@ -8,9 +8,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Index.CoveoHelper;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MvcBase.BlobStorage;
 	using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -20,25 +18,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-	using AlneDex.BLTemplate.Mvc.Tendering.Services.Generated.Contracts;
 	using AlneDex.BLTemplate.Mvc.Resources;
 	using AlneDex.CommonBusiness.MVC.Models;
-    using AlneDex.BusinessItemLibrary.MVC.Models.Tenant;
-	using AlneDex.CommonBusiness.Mvc.Models.CodeLists;
-	using AlneDex.CommonBusiness.MVC.Models.Document.DocumentDetails;
-	using AlneDex.CommonBusiness.MVC.Models.Template;
-	using AlneDex.CommonBusiness.MVC.Models.Tenant;
-	using AlneDex.CommonBusiness.MVC.Models.User;
-	using AlneDex.CommonBusiness.MVC.ModelServices.Home;
-	using AlneDex.CommonBusiness.MVC.ModelServices.Template;
-    using AlneDex.CommonBusiness.MVC.ModelServices.Tenant;
-    using AlneDex.CommonBusiness.MVC.ModelServices.User;
-    using AlneDex.CommonBusiness.MVC.ViewHelpers;
     using AlneDex.ReferenceData.Mvc.Client.Models;
-    using AlneDex.CommonBusiness.MVC.ModelServices.Company;
-    using AlneDex.CommonBusiness.MVC.ModelServices.Document.DocumentDetails;
-    using AlneDex.Mvc.Community.Models.Tenant;
-    using AlneDex.Mvc.Marketplace.Models.Tenant;
 
 	/// <summary>
 	/// Base class OpportunityDossierManagementBulkAction controller class

@@ -9,11 +9,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.EntitiesBase.ListHelpers;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-    using Fenlalio.CommonLibrary.EntitiesBase.Account;
-    using Fenlalio.CommonLibrary.EntitiesBase.Filtering;
     using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcBase.Models;
@@ -23,10 +20,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.ReferenceData.Mvc.Client.Models;
     using AlneDex.ReferenceData.Mvc.Client.Models.Generated;
     using AlneDex.DataSheetManager.Models;
-    using AlneDex.ReferenceData.Mvc.Client.Utilities;
     using AlneDex.Mvc.Marketplace.Models;
     using AlneDex.ReferenceData.Mvc.Client;
-    using AlneDex.ReferenceData.Mvc.Client.ClientObjects;
     using Newtonsoft.Json;
     using AlneDex.CommonBusiness.Mvc.Controllers;
     using AlneDex.Mvc.Marketplace;
@@ -41,7 +36,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
      using AlneDex.BusinessItemLibrary.MVC.Models;
     using AlneDex.Mvc.Community;
     
-    public abstract partial class OpportunityDossierManagementBulkActionControllerGenerated : AlneDex.CommonBusiness.Mvc.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityDossierManagementBulkActionModel>
+    public abstract partial class OpportunityDossierManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityDossierManagementBulkActionModel>
     {
         #region Methods
 

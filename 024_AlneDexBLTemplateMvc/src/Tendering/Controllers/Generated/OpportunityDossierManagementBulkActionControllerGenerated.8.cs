@@ -9,25 +9,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OperationElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OperationElements.BinaryOperationElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OperationElements.ConstantsElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OperationElements.FunctionElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OperationElements.FunctionElements.AggregateFunctionElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OperationElements.FunctionElements.AggregateFunctionElements.DataSetAggregateFunctionElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OperationElements.FunctionElements.AggregateFunctionElements.NumbersAggregateFunctionElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OperationElements.FunctionElements.DataAccessFunctionElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OperationElements.FunctionElements.DateTimeFunctionElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OperationElements.FunctionElements.MathFunctionElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OperationElements.FunctionElements.MeasureUnitFunctionElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OperationElements.FunctionElements.MetadataFunctionElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OperationElements.FunctionElements.StatisticsFunctionElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OperationElements.FunctionElements.StringFunctionElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OperationElements.FunctionElements.TextFunctionElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OperationElements.OperationElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OperationElements.ResolvableOperationElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OperationElements.StringOperationElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.OperationElements.UnaryOperationElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
@@ -36,7 +17,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// NOTE: Do not change this file. It is GENERATED.. Any changes would be overwritten !!!
     /// If you want to change anything, use the manually supported partial class
     /// </remarks>
-    public abstract partial class OpportunityDossierManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcLib.BusinessLineManagementControllerBase<Models.OpportunityDossierManagementBulkActionModel>
+    public abstract partial class OpportunityDossierManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<Models.OpportunityDossierManagementBulkActionModel>
     {
         /// <summary>
         /// Initializes lnkCollapseFields.

@@ -4,54 +4,35 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Configuration;
-using Fenlalio.CommonLibrary.EntitiesBase.FilteredLookups;
 using Fenlalio.CommonLibrary.MvcBase.Grid;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Actions;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ChartConfiguration;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.TableConfiguration;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridColumnCollection;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Pagination;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Perspectives;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TableRowCollection;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TableCellCollection;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
 using Fenlalio.CommonLibrary.MvcLib;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Security.Authorization;
-using Fenlalio.CommonLibrary.Security.Providers;
-using Fenlalio.CommonLibrary.Security.Configurations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
-using Fenlalio.CommonLibrary.MvcLib.WorkflowHandler;
-using Fenlalio.CommonLibrary.MvcLib.WorkflowHandler.Extensions;
-using User = Fenlalio.CommonLibrary.MetaModels.OrganizationModels.User;
 using HttpPostAttribute = System.Web.Mvc.HttpPostAttribute;
 using HttpGetAttribute = System.Web.Mvc.HttpGetAttribute;
 using HttpPutAttribute = System.Web.Mvc.HttpPutAttribute;
 using HttpDeleteAttribute = System.Web.Mvc.HttpDeleteAttribute;
 using AlneDex.BLTemplate.Mvc.Common;
-using AlneDex.BLTemplate.Mvc.Common.Constants;
-using AlneDex.BLTemplate.Mvc.Common.Constants.OutsideModels;
 using AlneDex.BLTemplate.Metamodel;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.PerspectiveHelper;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.MVCModels.MVCModels.Models.GridModels;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.Configuration.Tenders;
-using AlneDex.Services.Marketplace.Contracts.Entities.Filters;
 using AlneDex.Services.Marketplace.Contracts.Entities;
-using AlneDex.Services.Community.Contracts.Entities.Core;
 
 #endregion
 
@@ -64,10 +45,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	{
 		#region Protected Fields
 		
-		/// <summary>
-		/// The '_tblMainTableTrRowMiddleTdCell1TblForm' view Element
-		/// </summary>
-		protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
 		
 		
 		/// <summary>
@@ -76,22 +53,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
 		
 		
-		/// <summary>
-		/// The '_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver' view Element
-		/// </summary>
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
 		
 		
-		/// <summary>
-		/// The '_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle' view Element
-		/// </summary>
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitle;
 		
 		
-		/// <summary>
-		/// The '_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd' view Element
-		/// </summary>
-		protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
 		
 		
 		/// <summary>
@@ -124,16 +89,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyText;
 		
 		
-		/// <summary>
-		/// The '_tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText' view Element
-		/// </summary>
-		protected MVCViewSpanEllipsis _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdSearchFriendlyTextSpnSearchResultText;
 		
 		
-		/// <summary>
-		/// The '_tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons' view Element
-		/// </summary>
-		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
 
 		#endregion
 		

@@ -3,16 +3,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Linq;
     using System.Text;
     using System.Web.Mvc;
-    using HashTagsAttribute = Fenlalio.CommonLibrary.MvcLib.Attributes.HashTagsAttribute;
     using Fenlalio.CommonLibrary.MvcLib.Routing;
-    using Fenlalio.CommonLibrary.MvcBase.Framework.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Framework.Controllers.HelpPagesControllers;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.Translator.Services.Contracts.Defaults.DataContracts;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Enums;
     using AlneDex.Mvc.Community;
     
     public abstract partial class OpportunityDossierManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityDossierManagementBulkActionModel>
@@ -179,7 +174,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             string hyperlink = null;
             // The decline link is built only when the model asked to switch straight to the action
             // perspective. Otherwise this returns null, including when there is no model.
-            if (this.Model != null && this.Model.InitAction == AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityDossierManagementBulkActionPresentationEnum.AutoChange2ActionPerspective)
+            if (this.Model != null && this.Model.InitAction == AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityDossierManagementBulkActionInitActionEnum.AutoChange2ActionPerspective)
             {
 
                 hyperlink = GetDeclineHyperLink();

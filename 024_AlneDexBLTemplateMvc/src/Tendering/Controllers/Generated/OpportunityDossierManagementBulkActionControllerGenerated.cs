@@ -14,7 +14,6 @@ using AlneDex.Mvc.Community;
 using Fenlalio.CommonLibrary.MvcLib.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EditableGrid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.UI;

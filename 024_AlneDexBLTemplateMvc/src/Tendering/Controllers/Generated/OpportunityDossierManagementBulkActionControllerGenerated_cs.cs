@@ -4,153 +4,51 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.MvcLib.Tendering.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
-using AlneDex.BLTemplate.ServiceProvider;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Community;
-using AlneDex.BLTemplate.Services.Contracts.Community.Implementation;
-using AlneDex.BLTemplate.Services.Contracts.ConsortiumManagement;
-using AlneDex.BLTemplate.Services.Contracts.Design;
-using AlneDex.BLTemplate.Services.Contracts.DocumentManagement;
-using AlneDex.BLTemplate.Services.Contracts.DocumentSetManagement;
 using AlneDex.BLTemplate.Services.Contracts.Marketplace;
-using AlneDex.BLTemplate.Services.Contracts.PropertyAdmin;
-using AlneDex.BLTemplate.Services.Contracts.ReferenceData;
-using AlneDex.BLTemplate.Services.Contracts.SolutionUserService;
-using AlneDex.BLTemplate.Tendering.Common;
-using AlneDex.BLTemplate.Tendering.Common.Helpers;
-using AlneDex.BusinessItemLibrary.Entities;
-using AlneDex.BusinessItemLibrary.Entities.Enums;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItem;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItem.BusinessItemDetail;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItem.BusinessItemListing;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItem.BusinessItemPreview;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItem.BusinessItemProcessing;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItem.BusinessItemSearch;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonServices;
-using AlneDex.DocumentSetManagement;
 using AlneDex.ReferenceData.Mvc.Client.Controllers;
-using AlneDex.ReferenceData.Mvc.Client.Controllers.JSON;
 using AlneDex.ReferenceData.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ConfigurationProvider;
-using Fenlalio.CommonLibrary.ConfigurationProvider.Extensions;
-using Fenlalio.CommonLibrary.Core.Entities.Interfaces;
-using Fenlalio.CommonLibrary.Core.Extensions;
-using Fenlalio.CommonLibrary.Core.Globalization;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Collections;
-using Fenlalio.CommonLibrary.MetaModels.Web;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Core;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Control;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinder;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Hidden;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Loaders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.SearchingElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.SearchingElements.Result;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SearchingCollections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Initializer;
-using Fenlalio.CommonLibrary.Operators;
-using Fenlalio.CommonLibrary.Operators.Core;
-using Fenlalio.CommonLibrary.Operators.OperatorDefinitions;
-using Fenlalio.CommonLibrary.Operators.OperatorDefinitions.NamedOperators;
-using Fenlalio.CommonLibrary.Reporting.Services.Contracts;
-using Fenlalio.CommonLibrary.Reporting.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Services.BL;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.BL;
 using Fenlalio.CommonLibrary.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.EventProvider;
-using Fenlalio.CommonLibrary.Services.Contracts.Globalization;
 using Fenlalio.CommonLibrary.Services.Contracts.Localization;
-using Fenlalio.CommonLibrary.Services.Contracts.MicroData;
-using Fenlalio.CommonLibrary.Services.Contracts.Microdata.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Microdata.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.MicroData.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.Security.UserManagement;
-using Fenlalio.CommonLibrary.Services.Contracts.SystemSMTP;
 using Fenlalio.CommonLibrary.Services.Contracts.Translator;
 using Fenlalio.CommonLibrary.Services.Contracts.Types;
-using Fenlalio.CommonLibrary.TasksProvider;
 using Fenlalio.CommonLibrary.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Translator.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Web.JavaScript;
-using Fenlalio.CommonLibrary.Web.Json;
-using Fenlalio.CommonLibrary.Web.Json.Enums;
-using Fenlalio.CommonLibrary.Web.Mail;
-using Fenlalio.CommonLibrary.Web.Serialization;
-using Fenlalio.CommonLibrary.Web.Serialization.Json;
-using Fenlalio.CommonLibrary.Web.Serialization.Xml;
-using Fenlalio.CommonLibrary.Web.Services;
-using Fenlalio.CommonLibrary.Web.Validation;
-using Fenlalio.CommonLibrary.WorkflowEngine.Designer.WebControls;
-using Fenlalio.ReferenceData.Mvc.Client.JavaScript;
-using Fenlalio.ReferenceData.Mvc.Client.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.Client.Services.Contracts.Entities;
-using Fenlalio.ReferenceData.Mvc.Client.Services.Contracts.Types;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class OpportunityDossierManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<OpportunityDossierManagementBulkActionModel>
     {
 #region Constants
-        /// <summary>
-        /// Shared by the AreaName override and the reset trigger, so both always name the same
-        /// area.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 #endregion
 #region Protected fields
-        /// <summary>
-        /// These fields stay null until their initializer runs, and each initializer treats null as
-        /// the signal to build its element.
-        /// </summary>
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
         protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
 #endregion
 #region Overrides
-
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
-
-        public override string ControllerName
-        {
-            get
-            {
-                // This literal must match the ControllerName in the reset trigger and the prefix
-                // of the configuration key, or the link would target another controller.
-                return "OpportunityDossierManagementBulkAction";
-            }
-        }
 
 #endregion
         

@@ -15,5 +15,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             : base(value)
         {
         }
+
+        // The identifier of the dossier the node holds (none when it holds no dossier), as the bulk action finds a selected dossier's
+        // row by it.
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode OpportunityDossierIdentifier
+        {
+            get { return HasValue ? Value.OpportunityDossierIdentifier : new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(); }
+        }
     }
 }

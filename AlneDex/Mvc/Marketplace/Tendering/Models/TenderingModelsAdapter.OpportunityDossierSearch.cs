@@ -45,6 +45,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.ContractNoticeCanceled.Value = dataContract.ContractNoticeCanceled;
             model.RepliesCount.Value = dataContract.RepliesCount;
             model.SubmittedRepliesCount.Value = dataContract.SubmittedRepliesCount;
+            model.OpportunityDossierIdentifier.Value = dataContract.OpportunityDossierIdentifier;
+            model.IsRead.Value = dataContract.IsRead;
             return model;
         }
 

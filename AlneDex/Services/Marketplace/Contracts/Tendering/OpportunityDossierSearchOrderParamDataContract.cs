@@ -17,6 +17,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         ByReplicationDate,
         [EnumMember]
-        PROCEDUREPROFILELABEL
+        PROCEDUREPROFILELABEL,
+        // The order that the bulk action's generated code sets by its number when none is given ((...)19); its name is in no file.
+        [EnumMember]
+        BulkActionDefaultOrder = 19
     }
 }

@@ -62,5 +62,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public int? SubmittedRepliesCount { get; set; }
+
+        [DataMember]
+        public long? OpportunityDossierIdentifier { get; set; }
+
+        [DataMember]
+        public bool? IsRead { get; set; }
     }
 }

@@ -48,6 +48,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(RepliesCount);
             SubmittedRepliesCount = new Int32ValueNode();
             AddChildNode(SubmittedRepliesCount);
+            OpportunityDossierIdentifier = new Int64ValueNode();
+            AddChildNode(OpportunityDossierIdentifier);
+            IsRead = new BooleanValueNode();
+            AddChildNode(IsRead);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -85,5 +89,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public Int32ValueNode RepliesCount { get; set; }
 
         public Int32ValueNode SubmittedRepliesCount { get; set; }
+
+        public Int64ValueNode OpportunityDossierIdentifier { get; set; }
+
+        public BooleanValueNode IsRead { get; set; }
     }
 }

@@ -82,5 +82,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
 
         [DataMember]
         public StringListDataRecord ContractNoticeUniqueIdentifiers { get; set; }
+
+        [DataMember]
+        public AlneDex.Services.Marketplace.Contracts.ProcedureProfile.RelatedPPIStateDataContract? InterestState { get; set; }
     }
 }

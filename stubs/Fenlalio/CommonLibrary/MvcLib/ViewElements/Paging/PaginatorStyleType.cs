@@ -314,6 +314,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Generic = Normal,
         More = Pagination,
         // ... and part 024's opportunity dossier management's other style beside NextPrevious (its 1): its 0.
-        Substitution = Normal
+        Substitution = Normal,
+        // ... and its bulk action's: its 0 and its 1.
+        All = Normal,
+        Multiple = Pagination
     }
 }
