@@ -319,6 +319,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         MiddleRecords = Pagination,
         // ... and part 024's comparative analysis management's: its 0 (the page to go to) and its 1 (the paging state by the search).
         InputField = Normal,
-        SearchCriteria = Pagination
+        SearchCriteria = Pagination,
+        // ... and part 024's opportunity dossier management's other style beside NextPrevious (its 1): its 0.
+        Substitution = Normal,
+        // ... and its bulk action's: its 0 and its 1.
+        All = Normal,
+        Multiple = Pagination
     }
 }
