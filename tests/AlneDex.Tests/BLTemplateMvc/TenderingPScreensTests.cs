@@ -942,5 +942,96 @@ namespace AlneDex.Tests.BLTemplateMvc
             controller.Model = new ProcedureAssessmentEditModel(null, null);
             return controller;
         }
+
+        // The procedure request management opens on its grid, in its last modified requests folder; its quick search runs the words
+        // typed through the business-line Tendering service (the service host's plain stand-in finds no request): the results' title
+        // names them, and the grid has no row.
+        [Test]
+        public void TheProcedureRequestQuickSearchKeepsTheWordsAndListsNoRequest()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ProcedureRequestManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("grdResultList_thDueDateForReceivingRepliesCol", body);
+            StringAssert.Contains("class=\"Selected\"><a href=\"/Tendering/ProcedureRequestManagement/Folder?folderName=LastModifiedProcedureRequests", body);
+
+            body = WebApplication.Post("Tendering/ProcedureRequestManagement/QuickSearchAjax", "perspective=Default&allWords2Search=tender&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;tender&#39;", body);
+            StringAssert.DoesNotContain("spnMatchingResultReference_0", body);
+        }
+
+        // The search criteria the procedure request management sends: from the quick search (advanced criteria hidden, no saved
+        // folder) the words typed, trimmed, and none of the advanced criteria the form still holds; a state's folder searches that
+        // state whatever state the criteria hold; with the advanced criteria shown, the texts are searched as parts ('%..%').
+        [Test]
+        public void TheProcedureRequestQuickSearchSendsTheWordsAndTheFolderItsState()
+        {
+            var quick = RequestQuery(ProcedureRequestManagementPerspectiveEnum.Published, false);
+            Assert.That(quick.AllWords2Search, Is.EqualTo("roads"));
+            Assert.That(quick.Reference, Is.Null);
+            Assert.That(quick.Name, Is.Null);
+            Assert.That(quick.BaseState, Is.EqualTo(ProcedureRequestStateDataContract.PUBLISHED));
+            Assert.That(quick.StartIdx, Is.EqualTo(1));
+            Assert.That(quick.EndIdx, Is.EqualTo(10));
+
+            var advanced = RequestQuery(ProcedureRequestManagementPerspectiveEnum.AllProcedureRequests, true);
+            Assert.That(advanced.Reference, Is.EqualTo("%PR-7%"));
+            Assert.That(advanced.Name, Is.EqualTo("%gravel%"));
+            Assert.That(advanced.BaseState, Is.EqualTo(ProcedureRequestStateDataContract.CANCELED));
+        }
+
+        // Under a credits rule on opening it, a company without the credits is refused with the insufficient-credits message: the page
+        // is shown with it, and no search is run.
+        [Test]
+        public void TheProcedureRequestManagementUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            const string Rule = "BusinessLine.Tendering.ProcedureRequestManagement.ProcedureRequestManagement.Index";
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            request.Setup(r => r.Form).Returns(new NameValueCollection());
+            request.Setup(r => r.QueryString).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new ProcedureRequestManagementController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            CreditManagementHelper.SetCreditsRule(Rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                var result = controller.Index() as ViewResult;
+
+                Assert.That(result, Is.Not.Null);
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+                Assert.That(controller.Model.SearchExecuted.Value, Is.Not.True);
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(Rule, 0);
+            }
+        }
+
+        // The criteria of a procedure request search as the management builds them, on a folder, with the advanced criteria shown or
+        // not: the words and texts typed, a canceled state chosen, ten rows a page.
+        private static ProcedureRequestSearchQueryParametersDataContract RequestQuery(ProcedureRequestManagementPerspectiveEnum folder, bool advanced)
+        {
+            var model = new ProcedureRequestManagementModel(ProcedureRequestManagementInitActionEnum.Index, folder);
+            model.CurrentPerspective = folder;
+            model.DisplayAdvancedParams.Value = advanced;
+            model.EndIndex.Value = 10;
+            model.SearchCriteria.Value = new ProcedureRequestSearchQueryParametersModel();
+            model.SearchCriteria.Value.AllWords2Search.Value = " roads ";
+            model.SearchCriteria.Value.Reference.Value = "PR-7";
+            model.SearchCriteria.Value.Name.Value = " gravel ";
+            model.SearchCriteria.Value.BaseState.Value = ProcedureRequestStateDataContract.CANCELED;
+            var query = new ProcedureRequestSearchQueryParametersDataContract();
+            new RequestManagement { Model = model }.Fill(query);
+            return query;
+        }
+
+        private class RequestManagement : ProcedureRequestManagementController
+        {
+            public void Fill(ProcedureRequestSearchQueryParametersDataContract query) => FillQueryParameters(query);
+        }
     }
 }

@@ -13,7 +13,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 		/// ModuleType: ProcedureRequestManagement
 		/// </para>
 		/// </summary>
-		public abstract partial class ProcedureRequestManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureRequestManagementModel>
+		public abstract partial class ProcedureRequestManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureRequestManagementModel>
 		{
 
 			#pragma warning disable 1591

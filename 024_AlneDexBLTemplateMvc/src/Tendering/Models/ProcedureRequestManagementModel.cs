@@ -1,15 +1,10 @@
 using System;
-using Fenlalio.ReferenceData.Services.Contracts.Common.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Visibility;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.DataMappings;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.BLTemplate.Services.Contracts.Enumerations;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models
 {

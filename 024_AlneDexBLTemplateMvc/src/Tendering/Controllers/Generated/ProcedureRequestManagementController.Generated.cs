@@ -21,9 +21,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.MvcClientUtils;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.Preferences;
     using Fenlalio.CommonLibrary.MvcLib.Settings;
     using AlneDex.Services.CommonBusiness.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -36,7 +34,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     #endregion
 
     
-    public abstract partial class ProcedureRequestManagementControllerGenerated : AlneDex.Mvc.Marketplace.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureRequestManagementModel>
+    public abstract partial class ProcedureRequestManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureRequestManagementModel>
     {
         #region Lazy initializations
 

@@ -1,26 +1,18 @@
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.DTO;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Widget;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.Web;
 using System.Web.Mvc.Html;
-using Fenlalio.CommonLibrary.TreeModel.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collection;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.TreeModel;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.TreeModel.Extensions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Trees;
-using Fenlalio.CommonLibrary.MvcLib.Info;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ModelDataProviders;
 using Fenlalio.CommonLibrary.Services.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Web;
 using Fenlalio.CommonLibrary.MvcLib.Validations;
-using Fenlalio.CommonLibrary.MvcLib.Middlewares.Unity;
-using Fenlalio.CommonLibrary.MvcLib.Jquery;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -13,14 +13,9 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.ServiceModel.Description;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Confirmation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.CommonBusiness.Service.Processor;
 using AlneDex.CommonBusiness.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.BL;
 using AlneDex.Mvc.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Binding;
-using Fenlalio.CommonLibrary.DataTransfer.Pagination;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -15,17 +15,13 @@ using AlneDex.Services.Marketplace.Contracts.Tendering.Search;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Entities;
-using AlneDex.Services.Marketplace.Contracts.Planning;
-using AlneDex.Services.Marketplace.Contracts.Planning.Plans;
-using AlneDex.Services.Marketplace.Contracts.Entities.Metadata;
 using AlneDex.Services.Marketplace.Contracts.Community;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class ProcedureRequestManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureRequestManagementModel>
+    public abstract partial class ProcedureRequestManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureRequestManagementModel>
     {
-        private const string AREA_NAME = "Tendering";
         protected MVCViewTextBox _txtAllWords2SearchAdvanced;
         protected MVCViewTextBox _txtReference;
         protected MVCViewTextBox _txtName;
@@ -39,24 +35,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewDateTimeBox _dtmbDueDateForReceivingRepliesFrom;
         protected MVCViewDateTimeBox _dtmbDueDateForReceivingRepliesTo;
         protected MVCViewSelect _selBaseState;
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
-        protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
 
-        public override string AreaName
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcedureRequestManagement";
-            }
-        }
 
         #region InitializeMainTableRowMiddleCell1FormSearchFriendlyTextCell1FriendlySearchTableRow1ButtonsSaveSearchElement
         public virtual void InitializeMainTableRowMiddleCell1FormSearchFriendlyTextCell1FriendlySearchTableRow1ButtonsSaveSearchElement()

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.ViewComponentsWrappers;
 using Fenlalio.CommonLibrary.Services;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
@@ -22,8 +21,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
 using Fenlalio.BI.MvcLib.ViewElements;
-using AlneDex.ProcurementProcedureProfile.Entities.Internal;
-using AlneDex.BLTemplate.Services.Contracts.Entities.Internal;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureRequestManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureRequestManagementModel>

@@ -1,11 +1,7 @@
-using Fenlalio.CommonLibrary.BaseDBLib.Collections;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Models.JSONSerialization;
-using Fenlalio.CommonLibrary.MvcLib.Models.JSONSerialization.Validation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JSResponse;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Options;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -18,58 +14,40 @@ using CommonBusinessMVCModels = AlneDex.CommonBusiness.Mvc.Models;
 using CommonLibraryBase = Fenlalio.CommonLibrary.Base;
 using CommonLibraryCollections = Fenlalio.CommonLibrary.Collections;
 using CommonLibraryCommon = Fenlalio.CommonLibrary.Common;
-using CommonLibraryDBLib = Fenlalio.CommonLibrary.DBLib;
 using CommonLibraryLogs = Fenlalio.CommonLibrary.Logs;
 using CommonLibraryMVCModels = Fenlalio.CommonLibrary.MvcLib.Models;
 using CommonLibraryMVCViewElementsElements = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using CommonLibraryMVCViewElements = Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using CommonLibraryMVCExpressions = Fenlalio.CommonLibrary.MvcLib.Expressions;
-using CommonLibraryMVCDataSheet = Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSheet;
-using CommonLibraryMVCViewElementsJSResponse = Fenlalio.CommonLibrary.MvcLib.ViewElements.JSResponse;
 using CommonLibraryMVCController = Fenlalio.CommonLibrary.MvcLib.Controllers;
 using CommonLibraryServices = Fenlalio.CommonLibrary.Services;
 using CommonLibraryServicesContracts = Fenlalio.CommonLibrary.Services.Contracts;
 using CommonLibraryMVCViewElementsTriggers = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using CommonLibraryTranslator = Fenlalio.CommonLibrary.Translator;
-using CommonLibraryUser = Fenlalio.CommonLibrary.User;
-using ProcedureProfileServices = AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.Models;
 using ProcedureProfileDataContracts = AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.DataContracts;
 using ProcedureProfileMVCModels = AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using MarketplaceDataContracts = AlneDex.Services.Marketplace.Contracts;
 using MarketplaceMVCModels = AlneDex.Mvc.Marketplace.Models;
 using CommunityMVCModels = AlneDex.Mvc.Community.Models;
-using CommunityUserManagementMVCModels = AlneDex.Mvc.Community.UserManagement.Models;
 using ArchiveClient = AlneDex.Archive.Client;
-using ArchiveContracts = AlneDex.Archive.Client.Contracts;
 using DocumentsManagerDataContracts = Fenlalio.CommonLibrary.DocumentsManager.Contracts;
-using UserManagementServices = Fenlalio.CommonLibrary.UserManagement.Services.Contracts;
 using CommonLibraryMVCResources = Fenlalio.CommonLibrary.MvcLib.Resources;
-using BIServices = Fenlalio.CommonLibrary.BI.Services.Contracts;
 using ReferenceDataMVCModels = Fenlalio.ReferenceData.Mvc.Models;
 using System;
 using System.Web.Routing;
 using System.Web.SessionState;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using BI;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Common.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.CriteriaBuilders;
 using AlneDex.BLTemplate.Services.Contracts.DataContracts;
-using AlneDex.BLTemplate.Services.Contracts.Filters;
-using AlneDex.BLTemplate.Services.Contracts.Misc;
 using AlneDex.BLTemplate.Services.Contracts.Models;
 using AlneDex.BLTemplate.Mvc.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Templates.Controllers;
-using Fenlalio.CommonLibrary.ToolKit.Localization.Translator;
 using Fenlalio.ReferenceData.Mvc.Resources;
-using AlneDex.CommonBusiness.Mvc.UserManagement.Controllers;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using BLTMVCModels = AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.Mvc.Community.UserManagement.Parameters;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Newtonsoft.Json;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
@@ -77,7 +55,7 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>API class ProcedureRequestManagementControllerGenerated.</summary>
-    public abstract class ProcedureRequestManagementControllerGenerated : BusinessLineManagementControllerBase<ProcedureRequestManagementModel> {
+    public abstract partial class ProcedureRequestManagementControllerGenerated : BusinessLineManagementControllerBase<ProcedureRequestManagementModel> {
         
         /// <summary>Initializes MVC view element: _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList</summary>
         public virtual void InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListElement () {
@@ -127,11 +105,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     // Paginators are only added once a search has produced a result, because both
                     // need the child count and the has-more flag. Before any search the grid has
                     // no paging controls at all.
-                    CommonLibraryMVCViewElements.Paging.MVCViewNumberedPaginatorGrid paginator = new CommonLibraryMVCViewElements.Paging.MVCViewNumberedPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+                    CommonLibraryMVCViewElementsElements.MVCViewNumberedPaginatorGrid paginator = new CommonLibraryMVCViewElementsElements.MVCViewNumberedPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
                     // Both paginators post back to ResultListGoToPage with the full set of view
                     // arguments, so search criteria and paging state survive the page change.
                     paginator.PostBackTrigger = new CommonLibraryMVCViewElements.Triggers.MVCViewElementPostBackTrigger();
-                    paginator.PostBackTrigger.AreaName = this.AREA_NAME;
+                    paginator.PostBackTrigger.AreaName = AREA_NAME;
                     paginator.PostBackTrigger.ActionName = "ResultListGoToPage";
                     paginator.PostBackTrigger.ControllerName = "ProcedureRequestManagement";
                     // The arguments are captured now, when the grid is built, and are not
@@ -142,9 +120,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Paginators.Add(paginator);
                 
                     // Paginator for paging over results (with binding)
-                    CommonLibraryMVCViewElements.Paging.MVCViewGradualBindPaginatorGrid paginatorGradual = new CommonLibraryMVCViewElements.Paging.MVCViewGradualBindPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+                    CommonLibraryMVCViewElementsElements.MVCViewGradualBindPaginatorGrid paginatorGradual = new CommonLibraryMVCViewElementsElements.MVCViewGradualBindPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
                     paginatorGradual.PostBackTrigger = new CommonLibraryMVCViewElements.Triggers.MVCViewElementPostBackTrigger();
-                    paginatorGradual.PostBackTrigger.AreaName = this.AREA_NAME;
+                    paginatorGradual.PostBackTrigger.AreaName = AREA_NAME;
                     paginatorGradual.PostBackTrigger.ActionName = "ResultListGoToPage";
                     paginatorGradual.PostBackTrigger.ControllerName = "ProcedureRequestManagement";
                     paginatorGradual.PostBackTrigger.Arguments = GetAllMvcViewArguments();
@@ -181,7 +159,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // comes from the CSS class set further down.
                 tdUniqueIdentifierColHeader.OrderByButton.Text = new CommonLibraryMVCExpressions.StringValueWrapper("&nbsp;");
                 CommonLibraryMVCViewElements.Triggers.MVCViewElementCallActionTrigger tdUniqueIdentifierColOrderByButtonTriggerorderByTrigger = new CommonLibraryMVCViewElements.Triggers.MVCViewElementCallActionTrigger();
-                tdUniqueIdentifierColOrderByButtonTriggerorderByTrigger.AreaName = this.AREA_NAME;
+                tdUniqueIdentifierColOrderByButtonTriggerorderByTrigger.AreaName = AREA_NAME;
                 tdUniqueIdentifierColOrderByButtonTriggerorderByTrigger.ControllerName = "ProcedureRequestManagement";
                 tdUniqueIdentifierColOrderByButtonTriggerorderByTrigger.ActionName = "ResultListOrderBy";
                 // Sorting goes through an Ajax call, so only the affected part of the page
@@ -230,7 +208,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 tdNameColHeader.OrderByButton.Controller = this;
                 tdNameColHeader.OrderByButton.Text = new CommonLibraryMVCExpressions.StringValueWrapper("&nbsp;");
                 CommonLibraryMVCViewElements.Triggers.MVCViewElementCallActionTrigger tdNameColOrderByButtonTriggerorderByTrigger = new CommonLibraryMVCViewElements.Triggers.MVCViewElementCallActionTrigger();
-                tdNameColOrderByButtonTriggerorderByTrigger.AreaName = this.AREA_NAME;
+                tdNameColOrderByButtonTriggerorderByTrigger.AreaName = AREA_NAME;
                 tdNameColOrderByButtonTriggerorderByTrigger.ControllerName = "ProcedureRequestManagement";
                 tdNameColOrderByButtonTriggerorderByTrigger.ActionName = "ResultListOrderBy";
                 tdNameColOrderByButtonTriggerorderByTrigger.UseAjax = true;
@@ -280,7 +258,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 tdProcedureProfileLabelColHeader.OrderByButton.Controller = this;
                 tdProcedureProfileLabelColHeader.OrderByButton.Text = new CommonLibraryMVCExpressions.StringValueWrapper("&nbsp;");
                 CommonLibraryMVCViewElements.Triggers.MVCViewElementCallActionTrigger tdProcedureProfileLabelColOrderByButtonTriggerorderByTrigger = new CommonLibraryMVCViewElements.Triggers.MVCViewElementCallActionTrigger();
-                tdProcedureProfileLabelColOrderByButtonTriggerorderByTrigger.AreaName = this.AREA_NAME;
+                tdProcedureProfileLabelColOrderByButtonTriggerorderByTrigger.AreaName = AREA_NAME;
                 tdProcedureProfileLabelColOrderByButtonTriggerorderByTrigger.ControllerName = "ProcedureRequestManagement";
                 tdProcedureProfileLabelColOrderByButtonTriggerorderByTrigger.ActionName = "ResultListOrderBy";
                 tdProcedureProfileLabelColOrderByButtonTriggerorderByTrigger.UseAjax = true;
@@ -320,7 +298,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 tdRequestOnlinePublishingDateColHeader.OrderByButton.Controller = this;
                 tdRequestOnlinePublishingDateColHeader.OrderByButton.Text = new CommonLibraryMVCExpressions.StringValueWrapper("&nbsp;");
                 CommonLibraryMVCViewElements.Triggers.MVCViewElementCallActionTrigger tdRequestOnlinePublishingDateColOrderByButtonTriggerorderByTrigger = new CommonLibraryMVCViewElements.Triggers.MVCViewElementCallActionTrigger();
-                tdRequestOnlinePublishingDateColOrderByButtonTriggerorderByTrigger.AreaName = this.AREA_NAME;
+                tdRequestOnlinePublishingDateColOrderByButtonTriggerorderByTrigger.AreaName = AREA_NAME;
                 tdRequestOnlinePublishingDateColOrderByButtonTriggerorderByTrigger.ControllerName = "ProcedureRequestManagement";
                 tdRequestOnlinePublishingDateColOrderByButtonTriggerorderByTrigger.ActionName = "ResultListOrderBy";
                 tdRequestOnlinePublishingDateColOrderByButtonTriggerorderByTrigger.UseAjax = true;
@@ -360,7 +338,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 tdDueDateForReceivingRepliesColHeader.OrderByButton.Controller = this;
                 tdDueDateForReceivingRepliesColHeader.OrderByButton.Text = new CommonLibraryMVCExpressions.StringValueWrapper("&nbsp;");
                 CommonLibraryMVCViewElements.Triggers.MVCViewElementCallActionTrigger tdDueDateForReceivingRepliesColOrderByButtonTriggerorderByTrigger = new CommonLibraryMVCViewElements.Triggers.MVCViewElementCallActionTrigger();
-                tdDueDateForReceivingRepliesColOrderByButtonTriggerorderByTrigger.AreaName = this.AREA_NAME;
+                tdDueDateForReceivingRepliesColOrderByButtonTriggerorderByTrigger.AreaName = AREA_NAME;
                 tdDueDateForReceivingRepliesColOrderByButtonTriggerorderByTrigger.ControllerName = "ProcedureRequestManagement";
                 tdDueDateForReceivingRepliesColOrderByButtonTriggerorderByTrigger.ActionName = "ResultListOrderBy";
                 tdDueDateForReceivingRepliesColOrderByButtonTriggerorderByTrigger.UseAjax = true;
@@ -471,7 +449,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 }
                 
                 // MVCViewGridRowCreator1 MainTable.RowMiddle.Cell1.Form.GridRow.Cell1.ResultList
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<ProcedureRequestSearchQueryResultSetModelValueNode> mvcViewGridRowCreator1Lambda = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<ProcedureRequestSearchQueryResultSetModelValueNode>(( int rowIdxResultList, ProcedureRequestSearchQueryResultSetModelValueNode item ) => {
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<ProcedureRequestSearchQueryResultSetModelValueNode> mvcViewGridRowCreator1Lambda = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<ProcedureRequestSearchQueryResultSetModelValueNode>(( int rowIdxResultList, ProcedureRequestSearchQueryResultSetModelValueNode item ) => {
                 // Create the MVCViewGridRow
                 MVCViewGridRow mvcGridRow = new MVCViewGridRow(this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList, null);
                 mvcGridRow.Controller = this;
@@ -567,7 +545,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // Each row has nine cells, one per header column and in the same order.
                 return mvcGridRow;
                 });
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<ProcedureRequestSearchQueryResultSetModelValueNode> mvcViewGridRowCreator1 = mvcViewGridRowCreator1Lambda;
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<ProcedureRequestSearchQueryResultSetModelValueNode> mvcViewGridRowCreator1 = mvcViewGridRowCreator1Lambda;
                 // The rows come from the same MatchingResult node the grid reads its value from.
                 this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<ProcedureRequestSearchQueryResultSetModelValueNode, ProcedureRequestSearchQueryResultSetModel>(this.Model.MatchingResult, mvcViewGridRowCreator1);
                 // The identifier is only set when a result node exists and is enabled; a disabled

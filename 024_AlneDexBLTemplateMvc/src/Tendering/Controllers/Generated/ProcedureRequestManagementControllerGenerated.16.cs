@@ -8,7 +8,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using System.ServiceModel;
     using System.ComponentModel.DataAnnotations;
-    using AlneDex.Mvc.Marketplace.MetaModel;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.BLTemplate.Services.Contracts;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -24,9 +23,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enumerations;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlSets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Markers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
    using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
    using AlneDex.Mvc.Marketplace.Tendering;

@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using AlneDex.BLTemplate.Mvc.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
-using AlneDex.BLTemplate.Services.Contracts.Exceptions;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using System.Collections.Generic;
@@ -12,12 +11,8 @@ using System.Web.Script.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Document.Binary;
-using Fenlalio.CommonLibrary.Dynamic;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MetaModels.Metadata;
-using Fenlalio.CommonLibrary.MetaModels.Templating;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -36,12 +31,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>
     /// Generated base class for MVC controller ProcedureRequestManagementController.
     /// </summary>
-    public abstract class ProcedureRequestManagementControllerGenerated : BusinessLineManagementControllerBase<ProcedureRequestManagementModel> {
+    public abstract partial class ProcedureRequestManagementControllerGenerated : BusinessLineManagementControllerBase<ProcedureRequestManagementModel> {
         
-        /// <summary>
-        /// Constant container for areaName.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
         /// <summary>
         /// Generated factory method for creating MVCViewSpan element 'spnMatchingResultTotalReplies'.

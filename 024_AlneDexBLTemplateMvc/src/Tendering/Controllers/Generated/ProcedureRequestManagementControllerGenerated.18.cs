@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Pipeline;
 using Fenlalio.CommonLibrary.Helpers;
 using ModelsClient = AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -16,40 +15,11 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated //[[AUTOGENERATE-NAMESPACE]]
 {
     //[[NAMESPACE-CHUNK]]
-    public abstract class ProcedureRequestManagementControllerGenerated : BusinessLineManagementControllerBase<Models.ProcedureRequestManagementModel> //[[AUTOGENERATE-PARTIAL-CLASS]]
+    public abstract partial class ProcedureRequestManagementControllerGenerated : BusinessLineManagementControllerBase<Models.ProcedureRequestManagementModel> //[[AUTOGENERATE-PARTIAL-CLASS]]
     {
-        private const string AREA_NAME = "Tendering";
 
-        /// <summary>
-        /// Area and controller names are also used by the click trigger, so they must stay in line
-        /// with the route of the ChangePagingStyle action.
-        /// </summary>
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
 
-        public override string ControllerName
-        {
-            get { return "ProcedureRequestManagement"; }
-        }
 
-        /// <summary>
-        /// Input controls declaration
-        /// </summary>
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtReference;
-        protected MVCViewTextBox _txtName;
-        protected MVCViewTextBox _txtUniqueIdentifier;
-        protected MVCViewTextBox _txtBuyerDossierUniqueIdentifier;
-        protected MVCViewTextBox _txtProcedureType;
-        protected MVCViewSelect _selProcedureCountry;
-        protected MVCViewTextBox _txtBusinessOperation;
-        protected MVCViewDateTimeBox _dtmbCreateDateFrom;
-        protected MVCViewDateTimeBox _dtmbCreateDateTo;
-        protected MVCViewDateTimeBox _dtmbDueDateForReceivingRepliesFrom;
-        protected MVCViewDateTimeBox _dtmbDueDateForReceivingRepliesTo;
-        protected MVCViewSelect _selBaseState;
 
         /// <summary>
         /// Results declaration

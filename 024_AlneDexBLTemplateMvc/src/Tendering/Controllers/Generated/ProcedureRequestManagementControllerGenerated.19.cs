@@ -20,29 +20,16 @@ using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Enums;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.Contextual;
-using Fenlalio.CommonLibrary.Contextual.Users;
 using Fenlalio.CommonLibrary.Common.Interfaces;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
-    public abstract class ProcedureRequestManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.BusinessLineManagementControllerBase<ProcedureRequestManagementModel> {
-        private const string AREA_NAME = "Tendering";
+    public abstract partial class ProcedureRequestManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<ProcedureRequestManagementModel> {
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
         protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
         protected MVCViewLink _grdCustomQueryResultGridLnkLinkChangePagingStyle;
 
-        public override String AreaName {
-            get {
-                return AREA_NAME;
-            }
-        }
 
-        public override String ControllerName {
-            get {
-                return "ProcedureRequestManagement";
-            }
-        }
 
         #region Methods for generating elements
 

@@ -14,10 +14,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Translation;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Dto;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Actions;
 using AlneDex.BLTemplate.Mvc.Core.Models;
-using AlneDex.BLTemplate.Mvc.Common.Presenters;
 using AlneDex.BLTemplate.Mvc.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -25,14 +23,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common.Configuration;
 using Fenlalio.CommonLibrary.Common.Util;
 using AlneDex.Mvc.Marketplace.Controllers.Common;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using Fenlalio.BI.MvcLib.Models.Elements;
-using Fenlalio.BI.MvcLib.Presenter;
-using Fenlalio.BI.MvcLib.Models.Elements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.View.Presenter.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.View.Presenter.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.View.Presenter.ViewElements.Widgets;
-using AlneDex.Services.Marketplace.Contracts.Common.Dtos.Services.Menu;
-using AlneDex.Services.Marketplace.Contracts.Common.Dtos;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

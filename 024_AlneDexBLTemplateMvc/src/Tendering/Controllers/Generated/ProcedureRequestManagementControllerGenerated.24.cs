@@ -9,7 +9,6 @@ using System.Web.UI.WebControls;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.ErrorHandling;
-using Fenlalio.CommonLibrary.ErrorHandling.Exceptions;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
@@ -22,7 +21,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions; 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behaviours;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constraints;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
@@ -30,11 +28,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizards;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.ServiceContracts;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.BLTemplate.Mvc.Tendering.MetaModels;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

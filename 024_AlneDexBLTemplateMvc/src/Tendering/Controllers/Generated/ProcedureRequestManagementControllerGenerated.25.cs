@@ -1,8 +1,6 @@
 using System.Web.Mvc;
 using System.Linq;
-using AlneDex.Mvc.Marketplace.Tendering.Engine;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Helpers;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -13,7 +11,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.BI.MVCLib.Models;
 using System;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.MvcLib.Models.TreeStructure;
 using Fenlalio.CommonLibrary.MvcLib.State;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Base;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
@@ -235,7 +234,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
             
                 string result = null;
                 // The null check comes first so that InitAction is never read on a missing model.
-                if((null != this.Model) && (this.Model.InitAction == ManagementInitActionEnum.SearchDataParameter)) {
+                if((null != this.Model) && (this.Model.InitAction == ProcedureRequestManagementInitActionEnum.SearchDataParameter)) {
                     result = GetIndexHyperLink();
                 }
             return result;

@@ -18,14 +18,12 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.Gateways;
 
 using Fenlalio.CommonLibrary.MvcLib;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 
-using Fenlalio.CommonLibrary.Common.Infrastructure;
 
 using AlneDex.CommonBusiness.Mvc.Models;
 
@@ -41,7 +39,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// ProcedureRequestManagement controller generated class.
     /// </summary>
-    public abstract partial class ProcedureRequestManagementControllerGenerated : AlneDex.BLTemplate.Mvc.Controllers.BusinessLineManagementControllerBase<ProcedureRequestManagementModel>
+    public abstract partial class ProcedureRequestManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<ProcedureRequestManagementModel>
     {
         #region ResultListGoToPage
 

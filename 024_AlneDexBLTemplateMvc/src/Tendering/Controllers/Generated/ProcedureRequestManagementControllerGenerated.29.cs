@@ -14,8 +14,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Mvc.BusinessItemLibrary.Models;
-using AlneDex.BLTemplate.Mvc.BusinessDossierManagement.Models;
 using AlneDex.ReferenceData.Mvc.Client;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

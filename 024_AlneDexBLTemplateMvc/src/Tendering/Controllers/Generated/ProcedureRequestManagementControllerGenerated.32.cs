@@ -3,45 +3,29 @@ using System.Linq;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.MetaModel.Localization;
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.BI.MetaModels;
-using Expr=Fenlalio.CommonLibrary.MvcLib.Expressions.Custom.SelectExpression;
-using Column=Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grids.Columns.GridColumn;
-using AlneDex.BLTemplate.Services.MessageContracts;
 using ProcedureRequestModel=AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureRequestManagementModel;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.MetaModel.Models;
 using AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.Mvc.Community.Tools;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Folders;
-using Fenlalio.CommonLibrary.MvcLib.Expressions;using Fenlalio.CommonLibrary.MvcLib.Expressions.Common;using System.IO;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;using System.IO;
 using System.Dynamic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Layout;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcBase.AppLogic.Ajax;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Utilities;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlBuilders;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class ProcedureRequestManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureRequestManagementModel>
+	public abstract partial class ProcedureRequestManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureRequestManagementModel>
 	{
 	
 		protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
-	
-		public string FolderFolderName{ get;  set; }
-	
-		public string DeleteFolderFolderName{ get;  set; }
-	
-		public string DeleteFolderFolderCode{ get;  set; }
 	
 		/// <summary>
 		/// Deletes the extra folder whose name and code both match the posted values. Always

@@ -4,23 +4,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Configuration;
     using System.Web.UI;
 
-    using AlneDex.BLTemplate.Mvc.Infrastructure.General;
-    using AlneDex.BLTemplate.Mvc.Infrastructure.General.ControllerUtils;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Utils;
     using AlneDex.Mvc.Marketplace.Companies.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
-    using AlneDex.Utils.UrlAction;
 
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewWidgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewWidgets.EntitySearch.ResultsSelectors;
-    using Fenlalio.CommonLibrary.MvcLib.ViewWidgets.FormComposition.Editors;
-    using Fenlalio.CommonLibrary.MvcLib.ViewWidgets.FormComposition.Editors.Basic;
-    using Fenlalio.CommonLibrary.MvcLib.ViewWidgets.FormComposition.ModelAccessLinks.Dates;
 
     /// <summary>
     /// The abstract part of the ProcedureRequestManagementController class.

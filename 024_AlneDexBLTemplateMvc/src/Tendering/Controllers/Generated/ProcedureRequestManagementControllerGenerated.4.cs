@@ -14,38 +14,21 @@ using Fenlalio.CommonLibrary.MvcLib.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientScript;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.BusinessData.MetaModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc.ReferenceData;
-using Fenlalio.ReferenceData.Mvc.ReferenceData.Services;
-using Fenlalio.ReferenceData.ReferenceData.MetaModel.MetaModels.Generated;
 
-using AlneDex.CommonBusiness.MetaModel.Metamodels.Generated;
-using AlneDex.CommonBusiness.Mvc.CommonBusiness;
-using AlneDex.CommonBusiness.Mvc.CommonBusiness.Services;
 using AlneDex.CommonBusiness.Services.Contracts.Generated;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.MetaModel.Metamodels.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcurementProcedureProfile.Services;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.Generated;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Metamodels.Generated;
 
 using AlneDex.Mvc.Community;
-using AlneDex.Services.Community.Contracts.Api.Generated;
-using AlneDex.Mvc.Community.Community.Services;
 
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Services.Marketplace.Contracts.Api.Generated;
-using AlneDex.Mvc.Marketplace.Marketplace.Services;
 
-using AlneDex.BLTemplate.Services.Contracts.Api.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 

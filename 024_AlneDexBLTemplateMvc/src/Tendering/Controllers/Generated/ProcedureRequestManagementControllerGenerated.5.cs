@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Mvc.Export.Excel;
 using Fenlalio.Translator;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.SessionState;

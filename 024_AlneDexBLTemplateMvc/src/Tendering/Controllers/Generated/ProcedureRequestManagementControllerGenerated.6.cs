@@ -7,13 +7,9 @@ using System.Xml.Schema;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.MetaModels;
 using AlneDex.Mvc.Marketplace.Community.Models;
-using AlneDex.Mvc.Marketplace.Community.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Community;
-using AlneDex.Services.Marketplace.Contracts.Community.MetaModels;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Services.Marketplace.Contracts.Common.MetaModels;
 using AlneDex.Services.Marketplace.Contracts.Crm;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
@@ -28,15 +24,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Initialize method creates its control once and publishes it into ViewData under the same key
     /// as its Name, so views can look it up by that string.
     /// </summary>
-    public abstract class ProcedureRequestManagementControllerGenerated : BusinessLineManagementControllerBase<ProcedureRequestManagementModel>
+    public abstract partial class ProcedureRequestManagementControllerGenerated : BusinessLineManagementControllerBase<ProcedureRequestManagementModel>
     {
         #region Elements
 
 
-        protected MVCViewDateTimeBox _dtmbCreateDateTo;
-        protected MVCViewDateTimeBox _dtmbDueDateForReceivingRepliesFrom;
-        protected MVCViewDateTimeBox _dtmbDueDateForReceivingRepliesTo;
-        protected MVCViewSelect _selBaseState;
         public virtual void InitializeCreateDateToElement()
         {
             // The null check makes initialization idempotent: repeated calls within one controller

@@ -19,7 +19,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ProcedureRequestManagementControllerGenerated : BusinessLineManagementControllerBase<ProcedureRequestManagementModel>
     {
-        private const string AREA_NAME = "Tendering";
 
         /// <summary>
         /// The control object that represents txtAllWords2Search
@@ -31,29 +30,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewButton _btnGoButton;
 
-        /// <summary>
-        /// Gets the area name for the Controller.
-        /// </summary>
-        /// <value>The name of the area.</value>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        /// <summary>
-        /// Gets the name of the Controller.
-        /// </summary>
-        /// <value>The name of the controller.</value>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ProcedureRequestManagement";
-            }
-        }
 
         #region - Object Instantiators - 
 

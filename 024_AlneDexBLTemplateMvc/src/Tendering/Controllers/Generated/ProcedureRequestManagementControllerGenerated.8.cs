@@ -4,14 +4,9 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Services;
 using Fenlalio.CommonLibrary.MetaModels.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Constants.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Listing;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using ViewElementResourcesHelper = Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers.MVCViewResourceStringHelper;
-using PermissionViewElementResourcesHelper = AlneDex.BLTemplate.Mvc.Constants.all.MVCViewResourceStringHelper;
-using MVCStic = Fenlalio.CommonLibrary.MvcLib.Constants.MVC;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -19,41 +14,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Base controller for the procedure request management page in the Tendering area. It holds
     /// the search filter elements and the search button that sends them to AdvancedSearchAjax.
     /// </summary>
-    public abstract class ProcedureRequestManagementControllerGenerated : BusinessLineManagementControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureRequestManagementModel>
+    public abstract partial class ProcedureRequestManagementControllerGenerated : BusinessLineManagementControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureRequestManagementModel>
     {
-        /// <summary>
-        /// The same area name is used for the AreaName property and for the click trigger, so both
-        /// always point at one area.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtReference;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtName;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtUniqueIdentifier;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtBuyerDossierUniqueIdentifier;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtProcedureType;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selProcedureCountry;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtBusinessOperation;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbCreateDateFrom;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbCreateDateTo;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbDueDateForReceivingRepliesFrom;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbDueDateForReceivingRepliesTo;
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSelect _selBaseState;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnSearchButton;
         #region Metadata
 
-        public override string AreaName
-        {
-            get { return AREA_NAME; }
-        }
         
-        public override string ControllerName
-        {
-             // This literal appears again in the trigger's ControllerName and in the service
-             // action key "ProcedureRequestManagement.AdvancedSearchAjax". All three have to be
-             // changed together.
-             get { return "ProcedureRequestManagement"; }
-        }
 				#endregion
 
         

@@ -9,5 +9,52 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ProcedureRequestSearchQueryParametersDataContract
     {
+        [DataMember]
+        public string AllWords2Search { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string BuyerDossierUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string ProcedureType { get; set; }
+
+        [DataMember]
+        public string ProcedureCountry { get; set; }
+
+        [DataMember]
+        public string BusinessOperation { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDateFrom { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDateTo { get; set; }
+
+        [DataMember]
+        public DateTime? DueDateForReceivingRepliesFrom { get; set; }
+
+        [DataMember]
+        public DateTime? DueDateForReceivingRepliesTo { get; set; }
+
+        [DataMember]
+        public ProcedureRequestStateDataContract? BaseState { get; set; }
+
+        [DataMember]
+        public ProcedureRequestSearchOrderParamDataContract? OrderParam { get; set; }
+
+        [DataMember]
+        public long? StartIdx { get; set; }
+
+        [DataMember]
+        public long? EndIdx { get; set; }
     }
 }

@@ -9,5 +9,34 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ProcedureRequestSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string ProcedureProfileLabel { get; set; }
+
+        [DataMember]
+        public string BO { get; set; }
+
+        [DataMember]
+        public DateTime? RequestOnlinePublishingDate { get; set; }
+
+        [DataMember]
+        public DateTime? DueDateForReceivingReplies { get; set; }
+
+        [DataMember]
+        public ProcedureRequestStateDataContract? BaseState { get; set; }
+
+        [DataMember]
+        public string StateLabel { get; set; }
+
+        [DataMember]
+        public int? TotalReplies { get; set; }
     }
 }

@@ -8,5 +8,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class ProcedureRequestSearchRequestMessage : RequestMessageDataContract
     {
+        public ProcedureRequestSearchRequestMessage()
+        {
+        }
+
+        public ProcedureRequestSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public ProcedureRequestSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -8,5 +8,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class ProcedureRequestSearchResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<ProcedureRequestSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

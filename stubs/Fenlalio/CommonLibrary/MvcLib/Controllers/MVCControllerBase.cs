@@ -1224,5 +1224,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             }
             return new Fenlalio.CommonLibrary.MvcLib.Expressions.ValueWrapper<string> { Value = text };
         }
+
+        // The service action configurations a generated controller asks for its elements (another generator version's quick search
+        // button of the procedure request management), kept in the order they were asked for; nothing here reads them.
+        protected List<List<string>> methods { get; } = new List<List<string>>();
+
+        // The route of the sentence an element that triggers an action was built from (the procedure request management's grid
+        // links), written on the element as its data-triggeringelementroute attribute.
+        protected void SetTriggeringElementRoute(MVCViewElement element, string route)
+        {
+            if (element != null)
+                element.Attributes["data-triggeringelementroute"] = route;
+        }
     }
 }

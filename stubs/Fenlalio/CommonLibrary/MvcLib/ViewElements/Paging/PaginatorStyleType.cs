@@ -312,6 +312,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Shell = Normal,
         // ... and part 024's announcements dialog's: its 0 (the page numbers) and its 1 (more rows as they are reached).
         Generic = Normal,
-        More = Pagination
+        More = Pagination,
+        // ... and the procedure request management's: previous and next only (its 0; its 1 is Classic).
+        PrevNextOnly = Pagination
     }
 }

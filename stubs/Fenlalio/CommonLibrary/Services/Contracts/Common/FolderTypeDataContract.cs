@@ -125,6 +125,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // path), and the management's own folder (the standard reset).
         SCREENINSTANCEFOLDER = Custom,
         DynamicFolder = Custom,
-        Management = Search
+        Management = Search,
+        // ... and the procedure request management's name of a search saved from its screen (its reset is the standard one).
+        ADVANCED_SEARCH = Search
     }
 }
