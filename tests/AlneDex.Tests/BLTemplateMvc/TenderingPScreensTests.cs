@@ -1011,6 +1011,61 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The public operations rides management opens on its grid, in its last modified rides folder, its folders' links on its own
+        // address; its quick search runs the words typed through the business-line Tendering service (the service host's plain
+        // stand-in finds no ride): the results' title names them, and the grid has no row.
+        [Test]
+        public void ThePublicOperationsRidesQuickSearchKeepsTheWordsAndListsNoRide()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/PublicOperationsRidesManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("grdResultList_thRideNameCol", body);
+            StringAssert.Contains("class=\"Selected\"><a href=\"/Tendering/PublicOperationsRidesManagement/Folder?folderName=LastModifiedPublicOperationRides", body);
+
+            body = WebApplication.Post("Tendering/PublicOperationsRidesManagement/QuickSearchAjax", "perspective=Default&allWords2Search=bridge&displayAdvancedParams=false", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;bridge&#39;", body);
+            StringAssert.DoesNotContain("spnMatchingResultName_0", body);
+        }
+
+        // The search criteria the public operations rides management sends: always the words typed, trimmed, and the user's company;
+        // the advanced criteria the form holds only while they are shown, the texts searched as parts ('%..%').
+        [Test]
+        public void ThePublicOperationsRidesQuickSearchSendsTheWordsAndTheCompanyAlone()
+        {
+            var quick = RidesQuery(false);
+            Assert.That(quick.AllWords2Search, Is.EqualTo("bridge"));
+            Assert.That(quick.CurrentCompanyCode, Is.Not.Null.And.Not.Empty);
+            Assert.That(quick.Name, Is.Null);
+            Assert.That(quick.Description, Is.Null);
+
+            var advanced = RidesQuery(true);
+            Assert.That(advanced.Name, Is.EqualTo("%Ride 7%"));
+            Assert.That(advanced.Description, Is.EqualTo("%steel%"));
+        }
+
+        // The criteria of a rides search as the management builds them, with the advanced criteria shown or not: the words, name and
+        // description typed.
+        private static AlneDex.Services.Community.Contracts.Rides.PublicOperationRidesSearchQueryParametersDataContract RidesQuery(bool advanced)
+        {
+            var model = new PublicOperationsRidesManagementModel(PublicOperationsRidesManagementInitActionEnum.Index, PublicOperationsRidesManagementPerspectiveEnum.AllPublicOperationRides);
+            model.DisplayAdvancedParams.Value = advanced;
+            model.SearchCriteria.Value = new AlneDex.Mvc.Community.Rides.Models.PublicOperationRidesSearchQueryParametersModel();
+            model.SearchCriteria.Value.AllWords2Search.Value = " bridge ";
+            model.SearchCriteria.Value.Name.Value = " Ride 7 ";
+            model.SearchCriteria.Value.Description.Value = "steel";
+            var query = new AlneDex.Services.Community.Contracts.Rides.PublicOperationRidesSearchQueryParametersDataContract();
+            new RidesManagement { Model = model }.Fill(query);
+            return query;
+        }
+
+        private class RidesManagement : PublicOperationsRidesManagementController
+        {
+            public void Fill(AlneDex.Services.Community.Contracts.Rides.PublicOperationRidesSearchQueryParametersDataContract query) => FillQueryParameters(query);
+        }
+
         // The criteria of a procedure request search as the management builds them, on a folder, with the advanced criteria shown or
         // not: the words and texts typed, a canceled state chosen, ten rows a page.
         private static ProcedureRequestSearchQueryParametersDataContract RequestQuery(ProcedureRequestManagementPerspectiveEnum folder, bool advanced)

@@ -222,7 +222,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 if (publicOperationRidesSearchQueryResultSetModelValueNode.Value.ActivationState.Value == RideRequestStatusDataContract.FULFILLED)
                 {
                     GetReplyAnalysisByRideAndBudgetUniqueIdentifierResponseMessage getReplyAnalysisByRideAndBudgetUniqueIdentifierResponseMessage;
-                    using (TenderingServiceClient tenderingServiceClient = new TenderingServiceClient())
+                    using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient tenderingServiceClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                     {
                         // The lookup is by ride only; BudgetUniqueIdentifier is left null on
                         // purpose so any existing reply analysis for the ride is found.
@@ -287,7 +287,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         /// </summary>
         private ActionResult CreateReplyAnalysisFromRide(string RideRideUniqueIdentifier)
         {
-            using (TenderingServiceClient tenderingServiceClient = new TenderingServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient tenderingServiceClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 CreateReplyAnalysisFromRideRequestMessage createReplyAnalysisFromRideRequestMessage =
                     new CreateReplyAnalysisFromRideRequestMessage(CurrentUserContext)
@@ -392,7 +392,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                             // authorization request.
                             if (!ResultWithAuthorization)
                             {
-                                using (TenderingServiceClient tenderingServiceClient = new TenderingServiceClient())
+                                using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient tenderingServiceClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                                 {
                                     CreateReplyAnalysisFromRideRequestMessage createReplyAnalysisFromRideRequestMessage =
                                         new CreateReplyAnalysisFromRideRequestMessage(CurrentUserContext)

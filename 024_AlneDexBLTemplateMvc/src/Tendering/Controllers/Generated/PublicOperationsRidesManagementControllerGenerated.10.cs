@@ -7,24 +7,16 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging.EntityLogging.Contracts;
-using Fenlalio.CommonLibrary.Logging.VortalLog;
 using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewBuilding;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Services.Translation;
-using static Fenlalio.CommonLibrary.LanguageTranslator.TranslationDescriptorItem;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Actions;
-using Fenlalio.CommonLibrary.Logging.AuditLogging;
-using Fenlalio.CommonLibrary.MvcLib.GridModelClasses;
 using Fenlalio.CommonLibrary.Security;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

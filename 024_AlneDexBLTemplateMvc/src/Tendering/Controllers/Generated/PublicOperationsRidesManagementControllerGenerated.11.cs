@@ -17,13 +17,9 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.FlashInformation;
-using Fenlalio.CommonLibrary.MvcLib.SiteChart;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Paths;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataBindings;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
@@ -31,21 +27,15 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
 
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Managers;
-using Fenlalio.CommonLibrary.MvcLib.WebServices;
 using Fenlalio.CommonLibrary.Net;
 using Fenlalio.CommonLibrary.Scheduling;
 using Fenlalio.CommonLibrary.Types;
 using Fenlalio.CommonLibrary.Web;
-using AlneDex.Mvc.Common.Navigation;
-using AlneDex.Mvc.Common.StateManagement;
 using AlneDex.Mvc.Community.ViewElements.Elements;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Elements;
 using AlneDex.ProcurementProcedureDocuments;
 using AlneDex.BLTemplate;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Navigation;
-using AlneDex.BLTemplate.Mvc.Services;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

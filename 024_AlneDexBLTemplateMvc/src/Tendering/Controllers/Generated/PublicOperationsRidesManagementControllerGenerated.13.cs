@@ -12,9 +12,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Constants;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewEngines;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewEngines.Html;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
@@ -72,7 +69,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Gets the controller name.
         /// </summary>
-        public override string ControllerName { get { return "BusinessLine.Tendering.PublicOperationsRidesManagement"; } }
         #endregion
 
         #region Methods

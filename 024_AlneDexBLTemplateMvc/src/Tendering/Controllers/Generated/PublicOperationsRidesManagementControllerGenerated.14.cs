@@ -1,13 +1,6 @@
 using AlneDex.CommonBusiness.Mvc.ViewElements;
-using AlneDex.DataSheetManager.Mvc.ViewElements;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.BLLib;
-using Fenlalio.CommonLibrary.BLLib.Documents;
-using Fenlalio.CommonLibrary.BLLib.Documents.Interfaces;
-using Fenlalio.CommonLibrary.BLLib.Interfaces;
-using Fenlalio.CommonLibrary.BLLib.MetaModel;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MetaModels.SecurityModel;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -16,21 +9,13 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Tendering.Contracts;
-using AlneDex.BLTemplate.Services.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.ViewElements;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements;
 using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts;
-using AlneDex.ProcurementProcedure.Engine.Services.DistributionFunctions;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Models;
-using Fenlalio.CommonLibrary.BLLib.Storage;
-using Fenlalio.CommonLibrary.BLLib.Notifications;
-using Fenlalio.CommonLibrary.BLLib.E_Form;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

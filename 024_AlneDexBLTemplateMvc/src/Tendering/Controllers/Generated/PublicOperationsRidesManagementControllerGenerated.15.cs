@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.General;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Tools;
-using Fenlalio.CommonLibrary.Configuration.Verifiers;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.MvcLib.Configurations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -37,21 +36,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewState;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Choosers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DateTime;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rich;
 using Fenlalio.CommonLibrary.MvcLib.Search;
-using AlneDex.CommonBusiness.Constants;
 using Fenlalio.ReferenceData.Mvc;
-using AlneDex.Mvc.Marketplace.Components.Constants;
-using AlneDex.Mvc.Community.Common.Components.Constants;
-using AlneDex.Mvc.CatalogueServices.Constants;
-using AlneDex.Mvc.Quotation.Constants;
-using AlneDex.Mvc.ContractManagement.Components.Constants;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Constants;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Constants;
-using AlneDex.ProfessionalQualification.Mvc.FileExchange.Constants;
-using AlneDex.Mvc.TenderingSearch.Constants;
 using AlneDex.Mvc.Community.Rides.Models;
 using AlneDex.Mvc.Community.Rides.Controllers;
 
@@ -213,7 +199,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
                   // Called once per result item with its row index; the index is passed on to
                   // every cell builder so per-row element ids stay distinct.
-                  MVCViewGridRowCreator<PublicOperationRidesSearchQueryResultSetModelValueNode> rowCreatorDelegate = delegate(int rowIdxResultList, PublicOperationRidesSearchQueryResultSetModelValueNode item) {           
+                  MVCViewGridRowCreator<PublicOperationRidesSearchQueryResultSetModelValueNode> rowCreatorDelegate = new MVCViewGridRowCreator<PublicOperationRidesSearchQueryResultSetModelValueNode>(delegate(int rowIdxResultList, PublicOperationRidesSearchQueryResultSetModelValueNode item) {           
                       MVCViewGridRow row_1 = new MVCViewGridRow(_tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList, null);
                       row_1.Controller = this;
                       // Rows share the grid's visibility wrapper, so hiding the grid in custom
@@ -303,7 +289,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                       column_19.Elements.Add(RideRequestElement246);
 
                       return row_1;
-                  };
+                  });
 
                   // Rows are produced from the MatchingResult node itself rather than a snapshot,
                   // so each render reflects the node's current children.

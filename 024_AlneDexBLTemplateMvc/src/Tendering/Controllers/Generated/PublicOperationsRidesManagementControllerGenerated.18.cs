@@ -13,28 +13,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Mvc;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Configuration;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration.Models.AcceptanceTest;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration.Models.Bricks;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration.Models.Bricks.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Enums;
-    using Fenlalio.CommonLibrary.MvcLib.ExecutionModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.StorageModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bricks;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bricks.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ResourceModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.NotificationModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Enums;
-    using Fenlalio.CommonLibrary.TranslatorModel;
-    using Fenlalio.CommonLibrary.WorkflowModel;
-    using Fenlalio.CommonLibrary.WorkflowModel.MetaModels;
     using AlneDex.BLTemplate.Mvc;
     using AlneDex.BLTemplate.Mvc.Resources;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
@@ -43,38 +29,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Services.Contracts;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.CommonBusiness.Mvc.Common.Models.Generated;
-    using AlneDex.CommonBusiness.Mvc.CommunityManagement.Models.Generated;
     using AlneDex.CommonBusiness.Mvc.Marketplace.Models.Generated;
     using AlneDex.CommonBusiness.Mvc.Resources;
-    using AlneDex.IdentityModel;
     using AlneDex.ProcurementProcedureProfile.Engine;
-    using AlneDex.ProcurementProcedureProfile.Engine.Backup;
-    using AlneDex.ProcurementProcedureProfile.Engine.Generated;
-    using AlneDex.ProcurementProcedureProfile.ExceptionModel;
     using AlneDex.ProcurementProcedureProfile.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Mvc.TranslatorsExt.Generated;
-    using AlneDex.ProcurementProcedureProfile.Mvc.ViewElements.Dialogs.Data;
-    using AlneDex.ProcurementProcedureProfile.Mvc.ViewElements.Dialogs.Generated;
-    using AlneDex.ProcurementProcedureProfile.Mvc.ViewElements.Elements.Data;
-    using AlneDex.ProcurementProcedureProfile.Mvc.ViewElements.Elements.Generated;
-    using AlneDex.ProcurementProcedureProfile.Mvc.ViewElements.Generated;
-    using AlneDex.ProcurementProcedureProfile.Mvc.ViewElements.Views;
-    using AlneDex.ProcurementProcedureProfile.Mvc.ViewElements.Views.Generated;
-    using AlneDex.ProcurementProcedureProfile.Mvc.Workflow.Generated;
-    using AlneDex.ProcurementProcedureProfile.Services.Contracts.BaseOperations;
-    using AlneDex.ProcurementProcedureProfile.Services.Contracts.Enums;
-    using AlneDex.ProcurementProcedureProfile.Services.Contracts.Generated;
-    using AlneDex.Services.Archive.Contracts.Backup;
-    using AlneDex.Services.Archive.Contracts.Generated;
-    using AlneDex.Services.Community.Contracts.Backup;
     using AlneDex.Services.Community.Contracts.Generated;
     using AlneDex.Services.Community.Contracts.Rides;
-    using AlneDex.Services.Marketplace.Contracts.Backup;
     using AlneDex.Services.Marketplace.Contracts.Generated;
-    using AlneDex.Services.Procurement.Contracts.Backup;
-    using AlneDex.Services.Procurement.Contracts.Generated;
     using Fenlalio.ReferenceData.Mvc;
-    using Fenlalio.ReferenceData.Mvc.Clients;
     using Fenlalio.ReferenceData.Mvc.Models.Generated;
     // GENERATED: Start, AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.PublicOperationsRidesManagementControllerGenerated
     using Fenlalio.CommonLibrary.Helpers;
@@ -82,53 +44,26 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bricks;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bricks.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Enums;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.TranslatorModel;
     using AlneDex.Mvc.Community.Rides.Models;
     // GENERATED: End, AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.PublicOperationsRidesManagementControllerGenerated
 
     /// <summary>
     /// Automatically generated class for controller of @{Entity} SelfService type of BusinessLine.
     /// </summary>
-    public abstract class PublicOperationsRidesManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.PublicOperationsRidesManagementModel>
+    public abstract partial class PublicOperationsRidesManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.PublicOperationsRidesManagementModel>
     {
         #region constants and statics
 
-        /// <summary>
-        /// const to be used for saving name of Area for MVC
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
         #endregion
 
         #region override methods
 
-        /// <summary>
-        /// Returns area name of the controller (module needs to be specified)
-        /// </summary>
-        /// <value>Name of the area of the current controller</value>
-        public override string AreaName
-        {
-            // The area name is shared with the click triggers below through AREA_NAME, so renaming
-            // the area in one place keeps the routes consistent.
-            get { return PublicOperationsRidesManagementControllerGenerated.AREA_NAME; }
-        }
 
-        /// <summary>
-        /// Returns name of the controller
-        /// </summary>
-        /// <value>Name of current controller</value>
-        public override string ControllerName
-        {
-            // This string has to match the ControllerName used in the click triggers, and the
-            // prefix of the service action keys.
-            get { return "PublicOperationsRidesManagement"; }
-        }
 
         #endregion
 

@@ -17,12 +17,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.AdminHelpLinks;
-using Fenlalio.CommonLibrary.MvcLib.File;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Enumerations;
 using Fenlalio.ReferenceData.Mvc;
 
 

@@ -4,24 +4,18 @@ using System;
 using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.GridTable;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.CustomAttributes;
 using Fenlalio.CommonLibrary.MvcBase.Translations;
-using Fenlalio.CommonLibrary.MvcBase.HistoryEntry;
 using Fenlalio.CommonLibrary.MvcBase.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
-using Fenlalio.CommonLibrary.MvcBase.DocumentsManager;
 using Fenlalio.CommonLibrary.Logger;
 using Fenlalio.CommonLibrary.DocumentsManager.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.UserControl;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using Configurator = Fenlalio.CommonLibrary.MvcLib.Configuration.Configurator;
 using Fenlalio.CommonLibrary.Common.Translations;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Localization;
-using Fenlalio.CommonLibrary.MvcBase.WebSession;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.Security.Principal;

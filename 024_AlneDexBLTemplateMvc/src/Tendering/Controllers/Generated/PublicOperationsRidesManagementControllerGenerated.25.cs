@@ -1,48 +1,26 @@
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers.Interfaces;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Resources;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Procurement;
-using AlneDex.Mvc.Procurement.Helpers.Interfaces;
 using AlneDex.Mvc.Shared.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.BusinessLine;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.BusinessLine.Enums;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.BusinessLine.Standard;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.BusinessRule.UI;
-using AlneDex.ReferenceData.Mvc.Client.ReferencedDocuments;
 using AlneDex.Services.Community.Contracts.Rides;
-using AlneDex.Services.Marketplace.Contracts.Translator.ConstructionCatalogs;
 using System;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.CommonExtensions.Extensions;
-using Fenlalio.CommonLibrary.Common.MetaModel.Patterns.ControllerDefinition;
-using Fenlalio.CommonLibrary.Common.MetaModel.Patterns.ControllerDefinition.Menu;
-using Fenlalio.CommonLibrary.Common.MetaModel.Patterns.DataCriteria;
-using Fenlalio.CommonLibrary.Common.WS;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.Criteria;
 using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Menu;
-using Fenlalio.CommonLibrary.MvcBase.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DocumentsManager.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Patterns;
-using Fenlalio.CommonLibrary.MvcLib.Patterns.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Patterns;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Templates;
-using Fenlalio.ReferenceData.Services.Contracts.ReferencedDocuments;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -184,7 +162,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
           string hyperLink = null;
           
-          if (Model != null && Model.InitAction == InitActionTypeEnum.Init)
+          if (Model != null && Model.InitAction == PublicOperationsRidesManagementInitActionEnum.Init)
           {
             hyperLink = GetIndexHyperLink();
           }

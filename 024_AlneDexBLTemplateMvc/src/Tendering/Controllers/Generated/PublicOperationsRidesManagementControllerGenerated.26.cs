@@ -22,11 +22,10 @@ using AlneDex.Mvc.Community.Rides.Models;
 using AlneDex.BLTemplate.Mvc.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.QueriesServices;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class PublicOperationsRidesManagementControllerGenerated : AlneDex.CommonBusiness.Mvc.BusinessLineManagementControllerBase<PublicOperationsRidesManagementModel>
+	public abstract partial class PublicOperationsRidesManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<PublicOperationsRidesManagementModel>
 	{
 		/// <summary>
 		/// Copies the arguments captured by the change-paging-style action onto the model; those

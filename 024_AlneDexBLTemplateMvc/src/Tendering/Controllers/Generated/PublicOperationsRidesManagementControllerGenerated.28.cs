@@ -5,11 +5,8 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Locations;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.BasePersisters;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Messages;
@@ -25,32 +22,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		
 		#region Ajax Search Model
 		
-		/// <summary>
-		/// Copies the values bound for the advanced Ajax search onto the model. Paging indexes,
-		/// ordering and the display texts for the company codes move together with the criteria, so
-		/// the model reflects exactly one submitted request.
-		/// </summary>
-		protected virtual void ProcessAdvancedSearchAjaxBoundArguments()
-		{
-			Model.SearchCriteria.Value.AllWords2Search.Value = _advancedSearchAjaxAllWords2Search;
-			Model.PageNumber.Value = _advancedSearchAjaxPageNumber;
-			Model.SearchCriteria.Value.StartIdx.Value = _advancedSearchAjaxStartIdx;
-			Model.SearchCriteria.Value.EndIdx.Value = _advancedSearchAjaxEndIdx;
-			Model.CurrentPagingStyle.Value = _advancedSearchAjaxCurrentPagingStyle;
-			Model.DisplayAdvancedParams.Value = _advancedSearchAjaxDisplayAdvancedParams;
-			Model.SearchCriteria.Value.OrderParam.Value = _advancedSearchAjaxOrderParam;
-			Model.SearchExecuted.Value = _advancedSearchAjaxSearchExecuted;
-			Model.SearchCriteria.Value.PublicOperationName.Value = _advancedSearchAjaxPublicOperationName;
-			Model.SearchCriteria.Value.POCompanyCode.Value = _advancedSearchAjaxPOCompanyCode;
-			Model.POCompanyCodeText.Value = _advancedSearchAjaxPOCompanyCodeText;
-			Model.SearchCriteria.Value.Name.Value = _advancedSearchAjaxName;
-			Model.SearchCriteria.Value.Description.Value = _advancedSearchAjaxDescription;
-			Model.SearchCriteria.Value.PublishDateFrom.Value = _advancedSearchAjaxPublishDateFrom;
-			Model.SearchCriteria.Value.PublishDateTo.Value = _advancedSearchAjaxPublishDateTo;
-			Model.SearchCriteria.Value.RideCompanyCode.Value = _advancedSearchAjaxRideCompanyCode;
-			Model.RideCompanyCodeText.Value = _advancedSearchAjaxRideCompanyCodeText;
-			Model.SearchCriteria.Value.CategoryCode.Value = _advancedSearchAjaxCategoryCode;
-		}
 		
 		#endregion
 		

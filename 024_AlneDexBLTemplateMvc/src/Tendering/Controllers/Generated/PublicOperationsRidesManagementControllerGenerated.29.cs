@@ -19,14 +19,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Providers;
-    using Fenlalio.CommonLibrary.MvcLib.Rendering.Enumerations;
     using Fenlalio.CommonLibrary.MvcLib.Services.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.Services.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.Services.Data.AutoComplete;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.Modal;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;

@@ -4,48 +4,29 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.BusinessRule;
 using System.Web.UI;
 using System.Linq;
-using Fenlalio.CommonLibrary.AppSwitch.Controllers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DocumentsManager.ClientContracts;
 using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager.DataContracts;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ContextualMenu;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.BusinessRule.Base.Conditions;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.MetaModel.Forms;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Operation.Processing;
-using Fenlalio.CommonLibrary.Services.Contracts.PropertyArchive;
 using Fenlalio.CommonLibrary.Services.Contracts.Users;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.References;
-using AlneDex.Services.Marketplace.Contracts.References.Search;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-public abstract partial class PublicOperationsRidesManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.Common.BusinessLineManagementControllerBase<PublicOperationsRidesManagementModel>
+public abstract partial class PublicOperationsRidesManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<PublicOperationsRidesManagementModel>
 {
     protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
-
-    public string FolderFolderName { get; set;}
-
-    public string FolderFolderCode { get; set;}
-
-    public string DeleteFolderFolderName { get; set;}
-
-    public string DeleteFolderFolderCode { get; set;}
 
     /// <summary>
     /// Use a controller method to control the client behavior over Folder.

@@ -5,7 +5,7 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class PublicOperationsRidesManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.BusinessLineManagementControllerBase<PublicOperationsRidesManagementModel>
+	public abstract partial class PublicOperationsRidesManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<PublicOperationsRidesManagementModel>
 	{
 		protected virtual void SetSelectedFolderAdvancedSearchParameters()
 		{

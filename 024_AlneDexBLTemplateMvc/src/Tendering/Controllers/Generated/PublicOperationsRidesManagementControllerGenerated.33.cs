@@ -2,27 +2,18 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.SessionState;
 using System.Xml.Serialization;
-using AlneDex.Mvc.Community.SurveysSample22.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.FormModel;
-using Fenlalio.CommonLibrary.MvcLib.GridModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.MetaModel;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.MetaModel;
-using Fenlalio.CommonLibrary.MvcBase.EntityLifeCycle.Models;
 using Fenlalio.CommonLibrary.MvcLib.Workflow;
 using Fenlalio.CommonLibrary.MvcBase.Notifications;
-using Fenlalio.CommonLibrary.MvcBase.DynamicMenu.Models;
 using Newtonsoft.Json;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Specific;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcBase.Import;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BusinessItemLibrary.MVC.Items.Controllers.Common;
 using AlneDex.Mvc.Community.Rides.Models;
 
 

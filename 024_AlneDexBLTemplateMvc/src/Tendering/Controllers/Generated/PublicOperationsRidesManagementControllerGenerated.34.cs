@@ -4,7 +4,6 @@ using System.Web;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Viewmodels.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -18,9 +17,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.SOA.JsonData;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.Common.Viewmodels.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using global::AlneDex.BLTemplate.Mvc.Tendering;
 using global::AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -30,7 +27,7 @@ using global::AlneDex.Services.Community.Contracts.Rides;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class PublicOperationsRidesManagementControllerGenerated : BusinessLineManagementControllerBase<PublicOperationsRidesManagementModel>
+	public abstract partial class PublicOperationsRidesManagementControllerGenerated : BusinessLineManagementControllerBase<PublicOperationsRidesManagementModel>
 	{
 		protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
 

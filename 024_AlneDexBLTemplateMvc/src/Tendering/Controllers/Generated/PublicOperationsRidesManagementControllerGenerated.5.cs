@@ -13,17 +13,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Fault;
 using AlneDex.ReferenceData.Mvc.Client.Services;
-using Fenlalio.CommonLibrary.Common.Prototypes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Collections;
-using Fenlalio.CommonLibrary.Common.EntitiesContainer;
 using Fenlalio.CommonLibrary.Common.Exception;
-using Fenlalio.CommonLibrary.Common.ModelBank;
-using Fenlalio.CommonLibrary.MetaModels.Entity;
-using Fenlalio.CommonLibrary.MetaModels.EntityData;
-using Fenlalio.CommonLibrary.MetaModels.EntityTypes;
 using Newtonsoft.Json;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -35,26 +28,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     {
          #region Fields
 
-         ///<summary>
-         ///Field representing an element of type MVCViewElementInput. 
-         ///The supplied value type is MVCViewTextBox, and the value is linked to SearchCriteria.Name.      
-         ///</summary>        
-		protected MVCViewTextBox _txtName;               
-         ///<summary>
-         ///Field representing an element of type MVCViewElementInput. 
-         ///The supplied value type is MVCViewTextBox, and the value is linked to SearchCriteria.Description.      
-         ///</summary>        
-		protected MVCViewTextBox _txtDescription;               
-         ///<summary>
-         ///Field representing an element of type MVCViewElementInput. 
-         ///The supplied value type is MVCViewDateTimeBox, and the value is linked to SearchCriteria.PublishDateFrom.      
-         ///</summary>        
-		protected MVCViewDateTimeBox _dtmbPublishDateFrom;               
-         ///<summary>
-         ///Field representing an element of type MVCViewElementInput. 
-         ///The supplied value type is MVCViewDateTimeBox, and the value is linked to SearchCriteria.PublishDateTo.      
-         ///</summary>        
-		protected MVCViewDateTimeBox _dtmbPublishDateTo;               
          #endregion
 
          #region Methods

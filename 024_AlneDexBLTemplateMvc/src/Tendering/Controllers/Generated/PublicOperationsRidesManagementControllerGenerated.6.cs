@@ -1,7 +1,5 @@
-using AlneDex.BLTemplate.Mvc.Infrastructure;
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Composite.Common.Composite.Behaviours;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -17,35 +15,18 @@ using System.Web.Mvc;
 
 namespace  AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated { 
 
-public abstract class PublicOperationsRidesManagementControllerGenerated : BusinessLineManagementControllerBase<Tendering.Models.PublicOperationsRidesManagementModel>
+public abstract partial class PublicOperationsRidesManagementControllerGenerated : BusinessLineManagementControllerBase<Tendering.Models.PublicOperationsRidesManagementModel>
 {
     
-    private const string AREA_NAME = "Tendering";
     
     protected MVCViewLookup _lkpRideCompanyCode;
     
-    protected MVCViewHidden _hdnRideCompanyCodeHidden;
     
-    protected MVCViewTextBox _txtRideCompanyCodeText;
     
     protected MVCViewButton _btnRideCompanyCodeButton;
     
     
-    public override string AreaName
-    {
-        get
-        {
-            return AREA_NAME;
-        }
-    }
     
-    public override string ControllerName
-    {
-        get
-        {
-            return "PublicOperationsRidesManagement";
-        }
-    }
     
     public virtual void InitializeRideCompanyCodeElement()
     {

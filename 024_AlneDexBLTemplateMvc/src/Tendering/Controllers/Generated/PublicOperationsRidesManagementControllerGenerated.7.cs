@@ -9,7 +9,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using System.Web.UI;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Proxies;
     using Fenlalio.CommonLibrary.Expressions;
     using Fenlalio.CommonLibrary.Enums;
     using Fenlalio.CommonLibrary.Common;
@@ -26,55 +25,25 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.Results;
-    using Fenlalio.CommonLibrary.MvcLib.RoleProcesses;
-    using Fenlalio.CommonLibrary.MvcLib.RoleProcesses.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.RoleProcesses.Actions.RoleProcedures;
-    using Fenlalio.CommonLibrary.MvcLib.RoleProcesses.RoleProcessBuilder;
-    using Fenlalio.CommonLibrary.MvcLib.RoleProcesses.RoleProcedureActivities;
-    using Fenlalio.CommonLibrary.MvcLib.RoleProcesses.RoleProcedureActivities.RoleProcedures;
-    using Fenlalio.CommonLibrary.MvcLib.Providers.DataSource;
-    using Fenlalio.CommonLibrary.MvcLib.Semantics;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Extenders;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Extenders;
     using Fenlalio.CommonLibrary.MvcLib.Configuration;
-    using Fenlalio.CommonLibrary.Logger.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Workflow;
-    using Fenlalio.CommonLibrary.MvcLib.RoleProcesses.Actions.Workflow;
-    using Fenlalio.CommonLibrary.MvcLib.Progress;
-    using Fenlalio.CommonLibrary.MvcLib.Filters.MVC;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.StateManager;
-    using EntitiesBase = Fenlalio.CommonLibrary.EntitiesBase.EntitiesBase;
-    using Fenlalio.CommonLibrary.Common.Progress;
     using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.Documents;
-    using Fenlalio.CommonLibrary.MvcLib.MVCMail;
     
     
     /// <summary>
     /// Provides basic functionalities and resources for ride management controllers
     /// </summary>
-    public abstract class PublicOperationsRidesManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.PublicOperationsRidesManagementModel> {
+    public abstract partial class PublicOperationsRidesManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.PublicOperationsRidesManagementModel> {
         
-        /// <summary>
-        /// The constant that represents the area name
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
         
-        /// <summary>
-        /// Gets the name of the area that the current controller belongs to.
-        /// </summary>
-        /// <value>The name of the area.</value>
-        public override string AreaName => "Tendering";
 
-        /// <summary>
-        /// The controller name specified in the SOA file
-        /// </summary>
-        public override string ControllerName => "PublicOperationsRidesManagement";
         
         protected MVCViewLookup _lkpCategoryCode;
 
-        protected MVCViewHidden _hdnCategoryCodeHidden;
 
         protected MVCViewTextBox _txtCategoryCodeText;
 

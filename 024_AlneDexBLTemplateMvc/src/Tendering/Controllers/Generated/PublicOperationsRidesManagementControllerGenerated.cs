@@ -1,14 +1,9 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.LambdaExpressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionInputs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GenericInputs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GenericInputs.LinkActionProviders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.KendoMVC;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -18,7 +13,6 @@ using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Community.Rides.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
-using AlneDex.Mvc.Community.Rides.Generic.Handlers;
 using System;
 
 /*
@@ -31,7 +25,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class PublicOperationsRidesManagementControllerGenerated : BusinessLineManagementControllerBase<PublicOperationsRidesManagementModel>
     {
 
-        private const string AREA_NAME = "Tendering";
 
         public override string ReleaseName
         {
@@ -41,13 +34,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        public override string AreaName
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
+
 
         public override string ControllerName
         {
@@ -86,27 +73,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         protected MVCViewTableRow _tblMainTableTrRowMiddle;
 
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
 
-        protected MVCViewTextBox _txtPublicOperationName;
 
-        protected MVCViewHidden _hdnPOCompanyCodeHidden;
 
-        protected MVCViewTextBox _txtPOCompanyCodeText;
 
-        protected MVCViewTextBox _txtName;
 
-        protected MVCViewTextBox _txtDescription;
 
-        protected MVCViewDateTimeBox _dtmbPublishDateFrom;
 
-        protected MVCViewDateTimeBox _dtmbPublishDateTo;
 
-        protected MVCViewHidden _hdnRideCompanyCodeHidden;
 
-        protected MVCViewTextBox _txtRideCompanyCodeText;
 
-        protected MVCViewHidden _hdnCategoryCodeHidden;
 
         protected MVCViewTableRow _tblMainTableTrRowBottom;
 
@@ -253,12 +229,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 MVCViewLabel tmp6, tmp7;
                 // The current screen appears as a plain label rather than a link, since it needs
                 // no navigation target.
-                MVCViewLabel breadcrumbLabel = ((tmp7 = tmp6 = new MVCViewLabel("BusinessLine.Tendering.PublicOperationsRidesManagement.BreadCrumb")), (tmp6.Controller = this), (tmp7.CssClass = "BreadCrumbLabel"), tmp7);
+                MVCViewLabel breadcrumbLabel = tmp7 = tmp6 = new MVCViewLabel("BusinessLine.Tendering.PublicOperationsRidesManagement.BreadCrumb"); tmp6.Controller = this; tmp7.CssClass = "BreadCrumbLabel";
                 breadcrumbLabel.Text = new StringValueWrapper("Public Operations Rides Management");
                 _breadcrumb._list.Add(breadcrumbLabel);
 
                 MVCViewLink tmp12, tmp13, tmp14;
-                MVCViewLink breadcrumb_Common_MarketplaceLink = ((tmp14 = tmp13 = tmp12 = new MVCViewLink("BusinessLine.Tendering.Marketplace.BreadCrumb")), (tmp13.Controller = this), ((tmp12.Text = new StringValueWrapper("Configuration Manager"))), (tmp14.CssClass = "BreadCrumbLink"), tmp14);
+                MVCViewLink breadcrumb_Common_MarketplaceLink = tmp14 = tmp13 = tmp12 = new MVCViewLink("BusinessLine.Tendering.Marketplace.BreadCrumb"); tmp13.Controller = this; tmp12.Text = new StringValueWrapper("Configuration Manager"); tmp14.CssClass = "BreadCrumbLink";
                 _breadcrumb._list.Add(breadcrumb_Common_MarketplaceLink);
 
                 MVCViewElementRedirectToActionTrigger tmp15 = new MVCViewElementRedirectToActionTrigger() {Controller=this, ActionName = "Index", AreaName = "Tendering", ControllerName = "Marketplace", ReleaseName = "BusinessLine"};
@@ -269,7 +245,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     {
                         MVCViewLink tmp20, tmp21, tmp22;
-                        MVCViewLink breadcrumb_Common_WorkAreaLink = ((tmp22 = tmp21 = tmp20 = new MVCViewLink("Marketplace.Common.WorkArea.BreadCrumb")), (tmp21.Controller = this), ((tmp20.Text = new StringValueWrapper(" Work Area"))), (tmp22.CssClass = "BreadCrumbLink"), tmp22);
+                        MVCViewLink breadcrumb_Common_WorkAreaLink = tmp22 = tmp21 = tmp20 = new MVCViewLink("Marketplace.Common.WorkArea.BreadCrumb"); tmp21.Controller = this; tmp20.Text = new StringValueWrapper(" Work Area"); tmp22.CssClass = "BreadCrumbLink";
                         _breadcrumb._list.Add(breadcrumb_Common_WorkAreaLink);
 
                         MVCViewElementRedirectToActionTrigger tmp23 = new MVCViewElementRedirectToActionTrigger() {Controller=this, ActionName = "Index", AreaName = "Common", ControllerName = "WorkArea", ReleaseName = "Marketplace"};

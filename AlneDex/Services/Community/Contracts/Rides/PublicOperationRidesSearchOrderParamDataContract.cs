@@ -3,9 +3,11 @@ namespace AlneDex.Services.Community.Contracts.Rides
 {
     using System.Runtime.Serialization;
 
-    /// <summary>The orders of the public operation rides search (its callers name no member).</summary>
+    /// <summary>The orders of the public operation rides search (the value part 024's public operations rides management names).</summary>
     [DataContract]
     public enum PublicOperationRidesSearchOrderParamDataContract
     {
+        [EnumMember]
+        DateOfMostRecentActionAsc
     }
 }

@@ -8,5 +8,16 @@ namespace AlneDex.Services.Community.Contracts.Rides
     [MessageContract]
     public class PublicOperationRidesSearchRequestMessage : RequestMessageDataContract
     {
+        public PublicOperationRidesSearchRequestMessage()
+        {
+        }
+
+        public PublicOperationRidesSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public PublicOperationRidesSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

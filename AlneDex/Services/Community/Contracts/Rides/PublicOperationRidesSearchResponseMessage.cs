@@ -8,5 +8,7 @@ namespace AlneDex.Services.Community.Contracts.Rides
     [MessageContract]
     public class PublicOperationRidesSearchResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<PublicOperationRidesSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

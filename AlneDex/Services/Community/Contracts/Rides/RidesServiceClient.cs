@@ -45,5 +45,23 @@ namespace AlneDex.Services.Community.Contracts.Rides
                 Channel.AfterRequest("Community.Rides.RideGetById", request);
             }
         }
+
+        public ValidateCompanyAccessToRideResponseMessage ValidateCompanyAccessToRide(ValidateCompanyAccessToRideRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Rides.ValidateCompanyAccessToRide", request);
+                return Channel.Service.ValidateCompanyAccessToRide(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Rides.ValidateCompanyAccessToRide", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Rides.ValidateCompanyAccessToRide", request);
+            }
+        }
     }
 }

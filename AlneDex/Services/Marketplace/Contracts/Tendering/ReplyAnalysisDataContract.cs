@@ -23,5 +23,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public string PPI { get; set; }
+
+        // The ride a reply analysis was made from (part 024's public operations rides management opens the ride's display on it).
+        [DataMember]
+        public string RideUniqueIdentifier { get; set; }
     }
 }

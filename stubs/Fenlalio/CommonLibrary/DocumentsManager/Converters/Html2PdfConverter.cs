@@ -34,6 +34,12 @@ namespace Fenlalio.CommonLibrary.DocumentsManager.Converters
             SkinCode = skinCode;
         }
 
+        // HTML given as text (a document the archive kept, read back) added to the body as it is.
+        public void AddToBody(string html)
+        {
+            body.Append(html);
+        }
+
         public void AddToBody(MVCViewElement element)
         {
             using (var writer = new StringWriter())

@@ -28,6 +28,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return GetRetrieveFileURL(documentId, fromCommunity, false);
         }
 
+        // ... in the form the public operations rides management names its arguments (another generator version): a document the
+        // browser may show (forceDownload false) or must save, its thumbnail when asked. The optional formOfTheCall, which no call
+        // passes, keeps it apart from the form of the same three arguments above (C# can't overload on names alone).
+        public static string GetRetrieveFileURL(long documentId, bool thumbnail, bool forceDownload, byte formOfTheCall = 0)
+        {
+            string url = GetRetrieveFileURL(documentId, false, !forceDownload);
+            return thumbnail ? url + "&thumbnail=true" : url;
+        }
+
         public static string GetRetrieveFileURL(long documentId)
         {
             return GetRetrieveFileURL(documentId, false, false);

@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
-    public class MVCViewDateTimeBox : MVCViewElement, MVCViewInputBase
+    public class MVCViewDateTimeBox : MVCViewElement, MVCViewInputBase, MVCViewElementInput
     {
         public const string DateFormat = "yyyy-MM-dd";
 
@@ -18,6 +18,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewDateTimeBox(string sentenceCode)
             : base(sentenceCode)
+        {
+        }
+
+        // The same, for the callers that name the sentence code controlName (the public operations rides management's search
+        // fields); the optional controlNameForm, which no call passes, keeps it apart from the other forms (C# can't overload on
+        // names alone).
+        public MVCViewDateTimeBox(string controlName, sbyte controlNameForm = 0)
+            : this(controlName)
         {
         }
 

@@ -14,6 +14,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, for the callers that name the sentence code controlName (the public operations rides management's search
+        // fields); the optional controlNameForm, which no call passes, keeps it apart from the other forms (C# can't overload on
+        // names alone).
+        public MVCViewLabel(string controlName, sbyte controlNameForm = 0)
+            : this(controlName)
+        {
+        }
+
         // The same, for the callers that name it SentenceCode (part 004's opportunity detail's auction labels); the optional
         // sentenceCodeForm, which no call passes, keeps it apart from the forms below (C# can't overload on names alone).
         public MVCViewLabel(string SentenceCode, byte sentenceCodeForm = 0)

@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using System.Web.UI;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-    public class MVCViewTextBox : MVCViewTextBoxBase<IValueWrapper<string>>, MVCViewInputBase
+    public class MVCViewTextBox : MVCViewTextBoxBase<IValueWrapper<string>>, MVCViewInputBase, MVCViewElementInput
     {
         // How the value is written (the box writes it encoded in every mode).
         public Fenlalio.CommonLibrary.MvcLib.Helpers.RenderValueMode ValueMode { get; set; }
@@ -16,6 +16,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public MVCViewTextBox(string sentenceCode)
             : base(sentenceCode)
+        {
+        }
+
+        // The same, for the callers that name the sentence code controlName (the public operations rides management's search
+        // fields); the optional controlNameForm, which no call passes, keeps it apart from the other forms (C# can't overload on
+        // names alone).
+        public MVCViewTextBox(string controlName, sbyte controlNameForm = 0)
+            : this(controlName)
         {
         }
 

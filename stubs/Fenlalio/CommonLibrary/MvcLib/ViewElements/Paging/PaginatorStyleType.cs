@@ -314,6 +314,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Generic = Normal,
         More = Pagination,
         // ... and the procedure request management's: previous and next only (its 0; its 1 is Classic).
-        PrevNextOnly = Pagination
+        PrevNextOnly = Pagination,
+        // ... and the public operations rides management's: the page numbers (its 0) and the pages it may go to (its 1).
+        BY_NUMERIC = Normal,
+        BY_ALLOWED_PAGE_NUMBERS = Pagination
     }
 }

@@ -127,6 +127,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         DynamicFolder = Custom,
         Management = Search,
         // ... and the procedure request management's name of a search saved from its screen (its reset is the standard one).
-        ADVANCED_SEARCH = Search
+        ADVANCED_SEARCH = Search,
+        // ... and the public operations rides management's name of the folders a user adds (the extra folders: saved searches).
+        ExtraFolder = Search
     }
 }
