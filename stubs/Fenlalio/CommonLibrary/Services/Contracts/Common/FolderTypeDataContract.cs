@@ -127,6 +127,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         DynamicFolder = Custom,
         Management = Search,
         // ... and the opportunity dossier management's name of a search a user saves (the standard reset).
-        Generic = Search
+        Generic = Search,
+        // ... and the procedure request management's name of a search saved from its screen (its reset is the standard one).
+        ADVANCED_SEARCH = Search,
+        // ... and the public operations rides management's name of the folders a user adds (the extra folders: saved searches).
+        ExtraFolder = Search
     }
 }
