@@ -2970,6 +2970,50 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("the operation was successful", output.ToString());
         }
 
+        // The supplier evaluation questionnaire bulk action opens on its delete perspective with its result grid (the business-line
+        // Tendering service's plain stand-in finds no questionnaire); its quick search redraws the search and the grid, still empty;
+        // deleting with none selected sends nothing (its warning, no success); deleting two selected questionnaires sends them to the
+        // service's CUDSupplierEvaluationQuest (the stand-in answers no error), then the grid is searched again and the success shown.
+        [Test]
+        public void TheSupplierEvaluationQuestionnaireBulkActionSearchesAndDeletesTheSelectedQuestionnaires()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/SupplierEvaluationQuestManagementBulkAction/Delete?perspective=Delete", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("grdResultList_thEvaluationMomentCol", page);
+            StringAssert.DoesNotContain("grdResultList_chkCheck_0", page);
+
+            string found = WebApplication.Get("Tendering/SupplierEvaluationQuestManagementBulkAction/QuickSearchAjax?perspective=Delete&allWords2Search=questionnaire&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("grdResultList_thReferenceCol", found);
+            StringAssert.DoesNotContain("grdResultList_chkCheck_0", found);
+
+            string none = WebApplication.Post("Tendering/SupplierEvaluationQuestManagementBulkAction/DeleteSupplierEvaluationQuests?perspective=Delete&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=", "", out status);
+            StringAssert.Contains("SupplierEvaluationQuest: select at least one to delete.", none);
+            StringAssert.DoesNotContain("the operation was successful", none);
+
+            string done = WebApplication.Post("Tendering/SupplierEvaluationQuestManagementBulkAction/DeleteSupplierEvaluationQuests?perspective=Delete&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=21%2C22", "", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), done);
+            StringAssert.Contains("SupplierEvaluationQuest: the operation was successful.", done);
+        }
+
+        // Under a credits rule on deleting supplier evaluation questionnaires, a company without the credits is refused with the
+        // insufficient-credits message and nothing is deleted (no success message), the selection kept.
+        [Test]
+        public void TheSupplierEvaluationQuestionnaireDeletionUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new SupplierEvaluationQuestManagementBulkActionController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            CreditManagementHelper.SetCreditsRule(controller.ScreenCode + ".SupplierEvaluationQuestManagementBulkAction.DeleteSupplierEvaluationQuests",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            controller.DeleteSupplierEvaluationQuests(SupplierEvaluationQuestManagementBulkActionPerspectiveEnum.Delete, "21,22");
+
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(controller.Model.SupplierEvaluationQuestsSelected.Value.ChildNodesCount, Is.EqualTo(2));
+            StringAssert.DoesNotContain("the operation was successful", output.ToString());
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();

@@ -312,6 +312,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     public enum SupplierEvaluationQuestManagementBulkActionInitActionEnum {
         
         Delete = 0,
+        None = Delete,
     }
     
     
@@ -320,6 +321,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
         Default = 0,
         
         Delete = 1,
+        Search = Default,
     }
     
     

@@ -1,7 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models
 {
 	using System;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes.MVC;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 	
 	

@@ -3,11 +3,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System.Web.Mvc;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.BLTemplate.Services.ApplicationService.Tendering;
-    using AlneDex.Services.Marketplace.ClientProxies;
-    using AlneDex.Services.Marketplace.ClientProxies.DataContracts;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.Mvc.Community.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -18,7 +14,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.CommonLibrary.Common.Extensions;
     using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-    using AlneDex.BLTemplate.Services.Community.ApplicationService.Folder;
     
     
     public abstract partial class SupplierEvaluationQuestManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationQuestManagementBulkActionModel>

@@ -9,9 +9,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Configuration;
-    using Fenlalio.CommonLibrary.Configuration.ApplicationElements;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcBase.SubMenu;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -20,41 +18,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Input;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.SubMenuModels;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.SecureElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewModel;
     using Fenlalio.CommonLibrary.Security;
-    using Fenlalio.CommonLibrary.Security.DataContract;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Services.DataContractBase;
-    using Fenlalio.CommonLibrary.Services.DataContractBase.Exceptions;
-    using Fenlalio.CommonLibrary.Services.DataContractBase.Exceptions.Codes;
-    using Fenlalio.CommonLibrary.Services.MessageContractBase;
-    using Fenlalio.CommonLibrary.ModelBase.Values;
-    using Fenlalio.CommonLibrary.ModelBase.Values.MetaModel;
-    using Fenlalio.CommonLibrary.ModelBase.Values.MetaModel.CustomEntity;
-    using Fenlalio.CommonLibrary.EntitiesBase.FW_ClassCategory.MetaModels;
-    using Fenlalio.CommonLibrary.ModelBase.Values.MetaModel.MasterEntity;
-    using Fenlalio.CommonLibrary.ModelBase.Values.MetaModel.RelationshipEntity;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.EntitiesBase.FW.FW_Formats.ActionClasses;
-    using Fenlalio.CommonLibrary.EntitiesBase.Language.Entities.DataContracts;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Drag;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.DocumentsManager.DataContracts;
     using Fenlalio.CommonLibrary.Validations;
-    using Fenlalio.DocumentsManager.Api;
-    using Fenlalio.DocumentsManager.Api.DataContracts;
-    using Fenlalio.DocumentsManager.Api.DataContracts.ArchiveYearByCompany;
-    using Fenlalio.DocumentsManager.Api.DataContracts.CompanyFolderStructure;
-    using Fenlalio.DocumentsManager.Api.DataContracts.ArchiveDocument;
-    using Fenlalio.DocumentsManager.Api.DataContracts.CompanyTemplate;
-    using Fenlalio.DocumentsManager.Api.DataContracts.CompanyTemplateFile;
-    using Fenlalio.CommonLibrary.EntitiesBase.FW.FW_Users.BL.CompanyProfileValidationRule;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generators;
 
 
@@ -89,7 +63,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 if ((this.Model.MatchingResult.Value != null)) {
                     // Numbered paging posts to ResultListGoToPage with all current view arguments.
                     // Those arguments are captured at this moment.
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListNumberedPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListNumberedPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
                     tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListNumberedPaginator.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListNumberedPaginator.PostBackTrigger.AreaName = AREA_NAME;
                     tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListNumberedPaginator.PostBackTrigger.ActionName = "ResultListGoToPage";
@@ -98,7 +72,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                     this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.Paginators.Add(tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListNumberedPaginator);
                     // Gradual-bind paging targets the same action and arguments as numbered
                     // paging. Only the paginator type differs.
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListGradualBindPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListGradualBindPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(this.Model.MatchingResult.Value.ChildNodesCount, this.Model.MatchingResult.Value.HasMoreChildNodes, this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList);
                     tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListGradualBindPaginator.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListGradualBindPaginator.PostBackTrigger.AreaName = AREA_NAME;
                     tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListGradualBindPaginator.PostBackTrigger.ActionName = "ResultListGoToPage";
@@ -449,7 +423,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 }
                 // Each result node is turned into a row by CreateResultListRow. The rows creator
                 // walks MatchingResult with that delegate.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.SupplierEvaluationQuestIndexedSearchQueryResultSetModelValueNode> gridRowCreatorBase = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.SupplierEvaluationQuestIndexedSearchQueryResultSetModelValueNode>(this.CreateResultListRow);
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.SupplierEvaluationQuestIndexedSearchQueryResultSetModelValueNode> gridRowCreatorBase = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.SupplierEvaluationQuestIndexedSearchQueryResultSetModelValueNode>(this.CreateResultListRow);
                 this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.Tendering.Models.SupplierEvaluationQuestIndexedSearchQueryResultSetModelValueNode, AlneDex.Mvc.Marketplace.Tendering.Models.SupplierEvaluationQuestIndexedSearchQueryResultSetModel>(this.Model.MatchingResult, gridRowCreatorBase);
                 // When the result set is present and enabled, it is tagged with the grid's id.
                 // This links posted node data back to this grid.

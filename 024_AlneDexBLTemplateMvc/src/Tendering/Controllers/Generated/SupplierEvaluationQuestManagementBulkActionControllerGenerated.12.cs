@@ -18,7 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.DataBinding;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.ColumnTypes;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Configurations;
 using Fenlalio.CommonLibrary.DocumentsManager;
@@ -28,25 +27,17 @@ using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.BI.Contracts;
 using Fenlalio.BI.MvcLib;
-using Fenlalio.BI.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib;
-using NW.Marketplace;
-using NW.CommonBusiness;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Services.Community.Contracts.Generated;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.Mvc.Community.Controllers.Core;
 using AlneDex.Mvc.Community.Services;
 using AlneDex.Services.Community.Contracts.Core;
-using AlneDex.Mvc.Community.Models.Core;
 using AlneDex.Services.Community.Contracts.Models;
-using AlneDex.Mvc.Community.Models.Core.Facets;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.RESTful.Services;
 using AlneDex.Services.Community.Contracts.Filters;
-using AlneDex.Services.Community.Contracts.Errors;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -54,18 +45,10 @@ using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Generated;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.Mvc.Marketplace.DocumentMetaModels;
 using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Models.Factory;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ExpressionHandlers.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.BLTemplate.Contracts;
-using AlneDex.Services.BLTemplate.Contracts.Generated;
-using AlneDex.Services.BLTemplate.Exceptions;
-using AlneDex.BLTemplate.Mvc.Models.Home.Factories;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Factories;
-using AlneDex.BLTemplate.Mvc.Tendering.Processes.TenderingProcedureManagement.StatusGroups;
 using AlneDex.DataSheetManager;
 using Newtonsoft.Json;
 
@@ -73,7 +56,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>
     /// Provides the generated base class for the supplier evaluation quest management bulk action controller.
     /// </summary>
-    public abstract partial class SupplierEvaluationQuestManagementBulkActionControllerGenerated : AlneDex.Mvc.Marketplace.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationQuestManagementBulkActionModel> {
+    public abstract partial class SupplierEvaluationQuestManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationQuestManagementBulkActionModel> {
     	#region Methods
         #region Creation of view elements
         #region Creation of view element - MainTable_RowMiddle_Cell1_Form_GridRow_Cell1_ResultList_UniqueIdentifierCol_MatchingResultUniqueIdentifierElement

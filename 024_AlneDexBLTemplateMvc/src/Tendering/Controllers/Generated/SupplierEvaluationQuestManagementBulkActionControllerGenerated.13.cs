@@ -3,30 +3,17 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Infrastructure.Routing;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Infrastructure.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.IoC;
-using Fenlalio.CommonLibrary.Infrastructure.Translation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Administration.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Infrastructure.ContextServer;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Infrastructure.MVCHtml;
 using Fenlalio.CommonLibrary.MvcLib.Application;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Administration.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Data.Combo;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Administration.ToolBars;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataBinders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Administration.Grids;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

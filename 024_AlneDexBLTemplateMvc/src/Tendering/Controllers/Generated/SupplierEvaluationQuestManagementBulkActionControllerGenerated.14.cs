@@ -8,39 +8,23 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.StaticHelpers;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessLib;
 using Fenlalio.CommonLibrary.Services.Contracts.Context;
 using Fenlalio.CommonLibrary.Services.Contracts.Attributes;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessEnums;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Generics;
-using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.DataContracts;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.HistoryManagement.Models;
-using Fenlalio.CommonLibrary.MvcBase.ExpressionManager.Models;
-using Fenlalio.CommonLibrary.MvcBase.ExpressionManager.ScreenParameters;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.Translator.Services.Contracts.DataContracts;
-using Fenlalio.CommonLibrary.MvcBase.GlobalParameters;
 using Fenlalio.ReferenceData.Services.Contracts.DataContracts.Generated;
-using Fenlalio.CommonLibrary.MvcBase.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.MvcBase.DocumentsManager.ActionParameters;
-using Fenlalio.CommonLibrary.MvcBase.DocumentsManager.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.ContextualSidebar.Models;
 using Fenlalio.CommonLibrary.Common.Json;
-using Fenlalio.CommonLibrary.MvcBase.ScreenHelper.DataContracts;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.DataContracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.DataSheet.ViewModels;
 using System.Linq.Expressions;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
@@ -173,9 +157,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected override void InitializeModelAttributes()
         {
             Model.SearchCriteria.Value = new SupplierEvaluationQuestIndexedSearchQueryParametersModel();
-            Model.CustomQueryResult.Value = new NodeBase< QueryResultRowModelValueNode  >();
+            Model.CustomQueryResult.Value = new NodeBase< Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModelValueNode  >();
             Model.CustomQueryResult.Value.InitializeChildNodes();
-            Model.CustomQueryColumns.Value = new NodeBase< QueryResultColumnModelValueNode  >();
+            Model.CustomQueryColumns.Value = new NodeBase< Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultColumnModelValueNode  >();
             Model.CustomQueryColumns.Value.InitializeChildNodes();
             // Holds the identifiers of the rows the user has selected for the bulk action; an
             // empty node means nothing is selected.
@@ -303,22 +287,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		#region ActionList
 		
 		#region Delete
-		
-		private SupplierEvaluationQuestManagementBulkActionPerspectiveEnum? _currentPerspective;
-
-        private string _deleteAllWords2Search;
-        private int? _deletePageNumber;
-        private long? _deleteStartIdx;
-        private long? _deleteEndIdx;
-        private int? _deleteCurrentPagingStyle;
-        private bool? _deleteDisplayAdvancedParams;
-        private AlneDex.Services.Marketplace.Contracts.Tendering.SupplierEvaluationQuestIndexedSearchOrderParamDataContract? _deleteOrderParam;
-        private bool? _deleteSearchExecuted;
-        private string _deleteUniqueIdentifier;
-        private string _deleteReference;
-        private string _deleteDescription;
-        private DateTime? _deleteCreateDateFrom;
-        private DateTime? _deleteCreateDateTo;
 		
 		[AcceptVerbs( HttpVerbs.Get )]
         public ActionResult Delete(

@@ -2,14 +2,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;
     using System.Text;
-    using Fenlalio.CommonLibrary.Common.META;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.grids;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.UserControls.ControlModels.FilterParameters;
     using System.Web.Mvc;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
@@ -135,7 +132,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         	string ret = null;
         	// The delete link is offered only once a model exists and no init action is pending;
         	// otherwise the caller receives null.
-        	if ((Model != null) && (Model.InitAction == InitActionEnum.None))
+        	if ((Model != null) && (Model.InitAction == SupplierEvaluationQuestManagementBulkActionInitActionEnum.None))
         	{
         		ret = GetDeleteHyperLink();
         	}

@@ -7,9 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcBase.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Common.TransientSet;
-using Fenlalio.CommonLibrary.MvcLib.TreeModelSerializer;
-using AlneDex.BLTemplate.Mvc.EntityHelpers.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -17,19 +14,9 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.SOA.Contracts;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Server.Collections;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Supply.DmCommunication;
 using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
-using AlneDex.CommonBusiness.Mvc.Tendering.Utils;
-using AlneDex.CommonBusiness.Services.Contracts.Model.Tendering;
 using AlneDex.CommonBusiness.Services.Contracts.Tendering;
-using AlneDex.CommonBusiness.Services.Contracts.Tendering.Actions;
-using AlneDex.CommonBusiness.Services.Contracts.Tendering.EvaluationEvents;
-using AlneDex.CommonBusiness.Services.Contracts.Tendering.Fields;
-using AlneDex.CommonBusiness.Services.Contracts.Tendering.SubProcedures;
-using AlneDex.CommonBusiness.Services.Contracts.Tendering.Tenders;
-using Fenlalio.ReferenceData.Client.BO.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -181,7 +168,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 InitSupplierEvaluationQuestManagementBulkActionModelResponseMessage response = null;
                 // The client is disposed as soon as the response is back; FillModel runs after
                 // that and only uses the response.
-                using (var client = new TenderingServiceClient())
+                using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     InitSupplierEvaluationQuestManagementBulkActionModelRequestMessage requestMessage = new InitSupplierEvaluationQuestManagementBulkActionModelRequestMessage(CurrentUserContext);
                     FillInitModelRequestMessage(requestMessage);

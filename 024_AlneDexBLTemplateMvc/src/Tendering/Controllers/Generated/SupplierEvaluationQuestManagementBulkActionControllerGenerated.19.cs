@@ -3,55 +3,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// Controller class for Web UI page
     ///           ~/Tendering/SupplierEvaluationQuestManagementBulkAction.
     /// </summary>
-    public abstract partial class SupplierEvaluationQuestManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Base.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationQuestManagementBulkActionModel> {
-        
-        /// <summary>
-        /// Control for its correspondent markup element.
-        /// </summary>
-        /// <remarks>
-        /// Generated code.
-        /// </remarks>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-
-        /// <summary>
-        /// Control for its correspondent markup element.
-        /// </summary>
-        /// <remarks>
-        /// Generated code.
-        /// </remarks>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-
-        /// <summary>
-        /// Control for its correspondent markup element.
-        /// </summary>
-        /// <remarks>
-        /// Generated code.
-        /// </remarks>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-
-        /// <summary>
-        /// Control for its correspondent markup element.
-        /// </summary>
-        /// <remarks>
-        /// Generated code.
-        /// </remarks>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-
-        /// <summary>
-        /// Control for its correspondent markup element.
-        /// </summary>
-        /// <remarks>
-        /// Generated code.
-        /// </remarks>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-
-        /// <summary>
-        /// Control for its correspondent markup element.
-        /// </summary>
-        /// <remarks>
-        /// Generated code.
-        /// </remarks>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
+    public abstract partial class SupplierEvaluationQuestManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationQuestManagementBulkActionModel> {
 
         /// <summary>
         /// Copies the init response into the model. A field is overwritten only when the response

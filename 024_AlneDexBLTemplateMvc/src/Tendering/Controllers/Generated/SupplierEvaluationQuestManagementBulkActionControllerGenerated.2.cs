@@ -10,33 +10,17 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Transformers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ComplexTypes.Arguments;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configurators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MetaModels.MVCMetaModels;
 using Fenlalio.BI.MvcLib.Controllers;
 using Fenlalio.BI.MvcLib.ViewElements;
 using AlneDex.ProcurementProcedureProfile.Mvc.Controllers;
-using AlneDex.Mvc.ProcurementProcedureDataSheetTemplateProfile.ViewElements;
-using AlneDex.Mvc.ProcurementProcedureDataSheetTemplateProfile.Controllers;
-using AlneDex.Mvc.BusinessItemLibrary.Controllers;
 using AlneDex.Mvc.Marketplace.ViewElements;
-using AlneDex.Mvc.TendersDocumentRepositories.Controllers;
-using AlneDex.Mvc.DocumentRepositories.Controllers;
-using AlneDex.Mvc.ProcurementProcedureQualification.Controllers;
-using AlneDex.Mvc.ProcurementProcedureProfile.Controllers;
-using AlneDex.Mvc.ProcurementProcedureEvaluation.Controllers;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.EntitiesBase.Mvc.ViewElements.Elements;
-using Fenlalio.CommonLibrary.DataSheetManager.ViewElements;
-using Fenlalio.CommonLibrary.DataSheetManager.Controllers;
-using AuditTrailItem = Fenlalio.CommonLibrary.DataSheetManager.ViewElements.AuditTrailItem;
-using ExportItem = Fenlalio.CommonLibrary.DataSheetManager.ViewElements.ExportItem;
-using StatusNewLine = Fenlalio.CommonLibrary.DataSheetManager.ViewElements.StatusNewLine;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

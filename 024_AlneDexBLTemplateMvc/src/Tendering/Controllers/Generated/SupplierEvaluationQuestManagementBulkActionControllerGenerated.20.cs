@@ -69,7 +69,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         // The service action receives only the id list; the matching results returned here are not
         // used.
         this.GetSelectedSupplierEvaluationQuests(out supplierEvaluationQuestIds, out matchingResults);
-        using (TenderingServiceClient client = new TenderingServiceClient())
+        using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
         {
           // The client is disposed right after the action, before the list is reloaded. A failure
           // in the action skips the refresh and the success message.
@@ -226,7 +226,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     {
       // Marked as executed even when validation later rejects the parameters and no query runs.
       this.Model.SearchExecuted.Value = true;
-      using (TenderingServiceClient client = new TenderingServiceClient())
+      using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
       {
         CustomListDataContract<SupplierEvaluationQuestIndexedSearchQueryResultSetDataContract> supplierEvaluationQuestStorage = null;
         SupplierEvaluationQuestIndexedSearchRequestMessage request = new SupplierEvaluationQuestIndexedSearchRequestMessage(UserContext.CurrentUserContext);

@@ -5,12 +5,8 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.Auditing;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.CommonBase.Enums;
-using Fenlalio.CommonLibrary.LanguagesService;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.MetaModels.Criteria;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -49,51 +45,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		}
 
 		/// <summary>
-		/// The textbox element for: All words to search
-		/// </summary>
-		protected MVCViewTextBox _txtAllWords2Search;
-
-		/// <summary>
-		/// The textbox element for: All words to search
-		/// </summary>
-		protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-		
-		/// <summary>
-		/// The textbox element for: Unique Identifier
-		/// </summary>
-		protected MVCViewTextBox _txtUniqueIdentifier;
-
-		/// <summary>
-		/// The textbox element for: Reference
-		/// </summary>
-		protected MVCViewTextBox _txtReference;
-
-		/// <summary>
-		/// The textbox element for: Description
-		/// </summary>
-		protected MVCViewTextBox _txtDescription;
-
-		/// <summary>
-		/// The datetimeBox element for: Create Date From 
-		/// </summary>
-		protected MVCViewDateTimeBox _dtmbCreateDateFrom;
-
-		/// <summary>
-		/// The datetimeBox element for: Create Date To 
-		/// </summary>
-		protected MVCViewDateTimeBox _dtmbCreateDateTo;
-
-		/// <summary>
-		/// The grid element for: Search Results Grid
-		/// </summary>
-		protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-
-		/// <summary>
 		/// Delegate defining the type of service to be used to process the current action
 		/// </summary>
 		/// <param name="client">Client to the service contract containing our service operations</param>
 		/// <param name="selectedIds">The selected SupplierEvaluationQuest Ids based on the user input </param>
-		protected delegate void ServiceInvoker(TenderingServiceClient client, CustomList<long> selectedIds);
+		protected delegate void ServiceInvoker(AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client, CustomList<long> selectedIds);
 
 		/// <summary>
 		///  Gets all the checked SupplierEvaluationQuest from the grid

@@ -3,58 +3,37 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Enumerations;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Filters;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels.BusinessEntities;
-using Fenlalio.CommonLibrary.MetaModels.Enumerations.Search;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcLib.Activity;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewExtender;
-using Fenlalio.CommonLibrary.MvcLib.ViewExtender.ActionsConfiguration;
-using Fenlalio.CommonLibrary.MvcLib.ViewExtender.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewExtender.Menu;
-using Fenlalio.CommonLibrary.MvcLib.ViewExtender.Model;
-using Fenlalio.CommonLibrary.MvcLib.ViewExtender.Search.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ViewExtender.Tooltips;
 using Fenlalio.CommonLibrary.Properties;
 using Fenlalio.CommonLibrary.Security.Claims;
 using Fenlalio.CommonLibrary.Services.Contracts.Service;
 using Fenlalio.Translator.Services.Contracts.Data;
 using System;
 using System.Collections.Generic;
-using System.Collections.Immutable;
 using System.Net.Http;
 using System.Web;
 using System.Web.Mvc;
 
-using AlneDex.CommonBusiness.MetaModels.DTO.Enumerations;
-using Fenlalio.CommonLibrary.MvcLib.Filters.Handlers;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.CommonLibrary.Exceptions.WrappedExceptions;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewExtender.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ViewExtender.Search;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Security.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 
 using SDM = AlneDex.DataSheetManager;
-using NWCBDTO = AlneDex.CommonBusiness.MetaModels.DTO;
-using TranslatorEnum = Fenlalio.Translator.MetaModels.Enumerations;
-using AlneDex.BLTemplate.Services.Contracts.MetaModels.DTO.Enumerations;
-using AlneDex.BLTemplate.Services.Contracts.MetaModels.DTO;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

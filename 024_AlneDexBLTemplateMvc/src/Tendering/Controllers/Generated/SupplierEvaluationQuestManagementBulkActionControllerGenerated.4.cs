@@ -8,29 +8,22 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Attributes;
-    using Fenlalio.CommonLibrary.Attributes.Localization;
     using Fenlalio.CommonLibrary.Collections;
-    using AlneDex.CommonBusiness.BusinessLibrary.Constants.Security;
     using Fenlalio.CommonLibrary.Common.Constants;
-    using Fenlalio.CommonLibrary.Common.MetaModel.Attributes;
     using Fenlalio.CommonLibrary.Common.Models;
-    using Fenlalio.CommonLibrary.Common.Models.Criteria;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Authorization;
-    using Fenlalio.CommonLibrary.MvcLib.Common.Objects;
     using Fenlalio.CommonLibrary.MvcLib.Context;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Forms;
-    using Fenlalio.CommonLibrary.MvcLib.ModelBuilder;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Results;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.IDBuilding;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -39,26 +32,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Exceptions;
     using Fenlalio.CommonLibrary.Services.Services;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-    using AlneDex.CommonBusiness.Services.Services;
-    using AlneDex.CommonBusiness.Services.Contracts.Tenants;
 
 
     public abstract partial class SupplierEvaluationQuestManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationQuestManagementBulkActionModel>
     {
         // Element decalrations
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1;
-        protected MVCViewSearchWidget _tblMainTableTrRowMiddleTdCell1TblFormTrWidgetRowTdCell1SrchSearchWidget;
-        protected MVCViewTextBox _txtAllWords2Search;
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
-        protected MVCViewTextBox _txtUniqueIdentifier;
-        protected MVCViewTextBox _txtReference;
-        protected MVCViewTextBox _txtDescription;
-        protected MVCViewDateTimeBox _dtmbCreateDateFrom;
-        protected MVCViewDateTimeBox _dtmbCreateDateTo;
-        protected MVCViewButton _btnGoButton;
-        protected MVCViewButton _btnSearchButton;
-        protected MVCViewLink _lnkCollapseFields;
-        protected MVCViewLink _lnkAdvancedSearch;
 
 
         public virtual void InitializeMainTableRowMiddleCell1FormWidgetRowCell1SearchWidgetElement()

@@ -2,8 +2,6 @@ using System.Web.Mvc;
 using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.RTables;
-using Fenlalio.CommonLibrary.MvcLib.ViewTableBinders;
 using Fenlalio.CommonLibrary.MvcLib.Providers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -11,10 +9,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Rtables;
 
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -24,14 +20,12 @@ using AlneDex.CommonBusiness.Mvc.Services;
 using AlneDex.BusinessItemLibrary.MVC.Services;
 
 using Fenlalio.CommonLibrary.Web;
-using Fenlalio.CommonLibrary.Helpers.DataTables;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WatermarkManagement;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated  
 {
-    public abstract partial class SupplierEvaluationQuestManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<SupplierEvaluationQuestManagementBulkActionModel>
+    public abstract partial class SupplierEvaluationQuestManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<SupplierEvaluationQuestManagementBulkActionModel>
     {
 	    #region Element initialize methods
 	

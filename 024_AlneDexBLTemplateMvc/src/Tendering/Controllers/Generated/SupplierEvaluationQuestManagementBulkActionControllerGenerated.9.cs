@@ -21,7 +21,6 @@ using System.Web.Mvc;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.MetaModels;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Reporting.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

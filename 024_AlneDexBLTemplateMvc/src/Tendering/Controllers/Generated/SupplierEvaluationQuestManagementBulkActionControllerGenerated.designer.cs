@@ -6,14 +6,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.Attributes.Interface;
 using System.Linq.Expressions;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Security;
 using System.Web;
 using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Schema;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Web;
@@ -22,8 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
-using Fenlalio.CommonLibrary.MvcLib.ValidationAdapters;
-using Fenlalio.CommonLibrary.MvcLib.ModelStateAdapters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Newtonsoft.Json;
 using AlneDex.CommonBusiness.Services.Contracts;
@@ -36,11 +32,8 @@ using Fenlalio.CommonLibrary.MvcLib.Filter;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc.Attributes;
 using Fenlalio.ReferenceData.Mvc.Controllers;
-using Fenlalio.ReferenceData.Mvc.Actions;
 using Fenlalio.ReferenceData.Mvc.Controllers.Generated;
 using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.ReferenceData.Mvc.Widgets;
-using Fenlalio.ReferenceData.Mvc.Widgets.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -953,5 +953,48 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.EndIdx.Value = dataContract.EndIdx;
             return model;
         }
+
+        // The supplier evaluation questionnaires found by the search: a node each added to the given list (a new one when none is
+        // given); the list says whether the service holds more.
+        public static NodeBase<SupplierEvaluationQuestIndexedSearchQueryResultSetModelValueNode> Transform(NodeBase<SupplierEvaluationQuestIndexedSearchQueryResultSetModelValueNode> models, CustomListDataContract<SupplierEvaluationQuestIndexedSearchQueryResultSetDataContract> dataContracts)
+        {
+            models = models ?? new NodeBase<SupplierEvaluationQuestIndexedSearchQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (SupplierEvaluationQuestIndexedSearchQueryResultSetDataContract dataContract in dataContracts)
+                models.AddChildNode(new SupplierEvaluationQuestIndexedSearchQueryResultSetModelValueNode(Transform(null, dataContract)));
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        public static SupplierEvaluationQuestIndexedSearchQueryResultSetModel Transform(SupplierEvaluationQuestIndexedSearchQueryResultSetModel model, SupplierEvaluationQuestIndexedSearchQueryResultSetDataContract dataContract)
+        {
+            model = model ?? new SupplierEvaluationQuestIndexedSearchQueryResultSetModel();
+            if (dataContract == null)
+                return model;
+            model.Id.Value = dataContract.Id;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Reference.Value = dataContract.Reference;
+            model.EvaluationLocation.Value = dataContract.EvaluationLocation;
+            return model;
+        }
+
+        // The criteria of the supplier evaluation questionnaire search put into the model (a new model when none is given).
+        public static SupplierEvaluationQuestIndexedSearchQueryParametersModel Transform(SupplierEvaluationQuestIndexedSearchQueryParametersModel model, SupplierEvaluationQuestIndexedSearchQueryParametersDataContract dataContract)
+        {
+            model = model ?? new SupplierEvaluationQuestIndexedSearchQueryParametersModel();
+            if (dataContract == null)
+                return model;
+            model.AllWords2Search.Value = dataContract.AllWords2Search;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Reference.Value = dataContract.Reference;
+            model.Description.Value = dataContract.Description;
+            model.CreateDateFrom.Value = dataContract.CreateDateFrom;
+            model.CreateDateTo.Value = dataContract.CreateDateTo;
+            model.OrderParam.Value = dataContract.OrderParam;
+            model.StartIdx.Value = dataContract.StartIdx;
+            model.EndIdx.Value = dataContract.EndIdx;
+            return model;
+        }
     }
 }

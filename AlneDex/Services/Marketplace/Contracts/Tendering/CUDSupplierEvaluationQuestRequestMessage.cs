@@ -8,5 +8,17 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class CUDSupplierEvaluationQuestRequestMessage : RequestMessageDataContract
     {
+        public CUDSupplierEvaluationQuestRequestMessage()
+        {
+        }
+
+        public CUDSupplierEvaluationQuestRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        /// <summary>The ids of the supplier evaluation questionnaires to delete.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<long> EntitiesToDelete { get; set; }
     }
 }

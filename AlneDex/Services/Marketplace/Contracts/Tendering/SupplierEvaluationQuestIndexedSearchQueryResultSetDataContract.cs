@@ -9,5 +9,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class SupplierEvaluationQuestIndexedSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public SupplierEvaluationLocationDataContract? EvaluationLocation { get; set; }
     }
 }

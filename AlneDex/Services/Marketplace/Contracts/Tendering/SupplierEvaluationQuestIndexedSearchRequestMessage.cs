@@ -8,5 +8,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class SupplierEvaluationQuestIndexedSearchRequestMessage : RequestMessageDataContract
     {
+        public SupplierEvaluationQuestIndexedSearchRequestMessage()
+        {
+        }
+
+        public SupplierEvaluationQuestIndexedSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public SupplierEvaluationQuestIndexedSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

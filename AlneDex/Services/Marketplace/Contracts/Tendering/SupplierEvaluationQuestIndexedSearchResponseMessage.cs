@@ -8,5 +8,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class SupplierEvaluationQuestIndexedSearchResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The page of supplier evaluation questionnaires found, and whether more follow.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<SupplierEvaluationQuestIndexedSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

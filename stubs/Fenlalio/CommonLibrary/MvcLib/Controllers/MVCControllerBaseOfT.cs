@@ -304,6 +304,30 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             InitializeModel(cleanInstance != true, processBoundActions, null, null);
         }
 
+        // The form the supplier evaluation questionnaire bulk action's paging style change writes by name: the model created, the
+        // action's bound arguments put into it (actionAction, then actionChildAction), its defaults set and it loaded from the services;
+        // its callers pass inheritModelArguments false (no arguments taken from another model), the only path here. (Nullable, so that
+        // the positional calls keep the overloads above.)
+        protected void InitializeModel(bool? inheritModelArguments, Action actionAction, Action actionChildAction)
+        {
+            InitializeModel(true, () => { actionAction?.Invoke(); actionChildAction?.Invoke(); }, null, null);
+        }
+
+        // The form the same bulk action's paging and saved search write by name: the model created, its defaults set and it loaded
+        // from the services (an init the controller may skip: AvoidCallingInitTransaction), then the action's bound arguments put into
+        // it (postFetchAction, when given); its callers pass newSearchTree false (the search as the arguments give it), the only path here. The
+        // optional formOfTheCall, which no call passes, keeps it apart from the forms of the same two arguments.
+        protected void InitializeModel(bool? newSearchTree, Action postFetchAction = null, ushort formOfTheCall = 0)
+        {
+            BeforeModelInstanciation();
+            Model = CreateModel();
+            AfterModelInstanciation();
+            InitializeModelAttributes();
+            SetModelDefaultValues();
+            InitModel();
+            postFetchAction?.Invoke();
+        }
+
         private bool modelInitialized;
 
         // Loads the model from the screen's services (InitModelInternal).

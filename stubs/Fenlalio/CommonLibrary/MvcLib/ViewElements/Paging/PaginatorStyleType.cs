@@ -314,6 +314,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Generic = Normal,
         More = Pagination,
         // ... and part 024's supplier evaluation bulk action's: its 0 (the page links).
-        Link = Normal
+        Link = Normal,
+        // ... and part 024's supplier evaluation questionnaire bulk action's: its 1 (more rows as they are reached).
+        Infinite = Pagination
     }
 }
