@@ -3014,6 +3014,40 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("the operation was successful", output.ToString());
         }
 
+        // The supplier evaluation questionnaire management opens on its perspective of all questionnaires with its result grid (the
+        // business-line Tendering service's plain stand-in finds none: no row); its quick search redraws the search's fields and the
+        // grid, still without a row.
+        [Test]
+        public void TheSupplierEvaluationQuestionnaireManagementOpensAndSearches()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/SupplierEvaluationQuestManagement/Index?perspective=AllSupplierEvaluationQuests", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("spnGridTitle\">ALL SUPPLIER EVALUATION QUESTS<", page);
+            StringAssert.IsMatch("grdResultList_thViewCol\"[^>]*></th>\\s*</tr>\\s*</table>", page);
+
+            string found = WebApplication.Get("Tendering/SupplierEvaluationQuestManagement/QuickSearchAjax?perspective=AllSupplierEvaluationQuests&allWords2Search=questionnaire&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("AllWords2Search=&#39;+&#39;questionnaire&#39;", found);
+            StringAssert.IsMatch("grdResultList_thViewCol\"[^>]*></th>\\s*</tr>\\s*</table>", found);
+        }
+
+        // Under a credits rule on the questionnaire management's quick search, a company without the credits is refused with the
+        // insufficient-credits message and no search is drawn.
+        [Test]
+        public void TheSupplierEvaluationQuestionnaireSearchUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new SupplierEvaluationQuestManagementController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            CreditManagementHelper.SetCreditsRule(controller.ScreenCode + ".SupplierEvaluationQuestManagement.QuickSearchAjax",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            controller.QuickSearchAjax(SupplierEvaluationQuestManagementPerspectiveEnum.AllSupplierEvaluationQuests, "questionnaire", false);
+
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            StringAssert.DoesNotContain("grdResultList", output.ToString());
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();

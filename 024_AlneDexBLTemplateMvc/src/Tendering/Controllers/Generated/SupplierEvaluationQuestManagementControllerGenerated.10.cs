@@ -2,20 +2,11 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Performance;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ObjectModel;
-using Fenlalio.CommonLibrary.MVCAttributes.ActionAttributes;
-using Fenlalio.CommonLibrary.MVCAttributes.TypeAttributes;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Common.Mvc.Filters;
-using Fenlalio.CommonLibrary.Services.GeneratedClient;
  
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Entities;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Services;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Filters;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.AggregateData;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Archive.Client;
  
@@ -25,11 +16,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SupplierEvaluationQuestManagementControllerGenerated : BusinessLineManagementControllerBase<SupplierEvaluationQuestManagementModel>
     {
-
-	protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-	protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
-	protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-	protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
 	
       /// <summary>
      /// Initialize instance for _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1

@@ -6,20 +6,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Clears;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DisplayProperties;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Components;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Components.Forms;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Components.ReferenceData;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Components.Tabs;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Components.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Controls.Inputs;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Controls.Options;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Hiddens;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Layouts.Components;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Layouts.Grids;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewModels;
     using Fenlalio.CommonLibrary.Messages;
@@ -31,7 +19,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
     
     
-    public abstract partial class SupplierEvaluationQuestManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationQuestManagementModel>
+    public abstract partial class SupplierEvaluationQuestManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationQuestManagementModel>
     {
 
 		/// <summary>
@@ -70,7 +58,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 }
                 // The JSON is serialized for an HTML attribute, so the list ends up inside
                 // data-sentencevalues on the rendered element.
-                MatchingResultUniqueIdentifier.Attributes["data-sentencevalues"] = (object)Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(vals);
+                MatchingResultUniqueIdentifier.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(vals);
             }
             if (item.HasValue)
             {
@@ -117,7 +105,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         sentence= v.HasValue ? v.Value: "",
                     });
                 }
-                MatchingResultReference.Attributes["data-sentencevalues"] = (object)Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(vals);
+                MatchingResultReference.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(vals);
             }
             if (item.HasValue)
             {
@@ -166,7 +154,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         sentence= v.HasValue ? v.Value: "",
                     });
                 }
-                MatchingResultEvaluationLocation.Attributes["data-sentencevalues"] = (object)Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(vals);
+                MatchingResultEvaluationLocation.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(vals);
             }
             if (item.HasValue)
             {
@@ -218,7 +206,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         sentence= v.HasValue ? v.Value: "",
                     });
                 }
-                EditColLink.Attributes["data-sentencevalues"] = (object)Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(vals);
+                EditColLink.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(vals);
             }
 			// The three arguments become the link's query values: the return label, the return URL
 			// and the document identifier the edit action loads.

@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
-using Fenlalio.CommonLibrary.MvcLib.MvcBase.Controllers;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 

@@ -3,27 +3,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Linq;
 
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.ServiceContracts.NSearch;
 
     using Fenlalio.CommonLibrary.Common.Attributes;
     using Fenlalio.CommonLibrary.Common.Constants;
-    using Fenlalio.CommonLibrary.Common.EnumTypes;
-    using Fenlalio.CommonLibrary.Common.EnumTypes.ComparisonOperators;
-    using Fenlalio.CommonLibrary.Common.EnumTypes.SearchOperators;
     using Fenlalio.CommonLibrary.Common.Extensions;
     using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
-    using CommonBizModel = Fenlalio.CommonLibrary.Common.BusinessModels;
     using CommonMetaModel = Fenlalio.CommonLibrary.Common.MetaModels;
 
 
-    using Fenlalio.CommonLibrary.Common.Exceptions.Entities;
 
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
-    using Fenlalio.CommonLibrary.ServiceContracts.BatchOperations;
-    using Fenlalio.CommonLibrary.ServiceContracts.DataSources;
 
     using Fenlalio.CommonLibrary.Collections;
 
@@ -34,7 +26,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Descriptors;
-    using Fenlalio.CommonLibrary.MvcLib.HelperInterfaces;
     using Fenlalio.CommonLibrary.MvcLib.Paging;
     using Fenlalio.CommonLibrary.MvcLib.Mapping;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -44,20 +35,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcBase.Configuration;
-    using Fenlalio.CommonLibrary.Common.Helpers.Extensions;
-    using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Common;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers;
-    using Fenlalio.CommonLibrary.Common.EnumTypes.Translations;
-    using Fenlalio.CommonLibrary.MvcLib.Models.DataSources;
     using Fenlalio.CommonLibrary.ServiceContracts;
     using Fenlalio.CommonLibrary.Common.Xml;
-    using Fenlalio.CommonLibrary.Common.Extensions.Factories.Helpers;
 
 
 
 
-    public abstract partial class SupplierEvaluationQuestManagementControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationQuestManagementModel>
+    public abstract partial class SupplierEvaluationQuestManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationQuestManagementModel>
     {
         #region Methods
 
@@ -89,11 +75,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// Paginators.Add calls below work through _grdCustomQueryResultGrid.
 				_grdCustomQueryResultGrid = grdCustomQueryResultGrid;
                 #region Paging Configuration for Dynamic Grid: CustomQueryResultGrid ( Model.CustomQueryResult )
-                MVCViewNumberedPaginatorGrid tmpCGStdPagingController = null;
+                CommonLibraryUiElements.MVCViewNumberedPaginatorGrid tmpCGStdPagingController = null;
 
                 if (Model.CustomQueryResult.Value != null)
                 {
-                    tmpCGStdPagingController = new MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+                    tmpCGStdPagingController = new CommonLibraryUiElements.MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
                     tmpCGStdPagingController.PostBackTrigger = new MVCViewElementPostBackTrigger();
                     tmpCGStdPagingController.PostBackTrigger.AreaName = AREA_NAME;
                     // Both paginators post back to the same action, so one action must handle
@@ -104,7 +90,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     tmpCGStdPagingController.PostBackTrigger.Arguments = GetAllMvcViewArguments();
                     this._grdCustomQueryResultGrid.Paginators.Add(tmpCGStdPagingController);
 
-                    MVCViewGradualBindPaginatorGrid tmpController = new MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+                    CommonLibraryUiElements.MVCViewGradualBindPaginatorGrid tmpController = new CommonLibraryUiElements.MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
                     tmpController.PostBackTrigger = new MVCViewElementPostBackTrigger();
                     tmpController.PostBackTrigger.AreaName = AREA_NAME;
                     tmpController.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";

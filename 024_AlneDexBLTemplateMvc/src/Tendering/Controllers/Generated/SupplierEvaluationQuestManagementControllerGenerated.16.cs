@@ -25,17 +25,13 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 
-using AlneDex.BLTemplate.Mvc.Tendering.Builders;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Configuration;
-using AlneDex.BLTemplate.Tendering.Core.Documents.ProcedureViewer.Configuration;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Mvc.Common.DataSource.General;
 
 
 

@@ -6,7 +6,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering.Data;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Data.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 using System;
 using System.Linq;
@@ -15,83 +14,39 @@ using System.Web.Mvc;
 using System.Linq.Expressions;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Rpc;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Generated.QueryBuilder;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Attachments.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Attachments.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models.Lookups;
-using Fenlalio.CommonLibrary.MvcLib.Models.Lookups.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.CommandParams;
 using Fenlalio.CommonLibrary.MvcBase.Commands;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Commands;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Services;
 using Fenlalio.CommonLibrary.MvcBase.Reporting;
-using Fenlalio.CommonLibrary.MvcBase.Identity.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.MVVM.Commands;
-using Fenlalio.CommonLibrary.MvcLib.MVVM.Components;
-using Fenlalio.CommonLibrary.MvcLib.MVVM.Components.SelectionFilter;
-using Fenlalio.CommonLibrary.MvcLib.MVVM.Components.Grids;
-using Fenlalio.CommonLibrary.MvcLib.MVVM.Components.Grids.Data;
-using Fenlalio.CommonLibrary.MvcLib.MVVM.Components.Grids.Navigators;
-using Fenlalio.CommonLibrary.MvcLib.MVVM.Components.Grids.Formatters;
-using Fenlalio.CommonLibrary.MvcLib.MVVM.Components.Grids.MVC;
-using Fenlalio.CommonLibrary.MvcLib.MVVM.Components.Windows;
-using Fenlalio.CommonLibrary.MvcLib.MVVM.Components.Menus;
-using Fenlalio.CommonLibrary.MvcLib.MVVM.Components.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.MVVM.Components.Textboxes;
-using Fenlalio.CommonLibrary.MvcLib.MVVM.Components.PopUps;
 using AlneDex.CommonBusiness.Mvc.Security;
-using AlneDex.CommonBusiness.Mvc.SecurityRestrictions;
-using AlneDex.CommonBusiness.Security.Enums;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Reporting;
 using AlneDex.BLTemplate.Mvc.Models;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.ViewModels.Tendering;
 using AlneDex.ReferenceData.Mvc.Models;
-using AlneDex.ReferenceData.Mvc.Commands;
-using AlneDex.ReferenceData.Mvc.Expressions;
 using AlneDex.ReferenceData.Mvc.ViewModels;
-using AlneDex.ReferenceData.Common.Security;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Account;
-using AlneDex.Services.Marketplace.Contracts.Account.Data;
-using AlneDex.Services.Marketplace.Contracts.Account.Data.Enums;
-using AlneDex.CommonBusiness.Mvc.Sharing.Models;
-using AlneDex.CommonDocuments.Services.DataContracts;
-using AlneDex.CommonDocuments.Services.DataContracts.Generated;
 using AlneDex.Services.Marketplace.Contracts.ReferenceData;
-using AlneDex.Services.Marketplace.Contracts.ReferenceData.Mappings;
 using AlneDex.Community.Services.Contracts;
-using AlneDex.Community.Services.Contracts.Data;
-using AlneDex.Community.Services.Contracts.Data.Generated;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Commands;
 using Fenlalio.ReferenceData.Mvc.ViewModels;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Contracts;
-using Fenlalio.Translator.Services.Contracts.Contracts.Data;
 using Fenlalio.Translator.Services.Common;
-using Fenlalio.Translator.Services.Common.Enums;
-using Fenlalio.Translator.Services.Common.Security;
-using Fenlalio.BI.Services.Common.Context;
 using Fenlalio.CommonLibrary.DocumentsManager.Client;
-using Fenlalio.CommonLibrary.DocumentsManager.Common.Security;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Common.MetaModel;
 using Fenlalio.BI.MvcLib;
-using Fenlalio.BI.MvcLib.Commands;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {   
@@ -99,47 +54,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Generated Controller for the SupplierEvaluationQuestManagement BusinessLineManagement business line.
     /// If you want to override one of the business logic provided by this controller, please derive from this class.
     /// </summary>
-    public abstract class SupplierEvaluationQuestManagementControllerGenerated : BusinessLineManagementControllerBase<SupplierEvaluationQuestManagementModel>
+    public abstract partial class SupplierEvaluationQuestManagementControllerGenerated : BusinessLineManagementControllerBase<SupplierEvaluationQuestManagementModel>
     {
-        private SupplierEvaluationQuestManagementPerspectiveEnum? _currentPerspective;
-        private SupplierEvaluationQuestManagementPerspectiveEnum? _givenPerspective;
-        private string _indexAllWords2Search;
-        private int? _indexPageNumber;
-        private long? _indexStartIdx;
-        private long? _indexEndIdx;
-        private int? _indexCurrentPagingStyle;
-        private bool? _indexDisplayAdvancedParams;
-        private SupplierEvaluationQuestIndexedSearchOrderParamDataContract? _indexOrderParam;
-        private bool? _indexSearchExecuted;
-
-        private string _indexUniqueIdentifier;
-
-        private string _indexReference;
-
-        private string _indexDescription;
-
-        private DateTime? _indexCreateDateFrom;
-
-        private DateTime? _indexCreateDateTo;
-
-        /// <summary>
-        /// The name of the view.
-        /// </summary>
-        public override string ViewName => "~/Tendering/Views/SupplierEvaluationQuestManagement.cshtml";
-
-        /// <summary>
-        /// Generated Screen Code of Supplier Evaluation Quests Management
-        /// </summary>
-        public override string ScreenCode => "AlneDex.BLTemplate.Mvc.Tendering.Controllers.SupplierEvaluationQuestManagementControllerGenerated.Props";
-
-        /// <summary>
-        /// Off means the model is not kept between requests, so each action builds a new one when
-        /// Model is null.
-        /// </summary>
-        public override bool ModelStorageEnabled
-        {
-            get { return false; }
-        }
 
         /// <summary>
         /// Initializes the query result accordingly.

@@ -15,7 +15,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.Configuration;
 
-using Fenlalio.CommonLibrary.MvcLib.Models.QueryParameters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common;
@@ -26,71 +25,23 @@ using Fenlalio.CommonLibrary.Services.Contracts.Querying;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.AutomaticTesting;
-using Fenlalio.CommonLibrary.MvcLib.Digest;
 using Fenlalio.CommonLibrary.MvcBase.Utils;
-using Fenlalio.CommonLibrary.Common.Server;
 using Fenlalio.CommonLibrary.MvcBase.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Services.Utils;
 using Fenlalio.CommonLibrary.Services.Contracts.Authentication;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.BI.MvcLib.ExpressionExecution;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.IndexedSearch.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Email;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Services.Integration;
-using Fenlalio.CommonLibrary.MvcBase.Services.Integration.ESender;
-using Fenlalio.CommonLibrary.MvcLib.IndexedSearch.Models.Document;
-using Fenlalio.CommonLibrary.MvcLib.Integration;
 
-using Fenlalio.BI.MvcLib.ExpressionExecution.MathExecution.Utils;
-using Fenlalio.BI.MvcLib.ExpressionExecution.TemplateExecution;
 
-using Fenlalio.ReferenceData.MvcLib.ControllerHelpers;
 
-using Fenlalio.Translator.Services.Contracts.TranslationBuilder;
 
 using Newtonsoft.Json.Linq;
 
-using AlneDex.Mvc.Community.Home.Controllers;
-using AlneDex.Mvc.Community.Home.controllers;
-using AlneDex.Mvc.Community.Home.Models.Generated;
-using AlneDex.Mvc.Community.Home.Models;
-using AlneDex.Mvc.Community.Library.Controllers;
-using AlneDex.Mvc.Community.Library.Models.Generated;
-using AlneDex.Mvc.Community.Library.Models;
-using AlneDex.Mvc.Community.Library.Services.Generated;
-using AlneDex.Mvc.Community.Library.Services;
-using AlneDex.Mvc.Community.Portals.Controllers;
-using AlneDex.Mvc.Community.Portals.Models.Generated;
 using AlneDex.Mvc.Community.Portals.Models;
-using AlneDex.Mvc.Community.Portals.Services.Generated;
-using AlneDex.Mvc.Community.Portals.Services;
-using AlneDex.Mvc.Community.Rss.Controllers;
-using AlneDex.Mvc.Community.Rss.Models.Generated;
-using AlneDex.Mvc.Community.Rss.Models;
-using AlneDex.Mvc.Community.Rss.Services.Generated;
-using AlneDex.Mvc.Community.Rss.Services;
-using AlneDex.Mvc.Community.Search.Controllers;
-using AlneDex.Mvc.Community.Search.Models.Generated;
-using AlneDex.Mvc.Community.Search.Models;
-using AlneDex.Mvc.Community.Search.Services.Generated;
-using AlneDex.Mvc.Community.Search.Services;
 using AlneDex.Mvc.Community.Utils;
-using AlneDex.Mvc.Community.WAD.Controllers;
-using AlneDex.Mvc.Community.WAD.Models.Generated;
-using AlneDex.Mvc.Community.WAD.Models;
-using AlneDex.Mvc.Community.WAD.Services.Generated;
-using AlneDex.Mvc.Community.WAD.Services;
-using AlneDex.Mvc.Marketplace.Dashboard.controllers;
-using AlneDex.Mvc.Marketplace.Dashboard.Models.Generated;
-using AlneDex.Mvc.Marketplace.Dashboard.Models;
-using AlneDex.Mvc.Marketplace.Dashboard.Services.Generated;
-using AlneDex.Mvc.Marketplace.Dashboard.Services;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
@@ -100,8 +51,6 @@ using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Services.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 public abstract partial class SupplierEvaluationQuestManagementControllerGenerated : BusinessLineManagementControllerBase<SupplierEvaluationQuestManagementModel>
 	{
         #region Abstract / Virtual / Override
@@ -210,7 +159,7 @@ public abstract partial class SupplierEvaluationQuestManagementControllerGenerat
             {
                 // Only the Index init action has a link; any other init action, or a null model,
                 // yields null.
-                if(this.Model.InitAction == InitActionEnum.Index)
+                if(this.Model.InitAction == SupplierEvaluationQuestManagementInitActionEnum.Index)
                 {
                     hyperLink = GetIndexHyperLink();
                 }

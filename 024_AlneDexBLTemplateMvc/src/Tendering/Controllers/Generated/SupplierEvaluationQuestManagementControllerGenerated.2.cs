@@ -1,6 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class SupplierEvaluationQuestManagementControllerGenerated : Fenlalio.BLAndarino.BusinessLineManagementControllerBase<Tendering.Models.SupplierEvaluationQuestManagementModel>
+	public abstract partial class SupplierEvaluationQuestManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<Tendering.Models.SupplierEvaluationQuestManagementModel>
 	{			
 		#region Breadcrumbs    
     	/// <summary>
@@ -243,7 +243,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
                 // The script runs in the browser and hides the back link when the history holds
                 // only this page, because going back would then lead nowhere.
-                _tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement
+                _tblMainTableTrRowTopTdCell1TbPerpectiveFolders.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement
                 { Content = "<script> if(history.length == 1) $('#tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack').hide(); </script>" });
                 _tblMainTableTrRowTopTdCell1TbPerpectiveFolders.RightElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection();
                 InitializeMainTableRowTopCell1PerpectiveFoldersCreateTopButtonElement();

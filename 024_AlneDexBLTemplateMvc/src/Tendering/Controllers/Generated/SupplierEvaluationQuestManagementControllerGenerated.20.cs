@@ -13,17 +13,13 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Base;
-using Fenlalio.ReferenceData.Mvc.BusinessLogic.Controllers;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using System.Web;
 using System.Web.Caching;
 using System.Web.Mvc;
-using Chaos.Crest.Common.DataSerialization;
 
-using Fenlalio.CommonLibrary.Common.Utils.Serialization;
 
-using Fenlalio.CommonLibrary.Common.Utils.Validation;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -32,50 +28,31 @@ using Fenlalio.CommonLibrary.MvcLib.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bundles;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Items;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListViews;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.Services.Marketplace.Contracts.Categorization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
-using AlneDex.BLTemplate.Mvc.Resources.CommonBusiness;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.GetSupplierEvaluationQuestDefaultPerspective;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.GetSupplierEvaluationQuestByPerspective;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Common.Runtime;
-using Microsoft.AspNet.SignalR;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Services.Marketplace.Contracts.Country;
-using AlneDex.Services.Marketplace.Contracts.Tendering.GetTenderingNegotiationRole;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Services.Marketplace.Contracts.Data;
-using AlneDex.Services.Marketplace.Contracts.DocumentsTendering.GenerateDocumentTypeFormBasedDocuments;
-using AlneDex.Services.Marketplace.Contracts.DocumentTemplates;
 
-using AlneDex.Services.Marketplace.Contracts.DocumentsTendering.CreateLotFormBasedDocumentMasterRecords;
-using AlneDex.Services.Marketplace.Contracts.DocumentsTendering.UpdateLotFormBasedDocumentMasterRecords;
-using AlneDex.Services.Marketplace.Contracts.DocumentsTendering.UpdateDocument;
-using AlneDex.Services.Marketplace.Contracts.DocumentsTendering.UpdateTendeFormBasedDocumentMasterRecords;
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.Services.Contracts.ColumnConfiguration;
 using Fenlalio.CommonLibrary.Translator;
 using Fenlalio.CommonLibrary.Archive;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Utils;
-using AlneDex.Services.Marketplace.Contracts.Tendering.UpdateTenderingTaskOrder;
 using AlneDex.CommonBusiness.MetaModel;
-using AlneDex.DataSheetManager.Services.Contracts.TabConfiguration;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Services.ProcurementProcedureProfile.Contracts.PPP;
 using AlneDex.ProcurementProcedureProfile.Engine.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Tendering.ReferentialDocument;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.Common.Messages;
 using System.Xml.XPath;
@@ -83,19 +60,8 @@ using AlneDex.BLTemplate.Mvc;
 
 
 
-using i18n = AlneDex.BLTemplate.Mvc.Resources.BusinessLineTemplate.Funds;
-using i18nCoded = Fenlalio.CommonLibrary.Translator.Sentences.BusinessLine;
 
-using r = Fenlalio.CommonLibrary.DocumentsManager.Resources;
-using Fenlalio.CommonLibrary.EntityFrameworkBase.Helpers;
 
-using AlneDex.Services.Marketplace.Contracts.Data.Sorting;
-using AlneDex.Requests.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Data.Sorting.DataContracts;
-using AlneDex.Services.Marketplace.Contracts.Tendering.SupplierEvaluationQuest;
-using AlneDex.Services.Marketplace.Contracts.Tendering.DeleteSupplierEvaluationQuest;
-using AlneDex.Services.Marketplace.Contracts.Tendering.DuplicateSupplierEvaluationQuest;
-using AlneDex.Services.Marketplace.Contracts.Tendering.GetSupplierEvaluationQuest;
 
 
 
@@ -105,7 +71,6 @@ using Resources = AlneDex.Mvc.Marketplace.Tendering.Resources;
 
 
 
-using SearchMarketplaceEntityExecutorBase = AlneDex.Services.Marketplace.Contracts.Data.SearchToRelatedIds.ISearchMarketplaceEntityExecutor<AlneDex.Services.Marketplace.Contracts.Tendering.SupplierEvaluationQuestIndexedSearchResultItemWrapperDataContract,AlneDex.Services.Marketplace.Contracts.Tendering.SupplierEvaluationQuestDataContract, AlneDex.Services.Marketplace.Contracts.Tendering.SupplierEvaluationQuestIndexedSearchQueryParametersDataContract, AlneDex.Services.Marketplace.Contracts.Tendering.SupplierEvaluationQuestIndexedSearchOrderParamDataContract >;
 
 
 

@@ -11,16 +11,13 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.ReferenceData.Mvc.CodeValue;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Marketplace.Contracts.Community;
-using Fenlalio.BI.MetaAdditionalInfo;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.ViewUtils;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

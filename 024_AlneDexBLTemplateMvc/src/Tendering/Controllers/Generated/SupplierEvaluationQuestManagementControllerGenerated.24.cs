@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Profiles;
 using Fenlalio.CommonLibrary.MvcBase.Common.Resources;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
@@ -57,59 +56,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     ///			<para>CustomQueryResult: GenericList<QueryResultRowModel> [false] [1-*], mvcModel.CustomQueryResult  </para>
     ///			<para>CustomQueryColumns: GenericList<QueryResultColumnModel> [false] [1-*], mvcModel.CustomQueryColumns  </para>
     /// </remarks>
-    public abstract partial class SupplierEvaluationQuestManagementControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationQuestManagementModel> 
+    public abstract partial class SupplierEvaluationQuestManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationQuestManagementModel> 
     {
         #region View Pieces - ViewElements		
-        		
-        /// <summary> 
-        /// <para>Element: tblMainTable-&gt;trRow-&gt;middleTd-&gt;cell1-&gt;tblForm-&gt;trTitleRow-&gt;tdCell1</para>
-        /// </summary> 
-        protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1;
-		
-        /// <summary> 
-        /// <para>Element: tblMainTable-&gt;trRow-&gt;middleTd-&gt;cell1-&gt;tblForm-&gt;trTitleRow-&gt;tdCell1-&gt;spnAdvancedSearchTitle</para>
-        /// </summary> 
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle;
-		
-        /// <summary> 
-        /// <para>Element: tblMainTable-&gt;trRow-&gt;middleTd-&gt;cell1-&gt;tblForm-&gt;trTitleRow-&gt;tdCell1-&gt;spnQuickSearchTitle</para>
-        /// </summary> 
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle;
-		
-        /// <summary> 
-        /// <para>Element: tblMainTable-&gt;trRow-&gt;middleTd-&gt;cell1-&gt;tblForm-&gt;trTitleRow-&gt;tdCell1-&gt;spnFilteringOver</para>
-        /// </summary> 
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver;
-		
-        /// <summary> 
-        /// <para>Element: tblMainTable-&gt;trRow-&gt;middleTd-&gt;cell1-&gt;tblForm-&gt;trTitleRow-&gt;tdCell1-&gt;spnGridTitleEnd</para>
-        /// </summary> 
-        protected MVCViewSpan _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd;
-		
-        /// <summary> 
-        /// <para>Element: tblMainTable-&gt;trRow-&gt;middleTd-&gt;cell1-&gt;tblForm-&gt;trSearchFriendlyText</para>
-        /// </summary> 
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyText;
-		
-        /// <summary> 
-        /// <para>Element: tblMainTable-&gt;trRow-&gt;middleTd-&gt;cell1-&gt;tblForm-&gt;trGridRow-&gt;tdCell1-&gt;grdResultList</para>
-        /// </summary> 
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
-		
-        /// <summary> 
-        /// <para>Element: customQueryResultGrid</para>
-        /// </summary> 
-        protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
 		
         #endregion View Pieces
 		
         #region Properties Implementation                
-        
-        /// <summary>
-        /// Identifies this screen. It is also sent in the init request as ControllerScreenCode, so
-        /// changing it changes the value passed to the service.
-        /// </summary>
-        public override string ScreenCode { get { return "Ten.15"; } }
         #endregion Properties Implementation    
                 
 		

@@ -20,10 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Mvc.Marketplace.Stc.Models;
-using AlneDex.BLTemplate.Services.Contracts.Stc;
-using AlneDex.Mvc.Marketplace.Extras.Models;
-using AlneDex.BLTemplate.Services.Contracts.Extras;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -34,7 +30,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// Marked as executed before validation, so it is set even when the search is rejected.
 			Model.SearchExecuted.Value = true;
 
-			using(var client =  new TenderingServiceClient())
+			using(var client =  new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 			{
 				CustomListDataContract<SupplierEvaluationQuestIndexedSearchQueryResultSetDataContract> queryResult = null;
 				var requestMessage = new SupplierEvaluationQuestIndexedSearchRequestMessage(UserContext.CurrentUserContext);

@@ -1,19 +1,13 @@
 #region Used NameSpaces
 using System.Linq;
 using AlneDex.BLTemplate.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Configurations;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.RequestResponse;
 using AlneDex.BLTemplate.MetaModel;
-using AlneDex.Services.Marketplace.Contracts.MetaModel;
-using Fenlalio.CommonLibrary.EntitiesBase.Action;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Marketplace.Contracts.RequestResponse;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.Tendering.Contracts.ServiceContracts;
 #endregion
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -55,7 +55,7 @@ public virtual void InitializeMainTableRowTopCell1PerpectiveFoldersClosePopUpEle
             foreach(CLMVCExp.IValueWrapper<string> _loc_SFVal in _loc_SFVW.Values){
                 _loc_SV.Add(new {Key = string.Empty, Value = _loc_SFVal.HasValue ? _loc_SFVal.Value : string.Empty});
             }
-                _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp.Attributes["data-sentencevalues"] = CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(_loc_SV);
+                _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersBtnClosePopUp.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(_loc_SV);
         }
             // Clicking the button only calls the client-side CloseModalSupportView function; no
             // server round trip is attached.
@@ -73,7 +73,7 @@ public virtual void InitializeMainTableRowTopCell1PerpectiveFoldersBackElement()
         CLMVCVE.Elements.MVCViewLink _loc_Element = new CLMVCVE.Elements.MVCViewLink("BusinessLine.Tendering.SupplierEvaluationQuestManagement.nullBrowser") 
             { Controller = this,
             Id="tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_lnkBack",CssClass="LinkBack",            ParentElement = _tblMainTableTrRowTopTdCell1TbPerpectiveFolders,            HelpText = _loc_Text,            Title = _loc_Text            ,
-            Text = new CLMVCExp.StringBuilderValueWrapper() {Values = new CommonLibrary.Collections.CustomList<CLMVCExp.IValueWrapper<string>>(){new CLMVCExp.StringValueWrapper("Back")}            },            OpenInNewWindow = new CLMVCExp.DelegateValueWrapper<bool>(() => { return false; }) };
+            Text = new CLMVCExp.StringBuilderValueWrapper() {Values = new Fenlalio.CommonLibrary.Collections.CustomList<CLMVCExp.IValueWrapper<string>>(){new CLMVCExp.StringValueWrapper("Back")}            },            OpenInNewWindow = new CLMVCExp.DelegateValueWrapper<bool>(() => { return false; }) };
     _loc_ViewDef._tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack = _loc_Element;
         // Text is a StringBuilderValueWrapper here, so this branch does not run unless Text is
         // replaced by a StringFormatValueWrapper.
@@ -83,7 +83,7 @@ public virtual void InitializeMainTableRowTopCell1PerpectiveFoldersBackElement()
             foreach(CLMVCExp.IValueWrapper<string> _loc_SFVal in _loc_SFVW.Values){
                 _loc_SV.Add(new {Key = string.Empty, Value = _loc_SFVal.HasValue ? _loc_SFVal.Value : string.Empty});
             }
-                _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack.Attributes["data-sentencevalues"] = CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(_loc_SV);
+                _tblMainTableTrRowTopTdCell1TbPerpectiveFoldersLnkBack.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(_loc_SV);
         }
         // The back link's target is decided once, here, when the element is first built: a
         // redirect to Model.PreviousContextUrl when it is set, otherwise a redirect to the

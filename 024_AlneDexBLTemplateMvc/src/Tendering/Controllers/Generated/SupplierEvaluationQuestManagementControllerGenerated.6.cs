@@ -6,8 +6,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System.Web.Mvc;
 
-    using AlneDex.BLTemplate.Mvc.Common.Common.Areas;
-    using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Resources;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;

@@ -3,23 +3,11 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Entities.Paging;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.BLTemplate.BusinessLine.Tendering.Constants;
-using Fenlalio.CommonLibrary.MvcLib.Entities.FenlalioParameters.Filtering.Pivot;
-using AlneDex.BLTemplate.BusinessLine.Tendering.DataSheetConfigurations;
-using Fenlalio.CommonLibrary.MvcLib.Translation.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Entities.AutomatedConfigurationGeneration.Annotations;
-using Fenlalio.CommonLibrary.MetaModels.Entities.ProcurementConfiguration.FieldMetaModels.BaseConfigurations;
-using Fenlalio.CommonLibrary.MvcLib.Entities.FenlalioParameters.Filtering.ItemFiltering.ColumnConfigurations;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Services.Community.Contracts.Actions.CommunityActions;
-using AlneDex.Services.Community.Contracts.Entities.CommunityEntities;
-using AlneDex.Services.Marketplace.Contracts.Actions.ProductActions;
-using AlneDex.Services.Marketplace.Contracts.Entities.MarketplaceEntities;
 
 //Auto generated code. DO NOT MODIFY. It will be overwritten.
 

@@ -3,20 +3,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System;
     using System.Collections.Generic;
     using base1 = Fenlalio.CommonLibrary.MvcLib;
-    using resx1 = AlneDex.BLTemplate.Mvc.Generated.Tendering.SupplierEvaluationQuestManagementStrings;
     using elem1 = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using help1 = Fenlalio.CommonLibrary.Helpers;
     using json1 = Fenlalio.CommonLibrary.Helpers.JsonHelper;
     using trig1 = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using baseo1 = Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using dss1 = AlneDex.DataSheetManager.DataSheetSelectionStatements;
     using exp1 = Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using ren1 = Fenlalio.CommonLibrary.MvcLib.Rendering.Render;
     using help2 = Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using input1 = Fenlalio.CommonLibrary.MvcLib.TreeModel.Input;
     using help3 = Fenlalio.CommonLibrary.Helpers;
     using help4 = Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Extensions.MVC;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -24,108 +19,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Enums;
-    using AlneDex.BLTemplate.Services.Metadata;
 
-    public abstract partial class SupplierEvaluationQuestManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationQuestManagementModel>
+    public abstract partial class SupplierEvaluationQuestManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationQuestManagementModel>
     {
 
         #region Constants
 
-        /// <summary>
-        /// The area name is shared by AreaName, the reset trigger and the save callback URL, so
-        /// changing it here moves all three together.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-
         #endregion
 
         #region ViewElements
-        /// <summary>
-		/// Gets or sets the value for the _tblMainTableTrRowMiddleTdCell1TblForm
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
-
-		/// <summary>
-		/// Gets or sets the value for the _txtAllWords2SearchAdvanced
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtAllWords2SearchAdvanced;
-
-		/// <summary>
-		/// Gets or sets the value for the _txtUniqueIdentifier
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtUniqueIdentifier;
-
-		/// <summary>
-		/// Gets or sets the value for the _txtReference
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtReference;
-
-		/// <summary>
-		/// Gets or sets the value for the _txtDescription
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtDescription;
-
-		/// <summary>
-		/// Gets or sets the value for the _dtmbCreateDateFrom
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbCreateDateFrom;
-
-		/// <summary>
-		/// Gets or sets the value for the _dtmbCreateDateTo
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbCreateDateTo;
-
-		/// <summary>
-		/// Gets or sets the value for the _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
-
-		/// <summary>
-		/// Gets or sets the value for the _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
-
-		/// <summary>
-		/// Gets or sets the value for the _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
-
-		/// <summary>
-		/// Gets or sets the value for the _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
-
-		/// <summary>
-		/// Gets or sets the value for the _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
 
 
         #endregion
 
         #region Overrides
-
-        /// <summary>
-		/// Get the current Controller Area
-		/// </summary>    
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
-
-        /// <summary>
-        /// Get the current Controller Name
-        /// </summary>    	
-        public override string ControllerName
-        {
-            get
-            {
-                return "SupplierEvaluationQuestManagement";
-            }
-        }
 
         #endregion
 

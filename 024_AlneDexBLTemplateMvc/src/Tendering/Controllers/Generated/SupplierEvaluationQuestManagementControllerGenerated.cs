@@ -744,23 +744,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #endregion Additional View Elements
 
         /// <summary>
-        /// 'PerpectiveFolders' dynamic list template enumeration
-        /// </summary>
-        public enum PerpectiveFoldersEnum
-        {
-            /// <summary>
-            /// All BL Controller perspectives are available in the folder enumeration.
-            /// </summary>
-            [Fenlalio.CommonLibrary.Reflection.EnumText("All")]
-            All = 1,
-            /// <summary>
-            /// All modified BL Controller perspective are available in the folder enumeration.
-            /// </summary>
-            [Fenlalio.CommonLibrary.Reflection.EnumText("LastModified")]
-            LastModified = 0,
-        }
-
-        /// <summary>
         /// Gets the selected item of the 'PerpectiveFolders' tool bar.
         /// </summary>
         protected virtual PerpectiveFoldersEnum? GetPerpectiveFoldersSelectedItem()

@@ -23,6 +23,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         EvaluationLocation,
         [EnumMember]
-        EvaluationLocationDESC
+        EvaluationLocationDESC,
+        // The names the questionnaire management's grid orders its columns under, and the orders of its folders.
+        [EnumMember]
+        UniqueIdentifierAsc,
+        [EnumMember]
+        UniqueIdentifierDesc,
+        [EnumMember]
+        ReferenceAsc,
+        [EnumMember]
+        ReferenceDesc,
+        [EnumMember]
+        EvaluationLocationAsc,
+        [EnumMember]
+        EvaluationLocationDesc,
+        [EnumMember]
+        LastModifiedDate,
+        [EnumMember]
+        OBJ_SEARCH_ORDER_DEFAULT
     }
 }

@@ -316,6 +316,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and part 024's supplier evaluation bulk action's: its 0 (the page links).
         Link = Normal,
         // ... and part 024's supplier evaluation questionnaire bulk action's: its 1 (more rows as they are reached).
-        Infinite = Pagination
+        Infinite = Pagination,
+        // ... and the supplier evaluation questionnaire management's: its 0 (the page numbers) and its 1 (more rows as they are reached).
+        NumericPagination = Normal,
+        MoreResultsPagination = Pagination
     }
 }

@@ -125,6 +125,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // path), and the management's own folder (the standard reset).
         SCREENINSTANCEFOLDER = Custom,
         DynamicFolder = Custom,
-        Management = Search
+        Management = Search,
+        // ... and the supplier evaluation questionnaire management's: a search saved from its screen (opened again, the standard reset).
+        GLOBAL = Search
     }
 }
