@@ -329,6 +329,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         PrevNextOnly = Pagination,
         // ... and the public operations rides management's: the page numbers (its 0) and the pages it may go to (its 1).
         BY_NUMERIC = Normal,
-        BY_ALLOWED_PAGE_NUMBERS = Pagination
+        BY_ALLOWED_PAGE_NUMBERS = Pagination,
+        // ... and part 024's supplier evaluation questionnaire bulk action's: its 1 (more rows as they are reached).
+        Infinite = Pagination,
+        // ... and the supplier evaluation questionnaire management's: its 0 (the page numbers) and its 1 (more rows as they are reached).
+        NumericPagination = Normal,
+        MoreResultsPagination = Pagination
     }
 }

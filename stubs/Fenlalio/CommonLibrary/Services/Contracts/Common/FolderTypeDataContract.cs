@@ -131,6 +131,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the procedure request management's name of a search saved from its screen (its reset is the standard one).
         ADVANCED_SEARCH = Search,
         // ... and the public operations rides management's name of the folders a user adds (the extra folders: saved searches).
-        ExtraFolder = Search
+        ExtraFolder = Search,
+        // ... and the supplier evaluation questionnaire management's: a search saved from its screen (opened again, the standard reset).
+        GLOBAL = Search
     }
 }
