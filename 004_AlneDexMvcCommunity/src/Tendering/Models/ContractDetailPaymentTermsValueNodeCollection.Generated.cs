@@ -4,9 +4,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models
     using System;
     using System.Xml.Serialization;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.Translator.Services.Contracts.Enums;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.InterfaceNodes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ClassNodes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionNodes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using AlneDex.Services.Community.Contracts.Tendering;
