@@ -28,7 +28,9 @@
 // that their CUD creates (a new one gets the next id): the modification view's init answers the modification of the id, with its
 // changes split into the buyer's and the supplier's, or none. It keeps no contract invoice: the invoice view's init answers the invoice
 // of the id asked with no field filled, as the supplier's; nor any supplier warranty: the warranty view's init answers the warranty
-// of the document asked in the contract asked, with no other field; nor any contract notice: the opportunity detail's init answers
+// of the document asked in the contract asked, with no other field; nor any contract detail: the contract detail view's init answers the
+// contract asked (its unique identifier, and the id of the award's contract detail when given, else 0) with empty financial settings,
+// request, reply envelope, user approval and documents, and no section to show; nor any contract notice: the opportunity detail's init answers
 // the notice asked as one the user has no access to, with nothing to show. Nor any amendment notice: the request amendment view's init answers the amendment
 // asked as one the user has no access to, with nothing to show. The business-line backend's timeline reads the stored
 // holidays of a year. The backend's other operations answer empty.
@@ -724,6 +726,37 @@ namespace ServiceHost.Community
         // The supplier warranty view's init: the backend keeps no warranty, so the warranty of the document asked is answered with the
         // contract asked and no other field, seen from the side, origin and kind asked (the supplier's, not a marketplace's, not the
         // offer's seriousness when not given), with no button available (none without a document).
+        public InitContractDetailViewModelResponseMessage InitContractDetailViewModel(InitContractDetailViewModelRequestMessage request)
+        {
+            if (string.IsNullOrEmpty(request.UniqueIdentifier) && request.AwardContractDetailId == null)
+                return new InitContractDetailViewModelResponseMessage();
+            return new InitContractDetailViewModelResponseMessage
+            {
+                ContractDetail = new ContractDetailDataContract { InternalUID = Guid.NewGuid(), Id = request.AwardContractDetailId ?? 0, UniqueIdentifier = request.UniqueIdentifier, FinancialSettings = new ContractNoticeViewFinancialSettingsDataContract { InternalUID = Guid.NewGuid() } },
+                CurrentRequest = new ContractNoticeDataContract(),
+                CurrentEnvelope = new ReplyEnvelopeDataContract { InternalUID = Guid.NewGuid() },
+                CurrentContractUserApproval = new ContractNoticeUserApprovalDataContract { InternalUID = Guid.NewGuid() },
+                LiquidationMinuteDocument = new Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentDataContract(),
+                FiduciaryDocument = new Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentDataContract(),
+                ContractConfirmedDocument = new Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentDataContract(),
+                ContractInExecutionDocument = new Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentDataContract(),
+                IsFromMarketplace = request.IsFromMarketplace ?? false,
+                IsFromContractNotice = request.IsFromContractNotice ?? false,
+                ShowSpreadsheets = request.ShowSpreadsheets ?? false,
+                IsPaymentPlan = false,
+                ContractExecutionVisible = false,
+                HasProofOfDepositDocument = false,
+                HasAuxFiles = false,
+                QuestionnaireLocked = false,
+                ShowAdditionalInformation = false,
+                ShowDistinctedCompanyInformation = false,
+                ShowSubmissionAlsoInPaper = false,
+                SupplierIsGroupedCompany = false,
+                CallBPINWebService = false,
+                CheckTimestampBalance = false
+            };
+        }
+
         public InitSupplierWarrantyViewModelResponseMessage InitSupplierWarrantyViewModel(InitSupplierWarrantyViewModelRequestMessage request)
         {
             if (string.IsNullOrEmpty(request.DocUniqueIdentifier))

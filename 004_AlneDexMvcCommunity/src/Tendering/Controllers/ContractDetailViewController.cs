@@ -105,7 +105,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
             base.InitializeBPINConsultModalElement();
 
             // A null height lets the dialog size itself to its content.
-            _mdboxBPINConsultModal.DialogHeight.Value = null;
+            _mdboxBPINConsultModal.DialogHeight = null;
         }
 
         protected override void FillModel(InitContractDetailViewModelResponseMessage resp)
@@ -619,10 +619,10 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers
             if (Model.ContractDetail != null && Model.ContractDetail.Value != null && Model.ContractDetail.Value.FinancialSettings != null && Model.ContractDetail.Value.FinancialSettings.Value != null && Model.ContractDetail.Value.FinancialSettings.Value.ContractNoticeViewAmortizationPlan != null && Model.ContractDetail.Value.FinancialSettings.Value.ContractNoticeViewAmortizationPlan.Value != null)
             {
                 decimal total = 0;
-                if (Model.ContractDetail.Value.FinancialSettings.Value.DefinePaymentPlan.HasValue && Model.ContractDetail.Value.FinancialSettings.Value.DefinePaymentPlan.Value)
+                if (Model.ContractDetail.Value.FinancialSettings.Value.DefinePaymentPlan.HasValue && Model.ContractDetail.Value.FinancialSettings.Value.DefinePaymentPlan.Value.Value)
                     total = Model.ContractDetail.Value.FinancialSettings.Value.ContractNoticeViewAmortizationPlan.Value.Sum(v => v.Value.PaymentPlanValue.Value.Value);
                 else if (!Model.ContractDetail.Value.FinancialSettings.Value.DefinePaymentPlan.HasValue
-                    || (Model.ContractDetail.Value.FinancialSettings.Value.AdvancePayments.HasValue && Model.ContractDetail.Value.FinancialSettings.Value.AdvancePayments.Value))
+                    || (Model.ContractDetail.Value.FinancialSettings.Value.AdvancePayments.HasValue && Model.ContractDetail.Value.FinancialSettings.Value.AdvancePayments.Value.Value))
                     total = Model.ContractDetail.Value.FinancialSettings.Value.ContractNoticeViewAmortizationPlan.Value.Sum(v => v.Value.AmortizationValue.Value.Value);
                 // A null decimal-place count is passed on as null so the formatter picks its
                 // default. If formatting returns null, the plain ToString of the total is used.

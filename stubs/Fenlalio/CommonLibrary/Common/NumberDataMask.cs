@@ -88,5 +88,23 @@ namespace Fenlalio.CommonLibrary.Common
         NominalNumber = Numeric,
         NonNegativeNumber = DecimalPositive,
         VATNumericMask = Digits,
+        // The contract detail view's (part 004) names of its boxes' masks: money amounts (its values, prices and totals),
+        MoneyValue = Currency,
+        MoneyPriceEntry = Currency,
+        RealAmountFormat = Currency,
+        EuropeanCurrencyMask = Currency,
+        Currency2 = Currency,
+        // numbers with two decimals (its percentages),
+        TwoDecimal = Numeric_Decimal_2,
+        PercentTwoDecimals = Numeric_Decimal_2,
+        // decimal numbers with the decimals their boxes are given (its quantities),
+        NumberDecimal4 = NumberAsDecimalWithDecimalDigits,
+        // and decimal numbers (its rates, fractions and counts).
+        SimpleDecimal = Decimal,
+        FractionNumber = Decimal,
+        Floating = Decimal,
+        DecimalWithLongLimit = Decimal,
+        DecimalNumber = Decimal,
+        BigDecimalNumber = Decimal,
     }
 }

@@ -8,6 +8,8 @@ namespace Fenlalio.CommonLibrary.Common
         // Group separators, no decimals (part 004's request amendment view: a changed percentage or score); no thousand separator
         // (its changed amounts and counts). The formatter groups by the mask given, as for the other options.
         ThousandSeparatorWithNoDecimalPoints,
-        NoThousandSeperator
+        NoThousandSeperator,
+        // Group separators and the decimals of a money amount (part 004's contract detail view: its totals).
+        ExtraWideCurrency
     }
 }

@@ -152,7 +152,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				ParentElement = endDateColColumn,
 				HelpText = stringValueWrapper1,
 				Title = stringValueWrapper1,
-				Value = (Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<System.DateTime?>)(item.Value.FurtherEndDate),
+				Value = item.Value.FurtherEndDate,
 				Pattern = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox.DatePattern.DateTime
 			};
 			

@@ -28,7 +28,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
                     // Evaluated lazily on each visibility check, not once here. A missing
                     // AdvancePayments flag counts as hidden, but ContractDetail and
                     // FinancialSettings are read through .Value without a HasValue check.
-                    _isVisibleDelegate = ()=>new bool?(((bool?)(this.Model.ContractDetail.Value.FinancialSettings.Value.AdvancePayments.HasValue && this.Model.ContractDetail.Value.FinancialSettings.Value.AdvancePayments.Value.Value)));
+                    _isVisibleDelegate = ()=>new bool?(((bool)(this.Model.ContractDetail.Value.FinancialSettings.Value.AdvancePayments.HasValue && this.Model.ContractDetail.Value.FinancialSettings.Value.AdvancePayments.Value.Value)));
                 }
                 _rowElement.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(_isVisibleDelegate);
                 _trAdvancePaymentsPercentageRow.ParentElement = this._fdsFinancialSettingsAdvancedPaymentsTblFinancialSettingsAdvancedPaymentsTable;

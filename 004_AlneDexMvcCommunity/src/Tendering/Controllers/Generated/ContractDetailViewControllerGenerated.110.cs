@@ -176,7 +176,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated {
             // The working-hours rule is looked up under the model path
             // "item_ExpectedInvoiceIssueDate", not under the per-row element Id. Every row
             // therefore shares the same rule key whatever its index.
-            IValueWrapper<System.Boolean> validateWorkingHoursTemp3 = this.ValidateWorkingHours(dtmbExpectedInvoiceIssueDateBox, "item_ExpectedInvoiceIssueDate");
+            System.Boolean validateWorkingHoursTemp3 = this.ValidateWorkingHours(dtmbExpectedInvoiceIssueDateBox, "item_ExpectedInvoiceIssueDate");
             // The lookup result is wrapped in a new BooleanValueWrapper and not assigned directly.
             dtmbExpectedInvoiceIssueDateBox.ValidateWorkingHours = new BooleanValueWrapper(validateWorkingHoursTemp3);
 

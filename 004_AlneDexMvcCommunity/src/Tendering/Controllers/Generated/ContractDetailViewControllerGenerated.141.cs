@@ -75,7 +75,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                     // nor the script, so the section stays empty.
                     return ((bool)((((this.Model.BudgetCommitmentSettingsHtmlUrl.Value == null) 
                                 && this.Model.ContractDetail.Value.PublicFilesIsOnExternalStorage.HasValue) 
-                                && this.Model.ContractDetail.Value.PublicFilesIsOnExternalStorage.Value)));
+                                && this.Model.ContractDetail.Value.PublicFilesIsOnExternalStorage.Value.Value)));
                 });
                 ((MVCViewElement)(tmp1)).ParentElement = this._tblContainerTrContentRowTdCell1TblFormTrBudgetInformationRowTdCell1;
                 tmp1.Text = new StringValueWrapper("Error getting content. Please contact the support team.");

@@ -136,7 +136,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
                         // The link is hidden only when the plan state equals PlanDeployed; a null
                         // plan state compares unequal through lifted nullable comparison, so the
                         // link stays visible for rows with no state.
-                        return (item.Value.PlanState) != (PlanStateDataContract?)PlanStateDataContract.PlanDeployed;
+                        return (item.Value.PlanState.Value) != (PlanStateDataContract?)PlanStateDataContract.PlanDeployed;
                     }),
                 ParentElement = actionsColColumn,
                 HelpText = __NODE_LinkValue,

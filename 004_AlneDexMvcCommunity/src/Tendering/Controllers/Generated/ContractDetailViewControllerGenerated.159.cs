@@ -396,7 +396,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 					CssClass = "AnchorLink",
 					Text = new StringValueWrapper()
 					{
-						Value = this.GetGlobalSentenceValue(MvcLibCommonMessages.GoToTop, MvcLibCommonMessages.GoToTop_DefaultValue),
+						Value = this.GetGlobalSentenceValue(MvcLibSentencesSentences.MvcLibCommonMessages.GoToTop, MvcLibSentencesSentences.MvcLibCommonMessages.GoToTop_DefaultValue),
 					},
 					Href = new StringValueWrapper()
 					{

@@ -62,7 +62,7 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
             {
                  Controller = this,
                  Id = string.Format("lnkLinkDocumentNameP2Gen_{0}",rowIdxProofOfDepositDocumentsGrid),
-                 IsVisible = new DelegateValueWrapper<bool?>(() => this.Model.HasProofOfDepositDocument != null && this.Model.HasProofOfDepositDocument.HasValue && this.Model.HasProofOfDepositDocument.Value),
+                 IsVisible = new DelegateValueWrapper<bool?>(() => this.Model.HasProofOfDepositDocument != null && this.Model.HasProofOfDepositDocument.HasValue && this.Model.HasProofOfDepositDocument.Value.Value),
                  ParentElement = documentNameColumn, 
                  Text = item.Value.Name,
                  OpenInNewWindow = new DelegateValueWrapper<bool>(() => false), 

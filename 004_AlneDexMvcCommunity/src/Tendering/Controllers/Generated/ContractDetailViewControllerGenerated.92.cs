@@ -69,11 +69,11 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
 				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)this._dtmbComplianceOtherEndDateBox).ParentElement = this._tdComplianceOtherEndDateFieldCell;
 				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)this._dtmbComplianceOtherEndDateBox).HelpText = __staticEmptyText;
 				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)this._dtmbComplianceOtherEndDateBox).Title = __staticEmptyText;
-				((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox)this._dtmbComplianceOtherEndDateBox).Value = this.Model.ContractDetail.Value.FinancialSettings.Value.ComplianceOtherEndDate;
+				this._dtmbComplianceOtherEndDateBox.Value = this.Model.ContractDetail.Value.FinancialSettings.Value.ComplianceOtherEndDate;
 
-				((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateBox)this._dtmbComplianceOtherEndDateBox).TimeZoneCode = this.Model.TimeZoneCode;
+				this._dtmbComplianceOtherEndDateBox.TimeZoneCode = this.Model.TimeZoneCode;
 
-				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewInputBase)this._dtmbComplianceOtherEndDateBox).AssociatedLabel = this._lblComplianceOtherEndDateLabel;
+				((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInputBase)this._dtmbComplianceOtherEndDateBox).AssociatedLabel = this._lblComplianceOtherEndDateLabel;
 				// The working-hours check is computed once, here, from the model path key. It is
 				// stored as a fixed boolean and is not re-evaluated later.
 				this._dtmbComplianceOtherEndDateBox.ValidateWorkingHours = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(ValidateWorkingHours(this._dtmbComplianceOtherEndDateBox, @"Model_ContractDetail_FinancialSettings_ComplianceOtherEndDate"));
@@ -339,14 +339,14 @@ namespace AlneDex.Mvc.Community.Tendering.Controllers.Generated
  
 				
 				
-				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewEnableElement)this._rdbgCivilLiabilityField).IsEnabled = false;
+				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)this._rdbgCivilLiabilityField).IsEnabled = false;
 				
 				
 				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)this._rdbgCivilLiabilityField).ParentElement = this._tdCivilLiabilityFieldCell;
 				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)this._rdbgCivilLiabilityField).HelpText = __staticEmptyText;
 				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement)this._rdbgCivilLiabilityField).Title = __staticEmptyText;
 
-				((Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewInputBase)this._rdbgCivilLiabilityField).AssociatedLabel = this._lblCivilLiabilityLabel;
+				((Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewInputBase)this._rdbgCivilLiabilityField).AssociatedLabel = this._lblCivilLiabilityLabel;
 				// Builds the two boolean options. The literals "Yes" and "No" are default texts,
 				// and the two sentence codes select their translations. True is listed before
 				// False, so the argument order must match.

@@ -28,6 +28,23 @@ namespace AlneDex.Services.Community.Contracts.Caching
             return Read(client => client.GetAllActivePaymentModes(new GetAllActivePaymentModesRequestMessage(caller))?.QueryResult);
         }
 
+        // Every delivery condition, payment term and payment mode, active or not (the contract detail view's lists, which show the
+        // contract's own choice even when it is no longer active).
+        public CustomListDataContract<DeliveryConditionItemDataContract> GetAllDeliveryConditionsItems(IRequestCaller caller)
+        {
+            return Read(client => client.GetAllDeliveryConditions(new GetAllDeliveryConditionsRequestMessage(caller))?.QueryResult);
+        }
+
+        public CustomListDataContract<PaymentTermOptionDataContract> GetAllPaymentTermsItems(IRequestCaller caller)
+        {
+            return Read(client => client.GetAllPaymentTerms(new GetAllPaymentTermsRequestMessage(caller))?.QueryResult);
+        }
+
+        public CustomListDataContract<PaymentModeOptionDataContract> GetAllPaymentModesItems(IRequestCaller caller)
+        {
+            return Read(client => client.GetAllPaymentModes(new GetAllPaymentModesRequestMessage(caller))?.QueryResult);
+        }
+
         public CustomListDataContract<FrameworkAgreementPointItemDataContract> GetAllActiveFrameworkAgreementPointItems(IRequestCaller caller)
         {
             return Read(client => client.GetAllActiveFrameworkAgreementPoints(new GetAllActiveFrameworkAgreementPointsRequestMessage(caller))?.QueryResult);

@@ -1553,5 +1553,41 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 this.Channel.AfterRequest("Community.Companies.GetCompanyNameByCode", request);
             }
         }
+
+        public virtual GetCompanyGroupFinancialInformationResponseMessage GetCompanyGroupFinancialInformation(GetCompanyGroupFinancialInformationRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Companies.GetCompanyGroupFinancialInformation", request);
+                return this.Channel.Service.GetCompanyGroupFinancialInformation(request);
+            }
+            catch (System.Exception e)
+            {
+                this.Channel.OnError("Community.Companies.GetCompanyGroupFinancialInformation", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Companies.GetCompanyGroupFinancialInformation", request);
+            }
+        }
+
+        public virtual GetCompanyFinancialInformationFromCompanyCodeResponseMessage GetCompanyFinancialInformationFromCompanyCode(GetCompanyFinancialInformationFromCompanyCodeRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Companies.GetCompanyFinancialInformationFromCompanyCode", request);
+                return this.Channel.Service.GetCompanyFinancialInformationFromCompanyCode(request);
+            }
+            catch (System.Exception e)
+            {
+                this.Channel.OnError("Community.Companies.GetCompanyFinancialInformationFromCompanyCode", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Companies.GetCompanyFinancialInformationFromCompanyCode", request);
+            }
+        }
     }
 }

@@ -189,5 +189,23 @@ namespace AlneDex.Services.Community.Contracts.Directory
                 Channel.AfterRequest("Community.Directory.CompanyFeedbackChangeState", request);
             }
         }
+
+        public virtual GetCompanyFeedbacksByContractResponseMessage GetCompanyFeedbacksByContract(GetCompanyFeedbacksByContractRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Directory.GetCompanyFeedbacksByContract", request);
+                return Channel.Service.GetCompanyFeedbacksByContract(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Directory.GetCompanyFeedbacksByContract", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Directory.GetCompanyFeedbacksByContract", request);
+            }
+        }
     }
 }

@@ -44,5 +44,8 @@ namespace AlneDex.Services.Community.Contracts.Directory
 
         [OperationContract]
         CompanyFeedbackChangeStateResponseMessage CompanyFeedbackChangeState(CompanyFeedbackChangeStateRequestMessage request);
+
+        [OperationContract]
+        GetCompanyFeedbacksByContractResponseMessage GetCompanyFeedbacksByContract(GetCompanyFeedbacksByContractRequestMessage request);
     }
 }

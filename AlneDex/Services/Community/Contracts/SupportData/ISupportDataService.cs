@@ -443,5 +443,20 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
         [OperationContract]
         GetActiveSubProcedureTypesResponseMessage GetActiveSubProcedureTypes(GetActiveSubProcedureTypesRequestMessage request);
+
+        [OperationContract]
+        GetAllPaymentModesResponseMessage GetAllPaymentModes(GetAllPaymentModesRequestMessage request);
+
+        [OperationContract]
+        GetAllPaymentTermsResponseMessage GetAllPaymentTerms(GetAllPaymentTermsRequestMessage request);
+
+        [OperationContract]
+        GetAllDeliveryConditionsResponseMessage GetAllDeliveryConditions(GetAllDeliveryConditionsRequestMessage request);
+
+        [OperationContract]
+        GetTypeOfContractItemByExternalIDResponseMessage GetTypeOfContractItemByExternalID(GetTypeOfContractItemByExternalIDRequestMessage request);
+
+        [OperationContract]
+        GetFiduciaryEntitiesByUniqueIDsResponseMessage GetFiduciaryEntitiesByUniqueIDs(GetFiduciaryEntitiesByUniqueIDsRequestMessage request);
     }
 }

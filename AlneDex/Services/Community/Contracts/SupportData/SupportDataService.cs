@@ -49,5 +49,30 @@ namespace AlneDex.Services.Community.Contracts.SupportData
                 return response == null ? null : response.QueryResult;
             }
         }
+
+        /// <summary>The type of contract item of the external identifier, read for the caller; none when the service knows none.</summary>
+        public static TypeOfContractItemDataContract GetTypeOfContractItemByExternalID(IRequestCaller caller, string externalId)
+        {
+            var request = new GetTypeOfContractItemByExternalIDRequestMessage(caller) { ExternalID = externalId };
+            using (var client = new SupportDataServiceClient())
+            {
+                GetTypeOfContractItemByExternalIDResponseMessage response = client.GetTypeOfContractItemByExternalID(request);
+                return response == null ? null : response.QueryResult;
+            }
+        }
+
+        /// <summary>The fiduciary entities of the unique identifiers, read for the caller; none when the service answers none.</summary>
+        public static CustomListDataContract<FiduciaryEntityDataContract> GetAllFiduciaryEntitiessByUniqueIDs(IRequestCaller caller, System.Collections.Generic.List<string> uniqueIds)
+        {
+            var ids = new CustomListDataContract<string> { Items = new Fenlalio.CommonLibrary.Collections.CustomList<string>() };
+            if (uniqueIds != null)
+                ids.Items.AddRange(uniqueIds);
+            var request = new GetFiduciaryEntitiesByUniqueIDsRequestMessage(caller) { UniqueIDs = ids };
+            using (var client = new SupportDataServiceClient())
+            {
+                GetFiduciaryEntitiesByUniqueIDsResponseMessage response = client.GetFiduciaryEntitiesByUniqueIDs(request);
+                return response == null ? null : response.QueryResult;
+            }
+        }
     }
 }

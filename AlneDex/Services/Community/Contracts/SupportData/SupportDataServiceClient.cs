@@ -2295,5 +2295,95 @@ namespace AlneDex.Services.Community.Contracts.SupportData
                 Channel.AfterRequest("Community.SupportData.GetActiveSubProcedureTypes", request);
             }
         }
+
+        public virtual GetAllPaymentModesResponseMessage GetAllPaymentModes(GetAllPaymentModesRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.GetAllPaymentModes", request);
+                return Channel.Service.GetAllPaymentModes(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.GetAllPaymentModes", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.GetAllPaymentModes", request);
+            }
+        }
+
+        public virtual GetAllPaymentTermsResponseMessage GetAllPaymentTerms(GetAllPaymentTermsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.GetAllPaymentTerms", request);
+                return Channel.Service.GetAllPaymentTerms(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.GetAllPaymentTerms", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.GetAllPaymentTerms", request);
+            }
+        }
+
+        public virtual GetAllDeliveryConditionsResponseMessage GetAllDeliveryConditions(GetAllDeliveryConditionsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.GetAllDeliveryConditions", request);
+                return Channel.Service.GetAllDeliveryConditions(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.GetAllDeliveryConditions", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.GetAllDeliveryConditions", request);
+            }
+        }
+
+        public virtual GetTypeOfContractItemByExternalIDResponseMessage GetTypeOfContractItemByExternalID(GetTypeOfContractItemByExternalIDRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.GetTypeOfContractItemByExternalID", request);
+                return Channel.Service.GetTypeOfContractItemByExternalID(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.GetTypeOfContractItemByExternalID", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.GetTypeOfContractItemByExternalID", request);
+            }
+        }
+
+        public virtual GetFiduciaryEntitiesByUniqueIDsResponseMessage GetFiduciaryEntitiesByUniqueIDs(GetFiduciaryEntitiesByUniqueIDsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.GetFiduciaryEntitiesByUniqueIDs", request);
+                return Channel.Service.GetFiduciaryEntitiesByUniqueIDs(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.GetFiduciaryEntitiesByUniqueIDs", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.GetFiduciaryEntitiesByUniqueIDs", request);
+            }
+        }
     }
 }

@@ -271,5 +271,62 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [OperationContract()]
         InitRequestAmendmentViewModelResponseMessage InitRequestAmendmentViewModel(InitRequestAmendmentViewModelRequestMessage request);
+
+        [OperationContract()]
+        CUDContractDetailResponseMessage CUDContractDetail(CUDContractDetailRequestMessage request);
+
+        [OperationContract()]
+        CUDContractNoticeUserApprovalResponseMessage CUDContractNoticeUserApproval(CUDContractNoticeUserApprovalRequestMessage request);
+
+        [OperationContract()]
+        CUDResponsibleForPaymentAuthorizationResponseMessage CUDResponsibleForPaymentAuthorization(CUDResponsibleForPaymentAuthorizationRequestMessage request);
+
+        [OperationContract()]
+        CUDReplyEnvelopeResponseMessage CUDReplyEnvelope(CUDReplyEnvelopeRequestMessage request);
+
+        [OperationContract()]
+        CUDAttestationDocumentHistoryResponseMessage CUDAttestationDocumentHistory(CUDAttestationDocumentHistoryRequestMessage request);
+
+        [OperationContract()]
+        CUDAttestationDocumentHistoryItemResponseMessage CUDAttestationDocumentHistoryItem(CUDAttestationDocumentHistoryItemRequestMessage request);
+
+        [OperationContract()]
+        CUDAssignationHistoryResponseMessage CUDAssignationHistory(CUDAssignationHistoryRequestMessage request);
+
+        [OperationContract()]
+        CUDAssignationHistoryItemResponseMessage CUDAssignationHistoryItem(CUDAssignationHistoryItemRequestMessage request);
+
+        [OperationContract()]
+        CUDContractSupplierBankInformationResponseMessage CUDContractSupplierBankInformation(CUDContractSupplierBankInformationRequestMessage request);
+
+        [OperationContract()]
+        ContractNoticeUserApprovalGetByIdResponseMessage ContractNoticeUserApprovalGetById(ContractNoticeUserApprovalGetByIdRequestMessage request);
+
+        [OperationContract()]
+        ResponsibleForPaymentAuthorizationGetByIdResponseMessage ResponsibleForPaymentAuthorizationGetById(ResponsibleForPaymentAuthorizationGetByIdRequestMessage request);
+
+        [OperationContract()]
+        AttestationDocumentHistoryGetByIdResponseMessage AttestationDocumentHistoryGetById(AttestationDocumentHistoryGetByIdRequestMessage request);
+
+        [OperationContract()]
+        AttestationDocumentHistoryItemGetByIdResponseMessage AttestationDocumentHistoryItemGetById(AttestationDocumentHistoryItemGetByIdRequestMessage request);
+
+        [OperationContract()]
+        AssignationHistoryGetByIdResponseMessage AssignationHistoryGetById(AssignationHistoryGetByIdRequestMessage request);
+
+        [OperationContract()]
+        AssignationHistoryItemGetByIdResponseMessage AssignationHistoryItemGetById(AssignationHistoryItemGetByIdRequestMessage request);
+
+        [OperationContract()]
+        GetContractExecutionPlansByContractDetailIdResponseMessage GetContractExecutionPlansByContractDetailId(GetContractExecutionPlansByContractDetailIdRequestMessage request);
+
+        [OperationContract()]
+        GetContractExecutionPlansByContractDetailResponseMessage GetContractExecutionPlansByContractDetail(GetContractExecutionPlansByContractDetailRequestMessage request);
+
+        [OperationContract()]
+        GetItemLinesByContractDetailIdResponseMessage GetItemLinesByContractDetailId(GetItemLinesByContractDetailIdRequestMessage request);
+
+        [OperationContract()]
+        InitContractDetailViewModelResponseMessage InitContractDetailViewModel(InitContractDetailViewModelRequestMessage request);
     }
 }

@@ -1590,5 +1590,347 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 Channel.AfterRequest("Community.Tendering.InitRequestAmendmentViewModel", request);
             }
         }
+
+        public virtual CUDContractDetailResponseMessage CUDContractDetail(CUDContractDetailRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.CUDContractDetail", request);
+                return Channel.Service.CUDContractDetail(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.CUDContractDetail", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.CUDContractDetail", request);
+            }
+        }
+
+        public virtual CUDContractNoticeUserApprovalResponseMessage CUDContractNoticeUserApproval(CUDContractNoticeUserApprovalRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.CUDContractNoticeUserApproval", request);
+                return Channel.Service.CUDContractNoticeUserApproval(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.CUDContractNoticeUserApproval", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.CUDContractNoticeUserApproval", request);
+            }
+        }
+
+        public virtual CUDResponsibleForPaymentAuthorizationResponseMessage CUDResponsibleForPaymentAuthorization(CUDResponsibleForPaymentAuthorizationRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.CUDResponsibleForPaymentAuthorization", request);
+                return Channel.Service.CUDResponsibleForPaymentAuthorization(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.CUDResponsibleForPaymentAuthorization", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.CUDResponsibleForPaymentAuthorization", request);
+            }
+        }
+
+        public virtual CUDReplyEnvelopeResponseMessage CUDReplyEnvelope(CUDReplyEnvelopeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.CUDReplyEnvelope", request);
+                return Channel.Service.CUDReplyEnvelope(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.CUDReplyEnvelope", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.CUDReplyEnvelope", request);
+            }
+        }
+
+        public virtual CUDAttestationDocumentHistoryResponseMessage CUDAttestationDocumentHistory(CUDAttestationDocumentHistoryRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.CUDAttestationDocumentHistory", request);
+                return Channel.Service.CUDAttestationDocumentHistory(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.CUDAttestationDocumentHistory", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.CUDAttestationDocumentHistory", request);
+            }
+        }
+
+        public virtual CUDAttestationDocumentHistoryItemResponseMessage CUDAttestationDocumentHistoryItem(CUDAttestationDocumentHistoryItemRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.CUDAttestationDocumentHistoryItem", request);
+                return Channel.Service.CUDAttestationDocumentHistoryItem(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.CUDAttestationDocumentHistoryItem", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.CUDAttestationDocumentHistoryItem", request);
+            }
+        }
+
+        public virtual CUDAssignationHistoryResponseMessage CUDAssignationHistory(CUDAssignationHistoryRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.CUDAssignationHistory", request);
+                return Channel.Service.CUDAssignationHistory(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.CUDAssignationHistory", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.CUDAssignationHistory", request);
+            }
+        }
+
+        public virtual CUDAssignationHistoryItemResponseMessage CUDAssignationHistoryItem(CUDAssignationHistoryItemRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.CUDAssignationHistoryItem", request);
+                return Channel.Service.CUDAssignationHistoryItem(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.CUDAssignationHistoryItem", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.CUDAssignationHistoryItem", request);
+            }
+        }
+
+        public virtual CUDContractSupplierBankInformationResponseMessage CUDContractSupplierBankInformation(CUDContractSupplierBankInformationRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.CUDContractSupplierBankInformation", request);
+                return Channel.Service.CUDContractSupplierBankInformation(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.CUDContractSupplierBankInformation", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.CUDContractSupplierBankInformation", request);
+            }
+        }
+
+        public virtual ContractNoticeUserApprovalGetByIdResponseMessage ContractNoticeUserApprovalGetById(ContractNoticeUserApprovalGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.ContractNoticeUserApprovalGetById", request);
+                return Channel.Service.ContractNoticeUserApprovalGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.ContractNoticeUserApprovalGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.ContractNoticeUserApprovalGetById", request);
+            }
+        }
+
+        public virtual ResponsibleForPaymentAuthorizationGetByIdResponseMessage ResponsibleForPaymentAuthorizationGetById(ResponsibleForPaymentAuthorizationGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.ResponsibleForPaymentAuthorizationGetById", request);
+                return Channel.Service.ResponsibleForPaymentAuthorizationGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.ResponsibleForPaymentAuthorizationGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.ResponsibleForPaymentAuthorizationGetById", request);
+            }
+        }
+
+        public virtual AttestationDocumentHistoryGetByIdResponseMessage AttestationDocumentHistoryGetById(AttestationDocumentHistoryGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.AttestationDocumentHistoryGetById", request);
+                return Channel.Service.AttestationDocumentHistoryGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.AttestationDocumentHistoryGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.AttestationDocumentHistoryGetById", request);
+            }
+        }
+
+        public virtual AttestationDocumentHistoryItemGetByIdResponseMessage AttestationDocumentHistoryItemGetById(AttestationDocumentHistoryItemGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.AttestationDocumentHistoryItemGetById", request);
+                return Channel.Service.AttestationDocumentHistoryItemGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.AttestationDocumentHistoryItemGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.AttestationDocumentHistoryItemGetById", request);
+            }
+        }
+
+        public virtual AssignationHistoryGetByIdResponseMessage AssignationHistoryGetById(AssignationHistoryGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.AssignationHistoryGetById", request);
+                return Channel.Service.AssignationHistoryGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.AssignationHistoryGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.AssignationHistoryGetById", request);
+            }
+        }
+
+        public virtual AssignationHistoryItemGetByIdResponseMessage AssignationHistoryItemGetById(AssignationHistoryItemGetByIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.AssignationHistoryItemGetById", request);
+                return Channel.Service.AssignationHistoryItemGetById(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.AssignationHistoryItemGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.AssignationHistoryItemGetById", request);
+            }
+        }
+
+        public virtual GetContractExecutionPlansByContractDetailIdResponseMessage GetContractExecutionPlansByContractDetailId(GetContractExecutionPlansByContractDetailIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.GetContractExecutionPlansByContractDetailId", request);
+                return Channel.Service.GetContractExecutionPlansByContractDetailId(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.GetContractExecutionPlansByContractDetailId", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.GetContractExecutionPlansByContractDetailId", request);
+            }
+        }
+
+        public virtual GetContractExecutionPlansByContractDetailResponseMessage GetContractExecutionPlansByContractDetail(GetContractExecutionPlansByContractDetailRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.GetContractExecutionPlansByContractDetail", request);
+                return Channel.Service.GetContractExecutionPlansByContractDetail(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.GetContractExecutionPlansByContractDetail", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.GetContractExecutionPlansByContractDetail", request);
+            }
+        }
+
+        public virtual GetItemLinesByContractDetailIdResponseMessage GetItemLinesByContractDetailId(GetItemLinesByContractDetailIdRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.GetItemLinesByContractDetailId", request);
+                return Channel.Service.GetItemLinesByContractDetailId(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.GetItemLinesByContractDetailId", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.GetItemLinesByContractDetailId", request);
+            }
+        }
+
+        public virtual InitContractDetailViewModelResponseMessage InitContractDetailViewModel(InitContractDetailViewModelRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Tendering.InitContractDetailViewModel", request);
+                return Channel.Service.InitContractDetailViewModel(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Tendering.InitContractDetailViewModel", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Tendering.InitContractDetailViewModel", request);
+            }
+        }
     }
 }

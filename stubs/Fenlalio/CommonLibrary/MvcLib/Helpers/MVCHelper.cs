@@ -26,6 +26,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return asScriptText ? "'" + HttpUtility.JavaScriptStringEncode(url) + "'" : url;
         }
 
+        // The same, with the model's key only when includeModelKey (the contract detail view's plan call-back: none, its action
+        // does not look the model up).
+        public static string CreateUrl(string modelKey, string areaName, string controllerName, string actionName, bool? includeModelKey)
+        {
+            return CreateUrl(includeModelKey == false ? null : modelKey, areaName, controllerName, actionName);
+        }
+
         // The url of an action with the route values of an object's properties, for a link of that status (a link back to the page
         // it came from keeps its url as it is).
         public static string CreateUrl(MVCUrlLinkStatus status, string areaName, string controllerName, string actionName, bool asScriptText, object routeValues)

@@ -16,5 +16,23 @@ namespace AlneDex.Services.Community.Contracts.Tendering.Generated
         public InitContractDetailViewModelRequestMessageGenerated(IRequestCaller reqCaller) : base(reqCaller)
         {
         }
+
+        [MessageBodyMember]
+        public string UniqueIdentifier { get; set; }
+
+        [MessageBodyMember]
+        public long? AwardContractDetailId { get; set; }
+
+        [MessageBodyMember]
+        public bool? IsFromMarketplace { get; set; }
+
+        [MessageBodyMember]
+        public bool? IsFromContractNotice { get; set; }
+
+        [MessageBodyMember]
+        public bool? ShowSpreadsheets { get; set; }
+
+        [MessageBodyMember]
+        public string ControllerInitActionName { get; set; }
     }
 }

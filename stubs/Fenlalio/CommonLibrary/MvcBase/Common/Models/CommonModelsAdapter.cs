@@ -408,5 +408,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Common.Models
         {
             return TransformEnums(list, dcs, value => new ItemTypeEnumValueNode(value));
         }
+
+        // The kinds of contract execution a screen offers (the contract detail view's), as their value nodes (a new list when some
+        // are given).
+        public static NodeBase<ContractExecutionTypeValueNode> Transform(NodeBase<ContractExecutionTypeValueNode> list, CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Common.ContractExecutionTypeDataContract> dcs)
+        {
+            return TransformEnums(list, dcs, value => new ContractExecutionTypeValueNode { Value = value });
+        }
     }
 }

@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class DocumentModel : MVCEntityModelBase
+    public class DocumentModel : Generated.DocumentModelGenerated
     {
         public DocumentModel()
         {
@@ -25,6 +25,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             AddChildNode(OriginalId = new Int64ValueNode());
             AddChildNode(Size = new Int64ValueNode());
             AddChildNode(UploadedDateTime = new DateTimeValueNode());
+            AddChildNode(State = new DocumentStateValueNode());
         }
 
         // When the file was uploaded (a report's document in part 024's bids assessment report grid).
@@ -64,7 +65,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
         public Common.Models.OwnerModelValueNodeCollectionValueNode Owners { get; set; }
 
         // A copy with its own list of the same owners; markAsNew gives it no id (it is stored as a new document).
-        public virtual DocumentModel Clone(bool markAsNew)
+        public override DocumentModel Clone(bool markAsNew)
         {
             DocumentModel clone = new DocumentModel();
             if (!markAsNew)
@@ -93,12 +94,15 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             return model;
         }
 
-        public StringValueNode Name { get; set; }
+        public override StringValueNode Name { get; set; }
 
         public StringValueNode Description { get; set; }
 
         public BooleanValueNode IsSigned { get; set; }
 
         public SignatureModelValueNodeCollectionValueNode Signatures { get; set; }
+
+        // The document's state (uploaded, active, revoked: part 004's contract detail view shows a revoked one's state beside it).
+        public DocumentStateValueNode State { get; set; }
     }
 }

@@ -74,5 +74,22 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             }
             return list;
         }
+
+        // A model per signature of a response (its id and who made it: its certificate's subject), added to the given list (a
+        // new one when none is given).
+        public static NodeBase<SignatureModelValueNode> Transform(NodeBase<SignatureModelValueNode> list, CustomListDataContract<SignatureDataContract> dcs)
+        {
+            list = list ?? new NodeBase<SignatureModelValueNode>();
+            if (dcs == null || dcs.Items == null)
+                return list;
+            foreach (SignatureDataContract dc in dcs.Items)
+            {
+                SignatureModel model = new SignatureModel();
+                model.Id.Value = dc.Id;
+                model.SignedBy.Value = dc.BusinessCertificate != null ? dc.BusinessCertificate.Subject : null;
+                list.AddChildNode(new SignatureModelValueNode(model));
+            }
+            return list;
+        }
     }
 }

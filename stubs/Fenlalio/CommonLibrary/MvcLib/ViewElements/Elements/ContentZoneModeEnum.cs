@@ -106,6 +106,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // action (the buyer's company name).
         MVCAction = ElementZone,
         Internal = ElementZone,
-        Preload = InvokeAction
+        Preload = InvokeAction,
+        // Part 004's contract detail view names them so: a zone loaded by the page's script as soon as the page is shown (its
+        // companies' business cards), and one loaded by invoking its action on the zone's instance (its dossier location).
+        ImmediateAsync = Ajax,
+        InstanceAndAction = InvokeAction
     }
 }

@@ -110,7 +110,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... the day alone, picked, and the day with its hour and minute, as part 024's buyer work area grids name them.
             DatePicker = Default,
             DateAndTimeNoSeconds = DateTimeHourAndMinuteInterval,
-            DateMinutes = DateTimeHourAndMinuteInterval
+            DateMinutes = DateTimeHourAndMinuteInterval,
+            // ... part 004's contract detail view's names: the day with its time (its dates of signature, deliveries, histories),
+            FullDateWithTimeOption = DateTime,
+            DateMonthYearHourMinuteSeconds = DateTime,
+            dd_MM_yyyy_HH_ss = DateTime,
+            DayDateTime = DateTime,
+            // the day alone (its execution plans' dates), a day and a time shown as text, and the day with its hour and minute.
+            DateWithBullets = Default,
+            DateTimeString = DateTimeText,
+            DateTimeMin = DateTimeHourAndMinuteInterval
         }
 
         public MVCViewDateBox()

@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
-    public class MVCViewDateTimeBox : MVCViewElement, MVCViewInputBase
+    public class MVCViewDateTimeBox : MVCViewNamedElement, MVCViewInputBase
     {
         public const string DateFormat = "yyyy-MM-dd";
 
@@ -43,6 +43,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
             // The day alone, under its short format's letter (part 024's buyer work area grids: a comparative analysis's dates).
             public const MVCViewDateBox.DatePattern d = MVCViewDateBox.DatePattern.Default;
+            // The day alone (part 004's contract detail view's dates).
+            public const MVCViewDateBox.DatePattern Date = MVCViewDateBox.DatePattern.Default;
         }
 
         // The time of day that a day chosen in the browser gets (sent to the browser), as the company feedback review's dates give it.

@@ -132,5 +132,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Autofind = Auto,
         // Part 024's envelope content dialog's type select: the side the list opens to is found as it opens.
         AutoDropDown = Auto,
+        // The contract detail view's (part 004) selects: the list opens below the field.
+        VerticalDropDown = Down,
     }
 }

@@ -40,6 +40,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<int> DialogHeight { get; set; }
 
+        // A trigger that closes this dialog.
+        public Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCloseModalDialogBoxTrigger CreateCloseModalDialogTrigger()
+        {
+            return new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCloseModalDialogBoxTrigger { ModalDialogId = ClientId };
+        }
+
         public IValueWrapper<int> DialogWidth { get; set; }
 
         // The buttons of the actions area.

@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 {
     using System.Web.UI;
 
-    public class MVCViewRadioButtonGroup : MVCViewContainerElement
+    public class MVCViewRadioButtonGroup : MVCViewContainerElement, MVCViewInputBase
     {
         public MVCViewRadioButtonGroup()
         {

@@ -8,9 +8,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
     {
         public string ModalDialogId { get; set; }
 
+        // A style of its own for the dialog when it opens (CustomStyle: its properties as a script object's members, e.g.
+        // "'left':'15%'"), set on the dialog's element.
+        public bool DefineCustomStyle { get; set; }
+
+        public string CustomStyle { get; set; }
+
         public override string GetScript(MVCViewElement element)
         {
-            return "var d=document.getElementById('" + HttpUtility.JavaScriptStringEncode(ModalDialogId ?? string.Empty) + "'); if(d){d.style.display='block';} return false;";
+            string style = DefineCustomStyle && !string.IsNullOrEmpty(CustomStyle) ? "var s={" + CustomStyle + "}; for(var k in s){d.style[k]=s[k];} " : string.Empty;
+            return "var d=document.getElementById('" + HttpUtility.JavaScriptStringEncode(ModalDialogId ?? string.Empty) + "'); if(d){" + style + "d.style.display='block';} return false;";
         }
 
         // Writes the trigger's script for the element (inside a script block an ajax answer adds to the page).

@@ -40,6 +40,26 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         RECEIVED,
 
         [EnumMember]
-        REENGINEERINGREQUESTED
+        REENGINEERINGREQUESTED,
+
+        // The states part 004's contract detail view names (a plan waiting for the borrower's or the buyer's acceptance, deployed,
+        // fully executed, finally approved, canceled).
+        [EnumMember]
+        WaitingForBorrower,
+
+        [EnumMember]
+        WaitingForAcceptance,
+
+        [EnumMember]
+        PlanDeployed,
+
+        [EnumMember]
+        Full,
+
+        [EnumMember]
+        FinalApproved,
+
+        [EnumMember]
+        Canceled
     }
 }

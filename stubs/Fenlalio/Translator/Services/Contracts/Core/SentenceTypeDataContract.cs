@@ -291,5 +291,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         EnumerationValue = TextProcessingExtra + 29,
         FormFieldTooltip = TextProcessingExtra + 30,
         UiText = TextProcessingExtra + 31,
+        // The scope of the sentences of all kinds (part 004's contract detail view: a document's state).
+        all = TextProcessingExtra + 32,
+        // The scope of the public sentences of the client side (part 004's contract detail view: its yes and no).
+        Client_Public = TextProcessingExtra + 33,
     }
 }

@@ -1,0 +1,27 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.Companies.GetCompanyGroupFinancialInformationQueryResultSetDataContract.
+namespace AlneDex.Services.Community.Contracts.Companies
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>A company of a group with its bank: its code and name, its bank's name, account type and number.</summary>
+    [Serializable]
+    [DataContract]
+    public class GetCompanyGroupFinancialInformationQueryResultSetDataContract
+    {
+        [DataMember]
+        public string Code { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string SupplierBankName { get; set; }
+
+        [DataMember]
+        public BankAccountTypeDataContract? SupplierAccountType { get; set; }
+
+        [DataMember]
+        public string SupplierAccountNumber { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Community.Contracts.Tendering.AssignationHistoryUpdateDataContract.
+namespace AlneDex.Services.Community.Contracts.Tendering
+{
+    using System;
+    using System.Runtime.Serialization;
+
+    /// <summary>A assignation history to update, on the wire.</summary>
+    [Serializable]
+    [DataContract]
+    public class AssignationHistoryUpdateDataContract : AssignationHistoryDataContract
+    {
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for the maker's framework: the generated base of the document model (DocumentModel), as the screens name it when they read
+// a document's name or copy it (the reply envelope item documents' copy, the contract detail view's attestation documents).
+namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    [Serializable]
+    public abstract class DocumentModelGenerated : MVCEntityModelBase
+    {
+        // The document's name.
+        public abstract StringValueNode Name { get; set; }
+
+        // A copy of the document; markAsNew gives it no id (it is stored as a new document).
+        public abstract DocumentModel Clone(bool markAsNew);
+    }
+}
