@@ -135,5 +135,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Part 024's buyer catalogue bulk action's selects: the type's list opens below the field, the state's where there is room.
         ShowBellow = Down,
         Dynamic = Auto,
+        // The contract detail view's (part 004) selects: the list opens below the field.
+        VerticalDropDown = Down,
     }
 }
