@@ -675,6 +675,62 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.BuyerCatalogsSelected.Value.ChildNodesCount, Is.EqualTo(2));
         }
 
+        // The buyer dossier bulk action: its Delete perspective opens on the buyer dossier search (its delete buttons and the result
+        // grid's columns), whose quick search the marketplace Tendering service's plain stand-in answers with no dossier, so the grid shows
+        // no row. Deleting with no dossier selected is refused with the bulk action's message and asks no service; two selected dossiers
+        // go to the marketplace Tendering service's BuyerDossierBulkDelete and the page is sent on to the dossier workspace with the
+        // success message.
+        [Test]
+        public void TheBuyerDossierBulkActionOpensSearchesAndDeletesTheSelection()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerDossierManagementBulkAction/Delete?perspective=Delete", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("class=\"PageTitle\">Delete Buyer Dossiers<", body);
+            StringAssert.Contains("id=\"tblMainTable_trRowTop_tdCell1_tbPerpectiveFolders_btnTopDelete\"", body);
+            StringAssert.Contains("grdResultList_thReferenceCol", body);
+
+            body = WebApplication.Get("Tendering/BuyerDossierManagementBulkAction/QuickSearchAjax?perspective=Delete&allWords2Search=roads&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;roads&#39;", body);
+            StringAssert.Contains("grdResultList_thReferenceCol", body);
+            StringAssert.DoesNotContain("grdResultList_chkCheck_", body);
+
+            const string Selection = "Tendering/BuyerDossierManagementBulkAction/DeleteBuyerDossiers?perspective=Delete&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=";
+            body = WebApplication.Post(Selection, "", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BuyerDossierManagementBuyerDossiersDeleteMustSelectMessage</li>", body);
+            StringAssert.DoesNotContain("BuyerDossierWorkspace", body);
+
+            body = WebApplication.Post(Selection + "11%2C12", "", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.location.href = '/Tendering/BuyerDossierWorkspace/Index?Messages=", body);
+            StringAssert.Contains("BuyerDossierManagementBuyerDossiersDeletedMessage%7cSuccess", body);
+        }
+
+        // Under a credits rule on deleting dossiers, a company with fewer credits than the action costs is refused with the
+        // insufficient-credits message, and the page is drawn again with its selection kept.
+        [Test]
+        public void DeletingBuyerDossiersUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            var controller = new BuyerDossierManagementBulkActionController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            controller.Model = new BuyerDossierManagementBulkActionModel(BuyerDossierManagementBulkActionInitActionEnum.Delete, BuyerDossierManagementBulkActionPerspectiveEnum.Delete);
+            controller.Model.SearchCriteria.Value = new BuyerDossierSearchQueryParametersModel();
+            CreditManagementHelper.SetCreditsRule(controller.ScreenCode + ".BuyerDossierManagementBulkAction.DeleteBuyerDossiers",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            var result = controller.DeleteBuyerDossiers(BuyerDossierManagementBulkActionPerspectiveEnum.Delete, "11,12") as ViewResult;
+
+            Assert.That(result, Is.Not.Null);
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(controller.Model.BuyerDossiersSelected.Value.ChildNodesCount, Is.EqualTo(2));
+        }
+
         private class CatalogManagement : BuyerCatalogManagementController
         {
             public void Fill(BuyerCatalogIndexedSearchQueryParametersDataContract query) => FillQueryParameters(query);

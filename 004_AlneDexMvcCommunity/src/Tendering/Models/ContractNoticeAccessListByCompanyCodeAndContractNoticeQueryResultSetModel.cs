@@ -4,12 +4,7 @@ using Fenlalio.CommonLibrary.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.CollectionNodeExtensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Vortal.ReferenceData.Common.Models;
-using Vortal.ReferenceData.MVC.Models;
-using Vortal.Translator.Data.Access.Common.Models;
-using Vortal.Translator.Mvc.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 
 namespace AlneDex.Mvc.Community.Tendering.Models

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Common.Generic;
-using Fenlalio.CommonLibrary.Models.DynamicTemplates;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Localization;
 using System;

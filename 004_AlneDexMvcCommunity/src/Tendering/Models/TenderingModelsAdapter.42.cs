@@ -2,19 +2,13 @@
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.CMFProperties;
-using Fenlalio.CommonLibrary.MvcLib.ExcelExport;
 using Fenlalio.CommonLibrary.MvcLib.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ModelLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.WebEvents.ServerSideUpdate;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Tendering.Generated;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcCriteria;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.CMF;
 
 
 #endregion
@@ -24,7 +18,7 @@ namespace AlneDex.Mvc.Community.Tendering.Models
     /// <summary>
     /// Transformer/builder for ContractNoticeAccessListByCompanyCodeAndContractNoticeQueryResultSet values.
     /// </summary>
-    public static class TenderingModelsAdapter
+    public static partial class TenderingModelsAdapter
     {
         /// <summary>
         /// Builds a data contract from a model. Returns null for a null model. Fields whose model

@@ -15,37 +15,27 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.BI.MvcLib;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Session.Blog;
-    using Fenlalio.CommonLibrary.Common.GenericObjectInfo;
-    using Fenlalio.CommonLibrary.Common.GenericObjectInfo.MetaModel;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.Common.Activity;
     using Fenlalio.CommonLibrary.Common.Logging;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Models.Search;
-    using Fenlalio.CommonLibrary.EntitiesBase.Common.Criterias;
-    using Fenlalio.CommonLibrary.EntitiesBase.Common.GenericParameterizationCriteria;
     using Fenlalio.CommonLibrary.MvcLib.Operations;
     using Fenlalio.CommonLibrary.Entity;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
-    using AlneDex.Mvc.SearchCriteriaObjects.Common;
     using Fenlalio.CommonLibrary.Serialization;
-    using Fenlalio.CommonLibrary.Services.Contracts.Enumerators;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.Services.Contracts;
-    using Fenlalio.CommonLibrary.Common.ComponentViewState;
     using Fenlalio.CommonLibrary.MvcLib.ValidationAttributes;
     using Fenlalio.CommonLibrary.MvcLib.Metamodels;
     using AlneDex.CommonBusiness.Mvc.Models;
     using AlneDex.CommonBusiness.Mvc.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.Serialization;
-    using Fenlalio.CommonLibrary.Common.MessageProcessing;
     
     
     /// <summary>
@@ -56,7 +46,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// UpdateDate: @10/31/2019 3:48:20 PM variable V4.
     /// EtpVersionNumber: '314'.
     /// </summary>
-    public abstract partial class BuyerDossierManagementBulkActionControllerGenerated : AlneDex.CommonBusiness.Mvc.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementBulkActionModel> {
+    public abstract partial class BuyerDossierManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementBulkActionModel> {
         
         public virtual void InitializeMainTableRowMiddleCell1FormSearchFriendlyTextCell1FriendlySearchTableRow1ButtonsSaveSearchElement() {
             // Lazy initialization: the link is built only while its field is still null, so

@@ -19,7 +19,6 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Utils;
 using Fenlalio.CommonLibrary.TreeModel;
-using Fenlalio.CommonLibrary.EntriesBase.Metamodel;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -43,7 +42,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// buyer dossiers. Every sortable header posts the full current search state back to
     /// ResultListOrderBy, so a reorder reruns the same search rather than starting from defaults.
     /// </summary>
-    public abstract class BuyerDossierManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<BuyerDossierManagementBulkActionModel>
+    public abstract partial class BuyerDossierManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<BuyerDossierManagementBulkActionModel>
     {
         /// <summary>
         /// Builds the result grid once and caches it in the field; later calls return without doing

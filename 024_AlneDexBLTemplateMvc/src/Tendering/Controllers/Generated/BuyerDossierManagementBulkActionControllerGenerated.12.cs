@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ValueChains;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Newtonsoft.Json;
@@ -9,94 +8,56 @@ using Fenlalio.CommonLibrary.Common.Data;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Links;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Emphasize;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Breadcrumbs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BusinessLineManagement;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataFormContainers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataFormContainers.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataFormContainers.Lookup;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Mobile;
-using Fenlalio.CommonLibrary.MvcLib.UIModel.ConversionToViewELements;
-using Fenlalio.CommonLibrary.MvcLib.UIModel.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.UIModel.Persistence;
-using Fenlalio.CommonLibrary.MvcLib.UIModel.Persistence.Automapping;
 using Fenlalio.CommonLibrary.Models;
-using Fenlalio.CommonLibrary.Models.Exceptions;
-using Fenlalio.CommonLibrary.Models.ValidationModels;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Errors;
-using Fenlalio.CommonLibrary.Services.Results;
-using Fenlalio.CommonLibrary.Services.Results.Generated;
-using Fenlalio.CommonLibrary.Services.Results.Processing;
-using Fenlalio.CommonLibrary.Services.Results.Validation;
-using Fenlalio.CommonLibrary.Services.Results.Validation.Generated;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Common.Sessions;
 using Fenlalio.CommonLibrary.Common.Log;
 using Fenlalio.CommonLibrary.Common.Lib;
-using Fenlalio.CommonLibrary.Common.Lib.ExpressionPredicates;
-using Fenlalio.CommonLibrary.Common.Lib.ExpressionPredicates.ExpressionTreeVisitors;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.Common.Internationalization;
 using Fenlalio.CommonLibrary.Common.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Session;
-using Microsoft.ServiceModel.Services.Extensions.Http;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.DocumentManipulation;
-using Fenlalio.CommonLibrary.DocumentsManager.Resources;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using System.Web;
 using System.Web.Http;
-using System.Web.Http.Results;
 using System.Web.Mvc;
-using System.Web.Http.Routing;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Properties;
 using System.Runtime;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.LoadHelpers;
 using Fenlalio.CommonLibrary.Common.Expressions;
 using Fenlalio.CommonLibrary.Messaging;
 using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Impl;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.MigrationAdapters;
 using System.Data.SqlClient;
-using Common.Logging;
-using Common.Logging.Serilog;
 using Microsoft.VisualBasic;
 using Microsoft.CSharp;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Common.SharedResources;
 using Fenlalio.BI.MvcLib.Resources;
 using Fenlalio.BI.MvcLib.Expressions;
 using Newtonsoft.Json.Linq;
 using Fenlalio.BI.MvcLib.ViewElements;
-using Fenlalio.BI.MvcLib.Managers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messaging;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Models.Generated;
 using AlneDex.Mvc.Community;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.Architecture.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementDocuments.MetaModel.Models.Generated;
-using AlneDex.ProcurementDocuments.MetaModel;
-using Fenlalio.CommonLibrary.BusinessLine;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Architecture.Services.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Extensions;
-using AlneDex.ProcurementDocuments.MetaModel.Models;
 using PublicServices = AlneDex.Services.Community.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -105,7 +66,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Base of the bulk action screen. Each Initialize method builds one grid cell for a result row
     /// and is virtual so a derived controller can replace how a single column is built.
     /// </summary>
-    public abstract class BuyerDossierManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementBulkActionModel>
+    public abstract partial class BuyerDossierManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementBulkActionModel>
 	{
 		
 		/// <summary>

@@ -8,8 +8,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Contracts;
-    using Fenlalio.CommonLibrary.Errors.Contract;
-    using Fenlalio.CommonLibrary.Errors.Models;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.Configurations;
@@ -17,10 +15,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models.Search;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Search.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Search.Filters.PeriodFilter;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Search.Filters.Strings;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Search.Sorters;
     using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -3,34 +3,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Caching;
-	using Fenlalio.CommonLibrary.DomainServices;
 	using Fenlalio.CommonLibrary.Enumerations;
-	using Fenlalio.CommonLibrary.EntityServices;
-	using Fenlalio.CommonLibrary.Logbook;
 	using Fenlalio.CommonLibrary.Messages;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Binders;
 	using Fenlalio.CommonLibrary.MvcLib.Constants;
-	using Fenlalio.CommonLibrary.MvcLib.Contributions;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Handling;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModelHandlerLocations;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-	using Fenlalio.CommonLibrary.Services.Contracts.Core.EntityServices;
-	using Fenlalio.CommonLibrary.Services.Contracts.Core.EntityServices.Smart;
-	using Fenlalio.CommonLibrary.Services.Contracts.Core.DomainServices;
-	using Fenlalio.CommonLibrary.Services.Contracts.Core.Logbook;
-	using Fenlalio.CommonLibrary.Services.Contracts.Core.Invoke;
-	using Fenlalio.CommonLibrary.Services.Contracts.Core.Install;
-	using Fenlalio.CommonLibrary.Services.Contracts.Core.Messages;
-	using Fenlalio.CommonLibrary.Services.Contracts.Core.Rights;
 	using Fenlalio.ReferenceData.Mvc.ReferenceData;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using AlneDex.BLTemplate.Mvc;
@@ -38,27 +24,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-	using AlneDex.BLTemplate.Mvc.Tendering.ViewModel.Generated;
 	using AlneDex.BLTemplate.Services.Contracts;
-	using AlneDex.BLTemplate.Services.Contracts.Models.Tendering;
 	using AlneDex.CommonBusiness.Mvc.Models;
-	using AlneDex.CommonBusiness.Mvc.ViewModel;
-	using AlneDex.DataSheetManager.MvcLib.ViewModel;
 	using AlneDex.ReferenceData.Mvc.Client.Models;
-	using AlneDex.ReferenceData.Mvc.Client.ViewModel;
 	using AlneDex.Services.Marketplace.Contracts;
-	using AlneDex.Mvc.Marketplace.Common.Models.Commons;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
-	using AlneDex.Mvc.Marketplace.Tendering.Models.PublicTender;
-	using AlneDex.Mvc.Marketplace.Tendering.Models.Tender;
-	using AlneDex.Mvc.Marketplace.Tendering.ViewModel;
-	using AlneDex.Mvc.Marketplace.Tendering.ViewModel.Generated;
 	
 	
 	/// <summary>
 	/// Controller responsible for performing the result of action bulk actions.
 	/// </summary>
-	public abstract partial class BuyerDossierManagementBulkActionControllerGenerated : AlneDex.Mvc.Marketplace.Tendering.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementBulkActionModel>
+	public abstract partial class BuyerDossierManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementBulkActionModel>
 	{
 		
 		/// <summary>

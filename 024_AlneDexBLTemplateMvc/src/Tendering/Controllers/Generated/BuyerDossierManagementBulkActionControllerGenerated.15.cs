@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Environment;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -16,21 +15,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components;
 
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Data.Business;
-using Fenlalio.CommonLibrary.Data.Business.Query;
 
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.SteeringMetaModels;
 
 using Fenlalio.Translator.Services.Contracts;
 
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.OrganisationModelMetaModels;
-using AlneDex.BLTemplate.Services.Contracts.UserModelMetaModels;
-using AlneDex.BLTemplate.Services.Contracts.WelcomeModelMetaModels;
-using AlneDex.BLTemplate.Services.Contracts.AdminDataModelMetaModels;
-using AlneDex.BLTemplate.Services.Contracts.TenderingModelMetaModels;
-using AlneDex.BLTemplate.Services.Contracts.MyActivitiesModelMetaModels;
 
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 

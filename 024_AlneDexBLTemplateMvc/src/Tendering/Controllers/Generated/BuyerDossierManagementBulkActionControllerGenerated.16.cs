@@ -11,7 +11,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.BI.MvcLib;
-	using Fenlalio.BI.MvcLib.Print;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Routing;
@@ -22,7 +21,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.Translator.Services.Contracts;
 
 	using AlneDex.BLTemplate.Services.Contracts;
-	using AlneDex.BLTemplate.Mvc.Tendering.ControllersBase;
 	using AlneDex.BLTemplate.Mvc.Tendering;
 
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -30,9 +28,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Cache;
 	using AlneDex.ReferenceData.Mvc.Client;
-	using AlneDex.ReferenceData.Mvc.Client.StandardLists;
-	using AlneDex.ReferenceData.Mvc.Client.ServiceContracts;
-	using AlneDex.ReferenceData.Client.ServiceContracts.StandardLists;
 
 	/// <summary>Auto generated code. Should not be modified manually.</summary>
 	public abstract partial class BuyerDossierManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementBulkActionModel>

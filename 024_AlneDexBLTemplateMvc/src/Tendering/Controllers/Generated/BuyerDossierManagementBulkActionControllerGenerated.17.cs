@@ -7,18 +7,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.MetaModels.ASLIT;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
+    using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.Common.Translator;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MetaModels.ASLIT.Expressions;
     using Newtonsoft.Json;
     using Fenlalio.CommonLibrary.MvcLib.Files; 
     

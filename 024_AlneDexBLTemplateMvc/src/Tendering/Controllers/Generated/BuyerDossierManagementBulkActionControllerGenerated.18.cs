@@ -120,14 +120,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #region Public Properties
 
         /// <summary>
-        /// Gets view name for the view which will be rendered as a response to the request.
-        /// </summary>
-        public override string ViewName
-        {
-            get { return "BuyerDossierManagementBulkAction.cshtml"; }
-        }
-
-        /// <summary>
         /// Gets the screen code of the screen for which this controller was generated
         /// </summary>
         public override string ScreenCode
@@ -304,7 +296,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             string operationLink = null;
             if (this.Model != null)
             {
-                if (this.Model.InitAction == BuyerDossierManagementBulkActionInitModelEnum.Delete)
+                if (this.Model.InitAction == BuyerDossierManagementBulkActionInitActionEnum.Delete)
                 {
                     operationLink = GetDeleteHyperLink();
                 }

@@ -5,7 +5,6 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.Security;
 using System.Xml.Serialization;
-using Unity;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase;
@@ -14,30 +13,17 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.ReferenceData.MvcLib.Client;
-using AlneDex.BLTemplate.Mvc.Contents.Models;
-using AlneDex.BLTemplate.Mvc.Guidelines.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.BI.MvcLib.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Contracts.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Generated.UIModels;
-using Fenlalio.CommonLibrary.Services.Contracts.Managers;
-using Fenlalio.CommonLibrary.Services.Requests;
-using Fenlalio.Translator.MVCLib.Models;
 using Fenlalio.Translator.Services.Contracts.Managers;
-using Fenlalio.Translator.Services.Requests;
 
 using AlneDex.BLTemplate.Services.Contracts.Managers;
-using AlneDex.BLTemplate.Services.Requests;
 using AlneDex.BLTemplate.Services.Contracts.DataContracts;
-using AlneDex.BLTemplate.Services.Contracts.Reporting.DataContracts;
-using AlneDex.BLTemplate.Services.Contracts.Enumerations;
-using AlneDex.BLTemplate.Services.Contracts.Archive;
 
 #endregion
 

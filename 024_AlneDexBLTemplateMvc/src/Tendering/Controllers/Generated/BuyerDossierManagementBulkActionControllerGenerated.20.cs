@@ -2,33 +2,23 @@ using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcBase.Infrastructures;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewLibrary;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewLibrary.Contexts;
 using Fenlalio.CommonLibrary.Common.Localization;
 using Fenlalio.CommonLibrary.Common;
 using System.Linq.Expressions;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.Organizations;
 using AlneDex.Services.Community.Contracts.Users;
-using AlneDex.Services.Community.ServicesModel;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class BuyerDossierManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<BuyerDossierManagementBulkActionModel>
     {
-        /// <summary>
-        /// The perspective is set from the request at the start of every action, and it is null
-        /// when the caller sends none.
-        /// </summary>
-        private BuyerDossierManagementBulkActionPerspectiveEnum? _currentPerspective = null;
-
         private string _saveSearchAjaxPopupModelKey = default(string);
         private string _saveSearchAjaxAllWords2Search = default(string);
         private int? _saveSearchAjaxPageNumber = default(int?);
@@ -77,12 +67,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// Every refusal on a non-Ajax request redisplays this view with the current model.
         /// </summary>
         public override string ViewName { get { return "BuyerDossierManagementBulkAction"; } }
-
-        /// <summary>
-        /// ScreenCode is the prefix of every recorded credit key, so changing it splits the usage
-        /// history of this screen.
-        /// </summary>
-        public override string ScreenCode { get { return "Tendering_Buyer_C01_S03_V01"; } }
 
         /// <summary>
         /// Both GET and POST are accepted, so the same criteria can arrive in the query string or

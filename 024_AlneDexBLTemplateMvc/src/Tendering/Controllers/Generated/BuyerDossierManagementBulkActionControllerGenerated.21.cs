@@ -8,7 +8,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Model;
-    using Fenlalio.CommonLibrary.Common.SessionManagement;
     using Fenlalio.CommonLibrary.WCF;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.SOA;
@@ -24,38 +23,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// 
     /// interface to add actions/functions to data/model object of view(screen) that handles validations and binds these actions/functions to a view
     /// </summary>
-    public abstract class BuyerDossierManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementBulkActionModel>
+    public abstract partial class BuyerDossierManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementBulkActionModel>
     {
-                private  Nullable<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementBulkActionPerspectiveEnum> _currentPerspective;
-        private  string _advancedSearchAjaxAllWords2Search;
-        private  Nullable<int> _advancedSearchAjaxPageNumber;
-        private  Nullable<long> _advancedSearchAjaxStartIdx;
-        private  Nullable<long> _advancedSearchAjaxEndIdx;
-        private  Nullable<int> _advancedSearchAjaxCurrentPagingStyle;
-        private  Nullable<bool> _advancedSearchAjaxDisplayAdvancedParams;
-        private  Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.BuyerDossierSearchOrderParamDataContract> _advancedSearchAjaxOrderParam;
-        private  Nullable<bool> _advancedSearchAjaxSearchExecuted;
-        private  string _advancedSearchAjaxReference;
-        private  string _advancedSearchAjaxUniqueIdentifier;
-        private  string _advancedSearchAjaxName;
-        private  string _advancedSearchAjaxDescription;
-        private  Nullable<long> _advancedSearchAjaxBusinessOperationId;
-        private  string _advancedSearchAjaxBusinessOperationIdText;
-        private  string _advancedSearchAjaxProcedureProfileType;
-        private  Nullable<int> _advancedSearchAjaxTotalReplies;
-        private  Nullable<DateTime> _advancedSearchAjaxCreateDateFrom;
-        private  Nullable<DateTime> _advancedSearchAjaxCreateDateTo;
-        private  Nullable<AlneDex.Services.Marketplace.Contracts.Tendering.BuyerDossierStateDataContract> _advancedSearchAjaxBaseState;
-        
-        /// <summary>
-        /// provides screen code for UiScreen filtering
-        /// </summary>
-        public override string ScreenCode {
-            // This code is also the key for the screen label lookups below.
-            get { return "Buyer Dossier Bulk Action"; }
-        }
-        
-        
         /// <summary>
         /// This action provides results for ajax calls for updating result for BuyerDossierManagementBulkAction search listing.
         /// </summary>

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.Mvc.Marketplace.Tendering.MetaModel;
 using Fenlalio.CommonLibrary.Common.Security;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Community.Common;

@@ -141,7 +141,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 GetSelectedBuyerDossiers(out selectedIds, out advProcsSearchResult);
 				// The client is disposed as soon as the action finishes, before the search and
 				// refresh run.
-				using( TenderingServiceClient tServiceClient = new TenderingServiceClient() )
+				using( AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient tServiceClient = new AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient() )
 				{
 					del.Invoke(tServiceClient, selectedIds);
 				}
@@ -156,7 +156,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// Searching again after the action lets the grid show the changed state of the
 				// dossiers. Start and end indices were cleared just before, so the new search
 				// starts from its default range.
-				PerformSearch(bSkipSimpleSearchValidation : false);
+				PerformSearch(false);
 				
 				// The refreshed grid always goes back to the first page, because the earlier page
 				// may no longer exist once results change.

@@ -11,11 +11,7 @@ using Fenlalio.CommonLibrary.Common.Configuration;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Adapters;
-using Fenlalio.ReferenceData.MetaModel.Contracts;
-using Fenlalio.ReferenceData.SOA.Entities;
 using Fenlalio.CommonLibrary.Data.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.DataManagement.Entities;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Util;
@@ -23,46 +19,29 @@ using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.EntityManager;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.HtmlControls;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.BI.MvcLib.Generated.Models;
-using Fenlalio.CommonLibrary.DocumentsManager.Models.Controls;
-using AlneDex.Mvc.Marketplace.CommonBusiness.Models.Generated;
-using AlneDex.Mvc.Marketplace.Community.Models.Generated;
-using AlneDex.Mvc.Marketplace.Marketplace.Generated;
 using AlneDex.Mvc.Marketplace.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Marketplace.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Configuration;
 using Fenlalio.CommonLibrary.MvcBase.Controllers.Models;
-using Fenlalio.CommonLibrary.MvcBase.DataManagement.Models;
-using Fenlalio.CommonLibrary.MvcBase.Files.Models;
-using Fenlalio.CommonLibrary.MvcBase.HtmlControls;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.HtmlControls.AnotherContent;
-using AlneDex.Mvc.BLTemplate.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Mvc.Generated.BLTemplates;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.File.Contracts;
-using Fenlalio.CommonLibrary.TranslatorService.Contracts;
-using AlneDex.BusinessItemLibrary.MVC.Controllers.SelectBusinessEntity;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 using AlneDex.Services.Marketplace.Contracts.Marketplace;
-using AlneDex.Services.Community.Contracts.Marketplace.Generated;
 using AlneDex.Services.Community.Contracts.Marketplace;
 using Action = System.Action;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
@@ -211,7 +190,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected virtual void PerformSearch(bool mantainPreviousValues)
         {
             Model.SearchExecuted.Value = true;
-            using (TenderingServiceClient sAgent = new TenderingServiceClient())
+            using (AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient sAgent = new AlneDex.Services.Marketplace.Contracts.Tendering.TenderingServiceClient())
             {
                 CustomListDataContract<BuyerDossierSearchQueryResultSetDataContract> queryResult = null;
                 BuyerDossierSearchRequestMessage buyerdossiersearchRequest = new  BuyerDossierSearchRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext);
@@ -254,7 +233,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 selectedIds.Add(Model.BuyerDossiersSelected.Value[i].Value.Value);
                 // Only rows on the current page are matched. When no row matches, FirstOrDefault
                 // passes null to RemoveChildNode.
-                remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(rr => rr.Value.PageNumber == Model.PageNumber.Value && rr.Value.BuyerDossierId.Value == Model.BuyerDossiersSelected.Value[i].Value.Value));
+                remainingResults.RemoveChildNode(Model.MatchingResult.Value.FirstOrDefault(rr => rr.Value.PageNumber.Value == Model.PageNumber.Value && rr.Value.BuyerDossierId.Value == Model.BuyerDossiersSelected.Value[i].Value.Value));
             }
         }
         private PerpectiveFoldersEnum? GetSelectedPerspectiveFolder()

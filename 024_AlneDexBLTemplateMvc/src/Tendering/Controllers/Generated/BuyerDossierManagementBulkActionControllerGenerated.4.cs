@@ -1,12 +1,10 @@
 using System.Data.Common;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ActionsPermission;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Completion;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -16,21 +14,13 @@ using Fenlalio.CommonLibrary.MvcBase;
 using global::Fenlalio.CommonLibrary.MetaModels;
 using global::Fenlalio.CommonLibrary.Collections;
 using global::Fenlalio.CommonLibrary.Contracts;
-using global::Fenlalio.CommonLibrary.Entities.ContextManagement;
-using global::Fenlalio.CommonLibrary.Services.Operations;
-using Resources = AlneDex.BLTemplate.Services.Contracts.Tendering.Mvc.Resources;
-using Scripts = AlneDex.BLTemplate.Services.Contracts.Tendering.Mvc.Scripts;
 using global::AlneDex.DataSheetManager;
 using global::AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using global::AlneDex.Mvc.Marketplace.Tendering.Models;
-using global::AlneDex.Services.Marketplace.Entities;
-using global::AlneDex.Mvc.Marketplace.Entities.Tendering.BuyerDossier.MetaModels;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
-using AlneDex.BLTemplate.Mvc.Tendering.MetaModels;
 using AlneDex.BLTemplate.MetaModels;
-using AlneDex.BLTemplate.ViewModels;
 
 
 

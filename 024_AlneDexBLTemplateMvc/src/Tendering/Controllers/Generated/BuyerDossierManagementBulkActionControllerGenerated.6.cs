@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Collections;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Constants;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.DataContracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering.DataContracts;
@@ -13,7 +11,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Enums;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Models.Screen;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -24,9 +21,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Structures;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Conditions;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using AlneDex.Mvc.Marketplace.Procurement.Models.Document;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.MvcModels.Utils;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -17,10 +17,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
 
-	using Fenlalio.CommonLibrary.Common.Tokens;
 
-	using AlneDex.BusinessItemLibrary.MVC.Company.Controllers;
-	using AlneDex.BusinessItemLibrary.MVC.Buyer.Controllers;
 
 	public abstract partial class BuyerDossierManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementBulkActionModel>
 	{

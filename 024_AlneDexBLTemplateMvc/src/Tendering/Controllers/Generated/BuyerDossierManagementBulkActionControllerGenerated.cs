@@ -6,12 +6,9 @@ using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Common.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.Base.Lang;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FilteredCatalogManagement;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
-using Fenlalio.CommonLibrary.MvcLib.Reporting;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Users;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -19,13 +16,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.WebResource;
-using Fenlalio.CommonLibrary.MvcLib.XmlMessages;
 using Fenlalio.CommonLibrary.Search;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.Mvc.Marketplace.Community.Translations;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

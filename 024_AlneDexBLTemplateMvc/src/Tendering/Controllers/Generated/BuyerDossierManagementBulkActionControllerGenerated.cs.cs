@@ -28,12 +28,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated;
 
-    using AlneDex.Mvc.Community.Members;
     using AlneDex.Mvc.Community.Services;
-    using AlneDex.Mvc.Marketplace.Buyer;
-    using AlneDex.Mvc.Marketplace.Sourcing;
     using AlneDex.Mvc.Marketplace.Services;
-    using AlneDex.Mvc.Marketplace.Contracting;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
 
     using AlneDex.BLTemplate.Mvc.Tendering.Models;

@@ -953,5 +953,61 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.EndIdx.Value = dataContract.EndIdx;
             return model;
         }
+
+        // The buyer dossiers found by the search (part 024's buyer dossier bulk action): a node each added to the given list (a new one
+        // when none is given); the list says whether the service holds more.
+        public static NodeBase<BuyerDossierSearchQueryResultSetModelValueNode> Transform(NodeBase<BuyerDossierSearchQueryResultSetModelValueNode> models, CustomListDataContract<BuyerDossierSearchQueryResultSetDataContract> dataContracts)
+        {
+            models = models ?? new NodeBase<BuyerDossierSearchQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (BuyerDossierSearchQueryResultSetDataContract dataContract in dataContracts)
+                models.AddChildNode(new BuyerDossierSearchQueryResultSetModelValueNode(Transform(null, dataContract)));
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        // A buyer dossier found.
+        public static BuyerDossierSearchQueryResultSetModel Transform(BuyerDossierSearchQueryResultSetModel model, BuyerDossierSearchQueryResultSetDataContract dataContract)
+        {
+            model = model ?? new BuyerDossierSearchQueryResultSetModel();
+            if (dataContract == null)
+                return model;
+            model.BuyerDossierId.Value = dataContract.BuyerDossierId;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Reference.Value = dataContract.Reference;
+            model.Name.Value = dataContract.Name;
+            model.Description.Value = dataContract.Description;
+            model.BO.Value = dataContract.BO;
+            model.CatalogLabel.Value = dataContract.CatalogLabel;
+            model.StateLabel.Value = dataContract.StateLabel;
+            model.ActualPhase.Value = dataContract.ActualPhase;
+            model.TotalReplies.Value = dataContract.TotalReplies;
+            model.DueDateForReceivingReplies.Value = dataContract.DueDateForReceivingReplies;
+            return model;
+        }
+
+        // The criteria of the buyer dossier search put into the model (a new model when none is given).
+        public static BuyerDossierSearchQueryParametersModel Transform(BuyerDossierSearchQueryParametersModel model, BuyerDossierSearchQueryParametersDataContract dataContract)
+        {
+            model = model ?? new BuyerDossierSearchQueryParametersModel();
+            if (dataContract == null)
+                return model;
+            model.AllWords2Search.Value = dataContract.AllWords2Search;
+            model.Reference.Value = dataContract.Reference;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Name.Value = dataContract.Name;
+            model.Description.Value = dataContract.Description;
+            model.BusinessOperationId.Value = dataContract.BusinessOperationId;
+            model.ProcedureProfileType.Value = dataContract.ProcedureProfileType;
+            model.TotalReplies.Value = dataContract.TotalReplies;
+            model.CreateDateFrom.Value = dataContract.CreateDateFrom;
+            model.CreateDateTo.Value = dataContract.CreateDateTo;
+            model.BaseState.Value = dataContract.BaseState;
+            model.OrderParam.Value = dataContract.OrderParam;
+            model.StartIdx.Value = dataContract.StartIdx;
+            model.EndIdx.Value = dataContract.EndIdx;
+            return model;
+        }
     }
 }

@@ -9,5 +9,55 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class BuyerDossierSearchQueryParametersDataContract
     {
+        [DataMember]
+        public string AllWords2Search { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public long? BusinessOperationId { get; set; }
+
+        [DataMember]
+        public string ProcedureProfileType { get; set; }
+
+        [DataMember]
+        public int? TotalReplies { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDateFrom { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDateTo { get; set; }
+
+        [DataMember]
+        public BuyerDossierStateDataContract? BaseState { get; set; }
+
+        [DataMember]
+        public BuyerDossierSearchOrderParamDataContract? OrderParam { get; set; }
+
+        [DataMember]
+        public string LoggedCompanyCode { get; set; }
+
+        [DataMember]
+        public string UserCode { get; set; }
+
+        [DataMember]
+        public long? StartIdx { get; set; }
+
+        [DataMember]
+        public long? EndIdx { get; set; }
+
+        [DataMember]
+        public bool? ForDelete { get; set; }
     }
 }

@@ -9,5 +9,37 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class BuyerDossierSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public long? BuyerDossierId { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public string BO { get; set; }
+
+        [DataMember]
+        public string CatalogLabel { get; set; }
+
+        [DataMember]
+        public string StateLabel { get; set; }
+
+        [DataMember]
+        public string ActualPhase { get; set; }
+
+        [DataMember]
+        public int? TotalReplies { get; set; }
+
+        [DataMember]
+        public DateTime? DueDateForReceivingReplies { get; set; }
     }
 }

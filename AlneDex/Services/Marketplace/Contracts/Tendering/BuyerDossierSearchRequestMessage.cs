@@ -8,5 +8,17 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class BuyerDossierSearchRequestMessage : RequestMessageDataContract
     {
+        public BuyerDossierSearchRequestMessage()
+        {
+        }
+
+        public BuyerDossierSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        /// <summary>The criteria of the search.</summary>
+        [MessageBodyMember]
+        public BuyerDossierSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

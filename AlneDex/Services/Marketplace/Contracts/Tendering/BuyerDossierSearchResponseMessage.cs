@@ -8,5 +8,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class BuyerDossierSearchResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The page of dossiers found.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<BuyerDossierSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

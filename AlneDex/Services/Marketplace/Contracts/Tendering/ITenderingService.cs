@@ -61,6 +61,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [OperationContract()]
         BuyerCatalogIndexedSearchResponseMessage BuyerCatalogIndexedSearch(BuyerCatalogIndexedSearchRequestMessage request);
 
+        // Part 024's buyer dossier bulk action: its search and its delete.
+        [OperationContract()]
+        BuyerDossierSearchResponseMessage BuyerDossierSearch(BuyerDossierSearchRequestMessage request);
+
+        [OperationContract()]
+        BuyerDossierBulkDeleteResponseMessage BuyerDossierBulkDelete(BuyerDossierBulkDeleteRequestMessage request);
+
         [OperationContract()]
         GetInboxEnvelopeActionsByEnvelopeIdResponseMessage GetInboxEnvelopeActionsByEnvelopeId(GetInboxEnvelopeActionsByEnvelopeIdRequestMessage request);
 

@@ -25,7 +25,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return string.IsNullOrEmpty(zone) ? utc : TimeZoneInfo.ConvertTimeFromUtc(utc, TimeZoneInfo.FindSystemTimeZoneById(zone));
         }
 
-        public static StringValueWrapper ConvertToTimeZoneToStringValueWrapper(DateTime? date)
+        public static StringValueWrapper ConvertToTimeZoneToStringValueWrapper(this DateTime? date)
         {
             return new StringValueWrapper(ConvertToTimeZoneToString(date));
         }

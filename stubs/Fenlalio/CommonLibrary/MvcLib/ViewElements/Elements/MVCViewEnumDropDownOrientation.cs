@@ -135,5 +135,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Part 024's buyer catalogue bulk action's selects: the type's list opens below the field, the state's where there is room.
         ShowBellow = Down,
         Dynamic = Auto,
+        // Part 024's buyer dossier bulk action's procedure profile type select: the side its container gives.
+        Inherit = Default,
     }
 }

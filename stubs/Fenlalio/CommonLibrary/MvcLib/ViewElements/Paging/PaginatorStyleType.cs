@@ -316,6 +316,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and part 024's supplier evaluation bulk action's: its 0 (the page links).
         Link = Normal,
         // ... and part 024's buyer catalogue bulk action's 1 (its 0 is Standard): the rows around the current page.
-        MiddleRecords = Pagination
+        MiddleRecords = Pagination,
+        // ... and the buyer dossier bulk action's: the numbered pages (its 0) and the pages fetched as they are reached (its 1).
+        NumericPaging = Normal,
+        DynamicPaging = Pagination,
     }
 }

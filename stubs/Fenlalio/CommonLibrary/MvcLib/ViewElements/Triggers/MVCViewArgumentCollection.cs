@@ -31,5 +31,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         {
             return arguments == null ? null : new MVCViewArgumentCollection(arguments);
         }
+
+        // An argument by its name and value (a collection initializer's { name, value }: part 024's buyer dossier bulk action).
+        public void Add(string name, object value)
+        {
+            Add(new MVCViewArgument { Name = name, Value = value });
+        }
     }
 }
