@@ -137,5 +137,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Dynamic = Auto,
         // The contract detail view's (part 004) selects: the list opens below the field.
         VerticalDropDown = Down,
+        // Part 024's buyer dossier bulk action's procedure profile type select: the side its container gives.
+        Inherit = Default,
     }
 }

@@ -334,6 +334,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Infinite = Pagination,
         // ... and the supplier evaluation questionnaire management's: its 0 (the page numbers) and its 1 (more rows as they are reached).
         NumericPagination = Normal,
-        MoreResultsPagination = Pagination
+        MoreResultsPagination = Pagination,
+        // ... and the buyer dossier bulk action's: the numbered pages (its 0) and the pages fetched as they are reached (its 1).
+        NumericPaging = Normal,
+        DynamicPaging = Pagination,
     }
 }
