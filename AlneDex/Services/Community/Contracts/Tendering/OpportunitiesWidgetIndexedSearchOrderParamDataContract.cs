@@ -23,6 +23,10 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         titleAsc = WidgetTitleOrderAsc,
         titleDesc = WidgetTitleOrderDesc,
         widgetCodeAsc = WidgetCodeOrderAsc,
-        widgetCodeDesc = WidgetCodeOrderDesc
+        widgetCodeDesc = WidgetCodeOrderDesc,
+        // The order the bulk action's reset search sets by its number only (7; no file names it): declared, so the search request
+        // that carries it can be sent.
+        [EnumMember]
+        ResetSearchOrder = 7
     }
 }
