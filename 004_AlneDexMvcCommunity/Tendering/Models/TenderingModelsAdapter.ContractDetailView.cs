@@ -403,11 +403,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models
             return dc;
         }
 
-        public static NodeBase<ContractDetailModelValueNode> Transform(NodeBase<ContractDetailModelValueNode> list, CustomListDataContract<ContractDetailDataContract> dcs)
-        {
-            return Merge<ContractDetailModelValueNode, ContractDetailModel, ContractDetailDataContract>(list, dcs, Transform);
-        }
-
         public static ContractNoticeUserApprovalModel Transform(ContractNoticeUserApprovalModel model, ContractNoticeUserApprovalDataContract dc)
         {
             if (dc != null)
@@ -462,11 +457,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models
             return dc;
         }
 
-        public static NodeBase<ContractNoticeUserApprovalModelValueNode> Transform(NodeBase<ContractNoticeUserApprovalModelValueNode> list, CustomListDataContract<ContractNoticeUserApprovalDataContract> dcs)
-        {
-            return Merge<ContractNoticeUserApprovalModelValueNode, ContractNoticeUserApprovalModel, ContractNoticeUserApprovalDataContract>(list, dcs, Transform);
-        }
-
         public static ResponsibleForPaymentAuthorizationModel Transform(ResponsibleForPaymentAuthorizationModel model, ResponsibleForPaymentAuthorizationDataContract dc)
         {
             if (dc != null)
@@ -516,11 +506,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models
             dc.UniqueIdentifier = model.UniqueIdentifier.Value;
             dc.ContractDetailResponsiblesForPaymentAuthorizationId = model.ContractDetailResponsiblesForPaymentAuthorizationId.Value;
             return dc;
-        }
-
-        public static NodeBase<ResponsibleForPaymentAuthorizationModelValueNode> Transform(NodeBase<ResponsibleForPaymentAuthorizationModelValueNode> list, CustomListDataContract<ResponsibleForPaymentAuthorizationDataContract> dcs)
-        {
-            return Merge<ResponsibleForPaymentAuthorizationModelValueNode, ResponsibleForPaymentAuthorizationModel, ResponsibleForPaymentAuthorizationDataContract>(list, dcs, Transform);
         }
 
         public static ReplyEnvelopeModel Transform(ReplyEnvelopeModel model, ReplyEnvelopeDataContract dc)
@@ -604,11 +589,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models
             return dc;
         }
 
-        public static NodeBase<ReplyEnvelopeModelValueNode> Transform(NodeBase<ReplyEnvelopeModelValueNode> list, CustomListDataContract<ReplyEnvelopeDataContract> dcs)
-        {
-            return Merge<ReplyEnvelopeModelValueNode, ReplyEnvelopeModel, ReplyEnvelopeDataContract>(list, dcs, Transform);
-        }
-
         public static AttestationDocumentHistoryModel Transform(AttestationDocumentHistoryModel model, AttestationDocumentHistoryDataContract dc)
         {
             if (dc != null)
@@ -643,11 +623,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models
             dc.UniqueIdentifier = model.UniqueIdentifier.Value;
             dc.ContractDetailAttestationDocumentHistoryId = model.ContractDetailAttestationDocumentHistoryId.Value;
             return dc;
-        }
-
-        public static NodeBase<AttestationDocumentHistoryModelValueNode> Transform(NodeBase<AttestationDocumentHistoryModelValueNode> list, CustomListDataContract<AttestationDocumentHistoryDataContract> dcs)
-        {
-            return Merge<AttestationDocumentHistoryModelValueNode, AttestationDocumentHistoryModel, AttestationDocumentHistoryDataContract>(list, dcs, Transform);
         }
 
         public static AttestationDocumentHistoryItemModel Transform(AttestationDocumentHistoryItemModel model, AttestationDocumentHistoryItemDataContract dc)
@@ -760,11 +735,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models
             return dc;
         }
 
-        public static NodeBase<AssignationHistoryModelValueNode> Transform(NodeBase<AssignationHistoryModelValueNode> list, CustomListDataContract<AssignationHistoryDataContract> dcs)
-        {
-            return Merge<AssignationHistoryModelValueNode, AssignationHistoryModel, AssignationHistoryDataContract>(list, dcs, Transform);
-        }
-
         public static AssignationHistoryItemModel Transform(AssignationHistoryItemModel model, AssignationHistoryItemDataContract dc)
         {
             if (dc != null)
@@ -811,11 +781,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models
             dc.UniqueIdentifier = model.UniqueIdentifier.Value;
             dc.AssignationHistoryItemsId = model.AssignationHistoryItemsId.Value;
             return dc;
-        }
-
-        public static NodeBase<AssignationHistoryItemModelValueNode> Transform(NodeBase<AssignationHistoryItemModelValueNode> list, CustomListDataContract<AssignationHistoryItemDataContract> dcs)
-        {
-            return Merge<AssignationHistoryItemModelValueNode, AssignationHistoryItemModel, AssignationHistoryItemDataContract>(list, dcs, Transform);
         }
 
         public static ContractSupplierBankInformationModel Transform(ContractSupplierBankInformationModel model, ContractSupplierBankInformationDataContract dc)
@@ -867,11 +832,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models
             dc.UniqueIdentifier = model.UniqueIdentifier.Value;
             dc.ContractDetailContractSupplierBankInformationId = model.ContractDetailContractSupplierBankInformationId.Value;
             return dc;
-        }
-
-        public static NodeBase<ContractSupplierBankInformationModelValueNode> Transform(NodeBase<ContractSupplierBankInformationModelValueNode> list, CustomListDataContract<ContractSupplierBankInformationDataContract> dcs)
-        {
-            return Merge<ContractSupplierBankInformationModelValueNode, ContractSupplierBankInformationModel, ContractSupplierBankInformationDataContract>(list, dcs, Transform);
         }
 
         public static GetAssignationHistoryItemsByContractDetailQueryResultSetModel Transform(GetAssignationHistoryItemsByContractDetailQueryResultSetModel model, GetAssignationHistoryItemsByContractDetailQueryResultSetDataContract dc)
