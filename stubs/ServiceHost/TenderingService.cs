@@ -723,9 +723,9 @@ namespace ServiceHost.Community
             };
         }
 
-        // The supplier warranty view's init: the backend keeps no warranty, so the warranty of the document asked is answered with the
-        // contract asked and no other field, seen from the side, origin and kind asked (the supplier's, not a marketplace's, not the
-        // offer's seriousness when not given), with no button available (none without a document).
+        // The contract detail view's init: the backend keeps no contract detail, so the contract asked is answered with its unique
+        // identifier (and the id of the award's contract detail when given, else 0), empty financial settings, request, reply envelope,
+        // user approval and documents, and no section to show; nothing asked, nothing answered.
         public InitContractDetailViewModelResponseMessage InitContractDetailViewModel(InitContractDetailViewModelRequestMessage request)
         {
             if (string.IsNullOrEmpty(request.UniqueIdentifier) && request.AwardContractDetailId == null)
@@ -757,6 +757,9 @@ namespace ServiceHost.Community
             };
         }
 
+        // The supplier warranty view's init: the backend keeps no warranty, so the warranty of the document asked is answered with the
+        // contract asked and no other field, seen from the side, origin and kind asked (the supplier's, not a marketplace's, not the
+        // offer's seriousness when not given), with no button available (none without a document).
         public InitSupplierWarrantyViewModelResponseMessage InitSupplierWarrantyViewModel(InitSupplierWarrantyViewModelRequestMessage request)
         {
             if (string.IsNullOrEmpty(request.DocUniqueIdentifier))
