@@ -19,6 +19,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         PROCEDUREPROFILELABEL,
         // The order that the bulk action's generated code sets by its number when none is given ((...)19); its name is in no file.
+        // It is named because the search sends that order to the service: the WCF data contract serializer refuses an enum value
+        // that no [EnumMember] holds ("Enum value '19' is invalid ... cannot be serialized"), so without it the bulk action's first
+        // search would fail.
         [EnumMember]
         BulkActionDefaultOrder = 19
     }
