@@ -24,8 +24,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         protected enum PerpectiveFoldersEnum
         {
-            Back,
-            ClosePopUp
+            Back
         }
 
         // The arguments its triggers send back to its actions, under the names of the actions' parameters (the Index action's).
