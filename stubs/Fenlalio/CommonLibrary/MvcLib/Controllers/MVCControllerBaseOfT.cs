@@ -229,8 +229,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             InitializeModel(true, processBoundParameters, null, null);
         }
 
-        // The form the generated search screens write by name: the model loaded from the services (initializeModelAttributes), the
-        // action's bound arguments put into it (processBoundArguments).
         // The forms the public operations rides management's actions write by these argument names (another generator version): the
         // model is created, the action's bound arguments put into it, its defaults set and it is loaded from the services. The optional
         // formOfTheCall, which no call passes, keeps each apart from the forms of the same two arguments (C# can't overload on names
@@ -245,6 +243,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             InitializeModel(true, processBoundArgumentsAction, null, null);
         }
 
+        // The form the generated search screens write by name: the model loaded from the services (initializeModelAttributes), the
+        // action's bound arguments put into it (processBoundArguments).
         protected void InitializeModel(bool initializeModelAttributes, Action processBoundArguments, short formOfTheCall = 0)
         {
             InitializeModel(initializeModelAttributes, processBoundArguments, null, null);
