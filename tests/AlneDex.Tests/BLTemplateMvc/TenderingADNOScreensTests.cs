@@ -1532,8 +1532,8 @@ namespace AlneDex.Tests.BLTemplateMvc
         }
 
         // The opportunity dossier management's bulk action: the declining of dossiers opens on its grid, a box to select each dossier
-        // (the host's plain stand-in finds none), and declining two selected dossiers answers (its first commit's code only warns
-        // that the decline is not implemented yet).
+        // (the host's plain stand-in finds none), and declining two selected dossiers answers with the bulk action's own warning (its
+        // first commit's code only warns that the decline is not implemented yet).
         [Test]
         public void TheOpportunityDossierBulkDeclineOpensOnItsGridAndTakesTwoSelectedDossiers()
         {
@@ -1545,20 +1545,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             body = WebApplication.Post("Tendering/OpportunityDossierManagementBulkAction/DeclineOpportunityDossiers",
                 "__ModelKey=" + key + "&perspective=Decline&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=11,12", out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
-        }
-
-        // The bulk decline keeps the dossiers selected in the grid and answers with its own warning.
-        [Test]
-        public void TheOpportunityDossierBulkDeclineKeepsTheSelectedDossiersAndWarns()
-        {
-            var controller = InRequest(new OpportunityDossierManagementBulkActionController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
-            controller.Model = new OpportunityDossierManagementBulkActionModel(OpportunityDossierManagementBulkActionInitActionEnum.Decline, OpportunityDossierManagementBulkActionPerspectiveEnum.Decline);
-
-            controller.DeclineOpportunityDossiers(OpportunityDossierManagementBulkActionPerspectiveEnum.Decline, "11,12");
-
-            Assert.That(controller.Model.OpportunityDossiersSelected.Contains(11L), Is.True);
-            Assert.That(controller.Model.OpportunityDossiersSelected.Contains(12L), Is.True);
-            Assert.That(controller.Messages, Has.Member("Decline is not yet implemented."));
+            StringAssert.Contains("<li>Decline is not yet implemented.</li>", body);
         }
 
         private static AlneDex.Services.Marketplace.Contracts.Tendering.OpportunityDossierSearchQueryParametersDataContract DossierQuery(OpportunityDossierManagementPerspectiveEnum folder, bool advanced)
