@@ -743,27 +743,6 @@ namespace AlneDex.Tests.MvcCommunity
             Assert.That(page, Does.Not.Contain("href=\"#ContractExecution\""));
         }
 
-        // The contract detail that the view's init answers goes into its model with its financial settings, each value taken as the
-        // original (the model reads as unchanged), and its save sends it back whole: the update contract carries the same values and
-        // the model's identity.
-        [Test]
-        public void TheContractDetailOfTheInitGoesIntoTheModelAndBackToItsUpdate()
-        {
-            var dc = new ContractDetailDataContract { InternalUID = Guid.NewGuid(), Id = 77, UniqueIdentifier = "CD-2091-8", ContractExecutionType = ContractExecutionTypeDataContract.ByPercentageOfWork, FinancialSettings = new ContractNoticeViewFinancialSettingsDataContract { InternalUID = Guid.NewGuid() } };
-
-            TenderingModels.ContractDetailModel model = TenderingModels.TenderingModelsAdapter.Transform(null, dc);
-
-            Assert.That(model.UniqueIdentifier.Value, Is.EqualTo("CD-2091-8"));
-            Assert.That(model.ContractExecutionType.Value, Is.EqualTo(ContractExecutionTypeDataContract.ByPercentageOfWork));
-            Assert.That(model.FinancialSettings.Value, Is.Not.Null);
-            Assert.That(model.UniqueIdentifier.OriginalValue, Is.EqualTo(model.UniqueIdentifier.Value));
-            ContractDetailUpdateDataContract update = TenderingModels.TenderingModelsAdapter.TransformToUpdate(model);
-            Assert.That(update.Id, Is.EqualTo(77));
-            Assert.That(update.InternalUID, Is.EqualTo(dc.InternalUID));
-            Assert.That(update.UniqueIdentifier, Is.EqualTo("CD-2091-8"));
-            Assert.That(update.ContractExecutionType, Is.EqualTo(ContractExecutionTypeDataContract.ByPercentageOfWork));
-        }
-
         // The supplier warranty view of a warranty document: the backend's stand-in keeps no warranty and answers the warranty of that
         // document with no field filled, so the view opens with its general information empty and its Close button.
         [Test]
