@@ -1061,6 +1061,60 @@ namespace AlneDex.Tests.BLTemplateMvc
             return query;
         }
 
+        // The procedure reply bulk action opens on its cancelation perspective with its result grid (the business-line Tendering
+        // service's plain stand-in finds no reply); its quick search redraws the grid, still empty; cancelling with none selected sends
+        // nothing: the screen's warning, no success.
+        [Test]
+        public void TheProcedureReplyBulkActionSearchesAndRefusesToCancelWithNoneSelected()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/ProcedureReplyManagementBulkAction/CancelProcedureReplies?perspective=CancelProcedureReplies", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("grdResultList_thVersionDateCol", page);
+            StringAssert.DoesNotContain("grdResultList_chkCheck_0", page);
+
+            string found = WebApplication.Get("Tendering/ProcedureReplyManagementBulkAction/QuickSearchAjax?perspective=CancelProcedureReplies&allWords2Search=reply&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("grdResultList_thStateCol", found);
+            StringAssert.DoesNotContain("grdResultList_chkCheck_0", found);
+
+            string none = WebApplication.Post("Tendering/ProcedureReplyManagementBulkAction/CancelProcedureRepliesProcedureReplys?perspective=CancelProcedureReplies&tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultListSelection=", "", out status);
+            StringAssert.Contains("ProcedureReplyManagementBulkActionCancelProcedureRepliesSelectionValidation", none);
+            StringAssert.DoesNotContain("ProcedureReplyManagementBulkActionCancelProcedureRepliesSuccess", none);
+        }
+
+        // Under a credits rule on cancelling replies, a company without the credits is refused with the insufficient-credits message:
+        // nothing is cancelled (no success message), the selection kept.
+        [Test]
+        public void TheProcedureReplyCancelationUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            var output = new System.IO.StringWriter();
+            var response = new Mock<HttpResponseBase>();
+            response.Setup(r => r.Output).Returns(output);
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            context.Setup(c => c.Response).Returns(response.Object);
+            var controller = new ProcedureReplyManagementBulkActionController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            controller.Model = new ProcedureReplyManagementBulkActionModel(ProcedureReplyManagementBulkActionInitActionEnum.CancelProcedureReplies, ProcedureReplyManagementBulkActionPerspectiveEnum.CancelProcedureReplies);
+            string rule = controller.ScreenCode + ".ProcedureReplyManagementBulkAction.CancelProcedureRepliesProcedureReplys";
+            CreditManagementHelper.SetCreditsRule(rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                controller.CancelProcedureRepliesProcedureReplys(ProcedureReplyManagementBulkActionPerspectiveEnum.CancelProcedureReplies, null, "21,22");
+
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+                Assert.That(controller.Model.ProcedureReplysSelected.Value.ChildNodesCount, Is.EqualTo(2));
+                StringAssert.DoesNotContain("CancelProcedureRepliesSuccess", output.ToString());
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(rule, 0);
+            }
+        }
+
         private class RidesManagement : PublicOperationsRidesManagementController
         {
             public void Fill(AlneDex.Services.Community.Contracts.Rides.PublicOperationRidesSearchQueryParametersDataContract query) => FillQueryParameters(query);

@@ -9,16 +9,11 @@ using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Common.Validators;
-using Fenlalio.CommonLibrary.Components;
-using Fenlalio.CommonLibrary.Components.Persistence;
-using Fenlalio.CommonLibrary.ContentTreeManager;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Projections;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.MenuModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.SOA;
@@ -26,19 +21,11 @@ using Fenlalio.CommonLibrary.SOA.Extensions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.OWasp.AntiXSS;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Filters.DataSources;
 using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.DataSheetManager;
-using AlneDex.BLTemplate.Mvc.DataSheetManager;
-using AlneDex.BLTemplate.Mvc.DataSheetManager.Models;
-using AlneDex.BLTemplate.Mvc.DataSheetManager.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.BLTemplate.Mvc.ProcurementProcedureProfile.Models;
-using AlneDex.BLTemplate.Mvc.ProcurementProcedureProfile.Helpers;
-using AlneDex.BLTemplate.Mvc.Community.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering;
@@ -49,7 +36,6 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.BulkActions;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
@@ -95,7 +81,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // The service client is disposed when the block ends, so the results update, the
                 // re-render and the message all run only after the cancel call has returned
                 // without throwing.
-                using (TenderingServiceClient tenderingServiceClient = new TenderingServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient tenderingServiceClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     tenderingServiceClient.CancelProcedureReplies(
                         new CancelProcedureRepliesRequestMessage(this.CurrentUserContext)

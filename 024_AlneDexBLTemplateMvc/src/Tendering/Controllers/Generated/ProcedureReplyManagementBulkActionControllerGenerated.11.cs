@@ -9,32 +9,26 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.UI.WebControls;
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Licensing;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Services.Contracts;
 
-    using Fenlalio.CommonLibrary.MetaModels.Graph;
-    using Fenlalio.CommonLibrary.MetaModels.MemoryModel;
-    using Fenlalio.CommonLibrary.MetaModels.Nodes;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.TemporaryFileManagement;
     using AlneDex.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.BI.MvcLib;
     using Fenlalio.CommonLibrary.Common.Localization;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MetaModels.MemoryModel.Calulation;
     using Fenlalio.CommonLibrary.Collections;
 
 
 
 
-    public abstract partial class ProcedureReplyManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureReplyManagementBulkActionModel>
+    public abstract partial class ProcedureReplyManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureReplyManagementBulkActionModel>
     {
 
         /// <summary>

@@ -17,20 +17,9 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.RulesHandlers;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.DataTransferObjects;
-using Fenlalio.CommonLibrary.Services.Managers;
-using Fenlalio.ReferenceData.Services.DataTransferObjects;
-using Fenlalio.Translator.Services.Models.DataTransferObjects;
-using Fenlalio.Translator.Services.Providers;
 using AlneDex.CommonBusiness.Mvc.Common.Controllers;
-using AlneDex.CommonBusiness.Mvc.Common.Models.Elements;
-using AlneDex.CommonBusiness.Mvc.Common.Models.Elements.Generated;
-using AlneDex.CommonBusiness.Services.Contracts.Common.DataTransferObjects;
-using AlneDex.CommonBusiness.Services.Contracts.Common.Enums;
-using AlneDex.CommonBusiness.Services.Contracts.Common.Managers;
 
 #endregion
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MetaModels.Predicates;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Models;
@@ -9,14 +8,11 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Table.Columns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Table.Rows;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.CommonBusiness.Mvc.UserEncryption;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Misc;
 
 

@@ -7,22 +7,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.BI.MvcLib;
     using Fenlalio.BI.MvcLib.Controllers;
-    using Fenlalio.BI.MvcLib.Extensions;
     using Fenlalio.BI.MvcLib.ViewElements;
-    using Fenlalio.BI.MvcLib.ViewElements.Triggers;
-    using Fenlalio.BI.MvcLib.Validators;
     using Fenlalio.CommonLibrary;
-    using Fenlalio.CommonLibrary.Alerts.Common;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Collections.Portlets;
-    using Fenlalio.CommonLibrary.Collections.DynamicPortlets;
-    using Fenlalio.CommonLibrary.Commons;
-    using Fenlalio.CommonLibrary.Commons.Portlets;
-    using Fenlalio.CommonLibrary.Commons.Links;
-    using Fenlalio.CommonLibrary.Commons.Disorders;
-    using Fenlalio.CommonLibrary.Commons.Involvements;
-    using Fenlalio.CommonLibrary.Commons.Scopes;
-    using Fenlalio.CommonLibrary.Commons.Evaluations;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.Documents;
     using Fenlalio.CommonLibrary.MetaModels;
@@ -31,14 +18,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Base;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.BI.MvcLib.ViewElements.Elements;
-    using Fenlalio.BI.MvcLib.ViewElements.Elements.DataControls;
     using Fenlalio.BI.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.Message;
-    using Fenlalio.CommonLibrary.Message.Marketplace;
-    using Fenlalio.CommonLibrary.Message.Tender;
-    using Fenlalio.BI.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services;
-    using Fenlalio.CommonLibrary.Alerts.Common.MVC;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
@@ -46,16 +27,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Validators;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BusinessItemActivities.Validators;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataControls;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MetaModels.Workflow;
-    using Fenlalio.CommonLibrary.MetaModels.AccessDataObjects;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MetaModels.BusinessItemTabComponents;
-    using Fenlalio.CommonLibrary.ServiceProxies.Attributes;
-    using Fenlalio.Translator.Services.Proxies.Contracts;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
@@ -67,9 +42,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Validators;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BusinessItemActivities.Validators;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataControls;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
     public abstract partial class ProcedureReplyManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<ProcedureReplyManagementBulkActionModel>

@@ -14,37 +14,22 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Enumerations;											 					
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Objects;
-using Fenlalio.CommonLibrary.Common.Security.AuthorizationControl;
 using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.Services.Contracts;
 				
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Meta;
-using Fenlalio.CommonLibrary.MetaModels.Meta.DDL;
-using Fenlalio.CommonLibrary.MetaModels.Meta.ENT;
-using Fenlalio.CommonLibrary.MetaModels.Meta.GRA;
-using Fenlalio.CommonLibrary.MetaModels.Meta.REP;
 
 using Fenlalio.ReferenceData.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Nullables;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeSets;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeGroups;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeSetGrids;
-using Fenlalio.CommonLibrary.MvcLib.Tuples;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
-using Fenlalio.CommonLibrary.MvcLib.WebElements;
 
 
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Configurations;
-using Fenlalio.CommonLibrary.MvcBase.DataSourceFactories;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Logger;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 

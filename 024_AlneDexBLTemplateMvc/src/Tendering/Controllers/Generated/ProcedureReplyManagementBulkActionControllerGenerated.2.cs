@@ -2,21 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.GlobalConfigurationSettings;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.AuthorizationAttributes;
-using Fenlalio.CommonLibrary.MvcBase.Entities.Grid;
-using Fenlalio.CommonLibrary.MvcBase.Operations;
-using Fenlalio.CommonLibrary.MvcBase.Operations.OperationResults.SmartTable;
-using Fenlalio.CommonLibrary.MvcBase.ViewCallBacks.Grid;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults.Loader;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -25,7 +18,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.FileManagement;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -1,9 +1,8 @@
 using System;
+using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Validations;
 using Fenlalio.CommonLibrary.MetaModels.MetaActions;
-using Fenlalio.CommonLibrary.Services.Contracts.Admin;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 
 
@@ -12,7 +11,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
   /// <summary>
   /// This class is responsible to process the requests for the 'P000.2.3.16.7100 Procedure reply Bulk Action' screen.
   /// </summary>
-  public abstract partial class ProcedureReplyManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureReplyManagementBulkActionModel>
+  public abstract partial class ProcedureReplyManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureReplyManagementBulkActionModel>
   {
     #region  URL
 

@@ -11,19 +11,15 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Generated;
-using AlneDex.BLTemplate.Services.Library.Common;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Common.Domain;
 using Fenlalio.Translator.Services.Contracts.Generated;
-using Fenlalio.BI.InterfaceDefinition;
 using Fenlalio.BI.MvcLib;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Mvc.Common.Domain;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Providers;
-using Fenlalio.CommonLibrary.MvcBase.Providers.Generated;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -32,21 +28,12 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.Services.Community.Contracts.Generated;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Proxies;
-using Fenlalio.CommonLibrary.DocumentsManager.EDocumentManagement;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Extensions;
-using Fenlalio.CommonLibrary.WebPage;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Files;
-using Fenlalio.CommonLibrary.Common.Files.Helpers;
-using AlneDex.BLTemplate.Services.Contracts.Extensions;
-using AlneDex.ProcurementProcedureProfile.Contracts.Services.Enumerators;
-using AlneDex.CommonBusiness.Services.Contracts.Interfaces;
-using Fenlalio.CommonLibrary.MetaModels.CodeGenerationUtil;
 using System.Web.Mvc.Ajax;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Marketplace.Services.Contracts.Extensions;
 using Fenlalio.BI.MvcLib.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -57,7 +44,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class ProcedureReplyManagementBulkActionControllerGenerated : Fenlalio.CommonLibrary.MvcLib.BusinessLineManagementControllerBase<ProcedureReplyManagementBulkActionModel>
+    public abstract partial class ProcedureReplyManagementBulkActionControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<ProcedureReplyManagementBulkActionModel>
     {
         /// <summary>
         /// Receives the arguments bound by ASP.NET MVC and copies them to the Model

@@ -17,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Widgets;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.Mvc.Marketplace.Configurations.Tendering;
 
 #endregion
 
@@ -26,54 +25,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ProcedureReplyManagementBulkActionControllerGenerated :
         BusinessLineManagementControllerBase<ProcedureReplyManagementBulkActionModel>
     {
-        /// <summary>
-        /// Copies the values captured from the advanced search request into the model and its
-        /// search criteria. Each field is overwritten, including with null.
-        /// </summary>
-        protected virtual void
-            ProcessAdvancedSearchAjaxBoundArguments()
-        {
-            Model.DocUniqueIdentifier.Value = _advancedSearchAjaxDocUniqueIdentifier;
-            Model.SearchCriteria.Value.AllWords2Search.Value =
-                _advancedSearchAjaxAllWords2Search;
-            Model.PageNumber.Value = _advancedSearchAjaxPageNumber;
-            Model.SearchCriteria.Value.StartIdx.Value = _advancedSearchAjaxStartIdx;
-            Model.SearchCriteria.Value.EndIdx.Value = _advancedSearchAjaxEndIdx;
-            Model.CurrentPagingStyle.Value = _advancedSearchAjaxCurrentPagingStyle;
-            Model.DisplayAdvancedParams.Value = _advancedSearchAjaxDisplayAdvancedParams;
-            Model.SearchCriteria.Value.OrderParam.Value =
-                _advancedSearchAjaxOrderParam;
-            Model.SearchExecuted.Value = _advancedSearchAjaxSearchExecuted;
-            Model.SearchCriteria.Value.UniqueIdentifier.Value =
-                _advancedSearchAjaxUniqueIdentifier;
-            Model.SearchCriteria.Value.ReplyReference.Value =
-                _advancedSearchAjaxReplyReference;
-            Model.SearchCriteria.Value.Name.Value = _advancedSearchAjaxName;
-            Model.SearchCriteria.Value.RequestUniqueIdentifier.Value =
-                _advancedSearchAjaxRequestUniqueIdentifier;
-            Model.SearchCriteria.Value.CreateDateFrom.Value =
-                _advancedSearchAjaxCreateDateFrom;
-            Model.SearchCriteria.Value.CreateDateTo.Value =
-                _advancedSearchAjaxCreateDateTo;
-            Model.SearchCriteria.Value.RequestName.Value =
-                _advancedSearchAjaxRequestName;
-            Model.SearchCriteria.Value.OpportunityType.Value =
-                _advancedSearchAjaxOpportunityType;
-            Model.SearchCriteria.Value.ReplySubmissionDeadlineFrom.Value =
-                _advancedSearchAjaxReplySubmissionDeadlineFrom;
-            Model.SearchCriteria.Value.ReplySubmissionDeadlineTo.Value =
-                _advancedSearchAjaxReplySubmissionDeadlineTo;
-            Model.SearchCriteria.Value.ReplyType.Value =
-                _advancedSearchAjaxReplyType;
-            Model.SearchCriteria.Value.BuyerCompany.Value =
-                _advancedSearchAjaxBuyerCompany;
-            Model.SearchCriteria.Value.SubmissionDateFrom.Value =
-                _advancedSearchAjaxSubmissionDateFrom;
-            Model.SearchCriteria.Value.SubmissionDateTo.Value =
-                _advancedSearchAjaxSubmissionDateTo;
-            Model.SearchCriteria.Value.BaseState.Value = _advancedSearchAjaxBaseState;
-        }
-
         [AcceptVerbs(HttpVerbs.Get | HttpVerbs.Post)]
         public ActionResult CancelProcedureRepliesProcedureReplys(
             ProcedureReplyManagementBulkActionPerspectiveEnum? perspective,

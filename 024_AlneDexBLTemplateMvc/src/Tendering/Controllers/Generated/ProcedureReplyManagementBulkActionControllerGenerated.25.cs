@@ -10,23 +10,19 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.FileManager;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 using Fenlalio.CommonLibrary.Util;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Rendering;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.FieldPath;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Constants.Commands;
 
 using Fenlalio.CommonLibrary.SOA;
 
 using Fenlalio.DocumentsManager.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using Fenlalio.CommonLibrary.MvcLib.Models.MatchingResultsSearchWidget;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Validation;
 
@@ -247,7 +243,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 InitProcedureReplyManagementBulkActionModelResponseMessage _rs = null;
                 // The client is disposed as soon as the call returns; the model is filled only
                 // after that, from the response already received.
-                using (TenderingServiceClient _wsClient = new TenderingServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient _wsClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 
                 {
                     InitProcedureReplyManagementBulkActionModelRequestMessage _rq = new InitProcedureReplyManagementBulkActionModelRequestMessage(this.CurrentUserContext);

@@ -11,9 +11,7 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Util;
 
-using Fenlalio.BI.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 
@@ -27,7 +25,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
-		public abstract class ProcedureReplyManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<ProcedureReplyManagementBulkActionModel> {
+		public abstract partial class ProcedureReplyManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<ProcedureReplyManagementBulkActionModel> {
 
         #region AlneDex.BLTemplate.Services.Contracts.Tendering.InitProcedureReplyManagementBulkActionModelResponseMessage -> AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureReplyManagementBulkActionModel
 
@@ -100,7 +98,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
       }
 
       if(resp.ReplyTypes!=null && resp.ReplyTypes.Count>0) {
-        Model.ReplyTypes.Value = VortalreceiverModelsAdapter.Transform(Model.ReplyTypes.Value, resp.ReplyTypes);
+        Model.ReplyTypes.Value = Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(Model.ReplyTypes.Value, resp.ReplyTypes);
         Model.ReplyTypes.OriginalValue = Model.ReplyTypes.Value;
       }
 

@@ -3,7 +3,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.OperationAndError;
 using Fenlalio.CommonLibrary.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -11,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Control;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Semantic;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
@@ -22,7 +20,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.UserModel;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -165,7 +162,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
       // The search counts as executed even if validation then fails and the service is never
       // called.
       Model.SearchExecuted.Value = true;
-      using (TenderingServiceClient sc = new TenderingServiceClient()) {
+      using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient sc = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient()) {
         CustomListDataContract<ProcedureReplyIndexedSearchQueryResultSetDataContract> matchingsList = null;
         
 

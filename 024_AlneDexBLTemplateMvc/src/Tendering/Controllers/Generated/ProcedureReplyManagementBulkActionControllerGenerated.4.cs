@@ -2,11 +2,11 @@ using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
 using System;using System.Collections.Generic;using System.Drawing;using System.Linq;using System.Web;using System.Web.Mvc;using System.Xml;using System.Xml.Linq;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BusinessItemLibrary.MVC.Tendering.Models;using AlneDex.BusinessItemLibrary.MVC.Tendering.Controllers;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.MetaModel;using AlneDex.ProcurementProcedureDocuments.MetaModel;
+
+using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.Collections;using Fenlalio.CommonLibrary.Common;using Fenlalio.CommonLibrary.Common.Exceptions;using Fenlalio.CommonLibrary.DocumentsManager;using Fenlalio.CommonLibrary.EntitiesBase;using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib;using Fenlalio.CommonLibrary.MvcLib.Controllers;using Fenlalio.CommonLibrary.MvcLib.Expressions;using Fenlalio.CommonLibrary.MvcLib.Models;using Fenlalio.CommonLibrary.MvcLib.TreeModel;using Fenlalio.CommonLibrary.MvcLib.ViewElements;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Documents;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dynamics;using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementClasses;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering;using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListingColumns;using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListingLeafSelectLists;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popups;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sorting;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizards;
+using Fenlalio.CommonLibrary.MvcLib;using Fenlalio.CommonLibrary.MvcLib.Controllers;using Fenlalio.CommonLibrary.MvcLib.Expressions;using Fenlalio.CommonLibrary.MvcLib.Models;using Fenlalio.CommonLibrary.MvcLib.TreeModel;using Fenlalio.CommonLibrary.MvcLib.ViewElements;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Documents;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filtering;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popups;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sorting;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizards;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.ReferenceData.Mvc;using Fenlalio.ReferenceData.Services.Contracts;
 

@@ -148,7 +148,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					
 					this._dtmbCreateDateFrom = 
 			new MVCViewDateTimeBox("BusinessLine.Tendering.ProcedureReplyManagementBulkAction.dtmbCreateDateFrom")
-{Controller = this, Id = ("dtmbCreateDateFrom"), Name = ("dtmbCreateDateFrom"), ValueNode = delegate () { return this.Model.SearchCriteria.Value.CreateDateFrom; }, HelpText = (IValueWrapper<string>) help_text, Title = ((IValueWrapper<string>) help_text), Value = (IValueWrapper<DateTime?>) this.Model.SearchCriteria.Value.CreateDateFrom, };
+{Controller = this, Id = ("dtmbCreateDateFrom"), Name = ("dtmbCreateDateFrom"), ValueNode = delegate () { return this.Model.SearchCriteria.Value.CreateDateFrom; }, HelpText = (IValueWrapper<string>) help_text, Title = ((IValueWrapper<string>) help_text), Value = this.Model.SearchCriteria.Value.CreateDateFrom, };
 					// The working-hours check is evaluated once here, with the element itself and
 					// the model path "Model_SearchCriteria_CreateDateFrom"; that path has to match
 					// the bound criterion or the check applies to the wrong value.
@@ -189,7 +189,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					
 					this._dtmbCreateDateTo = 
 			new MVCViewDateTimeBox("BusinessLine.Tendering.ProcedureReplyManagementBulkAction.dtmbCreateDateTo")
-{Controller = this, Id = ("dtmbCreateDateTo"), Name = ("dtmbCreateDateTo"), ValueNode = delegate () { return this.Model.SearchCriteria.Value.CreateDateTo; }, HelpText = (IValueWrapper<string>) help_text, Title = ((IValueWrapper<string>) help_text), Value = (IValueWrapper<DateTime?>) this.Model.SearchCriteria.Value.CreateDateTo, };
+{Controller = this, Id = ("dtmbCreateDateTo"), Name = ("dtmbCreateDateTo"), ValueNode = delegate () { return this.Model.SearchCriteria.Value.CreateDateTo; }, HelpText = (IValueWrapper<string>) help_text, Title = ((IValueWrapper<string>) help_text), Value = this.Model.SearchCriteria.Value.CreateDateTo, };
 					// Same working-hours check as the "from" date, keyed by
 					// "Model_SearchCriteria_CreateDateTo"; the two date bounds are checked
 					// independently and nothing here enforces that "from" precedes "to".

@@ -9,12 +9,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Grids;
     using Fenlalio.CommonLibrary.MvcLib.Lists;
-    using Fenlalio.CommonLibrary.MvcLib.ListValueProviders;
     using Fenlalio.CommonLibrary.MvcLib.PageActions;
-    using Fenlalio.CommonLibrary.MvcLib.PoupCycle;
     using Fenlalio.CommonLibrary.MvcLib.Reports;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Validation.ValueValidation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     
@@ -23,7 +20,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// creates one control, ties it to a field of Model.SearchCriteria.Value and publishes it to
     /// the view through ViewData.
     /// </summary>
-    public abstract class ProcedureReplyManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureReplyManagementBulkActionModel>
+    public abstract partial class ProcedureReplyManagementBulkActionControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureReplyManagementBulkActionModel>
     {
         #region Fields
         #region Buttons

@@ -1,9 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
-    using Fenlalio.CommonLibrary.Mvc.Base.Area.Controllers;
-    using Fenlalio.CommonLibrary.Mvc.Base.Area.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -46,7 +43,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 this._selReplyType.DropDownOrientation = MVCViewEnumDropDownOrientation.Default;
                 // Each option is marked selected only when the search criteria already hold a
                 // reply type equal to that item; with no reply type set, no option is preselected.
-                this._selReplyType.ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<ReplyTypeValueNode, Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReplyTypeDataContract?>(this.Model.ReplyTypes, ((itemReplyType) => 
+                this._selReplyType.ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.ReplyTypeValueNode, Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReplyTypeDataContract?>(this.Model.ReplyTypes, ((itemReplyType) => 
                 {
                     // The option key appends the enum name to the same prefix that is registered
                     // as an included screen code below, so each option's text can be looked up

@@ -16,11 +16,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.ServiceLocator;
     using Fenlalio.CommonLibrary.Constants;
     using Fenlalio.CommonLibrary.ExceptionManagement;
-    using Fenlalio.CommonLibrary.Manager;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Documents;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.MetaModel.Entities;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.ReferenceData.Mvc;
     using AlneDex.Mvc.Marketplace;

@@ -1,4 +1,3 @@
-using AlneDex.Mvc.Marketplace.Tendering.Extensions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Security.Principal;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Common.Security.Principal;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Common.IoC;
@@ -132,7 +131,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 		/// <summary>
 		/// user defined: Reply Types
 		/// </summary>
-		private Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.ReplyTypeValueNodeCollection _replyTypes;
+		private Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.ReplyTypeValueNodeCollection _replyTypes;
 		
 		/// <summary>
 		/// user defined: Reply States
@@ -317,7 +316,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 		/// <summary>
 		/// user defined: Get the node containing the ReplyTypes
 		/// </summary>
-        public virtual Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.ReplyTypeValueNodeCollection ReplyTypes
+        public virtual Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.ReplyTypeValueNodeCollection ReplyTypes
         {
             get
             {
@@ -482,7 +481,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 			SelectedFolder = new Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderModelValueNode();
 			this.AddChildNode(SelectedFolder);
 			
-			ReplyTypes = new Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.ReplyTypeValueNodeCollection();
+			ReplyTypes = new Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.ReplyTypeValueNodeCollection();
 			this.AddChildNode(ReplyTypes);
 			
 			ReplyStates = new AlneDex.Mvc.Marketplace.Tendering.Models.ReplyStateValueNodeCollection();

@@ -1039,5 +1039,65 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.EndIdx.Value = dataContract.EndIdx;
             return model;
         }
+
+        // The procedure replies found by the search: a node each added to the given list (a new one when none is given); the list
+        // says whether the service holds more.
+        public static NodeBase<ProcedureReplyIndexedSearchQueryResultSetModelValueNode> Transform(NodeBase<ProcedureReplyIndexedSearchQueryResultSetModelValueNode> models, CustomListDataContract<ProcedureReplyIndexedSearchQueryResultSetDataContract> dataContracts)
+        {
+            models = models ?? new NodeBase<ProcedureReplyIndexedSearchQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (ProcedureReplyIndexedSearchQueryResultSetDataContract dataContract in dataContracts)
+                models.AddChildNode(new ProcedureReplyIndexedSearchQueryResultSetModelValueNode(Transform(null, dataContract)));
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        public static ProcedureReplyIndexedSearchQueryResultSetModel Transform(ProcedureReplyIndexedSearchQueryResultSetModel model, ProcedureReplyIndexedSearchQueryResultSetDataContract dataContract)
+        {
+            model = model ?? new ProcedureReplyIndexedSearchQueryResultSetModel();
+            if (dataContract == null)
+                return model;
+            model.Id.Value = dataContract.Id;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Reference.Value = dataContract.Reference;
+            model.RequestName.Value = dataContract.RequestName;
+            model.CatalogName.Value = dataContract.CatalogName;
+            model.BuyerName.Value = dataContract.BuyerName;
+            model.BaseState.Value = dataContract.BaseState;
+            model.BuyerState.Value = dataContract.BuyerState;
+            model.SubmissionDateTime.Value = dataContract.SubmissionDateTime;
+            model.DueDateForReceivingReplies.Value = dataContract.DueDateForReceivingReplies;
+            model.PPI.Value = dataContract.PPI;
+            return model;
+        }
+
+        // The criteria of the procedure reply search put into the model (a new model when none is given).
+        public static ProcedureReplyIndexedSearchQueryParametersModel Transform(ProcedureReplyIndexedSearchQueryParametersModel model, ProcedureReplyIndexedSearchQueryParametersDataContract dataContract)
+        {
+            model = model ?? new ProcedureReplyIndexedSearchQueryParametersModel();
+            if (dataContract == null)
+                return model;
+            model.AllWords2Search.Value = dataContract.AllWords2Search;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.ReplyReference.Value = dataContract.ReplyReference;
+            model.Name.Value = dataContract.Name;
+            model.RequestUniqueIdentifier.Value = dataContract.RequestUniqueIdentifier;
+            model.CreateDateFrom.Value = dataContract.CreateDateFrom;
+            model.CreateDateTo.Value = dataContract.CreateDateTo;
+            model.RequestName.Value = dataContract.RequestName;
+            model.OpportunityType.Value = dataContract.OpportunityType;
+            model.ReplySubmissionDeadlineFrom.Value = dataContract.ReplySubmissionDeadlineFrom;
+            model.ReplySubmissionDeadlineTo.Value = dataContract.ReplySubmissionDeadlineTo;
+            model.ReplyType.Value = dataContract.ReplyType;
+            model.BuyerCompany.Value = dataContract.BuyerCompany;
+            model.SubmissionDateFrom.Value = dataContract.SubmissionDateFrom;
+            model.SubmissionDateTo.Value = dataContract.SubmissionDateTo;
+            model.BaseState.Value = dataContract.BaseState;
+            model.OrderParam.Value = dataContract.OrderParam;
+            model.StartIdx.Value = dataContract.StartIdx;
+            model.EndIdx.Value = dataContract.EndIdx;
+            return model;
+        }
     }
 }

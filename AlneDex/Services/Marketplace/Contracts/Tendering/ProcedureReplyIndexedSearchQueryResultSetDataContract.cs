@@ -3,11 +3,44 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
     using System;
     using System.Runtime.Serialization;
+    using AlneDex.CommonBusiness.Entities.Events;
 
     /// <summary>The procedure reply indexed search query result set on the wire.</summary>
     [Serializable]
     [DataContract]
     public class ProcedureReplyIndexedSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string RequestName { get; set; }
+
+        [DataMember]
+        public string CatalogName { get; set; }
+
+        [DataMember]
+        public string BuyerName { get; set; }
+
+        [DataMember]
+        public ReplyStateDataContract? BaseState { get; set; }
+
+        [DataMember]
+        public BuyerStateEnum? BuyerState { get; set; }
+
+        [DataMember]
+        public DateTime? SubmissionDateTime { get; set; }
+
+        [DataMember]
+        public DateTime? DueDateForReceivingReplies { get; set; }
+
+        [DataMember]
+        public string PPI { get; set; }
     }
 }

@@ -8,5 +8,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class ProcedureReplyIndexedSearchRequestMessage : RequestMessageDataContract
     {
+        public ProcedureReplyIndexedSearchRequestMessage()
+        {
+        }
+
+        public ProcedureReplyIndexedSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public ProcedureReplyIndexedSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

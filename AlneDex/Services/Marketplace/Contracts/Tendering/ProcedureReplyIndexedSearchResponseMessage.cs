@@ -8,5 +8,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class ProcedureReplyIndexedSearchResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<ProcedureReplyIndexedSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

@@ -25,7 +25,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return string.IsNullOrEmpty(zone) ? utc : TimeZoneInfo.ConvertTimeFromUtc(utc, TimeZoneInfo.FindSystemTimeZoneById(zone));
         }
 
-        public static StringValueWrapper ConvertToTimeZoneToStringValueWrapper(DateTime? date)
+        // (Also read as an extension of the date, as part 024's procedure reply bulk action's grid cells do.)
+        public static StringValueWrapper ConvertToTimeZoneToStringValueWrapper(this DateTime? date)
         {
             return new StringValueWrapper(ConvertToTimeZoneToString(date));
         }

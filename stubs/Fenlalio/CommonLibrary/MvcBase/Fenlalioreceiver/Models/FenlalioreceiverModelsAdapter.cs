@@ -29,5 +29,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models
         {
             return Fenlalio.CommonLibrary.MvcLib.Helpers.ModelsAdapterHelper.TransformEnumList(list, dcs, dc => new DocumentTypeValueNode { Value = dc });
         }
+
+        // A node per reply type, in the response's order (the list as given when the response holds none).
+        public static NodeBase<ReplyTypeValueNode> Transform(NodeBase<ReplyTypeValueNode> list, CustomListDataContract<ReplyTypeDataContract> dcs)
+        {
+            return Fenlalio.CommonLibrary.MvcLib.Helpers.ModelsAdapterHelper.TransformEnumList(list, dcs, dc => new ReplyTypeValueNode { Value = dc });
+        }
     }
 }

@@ -334,6 +334,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Infinite = Pagination,
         // ... and the supplier evaluation questionnaire management's: its 0 (the page numbers) and its 1 (more rows as they are reached).
         NumericPagination = Normal,
-        MoreResultsPagination = Pagination
+        MoreResultsPagination = Pagination,
+        // ... and part 024's procedure reply bulk action's: its 1 (previous and next; its 0 is PageNumbers).
+        SimpleNextPrevious = Normal
     }
 }
