@@ -338,5 +338,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and the buyer dossier bulk action's: the numbered pages (its 0) and the pages fetched as they are reached (its 1).
         NumericPaging = Normal,
         DynamicPaging = Pagination,
+        // ... and part 024's procedure reply bulk action's: its 1 (previous and next; its 0 is PageNumbers).
+        SimpleNextPrevious = Normal
     }
 }
