@@ -134,6 +134,8 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
         [EnumMemberAttribute()] USER_WAITING_INPUT,
         [EnumMemberAttribute()] WaitingApproval,
         [EnumMemberAttribute()] AwardPending,
+        // A reply rejected by the buyer, as part 024's procedure reply management names it (its extra info translated; added at its end).
+        [EnumMemberAttribute()] Rejected,
     }
 
     /// <summary>

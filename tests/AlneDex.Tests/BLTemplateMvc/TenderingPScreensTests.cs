@@ -1115,6 +1115,54 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The procedure reply management opens on its default folder (the last modified replies) with its folders and its result
+        // grid (the business-line Tendering service's plain stand-in finds no reply); its quick search redraws the grid, still empty,
+        // under the title of the words searched.
+        [Test]
+        public void TheProcedureReplyManagementOpensOnItsFoldersAndQuickSearches()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/ProcedureReplyManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("id=\"lnkWithdrawnProcedureRepliesPerspectiveBoxLink\"", page);
+            StringAssert.Contains("grdResultList_thDueDateForReceivingRepliesCol", page);
+
+            string found = WebApplication.Get("Tendering/ProcedureReplyManagement/QuickSearchAjax?perspective=AllProcedureReplies&initAction=Index&allWords2Search=reply&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;reply&#39; (", found);
+            StringAssert.Contains("grdResultList_thStateCol", found);
+            StringAssert.DoesNotContain("grdResultList_tdReferenceCol_spnMatchingResultReference_0", found);
+        }
+
+        // Under a credits rule on opening the procedure reply management, a company without the credits is refused with the
+        // insufficient-credits message, and no view credit is taken.
+        [Test]
+        public void TheProcedureReplyManagementUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            var response = new Mock<HttpResponseBase>();
+            response.Setup(r => r.Output).Returns(new System.IO.StringWriter());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            context.Setup(c => c.Response).Returns(response.Object);
+            var controller = new ProcedureReplyManagementController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            string rule = controller.ScreenCode + ".ProcedureReplyManagement.Index";
+            CreditManagementHelper.SetCreditsRule(rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                var result = controller.Index();
+
+                Assert.That(result, Is.InstanceOf<EmptyResult>());
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(rule, 0);
+            }
+        }
+
         private class RidesManagement : PublicOperationsRidesManagementController
         {
             public void Fill(AlneDex.Services.Community.Contracts.Rides.PublicOperationRidesSearchQueryParametersDataContract query) => FillQueryParameters(query);

@@ -18,42 +18,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attachments;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BasicStructures;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders.DataProviders.JsonDataProviderBuilder;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Charting;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ListElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Nodes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementTemplates.ListViewTemplatesV2;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementTemplates.PageBuilderTemplatesV2;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.BasicStructures.Tooltips;
-    using Fenlalio.BI.MvcModels.PerformanceManagement.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.Entities.ReferenceData;
 
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.Bindings;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using AlneDex.ProcurementProcedureProfile.MetaModel.Constants.v1;
 
-    using Fenlalio.CommonLibrary.IMetaModels;
 
-    using AlneDex.ProcurementProcedureProfile.Core;
-    using AlneDex.ProcurementProcedureProfile.Core.Actions;
-    using AlneDex.ProcurementProcedureProfile.Core.Actions.ProcedureReply;
-    using AlneDex.Services.Marketplace.Model.Entities;
-    using AlneDex.Services.Marketplace.Model.Entities.Tendering;
-    using AlneDex.Services.Marketplace.Model.Entities.Grouping;
 
     using System.ComponentModel.DataAnnotations;
-    using Fenlalio.CommonLibrary.IMetaModels.Bindings;
-    using Fenlalio.CommonLibrary.Operations.Attributes;
-    using Fenlalio.CommonLibrary.Services.Contracts.CommonMetaModel.Entities;
 
-    using AlneDex.WPFGraphics.MVCEditors.Model;    
     
-    public abstract partial class ProcedureReplyManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureReplyManagementModel>
+    public abstract partial class ProcedureReplyManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureReplyManagementModel>
     {
         public virtual void InitializeSearchButtonElement()
         {

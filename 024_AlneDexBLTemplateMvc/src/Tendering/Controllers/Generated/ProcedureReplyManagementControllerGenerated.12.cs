@@ -1,18 +1,8 @@
 using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.BSL.HL.BusinessLineTemplate.Service.Contracts.EntityServices;
-using AlneDex.BLTemplate.MVC.Controllers;
-using AlneDex.BLTemplate.MVC.Models;
-using AlneDex.BLTemplate.MVC.Views.Tender.Controls;
-using AlneDex.BLTemplate.MVC.Views.Tender;
-using AlneDex.MetaModel.TenderExecution;
-using AlneDex.Services.Common.Notification.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceAgents;
 using Fenlalio.CommonLibrary.Utility;
-using Fenlalio.CommonLibrary.Utility.Client;
-using Fenlalio.CommonLibrary.Utility.Objects;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -22,11 +12,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientEvents;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using VortalCLCommon = Fenlalio.CommonLibrary.Common;
 using Fenlalio.ReferenceData.Mvc;
-using Vortal.ReferenceData.Services;
-using Vortal.ReferenceData.Services.Contracts.Entities;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using MVCControllerBase = Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase;
-using MVCFormControllerBase = Fenlalio.CommonLibrary.MvcLib.Controllers.MVCFormControllerBase;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ProcedureReplyManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureReplyManagementModel>

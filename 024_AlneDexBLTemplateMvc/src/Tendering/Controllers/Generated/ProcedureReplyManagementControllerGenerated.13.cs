@@ -5,21 +5,16 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Translator.Common;
 using Fenlalio.CommonLibrary.Helpers;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ServicesBase;
 using Fenlalio.CommonLibrary.MvcLib.Translator;
 using Fenlalio.CommonLibrary.MvcLib.Menus;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormLayouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataGridLayouts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FieldSetLayouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -29,7 +24,6 @@ using Fenlalio.CommonLibrary.MvcBase;
 using AlneDex.Mvc.Marketplace.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 
-using Fenlalio.ProcurementCommon;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -46,8 +40,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             
             // The Id ends with the row index, so every row of the result grid gets a distinct span
             // id. For example, row 3 gets an id ending in "_3".
-            MVCViewSpan ReferenceElement = new MVCViewSpan(this)
+            MVCViewSpan ReferenceElement = new MVCViewSpan()
             {
+                Controller = this,
                 Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdReferenceCol_spnMatchingResultReference_{0}",rowIdxResultList),
                 ValueNode =  () => {
                     // The delegate reads item.Value each time it is called rather than capturing
@@ -107,8 +102,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             #region ParanoidMode
             #endregion
             
-            MVCViewSpan RequestNameElement = new MVCViewSpan(this)
+            MVCViewSpan RequestNameElement = new MVCViewSpan()
             {
+                Controller = this,
                 Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdRequestNameCol_spnMatchingResultRequestName_{0}",rowIdxResultList),
                 ValueNode =  () => {
                     // The value is read when the delegate runs, not when the element is built. The
@@ -159,8 +155,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             #region ParanoidMode
             #endregion
             
-            MVCViewSpan CatalogNameElement = new MVCViewSpan(this)
+            MVCViewSpan CatalogNameElement = new MVCViewSpan()
             {
+                Controller = this,
                 Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdCatalogNameCol_spnMatchingResultCatalogName_{0}",rowIdxResultList),
                 ValueNode =  () => {
                     // The delegate is evaluated lazily against the current item.Value.
@@ -208,8 +205,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             #region ParanoidMode
             #endregion
             
-            MVCViewSpan BuyerNameElement = new MVCViewSpan(this)
+            MVCViewSpan BuyerNameElement = new MVCViewSpan()
             {
+                Controller = this,
                 Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdBuyerNameCol_spnMatchingResultBuyerName_{0}",rowIdxResultList),
                 ValueNode =  () => {
                     // BuyerName is read when the delegate runs, through a hard cast of item.Value.

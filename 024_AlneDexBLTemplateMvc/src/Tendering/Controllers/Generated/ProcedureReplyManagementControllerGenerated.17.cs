@@ -1,82 +1,41 @@
 using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.Attributes.MvcAttributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EditableComponents;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventsData;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sorting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.WindowResults;
-using Fenlalio.CommonLibrary.Utils.Common;
-using Fenlalio.CommonLibrary.Utils.Mvc;
 using Fenlalio.ReferenceData.Mvc.Utils;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MetaModels.Validation;
 using Fenlalio.ReferenceData.Mvc.Models;
 using AlneDex.CommonBusiness.Mvc.Utils;
-using Fenlalio.CommonLibrary.MvcBase.ApplicationWorkflow.MVCWorkFlow;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCTable;
-using Fenlalio.CommonLibrary.MvcBase.EntityBrowser;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.MVCCompositionElements;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Services;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Expandable;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCTree;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCGanttChart;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCGanttChart.BaseImpl;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCGanttChart;
-using Fenlalio.CommonLibrary.MvcBase.AdhocElements;
-using Fenlalio.CommonLibrary.Utils.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewDocumentManager;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Archive.Client;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BusinessItemLibrary.Metamodels.Model.Section;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.BusinessItemLibrary.Services.Contracts;
 using AlneDex.CommonBusiness;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.FormsBuilder;
-using AlneDex.CommonBusiness.Mvc.FormsBuilder.EventsConfiguration;
-using AlneDex.CommonBusiness.Mvc.Models.CommonModels;
-using AlneDex.CommonBusiness.Mvc.Models.Notifications;
 using AlneDex.CommonBusiness.Mvc.ViewElements;
-using AlneDex.CommonBusiness.Mvc.Workflow;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Translator;
-using AlneDex.CommonEntities.Model;
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.InputHandlers;
-using AlneDex.DataSheetManager.Tree;
-using AlneDex.Models.Attributes;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.UsageModels;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Archive;
-using AlneDex.Mvc.Marketplace.Languages;
-using Fenlalio.ReferenceData.Mvc.Client.Models.ViewElements;
-using AlneDex.CommonBusiness.CommonModel;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.BusinessItemLibrary.Metamodels.Ui;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.MvcLib.Context;
-using Fenlalio.ReferenceData.Mvc.Client.ExternalAuthenticationServices;
-using Fenlalio.BI.Data.Models;
-using Fenlalio.BI.MVC.Results;
 using Fenlalio.BI.MVC;
-using AlneDex.CommonBusiness.Mvc.EppCloudSignature;
-using AlneDex.ReferenceData.Mvc.Client.Utils;
-using Fenlalio.CommonLibrary.ExternalAuthenticationServices;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -105,7 +64,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// IsVisible are delegates and are read again each time they are evaluated.
 				this._grdCustomQueryResultGrid = new MVCViewDynamicGrid
 					(
-						otherId:"BusinessLine.Tendering.ProcedureReplyManagement.grdCustomQueryResultGrid"
+						"BusinessLine.Tendering.ProcedureReplyManagement.grdCustomQueryResultGrid"
 					)
 				{
 					Controller = this, /*Tendering.Controllers.Generated.ProcedureReplyManagementControllerGenerated*/

@@ -16,29 +16,15 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.CommonBusiness.Mvc.Common.Generated;
-using AlneDex.BusinessItemLibrary.MVC.ApplicationDomain.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Mvc.Client;
 using AlneDex.BusinessItemLibrary.MVC;
 using Fenlalio.CommonLibrary.Common.Culture;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Common.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.KendoGrid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.KendoGridColumns;
 using AlneDex.DataSheetManager.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Guard;
-using AlneDex.BusinessItemLibrary.MVC.ApplicationDomain.Controllers;
 using Fenlalio.CommonLibrary.Services.Proxies;
-using Fenlalio.CommonLibrary.MetaModels.Expressions.ExpressionTypes.Functions.StringOperators;
-using Fenlalio.CommonLibrary.MetaModels.Expressions.ExpressionTypes.Functions.ComparisonOperators;
-using Fenlalio.CommonLibrary.MetaModels.Expressions.ExpressionTypes.Functions.LogicalOperators;
-using Fenlalio.CommonLibrary.MetaModels.Expressions.ExpressionTypes.Constants;
-using Fenlalio.CommonLibrary.MetaModels.Expressions.ExpressionTypes.Abstract;
 using Fenlalio.CommonLibrary.MetaModels.Values;
-using Fenlalio.CommonLibrary.MetaModels.Expressions.ExpressionTypes.Variables;
 using Fenlalio.CommonLibrary.Translator.Services.Contracts;
-using AlneDex.BusinessItemLibrary.MVC.WorkflowManager.Controllers.Generated;
 
 
 

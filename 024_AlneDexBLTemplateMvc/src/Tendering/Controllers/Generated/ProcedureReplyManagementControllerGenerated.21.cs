@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.App_GlobalResources;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -21,11 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-using Vortal.DocumentsManager;
-using Vortal.DocumentsManager.Enums;
-using Vortal.DocumentsManager.Exceptions;
-using Vortal.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.DocumentsManager.Utilities;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -3,15 +3,14 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.TreeTools.ModelProvider;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HtmlControls.Controls;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System;
 using System.Configuration;
 using System.Web.Mvc;
+using Fenlalio.CommonLibrary.MvcLib.Controls;
 
 
 

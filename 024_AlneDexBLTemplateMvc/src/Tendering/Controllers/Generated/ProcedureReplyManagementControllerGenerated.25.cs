@@ -16,11 +16,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.Business;
 	using Fenlalio.CommonLibrary.MvcLib.MetaModel;
-	using Fenlalio.CommonLibrary.MvcLib.MetaModelData;
-	using Fenlalio.CommonLibrary.MvcLib.MetaModel.Components;
-	using Fenlalio.CommonLibrary.BusinessOperations;
 	using Fenlalio.CommonLibrary.DocumentsManager;
-	using Fenlalio.CommonLibrary.DocumentIntelligence;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.Services;
@@ -39,7 +35,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Controller whose purpose is to manage the Index action of ProcedureReplyManagement
     /// </para>
     /// </summary>
-    public abstract class ProcedureReplyManagementControllerGenerated : BusinessLineManagementControllerBase<ProcedureReplyManagementModel>
+    public abstract partial class ProcedureReplyManagementControllerGenerated : BusinessLineManagementControllerBase<ProcedureReplyManagementModel>
     {
         #region Class Attributes
         /// <summary>
@@ -47,7 +43,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// method is also handed to InitializeModel as a parameterless callback, so it reads the
         /// values from here rather than from arguments.
         /// </summary>
-        private ProcedureReplyManagementPerspectiveEnum? _currentPerspective;
 private ProcedureReplyManagementPerspectiveEnum? _givenPerspective;
 private String _indexDocUniqueIdentifier;
 private String _indexAllWords2Search;
@@ -77,9 +72,6 @@ private ReplyStateDataContract? _indexBaseState;
         #endregion Class Attributes
 
         #region Class Properties
-        public override String ViewName { get { return "ProcedureReplyManagement"; } }
-        public override String ScreenCode { get { return ""; } }
-        public override bool ModelStorageEnabled { get { return true; } }
         
         #endregion Class Properties
         #region Actions

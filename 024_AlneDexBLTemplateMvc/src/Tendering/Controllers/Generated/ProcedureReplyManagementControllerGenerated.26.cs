@@ -1,7 +1,5 @@
 using Fenlalio.CommonLibrary.Services.Contracts.CommonData;
-using AlneDex.CommonBusiness.Services.Contracts.Procurement;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.AreaExtensions;
 using System;
 using System.Web.Mvc;
 using System.Web;
@@ -13,12 +11,7 @@ using System.Web.UI.WebControls;
 using System.Diagnostics.CodeAnalysis;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Proxies;
-using Fenlalio.CommonLibrary.MetaModel.Engine;
-using Fenlalio.CommonLibrary.MetaModel.Metadata;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.Models.Automated.FieldLayout;
-using Fenlalio.CommonLibrary.MvcLib.Models.Automated;
 using Fenlalio.CommonLibrary.MvcLib.Providers;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -28,7 +21,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Code Generated for the "ProcedureReplyManagementController". 
     /// </summary>
-    public abstract partial class ProcedureReplyManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureReplyManagementModel>
+    public abstract partial class ProcedureReplyManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureReplyManagementModel>
     {
 
         /// <summary>

@@ -1,18 +1,11 @@
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Security;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.UIMetadata;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Models.BulkOperationModels;
-using AlneDex.Mvc.Marketplace.Tendering.ModelsMapper;
-using AlneDex.BLTemplate.Mvc.Tendering.Local.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Contracts.Attachment;
-using AlneDex.Services.Contracts.Tender;
-using Fenlalio.ReferenceData.Client.Entities;
 using AlneDex.ReferenceData.Mvc.Client.Attributes;
 using System;
 using System.Web;
@@ -28,7 +21,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
             // A link is produced only when the model was opened through the Launcher action. Any
             // other start, or a null model, gives no hyperlink.
-            if (Model != null && Model.InitAction == InitActionEnum.Launcher)
+            if (Model != null && Model.InitAction == AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureReplyManagementInitActionEnum.Launcher)
             {
 				hyperLinkStr = GetIndexHyperLink();
             }

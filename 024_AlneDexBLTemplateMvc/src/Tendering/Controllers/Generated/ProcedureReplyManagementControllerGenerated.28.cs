@@ -14,68 +14,43 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Helper;
     using Fenlalio.CommonLibrary.MvcLib.Menu;
-    using Fenlalio.CommonLibrary.MvcLib.Messaging.Exceptions;
-    using Fenlalio.CommonLibrary.MvcLib.Messaging.Logging.EntityManagement;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.MultiTenancy;
     using Fenlalio.CommonLibrary.MvcLib.Search;
-    using Fenlalio.CommonLibrary.MvcLib.Serialization.RedisSerializers;
     using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.Session;
-    using Fenlalio.CommonLibrary.MvcLib.SystemExtensions.RequestSerialization;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNode;
     using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Competent.Security.MvcLib;
-    using Competent.Security.MvcLib.BruteForce;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Extensions;
     using Fenlalio.CommonLibrary.Common.Helper;
-    using Fenlalio.CommonLibrary.Common.Validating;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.CommonTypeModel;
-    using Fenlalio.CommonLibrary.CommonTypeModel.Validators;
-    using Fenlalio.CommonLibrary.Notifications.Models;
     using Fenlalio.CommonLibrary.ConfigManager;
-    using Fenlalio.CommonLibrary.ConfigManager.Settings;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.DocumentsManager.Fields;
-    using Fenlalio.CommonLibrary.DocumentsManager.Values;
     using Fenlalio.CommonLibrary.ReferenceData;
     using Fenlalio.CommonLibrary.Common.Logging;
     using Fenlalio.CommonLibrary.Security;
     using Fenlalio.CommonLibrary.Reporting;
-    using Fenlalio.CommonLibrary.Reporting.Excel;
     using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts;
-    using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts.DataContracts;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.PersistenceBase;
     using System.Xml.Serialization;
-    using AlneDex.ReferenceData.MVC.Client.Services;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.ReferenceData.MVC.Models;
     using AlneDex.ReferenceData.Mvc.Client.Services;
     using AlneDex.Archive.Client;
     using AlneDex.Archive.Azure.Storage;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Newtonsoft.Json;
-    using Fenlalio.BI.MVC.Controllers;
-    using AlneDex.BLTemplate.Mvc._frmwrk;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.BI.MVC.Models;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.Common;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using AlneDex.Services.Common.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
-    using AlneDex.Services.Document.Contracts;
-    using AlneDex.Services.Document.Contracts.Validation;
     using Fenlalio.Translator.Services.Contracts;
     
     
-    public abstract partial class ProcedureReplyManagementControllerGenerated : Fenlalio.BI.MVC.Controllers.BusinessLineManagementControllerBase<ProcedureReplyManagementModel> {
+    public abstract partial class ProcedureReplyManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<ProcedureReplyManagementModel> {
         
         /// <summary>
         /// Pages the reply search results. Date filters arrive as strings and are parsed here, so a

@@ -2,17 +2,13 @@
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    using Fenlalio.CommonLibrary.FormatterBase;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.ExceptionBase;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Formatter;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.EntityMetaModel;
     using Fenlalio.CommonLibrary.MvcLib.Configurations;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Events;
@@ -22,12 +18,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.OperationManager;
     using Fenlalio.ReferenceData.Entities;
-    using Fenlalio.ReferenceData.Mvc.Types.Entities;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.Translator.Services.Entities;
     
     #pragma warning disable 1591
     

@@ -2,9 +2,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Assert;
-    using Fenlalio.CommonLibrary.Common.ExpressionCore.Expressions;
-    using Fenlalio.CommonLibrary.Common.UtilityCore;
     using Fenlalio.CommonLibrary.EntitiesBase.Constants;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
@@ -16,7 +13,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Utility;
-    using AlneDex.Mvc.Marketplace.Expressions;
     using AlneDex.Mvc.Marketplace.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Expressions;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -631,7 +627,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         // The view is charged only on success. With ScreenCode "ProcedureReply",
                         // the key becomes
                         // "ProcedureReply.ProcedureReplyManagement.AdvancedSearchAjax".
-                        CreditManagementHelper.CreditViewAction(controller: this, methodKey: (ScreenCode + ".ProcedureReplyManagement.AdvancedSearchAjax"), screenCodeController: "ProcedureReplyManagement", businessLineNameSpace: "BusinessLine");
+                        CreditManagementHelper.CreditViewAction(this, ScreenCode + ".ProcedureReplyManagement.AdvancedSearchAjax", "ProcedureReplyManagement", "BusinessLine");
                     }
                 }
                 else
@@ -773,7 +769,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     {
                         // The charge happens only after both the before-action rule and the
                         // internal action have succeeded.
-                        CreditManagementHelper.CreditViewAction(controller: this, methodKey: (ScreenCode + ".ProcedureReplyManagement.Folder"), screenCodeController: "ProcedureReplyManagement", businessLineNameSpace: "BusinessLine");
+                        CreditManagementHelper.CreditViewAction(this, ScreenCode + ".ProcedureReplyManagement.Folder", "ProcedureReplyManagement", "BusinessLine");
                     }
                 }
                 else
@@ -886,7 +882,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         // The charge key is ScreenCode plus
                         // ".ProcedureReplyManagement.DeleteFolder", which gives
                         // "ProcedureReply.ProcedureReplyManagement.DeleteFolder".
-                        CreditManagementHelper.CreditViewAction(controller: this, methodKey: (ScreenCode + ".ProcedureReplyManagement.DeleteFolder"), screenCodeController: "ProcedureReplyManagement", businessLineNameSpace: "BusinessLine");
+                        CreditManagementHelper.CreditViewAction(this, ScreenCode + ".ProcedureReplyManagement.DeleteFolder", "ProcedureReplyManagement", "BusinessLine");
                     }
                 }
                 else

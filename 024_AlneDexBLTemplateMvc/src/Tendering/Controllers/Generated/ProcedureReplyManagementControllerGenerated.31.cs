@@ -1,9 +1,9 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using global::Fenlalio.CommonLibrary.Common;
-    using global::Fenlalio.CommonLibrary.MvcBase.Common.MetaModels;
+
     using global::Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using global::Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
+    using static global::Fenlalio.CommonLibrary.MvcBase.Helpers.CommonLibrarySentences;
     using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
     using global::Fenlalio.CommonLibrary.MvcLib.Helpers;
     using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -19,7 +19,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.UI;
 
-    public abstract partial class ProcedureReplyManagementControllerGenerated : global::AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureReplyManagementModel>
+    public abstract partial class ProcedureReplyManagementControllerGenerated : global::AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureReplyManagementModel>
     {
         #region Ajax Control Actions
 

@@ -14,85 +14,18 @@ using Fenlalio.CommonLibrary.Common.MetaModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Tables.Models;
-using Fenlalio.CommonLibrary.MvcBase.Tables.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
 using Fenlalio.CommonLibrary.ReferenceData.Contracts;
-using Fenlalio.CommonLibrary.ReferenceData.Contracts.Common;
-using Fenlalio.CommonLibrary.ReferenceData.Contracts.Community.UserProfiles;
-using Fenlalio.CommonLibrary.ReferenceData.Contracts.Contracts.CustomAttributes;
-using Fenlalio.CommonLibrary.ReferenceData.Contracts.Contracts.Marketplace.Tendering;
-using Fenlalio.CommonLibrary.ReferenceData.Contracts.Contracts.SupplierManagement;
-using Fenlalio.CommonLibrary.ReferenceData.Contracts.Marketplace.Bidding;
-using Fenlalio.CommonLibrary.ReferenceData.Contracts.Marketplace.Catalog;
-using Fenlalio.CommonLibrary.ReferenceData.Contracts.Marketplace.Invoicing;
-using Fenlalio.CommonLibrary.ReferenceData.Contracts.Marketplace.Tendering;
-using Fenlalio.CommonLibrary.ReferenceData.Languages;
-using Fenlalio.CommonLibrary.ReferenceData.Mvc.Common;
-using Fenlalio.CommonLibrary.ReferenceData.Mvc.Helpers;
-using Fenlalio.CommonLibrary.ReferenceData.Mvc.ViewElements.Authentication;
-using Fenlalio.CommonLibrary.ReferenceData.Mvc.ViewElements.Widget;
-using Fenlalio.CommonLibrary.ReferenceData.Mvc.ViewElements.Widget.Generated;
-using Fenlalio.CommonLibrary.ReferenceData.Mvc.Views;
-using Fenlalio.CommonLibrary.ReferenceData.Mvc.Views.Taxes;
 using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts.Community.UserProfiles;
-using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts.CustomAttributes;
-using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts.Marketplace.Tendering;
-using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts.SupplierManagement;
-using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts.Marketplace.Bidding;
-using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts.Marketplace.Catalog;
-using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts.Marketplace.Invoicing;
-using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts.Marketplace.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Bidding;
 using AlneDex.Services.Marketplace.Contracts.Catalog;
-using AlneDex.Services.Marketplace.Contracts.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Invoicing;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
-using AlneDex.BLTemplate.Mvc.CatalogManagement.Controllers;
-using AlneDex.BLTemplate.Mvc.Contracts.Controllers;
 using AlneDex.BLTemplate.Mvc.Controllers;
-using AlneDex.BLTemplate.Mvc.CrossModule.Article.Controllers;
-using AlneDex.BLTemplate.Mvc.CrossModule.AssetManagement.Controllers;
-using AlneDex.BLTemplate.Mvc.CrossModule.CatalogManagement.Controllers;
-using AlneDex.BLTemplate.Mvc.CrossModule.Contracts.Controllers;
-using AlneDex.BLTemplate.Mvc.CrossModule.Invoicing.Controllers;
-using AlneDex.BLTemplate.Mvc.CrossModule.IRBM.Controllers;
-using AlneDex.BLTemplate.Mvc.CrossModule.LCP.Controllers;
-using AlneDex.BLTemplate.Mvc.CrossModule.Marketing.Controllers;
-using AlneDex.BLTemplate.Mvc.CrossModule.NegativeLists.Controllers;
-using AlneDex.BLTemplate.Mvc.CrossModule.ProjectManagement.Controllers;
-using AlneDex.BLTemplate.Mvc.CrossModule.RiskManagement.Controllers;
-using AlneDex.BLTemplate.Mvc.CrossModule.Taxes.Controllers;
-using AlneDex.BLTemplate.Mvc.CrossModule.Taxes.Controllers.Sales;
-using AlneDex.BLTemplate.Mvc.Invoicing.Controllers;
-using AlneDex.BLTemplate.Mvc.Invoicing.Controllers.Sales;
-using AlneDex.BLTemplate.Mvc.Marketing.Controllers;
 using AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.BLTemplate.Mvc.Models.Contracts;
-using AlneDex.BLTemplate.Mvc.Models.CrossModule.Article;
-using AlneDex.BLTemplate.Mvc.Models.CrossModule.AssetManagement;
-using AlneDex.BLTemplate.Mvc.Models.CrossModule.Contracts;
-using AlneDex.BLTemplate.Mvc.Models.CrossModule.Invoicing;
-using AlneDex.BLTemplate.Mvc.Models.CrossModule.IRBM;
-using AlneDex.BLTemplate.Mvc.Models.CrossModule.LCP;
-using AlneDex.BLTemplate.Mvc.Models.CrossModule.Marketing;
-using AlneDex.BLTemplate.Mvc.Models.CrossModule.NegativeLists;
-using AlneDex.BLTemplate.Mvc.Models.CrossModule.ProjectManagement;
-using AlneDex.BLTemplate.Mvc.Models.CrossModule.RiskManagement;
-using AlneDex.BLTemplate.Mvc.Models.CrossModule.Taxes;
-using AlneDex.BLTemplate.Mvc.Models.CrossModule.Taxes.Sales;
-using AlneDex.BLTemplate.Mvc.Models.Invoicing;
-using AlneDex.BLTemplate.Mvc.Models.Invoicing.Sales;
-using AlneDex.BLTemplate.Mvc.Models.Marketing;
-using AlneDex.BLTemplate.Mvc.PartyManagement.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Views;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Services.Community.Contracts.UserProfiles;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -100,18 +33,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     {
         protected MVCViewToolBarWidget<PerpectiveFoldersEnum> _tblMainTableTrRowTopTdCell1TbPerpectiveFolders;
         protected MVCViewLinkBoxWidget _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders;
-        /// <summary>
-        /// FolderFolderName and FolderFolderCode identify the folder picked through the Folder
-        /// action.
-        /// </summary>
-        public string FolderFolderName { get; set; }
-        public string FolderFolderCode { get; set; }
-        /// <summary>
-        /// DeleteFolderFolderName and DeleteFolderFolderCode identify the custom folder to delete,
-        /// and both must be set for a delete to happen.
-        /// </summary>
-        public string DeleteFolderFolderName { get; set; }
-        public string DeleteFolderFolderCode { get; set; }
         /// <summary>
         /// Maps the current perspective to the name of its action, which is the same string as the
         /// folder name. This keeps it the inverse of GetCurrentPerspective. Any perspective not

@@ -16,7 +16,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ClientActions;
     using Fenlalio.CommonLibrary.MvcLib.Grid;
     using Fenlalio.CommonLibrary.MvcLib.UserControls;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
@@ -26,25 +25,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.HtmlControls;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ObjectSerialization;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Renderer;
     using Fenlalio.CommonLibrary.MvcLib.Montage;
-    using Fenlalio.CommonLibrary.MvcLib.ViewPortModel;
 
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
     using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Common.ValueNodeTypes;
-    using Fenlalio.CommonLibrary.MvcBase.PathFinder.GroupedValues;
-    using Fenlalio.CommonLibrary.MvcBase.PathFinder.Models;
-    using Fenlalio.CommonLibrary.MvcBase.EntityAdder.Models;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-    using Fenlalio.CommonLibrary.MvcBase.EntityLoader.Models;
-    using Fenlalio.CommonLibrary.MvcBase.EntityLoader.ValueNodeTypes;
-    using Fenlalio.CommonLibrary.MvcBase.ObjectManagement.Models;
     
     public abstract partial class ProcedureReplyManagementControllerGenerated : BusinessLineManagementControllerBase<ProcedureReplyManagementModel> {
 
@@ -290,7 +280,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 		InitProcedureReplyManagementModelResponseMessage initProcedureReplyManagementModelResponseMessage = null;
 		// The client is disposed when the block ends, so the response is used only after the
 		// block.
-		using (TenderingServiceClient tenderingServiceClient = new TenderingServiceClient()) {
+		using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient tenderingServiceClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient()) {
 		    InitProcedureReplyManagementModelRequestMessage initProcedureReplyManagementModelRequestMessage = new InitProcedureReplyManagementModelRequestMessage(CurrentUserContext);
 		    FillInitModelRequestMessage(initProcedureReplyManagementModelRequestMessage);
 

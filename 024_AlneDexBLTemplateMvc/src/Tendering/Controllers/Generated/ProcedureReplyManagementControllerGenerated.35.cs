@@ -10,41 +10,29 @@ using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.EnumToCodeUtils;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Common.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
 
-using Fenlalio.CommonLibrary.MvcLib.ModelDataBinding.ReferenceDataSource;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BaseControls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeControl;
 using Fenlalio.CommonLibrary.MvcLib.Common.Models;
 
-using Fenlalio.BI.Client.Common;
-using Fenlalio.BI.Client.Common.GoogleCharts;
-using Fenlalio.BI.Client.Common.Serie;
 using Fenlalio.BI.MvcLib;
-using Fenlalio.BI.MvcLib.Controllers.Charts;
-using Fenlalio.BI.MvcLib.Controllers.RelatedDocuments;
-using Fenlalio.Bi.Services.Contracts.Queries;
 
-using Fenlalio.CommonLibrary.Services.Contracts.ExceptionHandling;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
+using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
 
 
@@ -126,7 +114,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
               if (resp.ReplyTypes != null && resp.ReplyTypes.Count > 0)
               {
-                  Model.ReplyTypes.Value = VortalreceiverModelsAdapter.Transform(Model.ReplyTypes.Value,
+                  Model.ReplyTypes.Value = Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(Model.ReplyTypes.Value,
                       resp.ReplyTypes);
                   Model.ReplyTypes.OriginalValue = Model.ReplyTypes.Value;
               }

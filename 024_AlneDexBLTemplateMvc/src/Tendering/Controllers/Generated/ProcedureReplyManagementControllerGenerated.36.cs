@@ -4,26 +4,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using System;
 	using System.Collections.Generic;
-	using Fenlalio.CommonLibrary.MvcLib.Attribute;
-	using ModuleErrors = AlneDex.Mvc.Marketplace.Tendering.ModuleErrors;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.Common;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Navigation;
 	using Fenlalio.CommonLibrary.MvcLib.HTML;
-	using Fenlalio.CommonLibrary.MvcLib.IO;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Translator;
-	using Fenlalio.CommonLibrary.MvcLib.Warning;
-	using Fenlalio.CommonLibrary.MvcLib.JSON;
-	using Fenlalio.CommonLibrary.MvcLib.JEASYUI;
 	using Fenlalio.CommonLibrary.MvcLib.Utils;
 	using Fenlalio.CommonLibrary.MvcLib.Encoding;
-	using Fenlalio.CommonLibrary.MvcLib.Navigation.Collections;
-	using Fenlalio.CommonLibrary.MvcLib.Security.Criptography;
-	using Fenlalio.CommonLibrary.MvcLib.HTTPWebClient;
-	using Fenlalio.CommonLibrary.MvcLib.Portlet;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Model;
 	using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -90,7 +80,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// This is set before validation, so it stays true even when validation fails or the
 			// service call throws.
 			this.Model.SearchExecuted.Value = true;
-			using (TenderingServiceClient client = new TenderingServiceClient())
+			using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 			{
 				Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureReplyIndexedSearchQueryResultSetDataContract> qResults = null;				
 				ProcedureReplyIndexedSearchRequestMessage request = new ProcedureReplyIndexedSearchRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext);

@@ -5,19 +5,8 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Factories;
-using RepositoryFacade = Fenlalio.CommonLibrary.Common.RepositoryFacade<
-        AlneDex.BLTemplate.Services.Contracts.ICoreCollaborationProcedureRepository,
-        AlneDex.BLTemplate.Services.Contracts.ICoreCollaborationProcedureFileRepository,
-        AlneDex.BLTemplate.Services.Contracts.ICoreCollaborationProcedureCommunicationRepository,
-        AlneDex.BLTemplate.Services.Contracts.ICoreCollaborationProcedureReplyRepository,
-        AlneDex.BLTemplate.Services.Contracts.ICoreCollaborationProcedureReplyFileRepository,
-        Fenlalio.Translator.Services.Contracts.ITranslatorInstructionRepository,
-        Fenlalio.CommonLibrary.Services.Contracts.ICommonQueueMessageLogRepository,
-        AlneDex.CommonBusiness.Services.Contracts.IMarketplaceCommunityRepository,
-        Fenlalio.ReferenceData.Services.Contracts.IReferenceDataGlobalRepository>;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Factories.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Handlers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -25,36 +14,15 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Entities;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArguments;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.MarketplaceBehaviour;
-using AlneDex.CommonBusiness.Marketplace.Guidelines.Queries;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Enumerations;
 using Fenlalio.CommonLibrary.DocumentsManager.Common;
-using Fenlalio.CommonLibrary.Common.Extensions.Querying;
-using Fenlalio.CommonLibrary.NextCoreServicesAdapters;
-using Fenlalio.CommonLibrary.DocumentsManager.MetaData;
 using Fenlalio.BI.MvcLib.Controllers;
 using Fenlalio.BI.MvcLib.Helpers;
-using Fenlalio.BI.MvcLib.BIComponents;
-using Fenlalio.BI.MvcLib.Controllers.Queries;
-using AlneDex.BLTemplate.Services.Contracts.Extensions;
-using AlneDex.CommonBusiness.Marketplace.Procedure.Queries;
-using AlneDex.CommonBusiness.Marketplace.Transaction.Queries;
-using AlneDex.BusinessItemLibrary.Definitions.Exceptions;
-using AlneDex.BLTemplate.Services.Contracts.CoreCollaborationProcedure.Queries;
-using AlneDex.BLTemplate.Services.Contracts.CoreCollaborationProcedureCommunication.Queries;
-using Fenlalio.CommonLibrary.MvcLib.Factories.Expression;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.BusinessItemLibrary.MVC.Common;
-using Fenlalio.CommonLibrary.MetaModels.CommunicationLine.ViewAdapters;
-using Fenlalio.CommonLibrary.MetaModels.CommunicationLine.TreeModel;
-using Fenlalio.CommonLibrary.Common.Communication;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ModelBinding;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

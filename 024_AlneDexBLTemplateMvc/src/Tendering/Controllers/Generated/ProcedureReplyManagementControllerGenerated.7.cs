@@ -16,7 +16,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary> 
     /// Default Controller Class for ProcedureReplyManagement 
     /// </summary> 
-    public abstract class ProcedureReplyManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureReplyManagementModel>
+    public abstract partial class ProcedureReplyManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureReplyManagementModel>
     {
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Value = Model.SearchCriteria.Value.SubmissionDateFrom,
                 };
                 //Validate the Working Hours
-                _dtmbSubmissionDateFrom.ValidateWorkingHours = this.ValidateWorkingHours(_dtmbSubmissionDateFrom, "Model_SearchCriteria_SubmissionDateFrom");
+                _dtmbSubmissionDateFrom.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(_dtmbSubmissionDateFrom, "Model_SearchCriteria_SubmissionDateFrom"));
                 //Create an identifier to this node
                 MVCViewElementNodeIdentifier identifier = null;
                 // The identifier wraps the same value node that the element's ValueNode lambda
@@ -143,7 +143,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Value = Model.SearchCriteria.Value.SubmissionDateTo,
                 };
                 //Validate the Working Hours
-                _dtmbSubmissionDateTo.ValidateWorkingHours = this.ValidateWorkingHours(_dtmbSubmissionDateTo, "Model_SearchCriteria_SubmissionDateTo");
+                _dtmbSubmissionDateTo.ValidateWorkingHours = new BooleanValueWrapper(this.ValidateWorkingHours(_dtmbSubmissionDateTo, "Model_SearchCriteria_SubmissionDateTo"));
                 //Create an identifier to this node
                 MVCViewElementNodeIdentifier identifier = null;
                 // Same identifier pattern as the "from" date: the node gets a NodeId that points
@@ -192,8 +192,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     DropDownOrientation = MVCViewEnumDropDownOrientation.Default,
                     ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<ReplyStateValueNode, ReplyStateDataContract?>(Model.ReplyStates, itemBaseState => new MVCViewOption("Marketplace.Tendering.ReplyState." + itemBaseState.Value.ToString())
                     {
-                        Text = itemBaseState.Value.ToString(),
-                        Value = ((int)itemBaseState.Value).ToString(),
+                        Text = itemBaseState.Value.ToString().ToValueWrapper(),
+                        Value = ((int)itemBaseState.Value).ToString().ToValueWrapper(),
                         Selected = Model.SearchCriteria.Value.BaseState.HasValue && Model.SearchCriteria.Value.BaseState.Value.Equals(itemBaseState.Value),
                     })
                 };

@@ -1,11 +1,9 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System.Web.Mvc;
-    using Common.Mvc.Controllers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.Security.MetaModel;
     using System.Web.Routing;
     using Fenlalio.CommonLibrary.MvcLib.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -19,9 +17,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Models;
-    using Fenlalio.CommonLibrary.ScriptService.Contracts;
-    using Fenlalio.CommonLibrary.ScriptService.Api.Contracts;
-    using Fenlalio.CommonLibrary.ProcessCommunication;
 
 	/// <summary>
     /// Class ProcedureReplyManagementControllerGenerated. Base controller for the procedure reply management view

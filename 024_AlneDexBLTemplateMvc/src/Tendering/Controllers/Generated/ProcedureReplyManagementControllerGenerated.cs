@@ -6,36 +6,22 @@ using System.Web.Mvc;
 using System.Web.Script.Serialization;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.Addons;
-using Fenlalio.CommonLibrary.Assistants;
-using Fenlalio.CommonLibrary.BatchManagers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Corrigenda;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Messaging;
-using Fenlalio.CommonLibrary.DownloadableServices;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Model;
-using Fenlalio.CommonLibrary.Model.MetaModels;
-using Fenlalio.CommonLibrary.Modelators;
-using Fenlalio.CommonLibrary.RuntimeExpressions;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.TypeConversion;
 using Fenlalio.CommonLibrary.Types;
-using Fenlalio.CommonLibrary.View;
-using Fenlalio.CommonLibrary.Versioning;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Addons;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Model;
-using Fenlalio.CommonLibrary.MvcLib.Servers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -43,9 +29,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Views.Tendering.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Methods;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -30,7 +30,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 		private Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode _currentPagingStyle;
 		private Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode _customSearchMode;
 		private Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderModelValueNode _selectedFolder;
-		private Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.ReplyTypeValueNodeCollection _replyTypes;
+		private Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.ReplyTypeValueNodeCollection _replyTypes;
 		private AlneDex.Mvc.Marketplace.Tendering.Models.ReplyStateValueNodeCollection _replyStates;
 		private Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderModelValueNodeCollectionValueNode _extraFolders;
 		private Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.QueryResultRowModelValueNodeCollectionValueNode _customQueryResult;
@@ -185,7 +185,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 				this._selectedFolder = value;
 			}
 		}
-				public virtual Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.ReplyTypeValueNodeCollection ReplyTypes 
+				public virtual Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.ReplyTypeValueNodeCollection ReplyTypes 
 		{
 			get
 			{
@@ -328,7 +328,7 @@ public ProcedureReplyManagementModelGenerated (System.Nullable<AlneDex.BLTemplat
 	this.AddChildNode(this.CustomSearchMode);
 	this.SelectedFolder = new Fenlalio.CommonLibrary.MvcBase.Common.Models.FolderModelValueNode();
 	this.AddChildNode(this.SelectedFolder);
-	this.ReplyTypes = new Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.ReplyTypeValueNodeCollection();
+	this.ReplyTypes = new Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.ReplyTypeValueNodeCollection();
 	this.AddChildNode(this.ReplyTypes);
 	this.ReplyStates = new AlneDex.Mvc.Marketplace.Tendering.Models.ReplyStateValueNodeCollection();
 	this.AddChildNode(this.ReplyStates);

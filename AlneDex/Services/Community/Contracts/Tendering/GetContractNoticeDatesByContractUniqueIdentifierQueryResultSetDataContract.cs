@@ -12,5 +12,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         // The date until which objections to the preliminary report of an award may be made.
         [DataMember]
         public DateTime? PreliminarReportObjectionsDueDate { get; set; }
+
+        // The date until which replies are received (part 024's procedure reply management shows it in its rows).
+        [DataMember]
+        public DateTime? DueDateForReceivingReplies { get; set; }
     }
 }

@@ -9,6 +9,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     public interface ITenderingService : IService
     {
         [OperationContract()]
+        GetContractNoticeUniqueIdentifiersByDueDateForReceivingRepliesIntervalResponseMessage GetContractNoticeUniqueIdentifiersByDueDateForReceivingRepliesInterval(GetContractNoticeUniqueIdentifiersByDueDateForReceivingRepliesIntervalRequestMessage request);
+
+        [OperationContract()]
         GetContractNoticeDatesByContractUniqueIdentifierResponseMessage GetContractNoticeDatesByContractUniqueIdentifier(GetContractNoticeDatesByContractUniqueIdentifierRequestMessage request);
 
         [OperationContract()]

@@ -7,6 +7,24 @@ namespace AlneDex.Services.Community.Contracts.Tendering
     /// <summary>Client of the community tendering service; the endpoint comes from the configuration.</summary>
     public class TenderingServiceClient : ServiceClientBase<ITenderingService>, ITenderingService
     {
+        public virtual GetContractNoticeUniqueIdentifiersByDueDateForReceivingRepliesIntervalResponseMessage GetContractNoticeUniqueIdentifiersByDueDateForReceivingRepliesInterval(GetContractNoticeUniqueIdentifiersByDueDateForReceivingRepliesIntervalRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.GetContractNoticeUniqueIdentifiersByDueDateForReceivingRepliesInterval", request);
+                return this.Channel.Service.GetContractNoticeUniqueIdentifiersByDueDateForReceivingRepliesInterval(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.GetContractNoticeUniqueIdentifiersByDueDateForReceivingRepliesInterval", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.GetContractNoticeUniqueIdentifiersByDueDateForReceivingRepliesInterval", request);
+            }
+        }
+
         public virtual GetContractNoticeDatesByContractUniqueIdentifierResponseMessage GetContractNoticeDatesByContractUniqueIdentifier(GetContractNoticeDatesByContractUniqueIdentifierRequestMessage request)
         {
             try

@@ -71,5 +71,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public long? EndIdx { get; set; }
+
+        // The filters part 024's procedure reply management sets: the withdrawn replies only, and the replies to the contract
+        // notices whose due date for receiving replies is in the searched interval.
+        [DataMember]
+        public bool? IsWithdrawn { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.Collections.StringListDataRecord ContractNoticeUniqueIdentifiers { get; set; }
     }
 }

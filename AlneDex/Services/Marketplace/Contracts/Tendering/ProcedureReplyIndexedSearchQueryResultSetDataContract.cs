@@ -42,5 +42,19 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public string PPI { get; set; }
+
+        // The members part 024's procedure reply management reads: the reply's contract notice and its catalogue, and whether the
+        // catalogue gives total feedback.
+        [DataMember]
+        public string ContractNoticeUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string CatalogUniqueName { get; set; }
+
+        [DataMember]
+        public int? CatalogVersion { get; set; }
+
+        [DataMember]
+        public bool? HasFeedback { get; set; }
     }
 }

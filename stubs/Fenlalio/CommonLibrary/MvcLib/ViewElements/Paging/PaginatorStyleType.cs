@@ -339,6 +339,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         NumericPaging = Normal,
         DynamicPaging = Pagination,
         // ... and part 024's procedure reply bulk action's: its 1 (previous and next; its 0 is PageNumbers).
-        SimpleNextPrevious = Normal
+        SimpleNextPrevious = Normal,
+        // ... and the procedure reply management screen's: its 0 and its 1, and its query builder grid's 0 and 1.
+        PreviousNextAll = Normal,
+        ResultSetPerPage = Pagination,
+        Grid = Normal,
+        TextMenu = Pagination,
     }
 }

@@ -133,6 +133,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the public operations rides management's name of the folders a user adds (the extra folders: saved searches).
         ExtraFolder = Search,
         // ... and the supplier evaluation questionnaire management's: a search saved from its screen (opened again, the standard reset).
-        GLOBAL = Search
+        GLOBAL = Search,
+        // ... and the procedure reply management screen's names of the saved search (the standard reset) and of the query builder folder.
+        SystemView = Search,
+        CustomView = Custom,
     }
 }

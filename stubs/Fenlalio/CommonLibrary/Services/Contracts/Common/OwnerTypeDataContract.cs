@@ -61,6 +61,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Application = 3,
         // ... and the company registration confirmation management's name of the company's folders (listed with a delete link,
         // as its user's own are).
-        ForeignOwner = Company
+        ForeignOwner = Company,
+        // ... and the procedure reply management screen's name of the company's folders.
+        Institutional = Company,
     }
 }

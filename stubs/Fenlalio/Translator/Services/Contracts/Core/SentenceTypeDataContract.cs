@@ -295,5 +295,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         all = TextProcessingExtra + 32,
         // The scope of the public sentences of the client side (part 004's contract detail view: its yes and no).
         Client_Public = TextProcessingExtra + 33,
+        // The scope of the terms (part 024's procedure reply management: a rejected reply's reason).
+        Term = TextProcessingExtra + 34,
     }
 }
