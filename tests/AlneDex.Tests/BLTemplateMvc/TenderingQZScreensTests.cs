@@ -3048,6 +3048,46 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("grdResultList", output.ToString());
         }
 
+        // The supplier evaluation management opens on its default folder (the last modified evaluations) with its folders and its
+        // result grid (the business-line Tendering service's plain stand-in finds no evaluation: no row); its quick search redraws the
+        // grid, still empty, under the title of the words searched.
+        [Test]
+        public void TheSupplierEvaluationManagementOpensOnItsFoldersAndQuickSearches()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/SupplierEvaluationManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("id=\"lnkAllSupplierEvaluationsPerspectiveBoxLink\"", page);
+            StringAssert.Contains("grdResultList_thEvaluationMomentCol", page);
+
+            string found = WebApplication.Get("Tendering/SupplierEvaluationManagement/QuickSearchAjax?perspective=AllSupplierEvaluations&allWords2Search=evaluation&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("&#39;evaluation&#39; (", found);
+            StringAssert.Contains("grdResultList_thSupplierCompanyCol", found);
+            StringAssert.DoesNotContain("grdResultListtd_thReferenceCol", found);
+        }
+
+        // Under a credits rule on opening the supplier evaluation management, a company without the credits is refused with the
+        // insufficient-credits message, and no page is drawn.
+        [Test]
+        public void TheSupplierEvaluationManagementUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = InRequest(new SupplierEvaluationManagementController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, new System.IO.StringWriter());
+            string rule = controller.ScreenCode + ".SupplierEvaluationManagement.Index";
+            CreditManagementHelper.SetCreditsRule(rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                var result = controller.Index();
+
+                Assert.That(result, Is.InstanceOf<EmptyResult>());
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(rule, 0);
+            }
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();

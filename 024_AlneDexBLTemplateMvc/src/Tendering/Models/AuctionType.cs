@@ -270,6 +270,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     public enum SupplierEvaluationManagementInitActionEnum {
         
         Index = 0,
+        
+        Show = Index,
     }
     
     

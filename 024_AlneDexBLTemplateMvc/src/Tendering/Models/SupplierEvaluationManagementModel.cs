@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Utils;
-using Fenlalio.CommonLibrary.MvcBase.Hierarchy.Models.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;

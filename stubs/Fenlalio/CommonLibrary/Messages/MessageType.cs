@@ -80,6 +80,8 @@ namespace Fenlalio.CommonLibrary.Messages
         NegativeFeedback = Error,
         // ... and part 004's contract notice management's refusal of a search criterion too short.
         Exception = Error,
-        Chwarning = Warning
+        Chwarning = Warning,
+        // ... and part 024's supplier evaluation management's notice of a folder created.
+        Notice = Information
     }
 }

@@ -11,26 +11,18 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.FunctionalModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.StartupPages;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Accessibility;
 using Fenlalio.CommonLibrary.MetaModel;
-using Fenlalio.CommonLibrary.MetaModel.Data.Standard;
-using Fenlalio.CommonLibrary.MetaModel.Modeling.FormBuilding;
-using Fenlalio.CommonLibrary.MetaModel.Modeling.CoreBuilding;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Pages;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using AlneDex.Services.Marketplace.Contracts.Data;
-using Fenlalio.CommonLibrary.Helpers.JsonRendering;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

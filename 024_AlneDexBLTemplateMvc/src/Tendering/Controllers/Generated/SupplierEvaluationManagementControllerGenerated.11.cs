@@ -466,7 +466,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // The grid calls this once per result item, passing the row index. Cells are added
                 // in the same order as the headers, and each cell's HeaderId equals that header's
                 // Id. Reordering cells or headers on only one side would misalign the columns.
-                MVCViewGridRowCreator<SupplierEvaluationIndexedSearchQueryResultSetModelValueNode> resultListRowCreator = (rowIdxResultList, item) =>
+                MVCViewGridRowCreator<SupplierEvaluationIndexedSearchQueryResultSetModelValueNode> resultListRowCreator = new MVCViewGridRowCreator<SupplierEvaluationIndexedSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
                     {
 
                             MVCViewGridRow currentRow0 = new MVCViewGridRow(this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList, null);
@@ -572,7 +572,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                                             currentCell7, item, rowIdxResultList);
                                     currentCell7.Elements.Add(toInit7);
                         return currentRow0;
-                    };
+                    });
 
                 // Rows are not built here. The collection row creator walks MatchingResult and
                 // calls resultListRowCreator for each child when the rows are needed.

@@ -7,7 +7,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using SupplierEvaluationStatusRef = Fenlalio.CommonLibrary.Common.References.SupplierEvaluationStatusRef;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -18,7 +17,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// This is the generated class for the SupplierEvaluationManagement controller in the BusinessLine.Tendering area. CodeGenBuilderName:BusinessLineManagementGenerator
     /// SHOULD NEVER BE MODIFIED BY HAND. MODIFICATIONS WILL BE LOST WHEN CODE IS REGENERATED!
     /// </summary>
-    public abstract partial class SupplierEvaluationManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.BusinessLines.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationManagementModel>
+    public abstract partial class SupplierEvaluationManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationManagementModel>
     {
 		#region MVC ViewElements declarations
 		

@@ -1,11 +1,8 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.CommonBusiness.Mvc.Widgets;
 
 using AlneDex.BusinessItemLibrary.Mvc;
 
-using AlneDex.Archive.Client.DocumentManagement.WebClients;
-using AlneDex.Archive.Client.DocumentManagement.Proxies;
 
 
 using System.Linq;
@@ -20,7 +17,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.DataAccess;
-using Fenlalio.CommonLibrary.DataAccess.Entities;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -28,41 +24,23 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 
-using Fenlalio.CommonLibrary.DataAccess.ResourceProxies;
 
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Editors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Picker;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Picker.SelectionComponents;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 
-using AlneDex.DataSheetManager.Integration.Behaviors.Criteria;
-using AlneDex.DataSheetManager.Mvc.Helpers;
 
 
-using AlneDex.ProcurementProcedureProfile.Mvc.Profiles.Content;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Structures;
-using AlneDex.ProcurementProcedureProfile.Mvc.Profiles.Validation;
-using AlneDex.Services.Community.Behaviors.Search;
-
-using AlneDex.Services.Archive.DocumentManagement.Behaviors.DocumentTemplate.Structures;
-using AlneDex.Services.Archive.DocumentManagement.Behaviors.DocumentGenerator;
 
 
-using AlneDex.Services.Community.DataAccess.Proxies;
-using AlneDex.Services.Community.DataAccess.ResourceProxies;
 
-using AlneDex.Services.Marketplace.DataAccess.Proxies;
-using AlneDex.Services.Marketplace.DataAccess.ResourceProxies;
+
 
 using Fenlalio.CommonLibrary.MetaModels.Forms;
-using Fenlalio.CommonLibrary.MetaModels.Forms.Items;
-using Fenlalio.CommonLibrary.MetaModels.Forms.Containers;
 
-using AlneDex.BLTemplate.Mvc.TenderingParts.Tendering.Models.SupplierEvaluationManagement;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class SupplierEvaluationManagementControllerGenerated : BusinessLineManagementControllerBase<SupplierEvaluationManagementModel>
@@ -93,7 +71,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				{
 					// Both paginators take the same count and more-rows flag, so switching style
 					// keeps the same data.
-					MVCViewNumberedPaginatorGrid grdCustomQueryResultGridNPaginator = new MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+					Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid grdCustomQueryResultGridNPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
 					grdCustomQueryResultGridNPaginator.PostBackTrigger = new MVCViewElementPostBackTrigger();
 					grdCustomQueryResultGridNPaginator.PostBackTrigger.AreaName = AREA_NAME;
 					// Both paging styles post back to this one action, so it must handle requests
@@ -105,7 +83,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					_grdCustomQueryResultGrid.Paginators.Add(grdCustomQueryResultGridNPaginator);
 					
 					
-					MVCViewGradualBindPaginatorGrid grdCustomQueryResultGridGBPaginator = new MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+					Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid grdCustomQueryResultGridGBPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
 					grdCustomQueryResultGridGBPaginator.PostBackTrigger = new MVCViewElementPostBackTrigger();
 					grdCustomQueryResultGridGBPaginator.PostBackTrigger.AreaName = AREA_NAME;
 					grdCustomQueryResultGridGBPaginator.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";

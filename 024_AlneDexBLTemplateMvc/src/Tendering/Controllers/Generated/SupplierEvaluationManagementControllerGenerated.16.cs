@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Managers;
 using Fenlalio.CommonLibrary.MvcBase.Managers;
 using Fenlalio.CommonLibrary.MvcBase.Security;
 using Fenlalio.CommonLibrary.Common.Filters;
-using Fenlalio.CommonLibrary.Meta;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Security;
@@ -14,35 +13,20 @@ using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArgs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Validators;
-using Fenlalio.CommonLibrary.Common.MvcContext;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
 
-using AlneDex.BusinessItemLibrary.MVC.Managers;
 using AlneDex.BusinessItemLibrary.MVC.Common;
-using AlneDex.BusinessItemLibrary.MVC.Filters;
 using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.BusinessItemLibrary.MVC.TreeModel.Models;
-using AlneDex.BusinessItemLibrary.MVC.Interfaces;
 using AlneDex.BusinessItemLibrary.MVC.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Services.Contracts;
-using AlneDex.Mvc.Marketplace.Tendering.Services.Contracts.Entities;
-using AlneDex.Mvc.Marketplace.Tendering.Services.Contracts.Enums;
 using AlneDex.Mvc.Marketplace.Tendering.Enums;
-using AlneDex.Mvc.Marketplace.Tendering.MvcLib.Entities;
-using AlneDex.Mvc.Marketplace.Tendering.Services.Contracts.Entities.InboundRequests;
-using AlneDex.Mvc.Marketplace.Tendering.Services.Contracts.Enums.InboundRequests;
-using AlneDex.Mvc.Marketplace.Tendering.Services.Contracts.Entities.OfflineRequests;
-using AlneDex.Mvc.Marketplace.Tendering.Services.Contracts.Enums.OfflineRequests;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -8,23 +8,14 @@ using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Objects;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcModels.Grid;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLine;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.SearchWidget;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.DateTime;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.WebUtilities;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common.Web;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Enumerations;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Controls;
 using System.Configuration;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

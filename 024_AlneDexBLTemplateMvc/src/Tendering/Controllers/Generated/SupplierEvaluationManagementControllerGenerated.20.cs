@@ -160,7 +160,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected override string GetHyperLink()
         {
             string hyperlink = null;
-            if (Model != null && Model.InitAction == ManagementActionTypeEnum.Show)
+            if (Model != null && Model.InitAction == SupplierEvaluationManagementInitActionEnum.Show)
             {
                 hyperlink = GetIndexHyperLink();
             }

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Docking;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 
@@ -18,7 +17,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     
     public abstract partial class SupplierEvaluationManagementControllerGenerated : 
-        Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationManagementModel>
+        AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationManagementModel>
 
     {
   		#region [ ChangePagingStyle Methods ]

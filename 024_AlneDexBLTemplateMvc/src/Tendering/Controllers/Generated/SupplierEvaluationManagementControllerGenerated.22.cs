@@ -10,20 +10,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
  using Fenlalio.CommonLibrary.MvcLib.Utils;
  using Fenlalio.CommonLibrary.Common;
  using AlneDex.Services.Marketplace.Contracts;
- using AlneDex.Services.CommonBusiness.Contracts.QueryParameters;
- using AlneDex.ProcurementProcedureDocuments.MetaModels.DataSheets;
  using Fenlalio.CommonLibrary.MvcLib.Controllers;
  using Fenlalio.CommonLibrary.EntitiesBase;
- using Fenlalio.ReferenceData.Mvc.ViewManagers;
- using Fenlalio.CommonLibrary.EntitiesBase.Executables;
  using Fenlalio.CommonLibrary.MvcBase.Helpers;
  using AlneDex.Services.Community.Contracts;
  using AlneDex.Services.Marketplace.Contracts.Tendering;
- using AlneDex.Services.Community.Contracts.Account.Company;
  using System.ServiceModel;
  using AlneDex.BLTemplate.Mvc.Tendering.Models;
  using AlneDex.Mvc.Community.Models;
- public abstract partial class SupplierEvaluationManagementControllerGenerated : global::AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationManagementModel>
+ public abstract partial class SupplierEvaluationManagementControllerGenerated : global::AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationManagementModel>
  {
      /// <summary>
      /// Handles the action that saves a search based on the given search parameters.

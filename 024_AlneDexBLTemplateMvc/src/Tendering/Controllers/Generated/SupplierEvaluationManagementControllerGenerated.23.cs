@@ -3,15 +3,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System;
     using System.Collections.Generic;
     using System.Web.Mvc;
-    using dl = Fenlalio.CommonLibrary.MvcLib.DeferLoader;
     using Generated = AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using ServicesContracts = AlneDex.Services.Marketplace.Contracts;
-    using FenlalioElements = Fenlalio.CommonLibrary.MvcLib.MVCViewPanel.Elements;
-    using FenlalioFormItems = Fenlalio.CommonLibrary.MvcLib.MVCViewPanel.Elements.FormItems;
     
     
-    public abstract partial class SupplierEvaluationManagementControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationManagementModel>
+    public abstract partial class SupplierEvaluationManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationManagementModel>
     {
         
         /// <summary>

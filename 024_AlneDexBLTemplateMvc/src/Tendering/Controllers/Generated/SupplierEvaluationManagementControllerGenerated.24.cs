@@ -9,8 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Translators;
-using AlneDex.BLTemplate.Services.Constants.BusinessFolders.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
@@ -34,7 +32,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 // SingleOrDefault throws if two folders share both name and code (ignoring case),
                 // so the pair must stay unique within ExtraFolders.
-                var folderNode = Model.ExtraFolders.SingleOrDefault(
+                var folderNode = Model.ExtraFolders.Value.SingleOrDefault(
                     folder => folder.Value.Name.Value.Equals(DeleteFolderFolderName, StringComparison.CurrentCultureIgnoreCase) &&
                               folder.Value.FolderCode.Value.Equals(DeleteFolderFolderCode, StringComparison.CurrentCultureIgnoreCase));
 

@@ -1,12 +1,10 @@
 using AlneDex.Archive.Client;
-using AlneDex.BLTemplate.Mvc.SecurityFiles.BusinessObjects;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Enums;
-using AlneDex.Services.Community.Contracts.ModelDataContracts.Tables;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Newtonsoft.Json.Linq;
@@ -19,27 +17,17 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.File;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.ModelHolder;
-using Fenlalio.CommonLibrary.MvcBase.MvcReferencePool;
 using Fenlalio.CommonLibrary.MvcLib.Bindings;
-using Fenlalio.CommonLibrary.MvcLib.BootstrapElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UtilClasses;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Visitors;
-using Fenlalio.CommonLibrary.SecurityInterfaces;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Manager;
 using Fenlalio.ReferenceData.Services.Contracts.Messages;
-using Fenlalio.Translator.Services.Contracts.Manager;
-using Fenlalio.Translator.Services.Contracts.Messages.ResourceBundle;
-using ResultSetSortingOrderEnum = AlneDex.BLTemplate.Services.Contracts.Tendering.ResultSetSortingOrderEnum;
 using SupplierEvaluationIndexedSearchOrderParamDataContract = AlneDex.Services.Marketplace.Contracts.Tendering.SupplierEvaluationIndexedSearchOrderParamDataContract;
 using SupplierEvaluationLocationDataContract = AlneDex.Services.Marketplace.Contracts.Tendering.SupplierEvaluationLocationDataContract;
 
@@ -356,7 +344,7 @@ Model.CurrentPageName = new StringValueWrapper(GetScreenLabelSentenceValue(Scree
 		        InitSupplierEvaluationManagementModelResponseMessage msg = null;
 		        // The service client is disposed before FillModel, so the response must be
 		        // complete without it.
-		        using (var serviceProxy = new TenderingServiceClient())
+		        using (var serviceProxy = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 		        {
 		            var msgModel = new InitSupplierEvaluationManagementModelRequestMessage(CurrentUserContext);
 		            FillInitModelRequestMessage(msgModel);

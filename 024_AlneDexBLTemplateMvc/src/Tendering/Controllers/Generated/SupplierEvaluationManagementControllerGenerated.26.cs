@@ -1,7 +1,6 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Constants;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.MvcBase.MetaServices;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -12,14 +11,12 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-using Fenlalio.CommonLibrary.MvcLib.XmlUiConfiguration;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Helpers.Generated;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -27,7 +24,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Mvc Services tendering controller for SupplierEvaluationManagement
 	/// </summary>
-	public abstract class SupplierEvaluationManagementControllerGenerated : BusinessLineManagementControllerBase<SupplierEvaluationManagementModel>
+	public abstract partial class SupplierEvaluationManagementControllerGenerated : BusinessLineManagementControllerBase<SupplierEvaluationManagementModel>
 	{
 		#region Handlers for query for matchings
 
@@ -54,7 +51,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		public virtual void PerformSearch(bool mantainPreviousValues)
 		{
 			Model.SearchExecuted.Value = true;
-			using (TenderingServiceClient client = new TenderingServiceClient())
+			using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 			{
 				CustomListDataContract<SupplierEvaluationIndexedSearchQueryResultSetDataContract> queryResult = null;
 

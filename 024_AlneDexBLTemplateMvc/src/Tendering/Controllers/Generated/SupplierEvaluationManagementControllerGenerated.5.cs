@@ -19,10 +19,8 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Services;
-using AlneDex.Mvc.Marketplace.Common.Controllers.V2.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Common.Controllers;
-using AlneDex.CommonBusiness.Service.MetaModels;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class SupplierEvaluationManagementControllerGenerated : BusinessLineManagementControllerBase<SupplierEvaluationManagementModel>

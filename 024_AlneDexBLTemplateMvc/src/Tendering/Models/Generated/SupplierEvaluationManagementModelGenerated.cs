@@ -1,20 +1,15 @@
 #pragma warning disable 1591, 1592, 1573, 0414, 0219
 using System;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.Certificates.Common.Model.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Utils;
-using Fenlalio.CommonLibrary.MvcBase.Hierarchy.Framework.Models;
-using Fenlalio.CommonLibrary.MvcBase.Hierarchy.Models.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.EasyTree;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Runtime;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Utils;

@@ -238,6 +238,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             InitializeModel(true, processBoundArgsDelegate, null, null);
         }
 
+        // The form part 024's supplier evaluation management's paging and reset write by name: the model is created, the action's
+        // bound arguments put into it (onPrepare), its defaults set and it is loaded from the services, then onSuccess runs; its
+        // callers pass no screen code (the screen's own).
+        protected void InitializeModel(Action onPrepare, Action onSuccess, string screenCode)
+        {
+            InitializeModel(true, onPrepare, null, null);
+            onSuccess?.Invoke();
+        }
+
         protected void InitializeModel(bool createNewModel, Action processBoundArgumentsAction, ushort formOfTheCall = 0)
         {
             InitializeModel(true, processBoundArgumentsAction, null, null);

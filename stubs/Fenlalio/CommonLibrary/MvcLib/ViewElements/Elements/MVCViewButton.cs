@@ -25,6 +25,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The element by its screen's full action name and its own name (as part 024's supplier evaluation management builds its
+        // search button): the sentence code of the two joined, as the other pieces name their elements.
+        public MVCViewButton(string fullActionName, string elementName)
+            : this(fullActionName + "." + elementName)
+        {
+        }
+
         public MVCViewButton(string translatorKey, int formOfTheCall = 0)
             : this(translatorKey)
         {

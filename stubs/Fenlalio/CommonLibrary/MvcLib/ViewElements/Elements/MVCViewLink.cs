@@ -57,6 +57,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The element by its screen's full action name and its own name (as part 024's supplier evaluation management builds its
+        // collapse link): the sentence code of the two joined, as the other pieces name their elements.
+        public MVCViewLink(string fullActionName, string elementName)
+            : this(fullActionName + "." + elementName)
+        {
+        }
+
+        // The place of the link among its box's links and the reference data it stands for, as part 024's supplier evaluation
+        // management sets them on its perspective links (-1 and none).
+        public int Order { get; set; }
+
+        public object ReferenceData { get; set; }
+
         public IValueWrapper<string> Text { get; set; }
 
         public IValueWrapper<string> NavigateUrl { get; set; }

@@ -345,5 +345,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         ResultSetPerPage = Pagination,
         Grid = Normal,
         TextMenu = Pagination,
+        // ... and part 024's supplier evaluation management's: its 0 (the smart paginator) and its 1 (the expandable one).
+        SmartPaginator = Normal,
+        ExpandableSmartPaginator = Pagination,
     }
 }
