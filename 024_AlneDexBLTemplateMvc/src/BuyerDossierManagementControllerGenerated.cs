@@ -11,18 +11,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.DataSets;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.CommonBusiness.Common;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.DataSheetManager.Common.Datasheet;
-using AlneDex.CommonBusiness.Common.MetaModel;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.CommonBusiness.Common.MetaModel.BusinessFunctions;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Entities;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Enumerations;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Linq;
 

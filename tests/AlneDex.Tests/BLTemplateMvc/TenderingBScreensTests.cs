@@ -731,6 +731,58 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.BuyerDossiersSelected.Value.ChildNodesCount, Is.EqualTo(2));
         }
 
+        // The buyer dossier management opens on its default folder (the last modified dossiers) with its folders and its result grid;
+        // its quick search asks the marketplace Tendering service, whose plain stand-in finds no dossier, so the grid shows its columns
+        // and no row under the title of the words searched; another folder opens selected.
+        [Test]
+        public void TheBuyerDossierManagementOpensOnItsFoldersAndQuickSearches()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerDossierManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("class=\"Selected\"><a href=\"/Tendering/BuyerDossierManagement/Folder?folderName=LastModifiedBuyerDossiers", body);
+            StringAssert.Contains("id=\"lnkCanceledBuyerDossiersPerspectiveBoxLink\"", body);
+
+            body = WebApplication.Get("Tendering/BuyerDossierManagement/QuickSearchAjax?perspective=AllBuyerDossiers&allWords2Search=roads&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;roads&#39;", body);
+            StringAssert.Contains("grdResultList_thReferenceCol", body);
+            StringAssert.DoesNotContain("spnMatchingResultReference_0", body);
+
+            body = WebApplication.Get("Tendering/BuyerDossierManagement/Folder?folderName=DraftBuyerDossiers&folderCode=Folder", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("class=\"Selected\"><a href=\"/Tendering/BuyerDossierManagement/Folder?folderName=DraftBuyerDossiers", body);
+        }
+
+        // Under a credits rule on opening the buyer dossier management, a company without the credits is refused with the
+        // insufficient-credits message, and no view credit is taken.
+        [Test]
+        public void TheBuyerDossierManagementUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            var response = new Mock<HttpResponseBase>();
+            response.Setup(r => r.Output).Returns(new System.IO.StringWriter());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            context.Setup(c => c.Response).Returns(response.Object);
+            var controller = new BuyerDossierManagementController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            string rule = controller.ScreenCode + ".BuyerDossierManagement.Index";
+            CreditManagementHelper.SetCreditsRule(rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                var result = controller.Index();
+
+                Assert.That(result, Is.InstanceOf<EmptyResult>());
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(rule, 0);
+            }
+        }
+
         private class CatalogManagement : BuyerCatalogManagementController
         {
             public void Fill(BuyerCatalogIndexedSearchQueryParametersDataContract query) => FillQueryParameters(query);

@@ -16,7 +16,6 @@ using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Users.Models;
-using AlneDex.Mvc.Marketplace.Users.Models.Generated;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Operations;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -24,6 +23,7 @@ using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Api;
+using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -94,7 +94,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             if (prms.SelectedProfile.HasValue && !string.IsNullOrEmpty(prms.SelectedProfile.Value))
             {
-                string profileUrl = ProcedureProfileRuntime.GetProcedureFirstStepUrl(prms.SelectedProfile.Value);
+                string profileUrl = ProcedureProfileRuntime.GetProcedureFirstStepUrl(prms.SelectedProfile.Value, null);
 
                 if (!string.IsNullOrEmpty(profileUrl))
                 {
@@ -291,7 +291,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             if (targets.Count > 0)
             {
                 ContractNoticeGetDueDateForReceivingRepliesResponseMessage res = null;
-                using (TenderingServiceClient client = new TenderingServiceClient())
+                using (AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient client = new AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient())
                 {
 
                     ContractNoticeGetDueDateForReceivingRepliesRequestMessage req = new ContractNoticeGetDueDateForReceivingRepliesRequestMessage(CurrentUserContext);
@@ -339,7 +339,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             if (targets.Count > 0)
             {
                 ContractNoticeGetDueDateForReceivingRepliesResponseMessage res = null;
-                using (TenderingServiceClient client = new TenderingServiceClient())
+                using (AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient client = new AlneDex.Services.Community.Contracts.Tendering.TenderingServiceClient())
                 {
 
                     ContractNoticeGetDueDateForReceivingRepliesRequestMessage req = new ContractNoticeGetDueDateForReceivingRepliesRequestMessage(CurrentUserContext);
@@ -392,14 +392,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     req.QueryParameters.CompanyCode = CurrentUserContext.GetCompanyCode();
                     req.QueryParameters.ListContractNoticesIdentifiers = new Fenlalio.CommonLibrary.Collections.StringListDataRecord(list);
 
-                    using (TenderingServiceClient cli = new TenderingServiceClient())
+                    using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient cli = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                     {
                         ContractNoticeAccessListByCompanyCodeAndContractNoticeResponseMessage res = cli.ContractNoticeAccessListByCompanyCodeAndContractNotice(req);
 
                         // The list is rebuilt from the response, so it holds only entries returned
                         // for this request.
                         Model.ContractNoticeAccessList.Value = new NodeBase<AlneDex.Mvc.Community.Tendering.Models.ContractNoticeAccessListByCompanyCodeAndContractNoticeQueryResultSetModelValueNode>();
-                        Model.ContractNoticeAccessList.Value.AddChildNodes(TenderingModelsAdapter.Transform(null, res.QueryResult));
+                        Model.ContractNoticeAccessList.Value.AddChildNodes(AlneDex.Mvc.Community.Tendering.Models.TenderingModelsAdapter.Transform(null, res.QueryResult));
                     }
 
                 }

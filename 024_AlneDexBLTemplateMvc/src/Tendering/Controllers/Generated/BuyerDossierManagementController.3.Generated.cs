@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Collections;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Mails;
 
 
 using Fenlalio.CommonLibrary.Helpers;
@@ -17,10 +16,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
-using AlneDex.BLTemplate.Mvc.Tendering.Perspectives;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Activities.Generated;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 

@@ -1,10 +1,7 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.Enums;
-    using AlneDex.BLTemplate.Services.Contracts.Objects;
     using AlneDex.CommonBusiness.Mvc.Controls;
     using AlneDex.CommonBusiness.Mvc.Helpers;
     using AlneDex.CommonBusiness.Services.Contracts.Enums;
-    using AlneDex.CommonBusiness.Services.Contracts.Objects;
     using AlneDex.CommonBusiness.Services.Contracts.Services;
     using AlneDex.ReferenceData.Mvc.Client;
     using Fenlalio.CommonLibrary.Helpers;

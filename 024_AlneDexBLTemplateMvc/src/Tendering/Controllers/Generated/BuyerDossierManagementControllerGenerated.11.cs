@@ -5,27 +5,20 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Common.Exceptions.ExceptionsLibrary;
 using Fenlalio.CommonLibrary.Common.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ExceptionLibrary;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.BLTemplate.Mvc.ProcurementProcedureProfiles.Models;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Users.Models;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Services.Contracts;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.Web;
 
-using AlneDex.BLTemplate.Mvc.Core.Helpers;
 
-using AlneDex.BLTemplate.Mvc.ProcurementProcedureProfiles.Handlers;
-using AlneDex.Mvc.Community.Handlers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -1,4 +1,3 @@
-using GenericContracts = AlneDex.BLTemplate.Mvc.Tendering.Models.Contracts.GenericActionContracts;
 using GenericModels = AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using Models = AlneDex.BLTemplate.Mvc.Tendering.Models;
 
@@ -12,45 +11,27 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.PublicHelpers;
-using Fenlalio.CommonLibrary.Common.ThreadBasedVariables;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.DataExchange.Processors.Models.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.BI.MvcLib.ViewElements.Elements.Charts;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Translation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ConditionalView;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Charts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Iframes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Images;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Inputs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Labels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModalDialogService;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Actions.Validation;
-using Fenlalio.CommonLibrary.Services.Contracts.Actions.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Actions.Models.Admin;
 using Fenlalio.CommonLibrary.Services.Contracts.Constants;
-using Fenlalio.CommonLibrary.Services.Contracts.ModelConfigurations;
 using Fenlalio.CommonLibrary.Services.Contracts.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.Administration;
 using Fenlalio.BI.Services.Contracts.Models;
-using Fenlalio.CommonLibrary.DataExchange.Processors;
 using Fenlalio.CommonLibrary.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.Messaging;
-using Fenlalio.CommonLibrary.Services.Contracts.Models.Security.Admin.Users;
-using Fenlalio.CommonLibrary.Services.Contracts.Uploads;
 using Fenlalio.CommonLibrary.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.Translator.Services.Contracts.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Common;
@@ -58,9 +39,6 @@ using Fenlalio.CommonLibrary.MvcLib.Data;
 using AlneDex.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Models.Requests.SearchContext;
-using AlneDex.Services.Marketplace.Contracts.Models.Requests.ServiceActions;
-using AlneDex.Services.Marketplace.Contracts.Models.Requests.SupplierDossier;
 using ReferenceDataServices = Fenlalio.ReferenceData.Services.Contracts;
 using Services = AlneDex.Services.Marketplace.Contracts;
 
@@ -134,7 +112,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             AreaName = "Common",
             ControllerName = "FolderEdit",
             ActionName = "Create",
-            CallBackUrl = MVCHelper.CreateUrl(this.Model.ModelKey.Value,this.AREA_NAME,"BuyerDossierManagement", "SaveSearchAjax")
+            CallBackUrl = MVCHelper.CreateUrl(this.Model.ModelKey.Value,AREA_NAME,"BuyerDossierManagement", "SaveSearchAjax")
           };
         
         //<cbparams>

@@ -25,8 +25,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Abstract;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Tab;
 #endregion //Imports
 
 

@@ -336,7 +336,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
                 // Called once per result item, with its row index. The index is passed to every
                 // cell initializer so that element ids stay unique per row.
-                MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.BuyerDossierSearchQueryResultSetModelValueNode> RowCreator = (rowIdxResultList, item) =>
+                MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.BuyerDossierSearchQueryResultSetModelValueNode> RowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.BuyerDossierSearchQueryResultSetModelValueNode>((rowIdxResultList, item) =>
                 {
                     MVCViewGridRow row = new MVCViewGridRow(this._tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList, rowIdxResultList);
                     row.Controller = this;
@@ -436,7 +436,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     MVCViewLink MvcViewLink1 = this.InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListEditColEditColLinkElement(MvcViewGridColumn13, item, rowIdxResultList);
                     MvcViewGridColumn13.Elements.Add(MvcViewLink1);
                     return row;
-                };
+                });
 
                 // The rows are produced from the MatchingResult node through RowCreator, so the
                 // grid content follows that node and not a list copied here.

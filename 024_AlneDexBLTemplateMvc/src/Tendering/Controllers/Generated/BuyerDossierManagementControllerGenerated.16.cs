@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Error;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
@@ -10,20 +9,11 @@ using Fenlalio.CommonLibrary.Helpers;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Streaming;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessProcesses;
-using Fenlalio.CommonLibrary.Services.Contracts.Indexing;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibraryEntities.AccessControl;
-using Fenlalio.CommonLibrary.MvcBaseObjects.AccessControl;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibraryEntities.AuditEntities;
-using Fenlalio.CommonLibrary.AuditService.Contracts;
-using Fenlalio.CommonLibraryMappings.Mappings;
-using Fenlalio.CommonLibrary.Mappings;
 using Fenlalio.CommonLibrary.AccessControl;
 using Fenlalio.ReferenceData.Contracts;
-using Fenlalio.CommonLibrary.Tasks.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -32,38 +22,19 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tables;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
 using Fenlalio.BI.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Texts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.Dal.Orm;
-using Fenlalio.CommonLibrary.Tasks.EntityColumnGenerators;
-using Fenlalio.CommonLibrary.DocumentsManager.Types;
-using Fenlalio.CommonLibraryEntities.Flags;
-using Fenlalio.ReferenceData.Mvc.Clients.General;
-using Fenlalio.ReferenceData.Mvc.Clients.Subdivision;
 using Fenlalio.ReferenceData.Services.Contracts.Query;
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.Clients.Geographical;
-using Fenlalio.ReferenceData.Mvc.Clients.Person;
-using Fenlalio.ReferenceData.Mvc.Clients.Organization;
-using Fenlalio.ReferenceData.Mvc.Types;
-using Fenlalio.CommonLibraryHelpers.Mappings;
 using System.Drawing.Imaging;
 using Fenlalio.CommonLibrary.Search;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentSearch;
 using System.IO.Compression;
-using Fenlalio.CommonLibrary.Search.SearchQueryElements;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.UI.Validations.Manager;
-using Fenlalio.CommonLibrary.UI.Validations.Implementation;
-using Fenlalio.CommonLibrary.UI.Validations.Manager.FluentValidations;
 using Fenlalio.CommonLibrary.Security.Contracts;
-using AlneDex.Mvc.Marketplace.Types;
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Source.Types;
 using Fenlalio.CommonLibrary.Dal;
-using Fenlalio.CommonLibraryHelpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -71,7 +42,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Controller class for 'Buyer Profile Management'.
     /// </summary>
     // WARNING! Modifying this file might be damaging to the functionality of the application! 
-    abstract public class BuyerDossierManagementControllerGenerated : global::AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementModel>
+    abstract public partial class BuyerDossierManagementControllerGenerated : global::AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementModel>
     {
         #region Constants
 

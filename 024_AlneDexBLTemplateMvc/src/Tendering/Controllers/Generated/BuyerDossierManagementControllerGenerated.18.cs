@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -13,23 +12,11 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.Jqgrid;
-using Fenlalio.CommonLibrary.MvcLib.BindingMetadata.MetaModePropertyBinding;
-using Fenlalio.CommonLibrary.MvcLib.HelperActionResults;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.BuildingBlocks;
 using Fenlalio.CommonLibrary.MetaModels.Enumerations;
-using Fenlalio.CommonLibrary.MetaModels.BuildingBlocks.DataType;
-using Fenlalio.CommonLibrary.MetaModels.BuildingBlocks.PropertyGroup;
-using Fenlalio.CommonLibrary.MetaModels.BuildingBlocks.PropertyGroup.Properties;
-using Fenlalio.CommonLibrary.MetaModels.BuildingBlocks.CriteriaValidationPerspective;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Resources.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ViewModels;
-using AlneDex.CommonBusiness.Mvc.MetaModels;
-using BusinessLibrary.BusinessObjects.Tendering.Generated;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	/// <summary>

@@ -7,7 +7,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Controller BuyerDossierManagementController
 	/// </summary>
-	public abstract partial class BuyerDossierManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Widgets.BusinessLine.BusinessLineManagementControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementModel>
+	public abstract partial class BuyerDossierManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementModel>
 	{
 		#region Methods
 		
@@ -113,7 +113,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     Controller = this,
                     Id = "tblMainTable_trRowBottom_tdCell1_tblForm_trBoxes_tdBoxOptionsCell",
-                    Width = "32%",
+                    Width = System.Web.UI.WebControls.Unit.Parse("32%"),
                     ParentElement = _tblMainTableTrRowBottomTdCell1TblFormTrBoxes,
                 };
 				_tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxOptionsCell.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
@@ -282,7 +282,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     Controller = this,
                     Id = "tblMainTable_trRowBottom_tdCell1_tblForm_trBoxes_tdSeparatorCell1",
-                    Width = "2%",
+                    Width = System.Web.UI.WebControls.Unit.Parse("2%"),
                     ParentElement = _tblMainTableTrRowBottomTdCell1TblFormTrBoxes,
                 };
 			}
@@ -299,7 +299,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     Controller = this,
                     Id = "tblMainTable_trRowBottom_tdCell1_tblForm_trBoxes_tdBoxFoldersCell",
-                    Width = "32%",
+                    Width = System.Web.UI.WebControls.Unit.Parse("32%"),
                     ParentElement = _tblMainTableTrRowBottomTdCell1TblFormTrBoxes,
                 };
 				_tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCell.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();

@@ -1,8 +1,5 @@
 using AlneDex.BLTemplate.Entities;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.BuyerDossierManagement.SOAPBodies;
-using AlneDex.CommonBusiness.Mvc.Providers;
-using AlneDex.ReferenceData.Mvc.Client.Enums;
 using System;
 using System.Collections.Generic;
 using System.Web;
@@ -10,7 +7,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Description.Model;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Permissions;

@@ -4,27 +4,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons.Root;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composite;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Containers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Controllers.Autocomplete;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Controllers.List;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Controllers.Periods;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Others;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Text;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Text.Timebox;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using AlneDex.Services.Community.Contracts.Enums;
-    using AlneDex.Services.Community.Contracts.XmlData;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Marketplace.Contracts.Common;
     using AlneDex.Mvc.Marketplace.Common.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Controllers.File;
-    using AlneDex.Mvc.Common.Controllers.Generic;
     using Fenlalio.CommonLibrary.MvcLib;
     using System.Web;
     using System.Resources;
@@ -34,7 +23,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Common.Controllers;
     using AlneDex.Mvc.Marketplace.Common;
     using AlneDex.Mvc.Community.Common;
-    using AlneDex.Mvc.Marketplace.Document.Models;
     using AlneDex.Services.Common.Contracts;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
 

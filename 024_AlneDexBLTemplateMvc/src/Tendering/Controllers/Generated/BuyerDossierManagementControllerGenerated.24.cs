@@ -9,11 +9,10 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcHelpers;
-using AlneDex.CommonBusiness.Services.Contracts.Versions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class BuyerDossierManagementControllerGenerated : 
+    public abstract partial class BuyerDossierManagementControllerGenerated : 
         BusinessLineManagementControllerBase<BuyerDossierManagementModel>
     {
         #region Members

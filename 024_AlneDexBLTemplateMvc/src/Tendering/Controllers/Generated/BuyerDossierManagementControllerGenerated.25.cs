@@ -9,7 +9,7 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class BuyerDossierManagementControllerGenerated : BusinessLineManagementControllerBase< AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementModel>
+	public abstract partial class BuyerDossierManagementControllerGenerated : BusinessLineManagementControllerBase< AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementModel>
 	{
 		/// <summary>
 		/// Builds the relative link back to the Index page. It keeps the current view and every
@@ -187,7 +187,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				
 			if (Model != null)
 			{
-				if (Model.InitAction == Fenlalio.CommonLibrary.MvcLib.Enumerations.InitActionEnum.Index ) {
+				if (Model.InitAction == AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementInitActionEnum.Index ) {
 			hyperLink = GetIndexHyperLink();}
 			
 			}

@@ -1,22 +1,14 @@
 using System;
-using Fenlalio.CommonLibrary.Common.Extensions.BaseTypes;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using SecurityManagerContracts = Fenlalio.CommonLibrary.Services.Contracts.SecurityManagerContracts;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Mvc.Ajax;
 using System.Web.Configuration;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Filters;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Menus;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Base;
-using AlneDex.BLTemplate.Mvc.Tendering.Util;
-using BusinessItemCustomContracts = AlneDex.BusinessItemLibrary.MvcWrappers.BusinessItemCustomContracts;
 
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Composites;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
@@ -28,25 +20,13 @@ using Fenlalio.CommonLibrary.MvcLib.Data;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.BaseObjects;
-using Fenlalio.CommonLibrary.MvcLib.Organizers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.ExtensionMethods;
-using Fenlalio.CommonLibrary.Common.Extensions.CommonObjects;
 using Fenlalio.CommonLibrary.Common.Helper;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.CallManagerContracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using BusinessManagerContracts = Fenlalio.CommonLibrary.Services.Contracts.BusinessManagerContracts;
-using Fenlalio.CommonLibrary.Services.ResponseObjectsContracts;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.StatelessWorkerContracts;
-using CoreContracts = Fenlalio.CommonLibrary.Services.Contracts.CoreContracts;
-using Fenlalio.CommonLibrary.Services.ServiceCallInformationContracts;
-using Fenlalio.CommonLibrary.Entities.AdministrationContracts;
-using Fenlalio.CommonLibrary.Entities.ServiceCallInformation;
-using Fenlalio.CommonLibrary.Services.Contracts.SystemInfoManagerContracts;
 
-using CommonBusinessContracts = AlneDex.CommonBusiness.Services.Contracts.CommonBusinessContracts;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 

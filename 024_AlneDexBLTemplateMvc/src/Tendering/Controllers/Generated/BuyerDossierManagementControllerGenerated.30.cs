@@ -10,8 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Config;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.MetaModels.Contracts.Common;
-using Fenlalio.CommonLibrary.MvcBase.Services.Entities.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Messages;
@@ -30,13 +28,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #endregion
         #region Properties
 
-        public string FolderFolderName { get; set; }
-
-        public string FolderFolderCode { get; set; }
-
-        public string DeleteFolderFolderName { get; set; }
-
-        public string DeleteFolderFolderCode { get; set; }
 
 		#endregion
 

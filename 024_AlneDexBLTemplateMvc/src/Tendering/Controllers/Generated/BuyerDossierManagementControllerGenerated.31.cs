@@ -8,36 +8,23 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Engines;
-using AlneDex.CommonBusiness.MainEntities;
-using AlneDex.CommonBusiness.MainEntities.Models;
-using AlneDex.CommonBusiness.Services.Contracts.Managements;
 using AlneDex.DataSheetManager;
-using AlneDex.Mvc.Community.ActorManagement.Models;
-using AlneDex.Mvc.Community.Settings.Models;
-using AlneDex.Mvc.ProcurementProcedureDocuments.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CollaborativeLayer;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.BasicChoice;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Common.CommonExceptions;
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.AdvancedChoice;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.AjaxAutocomplete;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.DateRange;
-using Fenlalio.CommonLibrary.MvcBase.Common.Models.Numeric;
 
 #endregion
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class BuyerDossierManagementControllerGenerated : BusinessLineManagementControllerBase<BuyerDossierManagementModel>
+    public abstract partial class BuyerDossierManagementControllerGenerated : BusinessLineManagementControllerBase<BuyerDossierManagementModel>
     {
         #region Methods
 

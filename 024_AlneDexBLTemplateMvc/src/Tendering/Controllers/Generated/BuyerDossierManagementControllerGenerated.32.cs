@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinderBase;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using System.Web.UI;

@@ -12,27 +12,19 @@ using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Common.Ioc;
 using Fenlalio.CommonLibrary.Common.Logger;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MVCMasterDetail;
-using Fenlalio.CommonLibrary.Services.Contracts.GenericParameter;
 using Fenlalio.ReferenceData.Controllers;
 using Fenlalio.BI.MvcLib;
 using Fenlalio.ReferenceData.Models;
-using CommonBusiness.Controllers;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.FormFields;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Marketplace;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Validation;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BusinessItemLibrary.MVC.MetaModels;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using Fenlalio.ReferenceData.Services.Contracts.Business;
 using System.ComponentModel.DataAnnotations;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -43,7 +35,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class BuyerDossierManagementControllerGenerated : BusinessLineManagementControllerBase<BuyerDossierManagementModel>
     {
         
-        private BuyerDossierManagementPerspectiveEnum? _currentPerspective;
         private string _advancedSearchAjaxAllWords2Search;
 
         private int? _advancedSearchAjaxPageNumber;
@@ -76,10 +67,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         private AlneDex.Services.Marketplace.Contracts.Tendering.BuyerDossierStateDataContract? _advancedSearchAjaxBaseState;
         
 
-        /// <summary>
-        /// The code of the screen that the controller actions are related to
-        /// </summary>
-        public override string ScreenCode { get { return "BuyerDossierManagement"; } }
 
         /// <summary>
         /// Action dispatched to allow going to the page specified

@@ -9,7 +9,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     ///  Class generated to provide management of BuyerDossier in the presentation layer using the MVC technology.
     /// </summary>
-    public abstract partial class BuyerDossierManagementControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementModel>
+    public abstract partial class BuyerDossierManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierManagementModel>
     {
         #region Public overridable methods
 

@@ -7,5 +7,15 @@ namespace AlneDex.Mvc.Marketplace.References.Models
     [Serializable]
     public class UserRefModelValueNodeCollectionValueNode : MVCModelValueNodeCollectionBase<UserRefModelValueNode, UserRefModel>
     {
+        // What the function gives of each user reference of the list (another generator version's grid of the users chosen: part
+        // 024's buyer dossier management reads the codes chosen so); none for no list.
+        public System.Collections.Generic.IEnumerable<TResult> Select<TResult>(Func<UserRefModelValueNode, TResult> selector)
+        {
+            var results = new System.Collections.Generic.List<TResult>();
+            if (Value != null)
+                foreach (UserRefModelValueNode node in Value)
+                    results.Add(selector(node));
+            return results;
+        }
     }
 }

@@ -1070,6 +1070,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.ActualPhase.Value = dataContract.ActualPhase;
             model.TotalReplies.Value = dataContract.TotalReplies;
             model.DueDateForReceivingReplies.Value = dataContract.DueDateForReceivingReplies;
+            model.CatalogName.Value = dataContract.CatalogName;
+            model.ProfileDocUniqueName.Value = dataContract.ProfileDocUniqueName;
+            model.State.Value = dataContract.State;
+            model.ContractNoticeUniqueIdentifier.Value = dataContract.ContractNoticeUniqueIdentifier;
             return model;
         }
 

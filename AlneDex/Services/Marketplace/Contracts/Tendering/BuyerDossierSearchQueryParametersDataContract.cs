@@ -59,5 +59,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public bool? ForDelete { get; set; }
+
+        // Part 024's buyer dossier management: only the dossiers with a request under approval (its folder of those), and those
+        // created or published by the users chosen.
+        [DataMember]
+        public bool? HasRequestUnderApproval { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.Collections.StringListDataRecord CreatedByUserCodes { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.Collections.StringListDataRecord PublishedByUserCodes { get; set; }
     }
 }

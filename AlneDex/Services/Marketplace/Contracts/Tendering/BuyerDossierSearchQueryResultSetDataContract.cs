@@ -41,5 +41,17 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public DateTime? DueDateForReceivingReplies { get; set; }
+
+        [DataMember]
+        public string CatalogName { get; set; }
+
+        [DataMember]
+        public string ProfileDocUniqueName { get; set; }
+
+        [DataMember]
+        public int? State { get; set; }
+
+        [DataMember]
+        public string ContractNoticeUniqueIdentifier { get; set; }
     }
 }

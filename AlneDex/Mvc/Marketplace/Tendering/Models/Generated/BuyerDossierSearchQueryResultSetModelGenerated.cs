@@ -36,6 +36,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(DueDateForReceivingReplies);
             PageNumber = new Int32ValueNode();
             AddChildNode(PageNumber);
+            CatalogName = new StringValueNode();
+            AddChildNode(CatalogName);
+            ProfileDocUniqueName = new StringValueNode();
+            AddChildNode(ProfileDocUniqueName);
+            State = new Int32ValueNode();
+            AddChildNode(State);
+            ContractNoticeUniqueIdentifier = new StringValueNode();
+            AddChildNode(ContractNoticeUniqueIdentifier);
         }
 
         public Int64ValueNode BuyerDossierId { get; set; }
@@ -61,5 +69,15 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public DateTimeValueNode DueDateForReceivingReplies { get; set; }
 
         public Int32ValueNode PageNumber { get; set; }
+
+        // The catalogue's and profile document's unique names and the state's number (part 024's buyer dossier management builds the
+        // state label's translation key of them), and the contract notice of the dossier (its due date and access are read by it).
+        public StringValueNode CatalogName { get; set; }
+
+        public StringValueNode ProfileDocUniqueName { get; set; }
+
+        public Int32ValueNode State { get; set; }
+
+        public StringValueNode ContractNoticeUniqueIdentifier { get; set; }
     }
 }

@@ -102,5 +102,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             ActivePaginator?.Render(writer);
             ChangePagingStyleButton?.Render(writer);
         }
-    }
+    
+        // The selection cell of the row made for an item, at the column given (part 024's buyer dossier management's grid of the
+        // users chosen, another generator version's): a check box, ticked, as the grid lists the items chosen.
+        public MVCViewGridColumn CreateCheckboxCell<TNode>(TNode item, int columnIndex)
+        {
+            var column = new MVCViewGridColumn { Controller = Controller, CssClass = "GridSelectionCell" };
+            if (columnIndex < HeaderColumns.Count)
+                column.HeaderId = HeaderColumns[columnIndex].Id;
+            column.Elements.Add(new MVCViewCheckBox { Name = (Id ?? string.Empty) + "_chk", IsChecked = true });
+            return column;
+        }
+}
 }

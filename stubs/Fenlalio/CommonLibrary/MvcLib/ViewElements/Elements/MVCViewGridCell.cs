@@ -14,6 +14,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             row?.Columns.Add(this);
         }
 
+        // A cell on no row yet, its content given as text (another generator version's: part 024's buyer dossier management adds its
+        // cells to its row's Cells).
+        public MVCViewGridCell()
+            : base((MVCViewGridRow)null)
+        {
+        }
+
         public MVCViewGridCell(MVCViewGridCell cell)
             : base((MVCViewGridRow)null)
         {
@@ -42,10 +49,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override string TagName => nested ? "div" : "td";
 
+        // The cell's content as markup (after its element).
+        public string Content { get; set; }
+
         protected override void WriteChildren(HtmlTextWriter writer)
         {
             base.WriteChildren(writer);
             Element?.Render(writer);
+            if (Content != null)
+                writer.Write(Content);
         }
     }
 }

@@ -36,5 +36,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (DisplayOrderBy && OrderByButton != null)
                 OrderByButton.Render(writer);
         }
-    }
+    
+        // The cell of a row under this header showing the element given (part 024's buyer dossier management's grid of the users
+        // chosen).
+        public MVCViewGridColumn CreateCell(MVCViewElement element)
+        {
+            var column = new MVCViewGridColumn { Controller = Controller, HeaderId = Id, Width = Width };
+            if (element != null)
+                column.Elements.Add(element);
+            return column;
+        }
+}
 }

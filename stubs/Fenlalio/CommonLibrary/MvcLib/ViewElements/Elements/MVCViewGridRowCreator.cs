@@ -78,6 +78,24 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.addColumns = addColumns;
         }
 
+        private readonly Func<TNode, MVCViewGridRow> createItemRow;
+
+        // The row as a grid row of the item, with its cells (another generator version's: part 024's buyer dossier management's grid
+        // of the users chosen as creators).
+        public MVCViewGridRowCreator(Func<TNode, MVCViewGridRow> createItemRow)
+        {
+            this.createItemRow = createItemRow;
+        }
+
+        private readonly Func<TNode, MVCViewGridColumn[]> createItemCells;
+
+        // The row's cells of the item, in the order of the header's columns (part 024's buyer dossier management's grid of the users
+        // chosen as publishers).
+        public MVCViewGridRowCreator(Func<TNode, MVCViewGridColumn[]> createItemCells)
+        {
+            this.createItemCells = createItemCells;
+        }
+
         // The cells of the row being made.
         public List<MVCViewGridCell> Cells { get; private set; } = new List<MVCViewGridCell>();
 
@@ -102,6 +120,30 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                     cellsRow.Columns.Add(cell);
                 }
                 return cellsRow;
+            }
+            if (createItemRow != null)
+            {
+                var itemRow = createItemRow(item) ?? new MVCViewGridRow(grid, rowIndex);
+                if (itemRow.ParentElement == null)
+                    itemRow.ParentElement = grid;
+                if (itemRow.Controller == null)
+                    itemRow.Controller = grid?.Controller;
+                foreach (MVCViewGridColumn itemColumn in itemRow.Columns)
+                    if (itemColumn != null && itemColumn.ParentElement == null)
+                        itemColumn.ParentElement = itemRow;
+                return itemRow;
+            }
+            if (createItemCells != null)
+            {
+                var cellsOfItemRow = new MVCViewGridRow(grid, rowIndex) { Controller = grid?.Controller };
+                foreach (MVCViewGridColumn itemCell in createItemCells(item) ?? new MVCViewGridColumn[0])
+                {
+                    if (itemCell == null)
+                        continue;
+                    itemCell.ParentElement = cellsOfItemRow;
+                    cellsOfItemRow.Columns.Add(itemCell);
+                }
+                return cellsOfItemRow;
             }
             if (createIndexedRow != null)
             {

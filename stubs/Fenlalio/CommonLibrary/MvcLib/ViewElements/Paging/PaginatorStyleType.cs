@@ -345,5 +345,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         ResultSetPerPage = Pagination,
         Grid = Normal,
         TextMenu = Pagination,
+        // ... and the buyer dossier management screen's 1 (its 0 is Numbered).
+        Combo = Pagination,
     }
 }

@@ -297,5 +297,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         Client_Public = TextProcessingExtra + 33,
         // The scope of the terms (part 024's procedure reply management: a rejected reply's reason).
         Term = TextProcessingExtra + 34,
+        // The scopes of the custom and of the business line's sentences (part 024's buyer dossier management: its grid's texts).
+        CUSTOM = TextProcessingExtra + 35,
+        BUSINESSLINE = TextProcessingExtra + 36,
     }
 }
