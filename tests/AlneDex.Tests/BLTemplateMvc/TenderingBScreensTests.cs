@@ -783,6 +783,46 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The dossier search as the management builds it: a folder of a state asks for that state whatever state the advanced
+        // criteria name, the folder of the requests under approval asks for those (with the state chosen), and the users chosen as
+        // creators are asked for by their codes; the texts typed are asked for as contained.
+        [Test]
+        public void TheBuyerDossierSearchAsksTheFoldersStateAndTheCreatorsChosen()
+        {
+            var draft = DossierQuery(BuyerDossierManagementPerspectiveEnum.DraftBuyerDossiers);
+            var underApproval = DossierQuery(BuyerDossierManagementPerspectiveEnum.UnderApprovalRequest);
+
+            Assert.That(draft.BaseState, Is.EqualTo(BuyerDossierStateDataContract.Draft));
+            Assert.That(draft.HasRequestUnderApproval, Is.Null);
+            Assert.That(underApproval.BaseState, Is.EqualTo(BuyerDossierStateDataContract.Canceled));
+            Assert.That(underApproval.HasRequestUnderApproval, Is.True);
+            Assert.That(draft.CreatedByUserCodes, Is.EquivalentTo(new[] { "u-7" }));
+            Assert.That(draft.PublishedByUserCodes, Is.Null);
+            Assert.That(draft.Reference, Is.EqualTo("%BD-7%"));
+        }
+
+        private static BuyerDossierSearchQueryParametersDataContract DossierQuery(BuyerDossierManagementPerspectiveEnum folder)
+        {
+            var model = new BuyerDossierManagementModel(BuyerDossierManagementInitActionEnum.Index, folder);
+            model.CurrentPerspective = folder;
+            model.DisplayAdvancedParams.Value = true;
+            model.SearchCriteria.Value = new BuyerDossierSearchQueryParametersModel();
+            model.SearchCriteria.Value.Reference.Value = " BD-7 ";
+            model.SearchCriteria.Value.BaseState.Value = BuyerDossierStateDataContract.Canceled;
+            var creator = new AlneDex.Mvc.Marketplace.References.Models.UserRefModel();
+            creator.Code.Value = "u-7";
+            model.SelectedCreatedUserCode.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.References.Models.UserRefModelValueNode>();
+            model.SelectedCreatedUserCode.Value.AddChildNode(new AlneDex.Mvc.Marketplace.References.Models.UserRefModelValueNode(creator));
+            var query = new BuyerDossierSearchQueryParametersDataContract();
+            new DossierManagement { Model = model }.Fill(query);
+            return query;
+        }
+
+        private class DossierManagement : BuyerDossierManagementController
+        {
+            public void Fill(BuyerDossierSearchQueryParametersDataContract query) => FillQueryParameters(query);
+        }
+
         private class CatalogManagement : BuyerCatalogManagementController
         {
             public void Fill(BuyerCatalogIndexedSearchQueryParametersDataContract query) => FillQueryParameters(query);
