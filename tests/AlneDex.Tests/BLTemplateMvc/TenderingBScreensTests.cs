@@ -731,6 +731,98 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.BuyerDossiersSelected.Value.ChildNodesCount, Is.EqualTo(2));
         }
 
+        // The buyer dossier management opens on its default folder (the last modified dossiers) with its folders and its result grid;
+        // its quick search asks the marketplace Tendering service, whose plain stand-in finds no dossier, so the grid shows its columns
+        // and no row under the title of the words searched; another folder opens selected.
+        [Test]
+        public void TheBuyerDossierManagementOpensOnItsFoldersAndQuickSearches()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerDossierManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("class=\"Selected\"><a href=\"/Tendering/BuyerDossierManagement/Folder?folderName=LastModifiedBuyerDossiers", body);
+            StringAssert.Contains("id=\"lnkCanceledBuyerDossiersPerspectiveBoxLink\"", body);
+
+            body = WebApplication.Get("Tendering/BuyerDossierManagement/QuickSearchAjax?perspective=AllBuyerDossiers&allWords2Search=roads&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("SEARCH RESULTS FOR &#39;roads&#39;", body);
+            StringAssert.Contains("grdResultList_thReferenceCol", body);
+            StringAssert.DoesNotContain("spnMatchingResultReference_0", body);
+
+            body = WebApplication.Get("Tendering/BuyerDossierManagement/Folder?folderName=DraftBuyerDossiers&folderCode=Folder", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("class=\"Selected\"><a href=\"/Tendering/BuyerDossierManagement/Folder?folderName=DraftBuyerDossiers", body);
+        }
+
+        // Under a credits rule on opening the buyer dossier management, a company without the credits is refused with the
+        // insufficient-credits message, and no view credit is taken.
+        [Test]
+        public void TheBuyerDossierManagementUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            var response = new Mock<HttpResponseBase>();
+            response.Setup(r => r.Output).Returns(new System.IO.StringWriter());
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            context.Setup(c => c.Response).Returns(response.Object);
+            var controller = new BuyerDossierManagementController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            string rule = controller.ScreenCode + ".BuyerDossierManagement.Index";
+            CreditManagementHelper.SetCreditsRule(rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                var result = controller.Index();
+
+                Assert.That(result, Is.InstanceOf<EmptyResult>());
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(rule, 0);
+            }
+        }
+
+        // The dossier search as the management builds it: a folder of a state asks for that state whatever state the advanced
+        // criteria name, the folder of the requests under approval asks for those (with the state chosen), and the users chosen as
+        // creators are asked for by their codes; the texts typed are asked for as contained.
+        [Test]
+        public void TheBuyerDossierSearchAsksTheFoldersStateAndTheCreatorsChosen()
+        {
+            var draft = DossierQuery(BuyerDossierManagementPerspectiveEnum.DraftBuyerDossiers);
+            var underApproval = DossierQuery(BuyerDossierManagementPerspectiveEnum.UnderApprovalRequest);
+
+            Assert.That(draft.BaseState, Is.EqualTo(BuyerDossierStateDataContract.Draft));
+            Assert.That(draft.HasRequestUnderApproval, Is.Null);
+            Assert.That(underApproval.BaseState, Is.EqualTo(BuyerDossierStateDataContract.Canceled));
+            Assert.That(underApproval.HasRequestUnderApproval, Is.True);
+            Assert.That(draft.CreatedByUserCodes, Is.EquivalentTo(new[] { "u-7" }));
+            Assert.That(draft.PublishedByUserCodes, Is.Null);
+            Assert.That(draft.Reference, Is.EqualTo("%BD-7%"));
+        }
+
+        private static BuyerDossierSearchQueryParametersDataContract DossierQuery(BuyerDossierManagementPerspectiveEnum folder)
+        {
+            var model = new BuyerDossierManagementModel(BuyerDossierManagementInitActionEnum.Index, folder);
+            model.CurrentPerspective = folder;
+            model.DisplayAdvancedParams.Value = true;
+            model.SearchCriteria.Value = new BuyerDossierSearchQueryParametersModel();
+            model.SearchCriteria.Value.Reference.Value = " BD-7 ";
+            model.SearchCriteria.Value.BaseState.Value = BuyerDossierStateDataContract.Canceled;
+            var creator = new AlneDex.Mvc.Marketplace.References.Models.UserRefModel();
+            creator.Code.Value = "u-7";
+            model.SelectedCreatedUserCode.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<AlneDex.Mvc.Marketplace.References.Models.UserRefModelValueNode>();
+            model.SelectedCreatedUserCode.Value.AddChildNode(new AlneDex.Mvc.Marketplace.References.Models.UserRefModelValueNode(creator));
+            var query = new BuyerDossierSearchQueryParametersDataContract();
+            new DossierManagement { Model = model }.Fill(query);
+            return query;
+        }
+
+        private class DossierManagement : BuyerDossierManagementController
+        {
+            public void Fill(BuyerDossierSearchQueryParametersDataContract query) => FillQueryParameters(query);
+        }
+
         private class CatalogManagement : BuyerCatalogManagementController
         {
             public void Fill(BuyerCatalogIndexedSearchQueryParametersDataContract query) => FillQueryParameters(query);

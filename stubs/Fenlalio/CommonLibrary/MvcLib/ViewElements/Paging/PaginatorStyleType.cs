@@ -348,5 +348,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and part 024's supplier evaluation management's: its 0 (the smart paginator) and its 1 (the expandable one).
         SmartPaginator = Normal,
         ExpandableSmartPaginator = Pagination,
+        // ... and the buyer dossier management screen's 1 (its 0 is Numbered).
+        Combo = Pagination,
     }
 }
