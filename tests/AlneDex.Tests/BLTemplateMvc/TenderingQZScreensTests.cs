@@ -3088,6 +3088,46 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The request amendment management opens on its default folder (the last modified amendments) with its folders and its
+        // result grid (the business-line Tendering service's plain stand-in finds no amendment: no row); its quick search redraws the
+        // grid, still empty, under the title of the words searched.
+        [Test]
+        public void TheRequestAmendmentManagementOpensOnItsFoldersAndQuickSearches()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/RequestAmendmentManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("id=\"lnkAllRequestAmendmentsPerspectiveBoxLink\"", page);
+            StringAssert.Contains("grdResultList_thRequestTitleCol", page);
+
+            string found = WebApplication.Get("Tendering/RequestAmendmentManagement/QuickSearchAjax?perspective=AllRequestAmendments&allWords2Search=amendment&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("&#39;amendment&#39; (", found);
+            StringAssert.Contains("grdResultList_thProcedureRequestRefCol", found);
+            StringAssert.DoesNotContain("grdResultListtd_thUniqueIdentifierCol", found);
+        }
+
+        // Under a credits rule on opening the request amendment management, a company without the credits is refused with the
+        // insufficient-credits message, and no page is drawn.
+        [Test]
+        public void TheRequestAmendmentManagementUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = InRequest(new RequestAmendmentManagementController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, new System.IO.StringWriter());
+            string rule = controller.ScreenCode + ".RequestAmendmentManagement.Index";
+            CreditManagementHelper.SetCreditsRule(rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                var result = controller.Index();
+
+                Assert.That(result, Is.InstanceOf<EmptyResult>());
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(rule, 0);
+            }
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();

@@ -289,6 +289,28 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     }
     
     
+    public enum RequestAmendmentManagementInitActionEnum {
+        
+        Index = 0,
+        
+        Load = Index,
+    }
+    
+    
+    /// <summary>
+    /// The only action, Index, has no view named after it; the two lists of amendments are views
+    /// one and two.
+    /// </summary>
+    public enum RequestAmendmentManagementPerspectiveEnum {
+        
+        Default = 0,
+        
+        LastModifiedRequestAmendments = 1,
+        
+        AllRequestAmendments = 2,
+    }
+    
+    
     public enum SupplierEvaluationQuestEditInitActionEnum {
         
         Create = 0,

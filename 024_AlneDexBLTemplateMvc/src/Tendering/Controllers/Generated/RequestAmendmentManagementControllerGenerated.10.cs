@@ -10,7 +10,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Generated controller class for <see cref="AlneDex.BLTemplate.Mvc.Tendering.Models.RequestAmendmentManagementModel"/>.
     /// <para>This class is generated. Do not modify.</para>
     /// </summary>
-    public abstract class RequestAmendmentManagementControllerGenerated : BusinessLineManagementControllerBase<RequestAmendmentManagementModel>
+    public abstract partial class RequestAmendmentManagementControllerGenerated : BusinessLineManagementControllerBase<RequestAmendmentManagementModel>
     {
         /// <summary>
         /// Initializes 'uniqueIdentifierCol_MatchingResultUniqueIdentifier' element.

@@ -3,19 +3,14 @@ using Fenlalio.CommonLibrary.Common.Logger;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Resource;
-using Fenlalio.CommonLibrary.Resource;
-using Fenlalio.CommonLibrary.Import;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.KnowledgeEngine;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Templates;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.WorkflowDesigner;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.MvcLib.JsonModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Context;
@@ -23,38 +18,16 @@ using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.Globalization;
 using Fenlalio.CommonLibrary.Common.Configuration;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.BLTemplate.Services.Marketplace.Contracts.BusinessDay;
-using AlneDex.BLTemplate.Services.Marketplace.Contracts.BusinessLineManagement;
-using AlneDex.BLTemplate.Services.Marketplace.Contracts.RequestAmendment;
-using AlneDex.Services.Marketplace.Contracts.BusinessLineManagement;
-using AlneDex.Services.Marketplace.Contracts.Communications;
 using AlneDex.Services.Marketplace.Contracts.Document;
-using AlneDex.Services.Marketplace.Contracts.Facilities;
 using AlneDex.Services.Marketplace.Contracts.Invitation;
 using AlneDex.Services.Marketplace.Contracts.Notification;
-using AlneDex.Services.Marketplace.Contracts.Participant;
 using AlneDex.Services.Marketplace.Contracts.ProcurementProcedure;
-using AlneDex.Services.Marketplace.Contracts.ProcurementProcedureState;
-using AlneDex.Services.Marketplace.Contracts.ProcurementProcedureType;
-using AlneDex.Services.Marketplace.Contracts.RegistryDB;
-using AlneDex.Services.Marketplace.Contracts.RequestAmendment;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Marketplace.Contracts.ClarificationRequest;
-using AlneDex.Services.Marketplace.Contracts.Tendering.ClarificationRequest;
-using AlneDex.Services.Marketplace.Contracts.ElectronicCatalog;
-using AlneDex.Services.Marketplace.Contracts.AccreditationRequest;
-using AlneDex.Services.Marketplace.Contracts.Log2ObjectReference;
 using Fenlalio.CommonLibrary.Common.Cache;
-using AlneDex.BLTemplate.Services.Marketplace.Models.Generated;
-using AlneDex.BLTemplate.Services.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.ViewModels;
-using AlneDex.Mvc.Marketplace.ViewModels.BaseStateMachine;
 using AlneDex.Mvc.Marketplace.Utils;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Model;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Components;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Utils;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -106,7 +79,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			Method = HttpVerbs.Post,
 			Arguments = new MVCViewArgumentCollection(
 					                    new MVCViewArgument() { Name = "perspective", Value = new StringValueWrapper(((System.Int32)(this.Model.CurrentPerspective)).ToString()) }, 
-					                    new MVCViewArgument() { Name = "initAction", Value = new StringValueWrapper(((Fenlalio.CommonLibrary.EntitiesBase.ActionType)(this.Model.InitAction)).ToString()) }, 
+					                    new MVCViewArgument() { Name = "initAction", Value = new StringValueWrapper(this.Model.InitAction.ToString()) }, 
 					                    new MVCViewArgument() { Name = "docUniqueIdentifier", Value = this.Model.DocUniqueIdentifier }, 
 					                    new MVCViewArgument() { Name = "allWords2Search", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtAllWords2SearchAdvanced } }, 
 					                    new MVCViewArgument() { Name = "pageNumber", Value = new StringValueWrapper(((System.Int32)(this.Model.PageNumber)).ToString()) }, 
@@ -114,7 +87,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					                    new MVCViewArgument() { Name = "endIndex", Value = new StringValueWrapper(((System.Int32)(this.Model.EndIndex)).ToString()) }, 
 					                    new MVCViewArgument() { Name = "currentPagingStyle", Value = new StringValueWrapper(((System.Int32)(this.Model.CurrentPagingStyle)).ToString()) }, 
 					                    new MVCViewArgument() { Name = "displayAdvancedParams", Value = new MVCViewLiteralArgumentValue("$('#trAdvancedSearchParams').is(':visible')") { AvoidCommas = true }, AvoidEncode = true }, 
-					                    new MVCViewArgument() { Name = "orderParam", Value = new StringValueWrapper(((System.Nullable<AlneDex.Services.Marketplace.Contracts.Communications.RequestAmendmentOrderParam>)(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.RequestAmendmentIndexedSearchQueryParametersModelGenerated)this.Model.SearchCriteria).Value).OrderParam).ToString()) }, 
+					                    new MVCViewArgument() { Name = "orderParam", Value = new StringValueWrapper(this.Model.SearchCriteria.Value.OrderParam.ToString()) }, 
 					                    new MVCViewArgument() { Name = "searchExecuted", Value = new StringValueWrapper(((System.Boolean)(this.Model.SearchExecuted)).ToString()) }, 
 					                    new MVCViewArgument() { Name = "uniqueIdentifier", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtUniqueIdentifier } }, 
 					                    new MVCViewArgument() { Name = "procedureRequestRef", Value = new MVCViewFormElementArgumentValue() { Element = () => _txtProcedureRequestRef } }, 

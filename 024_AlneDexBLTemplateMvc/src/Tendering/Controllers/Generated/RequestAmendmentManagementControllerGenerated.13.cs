@@ -2,22 +2,13 @@ using System.Linq;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.ActionResults;
-using Fenlalio.CommonLibrary.MvcBase.Container.PresentationContainer;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewStateHandling;
-using Fenlalio.CommonLibrary.MetaModels.Generators;
-using Fenlalio.CommonLibrary.MvcLib.DataSelector;
 using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
 using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.Util.Interval;
-using Fenlalio.CommonLibrary.MvcBase.DataSelector;
-using Fenlalio.CommonLibrary.Meta.Annotations.Display;
-using Fenlalio.CommonLibrary.MvcBase.Filtering;
-using Fenlalio.CommonLibrary.DynamicSearchCriteria;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
@@ -68,7 +59,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     // Both paginators post to the same CustomQueryResultGridGoToPage action with
                     // the same arguments, so either style reaches one handler.
-                    MVCViewNumberedPaginatorGrid numberedPaginator = new MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid numberedPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
                     numberedPaginator.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     numberedPaginator.PostBackTrigger.AreaName = AREA_NAME;
                     numberedPaginator.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";
@@ -77,7 +68,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     numberedPaginator.PostBackTrigger.Arguments = GetAllMvcViewArguments();
                     _grdCustomQueryResultGrid.Paginators.Add(numberedPaginator);
                     
-                    MVCViewGradualBindPaginatorGrid gradualBindPaginator = new MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid gradualBindPaginator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid);
                     gradualBindPaginator.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     gradualBindPaginator.PostBackTrigger.AreaName = AREA_NAME;
                     gradualBindPaginator.PostBackTrigger.ActionName = "CustomQueryResultGridGoToPage";

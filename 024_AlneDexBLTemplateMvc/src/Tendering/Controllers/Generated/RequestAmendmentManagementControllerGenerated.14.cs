@@ -23,21 +23,13 @@ using Fenlalio.CommonLibrary.MvcLib.Security;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using Fenlalio.CommonLibrary.Common.Formatters;
 
-using Fenlalio.CommonLibrary.Common.DataItems;
 
-using Fenlalio.CommonLibrary.Common.Asserters;
 using Fenlalio.CommonLibrary.Common.Constants;
-using Fenlalio.CommonLibrary.Common.DataItems;
-using Fenlalio.CommonLibrary.Common.DIstrutures;
-using Fenlalio.CommonLibrary.Common.Emails;
 using Fenlalio.CommonLibrary.Common.Enumerations;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.Formatters;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.Ioc;
 using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.Common.Messages;
 using Fenlalio.CommonLibrary.Common.Patterns;
@@ -52,10 +44,8 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
-using Fenlalio.CommonLibrary.MvcLib.RouteManagement;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.VIewElements.Bases;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bases;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constants;
@@ -64,21 +54,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 
-using AlneDex.BL.Shared.ElementsProvider.Contracts.Data;
 
-using AlneDex.BL.Shared.ElementsProvider.Core.Interfaces;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Common;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Core;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Core.Diagram;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Core.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Core.Workspaces;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Security;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Workspaces;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 
@@ -178,8 +160,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     Method = System.Web.Mvc.HttpVerbs.Post,
                     Arguments = new MVCViewArgumentCollection(new[]{
                             
-                            new MVCViewArgument(){Name = "perspective", Value = new StringValueWrapper(((Fenlalio.CommonLibrary.Common.Enumerations.Perspective.ViewPerspective)base.Model.CurrentPerspective).ToString())},
-                            new MVCViewArgument(){Name = "initAction", Value = new StringValueWrapper(((AlneDex.BL.Shared.ElementsProvider.Contracts.Data.InitAction)base.Model.InitAction).ToString())},
+                            new MVCViewArgument(){Name = "perspective", Value = new StringValueWrapper(base.Model.CurrentPerspective.ToString())},
+                            new MVCViewArgument(){Name = "initAction", Value = new StringValueWrapper(base.Model.InitAction.ToString())},
                             new MVCViewArgument(){Name = "docUniqueIdentifier", Value = base.Model.DocUniqueIdentifier},
                             new MVCViewArgument(){Name = "allWords2Search", Value = new MVCViewFormElementArgumentValue(()=> _txtAllWords2SearchAdvanced)},
                             new MVCViewArgument(){Name = "pageNumber", Value = new StringValueWrapper(((int)base.Model.PageNumber).ToString())},

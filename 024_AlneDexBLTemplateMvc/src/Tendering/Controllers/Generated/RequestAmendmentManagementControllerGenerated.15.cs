@@ -2,7 +2,6 @@
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Formatter;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -12,8 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Validation.Messages;
-using Fenlalio.CommonLibrary.Validation.Validation;
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;

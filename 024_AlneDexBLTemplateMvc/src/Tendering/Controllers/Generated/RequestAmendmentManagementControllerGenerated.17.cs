@@ -6,13 +6,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Services.Marketplace.Contracts.Tendering;
 
     using Fenlalio.CommonLibrary.Logger;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.UIValidation;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.UIValidation;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using System.ServiceModel;
-    using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Helpers;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
 

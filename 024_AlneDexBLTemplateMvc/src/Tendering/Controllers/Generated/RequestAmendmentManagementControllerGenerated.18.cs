@@ -4,7 +4,6 @@ using System.Text;
 using System.Diagnostics.CodeAnalysis;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Services.Contracts.MetaModels;
 using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.MetaModels.Utils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -12,32 +11,21 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ExportedElements;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Models.ModelFilter;
-using Fenlalio.CommonLibrary.MvcLib.Models.TableDefinitionCreation;
-using Fenlalio.CommonLibrary.MvcLib.Models.Wizard;
-using Fenlalio.CommonLibrary.MvcLib.ExportedElements.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.MetaModels;
 
-using AlneDex.BLTemplate.Mvc.Database;
 using AlneDex.BLTemplate.Mvc.Helpers;
 
-using AlneDex.BLTemplate.Database.Common;
-using AlneDex.BLTemplate.Services.Contracts.Mvc;
-using AlneDex.BLTemplate.Services.Contracts.Mvc.DataContract;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Models.Exporting;
 using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using ExportTypeEnum = Fenlalio.CommonLibrary.MvcLib.Models.Exporting.ExportTypeEnum;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BLTemplate.Services.Contracts.Mvc.ServiceInterfaces;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -163,7 +151,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected override string GetHyperLink()
         {
 	        string result = null;
-		    if(Model != null && Model.InitAction == InitActionEnum.Load)
+		    if(Model != null && Model.InitAction == RequestAmendmentManagementInitActionEnum.Load)
 		    {
 		        result = GetIndexHyperLink();
 		    }

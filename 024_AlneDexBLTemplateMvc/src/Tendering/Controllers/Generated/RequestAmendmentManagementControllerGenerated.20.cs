@@ -16,9 +16,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Services.Marketplace.Indexed.Common.Contracts.QueryParameters;
     using AlneDex.BLTemplate.Mvc.Controllers;
-    using Fenlalio.BI.MvcLib.Constants;
     using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
     
     public abstract partial class RequestAmendmentManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RequestAmendmentManagementModel>
@@ -313,7 +311,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             // Default entry point: an advanced search with no filters, no paging and no ordering.
             // Both dates become null because TryParse fails on null.
-            return this.AdvancedSearchAjax(RequestAmendmentManagementPerspectiveEnum.Default, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
+            return this.AdvancedSearchAjax(RequestAmendmentManagementPerspectiveEnum.Default, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null);
         }
         
 		/// <summary>

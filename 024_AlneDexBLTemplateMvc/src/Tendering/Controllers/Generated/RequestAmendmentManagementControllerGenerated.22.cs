@@ -1,6 +1,5 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    using Fenlalio.CommonLibrary.Attributes.ServiceHost;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using System;
     using System.Web;
@@ -10,11 +9,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Style;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Style.Width;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using System.Web.UI.WebControls;
     using System.Web.UI;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.SimpleViews;
     using Fenlalio.CommonLibrary.Attributes;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -67,7 +64,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         showTopMenu = true;
                     }
 
-                    ((MVCViewFolderWidget)_tblMainTableTrRowTopTdCell1TbPerpectiveFolders).AddFolder(folder.Value.Name.Value, folder.Value.FolderCode.Value, folderArguments);
+                    _tblMainTableTrRowTopTdCell1TbPerpectiveFolders.AddFolder(folder.Value.Name.Value, folder.Value.FolderCode.Value, folderArguments);
                     // The same folder goes into both the perspective strip and the folder box, so
                     // the two widgets always list the same extra folders.
                     _tblMainTableTrRowBottomTdCell1TblFormTrBoxesTdBoxFoldersCellBoxBoxFolders.AddFolderLink(folder.Value.Name.Value, folder.Value.FolderCode.Value, showTopMenu);
@@ -148,9 +145,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             InitializeMainTableRowBottomCell1FormBoxesBoxFoldersCellBoxFoldersElement();
             AddExtraFolders();
             
-            ((MVCViewFolderWidget)_tblMainTableTrRowTopTdCell1TbPerpectiveFolders).SelectedFolderName = folderName;
-            ((MVCViewFolderWidget)_tblMainTableTrRowTopTdCell1TbPerpectiveFolders).DefaultSelectedFolderName = "LastModifiedRequestAmendments";
-            ((MVCViewFolderWidget)_tblMainTableTrRowTopTdCell1TbPerpectiveFolders).SelectedFolderArguments = ControllerContext.HttpContext.Request.Url.ToString().GetUrlArguments();
+            _tblMainTableTrRowTopTdCell1TbPerpectiveFolders.SelectedFolderName = folderName;
+            _tblMainTableTrRowTopTdCell1TbPerpectiveFolders.DefaultSelectedFolderName = "LastModifiedRequestAmendments";
+            _tblMainTableTrRowTopTdCell1TbPerpectiveFolders.SelectedFolderArguments = ControllerContext.HttpContext.Request.Url.ToString().GetUrlArguments();
             
 			 // Renders straight into the response output, so the folder strip is written before
 			 // any action result.

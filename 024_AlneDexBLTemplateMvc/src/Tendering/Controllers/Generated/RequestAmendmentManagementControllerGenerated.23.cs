@@ -15,20 +15,17 @@ using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Visitor;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Iterators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Operators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Visitor;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.XmlDescriptor;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.TreeModel;
 using AlneDex.Mvc.Common.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -36,7 +33,7 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class RequestAmendmentManagementControllerGenerated : AlneDex.Mvc.Community.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RequestAmendmentManagementModel>
+    public abstract partial class RequestAmendmentManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RequestAmendmentManagementModel>
     {
         /// <summary>
         /// Copies the selected folder's stored arguments into the search criteria. Argument names

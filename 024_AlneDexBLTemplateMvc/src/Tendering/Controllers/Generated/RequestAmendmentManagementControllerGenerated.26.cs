@@ -7,18 +7,12 @@ using System.Configuration;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.STS.Models;
-using Fenlalio.CommonLibrary.MvcBase.STS.Controllers;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.EntityModel;
-using Fenlalio.CommonLibrary.SOA.ExceptionHandling;
-using Fenlalio.CommonLibrary.SOA.Translation;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Handlers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.UIElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewFilters;
 using Fenlalio.CommonLibrary.MvcLib.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -32,28 +26,22 @@ using Fenlalio.CommonLibrary.MvcBase.Workflow.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.RICHEditor;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Views;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
-using AlneDex.Services.Community.Contracts.CompanyFolderStructure;
-using AlneDex.Services.Community.Contracts.CompanyData;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.Programmable;
 using AlneDex.BusinessItemLibrary;
 using AlneDex.BusinessItemLibrary.Services.Contracts;
-using AlneDex.BusinessItemLibrary.Services.Contracts.List;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.CommonBusiness.Services.Contracts.List;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class RequestAmendmentManagementControllerGenerated : AlneDex.Mvc.Marketplace.Tendering.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RequestAmendmentManagementModel>
+	public abstract partial class RequestAmendmentManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RequestAmendmentManagementModel>
 	{
 		public virtual void CleanUpTitleFields()
 		{
@@ -81,7 +69,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// This is set before validation, so it is true even when validation fails and no
 			// search runs.
 			this.Model.SearchExecuted.Value = true;
-			using (TenderingServiceClient service = new TenderingServiceClient())
+			using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient service = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 			{
 				CustomListDataContract<RequestAmendmentIndexedSearchQueryResultSetDataContract> queryResult = null;
 				RequestAmendmentIndexedSearchRequestMessage requestMessage = new RequestAmendmentIndexedSearchRequestMessage(UserContext.CurrentUserContext);

@@ -13,8 +13,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Filters.GridFilters;
-using Fenlalio.CommonLibrary.XmlSerialization;
 using Fenlalio.CommonLibrary.MvcLib.Theme;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

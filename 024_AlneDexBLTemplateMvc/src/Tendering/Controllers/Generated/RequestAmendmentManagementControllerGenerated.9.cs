@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Faults;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -413,7 +412,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // The row creator is called once for each result item, with the row index and the
                 // item. It builds one row with seven cells in the same order as the header
                 // columns.
-                MVCViewGridRowCreator<RequestAmendmentIndexedSearchQueryResultSetModelValueNode> RowCreator_tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList = delegate(int rowIdxResultList, RequestAmendmentIndexedSearchQueryResultSetModelValueNode item) {
+                MVCViewGridRowCreator<RequestAmendmentIndexedSearchQueryResultSetModelValueNode> RowCreator_tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList = new MVCViewGridRowCreator<RequestAmendmentIndexedSearchQueryResultSetModelValueNode>(delegate(int rowIdxResultList, RequestAmendmentIndexedSearchQueryResultSetModelValueNode item) {
                         MVCViewGridRow mvcViewElement_tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_MatchingResultRow;
                         MVCViewGridColumn mvcViewElement_tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_MatchingResultRow_tdUniqueIdentifierCol;
                         MVCViewSpan mvcViewElement_tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_MatchingResultRow_tdUniqueIdentifierCol_UniqueIdentifier;
@@ -533,7 +532,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         
 
                         return mvcViewElement_tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_MatchingResultRow;
-                    };
+                    });
 
                  // The grid is bound to the MatchingResult node, and the creator above is called
                  // for each child. If the result set has no children, no rows are produced.

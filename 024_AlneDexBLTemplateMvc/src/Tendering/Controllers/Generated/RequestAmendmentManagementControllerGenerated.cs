@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 
-using AlneDex.CommonBusiness.MvcLib.EF;
 
 using AlneDex.BLTemplate.Mvc.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -14,10 +13,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.AutoComplete;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -27,25 +24,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.EF;
-using Fenlalio.CommonLibrary.DialogManagerInterface;
-using Fenlalio.CommonLibrary.WorkflowEngineModel;
-using Fenlalio.CommonLibrary.ResultManagerInterface;
-using Fenlalio.CommonLibrary.WorkflowEngineModel.Results;
-using Fenlalio.CommonLibrary.DialogManagerInterface.Dialogs;
-using Vortal.BI.MvcLib.Dashboard.Base;
-using Vortal.BI.MvcLib.Expressions.Dashboard;
-using Vortal.BI.MvcLib;
-using Vortal.BI.MvcLib.Expressions;
-using Vortal.BI.MvcLib.Common;
-using Fenlalio.CommonLibrary.DynamicModel;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.AutoComplete;
 using Fenlalio.CommonLibrary.DocumentsManager.MetaModel;
-using Fenlalio.CommonLibrary.ModelConverter;
-using Fenlalio.CommonLibrary.ModelConverter.Converters;
-using Fenlalio.CommonLibrary.ModelConverter.Models;
-using Fenlalio.CommonLibrary.ModelConverter.Models.Mapped;
-using Fenlalio.CommonLibrary.ModelConverter.Models.BusinessMetaModel;
 using System.Web.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -1155,5 +1155,67 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.EndIdx.Value = dataContract.EndIdx;
             return model;
         }
+
+        // The request amendments found by the search: a node each added to the given list (a new one when none is given); the list
+        // says whether the service holds more.
+        public static NodeBase<RequestAmendmentIndexedSearchQueryResultSetModelValueNode> Transform(NodeBase<RequestAmendmentIndexedSearchQueryResultSetModelValueNode> models, CustomListDataContract<RequestAmendmentIndexedSearchQueryResultSetDataContract> dataContracts)
+        {
+            models = models ?? new NodeBase<RequestAmendmentIndexedSearchQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (RequestAmendmentIndexedSearchQueryResultSetDataContract dataContract in dataContracts)
+                models.AddChildNode(new RequestAmendmentIndexedSearchQueryResultSetModelValueNode(Transform(null, dataContract)));
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        public static RequestAmendmentIndexedSearchQueryResultSetModel Transform(RequestAmendmentIndexedSearchQueryResultSetModel model, RequestAmendmentIndexedSearchQueryResultSetDataContract dataContract)
+        {
+            model = model ?? new RequestAmendmentIndexedSearchQueryResultSetModel();
+            if (dataContract == null)
+                return model;
+            model.Id.Value = dataContract.Id;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.Reference.Value = dataContract.Reference;
+            model.Name.Value = dataContract.Name;
+            model.ProcedureRequestRef.Value = dataContract.ProcedureRequestRef;
+            model.RequestTitle.Value = dataContract.RequestTitle;
+            model.CreateDate.Value = dataContract.CreateDate;
+            model.BaseState.Value = dataContract.BaseState;
+            return model;
+        }
+
+        // The criteria of the request amendment search as the service gives them (a new model when none is given).
+        public static RequestAmendmentIndexedSearchQueryParametersModel Transform(RequestAmendmentIndexedSearchQueryParametersModel model, RequestAmendmentIndexedSearchQueryParametersDataContract dataContract)
+        {
+            model = model ?? new RequestAmendmentIndexedSearchQueryParametersModel();
+            if (dataContract == null)
+                return model;
+            model.AllWords2Search.Value = dataContract.AllWords2Search;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.ProcedureRequestRef.Value = dataContract.ProcedureRequestRef;
+            model.RequestTitle.Value = dataContract.RequestTitle;
+            model.CreateDateFrom.Value = dataContract.CreateDateFrom;
+            model.CreateDateTo.Value = dataContract.CreateDateTo;
+            model.BaseState.Value = dataContract.BaseState;
+            model.OrderParam.Value = dataContract.OrderParam;
+            model.StartIdx.Value = dataContract.StartIdx;
+            model.EndIdx.Value = dataContract.EndIdx;
+            return model;
+        }
+
+        // The request amendment states offered: a non-empty list replaces the node with a new one holding a node per state; a null
+        // or empty list leaves the node as it is (a new node when it is null).
+        public static NodeBase<RequestAmendmentStateValueNode> Transform(NodeBase<RequestAmendmentStateValueNode> list, CustomListDataContract<RequestAmendmentStateDataContract> dataContracts)
+        {
+            list = list ?? new NodeBase<RequestAmendmentStateValueNode>();
+            if (dataContracts == null || dataContracts.Count == 0)
+                return list;
+            list = new NodeBase<RequestAmendmentStateValueNode>();
+            list.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            foreach (RequestAmendmentStateDataContract value in dataContracts)
+                list.AddChildNode(new RequestAmendmentStateValueNode(value));
+            return list;
+        }
     }
 }

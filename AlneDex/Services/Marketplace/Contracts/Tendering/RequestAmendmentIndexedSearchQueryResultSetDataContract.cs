@@ -9,5 +9,28 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class RequestAmendmentIndexedSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string ProcedureRequestRef { get; set; }
+
+        [DataMember]
+        public string RequestTitle { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDate { get; set; }
+
+        [DataMember]
+        public RequestAmendmentStateDataContract? BaseState { get; set; }
     }
 }

@@ -8,5 +8,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class RequestAmendmentIndexedSearchRequestMessage : RequestMessageDataContract
     {
+        public RequestAmendmentIndexedSearchRequestMessage()
+        {
+        }
+
+        public RequestAmendmentIndexedSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public RequestAmendmentIndexedSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -8,5 +8,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class RequestAmendmentIndexedSearchResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The page of request amendments found, and whether more follow.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<RequestAmendmentIndexedSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

@@ -348,5 +348,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and part 024's supplier evaluation management's: its 0 (the smart paginator) and its 1 (the expandable one).
         SmartPaginator = Normal,
         ExpandableSmartPaginator = Pagination,
+        // ... and part 024's request amendment management's: its 0 (the pageable navigator) and its 1 (a sliding window of pages).
+        PageableNavigatorStyle = Normal,
+        InfiniteSlidingWindowStyle = Pagination,
     }
 }

@@ -137,5 +137,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the procedure reply management screen's names of the saved search (the standard reset) and of the query builder folder.
         SystemView = Search,
         CustomView = Custom,
+        // ... and part 024's request amendment management's: the common grid's folder (the standard reset) and the custom grid's.
+        COMMONGRID = Search,
+        CUSTOMGRID = Custom,
     }
 }
