@@ -350,5 +350,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         ExpandableSmartPaginator = Pagination,
         // ... and the buyer dossier management screen's 1 (its 0 is Numbered).
         Combo = Pagination,
+        // ... and part 024's request amendment management's: its 0 (the pageable navigator) and its 1 (a sliding window of pages).
+        PageableNavigatorStyle = Normal,
+        InfiniteSlidingWindowStyle = Pagination,
     }
 }
