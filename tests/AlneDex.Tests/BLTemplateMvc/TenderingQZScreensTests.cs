@@ -3088,6 +3088,46 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The reply analysis management opens on its default folder (the last modified analyses) with its folders and its result
+        // grid (the business-line Tendering service's plain stand-in finds no analysis: no row); its quick search redraws the grid,
+        // still empty, under the title of the words searched.
+        [Test]
+        public void TheReplyAnalysisManagementOpensOnItsFoldersAndQuickSearches()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/ReplyAnalysisManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("id=\"lnkAllReplyAnalysissPerspectiveBoxLink\"", page);
+            StringAssert.Contains("grdResultList_thReferenceCol", page);
+
+            string found = WebApplication.Get("Tendering/ReplyAnalysisManagement/QuickSearchAjax?perspective=AllReplyAnalysiss&allWords2Search=analysis&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("&#39;analysis&#39; (", found);
+            StringAssert.Contains("grdResultList_thOriginatorPartyNameCol", found);
+            StringAssert.DoesNotContain("grdResultList_tdReferenceCol", found);
+        }
+
+        // Under a credits rule on opening the reply analysis management, a company without the credits is refused with the
+        // insufficient-credits message, and no page is drawn.
+        [Test]
+        public void TheReplyAnalysisManagementUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = InRequest(new ReplyAnalysisManagementController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, new System.IO.StringWriter());
+            string rule = controller.ScreenCode + ".ReplyAnalysisManagement.Index";
+            CreditManagementHelper.SetCreditsRule(rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                var result = controller.Index();
+
+                Assert.That(result, Is.InstanceOf<EmptyResult>());
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(rule, 0);
+            }
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();

@@ -696,4 +696,22 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
         
         Default = 0,
     }
+    
+    
+    public enum ReplyAnalysisManagementInitActionEnum {
+        
+        Index = 0,
+        
+        Default = Index,
+    }
+    
+    
+    public enum ReplyAnalysisManagementPerspectiveEnum {
+        
+        Default = 0,
+        
+        LastModifiedReplyAnalysiss = 1,
+        
+        AllReplyAnalysiss = 2,
+    }
 }

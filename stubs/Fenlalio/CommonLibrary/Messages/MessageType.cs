@@ -82,6 +82,9 @@ namespace Fenlalio.CommonLibrary.Messages
         Exception = Error,
         Chwarning = Warning,
         // ... and part 024's supplier evaluation management's notice of a folder created.
-        Notice = Information
+        Notice = Information,
+        // ... and part 024's reply analysis management's refusal of a search (an error) and its notice of a folder saved.
+        ValidationFailure = Error,
+        INFORMATIVE = Information
     }
 }

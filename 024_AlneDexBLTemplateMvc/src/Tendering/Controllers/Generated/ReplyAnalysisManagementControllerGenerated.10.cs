@@ -8,41 +8,25 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Common.Requests.Responses;
-using Fenlalio.CommonLibrary.MvcBase.Common.Requests.Responses.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Model;
-using Fenlalio.CommonLibrary.MvcBase.Model.Attributes;
-using Fenlalio.CommonLibrary.MvcBase.Model.Common;
-using Fenlalio.CommonLibrary.MvcBase.Model.Generated;
-using Fenlalio.CommonLibrary.MvcBase.TreeModel.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Common.Requests.Responses;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Model;
-using Fenlalio.CommonLibrary.MvcLib.Model.Messages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-using Fenlalio.Common.Generated; //Note: this is needed for integer extension methods
 using AlneDex.Common.Marketplace; //Note: this is needed for ValueWrappers to mean same thing for BLTemplate and its plugins
-using AlneDex.Common.Marketplace.Infrastructure; //Note: this is needed for translations
-using AlneDex.Common.Community;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Handlers;
-using AlneDex.BLTemplate.Mvc.Tendering.Handlers.Generated;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.DataContracts;
-using AlneDex.BLTemplate.Services.Contracts.DataContracts.Search;
-using AlneDex.BLTemplate.Services.Contracts.DataContracts.Generated;
-using AlneDex.BLTemplate.Services.Contracts.DataContracts.Search.Generated;
 using DM = AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -18,7 +18,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Generated MVC controller for the view model <see cref="ReplyAnalysisManagementModel" />.
     /// </summary>
-    public abstract class ReplyAnalysisManagementControllerGenerated : BusinessLineManagementControllerBase<ReplyAnalysisManagementModel>
+    public abstract partial class ReplyAnalysisManagementControllerGenerated : BusinessLineManagementControllerBase<ReplyAnalysisManagementModel>
     {
         /// <summary>
         /// Area name of this view.

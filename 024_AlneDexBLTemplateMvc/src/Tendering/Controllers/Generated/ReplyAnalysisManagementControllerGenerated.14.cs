@@ -3,25 +3,20 @@ using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Logging.Logger;
 using Fenlalio.CommonLibrary.Metadata;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BusinessControls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers.FilterLists.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Generated;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Serializer;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Tendering;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

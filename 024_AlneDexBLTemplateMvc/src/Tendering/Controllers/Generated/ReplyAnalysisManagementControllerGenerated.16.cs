@@ -11,19 +11,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Newtonsoft.Json;
     using System.Linq;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.EntitiesBase.HelperEntities;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.EntityServices;
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-    using Fenlalio.CommonLibrary.MvcLib.ExecutionDataStructures;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.MappingService;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Wizards;
     using Fenlalio.CommonLibrary.MvcLib.ViewExtensions;
-    using Fenlalio.CommonLibrary.MvcLib.Primitives;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.Translator.Services.Contracts;
@@ -36,9 +31,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Services.Marketplace.Contracts.Account;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Services.Marketplace.Contracts.Profiling;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     
@@ -154,7 +147,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             // anything other than the default action. Callers must accept a null link.
             string hyperLink = null;
             if ((object)Model != null) {
-                if ((Model.InitAction == AlneDex.CommonBusiness.Services.Contracts.WebExecutionActionEnum.Default)) {
+                if ((Model.InitAction == AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyAnalysisManagementInitActionEnum.Default)) {
                     hyperLink = this.GetIndexHyperLink();
                 }
             }

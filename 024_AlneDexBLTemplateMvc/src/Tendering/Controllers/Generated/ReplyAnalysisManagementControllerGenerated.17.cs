@@ -1,12 +1,8 @@
-using AlneDex.BLTemplate.Mvc.Tendering.Extensions;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Mail;
-using Fenlalio.CommonLibrary.MetaModels.MetaData;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Models.FileUpload;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -14,34 +10,17 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.ExceptionHelper;
 using System.Web;
 using System.Web.Mvc;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Common.ServiceUtils.Proxy;
-using Fenlalio.CommonLibrary.Services.Contracts.Generic.ServiceDataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.IntegratorManager.ServiceContracts;
-using Fenlalio.CommonLibrary.IMProxyLib.ProxyStubs;
-using Fenlalio.CommonLibrary.Services.Contracts.UserManager.ServiceDataContracts;
-using Fenlalio.CommonLibrary.Services.Contracts.UserManager.ServiceContracts;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.ServiceDataContracts;
-using AlneDex.ProcurementProcedureDocuments.DocGeneration.Services;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Results.Errors;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.UserManager;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models.FileGeneration;
 using Fenlalio.ReferenceData.Mvc.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes.ActionFilters;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.DocumentsManager.Services.Contracts;
-using Fenlalio.DocumentsManager.Services.Contracts.DataContracts;
-using ProcedureOpeningReportServiceDataContract2 = AlneDex.BLTemplate.Services.Contracts.Tendering.ServiceDataContracts.ProcedureOpeningReportServiceDataContract;
-using ReplyAnalysisServiceDataContract2 = AlneDex.BLTemplate.Services.Contracts.Tendering.ServiceDataContracts.ReplyAnalysisServiceDataContract;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
    public abstract partial class ReplyAnalysisManagementControllerGenerated : BusinessLineManagementControllerBase<ReplyAnalysisManagementModel>

@@ -3,37 +3,22 @@ using System.Web;
 using System.Web.Mvc;
 using System.Xml.Serialization;
 using System.Configuration;
-using Fenlalio.CommonLibrary.Utilities.Extensions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Models.ObjectReference;
-using Fenlalio.CommonLibrary.MvcLib.Models.ObjectReference.Combo;
-using Fenlalio.CommonLibrary.MvcLib.Models.ObjectReference.Autocomplete;
-using Fenlalio.CommonLibrary.MvcLib.Models.ObjectReference.SearchWithAutocomplete;
-using Fenlalio.CommonLibrary.MvcLib.Models.ObjectReference.Tree;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Common.Models;
-using AlneDex.Mvc.Common.Models.ExecutionPlanning.Procedure;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ReferenceData;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Common.Models.Generated.ExecutionPlanning.Procedure;
-using AlneDex.Mvc.Common.Models.Generated;
-using SingleEnums = AlneDex.Common.SingleEnums;
-using BusinessEnvelopeModel = AlneDex.Mvc.Common.Models.BusinessEnvelopeModel;
 using AlneDex.Mvc.Common.Controllers;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.ReferenceData;
 using AlneDex.Services.Community.Contracts.User;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.ReferenceData;
-using AlneDex.Services.Marketplace.Contracts.ExecutionPlanning;
-using AlneDex.Services.Marketplace.Contracts.ExecutionPlanning.Procedure;
  
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -15,8 +15,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.UI;
     using System.Configuration;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.Common;
-    using Fenlalio.CommonLibrary.MvcBase.ViewFilter.Models;
 
     public abstract partial class ReplyAnalysisManagementControllerGenerated : BusinessLineManagementControllerBase<ReplyAnalysisManagementModel>
     {

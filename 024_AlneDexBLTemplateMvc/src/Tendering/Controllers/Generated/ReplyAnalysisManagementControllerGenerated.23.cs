@@ -1,6 +1,5 @@
 using AlneDex.BLTemplate.Mvc.Marketplace.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Resources.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Common;
@@ -14,9 +13,7 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.CssClasses;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Resources;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -29,8 +26,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
 using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.View;
-using Fenlalio.CommonLibrary.Services.Contracts.View.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -49,7 +44,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // Set before validation, so the page counts as searched even when the parameters are
             // rejected and no call is made.
             Model.SearchExecuted.Value = true;
-            using (TenderingServiceClient _soaClient = new TenderingServiceClient ())
+            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient _soaClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient ())
             {
                 CustomListDataContract<ReplyAnalysisIndexedSearchQueryResultSetDataContract>queryResult = null;
                 ReplyAnalysisIndexedSearchRequestMessage request = new ReplyAnalysisIndexedSearchRequestMessage (UserContext.CurrentUserContext)
@@ -85,12 +80,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             // The columns of the selected folder's saved query are stored on the model first,
             // because the same list is used both to build the request and to read the result.
-            Model.CustomQueryColumns.Value = Model.SelectedFolder.Value.Value.Query.Value.ResultColumns.Value;
+            Model.CustomQueryColumns.Value = Model.SelectedFolder.Value.Query.Value.ResultColumns.Value;
             using(QuerybuilderServiceClient _soaClient = new QuerybuilderServiceClient())
             {
                 ExecuteQueryRequestMessage request = new ExecuteQueryRequestMessage(this.CurrentUserContext);
                 request.Columns = QuerybuilderModelsAdapter.Transform (Model.CustomQueryColumns.Value);
-                request.QueryText = Model.SelectedFolder.Value.Value.Query.Value.QuerySQL.Value;
+                request.QueryText = Model.SelectedFolder.Value.Query.Value.QuerySQL.Value;
                 // With paging on, the service returns only rows StartIndex to EndIndex. Both
                 // indexes must hold values here, or the .Value reads throw.
                 request.HasPagingLogic = true;

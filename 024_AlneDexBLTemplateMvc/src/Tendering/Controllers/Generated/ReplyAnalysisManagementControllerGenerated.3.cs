@@ -1,24 +1,17 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.ExceptionManagement;
 
-using Fenlalio.CommonLibrary.Documents.DataAccess;
-using Fenlalio.CommonLibrary.Documents.MetaModel;
 
-using Fenlalio.CommonLibrary.Documents.Cache;
 
 using Fenlalio.CommonLibrary.Common.DataStructures;
 
-using Fenlalio.CommonLibrary.DocumentsManager.DataAccess;
-using Fenlalio.CommonLibrary.MetaModels.Cache;
 using Fenlalio.CommonLibrary.Queries;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.Store;
 using Fenlalio.CommonLibrary.MvcLib.Wizards;
-using Fenlalio.CommonLibrary.MvcLib.Wizards.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -27,41 +20,22 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Layouts;
-using Fenlalio.CommonLibrary.Commands.Common;
-using Fenlalio.CommonLibrary.Commands.QueryDescriptors.Data;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Authorization.Rules;
-using Fenlalio.CommonLibrary.ResourceManagement;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Filtering.Configuration;
-using Fenlalio.CommonLibrary.Queries.Filtering.Descriptors;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.Security.Authentication.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Validation.Validators;
 
 using Fenlalio.CommonLibrary.MvcLib.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.VisitorBase;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Authorization.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewGeneration;
 
 
 
 using AlneDex.CommonBusiness.Services.Contracts.Messaging;
-using AlneDex.CommonBusiness.Services.Contracts.Messaging.Descriptors;
-using AlneDex.CommonBusiness.Services.Contracts.Settings;
-using AlneDex.CommonBusiness.Services.Contracts.Settings.Descriptors;
 
 using AlneDex.CommonBusiness.Mvc.Filters;
 
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.Services.Community.Contracts.Items.Descriptors;
-using AlneDex.Services.Marketplace.Contracts.Reply.Descriptors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Base;
-using Fenlalio.CommonLibrary.MvcLib.Convention;
-using Fenlalio.CommonLibrary.MvcLib.Convention.Configuration;
-using Fenlalio.CommonLibrary.Common.Convention;
 using System.Linq.Expressions;
 using System.Web;
 

@@ -1,37 +1,16 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.BLItemMainDocumentsMgmModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.BLItemAdditionalDocumentsMgmModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.IntervenientsMgmModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.BLItemExtDataSheetMgmModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.MarketAnalysisMgmModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyAnalysisMgmModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyRefusalEndMgmModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.PublishMgmModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.EndNotificationMgmModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.SendEvalReportMgmModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.SendClarificationRequestMgmModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.PrepareClarificationRequestMgmModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyClarificationMgmModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.SendClarificationReplyMgmModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.ReadMessageMgmModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.RefuseDirectAwardMgmModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArgs;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using System;
 using System.Collections.Generic;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcLib.DataSheets;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.BLTemplate.MetaModel.Tendering;
-using ExpressionSerializer = Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionSerializer;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.BLTemplate.Services.Models.Tendering.ReplyAnalysisManagement;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -152,7 +131,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     // and help text always match. A string converts to IValueWrapper<string>
                     // implicitly.
                     IValueWrapper<string> spnAdvancedSearchTitleHintValue = 
-                        "SEARCH RESULTS (";
+                        new StringValueWrapper("SEARCH RESULTS (");
                     _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnAdvancedSearchTitle = new MVCViewSpan(@"BusinessLine.Tendering.ReplyAnalysisManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnAdvancedSearchTitle")
                     {
                         Controller = this,
@@ -162,7 +141,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         HelpText = spnAdvancedSearchTitleHintValue,
                         Title = spnAdvancedSearchTitleHintValue,
                         Text = 
-                        "SEARCH RESULTS ("
+                        new StringValueWrapper("SEARCH RESULTS (")
                     };
                     // Only a StringFormatValueWrapper text carries sentence values. The literal
                     // assigned above is not one, so the branch does not run unless Text is
@@ -200,7 +179,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 if (_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle == null)
                 {
                     IValueWrapper<string> spnQuickSearchTitleHintValue = 
-                        "SEARCH RESULTS FOR";
+                        new StringValueWrapper("SEARCH RESULTS FOR");
                     _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle = new MVCViewSpan(@"BusinessLine.Tendering.ReplyAnalysisManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnQuickSearchTitle")
                     {
                         Controller = this,
@@ -210,7 +189,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         HelpText = spnQuickSearchTitleHintValue,
                         Title = spnQuickSearchTitleHintValue,
                         Text = 
-                        "SEARCH RESULTS FOR"
+                        new StringValueWrapper("SEARCH RESULTS FOR")
                     };
                     if(_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnQuickSearchTitle.Text is StringFormatValueWrapper)
                     {
@@ -240,7 +219,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 if (_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver == null)
                 {
                     IValueWrapper<string> spnFilteringOverHintValue = 
-                        "Filtering over: ";
+                        new StringValueWrapper("Filtering over: ");
                     _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver = new MVCViewSpan(@"BusinessLine.Tendering.ReplyAnalysisManagement.tblMainTable_trRowMiddle_tdCell1_tblForm_trTitleRow_tdCell1_spnFilteringOver")
                     {
                         Controller = this,
@@ -251,7 +230,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         HelpText = spnFilteringOverHintValue,
                         Title = spnFilteringOverHintValue,
                         Text = 
-                        "Filtering over: "
+                        new StringValueWrapper("Filtering over: ")
                     };
                     if(_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnFilteringOver.Text is StringFormatValueWrapper)
                     {
@@ -318,7 +297,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         IsVisible = new DelegateValueWrapper<bool?>(() => object.Equals(Model.SearchExecuted.Value, true)),
                         ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1,
                         Text = 
-                        ")"
+                        new StringValueWrapper(")")
                     };
                     if(_tblMainTableTrRowMiddleTdCell1TblFormTrTitleRowTdCell1SpnGridTitleEnd.Text is StringFormatValueWrapper)
                     {

@@ -20,7 +20,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Common;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.Common.Messages;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Vortal.BI.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ServiceActions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -13,14 +12,10 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MetaModel;
-using Fenlalio.CommonLibrary.MetaModel.Enums;
-using Fenlalio.CommonLibrary.Common.CustomQuery;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.EntityMetaModels;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.DocumentsManager.Entities.Archive;
 using Fenlalio.CommonLibrary.DocumentsManager.Model;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -30,50 +25,30 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ServiceActions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Entities.Requests;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.Helpers;
-using Vortal.Translator.Helpers;
-using AlneDex.Mvc.BusinessLine.Tendering.Models;
 using AlneDex.CommonBusiness.MetaModel;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class ReplyAnalysisManagementControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyAnalysisManagementModel>
+    public abstract partial class ReplyAnalysisManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyAnalysisManagementModel>
     {
-        private const string AREA_NAME = "Tendering";
         
-        public override string AreaName
-        {
-            get { return "Tendering"; }
-        }
 
-        public override string ControllerName
-        {
-            get { return "ReplyAnalysisManagement"; }
-        }
         
-        protected MVCViewTable _tblMainTableTrRowMiddleTdCell1TblForm;
         
-        protected MVCViewTextBox _txtAllWords2SearchAdvanced;
         
-        protected MVCViewTextBox _txtReference;
         
-        protected MVCViewTextBox _txtBuyerDossierUniqueIdentifier;
         
-        protected MVCViewDateTimeBox _dtmbCreateDateFrom;
         
-        protected MVCViewDateTimeBox _dtmbCreateDateTo;
         
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
         
         protected MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkSaveSearch;
         
-        protected MVCViewTableRow _tblMainTableTrRowMiddleTdCell1TblFormTrGridRow;
         
         protected MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1;
         
-        protected MVCViewGrid _tblMainTableTrRowMiddleTdCell1TblFormTrGridRowTdCell1GrdResultList;
         
         protected MVCViewDynamicGrid _grdCustomQueryResultGrid;
 

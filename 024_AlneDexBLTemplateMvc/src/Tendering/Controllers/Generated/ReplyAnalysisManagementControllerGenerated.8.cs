@@ -1,15 +1,9 @@
 using System.Web.Mvc;
-using ExpandableListWatcher;
-using Ext.Net;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.CommonBusiness.Mvc.ViewHelper;
-using AlneDex.Services.CommonBusiness.Contracts.ProcurementProcedure;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Util;
-using Fenlalio.CommonLibrary.MvcBase.Resource;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewHelpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -18,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Utils = Fenlalio.CommonLibrary.Common.Util.UtilFunc;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>

@@ -8,9 +8,7 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace;
-using Fenlalio.Translator.Enums;
 using Fenlalio.Translator.Models;
-using Fenlalio.Translator.BusinessLogic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MetaModels.Common;
@@ -23,12 +21,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
-using Fenlalio.CommonLibrary.Services.Model;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.SDK.Services.Contracts.BLTemplate;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
-using Fenlalio.BL.Templates.MVC.LUC.Tendering.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -9,5 +9,25 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ReplyAnalysisIndexedSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string PPI { get; set; }
+
+        [DataMember]
+        public string OriginatorPartyName { get; set; }
+
+        [DataMember]
+        public string StateLabel { get; set; }
+
+        [DataMember]
+        public decimal? TotalValue { get; set; }
     }
 }

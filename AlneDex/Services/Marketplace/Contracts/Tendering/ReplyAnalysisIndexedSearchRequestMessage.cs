@@ -8,5 +8,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class ReplyAnalysisIndexedSearchRequestMessage : RequestMessageDataContract
     {
+        public ReplyAnalysisIndexedSearchRequestMessage()
+        {
+        }
+
+        public ReplyAnalysisIndexedSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public ReplyAnalysisIndexedSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

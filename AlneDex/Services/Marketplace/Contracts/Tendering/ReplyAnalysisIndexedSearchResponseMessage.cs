@@ -8,5 +8,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [MessageContract]
     public class ReplyAnalysisIndexedSearchResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The page of reply analyses found, and whether more follow.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<ReplyAnalysisIndexedSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

@@ -70,6 +70,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public object ReferenceData { get; set; }
 
+        // The name the link is rendered under (part 024's reply analysis management keys its perspective links in ViewData by it):
+        // its name when one is given, else the code it was built with (its screen's prefix and its own name).
+        public string RenderedElementName
+        {
+            get { return Name ?? SentenceCode; }
+        }
+
         public IValueWrapper<string> Text { get; set; }
 
         public IValueWrapper<string> NavigateUrl { get; set; }

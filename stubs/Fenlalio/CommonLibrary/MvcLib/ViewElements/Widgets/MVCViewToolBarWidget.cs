@@ -39,6 +39,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
             Id = id;
         }
 
+        // The bar built from its layout's id (part 024's reply analysis management passes none); the optional xmlIdForm, which no
+        // call passes, keeps it apart from the forms above.
+        public MVCViewToolBarWidget(string xmlId, char xmlIdForm = default(char))
+        {
+        }
+
         // The item marked when Selected answers none.
         public TEnum DefaultSelected { get; set; }
 

@@ -78,6 +78,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         System = Custom,
         // ... and the procedure profile admin team management screen's name of the folder a user saves (the standard reset).
         Personal = Search,
+        // ... and part 024's reply analysis management's name of the query builder folder (the custom path).
+        Public = Custom,
         // ... and the catalog team management screen's name of the folder a user saves (the standard reset).
         Static = Search,
         // ... and the video tutorial management screen's name of the folder its search resets to (the standard reset).

@@ -1,0 +1,26 @@
+// Stand-in for the maker's framework: a date node given where a date box takes its value (part 024's reply analysis
+// management's creation dates); the box reads the node itself.
+namespace Fenlalio.CommonLibrary.MvcLib.Expressions
+{
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+
+    public class DateTimeValueWrapper
+    {
+        public DateTimeValueWrapper(DateTimeValueNode node)
+        {
+            Node = node;
+        }
+
+        public DateTimeValueNode Node { get; private set; }
+
+        public static explicit operator DateTimeValueWrapper(DateTimeValueNode node)
+        {
+            return new DateTimeValueWrapper(node);
+        }
+
+        public static implicit operator DateTimeValueNode(DateTimeValueWrapper wrapper)
+        {
+            return wrapper == null ? null : wrapper.Node;
+        }
+    }
+}
