@@ -3088,6 +3088,46 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The receipt management opens on its default folder (the last modified receipts) with its folders and its result grid (the
+        // business-line Tendering service's plain stand-in finds no receipt: no row); its quick search redraws the grid, still empty,
+        // under the title of the words searched.
+        [Test]
+        public void TheReceiptManagementOpensOnItsFoldersAndQuickSearches()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/ReceiptManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("id=\"lnkAllPerspectiveBoxLink\"", page);
+            StringAssert.Contains("grdResultList_thReceiptReferenceCol", page);
+
+            string found = WebApplication.Get("Tendering/ReceiptManagement/QuickSearchAjax?perspective=All&allWords2Search=receipt&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("&#39;receipt&#39; (", found);
+            StringAssert.Contains("grdResultList_thReceiptReferenceCol", found);
+            StringAssert.DoesNotContain("spnMatchingResultUniqueIdentifier_0", found);
+        }
+
+        // Under a credits rule on opening the receipt management, a company without the credits is refused with the
+        // insufficient-credits message, and no page is drawn.
+        [Test]
+        public void TheReceiptManagementUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = InRequest(new ReceiptManagementController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, new System.IO.StringWriter());
+            string rule = controller.ScreenCode + ".ReceiptManagement.Index";
+            CreditManagementHelper.SetCreditsRule(rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                var result = controller.Index();
+
+                Assert.That(result, Is.InstanceOf<EmptyResult>());
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(rule, 0);
+            }
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();

@@ -13,6 +13,9 @@ namespace Fenlalio.CommonLibrary.Messages
         // An error that stops the action (the service could not do it).
         FatalError,
         INFO = Information,
+        // ... as part 024's receipt management names them.
+        INFO_MESSAGE = Information,
+        ERROR_MESSAGE = Error,
         Info = Information,
         ERROR = Error,
         SuccessMessage = Success,

@@ -3,15 +3,15 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels.Types;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 

@@ -2,87 +2,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using System.Web;
 	using System.Collections.Generic;
-	using Fenlalio.CommonLibrary.Common.Collections.ServiceProxy;
-	using Fenlalio.CommonLibrary.Common.Collections.Linq;
 	using Fenlalio.CommonLibrary.Contracts;
-	using Fenlalio.CommonLibrary.QueryContracts;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.Activity;
-	using Fenlalio.CommonLibrary.Services.Contracts.Bookmarking;
-	using Fenlalio.CommonLibrary.Services.Contracts.CategoryProfile;
 	using Fenlalio.CommonLibrary.Services.Contracts.Contract;
 	using Fenlalio.CommonLibrary.Services.Contracts.Generic;
-	using Fenlalio.CommonLibrary.Services.Contracts.Job;
 	using Fenlalio.CommonLibrary.Services.Contracts.Message;
-	using Fenlalio.CommonLibrary.Services.Contracts.ObjectValidation;
-	using Fenlalio.CommonLibrary.Services.Contracts.ObjectValidation.Evaluation;
-	using Fenlalio.CommonLibrary.Services.Contracts.ObjectValidation.Evaluation.SpreadsheetTender;
-	using Fenlalio.CommonLibrary.Services.Contracts.ProcurementProcedure;
-	using Fenlalio.CommonLibrary.Services.Contracts.ProcurementProcedureTender;
-	using Fenlalio.CommonLibrary.Services.Contracts.ProcurementProcedureTender.EvaluationResult;
-	using Fenlalio.CommonLibrary.Services.Contracts.ProcurementProcedureTender.EvaluationResult.SpreadsheetTender;
-	using Fenlalio.CommonLibrary.Services.Contracts.ProcurementProcedureTender.ProcurementProcedureTenderRequests;
-	using Fenlalio.CommonLibrary.Services.Contracts.StepExecutionCommand;
-	using Fenlalio.CommonLibrary.Services.Contracts.StepHistory;
-	using Fenlalio.CommonLibrary.Services.Contracts.StepStateDefinition;
-	using Fenlalio.CommonLibrary.Services.Contracts.TimeEventExecution;
 	using Fenlalio.CommonLibrary.Services.Contracts.User;
 	using Fenlalio.CommonLibrary.Services.Contracts.Workflow;
-	using Fenlalio.CommonLibrary.Services.Contracts.JobRunner.Marketplace;
-	using Fenlalio.ReferenceData.MetaModels.Constants.Country;
-	using Fenlalio.ReferenceData.MetaModels.Constants.Currency;
-	using Fenlalio.ReferenceData.MetaModels.Constants.Language;
-	using Fenlalio.ReferenceData.MetaModels.Constants.Organization;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using Fenlalio.Translator.Services.Contracts;
-	using NGen.Logging.Contracts;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Expressions;
 	using Fenlalio.CommonLibrary.Common.Helpers;
 	using Fenlalio.CommonLibrary.Common.Queries;
-	using Fenlalio.CommonLibrary.Contracts.ExpressionImport.Model;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Repository.Common;
-	using Fenlalio.CommonLibrary.Repository.Common.Model;
-	using Fenlalio.CommonLibrary.Repository.Common.Reference;
-	using Fenlalio.CommonLibrary.Repository.Entities;
-	using Fenlalio.CommonLibrary.Repository.Model;
-	using Fenlalio.CommonLibrary.Repository.Model.Reference;
-	using Fenlalio.CommonLibrary.Services.Contracts.Activity.QueryContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.CategoryProfile.Structure;
-	using Fenlalio.CommonLibrary.Services.Contracts.Contract.QueryContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.DocumentValueImportDefinition;
-	using Fenlalio.CommonLibrary.Services.Contracts.Graph;
-	using Fenlalio.CommonLibrary.Services.Contracts.Message.QueryContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.ObjectValidation.Evaluation.QueryContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.ObjectValidation.Evaluation.SpreadsheetTender.QueryContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.ProcurementProcedure.QueryContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.ProcurementProcedurePlanProject.QueryContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.ProcurementProcedureSupplierReport.QueryContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.ProcurementProcedureTender.EvaluationResult.QueryContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.ProcurementProcedureTender.EvaluationResult.SpreadsheetTender.QueryContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.ProcurementProcedureTender.ProcurementProcedureTenderRequests.QueryContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.ProcurementProcedureTender.QueryContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.StepExecutionCommand.QueryContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.StepHistory.QueryContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.StepStateDefinition.QueryContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.SupplierCollaboration.QueryContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.SupplierReport.QueryContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.SupplierSpreadsheetResponse.QueryContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.Task.QueryContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.User.QueryContracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.Workflow.QueryContracts;
-	using Fenlalio.ReferenceData.MetaModels.Constants.ExchangeRate;
-	using Fenlalio.ReferenceData.MetaModels.Constants.Group;
-	using Fenlalio.ReferenceData.MetaModels.Constants.TimeZone;
-	using NGen.Logging.Contracts.Common.Enumerable;
-	using NGen.Logging.Contracts.StructuredLogging;
-	using NGen.Logging.Contracts.StructuredLogging.Models;
-	using NGen.Logging.Services.Contracts;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Managers;
-	using Fenlalio.CommonLibrary.MvcLib.MVCHelpers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using System.Web.Mvc;
@@ -91,46 +27,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Contracts.Configuration;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
-	using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
-	using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver;
-	using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.QueryContracts;
-	using Fenlalio.CommonLibrary.MvcLib.MVCResources;
-	using AlneDex.CommonBusiness.Mvc.Common.Component;
-	using Fenlalio.CommonLibrary.MvcBase.CommonComponent.Components;
-	using Fenlalio.CommonLibrary.MvcBase.CommonComponent.ImportDataSheet;
-	using Fenlalio.CommonLibrary.MvcLib.MVCExtentions.HtmlStringExtentions;
-	using Fenlalio.CommonLibrary.MvcBase.BIComponent;
-	using Fenlalio.CommonLibrary.MvcBase.HelpBubble;
-	using AlneDex.Mvc.Marketplace.DocumentClassification;
-	using Fenlalio.CommonLibrary.MvcBase.Community.Components;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Engine;
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.Constants.DocumentGenerationOptionData;
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.Constants.DocumentShortCodeData;
+	using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
+	using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
+	using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver;
 	using Fenlalio.CommonLibrary.MvcBase.Common;
-	using Fenlalio.CommonLibrary.MvcBase.Runner.Models;
-	using Fenlalio.ReferenceData.Mvc.Client.Components;
-	using AlneDex.BusinessItemLibrary.MVC.BLTemplatePage.Components;
-	using AlneDex.DataSheetManager.SupplierResponses;
-	using AlneDex.CommonBusiness.Mvc.BusinessItemCommentsPage.Components;
-	using AlneDex.CommonBusiness.Mvc.ConfirmTemplateLearning.Components;
 	using Fenlalio.BI.MvcLib.Components;
-	using AlneDex.BusinessItemLibrary.MVC.BLTemplateDefinitionPreview.Components;
-	using AlneDex.BusinessItemLibrary.MVC.BLTemplateDocumentPreview.Components;
 	using AlneDex.Archive.Client;
 	using AlneDex.BLTemplate.Services.Contracts;
-	using AlneDex.BLTemplate.Services.Contracts.BusinessLine;
-	using AlneDex.Mvc.Marketplace.Documents;
-	using AlneDex.Mvc.Marketplace.DatasheetManager;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.Mvc.Community.Collaboration.Components;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using AlneDex.Services.Marketplace.Contracts.Projects;
-	using AlneDex.CommonBusiness.Mvc.Common.MetaModel.DocumentTemplate;
 	using AlneDex.BLTemplate.Mvc.Tendering.Views;
-	using AlneDex.BusinessItemLibrary.Mvc.Prequalification.Controllers;
-	using AlneDex.BLTemplate.Mvc.TenderingSupplier.Models;
-	using AlneDex.BLTemplate.Mvc.TenderingSupplier.Views;
     
     
     public abstract partial class ReceiptManagementControllerGenerated : BusinessLineManagementControllerBase<ReceiptManagementModel>
@@ -181,14 +87,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // UniqueIdentifier node is non-null and enabled. For a disabled node, NodeId is left
             // untouched, so edits are not mapped to this span.
             if ((item.HasValue 
-                        && (((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).UniqueIdentifier != null 
-                        && ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).UniqueIdentifier.IsEnabled)))
+                        && (((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).UniqueIdentifier != null 
+                        && ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).UniqueIdentifier.IsEnabled)))
             {
                 // The identifier wraps the node itself, and its Name below must equal the span's
                 // Id, so that the element and the node point at each other.
-                retVal_id = new MVCViewElementNodeIdentifier(((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).UniqueIdentifier);
+                retVal_id = new MVCViewElementNodeIdentifier(((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).UniqueIdentifier);
                 retVal_id.Name = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdReceiptReferenceCol_spnMatchingResultUniqueIdentifier_{0}", rowIdxResultList);
-                ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).UniqueIdentifier.NodeId = retVal_id;
+                ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).UniqueIdentifier.NodeId = retVal_id;
             }
             return retVal;
         }
@@ -203,25 +109,25 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // Registers the DocumentType screen code once per controller, so the key passed to the
             // span below can be resolved when the grid renders. AddIfNew keeps repeated rows from
             // adding duplicates.
-            this.IncludedScreenCodes.AddIfNew("CommonLibrary.Vortalreceiver.DocumentType");
+            this.IncludedScreenCodes.AddIfNew("CommonLibrary.Fenlalioreceiver.DocumentType");
             MVCViewSpan retVal;
             List<object> retVal_sentence;
             Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper retVal_sentenceTemplate;
             MVCViewElementNodeIdentifier retVal_id;
-            // The key is "CommonLibrary.Vortalreceiver.DocumentType." followed by the row's
+            // The key is "CommonLibrary.Fenlalioreceiver.DocumentType." followed by the row's
             // DocumentType node. This dereferences item.Value without first checking
             // item.HasValue, so the argument is evaluated before any of the guards further down.
-            MVCViewSpan matchingResultDocumentType = new MVCViewSpan(("CommonLibrary.Vortalreceiver.DocumentType." + ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentType));
+            MVCViewSpan matchingResultDocumentType = new MVCViewSpan(("CommonLibrary.Fenlalioreceiver.DocumentType." + ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentType));
             matchingResultDocumentType.Controller = this;
             matchingResultDocumentType.Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdDocumentTypeCol_spnMatchingResultDocumentType_{0}", rowIdxResultList);
             // The lambda reads the row lazily. It sees whatever item.Value holds when the binding
             // is evaluated, not a snapshot taken here.
-            matchingResultDocumentType.ValueNode = (() => ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentType);
+            matchingResultDocumentType.ValueNode = (() => ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentType);
             matchingResultDocumentType.ParentElement = documentTypeColColumn;
             retVal = matchingResultDocumentType;
             // Text is null when the row is empty or DocumentType has no value. The key passed to
             // the constructor above is built regardless of this.
-            retVal.Text = (item.HasValue && ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentType.HasValue ? ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentType : null);
+            retVal.Text = (item.HasValue && ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentType.HasValue ? ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentType : null);
             if ((retVal.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper))
             {
                 retVal_sentence = new List<object>();
@@ -237,13 +143,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // This links the DocumentType node to this span only when the row exists and the node
             // is non-null and enabled.
             if ((item.HasValue 
-                        && (((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentType != null 
-                        && ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentType.IsEnabled)))
+                        && (((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentType != null 
+                        && ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentType.IsEnabled)))
             {
-                retVal_id = new MVCViewElementNodeIdentifier(((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentType);
+                retVal_id = new MVCViewElementNodeIdentifier(((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentType);
                 // The Name must match the span Id built above for the same row index.
                 retVal_id.Name = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdDocumentTypeCol_spnMatchingResultDocumentType_{0}", rowIdxResultList);
-                ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentType.NodeId = retVal_id;
+                ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentType.NodeId = retVal_id;
             }
             return retVal;
         }
@@ -268,7 +174,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             retVal = matchingResultDocumentReference;
             // Text is null when the row is empty or DocumentReference has no value, which leaves
             // the cell blank and skips the sentence block.
-            retVal.Text = (item.HasValue && ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentReference.HasValue ? ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentReference : null);
+            retVal.Text = (item.HasValue && ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentReference.HasValue ? ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentReference : null);
             if ((retVal.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper))
             {
                 retVal_sentence = new List<object>();
@@ -284,14 +190,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // Only a present, non-null and enabled DocumentReference node gets a NodeId pointing
             // back to this cell.
             if ((item.HasValue 
-                        && (((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentReference != null 
-                        && ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentReference.IsEnabled)))
+                        && (((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentReference != null 
+                        && ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentReference.IsEnabled)))
             {
-                retVal_id = new MVCViewElementNodeIdentifier(((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentReference);
+                retVal_id = new MVCViewElementNodeIdentifier(((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentReference);
                 // This Name must stay identical to the span Id above, including the row index
                 // suffix.
                 retVal_id.Name = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdReceiptDocumentReferenceCol_spnMatchingResultDocumentReference_{0}", rowIdxResultList);
-                ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentReference.NodeId = retVal_id;
+                ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentReference.NodeId = retVal_id;
             }
             return retVal;
         }

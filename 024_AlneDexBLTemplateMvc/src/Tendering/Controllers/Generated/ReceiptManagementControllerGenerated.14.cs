@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TemplateGeneration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using VMvcHelper = Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelper;
 using VHelper = Fenlalio.CommonLibrary.Helpers;
@@ -17,9 +16,9 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using T=Fenlalio.CommonLibrary.MvcBase.Vortalreceiver;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated;
+using T=Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 
@@ -28,7 +27,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// controller class 
 	/// </summary>
-	public abstract class ReceiptManagementControllerGenerated : BusinessLineManagementControllerBase<ReceiptManagementModel>
+	public abstract partial class ReceiptManagementControllerGenerated : BusinessLineManagementControllerBase<ReceiptManagementModel>
 	{
 		private const string AREA_NAME = "Tendering";
 		
@@ -87,12 +86,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		
 		public virtual MVCViewSpan InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListEventTypeColMatchingResultEventTypeElement(MVCViewElement eventTypeColColumn, ReceiptIndexedSearchQueryResultSetModelValueNode item, int rowIdxResultList)
 		{
-			IncludedScreenCodes.AddIfNew("CommonLibrary.Vortalreceiver.ReceiptEvent");
+			IncludedScreenCodes.AddIfNew("CommonLibrary.Fenlalioreceiver.ReceiptEvent");
 			MVCViewSpan matchingResultEventTypeElement;
             // The resource key is the screen code plus the raw event type, so the shown text is
             // the translation of that code rather than the stored value; the screen code is
             // registered first so its texts are included.
-            matchingResultEventTypeElement = new MVCViewSpan("CommonLibrary.Vortalreceiver.ReceiptEvent." + (item.Value.EventType)) 
+            matchingResultEventTypeElement = new MVCViewSpan("CommonLibrary.Fenlalioreceiver.ReceiptEvent." + (item.Value.EventType)) 
 			{
 				Controller = this,
 				Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdEventTypeCol_spnMatchingResultEventType_" + rowIdxResultList,
@@ -150,7 +149,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				ParentElement = receiptCreatedDateColColumn,
 				HelpText = defaultValueWrapper,
 				Title = defaultValueWrapper,
-				Value = (IValueWrapper<DateTime?>)(item.Value.CreatedDate),
+				Value = item.Value.CreatedDate,
 			};
 			
 			// The working-hours flag is computed for this element and bound under the name

@@ -5,29 +5,17 @@ using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DataSource;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Eai;
 using Fenlalio.CommonLibrary.Files;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Reporting;
-using Fenlalio.CommonLibrary.Services.Internal;
-using Fenlalio.CommonLibrary.Tasks;
-using Fenlalio.CommonLibrary.TemplateSearch;
 using Fenlalio.CommonLibrary.Workflow;
 using Fenlalio.CommonLibrary.Service;
-using Fenlalio.CommonLibrary.ServicesHelper;
-using Fenlalio.CommonLibrary.StateMachineWorkflow;
 using Fenlalio.CommonLibrary.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Spell;
-using Fenlalio.CommonLibrary.CTemplates;
-using Fenlalio.CommonLibrary.Culture;
-using Fenlalio.CommonLibrary.Emails;
-using Fenlalio.CommonLibrary.StateMachineUDWorkflow;
 using Fenlalio.CommonLibrary.Security;
-using AlneDex.BLTemplate.Services.Contracts.BusinessObjects;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -59,7 +47,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// only when a result value exists.
 				if(Model.CustomQueryResult.Value != null)
 				{
-					Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid _grdCustomQueryResultGridPgn1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid) {
+					Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid _grdCustomQueryResultGridPgn1 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid) {
 						PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger()
 					};
 					_grdCustomQueryResultGridPgn1.PostBackTrigger.AreaName = AREA_NAME;
@@ -70,7 +58,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					_grdCustomQueryResultGridPgn1.PostBackTrigger.Arguments = GetAllMvcViewArguments();
 					_grdCustomQueryResultGrid.Paginators.Add(_grdCustomQueryResultGridPgn1);
 					
-					Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid _grdCustomQueryResultGridPgn2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid) {
+					Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid _grdCustomQueryResultGridPgn2 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGradualBindPaginatorGrid(Model.CustomQueryResult.Value.ChildNodesCount, Model.CustomQueryResult.Value.HasMoreChildNodes, _grdCustomQueryResultGrid) {
 						PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger()
 					};
 					_grdCustomQueryResultGridPgn2.PostBackTrigger.AreaName = AREA_NAME;

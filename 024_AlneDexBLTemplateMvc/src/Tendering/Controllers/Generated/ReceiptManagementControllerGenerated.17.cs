@@ -5,7 +5,6 @@ using System.Web.Routing;
 using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.Common.Roles;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -29,7 +28,6 @@ using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Entities.Common;
-using Fenlalio.CommonLibrary.Entities.Common.Data;
 using Fenlalio.CommonLibrary.ServiceContracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Data;
@@ -41,9 +39,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.ServiceProxies;
 
-using AlneDex.BusinessItemLibrary.ServiceContracts;
 using AlneDex.BusinessItemLibrary.MVC.Services;
-using AlneDex.DataSheetManager.ServiceContracts;
 using AlneDex.CommonBusiness.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {

@@ -10,7 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using System.Configuration;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -18,7 +18,7 @@ using System.Web;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class ReceiptManagementControllerGenerated : BusinessLine.BusinessLineManagementControllerBase<ReceiptManagementModel>
+    public abstract partial class ReceiptManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<ReceiptManagementModel>
     {
         public virtual void InitializeMainTableRowBottomCell1FormBoxesSeparatorCell2Element()
         {
@@ -321,7 +321,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             // Fresh empty containers are created so later code can add rows and columns without
             // null checks.
-            Model.SearchCriteria.Value = new Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.ReceiptIndexedSearchQueryParametersModel();
+            Model.SearchCriteria.Value = new Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.ReceiptIndexedSearchQueryParametersModel();
             Model.CustomQueryResult.Value = new NodeBase<QueryResultRowModelValueNode>();
             Model.CustomQueryResult.Value.InitializeChildNodes();
             Model.CustomQueryColumns.Value = new NodeBase<QueryResultColumnModelValueNode>();

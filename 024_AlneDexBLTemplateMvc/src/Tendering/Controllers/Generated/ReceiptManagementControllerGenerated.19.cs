@@ -5,33 +5,22 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.UtilsMVC;
-    using Fenlalio.CommonLibrary.UtilsMVC.Attributes;
-    using Fenlalio.CommonLibrary.UtilsMVC.Exceptions;
-    using Fenlalio.CommonLibrary.UtilsMVC.Reports;
-    using Fenlalio.CommonLibrary.UtilsMVC.Resources;
     using AlneDex.BLTemplate.Mvc.Tendering;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Client.Context;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.Models.ArgumentsPassing;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Association;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Diff;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Diff.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Metamodel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Visitor;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+    using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
     using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 
 public abstract partial class ReceiptManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptManagementModel>
@@ -168,7 +157,7 @@ public abstract partial class ReceiptManagementControllerGenerated : BusinessLin
 #region index action
 
 	[AcceptVerbs(HttpVerbs.Get)]
-	public ActionResult Index(Nullable<ReceiptManagementPerspectiveEnum> perspective, string allWords2Search, Nullable<System.Int32> pageNumber, Nullable<System.Int64> startIdx, Nullable<System.Int64> endIdx, Nullable<System.Int32> currentPagingStyle, Nullable<System.Boolean> displayAdvancedParams, Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract> orderParam, Nullable<System.Boolean> searchExecuted, string uniqueIdentifier, Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract> documentType, string documentReference, string documentDescription, Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptEventDataContract> eventType, string dateFrom, string dateTo, string pPI, Nullable<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageOriginSideDataContract> receiptSide)
+	public ActionResult Index(Nullable<ReceiptManagementPerspectiveEnum> perspective, string allWords2Search, Nullable<System.Int32> pageNumber, Nullable<System.Int64> startIdx, Nullable<System.Int64> endIdx, Nullable<System.Int32> currentPagingStyle, Nullable<System.Boolean> displayAdvancedParams, Nullable<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptIndexedSearchOrderParamDataContract> orderParam, Nullable<System.Boolean> searchExecuted, string uniqueIdentifier, Nullable<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.DocumentTypeDataContract> documentType, string documentReference, string documentDescription, Nullable<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptEventDataContract> eventType, string dateFrom, string dateTo, string pPI, Nullable<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageOriginSideDataContract> receiptSide)
 	{
 		// Copy the arguments into fields so that ProcessIndexBoundArguments, which is run later as
 		// a callback while the model is built, can read them without parameters.
@@ -186,7 +175,7 @@ public abstract partial class ReceiptManagementControllerGenerated : BusinessLin
 		{
 			BeforeModelInstanciation();
 
-			Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptManagementModel(initAction: ReceiptManagementInitActionEnum.Index, perspective: _currentPerspective.HasValue ? (ReceiptManagementPerspectiveEnum)_currentPerspective.Value : ReceiptManagementPerspectiveEnum.LastModified);
+			Model = new AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptManagementModel(initAction: ReceiptManagementInitActionEnum.Index, initPerspective: _currentPerspective.HasValue ? (ReceiptManagementPerspectiveEnum)_currentPerspective.Value : ReceiptManagementPerspectiveEnum.LastModified);
 
 			AfterModelInstanciation();
 
@@ -277,7 +266,7 @@ public abstract partial class ReceiptManagementControllerGenerated : BusinessLin
 	/// </summary>
 	public ActionResult Index()
 	{
-		return Index(perspective: ReceiptManagementPerspectiveEnum.LastModified, allWords2Search: null, pageNumber: default(Nullable<System.Int32>), startIdx: default(Nullable<System.Int64>), endIdx: default(Nullable<System.Int64>), currentPagingStyle: default(Nullable<System.Int32>), displayAdvancedParams: default(Nullable<System.Boolean>), orderParam: default(Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract>), searchExecuted: default(Nullable<System.Boolean>), uniqueIdentifier: null, documentType: default(Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract>), documentReference: null, documentDescription: null, eventType: default(Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptEventDataContract>), dateFrom: null, dateTo: null, pPI: null, receiptSide: default(Nullable<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageOriginSideDataContract>));
+		return Index(perspective: ReceiptManagementPerspectiveEnum.LastModified, allWords2Search: null, pageNumber: default(Nullable<System.Int32>), startIdx: default(Nullable<System.Int64>), endIdx: default(Nullable<System.Int64>), currentPagingStyle: default(Nullable<System.Int32>), displayAdvancedParams: default(Nullable<System.Boolean>), orderParam: default(Nullable<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptIndexedSearchOrderParamDataContract>), searchExecuted: default(Nullable<System.Boolean>), uniqueIdentifier: null, documentType: default(Nullable<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.DocumentTypeDataContract>), documentReference: null, documentDescription: null, eventType: default(Nullable<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptEventDataContract>), dateFrom: null, dateTo: null, pPI: null, receiptSide: default(Nullable<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageOriginSideDataContract>));
 	}
 
 	/// <summary>

@@ -7,20 +7,17 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Managers;
-using Fenlalio.CommonLibrary.MvcLib.History;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.BLTemplate.Mvc.Managers;
-using Fenlalio.CommonLibrary.MvcLib.Metronic.UserControls;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;    
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;    
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -157,7 +154,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected override string GetHyperLink()
         {
             string ret = null;
-            if (Model != null && (int)Model.InitAction == (int)InitActionEnum.Index)
+            if (Model != null && (int)Model.InitAction == (int)ReceiptManagementInitActionEnum.Index)
             {
                 ret = GetIndexHyperLink();
             }

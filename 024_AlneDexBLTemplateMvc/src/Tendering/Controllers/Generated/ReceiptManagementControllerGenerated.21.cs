@@ -16,18 +16,15 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ModelState;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Services;
-using AlneDex.BLTemplate.Services.Mapping;
-using AlneDex.ProcurementProcedureDocuments.Common.Document;
 using Newtonsoft.Json;
-using AlneDex.ProcurementProcedureProfile.Common.ConfigurationLogic;
 ///added_content_start[additional_namespaces]
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 ///added_content_end[additional_namespaces]
 
@@ -45,23 +42,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected virtual void ProcessChangePagingStyleBoundArguments()
         {
 
-            ((MVCManSearchQueryParametersModelBase)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).AllWords2Search.Value = _changePagingStyleAllWords2Search;
-            ((ValueNodeBase<int?, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).PageNumber).Value = _changePagingStylePageNumber;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).StartIdx.Value = _changePagingStyleStartIdx;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).EndIdx.Value = _changePagingStyleEndIdx;
-            ((ValueNodeBase<int?, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).CurrentPagingStyle).Value = _changePagingStyleCurrentPagingStyle;
-            ((ValueNodeBase<bool?, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).DisplayAdvancedParams).Value = _changePagingStyleDisplayAdvancedParams;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).OrderParam.Value = _changePagingStyleOrderParam;
-            ((ValueNodeBase<bool?, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchExecuted).Value = _changePagingStyleSearchExecuted;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).UniqueIdentifier.Value = _changePagingStyleUniqueIdentifier;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).DocumentType.Value = _changePagingStyleDocumentType;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).DocumentReference.Value = _changePagingStyleDocumentReference;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).DocumentDescription.Value = _changePagingStyleDocumentDescription;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).EventType.Value = _changePagingStyleEventType;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).DateFrom.Value = _changePagingStyleDateFrom;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).DateTo.Value = _changePagingStyleDateTo;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).PPI.Value = _changePagingStylePPI;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).ReceiptSide.Value = _changePagingStyleReceiptSide;
+            ((MVCManSearchQueryParametersModelBase)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).AllWords2Search.Value = _changePagingStyleAllWords2Search;
+            ((ValueNodeBase<int?, INode>)Model.PageNumber).Value = _changePagingStylePageNumber;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).StartIdx.Value = _changePagingStyleStartIdx;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).EndIdx.Value = _changePagingStyleEndIdx;
+            ((ValueNodeBase<int?, INode>)Model.CurrentPagingStyle).Value = _changePagingStyleCurrentPagingStyle;
+            ((ValueNodeBase<bool?, INode>)Model.DisplayAdvancedParams).Value = _changePagingStyleDisplayAdvancedParams;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).OrderParam.Value = _changePagingStyleOrderParam;
+            ((ValueNodeBase<bool?, INode>)Model.SearchExecuted).Value = _changePagingStyleSearchExecuted;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).UniqueIdentifier.Value = _changePagingStyleUniqueIdentifier;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).DocumentType.Value = _changePagingStyleDocumentType;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).DocumentReference.Value = _changePagingStyleDocumentReference;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).DocumentDescription.Value = _changePagingStyleDocumentDescription;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).EventType.Value = _changePagingStyleEventType;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).DateFrom.Value = _changePagingStyleDateFrom;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).DateTo.Value = _changePagingStyleDateTo;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).PPI.Value = _changePagingStylePPI;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).ReceiptSide.Value = _changePagingStyleReceiptSide;
         }
 
 
@@ -78,13 +75,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 , System.Nullable<long> endIdx
                 , System.Nullable<int> currentPagingStyle
                 , System.Nullable<bool> displayAdvancedParams
-                , System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract> orderParam
+                , System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptIndexedSearchOrderParamDataContract> orderParam
                 , System.Nullable<bool> searchExecuted
                 , System.String uniqueIdentifier
-                , System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract> documentType
+                , System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.DocumentTypeDataContract> documentType
                 , System.String documentReference
                 , System.String documentDescription
-                , System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptEventDataContract> eventType
+                , System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptEventDataContract> eventType
                 , System.String dateFrom
                 , System.String dateTo
                 , System.String pPI
@@ -207,23 +204,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected virtual void ProcessResultListGoToPageBoundArguments()
         {
 
-            ((MVCManSearchQueryParametersModelBase)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).AllWords2Search.Value = _resultListGoToPageAllWords2Search;
-            ((ValueNodeBase<int?, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).PageNumber).Value = _resultListGoToPagePageNumber;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).StartIdx.Value = _resultListGoToPageStartIdx;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).EndIdx.Value = _resultListGoToPageEndIdx;
-            ((ValueNodeBase<int?, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).CurrentPagingStyle).Value = _resultListGoToPageCurrentPagingStyle;
-            ((ValueNodeBase<bool?, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).DisplayAdvancedParams).Value = _resultListGoToPageDisplayAdvancedParams;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).OrderParam.Value = _resultListGoToPageOrderParam;
-            ((ValueNodeBase<bool?, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchExecuted).Value = _resultListGoToPageSearchExecuted;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).UniqueIdentifier.Value = _resultListGoToPageUniqueIdentifier;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).DocumentType.Value = _resultListGoToPageDocumentType;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).DocumentReference.Value = _resultListGoToPageDocumentReference;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).DocumentDescription.Value = _resultListGoToPageDocumentDescription;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).EventType.Value = _resultListGoToPageEventType;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).DateFrom.Value = _resultListGoToPageDateFrom;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).DateTo.Value = _resultListGoToPageDateTo;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).PPI.Value = _resultListGoToPagePPI;
-            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)((MvcReceiptLibraryManagementModelBase)(Model)).SearchCriteria).Value)).ReceiptSide.Value = _resultListGoToPageReceiptSide;
+            ((MVCManSearchQueryParametersModelBase)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).AllWords2Search.Value = _resultListGoToPageAllWords2Search;
+            ((ValueNodeBase<int?, INode>)Model.PageNumber).Value = _resultListGoToPagePageNumber;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).StartIdx.Value = _resultListGoToPageStartIdx;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).EndIdx.Value = _resultListGoToPageEndIdx;
+            ((ValueNodeBase<int?, INode>)Model.CurrentPagingStyle).Value = _resultListGoToPageCurrentPagingStyle;
+            ((ValueNodeBase<bool?, INode>)Model.DisplayAdvancedParams).Value = _resultListGoToPageDisplayAdvancedParams;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).OrderParam.Value = _resultListGoToPageOrderParam;
+            ((ValueNodeBase<bool?, INode>)Model.SearchExecuted).Value = _resultListGoToPageSearchExecuted;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).UniqueIdentifier.Value = _resultListGoToPageUniqueIdentifier;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).DocumentType.Value = _resultListGoToPageDocumentType;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).DocumentReference.Value = _resultListGoToPageDocumentReference;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).DocumentDescription.Value = _resultListGoToPageDocumentDescription;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).EventType.Value = _resultListGoToPageEventType;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).DateFrom.Value = _resultListGoToPageDateFrom;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).DateTo.Value = _resultListGoToPageDateTo;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).PPI.Value = _resultListGoToPagePPI;
+            ((ReceiptIndexedSearchQueryParametersModelGenerated)(((ValueNodeBase<ReceiptIndexedSearchQueryParametersModel, INode>)Model.SearchCriteria).Value)).ReceiptSide.Value = _resultListGoToPageReceiptSide;
         }
 
         /// <summary>

@@ -6,19 +6,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Settings;
-    using Fenlalio.CommonLibrary.MvcLib.StaticData;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Names;
     using Fenlalio.CommonLibrary.MvcLib.Forms;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Facets;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
     using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-    using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+    using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
     using System.Xml.Serialization;
-    using Fenlalio.CommonLibrary.MvcLib.Initializers;
     
     
     public abstract partial class ReceiptManagementControllerGenerated : BusinessLineManagementControllerBase<ReceiptManagementModel>

@@ -7,7 +7,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Controlador que manipula um(a) ReceiptManagement
     /// </summary>
-    public abstract partial class ReceiptManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Blmbase.Controllers.Generated.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptManagementModel>
+    public abstract partial class ReceiptManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptManagementModel>
     {
         
         #region Metodo Auxiliares
@@ -382,7 +382,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // existing criteria are kept and a new object is created only when none exist.
             if (Model.SearchCriteria.Value == null || this.ModelStorageEnabled)
             {
-                Model.SearchCriteria.Value = new Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.ReceiptIndexedSearchQueryParametersModel();
+                Model.SearchCriteria.Value = new Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.ReceiptIndexedSearchQueryParametersModel();
             }
             // Runs after the criteria are settled, so it works on the replaced or existing object.
             ResetManagement(false);

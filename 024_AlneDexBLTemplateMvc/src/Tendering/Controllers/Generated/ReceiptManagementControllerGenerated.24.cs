@@ -15,21 +15,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Constants;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.CustomModels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.JavaScriptFunctions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.JavaScriptFunctions.Events;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popup.Genereted;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.PublicViews;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Toolbars;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Genereted;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Infrastructure;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
-    using Fenlalio.CommonLibrary.ServicesReferenceData.MvcLib;
+    using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
 
     public abstract partial class ReceiptManagementControllerGenerated : BusinessLineManagementControllerBase<ReceiptManagementModel>
     {
@@ -72,7 +63,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     var folderArgument = new FolderArgumentModel();
                     folderArgument.Name.Value = argument.Name;
-                    folderArgument.Value.Value = argument.Value.Value;
+                    folderArgument.Value.Value = ((Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper)(argument.Value)).Value;
                     var argumentNode = new FolderArgumentModelValueNode(folderArgument);
                     _folder.Arguments.Value.AddChildNode(argumentNode);
                 }

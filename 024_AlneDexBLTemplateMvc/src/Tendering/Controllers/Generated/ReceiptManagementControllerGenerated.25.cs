@@ -8,13 +8,9 @@ using System.Web.UI;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Files;
-using Fenlalio.CommonLibrary.Common.Files.DocumentRendering;
-using Fenlalio.CommonLibrary.Common.IndexedSearch.Dao;
-using Fenlalio.CommonLibrary.Common.IndexedSearch.Mapping;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MetaModels.Alert;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
 
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.BusinessItemLibrary.MVC.Models;
@@ -22,12 +18,9 @@ using AlneDex.BusinessItemLibrary.MVC.Models;
 using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Ext;
 using Fenlalio.CommonLibrary.MvcBase.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
-using Fenlalio.CommonLibrary.Vortalreceiver;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 
-using AlneDex.CommonBusiness.Mvc.Ext;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -7,9 +7,6 @@ using System.Configuration;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.BI.Application;
-using Fenlalio.BI.Entity;
-using Fenlalio.BI.Generation;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcBase;
@@ -19,13 +16,7 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.ViewModels;
 using Fenlalio.CommonLibrary.MvcBase.Common.ViewModels.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Testbuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.ViewModels;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.ViewModels.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Vortalsender.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalsender.ViewModels;
-using Fenlalio.CommonLibrary.MvcBase.Vortalsender.ViewModels.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -33,25 +24,14 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.HtmlControls;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.PagingTrees;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WorkElements;
-using Fenlalio.CommonLibrary.Resources.Vortalcore;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Procedurerules;
-using Fenlalio.CommonLibrary.Services.Contracts.Testbuilder;
 using Fenlalio.CommonLibrary.Services.Contracts.Translator;
-using Fenlalio.CommonLibrary.Services.Contracts.Util;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortaladmin;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalbuyer;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalcore;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalsender;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalsupplier;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
@@ -195,14 +175,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// sort -> ASC or DESC.
         /// </summary>
         [System.Web.Mvc.AcceptVerbs(HttpVerbs.Get)]
-        public System.Web.Mvc.ActionResult ResultListOrderBy(string columnId, string sort, System.Nullable<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptManagementPerspectiveEnum> perspective, string allWords2Search, System.Nullable<int> pageNumber, System.Nullable<long> startIdx, System.Nullable<long> endIdx, System.Nullable<int> currentPagingStyle, System.Nullable<bool> displayAdvancedParams, System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract> orderParam, System.Nullable<bool> searchExecuted, string uniqueIdentifier, System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract> documentType, string documentReference, string documentDescription, System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptEventDataContract> eventType, string dateFrom, string dateTo, string pPI, System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageOriginSideDataContract> receiptSide)
+        public System.Web.Mvc.ActionResult ResultListOrderBy(string columnId, string sort, System.Nullable<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptManagementPerspectiveEnum> perspective, string allWords2Search, System.Nullable<int> pageNumber, System.Nullable<long> startIdx, System.Nullable<long> endIdx, System.Nullable<int> currentPagingStyle, System.Nullable<bool> displayAdvancedParams, System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptIndexedSearchOrderParamDataContract> orderParam, System.Nullable<bool> searchExecuted, string uniqueIdentifier, System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.DocumentTypeDataContract> documentType, string documentReference, string documentDescription, System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptEventDataContract> eventType, string dateFrom, string dateTo, string pPI, System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageOriginSideDataContract> receiptSide)
         {
             return this.ResultListOrderByInternal(columnId, sort, perspective, allWords2Search, pageNumber, startIdx, endIdx, currentPagingStyle, displayAdvancedParams, orderParam, searchExecuted, uniqueIdentifier, documentType, documentReference, documentDescription, eventType, dateFrom, dateTo, pPI, receiptSide);
         }
         /// <summary>
         /// Called when the resultListOrderBy must be performed internally
         /// </summary>
-        protected virtual System.Web.Mvc.ActionResult ResultListOrderByInternal(string columnId, string sort, System.Nullable<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptManagementPerspectiveEnum> perspective, string allWords2Search, System.Nullable<int> pageNumber, System.Nullable<long> startIdx, System.Nullable<long> endIdx, System.Nullable<int> currentPagingStyle, System.Nullable<bool> displayAdvancedParams, System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract> orderParam, System.Nullable<bool> searchExecuted, string uniqueIdentifier, System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.DocumentTypeDataContract> documentType, string documentReference, string documentDescription, System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptEventDataContract> eventType, string dateFrom, string dateTo, string pPI, System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageOriginSideDataContract> receiptSide)
+        protected virtual System.Web.Mvc.ActionResult ResultListOrderByInternal(string columnId, string sort, System.Nullable<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptManagementPerspectiveEnum> perspective, string allWords2Search, System.Nullable<int> pageNumber, System.Nullable<long> startIdx, System.Nullable<long> endIdx, System.Nullable<int> currentPagingStyle, System.Nullable<bool> displayAdvancedParams, System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptIndexedSearchOrderParamDataContract> orderParam, System.Nullable<bool> searchExecuted, string uniqueIdentifier, System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.DocumentTypeDataContract> documentType, string documentReference, string documentDescription, System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptEventDataContract> eventType, string dateFrom, string dateTo, string pPI, System.Nullable<Fenlalio.CommonLibrary.Services.Contracts.Messages.MessageOriginSideDataContract> receiptSide)
         {
             // Bind the parameters
             this._advancedSearchAjaxAllWords2Search = allWords2Search;
@@ -264,7 +244,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 base.Model.EndIndex.Value = null;
                 // The sort text is turned into the order parameter type the receipt search
                 // expects.
-                base.Model.SearchCriteria.Value.OrderParam.Value = base.GetSortOrder<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchOrderParamDataContract>(sort);
+                base.Model.SearchCriteria.Value.OrderParam.Value = base.GetSortOrder<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptIndexedSearchOrderParamDataContract>(sort);
             }
             PerformSearch(false);
             InitializeFieldsPartial();

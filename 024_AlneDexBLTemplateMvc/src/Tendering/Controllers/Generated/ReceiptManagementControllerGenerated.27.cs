@@ -1,25 +1,19 @@
 using System;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.BusinessLine.Providers;
-using Fenlalio.CommonLibrary.MvcBase.BusinessLine;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.CustomizationProviders;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 using Fenlalio.CommonLibrary.MvcBase.Providers;
-using Fenlalio.CommonLibrary.MvcBase.Theming;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 using Fenlalio.CommonLibrary.MvcLib.Message;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
-using Fenlalio.CommonLibrary.MvcBase.TicketSystem.Ticket;
-using Fenlalio.CommonLibrary.MvcBase.DataTypes;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -39,14 +33,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			{
 				// The adapter receives the model's current value as well as the reply data, so the
 				// result may build on the existing value instead of replacing it outright.
-				Model.MatchingResult.Value = VortalreceiverModelsAdapter.Transform(Model.MatchingResult.Value, resp.MatchingResult);
+				Model.MatchingResult.Value = FenlalioreceiverModelsAdapter.Transform(Model.MatchingResult.Value, resp.MatchingResult);
 				// Setting OriginalValue to the newly received value makes this the baseline, so
 				// the field does not count as changed until the user edits it.
 				Model.MatchingResult.OriginalValue = Model.MatchingResult.Value;
 			}
 			if (resp.SearchCriteria != null)
 			{
-				Model.SearchCriteria.Value = VortalreceiverModelsAdapter.Transform(Model.SearchCriteria.Value, resp.SearchCriteria);
+				Model.SearchCriteria.Value = FenlalioreceiverModelsAdapter.Transform(Model.SearchCriteria.Value, resp.SearchCriteria);
 				Model.SearchCriteria.OriginalValue = Model.SearchCriteria.Value;
 			}
 			if (resp.DisplayAdvancedParams != null)
@@ -93,12 +87,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			}
 			if (resp.DocumentTypes != null && resp.DocumentTypes.Count > 0)
 			{
-				Model.DocumentTypes.Value = VortalreceiverModelsAdapter.Transform(Model.DocumentTypes.Value, resp.DocumentTypes);
+				Model.DocumentTypes.Value = FenlalioreceiverModelsAdapter.Transform(Model.DocumentTypes.Value, resp.DocumentTypes);
 				Model.DocumentTypes.OriginalValue = Model.DocumentTypes.Value;
 			}
 			if (resp.ReceiptEvents != null && resp.ReceiptEvents.Count > 0)
 			{
-				Model.ReceiptEvents.Value = VortalreceiverModelsAdapter.Transform(Model.ReceiptEvents.Value, resp.ReceiptEvents);
+				Model.ReceiptEvents.Value = FenlalioreceiverModelsAdapter.Transform(Model.ReceiptEvents.Value, resp.ReceiptEvents);
 				Model.ReceiptEvents.OriginalValue = Model.ReceiptEvents.Value;
 			}
 			if (resp.MessageOriginSides != null && resp.MessageOriginSides.Count > 0)

@@ -1,10 +1,9 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.CommonBusiness.Mvc.Common.Helpers.Generated;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
  using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -92,27 +91,27 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			Model.SearchExecuted.Value = true;
 			using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient proxy = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 			{
-				Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchQueryResultSetDataContract> queryResult = null;
+				Fenlalio.CommonLibrary.SOA.CustomListDataContract<Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptIndexedSearchQueryResultSetDataContract> queryResult = null;
 
-				Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchRequestMessage request = new Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext);
-				request.QueryParameters = new Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchQueryParametersDataContract();
+				Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptIndexedSearchRequestMessage request = new Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptIndexedSearchRequestMessage(Fenlalio.CommonLibrary.MvcLib.STS.UserContext.CurrentUserContext);
+				request.QueryParameters = new Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptIndexedSearchQueryParametersDataContract();
 				this.FillQueryParameters(request.QueryParameters);
 				// When validation fails, the service is never called and the grid model stays as
 				// it was, although SearchExecuted has already been set to true.
 				if (this.ValidateSearchParameters(request.QueryParameters))
 				{
-					Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.ReceiptIndexedSearchResponseMessage response = proxy.ReceiptIndexedSearch(request);
+					Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptIndexedSearchResponseMessage response = proxy.ReceiptIndexedSearch(request);
 					queryResult = response.QueryResult;
 					// Passing null builds a new result model that replaces the current one.
 					// Otherwise the existing model is passed in to be filled, so earlier values
 					// can be kept.
 					if (!mantainPreviousValues)
 					{
-						this.Model.MatchingResult.Value = Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalreceiverModelsAdapter.Transform(null, queryResult);
+						this.Model.MatchingResult.Value = Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(null, queryResult);
 					}
 					else
 					{
-						Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalreceiverModelsAdapter.Transform(this.Model.MatchingResult.Value, queryResult);
+						Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(this.Model.MatchingResult.Value, queryResult);
 					}
 				}
 			}

@@ -2,12 +2,9 @@ using System;
 using System.ComponentModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.DocumentsManager.BaseContext;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.ExtensionMethods;
-using Fenlalio.CommonLibrary.EntitiesBase.RoleTypes;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -16,17 +13,9 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tables;
-using Fenlalio.CommonLibrary.ReferenceDataMvc;
 using Fenlalio.CommonLibrary.Services.Contracts.Cache;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.BizDoc;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Escalation;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.FormBuilder;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.XBRL;
-using Fenlalio.CommonLibrary.Services.Generated.Contracts.Vortalreceiver.Core;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
 using Fenlalio.CommonLibrary.Translator.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Vortalreceiver.BLTemplate;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -60,7 +49,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// Each option's value is the enum's integer, while its text and screen code use
 				// the enum name. A document type with underlying value 3 posts back as "3", so
 				// renumbering the enum changes what a saved or posted selection means.
-				select2.ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<DocumentTypeValueNode, DocumentTypeDataContract?>(primitiveValueNodeCollection1, itemDocumentType => new MVCViewOption("CommonLibrary.Vortalreceiver.DocumentType." + itemDocumentType.Value.ToString())
+				select2.ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<DocumentTypeValueNode, DocumentTypeDataContract?>(primitiveValueNodeCollection1, itemDocumentType => new MVCViewOption("CommonLibrary.Fenlalioreceiver.DocumentType." + itemDocumentType.Value.ToString())
 				{
 					Text = new StringValueWrapper(itemDocumentType.Value.ToString()), 
 					Value = new StringValueWrapper(((int)itemDocumentType.Value.Value).ToString()), 
@@ -71,7 +60,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				control1._selDocumentType = select1;
 				// Registers the screen code prefix used by the option names so their texts can be
 				// resolved; AddIfNew keeps repeated registration from adding duplicates.
-				this.IncludedScreenCodes.AddIfNew("CommonLibrary.Vortalreceiver.DocumentType");
+				this.IncludedScreenCodes.AddIfNew("CommonLibrary.Fenlalioreceiver.DocumentType");
 				MVCViewElementNodeIdentifier nodeId1 = null;
 				nodeId1 = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.DocumentType);
 				nodeId1.Name = "selDocumentType";

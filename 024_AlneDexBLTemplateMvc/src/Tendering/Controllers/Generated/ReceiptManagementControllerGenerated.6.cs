@@ -1,19 +1,15 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.BI.MvcLib.DynamicFilterQueries;
 	using Fenlalio.BI.MvcLib.Expressions;
+	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.BI.MvcLib.Models;
 	using AlneDex.BLTemplate.Services.Contracts;
-	using AlneDex.BLTemplate.Services.Contracts.Contracts;
-	using AlneDex.BLTemplate.Services.Contracts.Generated.Services.Contracts;
 	using AlneDex.BLTemplate.Mvc;
-	using AlneDex.BLTemplate.Mvc.Generated;
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.BLTemplate.Mvc.Helpers;
 	using System.Collections.Generic;
-	using Fenlalio.CommonLibrary.DocumentsManager.Models.Attachments;
 	using Fenlalio.CommonLibrary.MvcLib.Structures;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.DataSets;
@@ -21,26 +17,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Enums;
 	using Fenlalio.CommonLibrary.MvcLib.Extensions;
 	using Fenlalio.CommonLibrary.MvcLib.Managers;
-	using ListBase = Fenlalio.CommonLibrary.Collections.CustomList;
 	using System.Web;
 	using Fenlalio.CommonLibrary.MvcLib.Metadata;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Models.Search;
-	using Fenlalio.CommonLibrary.MvcLib.PageNavigations;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Validation;
-	using Fenlalio.CommonLibrary.MvcLib.Validation.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
-	using Fenlalio.CommonLibrary.MvcBase.ContainerAction;
+    using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using System.Linq;
 	using System.Web.Mvc;
-	using Fenlalio.BI.MvcLib.Serializers;
 	using Fenlalio.BI.MvcLib.ViewElements;
-	using Fenlalio.BI.MvcLib.Wrappers;
 	using Fenlalio.CommonLibrary.Collections;
 
 	/// <summary>
@@ -51,12 +41,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// In addition, controller UI is coded generically based on the entity metadata and may be overridden in the inheriting
 	/// class if needed.
 	/// </remarks>
-	public abstract class ReceiptManagementControllerGenerated : BusinessLineManagementControllerBase<ReceiptManagementModel>
+	public abstract partial class ReceiptManagementControllerGenerated : BusinessLineManagementControllerBase<ReceiptManagementModel>
 	{
-		/// <summary>
-		/// Used for defining the area name of the controller.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
 
 		#region Elements		
 		/// <summary>

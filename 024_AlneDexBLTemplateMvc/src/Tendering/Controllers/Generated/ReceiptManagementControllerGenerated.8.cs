@@ -1,38 +1,24 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using System;
-	using AlneDex.BLTemplate.Mvc.Tendering.Managers;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Model;
-	using Fenlalio.CommonLibrary.MvcLib.Searching;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSerialization;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Template;
-	using AlneDex.BLTemplate.Services.Contracts.Instrumentation;
 	using AlneDex.BLTemplate.Services.Contracts.Tendering;
-	using AlneDex.BLTemplate.Services.Contracts.Tendering.DataContracts;
-	using AlneDex.BLTemplate.Services.Contracts.Tendering.EntityServices.BusinessLines;
-	using AlneDex.BLTemplate.Services.Contracts.Tendering.EntityServices.BusinessLines.DataContracts;
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.Common;
 	using AlneDex.ProcurementProcedureDocuments.MetaModel;
 	using Fenlalio.CommonLibrary.EntitiesBase.DataContracts;
 	using System.Collections.Generic;
-	using AlneDex.CommonBusiness.Mvc.Controls.ItemView;
 	using Fenlalio.CommonLibrary.Common.Helpers;
 	using Fenlalio.CommonLibrary.Helpers;
-	using AlneDex.CommonBusiness.Mvc.Utilities;
 	using Fenlalio.CommonLibrary.DocumentsManager;
 	using AlneDex.Archive.Azure.Storage;
-	using AlneDex.Archive.Client.Configuration;
 	using Newtonsoft.Json;
 	using Fenlalio.CommonLibrary.Common.Serialization;
-	using AlneDex.CommonBusiness.Mvc.Controls.Modals;
 	using Fenlalio.BI.MvcLib.Controls;
 	
 	

@@ -9,14 +9,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Web.Routing;
 	using System.Xml.Serialization;
 	
-	using Fenlalio.BI.MvcLib.ViewElements.Contingency;
 	using Fenlalio.BI.MvcLib.ViewElements.Elements;
 	using Fenlalio.BI.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.Checks;
-	using Fenlalio.CommonLibrary.CodeGeneration;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Configuration.Application;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Extensions;
@@ -24,18 +20,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Localization;
 	using Fenlalio.CommonLibrary.Logging;
-	using Fenlalio.CommonLibrary.PersistentTreeModel;
-	using Fenlalio.CommonLibrary.Services.Contracts.SerializableTypes;
-	using Fenlalio.CommonLibrary.Services.Contracts.Tracking;
-	using Fenlalio.CommonLibrary.Services.Contracts.Users.SerializableTypes;
-	using Fenlalio.CommonLibrary.ServicesClient;
-	using Fenlalio.CommonLibrary.ServicesClient.DocumentManagement;
-	using Fenlalio.CommonLibrary.State;
-	using Fenlalio.CommonLibrary.Support.BinarySearch;
-	using Fenlalio.CommonLibrary.Tasks;
 	using Fenlalio.CommonLibrary.Workflow;
-	using Fenlalio.CommonLibrary.Workflow.StageModel;
-	using Fenlalio.CommonLibrary.Workflow.StageModel.Collections;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -44,10 +29,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementsConfigurations;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementsConstructors;
-	using Fenlalio.CommonLibrary.PersistentTreeModel.EditCommandHandling;
-	using Fenlalio.CommonLibrary.Resources.Bundling;
 	using SystemExceptions = System.Exception;
 	
 	

@@ -35,5 +35,61 @@ namespace Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models
         {
             return Fenlalio.CommonLibrary.MvcLib.Helpers.ModelsAdapterHelper.TransformEnumList(list, dcs, dc => new ReplyTypeValueNode { Value = dc });
         }
+
+        // The receipts found by the search: a node each added to the given list (a new one when none is given); the list says
+        // whether the service holds more.
+        public static NodeBase<ReceiptIndexedSearchQueryResultSetModelValueNode> Transform(NodeBase<ReceiptIndexedSearchQueryResultSetModelValueNode> models, CustomListDataContract<ReceiptIndexedSearchQueryResultSetDataContract> dataContracts)
+        {
+            models = models ?? new NodeBase<ReceiptIndexedSearchQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (ReceiptIndexedSearchQueryResultSetDataContract dataContract in dataContracts)
+                models.AddChildNode(new ReceiptIndexedSearchQueryResultSetModelValueNode(Transform(null, dataContract)));
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        public static ReceiptIndexedSearchQueryResultSetModel Transform(ReceiptIndexedSearchQueryResultSetModel model, ReceiptIndexedSearchQueryResultSetDataContract dataContract)
+        {
+            model = model ?? new ReceiptIndexedSearchQueryResultSetModel();
+            if (dataContract == null)
+                return model;
+            model.ReceiptId.Value = dataContract.ReceiptId;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.DocumentType.Value = dataContract.DocumentType;
+            model.DocumentReference.Value = dataContract.DocumentReference;
+            model.DocumentDescription.Value = dataContract.DocumentDescription;
+            model.EventType.Value = dataContract.EventType;
+            model.CreatedDate.Value = dataContract.CreatedDate;
+            return model;
+        }
+
+        // The criteria of the receipt search put into the model (a new model when none is given).
+        public static ReceiptIndexedSearchQueryParametersModel Transform(ReceiptIndexedSearchQueryParametersModel model, ReceiptIndexedSearchQueryParametersDataContract dataContract)
+        {
+            model = model ?? new ReceiptIndexedSearchQueryParametersModel();
+            if (dataContract == null)
+                return model;
+            model.AllWords2Search.Value = dataContract.AllWords2Search;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.DocumentType.Value = dataContract.DocumentType;
+            model.DocumentReference.Value = dataContract.DocumentReference;
+            model.DocumentDescription.Value = dataContract.DocumentDescription;
+            model.EventType.Value = dataContract.EventType;
+            model.DateFrom.Value = dataContract.DateFrom;
+            model.DateTo.Value = dataContract.DateTo;
+            model.PPI.Value = dataContract.PPI;
+            model.ReceiptSide.Value = dataContract.ReceiptSide;
+            model.OrderParam.Value = dataContract.OrderParam;
+            model.StartIdx.Value = dataContract.StartIdx;
+            model.EndIdx.Value = dataContract.EndIdx;
+            return model;
+        }
+
+        // A node per receipt event, in the response's order (the list as given when the response holds none).
+        public static NodeBase<ReceiptEventValueNode> Transform(NodeBase<ReceiptEventValueNode> list, CustomListDataContract<ReceiptEventDataContract> dcs)
+        {
+            return Fenlalio.CommonLibrary.MvcLib.Helpers.ModelsAdapterHelper.TransformEnumList(list, dcs, dc => new ReceiptEventValueNode { Value = dc });
+        }
     }
 }

@@ -125,5 +125,11 @@ namespace Fenlalio.CommonLibrary.MvcBase.Messages.Models
                 ProcedureUniqueIdentifier = model.ProcedureUniqueIdentifier.Value,
             };
         }
+
+        /// <summary>A node per message side, in the response's order (the list as given when the response holds none).</summary>
+        public static NodeBase<MessageOriginSideValueNode> Transform(NodeBase<MessageOriginSideValueNode> list, CustomListDataContract<MessageOriginSideDataContract> dcs)
+        {
+            return Fenlalio.CommonLibrary.MvcLib.Helpers.ModelsAdapterHelper.TransformEnumList(list, dcs, dc => new MessageOriginSideValueNode { Value = dc });
+        }
     }
 }

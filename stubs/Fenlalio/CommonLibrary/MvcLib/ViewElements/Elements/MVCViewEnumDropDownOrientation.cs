@@ -139,5 +139,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         VerticalDropDown = Down,
         // Part 024's buyer dossier bulk action's procedure profile type select: the side its container gives.
         Inherit = Default,
+        // Part 024's receipt management's document type select: the side the list opens to is found as it opens.
+        AutoSelect = Auto,
     }
 }

@@ -348,5 +348,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and part 024's supplier evaluation management's: its 0 (the smart paginator) and its 1 (the expandable one).
         SmartPaginator = Normal,
         ExpandableSmartPaginator = Pagination,
+        // ... and part 024's receipt management's: its 0 (the page links) and its 1 (the position in the results).
+        NumberOfLinks = Normal,
+        Position = Pagination,
     }
 }

@@ -9,5 +9,25 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver
     [DataContract]
     public class ReceiptIndexedSearchQueryResultSetDataContract
     {
+        [DataMember]
+        public long? ReceiptId { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public DocumentTypeDataContract? DocumentType { get; set; }
+
+        [DataMember]
+        public string DocumentReference { get; set; }
+
+        [DataMember]
+        public string DocumentDescription { get; set; }
+
+        [DataMember]
+        public ReceiptEventDataContract? EventType { get; set; }
+
+        [DataMember]
+        public DateTime? CreatedDate { get; set; }
     }
 }

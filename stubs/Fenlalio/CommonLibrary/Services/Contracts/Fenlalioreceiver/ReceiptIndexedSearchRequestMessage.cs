@@ -8,5 +8,16 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver
     [MessageContract]
     public class ReceiptIndexedSearchRequestMessage : RequestMessageDataContract
     {
+        public ReceiptIndexedSearchRequestMessage()
+        {
+        }
+
+        public ReceiptIndexedSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public ReceiptIndexedSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

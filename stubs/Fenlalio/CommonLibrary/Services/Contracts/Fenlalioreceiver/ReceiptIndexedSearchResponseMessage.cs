@@ -8,5 +8,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver
     [MessageContract]
     public class ReceiptIndexedSearchResponseMessage : ResponseMessageDataContract
     {
+        /// <summary>The page of receipts found, and whether more follow.</summary>
+        [MessageBodyMember]
+        public CustomListDataContract<ReceiptIndexedSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }
