@@ -353,5 +353,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and part 024's request amendment management's: its 0 (the pageable navigator) and its 1 (a sliding window of pages).
         PageableNavigatorStyle = Normal,
         InfiniteSlidingWindowStyle = Pagination,
+        // ... and part 024's receipt management's: its 0 (the page links) and its 1 (the position in the results).
+        NumberOfLinks = Normal,
+        Position = Pagination,
     }
 }
