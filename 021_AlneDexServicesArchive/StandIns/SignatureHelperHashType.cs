@@ -8,5 +8,8 @@ namespace AlneDex.Services.Archive
         SHA1 = 1,
         SHA256 = 2,
         SHA512 = 3,
+        // The product's own hash of a stored file (part 024's wall flow print names it); the archive's SignatureHelper computes
+        // none for it, so the archive answers an empty hash.
+        OwnCode = 4,
     }
 }

@@ -762,6 +762,21 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
 		[EnumMember] Source,
 		[EnumMember] Subject,
 		[EnumMember] Tracking,
+		// The orders of part 024's wall flow events grid (WallFlow), by another version's names. Its user and creator columns
+		// sort by the author's and the author's company's display names, which no order above sorts by, and its default (the
+		// events' start date) names no column: these stay values of their own.
+		[EnumMember] user,
+		[EnumMember] reverseUser,
+		[EnumMember] creator,
+		[EnumMember] reverseCreator,
+		[EnumMember] StartDate,
+		// Its date, document and event type columns sort by the fields of the orders above: aliases of them.
+		creationDate = EffectiveDateASC,
+		reverseCreationDate = EffectiveDateDESC,
+		sourceKey = SourceTranslatorKeyASC,
+		reverseSourceKey = SourceTranslatorKeyDESC,
+		eventName = EventTypeNameTranslatorKeyASC,
+		reverseEventName = EventTypeNameTranslatorKeyDESC,
 	}
 
 	/// <summary>

@@ -52,6 +52,10 @@
 // The init of the comparative analysis management: the analyses and the users' saved folders are kept by the marketplace backend,
 // which no part ships, so it answers the folder of the perspective asked for selected (its name, a folder of the screen's own),
 // no other folder and no analysis (the search is the marketplace Tendering service's).
+// The init of the wall flow of a document: the dossiers' walls (their details and events) are kept by the marketplace and
+// CommonBusiness events backends, which no part ships, so the document asked for answers its wall's details with no field filled,
+// no event (its wall, grid and their full lists are empty), seen from the side asked for (the supplier's when not given), with
+// neither the wall view nor the print enabled; nothing asked, nothing answered.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -409,6 +413,24 @@ namespace ServiceHost.BLTemplate
                 CurrentCatalogCompanyCreationCode = request.CatalogCompanyCreationCode,
                 BuyerCatalogData = new RequestDataDataContract(),
                 BuyerCatalogDivision = new AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemOutlineContainerDataContract()
+            };
+        }
+
+        /// <summary>Answers the wall of the document asked for: its details with no field filled, no event, no view or print enabled.</summary>
+        public InitWallFlowModelResponseMessage InitWallFlowModel(InitWallFlowModelRequestMessage request)
+        {
+            if (string.IsNullOrEmpty(request.DocUniqueIdentifier))
+                return new InitWallFlowModelResponseMessage();
+            return new InitWallFlowModelResponseMessage
+            {
+                CurrentDetails = new WallDetailsDataContract(),
+                IsBuyerSide = request.IsBuyerSide ?? false,
+                WallViewEnabled = false,
+                WallPrintEnabled = false,
+                Events = new CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.BusinessEventDataContract>(),
+                EventsFull = new CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.BusinessEventDataContract>(),
+                EventsGrid = new CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.BusinessEventDataContract>(),
+                EventsGridFull = new CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.BusinessEventDataContract>()
             };
         }
     }

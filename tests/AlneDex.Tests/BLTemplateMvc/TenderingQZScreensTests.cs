@@ -3088,6 +3088,49 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The wall flow of a dossier: the business-line Tendering service's stand-in holds no wall, so the document asked for opens
+        // on its empty wall details and no event (an empty events grid); its switch to the wall view shows the wall, still empty.
+        [Test]
+        public void TheWallFlowOpensOnADocumentWithNoEvent()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/WallFlow/View?docUniqueIdentifier=D1&requestUniqueIdentifier=R1&isBuyerSide=true", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.IsMatch("<table class=\"FenlalioGrid\">\\s*<tr>\\s*<th id=\"grdEventsGrid_thdateCol\"[^\\n]*</th>\\s*</tr>\\s*</table>", body);
+
+            string key = Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
+            body = WebApplication.Get("Tendering/WallFlow/SwitchToWallView?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.IsMatch("<div id=\"wallEventsWall\">\\s*<table>\\s*<tr>\\s*<th></th><th></th>\\s*</tr>\\s*</table>", body);
+        }
+
+        // The wall flow's events grid sorts by the column clicked, ascending; a second click on the same column flips it to descending
+        // (the date column: the events' effective date).
+        [Test]
+        public void TheWallFlowEventsGridSortsByTheDateAndFlipsOnASecondClick()
+        {
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new WallFlowController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.AvoidCallingInitTransaction = true;
+            controller.Model = new WallFlowModel(WallFlowInitActionEnum.View, null);
+            controller.Model.CurrentDetails.Value = new WallDetailsModel();
+            controller.Model.SearchCriteria.Value = new AlneDex.CommonBusiness.Mvc.Events.Models.GetEventsByBoxAddressQueryParametersModel();
+            controller.Model.EventsGrid.Value = AlneDex.CommonBusiness.Mvc.Events.Models.EventsModelsAdapter.Transform(null,
+                new Fenlalio.CommonLibrary.SOA.CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.BusinessEventDataContract>
+                {
+                    new AlneDex.CommonBusiness.Services.Contracts.Events.BusinessEventDataContract { UniqueIdentifier = "E2", EffectiveDate = new System.DateTime(2026, 5, 2), SourceTranslatorKey = "Tendering.BuyerDossier", EventTypeNameTranslatorKey = "Tendering.Published", AuthorLoginName = "u1", AuthorDisplayName = "User One", AuthorCompanyCode = "C1", AuthorCompanyDisplayName = "Company One" },
+                    new AlneDex.CommonBusiness.Services.Contracts.Events.BusinessEventDataContract { UniqueIdentifier = "E1", EffectiveDate = new System.DateTime(2026, 5, 1), SourceTranslatorKey = "Tendering.BuyerDossier", EventTypeNameTranslatorKey = "Tendering.Published", AuthorLoginName = "u1", AuthorDisplayName = "User One", AuthorCompanyCode = "C1", AuthorCompanyDisplayName = "Company One" },
+                });
+
+            controller.EventsGridOrderBy("dateCol", null);
+            Assert.That(controller.Model.EventsGrid.Value.Select(e => e.Value.UniqueIdentifier.Value), Is.EqualTo(new[] { "E1", "E2" }));
+
+            controller.EventsGridOrderBy("dateCol", null);
+            Assert.That(controller.Model.EventsGrid.Value.Select(e => e.Value.UniqueIdentifier.Value), Is.EqualTo(new[] { "E2", "E1" }));
+            StringAssert.Contains("id=\"grdEventsGrid\"", output.ToString());
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();

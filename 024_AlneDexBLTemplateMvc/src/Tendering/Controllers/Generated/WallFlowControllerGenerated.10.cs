@@ -7,8 +7,6 @@ using System.Web.Mvc;
 using System.Xml.XPath;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates.BaseTemplates;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Managers;
 using System.Web.UI;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;

@@ -19,10 +19,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Notifications;
-using Fenlalio.CommonLibrary.MvcLib.Marketplace;
-using Fenlalio.CommonLibrary.MvcLib.Marketplace.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Marketplace.ViewElements.ElementTypes;
-using Fenlalio.CommonLibrary.MvcLib.Marketplace.ViewElements.Elements;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
@@ -30,10 +26,8 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.WCF;
 
 using AlneDex.DataSheetManager;
-using AlneDex.Archive.Client.Extensions;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.ReferenceData.Mvc.Client;

@@ -13,21 +13,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	#region Controller WallFlowControllerGenerated
 
-	public abstract partial class WallFlowControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.WallFlowModel>
+	public abstract partial class WallFlowControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.WallFlowModel>
 
 	{
 		#region Elements
 
-		protected MVCViewFieldSet _fdsMainField;
-		protected MVCViewTableRow _fdsGeneralInformationTblGeneralInformationDetailsTrRow7;
-		protected MVCViewTableCell _fdsGeneralInformationTblGeneralInformationDetailsTrRow7TdCell2;
-		protected MVCViewSpan _fdsGeneralInformationTblGeneralInformationDetailsTrRow7TdCell2Spnstatus;
-		protected MVCViewTableCell _fdsGeneralInformationTblGeneralInformationDetailsTrRow7TdCell3;
-		protected MVCViewFieldSet _fdsProcedureEvents;
-		protected MVCViewDiv _fdsProcedureEventsDivTimezoneDivContainer;
-		protected MVCViewLabel _lblTimezonePrintLabel;
-		protected MVCViewTextBox _txtTimezonePrintDescription;
-		protected MVCViewGrid _grdPrintEventsGrid;
 
 		#endregion Elements
 

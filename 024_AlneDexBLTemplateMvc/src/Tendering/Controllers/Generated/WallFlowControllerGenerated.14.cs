@@ -86,7 +86,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // Called once per item in EventsGrid with that item's zero-based index. The index
                 // becomes the suffix of every element Id in the row, which keeps Ids unique across
                 // rows, for example spnEffectiveDate1_0, spnEffectiveDate1_1.
-                MVCViewGridRowCreator<BusinessEventModelValueNode> grdPrintEventsGridRowCreator = (MVCViewGridRowCreator<BusinessEventModelValueNode>)((rowIdxPrintEventsGrid, item)=> 
+                MVCViewGridRowCreator<BusinessEventModelValueNode> grdPrintEventsGridRowCreator = new MVCViewGridRowCreator<BusinessEventModelValueNode>((rowIdxPrintEventsGrid, item)=> 
                     {
                         MVCViewGridRow grdPrintEventsGridRow = new MVCViewGridRow(this._grdPrintEventsGrid, rowIdxPrintEventsGrid, null)
                         {

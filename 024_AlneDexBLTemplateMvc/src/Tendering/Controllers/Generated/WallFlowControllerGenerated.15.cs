@@ -18,7 +18,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Config;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Maps;
     using Fenlalio.CommonLibrary.MvcLib.Navigation;
     using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -26,17 +25,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Features;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Features.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Features.Conditions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Features.Enums;
     using AlneDex.CommonBusiness.Mvc;
-    using AlneDex.CommonBusiness.Mvc.Buttons;
-    using AlneDex.CommonBusiness.Mvc.Buttons.Annotations;
-    using AlneDex.CommonBusiness.Mvc.Buttons.Models;
     using AlneDex.CommonBusiness.Mvc.Events.Models;
-    using AlneDex.CommonBusiness.Mvc.Exceptions;
-    using AlneDex.CommonBusiness.Mvc.Impersonate;
     
     public abstract partial class WallFlowControllerGenerated : BusinessLineControllerBase<WallFlowModel>
     {

@@ -4,17 +4,13 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaActions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.ReferenceData.Common;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.FileVault;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.Translator.Services.Contracts.Translation;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Services.Management;
-using AlneDex.Services.Management.Contracts.User;
 using AlneDex.Services.Marketplace;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System;
@@ -26,18 +22,11 @@ using System.Web.Security;
 
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.JSGenerator;
-using AlneDex.Mvc.Marketplace.Proposals.Models;
 using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Models.EventTrigger;
 using AlneDex.CommonBusiness.Mvc.Events;
-using AlneDex.CommonBusiness.Mvc.Events.Helper;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
-using AlneDex.CommonBusiness.Services.Contracts.Boxes;
-using AlneDex.CommonBusiness.Services.Contracts.PPP;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Services.Contracts.Common;
-using AlneDex.Mvc.Community.Util;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

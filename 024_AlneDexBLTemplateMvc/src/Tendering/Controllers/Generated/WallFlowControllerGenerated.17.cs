@@ -2,17 +2,14 @@ using System;
 using System.Web.Mvc;
 using System.Web.Security;
 using Fenlalio.CommonLibrary.BusinessRules;
-using Fenlalio.CommonLibrary.CommonUtilities;
-using Fenlalio.CommonLibrary.CommonUtilities.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonMessage;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class WallFlowControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.WallFlowModel>
+    public abstract partial class WallFlowControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.WallFlowModel>
     {
         //ATT: CONTROLLER ACTION HTTPVERB GET; 
         [AcceptVerbs(HttpVerbs.Get)]

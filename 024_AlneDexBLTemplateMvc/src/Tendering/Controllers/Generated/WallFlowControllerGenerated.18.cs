@@ -1,14 +1,9 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    using AlneDex.BLTemplate.Mvc.Core.Components;
-    using AlneDex.BLTemplate.Mvc.Core.Security;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using System.Web.Mvc;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
     using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
-    using AlneDex.BLTemplate.Services.Proxies.Tendering;
-    using AlneDex.BLTemplate.Services.Proxies.Tendering.Generated;
-    using AlneDex.BLTemplate.Mvc.Tendering.Helpers.Generated;
     using BusinessLineCore = AlneDex.BLTemplate;
     using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Models;

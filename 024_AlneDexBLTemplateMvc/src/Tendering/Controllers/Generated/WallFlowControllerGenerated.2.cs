@@ -21,14 +21,12 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Contexts;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.MetaExtensions;
 using AlneDex.BLTemplate.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Urls;
 using AlneDex.BLTemplate.Services.Contracts.DataContracts;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.BusinessLine;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;

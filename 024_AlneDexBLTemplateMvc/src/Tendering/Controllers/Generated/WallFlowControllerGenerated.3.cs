@@ -4,26 +4,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms.Fields;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Render.Triggers;
-using Fenlalio.CommonLibrary.Render.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Render.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Render.ViewElements.Forms;
-using Fenlalio.CommonLibrary.Render.ViewElements.Forms.Fields;
-using Fenlalio.CommonLibrary.MvcLib.Render.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Render.ViewElements.Forms.Fields;
-using Fenlalio.CommonLibrary.MvcLib.Render.ViewElements.Widgets;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.ReportingBase;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ReportWidget;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ReportWidget.DataContainers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.BreadCrumbWidget;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class WallFlowControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.WallFlowModel> 
+	public abstract partial class WallFlowControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.WallFlowModel> 
 	{
 		public virtual void InitializeMainFormToolBarDivToolbarClosePopUpElement()
 		{
@@ -100,7 +87,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			if (_frmMainFormSumContentEvents == null)
 			{
 				StringValueWrapper helpTextEvents = new StringValueWrapper("Events");
-				(this._frmMainFormSumContentEvents = new MVCViewSummaryWidget("BusinessLine.Tendering.WallFlow.frmMainForm_sumContentEvents")
+				this._frmMainFormSumContentEvents = new MVCViewSummaryWidget("BusinessLine.Tendering.WallFlow.frmMainForm_sumContentEvents")
 				{
 					Controller = this,
 					Id = "frmMainForm_sumContentEvents",
@@ -108,7 +95,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					ParentElement = _frmMainForm,
 					HelpText = helpTextEvents,
 					Title = helpTextEvents
-				});
+				};
 				// Both collections must exist before the Initialize calls below add to them,
 				// otherwise the Add calls fail on null.
 				_frmMainFormSumContentEvents.HeaderChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -140,13 +127,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
 			if (_tblEvents == null)
 			{
-				(this._tblEvents = new MVCViewTable()
+				this._tblEvents = new MVCViewTable()
 				{
 					Controller = this,
 					Id = "tblEvents",
 					CssClass = "Form",
 					ParentElement = _frmMainFormSumContentEvents
-				});
+				};
 				// Rows are created and attached in sequence; each child sets its ParentElement
 				// from the field assigned here, so _tblEvents must be assigned before the row
 				// Initialize calls run.
@@ -165,12 +152,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
 			if (_tblEventsTrRow0 == null)
 			{
-				(this._tblEventsTrRow0 = new MVCViewTableRow()
+				this._tblEventsTrRow0 = new MVCViewTableRow()
 				{
 					Controller = this,
 					Id = "tblEvents_trRow0",
 					ParentElement = _tblEvents
-				});
+				};
 				// Cells are added left to right; cell 1 holds the timezone container, cells 2 and
 				// 3 follow it.
 				_tblEventsTrRow0.Cells = new MVCViewTableCellCollection();
@@ -186,13 +173,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
 			if (_tblEventsTrRow0TdCell1 == null)
 			{
-				(this._tblEventsTrRow0TdCell1 = new MVCViewTableCell()
+				this._tblEventsTrRow0TdCell1 = new MVCViewTableCell()
 				{
 					Controller = this,
 					Id = "tblEvents_trRow0_tdCell1",
 					CssClass = "TimezoneLabel",
 					ParentElement = _tblEventsTrRow0
-				});
+				};
 				_tblEventsTrRow0TdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 				InitializeEventsRow0Cell1TimezoneDivContainerElement();
 				_tblEventsTrRow0TdCell1.ChildElements.Add(_tblEventsTrRow0TdCell1DivTimezoneDivContainer);
@@ -206,13 +193,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		{
 			if (_tblEventsTrRow0TdCell1DivTimezoneDivContainer == null)
 			{
-				(this._tblEventsTrRow0TdCell1DivTimezoneDivContainer = new MVCViewDiv()
+				this._tblEventsTrRow0TdCell1DivTimezoneDivContainer = new MVCViewDiv()
 				{
 					Controller = this,
 					Id = "tblEvents_trRow0_tdCell1_divTimezoneDivContainer",
 					CssClass = "WallTimezoneDivContainer",
 					ParentElement = _tblEventsTrRow0TdCell1
-				});
+				};
 				_tblEventsTrRow0TdCell1DivTimezoneDivContainer.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 				InitializeTimezoneLabelElement();
 				_tblEventsTrRow0TdCell1DivTimezoneDivContainer.ChildElements.Add(_lblTimezoneLabel);
@@ -227,7 +214,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// One wrapper instance serves as help text, title and visible text, so changing
 				// its value changes all three together.
 				StringValueWrapper helpTextTimezoneLabel = new StringValueWrapper("All information is displayed in");
-				(this._lblTimezoneLabel = new MVCViewLabel("BusinessLine.Tendering.WallFlow.lblTimezoneLabel")
+				this._lblTimezoneLabel = new MVCViewLabel("BusinessLine.Tendering.WallFlow.lblTimezoneLabel")
 				{
 					Controller = this,
 					Id = "lblTimezoneLabel",
@@ -236,7 +223,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					HelpText = helpTextTimezoneLabel,
 					Title = helpTextTimezoneLabel,
 					Text = helpTextTimezoneLabel
-				});
+				};
 				// Text is a plain StringValueWrapper here, so no data-sentencevalues attribute is
 				// written unless Text becomes a StringFormatValueWrapper.
 				if (_lblTimezoneLabel.Text is StringFormatValueWrapper)

@@ -1,69 +1,39 @@
 using System;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Mailing;
-using Fenlalio.CommonLibrary.MvcBase.JavaScript;
-using Fenlalio.CommonLibrary.MvcBase.TimeManagement;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ObjectContainers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewContainers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewContainers.DialogObjects;
 using Fenlalio.CommonLibrary.MvcLib.ViewState;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Mvc.Core.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
-using Fenlalio.Translator.Helpers;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>
     /// Represents the wall flow controller generated..
     /// </summary>
-    public abstract class WallFlowControllerGenerated : BusinessLineControllerBase<WallFlowModel> {
+    public abstract partial class WallFlowControllerGenerated : BusinessLineControllerBase<WallFlowModel> {
 
 		#region Constants
 
-		private const string AREA_NAME = "Tendering";
 
 		#endregion
 
 		#region Protected
 
-        protected MVCViewTableRow _tblEventsTrRow0;
-        protected MVCViewDiv _tblEventsTrRow0TdCell1DivTimezoneDivContainer;
-        protected MVCViewTextBox _txtTimezoneDescription;
-        protected MVCViewTableCell _tblEventsTrRow0TdCell2;
-        protected MVCViewTableCell _tblEventsTrRow0TdCell3;
-        protected MVCViewSelect _selOrderFilter;
-        protected MVCViewSelect _selFilter;
         
 		#endregion
 
 		#region Public
 
-        /// <summary>
-        /// Gets the area name.
-        /// </summary>
-        /// <value>
-        /// The area name.
-        /// </value>
-        public override string AreaName => "Tendering";
 
-        /// <summary>
-        /// Gets the controller name.
-        /// </summary>
-        /// <value>
-        /// The controller name.
-        /// </value>
-        public override string ControllerName => "WallFlow";
         
 		/// <summary>
 		/// Builds the time-zone text box once; later calls return early because the field is

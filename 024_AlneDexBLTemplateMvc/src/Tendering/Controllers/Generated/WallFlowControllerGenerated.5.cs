@@ -8,7 +8,6 @@ using System.Web.Mvc;
 using System.Web.Routing;
 using System.Web.Security;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.AdditionalCommon;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Expressions;
 using Fenlalio.CommonLibrary.Common.Serialization;
@@ -17,9 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Backbone.Backbone;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Backbone.Declarations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Backbone.Definitions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 

@@ -237,7 +237,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 this._grdEventsGrid.HeaderColumns.Add(_tdDescColP2Gen_2);
                 // The row creator is called per item with its row index. It builds five cells in
                 // the same order as the header columns, and the columns line up by position.
-                MVCViewGridRowCreator<BusinessEventModelValueNode> rowCreator = (int rowIdxEventsGrid, BusinessEventModelValueNode item) =>
+                MVCViewGridRowCreator<BusinessEventModelValueNode> rowCreator = new MVCViewGridRowCreator<BusinessEventModelValueNode>((int rowIdxEventsGrid, BusinessEventModelValueNode item) =>
                     {
                         MVCViewGridRow _trRow2_2;
                         _trRow2_2 = new MVCViewGridRow(this._grdEventsGrid, rowIdxEventsGrid, null);
@@ -297,7 +297,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         MVCViewSpan spanEventLabelP2Gen_2 = InitializeEventLabelElement(_tdDescColP2Gen_4, item, rowIdxEventsGrid);
                         _tdDescColP2Gen_4.Elements.Add(spanEventLabelP2Gen_2);
                         return _trRow2_2;
-                    };
+                    });
                 // Rows come from the children of the EventsGrid collection node, one row per
                 // BusinessEventModelValueNode.
                 this._grdEventsGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<BusinessEventModelValueNode, BusinessEventModel>(this.Model.EventsGrid, rowCreator);

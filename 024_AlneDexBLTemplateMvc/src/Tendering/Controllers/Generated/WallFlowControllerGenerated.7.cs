@@ -10,16 +10,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using AlneDex.CommonBusiness.Mvc.Events.Models;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Interfaces;
     using AlneDex.CommonBusiness.Mvc.Events.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
     using Fenlalio.CommonLibrary.DataTypes;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.Services.Caching;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Enums;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Events;
 
     /// <summary>
     /// Represents the generated base Controller for WallFlow
@@ -31,7 +28,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// If you want to change the controller change the WallFlowController
     /// directly.
     /// </remarks>
-    public abstract partial class WallFlowControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.Generated.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.WallFlowModel> 
+    public abstract partial class WallFlowControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.WallFlowModel> 
     {
         #region ViewElement Initializations
 

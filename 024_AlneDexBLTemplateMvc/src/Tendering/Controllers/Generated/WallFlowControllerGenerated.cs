@@ -17,32 +17,22 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Services.Client;
 using Fenlalio.Translator.Services.Client;
 using AlneDex.CommonBusiness.Services.Client;
-using AlneDex.ProcurementProcedureDocument.Services.Client;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Services.Marketplace.Client;
 using AlneDex.Services.Community.Client;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.BI.MvcLib.GoogleCharts;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItem;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.Models.Events;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.CommonBusiness.Mvc.Models.Wall;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.Services.Client.Routing;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Downloads;
 using AlneDex.ReferenceData.Services.Client;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using AlneDex.Services.Marketplace;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.ProcurementProcedureProfileMvc;
-using AlneDex.Services.Marketplace.ServiceContracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -22,11 +22,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Dossiers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Dossiers.Models;
-using AlneDex.ReferenceData.Mvc.Client.Models.Countries;
-using AlneDex.ReferenceData.Mvc.Client.Countries;
-using Fenlalio.CommonLibrary.Services.Soa;
 using AlneDex.Services.Community.Contracts.Companies;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.WallRowCreators.BuyerDossierWorkArea

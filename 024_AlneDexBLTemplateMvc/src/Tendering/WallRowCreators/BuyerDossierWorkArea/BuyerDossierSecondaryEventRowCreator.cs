@@ -10,13 +10,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.WallRowCreators.BuyerDossierWorkArea
 	using System.Web.UI.WebControls;
 	using System.Web.UI.HtmlControls;
 	using System.ServiceModel;
-	using Fenlalio.CommonLibrary.ConfigurationManager;
-	using Fenlalio.CommonLibrary.Contexts;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicInput;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
     using Fenlalio.CommonLibrary.MvcLib.Paging;
     using Fenlalio.CommonLibrary.MvcLib;

@@ -301,5 +301,11 @@ namespace AlneDex.Services.Community.Contracts.Users
 
         [OperationContract]
         UserGetMembersCodeByCompanyCodeResponseMessage UserGetMembersCodeByCompanyCode(UserGetMembersCodeByCompanyCodeRequestMessage request);
+
+        [OperationContract]
+        GetUsersByCompanyCodeResponseMessage GetUsersByCompanyCode(GetUsersByCompanyCodeRequestMessage request);
+
+        [OperationContract]
+        UserGetByCodeResponseMessage UserGetByCode(UserGetByCodeRequestMessage request);
     }
 }

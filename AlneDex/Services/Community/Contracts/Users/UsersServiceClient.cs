@@ -1755,5 +1755,41 @@ namespace AlneDex.Services.Community.Contracts.Users
                 Channel.AfterRequest("Community.Users.UserGetMembersCodeByCompanyCode", request);
             }
         }
+
+        public GetUsersByCompanyCodeResponseMessage GetUsersByCompanyCode(GetUsersByCompanyCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.GetUsersByCompanyCode", request);
+                return Channel.Service.GetUsersByCompanyCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.GetUsersByCompanyCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.GetUsersByCompanyCode", request);
+            }
+        }
+
+        public UserGetByCodeResponseMessage UserGetByCode(UserGetByCodeRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.Users.UserGetByCode", request);
+                return Channel.Service.UserGetByCode(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.Users.UserGetByCode", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.Users.UserGetByCode", request);
+            }
+        }
     }
 }

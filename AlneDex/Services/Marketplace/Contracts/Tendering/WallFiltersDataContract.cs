@@ -18,6 +18,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         Pending,
         [EnumMember]
-        Timeline
+        Timeline,
+        // The wall flow's filters of its events (part 024): all, the user's own, the other companies', the user's company's.
+        [EnumMember]
+        all,
+        [EnumMember]
+        mineOnly,
+        [EnumMember]
+        others,
+        [EnumMember]
+        mineUser
     }
 }

@@ -14,6 +14,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         CreatedDate,
         [EnumMember]
-        None
+        None,
+        // The wall flow's orders of its events (part 024): oldest first, newest first.
+        [EnumMember]
+        creationDate,
+        [EnumMember]
+        reverseCreationDate
     }
 }

@@ -1236,5 +1236,41 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             if (element != null)
                 element.Attributes["data-triggeringelementroute"] = route;
         }
+
+        // The handlers of the events view elements post back (each an action of its name), by the action's name.
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<string, Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.IMVCViewElementEventHandler> elementEvents =
+            new System.Collections.Concurrent.ConcurrentDictionary<string, Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.IMVCViewElementEventHandler>();
+
+        // A view element makes its event known (a row's gradual paginator: PageChanged); the controllers answer it from then on.
+        public static void AddElementEvent(Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.IMVCViewElementEventHandler handler)
+        {
+            elementEvents[handler.ActionName] = handler;
+        }
+
+        // An action no method answers: the handler of the element event of that name, when one is known.
+        protected override void HandleUnknownAction(string actionName)
+        {
+            Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.IMVCViewElementEventHandler handler;
+            if (actionName != null && elementEvents.TryGetValue(actionName, out handler))
+            {
+                handler.Handle(this, Request.Params);
+                return;
+            }
+            base.HandleUnknownAction(actionName);
+        }
+
+        // Stand-in: the framework reads a user's public photo from the archive by its file id; this stand-in holds no archive, so
+        // it answers an empty image (part 024's wall flow: the photo of an event's author of the viewer's company).
+        public byte[] GetPublicImage(string fileId)
+        {
+            return new byte[0];
+        }
+
+        // Stand-in: the framework cuts a user's public photo by the user's crop data into a PNG; with no archive to read the photo
+        // from, this stand-in answers an empty image (part 024's wall flow, as above).
+        public byte[] GetUserImageCropped(string fileId, string cropData)
+        {
+            return new byte[0];
+        }
     }
 }

@@ -187,6 +187,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
             return this.HorizontalLanguageCode;
         }
 
+        // The time zone the user signed in with (null when none is set).
+        public string GetTimeZoneCode()
+        {
+            return this.UserTimeZoneCode;
+        }
+
         // The user picks another language: the texts of the next pages are in it.
         public void SwitchLanguage(string languageCode)
         {

@@ -110,6 +110,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Part 004's contract detail view names them so: a zone loaded by the page's script as soon as the page is shown (its
         // companies' business cards), and one loaded by invoking its action on the zone's instance (its dossier location).
         ImmediateAsync = Ajax,
-        InstanceAndAction = InvokeAction
+        InstanceAndAction = InvokeAction,
+        // The names part 024's wall flow gives a zone its action answers (an event's author company logo and full name).
+        Acess = InvokeAction,
+        MultiMode1 = InvokeAction
     }
 }

@@ -119,7 +119,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // the day alone (its execution plans' dates), a day and a time shown as text, and the day with its hour and minute.
             DateWithBullets = Default,
             DateTimeString = DateTimeText,
-            DateTimeMin = DateTimeHourAndMinuteInterval
+            DateTimeMin = DateTimeHourAndMinuteInterval,
+            // The day alone, as part 024's wall flow events grid names it (an event's date).
+            Date_1 = Default
         }
 
         public MVCViewDateBox()

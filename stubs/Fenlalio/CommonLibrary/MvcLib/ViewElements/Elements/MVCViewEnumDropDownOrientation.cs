@@ -139,5 +139,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         VerticalDropDown = Down,
         // Part 024's buyer dossier bulk action's procedure profile type select: the side its container gives.
         Inherit = Default,
+        // Part 024's wall flow's filter and order selects: the select's default.
+        defaultOrientation = Default,
     }
 }

@@ -22,5 +22,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 
         // The row creator of the row this one is shown under (null for a top row).
         IMVCViewFlatTreeRowCreator ParentRow { get; }
+
+        // Sets whether the row's child rows come a page at a time (and where the paginator stands).
+        void ConfigureRowPagingData(IMVCViewFlatTreePagingData paginationData);
+
+        // Fills the paging state of the row's child rows (their count, the page size).
+        void AddPaginationData(Fenlalio.CommonLibrary.MvcLib.Paging.MVCViewPaginationElementData paginationData);
     }
 }

@@ -52,6 +52,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         {
             var row = new MVCViewFlatTreeRow(rowData) { Controller = Controller, Cells = new MVCViewTableCellCollection() };
             rowData.RowCreator.ConfigureRow(row);
+            // A row whose child rows come a page at a time keeps its paging state (the page shown) and has it filled again.
+            rowData.RowCreator.ConfigureRowPagingData(rowData);
+            if (rowData.UsePaging.Value == true)
+            {
+                var pagingData = rowData.PagingData ?? new Fenlalio.CommonLibrary.MvcLib.Paging.MVCViewPaginationElementData();
+                rowData.RowCreator.AddPaginationData(pagingData);
+                rowData.PagingData = pagingData;
+            }
             if (parent != null && rowData.RenderAsChild)
                 row.Attributes["data-parent"] = parent.Key;
             bool expandable = rowData.RowCreator.HasChildNodes();

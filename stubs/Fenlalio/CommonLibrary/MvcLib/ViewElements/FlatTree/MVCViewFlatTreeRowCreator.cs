@@ -52,5 +52,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             if (!HasChildNodes())
                 row.Data.IsExpanded = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE;
         }
+
+        // The child rows come all at once unless the row creator pages them.
+        public virtual void ConfigureRowPagingData(IMVCViewFlatTreePagingData paginationData)
+        {
+        }
+
+        // Nothing to fill unless the row creator pages its child rows.
+        public virtual void AddPaginationData(Fenlalio.CommonLibrary.MvcLib.Paging.MVCViewPaginationElementData paginationData)
+        {
+        }
     }
 }

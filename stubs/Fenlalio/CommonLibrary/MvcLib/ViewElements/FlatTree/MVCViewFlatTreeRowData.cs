@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
     [Serializable]
-    public class MVCViewFlatTreeRowData
+    public class MVCViewFlatTreeRowData : IMVCViewFlatTreePagingData
     {
         public MVCViewFlatTreeRowData(IMVCViewFlatTreeRowCreator rowCreator, string key)
         {
@@ -20,6 +20,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 
         public BooleanValueWrapper IsExpanded { get; set; } = BooleanValueWrapper.FALSE;
 
+        // A row that always shows its child rows (it stays expanded).
+        public BooleanValueWrapper AllwaysExpanded
+        {
+            get { return IsExpanded; }
+            set { IsExpanded = value; }
+        }
+
         public BooleanValueWrapper ShowCheckBox { get; set; } = BooleanValueWrapper.FALSE;
 
         public BooleanValueWrapper IsChecked { get; set; } = BooleanValueWrapper.FALSE;
@@ -29,6 +36,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 
         // Whether the row's child rows come a page at a time.
         public BooleanValueWrapper UsePaging { get; set; } = BooleanValueWrapper.FALSE;
+
+        // Where the paginator of the row's child rows stands.
+        public FlatTreePagingPosition PagingPosition { get; set; }
+
+        // The paging state of the row's child rows (null while they are not paged); its row creator reads the rows to give from it.
+        public Fenlalio.CommonLibrary.MvcLib.Paging.MVCViewPaginationElementData PagingData { get; set; }
 
         // A row shown under its parent row (marked with its parent's key in the page).
         public bool RenderAsChild { get; set; }

@@ -350,5 +350,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         ExpandableSmartPaginator = Pagination,
         // ... and the buyer dossier management screen's 1 (its 0 is Numbered).
         Combo = Pagination,
+        // ... and part 024's wall flow events grid: the page numbers.
+        SINGLE_PAGE_OPTIONS = Normal,
     }
 }

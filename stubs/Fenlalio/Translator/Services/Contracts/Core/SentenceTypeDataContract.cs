@@ -300,5 +300,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scopes of the custom and of the business line's sentences (part 024's buyer dossier management: its grid's texts).
         CUSTOM = TextProcessingExtra + 35,
         BUSINESSLINE = TextProcessingExtra + 36,
+        // A sentence of unknown scope, as part 024's wall flow names it (its procedure's state and timezone).
+        unknown = Unknown,
     }
 }

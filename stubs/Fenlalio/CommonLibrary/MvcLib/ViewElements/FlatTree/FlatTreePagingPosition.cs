@@ -1,0 +1,10 @@
+// Stand-in for the maker's framework: where a flat tree row's paginator of its child rows stands (below them, or before the
+// row's content).
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
+{
+    public enum FlatTreePagingPosition
+    {
+        BOTTOM,
+        BEFORE_CONTENT
+    }
+}
