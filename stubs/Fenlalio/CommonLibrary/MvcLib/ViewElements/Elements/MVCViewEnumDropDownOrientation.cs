@@ -141,5 +141,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Inherit = Default,
         // Part 024's receipt management's document type select: the side the list opens to is found as it opens.
         AutoSelect = Auto,
+        // Part 024's wall flow's filter and order selects: the select's default.
+        defaultOrientation = Default,
     }
 }

@@ -356,5 +356,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         // ... and part 024's receipt management's: its 0 (the page links) and its 1 (the position in the results).
         NumberOfLinks = Normal,
         Position = Pagination,
+        // ... and part 024's wall flow events grid: the page numbers.
+        SINGLE_PAGE_OPTIONS = Normal,
     }
 }
