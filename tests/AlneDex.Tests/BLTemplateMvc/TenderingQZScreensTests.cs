@@ -3088,6 +3088,47 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The rides management opens on its default folder (the last modified rides) with its folders and its result grid; its quick
+        // search goes to the business-line Tendering service's rides search (the service host's plain stand-in finds no ride) and
+        // redraws the grid, with no row, under the title of the words searched.
+        [Test]
+        public void TheRidesManagementOpensOnItsFoldersAndQuickSearches()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/RidesManagement/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("<li class=\"Selected\"><a href=\"/Tendering/RidesManagement/Folder?folderName=LastModified", page);
+            StringAssert.Contains("id=\"lnkAllPerspectiveBoxLink\"", page);
+            StringAssert.Contains("grdResultList_thBuyersWaitingCol", page);
+
+            string found = WebApplication.Get("Tendering/RidesManagement/QuickSearchAjax?perspective=All&allWords2Search=bridge&displayAdvancedParams=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), found);
+            StringAssert.Contains("&#39;bridge&#39; (", found);
+            StringAssert.Contains("grdResultList_thNameCol", found);
+            StringAssert.DoesNotContain("grdResultList_tdNameCol_spnMatchingResultName_", found);
+        }
+
+        // Under a credits rule on opening the rides management, a company without the credits is refused with the insufficient-credits
+        // message, and no page is drawn.
+        [Test]
+        public void TheRidesManagementUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = InRequest(new RidesManagementController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, new System.IO.StringWriter());
+            string rule = controller.ScreenCode + ".RidesManagement.Index";
+            CreditManagementHelper.SetCreditsRule(rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                var result = controller.Index();
+
+                Assert.That(result, Is.InstanceOf<EmptyResult>());
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(rule, 0);
+            }
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();

@@ -9,7 +9,6 @@ using System.Linq;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Community.Contracts.Rides;
-using AlneDex.Services.Community.Contracts.Rides.Generated;
 namespace AlneDex.Mvc.Community.Rides.Models
 {
     public static partial class RidesModelsAdapter

@@ -4,26 +4,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class RidesManagementControllerGenerated : BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RidesManagementModel>
 	{
-		#region Constants
-		private const string AREA_NAME = "Tendering";
-		#endregion
 
 		#region Private fields
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtons;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink _tblMainTableTrRowMiddleTdCell1TblFormTrSearchFriendlyTextTdCell1TblFriendlySearchTableTrRow1TdButtonsLnkResetSearch;
-		#endregion
-		#region Properties
-		public override string AreaName
-		{ //BL Generated Controller
-			get { return BusinessLineManagementController.AreaName; }
-		}
-		
-		public override string ControllerName
-		{ //BL Generated Controller
-			// nameof keeps the controller name in step with a class rename.
-			get { return nameof(RidesManagementController); }
-		}
 		#endregion
 
 		#region Initialization methods

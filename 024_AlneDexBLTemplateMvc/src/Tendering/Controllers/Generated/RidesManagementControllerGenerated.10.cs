@@ -15,12 +15,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.Mvc.Community;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using Fenlalio.CommonLibrary.EntitiesBase.MetaModel;
-	using Fenlalio.CommonLibrary.MvcLib.AuthenticationManager;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using AlneDex.Mvc.Community.Rides.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers.Extensions;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Upload;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 	
@@ -29,7 +27,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// two paginators and per-row cells. Concrete controllers derive from it and may override the
 	/// virtual initializers.
 	/// </summary>
-	public abstract class RidesManagementControllerGenerated : BusinessLineManagementControllerBase<RidesManagementModel>
+	public abstract partial class RidesManagementControllerGenerated : BusinessLineManagementControllerBase<RidesManagementModel>
 	{
 		#region View Elements Fields
 		/// <summary>

@@ -5,16 +5,13 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Identity;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ClassMappers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Fields;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ModelExtensions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -24,25 +21,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Profile;
 
-using Fenlalio.Common.LoggingLibrary;
 using Fenlalio.DocumentsManager;
 using Fenlalio.ReferenceData.Contracts;
 using Fenlalio.ReferenceData.Mvc;
 
 using AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.BLTemplate.Mvc.TemplateCustomCode;
-using AlneDex.BLTemplate.Services.Application.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.SearchCriteria;
 using AlneDex.DataSheetManager;
 using AlneDex.Mvc.Common;
-using AlneDex.Mvc.Common.EntityMapping;
 using AlneDex.Mvc.Common.Models;
-using AlneDex.MVC;
-using AlneDex.Principal.MetaModels;
 
-using RI = Fenlalio.ReferenceData.Contracts.ReferenceData;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 

@@ -9,8 +9,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Extensions;
-	using Fenlalio.CommonLibrary.Common.ValueProvider;
-	using Fenlalio.CommonLibrary.Common.ValueProviders;
 	using Fenlalio.CommonLibrary.DocumentsManager.MetaModels;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MetaModels;
@@ -22,7 +20,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 	
 	
-	public abstract partial class RidesManagementControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<RidesManagementModel>
+	public abstract partial class RidesManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<RidesManagementModel>
 	{
 		
 		/// <summary>
@@ -54,7 +52,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				});
 				// The field is assigned before the text check and trigger setup below, which read
 				// the link back through this field rather than through the local.
-				base._grdCustomQueryResultGridLnkLinkChangePagingStyle = linkChangePagingStyle;
+				this._grdCustomQueryResultGridLnkLinkChangePagingStyle = linkChangePagingStyle;
 				// Only a format-based text carries sentence values; a plain StringValueWrapper, as
 				// set above, skips this block and no data-sentencevalues attribute is written.
 				if ((this._grdCustomQueryResultGridLnkLinkChangePagingStyle.Text is StringFormatValueWrapper))
@@ -187,7 +185,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				tableRowFormSeparator2.ParentElement = _tblMainTableTrRowMiddleTdCell1TblForm;
 				// The row field must be set before the cell is initialized, because the cell reads
 				// it as its parent element.
-				base._tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2 = tableRowFormSeparator2;
+				this._tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2 = tableRowFormSeparator2;
 				this._tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2.Cells = new MVCViewTableCellCollection();
 				// Initializes the cell field, which the next line adds; skipping this call would
 				// add a null cell.
@@ -209,7 +207,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// The FormSeparator class is what makes this empty cell render as a separator.
 				formSeparator2Cell1.CssClass = "FormSeparator";
 				formSeparator2Cell1.ParentElement = _tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2;
-				base._tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1 = formSeparator2Cell1;
+				this._tblMainTableTrRowMiddleTdCell1TblFormTrFormSeparator2TdCell1 = formSeparator2Cell1;
 			}
 		}
 		
@@ -226,7 +224,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				tableRowBottom.ParentElement = _tblMainTable;
 				// The bottom row is stored before building its cell, since the cell takes this
 				// field as its parent.
-				base._tblMainTableTrRowBottom = tableRowBottom;
+				this._tblMainTableTrRowBottom = tableRowBottom;
 				this._tblMainTableTrRowBottom.Cells = new MVCViewTableCellCollection();
 				// Must run before the Add below, which reads the cell field this call fills.
 				InitializeMainTableRowBottomCell1Element();
@@ -245,7 +243,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				bottomCell1.Controller = this;
 				bottomCell1.Id = "tblMainTable_trRowBottom_tdCell1";
 				bottomCell1.ParentElement = _tblMainTableTrRowBottom;
-				base._tblMainTableTrRowBottomTdCell1 = bottomCell1;
+				this._tblMainTableTrRowBottomTdCell1 = bottomCell1;
 				// The child collection is created before the nested form is initialized and added,
 				// so the Add never meets a null collection.
 				this._tblMainTableTrRowBottomTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();

@@ -1,7 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.Services.BLTemplate.Model;
     using System.Collections.Generic;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Configuration;
@@ -12,29 +11,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Mapping;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Configuration;
     using Fenlalio.CommonLibrary.Common.Utilities;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.EditControls;
     using System.Linq.Expressions;
     using System.Web;
-    using Fenlalio.CommonLibrary.DocumentsManager.MetaModel.Common.ExtensionMethods;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Security.WebMenus;
-    using Fenlalio.CommonLibrary.MvcLib.DragNDrop.Triggers;
-    using Fenlalio.CommonLibrary.DocumentsManager.MetaModel.Common.Enumerations;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Model;
-    using System.Web.Mvc.Controls.BaseTypes;
-    using Vortal.BI.MvcLib.BusinessInteligence;
-    using Fenlalio.CommonLibrary.AuthenticationToken;
-    using Fenlalio.CommonLibrary.AuthenticationToken.ExtensionMethods;
-    using AlneDex.Services.Community.DataAccess;
-    using Fenlalio.CommonLibrary.Security.Integration.Model.Enums;
     /// <summary>
     /// Generated base Controller for channel 'BusinessLine'
     /// (Channel): Business Line Manage application

@@ -15,16 +15,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
-    using Fenlalio.CommonLibrary.ReferenceData.Models;
     using AlneDex.Mvc.Marketplace.Helpers;
-    using AlneDex.Mvc.Marketplace.ViewElements.BusinessLineElements.TenderingBusinessLine;
-    using AlneDex.Mvc.Marketplace.ViewElements.BusinessLineElements.TenderingBusinessLine.RidesManagementBusinessLine;
     using Fenlalio.CommonLibrary.Common.Resources;
     using AlneDex.Services.Community.Contracts.Rides;
     using Newtonsoft.Json;
     
     
-    public abstract partial class RidesManagementControllerGenerated : AlneDex.Mvc.Marketplace.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RidesManagementModel>
+    public abstract partial class RidesManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RidesManagementModel>
     {
         public virtual void InitializeMainTableRowBottomCell1FormBoxesSeparatorCell2Element()
         {

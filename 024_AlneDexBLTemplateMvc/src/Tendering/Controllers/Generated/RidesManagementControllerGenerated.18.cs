@@ -7,18 +7,12 @@ using System.Web.Mvc;
 using System;
 using System.Linq;
 using System.Web.Script.Serialization;
-using AlneDex.Mvc.Marketplace.OperatingAreas.Models;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Mvc.Marketplace.TechnologyAreas.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Models;
-using Fenlalio.ReferenceData.Services.Contracts.Translations.DataContracts;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.Translator.Services.Contracts.BusinessObjects;
 using AlneDex.Mvc.Community.Rides.Models;
-using DataSheetManagerLibrary.Models.Bundles;
 using AlneDex.Services.Community.Contracts.Rides;
-using Fenlalio.ReferenceData.Services.Contracts.Translations.DataContracts.Structs;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.BI.MvcLib;
 using Fenlalio.BI.MvcLib.Helpers;
@@ -32,7 +26,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <description>No description provided.</description>
     /// </summary>
     /// <see cref="AlneDex.BLTemplate.Mvc.Tendering.Models.RidesManagementModel"/>
-    public abstract class RidesManagementControllerGenerated : BusinessLineManagementControllerBase<RidesManagementModel>
+    public abstract partial class RidesManagementControllerGenerated : BusinessLineManagementControllerBase<RidesManagementModel>
     {
         #region Attributes
 
@@ -64,20 +58,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
         #endregion
 
-        public override string ViewName
-        {
-            get { return "/Tendering/Views/RidesManagement.cshtml";}
-        }
-        
-        public override string ScreenCode { get { return "RidesManagement"; } }
-
-        /// <summary>
-        /// Subclasses might override this attribute to disable MVC model storage when managing the instance (only recommended for light/stateless pages)
-        /// </summary>
-        public override bool ModelStorageEnabled
-        {
-            get { return true; }
-        }
         
         #region Index
         

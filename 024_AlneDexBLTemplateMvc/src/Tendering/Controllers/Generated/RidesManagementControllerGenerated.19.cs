@@ -7,30 +7,22 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using System.Web.Compilation;
-using log4net;
-using Fenlalio.CommonLibrary.BaseTypes;
 using Fenlalio.CommonLibrary.Common;
 using Newtonsoft.Json.Linq;
 using System.Web.Mvc;
 using System.ComponentModel;
-using Fenlalio.CommonLibrary.MvcLib.CommonEnums;//Attachment
 using Fenlalio.CommonLibrary.MvcLib.Controllers;//ManController
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.ReferenceData.Mvc.CommonModels;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers; //Auxiliar methods
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Services.Contracts; //DataSort
 using Fenlalio.CommonLibrary.MvcLib.Helpers; //Pagination
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Controllers; //Other controllers
-using AlneDex.Mvc.Community.Common.CommonModels;
 using AlneDex.Mvc.Community.Rides.Models; //Own model
-using AlneDex.Mvc.Community.Rides.Models.QueryParameters; //Query parameters
 using Fenlalio.CommonLibrary;//enviroment
 using AlneDex.Mvc.Community.Rides.Models.Generated;//need for CreateErrorMessageOnMapErrors
-using AlneDex.Mvc.Community.SpecificCode.Rides.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Rides;
 using AlneDex.Services.Community.Contracts.Common;
@@ -41,9 +33,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Controller related to the entity Rides. The following actions are available:
     /// Index, ChangePagingStyle
     /// </summary>
-    public abstract class RidesManagementControllerGenerated : BusinessLineManagementControllerBase<RidesManagementModel>
+    public abstract partial class RidesManagementControllerGenerated : BusinessLineManagementControllerBase<RidesManagementModel>
     {
-        private RidesManagementPerspectiveEnum? _currentPerspective;
         private string _changePagingStyleAllWords2Search;
         private int? _changePagingStylePageNumber;
         private long? _changePagingStyleStartIdx;
@@ -223,7 +214,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             string hyperLink = null;
             // A link is only produced while the model is in its initial state. Otherwise, or when
             // there is no model yet, the result is null.
-            if(Model != null && Model.InitAction == Fenlalio.CommonLibrary.MvcLib.Models.MVCInitAction.Initial)
+            if(Model != null && Model.InitAction == RidesManagementInitActionEnum.Initial)
             {
                 hyperLink = GetIndexHyperLink();
             }

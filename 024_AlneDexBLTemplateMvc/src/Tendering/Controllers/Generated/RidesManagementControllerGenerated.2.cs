@@ -6,29 +6,21 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Forms;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GridBuilder;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Elements.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Widgets;
-using Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Widgets.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Common.Controllers.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Grid.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class RidesManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RidesManagementModel>
+	public abstract partial class RidesManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RidesManagementModel>
 	{
 
 #region PerpectiveFolders

@@ -7,10 +7,8 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using ErrorInformationDataContract = AlneDex.Services.Marketplace.Contracts.Base.ErrorInformationDataContract;
 
 
-using AlneDex.Mvc.DataSheetManagement.Models;
 using AlneDex.BusinessItemLibrary.MVC.Models;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using Fenlalio.CommonLibrary.EntitiesBase;

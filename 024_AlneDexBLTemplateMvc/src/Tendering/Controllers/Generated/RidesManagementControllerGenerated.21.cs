@@ -7,16 +7,10 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Models;
-using Fenlalio.CommonLibrary.Common.Expression;
-using Fenlalio.CommonLibrary.Common.SimpleBaseObject;
 using Fenlalio.CommonLibrary.Reporting;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Grid;
-using Fenlalio.CommonLibrary.Grid.Common;
-using Fenlalio.CommonLibrary.Expressions.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 
-using Fenlalio.CommonLibrary.MvcBase.Entities.Downloads;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -26,9 +20,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Composites;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rendering.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib;

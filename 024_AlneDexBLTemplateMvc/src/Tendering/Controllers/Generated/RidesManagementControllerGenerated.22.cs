@@ -2,7 +2,6 @@
 
 using System;
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Mvc.Components.Menus;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Rides;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
@@ -20,19 +19,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popups;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.VirtualTreeViewer;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.OfflineTypes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BusinessTypes.Mvc.Shared.Public.Helpers;
-using AlneDex.BusinessTypes.Mvc.Shared.Public.Models;
-using AlneDex.BusinessTypes.Mvc.Shared.Public.Models.Generated;
-using AlneDex.ProcurementProcedureDocuments.Mvc.Cart.Models;
 
 #endregion
 

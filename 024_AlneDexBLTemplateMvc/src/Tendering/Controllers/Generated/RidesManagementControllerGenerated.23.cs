@@ -14,12 +14,9 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Columns;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using AlneDex.BLTemplate.Services.Contracts.ServiceResults;
 using AlneDex.BLTemplate.Services.Contracts.Requests;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.BLTemplate.Mvc.Navigation;
-using Fenlalio.CommonLibrary.MetaModels.Enumerators;
 
 
 

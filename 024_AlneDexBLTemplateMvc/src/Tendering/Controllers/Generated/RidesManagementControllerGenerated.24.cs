@@ -9,20 +9,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-    using BE.Controllers;
-    using Base;
     using MetaModels;
-    using PR.Providers;
     using AlneDex.Mvc.Community.Rides.Models;
-    using MvcLib.Properties;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Community.Contracts.Rides;
     using Fenlalio.CommonLibrary.Services.Contracts.Querybuilder;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-    using Request.Params;
-    using Response.Params;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.DataSheetManager;
 

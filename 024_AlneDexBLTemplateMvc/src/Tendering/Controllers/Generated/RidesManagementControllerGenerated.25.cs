@@ -8,9 +8,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.Mvc.Community.Rides.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.ClientAdapters;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.MetaModels;
     using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
     using Fenlalio.CommonLibrary.Common.Models;

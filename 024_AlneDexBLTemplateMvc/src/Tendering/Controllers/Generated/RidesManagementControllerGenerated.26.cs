@@ -23,7 +23,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// just override the public elements of the generated     
     /// class in the corresponding inheriting class.
     /// </summary>
-    public abstract partial class RidesManagementControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RidesManagementModel>
+    public abstract partial class RidesManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RidesManagementModel>
     {
         /// <summary>
         /// This operation provide a way to cleanup all title fields

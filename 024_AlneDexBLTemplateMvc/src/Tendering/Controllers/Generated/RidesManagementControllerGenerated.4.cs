@@ -2,7 +2,7 @@
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class RidesManagementControllerGenerated : Fenlalio.CommonLibrary.MvcBase.BusinessLines.Tendering.Controllers.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RidesManagementModel>
+    public abstract partial class RidesManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RidesManagementModel>
     {
         public virtual void InitializeCategoryCodeButtonElement()
         {

@@ -2,54 +2,29 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLib;
-using Fenlalio.CommonLibrary.Common.ServiceAccess;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Types;
-using Fenlalio.CommonLibrary.Common.Logging.Helpers;
-using Fenlalio.CommonLibrary.Common.Logging.Interfaces;
 using Fenlalio.CommonLibrary.Common.Messages;
-using Fenlalio.CommonLibrary.Common.Messages.Services;
-using Fenlalio.CommonLibrary.Common.Messages.Services.EventArgumens;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.QueryParams;
 using Fenlalio.CommonLibrary.Common.Logging;
-using Fenlalio.CommonLibrary.LabelProvider;
-using Fenlalio.CommonLibrary.Configuration.Helpers;
-using Fenlalio.CommonLibrary.Configuration.Interfaces;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entity;
-using Fenlalio.CommonLibrary.Entity.Interfaces;
 using Fenlalio.CommonLibrary.Query;
-using Fenlalio.CommonLibrary.Query.Interfaces;
-using Fenlalio.CommonLibrary.Query.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.TreeModel.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Events;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Programatic;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Engine;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Base;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Compilers;
-using Fenlalio.CommonLibrary.MvcLib.Executables;
-using Fenlalio.CommonLibrary.MvcLib.Executables.Fluent.Generator;
-using AlneDex.BLTemplate.MvcLib.BusinessManager;
-using Fenlalio.ReferenceData.ServiceAccess;
-using Fenlalio.ReferenceData.ServiceAccess.Events.Types;
-using Fenlalio.CommonLibrary.Common.Documents.ServiceAccess;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	/// <summary>
 	/// Generated controller for the RidesManagement controller
 	/// </summary>
-	public abstract class RidesManagementControllerGenerated : Fenlalio.CommonLibrary.MvcLibEx.BusinessLines.MVC.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RidesManagementModel>
+	public abstract partial class RidesManagementControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineManagementControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.RidesManagementModel>
 	{
 		// WARNING TAKE CARE W/ CHANGING RELATED VALUES 
 		private const string AREA_NAME = "Tendering";

@@ -11,7 +11,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModelPropertiesHolders.Controller;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ActionFilters;
     using Fenlalio.CommonLibrary.MvcLib.BreadCrumb;
@@ -21,15 +20,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Menu;
     using Fenlalio.CommonLibrary.MvcLib.Navigation;
-    using Fenlalio.CommonLibrary.MvcLib.Pagers;
     using Fenlalio.CommonLibrary.MvcLib.Renderers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.Wizard.Steps;
     using Fenlalio.ReferenceData.Mvc.Generated;
-    using AlneDex.Mvc.Community.Rides.Helpers;
     using AlneDex.Mvc.Community.Rides.Models;
     using AlneDex.Mvc.Community.Rides.Models.Generated;
-    using AlneDex.Mvc.Community.Rides.ViewData;
     
     /// <summary>
     /// This is the Controller class for RidesManagement

@@ -6,25 +6,17 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Dependency;
 using Fenlalio.CommonLibrary.ErrorHandling;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models.Lobs;
-using Fenlalio.CommonLibrary.MvcBase.Models.Lobs.CustomPageHtml;
-using Fenlalio.CommonLibrary.MvcBase.Models.Lobs.ErrorHandling;
-using Fenlalio.CommonLibrary.MvcLib.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DynamicContent;
 using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Lobs.CustomPageHtml;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.Utilities;
-using AlneDex.BL.Common.ErrorValidation;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.MetaModels;
 using Fenlalio.CommonLibrary.Common.ErrorHandling;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -2,12 +2,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Attributes;
-    using Fenlalio.CommonLibrary.Common.Business;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
     using Fenlalio.CommonLibrary.Common.Log;
-    using Fenlalio.CommonLibrary.Services.Contracts.Response;
     using System;
     using System.Linq;
     using System.Web.Mvc;

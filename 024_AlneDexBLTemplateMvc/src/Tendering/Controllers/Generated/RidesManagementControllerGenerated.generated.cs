@@ -10,8 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.EditableGrid;
-using Fenlalio.CommonLibrary.MvcLib.DataPaging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tree;
@@ -23,16 +21,10 @@ using AlneDex.Mvc.Community.Rides.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Charting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Enums.Requests;
-using AlneDex.Services.Community.Contracts.Entities.Rides;
-using AlneDex.Services.Community.Contracts.Entities.Requests;
-using Fenlalio.BI.MvcLib.Dashboards.Data.BusinessLogic;
 using Fenlalio.Translator.Services.Contracts;
 #endregion
 

@@ -8,5 +8,16 @@ namespace AlneDex.Services.Community.Contracts.Rides
     [MessageContract]
     public class RidesSearchRequestMessage : RequestMessageDataContract
     {
+        public RidesSearchRequestMessage()
+        {
+        }
+
+        public RidesSearchRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public RidesSearchQueryParametersDataContract QueryParameters { get; set; }
     }
 }

@@ -8,5 +8,7 @@ namespace AlneDex.Services.Community.Contracts.Rides
     [MessageContract]
     public class RidesSearchResponseMessage : ResponseMessageDataContract
     {
+        [MessageBodyMember]
+        public CustomListDataContract<RidesSearchQueryResultSetDataContract> QueryResult { get; set; }
     }
 }

@@ -137,5 +137,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and the procedure reply management screen's names of the saved search (the standard reset) and of the query builder folder.
         SystemView = Search,
         CustomView = Custom,
+        // ... and the rides management's name of a search saved from its screen (opened again, the standard reset).
+        Public = Search,
     }
 }
