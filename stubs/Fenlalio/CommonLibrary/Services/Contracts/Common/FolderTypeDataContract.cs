@@ -78,8 +78,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         System = Custom,
         // ... and the procedure profile admin team management screen's name of the folder a user saves (the standard reset).
         Personal = Search,
-        // ... and part 024's reply analysis management's name of the query builder folder (the custom path).
-        Public = Custom,
         // ... and the catalog team management screen's name of the folder a user saves (the standard reset).
         Static = Search,
         // ... and the video tutorial management screen's name of the folder its search resets to (the standard reset).
@@ -142,5 +140,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         // ... and part 024's request amendment management's: the common grid's folder (the standard reset) and the custom grid's.
         COMMONGRID = Search,
         CUSTOMGRID = Custom,
+        // ... and the rides management's name of a search saved from its screen (opened again, the standard reset; it keeps Custom
+        // apart); part 024's reply analysis management reads the name too, beside its System.
+        Public = Search,
     }
 }
