@@ -2970,6 +2970,47 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("the operation was successful", output.ToString());
         }
 
+        // The supplier evaluation edit opens on an evaluation (its management's edit link, Update?docUniqueIdentifier=..: the
+        // business-line Tendering service's plain stand-in gives no evaluation, so its reference is empty); saving it with the reference
+        // left empty is refused with the screen's message for that field; with a reference the evaluation goes to the service's
+        // SaveSupplierEvaluation and the success message is shown.
+        [Test]
+        public void TheSupplierEvaluationEditRefusesAnEmptyReferenceAndSavesAWrittenOne()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/SupplierEvaluationEdit/Update?docUniqueIdentifier=SE1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.IsMatch("<input[^>]*id=\"txtReferenceGen\"", page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string refused = WebApplication.Post("Tendering/SupplierEvaluationEdit/Save", "__ModelKey=" + key + "&txtReferenceGen=", out status);
+            StringAssert.Contains("The field txtReferenceGen is required.", refused);
+            StringAssert.DoesNotContain("the operation was successful", refused);
+
+            string saved = WebApplication.Post("Tendering/SupplierEvaluationEdit/Save", "__ModelKey=" + key + "&txtReferenceGen=EV-1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
+            StringAssert.Contains("Supplier Evaluation: the operation was successful.", saved);
+        }
+
+        // Under a credits rule on saving a supplier evaluation, a company without the credits is refused with the insufficient-credits
+        // message and nothing is saved (no success message).
+        [Test]
+        public void TheSupplierEvaluationSaveUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new SupplierEvaluationEditController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } }, output);
+            controller.Model = new SupplierEvaluationEditModel(SupplierEvaluationEditInitActionEnum.Update, SupplierEvaluationEditPerspectiveEnum.SupplierEvaluationUpdate);
+            controller.Model.CurrentSupplierEvaluation.Value = new SupplierEvaluationModel();
+            controller.Model.CurrentSupplierEvaluation.Value.Reference.Value = "EV-1";
+            CreditManagementHelper.SetCreditsRule(controller.ScreenCode + ".SupplierEvaluationEdit.Save",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            Assert.That(controller.Save(new FormCollection()), Is.InstanceOf<EmptyResult>());
+
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            StringAssert.DoesNotContain("the operation was successful", string.Join(" ", controller.Messages) + output);
+        }
+
         // The supplier evaluation questionnaire bulk action opens on its delete perspective with its result grid (the business-line
         // Tendering service's plain stand-in finds no questionnaire); its quick search redraws the search and the grid, still empty;
         // deleting with none selected sends nothing (its warning, no success); deleting two selected questionnaires sends them to the

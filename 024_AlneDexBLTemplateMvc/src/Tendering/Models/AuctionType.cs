@@ -250,6 +250,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
         SupplierEvaluationUpdatePopupView = 2,
         
         SupplierEvaluationView = 3,
+        
+        // Another version's name of Default (the edit's page id asks for it).
+        NonSpecific = Default,
     }
     
     

@@ -52,6 +52,13 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
             return new EmptyResult();
         }
 
+        // Opens the questionnaire to be answered (an including screen's editing perspectives): as View, the engine's editor not
+        // being rebuilt.
+        public ActionResult Edit()
+        {
+            return View();
+        }
+
         // The main form's data sheet element: the questionnaire editor of the division being edited, which the engine would fill with
         // the division's questions; not rebuilt, it holds none.
         public virtual void InitializeMainFormDataSheetElement()

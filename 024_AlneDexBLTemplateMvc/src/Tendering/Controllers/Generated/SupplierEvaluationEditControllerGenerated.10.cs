@@ -10,21 +10,12 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Helpers;
-using AlneDex.DataSheetManager.Services.Contracts.DataSheet;
-using AlneDex.DataSheetManager.Services.Contracts.DataSheet.Helpers;
-using AlneDex.Services.Marketplace.Contracts.ExtensionHelpers;
-using AlneDex.CommonBusiness.Services.Contracts.ExtensionHelpers;
-using AlneDex.CommonBusiness.Services.Contracts.Controller;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.References.Helpers;
 using AlneDex.Services.Marketplace.Contracts.References;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -359,7 +350,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 InitSupplierEvaluationEditModelResponseMessage resp = null;
                 // The client is disposed as soon as the call returns, so the response is copied
                 // into the model outside the using block.
-                using (TenderingServiceClient entryPointService = new TenderingServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient entryPointService = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     InitSupplierEvaluationEditModelRequestMessage req = new InitSupplierEvaluationEditModelRequestMessage(this.CurrentUserContext);
                     FillInitModelRequestMessage(req);

@@ -12,36 +12,19 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Data;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Repository;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PlaceHolders;
 using EntitiesBase = Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Parameters;
-using Fenlalio.CommonLibrary.Services.Contracts.Infos.GenericSearchFilterInfo;
-using Fenlalio.CommonLibrary.Services.Contracts.Infos.ExpansionInfo;
 using Fenlalio.CommonLibrary.Util;
 using Fenlalio.CommonLibrary.MvcLib.Permissions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Enums;
-using EnumsAlneDex = AlneDex_Project.Common.Enumerations;
 using AlneDex.CommonBusiness.MetaModels.Generated;
-using ActionInfo = AlneDex.ProcurementProcedureProfile.Engine.Mvc.ActionBars.ActionInfo;
-using EntityActionItem = AlneDex.CommonBusiness.Mvc.Actions.EntityActionItem;
-using EntityActionGroup = AlneDex.CommonBusiness.Mvc.Actions.EntityActionGroup;
 using AlneDex.CommonBusiness.Mvc.ViewElements;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.BusinessItemLibrary.MVC.Data;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Tendering.Services.Contracts;
-using AlneDex.Customization;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Customization.Portal.Mvc;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
-using AlneDex.CommonBusiness.LineOfBusiness;
 using AlneDex.CommonBusiness.MetaModels;
-using AlneDex.CommonBusiness.Util;
-using AlneDex.Services.Tendering.Contracts.Infos;
-using AlneDex.BlTemplate.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -4,16 +4,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using System.Web.Configuration;
-	using Fenlalio.ReferenceData.Mvc.ModelEditor;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Client;
 	using Fenlalio.CommonLibrary.Client;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.BLTemplate.Mvc.Tendering.ModelEditors.SupplierEvaluationEdit;
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 	
-    public abstract partial class SupplierEvaluationEditControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationEditModel>
+    public abstract partial class SupplierEvaluationEditControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationEditModel>
     {
 		/// <summary>
 		/// Builds the label cell of row 1 once; repeat calls return early because the field is

@@ -4,24 +4,19 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.DataBase;
-using Fenlalio.CommonLibrary.CommonFramework.Logging;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.DataBinding;
-using Fenlalio.CommonLibrary.MvcLib.DataBinding.DataBindingProperties;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ValidationSummary;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ActionDescriptor;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Settings;
 using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.MvcLib.ClientScript;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.DataSheetGeneration;
 using Fenlalio.CommonLibrary.MvcLib;
 
 using AlneDex.DataSheetManager;
@@ -29,14 +24,10 @@ using Fenlalio.CommonLibrary.Common;
 
 using AlneDex.DataSheetManager.Entities;
 using AlneDex.CommonBusiness.Services.Contracts.Entities;
-using AlneDex.Services.New.Contracts.Entities;
 using AlneDex.Services.Marketplace.Contracts.Entities;
 using AlneDex.Services.Community.Contracts.Entities;
-using AlneDex.Services.Supplier.Contracts.Entities;
 
 
-using AlneDex.BLTemplate.Mvc.Platform.Controllers;
-using AlneDex.BLTemplate.Mvc.Platform.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -10,8 +10,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-	using Fenlalio.CommonLibrary.MvcLib.Helpers.TreeView;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.DialogActions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
 	using Fenlalio.CommonLibrary.Extensions;
@@ -22,12 +20,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	using Fenlalio.CommonLibrary.Common.ServiceContracts;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.ReferenceData.Services.Contracts.Common.DataContracts.Entities;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.BLTemplate.Mvc.Common;
-	using Fenlalio.ReferenceData.Services.Contracts.CommonReferenceData.Entities;
 	
-	public abstract partial class SupplierEvaluationEditControllerGenerated : Fenlalio.CommonLibrary.Mvc.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationEditModel> {
+	public abstract partial class SupplierEvaluationEditControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationEditModel> {
 		
 		public virtual void InitializeMainFormMainTableRow3Cell1ToolBarPlaceholderElement() {
 			// Each element is built once and kept in its field; later calls return without

@@ -2,9 +2,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.DocumentsManager.Metadata;
     using AlneDex.CommonBusiness.Entities;
-    using AlneDex.ProcurementProcedureDocuments.Documents;
     using Fenlalio.CommonLibrary.EntitiesBase;
     
     using System.Collections.Generic;
@@ -27,44 +25,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MetaModelBase;
-    using Fenlalio.CommonLibrary.Base.Interfaces;
     using Fenlalio.CommonLibrary.EntitiesBase.Base;
     using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
     using Fenlalio.CommonLibrary.Validators;
     using Fenlalio.CommonLibrary.DocumentsManager.Documents;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.Entities.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.References.Models;
     
-    public abstract partial class SupplierEvaluationEditControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationEditModel>
+    public abstract partial class SupplierEvaluationEditControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationEditModel>
     {
-    
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsSupplierEvaluationInfoP2GenTblSupplierEvaluationInfoTable;
-    
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsSupplierEvaluationInfoP2GenTblSupplierEvaluationInfoTableTrRow2;
-    
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblEvaluationReferenceGen;
-    
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsSupplierEvaluationInfoP2GenTblSupplierEvaluationInfoTableTrRow2TdCell2;
-    
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtReferenceGen;
-    
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsSupplierEvaluationInfoP2GenTblSupplierEvaluationInfoTableTrRow2TdCell3;
-    
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsSupplierEvaluationInfoP2GenTblSupplierEvaluationInfoTableTrRow3;
-    
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsSupplierEvaluationInfoP2GenTblSupplierEvaluationInfoTableTrRow3TdCell1;
-    
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblEvaluatedCompanyGen;
-    
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsSupplierEvaluationInfoP2GenTblSupplierEvaluationInfoTableTrRow3TdCell2;
-    
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan _fdsSupplierEvaluationInfoP2GenTblSupplierEvaluationInfoTableTrRow3TdCell2SpnEvaluatedCompany;
-    
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsSupplierEvaluationInfoP2GenTblSupplierEvaluationInfoTableTrRow3TdCell3;
     
         
         ///<summary>

@@ -1,10 +1,8 @@
 using System;
-using Fenlalio.CommonLibrary.MvcBase.ValueTypes;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.RequestLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.References.Models;

@@ -9,5 +9,22 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class SupplierEvaluationDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string Notes { get; set; }
+
+        [DataMember]
+        public SupplierEvaluationLocationDataContract? EvaluationLocation { get; set; }
+
+        [DataMember]
+        public string DocumentUniqueIdentifier { get; set; }
     }
 }

@@ -100,6 +100,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             Response.Output.Write("<script type=\"text/javascript\">if(window.viewModels){window.viewModels={};}</script>");
         }
 
+        // The same instruction, written to the response's writer that the action holds.
+        protected void WriteClearViewModelsInstruction(System.Web.UI.HtmlTextWriter writer)
+        {
+            writer.Write("<script type=\"text/javascript\">if(window.viewModels){window.viewModels={};}</script>");
+        }
+
         // The model of a screen opened without an entry action (none for a screen that works on
         // its opener's model).
         protected virtual T CreateModel() => null;
