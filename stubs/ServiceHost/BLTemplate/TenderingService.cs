@@ -56,6 +56,11 @@
 // CommonBusiness events backends, which no part ships, so the document asked for answers its wall's details with no field filled,
 // no event (its wall, grid and their full lists are empty), seen from the side asked for (the supplier's when not given), with
 // neither the wall view nor the print enabled; nothing asked, nothing answered.
+// The init of the supplier evaluation questionnaire edit: the questionnaires are kept by the marketplace backend, which no part ships,
+// so the stand-in keeps those saved to it: a save keeps the questionnaire sent (a new one under a unique identifier of its own) and
+// answers it saved; the init answers, for the questionnaire asked for, the one kept (none when it keeps none of that identifier),
+// else a new questionnaire with nothing filled; each with an empty data sheet (its data and one division with no item), the three
+// places an evaluation is made as the locations to choose from, and no time unit or PIM registry.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -72,6 +77,8 @@ namespace ServiceHost.BLTemplate
         private static readonly List<DocumentGroupDetail> details = new List<DocumentGroupDetail>();
         private static readonly Dictionary<string, KeyValuePair<ProcedureInboxDataContract, List<OpeningPhaseDataContract>>> inboxes = new Dictionary<string, KeyValuePair<ProcedureInboxDataContract, List<OpeningPhaseDataContract>>>();
         private static long lastPlaceId;
+        private static readonly Dictionary<string, SupplierEvaluationQuestDataContract> quests = new Dictionary<string, SupplierEvaluationQuestDataContract>();
+        private static long lastQuestId;
         private static readonly Dictionary<string, CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract>> subscriptions = new Dictionary<string, CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract>>();
 
         /// <summary>Answers the replies of the list asked for (none), for the buyer's process code asked for.</summary>
@@ -432,6 +439,47 @@ namespace ServiceHost.BLTemplate
                 EventsGrid = new CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.BusinessEventDataContract>(),
                 EventsGridFull = new CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.BusinessEventDataContract>()
             };
+        }
+
+        /// <summary>Answers the questionnaire asked for (the one kept, none when none is kept under it) or a new one, on an empty data sheet.</summary>
+        public InitSupplierEvaluationQuestEditModelResponseMessage InitSupplierEvaluationQuestEditModel(InitSupplierEvaluationQuestEditModelRequestMessage request)
+        {
+            SupplierEvaluationQuestDataContract quest = new SupplierEvaluationQuestDataContract();
+            if (!string.IsNullOrEmpty(request.DocUniqueIdentifier))
+            {
+                lock (quests)
+                    quests.TryGetValue(request.DocUniqueIdentifier, out quest);
+            }
+            var locations = new CustomListDataContract<SupplierEvaluationLocationDataContract>();
+            locations.Add(SupplierEvaluationLocationDataContract.Award);
+            locations.Add(SupplierEvaluationLocationDataContract.Marketplace);
+            locations.Add(SupplierEvaluationLocationDataContract.ReplyAnalysis);
+            return new InitSupplierEvaluationQuestEditModelResponseMessage
+            {
+                CurrentSupplierEvaluationQuest = quest,
+                CurrentQuestData = new RequestDataDataContract(),
+                CurrentQuestDivision = new AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemOutlineContainerDataContract(),
+                EvaluationLocations = locations
+            };
+        }
+
+        /// <summary>Keeps the questionnaire sent (a new one under an identifier of its own) and answers it saved.</summary>
+        public SaveSupplierEvaluationQuestResponseMessage SaveSupplierEvaluationQuest(SaveSupplierEvaluationQuestRequestMessage request)
+        {
+            SupplierEvaluationQuestDataContract quest = request.SupplierEvaluationQuest;
+            if (quest == null)
+                return new SaveSupplierEvaluationQuestResponseMessage { QuestSaved = false };
+            lock (quests)
+            {
+                if (string.IsNullOrEmpty(quest.UniqueIdentifier))
+                {
+                    lastQuestId++;
+                    quest.Id = lastQuestId;
+                    quest.UniqueIdentifier = "SEQ-" + lastQuestId;
+                }
+                quests[quest.UniqueIdentifier] = quest;
+            }
+            return new SaveSupplierEvaluationQuestResponseMessage { SavedSupplierEvaluationQuest = quest, QuestSaved = true };
         }
     }
 }

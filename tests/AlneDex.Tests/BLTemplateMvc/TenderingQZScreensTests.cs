@@ -3251,6 +3251,56 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("id=\"grdEventsGrid\"", output.ToString());
         }
 
+        // The supplier evaluation questionnaire edit opens on Create with its reference, description and location fields and the data
+        // sheet manager's questionnaire (its plain stand-in shows no question); its Save with the reference left empty is refused with
+        // the field's required message; with a reference and a location the questionnaire is saved (the business-line Tendering
+        // service's stand-in keeps it under an identifier of its own) and the screen reopens on Update with that identifier.
+        [Test]
+        public void TheSupplierEvaluationQuestionnaireEditRefusesAnEmptyReferenceAndSavesAWrittenOne()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/SupplierEvaluationQuestEdit/Create", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("id=\"txtReferenceGen\"", page);
+            StringAssert.Contains("MainFormDataSheet", page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string refused = WebApplication.Post("Tendering/SupplierEvaluationQuestEdit/Save", "__ModelKey=" + key + "&txtReferenceGen=&rdbgSupplierEvaluationQuestLocation=Marketplace", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("<li>The field txtReferenceGen is required.", refused);
+
+            string saved = WebApplication.Post("Tendering/SupplierEvaluationQuestEdit/Save", "__ModelKey=" + key + "&txtReferenceGen=Q-1&rdbgSupplierEvaluationQuestLocation=Marketplace", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), saved);
+            StringAssert.IsMatch("SupplierEvaluationQuestEdit/Update\\?docUniqueIdentifier=SEQ-[0-9]+", saved);
+        }
+
+        // Under a credits rule on the questionnaire's Save, a company without the credits is refused with the insufficient-credits
+        // message and nothing is saved (the questionnaire keeps no identifier).
+        [Test]
+        public void TheSupplierEvaluationQuestionnaireSaveUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            request.Setup(r => r.Form).Returns(new NameValueCollection());
+            request.Setup(r => r["X-Requested-With"]).Returns("XMLHttpRequest");
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            context.Setup(c => c.Response).Returns(new Mock<HttpResponseBase>().Object);
+            var controller = new SupplierEvaluationQuestEditController();
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            controller.Model = new SupplierEvaluationQuestEditModel(SupplierEvaluationQuestEditInitActionEnum.Create, SupplierEvaluationQuestEditPerspectiveEnum.SupplierEvaluationQuestCreate);
+            controller.Model.CurrentSupplierEvaluationQuest.Value = new SupplierEvaluationQuestModel();
+            controller.Model.CurrentSupplierEvaluationQuest.Value.Reference.Value = "Q-1";
+            controller.Model.CurrentSupplierEvaluationQuest.Value.EvaluationLocation.Value = SupplierEvaluationLocationDataContract.Marketplace;
+            CreditManagementHelper.SetCreditsRule(controller.ScreenCode + ".SupplierEvaluationQuestEdit.Save",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            controller.Save(new FormCollection());
+
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            Assert.That(controller.Model.CurrentSupplierEvaluationQuest.Value.UniqueIdentifier.HasValue, Is.False);
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();

@@ -330,6 +330,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
         SupplierEvaluationQuestUpdate = 2,
         
         SupplierEvaluationQuestView = 3,
+        
+        SupplierEvaluationQuestEditGeneral = 4,
     }
     
     

@@ -52,6 +52,20 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
             return new EmptyResult();
         }
 
+        // Opens the questionnaire to edit it (an include's model creator does so on an editing screen): as View; the engine's editor is
+        // not rebuilt, so it opens the same element, which holds no question.
+        public ActionResult Edit()
+        {
+            return View();
+        }
+
+        // Takes the answers the page posted (the JSON values of the business items and of the price list lines, which the caller puts
+        // on the model) into the questionnaire being edited. The engine's editor is not rebuilt and its element shows no question, so
+        // there is no answer to take in: the posted values stay on the model as given.
+        public virtual void SaveDataSheetViewModel()
+        {
+        }
+
         // The main form's data sheet element: the questionnaire editor of the division being edited, which the engine would fill with
         // the division's questions; not rebuilt, it holds none.
         public virtual void InitializeMainFormDataSheetElement()

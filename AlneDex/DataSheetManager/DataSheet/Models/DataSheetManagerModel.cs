@@ -50,6 +50,8 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             AddChildNode(SaveBusinessItems = new BooleanValueNode());
             AddChildNode(SaveBusinessItemLineValues = new BooleanValueNode());
             AddChildNode(SavePriceListBusinessItemLineValues = new BooleanValueNode());
+            AddChildNode(JSONBusinessItemValues = new StringValueNode());
+            AddChildNode(JSONPriceListLineValues = new StringValueNode());
         }
 
         public DataSheetManagerInitActionEnum InitAction { get; private set; }
@@ -100,5 +102,11 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
         public BooleanValueNode SaveBusinessItemLineValues { get; set; }
 
         public BooleanValueNode SavePriceListBusinessItemLineValues { get; set; }
+
+        // The answers the page posts, as JSON: the business items' values and the price list lines' values (an editing screen puts
+        // them here before the questionnaire takes them in).
+        public StringValueNode JSONBusinessItemValues { get; set; }
+
+        public StringValueNode JSONPriceListLineValues { get; set; }
     }
 }

@@ -7,81 +7,28 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Config;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.TransportLib;
 using Fenlalio.CommonLibrary.Queries;
 using Fenlalio.CommonLibrary.MvcLib.Model;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Transformations;
-using Fenlalio.CommonLibrary.MvcLib.EventBase;
 using Fenlalio.CommonLibrary.Documents;
-using Fenlalio.CommonLibrary.MvcLib.Model.Elements;
 
 //customer enums
-using Fenlalio.ReferenceData.Enums.AccountN;
-using Fenlalio.ReferenceData.Enums.Access;
-using Fenlalio.ReferenceData.Enums.ACL;
-using Fenlalio.ReferenceData.Enums.Action;
-using Fenlalio.ReferenceData.Enums.Address;
-using Fenlalio.ReferenceData.Enums.Agent;
-using Fenlalio.ReferenceData.Enums.Approbation;
-using Fenlalio.ReferenceData.Enums.Archive;
-using Fenlalio.ReferenceData.Enums.ArchivingPolicy;
-using Fenlalio.ReferenceData.Enums.Audit;
-using Fenlalio.ReferenceData.Enums.Audit.AuditableObject;
-using Fenlalio.ReferenceData.Enums.BankProduct;
-using Fenlalio.ReferenceData.Enums.Core;
-using Fenlalio.ReferenceData.Enums.CommonBusiness;
-using Fenlalio.ReferenceData.Enums.CommonBusiness.Invoice;
-using Fenlalio.ReferenceData.Enums.Community;
-using Fenlalio.ReferenceData.Enums.Contract;
-using Fenlalio.ReferenceData.Enums.Csv2DocMapping;
-using Fenlalio.ReferenceData.Enums.DataSheet;
-using Fenlalio.ReferenceData.Enums.Document;
-using Fenlalio.ReferenceData.Enums.Entities;
-using Fenlalio.ReferenceData.Enums.Gateway;
-using Fenlalio.ReferenceData.Enums.Id;
-using Fenlalio.ReferenceData.Enums.Workflow;
-using Fenlalio.ReferenceData.Enums.Invoice;
-using Fenlalio.ReferenceData.Enums.Report;
-using Fenlalio.ReferenceData.Enums.Risk;
-using Fenlalio.ReferenceData.Enums.Scm;
-using Fenlalio.ReferenceData.Enums.ScmEcDocument;
-using Fenlalio.ReferenceData.Enums.Tax;
-using Fenlalio.ReferenceData.Enums.Template;
-using Fenlalio.ReferenceData.Enums.Translator;
-using Fenlalio.ReferenceData.Enums.Trust;
-using Fenlalio.ReferenceData.Enums.Trustee;
-using Fenlalio.ReferenceData.Enums.WireTransfer;
-using Fenlalio.ReferenceData.Enums.WorkTransfer;
-using Fenlalio.ReferenceData.Enums.Tendering;
-using Fenlalio.ReferenceData.Enums.ProcurementProcedure;
 
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Info;
-using AlneDex.CommonBusiness.Mvc.Providers;
 using AlneDex.CommonBusiness.Mvc.ViewElements.Elements;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Services.Marketplace.Tendering.Entities;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.Common;
 using AlneDex.BLTemplate.Mvc.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.ControllerActions;
-using AlneDex.BLTemplate.Mvc.Tendering.TransportLib;
-using AlneDex.BLTemplate.Mvc.Tendering.Transformations;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewElements;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Elements;
 
 
-using CommonLibrary.StringLib;
-using CommonLibrary.StandardLib;
-using TenderingConst = AlneDex.BLTemplate.Mvc.Tendering.TenderingConstants;
-using LibraryConfig = AlneDex.BLTemplate.Mvc.Tendering.LibraryConfig;
 
 
 
@@ -98,24 +45,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// Each field holds one view element and stays null until its Initialize method builds it.
 		/// Null is the "not built yet" state that every guard below tests.
 		/// </summary>
-		protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1;
-		protected MVCViewTable _frmMainFormTblMainTableTrRow2TdCell1TblContent;
-		protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1TblContentTrRow1;
-		protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTrRow1TdCell1;
-		protected MVCViewSpan _frmMainFormTblMainTableTrRow2TdCell1TblContentTrRow1TdCell1SpnActionTitle;
-		protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMain;
-		protected MVCViewTableCell _tdMainContentContainer;
-		protected MVCViewFieldSet _fdsSupplierEvaluationQuestInfoP2Gen;
-		protected MVCViewTable _fdsSupplierEvaluationQuestInfoP2GenTblSupplierEvaluationQuestInfoTable;
-		protected MVCViewTableRow _fdsSupplierEvaluationQuestInfoP2GenTblSupplierEvaluationQuestInfoTableTrRow1;
-		protected MVCViewTableCell _fdsSupplierEvaluationQuestInfoP2GenTblSupplierEvaluationQuestInfoTableTrRow1TdCell1;
-		protected MVCViewLabel _lblEvaluationSystemUniqueIdentifiGen;
-		protected MVCViewTableCell _fdsSupplierEvaluationQuestInfoP2GenTblSupplierEvaluationQuestInfoTableTrRow1TdCell2;
-		protected MVCViewTableCell _fdsSupplierEvaluationQuestInfoP2GenTblSupplierEvaluationQuestInfoTableTrRow1TdCell3;
-		protected MVCViewTableRow _fdsSupplierEvaluationQuestInfoP2GenTblSupplierEvaluationQuestInfoTableTrRow2;
-		protected MVCViewTableRow _fdsSupplierEvaluationQuestInfoP2GenTblSupplierEvaluationQuestInfoTableTrRow3;
-		protected MVCViewFieldSet _fdsSupplierEvaluationOptionsInfoP2Gen;
-		protected MVCViewFieldSet _fdsQuestionnaireP2Gen;
 
 		#endregion
 

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Indicators;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Metamodel;
 using AlneDex.Mvc.Community.Models;

@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.MetaModels;
     using AlneDex.CommonBusiness.Mvc.Services;
     using AlneDex.Mvc.Marketplace;
     using AlneDex.Mvc.Marketplace.Tendering;
@@ -11,31 +10,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using System.Web.Mvc;
     using System.Xml.Linq;
     using Fenlalio.BI.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Using;
     using Fenlalio.CommonLibrary.Entity;
-    using Fenlalio.CommonLibrary.Entity.Attributes;
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.Extensions.Using;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.Using;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Presentation.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Presentation.MvcLib.ViewElements.Layout.Grid;
-    using Fenlalio.CommonLibrary.Presentation.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Services.Data.Using;
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.ReferenceData.Mvc.Models;
-    using Fenlalio.ReferenceData.Mvc.Presentation.ViewElements;
 
     #pragma warning disable
 

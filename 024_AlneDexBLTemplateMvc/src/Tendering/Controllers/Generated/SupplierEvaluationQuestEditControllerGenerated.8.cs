@@ -16,14 +16,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.EntitiesBase.Pagination;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factories;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Information;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Information.Pagination.Pages;
-    using AlneDex.CommonBusiness.Mvc.Helpers.Sentences;
-    using AlneDex.CommonBusiness.Services.Contracts.Contracts;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Core;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -15,13 +14,6 @@ using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MetaModels.Enums;
-using CommonLibrary.DocumentManager.DocumentManager;
-using AlneDex.Archive.Client.ClientWrappers;
-using AlneDex.Archive.Client.ClientWrappers.ServiceReference;
-using AlneDex.Mvc.Marketplace.Enums;
-using ReferenceData.Proxy.Implementation;
-using AlneDex.DataSheetManager.Mvc.Ajax.Models;
-using AlneDex.ProcurementProcedure.Engine.MetaModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {

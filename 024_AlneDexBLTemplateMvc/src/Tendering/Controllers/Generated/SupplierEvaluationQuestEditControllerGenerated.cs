@@ -14,33 +14,21 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MVCBase.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Services.Generated;
-using Fenlalio.CommonLibrary.MvcLib.SystemDefinition;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.StateSaver;
-using Fenlalio.CommonLibrary.Services.Contracts.ExceptionResolving;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.ReferenceData.Services.Constants;
-using AS = Fenlalio.CommonLibrary.MvcLib.Antispam;
-using Fenlalio.CommonLibrary.DocumentsManager.MetaModels.DocumentBase;
-using Fenlalio.CommonLibrary.DocumentsManager.MetaModels.Utils;
 
 using AlneDex.BLTemplate.Services.Contracts.Constants;
-using AlneDex.BLTemplate.DataAccess.Entities;
-using AlneDex.BLTemplate.DataAccess.Entities.Filters;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 
 
-using AlneDex.BusinessItemLibrary.Service.Contracts.Exceptions;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
-using AlneDex.BusinessItemLibrary.DLSpreadSheet.Models;
-using AlneDex.BusinessItemLibrary.DLSpreadSheet.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

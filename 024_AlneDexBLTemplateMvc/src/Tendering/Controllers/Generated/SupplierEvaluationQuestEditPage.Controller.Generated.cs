@@ -4,21 +4,16 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.Security.Base;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Filters.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Session;
-using AlneDex.ReferenceData.MetaModel.Data.Enums;
-using AlneDex.Procurement.Proxies.Services.Security.Models;
-using AlneDex.Methodology.Presentation.Mvc;  
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class SupplierEvaluationQuestEditControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SupplierEvaluationQuestEditModel>

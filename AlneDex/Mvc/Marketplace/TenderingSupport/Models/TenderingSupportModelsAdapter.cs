@@ -701,5 +701,17 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             }
             return list;
         }
+
+        // The PIM registries the service lists: a node each added to the given list (a new one when none is given).
+        public static NodeBase<PIMRegistryGetPIMRegistrysByNameQueryResultSetModelValueNode> Transform(NodeBase<PIMRegistryGetPIMRegistrysByNameQueryResultSetModelValueNode> list, CustomListDataContract<PIMRegistryGetPIMRegistrysByNameQueryResultSetDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<PIMRegistryGetPIMRegistrysByNameQueryResultSetModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (PIMRegistryGetPIMRegistrysByNameQueryResultSetDataContract dc in dcs)
+                list.AddChildNode(new PIMRegistryGetPIMRegistrysByNameQueryResultSetModelValueNode(new PIMRegistryGetPIMRegistrysByNameQueryResultSetModel()));
+            return list;
+        }
     }
 }

@@ -203,5 +203,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [OperationContract()]
         ComparativeAnalysisIndexedSearchResponseMessage ComparativeAnalysisIndexedSearch(ComparativeAnalysisIndexedSearchRequestMessage request);
+
+        [OperationContract()]
+        SupplierEvaluationQuestLocationExistsResponseMessage SupplierEvaluationQuestLocationExists(SupplierEvaluationQuestLocationExistsRequestMessage request);
     }
 }

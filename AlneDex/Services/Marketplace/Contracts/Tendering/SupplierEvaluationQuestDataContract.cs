@@ -9,5 +9,19 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class SupplierEvaluationQuestDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public SupplierEvaluationLocationDataContract? EvaluationLocation { get; set; }
     }
 }

@@ -1118,5 +1118,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.ComparativeAnalysisIndexedSearch", request);
             }
         }
+
+        public virtual SupplierEvaluationQuestLocationExistsResponseMessage SupplierEvaluationQuestLocationExists(SupplierEvaluationQuestLocationExistsRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.SupplierEvaluationQuestLocationExists", request);
+                return this.Channel.Service.SupplierEvaluationQuestLocationExists(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.SupplierEvaluationQuestLocationExists", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.SupplierEvaluationQuestLocationExists", request);
+            }
+        }
     }
 }
