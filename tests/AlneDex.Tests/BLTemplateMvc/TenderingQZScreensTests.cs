@@ -3224,6 +3224,39 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.IsMatch("<div id=\"wallEventsWall\">\\s*<table>\\s*<tr>\\s*<th></th><th></th>\\s*</tr>\\s*</table>", body);
         }
 
+        // The display of a reply (a ride), opened on its identifier as the public operation rides' management links it: the
+        // business-line Tendering service's plain stand-in gives no reply, so its general information shows no public operation and
+        // no ride name; going to its questionnaire step shows that step in the place of the general information.
+        [Test]
+        public void TheRideDisplayOpensOnARideAndGoesToItsQuestionnaire()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/RideDisplay/View?rideUniqueIdentifier=R1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<span id=\"fdsHeaderP2Gen_tblHeaderTable_trRow1_tdCell2_spnPublicOperation\"></span>", body);
+            StringAssert.Contains("<span id=\"fdsHeaderP2Gen_tblHeaderTable_trRow3_tdCell2_spnRideName\"></span>", body);
+            StringAssert.Contains("stphStepPlace_stpQuestionnaireStep\" class=\"PlaceHolderHidden\"", body);
+
+            string key = Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
+            body = WebApplication.Post("Tendering/RideDisplay/StepManagerGoToStep?__PostBackArguments=stpQuestionnaireStep", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("stphStepPlace_stpGeneralInfo');if(e){e.className='PlaceHolderHidden';}", body);
+            StringAssert.Contains("stphStepPlace_stpQuestionnaireStep');if(e){e.className='PlaceHolderDisplay';}", body);
+        }
+
+        // Under a credits rule on opening the display of a ride, a company without the credits is refused with the
+        // insufficient-credits message (an ajax open answers nothing else).
+        [Test]
+        public void TheRideDisplayUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = InRequest(new RideDisplayController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.RideDisplay.RideDisplay.View",
+                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+
+            Assert.That(controller.View("R1"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+        }
+
         // The wall flow's events grid sorts by the column clicked, ascending; a second click on the same column flips it to descending
         // (the date column: the events' effective date).
         [Test]

@@ -66,6 +66,28 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
             ViewData[MainFormDataSheetElementId] = _divMainFormDataSheet;
         }
 
+        // The perspective the questionnaire is drawn in (an including screen sets PrintMode for its print and sets the earlier one
+        // back after it).
+        public DataSheetManagerPerspectiveEnum DataSheetCurrentPerpective { get; set; } = DataSheetManagerPerspectiveEnum.Default;
+
+        // The questionnaire's tree of questions as it is drawn (its nodes' expansion); the engine's tree is not rebuilt.
+        public Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.MVCViewFlatTreeData DataSheetTreeData { get; } = new Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.MVCViewFlatTreeData();
+
+        // The questionnaire's print element, which an including screen prints in the place of its include: the engine would fill it
+        // with the questions and answers; not rebuilt, it holds none.
+        public MVCViewElement DataSheetPrint { get; private set; }
+
+        public virtual void InitializeDataSheetPrintElement()
+        {
+            if (DataSheetPrint != null)
+                return;
+            var print = new MVCViewDiv();
+            print.Controller = this;
+            print.Id = "DataSheetPrint";
+            print.ChildElements = new MVCViewElementCollection<MVCViewElement>();
+            DataSheetPrint = print;
+        }
+
         // A controller on a new model, opened with the init action and perspective given, for the screen that asks.
         public static DataSheetManagerController Factory(MVCControllerBase parentController, DataSheetManagerInitActionEnum initAction, DataSheetManagerPerspectiveEnum perspective)
         {

@@ -50,6 +50,8 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             AddChildNode(SaveBusinessItems = new BooleanValueNode());
             AddChildNode(SaveBusinessItemLineValues = new BooleanValueNode());
             AddChildNode(SavePriceListBusinessItemLineValues = new BooleanValueNode());
+            AddChildNode(Divisions = new Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModelValueNodeCollectionValueNode());
+            AddChildNode(DataSheetSummaryDisplayed = new BooleanValueNode());
         }
 
         public DataSheetManagerInitActionEnum InitAction { get; private set; }
@@ -100,5 +102,17 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
         public BooleanValueNode SaveBusinessItemLineValues { get; set; }
 
         public BooleanValueNode SavePriceListBusinessItemLineValues { get; set; }
+
+        // The divisions of the reply a screen shows the questionnaire of (their keys and names), and whether the questionnaire's
+        // summary is shown (part 024's ride display).
+        public Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModelValueNodeCollectionValueNode Divisions { get; set; }
+
+        public BooleanValueNode DataSheetSummaryDisplayed { get; set; }
+
+        // Releases the model when the including screen drops it (its language switched): the stand-in holds no engine resource, so
+        // there is nothing to free.
+        public void Dispose()
+        {
+        }
     }
 }

@@ -5,6 +5,8 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
     public enum DataSheetManagerPerspectiveEnum
     {
         StoreDivisions,
-        Default
+        Default,
+        // The questionnaire drawn for printing (part 024's ride display's print).
+        PrintMode
     }
 }

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.MarkNames;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.EntityProperties;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Common.MetaModels;
@@ -13,9 +11,7 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Utilities;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using BusinessLineServicesContracts = AlneDex.Services.BusinessLine.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Infrastructure;
-using Fenlalio.CommonLibrary.MvcLib.MetaModelLib;
 using Fenlalio.CommonLibrary.MvcLib.RequestHandling;
 using Fenlalio.CommonLibrary.MvcLib.Templating;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -24,50 +20,23 @@ using Fenlalio.CommonLibrary.MvcLib.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FootNotes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ModulingEvent;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables.TableColumns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templating;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.DataParsers;
 using Fenlalio.CommonLibrary.Managers;
-using Fenlalio.CommonLibrary.DataAccess.Connection;
-using Fenlalio.CommonLibrary.Repositories;
 using Fenlalio.CommonLibrary.MetaModels.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts.Queries;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Buttons;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Forms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.HtmlMappers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Media;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables.Grid.Columns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables.Grid.Columns.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables.Grid.Conditioning;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables.Grid.Conditioning.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables.Grid.Features.GridGroupings;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables.Grid.Rows;
-using Fenlalio.CommonLibrary.DataSheetRepository.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Plugins.Data.DataSheets;
-using Fenlalio.CommonLibrary.MvcLib.Plugins.Data.Repositories;
-using Fenlalio.PluginBase.Plugins.Base2.DataSheets.Repositories;
-using Fenlalio.CommonLibrary.Common.MetaModels.DataSheets;
-using Fenlalio.CommonLibrary.DataSheetRepository.Contracts.Interfaces;
 using AlneDex.DataSheetManager.MetaModel;
 using Fenlalio.CommonLibrary.MetaModels.Core;
-using Fenlalio.CommonLibrary.DataSheetRepository.Contracts.QueryTypes;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.QuickSearch;
-using Fenlalio.CommonLibrary.MvcLib.BreadCrumbs;
-using Fenlalio.CommonLibrary.MvcLib.DataSheetManager;
 using Fenlalio.BI.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.EntityActivity.ObjectActionBinders;
 using Newtonsoft.Json;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -76,38 +45,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	{
 		#region Fields
 
-		protected MVCViewTable _stpGeneralInfoTblContainer;
 
-		protected MVCViewTableRow _stpGeneralInfoTblContainerTrRow1;
-		protected MVCViewTableCell _stpGeneralInfoTblContainerTrRow1TdCell1;
 
-		protected MVCViewFieldSet _fdsHeaderP2Gen;
 
-		protected MVCViewTable _fdsHeaderP2GenTblHeaderTable;
 
-		protected MVCViewTableRow _fdsHeaderP2GenTblHeaderTableTrRow1;
-		protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow1TdCell1;
-		protected MVCViewLabel _lblPublicOperation;
 
-		protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow1TdCell2;
-		protected MVCViewSpan _fdsHeaderP2GenTblHeaderTableTrRow1TdCell2SpnPublicOperation;
 
-		protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow1TdCell3;
 
-		protected MVCViewTableRow _fdsHeaderP2GenTblHeaderTableTrRow2;
-		protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow2TdCell1;
 
-		protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow2TdCell2;
 
-		protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow2TdCell3;
 
-		protected MVCViewTableRow _fdsHeaderP2GenTblHeaderTableTrRow3;
 
-		protected MVCViewTableRow _fdsHeaderP2GenTblHeaderTableTrRow4;
 
-		protected MVCViewTableRow _fdsHeaderP2GenTblHeaderTableTrRow5;
 
-		protected MVCViewTableRow _fdsHeaderP2GenTblHeaderTableTrRow6;
 
 		#endregion
 

@@ -8,13 +8,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.CollectionModel;
-using Fenlalio.CommonLibrary.MvcLib.EditModel;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase.MetaModel;
-using Fenlalio.CommonLibrary.MvcBase.TemplateMetaModel;
-using Fenlalio.CommonLibrary.AccessControl.SharedResources;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
@@ -23,18 +19,12 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using AlneDex.Archive.Azure.Storage;
 using AlneDex.ReferenceData.Mvc.Client;
-using Vortal.ReferenceData.Services.Contracts;
-using AlneDex.Procurement.DataSheets.SoapService.Client.DataSheetManagerService;
-using AlneDex.Procurement.DataSheets.SoapService.Client;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Enum;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Bundles.Client.RidesService;
-using Fenlalio.CommonLibrary.Expressions.Funclets;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
   /// <summary>

@@ -10,24 +10,17 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Context;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelView;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Notifications;
-using Fenlalio.CommonLibrary.MvcLib.PerfMonitoring;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.STS.RestrictionSegment.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ChartNodeH;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ChartNodeV;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Finance;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.VCS.Client;
 using Fenlalio.CommonLibrary.MvcLib.Web;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Cache;
@@ -40,59 +33,20 @@ using System.Web.UI;
 using System.Web.Mvc;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.ReferenceData.Mvc.Client.Common.Models;
 using AlneDex.CommonBusiness.Mvc.Common.Models;
 using AlneDex.BLTemplate.Mvc.Models;
-using Fenlalio.CommonLibrary.MVC.Mvc.Core.STS.RestrictionSegment.Elements.Generated;
-using Fenlalio.CommonLibrary.MVC.Mvc.Common.VCS.Client;
-using Fenlalio.CommonLibrary.MVC.Mvc.Common.Models;
-using Fenlalio.CommonLibrary.MVC.Mvc.Core.STS.Generated;
-using Fenlalio.CommonLibrary.MVC.Mvc.Core.Context.Procedures;
-using AlneDex.CommonBusiness.Mvc.Common.ModuleInstances;
 using AlneDex.Archive.Domain;
-using AlneDex.Basset.Domain;
-using Fenlalio.CommonLibrary.MVC.Mvc.Core.MainMenu;
-using Fenlalio.CommonLibrary.MVC.Mvc.Common.ModuleInstances;
-using Fenlalio.CommonLibrary.BI.MvcLib.PerfMonitoring.Generated;
-using Fenlalio.CommonLibrary.MVC.Helpers;
-using Fenlalio.CommonLibrary.MVC.Mvc.Core.WebCalendar;
-using Fenlalio.CommonLibrary.MVC.Mvc.Core.Notifications;
-using Fenlalio.CommonLibrary.MVC.Mvc.Core.Cache;
-using Fenlalio.CommonLibrary.MVC.Mvc.Architecture;
-using Fenlalio.CommonLibrary.MVC.Mvc.Common.Models.OralSessionViewer;
-using Fenlalio.CommonLibrary.MVC.Messaging;
-using Fenlalio.CommonLibrary.MVC.Mvc.Common.WebCalendar;
-using Fenlalio.CommonLibrary.MVC.Mvc.Core.Controllers.Generated;
-using Fenlalio.CommonLibrary.MVC.Mvc.Common.ModuleInstances.Generated;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedure;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ActivityReport;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Tendering;
-using Fenlalio.CommonLibrary.MVC.Mvc.Common.ProcurementProcedure.WebProjects.ModuleInstances;
-using Fenlalio.CommonLibrary.MVC.Mvc.Common.ProcurementProcedure.Controllers;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.MarketDialog;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.MarketInvite;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Qualification;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.SpecialDocument;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.WizardDocument;
-using AlneDex.Procurements.MetaModel.BusinessLine.Architecture;
-using AlneDex.Procurements.MetaModel.Entities.Enterprise;
-using AlneDex.Procurements.MetaModel.Entities.Tendering;
-using AlneDex.Services.Purchase.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.CommonLibrary.Entity;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.MVC.Mvc.Common.ProcurementProcedure.Controllers.Generated;
-using Fenlalio.CommonLibrary.MVC.Mvc.Common;
 
-using AlneDex.BLTemplate.Mvc.Tendering.Actions;
-using AlneDex.BLTemplate.Mvc.STS;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class RideDisplayControllerGenerated : AlneDex.BLTemplate.Mvc.Controllers.BusinessLineControllerBase<RideDisplayModel>
+	public abstract partial class RideDisplayControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<RideDisplayModel>
 	{
 		/// <summary>
 		/// Lazy and idempotent: the null check means repeat calls reuse the existing cell and never

@@ -19,22 +19,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class RideDisplayControllerGenerated : BusinessLineControllerBase<RideDisplayModel>
+	public abstract partial class RideDisplayControllerGenerated : BusinessLineControllerBase<RideDisplayModel>
 	{
 		#region ----- UI Elements -----
-		protected MVCViewTable _fdsHeaderP2GenTblHeaderTable;
-		protected MVCViewTableRow _fdsHeaderP2GenTblHeaderTableTrRow4;
-		protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow4TdCell1;
-		protected MVCViewLabel _lblPublishBy;
-		protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow4TdCell2;
-		protected MVCViewContentZone _fdsHeaderP2GenTblHeaderTableTrRow4TdCell2CtzBusinessCard;
-		protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow4TdCell3;
-		protected MVCViewTableRow _fdsHeaderP2GenTblHeaderTableTrRow5;
-		protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow5TdCell1;
-		protected MVCViewLabel _lblPublishDate;
-		protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow5TdCell2;
-		protected MVCViewDateTimeBox _dtmbPublishDatedtb;
-		protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow5TdCell3;
 		#endregion
 		#region Initialize HeaderP2_Gen_HeaderTable_Row4_Cell1
 		/// <summary>

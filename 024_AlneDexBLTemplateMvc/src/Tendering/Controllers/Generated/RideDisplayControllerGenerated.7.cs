@@ -12,7 +12,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		using Fenlalio.CommonLibrary.MvcLib.Expressions;
 		using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 		using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-		using Fenlalio.CommonLibrary.MvcLib.ViewElements.Output;
 		using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
     #region AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.RideDisplayControllerGenerated

@@ -9,20 +9,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Contracts;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Configuration;
-    using Fenlalio.CommonLibrary.MetaModels.Web;
     using Fenlalio.CommonLibrary.MetaModels.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Models;
-    using Fenlalio.CommonLibrary.DocumentsManager.ReportGenerators.Poi;
-    using Fenlalio.CommonLibrary.DocumentsManager.Trees;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels.Trees.Requests;
     using Fenlalio.CommonLibrary.MvcLib.Configuration;
-    using Fenlalio.BI.Lib;
-    using Fenlalio.CommonLibrary.DocumentsManager.ReportGenerators.Telerik;
     using System.Web;
     using Fenlalio.CommonLibrary.MvcLib.Expressions.Formatters;
     using Fenlalio.CommonLibrary.Helpers;
@@ -34,7 +28,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Layout.Primitives;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using System.Configuration;
@@ -45,11 +38,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.TreeModel;
-    using Fenlalio.CommonLibrary.DocumentsManager.ReportGenerators.DataSources;
-    using Fenlalio.CommonLibrary.Helpers.Resources;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.CommonLibrary.Attributes.Serialization;
-    using Fenlalio.CommonLibrary.MvcBase.ViewElements.Constants;
     using Fenlalio.Translator.Services.Contracts.Core;
     using HttpVerbs = System.Web.Mvc.HttpVerbs;
     using Fenlalio.CommonLibrary.Common.ExceptionHandling;
@@ -133,7 +122,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // Each row is built by InitializegridAttachmentsRowItem. That method must use the
                 // same column order as the headers added above: check, order number, description,
                 // paper flag, download, detail.
-                MVCViewGridRowCreator<DocumentModelValueNode> rowCreator = new MVCViewGridRowCreator<DocumentModelValueNode>(this.InitializegridAttachmentsRowItem);
+                MVCViewGridRowCreator<DocumentModelValueNode> rowCreator = new MVCViewGridRowCreator<DocumentModelValueNode>(this.InitializeGridAttachmentsRow);
                 // The rows creator gets the Attachments node as it is now. The ValueNode lambda
                 // above reads Model.Attachments again each time it runs. If Attachments is
                 // replaced after this point, the grid and its rows can point at different nodes.

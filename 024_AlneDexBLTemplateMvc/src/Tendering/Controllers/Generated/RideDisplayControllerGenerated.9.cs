@@ -1,11 +1,9 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.ServicesManagement;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.Session;
 using Fenlalio.CommonLibrary.MvcLib.Http;
-using Fenlalio.CommonLibrary.MvcLib.Http.Builders;
 using Fenlalio.CommonLibrary.MvcLib.Authentication;
 using Fenlalio.CommonLibrary.MvcLib.Criteria;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -14,10 +12,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Criteria;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styling;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Arguments;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.Collections;
 using System.Collections.Generic;
@@ -28,7 +24,6 @@ using Fenlalio.CommonLibrary.Translation;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Services.Attributes;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 

@@ -1,8 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BusinessItemLibrary.API.Responses;
-    using AlneDex.BusinessItemLibrary.Arguments.Response.BusinessItem;
     using AlneDex.BusinessItemLibrary.MVC.Models;
     using AlneDex.CommonBusiness.Mvc.Controllers;
     using AlneDex.CommonBusiness.MvcClient;
@@ -10,7 +8,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.DataSheetManager.DataSheet.Controllers;
     using AlneDex.DataSheetManager.DataSheet.Models;
     using AlneDex.ReferenceData.Client;
-    using AlneDex.ReferenceData.Client.Arguments.ReferenceData;
     using System;
     using System.Collections.Generic;
     using System.Web;
@@ -24,8 +21,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.Services.Contracts.EntitySearch;
-    using Fenlalio.ReferenceData.Client.Arguments.Publishing.Messages;
     
     [ExecutableCodeAttribute(@"
                     BLTemplateMVCAssistWithReferenceData --MethodName Initialize --SideMenuItemName RideDisplay --Pluralized RideDisplays --CommandsRevision E
@@ -214,7 +209,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     MVCViewLabel label = new MVCViewLabel("BusinessLine.Tendering.RideDisplay." + Model.CurrentPerspective + "_Title") { Controller = this, CssClass = "BreadCrumbLabel" };
                     // The lambda captures `label` itself so that the placeholder lookup receives
                     // the element that owns the text.
-                    label.Text = new DelegateValueWrapper<string>(() => InitializePerspectivePlaceholderValue("Title", label).Value);
+                    label.Text = new DelegateValueWrapper<string>(() => InitializePerspectivePlaceholderValue("Title", label)?.Value);
                     _breadcrumb._list.Add(label);
                 }
                 {

@@ -21,6 +21,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(BaseState);
             AddChildNode(PPI = new StringValueNode());
             AddChildNode(ReplyAssessment = new ReplyAssessmentModelValueNodeCollectionValueNode());
+            AddChildNode(ProcedureReplyName = new StringValueNode());
+            AddChildNode(ReplyDeliveryDateTime = new DateTimeValueNode());
+            AddChildNode(InvalidatedByAmendment = new BooleanValueNode());
+            AddChildNode(Lots = new LotModelValueNodeCollectionValueNode());
+            AddChildNode(Data = new AlneDex.Mvc.Marketplace.DataSheet.Models.IDataSheetModelValueNode());
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -38,5 +43,19 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // The assessments of the reply: at most one draft, the earlier ones restartable.
         public ReplyAssessmentModelValueNodeCollectionValueNode ReplyAssessment { get; set; }
+
+        // The name of the reply (part 024's ride display shows it).
+        public StringValueNode ProcedureReplyName { get; set; }
+
+        // When the reply was delivered.
+        public DateTimeValueNode ReplyDeliveryDateTime { get; set; }
+
+        // Whether an amendment of the request made the reply invalid (its screen then hides its actions).
+        public BooleanValueNode InvalidatedByAmendment { get; set; }
+
+        // The lots of the reply, and its answered questionnaire (the data sheet the ride display's questionnaire shows).
+        public LotModelValueNodeCollectionValueNode Lots { get; set; }
+
+        public AlneDex.Mvc.Marketplace.DataSheet.Models.IDataSheetModelValueNode Data { get; set; }
     }
 }

@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.SOA;
 
-    public static class TenderingSupportModelsAdapter
+    public static partial class TenderingSupportModelsAdapter
     {
         // Adds a model per team found to the list (a new list when none is given); the list's "more"
         // flag says whether the search has further pages.

@@ -16,6 +16,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         AllSteps = Contiguous,
         // The procedure profile team edit's names of the steps all shown at once, and of a preview of them.
         ViewAll = Contiguous,
-        Preview = Summary
+        Preview = Summary,
+        // Part 024's ride display's names of the steps all shown one after another for its print (PrintMode), and back to its wizard
+        // (NormalMode).
+        PrintMode = Contiguous,
+        NormalMode = Wizard
     }
 }

@@ -12,6 +12,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         // The print version of an element (part 024's auctions widget's PDF).
         PrinterFriendly = Print,
         // ... and as part 024's interested-in-replying list publication dialog writes it (its PDF).
-        print = Print
+        print = Print,
+        // ... and the element drawn as the screen shows it again after its print (part 024's ride display).
+        Normal = Default
     }
 }

@@ -59,6 +59,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(InvalidatedByAmendment);
             ParsedDocuments = new InboxEnvelopeDocumentModelValueNodeCollectionValueNode();
             AddChildNode(ParsedDocuments);
+            OriginatorEnvelopeId = new Int64ValueNode();
+            AddChildNode(OriginatorEnvelopeId);
         }
 
         public InboxEnvelopeArrivalSituationValueNode ArrivalSituation { get; set; }
@@ -110,5 +112,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // The documents the envelope carried, as the procedure assessment edit lists them.
         public InboxEnvelopeDocumentModelValueNodeCollectionValueNode ParsedDocuments { get; set; }
+
+        // The identifier of the request's envelope it answers (part 024's ride display names it from the envelopes' names).
+        public Int64ValueNode OriginatorEnvelopeId { get; set; }
     }
 }

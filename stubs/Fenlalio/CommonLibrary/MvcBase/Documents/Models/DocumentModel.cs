@@ -26,10 +26,17 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             AddChildNode(Size = new Int64ValueNode());
             AddChildNode(UploadedDateTime = new DateTimeValueNode());
             AddChildNode(State = new DocumentStateValueNode());
+            AddChildNode(OrderNumber = new StringValueNode());
+            AddChildNode(SubmissionAlsoInPaper = new BooleanValueNode());
         }
 
         // When the file was uploaded (a report's document in part 024's bids assessment report grid).
         public DateTimeValueNode UploadedDateTime { get; set; }
+
+        // The document's number in its list, and whether it is also submitted on paper (part 024's ride display's attachments).
+        public StringValueNode OrderNumber { get; set; }
+
+        public BooleanValueNode SubmissionAlsoInPaper { get; set; }
 
         // The content's size in bytes (a document made by DocHelper.CreateDocument carries it until it is stored).
         public Int64ValueNode Size { get; set; }

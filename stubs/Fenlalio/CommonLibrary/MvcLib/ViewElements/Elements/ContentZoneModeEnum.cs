@@ -113,6 +113,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         InstanceAndAction = InvokeAction,
         // The names part 024's wall flow gives a zone its action answers (an event's author company logo and full name).
         Acess = InvokeAction,
-        MultiMode1 = InvokeAction
+        MultiMode1 = InvokeAction,
+        // Part 024's ride display's name of a zone loaded by invoking its action (the publishing company's business card).
+        Custom = InvokeAction
     }
 }

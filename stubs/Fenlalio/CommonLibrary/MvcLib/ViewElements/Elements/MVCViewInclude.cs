@@ -8,7 +8,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-    public class MVCViewInclude<TController, TModel, TParentModel> : MVCViewElement, IMVCViewInclude
+    public class MVCViewInclude<TController, TModel, TParentModel> : MVCViewInclude, IMVCViewInclude
         where TController : MVCControllerBase<TModel>
         where TModel : MVCInstanceModelBase, INode
     {

@@ -16,5 +16,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         // The selection of the grid an element is in (the values of its ticked rows), read in the browser; a trigger takes a
         // clone of it (the award bulk action's grid links).
         public static readonly MVCViewSelectionArgumentValue SELECTION_GRID_VALUE = new MVCViewSelectionArgumentValue { MultiSelection = true };
+
+        // An argument's value taken from a node or value wrapper (part 024's ride display's business card zone): the wrapper itself,
+        // read when the argument is written.
+        public static object ValueFrom(object value)
+        {
+            return value;
+        }
     }
 }

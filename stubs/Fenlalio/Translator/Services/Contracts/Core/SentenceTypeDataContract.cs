@@ -302,5 +302,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         BUSINESSLINE = TextProcessingExtra + 36,
         // A sentence of unknown scope, as part 024's wall flow names it (its procedure's state and timezone).
         unknown = Unknown,
+        // Part 024's ride display names the scope of its step's title EverySentence and of its yes/no texts MetaModelLabel (the
+        // labels of the meta model's values).
+        EverySentence = General,
+        MetaModelLabel = Label,
     }
 }
