@@ -56,6 +56,10 @@
 // CommonBusiness events backends, which no part ships, so the document asked for answers its wall's details with no field filled,
 // no event (its wall, grid and their full lists are empty), seen from the side asked for (the supplier's when not given), with
 // neither the wall view nor the print enabled; nothing asked, nothing answered.
+// The init of the negotiation round notice view: the negotiation round notices and their auctions are kept by the Community and
+// marketplace tendering backends, which no part ships, so the notice asked for (its unique identifier) answers with no field filled,
+// none of its visibility rules set and no participant, and an auction description with nothing allowed and no extension method;
+// the process does not allow an auction; nothing asked, nothing answered.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -431,6 +435,40 @@ namespace ServiceHost.BLTemplate
                 EventsFull = new CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.BusinessEventDataContract>(),
                 EventsGrid = new CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.BusinessEventDataContract>(),
                 EventsGridFull = new CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.BusinessEventDataContract>()
+            };
+        }
+
+        /// <summary>Answers the notice asked for with no field filled, no rule set, no participant, and an auction description allowing nothing.</summary>
+        public InitNegotiationRoundNoticeViewModelResponseMessage InitNegotiationRoundNoticeViewModel(InitNegotiationRoundNoticeViewModelRequestMessage request)
+        {
+            if (string.IsNullOrEmpty(request.Notice))
+                return new InitNegotiationRoundNoticeViewModelResponseMessage();
+            return new InitNegotiationRoundNoticeViewModelResponseMessage
+            {
+                CurrentRoundNotice = new AlneDex.Services.Community.Contracts.Tendering.NegotiationRoundNoticeDataContract
+                {
+                    UniqueIdentifier = request.Notice,
+                    LimitRepliesToSmallCompanies = false,
+                    NumberOfInvitesKnown = false,
+                    OtherBiddersKnown = false,
+                    RankingBeforeNegotiationKnown = false,
+                    ScoreBeforeNegotiationKnown = false,
+                    RankingDuringNegotiationKnown = false,
+                    ScoreAfterNegotiationKnown = false
+                },
+                NumberOfParticipants = 0,
+                ProcessWillAllowAuction = false,
+                Auction = new AlneDex.Services.Community.Contracts.Tendering.AuctionDescriptionDataContract
+                {
+                    AllowEachBidderToViewTheirCurrentSubmitedValues = false,
+                    AllowEachBidderToViewTheirRankingPosition = false,
+                    AllowEachBidderToViewBestAuctionValue = false,
+                    AllowEachBidderToKnowTheNumberOfParticipants = false,
+                    AllowEachBidderToViewTheirEvaluationScore = false,
+                    AllowEachBidderToViewOtherParticipantsEvaluation = false,
+                    AllowEachBidderToViewOtherParticipantsSubmittedValues = false
+                },
+                AuctionExtensionMethod = new CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Eauctions.ExtensionMethodEnumDataContract>()
             };
         }
     }

@@ -1022,6 +1022,23 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("RepeaterEvaluationItems", body);
         }
 
+        // The negotiation round notice view (NegotiationRoundNoticeView: Index?notice=..): on a notice's id, its view action's credits
+        // check passes for the signed-in user and its init loads the notice asked for through the business-line Tendering service (whose
+        // stand-in answers the notice with no field filled and no participant): it opens with its tool bar's back link and its details
+        // and rules summary showing the notice's unique identifier, and no participant of the round listed.
+        [Test]
+        public void TheNegotiationRoundNoticeViewOpensOnANoticeWithNoParticipants()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/NegotiationRoundNoticeView/Index?notice=N1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("frmMainForm_tblContainer_trRow1_tdCell1_tbToolBar_lnkBack", body);
+            StringAssert.Contains("sumDetailsAndRules", body);
+            StringAssert.IsMatch("id=\"frmMainForm_tblContainer_trRow2_tdCell1_tblForm_trRow3_tdCell1_sumDetailsAndRules_tblTableDetailsAndRules_trRow5_tdCell2_spnRoundUniqueIdentifier\"[^>]*>N1<", body);
+            StringAssert.DoesNotContain("grdParticipantsP2Gen_row_0", body);
+        }
+
         // The tie-breaking rule dialog works on the evaluation configuration edit's model: without it,
         // it closes; on it, Create opens a new rule, Confirm is refused while the rule has no type, while a criterion rule names no
         // criterion and while it has no description; with both, the rule takes the criterion's text, the first level and the

@@ -7,7 +7,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models
     using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-	using Fenlalio.CommonLibrary.SOA.Tracking;
 	using AlneDex.Mvc.Community.Tendering.Models.Generated;
 	using AlneDex.Services.Community.Contracts.Tendering;
 	

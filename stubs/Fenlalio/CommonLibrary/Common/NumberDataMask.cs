@@ -106,5 +106,8 @@ namespace Fenlalio.CommonLibrary.Common
         DecimalWithLongLimit = Decimal,
         DecimalNumber = Decimal,
         BigDecimalNumber = Decimal,
+        // Part 024's negotiation round notice view: a whole or decimal number (its values' change limit) and a money amount (its maximum).
+        IntegerOrDecimal = Decimal,
+        CurrencySecure = Currency,
     }
 }

@@ -2,7 +2,6 @@ namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 {
     using System;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Core.Extensions;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.Core;
     using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -1,9 +1,7 @@
 using System;
-using Fenlalio.CommonLibrary.MvcLib.Models.Exceptions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.SOA.Criteria;
 using System.Security;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;

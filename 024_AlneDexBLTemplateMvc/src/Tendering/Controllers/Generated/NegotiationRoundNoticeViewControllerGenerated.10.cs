@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Message;
 using Fenlalio.ReferenceData.Mvc.Client;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;

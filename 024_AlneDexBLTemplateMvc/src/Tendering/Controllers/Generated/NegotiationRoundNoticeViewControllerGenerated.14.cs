@@ -3,7 +3,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	
 	
-	public abstract partial class NegotiationRoundNoticeViewControllerGenerated : AlneDex.BLTemplate.Mvc.Base.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.NegotiationRoundNoticeViewModel>
+	public abstract partial class NegotiationRoundNoticeViewControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.NegotiationRoundNoticeViewModel>
 	{
 		/// <summary>
 		/// Builds row 11 of the details-and-rules table only once, while its field is still null. A

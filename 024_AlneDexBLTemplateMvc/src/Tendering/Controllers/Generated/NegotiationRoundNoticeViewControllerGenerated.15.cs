@@ -4,12 +4,7 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.UITable;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Links;
-using Fenlalio.CommonLibrary.CommonMVC;
-using Fenlalio.CommonLibrary.CommonMVC.ViewElements;
-using Fenlalio.CommonLibrary.CommonMVC.ViewElements.Elements;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Enumerations;
 using Fenlalio.CommonLibrary.Helpers;
@@ -19,20 +14,12 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.GeneratedClient;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.MenuStrip;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UIControls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.Operation;
-using Fenlalio.CommonLibrary.Operation.Enumerations;
-using Fenlalio.CommonLibrary.Operation.General;
-using Fenlalio.CommonLibrary.Operation.IFrame;
-using Fenlalio.CommonLibrary.Operation.Status;
 using Fenlalio.CommonLibrary.Services;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
@@ -43,7 +30,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// The class implements the controller for the entity Negotiation Round Notice.
     /// </summary>
-    public abstract partial class NegotiationRoundNoticeViewControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.NegotiationRoundNoticeViewModel>
+    public abstract partial class NegotiationRoundNoticeViewControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.NegotiationRoundNoticeViewModel>
     {
         /// <summary>
         /// Initializes the TableCell element id=frmMainForm_tblContainer_trRow2_tdCell1_tblForm_trRow3_tdCell1_sumDetailsAndRules_tblTableDetailsAndRules_trRow12_tdCell2.

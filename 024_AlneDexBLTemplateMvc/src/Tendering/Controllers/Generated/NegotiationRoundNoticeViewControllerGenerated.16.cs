@@ -1,12 +1,7 @@
-using AlneDex.BLTemplate.Mvc.Models.Entities;
-using AlneDex.BLTemplate.Mvc.Models.Entities.Extensions;
-using AlneDex.BLTemplate.Mvc.Models.Extensions;
-using AlneDex.BLTemplate.Mvc.Models.MetaModel;
 using AlneDex.BLTemplate.Mvc.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.ServiceInterfaces;
-using AlneDex.BLTemplate.Services.Contracts.ServiceInterfaces.Implementation;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;

@@ -14,13 +14,11 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.MetaModelBinding;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Popups;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.SessionsAndPools;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 //Base Lib namespaces
@@ -29,7 +27,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.IO;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.CommonDataContracts;
 
 //Fenlalio.CommonLibrary.EntitiesBase namespaces
 using Fenlalio.CommonLibrary.EntitiesBase;
@@ -44,65 +41,29 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
 //BusinessItemLibrary namespaces
-using AlneDex.BusinessItemLibrary.MVC.Models.Auctions;
-using AlneDex.BusinessItemLibrary.MVC.Models.BLI;
-using AlneDex.BusinessItemLibrary.MVC.ModelsInterface;
-using AlneDex.BusinessItemLibrary.MVC.Services.BusinessItemsData;
 
 //AlneDexCommonBusiness namespaces
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Restrictions;
 using AlneDex.CommonBusiness.Mvc.Services;
 
 //ReferenceData namespaces
-using Fenlalio.ReferenceData.Models.Countries;
-using Fenlalio.ReferenceData.Models.States;
-using Fenlalio.ReferenceData.Models.Unit;
-using Fenlalio.ReferenceData.Models.Currency.Nuts;
 
 //AlneDex namespaces
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Eauctions;
-using AlneDex.Services.Marketplace.Contracts.Rcp;
 using AlneDex.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Procedures;
-using AlneDex.Services.Community.Contracts.Subcriptions;
-using AlneDex.Services.Community.Contracts.Cpv;
-using AlneDex.Services.Community.Contracts.TenderWorkflows;
-using AlneDex.Services.Community.Contracts.Quantities; 
-using AlneDex.Services.Toolkit;
-using AlneDexServices.ContractsLib.Helpers;
-using AlneDexServices.ContractsLib.Notifications; 
-using AlneDex.Mvc.Marketplace.LineItems;
-using AlneDex.Mvc.Community.BusinessPlan;
-using AlneDex.Mvc.Marketplace.Tenders;
 
 using AlneDex.Mvc.Marketplace.Eauctions;
 
-using AlneDex.Mvc.Community.Procedures;
 using AlneDex.Mvc.Community.Tendering.Models;
 
 using AlneDex.Mvc.Community.Tendering;
-using AlneDex.Mvc.Community.Subscriptions;
-using AlneDex.Mvc.Community.ProductEngineering;
-using AlneDex.Mvc.Community.Tendering.Interfaces;
-using AlneDex.Mvc.Community.Procedures.Models;
-using AlneDex.Mvc.Community.MarketIntelligence.Models;
-using AlneDex.Mvc.Community.Masters.Models;
-using AlneDex.Mvc.Community.Cpv;
-using AlneDex.Mvc.Community.DsmBase.Models;
 
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using System.Windows;
-using AlneDex.Mvc.Marketplace.Tenders.Models;
-using AlneDex.Mvc.Marketplace.Tenders.Models.Generated;
-using AlneDex.Mvc.Community.Tendering.Models.Entities;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Entities.MetaData;
-using Fenlalio.BI.MvcLib.Popups.ProcurementStatusValidations.Models;
-using AlneDex.Mvc.Marketplace.Figures.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.DocumentsManager;
 
@@ -178,7 +139,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // the sentence code. A button is checked only when the auction's stored method is
                 // non-null and equal to that entry, so a null stored value leaves every button
                 // unchecked.
-                _rdbgExtensionMethodField.AssociatedLabel = _lblExtensionMethodLabel; _rdbgExtensionMethodField.ItemCreator = new MVCViewRadioButtonPrimitiveValueNodeCollectionCreator<ExtensionMethodEnumValueNode, AlneDex.Services.Marketplace.Contracts.Eauctions.ExtensionMethodEnumDataContract?>(Model.AuctionExtensionMethod, itemExtensionMethodField => new MVCViewRadioButton("Marketplace.Eauctions.ExtensionMethodEnum." + itemExtensionMethodField.Value.ToString()) { Text = new StringValueWrapper(itemExtensionMethodField.Value.ToString()), Value = new StringValueWrapper(((int)itemExtensionMethodField.Value.Value).ToString()), Checked = Model.Auction.Value.ExtensionMethod.Value != null && Model.Auction.Value.ExtensionMethod.Value.Value.Equals(itemExtensionMethodField.Value)});
+                _rdbgExtensionMethodField.AssociatedLabel = _lblExtensionMethodLabel; _rdbgExtensionMethodField.ItemCreator = new MVCViewRadioButtonPrimitiveValueNodeCollectionCreator<AlneDex.Mvc.Marketplace.Eauctions.Models.ExtensionMethodEnumValueNode, AlneDex.Services.Marketplace.Contracts.Eauctions.ExtensionMethodEnumDataContract?>(Model.AuctionExtensionMethod, itemExtensionMethodField => new MVCViewRadioButton("Marketplace.Eauctions.ExtensionMethodEnum." + itemExtensionMethodField.Value.ToString()) { Text = new StringValueWrapper(itemExtensionMethodField.Value.ToString()), Value = new StringValueWrapper(((int)itemExtensionMethodField.Value.Value).ToString()), Checked = Model.Auction.Value.ExtensionMethod.Value != null && Model.Auction.Value.ExtensionMethod.Value.Value.Equals(itemExtensionMethodField.Value)});
                 // This registers the enum's sentence-code prefix once for the screen, so the
                 // per-item codes built above can be resolved.
                 IncludedScreenCodes.AddIfNew("Marketplace.Eauctions.ExtensionMethodEnum");

@@ -4,20 +4,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
 
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.CommonGeneratedConstants;
-    using Fenlalio.CommonLibrary.Common.PluginLibrary;
     using Fenlalio.CommonLibrary.ExceptionHandling;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Conditions;
-    using Fenlalio.CommonLibrary.MvcLib.ConventionBasedRenderers;
-    using Fenlalio.CommonLibrary.MvcLib.ConventionBasedRenderers.RendererTypes;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ServicesUtils;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Media;
 
     using System.ServiceModel;
 
@@ -28,7 +22,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     
     using AlneDex.Mvc.Community.Tendering.Helpers;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using AlneDex.Mvc.Community.Tendering.Services.Tendering.Contracts.V2.TenderingCommunity;
 
     
     

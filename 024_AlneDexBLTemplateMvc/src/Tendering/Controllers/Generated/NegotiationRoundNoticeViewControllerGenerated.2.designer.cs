@@ -10,7 +10,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Data;
-    using Fenlalio.CommonLibrary.Contracts.Data;
     
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -20,7 +19,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class NegotiationRoundNoticeViewControllerGenerated : BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.NegotiationRoundNoticeViewModel>
     {
         
-        protected MVCViewTable _tblAuctionSettingsTable;
         
         protected MVCViewTableRow _trAllowEachBidderToViewTheirRankingPositionRow;
         

@@ -1,6 +1,5 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    using AlneDex.Mvc.Community.Tendering.ViewModel;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
@@ -9,13 +8,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GridTypes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TabulationTypes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.LibraryItems.ContextMenus;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Structures;
     using Fenlalio.CommonLibrary.MvcLib.ViewState;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ChartTypes;
 
     
     public abstract partial class NegotiationRoundNoticeViewControllerGenerated : BusinessLineControllerBase<Models.NegotiationRoundNoticeViewModel>

@@ -2,7 +2,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System.Collections.Generic;
 
-    public abstract partial class NegotiationRoundNoticeViewControllerGenerated : global::AlneDex.Mvc.Community.Tendering.Controllers.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.NegotiationRoundNoticeViewModel>
+    public abstract partial class NegotiationRoundNoticeViewControllerGenerated : global::AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.NegotiationRoundNoticeViewModel>
     {
         public virtual void InitializeAllowEachBidderToViewTheirCurrentSubmitedValuesRowAllowEachBidderToViewTheirCurrentSubmitedValuesLabelCellElement()
         {

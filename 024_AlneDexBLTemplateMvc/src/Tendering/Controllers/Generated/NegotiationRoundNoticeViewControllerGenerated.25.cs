@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Configuration;
-    using Fenlalio.CommonLibrary.EntitiesBase.Search;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Contexts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;

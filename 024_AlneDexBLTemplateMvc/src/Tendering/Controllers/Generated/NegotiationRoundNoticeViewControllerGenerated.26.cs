@@ -6,23 +6,17 @@ using Fenlalio.CommonLibrary.Common.Search;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.SearchConditionComponent;
-using Fenlalio.CommonLibrary.MvcLib.UIComponents;
 using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueContainers;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
 using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Context;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common.Paging;
-using Fenlalio.Mvc.EntityProcessing;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataPaging;
-using Fenlalio.KioskSite;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.Web.UI;
@@ -30,13 +24,11 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MetaModels.Generated;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Marketplace.ReferenceData.ModelItems.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class NegotiationRoundNoticeViewControllerGenerated : BusinessLineControllerBase<NegotiationRoundNoticeViewModel>
 	{
-		protected MVCViewTable _tblAuctionSettingsTable;
 		protected MVCViewTableRow _trAllowEachBidderToViewOtherParticipantsEvaluationRow;
 		protected MVCViewTableCell _trAllowEachBidderToViewOtherParticipantsEvaluationRowTdAllowEachBidderToViewOtherParticipantsEvaluationLabelCell;
 		protected MVCViewLabel _lblAllowEachBidderToViewOtherParticipantsEvaluationLabel;

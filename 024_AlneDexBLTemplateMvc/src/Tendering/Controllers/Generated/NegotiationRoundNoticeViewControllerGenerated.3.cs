@@ -5,13 +5,7 @@ using System.Web.Routing;
 using System.Web.UI;
 
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Configurations.Interface;
-using Fenlalio.CommonLibrary.Caches;
-using Fenlalio.CommonLibrary.Exceptions.Mvc;
-using Fenlalio.CommonLibrary.SessionBag;
 using Fenlalio.CommonLibrary.IoC;
-using Fenlalio.CommonLibrary.MvcLib.Configurations.RouteRegister;
-using Fenlalio.CommonLibrary.MvcLib.Configurations.Context;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -20,32 +14,19 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Configurations.MenuRegister;
 using Fenlalio.CommonLibrary.MvcLib.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcLib.Configurations.UserMessages;
-using Vortal.ReferenceData.Enums;
-using Vortal.ReferenceData.Mvc.Configurations.ReferenceData;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.DataContext.Objects;
 using Fenlalio.CommonLibrary.Threading;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Contract.Objects;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Services.Contracts.Controllers;
 
 using AlneDex.Archive.Azure.Storage;
 using Fenlalio.CommonLibrary.Common;
-using Vortal.BI.MvcLib;
-using Fenlalio.CommonLibrary.Translator.SubmitControlTranslator;
-using Fenlalio.CommonLibrary.MvcLib.DeclarationTypes;
-using AlneDex.Archive.Common.DataObjects;
-using AlneDex.ProcurementProcedureProfile.EngineCommon.DataObjects.Enums;
 using AlneDex.Mvc.Community.Tendering;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.DataObjects.Enums;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 

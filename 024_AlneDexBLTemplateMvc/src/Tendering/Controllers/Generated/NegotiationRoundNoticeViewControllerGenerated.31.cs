@@ -2,7 +2,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.ReferenceData.Services.Contracts.Data;
-using Fenlalio.ReferenceData.Services.Contracts.Data.Outbound;
 using Fenlalio.CommonLibrary.MetaModels.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Web;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -14,14 +13,11 @@ using Fenlalio.CommonLibrary.MvcLib.Search;
 using Fenlalio.CommonLibrary.MvcLib.Session;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.ReferenceData.Services.Contracts.Business;
 using Fenlalio.ReferenceData.Mvc.Client.Helpers;
 using System;
 using System.Text;
 using System.Linq;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.CommonBusiness.Mvc.Actions;
-using AlneDex.BLTemplate.Mvc.Procedure.Actions;
 using AlneDex.BLTemplate.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -31,7 +27,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// consumes usage credits on success, builds the page's return link and identifiers, and clears
     /// the page element references.
     /// </summary>
-    public abstract class NegotiationRoundNoticeViewControllerGenerated : BusinessLineControllerBase<NegotiationRoundNoticeViewModel>
+    public abstract partial class NegotiationRoundNoticeViewControllerGenerated : BusinessLineControllerBase<NegotiationRoundNoticeViewModel>
     {
         #region Reset Elements Code
         /// <summary>

@@ -4,16 +4,11 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Execution;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewDataCollections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WebPages;
-using Fenlalio.CommonLibrary.MvcLib.ViewServices;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using Fenlalio.CommonLibrary.Services.ReferenceData;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

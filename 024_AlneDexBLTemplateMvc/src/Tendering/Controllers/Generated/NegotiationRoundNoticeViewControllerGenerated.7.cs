@@ -9,22 +9,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.UI;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.ConfigurationUtilities;
-    using Fenlalio.CommonLibrary.Common.ConfigurationUtilities.UserProfiles;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewProcessors;
-    using Fenlalio.CommonLibrary.MvcLib.ViewProcessors.InView;
-    using Fenlalio.CommonLibrary.MvcLib.ViewProcessors.ObjectBrowsing;
-    using Fenlalio.CommonLibrary.MvcLib.ViewProcessors.Publication;
-    using Fenlalio.CommonLibrary.MvcLib.ViewProcessors.TimelineHandling;
-    using Fenlalio.CommonLibrary.MvcLib.ViewProcessors.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.ViewProcessors.Workflow;
-    using Fenlalio.CommonLibrary.MvcLib.ViewProcessors.Workspace;
     using Fenlalio.CommonLibrary.MvcLib.Views;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.Helpers;
@@ -42,8 +32,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
         // ReSharper disable once UnusedAutoPropertyAccessor.Local
         protected MVCViewSummaryWidget _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumDetailsAndRules;
-        // ReSharper disable once UnusedAutoPropertyAccessor.Local
-        protected MVCViewTable _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumDetailsAndRulesTblTableDetailsAndRules;
         // ReSharper disable once UnusedAutoPropertyAccessor.Local
         protected MVCViewTableRow _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumDetailsAndRulesTblTableDetailsAndRulesTrRow1;
         // ReSharper disable once UnusedAutoPropertyAccessor.Local
@@ -78,8 +66,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableRow _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumDetailsAndRulesTblTableDetailsAndRulesTrRow12;
         // ReSharper disable once UnusedAutoPropertyAccessor.Local
         protected MVCViewTableRow _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumDetailsAndRulesTblTableDetailsAndRulesTrRow13;
-        // ReSharper disable once UnusedAutoPropertyAccessor.Local
-        protected MVCViewTableRow _frmMainFormTblContainerTrRow2TdCell1TblFormTrRow3TdCell1SumDetailsAndRulesTblTableDetailsAndRulesTrRow14;
 
         public virtual void InitializeMainFormContainerRow2Cell1FormRow3Cell1DetailsAndRulesTableDetailsAndRulesElement()
         {

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Caching.Keys;
 using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Documents;
 using Fenlalio.CommonLibrary.Entities;
@@ -14,20 +13,12 @@ using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Managers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ResultExtenders;
-using Fenlalio.CommonLibrary.MvcLib.ResultExtenders.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ResultExtenders.Filters.ResultFilters;
-using Fenlalio.CommonLibrary.MvcLib.ValueProviders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataNavigation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tables;
 using Fenlalio.CommonLibrary.Common.DataStructures;
-using Fenlalio.CommonLibrary.Common.DateTimeUtil.Filters;
 using Fenlalio.CommonLibrary.Common.Filters;
-using Fenlalio.CommonLibrary.Paginator;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

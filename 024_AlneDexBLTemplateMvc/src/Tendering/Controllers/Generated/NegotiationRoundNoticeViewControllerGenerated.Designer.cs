@@ -12,7 +12,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Bindings;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Results;
-    using Fenlalio.CommonLibrary.MvcLib.ExtensionsMethods;
     using Fenlalio.CommonLibrary.MvcLib.Fields;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.Localization;
@@ -30,14 +29,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.Entities.Events;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.Events;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Events.Arguments;
-    using Fenlalio.CommonLibrary.Filters.Filters;
     using Fenlalio.CommonLibrary.Interfaces;
-    using Fenlalio.CommonLibrary.Lists;
-    using Fenlalio.CommonLibrary.FieldElements;
     using Fenlalio.CommonLibrary.Constants;
     using Fenlalio.CommonLibrary.Globalization;
     using Fenlalio.CommonLibrary.MetaModels;
@@ -46,11 +40,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Parsing;
     using Fenlalio.CommonLibrary.Properties;
     using Fenlalio.CommonLibrary.Sorting;
-    using Fenlalio.ReferenceData.Types;
     using Fenlalio.ReferenceData.Utilities;
-    using Fenlalio.Translator.Enums;
 
-public abstract partial class NegotiationRoundNoticeViewControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.NegotiationRoundNoticeViewModel>
+public abstract partial class NegotiationRoundNoticeViewControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.NegotiationRoundNoticeViewModel>
 {
 
     /// <summary>

@@ -6,15 +6,12 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Crypto;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Globalization;
 
 using Fenlalio.CommonLibrary.Client;
 using AlneDex.Archive.Client;
 
-using Fenlalio.CommonLibrary.Master.ArchiveCommunication;
-using Fenlalio.CommonLibrary.Master.QueueCommunication;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
 
@@ -27,7 +24,6 @@ using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcBase.DataStructures;
 
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
@@ -35,11 +31,8 @@ using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.ExtendedServices.Contracts;
 
-using Fenlalio.CommonLibrary.GlobalServices.Contracts;
 
-using AlneDex.BusinessItemLibrary.Common.Models;
 
 using Fenlalio.ReferenceData.Mvc.Controllers;
 
@@ -47,7 +40,6 @@ using AlneDex.CommonBusiness.Mvc.Common.Models;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
 
 using Fenlalio.BI.MvcLib.Helpers;
-using AlneDex.BusinessItemLibrary.MvcCommon.Models;
 
 using AlneDex.BusinessItemLibrary.Common;
 
@@ -56,8 +48,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.WidgetItems;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewSpecifications;
 using Fenlalio.CommonLibrary.MvcLib.DataStructures;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;

@@ -119,8 +119,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 			}
         }
         
-        private ExtensionMethodEnumValueNodeCollection _auctionExtensionMethod;
-        public virtual ExtensionMethodEnumValueNodeCollection AuctionExtensionMethod { 
+        private AlneDex.Mvc.Marketplace.Eauctions.Models.ExtensionMethodEnumValueNodeCollection _auctionExtensionMethod;
+        public virtual AlneDex.Mvc.Marketplace.Eauctions.Models.ExtensionMethodEnumValueNodeCollection AuctionExtensionMethod { 
 			get 
 			{
 				return _auctionExtensionMethod;
@@ -216,7 +216,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 			this.AddChildNode(this.ProcessWillAllowAuction); 
 			this.Auction = new AuctionDescriptionModelValueNode();
 			this.AddChildNode(this.Auction); 
-			this.AuctionExtensionMethod = new ExtensionMethodEnumValueNodeCollection();
+			this.AuctionExtensionMethod = new AlneDex.Mvc.Marketplace.Eauctions.Models.ExtensionMethodEnumValueNodeCollection();
 			this.AddChildNode(this.AuctionExtensionMethod); 
 			this.MinProcedureValue = new FloatValueNode();
 			this.AddChildNode(this.MinProcedureValue); 

@@ -70,5 +70,25 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models
             model.StateLabel.Value = dc.StateLabel;
             return model;
         }
+
+        // The extension methods of an e-auction (part 024's negotiation round notice view: its radio buttons), as the Community
+        // Tendering adapter builds its own: a non-empty list given replaces the node, else the node is kept (new when none).
+        public static NodeBase<ExtensionMethodEnumValueNode> Transform(NodeBase<ExtensionMethodEnumValueNode> list, CustomListDataContract<ExtensionMethodEnumDataContract> enumDcList)
+        {
+            if (list == null)
+            {
+                list = new NodeBase<ExtensionMethodEnumValueNode>();
+            }
+            if (enumDcList != null && enumDcList.Count > 0)
+            {
+                list = new NodeBase<ExtensionMethodEnumValueNode>();
+                list.HasMoreChildNodes = enumDcList.HasMoreEntities;
+                foreach (var item in enumDcList.Items)
+                {
+                    list.AddChildNode(new ExtensionMethodEnumValueNode(item));
+                }
+            }
+            return list;
+        }
     }
 }

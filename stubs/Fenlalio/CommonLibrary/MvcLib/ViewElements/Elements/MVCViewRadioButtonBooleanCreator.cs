@@ -15,15 +15,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         private readonly string falseSentenceCode;
 
         // The sentence codes of the two texts come as trueSentenceCode/falseSentenceCode or, as the lot edit passes them, as
-        // trueValueReference/falseValueReference.
-        public MVCViewRadioButtonBooleanCreator(MVCViewRadioButtonGroup group, BooleanValueNode node, IValueWrapper<string> trueText, IValueWrapper<string> falseText, string trueSentenceCode = null, string falseSentenceCode = null, string trueValueReference = null, string falseValueReference = null)
+        // trueValueReference/falseValueReference (as trueValueTag/falseValueTag: part 024's negotiation round notice view).
+        public MVCViewRadioButtonBooleanCreator(MVCViewRadioButtonGroup group, BooleanValueNode node, IValueWrapper<string> trueText, IValueWrapper<string> falseText, string trueSentenceCode = null, string falseSentenceCode = null, string trueValueReference = null, string falseValueReference = null, string trueValueTag = null, string falseValueTag = null)
         {
             this.group = group;
             this.node = node;
             this.trueText = trueText;
             this.falseText = falseText;
-            this.trueSentenceCode = trueSentenceCode ?? trueValueReference;
-            this.falseSentenceCode = falseSentenceCode ?? falseValueReference;
+            this.trueSentenceCode = trueSentenceCode ?? trueValueReference ?? trueValueTag;
+            this.falseSentenceCode = falseSentenceCode ?? falseValueReference ?? falseValueTag;
         }
 
         // The same, its texts named trueString and falseString (as the document template display passes them).

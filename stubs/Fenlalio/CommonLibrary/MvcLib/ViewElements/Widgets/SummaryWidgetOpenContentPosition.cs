@@ -31,6 +31,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         // title, the evaluation sheets' as the widget decides.
         Center = Content,
         HeaderDetails = BelowTitle,
-        FirstTime = Auto
+        FirstTime = Auto,
+        // Part 024's negotiation round notice view: its details and rules open first (at the top).
+        FIRST = Top
     }
 }

@@ -5,7 +5,7 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class TimeZoneRefDataModel : IReferenceDataModel
+    public class TimeZoneRefDataModel : Generated.TimeZoneRefDataModelGenerated
     {
         public TimeZoneRefDataModel()
         {

@@ -302,5 +302,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         BUSINESSLINE = TextProcessingExtra + 36,
         // A sentence of unknown scope, as part 024's wall flow names it (its procedure's state and timezone).
         unknown = Unknown,
+        // The common messages, as part 024's negotiation round notice view names them (its countdown's days, hours and minutes).
+        CommonMessages = CommonMessage,
     }
 }
