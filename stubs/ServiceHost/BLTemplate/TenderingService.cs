@@ -61,6 +61,10 @@
 // answers it saved; the init answers, for the questionnaire asked for, the one kept (none when it keeps none of that identifier),
 // else a new questionnaire with nothing filled; each with an empty data sheet (its data and one division with no item), the three
 // places an evaluation is made as the locations to choose from, and no time unit or PIM registry.
+// The init of the negotiation round notice view: the negotiation round notices and their auctions are kept by the Community and
+// marketplace tendering backends, which no part ships, so the notice asked for (its unique identifier) answers with no field filled,
+// none of its visibility rules set and no participant, and an auction description with nothing allowed and no extension method;
+// the process does not allow an auction; nothing asked, nothing answered.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -480,6 +484,40 @@ namespace ServiceHost.BLTemplate
                 quests[quest.UniqueIdentifier] = quest;
             }
             return new SaveSupplierEvaluationQuestResponseMessage { SavedSupplierEvaluationQuest = quest, QuestSaved = true };
+        }
+
+        /// <summary>Answers the notice asked for with no field filled, no rule set, no participant, and an auction description allowing nothing.</summary>
+        public InitNegotiationRoundNoticeViewModelResponseMessage InitNegotiationRoundNoticeViewModel(InitNegotiationRoundNoticeViewModelRequestMessage request)
+        {
+            if (string.IsNullOrEmpty(request.Notice))
+                return new InitNegotiationRoundNoticeViewModelResponseMessage();
+            return new InitNegotiationRoundNoticeViewModelResponseMessage
+            {
+                CurrentRoundNotice = new AlneDex.Services.Community.Contracts.Tendering.NegotiationRoundNoticeDataContract
+                {
+                    UniqueIdentifier = request.Notice,
+                    LimitRepliesToSmallCompanies = false,
+                    NumberOfInvitesKnown = false,
+                    OtherBiddersKnown = false,
+                    RankingBeforeNegotiationKnown = false,
+                    ScoreBeforeNegotiationKnown = false,
+                    RankingDuringNegotiationKnown = false,
+                    ScoreAfterNegotiationKnown = false
+                },
+                NumberOfParticipants = 0,
+                ProcessWillAllowAuction = false,
+                Auction = new AlneDex.Services.Community.Contracts.Tendering.AuctionDescriptionDataContract
+                {
+                    AllowEachBidderToViewTheirCurrentSubmitedValues = false,
+                    AllowEachBidderToViewTheirRankingPosition = false,
+                    AllowEachBidderToViewBestAuctionValue = false,
+                    AllowEachBidderToKnowTheNumberOfParticipants = false,
+                    AllowEachBidderToViewTheirEvaluationScore = false,
+                    AllowEachBidderToViewOtherParticipantsEvaluation = false,
+                    AllowEachBidderToViewOtherParticipantsSubmittedValues = false
+                },
+                AuctionExtensionMethod = new CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Eauctions.ExtensionMethodEnumDataContract>()
+            };
         }
     }
 }

@@ -306,5 +306,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // labels of the meta model's values).
         EverySentence = General,
         MetaModelLabel = Label,
+        // The common messages, as part 024's negotiation round notice view names them (its countdown's days, hours and minutes).
+        CommonMessages = CommonMessage,
     }
 }
