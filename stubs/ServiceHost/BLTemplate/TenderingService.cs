@@ -56,6 +56,9 @@
 // CommonBusiness events backends, which no part ships, so the document asked for answers its wall's details with no field filled,
 // no event (its wall, grid and their full lists are empty), seen from the side asked for (the supplier's when not given), with
 // neither the wall view nor the print enabled; nothing asked, nothing answered.
+// The init of the main form edit of a reply's division: the replies, their divisions and questionnaires are kept by the marketplace
+// backend, which no part ships, so the division asked for answers a reply with an empty questionnaire (its data only), the division
+// (its id) with no question, not open for edition, and an empty note in edition; nothing else filled.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -413,6 +416,19 @@ namespace ServiceHost.BLTemplate
                 CurrentCatalogCompanyCreationCode = request.CatalogCompanyCreationCode,
                 BuyerCatalogData = new RequestDataDataContract(),
                 BuyerCatalogDivision = new AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemOutlineContainerDataContract()
+            };
+        }
+
+        /// <summary>Answers the division asked for: a reply with an empty questionnaire and the division with no question.</summary>
+        public InitMainFormEditModelResponseMessage InitMainFormEditModel(InitMainFormEditModelRequestMessage request)
+        {
+            if (request.DivisionId == null)
+                return new InitMainFormEditModelResponseMessage();
+            return new InitMainFormEditModelResponseMessage
+            {
+                CurrentReply = new ReplyAnalysisDataContract(),
+                CurrentReplyDivision = new AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemOutlineContainerDataContract { Id = request.DivisionId, IsEditable = false },
+                NoteInEdition = new InboxEnvelopeNoteDataContract()
             };
         }
 

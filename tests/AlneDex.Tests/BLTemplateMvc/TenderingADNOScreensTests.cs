@@ -1563,6 +1563,49 @@ namespace AlneDex.Tests.BLTemplateMvc
             return query;
         }
 
+        // The main form edit of a reply's division (its questionnaire, opened from the reply's inbox): the service host answers the division
+        // asked for with a reply whose questionnaire is empty, so the page shows its header, the data sheet manager's questionnaire include
+        // (its main form's data sheet, which holds no question: the engine is not rebuilt) and the comments box; Save with no answer posted
+        // stores nothing and shows the screen's success message.
+        [Test]
+        public void TheMainFormEditOpensForUpdateAndSaves()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/MainFormEdit/Update?divisionId=5&parentModelKey=P1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.IsMatch("<div id=\"incQuestionnaire\">\\s*<div id=\"MainFormDataSheet\">\\s*</div>\\s*</div>", body);
+            StringAssert.Contains("id=\"txaComments\"", body);
+            StringAssert.Contains("id=\"frmMainForm_tblMainTable_trRow1_tdCell1_tbToolBar_btnEdit\"", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/MainFormEdit/Save", "__ModelKey=" + key, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Form: the operation was successful.", body);
+        }
+
+        // Under a credits rule on Save, a user whose company holds fewer credits than the save costs is refused with the insufficient-credits
+        // message, and nothing is saved (no success message).
+        [Test]
+        public void TheMainFormEditSaveUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = InRequest(new MainFormEditController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            controller.Model = new MainFormEditModel(MainFormEditInitActionEnum.Update, MainFormEditPerspectiveEnum.Default);
+            const string Rule = "BusinessLine.Tendering.MainFormEdit.MainFormEdit.Save";
+            CreditManagementHelper.SetCreditsRule(Rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                controller.Save(null, null);
+
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+                Assert.That(controller.Messages, Has.None.Contains("successful"));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(Rule, 0);
+            }
+        }
+
         private class DossierManagement : OpportunityDossierManagementController
         {
             public void Fill(AlneDex.Services.Marketplace.Contracts.Tendering.OpportunityDossierSearchQueryParametersDataContract query) => FillQueryParameters(query);

@@ -11,7 +11,7 @@ using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 

@@ -37,7 +37,10 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
 
         public override string ViewName => "DataSheetManager";
 
-        protected override DataSheetManagerModel CreateModel() => new DataSheetManagerModel(DataSheetManagerInitActionEnum.View, DataSheetManagerPerspectiveEnum.Default);
+        // The init action the model is made with: View, or Edit when opened for edition.
+        private DataSheetManagerInitActionEnum _initAction = DataSheetManagerInitActionEnum.View;
+
+        protected override DataSheetManagerModel CreateModel() => new DataSheetManagerModel(_initAction, DataSheetManagerPerspectiveEnum.Default);
 
         // Opens the questionnaire: makes its model (loaded from the services unless AvoidCallingInitTransaction; the engine has none
         // to call) and keeps it under its key, where the including screen's later requests find it; builds its elements unless
@@ -50,6 +53,29 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
             if (HttpContext != null && HttpContext.Cache != null)
                 AddModel(Model.ModelKey.Value, Model);
             return new EmptyResult();
+        }
+
+        // Opens the questionnaire for edition: as View, its model made on the Edit init action.
+        public ActionResult Edit()
+        {
+            _initAction = DataSheetManagerInitActionEnum.Edit;
+            return View();
+        }
+
+        // Builds the questionnaire's rows again from the sheet (an including screen asks after it changed): the engine's rows are not
+        // rebuilt, so there are none to build; the rows count as built.
+        public virtual void RefreshDataSheetFlatTreeRowModels()
+        {
+            Model.FlatTreeInitialized.Value = true;
+        }
+
+        // Stores the answers and price list lines' values the page posted (JSONBusinessItemValues, JSONPriceListLineValues): with none
+        // posted there is nothing to store; the engine's storing of posted answers is not rebuilt.
+        public virtual void SaveDataSheetViewModel()
+        {
+            if (string.IsNullOrEmpty(Model.JSONBusinessItemValues.Value) && string.IsNullOrEmpty(Model.JSONPriceListLineValues.Value))
+                return;
+            throw new NotSupportedException("The data sheet manager's storing of a questionnaire's answers is not rebuilt.");
         }
 
         // The main form's data sheet element: the questionnaire editor of the division being edited, which the engine would fill with

@@ -5,6 +5,7 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
     public enum DataSheetManagerInitActionEnum
     {
         SingleSheet,
-        View
+        View,
+        Edit
     }
 }

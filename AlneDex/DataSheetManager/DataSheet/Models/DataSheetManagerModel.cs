@@ -50,6 +50,13 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             AddChildNode(SaveBusinessItems = new BooleanValueNode());
             AddChildNode(SaveBusinessItemLineValues = new BooleanValueNode());
             AddChildNode(SavePriceListBusinessItemLineValues = new BooleanValueNode());
+            AddChildNode(Divisions = new Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModelValueNodeCollectionValueNode());
+            AddChildNode(DataSheetSummaryDisplayed = new BooleanValueNode());
+            AddChildNode(SummaryMode = new AlneDex.Mvc.Marketplace.DataSheet.Models.DataSheetSummaryModeValueNode());
+            AddChildNode(BusinessCardName = new StringValueNode());
+            AddChildNode(FlatTreeInitialized = new BooleanValueNode());
+            AddChildNode(JSONBusinessItemValues = new StringValueNode());
+            AddChildNode(JSONPriceListLineValues = new StringValueNode());
         }
 
         public DataSheetManagerInitActionEnum InitAction { get; private set; }
@@ -100,5 +107,24 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
         public BooleanValueNode SaveBusinessItemLineValues { get; set; }
 
         public BooleanValueNode SavePriceListBusinessItemLineValues { get; set; }
+
+        // The divisions of the sheet (identifier and name), among which the including screen edits one.
+        public Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModelValueNodeCollectionValueNode Divisions { get; set; }
+
+        // Whether the sheet's summary is shown, and how.
+        public BooleanValueNode DataSheetSummaryDisplayed { get; set; }
+
+        public AlneDex.Mvc.Marketplace.DataSheet.Models.DataSheetSummaryModeValueNode SummaryMode { get; set; }
+
+        // The business card name of the party whose answers these are.
+        public StringValueNode BusinessCardName { get; set; }
+
+        // Whether the questionnaire's rows were built (an including screen clears it to have them built again).
+        public BooleanValueNode FlatTreeInitialized { get; set; }
+
+        // The answers and the price list lines' values that the page posts, as JSON, for SaveDataSheetViewModel.
+        public StringValueNode JSONBusinessItemValues { get; set; }
+
+        public StringValueNode JSONPriceListLineValues { get; set; }
     }
 }

@@ -2,57 +2,24 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Extensions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Messages;
-using Fenlalio.CommonLibrary.Common.Messages.Types;
-using Fenlalio.CommonLibrary.Common.Sys;
 using Fenlalio.CommonLibrary.Common.Utilities;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Constants;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Enums;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.PQ.Types;
-using Fenlalio.CommonLibrary.MvcLib.ActionModelBinder;
-using Fenlalio.CommonLibrary.MvcLib.ActionService;
-using Fenlalio.CommonLibrary.MvcLib.ActionService.Types;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Lov;
-using Fenlalio.CommonLibrary.MvcLib.Controls.UploadInput;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Language;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Msp;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Upload;
-using Fenlalio.CommonLibrary.MvcLib.ModelStatus;
-using Fenlalio.CommonLibrary.MvcLib.ModelStatus.Types;
-using Fenlalio.CommonLibrary.MvcLib.Output.Action;
-using Fenlalio.CommonLibrary.MvcLib.Output.Action.Dialogs.Base;
-using Fenlalio.CommonLibrary.MvcLib.ReferencedDataModel.Lov;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Html5;
 
 using AlneDex.CommonBusiness.Mvc.ViewElements.Elements;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engine.Service.Contract;
-using AlneDex.ProcurementProcedureProfile.Engine.Service.Contract.Helpers;
-using AlneDex.ReferenceData.BLL.MetaModel;
-using AlneDex.ReferenceData.BLL.MetaModel.Constants;
-using AlneDex.ProcurementProcedure.Bll.MetaModel;
-using AlneDex.ProcurementProcedure.BLL.MetaModel.Constants;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.CommonBusiness.Services.Contracts.ServiceObjects;
-using AlneDex.CommonBusiness.Services.Contracts.ServicesModelStatus;
-using AlneDex.BLTemplate.Services.Contracts.ServicesModelStatus;
-using AlneDex.DataSheetManager.Mvc.ViewElements;
-using AlneDex.CommonBusiness.MetaModel.Constants;
-using AlneDex.ProcedureDocumentsMetaModel.Services.Contracts.ServiceObjects;
-using AlneDex.ProcedureDocumentsMetaModel.Services.Contracts.ServicesModelStatus;
 using Newtonsoft.Json;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
@@ -63,37 +30,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class MainFormEditControllerGenerated: ProcedureDocumentControllerBaseBase<MainFormEditModel>
     {
       
-        protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1TblContentTrRow1;
         
-        protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTrRow1TdCell1;
         
-        protected MVCViewFieldSet _fdsHeaderP2Gen;
         
-        protected MVCViewTable _fdsHeaderP2GenTblHeaderTable;
         
-        protected MVCViewTableRow _fdsHeaderP2GenTblHeaderTableTrRow1;
         
-        protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow1TdCell1;
         
-        protected MVCViewLabel _lblPartyIdentificationGen;
         
-        protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow1TdCell2;
         
-        protected MVCViewSpan _fdsHeaderP2GenTblHeaderTableTrRow1TdCell2SpnPartyIdentification;
         
-        protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow1TdCell3;
         
-        protected MVCViewTableRow _fdsHeaderP2GenTblHeaderTableTrRow2;
         
-        protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow2TdCell1;
         
-        protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow2TdCell2;
         
-        protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow2TdCell3;
         
-        protected MVCViewTableRow _fdsHeaderP2GenTblHeaderTableTrRow3;
         
-        protected MVCViewTableRow _fdsHeaderP2GenTblHeaderTableTrRow4;
 
 
         #region 

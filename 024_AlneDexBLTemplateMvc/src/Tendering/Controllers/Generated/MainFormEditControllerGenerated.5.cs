@@ -1,14 +1,10 @@
-using Fenlalio.BusinessLine.Translations;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Controllers;
 using Fenlalio.CommonLibrary.Models;
-using Fenlalio.CommonLibrary.Resources.Administration;
-using Fenlalio.CommonLibrary.Resources.Miscellaneous;
 using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Extensions;
@@ -17,19 +13,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.ViewTemplates;
-using Fenlalio.CommonLibrary.ViewTemplates.MVC.Extensions;
-using Fenlalio.CommonLibrary.ViewTemplates.MVC;
-using Fenlalio.CommonLibrary.DocumentsManager.Wrappers;
-using Fenlalio.CommonLibrary.ViewTemplates.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.ProcurementProcedure.Objects;
-using Fenlalio.CommonLibrary.ExpressionOperators;
 using AlneDex.CommonBusiness.Resources;
 using Fenlalio.CommonLibrary.Configuration;
-using AlneDex.BID.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.TagHelpers;
-using Fenlalio.CommonLibrary.Extensions.Cultures;
 using Fenlalio.CommonLibrary.Attributes;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -37,12 +23,9 @@ using Fenlalio.CommonLibrary.MetaModels.Enumerations;
 using Fenlalio.CommonLibrary.MetaModels.Interfaces;
 using Fenlalio.CommonLibrary.MetaModels.Objects;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
-using Fenlalio.CommonLibrary.ViewTemplates.MVC.Helpers.Interfaces;
-using Fenlalio.CommonLibrary.ViewTemplates.MVC.Interfaces;
-using Fenlalio.CommonLibrary.ViewTemplates.MVC.Managers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Interfaces;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;using Fenlalio.CommonLibrary.ViewTemplates.DataSheetManager.FDS;using Fenlalio.CommonLibrary.ViewTemplates.MVC.Managers;using Fenlalio.CommonLibrary.ViewTemplates.DataSheetManager.Wrappers;
+using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     public abstract partial class MainFormEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBaseBase<AlneDex.BLTemplate.Mvc.Tendering.Models.MainFormEditModel> {

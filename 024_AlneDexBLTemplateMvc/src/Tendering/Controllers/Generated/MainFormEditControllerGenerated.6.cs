@@ -20,20 +20,15 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.JQuery;
 using Fenlalio.CommonLibrary.MvcLib.Conditions;
-using Fenlalio.CommonLibrary.MvcLib.Fillers;
 using Fenlalio.CommonLibrary.MvcLib.Operations;
-using Fenlalio.CommonLibrary.MvcLib.Services.Providers;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc.Client.Controllers;
-using Fenlalio.ReferenceData.Mvc.Client.Helper;
 using Fenlalio.ReferenceData.Mvc.Client.Models;
-using Fenlalio.ReferenceData.Mvc.Client.ViewModels;
 using AlneDex.ReferenceData.Mvc.Client.Controllers;
 using AlneDex.ReferenceData.Mvc.Client.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BusinessItemLibrary.MVC;
-using Fenlalio.ReferenceData.Mvc.Client.Services.Providers.SelectList;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	/// <summary>

@@ -1,7 +1,6 @@
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System.Collections.Generic;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Documents;
 using Fenlalio.CommonLibrary.MvcLib.Data;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -21,9 +20,6 @@ using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using Fenlalio.BI.MvcLib.Chart.AmCharts;
-using AlneDex.Archive.MvcLib;
-using AlneDex.Mvc.Workbench.Tendering.Models;
 using AlneDex.Archive.Client;
 
 

@@ -1,37 +1,19 @@
 using Newtonsoft.Json;
-using AlneDex.BLTemplate.Mvc.Archive.Helpers;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Marketplace.Helpers;
-using AlneDex.BLTemplate.Mvc.Marketplace.ViewModels;
-using AlneDex.BLTemplate.Mvc.Security.Helpers;
-using AlneDex.BLTemplate.Mvc.Signature.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureTendering;
-using AlneDex.CommonArchive.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.DataSheetManager;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Buffering;
 using Fenlalio.CommonLibrary.Common.Entities;
-using Fenlalio.CommonLibrary.Common.Entities.Archive;
-using Fenlalio.CommonLibrary.Common.Entities.InternalNotes;
-using Fenlalio.CommonLibrary.Common.Entities.Kpi;
-using Fenlalio.CommonLibrary.Common.Entities.Mails;
-using Fenlalio.CommonLibrary.Common.Entities.Seamless;
-using Fenlalio.CommonLibrary.Common.Entities.Services;
-using Fenlalio.CommonLibrary.Common.Entities.ServicesMetadata;
-using Fenlalio.CommonLibrary.Common.Entities.Signatures;
-using Fenlalio.CommonLibrary.Common.KeyValues;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.ReferenceData;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.MetaModels.Application;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -53,19 +35,14 @@ using System.Text;
 
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Business.Dom.Helpers;
-using AlneDex.EnterpriseProfile.Mvc.Controllers;
 using Fenlalio.BI.MvcLib;
 
 using AlneDex.Archive.Client;
-using AlneDex.Mvc.Marketplace.DataGrid;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering;
-using Fenlalio.CommonLibrary.Common.Entities.Logging;
 
-using AlneDex.CommonBusiness.Services.Contracts.Support;
 
 using Fenlalio.CommonLibrary.Common.Managers;
 using AlneDex.BLTemplate.Mvc.ViewModels;

@@ -11,45 +11,30 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MetaModels.Validation;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary._Test.Filters.Controllers;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Mail;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.ListFilters;
     using Fenlalio.CommonLibrary.MvcBase.Caching;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
-    using Fenlalio.CommonLibrary.MvcBase.Controllers.FilterController;
-    using Fenlalio.CommonLibrary.MvcBase.ListBuiders;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Action;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.Attributes.Results;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.Language;
     using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Fenlalio.CommonLibrary.MvcLib.Skeleton.Filter;
-    using Fenlalio.CommonLibrary.MvcLib.Skeleton.List;
-    using Fenlalio.CommonLibrary.MvcLib.Skeleton.Translate;
     using Fenlalio.CommonLibrary.MvcLib.Upload;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes.Validation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContexturalHelp;
     using Fenlalio.CommonLibrary.MvcLib.Widgets;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.Contracts.SearchManager;
-    using Fenlalio.CommonLibrary.Utility.IO;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.CommonBusiness.MetaModel.Enums;
     using AlneDex.CommonLibrary.MvcLib;
     using AlneDex.CommonLibrary.Mvc;
     using AlneDex.DataSheetManager.DataSheet.Controllers;
     using AlneDex.DataSheetManager.DataSheet.Models;
-    using AlneDex.GenericMarketplaces.MVC.GenericPages.NewsFeed.Controllers;
-    using AlneDex.GenericMarketplaces.MVC.GenericPages.NewsFeed.Models;
     
     
     public abstract partial class MainFormEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBaseBase<MainFormEditModel>

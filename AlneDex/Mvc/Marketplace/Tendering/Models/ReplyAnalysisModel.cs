@@ -21,6 +21,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(BaseState);
             AddChildNode(PPI = new StringValueNode());
             AddChildNode(ReplyAssessment = new ReplyAssessmentModelValueNodeCollectionValueNode());
+            AddChildNode(Data = new ReplyDataModelValueNode(new ReplyDataModel()));
+            AddChildNode(Lots = new LotModelValueNodeCollectionValueNode());
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -38,5 +40,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // The assessments of the reply: at most one draft, the earlier ones restartable.
         public ReplyAssessmentModelValueNodeCollectionValueNode ReplyAssessment { get; set; }
+
+        // The reply's data: its questionnaire, which the reply's main form edit opens in the data sheet manager (the contract carries no
+        // more than the analysis' scalar members: an empty questionnaire, not locked).
+        public ReplyDataModelValueNode Data { get; set; }
+
+        // The lots the reply answers.
+        public LotModelValueNodeCollectionValueNode Lots { get; set; }
     }
 }

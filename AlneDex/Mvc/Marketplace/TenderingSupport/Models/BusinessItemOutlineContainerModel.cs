@@ -12,9 +12,21 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         public BusinessItemOutlineContainerModel()
         {
             AddChildNode(Identifier = new StringValueNode());
+            AddChildNode(Label = new StringValueNode());
+            AddChildNode(IsEditable = new BooleanValueNode());
+            AddChildNode(Confirmed = new BooleanValueNode());
         }
 
         // The division's identifier (a data sheet manager that edits the division is given it).
         public StringValueNode Identifier { get; set; }
+
+        // Its name, the legend of the questionnaire that edits it.
+        public StringValueNode Label { get; set; }
+
+        // Whether its answers are open for edition (a reply's main form edit opens and closes it).
+        public BooleanValueNode IsEditable { get; set; }
+
+        // Whether its answers were confirmed (none when never asked).
+        public BooleanValueNode Confirmed { get; set; }
     }
 }

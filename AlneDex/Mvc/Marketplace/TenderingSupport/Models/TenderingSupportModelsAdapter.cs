@@ -665,6 +665,12 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         {
             if (model == null)
                 model = new BusinessItemOutlineContainerModel();
+            if (dc == null)
+                return model;
+            model.Id.Value = dc.Id;
+            model.Label.Value = dc.Label;
+            model.IsEditable.Value = dc.IsEditable;
+            model.Confirmed.Value = dc.Confirmed;
             return model;
         }
 

@@ -9,5 +9,18 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract]
     public class BusinessItemOutlineContainerDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        // Its name (a reply's main form edit shows it as the questionnaire's legend).
+        [DataMember]
+        public string Label { get; set; }
+
+        // Whether its answers are open for edition, and whether they were confirmed (none when never asked).
+        [DataMember]
+        public bool? IsEditable { get; set; }
+
+        [DataMember]
+        public bool? Confirmed { get; set; }
     }
 }

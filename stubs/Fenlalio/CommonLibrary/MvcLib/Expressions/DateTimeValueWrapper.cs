@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
 {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
-    public class DateTimeValueWrapper
+    public class DateTimeValueWrapper : IValueWrapper<System.DateTime?>
     {
         public DateTimeValueWrapper(DateTimeValueNode node)
         {
@@ -12,6 +12,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         }
 
         public DateTimeValueNode Node { get; private set; }
+
+        // The node's date, read and written through the wrapper (a date box's value).
+        public System.DateTime? Value
+        {
+            get { return Node == null ? null : Node.Value; }
+            set { Node.Value = value; }
+        }
+
+        public bool HasValue => Value.HasValue;
+
+        object IValueWrapper.Value => Value;
 
         public static explicit operator DateTimeValueWrapper(DateTimeValueNode node)
         {

@@ -29,8 +29,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        // The date shown (the node the generated code gives instead of ValueNode).
-        public DateTimeValueNode Value { get; set; }
+        // The date shown (the node the generated code gives instead of ValueNode, or that node read as a date).
+        public IValueWrapper<DateTime?> Value { get; set; }
 
         public MVCViewLabel AssociatedLabel { get; set; }
 
@@ -70,7 +70,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Type, "text");
             writer.AddAttribute(HtmlTextWriterAttribute.Name, PostedName(Name ?? Id));
-            var node = Value ?? ValueNode?.Invoke() as DateTimeValueNode;
+            IValueWrapper<DateTime?> node = Value ?? ValueNode?.Invoke() as DateTimeValueNode;
             if (node != null && node.Value.HasValue)
                 writer.AddAttribute(HtmlTextWriterAttribute.Value, node.Value.Value.ToString(Pattern == MVCViewDateBox.DatePattern.YearMonthDay ? DateFormat : "yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture));
             if (ValidateWorkingHours != null && ValidateWorkingHours.Value == true)

@@ -1,0 +1,10 @@
+// Stand-in for the product's own generated code (not in the first commit): the perspectives of the MainFormEdit
+// screen, as its model and controller name them.
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    public enum MainFormEditPerspectiveEnum
+    {
+        Default,
+        EditBuildPricingRequest
+    }
+}
