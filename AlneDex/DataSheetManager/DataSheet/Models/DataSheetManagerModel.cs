@@ -50,10 +50,13 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             AddChildNode(SaveBusinessItems = new BooleanValueNode());
             AddChildNode(SaveBusinessItemLineValues = new BooleanValueNode());
             AddChildNode(SavePriceListBusinessItemLineValues = new BooleanValueNode());
-            AddChildNode(JSONBusinessItemValues = new StringValueNode());
-            AddChildNode(JSONPriceListLineValues = new StringValueNode());
             AddChildNode(Divisions = new Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModelValueNodeCollectionValueNode());
             AddChildNode(DataSheetSummaryDisplayed = new BooleanValueNode());
+            AddChildNode(SummaryMode = new AlneDex.Mvc.Marketplace.DataSheet.Models.DataSheetSummaryModeValueNode());
+            AddChildNode(BusinessCardName = new StringValueNode());
+            AddChildNode(FlatTreeInitialized = new BooleanValueNode());
+            AddChildNode(JSONBusinessItemValues = new StringValueNode());
+            AddChildNode(JSONPriceListLineValues = new StringValueNode());
         }
 
         public DataSheetManagerInitActionEnum InitAction { get; private set; }
@@ -105,17 +108,24 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
 
         public BooleanValueNode SavePriceListBusinessItemLineValues { get; set; }
 
-        // The answers the page posts, as JSON: the business items' values and the price list lines' values (an editing screen puts
-        // them here before the questionnaire takes them in).
+        // The divisions of the sheet (identifier and name), among which the including screen edits one.
+        public Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModelValueNodeCollectionValueNode Divisions { get; set; }
+
+        // Whether the sheet's summary is shown, and how.
+        public BooleanValueNode DataSheetSummaryDisplayed { get; set; }
+
+        public AlneDex.Mvc.Marketplace.DataSheet.Models.DataSheetSummaryModeValueNode SummaryMode { get; set; }
+
+        // The business card name of the party whose answers these are.
+        public StringValueNode BusinessCardName { get; set; }
+
+        // Whether the questionnaire's rows were built (an including screen clears it to have them built again).
+        public BooleanValueNode FlatTreeInitialized { get; set; }
+
+        // The answers and the price list lines' values that the page posts, as JSON, for SaveDataSheetViewModel.
         public StringValueNode JSONBusinessItemValues { get; set; }
 
         public StringValueNode JSONPriceListLineValues { get; set; }
-
-        // The divisions of the reply a screen shows the questionnaire of (their keys and names), and whether the questionnaire's
-        // summary is shown (part 024's ride display).
-        public Fenlalio.CommonLibrary.MvcBase.Common.Models.KeyValuePairModelValueNodeCollectionValueNode Divisions { get; set; }
-
-        public BooleanValueNode DataSheetSummaryDisplayed { get; set; }
 
         // Releases the model when the including screen drops it (its language switched): the stand-in holds no engine resource, so
         // there is nothing to free.

@@ -24,8 +24,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(ProcedureReplyName = new StringValueNode());
             AddChildNode(ReplyDeliveryDateTime = new DateTimeValueNode());
             AddChildNode(InvalidatedByAmendment = new BooleanValueNode());
+            AddChildNode(Data = new ReplyDataModelValueNode(new ReplyDataModel()));
             AddChildNode(Lots = new LotModelValueNodeCollectionValueNode());
-            AddChildNode(Data = new AlneDex.Mvc.Marketplace.DataSheet.Models.IDataSheetModelValueNode());
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -53,9 +53,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         // Whether an amendment of the request made the reply invalid (its screen then hides its actions).
         public BooleanValueNode InvalidatedByAmendment { get; set; }
 
-        // The lots of the reply, and its answered questionnaire (the data sheet the ride display's questionnaire shows).
-        public LotModelValueNodeCollectionValueNode Lots { get; set; }
+        // The reply's data: its questionnaire, which the reply's main form edit opens in the data sheet manager (the contract carries no
+        // more than the analysis' scalar members: an empty questionnaire, not locked).
+        public ReplyDataModelValueNode Data { get; set; }
 
-        public AlneDex.Mvc.Marketplace.DataSheet.Models.IDataSheetModelValueNode Data { get; set; }
+        // The lots the reply answers.
+        public LotModelValueNodeCollectionValueNode Lots { get; set; }
     }
 }
