@@ -109,15 +109,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // Registers the DocumentType screen code once per controller, so the key passed to the
             // span below can be resolved when the grid renders. AddIfNew keeps repeated rows from
             // adding duplicates.
-            this.IncludedScreenCodes.AddIfNew("CommonLibrary.Fenlalioreceiver.DocumentType");
+            this.IncludedScreenCodes.AddIfNew("CommonLibrary.Vortalreceiver.DocumentType");
             MVCViewSpan retVal;
             List<object> retVal_sentence;
             Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper retVal_sentenceTemplate;
             MVCViewElementNodeIdentifier retVal_id;
-            // The key is "CommonLibrary.Fenlalioreceiver.DocumentType." followed by the row's
+            // The key is "CommonLibrary.Vortalreceiver.DocumentType." followed by the row's
             // DocumentType node. This dereferences item.Value without first checking
             // item.HasValue, so the argument is evaluated before any of the guards further down.
-            MVCViewSpan matchingResultDocumentType = new MVCViewSpan(("CommonLibrary.Fenlalioreceiver.DocumentType." + ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentType));
+            MVCViewSpan matchingResultDocumentType = new MVCViewSpan(("CommonLibrary.Vortalreceiver.DocumentType." + ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.ReceiptIndexedSearchQueryResultSetModelGenerated)(item.Value)).DocumentType));
             matchingResultDocumentType.Controller = this;
             matchingResultDocumentType.Id = string.Format("tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdDocumentTypeCol_spnMatchingResultDocumentType_{0}", rowIdxResultList);
             // The lambda reads the row lazily. It sees whatever item.Value holds when the binding

@@ -86,12 +86,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		
 		public virtual MVCViewSpan InitializeMainTableRowMiddleCell1FormGridRowCell1ResultListEventTypeColMatchingResultEventTypeElement(MVCViewElement eventTypeColColumn, ReceiptIndexedSearchQueryResultSetModelValueNode item, int rowIdxResultList)
 		{
-			IncludedScreenCodes.AddIfNew("CommonLibrary.Fenlalioreceiver.ReceiptEvent");
+			IncludedScreenCodes.AddIfNew("CommonLibrary.Vortalreceiver.ReceiptEvent");
 			MVCViewSpan matchingResultEventTypeElement;
             // The resource key is the screen code plus the raw event type, so the shown text is
             // the translation of that code rather than the stored value; the screen code is
             // registered first so its texts are included.
-            matchingResultEventTypeElement = new MVCViewSpan("CommonLibrary.Fenlalioreceiver.ReceiptEvent." + (item.Value.EventType)) 
+            matchingResultEventTypeElement = new MVCViewSpan("CommonLibrary.Vortalreceiver.ReceiptEvent." + (item.Value.EventType)) 
 			{
 				Controller = this,
 				Id = "tblMainTable_trRowMiddle_tdCell1_tblForm_trGridRow_tdCell1_grdResultList_tdEventTypeCol_spnMatchingResultEventType_" + rowIdxResultList,

@@ -49,7 +49,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// Each option's value is the enum's integer, while its text and screen code use
 				// the enum name. A document type with underlying value 3 posts back as "3", so
 				// renumbering the enum changes what a saved or posted selection means.
-				select2.ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<DocumentTypeValueNode, DocumentTypeDataContract?>(primitiveValueNodeCollection1, itemDocumentType => new MVCViewOption("CommonLibrary.Fenlalioreceiver.DocumentType." + itemDocumentType.Value.ToString())
+				select2.ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<DocumentTypeValueNode, DocumentTypeDataContract?>(primitiveValueNodeCollection1, itemDocumentType => new MVCViewOption("CommonLibrary.Vortalreceiver.DocumentType." + itemDocumentType.Value.ToString())
 				{
 					Text = new StringValueWrapper(itemDocumentType.Value.ToString()), 
 					Value = new StringValueWrapper(((int)itemDocumentType.Value.Value).ToString()), 
@@ -60,7 +60,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				control1._selDocumentType = select1;
 				// Registers the screen code prefix used by the option names so their texts can be
 				// resolved; AddIfNew keeps repeated registration from adding duplicates.
-				this.IncludedScreenCodes.AddIfNew("CommonLibrary.Fenlalioreceiver.DocumentType");
+				this.IncludedScreenCodes.AddIfNew("CommonLibrary.Vortalreceiver.DocumentType");
 				MVCViewElementNodeIdentifier nodeId1 = null;
 				nodeId1 = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.DocumentType);
 				nodeId1.Name = "selDocumentType";

@@ -41,11 +41,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					Title = TitleTextValue,
 					LoadMSDropdownScript = false,
 					DropDownOrientation = MVCViewEnumDropDownOrientation.Auto,
-					ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<ReceiptEventValueNode, ReceiptEventDataContract?>(this.Model.ReceiptEvents, itemEventType => new MVCViewOption("CommonLibrary.Fenlalioreceiver.ReceiptEvent." + itemEventType.Value.ToString()){Text = new StringValueWrapper(itemEventType.Value.ToString()), Value = new StringValueWrapper(((int)itemEventType.Value).ToString()), Selected = this.Model.SearchCriteria.Value.EventType.HasValue && this.Model.SearchCriteria.Value.EventType.Value.Equals(itemEventType.Value)})
+					ItemCreator = new MVCViewOptionPrimitiveValueNodeCollectionCreator<ReceiptEventValueNode, ReceiptEventDataContract?>(this.Model.ReceiptEvents, itemEventType => new MVCViewOption("CommonLibrary.Vortalreceiver.ReceiptEvent." + itemEventType.Value.ToString()){Text = new StringValueWrapper(itemEventType.Value.ToString()), Value = new StringValueWrapper(((int)itemEventType.Value).ToString()), Selected = this.Model.SearchCriteria.Value.EventType.HasValue && this.Model.SearchCriteria.Value.EventType.Value.Equals(itemEventType.Value)})
 				};
 				// Registers the screen code used as the prefix of each option's key, so option
 				// texts can be resolved for this page; AddIfNew keeps it from being listed twice.
-				controller.IncludedScreenCodes.AddIfNew("CommonLibrary.Fenlalioreceiver.ReceiptEvent");
+				controller.IncludedScreenCodes.AddIfNew("CommonLibrary.Vortalreceiver.ReceiptEvent");
 				var identifier = new MVCViewElementNodeIdentifier(this.Model.SearchCriteria.Value.EventType);
 				identifier.Name = "selEventType";
 				// Links the criterion node back to this element, so it can be traced to the
