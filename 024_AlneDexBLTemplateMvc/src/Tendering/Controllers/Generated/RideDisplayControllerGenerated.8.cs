@@ -119,7 +119,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         DisplayOrderBy = false,
                 };
                 this._grdGridAttachments.HeaderColumns.Add(grdGridAttachments_thDetailHeaderColumn);
-                // Each row is built by InitializegridAttachmentsRowItem. That method must use the
+                // Each row is built by InitializeGridAttachmentsRow. That method must use the
                 // same column order as the headers added above: check, order number, description,
                 // paper flag, download, detail.
                 MVCViewGridRowCreator<DocumentModelValueNode> rowCreator = new MVCViewGridRowCreator<DocumentModelValueNode>(this.InitializeGridAttachmentsRow);
