@@ -102,7 +102,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             ActivePaginator?.Render(writer);
             ChangePagingStyleButton?.Render(writer);
         }
-    
+
         // The selection cell of the row made for an item, at the column given (part 024's buyer dossier management's grid of the
         // users chosen, another generator version's): a check box, ticked, as the grid lists the items chosen.
         public MVCViewGridColumn CreateCheckboxCell<TNode>(TNode item, int columnIndex)
@@ -113,5 +113,5 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             column.Elements.Add(new MVCViewCheckBox { Name = (Id ?? string.Empty) + "_chk", IsChecked = true });
             return column;
         }
-}
+    }
 }

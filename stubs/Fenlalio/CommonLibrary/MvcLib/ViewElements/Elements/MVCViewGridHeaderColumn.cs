@@ -36,7 +36,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (DisplayOrderBy && OrderByButton != null)
                 OrderByButton.Render(writer);
         }
-    
+
         // The cell of a row under this header showing the element given (part 024's buyer dossier management's grid of the users
         // chosen).
         public MVCViewGridColumn CreateCell(MVCViewElement element)
@@ -46,5 +46,5 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 column.Elements.Add(element);
             return column;
         }
-}
+    }
 }

@@ -48,9 +48,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             foreach (MVCViewGridColumn column in Columns)
                 column?.Render(writer);
         }
-    
+
         // The row's cells, as another generator version adds them (part 024's buyer dossier management's grid of the users chosen):
         // its columns.
         public List<MVCViewGridColumn> Cells => Columns;
-}
+    }
 }
