@@ -3002,13 +3002,19 @@ namespace AlneDex.Tests.BLTemplateMvc
             controller.Model = new SupplierEvaluationEditModel(SupplierEvaluationEditInitActionEnum.Update, SupplierEvaluationEditPerspectiveEnum.SupplierEvaluationUpdate);
             controller.Model.CurrentSupplierEvaluation.Value = new SupplierEvaluationModel();
             controller.Model.CurrentSupplierEvaluation.Value.Reference.Value = "EV-1";
-            CreditManagementHelper.SetCreditsRule(controller.ScreenCode + ".SupplierEvaluationEdit.Save",
-                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            string rule = controller.ScreenCode + ".SupplierEvaluationEdit.Save";
+            CreditManagementHelper.SetCreditsRule(rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                Assert.That(controller.Save(new FormCollection()), Is.InstanceOf<EmptyResult>());
 
-            Assert.That(controller.Save(new FormCollection()), Is.InstanceOf<EmptyResult>());
-
-            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
-            StringAssert.DoesNotContain("the operation was successful", string.Join(" ", controller.Messages) + output);
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+                StringAssert.DoesNotContain("the operation was successful", string.Join(" ", controller.Messages) + output);
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(rule, 0);
+            }
         }
 
         // The supplier evaluation questionnaire bulk action opens on its delete perspective with its result grid (the business-line
@@ -3332,11 +3338,17 @@ namespace AlneDex.Tests.BLTemplateMvc
         public void TheRideDisplayUnderACreditsRuleIsRefusedWithoutCredits()
         {
             var controller = InRequest(new RideDisplayController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
-            CreditManagementHelper.SetCreditsRule("BusinessLine.Tendering.RideDisplay.RideDisplay.View",
-                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
-
-            Assert.That(controller.View("R1"), Is.InstanceOf<EmptyResult>());
-            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            string rule = "BusinessLine.Tendering.RideDisplay.RideDisplay.View";
+            CreditManagementHelper.SetCreditsRule(rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                Assert.That(controller.View("R1"), Is.InstanceOf<EmptyResult>());
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(rule, 0);
+            }
         }
 
         // The wall flow's events grid sorts by the column clicked, ascending; a second click on the same column flips it to descending
@@ -3407,13 +3419,19 @@ namespace AlneDex.Tests.BLTemplateMvc
             controller.Model.CurrentSupplierEvaluationQuest.Value = new SupplierEvaluationQuestModel();
             controller.Model.CurrentSupplierEvaluationQuest.Value.Reference.Value = "Q-1";
             controller.Model.CurrentSupplierEvaluationQuest.Value.EvaluationLocation.Value = SupplierEvaluationLocationDataContract.Marketplace;
-            CreditManagementHelper.SetCreditsRule(controller.ScreenCode + ".SupplierEvaluationQuestEdit.Save",
-                CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            string rule = controller.ScreenCode + ".SupplierEvaluationQuestEdit.Save";
+            CreditManagementHelper.SetCreditsRule(rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                controller.Save(new FormCollection());
 
-            controller.Save(new FormCollection());
-
-            Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
-            Assert.That(controller.Model.CurrentSupplierEvaluationQuest.Value.UniqueIdentifier.HasValue, Is.False);
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+                Assert.That(controller.Model.CurrentSupplierEvaluationQuest.Value.UniqueIdentifier.HasValue, Is.False);
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(rule, 0);
+            }
         }
 
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
