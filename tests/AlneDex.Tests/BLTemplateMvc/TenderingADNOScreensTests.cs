@@ -1645,5 +1645,51 @@ namespace AlneDex.Tests.BLTemplateMvc
             controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
             return controller;
         }
+
+        // The qualified entity dialog of the buyer catalogue edit works on the edit's stored model (its screen is out of the build, so
+        // the dialog is driven on the controller: its actions set the model's perspective before their check for a model): it opens on
+        // the supplier perspective; adding suppliers is refused without a company chosen, then without a lot, and with both the
+        // companies and lots go to the Tendering service and the dialog closes back to the edit's RefreshSuppliersList.
+        [Test]
+        public void TheQualifiedEntityDialogAddsTheChosenSuppliersToTheCatalog()
+        {
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var output = new System.IO.StringWriter();
+            var controller = InRequest(new AddQualifiedEntitySupportController(), new NameValueCollection(), output);
+            controller.Model = new BuyerCatalogEditModel(BuyerCatalogEditInitActionEnum.Update, null);
+            controller.Model.CurrentCatalog.Value = new BuyerCatalogModel();
+            controller.Model.CurrentCatalog.Value.Id.Value = 5;
+            controller.Model.CurrentCatalog.Value.Lots.Value = new NodeBase<LotModelValueNode>();
+            controller.Model.CompaniesToInviteSearchCriteria.Value = new AlneDex.Mvc.Marketplace.References.Models.CompanyRefSearchQueryQueryParametersModel();
+            Assert.That(controller.IndexSupplier(), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.CurrentPerspective_AddQualifiedEntity, Is.EqualTo(BuyerCatalogEditAddQualifiedEntityPerspectiveEnum.QualifiedSupplier));
+
+            Assert.That(controller.AddSuppliers(""), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.AddQualifiedEntitySupportAtLeastOneCompany.Value));
+            StringAssert.Contains("btnAddSupplierConfirmButton", output.ToString());
+
+            Assert.That(controller.AddSuppliers("11,12"), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.AddQualifiedEntitySupportCreateAtLeastOneLot.Value));
+
+            controller.Model.LotsSelected.Value = new NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
+            controller.Model.LotsSelected.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(3));
+            var result = (ContentResult)controller.AddSuppliers("11,12");
+            StringAssert.Contains("/Tendering/BuyerCatalogEdit/RefreshSuppliersList", result.Content);
+            Assert.That(controller.Model.SelectedCompaniesToInvite.Value, Is.Null);
+        }
+
+        // The lot requirements dialog of the buyer catalogue edit: without the edit's stored model it closes; on it, it opens, and
+        // cancelling closes it.
+        [Test]
+        public void TheLotRequirementsDialogOpensOnTheCatalogAndCancelCloses()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/LotRequirementsQuestionSupport/Index", out status));
+
+            var controller = InRequest(new LotRequirementsQuestionSupportController(), new NameValueCollection());
+            controller.Model = new BuyerCatalogEditModel(BuyerCatalogEditInitActionEnum.Update, null);
+            Assert.That(controller.Index("pim-1"), Is.InstanceOf<ViewResult>());
+            StringAssert.Contains("window.close()", ((ContentResult)controller.CancelRequirement()).Content);
+        }
     }
 }

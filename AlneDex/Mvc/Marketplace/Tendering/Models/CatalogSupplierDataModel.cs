@@ -19,7 +19,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(LotsDataSource);
             LotsIds = new Int64ValueNodeCollection();
             AddChildNode(LotsIds);
+            CompanyCode = new StringValueNode();
+            AddChildNode(CompanyCode);
         }
+
+        // The supplier's company code (part 024's qualified entity dialog leaves listed companies out of its search by it).
+        public StringValueNode CompanyCode { get; set; }
 
         public Int64ValueNode SupplierPartyId { get; set; }
 

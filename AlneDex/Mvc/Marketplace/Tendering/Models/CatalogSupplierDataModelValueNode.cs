@@ -15,5 +15,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             : base(value)
         {
         }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode CompanyCode
+        {
+            get { return Value == null ? null : Value.CompanyCode; }
+        }
     }
 }

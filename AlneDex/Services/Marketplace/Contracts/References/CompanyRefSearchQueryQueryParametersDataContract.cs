@@ -9,5 +9,13 @@ namespace AlneDex.Services.Marketplace.Contracts.References
     [DataContract]
     public class CompanyRefSearchQueryQueryParametersDataContract
     {
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public int? StartIdx { get; set; }
+
+        [DataMember]
+        public int? EndIdx { get; set; }
     }
 }

@@ -32,5 +32,9 @@ namespace AlneDex.Services.Marketplace.Contracts.References
         // The contract notice of a procedure request (part 024's existing requests dialog: a message can be created only for a request that has one).
         [OperationContract]
         GetContractNoticeRefByRequestUniqueIdentifierResponseMessage GetContractNoticeRefByRequestUniqueIdentifier(GetContractNoticeRefByRequestUniqueIdentifierRequestMessage request);
+
+        // The companies whose name matches, one window of rows (part 024's qualified entity dialog of the buyer catalogue edit).
+        [OperationContract]
+        CompanyRefSearchQueryResponseMessage CompanyRefSearchQuery(CompanyRefSearchQueryRequestMessage request);
     }
 }

@@ -117,5 +117,23 @@ namespace AlneDex.Services.Marketplace.Contracts.References
                 Channel.AfterRequest("Marketplace.References.GetContractNoticeRefByRequestUniqueIdentifier", request);
             }
         }
+
+        public CompanyRefSearchQueryResponseMessage CompanyRefSearchQuery(CompanyRefSearchQueryRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.References.CompanyRefSearchQuery", request);
+                return Channel.Service.CompanyRefSearchQuery(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.References.CompanyRefSearchQuery", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.References.CompanyRefSearchQuery", request);
+            }
+        }
     }
 }

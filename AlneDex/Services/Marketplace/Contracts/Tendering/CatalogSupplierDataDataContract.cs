@@ -18,5 +18,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         // The ids of the catalogue's lots the supplier supplies.
         [DataMember]
         public Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> LotsIds { get; set; }
+
+        // The supplier's company code (part 024's qualified entity dialog leaves listed companies out of its search by it).
+        [DataMember]
+        public string CompanyCode { get; set; }
     }
 }

@@ -9,5 +9,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class QualifiedCntAuthSimpleDataContract
     {
+        // The authority's company code (part 024's qualified entity dialog leaves listed companies out of its search by it).
+        [DataMember]
+        public string CompanyCode { get; set; }
     }
 }

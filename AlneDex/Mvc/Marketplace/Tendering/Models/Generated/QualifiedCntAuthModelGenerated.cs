@@ -19,7 +19,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(LotsDataSource);
             LotsIds = new Int64ValueNodeCollection();
             AddChildNode(LotsIds);
+            CompanyCode = new StringValueNode();
+            AddChildNode(CompanyCode);
         }
+
+        // The authority's company code (part 024's qualified entity dialog leaves listed companies out of its search by it).
+        public StringValueNode CompanyCode { get; set; }
 
         // The party (its model in part 024 derives from PartyModelGenerated).
         public ValueNodeBase<PartyModelGenerated, INode> PartyData { get; set; }
