@@ -5,7 +5,6 @@ using AlneDex.ProcurementProcedureProfile.Engine.Constants;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Client;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.StringValueNode;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System;

@@ -5,10 +5,7 @@ using System.Web.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Elements.ElementCollections;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
-using Fenlalio.CommonLibrary.Common.ApplicationContext;
 using Fenlalio.CommonLibrary.MvcLib.Tools;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -19,7 +16,6 @@ using Fenlalio.CommonLibrary.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Convert;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -28,8 +24,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.Util;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Util;
-using AlneDex.Services.Marketplace.Contracts.Models.Enums;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

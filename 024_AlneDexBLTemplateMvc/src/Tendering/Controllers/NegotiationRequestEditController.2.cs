@@ -7,7 +7,6 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Descriptors;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -15,15 +14,11 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Mappers;
 using Fenlalio.CommonLibrary.Search;
-using Fenlalio.CommonLibrary.Descriptors.MetaValues;
 using AlneDex.Services.Marketplace.Contracts.Marketplace;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.Validation;
-using MVCSearchDescriptorDataContract = Fenlalio.CommonLibrary.MvcLib.MVCSearchDescriptorDataContract;
-using MVCSearchResultsDataContract = Fenlalio.CommonLibrary.MvcLib.MVCSearchResultsDataContract;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
@@ -36,12 +31,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// Представлява конкретизация на контролер  <see cref="Generated.NegotiationRequestEditControllerGenerated"/> с ключови за процеса
     /// методи.
     /// </summary>
-    public class NegotiationRequestEditController : Generated.NegotiationRequestEditControllerGenerated
+    public partial class NegotiationRequestEditController : Generated.NegotiationRequestEditControllerGenerated
     {
-        /// <summary>
-        /// Текуща стъпка от изпълнение на процедурата
-        /// </summary>
-        public override StepMetaDataModel CurrentStep { get; set; }
 
 
         /// <summary>

@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.ReferenceData;
 using Fenlalio.CommonLibrary.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.Paginator;
-using Fenlalio.CommonLibrary.Testing.MvcAutomation;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
@@ -14,16 +12,11 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using AlneDex.Services.Marketplace.Contracts.Procedure;
-using AlneDex.Services.Marketplace.Contracts.BusinessXML;
-using AlneDex.Services.Marketplace.Contracts.MarketplaceBaseProxy;
 using AlneDex.Services.Marketplace.Contracts.Eauctions;
 using Fenlalio.CommonLibrary.Logging;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.CommonDataContracts;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.ApplicationUser.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.BLTemplate.Mvc.DataSheet.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -37,7 +30,6 @@ using Fenlalio.CommonLibrary.MvcBase.Routing;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Utils;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.BLTemplate.Execution;
 using System.ServiceModel;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
@@ -45,14 +37,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 	/// <summary>
 	/// Controller for NegotiationRequestEditController document     
 	/// </summary>
-	public class NegotiationRequestEditController : NegotiationRequestEditControllerGenerated
+	public partial class NegotiationRequestEditController : NegotiationRequestEditControllerGenerated
 	{
 		#region Public
 
-		/// <summary>
-		/// Gets and sets current step meta data model
-		/// </summary>
-		public override StepMetaDataModel CurrentStep { get; set; }
 				#endregion
 
         #region Execute Actions

@@ -7,14 +7,13 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA;
 using System.Linq;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeRequests;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class NegotiationRequestEditController : NegotiationRequestEditControllerGenerated
+    public partial class NegotiationRequestEditController : NegotiationRequestEditControllerGenerated
     {
         /// <summary>
         /// Toggles whether the supplier answers the lot identified by ReplyToLotLotIdentifier.

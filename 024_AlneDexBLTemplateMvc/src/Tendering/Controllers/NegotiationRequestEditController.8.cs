@@ -1,48 +1,28 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.SelectorModels;
-using Fenlalio.CommonLibrary.MvcLib.Components.ApplicationAssistants;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AccordionPanels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Accordions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataViewers.Columns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataViewers.GridViewer;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs.Buttons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Inputs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Inputs.FormElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Inputs.FormElements.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Labels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Properties;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sorting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views;
 using Fenlalio.ReferenceData.Mvc.Client;
-using AlneDex.BLTemplate.Services.Common.Contracts.Agreement;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Common.Client;
 using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Mvc.ActionResults;
-using AlneDex.Mvc.Contracts.View;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.Grids.CellEditor;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Business;
-using AlneDex.Services.Marketplace.Contracts.BIReports;
-using AlneDex.Mvc.BI.BIReports;
-using Fenlalio.CommonLibrary.Common.Months;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.Controllers.MethodParameters;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class NegotiationRequestEditController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.NegotiationRequestEditControllerGenerated
+    public partial class NegotiationRequestEditController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.NegotiationRequestEditControllerGenerated
     {
         protected override ActionResult InvitationScopeChangedInternal()
         {

@@ -13,9 +13,6 @@ using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using AlneDex.Mvc.Marketplace.Marketplace;
 using AlneDex.Mvc.Marketplace.Marketplace.Models;
 using AlneDex.CommonBusiness.Common;
-using AlneDex.BLTemplate.Services.Contracts.ParameterModels;
-using Fenlalio.ReferenceData.Services.Contracts.ParameterModels;
-using AlneDex.BLTemplate.Services.Contracts.QueryResultSetModels;
 using AlneDex.BLTemplate.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

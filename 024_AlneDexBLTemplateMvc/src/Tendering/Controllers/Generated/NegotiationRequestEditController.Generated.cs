@@ -5,21 +5,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.UI;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcBase.ClientScript.ScriptAppender;
-    using Fenlalio.CommonLibrary.MvcBase.ClientScripts.Modals;
     using Fenlalio.CommonLibrary.MvcBase.Modals;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Procedures;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.UrlResolution;
-    using Fenlalio.CommonLibrary.MetaModels.Control;
-    using Fenlalio.CommonLibrary.MetaModels.Control.Actions.Parameters;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.SupervisorValidation;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 

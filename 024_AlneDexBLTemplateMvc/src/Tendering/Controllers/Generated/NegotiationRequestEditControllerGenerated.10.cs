@@ -5,17 +5,12 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Proxies;
-using AlneDex.CommonBusiness.Services.Proxies.CommonBusinessService.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using AlneDex.Mvc.Marketplace.Eauctions.Models.Generated;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.Models.Business;
-using AlneDex.Services.Community.Contracts.Models.Business.Journeys.Communications;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Models.Core;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.DataSheetManager;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Generated;
@@ -37,10 +32,7 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
-using AlneDex.Mvc.Marketplace.Eauctions.Models.RoundSettings;
 using JsonHelper = Fenlalio.CommonLibrary.Helpers.JsonHelper;
-using LocalizationElementType = Fenlalio.CommonLibrary.Entities.LocalizationElementType;
-using PageAttributes = AlneDex.Mvc.Marketplace.Eauctions.Models.PageAttributes;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 

@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Style;
 
 
-using AlneDex.ProcurementProcedureProfile.Engine.MetaModel.Services.Contracts;
 using System.ServiceModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;

@@ -1,7 +1,5 @@
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.Eauctions.MessageContracts;
-using AlneDex.Services.Marketplace.Contracts.Eauctions.MessageContracts.DataContract;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

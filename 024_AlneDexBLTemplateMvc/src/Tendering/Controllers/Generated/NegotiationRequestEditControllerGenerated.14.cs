@@ -19,7 +19,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 	using Fenlalio.CommonLibrary.MvcLib.Grids; 
 
-	using Fenlalio.CommonLibrary.MvcLib.Manager; 
 
 	using Fenlalio.CommonLibrary.MvcLib.HelperMethods; 
 
@@ -42,20 +41,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.EntitiesBase; 
 
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using AlneDex.Mvc.Marketplace.Eauctions.MetaModel;
 	 
 
 	using AlneDex.Mvc.Marketplace; 
 	using AlneDex.BLTemplate.Mvc.Tendering;
 	using AlneDex.BLTemplate.Services.Contracts.Tendering;
 	using AlneDex.BLTemplate.Services.Contracts.Tendering.DTO;
-	using AlneDex.BLTemplate.DocumentMetaModels.Tendering;
 	
 	using AlneDex.DataSheetManager.Services.Contracts;
-	using AlneDex.DataSheetManager.Services.Contracts.DTO;
 	
-		using AlneDex.BLTemplate.ExternalGlobalization;
-		using AlneDex.BLTemplate.DocumentMetaModels;
 		
 	public abstract partial class NegotiationRequestEditControllerGenerated: ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.NegotiationRequestEditModel>
 		{ 

@@ -13,14 +13,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
-using Fenlalio.CommonLibrary.MvcLib.ControlViewModels.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ControlViewModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Documentation.ViewElements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewTemplates;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.TreeModelMenu;
 
 using AlneDex.Mvc.Marketplace.Eauctions.Models.Generated;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
@@ -31,7 +27,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ReferenceData.Mvc.Client.Models;
-using AlneDex.Mvc.Marketplace.Models.CommonObjects;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Services.Community.Contracts;
 

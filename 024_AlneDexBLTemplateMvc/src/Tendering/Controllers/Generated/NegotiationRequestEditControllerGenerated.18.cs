@@ -3,27 +3,14 @@ using System.Collections.Generic;
 using AlneDex.Mvc.Marketplace.Eauctions.Models.Generated;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Services;
-using Fenlalio.CommonLibrary.Common.ConfigurationSection;
 using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.ServiceBase.ClientProxies;
 using System.ServiceModel.Channels;
-using Fenlalio.CommonLibrary.ServiceBase.Client;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.MvcDataExchange;
-using Fenlalio.CommonLibrary.MvcDataExchange.Parameters;
-using Fenlalio.CommonLibrary.MvcDataExchange.Responses;
-using log4net;
-using log4net.Layout;
-using log4net.Appender;
-using log4net.Config;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Procurement.Services.Contracts.ProcurementProcedureTypes;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.BL.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using Fenlalio.CommonLibrary.TransactionContext;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -33,57 +20,29 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.WebPages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.QueryContext;
-using Fenlalio.CommonLibrary.MetaModels.MetaModelConstants;
 using Fenlalio.CommonLibrary.MetaModels.Fields;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using AlneDex.Mvc.Marketplace.AuctionTemplates.Models.Generated;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Common.Services.EntityStatusHandling;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.MetaModels.QueryContext.ExpressionHandling;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewComponent;
-using AlneDex.ProcurementProcedureProfile.Engine.Layout;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcLib.MvcParameters;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.Translator.Services.Contracts;
 using System.ServiceModel.Web;
-using Fenlalio.CommonLibrary.ServiceBase.WCFServices;
-using Fenlalio.CommonLibrary.Common.Services.AttachmentsManagement;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.ServiceBase;
 using AlneDex.Services.Archive.Client;
-using AlneDex.Services.Archive.Client.Attachments;
-using AlneDex.Services.Archive.Client.FileUpload;
-using AlneDex.Services.Archive.Client.Storage;
-using AlneDex.Services.Archive.Client.StreamManagement;
-using Fenlalio.CommonLibrary.ServiceBase.Client.ClientCredentials;
-using Fenlalio.CommonLibrary.Common.Notifications;
-using Fenlalio.CommonLibrary.Common.DateTimeManager;
-using Fenlalio.CommonLibrary.Common.Services.ServiceParameters;
 using AlneDex.DataSheetManager;
-using AlneDex.Business.Procedure;
-using AlneDex.Services.Community.Contracts.Module__Procurement;
-using AlneDex.Services.Marketplace.Contracts.Module__Marketplace;
-using AlneDex.Services.Archive.Client.AttachmentsOld;
-using log4net.Core;
-using AlneDex.Services.Documents.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.LegitimationAndValidation.Mvc.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Ui;
 using Fenlalio.CommonLibrary.Common.MVCAttributes;
 using AlneDex.Archive.Services.Contracts;
-using AlneDex.Procurement.Services.Contracts.ProcurementProcedureTypes.Attachment;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Services;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class NegotiationRequestEditControllerGenerated : ProcedureDocumentControllerBase<NegotiationRequestEditModel>
+	public abstract partial class NegotiationRequestEditControllerGenerated : ProcedureDocumentControllerBase<NegotiationRequestEditModel>
 	{
 		/// <summary>
 		/// These fields hold the lazily built view elements. Each one stays null until its

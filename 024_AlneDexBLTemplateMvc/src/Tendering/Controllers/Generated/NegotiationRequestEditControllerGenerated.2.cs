@@ -17,28 +17,18 @@ using Fenlalio.CommonLibrary.MvcLib.Views;
 // Service Related
 using Fenlalio.CommonLibrary.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Services.Proxies;
-using Fenlalio.CommonLibrary.Services.Proxies.Core;
-using Fenlalio.CommonLibrary.Services.Proxies.Services;
 
 // Services Generated
-using Fenlalio.CommonLibrary.Services.Contracts.CommonLibraryService;
-using Fenlalio.CommonLibrary.Services.Contracts.FileLicensingService;
-using Fenlalio.CommonLibrary.Services.Contracts.MasterDataService;
-using Fenlalio.CommonLibrary.Services.Contracts.ToolsService;
 using Fenlalio.CommonLibrary.Services.Contracts.WorkflowService;
 
 // Model(s)
-using Fenlalio.CommonLibrary.Services.Contracts.Core.References;
-using Fenlalio.CommonLibrary.Services.Contracts.Core.Options;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System.ComponentModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Common.NodeBusiness;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.BinderHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 

@@ -1,12 +1,6 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.Collections.Generic;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.DataContracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.Expressions.MetaModel.ValueCriteria;
-using Fenlalio.CommonLibrary.MetaModels.ContainerElements;
-using Fenlalio.CommonLibrary.Expressions.MetaModel.ValueExpressions;
-using Fenlalio.CommonLibrary.MetaModels.ValueElements;
-using Fenlalio.CommonLibrary.ValueElements.Authorization;
 using Fenlalio.CommonLibrary.Services.Contracts.Common.DataContracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
@@ -36,7 +30,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		#region MVCViewElementDefinition
 		#region View Elements		
 		/// <summary>Sets the <see cref="MVCViewTable"/> 'tblAuctionSettingsTable' element in the current view</summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblAuctionSettingsTable;
 		/// <summary>Sets the <see cref="MVCViewTableRow"/> 'trMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationRow' element in the current view</summary>
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationRow;
 		/// <summary>Sets the <see cref="MVCViewTableCell"/> 'trMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationRow_tdMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsEvaluationLabelCell' element in the current view</summary>

@@ -15,17 +15,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class NegotiationRequestEditControllerGenerated : ProcedureDocumentControllerBase<NegotiationRequestEditModel>
     {
-        protected MVCViewTableRow _trMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsSubmittedValuesRow;
         
-        protected MVCViewTableCell _trMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsSubmittedValuesRowTdMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsSubmittedValuesLabelCell;
         
-        protected MVCViewLabel _lblMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsSubmittedValuesLabel;
         
-        protected MVCViewTableCell _trMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsSubmittedValuesRowTdAllowEachBidderToViewOtherParticipantsSubmittedValuesCell;
         
         protected MVCViewRadioButtonGroup _rdbgMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsSubmittedValuesField;
         
-        protected MVCViewTableCell _trMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsSubmittedValuesRowTdMoreAuctionSettingsAllowEachBidderToViewOtherParticipantsSubmittedValuesValidationCell;
         
         protected MVCViewFieldSet _fdsLotsGridP2Gen;
         

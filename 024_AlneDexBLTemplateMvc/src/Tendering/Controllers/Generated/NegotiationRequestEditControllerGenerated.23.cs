@@ -26,11 +26,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// MVC View Element associated with tendering::NegotiationRequestEdit.fdsLotsGridP2Gen resource id.
         /// </summary>
-        protected MVCViewFieldSet _fdsLotsGridP2Gen;
         /// <summary>
         /// MVC View Element associated with tendering::NegotiationRequestEdit.grdReplyLotsGrid resource id.
         /// </summary>
-        protected MVCViewGrid _grdReplyLotsGrid;
         #endregion
 
         /// <summary>

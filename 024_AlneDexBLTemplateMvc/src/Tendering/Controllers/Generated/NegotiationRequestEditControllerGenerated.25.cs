@@ -1,33 +1,13 @@
-using MVC.Views.AlneDex.BLTemplate.Mvc.ViewModels;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.Archive;
 using AlneDex.BLTemplate.Services.Contracts.CommonBusiness;
-using AlneDex.BLTemplate.Services.Contracts.NTLicenseManager;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.Models.WorkflowForm;
-using AlneDex.DataSheetManager.Metamodels.DataSheets;
-using AlneDex.Mvc.Community.Search.Models;
-using AlneDex.Mvc.Marketplace.Exceptions;
-using AlneDex.Mvc.Marketplace.Tendering.Extensions;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Documents;
-using AlneDex.ProcurementProcedureProfile.Engine.Extensions;
-using AlneDex.ProcurementProcedureProfile.Engine.Generated.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Interfaces;
-using AlneDex.ProcurementProcedureProfile.Engine.Interfaces.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.MVC.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.ValueWrappers;
-using AlneDex.ProcurementProcedureProfile.FrameworkAgreement.Mvc.Tender.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.DTO;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.BusinessRendering;
-using AlneDex.Services.Marketplace.Contracts.Negotiation.Exceptions;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Models;
 using System;
 using System.Collections.Generic;
 using System.ServiceModel;
@@ -35,21 +15,17 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.DocumentsManager.Repositories;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.MVC.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ModelValidation;
-using Fenlalio.CommonLibrary.MvcLib.ModelValidation.Screens;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
 using Fenlalio.ReferenceData.Mvc.Extensions;
-using Fenlalio.ReferenceData.Mvc.ValueNodes;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.BI.MvcLib;
 
@@ -76,27 +52,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		#endregion
 
-		/// <summary>
-		/// Area name that the current controller belongs to.
-		/// </summary>
-		public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
-
-		/// <summary>
-		/// Name of the controller that is currently been instantiated.
-		/// </summary>
-		public override string ControllerName
-		{
-			get
-			{
-				return "NegotiationRequestEdit";
-			}
-		}
 		#region View element initialization
 
 		/// <summary>

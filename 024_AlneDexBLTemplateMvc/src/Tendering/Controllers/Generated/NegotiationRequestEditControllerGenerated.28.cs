@@ -3,19 +3,17 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewStates;
 using Fenlalio.CommonLibrary.MvcLib.Workflow;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.ProcurementDocuments.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class NegotiationRequestEditControllerGenerated
+    public abstract partial class NegotiationRequestEditControllerGenerated
                         : ProcedureDocumentControllerBase<NegotiationRequestEditModel>
     {
         /// <summary>

@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.LogHandler;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Results;
@@ -14,7 +13,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations.RuleValidations;
     using System.ServiceModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     

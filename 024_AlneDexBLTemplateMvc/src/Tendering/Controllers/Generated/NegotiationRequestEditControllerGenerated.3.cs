@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Events;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -13,25 +12,18 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.ReferenceData;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Expressions;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.OperationResults;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.ReferenceData.Mvc.Adapters;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Term.Models;
-using Fenlalio.BI.MvcLib.KPI.Models;
-using AlneDex.BLTemplate.Mvc.Task.Models;
-using AlneDex.BLTemplate.Mvc.Task.Models.Generated;
 using AlneDex.CommonBusiness.MetaModels.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Community.Models;
-using Fenlalio.ReferenceData.Mvc.Adapters.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Adapters;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>

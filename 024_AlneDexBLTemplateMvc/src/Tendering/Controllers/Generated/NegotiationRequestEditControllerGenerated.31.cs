@@ -1,6 +1,5 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.ProcurementProcedureProfile.Engine.BusinessLogic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -1,11 +1,7 @@
-using Fenlalio.CommonLibrary.Providers.Security;
-using Fenlalio.CommonLibrary.Providers.ApiProvider;
 
 using System;
 
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.CollectionVerser;
-using Fenlalio.CommonLibrary.AdvancedConverters;
 
 using System.Data.Sql;
 using System.Data.SqlClient;
@@ -19,27 +15,21 @@ using System.ServiceModel;
 using System.Net.Mail;
 using System.Text.RegularExpressions;
 using Fenlalio.CommonLibrary.Interfaces;
-using System.Data.Entity;
-using Fenlalio.CommonLibrary.Const;
 
 using System.Web;
 
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using CommonBusinessMvcConstants = AlneDex.CommonBusiness.Mvc.Constants.CommonBusinessMvcConstants;
-using TranslatorFacadeConstants = AlneDex.CommonBusiness.Mvc.Constants.TranslatorFacadeConstants;
 
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Providers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Presenters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Constants;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -3,7 +3,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ExtensionMethods;
     using System.Collections.Generic;
     using System.Linq;
     using System.Web;
@@ -15,8 +14,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Application;
     using Fenlalio.CommonLibrary.MvcLib.BaseClasses;
-    using Fenlalio.CommonLibrary.MvcLib.CommonClasses;
-    using Fenlalio.CommonLibrary.MvcLib.CommonClasses.CommonDocuments;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -25,11 +22,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Sorters;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ExtensionMethods;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tablets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
     /// <summary>

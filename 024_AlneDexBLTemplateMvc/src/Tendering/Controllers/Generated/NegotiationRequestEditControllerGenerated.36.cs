@@ -7,8 +7,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.DocumentsManager.Enums;
-    using Fenlalio.CommonLibrary.EntityBase;
-    using Fenlalio.CommonLibrary.Helpers.Localization;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
@@ -18,19 +16,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Infrastructure.Exceptions;
     using Fenlalio.ReferenceData.Mvc.Helpers;
     using Fenlalio.ReferenceData.Mvc.Models;
     using Fenlalio.ReferenceData.Services.Contracts;
 
-    using AlneDex.BusinessItemLibrary.Fragments;
     using AlneDex.BusinessItemLibrary.Services.Contracts;
     using AlneDex.BusinessItemLibrary.MVC.Models;
-    using AlneDex.BLTemplate.Data.ReferenceData;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Services.Contracts.ResourcesBLTemplate;
-    using AlneDex.BLTemplate.Services.Contracts.ResourcesBLTemplateServiceClient;
     using AlneDex.Mvc.Community.Controllers;
     using AlneDex.Mvc.Community.Models;
     using AlneDex.Mvc.Community.Services;
@@ -46,7 +39,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Services.Community.DataContracts;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Marketplace.DataContracts;
-    using AlneDex.Services.Marketplace.Enums;
 
     public abstract partial class NegotiationRequestEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.NegotiationRequestEditModel>
     {

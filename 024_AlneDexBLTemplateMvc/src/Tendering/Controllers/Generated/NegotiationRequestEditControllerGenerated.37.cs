@@ -13,14 +13,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers.Generated;
-	using Fenlalio.CommonLibrary.MvcLib.CommonServices;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
-	using Fenlalio.CommonLibrary.Services.Generated;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Filters;
 	using Fenlalio.CommonLibrary.EntitiesBase;
@@ -31,7 +29,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
 	using AlneDex.CommonBusiness.Services.Contracts;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-	using AlneDex.BLTemplate.Services.Contracts.Setup;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;

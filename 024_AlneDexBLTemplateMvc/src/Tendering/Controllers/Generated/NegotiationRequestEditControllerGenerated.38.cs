@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters; 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel; 
 using Fenlalio.CommonLibrary.Helpers; 
-using Fenlalio.CommonLibrary.EntitiesBase.EntityInfo; 
 using Fenlalio.CommonLibrary.EntitiesBase; 
 using Fenlalio.CommonLibrary.Common.Logger; 
 using Fenlalio.CommonLibrary.Common.Exceptions; 
@@ -17,12 +16,10 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections; 
 using AlneDex.Mvc.Marketplace.Tendering.Models; 
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated; 
-using AlneDex.BLTemplate.Mvc.Tendering.ViewModels.Generated; 
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels; 
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated; 
 using AlneDex.BLTemplate.Mvc.Tendering.Models; 
 using AlneDex.BLTemplate.Mvc.Tendering; 
-using AlneDex.ProcurementProcedureManager.Common; 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc; 
 using AlneDex.ProcurementProcedureProfile.Engine.MetaModel; 
 using AlneDex.ProcurementProcedureProfile.Engine; 
@@ -38,7 +35,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		
 		
 		
-		protected MVCViewTable _fdsNegotiationRulesP2GenTblTableNegotiationRules;
 		
 		
 		

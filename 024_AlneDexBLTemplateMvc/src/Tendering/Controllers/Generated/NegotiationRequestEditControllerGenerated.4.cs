@@ -10,9 +10,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.ProcurementProcedureProfile.Engine;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.ProcurementProcedureDocuments.MetaModel.Enums;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Element;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.ElementValues;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Reference;
     using System.Collections.Generic;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using Fenlalio.CommonLibrary.Helpers;

@@ -22,9 +22,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class NegotiationRequestEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.NegotiationRequestEditModel>
     {
-        protected MVCViewTable _fdsNegotiationScheduleP2GenTblTableNegotiationSchedule;
-        protected MVCViewTableCell _fdsNegotiationScheduleP2GenTblTableNegotiationScheduleTrRow1TdCell2;
-        protected MVCViewDateTimeBox _dtmbNegotiationStartDateGen;
         protected MVCViewTableRow _fdsNegotiationScheduleP2GenTblTableNegotiationScheduleTrRow2;
         protected MVCViewTableCell _fdsNegotiationScheduleP2GenTblTableNegotiationScheduleTrRow2TdCell1;
         protected MVCViewLabel _lblNegotiationRoundEndDateGen;

@@ -1,14 +1,10 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Mvc.Models.Common;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Common;
 using AlneDex.Mvc.Common.Controllers;
 using AlneDex.Mvc.Common.Models;
-using AlneDex.Mvc.Common.Models.Generated;
-using AlneDex.Mvc.Common.Models.Search;
-using AlneDex.Mvc.Common.Models.Search.Generated;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Generated;
 using AlneDex.Mvc.Marketplace.Contracts;
@@ -24,31 +20,23 @@ using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Common.Interfaces;
 using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.MetaModels.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
-using Fenlalio.CommonLibrary.MvcBase.Icons;
-using Fenlalio.CommonLibrary.MvcLib.ActionOutcomes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Trees;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using G = System.Collections.Generic.KeyValuePair<string, string>;
-using Icon = Fenlalio.CommonLibrary.MvcBase.Icons.IconValueWrapper;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>
     /// Base class for controller "NegotiationRequestEdit".
     /// </summary>
     public abstract partial class NegotiationRequestEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<NegotiationRequestEditModel> {
         
-        protected MVCViewTableRow _fdsNegotiationScheduleP2GenTblTableNegotiationScheduleTrRow3;
         
-        protected MVCViewTableCell _fdsNegotiationScheduleP2GenTblTableNegotiationScheduleTrRow3TdCell1;
         
         protected MVCViewLabel _lblNegotiationRepliesOpeningDateGen;
         
-        protected MVCViewTableCell _fdsNegotiationScheduleP2GenTblTableNegotiationScheduleTrRow3TdCell2;
         
         protected MVCViewDateTimeBox _dtmbNegotiationReplyOpenDateGen;
         

@@ -6,26 +6,14 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.Views.ProcedureDocument;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.ProcedureDocument;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trays;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.MessageBox;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PopUp;
 using Fenlalio.CommonLibrary.MvcLib.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.Editor;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.WizardPanel;
 using Fenlalio.ReferenceData.Entities;
-using AlneDex.ProcurementProcedureDocuments.Model.Entities.Completing;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.Panels;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.Editor.FieldLayout;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
-using AlneDex.ReferenceData.Client.Entities;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Filters;
-using AlneDex.ProcurementProcedureProfile.Engine.Model.Common;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

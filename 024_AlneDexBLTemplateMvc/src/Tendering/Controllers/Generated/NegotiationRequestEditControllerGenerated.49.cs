@@ -7,47 +7,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.Security;
     using System.Web.Mvc;
 
-    using Fenlalio.CommonLibrary.EntitiesBase.EntityAssemblyInformation;
     using Fenlalio.CommonLibrary.Common.Attributes;
     using Fenlalio.CommonLibrary.Common.Dates;
-    using Fenlalio.CommonLibrary.Common.Dates.Intervals;
     using Fenlalio.CommonLibrary.Common.References;
     using Fenlalio.CommonLibrary.Common.Entities;
-    using Fenlalio.CommonLibrary.Common.InformationElements.InformationElementCreators;
-    using Fenlalio.CommonLibrary.Common.InformationElements;
     using Fenlalio.CommonLibrary.Common.Security;
-    using Fenlalio.CommonLibrary.Common.Security.Password;
-    using Fenlalio.CommonLibrary.Common.SynchronizationQueues;
-    using Fenlalio.CommonLibrary.Common.FenlalioApplication;
-    using Fenlalio.CommonLibrary.Common.FenlalioApplication.ApplicationEvents;
-    using Fenlalio.CommonLibrary.Common.FenlalioApplication.ExceptionHandling;
-    using Fenlalio.CommonLibrary.Common.FenlalioApplication.ScheduledJobs;
     using Fenlalio.CommonLibrary.Common.Wrappers;
     using Fenlalio.CommonLibrary.Common.Collections;
-    using Fenlalio.CommonLibrary.Common.Collections.Lookup;
-    using Fenlalio.CommonLibrary.Common.Collections.Lists;
-    using Fenlalio.CommonLibrary.Common.Collections.PaginatedLists;
-    using Fenlalio.CommonLibrary.Common.Collections.StringCollections;
-    using Fenlalio.CommonLibrary.Common.Collections.ClassToValueDictionaries;
-    using Fenlalio.CommonLibrary.Common.Collections.ThesholdCollectionPickers;
-    using Fenlalio.CommonLibrary.Common.Collections.ValuesClasses;
-    using Fenlalio.CommonLibrary.Common.Iterators;
-    using Fenlalio.CommonLibrary.Common.Iterators.Phases;
 
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Mapper;
 
-    using Fenlalio.CommonLibrary.ProxyGenerator.Contracts;
-    using Fenlalio.CommonLibrary.ProxyGenerator.Client;
 
-    using Fenlalio.CommonLibrary.Caching.ProxoCaches.Contracts;
 
-    using Fenlalio.CommonLibrary.Caching.DistributedLocks.Contracts;
-    using Fenlalio.CommonLibrary.Caching.DistributedLocks.Controllers;
-    using Fenlalio.CommonLibrary.Caching.DistributedLocks.Client;
 
-    using Fenlalio.CommonLibrary.CommunicationProtocol.Reporting.Services.Contracts;
-    using Fenlalio.CommonLibrary.CommunicationProtocol.Reporting.MetaModels;
 
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
@@ -57,41 +29,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MetaModels;
 
     using Fenlalio.CommonLibrary.Context;
-    using Fenlalio.CommonLibrary.Context.ReadOnly;
-    using Fenlalio.CommonLibrary.Context.ReadWrite.LongRunning;
-    using Fenlalio.CommonLibrary.Context.ReadWrite.ShortRunning;
-    using Fenlalio.CommonLibrary.Context.ReadWrite.Suppressed;
 
-    using Fenlalio.CommonLibrary.Context.Cultures;
-    using Fenlalio.CommonLibrary.Context.Erros;
 
-    using Fenlalio.CommonLibrary.Context.FenlalioApplications;
-    using Fenlalio.CommonLibrary.Context.FenlalioApplications.ExceptionHandling;
-    using Fenlalio.CommonLibrary.Context.FenlalioApplications.ScheduledJobs;
 
-    using Fenlalio.CommonLibrary.Context.Elements.Trees;
 
-    using Fenlalio.CommonLibrary.Context.Elements.Gui;
-    using Fenlalio.CommonLibrary.Context.Elements.Gui.DataObjects;
-    using Fenlalio.CommonLibrary.Context.Elements.Gui.Forms;
-    using Fenlalio.CommonLibrary.Context.Elements.Gui.Rendering;
-    using Fenlalio.CommonLibrary.Context.Elements.Gui.Tables;
-    using Fenlalio.CommonLibrary.Context.Elements.Gui.Tables.Trees;
 
-    using Fenlalio.CommonLibrary.Context.Management;
 
-    using Fenlalio.CommonLibrary.ConfigurationItems.Documentation.Delegates;
 
     using Fenlalio.Configuration;
-    using Fenlalio.CommonLibrary.Common.Documentation;
 
     using AlneDex.Archive.Client;
-    using AlneDex.Archive.MetaModel;
 
     using Fenlalio.CommonLibrary.DocumentsManager;
 
     using Fenlalio.ReferenceData;
-    using Fenlalio.ReferenceData.Contracts.MetaModels;
     using Fenlalio.ReferenceData.Contracts;
     using Fenlalio.ReferenceData.Mvc;
 
@@ -107,20 +58,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModelRepository;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModelRepository.ChildElements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-    using AlneDex.ProcurementProcedureProfile.Engine.Data.Entities;
-    using AlneDex.ProcurementProcedureDocuments.DocumentModels;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
 
-    using AlneDex.ProcurementProcedureProfile.ProcedureDocuments.Services.Contracts;
-    using AlneDex.ProcurementProcedureProfile.ProcedureDocuments.MetaModel;
 
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.DataSheetManager.MetaModel.Rendering;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocuments.ProcedureDocumentTemplates.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
     

@@ -24,7 +24,6 @@ using Fenlalio.CommonLibrary.MvcLib.Results;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
 using Fenlalio.CommonLibrary.Common;
-using SearchOptions = AlneDex.Mvc.Marketplace.Models.SearchOptions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -6,11 +6,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Controllers.Participants;
-using AlneDex.Mvc.Community.Controllers.PortalUsers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Community.Controllers.Organizations;
-using AlneDex.Mvc.Community.Controllers.Users;
 
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;

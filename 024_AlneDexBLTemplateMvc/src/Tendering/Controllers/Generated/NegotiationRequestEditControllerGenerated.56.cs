@@ -1,18 +1,13 @@
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Contracts;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.Users;
 using Fenlalio.CommonLibrary.Common.Filters;
 using Fenlalio.CommonLibrary.MetaModels.Fields;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.DataContracts;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.Users;
 using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts;
-using Fenlalio.CommonLibrary.MetaModels.Grid;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

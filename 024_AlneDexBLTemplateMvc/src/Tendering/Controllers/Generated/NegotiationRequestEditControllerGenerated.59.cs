@@ -5,13 +5,10 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Utility;
-using Fenlalio.CommonLibrary.MvcLib.Utility.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Security;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Utility;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 

@@ -1,18 +1,13 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.CustomExceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Logger;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.PagingTable;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.AutoSuggestShortInfoModels;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Elements.BaseControllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Elements.ControlMatrix;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.BLTemplate.Mvc.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -30,20 +25,14 @@ using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 
 
 
-using Fenlalio.ReferenceData.MVC.Generated.Controllers.Services;
-using Fenlalio.ReferenceData.MVC.Generated.Controllers.Helpers;
-using Fenlalio.ReferenceData.MVC.Controllers.RESTful;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.AutoSuggestModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Mvc.Community.Controllers;
-using Fenlalio.ReferenceData.Mvc.Factory;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Community.Contracts.Tendering;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TableElement;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common;
 

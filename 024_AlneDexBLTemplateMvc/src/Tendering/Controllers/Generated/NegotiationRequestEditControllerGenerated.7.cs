@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Validations;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.EntitiesBase.BusinessEntity;
 using Fenlalio.CommonLibrary.Common;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -7,21 +7,12 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
-using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers.Models;
-using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers.Models.Types;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementsContainers;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using AlneDex.Mvc.Marketplace.Eauctions.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Eauctions;
-using AlneDex.Mvc.Community.Models.File;
-using AlneDex.Mvc.Community.Models.File.Generated;
-using AlneDex.Services.Community.Contracts.File;
-using AlneDex.Mvc.Community.Models.File.FileAttachment;
-using AlneDex.Mvc.Community.Models.File.FileAttachment.Generated;
-using AlneDex.Services.Community.Contracts.FileAttachment;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

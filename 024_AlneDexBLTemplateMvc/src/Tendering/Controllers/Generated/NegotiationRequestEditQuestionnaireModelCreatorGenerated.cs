@@ -3,7 +3,6 @@ using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.DataSheetManager.DataSheet.Controllers.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
