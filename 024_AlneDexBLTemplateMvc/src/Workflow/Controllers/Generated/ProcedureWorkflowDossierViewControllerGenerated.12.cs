@@ -26,8 +26,8 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
             edit_requestHyperLink.Append("Workflow/ProcedureWorkflowDossierView/EditRequest");
 
             // The perspective is written into the query string using the enum value's name. For
-            // example, EditRequest produces
-            // "Workflow/ProcedureWorkflowDossierView/EditRequest?Perspective=EditRequest".
+            // example, Default produces
+            // "Workflow/ProcedureWorkflowDossierView/EditRequest?Perspective=Default".
             edit_requestHyperLink.AppendFormat("?{0}={1}", "Perspective", Model.CurrentPerspective);
 
             return edit_requestHyperLink.ToString();
@@ -43,9 +43,9 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
             BeforeModelInstanciation();
 
             // When no perspective has been set on this controller, the Edit action opens the model
-            // in the EditRequest perspective. The init action and the perspective are separate
+            // in the Default perspective. The init action and the perspective are separate
             // values, so links and page ids can differ for the same action.
-            Model = new ProcedureWorkflowDossierViewModel(ProcedureWorkflowDossierViewInitActionEnum.Edit, _currentPerspective.HasValue ? _currentPerspective.Value : ProcedureWorkflowDossierViewPerspectiveEnum.EditRequest);
+            Model = new ProcedureWorkflowDossierViewModel(ProcedureWorkflowDossierViewInitActionEnum.Edit, _currentPerspective.HasValue ? _currentPerspective.Value : ProcedureWorkflowDossierViewPerspectiveEnum.Default);
 
             AfterModelInstanciation();
 
@@ -278,7 +278,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
         }
 
         /// <summary>
-        /// Each perspective maps to its own page id. When there is no model, the EditRequest id is
+        /// Each perspective maps to its own page id. When there is no model, the Default id is
         /// used. When there is a model with an unmatched perspective, the result is null.
         /// </summary>
         protected override string GetPageId()
@@ -287,7 +287,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 
             if (Model != null)
             {
-                if (Model.CurrentPerspective == ProcedureWorkflowDossierViewPerspectiveEnum.EditRequest)
+                if (Model.CurrentPerspective == ProcedureWorkflowDossierViewPerspectiveEnum.Default)
                 {
                     pageId = "10007084";
                 }
@@ -305,7 +305,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
             else
             {
                 // This default applies only when Model is null. It matches the id used for the
-                // EditRequest perspective.
+                // Default perspective.
                 pageId = "10007084";
             }
 
@@ -324,7 +324,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
             {
                 // Keep these values in step with the ids in GetPageId. Each branch here pairs with
                 // the same perspective there.
-                if (Model.CurrentPerspective == ProcedureWorkflowDossierViewPerspectiveEnum.EditRequest)
+                if (Model.CurrentPerspective == ProcedureWorkflowDossierViewPerspectiveEnum.Default)
                 {
                     packageId = "workflow.10007084";
                 }

@@ -32,6 +32,19 @@ namespace AlneDex.Mvc.Marketplace.References.Models
             return model ?? new CompanyRefModel();
         }
 
+        // Adds a model per company as a drop down's choice to the list (a new list when none is given): part 024's procedure dossier
+        // workflow view's init answer.
+        public static NodeBase<CompanyRefModelValueNode> Transform(NodeBase<CompanyRefModelValueNode> list, CustomListDataContract<CompanyRefDropDownDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<CompanyRefModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (CompanyRefDropDownDataContract dc in dcs)
+                list.AddChildNode(new CompanyRefModelValueNode(Transform(null, dc)));
+            return list;
+        }
+
         // Adds a model per company to the list (a new list when none is given).
         public static NodeBase<CompanyRefModelValueNode> Transform(NodeBase<CompanyRefModelValueNode> list, CustomListDataContract<CompanyRefDataContract> dcs)
         {

@@ -40,6 +40,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             set { getter = value; }
         }
 
+        // The delegate as another generator version names it (the procedure dossier workflow view's step heading).
+        public Func<T> MethodFunc
+        {
+            get { return getter; }
+            set { getter = value; }
+        }
+
         // Set: the value answers the one set from then on.
         public T Value
         {

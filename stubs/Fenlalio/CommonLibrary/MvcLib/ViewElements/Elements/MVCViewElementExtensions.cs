@@ -13,6 +13,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             return element;
         }
 
+        // The same step as another generator version names it (the procedure dossier workflow view's steps and tasks cells).
+        public static T And<T>(this T element, Action<T> action) where T : MVCViewElement
+        {
+            return element.Do(action);
+        }
+
         // Writes the values of the button's text placeholders into its data attribute (GenerateSentenceLiteralsForDataAttributes)
         // and answers the button (the registry configuration bulk action's portal button).
         public static T AddTextTransformation<T>(this T button) where T : MVCViewButton
