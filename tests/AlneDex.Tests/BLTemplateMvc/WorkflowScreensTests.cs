@@ -11,6 +11,7 @@ namespace AlneDex.Tests.BLTemplateMvc
     using AlneDex.BLTemplate.Mvc.Workflow.Models;
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
+    using AlneDex.Mvc.Marketplace.Workflow.Models;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -21,7 +22,8 @@ namespace AlneDex.Tests.BLTemplateMvc
     // Part 024's Workflow area: the workflow view (ProcedureWorkflowView) is an include of the buyer dossier screens and shows the
     // team and workflows of the dossier its parent's model holds; opened alone, the business-line Workflow service (the service host's
     // plain stand-in) gives it no dossier, so here it runs on a model that the test makes, holding a buyer dossier, in a request whose
-    // answer the test reads.
+    // answer the test reads. So too the procedure dossier workflow view (ProcedureWorkflowDossierView), an include of the buyer and
+    // opportunity dossier screens.
     [TestFixture]
     public class WorkflowScreensTests
     {
@@ -88,8 +90,77 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(output.ToString(), Is.Empty);
         }
 
+        // The procedure dossier workflow view on a dossier whose team has two workflows, the second the proposal opening's:
+        // RefreshTaskOwner writes back the team's table, which lists both in one row of workflows.
+        [Test]
+        public void TheDossierWorkflowViewListsTheWorkflowsOfTheDossiersTeam()
+        {
+            StringWriter output;
+            var controller = OnDossierView(false, out output);
+
+            Assert.That(controller.RefreshTaskOwner(), Is.InstanceOf<EmptyResult>());
+
+            StringAssert.StartsWith("<table id=\"tblTeamConfigurationTable\"", output.ToString());
+            StringAssert.Contains("id=\"DivWorkflowsElement_0\"", output.ToString());
+            StringAssert.Contains("id=\"tblTableWorflows_0\"", output.ToString());
+            StringAssert.Contains("id=\"tblTableWorflows_1\"", output.ToString());
+            StringAssert.DoesNotContain("spnNoTeam", output.ToString());
+        }
+
+        // A dossier that dismisses its workflow: the proposal opening's workflow is left out of the team's table, the other stays.
+        [Test]
+        public void TheDossierWorkflowViewLeavesOutTheProposalOpeningsWorkflowWhenTheDossierDismissesIt()
+        {
+            StringWriter output;
+            var controller = OnDossierView(false, out output);
+            controller.Model.DismissWorkflow.Value = true;
+
+            controller.RefreshTaskOwner();
+
+            StringAssert.Contains("id=\"tblTableWorflows_0\"", output.ToString());
+            StringAssert.DoesNotContain("id=\"tblTableWorflows_1\"", output.ToString());
+        }
+
+        // The dossier workflow view in a request whose answer goes to the writer given, on a model holding a buyer dossier whose team
+        // has an approval workflow and the proposal opening's.
+        private static ProcedureWorkflowDossierViewController OnDossierView(bool ajax, out StringWriter output)
+        {
+            var controller = InRequest(new ProcedureWorkflowDossierViewController(), ajax, out output);
+            controller.Model = new ProcedureWorkflowDossierViewModel(ProcedureWorkflowDossierViewInitActionEnum.Edit, ProcedureWorkflowDossierViewPerspectiveEnum.Edit);
+            var team = new ProcedureTeamModel();
+            team.Name.Value = "Works (UTC)";
+            team.ProcedureUniqueName.Value = "PublicTender";
+            foreach (var hook in new[] { "Approval", "ProposalOpenning" })
+            {
+                var workflow = new ProcedureWorkflowHookModel();
+                workflow.ProcedureHookName.Value = hook;
+                workflow.ProcedureHookType.Value = hook;
+                workflow.ProcedureHookLabel.Value = hook;
+                workflow.RedefinedWorkflow.Value = new ApprovalWorkflowModel();
+                team.ApprovalWorkflowHooks.Value.AddChildNode(new ProcedureWorkflowHookModelValueNode(workflow));
+            }
+            var dossier = new BuyerDossierModel();
+            dossier.Team.Value = team;
+            controller.Model.CurrentDossier.Value = dossier;
+            // As its stored model holds them once opened in the buyer dossier's work area (the include gives it its dossier's use of
+            // teams and its widget mode; its elements' first step takes the dossier's team).
+            controller.Model.UsingTeams.Value = true;
+            controller.Model.ViewMode.Value = "WIDGET";
+            controller.Model.DossierTeam.Value = team;
+            return controller;
+        }
+
         // The view in a request (an ajax one when asked) whose answer goes to the writer given, on a model holding a buyer dossier.
         private static T OnDossier<T>(T controller, bool ajax, out StringWriter output) where T : MVCControllerBase<ProcedureWorkflowViewModel>
+        {
+            InRequest(controller, ajax, out output);
+            controller.Model = new ProcedureWorkflowViewModel(null, null);
+            controller.Model.CurrentDossier.Value = new BuyerDossierModel();
+            return controller;
+        }
+
+        // The controller in a request (an ajax one when asked) whose answer goes to the writer given.
+        private static T InRequest<T>(T controller, bool ajax, out StringWriter output) where T : Controller
         {
             output = new StringWriter();
             var headers = new NameValueCollection();
@@ -104,8 +175,6 @@ namespace AlneDex.Tests.BLTemplateMvc
             context.Setup(c => c.Request).Returns(request.Object);
             context.Setup(c => c.Response).Returns(response.Object);
             controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
-            controller.Model = new ProcedureWorkflowViewModel(null, null);
-            controller.Model.CurrentDossier.Value = new BuyerDossierModel();
             return controller;
         }
     }
