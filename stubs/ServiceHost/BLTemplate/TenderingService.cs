@@ -68,6 +68,9 @@
 // The init of the main form edit of a reply's division: the replies, their divisions and questionnaires are kept by the marketplace
 // backend, which no part ships, so the division asked for answers a reply with an empty questionnaire (its data only), the division
 // (its id) with no question, not open for edition, and an empty note in edition; nothing else filled.
+// The init of the request attestation documents: the requests' attestation documents and the templates are kept by the marketplace
+// and Community backends, which no part ships, so it answers a request with neither its documents' additional information nor their
+// submission on paper shown, its step with no relation between documents, and no template, other document nor attestation.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -288,6 +291,22 @@ namespace ServiceHost.BLTemplate
                 CurrentDossier = new BuyerDossierDataContract { CommercialAgreement = false },
                 UsingTeams = false,
             };
+        }
+
+        /// <summary>Answers the attestation documents of a request: a request (the request message names none; the screen keeps the one it
+        /// was opened on) with neither its documents' additional information nor their submission on paper shown, a step of no document
+        /// relation, and no template, other document nor attestation (the backends keeping them ship in no part); each yes-or-no state is no.</summary>
+        public InitRequestAttestationDocumentsModelResponseMessage InitRequestAttestationDocumentsModel(InitRequestAttestationDocumentsModelRequestMessage request)
+        {
+            var response = new InitRequestAttestationDocumentsModelResponseMessage
+            {
+                CurrentRequest = new ProcedureRequestDataContract { ShowAdditionalInformation = false, ShowSubmissionAlsoInPaper = false },
+                CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract(),
+            };
+            foreach (System.Reflection.PropertyInfo flag in response.GetType().GetProperties().Where(p => p.PropertyType == typeof(bool?) && p.CanWrite))
+                if (flag.GetValue(response) == null)
+                    flag.SetValue(response, false);
+            return response;
         }
 
         /// <summary>Answers a new company, with its contact, for the company creation to fill in (nothing filled).</summary>

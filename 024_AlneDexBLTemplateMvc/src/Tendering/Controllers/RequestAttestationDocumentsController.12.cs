@@ -4,30 +4,22 @@ using System.Web.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System.Linq;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Mvc.Helpers.Adapters;
-using AlneDex.BLTemplate.Mvc.Proposals.Adapter;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.Services.Marketplace.Contracts.Tendering.TenderOutcome;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Procurement.Procedures.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewModeControls;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Adapters;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Translations;
-using static Fenlalio.CommonLibrary.MvcLib.Constants.Generated.BaseConstantsGenerated;
 using System;
 using AlneDex.BLTemplate.Services.Contracts;
 using System.Web.UI;
 using BLMessages = AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
-using AlneDex.Services.Marketplace.Contracts.Adapters;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class RequestAttestationDocumentsController : RequestAttestationDocumentsControllerGenerated
+    public partial class RequestAttestationDocumentsController : RequestAttestationDocumentsControllerGenerated
     {
         #region Custom code
         protected override ActionResult UpdateOtherDocumentInternal()
@@ -73,7 +65,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 if (attNode != null && attNode.Value != null && attNode.Value.Name.HasValue)
                 {
                     ChangeOtherDocumentNameResponseMessage response = null;
-                    using (TenderingServiceClient client = new TenderingServiceClient())
+                    using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                     {
                         ChangeOtherDocumentNameRequestMessage request = new ChangeOtherDocumentNameRequestMessage(CurrentUserContext)
                         {

@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Web.UI;
-using AlneDex.BLTemplate.Mvc.CommonBusiness.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Presenters;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -12,7 +11,7 @@ using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
 using System.Web.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
-	public class RequestAttestationDocumentsController : RequestAttestationDocumentsControllerGenerated {
+	public partial class RequestAttestationDocumentsController : RequestAttestationDocumentsControllerGenerated {
 
 		protected override ActionResult OnOtherDocumentDeliverOnAwardChangeInternal() {
 

@@ -1,22 +1,17 @@
 #region Using Directives
 
-using Callera.Edelivery.BLTemplate.Mvc.Tendering.ViewElements;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewElements;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.CommonBusiness.Mvc.General.ViewElements.XtraGrid;
-using AlneDex.CommonBusiness.Mvc.General.ViewElements.XtraGrid.EventsArgs;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.ViewElements;
-using AlneDex.Services.Marketplace.Contracts.Procurement.UserData;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.AjaxPopup;
 
 #endregion Using Directives
 
@@ -25,7 +20,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// <summary>
     /// A controller that handles the master data for the 'RequestAttestationDocuments' entity  
     /// </summary>
-    public class RequestAttestationDocumentsController : RequestAttestationDocumentsControllerGenerated
+    public partial class RequestAttestationDocumentsController : RequestAttestationDocumentsControllerGenerated
     {               
         /// <summary>
         /// On other document submission also in paper change

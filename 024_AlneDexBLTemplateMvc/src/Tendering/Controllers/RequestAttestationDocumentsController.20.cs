@@ -1,9 +1,6 @@
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcBase.Media;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.BLTemplate.Mvc.Common;
-using AlneDex.Mvc.Marketplace.Messages;
-using AlneDex.Mvc.Community.Administrativedocuments.Messages;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;

@@ -2,13 +2,11 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.Mvc.Marketplace.Models.ProcurementProcedures;
 using AlneDex.Services.Marketplace.Contracts.DataContracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using AlneDex.Services.Community.Contracts.DataContracts.Administrativedocuments;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -7,14 +7,10 @@ using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Preferences;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.ReferenceData.Mvc.Generated;
-using Fenlalio.ReferenceData.Mvc.UIElements.Filters;
 using Fenlalio.Utilities;
-using Fenlalio.Utilities.Algorithms;
-using Fenlalio.Utilities.Extensions;
 using Fenlalio.Translator.Contracts;
 using Fenlalio.CommonLibrary.Common.Helpers;
 

@@ -16,7 +16,7 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class RequestAttestationDocumentsController : RequestAttestationDocumentsControllerGenerated
+    public partial class RequestAttestationDocumentsController : RequestAttestationDocumentsControllerGenerated
     {
         protected override ActionResult AddOtherDocumentInternal()
         {

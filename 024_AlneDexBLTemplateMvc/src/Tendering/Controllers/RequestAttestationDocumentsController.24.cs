@@ -14,16 +14,13 @@ using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.Common.Generated;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Model;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Common.Builders.TableBuilders;
-using AlneDex.BLTemplate.Services.Contracts.Amendments;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class RequestAttestationDocumentsController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.RequestAttestationDocumentsControllerGenerated
+    public partial class RequestAttestationDocumentsController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.RequestAttestationDocumentsControllerGenerated
     {
         #region Methods
 
@@ -58,7 +55,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 RemoveOtherDocumentsFromRequestResponseMessage response = null;
 
-                using (TenderingServiceClient serviceClient = new TenderingServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient serviceClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     RemoveOtherDocumentsFromRequestRequestMessage request =
                         new RemoveOtherDocumentsFromRequestRequestMessage(this.CurrentUserContext);

@@ -6,20 +6,15 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.RequestObjects;
-using Fenlalio.CommonLibrary.MvcLib.Schedulers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItem.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Mvc.Localization.Attributes;
-using Translator = Fenlalio.CommonLibrary.MvcBase.ValueWrappers.TranslatorValueWrapper;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class RequestAttestationDocumentsController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.RequestAttestationDocumentsControllerGenerated
+    public partial class RequestAttestationDocumentsController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.RequestAttestationDocumentsControllerGenerated
     {
         /// <summary>
         /// Ticks the attestation-phase box only for a selected template that is not delivered on
@@ -71,14 +66,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             // Alt and Title use the same message key and default, so the hint and the tooltip
             // always show the same text. The default shows when the key has no translation.
-            resultElement.Alt = new Translator()
+            resultElement.Alt = new TranslatorValueWrapper()
             {
                 ScreenCode = "ContractsManagement.Tendering.TenderingMessages.DocumentDescriptionAltText",
                 ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Message,
                 DefaultValue = new StringValueWrapper("Type to edit other document")
             };
 
-            resultElement.Title = new Translator()
+            resultElement.Title = new TranslatorValueWrapper()
             {
                 ScreenCode = "ContractsManagement.Tendering.TenderingMessages.DocumentDescriptionAltText",
                 ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Message,

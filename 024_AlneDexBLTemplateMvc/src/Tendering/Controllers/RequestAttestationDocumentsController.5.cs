@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Mvc.Filters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Common;

@@ -16,10 +16,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewGrid.GridColumns;
 	using Fenlalio.CommonLibrary.Services.Contracts.Error;
-	using Fenlalio.CommonLibrary.Services.Contracts.Security.Data;
 	using Fenlalio.CommonLibrary.Utils;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
@@ -28,7 +25,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 	/// Class RequestAttestationDocumentsController.
 	/// </summary>
 	/// <seealso cref="AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.RequestAttestationDocumentsControllerGenerated" />
-	public class RequestAttestationDocumentsController : RequestAttestationDocumentsControllerGenerated 
+	public partial class RequestAttestationDocumentsController : RequestAttestationDocumentsControllerGenerated 
 	{	
 		#region private helpers
 

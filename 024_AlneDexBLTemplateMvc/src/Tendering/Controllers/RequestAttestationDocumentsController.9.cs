@@ -15,7 +15,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// is written back into the model, the Aux list and Model.Result, and the grid is redrawn in
     /// some branches only.
     /// </summary>
-    public class RequestAttestationDocumentsController : RequestAttestationDocumentsControllerGenerated
+    public partial class RequestAttestationDocumentsController : RequestAttestationDocumentsControllerGenerated
     {
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             // checkedNode can be null here. If it is, execution skips to the test on the posted
             // attestation id, and the reset at the end would dereference it.
-            var checkedNode = Model.AdministrativeDocumentTemplateList.Value.ChildNodes.FirstOrDefault(n => n.Value.Id.Value == DocumentTemplateCheckChangedAdministrativeDossierTemplateId);
+            var checkedNode = Model.AdministrativeDocumentTemplateList.Value.ChildNodes.FirstOrDefault(n => n.Value.Id.Value == DocumentTemplateCheckChangedTemplateId);
             if (checkedNode != null)
             {
                 // The toggle path runs in three cases: the posted award flag matches the row's
@@ -54,12 +54,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         var relations = Model.CurrentStep.Value.ContractDocumentRelations.Value;
                         // Relations are keyed by country code, not by Id. Each related code is
                         // matched to a grid row, and codes with no matching row are skipped.
-                        var relationList = relations.FirstOrDefault(r => r.AdministrativeDocumentTemplateCountryCode == checkedNode.Value.DocumentTemplateCountryCode.Value);
+                        var relationList = relations.FirstOrDefault(r => r.Value.Key.Value == checkedNode.Value.DocumentTemplateCountryCode.Value);
                         if (relationList != null)
                         {
                             foreach (var item in relationList.Value.Values.Value)
                             {
-                                var child = Model.AdministrativeDocumentTemplateList.Value.ChildNodes.FirstOrDefault(n => n.Value.DocumentTemplateCountryCode.Value == item.Value);
+                                var child = Model.AdministrativeDocumentTemplateList.Value.ChildNodes.FirstOrDefault(n => n.Value.DocumentTemplateCountryCode.Value == item.Value.Key.Value);
                                 if (child != null)
                                 {
                                     changedList.Add(child);
@@ -73,7 +73,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     var hasParentDocument = (false);
                     // A single service client is used for every row in the list and is disposed
                     // only after the whole loop has finished.
-                    using (var tenderingService = new TenderingServiceClient())
+                    using (var tenderingService = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                     {
 
                         foreach (var node in changedList)
@@ -303,7 +303,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         var nodeAux = Model.AdministrativeDocumentTemplateListAux.Value.FirstOrDefault(n => n.Value.Id.Value == node.Value.Id.Value);
 
                         ChangeAttestationDocumentDeliverOnAwardResponseMessage responseServiceAttestation = null;
-                        using (var tenderingService = new TenderingServiceClient())
+                        using (var tenderingService = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                         {
                             responseServiceAttestation = tenderingService.ChangeAttestationDocumentDeliverOnAward(new ChangeAttestationDocumentDeliverOnAwardRequestMessage(this.CurrentUserContext)
                             {

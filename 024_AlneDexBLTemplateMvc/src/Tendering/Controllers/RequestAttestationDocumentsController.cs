@@ -1,9 +1,7 @@
 using System.Web;
 using System.Web.Hosting;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Response;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Helpers.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Mvc;
@@ -12,22 +10,13 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Tender = AlneDex.BLTemplate.Mvc.Tendering.Models.RequestAttestationDocumentsModel;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
-using AlneDex.BLTemplate.Mvc.Tendering.Translations;
 using ServicesContracts = AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.Mvc.Marketplace.ItemTemplateLib.Models;
-using AlneDex.Mvc.Marketplace.ItemTemplateLib.Models.ModelsManagement;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
-using AlneDex.Mvc.Marketplace.DocumentDetail.Models;
-using AlneDex.Mvc.Marketplace.BusinessItemLibrary.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.BLTemplate.Mvc.Tendering.Hierarchy;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Services;
-using AlneDex.Mvc.Marketplace.Document.Hierarchy;
 using Newtonsoft.Json;
-using static AlneDex.BusinessItemLibrary.Constants.Constants;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

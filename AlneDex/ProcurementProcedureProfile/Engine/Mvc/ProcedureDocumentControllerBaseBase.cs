@@ -39,6 +39,12 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
             return new System.Collections.Generic.List<INode>();
         }
 
+        // Shows the regions of the page that the current step allows and hides the others: the engine's regions of a step are not
+        // rebuilt, so a screen keeps the regions it has.
+        protected virtual void ShowHideRegions()
+        {
+        }
+
         // Applies the current step's region properties to the screen's model: each property names a node by its model attribute path
         // ("Model_<Attribute>_..."), which the screen answers (GetModelAttributeByPath).
         protected virtual void ShowHideProperties()

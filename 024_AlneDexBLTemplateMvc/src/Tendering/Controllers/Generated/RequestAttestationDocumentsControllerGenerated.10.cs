@@ -5,7 +5,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EntryFields;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Notifications;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -80,7 +79,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 });
                 // Items come from the boolean creator bound to the same model node, giving a Yes
                 // and a No button whose texts use the True and False resource keys.
-                this._rdbgOtherDocumentsRequiredP2Gen.ItemCreator = ((IMVCViewElementCreator<Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButton>)(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(this._rdbgOtherDocumentsRequiredP2Gen, this.Model.OtherDocumentsRequired, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "BusinessLine.Tendering.RequestAttestationDocuments.rdbgOtherDocumentsRequiredP2GenTrueText", "BusinessLine.Tendering.RequestAttestationDocuments.rdbgOtherDocumentsRequiredP2GenFalseText")));
+                this._rdbgOtherDocumentsRequiredP2Gen.ItemCreator = ((new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonBooleanCreator(this._rdbgOtherDocumentsRequiredP2Gen, this.Model.OtherDocumentsRequired, new StringValueWrapper("Yes"), new StringValueWrapper("No"), "BusinessLine.Tendering.RequestAttestationDocuments.rdbgOtherDocumentsRequiredP2GenTrueText", "BusinessLine.Tendering.RequestAttestationDocuments.rdbgOtherDocumentsRequiredP2GenFalseText")));
                 // The node identifier is attached only when the flag exists and is enabled, so a
                 // disabled or absent flag gets no NodeId under this element's name.
                 if ((!object.ReferenceEquals(this.Model.OtherDocumentsRequired, null) 

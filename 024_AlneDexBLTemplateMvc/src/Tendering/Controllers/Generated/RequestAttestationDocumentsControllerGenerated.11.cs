@@ -11,33 +11,20 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewDesigner;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Marketplace.Models.Common;
 using AlneDex.Mvc.Marketplace.ViewElements;
 using AlneDex.CommonBusiness.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MarkupGenerator;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models.MetaModels;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.CommonBusiness.Constants;
-using AlneDex.CommonBusiness.Constants.Enums;
-using AlneDex.CommonBusiness.Contracts.Lists;
-using AlneDex.CommonBusiness.Contracts.Sorting;
-using Fenlalio.CommonLibrary.MvcLib.Models.Ajax;
 using Fenlalio.Translator.Services.Client;
 using Fenlalio.ReferenceData.MvcClient.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Archive.Azure.Storage;
 using AlneDex.CommonBusiness;
-using AlneDex.CommonBusiness.Extensions;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.ViewContexts;
-using Fenlalio.CommonLibrary.MetaModels.Composition;
 using AlneDex.DataSheetManager;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Reflection;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -225,7 +212,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // initializer so each cell can address its own item. The cells are added in header
                 // order: number, amendment icons, description, contract phase, attestation phase.
                 // Each cell's HeaderId must match the Id of its header column.
-                MVCViewGridRowCreator<RequiredOtherDocumentModelValueNode> _grdGridOtherDocumentsRowCreator = (rowIdxGridOtherDocuments, item) =>
+                MVCViewGridRowCreator<RequiredOtherDocumentModelValueNode> _grdGridOtherDocumentsRowCreator = new MVCViewGridRowCreator<RequiredOtherDocumentModelValueNode>((rowIdxGridOtherDocuments, item) =>
                 {
 
                     MVCViewGridRow _grdGridOtherDocumentsRowTemplate = new MVCViewGridRow(_grdGridOtherDocuments, rowIdxGridOtherDocuments);
@@ -300,7 +287,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     MVCViewCheckBox _grdGridOtherDocumentsOtherDocumentsContractPhasecbOtherDocumentsAttestationPhaseElement = InitializeOtherDocumentsAttestationPhaseCBElement(_grdGridOtherDocumentstd_thOtherDocumentsAttestationPhase, item, rowIdxGridOtherDocuments);
                     _grdGridOtherDocumentstd_thOtherDocumentsAttestationPhase.Elements.Add(_grdGridOtherDocumentsOtherDocumentsContractPhasecbOtherDocumentsAttestationPhaseElement);
                     return _grdGridOtherDocumentsRowTemplate;
-                };
+                });
                 MVCViewGridRowCreator<RequiredOtherDocumentModelValueNode> rowCreator = _grdGridOtherDocumentsRowCreator;
                 #endregion
 

@@ -6,22 +6,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.EditableElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Formats;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ValidationMessages;
-using Fenlalio.CommonLibrary.MvcLib.OfflineRoutines;
 using Fenlalio.CommonLibrary.MvcLib.Modals;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.DataBinding;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Linq.Expressions;
-using ILangCodes = Fenlalio.Translator.Services.Contracts.ILanguageInformationProvider.Codes;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Controllers;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -11,30 +11,19 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 using Fenlalio.BI.MvcLib;
 using Fenlalio.BI.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Actions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.IoC;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models.Actions.Generic;
-using Fenlalio.CommonLibrary.MvcBase.Models.Enums;
-using Fenlalio.CommonLibrary.MvcBase.Models.Text;
-using Fenlalio.CommonLibrary.MvcBase.Models.Web;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Models.Documents.FileUpload;
-using Fenlalio.CommonLibrary.MvcLib.Models.Repeaters;
-using Fenlalio.CommonLibrary.MvcLib.Models.Web;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.ReferenceData.Mvc.Extensions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated 
 {

@@ -1,14 +1,9 @@
 #region Using directives
 
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BusinessItemLibrary.MVC.Util.Action;
-using AlneDex.BusinessItemLibrary.MVC.Util.BiScreenTracker;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Util.Action;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Util.BiScreenTracker;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
@@ -16,7 +11,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Html.Actions;
 using Fenlalio.CommonLibrary.MvcBase.Util;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -25,7 +19,6 @@ using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Properties;
 using Fenlalio.CommonLibrary.MvcLib.Security.Authorization;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Mvc.Client.Util.ExternalFiles;
 using AlneDex.Archive.Client;
 #endregion
 

@@ -2,7 +2,6 @@
 
 using System;
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcLib.Notifications.Events;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
@@ -10,37 +9,11 @@ using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Mvc.Community.Administrativedocuments.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataGrids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LRWs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TabPanel;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.RaiseFactory;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Cards;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Import;
-using Fenlalio.CommonLibrary.MvcLib.Models.Fields;
 using Fenlalio.CommonLibrary.MvcLib.Behaviors;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LRWTemplatesLib;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Steps;
-using Fenlalio.CommonLibrary.MvcLib.Advertisements.Persistence;
-using Fenlalio.CommonLibrary.MvcLib.Advertisements.Persistence.Meta;
-using Fenlalio.CommonLibrary.MvcLib.Advertisements.RelatedModels;
-using Fenlalio.CommonLibrary.MvcLib.Advertisements.Presentation.MVC.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Advertisements.Presentation.MVC.Meta;
-using Fenlalio.CommonLibrary.MvcLib.Advertisements.ProductsServices;
-using Fenlalio.CommonLibrary.MvcLib.Advertisements.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.Advertisements.Services;
-using Fenlalio.CommonLibrary.MvcLib.BIControls.BILibComponentExtens;
-using Fenlalio.CommonLibrary.MvcLib.BIControls.AGFilter;
-using Fenlalio.CommonLibrary.MvcLib.BIControls.AGMenu;
-using Fenlalio.CommonLibrary.MvcLib.BIControls.AGSubMenu;
-using Fenlalio.CommonLibrary.MvcLib.BIControls.AGTable;
-using Fenlalio.CommonLibrary.MvcLib.BIControls.AGPivotTable;
-using Fenlalio.CommonLibrary.MvcLib.BIControls.AGChart;
 
-using Tendering_ = Fenlalio.CommonLibrary.MvcLib.Advertisements.Tendering;
 
 using AlneDex.ReferenceData;
 using AlneDex.Services.Marketplace.Contracts;
@@ -48,20 +21,13 @@ using AlneDex.Services.Marketplace.Contracts.Bids;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Entities;
-using AlneDex.BLTemplate.Mvc.DashboardCards;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Core;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Tendering;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.SelectionModal;
-using Fenlalio.CommonLibrary.MvcLib.FluxControls.Core.Models;
-using AlneDex.CommonBusiness.Mvc.FluxControlsOverride.Models;
 
 #endregion
 

@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI.WebControls;
-using Vortal.BI.MvcLib;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
@@ -17,20 +16,16 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementsGroups;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Vortal.ReferenceData.MvcLib.ViewElements.Elements;
+using Fenlalio.ReferenceData.MvcLib.ViewElements.Elements;
 using System.ServiceModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.BLTemplate.Mvc.Tendering.Views.RequestAttestationDocuments;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.ElementsGroups;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Mvc.Community.Administrativedocuments.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Units;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class RequestAttestationDocumentsControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<RequestAttestationDocumentsModel>
@@ -236,7 +231,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // Runs once per list item, where the first argument is the row index. Cells are
                 // added in the same order as the header columns above. Matching is by HeaderId as
                 // well, but the order should be kept in step when adding or moving a column.
-                MVCViewGridRowCreator<AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode> rowCreator = (rowIdxAdministrativeDocumentTemplate, item) =>
+                MVCViewGridRowCreator<AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode> rowCreator = new MVCViewGridRowCreator<AdministrativeDocumentTemplateByAdministrativeDossierTemplateCountryCodeQueryResultSetModelValueNode>((rowIdxAdministrativeDocumentTemplate, item) =>
                 {
 
                     MVCViewGridRow rowAdministrativeDocumentTemplate = new MVCViewGridRow(this._grdAdministrativeDocumentTemplateGrid, rowIdxAdministrativeDocumentTemplate);
@@ -345,7 +340,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
                     return rowAdministrativeDocumentTemplate;
 
-                };
+                });
                 // The row source is bound to the list node present on Model at this moment. This
                 // differs from ValueNode above, which re-reads Model lazily. If
                 // Model.AdministrativeDocumentTemplateListAux is replaced later, the rows still

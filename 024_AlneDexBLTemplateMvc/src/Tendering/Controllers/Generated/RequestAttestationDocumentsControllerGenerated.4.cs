@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.Collections.Enumerables;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Diagnostics;
@@ -10,7 +9,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Collections.Enumerables;
 using Fenlalio.CommonLibrary.MvcLib.Diagnostics;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -26,69 +24,29 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Csv;
 using Fenlalio.CommonLibrary.MvcLib.Diagnostics;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Messaging;
-using Fenlalio.CommonLibrary.MvcLib.Reporting;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Infrastructure;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Runtime.Models;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Mvc.Community.Administrativedocuments.Models.Generated;
-using AlneDex.Mvc.Community.Administrativedocuments.Models.Filters;
-using AlneDex.Mvc.Community.Administrativedocuments.Models.Filters.Generated;
-using AlneDex.Mvc.Community.Administrativedocuments.Client;
-using AlneDex.Mvc.Community.Administrativedocuments.Services;
-using AlneDex.Mvc.Community.Administrativedocuments.Services.Expressions;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Filters;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Filters.Generated;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Requests;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.CommonObjects;
-using AlneDex.CommonBusiness.Services.Contracts.PartyObjects;
-using AlneDex.CommonBusiness.Services.Contracts.UniqueNumbers;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Models.Generated;
-using AlneDex.Mvc.Marketplace.Models.Filters;
-using AlneDex.Mvc.Marketplace.Models.Filters.Generated;
-using AlneDex.Mvc.Marketplace.Client;
 using AlneDex.Mvc.Marketplace.Services;
-using AlneDex.Mvc.Marketplace.Services.Expressions;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.ProcurementInBusinessLine;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.ProcurementInBusinessLine.Filters;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Generated.BusinessLine;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Generated.BusinessLine.Run.Common.DynamicModels;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Generated.BusinessLine.Run.DynamicModels;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Generated.BusinessLine.Create.DynamicModels;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Generated.BusinessLine.Edit.DynamicModels;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Generated.BusinessLine.DynamicModels;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.ProcurementInBusinessLine.Documents;
-using AlneDex.ProcurementProcedureProfile.ProcedureDocument.Mvc.Models.Procedure;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.AdministrativeDocuments;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services.Expressions;
-using AlneDex.ProcurementProcedureProfile.Procedures.Mvc.Models;
-using AlneDex.ProcurementProcedureProfile.Procedures.Mvc.Models.Filters;
-using AlneDex.ProcurementProcedureProfile.Procedures.Mvc.Client;
-using AlneDex.ProcurementProcedureProfile.Procedures.Mvc.Services;
 using AlneDex.ProcurementProcedureProfile.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.ReferenceData.Mvc.Models.Generated;
-using Fenlalio.ReferenceData.Mvc.Models.Filters;
-using Fenlalio.ReferenceData.Mvc.Models.Filters.Generated;
 using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Mvc.Services;
-using Fenlalio.ReferenceData.Mvc.Services.Expressions;
-using Fenlalio.ProcurementProcedureDocuments.MetaModel.Models;
-using Fenlalio.ProcurementProcedureDocuments.MetaModel.Models.Objects;
-using Fenlalio.ProcurementProcedureDocuments.MetaModel.Models.Generated.Objects;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -159,7 +117,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper helpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("This document is selected");
             // Alt comes from the localization resource id, and a literal English Alt is also
             // assigned below. Which one wins depends on how MVCViewImage resolves the two.
-            var returnValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage(localizationResourceId: "BusinessLine.Tendering.RequestAttestationDocuments.imgImageSelected@Alt");
+            var returnValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage(sentenceCode: "BusinessLine.Tendering.RequestAttestationDocuments.imgImageSelected@Alt");
             returnValue.Controller = this;
             // The id is unique per row, e.g. "imgImageSelected_0" for the first row. The amendment
             // icons follow the same pattern with their own prefixes.
@@ -186,7 +144,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // The help text and Alt repeat the same sentence. A change to the wording has to be
             // made in both places, and in the localization resource too.
             Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper helpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("This document was added on the current amendment");
-            var returnValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage(localizationResourceId: "BusinessLine.Tendering.RequestAttestationDocuments.imgImageAdded@Alt");
+            var returnValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage(sentenceCode: "BusinessLine.Tendering.RequestAttestationDocuments.imgImageAdded@Alt");
             returnValue.Controller = this;
             returnValue.Id = string.Format("imgImageAdded_{0}", rowIdxAdministrativeDocumentTemplate);
             // The added, removed and changed flags are read independently. If more than one is
@@ -210,7 +168,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             // Same pattern as the added icon, keyed on RemovedOnAmendment.
             Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper helpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("This document was removed on the current amendment");
-            var returnValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage(localizationResourceId: "BusinessLine.Tendering.RequestAttestationDocuments.imgImageRemoved@Alt");
+            var returnValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage(sentenceCode: "BusinessLine.Tendering.RequestAttestationDocuments.imgImageRemoved@Alt");
             returnValue.Controller = this;
             returnValue.Id = string.Format("imgImageRemoved_{0}", rowIdxAdministrativeDocumentTemplate);
             // Shown only when RemovedOnAmendment has a value equal to true. An unset flag counts
@@ -231,7 +189,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             // Same pattern as the added icon, keyed on ChangedOnAmendment.
             Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper helpText = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("This document was changed on the current amendment");
-            var returnValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage(localizationResourceId: "BusinessLine.Tendering.RequestAttestationDocuments.imgImageChanged@Alt");
+            var returnValue = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewImage(sentenceCode: "BusinessLine.Tendering.RequestAttestationDocuments.imgImageChanged@Alt");
             returnValue.Controller = this;
             returnValue.Id = string.Format("imgImageChanged_{0}", rowIdxAdministrativeDocumentTemplate);
             // Shown only when ChangedOnAmendment has a value equal to true. An unset flag counts

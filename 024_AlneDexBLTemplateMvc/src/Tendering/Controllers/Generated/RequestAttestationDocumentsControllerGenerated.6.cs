@@ -3,18 +3,12 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Utils.ContainerMetaData;
 using Fenlalio.CommonLibrary.Common.Models;
-using Fenlalio.CommonLibrary.MetaModels.JavascriptMetaModel;
-using Fenlalio.CommonLibrary.MetaModels.JavascriptMetaModel.Generated;
 
 using Fenlalio.CommonLibrary.MvcLib.Binders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Validations;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Validations.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
@@ -23,7 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Builders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-using Fenlalio.CommonLibrary.MvcLib.Equality;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -9,16 +9,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.BI.MvcLib.Elements;
 using System.Web.Mvc.Ajax;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.Properties;
-using Fenlalio.Translator.Server.Metadata;
-using Fenlalio.CommonLibrary.StringProcessingUtils;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.ReferenceData.Mvc.ControlSearch;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.Translator.Server;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -2,39 +2,24 @@
 
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.EntityState;
-using Fenlalio.CommonLibrary.Common.Guards;
 using Fenlalio.CommonLibrary.MetaModels.Interfaces;
-using Fenlalio.CommonLibrary.Services.Outputs;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Mapping;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions.Results;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Model;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Grouping;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Sorting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TableHeader;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modification;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Notifications;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Dialog;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Outputs;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Search;
 
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.CommonBusiness.Mvc.Leftpanel.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tabs.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Utility;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 
 #endregion

@@ -17,10 +17,7 @@ using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Metadata;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
-using Fenlalio.CommonLibrary.MvcLib.Cultures;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ChartElements;
-using Fenlalio.CommonLibrary.MvcLib.ChartElements.Configurations;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Metrics;
@@ -29,29 +26,21 @@ using AlneDex.CommonBusiness.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 using AlneDex.Mvc.Community.Users.Models;
-using AlneDex.Mvc.Community.Tags.Models;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 
-using AlneDex.Mvc.Marketplace.Orders.Models;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
-using AlneDex.DataSheets.Models;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ConcreteDossiers.Attestation.ConfigurationLayer;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.ServiceCalls;
 using AlneDex.Mvc.Community.Administrativedocuments.Models.Generated;
 using AlneDex.DataSheetManager;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Requests;
-using Fenlalio.CommonLibrary.Reporting.DocumentsMetadataManagement;
-using Fenlalio.CommonLibrary.Reporting.DocumentsMetadataManagement.EntitiesHelper;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -27,6 +27,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(PPI);
             ExecutedOptionName = new StringValueNode();
             AddChildNode(ExecutedOptionName);
+            ContractDocumentRelations = new StepMetaDataContractDocumentRelationModelValueNodeCollectionValueNode();
+            AddChildNode(ContractDocumentRelations);
         }
 
         public StringValueNode DocState { get; set; }
@@ -43,6 +45,9 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 
         // The step's unique name in its profile.
         public StringValueNode StepUniqueName { get; set; }
+
+        // The relations between the step's contract documents (documents delivered together).
+        public StepMetaDataContractDocumentRelationModelValueNodeCollectionValueNode ContractDocumentRelations { get; set; }
 
         // The procedure profile instance the step belongs to (the auctions widget names it on the e-auction request it creates).
         public StringValueNode PPI { get; set; }

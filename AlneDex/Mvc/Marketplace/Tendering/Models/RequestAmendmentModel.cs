@@ -12,6 +12,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public RequestAmendmentModel()
         {
             AddChildNode(Id = new Int64ValueNode());
+            AddChildNode(Details = new RequestAmendmentDetailModelValueNodeCollectionValueNode());
             AddChildNode(UniqueIdentifier = new StringValueNode());
             AddChildNode(PPI = new StringValueNode());
             AddChildNode(TimeZoneCode = new StringValueNode());
@@ -101,6 +102,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         }
 
         public Int64ValueNode Id { get; set; }
+
+        // The changes the amendment makes to the request's attestation documents.
+        public RequestAmendmentDetailModelValueNodeCollectionValueNode Details { get; set; }
 
         // The identifiers the amendment is known by: its own and its procedure's (PPI).
         public StringValueNode UniqueIdentifier { get; set; }

@@ -17,6 +17,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(DeliveredOnAward = new BooleanValueNode());
             AddChildNode(SubmissionAlsoInPaper = new BooleanValueNode());
             AddChildNode(OrderNumber = new Int32ValueNode());
+            AddChildNode(Code = new StringValueNode());
+            AddChildNode(AdministrativeDocumentTemplateId = new Int64ValueNode());
+            AddChildNode(ParentAttestationId = new Int64ValueNode());
+            AddChildNode(PortalId = new Int64ValueNode());
+            AddChildNode(Selectable = new BooleanValueNode());
+            AddChildNode(Periods = new RequestAttestationPeriodModelValueNodeCollectionValueNode());
         }
 
         public Int64ValueNode Id { get; set; }
@@ -32,5 +38,21 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // Its place in the request's list of documents.
         public Int32ValueNode OrderNumber { get; set; }
+
+        // The administrative document template's code and id (none for another document, which has only a name).
+        public StringValueNode Code { get; set; }
+
+        public Int64ValueNode AdministrativeDocumentTemplateId { get; set; }
+
+        // The attestation this one goes with (a document delivered with another one), and its id on the portal.
+        public Int64ValueNode ParentAttestationId { get; set; }
+
+        public Int64ValueNode PortalId { get; set; }
+
+        // Whether the bidder may still choose the document (its row is enabled).
+        public BooleanValueNode Selectable { get; set; }
+
+        // The periods (years, fractions) the document is asked for.
+        public RequestAttestationPeriodModelValueNodeCollectionValueNode Periods { get; set; }
     }
 }

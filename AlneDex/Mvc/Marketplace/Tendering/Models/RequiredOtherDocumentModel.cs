@@ -8,7 +8,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class RequiredOtherDocumentModel : MVCModelBase
+    public class RequiredOtherDocumentModel : Generated.RequiredOtherDocumentModelGenerated
     {
         public RequiredOtherDocumentModel()
         {
@@ -21,6 +21,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(DeliveredOnAward = new BooleanValueNode());
             AddChildNode(SubmissionAlsoInPaper = new BooleanValueNode());
             AddChildNode(OrderNumber = new Int32ValueNode());
+            AddChildNode(RemovedOnAmendment = new BooleanValueNode());
+            AddChildNode(AdministrativeDocumentTemplateId = new Int64ValueNode());
         }
 
         public Int64ValueNode Id { get; set; }
@@ -35,14 +37,17 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         public BooleanValueNode AmendmentChange { get; set; }
 
-        // The document's description (another document of the request may not have the same).
-        public StringValueNode Description { get; set; }
-
         public BooleanValueNode DeliveredOnAward { get; set; }
 
         public BooleanValueNode SubmissionAlsoInPaper { get; set; }
 
         // Its place in the request's list of documents.
         public Int32ValueNode OrderNumber { get; set; }
+
+        // Whether the document was removed during the amendment of the request in course.
+        public BooleanValueNode RemovedOnAmendment { get; set; }
+
+        // The administrative document template of the document (none for another document).
+        public Int64ValueNode AdministrativeDocumentTemplateId { get; set; }
     }
 }

@@ -12,12 +12,16 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public SelectPeriodAdministrativeDocumentTemplateModel()
         {
             AddChildNode(DocumentTemplateName = new StringValueNode());
+            AddChildNode(DocumentTemplateCode = new StringValueNode());
             AddChildNode(PeriodList = new StringValueNode());
             AddChildNode(AttestationPeriods = new PeriodForMultipleDocumentsModelValueNodeCollectionValueNode());
             AddChildNode(RequestAttestationPeriods = new RequestAttestationPeriodModelValueNodeCollectionValueNode());
         }
 
         public StringValueNode DocumentTemplateName { get; set; }
+
+        // The template's code (the request attestation documents find the template's row by it).
+        public StringValueNode DocumentTemplateCode { get; set; }
 
         public StringValueNode PeriodList { get; set; }
 

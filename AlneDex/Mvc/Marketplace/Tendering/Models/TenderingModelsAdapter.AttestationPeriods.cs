@@ -8,8 +8,18 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
     public static partial class TenderingModelsAdapter
     {
-        // The periods: a node per period added to the given list (a new one when none is given); the contract carries no member the
-        // model holds, so each node's model stays empty.
+        // The periods of a request attestation on the wire, as the request attestation documents send them.
+        public static CustomListDataContract<RequestAttestationPeriodDataContract> Transform(NodeBase<RequestAttestationPeriodModelValueNode> models)
+        {
+            CustomListDataContract<RequestAttestationPeriodDataContract> dataContracts = new CustomListDataContract<RequestAttestationPeriodDataContract>();
+            if (models == null)
+                return dataContracts;
+            foreach (RequestAttestationPeriodModelValueNode node in models)
+                dataContracts.Add(new RequestAttestationPeriodDataContract { Year = node.Value.Year.Value, YearFraction = node.Value.YearFraction.Value });
+            return dataContracts;
+        }
+
+        // The periods: a node per period (its year and year fraction) added to the given list (a new one when none is given).
         public static NodeBase<RequestAttestationPeriodModelValueNode> Transform(NodeBase<RequestAttestationPeriodModelValueNode> models, CustomListDataContract<RequestAttestationPeriodDataContract> dataContracts)
         {
             if (models == null)
@@ -17,12 +27,16 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             if (dataContracts == null)
                 return models;
             foreach (RequestAttestationPeriodDataContract dataContract in dataContracts)
-                models.AddChildNode(new RequestAttestationPeriodModelValueNode(new RequestAttestationPeriodModel()));
+            {
+                RequestAttestationPeriodModel model = new RequestAttestationPeriodModel();
+                model.Year.Value = dataContract.Year;
+                model.YearFraction.Value = dataContract.YearFraction;
+                models.AddChildNode(new RequestAttestationPeriodModelValueNode(model));
+            }
             return models;
         }
 
-        // The document templates: a node per template added to the given list (a new one when none is given); the contract carries no
-        // member the model holds, so each node's model stays empty.
+        // The document templates: a node per template (its code) added to the given list (a new one when none is given).
         public static NodeBase<SelectPeriodAdministrativeDocumentTemplateModelValueNode> Transform(NodeBase<SelectPeriodAdministrativeDocumentTemplateModelValueNode> models, CustomListDataContract<SelectPeriodAdministrativeDocumentTemplateDataContract> dataContracts)
         {
             if (models == null)
@@ -30,7 +44,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             if (dataContracts == null)
                 return models;
             foreach (SelectPeriodAdministrativeDocumentTemplateDataContract dataContract in dataContracts)
-                models.AddChildNode(new SelectPeriodAdministrativeDocumentTemplateModelValueNode(new SelectPeriodAdministrativeDocumentTemplateModel()));
+            {
+                SelectPeriodAdministrativeDocumentTemplateModel model = new SelectPeriodAdministrativeDocumentTemplateModel();
+                model.DocumentTemplateCode.Value = dataContract.DocumentTemplateCode;
+                models.AddChildNode(new SelectPeriodAdministrativeDocumentTemplateModelValueNode(model));
+            }
             return models;
         }
     }

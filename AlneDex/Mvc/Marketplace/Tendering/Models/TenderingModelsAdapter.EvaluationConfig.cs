@@ -67,8 +67,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         }
 
         // The amendment of the request in course: into the given model (a new one when none is given). Its data contract (a stand-in)
-        // carries only the amended object classification's justification free text, duration, its unit and contract end date: those
-        // are copied, the rest of the model stays as given (blank when new).
+        // carries only the amended object classification's justification free text, duration, its unit and contract end date, and
+        // the changes of the request's attestation documents (its details): those are copied, the rest of the model stays as given
+        // (blank when new).
         public static RequestAmendmentModel Transform(RequestAmendmentModel model, RequestAmendmentDataContract dataContract)
         {
             if (dataContract == null)
@@ -78,6 +79,20 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.Duration.Value = dataContract.Duration;
             model.DurationType.Value = dataContract.DurationType;
             model.ContractEndDate.Value = dataContract.ContractEndDate;
+            if (dataContract.Details != null)
+            {
+                model.Details.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<RequestAmendmentDetailModelValueNode>();
+                foreach (RequestAmendmentDetailDataContract detailDataContract in dataContract.Details)
+                {
+                    RequestAmendmentDetailModel detail = new RequestAmendmentDetailModel();
+                    detail.ChangeType.Value = detailDataContract.ChangeType;
+                    detail.TargetAttestationDocument.Value = detailDataContract.TargetAttestationDocument;
+                    detail.NewValue.Value = detailDataContract.NewValue;
+                    if (detailDataContract.NewAttestationDocument != null)
+                        detail.NewAttestationDocument.Value = Transform((RequestAttestationModel)null, detailDataContract.NewAttestationDocument);
+                    model.Details.Value.AddChildNode(new RequestAmendmentDetailModelValueNode(detail));
+                }
+            }
             return model;
         }
 

@@ -239,6 +239,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         {
             if (model == null)
                 model = new ProcedureRequestModel();
+            if (dataContract == null)
+                return model;
+            model.ShowAdditionalInformation.Value = dataContract.ShowAdditionalInformation;
+            model.ShowSubmissionAlsoInPaper.Value = dataContract.ShowSubmissionAlsoInPaper;
             return model;
         }
 

@@ -9,5 +9,25 @@ namespace AlneDex.Services.Community.Contracts.Administrativedocuments
     [DataContract]
     public class RequiredOtherDocumentDataContract
     {
+        [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
+        public long? RequestAttestationId { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
+
+        [DataMember]
+        public string AdditionalInformation { get; set; }
+
+        [DataMember]
+        public bool? DeliveredOnAward { get; set; }
+
+        [DataMember]
+        public bool? SubmissionAlsoInPaper { get; set; }
+
+        [DataMember]
+        public int? OrderNumber { get; set; }
     }
 }

@@ -9,5 +9,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ProcedureRequestDataContract
     {
+        // Whether the request's attestation documents show their additional information and their submission also on paper.
+        [DataMember]
+        public bool? ShowAdditionalInformation { get; set; }
+
+        [DataMember]
+        public bool? ShowSubmissionAlsoInPaper { get; set; }
     }
 }

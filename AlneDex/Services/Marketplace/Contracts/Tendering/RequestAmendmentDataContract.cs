@@ -22,5 +22,8 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public DateTime? ContractEndDate { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<RequestAmendmentDetailDataContract> Details { get; set; }
     }
 }

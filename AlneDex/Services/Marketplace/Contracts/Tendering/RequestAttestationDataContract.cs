@@ -26,5 +26,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public int? OrderNumber { get; set; }
+
+        [DataMember]
+        public string Code { get; set; }
+
+        [DataMember]
+        public long? AdministrativeDocumentTemplateId { get; set; }
+
+        [DataMember]
+        public long? ParentAttestationId { get; set; }
+
+        [DataMember]
+        public long? PortalId { get; set; }
+
+        [DataMember]
+        public bool? Selectable { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<RequestAttestationPeriodDataContract> Periods { get; set; }
     }
 }

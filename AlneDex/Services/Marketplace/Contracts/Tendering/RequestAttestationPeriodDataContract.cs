@@ -9,5 +9,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class RequestAttestationPeriodDataContract
     {
+        [DataMember]
+        public int? Year { get; set; }
+
+        [DataMember]
+        public AlneDex.Services.Marketplace.Contracts.Common.YearFractionsLovDataContract? YearFraction { get; set; }
     }
 }

@@ -9,5 +9,7 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class SelectPeriodAdministrativeDocumentTemplateDataContract
     {
+        [DataMember]
+        public string DocumentTemplateCode { get; set; }
     }
 }

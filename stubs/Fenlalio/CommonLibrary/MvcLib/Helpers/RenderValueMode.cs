@@ -28,5 +28,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         // The opportunity detail's (part 004) modes: a value written out once, and a value written HTML-encoded (both rendered as Default).
         ExplicitOnce,
         Encoded,
+        // The request attestation documents' description box: the value written by its node's identifier (rendered as Default).
+        Id,
     }
 }

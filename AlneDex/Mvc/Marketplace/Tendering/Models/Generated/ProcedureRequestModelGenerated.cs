@@ -36,6 +36,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(TimeZoneCode = new StringValueNode());
             AddChildNode(NationalOfficialPlatformOriginated = new BooleanValueNode());
             AddChildNode(DefineLots = new BooleanValueNode());
+            AddChildNode(ShowAdditionalInformation = new BooleanValueNode());
+            AddChildNode(ShowSubmissionAlsoInPaper = new BooleanValueNode());
             AddChildNode(PriceBoundariesPerLot = new BooleanValueNode());
             AddChildNode(DefineBasePrice = new BooleanValueNode());
             AddChildNode(BasePrice = new DecimalValueNode());
@@ -114,6 +116,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public BooleanValueNode NationalOfficialPlatformOriginated { get; set; }
 
         public BooleanValueNode DefineLots { get; set; }
+
+        // Whether the request's attestation documents show their additional information and their submission also on paper.
+        public BooleanValueNode ShowAdditionalInformation { get; set; }
+
+        public BooleanValueNode ShowSubmissionAlsoInPaper { get; set; }
 
         public BooleanValueNode PriceBoundariesPerLot { get; set; }
 
