@@ -3434,6 +3434,55 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The request attestation documents of a request (Index on the request, as the procedure's step opens it): the business-line
+        // Tendering stand-in's init gives a request with no template nor other document, so the templates' grid opens empty with the
+        // other documents' question; renaming an other document to an empty description is refused with the screen's message.
+        [Test]
+        public void TheRequestAttestationDocumentsOpenOnARequestAndRefuseAnEmptyDescription()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/RequestAttestationDocuments/Index?procedureRequestUID=REQ-1&attestationType=0", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), page);
+            StringAssert.Contains("id=\"grdAdministrativeDocumentTemplateGrid\"", page);
+            StringAssert.Contains("id=\"rdbgOtherDocumentsRequiredP2Gen\"", page);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            string refused = WebApplication.Get("Tendering/RequestAttestationDocuments/UpdateOtherDocument?otherDocumentId=1&documentName=&__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), refused);
+            StringAssert.Contains("AttestationOtherDocumentsWithoutDescription", refused);
+        }
+
+        // Renaming an other document to the name another document of the request has (compared trimmed) is refused with the screen's
+        // message, and the document keeps its name.
+        [Test]
+        public void AnOtherDocumentOfTheAttestationDocumentsCannotTakeAnotherDocumentsName()
+        {
+            var controller = InRequest(new RequestAttestationDocumentsController(), new NameValueCollection(), new System.IO.StringWriter());
+            controller.Model = new RequestAttestationDocumentsModel(RequestAttestationDocumentsInitActionEnum.Index, RequestAttestationDocumentsPerspectiveEnum.Update);
+            controller.Model.CurrentRequest.Value = new ProcedureRequestModel();
+            controller.Model.CurrentRequest.Value.ShowAdditionalInformation.Value = false;
+            controller.Model.CurrentRequest.Value.ShowSubmissionAlsoInPaper.Value = false;
+            controller.Model.IsContractPhaseOtherDocumentsSelectedAll.Value = false;
+            controller.Model.IsAttestationPhaseOtherDocumentsSelectedAll.Value = false;
+            var other = new RequiredOtherDocumentModel();
+            other.Id.Value = 3;
+            other.RequestAttestationId.Value = 30;
+            other.Description.Value = "Insurance policy";
+            controller.Model.OtherDocumentsList.AddValueItem(new RequiredOtherDocumentModelValueNode(other));
+            foreach (var named in new[] { new { Id = 30L, Name = "Insurance policy" }, new { Id = 31L, Name = "Sworn translation" } })
+            {
+                var attestation = new RequestAttestationModel();
+                attestation.Id.Value = named.Id;
+                attestation.Name.Value = named.Name;
+                controller.Model.Result.AddValueItem(new RequestAttestationModelValueNode(attestation));
+            }
+
+            Assert.That(controller.UpdateOtherDocument(3, " Sworn translation "), Is.InstanceOf<EmptyResult>());
+
+            Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.AttestationOtherDocumentsExistingDescription.Value));
+            Assert.That(controller.Model.Result.Value.First(a => a.Id.Value == 30).Name.Value, Is.EqualTo("Insurance policy"));
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();
