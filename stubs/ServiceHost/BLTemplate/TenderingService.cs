@@ -68,6 +68,8 @@
 // The init of the main form edit of a reply's division: the replies, their divisions and questionnaires are kept by the marketplace
 // backend, which no part ships, so the division asked for answers a reply with an empty questionnaire (its data only), the division
 // (its id) with no question, not open for edition, and an empty note in edition; nothing else filled.
+// The init of the receipt display: the receipts are kept by the framework's receipt backend, which no part ships, so no receipt is
+// held here: the receipt asked for is none the user may see (no access), and nothing else is answered.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -534,6 +536,12 @@ namespace ServiceHost.BLTemplate
                 },
                 AuctionExtensionMethod = new CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Eauctions.ExtensionMethodEnumDataContract>()
             };
+        }
+
+        /// <summary>Answers the receipt asked for as one the user has no access to (no receipt is held).</summary>
+        public InitReceiptDisplayModelResponseMessage InitReceiptDisplayModel(InitReceiptDisplayModelRequestMessage request)
+        {
+            return new InitReceiptDisplayModelResponseMessage { HasAccess = false };
         }
     }
 }

@@ -3434,6 +3434,65 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The receipt display, opened on a receipt as the receipt management's and the receipts widget's links build it: the
+        // business-line Tendering service's stand-in holds no receipt and answers the one asked for as one the user has no access to,
+        // so the display sends the browser to the error page of no data or access denied (1002).
+        [Test]
+        public void TheReceiptDisplaySendsAReceiptItHasNoAccessToToTheErrorPage()
+        {
+            HttpStatusCode status;
+            string location = WebApplication.RedirectOf("Tendering/ReceiptDisplay/Index?id=5&prevCtxLbl=Receipts&prevCtxUrl=/Tendering/ReceiptManagement/Index", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.Found));
+            Assert.That(location, Does.EndWith("/Common/ErrorPage/Index?ErrorCode=1002").IgnoreCase);
+        }
+
+        // A receipt the user has access to shows its time stamp token in lines of 30 characters (the last one the rest), and a
+        // qualification's receipt hides its attachments and their count.
+        [Test]
+        public void TheReceiptDisplayWrapsTheTimeStampTokenAndHidesAQualificationsAttachments()
+        {
+            var controller = InRequest(new ReceiptDisplayController(), new NameValueCollection());
+            controller.Model = new ReceiptDisplayModel(ReceiptDisplayInitActionEnum.Index, ReceiptDisplayPerspectiveEnum.ReceiptDisplay);
+            var response = new AlneDex.BLTemplate.Services.Contracts.Tendering.InitReceiptDisplayModelResponseMessage
+            {
+                HasAccess = true,
+                TimeStampToken = new string('a', 30) + new string('b', 30) + "ccccc",
+                FenlalioReceipt = new Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.FenlalioReceiptDataContract
+                {
+                    ReceiptEvent = Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver.ReceiptEventDataContract.Qualifications
+                }
+            };
+
+            typeof(ReceiptDisplayController).GetMethod("FillModel", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null,
+                new[] { response.GetType() }, null).Invoke(controller, new object[] { response });
+
+            Assert.That(controller.Model.TimeStampToken.Value.Split(new[] { System.Environment.NewLine }, System.StringSplitOptions.RemoveEmptyEntries),
+                Is.EqualTo(new[] { new string('a', 30), new string('b', 30), "ccccc" }));
+            Assert.That(controller.Model.FenlalioReceipt.Value.Attachments.IsVisible, Is.False);
+            Assert.That(controller.Model.FenlalioReceipt.Value.NumberOfAttachements.IsVisible, Is.False);
+            Assert.That(controller.Model.FenlalioReceipt.Value.IsSigned.IsVisible, Is.True);
+        }
+
+        // Under a credits rule on opening the receipt display, a company without the credits is refused with the insufficient-credits
+        // message (an ajax open answers nothing else).
+        [Test]
+        public void TheReceiptDisplayUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = InRequest(new ReceiptDisplayController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            string rule = controller.ScreenCode + ".ReceiptDisplay.Index";
+            CreditManagementHelper.SetCreditsRule(rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                Assert.That(controller.Index(5, null, null), Is.InstanceOf<EmptyResult>());
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(rule, 0);
+            }
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();

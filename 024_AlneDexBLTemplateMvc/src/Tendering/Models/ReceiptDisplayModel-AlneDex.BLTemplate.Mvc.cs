@@ -1,10 +1,8 @@
 using System;
-using Fenlalio.ReferenceData.BusinessLogic.EntityFramework;
-using Fenlalio.ReferenceData.Domain;
 using Fenlalio.CommonLibrary.Domain;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Tools;

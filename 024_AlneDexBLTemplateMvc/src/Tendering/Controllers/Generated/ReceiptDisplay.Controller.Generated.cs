@@ -7,40 +7,22 @@ using System.Web.Mvc;
 using System.Web.Routing;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MaterializedQueryModels;
-using Fenlalio.CommonLibrary.MaterializedQuery;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.UIComponents;
-using Fenlalio.CommonLibrary.MvcLib.UIComponents.Wrappers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.BusinessRegistration;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DatabaseElements;
-using Fenlalio.CommonLibrary.MvcLib.Kendo.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.BusinessRegistration;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Web;
-using Fenlalio.CommonLibrary.DocumentsManager.Accessor;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.Translator.ServiceInteraction.Accessor;
-using Fenlalio.Translator.ServiceInteraction;
 using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.DataSheetManager.Mvc;
-using AlneDex.DataSheetManager.Mvc.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Contracts.ServiceInteraction.Accessor;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Contracts.ServiceInteraction;
-using AlneDex.Marketplace.Contracts.ServiceInteraction.Accessor;
-using AlneDex.Marketplace.Contracts.ServiceInteraction;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Contracts.ServiceInteraction.Accessor;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Contracts.ServiceInteraction;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
@@ -51,7 +33,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ReceiptDisplayControllerGenerated:BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
     {
 
-        public virtual MVCViewTableCell InitializeADFileIsSignedP2GenADTableSignaturesSignaturesADSignatureElementsADSignatureRowADSignatureCellElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxADG)
+        public virtual MVCViewTableCell InitializeADFileIsSignedP2GenADTableSignaturesSignaturesADSignatureElementsADSignatureRowADSignatureCellElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxADG)
         {
             MVCViewTableCell retVal =
                 new MVCViewTableCell()
@@ -88,7 +70,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             return retVal;
 
         }
-        public virtual MVCViewContentZone InitializeADFileIsSignedP2GenADTableSignaturesSignaturesADSignatureElementsADSignatureRowADSignatureCellADSignatureElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxADG)
+        public virtual MVCViewContentZone InitializeADFileIsSignedP2GenADTableSignaturesSignaturesADSignatureElementsADSignatureRowADSignatureCellADSignatureElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxADG)
         {
             MVCViewContentZone retVal =
                 new MVCViewContentZone()
@@ -120,7 +102,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             return retVal;
 
         }
-        public virtual MVCViewContentZone InitializeADFileIsSignedP2GenADTableSignaturesSignaturesADSignatureElementsADSignatureRowADSignatureCellSignatureCommunityElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxADG)
+        public virtual MVCViewContentZone InitializeADFileIsSignedP2GenADTableSignaturesSignaturesADSignatureElementsADSignatureRowADSignatureCellSignatureCommunityElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxADG)
         {
             MVCViewContentZone retVal =
                 new MVCViewContentZone()
@@ -153,7 +135,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             return retVal;
 
         }
-        public virtual MVCViewSpan InitializeNotSigned1GenElement(MVCViewElement aDFileIsSignedColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxADG)
+        public virtual MVCViewSpan InitializeNotSigned1GenElement(MVCViewElement aDFileIsSignedColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxADG)
         {
             //Text Declaration
             StringValueWrapper retVal_Text = new StringValueWrapper("Not Signed"); 

@@ -6,26 +6,19 @@ using Fenlalio.CommonLibrary.Consts;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.AccessPolicy;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.EntityServices;
 using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Handlers;
-using Fenlalio.CommonLibrary.MvcLib.HttpHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.SessionEntities;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewDefinitions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Workflow;
 using Fenlalio.CommonLibrary.MvcLib.Workspace;
 using Fenlalio.CommonLibrary.Workspace;
-using Fenlalio.CommonLibrary.YuiBase.Editors;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Workspace;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

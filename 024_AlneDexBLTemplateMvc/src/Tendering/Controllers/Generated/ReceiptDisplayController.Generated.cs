@@ -12,10 +12,8 @@ using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.Authentication;
-using Fenlalio.CommonLibrary.PlatformServersInteraction.Services.Authentication;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.PlatformServersInteraction.Services.SecurityToken.Consumer;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Collections;
@@ -23,13 +21,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Popup;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.CustomValidatorAttributes;
 using Fenlalio.CommonLibrary.MvcLib.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.MetadataProviders;
 using Fenlalio.CommonLibrary.MvcLib.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Utility;
 using Fenlalio.BI.MvcLib.ViewElements.Widgets;
@@ -37,7 +32,6 @@ using Fenlalio.BI.MvcLib.ViewElements.Elements;
 using Fenlalio.BI.Model;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.MvcLib;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

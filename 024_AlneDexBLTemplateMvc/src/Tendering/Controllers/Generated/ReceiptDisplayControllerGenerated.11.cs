@@ -18,7 +18,7 @@ using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {    
-    public abstract partial class ReceiptDisplayControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
+    public abstract partial class ReceiptDisplayControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
     {
         /// <summary>
         /// Builds the span that shows whether the receipt document is signed, inside cell 2 of row

@@ -1,23 +1,16 @@
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Log;
-using Fenlalio.CommonLibrary.MvcLib.ClientAPI;
-using Fenlalio.CommonLibrary.MvcLib.ClientAPI.ClientBehaviors;
-using Fenlalio.CommonLibrary.MvcLib.ClientAPI.ClientEvents;
-using Fenlalio.CommonLibrary.MvcLib.ClientSideApi;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HtmlContent;
-using Fenlalio.CommonLibrary.MvcLib.InputModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataVisualization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewModels.Generated;
 using System.Collections.Generic;
 using System.ServiceModel;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -1,5 +1,5 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 using System;
 using System.Web.Mvc;
 using System.Xml.Serialization;
@@ -11,16 +11,8 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Processors.InputProcessors;
-using Fenlalio.CommonLibrary.MvcLib.Processors.OutputProcessors;
-using Fenlalio.CommonLibrary.MvcLib.Processors.Tracking;
-using Fenlalio.CommonLibrary.MvcLib.Processors.EntityProcessors;
-using Fenlalio.CommonLibrary.MvcBase.ViewParambleCommands;
-using Fenlalio.CommonLibrary.MvcLib.ViewParambleCommands;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcBase.ValueRetrieval;
-using Fenlalio.CommonLibrary.MvcBase.InitializationProcessors;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -206,7 +198,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // The creator is called once per item in Model.ProposalDetail. It receives the row
                 // index and the item, and returns one row with two cells. An empty collection
                 // yields a grid with headers and no rows.
-                var __retPDGP2GenRowCreator = new MVCViewGridCollectionValueNodeRowsCreator<VortalReceiptAttachmentModelValueNode, VortalReceiptAttachmentModel>(Model.ProposalDetail,
+                var __retPDGP2GenRowCreator = new MVCViewGridCollectionValueNodeRowsCreator<FenlalioReceiptAttachmentModelValueNode, FenlalioReceiptAttachmentModel>(Model.ProposalDetail,
 (rowIdxPDG, x) => {
                     // Each row reuses the grid's own visibility wrapper, so rows hide and show
                     // together with the grid.

@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Creates the view element for the "PDName" span
         /// </summary>
-        public virtual global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializePDNameColP2GenPDNameElement(global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement pDNameColColumn, global::Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxPDG)
+        public virtual global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializePDNameColP2GenPDNameElement(global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement pDNameColColumn, global::Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxPDG)
         {
             global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan result = new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan();
             result.Controller = this;
@@ -58,7 +58,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Creates the view element for the "PDDescription" span
         /// </summary>
-        public virtual global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializePDDescriptionColP2GenPDDescriptionElement(global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement pDDescriptionColColumn, global::Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxPDG)
+        public virtual global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializePDDescriptionColP2GenPDDescriptionElement(global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement pDDescriptionColColumn, global::Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxPDG)
         {
             // Registers the SubmissionType screen code once per controller; AddIfNew keeps
             // repeated calls for many rows from adding duplicates.

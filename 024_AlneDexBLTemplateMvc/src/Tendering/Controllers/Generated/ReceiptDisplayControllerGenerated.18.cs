@@ -18,28 +18,19 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.EventArguments;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Viewstate;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.ServiceModels.Generated;
 
 
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 using AlneDex.CommonBusiness.Models;
-using AlneDex.DocumentsManager.MetaModel.Models;
-using Fenlalio.CommonLibrary.CommonMetaModel.Models;
 using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-using Fenlalio.CommonLibrary.ForMapping; 
 using AlneDex.BLTemplate.Services.Contracts.Common;
-using AlneDex.BLTemplate.Services.Contracts.External;
 using AlneDex.CommonBusiness.Services.Contracts.Common; 
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Models.Generated;
-using Fenlalio.CommonLibrary.CommonMetaModel;
-using AlneDex.DocumentsManager.MetaModel;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -131,7 +122,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Initializes pCNameColSpan element
         /// </summary>
-        public virtual MVCViewSpan InitializePCNameColP2GenPCNameElement(MVCViewElement pCNameColColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxPCG)
+        public virtual MVCViewSpan InitializePCNameColP2GenPCNameElement(MVCViewElement pCNameColColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxPCG)
         {
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan result = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(null);
             result.Controller = this;
@@ -171,7 +162,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Initializes pCDescriptionColSpan element
         /// </summary>
-        public virtual MVCViewSpan InitializePCDescriptionColP2GenPCDescriptionElement(MVCViewElement pCDescriptionColColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxPCG)
+        public virtual MVCViewSpan InitializePCDescriptionColP2GenPCDescriptionElement(MVCViewElement pCDescriptionColColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxPCG)
         {
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan result = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(null);
             result.Controller = this;

@@ -5,14 +5,9 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.EntitiesEventArgs;
-using Fenlalio.CommonLibrary.EntitiesBase.EntityProperties;
-using Fenlalio.CommonLibrary.EntitiesBase.Properties;
-using Fenlalio.CommonLibrary.EntitiesBase.ValueProviders;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 using Fenlalio.CommonLibrary.MvcLib.Areas;
-using Fenlalio.CommonLibrary.MvcLib.ContextTree;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -22,10 +17,9 @@ using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Model;
 
-using AlneDex.Shared.UtilBase;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Data;
-using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -123,7 +117,7 @@ _fdsADFSP2GenTblADFSTTrADFSTR1TdADFSTC1.ColumnSpan = new IntValueWrapper(2);
         public virtual void InitializeADGP2GenElement() {
             // The row creator starts as null here, so it is built once, inside the block below,
             // when the grid is first created.
-            MVCViewGridRowCreator<VortalReceiptAttachmentModelValueNode> rowCreator = null;
+            MVCViewGridRowCreator<FenlalioReceiptAttachmentModelValueNode> rowCreator = null;
             if (_grdADGP2Gen == null) {
                 var titleValueWrapper = new StringValueWrapper("");
                 _grdADGP2Gen = new MVCViewGrid("BusinessLine.Tendering.ReceiptDisplay.grdADGP2Gen") {
@@ -162,7 +156,7 @@ _fdsADFSP2GenTblADFSTTrADFSTR1TdADFSTC1.ColumnSpan = new IntValueWrapper(2);
         		    // Runs once per attachment, with the row index and the item's value node.
         		    // Column Ids are the same in every row, while the row itself carries the
         		    // index.
-        		    rowCreator = (rowIdxADG, item) => {
+        		    rowCreator = new MVCViewGridRowCreator<FenlalioReceiptAttachmentModelValueNode>((rowIdxADG, item) => {
                         // Each row takes the grid's IsVisible value at the moment the row is
                         // created. It does not follow later changes to the grid.
                         var row = new MVCViewGridRow(_grdADGP2Gen, rowIdxADG) {
@@ -196,12 +190,12 @@ _fdsADFSP2GenTblADFSTTrADFSTR1TdADFSTC1.ColumnSpan = new IntValueWrapper(2);
                         var notSigned1Gen = InitializeNotSigned1GenElement(column_ADG_2, item, rowIdxADG);
                         column_ADG_2.Elements.Add(notSigned1Gen);
                         return row;
-        		    };
+        		    });
         		}
                 var creatorADG = rowCreator;
                 // The rows creator is bound to the same AttestationDocuments node that the grid's
                 // ValueNode lambda returns. It calls the creator once per item in that collection.
-                _grdADGP2Gen.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<VortalReceiptAttachmentModelValueNode, VortalReceiptAttachmentModel>(Model.AttestationDocuments, creatorADG);;
+                _grdADGP2Gen.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<FenlalioReceiptAttachmentModelValueNode, FenlalioReceiptAttachmentModel>(Model.AttestationDocuments, creatorADG);;
 
                 // The node only gets an identifier named after the grid when it is enabled. The
                 // name matches the grid Id, which ties the model node to this grid.

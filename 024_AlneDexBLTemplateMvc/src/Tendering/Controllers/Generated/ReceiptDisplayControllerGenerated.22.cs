@@ -9,7 +9,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         /// <summary>
         /// Initializes the IDDescriptionColP2GenIDDescription element of the ReceiptDisplay controller.
         /// </summary>
-        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeIDDescriptionColP2GenIDDescriptionElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement iDDescriptionColColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxIDG) {
+        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeIDDescriptionColP2GenIDDescriptionElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement iDDescriptionColColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxIDG) {
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan iDDescriptionP2GenIDDescriptionSpan = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan();
             iDDescriptionP2GenIDDescriptionSpan.Controller = this;
             // The row index keeps the Id unique per attachment row. For example, row 3 gives
@@ -20,13 +20,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             // is evaluated rather than now. The cast assumes item.Value is a
             // FenlalioReceiptAttachmentModelGenerated.
             iDDescriptionP2GenIDDescriptionSpan.ValueNode = new System.Func<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>(() => {
-                return ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description;
+                return ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description;
             });
             iDDescriptionP2GenIDDescriptionSpan.ParentElement = iDDescriptionColColumn;
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan tdIDDescriptionColP2GenSpnIDDescription = iDDescriptionP2GenIDDescriptionSpan;
             // Text is null when the row holds no attachment or the attachment has no description
             // value. The HasValue checks guard the cast and the member access on an empty item.
-            tdIDDescriptionColP2GenSpnIDDescription.Text = (item.HasValue && ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description.HasValue) ? ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description : null;
+            tdIDDescriptionColP2GenSpnIDDescription.Text = (item.HasValue && ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description.HasValue) ? ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description : null;
             // A formatted text needs its argument values sent to the page separately. They are
             // written as JSON into the data-sentencevalues attribute.
             if (tdIDDescriptionColP2GenSpnIDDescription.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper) {
@@ -47,12 +47,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             }
             // The description node is tied back to this span only when it exists and is enabled. A
             // disabled or null description keeps whatever NodeId it already had.
-            if (item.HasValue && ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description != null && ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description.IsEnabled) {
-                Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier iDDescriptionElementId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description);
+            if (item.HasValue && ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description != null && ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description.IsEnabled) {
+                Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier iDDescriptionElementId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description);
                 // This name must match the span Id set above, so the model node can be matched to
                 // its rendered element.
                 iDDescriptionElementId.Name = string.Format("tdIDDescriptionColP2Gen_spnIDDescription_{0}", rowIdxIDG);
-                ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description.NodeId = iDDescriptionElementId;
+                ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description.NodeId = iDDescriptionElementId;
             }
             return tdIDDescriptionColP2GenSpnIDDescription;
         }
@@ -60,7 +60,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         /// <summary>
         /// Initializes the IDFileIsSignedP2GenIDTableSignatures element of the ReceiptDisplay controller.
         /// </summary>
-        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable InitializeIDFileIsSignedP2GenIDTableSignaturesElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement iDFileIsSignedColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxIDG) {
+        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable InitializeIDFileIsSignedP2GenIDTableSignaturesElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement iDFileIsSignedColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxIDG) {
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable iDFileIsSignedP2GenIDTableSignaturesTable = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable();
             iDFileIsSignedP2GenIDTableSignaturesTable.Controller = this;
             // This Id also embeds the attachment row index. For example, row 0 gives
@@ -70,7 +70,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             // Visibility is a delegate, so it is evaluated against the current signatures node
             // each time it is read, not fixed when the table is built.
             iDFileIsSignedP2GenIDTableSignaturesTable.IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => {
-                return (((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures.HasValue && (((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures.Value.ChildNodesCount >= 0));
+                return (((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures.HasValue && (((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures.Value.ChildNodesCount >= 0));
             });
             iDFileIsSignedP2GenIDTableSignaturesTable.ParentElement = iDFileIsSignedColumn;
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable tdIDFileIsSignedP2GenTblIDTableSignatures = iDFileIsSignedP2GenIDTableSignaturesTable;
@@ -85,21 +85,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         /// <summary>
         /// Initializes the IDFileIsSignedP2GenIDTableSignaturesSignaturesREP element of the ReceiptDisplay controller.
         /// </summary>
-        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater InitializeIDFileIsSignedP2GenIDTableSignaturesSignaturesElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxIDG) {
+        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater InitializeIDFileIsSignedP2GenIDTableSignaturesSignaturesElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxIDG) {
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater iDFileIsSignedP2GenIDTableSignaturesSignaturesElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater();
             iDFileIsSignedP2GenIDTableSignaturesSignaturesElement.Controller = this;
             // The repeater Id extends the table Id with "_rptSignatures". The names of child rows
             // and cells build on this prefix.
             iDFileIsSignedP2GenIDTableSignaturesSignaturesElement.Id = string.Format("tdIDFileIsSignedP2Gen_tblIDTableSignatures_{0}_rptSignatures", rowIdxIDG);
             iDFileIsSignedP2GenIDTableSignaturesSignaturesElement.ValueNode = new System.Func<Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>(() => {
-                return ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures;
+                return ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures;
             });
             iDFileIsSignedP2GenIDTableSignaturesSignaturesElement.ParentElement = parent;
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater tdIDFileIsSignedP2GenTblIDTableSignaturesRptSignatures = iDFileIsSignedP2GenIDTableSignaturesSignaturesElement;
             // The creator is called once per signature node with its index. Each call builds a
             // repeater element, wraps it in one item, and places a single table row inside that
             // item. When there are no signatures, no rows are created.
-            tdIDFileIsSignedP2GenTblIDTableSignaturesRptSignatures.ElementCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeaterValueNodeElementsCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModel>(((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeaterElementCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode>((rowIdxSignatures, signaturesItem) => {
+            tdIDFileIsSignedP2GenTblIDTableSignaturesRptSignatures.ElementCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeaterValueNodeElementsCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModel>(((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeaterElementCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode>((rowIdxSignatures, signaturesItem) => {
   		// The repeater element is bound to this repeater and to the signature index, which keeps
   		// the rows of one attachment apart.
   		Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeaterElement signaturesP2GenTableIDTableSignaturesREPMVCViewRepeaterElement = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeaterElement(tdIDFileIsSignedP2GenTblIDTableSignaturesRptSignatures, rowIdxSignatures);
@@ -119,11 +119,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             }));
                 // As with the description, the signatures node is tied to the repeater only when
                 // it is present and enabled.
-                if ((item.HasValue && (((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures != null) && ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures.IsEnabled)) {
-                Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier signaturesElementId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures);
+                if ((item.HasValue && (((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures != null) && ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures.IsEnabled)) {
+                Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier signaturesElementId = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures);
                 // This name must equal the repeater Id set above.
                 signaturesElementId.Name = string.Format("tdIDFileIsSignedP2Gen_tblIDTableSignatures_{0}_rptSignatures", rowIdxIDG);
-                ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures.NodeId = signaturesElementId;
+                ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures.NodeId = signaturesElementId;
             }
             return tdIDFileIsSignedP2GenTblIDTableSignaturesRptSignatures;
         }
@@ -131,7 +131,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         /// <summary>
         /// Initializes the IDFileIsSignedP2GenIDTableSignaturesSignaturesIDSignatureElementsIDSignatureRow element of the ReceiptDisplay controller.
         /// </summary>
-        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow InitializeIDFileIsSignedP2GenIDTableSignaturesSignaturesIDSignatureElementsIDSignatureRowElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxIDG) {
+        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow InitializeIDFileIsSignedP2GenIDTableSignaturesSignaturesIDSignatureElementsIDSignatureRowElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxIDG) {
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow iDSignatureRowTableRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow();
             iDSignatureRowTableRow.Controller = this;
             // Both indexes appear in the row Id. For example, attachment 2 and signature 0 give
@@ -150,7 +150,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         /// <summary>
         /// Initializes the IDFileIsSignedP2GenIDTableSignaturesSignaturesIDSignatureElementsIDSignatureRowIDSignatureCellElement element of the ReceiptDisplay controller.
         /// </summary>
-        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell InitializeIDFileIsSignedP2GenIDTableSignaturesSignaturesIDSignatureElementsIDSignatureRowIDSignatureCellElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxIDG) {
+        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell InitializeIDFileIsSignedP2GenIDTableSignaturesSignaturesIDSignatureElementsIDSignatureRowIDSignatureCellElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxIDG) {
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell iDSignatureCellIterationCell = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell();
             iDSignatureCellIterationCell.Controller = this;
             // The cell Id is the row Id with "_tdIDSignatureCell" appended, so it carries the same

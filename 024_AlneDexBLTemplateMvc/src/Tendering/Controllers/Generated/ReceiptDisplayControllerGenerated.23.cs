@@ -15,26 +15,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using Fenlalio.CommonLibrary.MvcLib.Json.Preprocessing;
-using Fenlalio.CommonLibrary.MvcLib.Json.Services.ActionSettings;
-using Fenlalio.CommonLibrary.Core.Localization;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SourceDescriptors;
 using Fenlalio.CommonLibrary.Services.Clients;
-using AlneDex.ReferenceData.Clients.Common;
-using Fenlalio.CommonLibrary.MvcLib.STS.Models;
 using Fenlalio.CommonLibrary.Helpers;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.CommonBusiness.Mvc.Models.Extensions;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 
-using AlneDex.DataSheetManager.MvcLib.Expressions;
-using AlneDex.DataSheetManager.MvcLib.Models;
-using AlneDex.DataSheetManager.MvcLib.ViewElements;
-using AlneDex.DataSheetManager.MvcLib.ViewElements.Elements;
-using AlneDex.DataSheetManager.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -48,7 +36,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         ///Type - ContentZone
         ///Screen Description - Content zone that allows to view signature details of a given attachment, in case attachment is signed. of the screen ReceiptDisplay with the screen description :  This screen is used as an HIERARCHIC ENTRY SCREEN or must be inherited to ADD ELEMENTS
         /// </summary>
-		public virtual MVCViewContentZone InitializeIDFileIsSignedP2GenIDTableSignaturesSignaturesIDSignatureElementsIDSignatureRowIDSignatureCellIDSignatureElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxIDG)
+		public virtual MVCViewContentZone InitializeIDFileIsSignedP2GenIDTableSignaturesSignaturesIDSignatureElementsIDSignatureRowIDSignatureCellIDSignatureElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxIDG)
 		{
 		    // This is built fresh on every call for each signature row. Unlike the fieldset
 		    // initializers, nothing is cached in a field.
@@ -106,7 +94,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         ///Type - ContentZone
         ///Screen Description - Content zone that allows to view signature details of a given attachment, in case attachment is signed. of the screen ReceiptDisplay with the screen description :  This screen is used as an HIERARCHIC ENTRY SCREEN or must be inherited to ADD ELEMENTS
         /// </summary>
-		public virtual MVCViewContentZone InitializeIDFileIsSignedP2GenIDTableSignaturesSignaturesIDSignatureElementsIDSignatureRowIDSignatureCellSignatureCommunityElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxIDG)
+		public virtual MVCViewContentZone InitializeIDFileIsSignedP2GenIDTableSignaturesSignaturesIDSignatureElementsIDSignatureRowIDSignatureCellSignatureCommunityElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxIDG)
 		{
 		    MVCViewContentZone result;
 			//
@@ -154,7 +142,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         ///Type - Span
         ///Screen Description - of the screen ReceiptDisplay with the screen description :  This screen is used as an HIERARCHIC ENTRY SCREEN or must be inherited to ADD ELEMENTS
         /// </summary>
-		public virtual MVCViewSpan InitializeNotSigned2GenElement(MVCViewElement iDFileIsSignedColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxIDG)
+		public virtual MVCViewSpan InitializeNotSigned2GenElement(MVCViewElement iDFileIsSignedColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxIDG)
 		{
 			// A single wrapper instance is shared by HelpText, Title and Text, so all three show
 			// the same default text.
@@ -170,7 +158,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			//
 			// Generating Element IsVisible Property Assignment
 			// 
-			spnNotSigned2Gen.IsVisible = new DelegateValueWrapper<bool?> ( ()=> (((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)item.Value).IsSigned != null && object.Equals(((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)item.Value).IsSigned.Value, false)));
+			spnNotSigned2Gen.IsVisible = new DelegateValueWrapper<bool?> ( ()=> (((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)item.Value).IsSigned != null && object.Equals(((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)item.Value).IsSigned.Value, false)));
 			//
 			// Generating Element Parent Property Assignment - The parent element for the element with ID : spnNotSigned2Gen_{0} - IDFileIsSignedColumn is the element : iDFileIsSignedColumn
 			// Generating for the parent assignment based on the variable given as parent during the initializer execution. 

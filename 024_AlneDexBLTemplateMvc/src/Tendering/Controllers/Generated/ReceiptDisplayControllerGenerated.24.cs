@@ -2,30 +2,23 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Security;
 using System.Web.SessionState;
-using Fenlalio.CommonLibrary.BusinessClasses;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ServiceContracts.Tasks;
-using Fenlalio.CommonLibrary.GlobalConstants;
-using Fenlalio.CommonLibrary.LogServices;
 using Fenlalio.CommonLibrary.Messaging;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Descriptors.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Indexer;
-using Fenlalio.CommonLibrary.Services.Message;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     public abstract partial class ReceiptDisplayControllerGenerated :
-        Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel> {
+        AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel> {
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsRDFSP2GenTblRDFST;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsRDFSP2GenTblRDFSTTrRDFSTR1;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsRDFSP2GenTblRDFSTTrRDFSTR1TdRDFSTC1;
@@ -76,7 +69,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             }
         }
         #endregion // Initialize element tdRDFSTC1 (MVCViewTableCell)
-        #region Element - grdRDGP2Gen (MVCViewGrid<Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode>)
+        #region Element - grdRDGP2Gen (MVCViewGrid<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode>)
         /// <summary>
         /// Builds the documents grid once. It sets up three fixed header columns and a row creator
         /// that runs per document, then registers a node id for ReplyDocuments.
@@ -116,8 +109,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 // Called once per document with its zero-based index. The index goes into the span
                 // ids, so each row gets distinct element ids, while the column Ids stay the same
                 // in every row.
-                var rowCreator = new MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode>(delegate(int rowIdxRDG,
-                                                                                                                                                               Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item) {
+                var rowCreator = new MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode>(delegate(int rowIdxRDG,
+                                                                                                                                                               Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item) {
                     // Visibility is copied from the grid when the row is built. Changing the
                     // grid's visibility later does not update rows already created.
                     MVCViewGridRow row = new MVCViewGridRow(_grdRDGP2Gen, rowIdxRDG) {
@@ -180,7 +173,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         /// row index, for example "tdRDNameColP2Gen_spnRDName_3" for row 3.
         /// </summary>
         public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeRDNameColP2GenRDNameElement(MVCViewElement rDNameColColumn,
-                                                                                                                                     global::Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item,
+                                                                                                                                     global::Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item,
                                                                                                                                      int rowIdxRDG) {
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan element = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan {
                 Controller = this,

@@ -1,62 +1,31 @@
 using System;
 using System.Collections.Generic;
 using System.Web;
-using AlneDex.Services.Marketplace.Contracts.ExchangeData.Models.Messages;
-using AlneDex.Services.Marketplace.Contracts.ExchangeData.Models.Entities;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.ProcurementProcedureProfile.Reports.Services.Contracts.ExchangeData.Models.Messages;
-using AlneDex.ProcurementProcedureProfile.Reports.Services.Contracts.ExchangeData.Models.Entities;
-using AlneDex.ProcurementProcedureProfile.Reports.Services.Contracts.ExchangeData.Models.Messages.Request;
-using AlneDex.ProcurementProcedureProfile.Reports.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.DocumentGeneration.Services.Contracts.ExchangeData.Models.Messages;
-using AlneDex.ProcurementProcedureProfile.DocumentGeneration.Services.Contracts.ExchangeData.Models.Entities;
-using AlneDex.ProcurementProcedureProfile.DocumentGeneration.Services.Contracts.ExchangeData.Models.Messages.Request;
-using AlneDex.ProcurementProcedureProfile.DocumentGeneration.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.ExchangeData.Models.Entities;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.ExchangeData.Models.Messages;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.ExchangeData.Models.Entities;
-using AlneDex.BLTemplate.Services.Contracts.ExchangeData.Models.Messages;
 using Fenlalio.ReferenceData.Mvc.Client;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Community.Prime.Controllers;
 using AlneDex.Mvc.Marketplace.Helpers;
-using AlneDex.Mvc.Community.Prime.Controllers.Generated;
-using AlneDex.Mvc.Community.Prime.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.Mvc.Community.Prime.Models;
-using Fenlalio.CommonLibrary.Interfaces.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Converters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.IndexingModel;
-using Fenlalio.CommonLibrary.MvcLib.CommonInterfaces;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Translator;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Charts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.LinkButtons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Inputs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Groups;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.OuputCache;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.TemplatesEngine;
-using Fenlalio.CommonLibrary.MvcLib.InitializationComponents.RequestProcessing;
-using Fenlalio.CommonLibrary.MvcLib.Models.ProcessPages;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.Grids;
-using Fenlalio.CommonLibrary.MvcLib.Anchors;
 using Fenlalio.CommonLibrary.MvcLib.Layouts;
-using Fenlalio.CommonLibrary.MvcLib.DataBindingHelpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tables;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tables.PivotTable;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -73,7 +42,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <param name="item">The item of FenlalioReceiptAttachmentModelValueNode.</param>
         /// <param name="rowIdxRDG">The value of RDG row tag attribute.</param>
         /// <returns>Returns instance of MVCViewSpan.</returns>
-        public virtual MVCViewSpan InitializeRDDescriptionColP2GenRDDescriptionElement(MVCViewElement rDDescriptionColColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRDG)
+        public virtual MVCViewSpan InitializeRDDescriptionColP2GenRDDescriptionElement(MVCViewElement rDDescriptionColColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRDG)
         {
             // A null constructor argument leaves every setting to the property assignments that
             // follow. The controller, the Id and the parent have to be set before the element is
@@ -85,15 +54,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 // The value node is a delegate, so Description is looked up from item each time
                 // the element reads its node, not once when the element is built.
-                return ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description;
+                return ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description;
             };
             ((MVCViewElement)(rDDescriptionColP2GenRDDescriptionElement_)).ParentElement = rDDescriptionColColumn;
             // The text is the Description wrapper itself, not a copied string, so later changes to
             // the node show through. Null is assigned when the attachment or its description has
             // no value.
             rDDescriptionColP2GenRDDescriptionElement_.Text = ((global::Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>)((item.HasValue 
-                        && (((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description.HasValue 
-                        == true)) ? ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description : null));
+                        && (((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description.HasValue 
+                        == true)) ? ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description : null));
             // Only a text built from a format string with parameters reaches this branch. Plain
             // text skips it, and the span then carries no data-sentencevalues attribute.
             if ((rDDescriptionColP2GenRDDescriptionElement_.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)) {
@@ -112,14 +81,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // Description node exists and the node is enabled. A disabled or missing node gets no
             // identifier, so no value can be read back from it into the model.
             if (((item.HasValue 
-                        && (((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description != null)) 
-                        && ((bool)(((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description.IsEnabled)))) {
-                MVCViewElementNodeIdentifier nodeIdentifier_ = new MVCViewElementNodeIdentifier(((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description);
+                        && (((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description != null)) 
+                        && ((bool)(((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description.IsEnabled)))) {
+                MVCViewElementNodeIdentifier nodeIdentifier_ = new MVCViewElementNodeIdentifier(((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description);
                 // The identifier name must equal the span's Id set above. This shared name is how
                 // a posted value is matched back to this Description node, so both format strings
                 // have to change together.
                 nodeIdentifier_.Name = string.Format("tdRDDescriptionColP2Gen_spnRDDescription_{0}", rowIdxRDG);
-                ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description.NodeId = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.INodeIdentifier)(nodeIdentifier_));
+                ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Description.NodeId = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.INodeIdentifier)(nodeIdentifier_));
             }
             return rDDescriptionColP2GenRDDescriptionElement_;
         }
@@ -131,7 +100,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <param name="item">The item of FenlalioReceiptAttachmentModelValueNode.</param>
         /// <param name="rowIdxRDG">The value of RDG row tag attribute.</param>
         /// <returns>Returns instance of MVCViewTable.</returns>
-        public virtual MVCViewTable InitializeRDFileIsSignedP2GenRDTableSignaturesElement(MVCViewElement rDFileIsSignedColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRDG)
+        public virtual MVCViewTable InitializeRDFileIsSignedP2GenRDTableSignaturesElement(MVCViewElement rDFileIsSignedColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRDG)
         {
             // The table fills the whole width of its column and holds the signature repeater as
             // its only child.
@@ -144,8 +113,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // Visibility is worked out again on every read, because it is wrapped in a
                 // DelegateValueWrapper. The table is hidden whenever Signatures has no value, and
                 // the count test only applies once a value is present.
-                return new System.Nullable<bool>(((((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures.HasValue 
-                            && (((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures.Value.ChildNodesCount >= 0)) == true));
+                return new System.Nullable<bool>(((((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures.HasValue 
+                            && (((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures.Value.ChildNodesCount >= 0)) == true));
             });
             ((MVCViewElement)(rDFileIsSignedP2GenRDTableSignaturesElement_)).ParentElement = rDFileIsSignedColumn;
             // The collection is created before the repeater is built, so the repeater can be added
@@ -165,7 +134,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <param name="item">The item of FenlalioReceiptAttachmentModelValueNode.</param>
         /// <param name="rowIdxRDG">The value of RDG row tag attribute.</param>
         /// <returns>Returns instance of MVCViewRepeater.</returns>
-        public virtual MVCViewRepeater InitializeRDFileIsSignedP2GenRDTableSignaturesSignaturesElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRDG)
+        public virtual MVCViewRepeater InitializeRDFileIsSignedP2GenRDTableSignaturesSignaturesElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRDG)
         {
             // The repeater has no rows of its own. Its rows come only from the ElementCreator set
             // further down.
@@ -176,7 +145,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 // Signatures is read through a delegate, so the repeater always sees the node as
                 // it currently stands on item.
-                return ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures;
+                return ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures;
             };
             ((MVCViewElement)(rDFileIsSignedP2GenRDTableSignaturesSignaturesElement_)).ParentElement = parent;
             // The creator runs once for each signature. Every call builds a fresh repeater element
@@ -203,18 +172,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // The creator is bound to the Signatures node of this attachment. It is expected to
             // call signaturesCreatorRepeater_ once per signature child node, passing that child's
             // position as rowIdxSignatures.
-            rDFileIsSignedP2GenRDTableSignaturesSignaturesElement_.ElementCreator = new MVCViewRepeaterValueNodeElementsCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModel>(((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures, signaturesCreatorRepeater_);
+            rDFileIsSignedP2GenRDTableSignaturesSignaturesElement_.ElementCreator = new MVCViewRepeaterValueNodeElementsCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModel>(((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures, signaturesCreatorRepeater_);
             // Same guard as for the description. The Signatures node gets an identifier only when
             // the attachment has a value and the node exists and is enabled.
             if (((item.HasValue 
-                        && (((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures != null)) 
-                        && ((bool)(((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures.IsEnabled)))) {
-                MVCViewElementNodeIdentifier nodeIdentifier_ = new MVCViewElementNodeIdentifier(((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures);
+                        && (((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures != null)) 
+                        && ((bool)(((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures.IsEnabled)))) {
+                MVCViewElementNodeIdentifier nodeIdentifier_ = new MVCViewElementNodeIdentifier(((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures);
                 // The name repeats the repeater's Id, so posted values can be routed back to this
                 // attachment's Signatures node. For rowIdxRDG 3 it reads
                 // tdRDFileIsSignedP2Gen_tblRDTableSignatures_3_rptSignatures.
                 nodeIdentifier_.Name = string.Format("tdRDFileIsSignedP2Gen_tblRDTableSignatures_{0}_rptSignatures", rowIdxRDG);
-                ((Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures.NodeId = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.INodeIdentifier)(nodeIdentifier_));
+                ((Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated.FenlalioReceiptAttachmentModelGenerated)(item.Value)).Signatures.NodeId = ((Fenlalio.CommonLibrary.MvcLib.TreeModel.INodeIdentifier)(nodeIdentifier_));
             }
             return rDFileIsSignedP2GenRDTableSignaturesSignaturesElement_;
         }
@@ -228,7 +197,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <param name="item">The item of FenlalioReceiptAttachmentModelValueNode.</param>
         /// <param name="rowIdxRDG">The value of RDG row tag attribute.</param>
         /// <returns>Returns instance of MVCViewTableRow.</returns>
-        public virtual MVCViewTableRow InitializeRDFileIsSignedP2GenRDTableSignaturesSignaturesRDSignatureElementsRDSignatureRowElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRDG)
+        public virtual MVCViewTableRow InitializeRDFileIsSignedP2GenRDTableSignaturesSignaturesRDSignatureElementsRDSignatureRowElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRDG)
         {
             // There is one table row per signature, placed under the repeater item that the
             // creator supplied as its parent.
@@ -253,7 +222,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <param name="item">The item of FenlalioReceiptAttachmentModelValueNode.</param>
         /// <param name="rowIdxRDG">The value of RDG row tag attribute.</param>
         /// <returns>Returns instance of MVCViewTableCell.</returns>
-        public virtual MVCViewTableCell InitializeRDFileIsSignedP2GenRDTableSignaturesSignaturesRDSignatureElementsRDSignatureRowRDSignatureCellElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRDG)
+        public virtual MVCViewTableCell InitializeRDFileIsSignedP2GenRDTableSignaturesSignaturesRDSignatureElementsRDSignatureRowRDSignatureCellElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRDG)
         {
             // There is one cell per signature row, and it holds the content zones for that
             // signature.

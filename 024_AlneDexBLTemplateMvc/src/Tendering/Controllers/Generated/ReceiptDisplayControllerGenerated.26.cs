@@ -3,10 +3,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using System;
     using System.Collections.Generic;
-    using StringHelper = Fenlalio.CommonLibrary.Common.Helpers.StringHelper;
-    using DynamicHelper = Fenlalio.CommonLibrary.Common.Helpers.DynamicHelper;
-    using DateTimeHelper = Fenlalio.CommonLibrary.Common.Helpers.DateTimeHelper;
-    using XML = Fenlalio.CommonLibrary.Common.Helpers.XMLHelper;
     using JSON = Fenlalio.CommonLibrary.Helpers.JsonHelper;
     using MVCViewTable = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable ;
     using MVCViewTableRow = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow ;
@@ -20,9 +16,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using MVCViewSpan = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan ;
     using StringValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper ;
     using StringFormatValueWrapper = Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper ;
-    public abstract partial class ReceiptDisplayControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
+    public abstract partial class ReceiptDisplayControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
     {
-        public virtual MVCViewContentZone InitializeRDFileIsSignedP2GenRDTableSignaturesSignaturesRDSignatureElementsRDSignatureRowRDSignatureCellRDSignatureElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRDG)
+        public virtual MVCViewContentZone InitializeRDFileIsSignedP2GenRDTableSignaturesSignaturesRDSignatureElementsRDSignatureRowRDSignatureCellRDSignatureElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRDG)
         {
             MVCViewContentZone ctlRDFileIsSignedP2GenRDTableSignaturesSignaturesRDSignatureElementsRDSignatureRowRDSignatureCellRDSignatureElement = new MVCViewContentZone();
             ctlRDFileIsSignedP2GenRDTableSignaturesSignaturesRDSignatureElementsRDSignatureRowRDSignatureCellRDSignatureElement.Controller = this;
@@ -92,7 +88,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             return ctlRDFileIsSignedP2GenRDTableSignaturesSignaturesRDSignatureElementsRDSignatureRowRDSignatureCellRDSignatureElementOut;
         }
 
-        public virtual MVCViewContentZone InitializeRDFileIsSignedP2GenRDTableSignaturesSignaturesRDSignatureElementsRDSignatureRowRDSignatureCellSignatureCommunityElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRDG)
+        public virtual MVCViewContentZone InitializeRDFileIsSignedP2GenRDTableSignaturesSignaturesRDSignatureElementsRDSignatureRowRDSignatureCellSignatureCommunityElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRDG)
         {
             MVCViewContentZone ctlRDFileIsSignedP2GenRDTableSignaturesSignaturesRDSignatureElementsRDSignatureRowRDSignatureCellSignatureCommunityElement = new MVCViewContentZone();
             ctlRDFileIsSignedP2GenRDTableSignaturesSignaturesRDSignatureElementsRDSignatureRowRDSignatureCellSignatureCommunityElement.Controller = this;
@@ -161,7 +157,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             return ctlRDFileIsSignedP2GenRDTableSignaturesSignaturesRDSignatureElementsRDSignatureRowRDSignatureCellSignatureCommunityElementOut;
         }
 
-        public virtual MVCViewSpan InitializeNotSigned3GenElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement rDFileIsSignedColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRDG)
+        public virtual MVCViewSpan InitializeNotSigned3GenElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement rDFileIsSignedColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRDG)
         {
             var NotSigned3GenText = new StringValueWrapper("Not Signed");
             // The sentence code ends with "@". The Id carries the attachment row index, so each

@@ -7,13 +7,11 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EmailWizardSteps;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WizardSteps;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class ReceiptDisplayControllerGenerated:Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
+	public abstract partial class ReceiptDisplayControllerGenerated:AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
 	{
 		#region Methods for initializing ReceiptDisplay elements
 		/// <summary>
@@ -103,7 +101,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 				// Runs once per report item. rowIdxRG is appended to the ids of the per-row spans
 				// so that each row's spans get distinct ids.
-				MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode> rowCreator = (rowIdxRG, item) =>
+				MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode> rowCreator = new MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode>((rowIdxRG, item) =>
 				{
 					// The row copies the grid's visibility at the moment the row is built. A later
 					// change to the grid does not reach rows already created.
@@ -146,9 +144,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					mvcViewGridColumn_RFileIsSignedColumn.Elements.Add(mvcViewSpan_NotSigned);
 
 					return mvcViewGridRow;
-				};
+				});
 
-				this._grdRGP2Gen.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModel>(this.Model.Reports, rowCreator);
+				this._grdRGP2Gen.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModel>(this.Model.Reports, rowCreator);
 				// Only a present, enabled Reports node gets a node id. A disabled list is left
 				// without one, so the page does not link it to the grid.
 				if (!object.ReferenceEquals(this.Model.Reports, null) && this.Model.Reports.IsEnabled)
@@ -162,7 +160,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			}
 		}
 
-		public virtual MVCViewSpan InitializeRNameColP2GenRNameElement(MVCViewElement rNameColColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRG)
+		public virtual MVCViewSpan InitializeRNameColP2GenRNameElement(MVCViewElement rNameColColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRG)
 		{
 			var rNameCol = new MVCViewSpan()
 			{
@@ -201,7 +199,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			return rNameCol;
 		}
 
-		public virtual MVCViewSpan InitializeRDescriptionColP2GenRDescriptionElement(MVCViewElement rDescriptionColColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRG)
+		public virtual MVCViewSpan InitializeRDescriptionColP2GenRDescriptionElement(MVCViewElement rDescriptionColColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRG)
 		{
 			var rDescriptionCol = new MVCViewSpan()
 			{

@@ -12,53 +12,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Models.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Membership;
-    using Fenlalio.CommonLibrary.Common.Users;
-    using Fenlalio.CommonLibrary.Services.Contracts.Logging.Enumerations;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.FileStorageDTOMembers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.STS;
     using Fenlalio.CommonLibrary.Common.Types;
-    using Fenlalio.CommonLibrary.MvcLib.Referencedata.Services;
-    using Fenlalio.CommonLibrary.Objecthandler.Dto;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.MvcBase.CurrencyDisaggregation;
-    using Fenlalio.CommonLibrary.MvcBase.CurrencyDisaggregation.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Telerik;
-    using Fenlalio.CommonLibrary.MvcBase.DateTime;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Renderers;
-    using Fenlalio.CommonLibrary.MvcBase.FileStorageDTO.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.DateTime.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.FileStorageDTO.Services;
-    using Fenlalio.CommonLibrary.MvcBase.FileStorageDTO.Services.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Documents.Services.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.DocumentFolders;
-    using Fenlalio.CommonLibrary.MvcLib.STS.Models;
     using Fenlalio.CommonLibrary.MvcLib.Session;
-    using Fenlalio.CommonLibrary.Services.Contracts.FileStorage.Services.Enumerations;
-    using Fenlalio.CommonLibrary.FileStorageApp;
-    using AlneDex.ProcurementProcedureProfile.Services.Contracts.DataServices.STS;
-    using Fenlalio.CommonLibrary.Services.Contracts.FileStorage.Services.Entities;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Renderers.Triggers;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-    using AlneDex.BusinessItemLibrary.Services.Contracts.Dto;
-    using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
-    using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver.Services.Entities;
-    using Fenlalio.CommonLibrary.Base.Extensions;
-    using AlneDex.BusinessItemLibrary.Services.Contracts.DataServices.STS;
-    using AlneDex.BusinessItemLibrary.TreeModel.Generated;
+    using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
     using Fenlalio.CommonLibrary.Common.Web;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.STS;
-    using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated;
+    using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-    using AlneDex.BLTemplate.Models.Tendering;
     
     
     /// <summary>
@@ -73,7 +43,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Method that generates ViewElement InitializeRFileIsSignedP2GenElement for MVCViewContentZone MVCView
         /// </summary>
-        public virtual MVCViewContentZone InitializeRFileIsSignedP2GenRTableSignaturesSignaturesRSignatureElementsRSignatureRowRSignatureCellSignatureCommunityElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRG)
+        public virtual MVCViewContentZone InitializeRFileIsSignedP2GenRTableSignaturesSignaturesRSignatureElementsRSignatureRowRSignatureCellSignatureCommunityElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRG)
         {
             MVCViewContentZone compositeReturn;
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewContentZone contentZoneTmpVariable;
@@ -151,7 +121,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Method that generates ViewElement InitializeNotSigned4GenElement for MVCViewSpan MVCView
         /// </summary>
-        public virtual MVCViewSpan InitializeNotSigned4GenElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement rFileIsSignedColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRG)
+        public virtual MVCViewSpan InitializeNotSigned4GenElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement rFileIsSignedColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxRG)
         {
             //Local auxiliary variable
             Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper localizedLabel;
@@ -199,7 +169,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     // Each sentence value becomes a pair whose first item is an empty string; a
                     // value with no content is written as an empty string, so the list keeps the
                     // same count and order as formatedSentence.Values.
-                    col.Add(new Fenlalio.CommonLibrary.MvcLib.Pair<System.String, System.String>(string.Empty, ((val.HasValue) ? val.Value : string.Empty)));
+                    col.Add(new Fenlalio.CommonLibrary.CommonObjects.Pair<System.String, System.String>(string.Empty, ((val.HasValue) ? val.Value : string.Empty)));
                 }
                 // The values go out as JSON made safe for an HTML attribute, which lets client
                 // script fill the formatted sentence in place.

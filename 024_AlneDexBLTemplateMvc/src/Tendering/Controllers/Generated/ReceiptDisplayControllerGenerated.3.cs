@@ -2,57 +2,30 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DocumentsManager.Model;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Common.Security;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Services.Contracts.ViewConfiguration;
-using Fenlalio.CommonLibrary.Services.Proxies.Services.ViewConfiguration;
 using Fenlalio.CommonLibrary.Translator;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.Processing.Processes;
-using Fenlalio.CommonLibrary.MvcLib.Processing.ASync;
-using Fenlalio.CommonLibrary.MvcLib.Processing.Commands;
 using Fenlalio.CommonLibrary.MvcLib.Processing;
-using Fenlalio.CommonLibrary.Common.OverridableEvent;
 using Fenlalio.CommonLibrary.MetaModels.Interfaces;
-using Fenlalio.CommonLibrary.MetaModels.Generated.Fields;
-using Fenlalio.CommonLibrary.MetaModels.Generated.Structures;
-using Fenlalio.CommonLibrary.MetaModels.Generated.Types;
-using Fenlalio.CommonLibrary.MetaModels.Generated.Structures.CommonLibrary.Vortalreceiver;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.BindingModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.Mvc;
-using ScreenTypes = AlneDex.BLTemplate.Services.Contracts.ScreenTypes;
-using MetaFieldIds = AlneDex.BLTemplate.MetaModel.MetaModelIds.Fields.Ids;
-using MetaModelIds = AlneDex.BLTemplate.MetaModel.MetaModelIds;
-using MetaRefIds = AlneDex.BLTemplate.MetaModel.MetaModelIds.References.Ids;
-using Fenlalio.CommonLibrary.MvcLib.BindingModels.BpmModels;
 using System.Security.Principal;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.WebConfiguration;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Proxies;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.BindingMappings;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Dynamic;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Localizable;
-using Fenlalio.CommonLibrary.MetaModels.Generated.Fields.CommonLibrary.Vortalreceiver;
-using ValidationResult = System.ComponentModel.DataAnnotations.ValidationResult;
-using Fenlalio.CommonLibrary.Common.Exceptions.Services;
-using Fenlalio.CommonLibrary.Common.Exceptions.Services.WebExceptions;
 using Fenlalio.CommonLibrary.Runtime;
 using Fenlalio.CommonLibrary.MetaModels.Validation;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Proxies;
-using Fenlalio.ReferenceData.Services.Wcf;
 using Fenlalio.CommonLibrary.Common.DataContract;
 using JsonHelper = Fenlalio.CommonLibrary.Helpers.JsonHelper;
-using DataContractIds = AlneDex.BLTemplate.MetaModel.DataContractIds;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
@@ -61,7 +34,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 { 
   public abstract partial class ReceiptDisplayControllerGenerated     : BusinessLineControllerBase<ReceiptDisplayModel>
   {
-    protected MVCViewTable _fdsFieldSetActionAndDocumentInforP2GenTblTableActionAndDocumentInformation;
     protected MVCViewTableCell _fdsFieldSetActionAndDocumentInforP2GenTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow2TdTableActionAndDocumentInformationRow2Cell2;
     protected MVCViewDateTimeBox _dtmbCreationDateTextBoxGen;
     protected MVCViewTableRow _fdsFieldSetActionAndDocumentInforP2GenTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow3;
@@ -103,7 +75,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         // posted values cannot map back to the model.
         if(Model.FenlalioReceipt.HasValue && Model.FenlalioReceipt.Value.CreatedDate != null && Model.FenlalioReceipt.Value.CreatedDate.IsEnabled)
         {
-          TreeModel.MVCViewElementNodeIdentifier dtmbCreationDateTextBoxGenViewElementNodeIdentifier = new TreeModel.MVCViewElementNodeIdentifier(Model.FenlalioReceipt.Value.CreatedDate);
+          Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier dtmbCreationDateTextBoxGenViewElementNodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.FenlalioReceipt.Value.CreatedDate);
           // The "_txt" suffix names the inner text input of the date box, not the wrapper Id.
           // Changing it breaks the link between the posted field and CreatedDate.
           dtmbCreationDateTextBoxGenViewElementNodeIdentifier.Name = @"dtmbCreationDateTextBoxGen_txt";
@@ -258,7 +230,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         // not interchangeable.
         if(Model.FenlalioReceipt.HasValue && Model.FenlalioReceipt.Value.ReceiptEvent != null && Model.FenlalioReceipt.Value.ReceiptEvent.IsEnabled)
         {
-          TreeModel.MVCViewElementNodeIdentifier spnEventTextBoxGenViewElementNodeIdentifier = new TreeModel.MVCViewElementNodeIdentifier(Model.FenlalioReceipt.Value.ReceiptEvent);
+          Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier spnEventTextBoxGenViewElementNodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(Model.FenlalioReceipt.Value.ReceiptEvent);
           spnEventTextBoxGenViewElementNodeIdentifier.Name = @"spnEventTextBoxGen";
           this.Model.FenlalioReceipt.Value.ReceiptEvent.NodeId = spnEventTextBoxGenViewElementNodeIdentifier; 
         }

@@ -9,13 +9,10 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Models;
 using Fenlalio.CommonLibrary.Metamodel;
-using Fenlalio.CommonLibrary.Common.SecurityAccessService.Model;
-using Fenlalio.StateMachine.MetaModel;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Handlers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
@@ -27,7 +24,6 @@ using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TableFilter;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

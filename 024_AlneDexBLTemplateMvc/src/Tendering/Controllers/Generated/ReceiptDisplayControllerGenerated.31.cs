@@ -12,19 +12,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Enums;
-	using Fenlalio.CommonLibrary.MvcLib.Type;
 	using Fenlalio.CommonLibrary.MvcLib.Validation;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.FileHelper.FileManager;
-	using Fenlalio.CommonLibrary.MvcLib.FileHelper.FileStructure;
 	using Fenlalio.CommonLibrary.MvcLib.STS;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Resources;
-	using Fenlalio.CommonLibrary.MvcLib.ServerEmulator;
 	using Fenlalio.CommonLibrary.MvcLib.Sentences;
 	using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+	using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 	using System.Collections.Generic;
@@ -39,7 +35,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// the model says the user is in a community. The zone is created per row, so it is not
 		/// cached in a field like the fieldset elements below.
 		/// </summary>
-		public virtual MVCViewContentZone InitializeALFileIsSignedP2GenALTableSignaturesSignaturesALSignatureElementsALSignatureRowALSignatureCellSignatureCommunityElement(MVCViewElement parent, SignatureModelValueNode signaturesItem, Int32 rowIdxSignatures, VortalReceiptAttachmentModelValueNode item, Int32 rowIdxALG)
+		public virtual MVCViewContentZone InitializeALFileIsSignedP2GenALTableSignaturesSignaturesALSignatureElementsALSignatureRowALSignatureCellSignatureCommunityElement(MVCViewElement parent, SignatureModelValueNode signaturesItem, Int32 rowIdxSignatures, FenlalioReceiptAttachmentModelValueNode item, Int32 rowIdxALG)
 		{
 			MVCViewContentZone result = null;
 			result = new MVCViewContentZone(null);
@@ -59,7 +55,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// The argument names must match the parameters of GetSignatureDetailFullForCommunity,
 			// since the action is bound by name. is4Community is always true here because this
 			// zone is only visible to community users.
-			result.Arguments = new MVCViewArgumentCollection(new MVCViewArgument[]{new MVCViewArgument() {Name = "signatureId", Value = signaturesItem.Value.Id}, new MVCViewArgument() {Name = "documentId", Value = item.Value.ItemId}, new MVCViewArgument() {Name = "is4Community", Value = new BooleanValueWrapper(true)}, new MVCViewArgument() {Name = "processCodeBuyer", Value = this.Model.VortalReceipt.Value.BuyerPPI}, new MVCViewArgument() {Name = "processCodeSupplier", Value = this.Model.VortalReceipt.Value.SupplierPPI}, new MVCViewArgument() {Name = "currentLanguage", Value = new StringValueWrapper(UserContext.CurrentUserContext.CurrentLanguage)}, new MVCViewArgument() {Name = "currentCulture", Value = new StringValueWrapper(UserContext.CurrentUserContext.CultureCode)}});
+			result.Arguments = new MVCViewArgumentCollection(new MVCViewArgument[]{new MVCViewArgument() {Name = "signatureId", Value = signaturesItem.Value.Id}, new MVCViewArgument() {Name = "documentId", Value = item.Value.ItemId}, new MVCViewArgument() {Name = "is4Community", Value = new BooleanValueWrapper(true)}, new MVCViewArgument() {Name = "processCodeBuyer", Value = this.Model.FenlalioReceipt.Value.BuyerPPI}, new MVCViewArgument() {Name = "processCodeSupplier", Value = this.Model.FenlalioReceipt.Value.SupplierPPI}, new MVCViewArgument() {Name = "currentLanguage", Value = new StringValueWrapper(UserContext.CurrentUserContext.CurrentLanguage)}, new MVCViewArgument() {Name = "currentCulture", Value = new StringValueWrapper(UserContext.CurrentUserContext.CultureCode)}});
 			// Reads the service action configuration for this action key into the zone; the key
 			// has to stay in step with ActionName.
 			GetServiceActionConfiguration(new[] {"SignatureDetail.GetSignatureDetailFullForCommunity"}, result);
@@ -69,7 +65,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// <summary>
 		/// Builds the "Not Signed" label for one attachment row of the grid.
 		/// </summary>
-		public virtual MVCViewSpan InitializeNotSigned5GenElement(MVCViewElement aLFileIsSignedColumn, VortalReceiptAttachmentModelValueNode item, Int32 rowIdxALG)
+		public virtual MVCViewSpan InitializeNotSigned5GenElement(MVCViewElement aLFileIsSignedColumn, FenlalioReceiptAttachmentModelValueNode item, Int32 rowIdxALG)
 		{
 			MVCViewSpan result = null;
 			result = new MVCViewSpan("BusinessLine.Tendering.ReceiptDisplay.spnNotSigned5Gen@");

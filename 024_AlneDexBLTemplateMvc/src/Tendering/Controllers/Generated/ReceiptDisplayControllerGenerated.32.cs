@@ -7,37 +7,28 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Services.Contracts;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts.DataContracts;
-    using AlneDex.BLTemplate.Services.Contracts.ServiceContracts;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Generated;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Models;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.ExceptionUtilities;
-    using Fenlalio.CommonLibrary.LogProvider.Models;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Generated;
-    using Fenlalio.CommonLibrary.MessageUtilities.Messages;
-    using Fenlalio.CommonLibrary.ParallelismUtilities;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration.WebsiteModel;
-    using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Information;
-    using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Information.Generated;
     using Fenlalio.CommonLibrary.Services.Contracts.ServiceContracts;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using AlneDex.CommonBusiness.Mvc.Controllers;
-    using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Generated;
 
 
     
-    public abstract partial class ReceiptDisplayControllerGenerated: Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
+    public abstract partial class ReceiptDisplayControllerGenerated: AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
     {
         #region Methods
         #region Element Initializers
@@ -125,7 +116,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
                 // The cast gives the lambda a concrete delegate type, so the grid can call it once
                 // per attachment with that row's index and item.
-                var rowCreator = (MVCViewGridRowCreator<FenlalioReceiptAttachmentModelValueNode>)
+                var rowCreator = new MVCViewGridRowCreator<FenlalioReceiptAttachmentModelValueNode>
                     ((rowIdxMAG, item) =>
                     {
                         MVCViewGridRow row;

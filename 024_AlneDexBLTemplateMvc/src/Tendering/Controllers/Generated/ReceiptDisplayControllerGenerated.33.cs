@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Menus;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models.Notifications;
 using Fenlalio.Translator.Services.Contracts;
@@ -13,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElementTemplates.Generic;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Web.UI.WebControls;
@@ -29,7 +27,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// <summary>
 		/// Initializes the table.
 		/// </summary>
-		public virtual MVCViewTable InitializeMAFileIsSignedP2GenMATableSignaturesElement(MVCViewElement mAFileIsSignedColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxMAG)
+		public virtual MVCViewTable InitializeMAFileIsSignedP2GenMATableSignaturesElement(MVCViewElement mAFileIsSignedColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxMAG)
 		{
 			//definition
 			var tdMAFileIsSignedP2Gen_tblMATableSignatures_ = new MVCViewTable(null)
@@ -61,7 +59,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// <summary>
 		/// Initializes the repeater.
 		/// </summary>
-		public virtual MVCViewRepeater InitializeMAFileIsSignedP2GenMATableSignaturesSignaturesElement(MVCViewElement parent,Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxMAG)
+		public virtual MVCViewRepeater InitializeMAFileIsSignedP2GenMATableSignaturesSignaturesElement(MVCViewElement parent,Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxMAG)
 		{
 			//definition
 			var tdMAFileIsSignedP2GenTblMATableSignaturesRptSignatures = new MVCViewRepeater(null)
@@ -107,7 +105,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			// The hard cast means Signatures must be a ValueNodeCollectionBase of
 			// SignatureModelValueNode, or this line throws while the page is built.
 			tdMAFileIsSignedP2GenTblMATableSignaturesRptSignatures.ElementCreator = 
-			new MVCViewRepeaterValueNodeElementsCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModel>((ValueNodeCollectionBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModel>)item.Value.Signatures, rptSignatures_elementCreator);
+			new MVCViewRepeaterValueNodeElementsCreator<Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModel>((Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.ValueNodeCollectionBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode, Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModel>)item.Value.Signatures, rptSignatures_elementCreator);
 			//NODE ID
 			if(item.HasValue && item.Value.Signatures != null&& item.Value.Signatures.IsEnabled)
 			{	
@@ -126,7 +124,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// <summary>
 		/// Initializes the table row.
 		/// </summary>
-		public virtual MVCViewTableRow InitializeMAFileIsSignedP2GenMATableSignaturesSignaturesMASignatureElementsMASignatureRowElement(MVCViewElement parent,Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures,Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxMAG)
+		public virtual MVCViewTableRow InitializeMAFileIsSignedP2GenMATableSignaturesSignaturesMASignatureElementsMASignatureRowElement(MVCViewElement parent,Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures,Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxMAG)
 		{
 			//definition
 			var rptSignaturesMASignatureElementsMASignatureRow = new MVCViewTableRow(null)
@@ -146,7 +144,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// <summary>
 		/// Initializes the table cell.
 		/// </summary>
-		public virtual MVCViewTableCell InitializeMAFileIsSignedP2GenMATableSignaturesSignaturesMASignatureElementsMASignatureRowMASignatureCellElement(MVCViewElement parent,Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures,Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxMAG)
+		public virtual MVCViewTableCell InitializeMAFileIsSignedP2GenMATableSignaturesSignaturesMASignatureElementsMASignatureRowMASignatureCellElement(MVCViewElement parent,Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures,Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxMAG)
 		{
 			//definition
 			var rptSignaturesMASignatureElementsMASignatureRowMASignatureCell = new MVCViewTableCell(null)
@@ -170,7 +168,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// <summary>
 		/// Initializes the content zone.
 		/// </summary>
-		public virtual MVCViewContentZone InitializeMAFileIsSignedP2GenMATableSignaturesSignaturesMASignatureElementsMASignatureRowMASignatureCellMASignatureElement(MVCViewElement parent,Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures,Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxMAG)
+		public virtual MVCViewContentZone InitializeMAFileIsSignedP2GenMATableSignaturesSignaturesMASignatureElementsMASignatureRowMASignatureCellMASignatureElement(MVCViewElement parent,Fenlalio.CommonLibrary.MvcBase.Documents.Models.SignatureModelValueNode signaturesItem, int rowIdxSignatures,Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxMAG)
 		{
 			//definition
 			var ctzMASignature = new MVCViewContentZone(null)

@@ -1,21 +1,10 @@
 using System;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Display;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Globalization;
 using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.ServiceReferences;
-using Fenlalio.CommonLibrary.ContentManagers.MetaModelManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Download;
-using Fenlalio.CommonLibrary.DocumentsManager.Editor;
-using Fenlalio.CommonLibrary.DocumentsManager.Editor.MetaModel;
-using Fenlalio.CommonLibrary.LayoutsEngine.Data;
-using Fenlalio.CommonLibrary.LayoutsEngine.Form;
-using Fenlalio.CommonLibrary.LayoutsEngine.Form.MetaModel;
-using Fenlalio.CommonLibrary.LayoutsEngine.TableView;
-using Fenlalio.CommonLibrary.LayoutsEngine.TableView.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.Models.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -24,36 +13,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attachments;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Files;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Iterator;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Refreshes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables.SelectionRestrictions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables.SelectionRestrictions.TypeIdentifiers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables.Sort;
 using Fenlalio.CommonLibrary.Reports;
 using Fenlalio.CommonLibrary.Collections;
-using Vortal.BI.Services.FilterConditions;
 using Fenlalio.CommonLibrary.MetaModels.Enums;
-using Fenlalio.CommonLibrary.MetaModels.MetaData;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MetaModels.Portal;
-using Fenlalio.CommonLibrary.MetaModels.TableView;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeActionIdentifiers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 using AlneDex.Mvc.Community;
-using Fenlalio.CommonLibrary.MvcBase.Vortalsupervisor.Display;
-using Fenlalio.CommonLibrary.MvcBase.Vortalsupervisor.Models;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.BLTemplate.Engine.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.BusinessItems.Reports.Models;
-using AlneDex.Mvc.BusinessItems.Reports.Controllers;
-using AlneDex.Mvc.BusinessItems.Reports.Models.Generated;
-using AlneDex.Mvc.BusinessItems.Reports.Controllers.Generated;
-using AlneDex.Mvc.BusinessItems.BusinessContract.Controllers;
-using AlneDex.Mvc.BusinessItems.BusinessContract.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Views;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -117,8 +86,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // The delegate runs once per participant. rowIdxPLG is passed down to every span
                 // so that the span ids stay unique per row, for example
                 // "tdPLNameColP2Gen_spnPLName_0", "_1" and so on.
-                this._grdPLGP2Gen.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalReceiptAttachmentModelValueNode, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalReceiptAttachmentModel>(this.Model.ParticipantsList, new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalReceiptAttachmentModelValueNode>(
-                    delegate(int rowIdxPLG, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalReceiptAttachmentModelValueNode item)
+                this._grdPLGP2Gen.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModel>(this.Model.ParticipantsList, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode>(
+                    delegate(int rowIdxPLG, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item)
                     {
                         Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow rwPLG10 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._grdPLGP2Gen, rowIdxPLG, null);
                         rwPLG10.Controller = this;
@@ -167,7 +136,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// Builds the span shown when DisplayVAT is true. It holds the name followed by the VAT
         /// number.
         /// </summary>
-        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializePLNameColP2GenPLNameElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement pLNameColColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalReceiptAttachmentModelValueNode item, int rowIdxPLG)
+        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializePLNameColP2GenPLNameElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement pLNameColColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxPLG)
         {
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan spnPLG29 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(null);
             spnPLG29.Controller = this;
@@ -242,7 +211,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Builds the span shown when DisplayVAT is false. It holds the name alone.
         /// </summary>
-        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializePLNameColP2GenPLNameEmptyElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement pLNameColColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalReceiptAttachmentModelValueNode item, int rowIdxPLG)
+        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializePLNameColP2GenPLNameEmptyElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement pLNameColColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxPLG)
         {
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan spnPLG31 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(null);
             spnPLG31.Controller = this;
@@ -283,7 +252,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Builds the Country cell span. The text comes from the participant's Description field.
         /// </summary>
-        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializePLDescriptionColP2GenPLDescriptionElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement pLDescriptionColColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalReceiptAttachmentModelValueNode item, int rowIdxPLG)
+        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializePLDescriptionColP2GenPLDescriptionElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement pLDescriptionColColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxPLG)
         {
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan spnPLG34 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan(null);
             spnPLG34.Controller = this;

@@ -5,58 +5,29 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.CustomMetaData;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Services.Localization.Constants;
-using Fenlalio.CommonLibrary.Services.Localization.Resources;
 using Fenlalio.BI.MvcLib.ViewElements;
 using Fenlalio.BI.MvcLib.ViewElements.Elements;
-using Fenlalio.BI.MvcLib.ViewElements.Layout.SectionsLayout;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Entities;
-using AlneDex.BLTemplate.Mvc.Entities.Services.Community.Contracts.AlneDexPortal.Community;
-using AlneDex.BLTemplate.Mvc.Entities.Services.Community.Contracts.AlneDexPortal.Community.Entities;
-using AlneDex.BLTemplate.Mvc.Entities.Services.ReferenceData.Contracts.AlneDexPortal.ReferenceData.Entities;
 using System;
 using System.Web;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.ModelValidators;
-using AlneDex.BLTemplate.Mvc.Tendering.ModelValidators;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Entities;
 using Fenlalio.CommonLibrary.MvcBase.Localization;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.Engine.Messages;
 using Fenlalio.CommonLibrary.MetaModels.Conditions;
-using Fenlalio.CommonLibrary.MvcBase.Businessline.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.ReminderObjectBuilders;
-using AlneDex.BLTemplate.Mvc.Tendering.ObjectBuilder;
-using AlneDex.BLTemplate.Mvc.Tendering.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
-using Fenlalio.CommonLibrary.MvcLib.ViewModelBinders;
-using AlneDex.BLTemplate.Mvc.Tendering.Localization.LocalizationConstants;
-using Fenlalio.Reminder.MetaModel;
-using Fenlalio.Reminder.MetaModel.ObjectBuilder.Tasks;
-using Fenlalio.Reminder.MetaModel.DefaultBuilderTypes;
 using Fenlalio.CommonLibrary.Common.Utilities;
-using AlneDex.BLTemplate.Mvc.Entities.Services.Archive.Client;
-using Fenlalio.CommonLibrary.MvcLib.Params;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ExpressionParameters;
-using Fenlalio.CommonLibrary.MvcBase.Query;
-using Fenlalio.BI.DomainModel.BIForM.Elements;
-using Fenlalio.BI.DomainModel.UI.ViewElements;
-using Fenlalio.CommonLibrary.Common.Async;
-using AlneDex.BLTemplate.Mvc.Entities.Services.Marketplace.Contracts.AlneDexPortal.Marketplace.Entities;
-using AlneDex.BLTemplate.Mvc.Entities.Services.Marketplace.Connector;
-using AlneDex.BLTemplate.Mvc.Entities.Services.Marketplace.Contracts.AlneDexPortal.Marketplace;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class ReceiptDisplayControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Services.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
+    public abstract partial class ReceiptDisplayControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
     {
         
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsFieldSetActionAndDocumentInforP2GenTblTableActionAndDocumentInformation;
 
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsFieldSetActionAndDocumentInforP2GenTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow11AC;
 
@@ -272,11 +243,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 
 
-				Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode> fetchGridElementsDelegateParamACG;
+				Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode> fetchGridElementsDelegateParamACG;
 				// Called once per item with its zero-based index. Each call builds a fresh row
 				// whose column Ids are the same for every row, so each row is told apart by the
 				// index given to MVCViewGridRow.
-				fetchGridElementsDelegateParamACG = ((rowIdxACG, item) => 
+				fetchGridElementsDelegateParamACG = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode>((rowIdxACG, item) => 
 						{
 							Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow tableRow;
 							tableRow = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._grdACGP2Gen, rowIdxACG);
@@ -330,7 +301,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// Passes the node itself, not its Value, so rows are made from whatever the node
 				// holds when the creator runs, one row per item through the delegate above.
 				// Model.AwardedContestants is used here before the null check that follows.
-				_grdACGP2Gen.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModel>(Model.AwardedContestants, fetchGridElementsDelegateParamACG);
+				_grdACGP2Gen.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModel>(Model.AwardedContestants, fetchGridElementsDelegateParamACG);
 				// The node id is stamped only when the node exists and is enabled; a disabled node
 				// keeps whatever NodeId it already had.
 				if (((Model.AwardedContestants != null) 

@@ -7,8 +7,6 @@ using System.Security.Permissions;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Common.Encoders;
-using Fenlalio.CommonLibrary.Common.Support;
 using Fenlalio.CommonLibrary.Common.Types;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase;
@@ -20,14 +18,11 @@ using Fenlalio.CommonLibrary.MvcLib.Modals;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.BLTemplate.Mvc.Tendering.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.MetaModels;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Common.Discovery;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.EntitiesBase.Implementations.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Community.Generated;
@@ -162,7 +157,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// Builds one grid row for a list item. Each row gets a name column and then an
 				// opening-date column, in the same order as the header columns added above, and
 				// each column's HeaderId points at its header's Id.
-				MVCViewGridRowCreator<global::Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode> rowCreator = (rowIdxJLG, item) =>  //DP|CU|TVU
+				MVCViewGridRowCreator<global::Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode> rowCreator = new MVCViewGridRowCreator<global::Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode>((rowIdxJLG, item) =>  //DP|CU|TVU
 				{
 					var itemRow = new MVCViewGridRow(_grdJLGP2Gen, rowIdxJLG, null);
 					itemRow.Controller = this;
@@ -189,10 +184,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					
 					column_JLDescriptionCol.Elements.Add(innerElement_JLDescriptionCol_JLDescription);
 					return itemRow;
-				}; //DP|CU|TVU|FACt
+				}); //DP|CU|TVU|FACt
 				 // Rows come from Model.JuryList through rowCreator, so the grid has one row per
 				 // list entry, and the index passed in becomes rowIdxJLG.
-				 _grdJLGP2Gen.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<global::Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode, global::Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModel>(Model.JuryList, rowCreator);
+				 _grdJLGP2Gen.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<global::Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode, global::Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModel>(Model.JuryList, rowCreator);
                 
 				// Only an enabled JuryList node is linked to the grid. A disabled node keeps
 				// whatever NodeId it already had.
@@ -212,7 +207,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <param name="jLNameColColumn">Column element</param>
         /// <param name="item">Value node</param>
         /// <param name="rowIdxJLG">Row idx</param>
-        public virtual MVCViewSpan InitializeJLNameColP2GenJLNameElement(MVCViewElement jLNameColColumn, global::Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxJLG)
+        public virtual MVCViewSpan InitializeJLNameColP2GenJLNameElement(MVCViewElement jLNameColColumn, global::Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxJLG)
         {
             // Makes the read-only span for one row's jury name. ValueNode is a lambda, so
             // item.Value.Name is read each time it is evaluated, not when the span is created.

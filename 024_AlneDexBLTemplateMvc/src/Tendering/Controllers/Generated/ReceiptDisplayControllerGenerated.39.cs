@@ -7,17 +7,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System;
     using AlneDex.BusinessItemLibrary.Mvc;
     using AlneDex.BLTemplate.Services.Contracts;
-    using AlneDex.BLTemplate.Services.Contracts.Messages;
-    using AlneDex.BLTemplate.MetaModel.Entities;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Services.Contracts.Messages.Tendering;
     using Fenlalio.ReferenceData.Mvc;
     using AlneDex.CommonBusiness.Mvc;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.ViewModels;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DocumentController;
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -26,21 +22,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Code;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Managers;
-    using Fenlalio.CommonLibrary.Sentence;
     using Fenlalio.Translator.Services.Contracts.Messages;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.ReferenceData.Mvc.Client;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.ReferenceData.Services.Contracts.Entities;
-    using Fenlalio.CommonLibrary.Mapper;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModelElement;
-    using AlneDex.BLTemplate.Mvc.Managers;
     
     
     public abstract partial class ReceiptDisplayControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
     {
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsFieldSetActionAndDocumentInforP2GenTblTableActionAndDocumentInformation;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsFieldSetActionAndDocumentInforP2GenTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow11BL;
         
@@ -60,7 +51,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// Builds the span showing one attachment row's ItemDate inside the JLDescription column;
         /// it is called once per grid row with that row's index.
         /// </summary>
-        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeJLDescriptionColP2GenJLDescriptionElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement jLDescriptionColColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxJLG) {
+        public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeJLDescriptionColP2GenJLDescriptionElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement jLDescriptionColColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxJLG) {
             Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan element = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan();
             element.Controller = this;
             // The row index suffix keeps Ids unique across grid rows; rows 0 and 1 give

@@ -14,9 +14,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Contracts = Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.MetaModels.Services.Contracts;
     using Fenlalio.CommonLibrary.Common.Controls;
-    using AlneDex.BLTemplate.Mvc.Tendering.MvcEngineBase;
 
     public abstract partial class ReceiptDisplayControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
     {

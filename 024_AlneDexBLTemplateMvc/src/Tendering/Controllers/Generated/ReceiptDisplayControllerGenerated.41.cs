@@ -11,7 +11,7 @@ using Fenlalio.CommonLibrary.Helpers;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
     public abstract partial class ReceiptDisplayControllerGenerated : BusinessLineControllerBase<ReceiptDisplayModel>{
 
-        public virtual MVCViewSpan InitializeBLNameColP2GenBLNameElement(MVCViewElement bLNameColColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxBLG)
+        public virtual MVCViewSpan InitializeBLNameColP2GenBLNameElement(MVCViewElement bLNameColColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxBLG)
         {
             // The row index is part of the element id, so each table row gets unique ids; the node
             // id below must use the same string for the page to match the cell to its field.
@@ -46,7 +46,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
             return viewElement;
         }
 
-        public virtual MVCViewSpan InitializeBLReferenceColP2GenBLReferenceElement(MVCViewElement bLReferenceColColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxBLG)
+        public virtual MVCViewSpan InitializeBLReferenceColP2GenBLReferenceElement(MVCViewElement bLReferenceColColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxBLG)
         {
             var viewElement = new MVCViewSpan(){
                 Controller = this,
@@ -76,7 +76,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
             return viewElement;
         }
 
-        public virtual MVCViewDateTimeBox InitializeBLDate2GenElement(MVCViewElement bLDateColColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxBLG)
+        public virtual MVCViewDateTimeBox InitializeBLDate2GenElement(MVCViewElement bLDateColColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxBLG)
         {
             var textWrapper = new StringValueWrapper("");
             // The element reads item.Value.ItemDate directly without checking item.HasValue,
@@ -104,7 +104,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
             return viewElement;
         }
 
-        public virtual MVCViewSpan InitializeBLDescriptionColP2GenBLDescriptionElement(MVCViewElement bLDescriptionColColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxBLG)
+        public virtual MVCViewSpan InitializeBLDescriptionColP2GenBLDescriptionElement(MVCViewElement bLDescriptionColColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxBLG)
         {
             var viewElement = new MVCViewSpan(){
                 Controller = this,

@@ -8,30 +8,22 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.DocumentsManager.Providers;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Mail.MVC;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModel.Common;
-    using Fenlalio.CommonLibrary.MetaModel.Common.Helpers;
-    using Fenlalio.CommonLibrary.MetaModels.Generators;
     using Fenlalio.CommonLibrary.Mvc;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ExportHelper;
-    using Fenlalio.CommonLibrary.MvcLib.MvcHelpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.Services.Contracts.Common.Filters;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Services.FilterCriterias;
     public abstract partial class ReceiptDisplayControllerGenerated : BusinessLineControllerBase<Models.ReceiptDisplayModel> {
         
         /// <summary>
         /// Builds the span showing one attachment's submission type; rowIdxBLG keeps the element id
         /// unique per attachment row, so two rows never share an id.
         /// </summary>
-        public virtual MVCViewSpan InitializeBLTypeColP2GenBLTypeElement(MVCViewElement bLTypeColColumn,Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptAttachmentModelValueNode item,int rowIdxBLG) {
+        public virtual MVCViewSpan InitializeBLTypeColP2GenBLTypeElement(MVCViewElement bLTypeColColumn,Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item,int rowIdxBLG) {
             // Registers the submission type screen code with the controller once, however many
             // rows call this.
             this.IncludedScreenCodes.AddIfNew("CommonLibrary.Common.SubmissionType");

@@ -7,20 +7,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.CultureTranslations;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-    using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 	using Fenlalio.CommonLibrary.MetaModels;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
     
     /// <summary>
     /// Base controller for Vortal MVC page <see cref="AlneDex.BLTemplate.Mvc.Tendering.Controllers.ReceiptDisplayController"/>.
     /// </summary>
-    public abstract class ReceiptDisplayControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
+    public abstract partial class ReceiptDisplayControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
     {
         /// <summary>
         /// AttachmentsInformationForm_tblMainTable
@@ -95,7 +94,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 this._grdNGP2Gen.HeaderColumns.Add(column20);
                 // Called once per attachment with its row index; the index makes every span Id
                 // inside the row unique.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalReceiptAttachmentModelValueNode> rowsCreator34 = (rowIdxNG, item) =>
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode> rowsCreator34 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode>((rowIdxNG, item) =>
                 {
                     MVCViewGridRow row209 = new MVCViewGridRow(this._grdNGP2Gen, rowIdxNG)
                     {
@@ -123,10 +122,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     
                     return row209;
                     
-                };
+                });
                 // Rows are produced from the Notes collection through this creator, one row per
                 // attachment item.
-                this._grdNGP2Gen.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalReceiptAttachmentModelValueNode,Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalReceiptAttachmentModel>(this.Model.Notes, rowsCreator34);
+                this._grdNGP2Gen.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode,Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModel>(this.Model.Notes, rowsCreator34);
                 // Notes is dereferenced earlier in this method, so the null check here only guards
                 // the node id assignment; a disabled Notes node gets no id.
                 if (!ReferenceEquals(this.Model.Notes,null) && this.Model.Notes.IsEnabled)
@@ -142,7 +141,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Initializes element HTML Element of type Span with id tdNNameColP2Gen_spnNName.
         /// </summary>
-        public virtual MVCViewSpan InitializeNNameColP2GenNNameElement(MVCViewElement nNameColColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalReceiptAttachmentModelValueNode item, int rowIdxNG)
+        public virtual MVCViewSpan InitializeNNameColP2GenNNameElement(MVCViewElement nNameColColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxNG)
         {
             MVCViewSpan element834 = new MVCViewSpan()
             {
@@ -191,7 +190,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Initializes element HTML Element of type Span with id tdNDescriptionColP2Gen_spnNDescription.
         /// </summary>
-        public virtual MVCViewSpan InitializeNDescriptionColP2GenNDescriptionElement(MVCViewElement nDescriptionColColumn, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalReceiptAttachmentModelValueNode item, int rowIdxNG)
+        public virtual MVCViewSpan InitializeNDescriptionColP2GenNDescriptionElement(MVCViewElement nDescriptionColColumn, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptAttachmentModelValueNode item, int rowIdxNG)
         {
             MVCViewSpan element835 = new MVCViewSpan()
             {

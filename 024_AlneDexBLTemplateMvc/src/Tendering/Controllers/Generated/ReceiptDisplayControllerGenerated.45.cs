@@ -1,20 +1,13 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.MasterPages;
-    using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers.FieldSets;
+    using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Validation.ValidationRules.Rules;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.Grids.ContextMenu;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.ProjectSpecific;
     using System.Web;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Type;
     using Fenlalio.CommonLibrary.Common.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using System.CodeDom.Compiler;

@@ -2,14 +2,10 @@
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.ReferenceData.Mvc.Client.Common;
-using Fenlalio.Archive.Client.Common;
 using Fenlalio.BI.MvcLib.Controllers;
-using Fenlalio.Common.Configuration.Common;
 using Fenlalio.CommonLibrary.Common.Providers;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.SignatureValidation;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Tendering;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -5,8 +5,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Services.Contracts.EntitiesGenerated;
-using AlneDex.BLTemplate.Services.Contracts.BusinessParticulars;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -18,7 +16,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Receipt Display Generated Base Controller
     /// </summary>
     public abstract partial class ReceiptDisplayControllerGenerated
-        : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
+        : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
     {
         //===============================================================
         public virtual void InitializeFieldSetTimeStampInformationP2GenElement()

@@ -6,89 +6,23 @@ using System.Collections.Generic;
 using AlneDex.BLTemplate.Mvc.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.DataContracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.ServiceContracts.Tendering;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.Common.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceContracts.Planner.Timeline;
 using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Procedure;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.ChecklistManagement;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.ItemManagement;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Localization;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.ParserMarcoSystem;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.TenderRelatedAccess;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Vendor;
-using AlneDex.CommonBusiness.Tenders.Services.Contracts.DataContracts.DocManagment;
-using AlneDex.CommonBusiness.Services.Contracts.ServiceContracts.Query;
-using AlneDex.CommonBusiness.Services.Contracts.ServiceContracts.TenderRelatedAccess;
 using AlneDex.Services.Marketplace.Contracts.DataContracts;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.CategoryManagement;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.CommonBusiness;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.CompanyManagement;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.OfferManagement;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.Product;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.RelationshipManagement;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using Fenlalio.BI.MvcLib.ViewComponents;
-using AlneDex.CommonBusiness.Mvc.Components.Security.Helpers;
-using AlneDex.CommonBusiness.Mvc.Components.Agreement.Tendering;
-using AlneDex.CommonBusiness.Mvc.Components.Configuration.BusinessLine;
-using AlneDex.CommonBusiness.Mvc.Components.ExpandableTable;
-using AlneDex.CommonBusiness.Mvc.Components.ExpandableTable.Tendering;
-using AlneDex.CommonBusiness.Mvc.Components.GridListView;
-using AlneDex.CommonBusiness.Mvc.Components.GridListView.Tendering;
-using AlneDex.CommonBusiness.Mvc.Components.ItemManagement;
-using AlneDex.CommonBusiness.Mvc.Components.ItemManagement.Tendering;
-using AlneDex.CommonBusiness.Mvc.Components.MailModule;
-using AlneDex.CommonBusiness.Mvc.Components.ComplexSorting;
-using AlneDex.CommonBusiness.Mvc.Components.ComplexSorting.Tendering;
-using AlneDex.CommonBusiness.Mvc.Components.ParserMarcoSystem;
-using AlneDex.CommonBusiness.Mvc.Components.ParserMarcoSystem.Tendering;
-using AlneDex.CommonBusiness.Mvc.Components.Dashboard;
-using AlneDex.CommonBusiness.Mvc.Components.Dashboard.Tendering;
-using AlneDex.CommonBusiness.Mvc.Components.TermsAndConditions.Tendering;
-using AlneDex.CommonBusiness.Mvc.Components.Timeline.Tendering;
-using AlneDex.CommonBusiness.Mvc.Components.ForYourAttention.Tendering;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Security;
-using AlneDex.CommonBusiness.Tenders.Services.Contracts.DataContracts.Evaluation;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Query;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts.Service;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.TransactionalDocumentManagement;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.OfferCreatorManagement;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.Planner.Timeline;
 using Fenlalio.Translator.Services.Contracts.ServiceContracts;
-using Fenlalio.CommonLibrary.Common.EntitiesBase.MarcoSystem;
-using AlneDex.CommonBusiness.Mvc.Components.SubmitionsProcedure.Tendering;
 using AlneDex.ProcurementProcedureDocuments;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Components.ProcurementProcedureProfile;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Components.ProcurementProcedureProfile.ItemManagement;
-using Fenlalio.CommonLibrary.ProceduresProfiles.Services.Contracts.DataContracts.ProcurementProfile;
-using AlneDex.Mvc.Users;
-using AlneDex.ProcurementProcedureDocuments.Engine.Contracts.GeneratorContracts;
-using AlneDex.ProcurementProcedureDocuments.Engine.Entities.Generator;
 using AlneDex.DataSheetManager;
-using AlneDex.BusinessItemLibrary.MVC.Mappers;
-using AlneDex.CommonBusiness.MVC.Components.ItemManagement;
-using AlneDex.CommonBusiness.MVC.Components.ItemManagement.Framework;
-using AlneDex.CommonBusiness.MVC.Components.ItemManagement.Tendering.Model;
-using Fenlalio.ReferenceData.Mvc.Definition;
-using AlneDex.ReferenceData.Mvc.Client.Definitions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Messaging;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Mvc.Users.Definitions;
-using AlneDex.Mvc.Users.Entities;
-using Fenlalio.CommonLibrary.MVCHelpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MVCHelpers.MenuBuilder;
-using Fenlalio.CommonLibrary.Messaging.Component;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Traversors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -271,7 +205,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			if (this._rptDistributionList == null)
 			{
 				ReceiptDisplayControllerGenerated creator = this;
-				MVCViewRepeaterElementCreator<Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptRecipientModelValueNode> elementCreator = null;
+				MVCViewRepeaterElementCreator<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptRecipientModelValueNode> elementCreator = null;
 				
 				// ValueNode is a lambda, so the repeater reads Model.Receivers whenever it
 				// evaluates its source.
@@ -308,7 +242,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// The element creator is bound to this.Model.Receivers as read now, while the
 				// repeater's ValueNode lambda reads the model each time it is called; if Model is
 				// replaced after initialization the two can refer to different nodes.
-				this._rptDistributionList.ElementCreator = new MVCViewRepeaterValueNodeElementsCreator<Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptRecipientModelValueNode, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptRecipientModel>(this.Model.Receivers, elementCreator);
+				this._rptDistributionList.ElementCreator = new MVCViewRepeaterValueNodeElementsCreator<Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptRecipientModelValueNode, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptRecipientModel>(this.Model.Receivers, elementCreator);
 				
 				// create + assign element identifier
 				if(this.Model.Receivers != null && this.Model.Receivers.IsEnabled) {

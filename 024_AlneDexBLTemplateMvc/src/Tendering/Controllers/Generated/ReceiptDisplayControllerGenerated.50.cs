@@ -7,8 +7,6 @@ using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.CommonLibrary.Converters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Common.SearchFramework;
-using Fenlalio.CommonLibrary.Common.Models.Search;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common;
@@ -16,29 +14,13 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Exceptions.Security;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Security.Identity.OAuth2;
-using Fenlalio.CommonLibrary.DocumentsManager.DocumentEntities;
-using Fenlalio.CommonLibrary.FileExchange.Common.FileExchange;
-using Fenlalio.CommonLibrary.FileExchange.Common.FileExchange.Models;
-using Fenlalio.CommonLibrary.FileExchange.Common.Serialization;
 
 
 /* Import Elements */
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Mvc.Search.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 using Fenlalio.CommonLibrary.MvcLib.Helper;
-using Fenlalio.CommonLibrary.Mvc.Searchable.Models;
-using Fenlalio.CommonLibrary.FileExchange.Common.ExchangeDocument.Base;
-using Fenlalio.CommonLibrary.FileExchange.Common.ExchangeDocument;
-using Fenlalio.CommonLibrary.FileExchange.Common.ExchangeDocument.Csv;
-using Fenlalio.CommonLibrary.FileExchange.Common.ExchangeDocument.Csv.Events.Args;
-using Fenlalio.CommonLibrary.FileExchange.Common.Serialization.Binary;
-using Fenlalio.CommonLibrary.FileExchange.Common.Serialization.Hierarchical.Xml;
-using Fenlalio.CommonLibrary.FileExchange.Common.Serialization.Hierarchical.Json;
-using AlneDex.BLTemplate.Services.Contracts.Models.Data.TendererTenderings;
-using AlneDex.BLTemplate.Log.EntityClasses;
 /* End Import Elements */
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {

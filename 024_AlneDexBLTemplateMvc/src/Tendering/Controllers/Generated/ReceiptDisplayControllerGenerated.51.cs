@@ -13,16 +13,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MetaModels.Expressions;
     using Fenlalio.Translator.Services.Contracts;
     using WS = Fenlalio.Translator.Services.Contracts;
-    using AlneDex.ConfigSection;
-    using NWMvc = AlneDex.ConfigSection.MvcExtensibility;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Helpers;
     
     
-    public abstract class ReceiptDisplayControllerGenerated : BusinessLineControllerBase<ReceiptDisplayModel>
+    public abstract partial class ReceiptDisplayControllerGenerated : BusinessLineControllerBase<ReceiptDisplayModel>
     {
         
         /// <summary>

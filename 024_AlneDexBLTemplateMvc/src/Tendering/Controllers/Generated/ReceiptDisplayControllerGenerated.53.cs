@@ -2,29 +2,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Common.Resx;
     using Fenlalio.CommonLibrary.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ValueSelectors;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionResults;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.Widgets.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.Widgets.Grids.Generators;
-    using Vortal.BI.MvcLib.Widgets.DataWidgets;
-    using Fenlalio.CommonLibrary.Common.Models.Columns;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.MetaModel;
     using Fenlalio.CommonLibrary.Sorting;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Services;
-    using AlneDex.CommonBusiness.MetaModel.Services;
-    using AlneDex.CommonBusiness.MetaModel.Models;
-    using AlneDex.CommonBusiness.MetaModel.Services.Contracts;
-    using AlneDex.CommonBusiness.MetaModel.Services.Clients;
 
     public abstract partial class ReceiptDisplayControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
     {

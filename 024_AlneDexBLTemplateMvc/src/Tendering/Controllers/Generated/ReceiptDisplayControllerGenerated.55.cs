@@ -12,25 +12,12 @@ using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.ClientService;
-using Fenlalio.ReferenceData.ClientService.Source;
-using Fenlalio.ReferenceData.ClientService.Compile;
-using Fenlalio.Translator.ClientService;
-using Fenlalio.CommonLibrary.MvcBase.ViewExtensions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.ViewModels;
-using Fenlalio.Translator.ClientService.BLDefinition;
-using Fenlalio.CommonLibrary.MvcBase.ViewActions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MetaModels.MetaAction;
-using Fenlalio.CommonLibrary.MetaModels.MetaAttributes;
-using Fenlalio.CommonLibrary.MetaModels.MetaEvents;
-using Fenlalio.CommonLibrary.MetaModels.MetaPackage;
-using Fenlalio.CommonLibrary.MetaModels.MetaSecurity;
 using Fenlalio.CommonLibrary.MetaModels.Common;
 using Fenlalio.CommonLibrary.MetaModels.MetaModel;
-using Fenlalio.CommonLibrary.MetaModels.MetaDataContainers.MetaDataSource;
-using Fenlalio.CommonLibrary.MetaModels.MetaReport;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -66,7 +53,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected override void InitializeModelAttributes() {
   				
             
-            Model.Receivers.Value = new NodeBase<global::Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptRecipientModelValueNode>();
+            Model.Receivers.Value = new NodeBase<global::Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptRecipientModelValueNode>();
             Model.Receivers.Value.InitializeChildNodes();
 
 

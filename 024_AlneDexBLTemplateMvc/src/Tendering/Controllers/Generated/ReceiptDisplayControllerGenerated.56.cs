@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Forms;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces.Models;
-using Fenlalio.CommonLibrary.MvcLib.Preferences.Locations;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

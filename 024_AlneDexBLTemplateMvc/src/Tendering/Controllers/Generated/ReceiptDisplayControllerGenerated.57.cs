@@ -2,7 +2,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     
     
-    public abstract class ReceiptDisplayControllerGenerated : global::AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel> {
+    public abstract partial class ReceiptDisplayControllerGenerated : global::AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel> {
         
         /// <summary>
         /// Copies each response value into the screen model only when the response carries it.
@@ -48,7 +48,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                         && (((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).Receivers.Count > 0))) {
                 // Transform receives the model's current list as well as the response list, so the
                 // result may build on what the model already holds.
-                this.Model.Receivers.Value = Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalreceiverModelsAdapter.Transform(this.Model.Receivers.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).Receivers);
+                this.Model.Receivers.Value = Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(this.Model.Receivers.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).Receivers);
                 this.Model.Receivers.OriginalValue = this.Model.Receivers.Value;
             }
             if ((((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).BuyerName != null)) {
@@ -90,7 +90,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             if ((((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).FenlalioReceipt != null)) {
                 // FenlalioReceipt is a single object, not a list, so only null is checked before
                 // it goes through the adapter.
-                this.Model.FenlalioReceipt.Value = Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalreceiverModelsAdapter.Transform(this.Model.FenlalioReceipt.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).FenlalioReceipt);
+                this.Model.FenlalioReceipt.Value = Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(this.Model.FenlalioReceipt.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).FenlalioReceipt);
                 this.Model.FenlalioReceipt.OriginalValue = this.Model.FenlalioReceipt.Value;
             }
             if ((((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).Authority != null)) {
@@ -249,67 +249,67 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             }
             if (((((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).ProposalDetail != null) 
                         && (((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).ProposalDetail.Count > 0))) {
-                this.Model.ProposalDetail.Value = Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalreceiverModelsAdapter.Transform(this.Model.ProposalDetail.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).ProposalDetail);
+                this.Model.ProposalDetail.Value = Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(this.Model.ProposalDetail.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).ProposalDetail);
                 this.Model.ProposalDetail.OriginalValue = this.Model.ProposalDetail.Value;
             }
             if (((((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).ContractDocuments != null) 
                         && (((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).ContractDocuments.Count > 0))) {
-                this.Model.ContractDocuments.Value = Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalreceiverModelsAdapter.Transform(this.Model.ContractDocuments.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).ContractDocuments);
+                this.Model.ContractDocuments.Value = Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(this.Model.ContractDocuments.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).ContractDocuments);
                 this.Model.ContractDocuments.OriginalValue = this.Model.ContractDocuments.Value;
             }
             if (((((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).AttestationDocuments != null) 
                         && (((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).AttestationDocuments.Count > 0))) {
-                this.Model.AttestationDocuments.Value = Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalreceiverModelsAdapter.Transform(this.Model.AttestationDocuments.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).AttestationDocuments);
+                this.Model.AttestationDocuments.Value = Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(this.Model.AttestationDocuments.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).AttestationDocuments);
                 this.Model.AttestationDocuments.OriginalValue = this.Model.AttestationDocuments.Value;
             }
             if (((((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).InstructionDocuments != null) 
                         && (((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).InstructionDocuments.Count > 0))) {
-                this.Model.InstructionDocuments.Value = Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalreceiverModelsAdapter.Transform(this.Model.InstructionDocuments.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).InstructionDocuments);
+                this.Model.InstructionDocuments.Value = Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(this.Model.InstructionDocuments.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).InstructionDocuments);
                 this.Model.InstructionDocuments.OriginalValue = this.Model.InstructionDocuments.Value;
             }
             if (((((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).ReplyDocuments != null) 
                         && (((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).ReplyDocuments.Count > 0))) {
-                this.Model.ReplyDocuments.Value = Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalreceiverModelsAdapter.Transform(this.Model.ReplyDocuments.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).ReplyDocuments);
+                this.Model.ReplyDocuments.Value = Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(this.Model.ReplyDocuments.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).ReplyDocuments);
                 this.Model.ReplyDocuments.OriginalValue = this.Model.ReplyDocuments.Value;
             }
             if (((((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).Reports != null) 
                         && (((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).Reports.Count > 0))) {
-                this.Model.Reports.Value = Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalreceiverModelsAdapter.Transform(this.Model.Reports.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).Reports);
+                this.Model.Reports.Value = Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(this.Model.Reports.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).Reports);
                 this.Model.Reports.OriginalValue = this.Model.Reports.Value;
             }
             if (((((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).MessageAttachments != null) 
                         && (((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).MessageAttachments.Count > 0))) {
-                this.Model.MessageAttachments.Value = Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalreceiverModelsAdapter.Transform(this.Model.MessageAttachments.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).MessageAttachments);
+                this.Model.MessageAttachments.Value = Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(this.Model.MessageAttachments.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).MessageAttachments);
                 this.Model.MessageAttachments.OriginalValue = this.Model.MessageAttachments.Value;
             }
             if (((((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).AttachmentsList != null) 
                         && (((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).AttachmentsList.Count > 0))) {
-                this.Model.AttachmentsList.Value = Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalreceiverModelsAdapter.Transform(this.Model.AttachmentsList.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).AttachmentsList);
+                this.Model.AttachmentsList.Value = Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(this.Model.AttachmentsList.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).AttachmentsList);
                 this.Model.AttachmentsList.OriginalValue = this.Model.AttachmentsList.Value;
             }
             if (((((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).ProcurementContracts != null) 
                         && (((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).ProcurementContracts.Count > 0))) {
-                this.Model.ProcurementContracts.Value = Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalreceiverModelsAdapter.Transform(this.Model.ProcurementContracts.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).ProcurementContracts);
+                this.Model.ProcurementContracts.Value = Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(this.Model.ProcurementContracts.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).ProcurementContracts);
                 this.Model.ProcurementContracts.OriginalValue = this.Model.ProcurementContracts.Value;
             }
             if (((((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).ParticipantsList != null) 
                         && (((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).ParticipantsList.Count > 0))) {
-                this.Model.ParticipantsList.Value = Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalreceiverModelsAdapter.Transform(this.Model.ParticipantsList.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).ParticipantsList);
+                this.Model.ParticipantsList.Value = Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(this.Model.ParticipantsList.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).ParticipantsList);
                 this.Model.ParticipantsList.OriginalValue = this.Model.ParticipantsList.Value;
             }
             if (((((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).AwardedContestants != null) 
                         && (((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).AwardedContestants.Count > 0))) {
-                this.Model.AwardedContestants.Value = Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalreceiverModelsAdapter.Transform(this.Model.AwardedContestants.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).AwardedContestants);
+                this.Model.AwardedContestants.Value = Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(this.Model.AwardedContestants.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).AwardedContestants);
                 this.Model.AwardedContestants.OriginalValue = this.Model.AwardedContestants.Value;
             }
             if (((((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).JuryList != null) 
                         && (((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).JuryList.Count > 0))) {
-                this.Model.JuryList.Value = Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalreceiverModelsAdapter.Transform(this.Model.JuryList.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).JuryList);
+                this.Model.JuryList.Value = Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(this.Model.JuryList.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).JuryList);
                 this.Model.JuryList.OriginalValue = this.Model.JuryList.Value;
             }
             if (((((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).BiddersList != null) 
                         && (((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).BiddersList.Count > 0))) {
-                this.Model.BiddersList.Value = Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalreceiverModelsAdapter.Transform(this.Model.BiddersList.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).BiddersList);
+                this.Model.BiddersList.Value = Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(this.Model.BiddersList.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).BiddersList);
                 this.Model.BiddersList.OriginalValue = this.Model.BiddersList.Value;
             }
             // NumberOfBidders is copied whenever it has a value, so zero bidders is written to the
@@ -320,7 +320,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             }
             if (((((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).Notes != null) 
                         && (((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).Notes.Count > 0))) {
-                this.Model.Notes.Value = Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.VortalreceiverModelsAdapter.Transform(this.Model.Notes.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).Notes);
+                this.Model.Notes.Value = Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioreceiverModelsAdapter.Transform(this.Model.Notes.Value, ((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).Notes);
                 this.Model.Notes.OriginalValue = this.Model.Notes.Value;
             }
             if (((((AlneDex.BLTemplate.Services.Contracts.Tendering.Generated.InitReceiptDisplayModelResponseMessageGenerated)(resp)).Documents != null) 

@@ -8,17 +8,9 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.DataQuerying;
-using Fenlalio.CommonLibrary.DataMapping;
-using DR = Fenlalio.CommonLibrary.Services.Contracts.Documents.Requests;
-using DRET = Fenlalio.CommonLibrary.Services.Contracts.Documents.Requests.EntityTasks;
-using DResp = Fenlalio.CommonLibrary.Services.Contracts.Documents.Responses;
-using RContRespContrGenerated = Fenlalio.CommonLibrary.Services.Contracts.Requests.Generated;
 using AlneDex.Services.Marketplace.Contracts.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.MetaModels.Generated;
-using Fenlalio.CommonLibrary.MetaModels.DataFilters;
-using Fenlalio.CommonLibrary.MetaModels.DataFilters.Items.StringRelated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -27,19 +19,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
-using Fenlalio.CommonLibrary.MvcLib.Rss;
-using Fenlalio.CommonLibrary.MvcLib.Rss.Generated;
-using Fenlalio.CommonLibrary.Services.GenericService;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EntityMappers;
-using Fenlalio.CommonLibrary.MvcLib.Master;
 using Fenlalio.CommonLibrary.MvcBase.Common.Generated;
-using Fenlalio.CommonLibrary.MvcBase.DI;
-using Fenlalio.CommonLibrary.MvcBase.DI.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Requests;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Models;
-using AlneDex.BLTemplate.Services.Contracts.Demo;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -48,10 +29,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ReceiptDisplayControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
     {
-        /// <summary>
-        /// Declaration of _fdsFieldSetActionAndDocumentInforP2GenTblTableActionAndDocumentInformation.
-        /// </summary>
-        protected MVCViewTable _fdsFieldSetActionAndDocumentInforP2GenTblTableActionAndDocumentInformation;
         /// <summary>
         /// Declaration of _fdsFieldSetActionAndDocumentInforP2GenTblTableActionAndDocumentInformationTrReceivedByCompanyNameRow.
         /// </summary>
@@ -78,36 +55,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewSpan _spnReceivedByEntityEmptyTextBoxGen;
 
         /// <summary>
-        /// Gets the controller area name.
-        /// </summary>
-        /// <value>Area name, can be null if not in area.</value>
-        public override string AreaName
-        {
-            get
-            {
-                return "Tendering";
-            }
-        }
-
-        /// <summary>
-        /// Gets the controller name.
-        /// </summary>
-        /// <value>ReceiptDisplay.</value>
-        public override string ControllerName
-        {
-            get
-            {
-                return "ReceiptDisplay";
-            }
-        }
-
-        /// <summary>
         /// Initializes instance of DistributionListAddressReceiverNameEmptyTBElement.
         /// </summary>
         /// <param name="parent">Parent element.</param>
         /// <param name="item">Item reference.</param>
         /// <returns>Instance of created MVCViewSpan.</returns>
-        public virtual MVCViewSpan InitializeDistributionListAddressReceiverNameEmptyTBElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptRecipientModelValueNode item, int rowIdxDistributionList)
+        public virtual MVCViewSpan InitializeDistributionListAddressReceiverNameEmptyTBElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptRecipientModelValueNode item, int rowIdxDistributionList)
         {
             MVCViewSpan retVal;
 
@@ -153,7 +106,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <param name="parent">Parent element.</param>
         /// <param name="item">Item reference.</param>
         /// <returns>Instance of created MVCViewSpan.</returns>
-        public virtual MVCViewSpan InitializeDistributionListAddressReceiverNameElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.FenlalioReceiptRecipientModelValueNode item, int rowIdxDistributionList)
+        public virtual MVCViewSpan InitializeDistributionListAddressReceiverNameElement(MVCViewElement parent, Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.FenlalioReceiptRecipientModelValueNode item, int rowIdxDistributionList)
         {
             MVCViewSpan retVal;
 

@@ -7,29 +7,18 @@ using System.Xml.Serialization;
 using System.Web.Mvc;
 
 using System.Runtime.CompilerServices;
-using Fenlalio.CommonLibrary.MvcLib.Contracts.Client;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ToolTip;
-using Fenlalio.CommonLibrary.MvcLib.Contracts.ViewElements.Buttons;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridElements.Events;
 
 using Fenlalio.CommonLibrary.Common.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CellRenderers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DefaultSorterModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.RecordSelectionChangeStrategies;
-
-using Fenlalio.CommonLibrary.MvcLib.ParameterProviders;
 
 
 
 
-using AlneDex.BLTemplate.Mvc.Resources.Translation;
 
 
 
 
-using AlneDex.BLTemplate.Mvc.Configuration;
-using AlneDex.BLTemplate.Mvc.Configuration.Components;
+
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -138,11 +127,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // The screen code is built from DocumentType before any HasValue check, unlike the
                 // Text assignment below; with no receipt value this line runs first and reads
                 // Value directly.
-                this._spnDocumentTypeTBGen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("CommonLibrary.Vortalreceiver.DocumentType." + this.Model.VortalReceipt.Value.DocumentType)
+                this._spnDocumentTypeTBGen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("CommonLibrary.Vortalreceiver.DocumentType." + this.Model.FenlalioReceipt.Value.DocumentType)
                 {
                      Controller = this,
                      Id = "spnDocumentTypeTBGen"
-                     ,ValueNode = ()=> this.Model.VortalReceipt.Value.DocumentType
+                     ,ValueNode = ()=> this.Model.FenlalioReceipt.Value.DocumentType
                     , CssClass = "MVCViewTextBox"
                     , ParentElement = this._fdsFieldSetActionAndDocumentInforP2GenTblTableActionAndDocumentInformationTrTableActionAndDocumentInformationRow6TdTableActionAndDocumentInformationRow6Cell2
                     
@@ -150,7 +139,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 
                 // Text is null when there is no receipt or no document type, so the span renders
                 // empty instead of reading a missing value.
-                this._spnDocumentTypeTBGen.Text =this.Model.VortalReceipt.HasValue && this.Model.VortalReceipt.Value.DocumentType.HasValue? this.Model.VortalReceipt.Value.DocumentType:null;
+                this._spnDocumentTypeTBGen.Text =this.Model.FenlalioReceipt.HasValue && this.Model.FenlalioReceipt.Value.DocumentType.HasValue? this.Model.FenlalioReceipt.Value.DocumentType:null;
                 if (this._spnDocumentTypeTBGen.Text is Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper)
                 {
                     var textValues = new List<object>();
@@ -167,16 +156,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 }
                 
                 //Registration of the node persistence
-                if (this.Model.VortalReceipt.HasValue
-                  && this.Model.VortalReceipt.Value.DocumentType != null
-                  && this.Model.VortalReceipt.Value.DocumentType.IsEnabled)
+                if (this.Model.FenlalioReceipt.HasValue
+                  && this.Model.FenlalioReceipt.Value.DocumentType != null
+                  && this.Model.FenlalioReceipt.Value.DocumentType.IsEnabled)
                 {
                 	// The node identifier is attached only when a receipt exists, its document
                 	// type is not null and is enabled; disabled or absent nodes keep whatever
                 	// NodeId they had and are not tied to this span.
-                	var nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.VortalReceipt.Value.DocumentType);
+                	var nodeIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCViewElementNodeIdentifier(this.Model.FenlalioReceipt.Value.DocumentType);
                 	nodeIdentifier.Name = "spnDocumentTypeTBGen";
-                	this.Model.VortalReceipt.Value.DocumentType.NodeId = nodeIdentifier;
+                	this.Model.FenlalioReceipt.Value.DocumentType.NodeId = nodeIdentifier;
                 }
 
             }
@@ -194,7 +183,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                 	Controller = this,
                 	Id = "fdsFieldSetActionAndDocumentInforP2Gen_tblTableActionAndDocumentInformation_trTableActionAndDocumentInformationRow6M"
-                	, IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(()=> !(this.Model.VortalReceipt.Value.MessageType == null))
+                	, IsVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(()=> !(this.Model.FenlalioReceipt.Value.MessageType == null))
                 	, ParentElement = this._fdsFieldSetActionAndDocumentInforP2GenTblTableActionAndDocumentInformation
                 };
                 

@@ -3,19 +3,8 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Routing;
 using System.Dynamic;
-using Fenlalio.CommonLibrary.ActionCommunication;
-using Fenlalio.CommonLibrary.FilterCommunication;
-using Fenlalio.CommonLibrary.DataCommunication;
-using Fenlalio.CommonLibrary.ViewBridgeService;
-using Fenlalio.CommonLibrary.MenuService;
-using Fenlalio.CommonLibrary.ResourceAccess;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.ActionCommunication.Actions;
-using Fenlalio.CommonLibrary.ActionCommunication.Actions.Generated;
-using Fenlalio.CommonLibrary.ActionCommunication.CustomActions;
-using Fenlalio.CommonLibrary.ActionCommunication.CustomActions.Generated;
-using Fenlalio.CommonLibrary.DataCommunication.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.GridControllers;
@@ -25,35 +14,18 @@ using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewEngines;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Models.GridModel;
-using Fenlalio.CommonLibrary.MvcLib.Models.TableModel;
-using Fenlalio.CommonLibrary.FilterCommunication.GridFilters;
 using Fenlalio.CommonLibrary.MvcLib.Validator;
-using Fenlalio.CommonLibrary.Controllers.Attachments;
-using Fenlalio.CommonLibrary.Controllers.Tag.Generated;
-using Fenlalio.CommonLibrary.Controllers.StageChangingValidation.Generated;
-using Fenlalio.CommonLibrary.Controllers.Export.Generated;
-using Fenlalio.CommonLibrary.Controllers.Event.Generated;
-using Fenlalio.CommonLibrary.Controllers.ChangeRequest.Generated;
-using Fenlalio.CommonLibrary.Controllers.Attachments.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Notifications.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.ComplexDataServices.Generated;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Fenlalio;
-using Fenlalio.CommonLibrary.MvcBase.Fenlalio.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Expressions;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.MetaModels.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Tasks;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Cache;
 using System.ServiceModel;
 
 
@@ -64,10 +36,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
         #region Controls declaration
         
-        /// <summary>
-        /// Auto generated ActionAndDocumentInformation :: Action and Receipt details
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsFieldSetActionAndDocumentInforP2GenTblTableActionAndDocumentInformation;
         
         /// <summary>
         /// Auto generated ActionAndDocumentInformation :: ActionAndDocumentInformation 1 empty row 2

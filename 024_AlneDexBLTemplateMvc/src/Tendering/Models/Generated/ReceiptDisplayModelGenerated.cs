@@ -5,13 +5,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
     using Newtonsoft.Json;
 
     using Fenlalio.CommonLibrary.MvcLib.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.Middleware.DocumentManagement;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
-    using Vortal.ReferenceData.Integration.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+    using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 
     /// <summary>
@@ -93,7 +91,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         /// A collection node of recipient models. It is registered as a single child, so its
         /// IsDirty stands for the whole collection.
         /// </summary>
-        private VortalReceiptRecipientModelValueNodeCollectionValueNode _receivers;
+        private FenlalioReceiptRecipientModelValueNodeCollectionValueNode _receivers;
         private StringValueNode _buyerName;
         private StringValueNode _buyerVAT;
         private BooleanValueNode _documentSigned;
@@ -107,7 +105,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         /// One nested model node. It is added as one child, and its own dirty state is included in
         /// IsDirty.
         /// </summary>
-        private VortalReceiptModelValueNode _vortalReceipt;
+        private FenlalioReceiptModelValueNode _fenlalioReceipt;
         private StringValueNode _authority;
         private StringValueNode _hashData;
         private DateTimeValueNode _validationDate;
@@ -169,25 +167,25 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         /// All attachment lists share one collection node type. Each one is a separate instance
         /// with its own dirty state.
         /// </summary>
-        private VortalReceiptAttachmentModelValueNodeCollectionValueNode _proposalDetail;
-        private VortalReceiptAttachmentModelValueNodeCollectionValueNode _contractDocuments;
-        private VortalReceiptAttachmentModelValueNodeCollectionValueNode _attestationDocuments;
-        private VortalReceiptAttachmentModelValueNodeCollectionValueNode _instructionDocuments;
-        private VortalReceiptAttachmentModelValueNodeCollectionValueNode _replyDocuments;
-        private VortalReceiptAttachmentModelValueNodeCollectionValueNode _reports;
-        private VortalReceiptAttachmentModelValueNodeCollectionValueNode _messageAttachments;
-        private VortalReceiptAttachmentModelValueNodeCollectionValueNode _attachmentsList;
-        private VortalReceiptAttachmentModelValueNodeCollectionValueNode _procurementContracts;
-        private VortalReceiptAttachmentModelValueNodeCollectionValueNode _participantsList;
-        private VortalReceiptAttachmentModelValueNodeCollectionValueNode _awardedContestants;
-        private VortalReceiptAttachmentModelValueNodeCollectionValueNode _juryList;
-        private VortalReceiptAttachmentModelValueNodeCollectionValueNode _biddersList;
+        private FenlalioReceiptAttachmentModelValueNodeCollectionValueNode _proposalDetail;
+        private FenlalioReceiptAttachmentModelValueNodeCollectionValueNode _contractDocuments;
+        private FenlalioReceiptAttachmentModelValueNodeCollectionValueNode _attestationDocuments;
+        private FenlalioReceiptAttachmentModelValueNodeCollectionValueNode _instructionDocuments;
+        private FenlalioReceiptAttachmentModelValueNodeCollectionValueNode _replyDocuments;
+        private FenlalioReceiptAttachmentModelValueNodeCollectionValueNode _reports;
+        private FenlalioReceiptAttachmentModelValueNodeCollectionValueNode _messageAttachments;
+        private FenlalioReceiptAttachmentModelValueNodeCollectionValueNode _attachmentsList;
+        private FenlalioReceiptAttachmentModelValueNodeCollectionValueNode _procurementContracts;
+        private FenlalioReceiptAttachmentModelValueNodeCollectionValueNode _participantsList;
+        private FenlalioReceiptAttachmentModelValueNodeCollectionValueNode _awardedContestants;
+        private FenlalioReceiptAttachmentModelValueNodeCollectionValueNode _juryList;
+        private FenlalioReceiptAttachmentModelValueNodeCollectionValueNode _biddersList;
         /// <summary>
         /// NumberOfBidders is an integer node kept apart from BiddersList. Nothing shown computes
         /// it from the list's count.
         /// </summary>
         private Int32ValueNode _numberOfBidders;
-        private VortalReceiptAttachmentModelValueNodeCollectionValueNode _notes;
+        private FenlalioReceiptAttachmentModelValueNodeCollectionValueNode _notes;
         /// <summary>
         /// Documents uses the document model collection, not the receipt attachment type used by
         /// the lists above.
@@ -264,7 +262,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             }
         }
 
-        public virtual VortalReceiptRecipientModelValueNodeCollectionValueNode Receivers
+        public virtual FenlalioReceiptRecipientModelValueNodeCollectionValueNode Receivers
         {
             get{
                 return this._receivers;
@@ -364,13 +362,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             }
         }
 
-        public virtual VortalReceiptModelValueNode VortalReceipt
+        public virtual FenlalioReceiptModelValueNode FenlalioReceipt
         {
             get{
-                return this._vortalReceipt;
+                return this._fenlalioReceipt;
             }
             protected set{
-                this._vortalReceipt = value;
+                this._fenlalioReceipt = value;
             }
         }
 
@@ -756,7 +754,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             }
         }
 
-        public virtual VortalReceiptAttachmentModelValueNodeCollectionValueNode ProposalDetail
+        public virtual FenlalioReceiptAttachmentModelValueNodeCollectionValueNode ProposalDetail
         {
             get{
                 return this._proposalDetail;
@@ -766,7 +764,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             }
         }
 
-        public virtual VortalReceiptAttachmentModelValueNodeCollectionValueNode ContractDocuments
+        public virtual FenlalioReceiptAttachmentModelValueNodeCollectionValueNode ContractDocuments
         {
             get{
                 return this._contractDocuments;
@@ -776,7 +774,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             }
         }
 
-        public virtual VortalReceiptAttachmentModelValueNodeCollectionValueNode AttestationDocuments
+        public virtual FenlalioReceiptAttachmentModelValueNodeCollectionValueNode AttestationDocuments
         {
             get{
                 return this._attestationDocuments;
@@ -786,7 +784,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             }
         }
 
-        public virtual VortalReceiptAttachmentModelValueNodeCollectionValueNode InstructionDocuments
+        public virtual FenlalioReceiptAttachmentModelValueNodeCollectionValueNode InstructionDocuments
         {
             get{
                 return this._instructionDocuments;
@@ -796,7 +794,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             }
         }
 
-        public virtual VortalReceiptAttachmentModelValueNodeCollectionValueNode ReplyDocuments
+        public virtual FenlalioReceiptAttachmentModelValueNodeCollectionValueNode ReplyDocuments
         {
             get{
                 return this._replyDocuments;
@@ -806,7 +804,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             }
         }
 
-        public virtual VortalReceiptAttachmentModelValueNodeCollectionValueNode Reports
+        public virtual FenlalioReceiptAttachmentModelValueNodeCollectionValueNode Reports
         {
             get{
                 return this._reports;
@@ -816,7 +814,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             }
         }
 
-        public virtual VortalReceiptAttachmentModelValueNodeCollectionValueNode MessageAttachments
+        public virtual FenlalioReceiptAttachmentModelValueNodeCollectionValueNode MessageAttachments
         {
             get{
                 return this._messageAttachments;
@@ -826,7 +824,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             }
         }
 
-        public virtual VortalReceiptAttachmentModelValueNodeCollectionValueNode AttachmentsList
+        public virtual FenlalioReceiptAttachmentModelValueNodeCollectionValueNode AttachmentsList
         {
             get{
                 return this._attachmentsList;
@@ -836,7 +834,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             }
         }
 
-        public virtual VortalReceiptAttachmentModelValueNodeCollectionValueNode ProcurementContracts
+        public virtual FenlalioReceiptAttachmentModelValueNodeCollectionValueNode ProcurementContracts
         {
             get{
                 return this._procurementContracts;
@@ -846,7 +844,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             }
         }
 
-        public virtual VortalReceiptAttachmentModelValueNodeCollectionValueNode ParticipantsList
+        public virtual FenlalioReceiptAttachmentModelValueNodeCollectionValueNode ParticipantsList
         {
             get{
                 return this._participantsList;
@@ -856,7 +854,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             }
         }
 
-        public virtual VortalReceiptAttachmentModelValueNodeCollectionValueNode AwardedContestants
+        public virtual FenlalioReceiptAttachmentModelValueNodeCollectionValueNode AwardedContestants
         {
             get{
                 return this._awardedContestants;
@@ -866,7 +864,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             }
         }
 
-        public virtual VortalReceiptAttachmentModelValueNodeCollectionValueNode JuryList
+        public virtual FenlalioReceiptAttachmentModelValueNodeCollectionValueNode JuryList
         {
             get{
                 return this._juryList;
@@ -876,7 +874,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             }
         }
 
-        public virtual VortalReceiptAttachmentModelValueNodeCollectionValueNode BiddersList
+        public virtual FenlalioReceiptAttachmentModelValueNodeCollectionValueNode BiddersList
         {
             get{
                 return this._biddersList;
@@ -896,7 +894,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             }
         }
 
-        public virtual VortalReceiptAttachmentModelValueNodeCollectionValueNode Notes
+        public virtual FenlalioReceiptAttachmentModelValueNodeCollectionValueNode Notes
         {
             get{
                 return this._notes;
@@ -966,7 +964,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             // The || chain stops at the first dirty node, so the nodes after it are not read. A
             // field left out of this list can change without the model reporting changes, even
             // though it is still a registered child node.
-            get { return base.IsDirty  || this._displayVAT.IsDirty  || this._displayName.IsDirty  || this._companyName.IsDirty  || this._companyVAT.IsDirty  || this._receivedByCompanyName.IsDirty  || this._receivedByCompanyVAT.IsDirty  || this._receivers.IsDirty  || this._buyerName.IsDirty  || this._buyerVAT.IsDirty  || this._documentSigned.IsDirty  || this._documentHasAttachments.IsDirty  || this._externalComments.IsDirty  || this._documentSignedBy.IsDirty  || this._documentSerialNumber.IsDirty  || this._documentIssuer.IsDirty  || this._documentValidUntil.IsDirty  || this._vortalReceipt.IsDirty  || this._authority.IsDirty  || this._hashData.IsDirty  || this._validationDate.IsDirty  || this._timeStampToken.IsDirty  || this._documentInformationDescription.IsDirty  || this._documentInformationName.IsDirty  || this._documentInformationHash.IsDirty  || this._signatureInformationType.IsDirty  || this._signatureInformationDate.IsDirty  || this._signatureInformationDocumentHash.IsDirty  || this._signatureInformationValIdation.IsDirty  || this._signatureInformationDetail.IsDirty  || this._certificateInformationSerialNumber.IsDirty  || this._certificateInformationIssuedTo.IsDirty  || this._certificateInformationIssuer.IsDirty  || this._certificateInformationValIdFrom.IsDirty  || this._certificateInformationValIdUntil.IsDirty  || this._certificateInformationState.IsDirty  || this._certificateInformationValidFrom.IsDirty  || this._certificateInformationValidUntil.IsDirty  || this._signatureInformationValidation.IsDirty  || this._signatureData.IsDirty  || this._certificateData.IsDirty  || this._hasProposalDetail.IsDirty  || this._hasContractDocuments.IsDirty  || this._hasAttestationDocuments.IsDirty  || this._hasInstructionDocuments.IsDirty  || this._hasReplyDocuments.IsDirty  || this._hasReports.IsDirty  || this._hasMessageAttachments.IsDirty  || this._hasAttachmentsList.IsDirty  || this._hasProcurementContracts.IsDirty  || this._hasParticipantsList.IsDirty  || this._hasJuryList.IsDirty  || this._hasBiddersList.IsDirty  || this._hasNotes.IsDirty  || this._hasAwardedContestants.IsDirty  || this._proposalDetail.IsDirty  || this._contractDocuments.IsDirty  || this._attestationDocuments.IsDirty  || this._instructionDocuments.IsDirty  || this._replyDocuments.IsDirty  || this._reports.IsDirty  || this._messageAttachments.IsDirty  || this._attachmentsList.IsDirty  || this._procurementContracts.IsDirty  || this._participantsList.IsDirty  || this._awardedContestants.IsDirty  || this._juryList.IsDirty  || this._biddersList.IsDirty  || this._numberOfBidders.IsDirty  || this._notes.IsDirty  || this._documents.IsDirty  || this._hasAccess.IsDirty  || this._inCommunity.IsDirty  || this._isBuyer.IsDirty  || this._envelopeLabel.IsDirty ; }
+            get { return base.IsDirty  || this._displayVAT.IsDirty  || this._displayName.IsDirty  || this._companyName.IsDirty  || this._companyVAT.IsDirty  || this._receivedByCompanyName.IsDirty  || this._receivedByCompanyVAT.IsDirty  || this._receivers.IsDirty  || this._buyerName.IsDirty  || this._buyerVAT.IsDirty  || this._documentSigned.IsDirty  || this._documentHasAttachments.IsDirty  || this._externalComments.IsDirty  || this._documentSignedBy.IsDirty  || this._documentSerialNumber.IsDirty  || this._documentIssuer.IsDirty  || this._documentValidUntil.IsDirty  || this._fenlalioReceipt.IsDirty  || this._authority.IsDirty  || this._hashData.IsDirty  || this._validationDate.IsDirty  || this._timeStampToken.IsDirty  || this._documentInformationDescription.IsDirty  || this._documentInformationName.IsDirty  || this._documentInformationHash.IsDirty  || this._signatureInformationType.IsDirty  || this._signatureInformationDate.IsDirty  || this._signatureInformationDocumentHash.IsDirty  || this._signatureInformationValIdation.IsDirty  || this._signatureInformationDetail.IsDirty  || this._certificateInformationSerialNumber.IsDirty  || this._certificateInformationIssuedTo.IsDirty  || this._certificateInformationIssuer.IsDirty  || this._certificateInformationValIdFrom.IsDirty  || this._certificateInformationValIdUntil.IsDirty  || this._certificateInformationState.IsDirty  || this._certificateInformationValidFrom.IsDirty  || this._certificateInformationValidUntil.IsDirty  || this._signatureInformationValidation.IsDirty  || this._signatureData.IsDirty  || this._certificateData.IsDirty  || this._hasProposalDetail.IsDirty  || this._hasContractDocuments.IsDirty  || this._hasAttestationDocuments.IsDirty  || this._hasInstructionDocuments.IsDirty  || this._hasReplyDocuments.IsDirty  || this._hasReports.IsDirty  || this._hasMessageAttachments.IsDirty  || this._hasAttachmentsList.IsDirty  || this._hasProcurementContracts.IsDirty  || this._hasParticipantsList.IsDirty  || this._hasJuryList.IsDirty  || this._hasBiddersList.IsDirty  || this._hasNotes.IsDirty  || this._hasAwardedContestants.IsDirty  || this._proposalDetail.IsDirty  || this._contractDocuments.IsDirty  || this._attestationDocuments.IsDirty  || this._instructionDocuments.IsDirty  || this._replyDocuments.IsDirty  || this._reports.IsDirty  || this._messageAttachments.IsDirty  || this._attachmentsList.IsDirty  || this._procurementContracts.IsDirty  || this._participantsList.IsDirty  || this._awardedContestants.IsDirty  || this._juryList.IsDirty  || this._biddersList.IsDirty  || this._numberOfBidders.IsDirty  || this._notes.IsDirty  || this._documents.IsDirty  || this._hasAccess.IsDirty  || this._inCommunity.IsDirty  || this._isBuyer.IsDirty  || this._envelopeLabel.IsDirty ; }
         }
         /// <summary>
         /// The backing field for CurrentPerspective. It is declared after IsDirty but assigned in
@@ -1001,7 +999,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             this.AddChildNode(this.ReceivedByCompanyName);
             this.ReceivedByCompanyVAT = new StringValueNode();
             this.AddChildNode(this.ReceivedByCompanyVAT);
-            this.Receivers = new VortalReceiptRecipientModelValueNodeCollectionValueNode();
+            this.Receivers = new FenlalioReceiptRecipientModelValueNodeCollectionValueNode();
             this.AddChildNode(this.Receivers);
             this.BuyerName = new StringValueNode();
             this.AddChildNode(this.BuyerName);
@@ -1021,8 +1019,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             this.AddChildNode(this.DocumentIssuer);
             this.DocumentValidUntil = new DateTimeValueNode();
             this.AddChildNode(this.DocumentValidUntil);
-            this.VortalReceipt = new VortalReceiptModelValueNode();
-            this.AddChildNode(this.VortalReceipt);
+            this.FenlalioReceipt = new FenlalioReceiptModelValueNode();
+            this.AddChildNode(this.FenlalioReceipt);
             this.Authority = new StringValueNode();
             this.AddChildNode(this.Authority);
             this.HashData = new StringValueNode();
@@ -1097,35 +1095,35 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             this.AddChildNode(this.HasNotes);
             this.HasAwardedContestants = new BooleanValueNode();
             this.AddChildNode(this.HasAwardedContestants);
-            this.ProposalDetail = new VortalReceiptAttachmentModelValueNodeCollectionValueNode();
+            this.ProposalDetail = new FenlalioReceiptAttachmentModelValueNodeCollectionValueNode();
             this.AddChildNode(this.ProposalDetail);
-            this.ContractDocuments = new VortalReceiptAttachmentModelValueNodeCollectionValueNode();
+            this.ContractDocuments = new FenlalioReceiptAttachmentModelValueNodeCollectionValueNode();
             this.AddChildNode(this.ContractDocuments);
-            this.AttestationDocuments = new VortalReceiptAttachmentModelValueNodeCollectionValueNode();
+            this.AttestationDocuments = new FenlalioReceiptAttachmentModelValueNodeCollectionValueNode();
             this.AddChildNode(this.AttestationDocuments);
-            this.InstructionDocuments = new VortalReceiptAttachmentModelValueNodeCollectionValueNode();
+            this.InstructionDocuments = new FenlalioReceiptAttachmentModelValueNodeCollectionValueNode();
             this.AddChildNode(this.InstructionDocuments);
-            this.ReplyDocuments = new VortalReceiptAttachmentModelValueNodeCollectionValueNode();
+            this.ReplyDocuments = new FenlalioReceiptAttachmentModelValueNodeCollectionValueNode();
             this.AddChildNode(this.ReplyDocuments);
-            this.Reports = new VortalReceiptAttachmentModelValueNodeCollectionValueNode();
+            this.Reports = new FenlalioReceiptAttachmentModelValueNodeCollectionValueNode();
             this.AddChildNode(this.Reports);
-            this.MessageAttachments = new VortalReceiptAttachmentModelValueNodeCollectionValueNode();
+            this.MessageAttachments = new FenlalioReceiptAttachmentModelValueNodeCollectionValueNode();
             this.AddChildNode(this.MessageAttachments);
-            this.AttachmentsList = new VortalReceiptAttachmentModelValueNodeCollectionValueNode();
+            this.AttachmentsList = new FenlalioReceiptAttachmentModelValueNodeCollectionValueNode();
             this.AddChildNode(this.AttachmentsList);
-            this.ProcurementContracts = new VortalReceiptAttachmentModelValueNodeCollectionValueNode();
+            this.ProcurementContracts = new FenlalioReceiptAttachmentModelValueNodeCollectionValueNode();
             this.AddChildNode(this.ProcurementContracts);
-            this.ParticipantsList = new VortalReceiptAttachmentModelValueNodeCollectionValueNode();
+            this.ParticipantsList = new FenlalioReceiptAttachmentModelValueNodeCollectionValueNode();
             this.AddChildNode(this.ParticipantsList);
-            this.AwardedContestants = new VortalReceiptAttachmentModelValueNodeCollectionValueNode();
+            this.AwardedContestants = new FenlalioReceiptAttachmentModelValueNodeCollectionValueNode();
             this.AddChildNode(this.AwardedContestants);
-            this.JuryList = new VortalReceiptAttachmentModelValueNodeCollectionValueNode();
+            this.JuryList = new FenlalioReceiptAttachmentModelValueNodeCollectionValueNode();
             this.AddChildNode(this.JuryList);
-            this.BiddersList = new VortalReceiptAttachmentModelValueNodeCollectionValueNode();
+            this.BiddersList = new FenlalioReceiptAttachmentModelValueNodeCollectionValueNode();
             this.AddChildNode(this.BiddersList);
             this.NumberOfBidders = new Int32ValueNode();
             this.AddChildNode(this.NumberOfBidders);
-            this.Notes = new VortalReceiptAttachmentModelValueNodeCollectionValueNode();
+            this.Notes = new FenlalioReceiptAttachmentModelValueNodeCollectionValueNode();
             this.AddChildNode(this.Notes);
             this.Documents = new DocumentModelValueNodeCollectionValueNode();
             this.AddChildNode(this.Documents);

@@ -9,5 +9,13 @@ namespace Fenlalio.CommonLibrary.Common.Helpers
     [DataContract]
     public class FenlalioReceiptRecipientUpdateDataContract
     {
+        [DataMember]
+        public string CompanyCode { get; set; }
+
+        [DataMember]
+        public string CompanyName { get; set; }
+
+        [DataMember]
+        public string CompanyVAT { get; set; }
     }
 }

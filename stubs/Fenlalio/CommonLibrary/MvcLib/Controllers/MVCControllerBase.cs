@@ -204,6 +204,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         // Prefix of the sentence codes of the screen's elements: "<release>.<area>.<controller>".
         public string ControllerKey => ReleaseName + "." + AreaName + "." + ControllerName;
 
+        // The controller's full type name (a receipt display logs its PDF download under it).
+        public string ControllerFullName => GetType().FullName;
+
         // The release and area part of the screen's key (what a content zone's MVCInstance puts before a controller's name).
         public string ControllerClientPart => ReleaseName + "." + AreaName;
 

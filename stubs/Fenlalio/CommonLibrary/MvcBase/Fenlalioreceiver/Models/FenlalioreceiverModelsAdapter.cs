@@ -1,6 +1,7 @@
 // Stand-in for the maker's framework: turns the receipt service's data contracts of a response into the models of a screen's model.
 namespace Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models
 {
+    using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
@@ -90,6 +91,72 @@ namespace Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models
         public static NodeBase<ReceiptEventValueNode> Transform(NodeBase<ReceiptEventValueNode> list, CustomListDataContract<ReceiptEventDataContract> dcs)
         {
             return Fenlalio.CommonLibrary.MvcLib.Helpers.ModelsAdapterHelper.TransformEnumList(list, dcs, dc => new ReceiptEventValueNode { Value = dc });
+        }
+
+        // The receipt of a receipt display put into the model (a new model when none is given), with its attachments.
+        public static FenlalioReceiptModel Transform(FenlalioReceiptModel model, FenlalioReceiptDataContract dataContract)
+        {
+            model = model ?? new FenlalioReceiptModel();
+            if (dataContract == null)
+                return model;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.BuyerPPI.Value = dataContract.BuyerPPI;
+            model.SupplierPPI.Value = dataContract.SupplierPPI;
+            model.CreatedDate.Value = dataContract.CreatedDate;
+            model.GeneratedTime.Value = dataContract.GeneratedTime;
+            model.DocumentType.Value = dataContract.DocumentType;
+            model.DocumentReference.Value = dataContract.DocumentReference;
+            model.DocumentDescription.Value = dataContract.DocumentDescription;
+            model.ReceiptEvent.Value = dataContract.ReceiptEvent;
+            model.Scope.Value = dataContract.Scope;
+            model.MessageType.Value = dataContract.MessageType;
+            model.IsSigned.Value = dataContract.IsSigned;
+            model.ProcedureReference.Value = dataContract.ProcedureReference;
+            model.ProcedureUniqueIdentifier.Value = dataContract.ProcedureUniqueIdentifier;
+            model.LotsRepliedTo.Value = dataContract.LotsRepliedTo;
+            model.NumberOfAttachements.Value = dataContract.NumberOfAttachements;
+            model.Attachments.Value = Transform(model.Attachments.Value, dataContract.Attachments);
+            return model;
+        }
+
+        // The items listed on a receipt: a node each added to the given list (a new one when none is given).
+        public static NodeBase<FenlalioReceiptAttachmentModelValueNode> Transform(NodeBase<FenlalioReceiptAttachmentModelValueNode> list, CustomListDataContract<FenlalioReceiptAttachmentUpdateDataContract> dcs)
+        {
+            list = list ?? new NodeBase<FenlalioReceiptAttachmentModelValueNode>();
+            if (dcs == null || dcs.Items == null)
+                return list;
+            foreach (FenlalioReceiptAttachmentUpdateDataContract dc in dcs.Items)
+            {
+                FenlalioReceiptAttachmentModel model = new FenlalioReceiptAttachmentModel();
+                model.ItemId.Value = dc.ItemId;
+                model.Name.Value = dc.Name;
+                model.Description.Value = dc.Description;
+                model.ItemReference.Value = dc.ItemReference;
+                model.ItemDate.Value = dc.ItemDate;
+                model.VAT.Value = dc.VAT;
+                model.SubmissionType.Value = dc.SubmissionType;
+                model.IsSigned.Value = dc.IsSigned;
+                model.Signatures.Value = Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentsModelsAdapter.Transform(model.Signatures.Value, dc.Signatures);
+                list.AddChildNode(new FenlalioReceiptAttachmentModelValueNode(model));
+            }
+            return list;
+        }
+
+        // The companies a receipt was sent to: a node each added to the given list (a new one when none is given).
+        public static NodeBase<FenlalioReceiptRecipientModelValueNode> Transform(NodeBase<FenlalioReceiptRecipientModelValueNode> list, CustomListDataContract<FenlalioReceiptRecipientUpdateDataContract> dcs)
+        {
+            list = list ?? new NodeBase<FenlalioReceiptRecipientModelValueNode>();
+            if (dcs == null || dcs.Items == null)
+                return list;
+            foreach (FenlalioReceiptRecipientUpdateDataContract dc in dcs.Items)
+            {
+                FenlalioReceiptRecipientModel model = new FenlalioReceiptRecipientModel();
+                model.CompanyCode.Value = dc.CompanyCode;
+                model.CompanyName.Value = dc.CompanyName;
+                model.CompanyVAT.Value = dc.CompanyVAT;
+                list.AddChildNode(new FenlalioReceiptRecipientModelValueNode(model));
+            }
+            return list;
         }
     }
 }

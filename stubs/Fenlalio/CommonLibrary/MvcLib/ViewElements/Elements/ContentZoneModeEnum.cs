@@ -115,6 +115,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Acess = InvokeAction,
         MultiMode1 = InvokeAction,
         // Part 024's ride display's name of a zone loaded by invoking its action (the publishing company's business card).
-        Custom = InvokeAction
+        Custom = InvokeAction,
+        // Part 024's receipt display's names, in its pieces' versions, of the zones of its documents' signatures, each loaded by
+        // invoking its action (a signature's detail).
+        ActionWithArgs = InvokeAction,
+        On_DemandLazyLoading = InvokeAction,
+        ClientCatalog = InvokeAction,
+        Manual = InvokeAction,
+        Form = InvokeAction,
+        View = InvokeAction,
+        GETRequest = InvokeAction,
+        Dynamic = InvokeAction,
+        Immediate = InvokeAction,
+        GetWithServerRender = InvokeAction,
+        DoNotGetOnInit = InvokeAction
     }
 }

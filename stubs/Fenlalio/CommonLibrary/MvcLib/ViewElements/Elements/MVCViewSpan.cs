@@ -24,7 +24,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         // The span of a sentence code with its members given by name (as another generator version builds it: part 024's procedure
         // assessment edit).
-        public MVCViewSpan(string sentenceCode, string id, string cssClass = null, MVCViewElement parentElement = null, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller = null, IValueWrapper<string> helpText = null, IValueWrapper<string> title = null, IValueWrapper<string> text = null)
+        public MVCViewSpan(string sentenceCode, string id = null, string cssClass = null, MVCViewElement parentElement = null, Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller = null, IValueWrapper<string> helpText = null, IValueWrapper<string> title = null, IValueWrapper<string> text = null)
             : this(sentenceCode)
         {
             Id = id;

@@ -19,5 +19,13 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver
         [EnumMember] BiddersList = 10,
         [EnumMember] BidsList = 11,
         [EnumMember] AttestationDocuments = 12,
+        // The kinds part 024's receipt display tells apart (a qualification, a text, a clarification request, a document to the
+        // contracting entity, a tender process's cancellation, an ex post evaluation report).
+        [EnumMember] Qualifications = 13,
+        [EnumMember] Texts = 14,
+        [EnumMember] ClarificationRequest = 15,
+        [EnumMember] ToContractingEntity = 16,
+        [EnumMember] TenderProcessCancellation = 17,
+        [EnumMember] ExPostEvaluationReport = 18,
     }
 }

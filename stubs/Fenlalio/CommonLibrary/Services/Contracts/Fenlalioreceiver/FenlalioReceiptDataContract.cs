@@ -3,6 +3,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Services.Contracts.Messages;
+    using Fenlalio.CommonLibrary.Common.Helpers;
 
     [Serializable]
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver")]
@@ -25,5 +28,50 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver
 
         [DataMember]
         public DateTime TimeStamp { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string BuyerPPI { get; set; }
+
+        [DataMember]
+        public string SupplierPPI { get; set; }
+
+        [DataMember]
+        public DateTime? CreatedDate { get; set; }
+
+        [DataMember]
+        public DateTime? GeneratedTime { get; set; }
+
+        [DataMember]
+        public DocumentTypeDataContract? DocumentType { get; set; }
+
+        [DataMember]
+        public ReceiptEventDataContract? ReceiptEvent { get; set; }
+
+        [DataMember]
+        public ScopeDataContract? Scope { get; set; }
+
+        [DataMember]
+        public MessageTypeDataContract? MessageType { get; set; }
+
+        [DataMember]
+        public IsSignedDataContract? IsSigned { get; set; }
+
+        [DataMember]
+        public string ProcedureReference { get; set; }
+
+        [DataMember]
+        public string ProcedureUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string LotsRepliedTo { get; set; }
+
+        [DataMember]
+        public int? NumberOfAttachements { get; set; }
+
+        [DataMember]
+        public CustomListDataContract<FenlalioReceiptAttachmentUpdateDataContract> Attachments { get; set; }
     }
 }

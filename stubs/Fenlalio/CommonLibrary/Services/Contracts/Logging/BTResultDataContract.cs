@@ -14,5 +14,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Logging
 
         // The name part 024's invite more suppliers dialog logs a failed invitation under (sent as FAILURE).
         Error = FAILURE,
+
+        // The names part 024's receipt display logs its PDF's print and download under (sent as SUCCESS and FAILURE).
+        EventResultSucceeded = SUCCESS,
+        EventResultFailed = FAILURE,
     }
 }

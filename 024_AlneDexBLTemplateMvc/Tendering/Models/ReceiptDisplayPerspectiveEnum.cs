@@ -1,0 +1,12 @@
+// Stand-in for the product's own generated code (not in the first commit): the perspectives of the ReceiptDisplay screen,
+// as its generated controller and model name them.
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    public enum ReceiptDisplayPerspectiveEnum
+    {
+        Default,
+        ReceiptDisplay,
+        View,
+        PrintPDF
+    }
+}

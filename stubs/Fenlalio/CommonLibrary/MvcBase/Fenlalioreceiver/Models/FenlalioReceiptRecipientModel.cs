@@ -1,0 +1,11 @@
+// Stand-in for the maker's framework: the model FenlalioReceiptRecipientModel (its members are in its generated base).
+namespace Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models
+{
+    using System;
+    using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated;
+
+    [Serializable]
+    public class FenlalioReceiptRecipientModel : FenlalioReceiptRecipientModelGenerated
+    {
+    }
+}
