@@ -71,6 +71,8 @@
 // The init of the request attestation documents: the requests' attestation documents and the templates are kept by the marketplace
 // and Community backends, which no part ships, so it answers a request with neither its documents' additional information nor their
 // submission on paper shown, its step with no relation between documents, and no template, other document nor attestation.
+// The init of the receipt display: the receipts are kept by the framework's receipt backend, which no part ships, so no receipt is
+// held here: the receipt asked for is none the user may see (no access), and nothing else is answered.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -553,6 +555,12 @@ namespace ServiceHost.BLTemplate
                 },
                 AuctionExtensionMethod = new CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Eauctions.ExtensionMethodEnumDataContract>()
             };
+        }
+
+        /// <summary>Answers the receipt asked for as one the user has no access to (no receipt is held).</summary>
+        public InitReceiptDisplayModelResponseMessage InitReceiptDisplayModel(InitReceiptDisplayModelRequestMessage request)
+        {
+            return new InitReceiptDisplayModelResponseMessage { HasAccess = false };
         }
     }
 }
