@@ -69,6 +69,9 @@
 // backend, which no part ships, so the division asked for answers a reply with an empty questionnaire (its data only), the division
 // (its id) with no question, not open for edition, and an empty note in edition; nothing else filled.
 // The backend's other operations answer empty.
+// The init of the request contract documents: the requests and their contract documents are kept by the marketplace backend, which no
+// part ships, so it answers the request asked for (its identifier, in draft, with no comments) with an empty list of contract documents
+// (not paid for); an amendment asked for is answered the same (the amendments are kept there too: none is given).
 namespace ServiceHost.BLTemplate
 {
     using System.Collections.Generic;
@@ -533,6 +536,19 @@ namespace ServiceHost.BLTemplate
                     AllowEachBidderToViewOtherParticipantsSubmittedValues = false
                 },
                 AuctionExtensionMethod = new CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Eauctions.ExtensionMethodEnumDataContract>()
+            };
+        }
+
+        /// <summary>Answers the request asked for, in draft, with no contract document.</summary>
+        public InitRequestContractDocumentsModelResponseMessage InitRequestContractDocumentsModel(InitRequestContractDocumentsModelRequestMessage request)
+        {
+            return new InitRequestContractDocumentsModelResponseMessage
+            {
+                ProcedureRequestUID = request.ProcedureRequestUID,
+                RequestAmendmentUID = request.RequestAmendmentUID,
+                CurrentRequest = new ProcedureRequestDataContract { UniqueIdentifier = request.ProcedureRequestUID, BaseState = ProcedureRequestStateDataContract.Draft },
+                DocumentList = new ContractDocListDataContract { IsPaid = false, ContractDocuments = new CustomListDataContract<ContractDocumentDataContract>() },
+                SaveToCompanyDocs = false,
             };
         }
     }

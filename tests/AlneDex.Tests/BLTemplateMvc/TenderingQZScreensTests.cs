@@ -3434,6 +3434,58 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The request contract documents: the business-line Tendering stand-in's init answers the request asked for, in draft, with no
+        // contract document, so the screen opens on its empty grid, not charged for; View shows it read-only. Removing with no row
+        // ticked is refused with the screen's message; refreshing the documents reports them saved.
+        [Test]
+        public void TheRequestContractDocumentsOpensEmptyAndRefusesRemovingNoDocument()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/RequestContractDocuments/Index?procedureRequestUID=R1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"txaExternalCommentsGen\"", body);
+            StringAssert.Contains("<input type=\"radio\" name=\"rdbgChargeForProcedure\" value=\"false\" checked=\"checked\" />", body);
+            StringAssert.Contains("id=\"btnRemoveSelectedGen\"", body);
+            string key = Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/RequestContractDocuments/RemoveDocuments?grdGridDocumentListSelection=", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("CommonLibrary.DocumentsMessages.DocumentSelectionValidation", body);
+
+            body = WebApplication.Get("Tendering/RequestContractDocuments/RefreshContracts?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BusinessLine.Tendering.TenderingMessages.RequestContractDocumentsOnDocumentsSavedSuccess", body);
+
+            body = WebApplication.Get("Tendering/RequestContractDocuments/View?procedureRequestUID=R1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.DoesNotContain("id=\"txaExternalCommentsGen\"", body);
+            StringAssert.DoesNotContain("id=\"btnRemoveSelectedGen\"", body);
+        }
+
+        // Under a credits rule on the charge for the procedure's documents, a company without the credits is refused with the
+        // insufficient-credits message and the documents stay free.
+        [Test]
+        public void TheRequestContractDocumentsChargeUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            var controller = InRequest(new RequestContractDocumentsController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            controller.Model = new RequestContractDocumentsModel(RequestContractDocumentsInitActionEnum.Index, RequestContractDocumentsPerspectiveEnum.Update);
+            controller.Model.DocumentList.Value = new ContractDocListModel();
+            controller.Model.DocumentList.Value.IsPaid.Value = false;
+            string rule = controller.ScreenCode + ".RequestContractDocuments.ChargeForProcedureChanged";
+            CreditManagementHelper.SetCreditsRule(rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                controller.ChargeForProcedureChanged(true);
+
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+                Assert.That(controller.Model.DocumentList.Value.IsPaid.Value, Is.False);
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(rule, 0);
+            }
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();

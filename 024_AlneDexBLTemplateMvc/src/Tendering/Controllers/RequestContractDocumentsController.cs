@@ -1,18 +1,12 @@
 using Newtonsoft.Json;
-using AlneDex.BLTemplate.Common.DataContracts.Tendering.EventsModules;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.BLTemplate.Mvc.Marketplace.ProcedureProfile.Controllers;
-using AlneDex.BLTemplate.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.ProcedureProfile;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Community.Contracts.SupportData;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Data;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Profiles.Generated.DataSheetManager;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System;
 using System.Collections.Generic;
@@ -25,8 +19,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Businesses.Models;
-using Fenlalio.CommonLibrary.MvcLib.ClientModels;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
@@ -39,7 +31,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Services.Contracts.Businesses.BusinessUsers.DataContracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

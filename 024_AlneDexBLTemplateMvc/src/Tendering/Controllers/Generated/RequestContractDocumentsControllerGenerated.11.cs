@@ -5,18 +5,14 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.DataServices;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Core.Translator.Mvc.Services.Client;
 using Fenlalio.ReferenceData.Mvc.Services.Client;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Services.Marketplace.Contracts.Mvc.Services.Client;
-using Fenlalio.CommonLibrary.Core.Authorization.MvcCore.Services;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 

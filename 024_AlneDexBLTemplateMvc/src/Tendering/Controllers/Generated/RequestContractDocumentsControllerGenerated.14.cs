@@ -14,33 +14,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// before-action meta action, then run the overridable Internal method. Credit is charged only
     /// after the after-action meta action and only when the action succeeded.
     /// </summary>
-    public abstract class RequestContractDocumentsControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<RequestContractDocumentsModel>
+    public abstract partial class RequestContractDocumentsControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<RequestContractDocumentsModel>
     {
-        /// <summary>
-        /// Nothing in this class assigns this field. While it has no value, each entry action falls
-        /// back to its own perspective: Index to Update, Amendment to Amendment, View to
-        /// ViewProcedure.
-        /// </summary>
-        private RequestContractDocumentsPerspectiveEnum? _currentPerspective;
-        public override string ViewName
-        {
-            get
-            {
-                return "~/Tendering/Views/RequestContractDocuments.aspx";
-            }
-        }
-        public override string ScreenCode
-        {
-            get
-            {
-                return "AlneDex.BusinessLine.ICTProcurementTemplate.Tendering.RequestContractDocuments";
-            }
-        }
-        /// <summary>
-        /// Set on every Index request, whether or not model storage is enabled, so overrides can
-        /// read the raw route value.
-        /// </summary>
-        private string _indexProcedureRequestUID;
 
         [System.Web.Mvc.HttpGet]
         public System.Web.Mvc.ActionResult Index(string procedureRequestUID)
@@ -175,11 +150,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             
             return URL.ToString();
         }
-        /// <summary>
-        /// These fields are set on every Amendment request so overrides can read both UIDs.
-        /// </summary>
-        private string _amendmentProcedureRequestUID;
-        private string _amendmentRequestAmendmentUID;
 
         [System.Web.Mvc.HttpGet]
         public System.Web.Mvc.ActionResult Amendment(string procedureRequestUID, string requestAmendmentUID)
@@ -284,7 +254,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             
             return URL.ToString();
         }
-        private string _viewProcedureRequestUID;
 
         [System.Web.Mvc.HttpGet]
         public System.Web.Mvc.ActionResult View(string procedureRequestUID)
@@ -524,11 +493,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             InitializeViewActions();
             return View(ViewName, this.Model);
         }
-        /// <summary>
-        /// The document id may be null when the query string omits it. The base class does not
-        /// check it.
-        /// </summary>
-        private System.Nullable<long> _downloadFileDocumentId;
 
         [System.Web.Mvc.HttpGet]
         public System.Web.Mvc.ActionResult DownloadFile(System.Nullable<long> documentId)
@@ -660,7 +624,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // existing model, because this.Model is dereferenced.
             this.Model.SelectedDocs.SetValueFromSelectionList(base.ParseGridSelection(grdGridDocumentListSelection)); 
         }
-        private string _onDocumentsUploadedPopupModelKey;
 
         [System.Web.Mvc.HttpGet]
         public System.Web.Mvc.ActionResult OnDocumentsUploaded(string popupModelKey)
@@ -727,10 +690,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
 
         }
-        /// <summary>
-        /// The contract document id may be null. It is stored for UndoCancelInternal overrides.
-        /// </summary>
-        private System.Nullable<long> _undoCancelContractDocumentId;
 
         [System.Web.Mvc.HttpGet]
         public System.Web.Mvc.ActionResult UndoCancel(System.Nullable<long> contractDocumentId)
@@ -794,10 +753,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
 
         }
-        /// <summary>
-        /// The id of the contract document whose public flag changed. It may be null.
-        /// </summary>
-        private System.Nullable<long> _documentIsPublicChangedContractDocumentId;
 
         [System.Web.Mvc.HttpGet]
         public System.Web.Mvc.ActionResult DocumentIsPublicChanged(System.Nullable<long> contractDocumentId)
@@ -862,10 +817,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
 
         }
-        /// <summary>
-        /// The id of the contract document whose charge flag changed. It may be null.
-        /// </summary>
-        private System.Nullable<long> _chargeForDocumentChangedContractDocumentId;
 
         [System.Web.Mvc.HttpGet]
         public System.Web.Mvc.ActionResult ChargeForDocumentChanged(System.Nullable<long> contractDocumentId)

@@ -6,22 +6,15 @@ using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Documents;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcBase.CommonContainers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Instances;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Validations;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Validations.ConstraintDefinitions;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Validations.ConstraintDefinitions.Instances;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.Globalization;
-using Fenlalio.CommonLibrary.EntitiesBase.DTDs;
 using Fenlalio.CommonLibrary.MvcBase.TreeModel.ValueNodes;
 using CommonBusiness = AlneDex.CommonBusiness.Services.Contracts;
 using Client = AlneDex.Services.Community.Contracts;
@@ -42,8 +35,6 @@ using FenlalioDocumentManagement = AlneDex.Archive.Client;
 using Archive = AlneDex.Archive.Azure.Storage;
 using FenlalioMVCBI = Fenlalio.BI.MvcLib;
 using FenlalioMVCCommon = Fenlalio.CommonLibrary.MvcLib;
-using miCountry = AlneDex.CommonBusiness.Contracts.Country;
-using miCurrency = AlneDex.CommonBusiness.Contracts.Currency;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -527,12 +518,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // CurrentPageName is not set either.
             if (AvoidCallingInitTransaction == false)
             {
-	            Services.Tendering.InitRequestContractDocumentsModelResponseMessage initRequestContractDocumentsModelResponseMessage = null;
+	            AlneDex.BLTemplate.Services.Contracts.Tendering.InitRequestContractDocumentsModelResponseMessage initRequestContractDocumentsModelResponseMessage = null;
 	            // The service client is disposed before the model is filled. Only the response,
 	            // kept in the outer variable, is used after the block.
-	            using (Services.Tendering.TenderingServiceClient tenderingServiceClientImpl = new Services.Tendering.TenderingServiceClient())
+	            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient tenderingServiceClientImpl = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 	            {
-	                Services.Tendering.InitRequestContractDocumentsModelRequestMessage initRequestContractDocumentsModelRequestMessage = new Services.Tendering.InitRequestContractDocumentsModelRequestMessage(CurrentUserContext);
+	                AlneDex.BLTemplate.Services.Contracts.Tendering.InitRequestContractDocumentsModelRequestMessage initRequestContractDocumentsModelRequestMessage = new AlneDex.BLTemplate.Services.Contracts.Tendering.InitRequestContractDocumentsModelRequestMessage(CurrentUserContext);
 	                // The request message is built with the current user context and then
 	                // completed by the hook before the service call.
 	                FillInitModelRequestMessage(initRequestContractDocumentsModelRequestMessage);

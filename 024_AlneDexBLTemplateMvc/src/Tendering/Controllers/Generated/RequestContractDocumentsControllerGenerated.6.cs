@@ -7,42 +7,26 @@
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using AlneDex.CommonBusiness.Mvc.Entity;
 	using AlneDex.Mvc.Community;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
-	using AlneDex.Services.Marketplace.Tendering.Contracts.ModelEvents;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 	using AlneDex.ProcurementProcedureDocuments.MetaModel;
-	using Vortal.BI.MvcLib;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common.Localization;
 	using Fenlalio.CommonLibrary.Common.Xml;
 	using Fenlalio.CommonLibrary.DocumentManager;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.EntitiesBase.DataAccess;
-	using Fenlalio.CommonLibrary.EntitiesBase.Expressions;
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.MetaModels.Attributes;
-	using Fenlalio.CommonLibrary.MetaModels.Behavior;
-	using Fenlalio.CommonLibrary.Mvc.Server.Application;
 	using Fenlalio.CommonLibrary.MvcBase;
-	using Fenlalio.CommonLibrary.MvcBase.Behavior;
-	using Fenlalio.CommonLibrary.MvcBase.HttpHandlers;
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementGenerators;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.Services;
-	using Fenlalio.CommonLibrary.Services.Rights;
-	using Vortal.ReferenceData.Models;
-	using Vortal.ReferenceData.Mvc.Models;
-	using Vortal.ReferenceData.Services.Contracts;
-	using Vortal.ReferenceData.Services.Contracts.DataMessages;
-	using Vortal.ReferenceData.Services.Rights;
 	using Fenlalio.Translator.Services.Contracts;
 	namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	{
@@ -140,7 +124,7 @@
 					thColumnDetailDocumentElement.Text = new StringValueWrapper(string.Empty);
 					thColumnDetailDocumentElement.DisplayOrderBy = false;
 					this._grdGridDocumentList.HeaderColumns.Add(thColumnDetailDocumentElement);
-					MVCViewGridRowCreator<ContractDocumentModelValueNode> rowCreator = new MVCViewGridRowCreator<ContractDocumentModelValueNode>(urg);
+					MVCViewGridRowCreator<ContractDocumentModelValueNode> rowCreator = new MVCViewGridRowCreator<ContractDocumentModelValueNode>(CreateGridDocumentListRow);
 					// Rows come from the same ContractDocuments collection that the grid's
 					// ValueNode points at, so the header columns and the rows describe one list.
 					this._grdGridDocumentList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<ContractDocumentModelValueNode, ContractDocumentModel>(this.Model.DocumentList.Value.ContractDocuments, rowCreator);

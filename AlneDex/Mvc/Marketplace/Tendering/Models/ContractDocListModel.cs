@@ -2,10 +2,10 @@
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
     [Serializable]
-    public class ContractDocListModel : MVCEntityModelBase
+    public class ContractDocListModel : ContractDocListModelGenerated
     {
     }
 }

@@ -239,6 +239,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         {
             if (model == null)
                 model = new ProcedureRequestModel();
+            if (dataContract == null)
+                return model;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.BaseState.Value = dataContract.BaseState;
+            model.ExternalComments.Value = dataContract.ExternalComments;
             return model;
         }
 

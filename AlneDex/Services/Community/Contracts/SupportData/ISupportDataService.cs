@@ -458,5 +458,8 @@ namespace AlneDex.Services.Community.Contracts.SupportData
 
         [OperationContract]
         GetFiduciaryEntitiesByUniqueIDsResponseMessage GetFiduciaryEntitiesByUniqueIDs(GetFiduciaryEntitiesByUniqueIDsRequestMessage request);
+
+        [OperationContract]
+        DocClassificationsByUniqueIDsResponseMessage DocClassificationsByUniqueIDs(DocClassificationsByUniqueIDsRequestMessage request);
     }
 }

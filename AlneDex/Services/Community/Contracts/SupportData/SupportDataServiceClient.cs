@@ -2385,5 +2385,23 @@ namespace AlneDex.Services.Community.Contracts.SupportData
                 Channel.AfterRequest("Community.SupportData.GetFiduciaryEntitiesByUniqueIDs", request);
             }
         }
+
+        public virtual DocClassificationsByUniqueIDsResponseMessage DocClassificationsByUniqueIDs(DocClassificationsByUniqueIDsRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SupportData.DocClassificationsByUniqueIDs", request);
+                return Channel.Service.DocClassificationsByUniqueIDs(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SupportData.DocClassificationsByUniqueIDs", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SupportData.DocClassificationsByUniqueIDs", request);
+            }
+        }
     }
 }

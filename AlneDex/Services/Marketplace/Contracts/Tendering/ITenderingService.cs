@@ -206,5 +206,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [OperationContract()]
         SupplierEvaluationQuestLocationExistsResponseMessage SupplierEvaluationQuestLocationExists(SupplierEvaluationQuestLocationExistsRequestMessage request);
+
+        // A contract document by its id (part 024's request contract documents refreshes its rows).
+        [OperationContract()]
+        ContractDocumentGetByIdResponseMessage ContractDocumentGetById(ContractDocumentGetByIdRequestMessage request);
     }
 }

@@ -9,5 +9,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class ProcedureRequestDataContract
     {
+        // The request's unique identifier, its base state and the buyer's comments on its contract documents (part 024's request
+        // contract documents).
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public ProcedureRequestStateDataContract? BaseState { get; set; }
+
+        [DataMember]
+        public string ExternalComments { get; set; }
     }
 }

@@ -1136,5 +1136,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.SupplierEvaluationQuestLocationExists", request);
             }
         }
+
+        public virtual ContractDocumentGetByIdResponseMessage ContractDocumentGetById(ContractDocumentGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.ContractDocumentGetById", request);
+                return this.Channel.Service.ContractDocumentGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.ContractDocumentGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.ContractDocumentGetById", request);
+            }
+        }
     }
 }

@@ -117,6 +117,12 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             public static TranslatorValueWrapper DocumentUnavailable => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.DocumentUnavailable", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.DocumentUnavailable") };
 
             public static TranslatorValueWrapper DocumentNotFound => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.DocumentNotFound", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.DocumentNotFound") };
+
+            // Part 024's request contract documents: the refusal of an upload to a request past its draft (but to its amendment), and the
+            // notice of documents signed (their texts answer the sentences' codes).
+            public static TranslatorValueWrapper ErrorUploadDocAfterPublishRequest => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.ErrorUploadDocAfterPublishRequest", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.ErrorUploadDocAfterPublishRequest") };
+
+            public static TranslatorValueWrapper DocumentSignSuccess => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.DocumentSignSuccess", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.DocumentSignSuccess") };
         }
     }
 }

@@ -141,5 +141,17 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                 ? CommonLibrarySentences.DocumentsMessages.DocumentsPendingSignature.Value
                 : CommonLibrarySentences.DocumentsMessages.DocumentUploadFileSuccess.Value;
         }
+
+        // The message a screen shows once the signing popup closes, and whether it is an error: a document of the popup's list whose
+        // IsSigned is false was not signed (the notice of documents pending signature, an error); else the notice of documents signed.
+        public static string GetDocumentSignErrorMessage(Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentUploaderModel model, out bool isError)
+        {
+            isError = model != null && model.DocumentList != null && model.DocumentList.HasValue
+                && model.DocumentList.Value.Any(document => document != null && document.Value != null && document.Value.IsSigned != null
+                    && document.Value.IsSigned.HasValue && document.Value.IsSigned.Value == false);
+            return isError
+                ? CommonLibrarySentences.DocumentsMessages.DocumentsPendingSignature.Value
+                : CommonLibrarySentences.DocumentsMessages.DocumentSignSuccess.Value;
+        }
     }
 }

@@ -28,5 +28,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         // The opportunity detail's (part 004) modes: a value written out once, and a value written HTML-encoded (both rendered as Default).
         ExplicitOnce,
         Encoded,
+        // The request contract documents' external comments (part 024): the value with its HTML (a text area writes it encoded, as Default).
+        IncludeHtml,
     }
 }

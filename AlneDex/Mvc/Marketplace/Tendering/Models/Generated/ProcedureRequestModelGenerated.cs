@@ -56,6 +56,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(NationalOfficialPublishingDate = new DateTimeValueNode());
             AddChildNode(ProfileDocUniqueName = new StringValueNode());
             AddChildNode(BuyerDossierContractScope = new ContractScopeValueNode());
+            AddChildNode(ExternalComments = new StringValueNode());
         }
 
         // The reason the buyer gives for canceling the request.
@@ -159,5 +160,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public StringValueNode ProfileDocUniqueName { get; set; }
 
         public ContractScopeValueNode BuyerDossierContractScope { get; set; }
+
+        // The buyer's comments on the request's contract documents, shown to the suppliers (part 024's request contract documents).
+        public StringValueNode ExternalComments { get; set; }
     }
 }

@@ -28,6 +28,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             AddChildNode(State = new DocumentStateValueNode());
             AddChildNode(OrderNumber = new StringValueNode());
             AddChildNode(SubmissionAlsoInPaper = new BooleanValueNode());
+            AddChildNode(DocClassificationUI = new StringValueNode());
         }
 
         // When the file was uploaded (a report's document in part 024's bids assessment report grid).
@@ -37,6 +38,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
         public StringValueNode OrderNumber { get; set; }
 
         public BooleanValueNode SubmissionAlsoInPaper { get; set; }
+
+        // The unique identifier of the document's classification (part 024's request contract documents).
+        public StringValueNode DocClassificationUI { get; set; }
 
         // The content's size in bytes (a document made by DocHelper.CreateDocument carries it until it is stored).
         public Int64ValueNode Size { get; set; }

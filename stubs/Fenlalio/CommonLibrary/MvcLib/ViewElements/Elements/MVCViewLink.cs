@@ -138,6 +138,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The room left at the link's right (written as its style's padding-right when set).
         public System.Web.UI.WebControls.Unit PaddingRight { get; set; }
 
+        // A link made from a grid column's item template (part 024's request contract documents): its instance is complete once its
+        // properties are given; its triggers are added after it.
+        public void InitializeTemplate()
+        {
+        }
+
         protected override string TagName => "a";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)

@@ -38,5 +38,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
         // The tags put on it (a reply's document: whether it is hidden from the receipt's attachments, its confidentiality).
         [DataMember]
         public Fenlalio.CommonLibrary.SOA.CUDListDataContract<DocumentTagDataContract, DocumentTagDataContract> Tags { get; set; }
+
+        // Its signatures (part 024's request contract documents refreshes a document that has some).
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CUDListDataContract<SignatureDataContract, SignatureDataContract> Signatures { get; set; }
     }
 }

@@ -308,5 +308,7 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         MetaModelLabel = Label,
         // The common messages, as part 024's negotiation round notice view names them (its countdown's days, hours and minutes).
         CommonMessages = CommonMessage,
+        // The scope of the operational sentences (part 024's request contract documents: a document's public flag as yes or no).
+        Operational = TextProcessingExtra + 37,
     }
 }
