@@ -74,6 +74,9 @@
 // The init of the receipt display: the receipts are kept by the framework's receipt backend, which no part ships, so no receipt is
 // held here: the receipt asked for is none the user may see (no access), and nothing else is answered.
 // The backend's other operations answer empty.
+// The init of the request contract documents: the requests and their contract documents are kept by the marketplace backend, which no
+// part ships, so it answers the request asked for (its identifier, in draft, with no comments) with an empty list of contract documents
+// (not paid for); an amendment asked for is answered the same (the amendments are kept there too: none is given).
 namespace ServiceHost.BLTemplate
 {
     using System.Collections.Generic;
@@ -561,6 +564,17 @@ namespace ServiceHost.BLTemplate
         public InitReceiptDisplayModelResponseMessage InitReceiptDisplayModel(InitReceiptDisplayModelRequestMessage request)
         {
             return new InitReceiptDisplayModelResponseMessage { HasAccess = false };
+        /// <summary>Answers the request asked for, in draft, with no contract document.</summary>
+        public InitRequestContractDocumentsModelResponseMessage InitRequestContractDocumentsModel(InitRequestContractDocumentsModelRequestMessage request)
+        {
+            return new InitRequestContractDocumentsModelResponseMessage
+            {
+                ProcedureRequestUID = request.ProcedureRequestUID,
+                RequestAmendmentUID = request.RequestAmendmentUID,
+                CurrentRequest = new ProcedureRequestDataContract { UniqueIdentifier = request.ProcedureRequestUID, BaseState = ProcedureRequestStateDataContract.Draft },
+                DocumentList = new ContractDocListDataContract { IsPaid = false, ContractDocuments = new CustomListDataContract<ContractDocumentDataContract>() },
+                SaveToCompanyDocs = false,
+            };
         }
     }
 }

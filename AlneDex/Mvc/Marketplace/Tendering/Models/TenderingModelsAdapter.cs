@@ -243,6 +243,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 return model;
             model.ShowAdditionalInformation.Value = dataContract.ShowAdditionalInformation;
             model.ShowSubmissionAlsoInPaper.Value = dataContract.ShowSubmissionAlsoInPaper;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.BaseState.Value = dataContract.BaseState;
+            model.ExternalComments.Value = dataContract.ExternalComments;
             return model;
         }
 

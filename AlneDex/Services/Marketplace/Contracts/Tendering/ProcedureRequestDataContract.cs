@@ -15,5 +15,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public bool? ShowSubmissionAlsoInPaper { get; set; }
+        // The request's unique identifier, its base state and the buyer's comments on its contract documents (part 024's request
+        // contract documents).
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public ProcedureRequestStateDataContract? BaseState { get; set; }
+
+        [DataMember]
+        public string ExternalComments { get; set; }
     }
 }

@@ -30,5 +30,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         Encoded,
         // The request attestation documents' description box: the value written by its node's identifier (rendered as Default).
         Id,
+        // The request contract documents' external comments (part 024): the value with its HTML (a text area writes it encoded, as Default).
+        IncludeHtml,
     }
 }
