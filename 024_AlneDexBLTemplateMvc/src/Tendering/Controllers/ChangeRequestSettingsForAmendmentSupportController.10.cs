@@ -17,7 +17,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
     /// <see cref="ChangeRequestSettingsForAmendmentSupportController" /> is the custom controller that extends <see cref="ChangeRequestSettingsForAmendmentSupportControllerGenerated" />
     /// </para>
     /// </remarks>
-    public class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated {
+    public partial class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated {
 
         /// <summary>
         /// Runs on confirm and widens the node set the base class already collected for validation.

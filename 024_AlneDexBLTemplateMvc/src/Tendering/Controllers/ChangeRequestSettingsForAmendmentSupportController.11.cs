@@ -4,33 +4,27 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.Models.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Models.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Translation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Models.DropDown;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.DropDown;
 using AlneDex.BLTemplate.Mvc.Common;
 using AlneDex.BLTemplate.Mvc.Common.ViewElements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.Lot;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.BusinessItemLibrary.MVC.UICreator.FrameworkDataCreator;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.Models.NewTabs;
 using Fenlalio.CommonLibrary.MvcLib.Util;
 using AlneDex.Mvc.Marketplace;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase;
-using AlneDex.BLTemplate.Mvc.Common.Util;
 
 
 
@@ -40,7 +34,7 @@ using AlneDex.BLTemplate.Mvc.Common.Util;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-	public class ChangeRequestSettingsForAmendmentSupportController: ChangeRequestSettingsForAmendmentSupportControllerGenerated
+	public partial class ChangeRequestSettingsForAmendmentSupportController: ChangeRequestSettingsForAmendmentSupportControllerGenerated
 	{
 		private Boolean IsAdd;
 

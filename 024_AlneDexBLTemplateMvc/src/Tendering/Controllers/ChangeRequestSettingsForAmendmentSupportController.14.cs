@@ -4,29 +4,18 @@ using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.DataSheetManager.MetaModel.MvcViews;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.ExtensionModels;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.ReportModels;
-using AlneDex.Mvc.Marketplace.Tendering.MetaModels;
-using AlneDex.Mvc.Marketplace.Tendering.Models.MetaModels;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.LoadMultiple;
 using AlneDex.Services.Community.Contracts.Community;
-using AlneDex.Mvc.Marketplace.Tendering.Models.RenderModels;
-using Fenlalio.ReferenceData.Mvc.MetaModels.Res;
 using AlneDex.ProcurementProcedureProfile.Engine.MVC;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.HtmlRenderer.ComponentModel;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.ControllersActions.ChangeRequestActions;
-using AlneDex.Mvc.Marketplace.Tendering.Models.MetaModels.ChangeRequestModels;
 using System.Web.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ChangeRequestSettingsForAmendmentSupportController: ChangeRequestSettingsForAmendmentSupportControllerGenerated 
+    public partial class ChangeRequestSettingsForAmendmentSupportController: ChangeRequestSettingsForAmendmentSupportControllerGenerated 
     {
         #region Financial settings events
 

@@ -3,14 +3,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using System.Collections.Generic;
     using System.Linq;
     using System.Web.Mvc;
-    using AlneDex.BLTemplate.Mvc.ReportModel;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcBase.Constants.Enumerations;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -11,7 +11,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MetaEntities;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;

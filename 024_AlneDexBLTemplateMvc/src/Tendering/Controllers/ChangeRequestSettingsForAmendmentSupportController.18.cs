@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Mvc.EntityViewModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Community.Interests.Models;
@@ -15,15 +14,13 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.ReferenceData.Services.Contracts.Tendering.Enums;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ChangeRequestSettingsForAmendmentSupportController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ChangeRequestSettingsForAmendmentSupportControllerGenerated
+    public partial class ChangeRequestSettingsForAmendmentSupportController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ChangeRequestSettingsForAmendmentSupportControllerGenerated
     {
 
         #region Current Step
-        public override AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel CurrentStep { get; set; }
         #endregion
 
 

@@ -11,11 +11,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery;
     using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.MathEngine;
-    using Fenlalio.CommonLibrary.MvcLib.JavaScript.Elements;
     using AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine;
     using AlneDex.Services.Marketplace.Contracts.DataSheet;
 
-    public class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
+    public partial class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
     {
         List<string> auctionsDates;
 

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ValidationSystem;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Elements;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Arguments;
 using Fenlalio.CommonLibrary.SOA;
@@ -23,8 +22,6 @@ using Fenlalio.CommonLibrary.MvcLib.STS;
 
 using Newtonsoft.Json;
 
-using AlneDex.BusinessItemLibrary.MVC.Calculator;
-using AlneDex.BusinessItemLibrary.MVC.Ontology;
 using AlneDex.BusinessItemLibrary.MVC.DocumentsMathEngine;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -8,24 +8,18 @@ using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.FormBindInfo;
 using AlneDex.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering;
-using AlneDex.Mvc.Marketplace.CompanyProfile.Models;
-using AlneDex.Mvc.Marketplace.RequestInitialization.Models;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.Mvc;
 
-using AlneDex.Util;
-using Marketplace.Helpers.Services;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Mvc.Helpers.Services;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

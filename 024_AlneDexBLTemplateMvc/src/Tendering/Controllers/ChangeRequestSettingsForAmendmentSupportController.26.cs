@@ -13,7 +13,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
     #endregion
 
-    public class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
+    public partial class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
     {
         /// <summary>
         /// Adds or updates the amortization entry for a payment from the popup model, then writes

@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

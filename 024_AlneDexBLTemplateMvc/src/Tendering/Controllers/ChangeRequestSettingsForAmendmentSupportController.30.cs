@@ -4,19 +4,10 @@ using System.Web.Mvc;
 using System.Web.Routing;
 using Newtonsoft.Json;
 
-using Fenlalio.CommonLibrary.MvcBase.MvcControllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Node.Action.ActionConfig;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.MarketPlace.Node.Action.AutomatedAction.Config.ProcurementProcedureMaintenance;
-using AlneDex.Mvc.Marketplace.Node.Action.Client.Config.Tendering;
-using AlneDex.Mvc.Marketplace.Node.Action.Client.Config.Tendering.ProcurementProDocMaintenance;
-using AlneDex.Mvc.Marketplace.Node.Action.Client.Config.Tendering.WorkFlowMaintenanc.Reques;
-using Fenlalio.CommonLibrary.MvcLib.Node.Action.Executors.ActionExecutors;
 using Fenlalio.CommonLibrary.MvcBase;
-using AlneDex.Mvc.Marketplace.Node.Action.Client.Config.ExternalIntegration.Sifit;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.CommonBusiness.Mvc.ChangeRequestMaintenance.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
     public partial class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated {

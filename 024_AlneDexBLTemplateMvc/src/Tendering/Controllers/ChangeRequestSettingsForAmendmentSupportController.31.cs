@@ -11,7 +11,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
-    public class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated {
+    public partial class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated {
 
         /// <summary>
         /// Recomputes GeneralSystemOfParticipations as the sum of the six SIIFIntegration

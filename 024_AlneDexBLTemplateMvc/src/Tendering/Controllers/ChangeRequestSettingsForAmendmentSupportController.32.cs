@@ -2,7 +2,7 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ChangeRequestSettingsForAmendmentSupportController :
+    public partial class ChangeRequestSettingsForAmendmentSupportController :
         Generated.ChangeRequestSettingsForAmendmentSupportControllerGenerated
     {
         /// <summary>

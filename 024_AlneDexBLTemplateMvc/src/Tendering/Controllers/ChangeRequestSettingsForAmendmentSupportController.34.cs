@@ -6,12 +6,11 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
-using Fenlalio.CommonLibrary.MvcLib.View.Rendering;
 using System.Web.UI.HtmlControls;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
+    public partial class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
     {
         #region Methods
 

@@ -15,7 +15,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// recalculates dependent totals and writes only the changed rows back, returning an empty
     /// result.
     /// </summary>
-    public class ChangeRequestSettingsForAmendmentSupportController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ChangeRequestSettingsForAmendmentSupportControllerGenerated
+    public partial class ChangeRequestSettingsForAmendmentSupportController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ChangeRequestSettingsForAmendmentSupportControllerGenerated
     {
         protected override System.Web.Mvc.ActionResult UpdateBudgetOriginGPPValueTotalInternal()
         {

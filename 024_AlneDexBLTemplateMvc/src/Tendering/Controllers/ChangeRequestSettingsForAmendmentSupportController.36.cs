@@ -10,30 +10,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.BaModel;
-    using Fenlalio.CommonLibrary.MvcLib.DocumentWorkingCopyModel;
-    using Fenlalio.CommonLibrary.MvcLib.DataTableValueProvider;
-    using Fenlalio.CommonLibrary.MvcLib.WidgetsCancellation;
-    using Fenlalio.CommonLibrary.MvcLib.WidgetsCopy;
     using Fenlalio.CommonLibrary.MvcLib.ViewModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.Core.Mvc.Security.Models;
-    using Fenlalio.DataSheetManager.MvcLib;
-    using Fenlalio.DataSheetManager.MvcModel;
-    using Fenlalio.DataSheetManager.MvcModel.Managers;
-    using Fenlalio.DataSheetManager.MvcModel.StandardExport;
     using Fenlalio.Mvc;
     using Fenlalio.ReferenceData.Mvc;
     using AlneDex.Archive.Client;
-    using AlneDex.Archive.Client.DocumentWorkingCopyModel;
-    using AlneDex.Archive.Client.MetaModel;
     using AlneDex.Mvc.Marketplace;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.ProcurementProcedureView;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 
-    using BL.Models.Generated;
-    using BL.Models;
 
     public partial class ChangeRequestSettingsForAmendmentSupportController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ChangeRequestSettingsForAmendmentSupportControllerGenerated {
         protected override ActionResult UpdateBudgetOriginGPFIValueTotalInternal() {

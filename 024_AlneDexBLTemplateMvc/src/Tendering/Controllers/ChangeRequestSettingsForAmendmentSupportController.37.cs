@@ -4,7 +4,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using System.Web.Mvc;
     using System.Web.UI;
 
-    public class ChangeRequestSettingsForAmendmentSupportController
+    public partial class ChangeRequestSettingsForAmendmentSupportController
         : Generated.ChangeRequestSettingsForAmendmentSupportControllerGenerated
     {
         protected override ActionResult UpdateBudgetOriginIRValueTotalInternal()

@@ -19,7 +19,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// Partial-update handlers for the amendment form; each returns an empty result and, where it
     /// re-renders, writes table rows to the response instead of returning a view.
     /// </summary>
-    public class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
+    public partial class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
     {
         protected override System.Web.Mvc.ActionResult UpdateBasePriceFromLotsInternal()
         {

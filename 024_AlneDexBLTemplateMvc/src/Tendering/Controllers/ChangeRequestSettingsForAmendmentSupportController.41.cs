@@ -10,7 +10,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// Each handler reacts to one funding-source tick box on the budget-origin section and
     /// re-renders only the rows whose figures depend on it.
     /// </summary>
-    public class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
+    public partial class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
     {
         protected override ActionResult BudgetOriginPFECheckChangedInternal()
         {

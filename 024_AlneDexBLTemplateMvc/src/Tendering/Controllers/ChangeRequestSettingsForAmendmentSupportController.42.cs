@@ -1,7 +1,5 @@
 using System.Web.Mvc;
-using Fenlalio.Common.Mvc.ResourcesManagement;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.CommonBusiness.Mvc.Handlers;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Resources;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -9,7 +7,7 @@ using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
+    public partial class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
     {
 
 

@@ -15,7 +15,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// Each action changes the amendment held in Model and then writes back the re-rendered BPIN
     /// table row.
     /// </summary>
-    public class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
+    public partial class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
     {
         #region Actions
 

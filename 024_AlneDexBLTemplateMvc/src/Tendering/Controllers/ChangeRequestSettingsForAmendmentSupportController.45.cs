@@ -5,26 +5,19 @@ using System.Web.Mvc;
 using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.Common.Exceptions.BusinessExceptions;
-using Fenlalio.CommonLibrary.Common.Exceptions.DataAccessExceptions;
-using Fenlalio.CommonLibrary.Common.Exceptions.TechnologyExceptions;
 using Fenlalio.CommonLibrary.Common.Resources;
-using Fenlalio.GenesysFramework.Common.Services.Client;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.BI.MvcLib;
 
-using AlneDex.Mvc.Marketplace.Archive;
-using AlneDex.Mvc.Marketplace.System;
 
 using AlneDex.BLTemplate.Mvc;
-using AlneDex.BLTemplate.Mvc.Tendering.Handlers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Modularity;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Util;
 using Fenlalio.CommonLibrary.MetaModels;
@@ -32,43 +25,28 @@ using Fenlalio.CommonLibrary.MvcLib.Localization;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Archive.Contracts;
-using AlneDex.Services.Archive.Contracts.Faults;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.Mvc.Marketplace.Archive.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Services.CommonBusiness.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Services.Marketplace.Contracts.Faults;
-using AlneDex.BLTemplate.Mvc.Tendering.Handlers.Generated;
 using AlneDex.BLTemplate.Mvc.Marketplace;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-using AlneDex.Services.Marketplace.Contracts.MarketAnalysis;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.Services.Geographic.Contracts;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
-using AlneDex.Services.Resources.Contracts;
-using AlneDex.Services.DocumentTemplate.Contracts.Enum;
-using AlneDex.Services.DocumentTemplate.Contracts.Exceptions;
-using AlneDex.Services.ProcurementProcedureDocuments.Contracts.Exceptions;
-using AlneDex.Services.ProcurementProcedureDocuments.Contracts.Types.MetaModel;
 using Newtonsoft.Json;
-using AlneDex.Mvc.Community.Agenda;
 using System.Data.OleDb;
-using Fenlalio.CommonLibrary.Common.Util.Annotations;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Mvc.Marketplace.Handlers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.Mvc.Marketplace.ProcurementProcedureDocuments.Model;
-using AlneDex.Mvc.Marketplace.ProcurementProcedureProfile.Attributes;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
+    public partial class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
     {       
         /// <summary>
         /// Sets the code on the entry whose Id matches and returns only the redrawn table row. An

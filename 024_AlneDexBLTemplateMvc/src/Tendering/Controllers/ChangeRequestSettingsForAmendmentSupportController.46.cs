@@ -2,36 +2,20 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcBase.ODataManager;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Grids;
-using Fenlalio.CommonLibrary.MvcBase.ImportExportFramework;
-using Fenlalio.CommonLibrary.MvcBase.DependencyInjection;
-using Fenlalio.CommonLibrary.MvcBase.DataMapping;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.MvcLib.SiteMap;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Marketplace.Common.Helpers;
-using AlneDex.Mvc.Marketplace.Reporting.Models;
 using AlneDex.Services.Marketplace.Contracts.Catalog;
-using AlneDex.Services.Marketplace.Contracts.Reporting;
-using AlneDex.Mvc.Marketplace.Reporting.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.CommonServices;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.ProcurementProcedure;
-using AlneDex.Services.Marketplace.Contracts.Company;
-using AlneDex.Services.Marketplace.ReferenceData.Models;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.Services.Marketplace.Contracts.Store;
-using AlneDex.Services.ReferenceData.Contracts.PriceListSys;
-using AlneDex.Services.NotificationManager.Contracts;
-using AlneDex.Mvc.NotificationManager.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.Mvc.Marketplace.Components.Shared.Models;
 using AlneDex.Mvc.Marketplace.Contracts.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
@@ -42,7 +26,7 @@ using System.Xml.Serialization;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-	public class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
+	public partial class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
     {
         /// <summary>
         /// Compares the sum of the budget-origin amounts with the expected amendment total and

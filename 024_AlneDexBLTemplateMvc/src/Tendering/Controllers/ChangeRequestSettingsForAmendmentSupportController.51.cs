@@ -1,12 +1,9 @@
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Configuration.Adapters;
 using Fenlalio.CommonLibrary.Filtering;
-using Fenlalio.CommonLibrary.MvcLib.Drivers;
 using Fenlalio.CommonLibrary.MvcLib.Translators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.Mvc.Marketplace.Tendering.Details;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
@@ -17,7 +14,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Translators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Filtering;
-using AlneDex.Mvc.Marketplace.Tendering.Create;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
@@ -31,7 +27,7 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Common.Logging;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-	public class ChangeRequestSettingsForAmendmentSupportController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ChangeRequestSettingsForAmendmentSupportControllerGenerated
+	public partial class ChangeRequestSettingsForAmendmentSupportController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ChangeRequestSettingsForAmendmentSupportControllerGenerated
 	{
         #region -- Removes --
         /// <summary>

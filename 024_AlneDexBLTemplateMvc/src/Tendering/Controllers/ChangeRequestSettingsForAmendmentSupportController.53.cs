@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
@@ -17,7 +16,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// writes its output straight to the response through an HTML writer and returns an
     /// EmptyResult, so messages and redrawn sections are the only output.
     /// </summary>
-    public class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
+    public partial class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
     {
         protected override ActionResult GetSIIFIntegrationInformationInternal(FormCollection frmData)
         {

@@ -1,7 +1,5 @@
 using System.Linq;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.AjaxFrameworks.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Models.Validations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -19,7 +17,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// Amendment-screen handlers that keep the selected-item list and each item's IsSelected flag
     /// consistent, then redraw the item grid after every change.
     /// </summary>
-    public class ChangeRequestSettingsForAmendmentSupportController:ChangeRequestSettingsForAmendmentSupportControllerGenerated
+    public partial class ChangeRequestSettingsForAmendmentSupportController:ChangeRequestSettingsForAmendmentSupportControllerGenerated
     {
         /// <summary>
         /// Toggles one item by its identifier. Selecting makes it the only checked row; unselecting

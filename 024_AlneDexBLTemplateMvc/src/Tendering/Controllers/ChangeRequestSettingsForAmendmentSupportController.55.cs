@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;

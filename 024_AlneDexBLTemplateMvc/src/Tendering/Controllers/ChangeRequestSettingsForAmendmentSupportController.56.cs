@@ -3,7 +3,6 @@ using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 using System;
 using System.Linq;
-using AlneDex.Mvc.Marketplace.Tendering.Params;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
     using System;
@@ -12,35 +11,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
     using System.Web.UI;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.ActionResults;
-    using Fenlalio.CommonLibrary.AdministrationToolKit;
-    using Fenlalio.CommonLibrary.BaseControllers;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.SystemToolKit.SessionManagement;
-    using Fenlalio.CommonLibrary.Common.SystemToolKit.WordMarkedResolver;
     using Fenlalio.CommonLibrary.DocumentsManager.DataContracts;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Common;
-    using Fenlalio.CommonLibrary.MvcLib.ControlAdapters;
-    using Fenlalio.CommonLibrary.MvcLib.ControlAdapters.ValueNodeControlAdapters;
     using Fenlalio.CommonLibrary.MvcLib.DataTable;
-    using Fenlalio.CommonLibrary.MvcLib.DataTable.ProceduralModel;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Messages;
-    using Fenlalio.CommonLibrary.MvcLib.PanelPopUps.DocumentsManagerPanel;
-    using Fenlalio.CommonLibrary.MvcLib.PanelPopUps.DocumentsManagerPanel.PanelPopUps;
-    using Fenlalio.CommonLibrary.MvcLib.PanelPopUps.ValueNodeControlAdapters;
-    using Fenlalio.CommonLibrary.MvcLib.SOAHelpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Entity;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using System.Web.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Common.RequestManager;
     using Fenlalio.CommonLibrary.ViewElements;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using AlneDex.ProcurementProcedureProfile.Engine.ActionResults;
-    using Fenlalio.CommonLibrary.Services.Contracts.Collections;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts;
@@ -53,7 +37,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
     /// <summary>
     /// Class responsible by controlling the 'Supporting requests for amendment of settings' page.
     /// </summary>
-    public class ChangeRequestSettingsForAmendmentSupportController : global::AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ChangeRequestSettingsForAmendmentSupportControllerGenerated  {
+    public partial class ChangeRequestSettingsForAmendmentSupportController : global::AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ChangeRequestSettingsForAmendmentSupportControllerGenerated  {
 
       /// <summary>
       /// Checks the selected budget items against the external registry, shows one panel message

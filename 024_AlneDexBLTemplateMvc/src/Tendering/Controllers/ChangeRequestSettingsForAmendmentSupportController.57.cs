@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Messages;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using NG = AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
     public partial class ChangeRequestSettingsForAmendmentSupportController: NG.ChangeRequestSettingsForAmendmentSupportControllerGenerated
     {
-        private bool IsAdd = true;
-        private List<string> auctionsDates = new List<string>(new string[] { "AuctionPublishParticipantsDateTime", "AuctionStartDateTime", "AuctionEndDateTime" });
 
         /// <summary>
         /// Indicates whether the financial settings can be amended: they must be visible, advanced contract

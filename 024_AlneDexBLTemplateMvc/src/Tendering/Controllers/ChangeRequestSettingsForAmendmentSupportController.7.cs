@@ -2,34 +2,16 @@ using System.Globalization;
 using System.Linq;
 using System.Web.Mvc;
 using AlneDex.Archive.Client;
-using AlneDex.BLTemplate.Business.PrintTenderingProcedures;
-using AlneDex.BLTemplate.Business.PrintTenderingProcedures.Generated;
-using AlneDex.BLTemplate.Mvc.Common.Models.BOM;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineGenerics;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
-using AlneDex.BLTemplate.Mvc.Helpers.IndividualIntegrations;
-using AlneDex.BLTemplate.Mvc.Helpers.ViewParameters;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.EntityShared;
-using AlneDex.BLTemplate.Services.Contracts.EntityShared.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
-using AlneDex.Mvc.Community.Marketplace.BuyerCompany.Controllers.Generated;
-using AlneDex.Mvc.Community.Marketplace.BuyerCompany.Models.Generated;
-using AlneDex.Mvc.Community.Marketplace.SupplierCompany.Controllers.Generated;
-using AlneDex.Mvc.Community.Marketplace.SupplierCompany.Models.Generated;
-using AlneDex.Mvc.Generics;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Resources;
-using AlneDex.ProcurementProcedureProfile.Engine.Model.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.UpdatePPP;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.UpdatePPP.Generated;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -46,32 +28,12 @@ using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents.Generated;
 using Fenlalio.CommonLibrary.SOA;
 using System.Linq.Expressions;
-using AlneDex.Services.Marketplace.Contracts.ExternalIntegration.Generated;
-using AlneDex.Mvc.Marketplace.Common.Controllers;
-using Fenlalio.CommonLibrary.DocumentsManager.Metadata.Elements;
-using AlneDex.CommonBusiness.Common.Integrations.SPGR;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.UpdatePPP.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.Common;
-using Fenlalio.CommonLibrary.DocumentsManager.ADSearch;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Mvc;
-using AlneDex.DataSheetManager.Metadata;
 using System.Xml.Serialization;
-using AlneDex.BLTemplate.Business.BusinessLineGenerics.ReferenceData.Generated;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.BLTemplate.Business.BusinessLineGenerics;
-using AlneDex.Services.Community.Contracts.Marketplace.PPP;
-using AlneDex.BLTemplate.Mvc.Common.Models.OLA;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceProfile;
 using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.PPPEngine;
 using Fenlalio.ReferenceData.Services.Contracts.Metadata;
-using AlneDex.Mvc.Community.Communication.ReferenceData.Controllers.Generated;
 using AlneDex.CommonBusiness.Services.Contracts.Community;
-using AlneDex.CommonBusiness.Services.Contracts.Community.Generated;
-using Fenlalio.DocumentsEngine.Model.Generated;
-using Fenlalio.DocumentsEngine.Model;
 using AlneDex.ReferenceData.Mvc.Client.Controllers;
-using AlneDex.BLTemplate.Business.Procurement.Engine;
 using AlneDex.ProcurementProcedureProfile.Engine.Model;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
@@ -79,7 +41,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// <summary>
     /// Controller of actions for Change Request Settings in amendments
     /// </summary>
-    public class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
+    public partial class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
     {
         /// <summary>
         /// Confirms the amendment settings dialog. The method always returns an EmptyResult, so the

@@ -3,31 +3,20 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Procedure;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Base;
-using Fenlalio.CommonLibrary.MvcLib.Controls.SpecialInputControls;
-using Fenlalio.CommonLibrary.MvcLib.Controls.HtmlWebControls;
 using Fenlalio.CommonLibrary.MvcLib.Controls.Grids;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Elements;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Enums;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Tables;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BasicHtml;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.NavigationElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.MainForm;
-using AlneDex.ProcurementProcedureProfile.Engine.Contracts.Tendering.Procedure;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers.Forms;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Grids.Tendering;
 using Fenlalio.CommonLibrary.SOA;
 using System.Collections.Concurrent;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
@@ -36,11 +25,10 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.BLTemplate.Mvc.DataSheet.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BusinessItemLibrary.MVC.Html;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
+    public partial class ChangeRequestSettingsForAmendmentSupportController : ChangeRequestSettingsForAmendmentSupportControllerGenerated
     {
         #region Override CancelInternal
 

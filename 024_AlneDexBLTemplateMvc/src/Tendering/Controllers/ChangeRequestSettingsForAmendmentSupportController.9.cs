@@ -8,29 +8,22 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Patterns.Logging;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.BLTemplate.Mvc.DataSheet.Models;
-using AlneDex.BLTemplate.Services.Contracts.Negotiation;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Services.Contracts.PPU;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Controls;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Base.ViewElements.Controls;
-using AlneDex.Mvc.Marketplace.ProcurementDepartments.Models;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
-using AlneDex.Services.Marketplace.Contracts.SuppliersRoundException;
-using AlneDex.Services.Marketplace.Contracts.SuppliersRoundRestriction;
 using AlneDex.ReferenceData.Mvc.Client.Models.Generated;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ChangeRequestSettingsForAmendmentSupportController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ChangeRequestSettingsForAmendmentSupportControllerGenerated
+    public partial class ChangeRequestSettingsForAmendmentSupportController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ChangeRequestSettingsForAmendmentSupportControllerGenerated
     {
         public void SaveLotsViewModel(string jsonString)
         {

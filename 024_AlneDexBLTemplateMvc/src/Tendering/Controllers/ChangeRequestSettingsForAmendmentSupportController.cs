@@ -22,7 +22,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     {
         internal const string LOTS_AMMENDMENT_TREE_DATA_KEY = "LotsList";
 
-        private const string TOGGLE_LOTS_PRICES_TABLE_ID = "'#fltLotsListTree table tr.FltTr'";
 
         internal const string LOTS_TREE_DATA_KEY = "LotsList";
 

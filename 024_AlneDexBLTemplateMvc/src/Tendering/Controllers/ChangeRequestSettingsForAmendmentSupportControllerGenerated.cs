@@ -1,24 +1,9 @@
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Accessors;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Accessors.Support;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Actions.Input;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Support;
-using AlneDex.Mvc.Marketplace.Tendering.Accessors;
-using AlneDex.Mvc.Marketplace.Tendering.Accessors.Support;
-using AlneDex.Mvc.Marketplace.Tendering.Actions;
-using AlneDex.Mvc.Marketplace.Tendering.Actions.Input;
-using AlneDex.Mvc.Marketplace.Tendering.Actions.Inputs;
-using AlneDex.Mvc.Marketplace.Tendering.Actions.Results;
-using AlneDex.Mvc.Marketplace.Tendering.Actions.Support;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Support;
 using AlneDex.Mvc.Marketplace.Tendering.ViewModels;
-using AlneDex.Mvc.Marketplace.Tendering.ViewModels.Support;
 using AlneDex.Mvc.Marketplace.Tendering.Enums;
-using AlneDex.CommonBusiness.Mvc.DataCaches;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using System.Web.UI;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Accessors.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
@@ -29,7 +14,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Paging;
-using Fenlalio.CommonLibrary.DynamicSearch;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MetaModels.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -37,7 +21,6 @@ using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.Common.Collections;
 
 
-using AlneDex.Mvc.Marketplace.ExternalIntegration.ActionResults.ChangeRequestSettingsForAmendmentSupport;
 
 
 

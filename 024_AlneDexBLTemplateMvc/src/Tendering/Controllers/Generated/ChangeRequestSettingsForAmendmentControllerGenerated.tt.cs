@@ -13,7 +13,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
-using AlneDex.ProcurementProcedureProfile.Engine.Standard.Api;
 
 using System.CodeDom.Compiler;
 
@@ -28,7 +27,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.Expressions.LINQ;
 	using Fenlalio.CommonLibrary.MvcLib.ViewTemplates;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Ext=System;

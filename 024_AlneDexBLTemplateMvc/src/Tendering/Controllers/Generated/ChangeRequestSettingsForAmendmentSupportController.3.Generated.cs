@@ -5,18 +5,15 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.BI.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.Helpers.String;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.InfoPages.Elements;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Handlers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
 using Fenlalio.CommonLibrary.MvcLib.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.Namespace;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -27,7 +24,6 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Marketplace = AlneDex.Mvc.Marketplace;
 using Tendering = AlneDex.BLTemplate.Mvc.Tendering;
 
-using AlneDex.Mvc.Marketplace.Controllers.Elements.BLTemplate.Generated;
 using System.Web.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -7,7 +7,6 @@ using System.Web.Mvc;
 using Newtonsoft.Json;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.WebUtils;
 using Fenlalio.CommonLibrary.MvcLib.View;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -17,8 +16,6 @@ using Fenlalio.ReferenceData.Mvc;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceDataElements;
-using Fenlalio.ReferenceData.Services.Contracts.ReferenceDataElements.Common;
 using Fenlalio.Translator.Services.Contracts.Resources;
 
 using AlneDex.Mvc.Community;
@@ -27,7 +24,6 @@ using AlneDex.Mvc.Community.Models.Generated;
 
 using AlneDex.DataSheetManager;
 using AlneDex.DataSheetManager.Models;
-using AlneDex.DataSheetManager.Models.Generated;
 
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Models;
@@ -35,22 +31,11 @@ using AlneDex.Mvc.Marketplace.Models.Generated;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Client;
-using AlneDex.Services.Community.Contracts.Criteria;
-using AlneDex.Services.Community.Contracts.Elements;
-using AlneDex.Services.Community.Contracts.Elements.Generated;
 using AlneDex.Services.Community.Contracts.Proxy;
 
-using AlneDex.Services.DataSheetManager.Contracts.Client;
-using AlneDex.Services.DataSheetManager.Contracts.Criteria;
-using AlneDex.Services.DataSheetManager.Contracts.DataSheetElements;
-using AlneDex.Services.DataSheetManager.Contracts.Proxy;
 
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Client;
-using AlneDex.Services.Marketplace.Contracts.Criteria;
-using AlneDex.Services.Marketplace.Contracts.Elements;
-using AlneDex.Services.Marketplace.Contracts.Elements.Generated;
-using AlneDex.Services.Marketplace.Contracts.Proxy;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
@@ -67,7 +52,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Pairs each budget origin with a radio-button group for its check and a currency box for its
     /// value; school feeding has only the radio group here.
     /// </summary>
-    public abstract class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+    public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         protected MvcViewCurrencyBox _cbxBudgetOriginGPFIValue;
 

@@ -1,15 +1,8 @@
 using AlneDex.BLTemplate.Mvc.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Services;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewModel;
 using AlneDex.DataSheetManager.Mvc;
-using AlneDex.DataSheetManager.Templates;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.ProcurementProcedureDocuments.MVC;
-using AlneDex.ProcurementProcedureDocuments.MVC.Helpers;
-using AlneDex.ProcurementProcedureDocuments.MVC.Models;
-using AlneDex.ProcurementProcedureDocuments.MVC.ViewModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;

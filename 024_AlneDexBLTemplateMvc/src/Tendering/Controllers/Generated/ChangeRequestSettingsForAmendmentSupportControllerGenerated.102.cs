@@ -1,7 +1,6 @@
 #region Using Directives
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -9,13 +8,10 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common.Contracts;
-using Fenlalio.CommonLibrary.Common.ServiceCommunication;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.DiagnosticsAndTracing;
 using Fenlalio.CommonLibrary.Common.Resources;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TreeModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Validation;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 #endregion // Using Directives

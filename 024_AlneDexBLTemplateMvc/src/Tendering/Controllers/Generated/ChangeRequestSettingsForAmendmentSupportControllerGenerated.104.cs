@@ -3,23 +3,11 @@ using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Marketplace.Authorization;
-using AlneDex.Mvc.Marketplace.Constants;
-using AlneDex.Mvc.Marketplace.Contracting.Controllers;
-using AlneDex.Mvc.Marketplace.Contracting.Models;
-using AlneDex.Mvc.Marketplace.Contracting.Resources.Views.Contracting.Html;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Offering.Controllers;
-using AlneDex.Mvc.Marketplace.Offering.Models;
-using AlneDex.Mvc.Marketplace.Offering.Resources.Views.Cart.Html;
-using AlneDex.Mvc.Marketplace.Offering.Resources.Views.Marketplace;
-using AlneDex.Mvc.Marketplace.Tendering.Constants;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Constants;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewModelExtensions;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewModelExtensions.BuilderExtensions;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -28,8 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Types;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementExtensions;
-using Fenlalio.CommonLibrary.EntitiesBase.Authorization;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -5,7 +5,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
     using System.Web.UI.WebControls;
-    using Fenlalio.CommonLibrary.BusinessItems;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Helpers;
@@ -14,9 +13,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.HtmlAttributes;
     using Fenlalio.ReferenceData.MetaModel.Services.Contracts;
-    using Fenlalio.Reporting.Common.Enums;
     
     
     /// <summary>

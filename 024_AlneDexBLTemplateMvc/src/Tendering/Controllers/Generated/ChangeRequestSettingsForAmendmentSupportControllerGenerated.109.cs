@@ -1,7 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.Services.Categories.Contracts.Dtos;
     using System.Collections.Generic;
     using System.Security;
     using System.Web;
@@ -12,22 +11,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;    
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;     
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicProperties;   
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;    
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.MetaModels.Attributes.ValueAttributes;
-    using Fenlalio.CommonLibrary.Services.Soap.Dtos;
-    using AlneDex.Services.Common.Contracts.Dtos;
     using AlneDex.Mvc.Marketplace.Tendering.Controllers;
     using AlneDex.Mvc.Marketplace.Tendering.Helpers;
-    using AlneDex.Services.Common.Contracts.Soap;
     using Fenlalio.CommonLibrary.MetaModels;
-    using AlneDex.Mvc.Marketplace.Tendering.Utils.Enums;
-    using AlneDex.Services.Common.Contracts.Dtos.FileService;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     

@@ -9,7 +9,6 @@ using Fenlalio.ReferenceData.Mvc.Core;
 using Fenlalio.ReferenceData.Mvc.Core.Controllers;
 using Fenlalio.ReferenceData.Mvc.Core.Controllers.Generated;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.ActionExecutionFilters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.ReferenceData.Mvc.Core.Models;

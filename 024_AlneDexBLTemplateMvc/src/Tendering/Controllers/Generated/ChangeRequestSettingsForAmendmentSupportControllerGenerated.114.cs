@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Procedures;
 
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
@@ -14,20 +13,14 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MvcLib.Models.Kendo.Wrappers;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ResourceModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.FloatingContent;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Holders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modules;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modules.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modules.Pagers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Modules.Searches;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.SubViews;
 

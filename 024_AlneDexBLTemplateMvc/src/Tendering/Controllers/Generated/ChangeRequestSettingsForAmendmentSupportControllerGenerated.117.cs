@@ -15,36 +15,18 @@ using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Providers;
-using Fenlalio.CommonLibrary.MvcLib.WebWrappers;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.Services.Generators;
-using Fenlalio.CommonLibrary.MvcLib.WebWrappers.Providers;
-using Fenlalio.CommonLibrary.MvcLib.WebWrappers.StartUp;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Enums;
-using Fenlalio.CommonLibrary.MetaModels.SupportingModel;
-using Fenlalio.CommonLibrary.MetaModels.Model.Attributes;
-using Fenlalio.CommonLibrary.MetaModels.DataModel.Attributes;
-using Fenlalio.CommonLibrary.MetaModels.Constraints.Attributes;
-using Fenlalio.CommonLibrary.MetaModels.Constraints.Conditions.Statement;
-using Fenlalio.CommonLibrary.MetaModels.Constraints.Conditions.Expression;
-using Fenlalio.CommonLibrary.MetaModels.Constraints.Conditions.Expression.Providers;
-using Fenlalio.CommonLibrary.MetaModels.Constraints.Conditions.Expression.SystemConditions;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.MDManagers;
-using AlneDex.Marketplace.Web.Controllers;
-using AlneDex.Marketplace.Web.Extensions;
-using AlneDex.Mvc.ContractProfile;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ReferenceData.Mvc;
 using AlneDex.Services.Tendering.Contracts;
-using AlneDex.Services.Tendering.MetaModel;
-using AlneDex.STIC.Web.Controllers;
 using Fenlalio.ReferenceData.Mvc.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -1,11 +1,8 @@
-using Fenlalio.CommonLibrary.MVCBase.Common;
 using Fenlalio.CommonLibrary.Services.Interfaces;
-using Fenlalio.CommonLibrary.Services.PlatformServices;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Contracts.TypedServices;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Common;
@@ -15,10 +12,7 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers.Security;
 using Fenlalio.CommonLibrary.MvcLib.Models.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlActions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewActions;
-using Fenlalio.CommonLibrary.MvcLib.ViewOptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.BLTemplate.Mvc;

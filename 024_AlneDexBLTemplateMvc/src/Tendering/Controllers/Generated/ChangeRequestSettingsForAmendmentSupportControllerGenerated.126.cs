@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.Managers;
 using AlneDex.Mvc.Marketplace.ProcurementProcedures.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.ProcurementProcedures.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 

@@ -8,23 +8,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.BLTemplate.Mvc.ReferenceData.Models;
-using AlneDex.BLTemplate.Services.Contracts.ServiceContracts;
 using Fenlalio.CommonLibrary.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.ServiceContracts;
-using Fenlalio.CommonLibrary.DocumentsManager.ServiceContracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.DocumentsManager.Enums;
-using AlneDex.Community.Services.Contracts.ServiceContracts;
 using AlneDex.CommonBusiness.Services.Contracts.ServiceContracts;
 using AlneDex.CommonBusiness.Services.Contracts.Types;
-using AlneDex.Marketplace.Services.Contracts.ServiceContracts;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Utilities;
-using AlneDex.Marketplace.Services.Contracts.Types;
-using AlneDex.BLTemplate.Services.Contracts.Types;
-using AlneDex.BLTemplate.Services.Contracts.Types.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated { 

@@ -7,7 +7,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Web;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ScriptClient;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Wizards;
     using Fenlalio.CommonLibrary.MvcLib.Request;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -17,10 +16,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
     using Fenlalio.CommonLibrary.MvcLib.Results;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.HtmlFactory;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Wizards.StepsTypes;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Events;
     using System.Web.UI;
     using Fenlalio.CommonLibrary.MvcLib.Logging;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
@@ -28,17 +24,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.TypeTemplates;
-    using Fenlalio.CommonLibrary.MetaModels.Services.Client;
-    using Fenlalio.CommonLibrary.MvcLib.Treaties.Dependencies;
-    using Fenlalio.CommonLibrary.MvcLib.Treaties.Dependencies.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.Services;
-    using Fenlalio.CommonLibrary.Common.Zone;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using AlneDex.BLTemplate.Mvc.Common;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Services.Client;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Services.Common;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     
     

@@ -14,7 +14,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     
-    using Fenlalio.CommonLibrary.ServiceModelProvider.Metadata;
     
     using System;
     

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Web;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Executors;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MVC.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -19,16 +19,11 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Users.UserMenu;
-using Fenlalio.CommonLibrary.MvcLib.Users.UserMenu.Factories;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Order;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Weight;
-using Fenlalio.CommonLibrary.MvcLib.Weights;
 using Fenlalio.CommonLibrary.MvcLib.Web;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 

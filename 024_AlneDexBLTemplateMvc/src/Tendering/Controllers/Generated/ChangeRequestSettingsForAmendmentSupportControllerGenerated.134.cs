@@ -6,15 +6,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts;
-    using AlneDex.Marketplace.Constants;
-    using AlneDex.Marketplace.DataLayer;
-    using AlneDex.Marketplace.DataLayer.Generated;
-    using AlneDex.Marketplace.Domain;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.ProcurementProcedureProfile.Engine;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.Services.Marketplace.Constants;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;

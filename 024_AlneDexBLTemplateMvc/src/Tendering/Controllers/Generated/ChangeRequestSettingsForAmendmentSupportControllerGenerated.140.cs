@@ -6,12 +6,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.SiteMap;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DataType;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Mvc.Marketplace.Security.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.CommonBusiness.Mvc;
 

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Messaging;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQuery;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Services.Contracts;
@@ -14,7 +13,6 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.StateMachine;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;

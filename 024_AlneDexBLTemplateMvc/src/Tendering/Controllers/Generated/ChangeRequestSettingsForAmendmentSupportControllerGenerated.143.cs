@@ -8,18 +8,13 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 
-using AlneDex.Mvc.Marketplace.Tendering.Mvc.ElementCreators;
-using AlneDex.Mvc.Marketplace.Shared.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Mvc.ElementCreators;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.History;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 { 
 

@@ -5,28 +5,17 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 using AlneDex.Mvc.Marketplace.Common;
-using AlneDex.Mvc.Marketplace.Competitions.Constants;
-using AlneDex.Mvc.Marketplace.Contracting.Controllers;
-using AlneDex.Mvc.Marketplace.Marketplace.Constants;
-using AlneDex.Mvc.Marketplace.Profile.Enums;
-using AlneDex.Mvc.Marketplace.Tendering.Configuration;
-using AlneDex.Mvc.Marketplace.Tendering.Constants;
 using AlneDex.Mvc.Marketplace.Tendering.Enums;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Enums;
-using AlneDex.Mvc.Marketplace.Tendering.Constants;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Enums;
 
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FilterManagers.Common;
-using Fenlalio.CommonLibrary.MvcLib.FilterManagers.Filters;
-using Fenlalio.CommonLibrary.MvcLib.FilterManagers.Filters.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;

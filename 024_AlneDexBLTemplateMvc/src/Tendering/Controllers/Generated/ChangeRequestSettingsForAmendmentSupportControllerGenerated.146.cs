@@ -17,10 +17,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewTransformationMiddleware;
-	using Fenlalio.CommonLibrary.MvcLib.ViewTransformationMiddleware.ViewModel;
-	using Fenlalio.CommonLibrary.MvcLib.ViewTransformationMiddleware.ViewModel.Metadata;
-	using Fenlalio.CommonLibrary.MvcLib.ViewTransformationMiddleware.ViewModel.Metadata.Collections;
 	using Fenlalio.ReferenceData.Mvc;
 	using Fenlalio.Translator.Services.Contracts.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions.Generated;
@@ -28,13 +24,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.BLTemplate.Mvc.Tendering.Models.ViewModelObject;
 	using AlneDex.BLTemplate.Services.Contracts.Tendering.Models;
 	using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Attributes;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Filters;
 	#pragma warning disable CS1591
 	#pragma warning disable CS0108
 	public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>

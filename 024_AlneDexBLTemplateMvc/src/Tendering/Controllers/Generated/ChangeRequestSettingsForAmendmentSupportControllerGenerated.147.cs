@@ -5,17 +5,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Results;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using AlneDex.ProcurementProcedureProfile.Engine.Web.Models;
-    using AlneDex.ProcurementProcedureProfile.Engine.Web.ViewEngines;
     using Fenlalio.CommonLibrary.MvcLib.Grids;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.HtmlRendering;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.GraphLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Providers;
-    using Fenlalio.CommonLibrary.MvcLib.Views.BaseResults;
     using Fenlalio.CommonLibrary.MvcLib;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;

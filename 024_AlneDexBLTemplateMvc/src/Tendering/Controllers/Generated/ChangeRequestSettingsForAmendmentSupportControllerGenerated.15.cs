@@ -6,14 +6,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web;
     using System.Web.UI.WebControls;
     using System.Web.Mvc;
-    using AlneDex.Access.Configuration;
     using AlneDex.CommonBusiness.Mvc;
-    using Fenlalio.CommonLibrary.ApplicationHosting;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerFrameworks;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Hosting;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;

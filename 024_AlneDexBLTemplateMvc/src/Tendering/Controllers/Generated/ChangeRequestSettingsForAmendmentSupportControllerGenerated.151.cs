@@ -11,32 +11,21 @@ using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using Ionic.Zlib;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.Authorization.AuthorizationData;
-using Fenlalio.CommonLibrary.Authorization.Managers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Ef;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Logging.Data;
-using Fenlalio.CommonLibrary.Logging.Enums;
-using Fenlalio.CommonLibrary.Logging.Services;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.CustomExceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript;
-using Fenlalio.CommonLibrary.MvcLib.Print;
 using Fenlalio.CommonLibrary.MvcLib.Providers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.NoEfCore;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Styles;
-using Fenlalio.CommonLibrary.MvcLib.XtraReport;
 using Fenlalio.CommonLibrary.Xml;
-using Fenlalio.Translator.Translator;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -47,7 +36,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
         /// <summary cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable">tblBudgetOriginTable</summary>
-        protected MVCViewTable _tblBudgetOriginTable;
 
 
         /// <summary cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow">trBudgetOriginGPPRow</summary>

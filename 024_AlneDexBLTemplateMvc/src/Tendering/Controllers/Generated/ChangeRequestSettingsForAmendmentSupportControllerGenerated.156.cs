@@ -6,29 +6,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.DataContracts;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Exceptions.QueryException;
     using Fenlalio.CommonLibrary.MetaModels.Types;
-    using Fenlalio.CommonLibrary.MvcBase.Configurations;
-    using Fenlalio.CommonLibrary.MvcBase.Content;
     using Fenlalio.CommonLibrary.MvcLib.Context;
-    using Fenlalio.CommonLibrary.MvcLib.Context.RequestContexts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Execution;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelStateManagement;
     using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Executables;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Informations;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interactions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Selections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
     using Fenlalio.CommonLibrary.MvcLib.Visitors;
     using Fenlalio.CommonLibrary.MvcBase.Helpers; using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers; using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-    using AlneDex.BLTemplate.Mvc.Tendering.Configurations;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Resources;
@@ -39,11 +29,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.BI.MvcLib;
 using Fenlalio.BI.MvcLib.Components;
-using Fenlalio.Charts;
-    using Fenlalio.CM.Base.Backoffice;
-    using Fenlalio.BI.ClientConnection.Data;
-    using Fenlalio.BI.ClientConnection.Data.CubeContract;
-    using Fenlalio.BI.DTO;
     
     public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {

@@ -3,37 +3,21 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ItemLists;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.JsonNetwork.ComplexRequests;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ReferenceData.Services.Contracts.DTOs.ReferenceData;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Common.Notifications.Models;
-using AlneDex.Mvc.Common.Parameters;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.Mvc.CommonBusiness.Filter.Configuration;
-using AlneDex.Mvc.CommonBusiness.Invalidations.Models;
-using AlneDex.Mvc.CommonBusiness.Filter.Models;
-using AlneDex.Services.Marketplace.Contracts.DTOs.Tendering;
-using AlneDex.Archive.Client.Results;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.BI.MvcLib;
 using Fenlalio.CommonLibrary.Archive.Services.Contracts;
-using Fenlalio.CommonLibrary.DocumentsManager.Authoring;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.DocumentsManager.ViewLib;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.Themes;
-using Fenlalio.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.Services.Community.Contracts.DTOs.Organization;
-using AlneDex.Services.Marketplace.Contracts.DTOs;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using Newtonsoft.Json;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BusinessItemLibrary.MVC.BusinessPolicy;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using System.Collections.Generic;
@@ -19,7 +18,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.HtmlHelpers;
     using System.Web.Mvc;
     using System.Web;
 

@@ -8,12 +8,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Mvc.Community.Models.MyProfile;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Configuration.Attributes;
 
 
 #endregion
@@ -24,27 +22,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	{
 		#region Constants
 
-		private const string AREA_NAME = "Tendering";
-		private const string CONTROLLER_NAME = "ChangeRequestSettingsForAmendmentSupport";
 
 		#endregion
 		
 		#region Properties
 
-		public override string AreaName
-		{
-			get
-			{
-				return AREA_NAME;
-			}
-		}
-		public override string ControllerName
-		{
-			get
-			{
-				return CONTROLLER_NAME;
-			}
-		}
 
 		#endregion
 		
@@ -58,7 +40,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGPFIRowTdCell2;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRadioButtonGroup _rdbgBudgetOriginGPFICheckValueP2Gen;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trBudgetOriginGPFIRowTdCell3;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewCurrencyBox _cbxBudgetOriginGPFIValue;
 
 		#endregion
 		

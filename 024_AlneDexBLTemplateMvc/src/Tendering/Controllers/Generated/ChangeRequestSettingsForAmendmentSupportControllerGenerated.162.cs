@@ -12,28 +12,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     
-    public abstract class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+    public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
-        private const string AREA_NAME = "Tendering";
-        private const string CONTROLLER_NAME = "ChangeRequestSettingsForAmendmentSupport";
-        protected MVCViewTableCell _trBudgetOriginGPFIRowTdCell3 = null;
-        protected MvcViewCurrencyBox _cbxBudgetOriginGPFIValue = null;
 
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return CONTROLLER_NAME;
-            }
-        }
 
         public virtual void InitializeBudgetOriginGPFIValueElement()
         {

@@ -4,13 +4,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Common.ResourceLanguage;
-	using Fenlalio.CommonLibrary.Common.ServicesFilters;
-	using Fenlalio.CommonLibrary.Common.ServicesFilters.Expressions;
-	using Fenlalio.CommonLibrary.Common.MetaModelDomainModel;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.Expressions;
-	using Fenlalio.CommonLibrary.Filtering.Service;
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.MetaModels.Services;
 	using Fenlalio.CommonLibrary.MvcBase;
@@ -22,7 +17,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.QueryObjects;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.BLTemplate.Services.Contracts;
 	using AlneDex.Mvc.Marketplace;
@@ -30,7 +24,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.CustomAttributes;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
 
 	/// <summary>

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.MvcBase.Console;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -10,8 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.Filters;
 using System.Collections.Generic;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.BusinessLogic;
-using AlneDex.BLTemplate.Mvc.Tendering.WebApi;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 

@@ -1,5 +1,4 @@
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.BLTemplate.Cultures;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
@@ -11,16 +10,9 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AbstractionLibrary = AlneDex.BLTemplate.Cultures.BLTemplateAbstraction;
 using System.Web.Mvc;
-using AlneDex.Mvc.Marketplace.BudgetAccounting.Models;
-using AlneDex.Mvc.Marketplace.BudgetAccounting.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Base;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Generated.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Binding;
-using Fenlalio.CommonLibrary.Web.UI;
 using System.Web.UI.WebControls;
-using BaseAbstractionLibrary = Fenlalio.CommonLibrary.MvcBase.ViewElementsBaseAbstraction; 
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

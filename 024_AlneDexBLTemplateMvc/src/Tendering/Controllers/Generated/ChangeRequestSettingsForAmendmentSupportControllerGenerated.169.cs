@@ -7,11 +7,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Server;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Shared.Helpers;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

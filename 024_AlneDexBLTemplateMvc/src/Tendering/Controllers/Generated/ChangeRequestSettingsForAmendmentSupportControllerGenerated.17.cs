@@ -11,40 +11,28 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MetaModels.ObjectsModel;
-	using Fenlalio.CommonLibrary.MetaModels.ObjectsModel.DataTypes;
-	using Fenlalio.CommonLibrary.MetaModels.TypesModel;
-	using Fenlalio.CommonLibrary.MetaModels.UserSessionCache;
 	using Fenlalio.CommonLibrary.Services.Clients;
-	using Fenlalio.CommonLibrary.Services.Common.Clients;
-	using Fenlalio.CommonLibrary.Services.HelpModel.Clients;
-	using Fenlalio.CommonLibrary.MvcLib.ControllerHelpers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.HelpModel.Clients;
 	using Fenlalio.CommonLibrary.MvcLib.HTML;
 	using Fenlalio.CommonLibrary.MvcLib.Localization;
-	using Fenlalio.CommonLibrary.MvcLib.Localization.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Geo;
 
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 	using AlneDex.Mvc.Marketplace.Tendering;
 	using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-	using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using AlneDex.CommonBusiness.Mvc.HelpTexts;
 	using Marketplace = AlneDex.Mvc.Marketplace;
 
 

@@ -11,16 +11,13 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Translation;
-using Fenlalio.CommonLibrary.MvcLib.Translation.Formating;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PopupElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizard.Elements;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
-using Resources = Fenlalio.CommonLibrary.MvcLib.Information.Resources;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 

@@ -1,19 +1,11 @@
 using System.Collections.Generic;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Marketplace.Tendering.Handlers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.BusinessItemLibrary.MVC.CommunityEngine.ViewEngines;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Factory.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Factory.TreeModel.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Models;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Common.Mvc.CommonLib.PagerModels;
 using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Exceptions;
-using Fenlalio.CommonLibrary.DocumentsManager.Abstractions;
 using AlneDex.Mvc.Marketplace.Common;
 using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewEngine;
@@ -23,18 +15,12 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Mvc.Serialization;
-using Fenlalio.CommonLibrary.Mvc.Serialization.DTO;
-using AlneDex.Services.Community.Contracts.DataContract;
 using AlneDex.BLTemplate.Services.Contracts.DataContracts;
-using AlneDex.BLTemplate.Services.Contracts.ServiceContracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Helpers.Xml;
 using AlneDex.Mvc.Community.ViewModels;
-using AlneDex.Mvc.Community.Attributes;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -6,11 +6,9 @@ using System.Web.Mvc;
 
 // Init Default General Imports
 
-using Fenlalio.CommonLibrary.MetaModels.DataManager;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 
 using Fenlalio.BI.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.DataSource;
 using Fenlalio.CommonLibrary.MvcBase.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -24,15 +22,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MetaModels.Types;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.TreeModel.Validation;
 
 using System.Web.UI;
 using System.Web.UI.WebControls;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.EntityBinder;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -5,19 +5,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Controls.Sections;
-	using Fenlalio.CommonLibrary.MvcLib.Execution;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.NodeModel;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.MinipagesUi.ServiceModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.Nodes;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.Persistence;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Holders;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -31,19 +25,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Auto-generated base class for a controller of type <see cref="ChangeRequestSettingsForAmendmentSupportController"/>.
 	/// </summary>
-	public abstract class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
+	public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{
 	#region Constants
 
 		/// <summary>
 		/// Defines a constant for the area name.
 		/// </summary>
-		private const string AREA_NAME = "Tendering";
 	
 		/// <summary>
 		/// Constant for the controller.
 		/// </summary>
-		private const string CONTROLLER_NAME = "ChangeRequestSettingsForAmendmentSupport";
 	
 	#endregion
 		
@@ -63,9 +55,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		
 	#region Properties
 	
-		public override string AreaName => AREA_NAME;
 			
-		public override string ControllerName => CONTROLLER_NAME;
 	
 	#endregion
 		

@@ -1,14 +1,9 @@
 using Fenlalio.BI.MvcLib;
-using AlneDex.BLTemplate.Mvc.Sections.Controllers.Generated;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.BLTemplate.Mvc;
-using AlneDex.Mvc.BusinessItemLibrary.Controllers;
-using AlneDex.Mvc.BusinessItemLibrary.ViewElements.Elements;
-using AlneDex.Mvc.BusinessItemLibrary.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Annotations;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Operations;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -17,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MvcLib.Statistics;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

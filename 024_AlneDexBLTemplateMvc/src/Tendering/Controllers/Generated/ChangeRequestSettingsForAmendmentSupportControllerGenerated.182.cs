@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Tendering.ChangeRequestSettingsForAmendment;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System;
 using System.Web.Mvc;

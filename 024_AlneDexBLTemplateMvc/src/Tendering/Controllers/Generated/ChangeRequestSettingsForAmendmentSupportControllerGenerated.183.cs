@@ -7,7 +7,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Web.Mvc;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-	using AlneDex.Mvc.Marketplace.Common.Services.Contracts;
 	using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 	using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 	using AlneDex.Mvc.Marketplace.Tendering.Controllers;
@@ -19,10 +18,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.DataSheetManager;
 	using AlneDex.CommonBusiness.Services.Contracts;
 	using AlneDex.Services.CommonBusiness.Contracts;
-	using Fenlalio.CommonLibrary.Common.Download;
-	using Fenlalio.CommonLibrary.Dynamic;
-	using Fenlalio.CommonLibrary.EntitiesBase.Identity;
-	using Fenlalio.CommonLibrary.EntitiesBase.Lifecycle;
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcBase.Attributes;
@@ -31,7 +26,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Common;
 	using Fenlalio.CommonLibrary.MvcLib.Utils;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

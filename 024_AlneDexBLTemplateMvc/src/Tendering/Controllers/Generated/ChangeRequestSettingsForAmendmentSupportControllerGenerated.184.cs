@@ -1,23 +1,16 @@
 using AlneDex.Archive.Client;
 using AlneDex.BLTemplate.Mvc.Marketplace.Controllers;
-using AlneDex.BLTemplate.Mvc.Orchestration.Controllers;
 using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.Dynamic;
-using Fenlalio.CommonLibrary.Dynamic.Parser;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Code;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataBinding;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Core.Extensions;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.ControllerModels;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Util;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

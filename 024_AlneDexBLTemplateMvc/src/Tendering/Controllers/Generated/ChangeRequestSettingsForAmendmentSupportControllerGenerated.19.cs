@@ -4,20 +4,13 @@ using System.Xml.Schema;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Xml;
-using Fenlalio.CommonLibrary.Common.Xml.Xml;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Resources;
-using Fenlalio.CommonLibrary.ServiceContracts.WCF.Client;
-using Fenlalio.CommonLibrary.ServiceContracts.WCF.Client.ClientRequests;
-using Fenlalio.CommonLibrary.ServiceContracts.WCF.Client.ClientResponses;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.ExportImport.Json;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.DocumentManager;
 using Fenlalio.CommonLibrary.MvcLib.ExportImport;
-using Fenlalio.CommonLibrary.MvcLib.ExportImport.ClientRequests;
-using Fenlalio.CommonLibrary.MvcLib.ExportImport.ClientResponses;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
@@ -29,10 +22,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using AlneDex.Services.Marketplace.Contracts.ClientRequests;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Heuristics;
 
 
 

@@ -9,8 +9,6 @@ using System.Web.Security;
 using ServiceContracts = AlneDex.Services.Marketplace.Contracts.Tendering;
 using ServiceContracts_1 = AlneDex.Services.Community.Contracts.Companies;
 using ServiceContracts_2 = AlneDex.BusinessItemLibrary.MVC.Models.Generated;
-using ServiceContracts_3 = AlneDex.Services.CommonBusiness.Contracts.Management;
-using ServiceContracts_4 = AlneDex.Services.Marketplace.Contracts.Profile;
 using ServiceContracts_5 = Fenlalio.ReferenceData.Services.Contracts.Translations;
 using ServiceContracts_6 = Fenlalio.CommonLibrary.Services.Contracts.Tasks;
 using ServiceContracts_7 = Fenlalio.CommonLibrary.Services.Contracts;
@@ -25,67 +23,29 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.BI.Mvc.FormManagement;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.JQuery;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormManagement;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
 using Fenlalio.CommonLibrary.DocumentsManager;
 
-using Fenlalio.Translator.Utils;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.Mvc.Common.Models.Primitive;
-using Fenlalio.Mvc.Common.ViewElements.Grid;
-using Fenlalio.Mvc.Common.Expressions.Grid;
 using AlneDex.BusinessItemLibrary.MVC.Models;
-using Fenlalio.CommonLibrary.Common.FormManagement;
-using Fenlalio.CommonLibrary.MvcLib.HtmlBuilders;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Community.Contracts.ReferenceData;
 using AlneDex.Services.Community.Contracts.Organization;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Community.Contracts.ProcedureConfigurations;
-using AlneDex.Services.Community.Contracts.Impersonalization;
-using AlneDex.Services.Community.Contracts.SubscriptionConfigurations;
-using AlneDex.Services.Community.Contracts.Profiles;
 using AlneDex.Services.Community.Contracts.Resources;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.ContractManagement;
-using AlneDex.Services.Marketplace.Contracts.AdvertisingControl;
-using AlneDex.Services.Marketplace.Contracts.SupplierDatabase;
 using AlneDex.Services.Community.Contracts.Forums;
-using AlneDex.Services.Community.Contracts.Marketplaces;
-using AlneDex.Services.Community.Contracts.Settings;
-using AlneDex.Services.Community.Contracts.BusinessProcedures;
-using AlneDex.Services.Marketplace.Contracts.Profile;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts.Security;
-using AlneDex.Services.Community.Contracts.PurchaseProcedures;
-using AlneDex.Services.Community.Contracts.DataSheets;
-using AlneDex.Services.Community.Contracts.SubscriptionPlans;
-using AlneDex.Services.Community.Contracts.BusinessPlans;
-using AlneDex.Services.Community.Contracts.ProductCategories;
 using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
-using Fenlalio.CommonLibrary.Services.Contracts.Archive.Local;
-using Fenlalio.CommonLibrary.Services.Contracts.Archive.Actian;
-using AlneDex.Services.CommonBusiness.Contracts.Messages;
-using AlneDex.Services.CommonBusiness.Contracts.Management;
-using AlneDex.Services.CommonBusiness.Contracts.Profile;
 using AlneDex.Services.CommonBusiness.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Providing;
-using Fenlalio.ReferenceData.Services.Contracts.Reseller;
 using Fenlalio.ReferenceData.Services.Contracts.Configuration;
-using Fenlalio.ReferenceData.Services.Contracts.ResourceTranslation;
 using Fenlalio.ReferenceData.Services.Contracts.Finance;
-using Fenlalio.ReferenceData.Services.Contracts.Workflows;
-using Fenlalio.ReferenceData.Services.Contracts.I18N;
-using Fenlalio.ReferenceData.Services.Contracts.Tasks;
 using Fenlalio.CommonLibrary.MvcLib.Operations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Extensions;
-using AlneDex.Mvc.Marketplace.Tendering.JQueryGrid;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -93,19 +53,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
 	/// Generated base controller for the BLTemplate.ChangeRequestSettingsForAmendmentSupportController
 	/// </summary>
-    public abstract class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
+    public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
 		#region ViewElements
 
-		protected MVCViewTableRow _trBudgetOriginFieldsRow;
-		protected MVCViewTableCell _trBudgetOriginFieldsRowTdCell2;
 		protected MVCViewTableRow _trBudgetOriginTotalRow;
 		protected MVCViewTableCell _trBudgetOriginTotalRowTdCell1;
 		protected MVCViewLabel _lblBudgetOriginTotalLabel;
 		protected MVCViewTableCell _trBudgetOriginTotalRowTdCell2;
 		protected MvcViewCurrencyBox _cbxBudgetOriginTotalValue;
 		protected MVCViewHidden _trBudgetOriginFieldsRowTdCell2HdnBugetOriginStepName;
-		protected MVCViewTableCell _trBudgetOriginFieldsRowTdCell3;
 
 		#endregion
 		#region Elements initialization

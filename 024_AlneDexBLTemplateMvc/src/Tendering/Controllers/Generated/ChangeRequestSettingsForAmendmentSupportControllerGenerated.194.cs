@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Collections;
 using Fenlalio.CommonLibrary.Common.Mvc;
 using Fenlalio.CommonLibrary.Common.Security;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Mapping;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -14,18 +13,13 @@ using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Mapping;
 using Fenlalio.CommonLibrary.MvcLib.DataBinding;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataBinding;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Binding;
-using Fenlalio.CommonLibrary.MvcLib.Types;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Mapping.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Resolvers;
-using AlneDex.Mvc.Marketplace.DocumentsManager.Models;
 
-using Fenlalio.ReferenceData.Mvc.Mapping.Validators;
 
 #endregion;
 

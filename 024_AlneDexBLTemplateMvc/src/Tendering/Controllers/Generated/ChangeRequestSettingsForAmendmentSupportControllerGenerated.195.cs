@@ -1,24 +1,11 @@
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.BLTemplate.Services.Contracts.BLTProcurementOperations;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceModel;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Documents;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Services.MetaModel;
-using Fenlalio.CommonLibrary.Services.GenerationRules.Operations;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.CommonBusiness.Mvc.ViewBags;
-using AlneDex.CommonBusiness.Mvc.ViewBags.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Tendering.Mvc.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Mvc.Models.ViewBags;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ChangeRequestSettingsForAmendmentSupport;
-using AlneDex.BLTemplate.Profiles.ProcurementProcedureDocuments.MetaModel.Documents.ChangeRequestSettingsForAmendmentSupport;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.AnnouncementSupport;
-using AlneDex.Fenlalio.Common.Services.Helpers;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
@@ -26,18 +13,12 @@ using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Surrogate;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Mvc.ViewElements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.ViewBags.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Mvc.Models.ViewBags.Generated;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ChangeRequestSettingsForAmendment;
-using AlneDex.Mvc.Marketplace.CommonForms.Mvc.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -1,21 +1,12 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Business.Configuration;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Entities.Monitoring;
 using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.CommonLibrary.MetaModels.Attributes.DataObject;
 using Fenlalio.CommonLibrary.MetaModels.Enums;
-using Fenlalio.CommonLibrary.MetaModels.Expressions;
-using Fenlalio.CommonLibrary.MetaModels.Logical;
-using Fenlalio.CommonLibrary.MetaModels.Runtime;
-using Fenlalio.CommonLibrary.MetaModels.Runtime.Dynamic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Rendering.JavaScript;
-using Fenlalio.CommonLibrary.Rendering.Options;
 using AlneDex.BLTemplate.Mvc.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.Web.Mvc;
@@ -24,27 +15,16 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.DataProvider;
 using Fenlalio.CommonLibrary.MvcLib.Expressions.Generated;
-using Fenlalio.CommonLibrary.Enums.Filtering;
-using Fenlalio.CommonLibrary.MetaModels.Filtering.Criteria;
-using Fenlalio.CommonLibrary.MetaModels.Filtering;
-using Fenlalio.CommonLibrary.MetaModels.Expressions.Generated;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Generated;
-using Fenlalio.CommonLibrary.Entities.ReferenceData;
-using Fenlalio.CommonLibrary.MetaModels.Ordering;
 using Fenlalio.CommonLibrary.Entities;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.Audit.Log;
-using Fenlalio.CommonLibrary.InfoPopup;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using Fenlalio.CommonLibrary.DocumentsManager.MetaModels.Dynamic;
-using AlneDex.BusinessItemLibrary.MetaModels.Runtime.Dynamic.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.Internationalization;
-using Fenlalio.CommonLibrary.Entities.Messaging;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class ChangeRequestSettingsForAmendmentSupportControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcedureEditModel>
+    public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         protected MVCViewTable _tblTableNegotiationAndAuctions;
         

@@ -1,9 +1,7 @@
-using AlneDex.BLTemplate.Services.Contracts.Contracts.Tendering.Models;
 
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 
 using System.Collections.Generic;
-using AlneDex.BusinessItemLibrary.MVC.Command;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
@@ -12,14 +10,11 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Application.Controllers.Client;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections.ViewElementSelectListItem;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.BaseClasses;
-using AlneDex.DataSheetManager.Contracts.Data.Elements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Resolvers;
+using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>

@@ -1,40 +1,22 @@
 #region Using Directives
 
-using AlneDex.BusinessLine.Bugetting.MetaModels;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.ProcedureTypes;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.CommonBusiness.MvcBase.Models;
-using AlneDex.DataSheetManager.Contracts.Enums;
 using AlneDex.DataSheetManager.Entities;
 using AlneDex.DataSheetManager.MetaModels;
-using AlneDex.Mvc.Community.Communities.Models;
 using AlneDex.Mvc.Marketplace.Common.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using ProcurementProcedureProfileContext = AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcurementProcedureProfileContext;
-using AlneDex.ProcurementProcedureProfile.MetaModels.UI;
-using AlneDex.LegalQuestionnarie.Entities;
-using AlneDex.Mvc.Analytics.CommonModels;
-using AlneDex.BusinessLine.Instituion.MetaModels;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.UI.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocumentsEngine.LN.Mvc;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BusinessLine.Plan.Models;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.ProcurementProfile.BusinessLogic;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.BusinessLine.Bugetting.Services.Contracts;
-using AlneDex.CommonBusiness.MetaModels.UI;
-using AlneDex.ProcurementProcedureProfile.MetaModels;
 using AlneDex.DataSheetManager;
 using AlneDex.CommonBusiness.MetaModels;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 using Fenlalio.ReferenceData.Entities;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.BusinessProcess.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc;
 using System;
 using System.Collections.Generic;
@@ -43,12 +25,9 @@ using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using System.Web.Script;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Configuration.MetaModels;
-using Fenlalio.CommonLibrary.Configuration.UI;
 using Fenlalio.CommonLibrary.MvcBase.Mvc;
 using Fenlalio.CommonLibrary.DocumentsManager.MetaModels;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Utils;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
@@ -56,10 +35,7 @@ using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.EntitiesBase.EntitiesState;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ListItems;
-using Fenlalio.CommonLibrary.MvcLib.ModelBinders.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -73,7 +49,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.MetaModels;
 using Fenlalio.CommonLibrary.Site;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.Translator.Services.Contracts.Entities;
-using ActionExecutionResults = Fenlalio.CommonLibrary.Site.ActionExecutionResults;
 
 #endregion
 
@@ -82,15 +57,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Represents Generated controller for <see cref="T:Tendering.Controllers.ChangeRequestSettingsForAmendmentSupportController"/>
     ///class.</summary>
-    public abstract class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+    public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
 		#region Constants & Fields
 		
-		private const string AREA_NAME = "Tendering";		
-		private const string CONTROLLER_NAME = "ChangeRequestSettingsForAmendmentSupport";
 		
 		// View elements instances
-        protected MVCViewTable _fdsBudgetSettingsAmendmentTblBugetSettingsTable;
         protected MVCViewTableCell _trBPINTableRowTdCell1;
         protected MVCViewDiv _divBPINActionsDiv;
         protected MVCViewButton _btnDeleteBPINButton;
@@ -106,27 +78,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		
 		#region BPIN
 		
-		/// <summary>
-		/// Gets controller's area name
-		/// </summary>
-		public override string AreaName
-		{
-		    get
-		    {
-    			return AREA_NAME;
-		    }
-		}
 		
-		/// <summary>
-		/// Gets controller's name
-		/// </summary>
-		public override string ControllerName
-		{
-		    get
-		    {
-    			return CONTROLLER_NAME;
-		    }
-		}
 		
 		/// <summary>
 		/// Initializes <see cref="T:Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel" />

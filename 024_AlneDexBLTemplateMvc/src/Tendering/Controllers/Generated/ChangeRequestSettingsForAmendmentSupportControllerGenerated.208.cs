@@ -18,14 +18,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Reports;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.Mvc.Marketplace.MeetingAttendants.Models;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
     using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;

@@ -1,15 +1,8 @@
-using AlneDex.BLTemplate.Mvc.Tendering.ViewDataProviders;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Collection;
-using Fenlalio.CommonLibrary.Dao.Model;
 using Fenlalio.CommonLibrary.Logger;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Resources;
-using Fenlalio.CommonLibrary.CryptoHelper;
 using Fenlalio.CommonLibrary.MvcBase.Resources;
-using Fenlalio.CommonLibrary.MvcBase.ViewDataProviders;
-using Fenlalio.CommonLibrary.MvcBase.Tab;
-using Fenlalio.CommonLibrary.MvcBase.Toolbar;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Toolbar;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Binder;
-using Fenlalio.CommonLibrary.MvcLib.Binder.Base;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Base;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -17,9 +16,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewValidation;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentValidation;
 using Fenlalio.ReferenceData.Mvc;
 
 using AlneDex.Archive.Client;
@@ -27,15 +24,10 @@ using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Community.Configuration;
-using Fenlalio.BI.MvcLib.DataSetGrid;
 
-using AlneDex.BLTemplate.Services.Integration.Contracts;
-using AlneDex.BLTemplate.Services.Tendering.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
 using Fenlalio.ReferenceData.Mvc.Core;
 
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Grids;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

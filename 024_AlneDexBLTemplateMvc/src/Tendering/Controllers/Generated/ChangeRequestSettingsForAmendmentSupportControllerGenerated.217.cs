@@ -18,7 +18,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// ChangeRequestSettingsForAmendment generated support code for the ChangeRequestSettingsForAmendmentController.
 	/// </summary>
-	public abstract class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+	public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
 		/// <summary>
 		/// @Auto generated code.

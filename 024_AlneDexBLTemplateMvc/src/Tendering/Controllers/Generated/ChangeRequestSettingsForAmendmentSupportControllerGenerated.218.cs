@@ -6,9 +6,7 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.Search;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.User;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.MetadataStore;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;
@@ -26,18 +24,14 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager.Entities;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
-using Fenlalio.CommonLibrary.MvcLib.ValidationErrors;
 
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Grids;
-using AlneDex.Mvc.Marketplace.Tendering.DataTypes;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
-using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.DataTypes;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.CommonBusiness.Mvc.Controllers;
@@ -45,7 +39,6 @@ using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Services.Contracts;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Permissions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -2,10 +2,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using Fenlalio.CommonLibrary.Collections;
 
-	using Fenlalio.CommonLibrary.BusinessItem.Contracts;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Contracts;
-	using Fenlalio.CommonLibrary.ExpressionLanguage.Models;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.Models;
 	using Fenlalio.CommonLibrary.MvcBase;
@@ -14,20 +12,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Filters;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.ServiceGateway;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contracts;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Plugins;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Plugins.Wrappers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
-	using AlneDex.Mvc.Marketplace.Tendering.Models.Extensions;
-	using AlneDex.Mvc.ProcurementProcedure.Models.PrivilegeInterfaces;
 
 	using System;
 	using System.Collections.Generic;

@@ -11,7 +11,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Commands;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.CommonResources;
     using Fenlalio.CommonLibrary.Client;
     using Fenlalio.CommonLibrary.Common.Events;
     using Fenlalio.CommonLibrary.Context;
@@ -19,20 +18,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.EntitiesBase.Criteria;
-    using Fenlalio.CommonLibrary.Services.Contracts.Auth;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.Services.Contracts.BI;
-    using Fenlalio.CommonLibrary.Services.Contracts.Profiling;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.EntitiesBase.SearchParameters;
-    using Fenlalio.CommonLibrary.EntitiesBase.SearchParameters.Fields;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Config;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Forms;
-    using AlneDex.CommonBusiness.MvcLib.Controls;
     
     /// <summary>
     /// Generic strongly typed base controller for ChangeRequestSettingsForAmendment view

@@ -9,22 +9,14 @@ using System.Net.Mail;
 using Fenlalio.CommonLibrary.Log;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.DataSerialization;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.BasicValues;
-using Fenlalio.CommonLibrary.Environment;
-using Fenlalio.CommonLibrary.Xml.Factories;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Core;
 using Fenlalio.CommonLibrary.Enums;
 
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ChallengeResponse;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.Schema;
-using Fenlalio.CommonLibrary.MvcLib.ServiceFactories;
-using Fenlalio.CommonLibrary.MvcLib.Theming;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Authorization;
@@ -33,10 +25,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 
-using AlneDex.Mvc.Marketplace.ContractModuleManagement.Contracts.Models;
-using AlneDex.Mvc.Marketplace.ContractModuleManagement.Contracts.Models.Generated;
-using AlneDex.Mvc.Marketplace.ContractModuleManagement.Contracts.ViewModels;
-using AlneDex.Mvc.Marketplace.ContractModuleManagement.Contracts.ViewModels.Generated;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Interfaces;
@@ -47,28 +35,17 @@ using AlneDex.CommonBusiness.Entities;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc.Extensions;
 
-using AlneDex.Mvc.Community.Community.Models;
-using AlneDex.Mvc.Community.Community.Models.Generated;
-using AlneDex.Mvc.Community.Community.Models.Helpers;
-using AlneDex.Mvc.Community.Community.ViewModels;
-using AlneDex.Mvc.Community.Community.ViewModels.Generated;
 
 using AlneDex.Services.Marketplace;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Interfaces;
 using AlneDex.Services.Marketplace.Contracts.Models;
-using AlneDex.Services.Marketplace.Contracts.Models.Generated;
 
 // External name space imports.
 using Fenlalio.CommonLibrary.ErrorLogging;
-using Fenlalio.CommonLibrary.Services.SoapServices;
 using Fenlalio.CommonLibrary.Services.Contracts.Queries;
-using Fenlalio.CommonLibrary.Enums.Customizations;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Services.Marketplace.Contracts.Payloads;
-using AlneDex.Services.Marketplace.Contracts.Payloads.Generated;
 using AlneDex.Services.Marketplace.Contracts.Queries;
 #endregion
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -9,12 +9,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.TypeExtensions;
     using Fenlalio.CommonLibrary.Common.Translator;
-    using Fenlalio.CommonLibrary.Common.UserSession;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.LINQ;
-    using Fenlalio.CommonLibrary.LINQ.EntityToServiceMapping;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -24,8 +20,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
     using Fenlalio.CommonLibrary.Services.Contracts.Querying;
     using Fenlalio.CommonLibrary.Services.Contracts.Translator;
-    using Fenlalio.ReferenceData.MvcLib.Controllers.Generated;
-    using Fenlalio.ReferenceData.MvcLib.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
 
 

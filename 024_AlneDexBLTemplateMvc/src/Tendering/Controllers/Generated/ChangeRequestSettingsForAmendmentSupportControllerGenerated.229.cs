@@ -6,14 +6,11 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.QueryManager;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using BLTemplateCommon;
-using BLTemplateServices.Proxy.BLTemplateServices.Base;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 using BLTemplate.Mvc.Tendering.Models;

@@ -1,17 +1,12 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DateTimeValues;
-using Fenlalio.CommonLibrary.Common.ExceptionProvider.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Common.Validations;
 using Fenlalio.CommonLibrary.Maybe;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.EntitiesTags.Models;
 using Fenlalio.CommonLibrary.MvcBase.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.Models.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
@@ -21,15 +16,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models.Common.EntityContexts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Marketplace.Models.Common;
 using AlneDex.Mvc.Marketplace.Models.Tendering;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.ProcedureDocuments.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

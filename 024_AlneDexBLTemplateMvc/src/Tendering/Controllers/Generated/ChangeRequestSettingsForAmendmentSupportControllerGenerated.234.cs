@@ -1,12 +1,9 @@
-using CSModelBuilder;
-using MainTool.Client.ModelBuilder.CSModelBuilder;
 using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.Security.MVC;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.MvcBase;
@@ -14,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcBase.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Filters;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Results;
-using Fenlalio.CommonLibrary.MvcBase.State;
 using CommonLibraryMvc = Fenlalio.CommonLibrary.MvcLib;
 using CommonLibraryMvcCon = Fenlalio.CommonLibrary.MvcLib.Controllers;
 using CommonLibraryMvcViewEle = Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -23,14 +19,11 @@ using CommonLibraryMvcExt = Fenlalio.CommonLibrary.MvcLib.Extensions;
 using CommonLibraryMvcExpr = Fenlalio.CommonLibrary.MvcLib.Expressions;
 using CommonLibraryMvcTree = Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.Messaging;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.EntityResolution;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Archive;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.BusinessLineLibrary.ExtendedProperties;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 

@@ -8,10 +8,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using RouteConstants = AlneDex.BLTemplate.Mvc.RouteConstants;
-using NameConstants = AlneDex.BLTemplate.Mvc.NameConstants;
-using Constants = AlneDex.BLTemplate.Mvc.Constants;
-using Tendering = AlneDex.BLTemplate.Mvc.Localization.BusinessLine.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -23,7 +19,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common.Linq;
 using MVCLib = Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.ReferenceData.Mvc.Controllers;
-using Fenlalio.CommonLibrary.Finders;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {

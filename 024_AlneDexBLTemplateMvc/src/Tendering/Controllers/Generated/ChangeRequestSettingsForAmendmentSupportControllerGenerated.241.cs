@@ -14,10 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Resources;
 using AlneDex.DataSheetManager.Common;
-using AlneDex.DataSheetManager.RuloEditor;
-using AlneDex.DataSheetManager.RuloEditor.BLIdentification;
-using AlneDex.DataSheetManager.RuloEditor.ItemCatalogueSheet;
-using AlneDex.Mvc.Hide.General.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcBase.Common;
@@ -25,9 +21,6 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.Translator.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.Contracts.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ChartImage;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

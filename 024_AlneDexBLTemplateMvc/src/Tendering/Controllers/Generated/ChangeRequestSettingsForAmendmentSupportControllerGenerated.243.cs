@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Enumerators;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -9,16 +8,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Providers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using AlneDex.ProcurementProcedureDocuments.MetaModels;
 using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Exceptions.BusinessLogic;
 using Fenlalio.CommonLibrary.Exceptions.Security;
 using System.Linq;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DocumentsManager.Providers;
-using Fenlalio.CommonLibrary.DataModelBase;
 using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.CommonLibrary.EntitiesBase.Collections;
 using AlneDex.DataSheetManager.MetaModels;
@@ -34,12 +28,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         ///   AreaName = Tendering
         /// </summary>		
-        private const string AREA_NAME = "Tendering";
 
         /// <summary>
         ///   ControllerName = ChangeRequestSettingsForAmendmentSupport
         /// </summary>		
-        private const string CONTROLLER_NAME = "ChangeRequestSettingsForAmendmentSupport";
         protected MVCViewModalDialog _mdboxAmortizationPlanRemoval;
         protected MVCViewTableCell _mdboxAmortizationPlanRemovalTblmodalContentTableTrrow1Tdcell1;
         protected MVCViewSpan _spnAmortizationPlanRemovalContent;
@@ -48,21 +40,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewModalDialog _mdboxBPINConsultModal;
         protected MVCViewContentZone _mdboxBPINConsultModalCtzBPINConsultMVC;
 
-        /// <summary>
-        /// 
-        /// </summary> Overriden from <see cref="MVCControllerBase.AreaName"/>
-        public override string AreaName
-        {
-            get { return "Tendering"; }
-        }
 
-        /// <summary>
-        /// 
-        /// </summary> Overriden from <see cref="MVCControllerBase.ControllerName"/>
-        public override string ControllerName
-        {
-            get { return "ChangeRequestSettingsForAmendmentSupport"; }
-        }
 
         /// <summary>
         /// Builds the confirmation message once per controller instance; the null check makes

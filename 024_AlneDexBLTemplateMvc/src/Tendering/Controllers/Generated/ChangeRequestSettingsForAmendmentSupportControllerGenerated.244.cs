@@ -1,9 +1,5 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Mvc.Client;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ActionFilters;
-using Fenlalio.CommonLibrary.MvcBase.State;
-using Fenlalio.CommonLibrary.MvcBase.StateManagers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.Translator.Services.Contracts.Entities;
 using Fenlalio.Translator.Services.Contracts;
@@ -18,21 +14,15 @@ using Newtonsoft.Json;
 using System.Data.SqlClient;
 using AlneDex.Services.Marketplace.Contracts.Entities;
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.ReferenceData.MetaModel.Entities;
 using AlneDex.DataSheetManager;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.P3;
 using AlneDex.BLTemplate.Services.Contracts.Entities;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Constants;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Entities;
-using Fenlalio.ReferenceData.Mvc.Client.ActionFilters;
 using Fenlalio.CommonLibrary.MetaModels.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.AuxilaryClasses.Converters;
-using AlneDex.BLTemplate.Mvc.Tendering.AuxilaryClasses;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

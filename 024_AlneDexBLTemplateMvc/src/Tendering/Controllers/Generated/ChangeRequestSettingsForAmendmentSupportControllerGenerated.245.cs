@@ -18,7 +18,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// Base for the amendment change-request settings controller; only fills model defaults, and a
 	/// subclass inherits them through the ProcedureDocumentControllerBase override.
 	/// </summary>
-	public abstract class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+	public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
 		/// <summary>
 		/// Each field is written only when HasValue is false, so values already on the model (from

@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Mvc.Tendering.HtmlHelpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System.Web;
@@ -8,23 +7,13 @@ using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Tags;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.TagHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Tags;
-using AlneDex.Business;
-using AlneDex.DataSheetClient;
 using AlneDex.ProcurementProcedureProfile;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.BLTemplate.Tendering.MetaModel;
-using Fenlalio.CommonLibrary.Services.Tags;
 using AlneDex.BLTemplate.Entities;
-using AlneDex.Business.Helpers;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.GeneratedCode;
 using AlneDex.ProcurementProcedureDocuments;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.BLTemplate.Tendering.MetaModel.GeneratedCode.Documents;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -1,12 +1,7 @@
 using Newtonsoft.Json;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Mvc.Tendering.DataServices;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Extension;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using ProcurementProcedureDocuments.MetaModel.Attributes;
-using ProcurementProcedureDocuments.MetaModel.DocumentModel;
-using ProcurementProcedureDocuments.MetaModel.Model;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.DocumentsManager;

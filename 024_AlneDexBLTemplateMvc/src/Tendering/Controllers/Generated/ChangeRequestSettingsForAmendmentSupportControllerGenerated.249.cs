@@ -1,18 +1,8 @@
 using System.Web.Mvc;
 using AlneDex.BusinessItemLibrary.MVC.Helpers;
 using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Common.ExceptionsManager;
 using Fenlalio.CommonLibrary.Common.MetaModel;
-using Fenlalio.CommonLibrary.Common.MetaModel.Nodes;
-using Fenlalio.CommonLibrary.DataLayers.Filters;
-using Fenlalio.CommonLibrary.DataLayers.Querying;
-using Fenlalio.CommonLibrary.DataLayers.SaveOptions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Entities.Company;
-using Fenlalio.CommonLibrary.Entities.Entities.SystemSettings;
-using Fenlalio.CommonLibrary.Entities.Entities.UserControl;
-using Fenlalio.CommonLibrary.MetaModels.Layout;
-using Fenlalio.CommonLibrary.MetaModels.Template.Menu;
 using Fenlalio.CommonLibrary.MvcBase.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
@@ -21,25 +11,11 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MetaModels.Validation;
 using AlneDex.DataSheetManager.Entities;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Operations;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Entities;
-using AlneDex.BusinessItemLibrary.MVC.Mvc;
-using Fenlalio.CommonLibrary.Services.Contracts.DocumentsSentToViewer.Local;
-using Fenlalio.Translator.Services.Contracts.LanguageManagement;
-using Fenlalio.CommonLibrary.Services.Contracts.EntityFieldLocalizations;
-using Fenlalio.CommonLibrary.Services.Contracts.DataManagement;
-using Fenlalio.CommonLibrary.Services.Contracts.TextTranslation;
 using AlneDex.CommonBusiness.Services.Contracts.Translator;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Factories;
 using AlneDex.DataSheetManager.Manager;
-using AlneDex.BusinessItemLibrary.Services.Contracts.Constants;
-using Fenlalio.CommonLibrary.Entities.Entities.Documents;
-using Fenlalio.CommonLibrary.Entities.Entities.Process;
 using Fenlalio.CommonLibrary.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.MetaModels.Interface;
-using AlneDex.CommonBusiness.Logic.Translator.MetaModels.Attributes;
-using Fenlalio.CommonLibrary.MetaModels.ListSorting;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel> {

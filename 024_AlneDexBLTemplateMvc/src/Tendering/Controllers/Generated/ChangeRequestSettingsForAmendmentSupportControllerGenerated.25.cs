@@ -12,26 +12,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Extensions;
-	using Fenlalio.CommonLibrary.Translator.WebValues;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Extensions;
-	using AlneDex.CommonBusiness.Core.MVCElemetsGeneratedExtensions;
 	using AlneDex.BusinessItemLibrary.MVC;
-	using AlneDex.BusinessItemLibrary.MVC.Utils;
 	
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.BLTemplate.Mvc.Tendering.Extensions;
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-	using AlneDex.ProcurementProcedureProfile.Core.Models;
-	using AlneDex.ProcurementProcedureProfile.Core.Models.Generated;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Extensions;
-	using AlneDex.DataSheetManagerMVC.Core.Models;
-	using AlneDex.DataSheetManagerMVC.Core.Models.Generated;
 	using AlneDex.ProcurementProcedureDocuments.MetaModel;
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.Extensions;
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.Helpers;
 	using AlneDex.Mvc.Marketplace;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DocMetaModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -17,13 +16,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// and log credit use on success. Subclasses change behaviour through the virtual Internal
 	/// methods and hooks.
 	/// </summary>
-	public abstract class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
+	public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{
 		/// <summary>
 		/// Passed to the credit log as the controller name. It must stay equal to the controller's
 		/// routed name for usage records to match this screen.
 		/// </summary>
-		private const string CONTROLLER_NAME = "ChangeRequestSettingsForAmendmentSupport";
 		public override string ViewName
 		{
 			//BGN[CUSTOM_CODE]ViewNameProperty ChangeRequestSettingsForAmendmentSupport

@@ -8,8 +8,6 @@ using System.Linq.Expressions;
 
 using Fenlalio.CommonLibrary.MvcBase.Application;
 
-using Fenlalio.CommonLibrary.MvcBase.ViewEngines.Extentions;
-using Fenlalio.CommonLibrary.MvcBase.ViewEngines.Helpers;
 
 using Fenlalio.CommonLibrary.MvcLib;
 
@@ -32,89 +30,49 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Common.Extensions;
 
 
-using Fenlalio.ServicesCommon;
-using Fenlalio.CommonLibrary.MvcLib.Models.DataModels;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.BI.MvcLib.Controllers;
-using Fenlalio.BI.MvcLib.Controllers.Configuration;
 using Fenlalio.ReferenceData.Services.Contracts.Configuration;
-using Fenlalio.ReferenceData.Client.Helpers;
 
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.DataContracts.Generated;
 using AlneDex.BLTemplate.Services.Contracts.DataContracts;
-using AlneDex.BLTemplate.Services.Contracts.Configuration;
 using AlneDex.BLTemplate.Services.Contracts.Helpers;
 
-using Fenlalio.ReferenceData.Mvc.Models.DataModels.Generated;
-using Fenlalio.ReferenceData.Mvc.Models.DataModels;
 
 using AlneDex.BLTemplate.Mvc.Controllers;
 using AlneDex.BLTemplate.Mvc.Helpers;
 
 using AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.BLTemplate.Mvc.Models.DataModels.Generated;
-using AlneDex.BLTemplate.Mvc.Models.DataModels;
 
 using AlneDex.BLTemplate.Mvc.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.MetaModel;
-using AlneDex.BLTemplate.Mvc.MetaModel.Generated;
-using AlneDex.BLTemplate.Mvc.Configuration;
 
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcBase.Extensions;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Components.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Configuration;
 using Fenlalio.ReferenceData.Mvc.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models.DataModels;
-using Fenlalio.CommonLibrary.Services.Contracts.ModelMetadatas;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.ReferenceData.Mvc.PopulationLogic;
-using Fenlalio.CommonLibrary.MvcLib.SharedDisplayTemplates.MetaModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeNodeExtensions;
-using Fenlalio.CommonLibrary.MvcBase.Models.Extensions;
 using Fenlalio.CommonLibrary.Common.IO;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using AlneDex.BLTemplate.Mvc.MetaModel.DisplayTemplates;
-using Fenlalio.BI.MvcLib.Helper;
 using Fenlalio.BI.MvcLib.Models;
 
-using AlneDex.BusinessSpecific.Services.Contracts.DataContracts;
-using AlneDex.BusinessSpecific.Services.Contracts.DataContracts.LicensesAndCredits;
-using AlneDex.BusinessSpecific.Services.Contracts;
 
-using AlneDex.BLTemplate.Mvc.Areas.Common.Controllers.DataGrid;
-using AlneDex.BLTemplate.Mvc.Areas.Common.Controllers.ModalPopups;
-using AlneDex.BLTemplate.Mvc.Areas.Common.Models.DataModels.Generated;
 using AlneDex.ProcurementProcedureProfile.Mvc;
 using AlneDex.ProcurementProcedureProfile.Mvc.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
-using AlneDex.ProcurementProcedureDocuments.Mvc.Controllers;
-using AlneDex.ProcurementProcedureDocuments.Mvc.Controllers.Generated;
-using AlneDex.ProcurementProcedureDocuments.Mvc.Models;
 // Namespaces following this comments are from validation scripts
 
-using Fenlalio.BusinessItemLibrary.MVC.Controlers;
 using Fenlalio.CommonLibrary.MvcBase.Models.Interfaces;
-using Fenlalio.CommonLibrary.Services.Translator.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 
 using AlneDex.Mvc.Common;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Permission.Generated;
 
-using Fenlalio.ReferenceData.Mvc.PopulationLogic.Generated;
 
-using AlneDex.CommonBusiness.Mvc.CustomControllers.App_GlobalResources;
 
-using AlneDex.DownloadableDocumentsManager.Mvc.Models;
-using AlneDex.DownloadableDocumentsManager.Mvc.CustomControllers.Generated;
 
-using AlneDex.BusinessItemLibrary.MVC.Services.Contracts.DataContracts;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -122,14 +80,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Base class for the <see cref="ChangeRequestSettingsForAmendmentSupportController"/>, used to implement custom logic among specific custom actions and actions that support cancelation and update operations.
     /// </summary>
-    public abstract class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<Models.ProcedureEditModel>
+    public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<Models.ProcedureEditModel>
     {
         /// <summary>
         /// Name passed to the credit charge call in every action. It must match the controller's
         /// routing name, or credits are booked against a different controller than the one that
         /// served the request.
         /// </summary>
-        private const string CONTROLLER_NAME = "ChangeRequestSettingsForAmendmentSupport";
         /// <summary>
         /// The next four fields hold raw request values. Each action reads them into these fields
         /// before its Internal method runs, so an override can read them without going back to
@@ -145,32 +102,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// </summary>
         private long? _openModalDialogBPINConsultBPINItemId;
 
-        /// <summary>
-        /// Screen view name. If there are no overriden view for the screen this is just generated name of the view.
-        /// </summary>
-        public override string ViewName
-        {
-            get
-            {
-                // The view rendered by every fallback path below. Changing it without renaming the
-                // view file breaks all of them together.
-                return "ChangeRequestSettingsForAmendmentSupport";
-            }
-        }
 
-        /// <summary>
-        /// Screen code used in credits verification and other logic that is dependend on the source screen. Do not modify if not sure about impact.
-        /// </summary>
-        public override string ScreenCode
-        {
-            get
-            {
-                // Prefix of every credit-charge key. For example, Confirm charges
-                // "SCR-0401.ChangeRequestSettingsForAmendmentSupport.Confirm". Changing it moves
-                // all charges for this screen to new keys.
-                return "SCR-0401";
-            }
-        }
 
         /// <summary>
         /// ValidateSPGRIntegrationInformation method is default implementation of the user action with same name. User logic can be overrided in the ValidateSPGRIntegrationInformationInternal method that is optional to call from this method

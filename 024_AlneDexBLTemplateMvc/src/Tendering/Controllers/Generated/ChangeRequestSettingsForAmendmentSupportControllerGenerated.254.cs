@@ -5,54 +5,22 @@ using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using Fenlalio.BI.Mvc.Models.Parameters;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Translate;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.MvcLib.Http;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ListModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.UserInput;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.CompareResultModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Enumerations;
-using Fenlalio.CommonLibrary.Services.Contracts.Enumerations.Notations;
-using Fenlalio.CommonLibrary.Services.Contracts.Enumerations.Reports;
-using Fenlalio.CommonLibrary.Services.Contracts.Enumerations.Translate;
-using Fenlalio.CommonLibrary.Services.Contracts.Enumerations.TreeModel;
-using Fenlalio.CommonLibrary.Services.Contracts.ListModel.Export;
-using Fenlalio.CommonLibrary.Services.Contracts.QueryModel;
-using Fenlalio.CommonLibrary.Services.Contracts.Enumerations.BackgroundJob;
-using Fenlalio.CommonLibrary.Services.Contracts.DataModel;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.Archive.Client.API;
-using AlneDex.Archive.Client.Data;
-using AlneDex.Archive.Client.QueryModel;
 using AlneDex.Archive.Client.Helpers;
 using AlneDex.Archive.Client.Model;
-using AlneDex.Archive.Client.Common;
-using AlneDex.Archive.Azure.Storage.Client;
-using AlneDex.Bank.Services.Contracts.Enumerations.Requests;
-using Fenlalio.CommonLibrary.Services.Contracts.Enumerations.Attachments;
-using AlneDex.CommonBusiness.Services.Contracts.Enumerations.Attachment;
-using AlneDex.CommonBusiness.Services.Contracts.Enumerations.FlowApproval;
-using AlneDex.CommonBusiness.Services.Contracts.Enumerations.EntityEvaluation;
-using AlneDex.CommonBusiness.Services.Contracts.Enumerations.Requests;
-using AlneDex.CommonBusiness.Services.Contracts.DataModel.FieldOperation;
-using AlneDex.CommonBusiness.Services.Contracts.QueryModel.Client;
-using AlneDex.CommonBusiness.Services.Contracts.QueryModel.User;
-using AlneDex.CommonBusiness.Services.Contracts.QueryModel.FlowApproval;
-using AlneDex.CommonBusiness.Services.Contracts.QueryModel.Request;
-using AlneDex.CommonBusiness.Services.Contracts.QueryModel.Contact;
-using AlneDex.CommonBusiness.Services.Contracts.QueryModel.Attachment;
 using System.ComponentModel.DataAnnotations;
-using AlneDex.Mvc.DataSheetManager.Datagrids;
-using AlneDex.Services.ECommerce.Contracts.QueryModel;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -62,7 +30,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// This is the controller name passed to the credit helper when a checkbox action is
         /// charged.
         /// </summary>
-        private const string CONTROLLER_NAME = "ChangeRequestSettingsForAmendmentSupport";
         /// <summary>
         /// Each field holds the last posted value for one funding-source checkbox between the
         /// action and its Process...BoundArguments method. A null value stays null and is written
@@ -86,18 +53,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         private bool? _budgetOriginOwnResourcesCheckChangedBudgetOriginOwnResourcesCheckValue;
 
-        public override string ViewName {
-            get
-            {
-                return "ndwTender/ChangeRequestSettingsForAmendmentSupport";
-            }
-        }
-        public override string ScreenCode {
-            get
-            {
-                return "Tendering";
-            }
-        }
         /// <summary>
         /// This copies the indigenous reserves tick onto the amendment's SIIF integration. It
         /// assumes CurrentAmendment and SIIFIntegration both already hold values.

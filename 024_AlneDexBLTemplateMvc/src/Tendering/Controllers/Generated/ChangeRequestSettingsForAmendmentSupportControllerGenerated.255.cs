@@ -8,7 +8,6 @@ using System.Globalization;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.GridModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.Common;
@@ -20,27 +19,19 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 
 //used from InitializeElements of this controller and base classes
 
-using Fenlalio.CommonLibrary.MvcLib.GridModel.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Grid;
 using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewModel;
-using Translator = Fenlalio.CommonLibrary.Common.MessageHelper;
-using MessageHelper = Fenlalio.CommonLibrary.MvcLib.Helpers.MessageHelper;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 //used from InitializeElements of this controller and base classes:
 
  
-using AlneDex.Mvc.Common.Support.Models;
 
 //used from InitializeElements of this controller and base classes:
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TreeModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.GridModel;
-using AlneDex.Mvc.Common.Support.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TreeModel.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 

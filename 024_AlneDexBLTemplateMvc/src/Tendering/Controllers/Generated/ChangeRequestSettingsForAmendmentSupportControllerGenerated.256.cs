@@ -1,41 +1,24 @@
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Association;
 using Fenlalio.CommonLibrary.MvcLib.Repositories;
 using Fenlalio.CommonLibrary.MvcLib.Common;
-using Fenlalio.CommonLibrary.MvcLib.Dependable;
 using Fenlalio.CommonLibrary.MvcLib.FilterAttributes;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.Components;
-using Fenlalio.CommonLibrary.MvcLib.Components.MenuStrip;
-using Fenlalio.CommonLibrary.MvcLib.Components.Grids;
-using Fenlalio.CommonLibrary.MvcLib.UI.DocumentHighlighting;
-using Fenlalio.CommonLibrary.MvcLib.Components.Grids.GridCustomizations;
-using Fenlalio.CommonLibrary.MvcLib.Components.PivotGrids;
-using Fenlalio.CommonLibrary.MvcLib.Calendars;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Export;
-using Fenlalio.CommonLibrary.MvcLib.FeatureManagement;
 using Fenlalio.CommonLibrary.MvcLib.Mapping;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.ObjectTree;
 using Fenlalio.CommonLibrary.MvcLib.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.Rendering;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.Rights;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Items;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Grids;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Actions;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Links;
-using Fenlalio.CommonLibrary.MvcBase.DocumentStructureCommons;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Popups;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ModelComponents;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.Mvc.Marketplace.Controllers.Generated;
@@ -54,13 +37,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Subclasses change behaviour by overriding the Internal and Process methods, not the public
     /// actions.
     /// </summary>
-    public abstract class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+    public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         /// <summary>
         /// Used as the controller argument when charging credits. It must match the route name that
         /// the ViewName and ScreenCode properties also use.
         /// </summary>
-        private const string CONTROLLER_NAME = "ChangeRequestSettingsForAmendmentSupport";
         /// <summary>
         /// The popup-key and ID fields below are written at the start of their action, before any
         /// Process override runs. They hold only the current request's argument, so an override can
@@ -76,16 +58,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         private string _onAmortizationPlanAddedPopupModelKey;
         private string _onAmendmentWarrantyDocumentAddedPopupModelKey;
         private string _onAmendmentWarrantyDocumentsUploadedPopupModelKey;
-        public override String ViewName
-        {
-            get { return "ChangeRequestSettingsForAmendmentSupport"; }
-        }
-        public override string ScreenCode
-        {
-            // Prefixed to the credit keys of the actions that take arguments, and to every
-            // CreditViewAction key, so charges are recorded per screen.
-            get { return "default.Tendering.ChangeRequestSettingsForAmendmentSupport"; }
-        }
         /// <summary>
         /// This method executes the 'ExportLotsTemplate' application event upon user request.
         /// 

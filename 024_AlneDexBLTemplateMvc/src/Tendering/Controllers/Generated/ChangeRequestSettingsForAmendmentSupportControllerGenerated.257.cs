@@ -9,66 +9,30 @@ using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Settings;
 using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManagerExternal;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Flow;
 using Fenlalio.CommonLibrary.MetaModels.Messages;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Actions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.MetaModels;
-using Fenlalio.CommonLibrary.MvcBase.MetaModels.Validation;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Elements.Definitions;
-using Fenlalio.CommonLibrary.MvcLib.Models.Elements.Tables;
-using Fenlalio.CommonLibrary.MvcLib.Models.Elements.Tables.Columns;
-using Fenlalio.CommonLibrary.MvcLib.Models.User;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 
-using AlneDex.BusinessItemLibrary.Enumerations;
 using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.BusinessItemLibrary.MVC.Models.Elements;
-using AlneDex.BusinessItemLibrary.MVC.Models.Elements.Complex;
-using AlneDex.BusinessItemLibrary.MVC.Models.Elements.Complex.History;
-using AlneDex.BusinessItemLibrary.MVC.Models.Elements.Generators;
-using AlneDex.BusinessItemLibrary.MVC.Models.Elements.Generators.Grid;
-using AlneDex.BusinessItemLibrary.MVC.Models.Elements.Table;
-using AlneDex.BusinessItemLibrary.MVC.Models.Elements.Table.Columns;
-using AlneDex.BusinessItemLibrary.MVC.Models.Elements.Table.Columns.BusinessItem;
-using AlneDex.BusinessItemLibrary.MVC.Models.Elements.Table.Columns.History;
-using AlneDex.BusinessItemLibrary.MVC.Models.Elements.Table.ColumnSource;
-using AlneDex.BusinessItemLibrary.MVC.Models.Elements.Table.Mapping;
-using AlneDex.BusinessItemLibrary.MVC.Models.Elements.Table.Messages;
-using AlneDex.BusinessItemLibrary.MVC.Models.Procurement.Orders;
-using AlneDex.BusinessItemLibrary.MVC.Models.Table.Filtering;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.CommonBusiness.MvcLib.Models.Manager;
-using AlneDex.ReferenceData.Mvc.Client.MetaModels;
-using AlneDex.ReferenceData.Mvc.Client.Dialogs;
-using AlneDex.ReferenceData.Mvc.Client.Elements;
-using AlneDex.ReferenceData.Mvc.Client.Models.Elements;
 using AlneDex.ReferenceData.Services.Contracts;
-using AlneDex.ReferenceData.Services.Contracts.Data;
 using AlneDex.Mvc.Community.Base;
-using AlneDex.Mvc.Community.Base.Helpers;
-using AlneDex.Mvc.Marketplace.Models.Manage.UserBalance;
-using AlneDex.BusinessItemLibrary.MVC.Models.Elements.Table.Columns.UserCompany;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
-using AlneDex.BLTemplate.Services.Contracts.Enumerations;
 using AlneDex.BLTemplate.Services.Contracts.MetaData;
 using AlneDex.BLTemplate.Services.Contracts.Data;
-using AlneDex.Services.Marketplace.Contracts.Data.Enumerations;
-using AlneDex.Services.Marketplace.Contracts.Data.BusinessData;
-using AlneDex.Services.Community.Contracts.Data.Company;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -78,30 +42,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// there is no model, then check credits, run the before-step, do the work, run the after-step,
     /// and charge on success.
     /// </summary>
-    public abstract class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
+    public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
         /// <summary>
         /// The name for the current controller
         /// </summary>
-        private const string CONTROLLER_NAME = @"ChangeRequestSettingsForAmendmentSupport";
 
-        /// <summary>
-        /// The name of the current view
-        /// </summary>
-        public override string ViewName
-        {
-            get { return @"~/Views/Tendering/ChangeRequestSettingsForAmendmentSupport.cshtml"; }
-        }
 
-        /// <summary>
-        /// The corresponding screen code for the current controller
-        /// </summary>
-        public override string ScreenCode
-        {
-            // Prefix of every credit charge key built in this controller; changing it changes what
-            // credits are charged against.
-            get { return @"A-CPP-COMPL1-006"; }
-        }
         private System.Nullable<long> _undoCancelWarrantyDocumentId;
         private System.Nullable<long> _downloadFileDocumentId;
         private System.Nullable<bool> _complyWithMinimalPurchaseValueChangedValue;

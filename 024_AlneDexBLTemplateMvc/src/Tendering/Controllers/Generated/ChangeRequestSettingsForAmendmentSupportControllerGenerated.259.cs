@@ -9,7 +9,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using BaseHelpers = Fenlalio.CommonLibrary.MvcBase.Helpers;
     using MvcHelpers = Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Models = AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using CMInconsistencyManagement = Fenlalio.CommonLibrary.ControlManagement.InconsistencyManagement;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
     public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<Models.ProcedureEditModel>

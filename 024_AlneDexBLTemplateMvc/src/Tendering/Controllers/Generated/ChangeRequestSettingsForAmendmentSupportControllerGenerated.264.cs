@@ -3,7 +3,6 @@ using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UISupport;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -12,19 +11,15 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Utils;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.BusinessItemLibrary.MVC.Utils.Generated;
-using AlneDex.BusinessItemLibrary.Utils;
 using Newtonsoft.Json;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Community.FrameworkAgreements.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models;
 using AlneDex.Mvc.Community.SupportData.Models;
 using AlneDex.Services.Marketplace.Contracts.ExternalIntegration;
 using AlneDex.Mvc.Marketplace.ExternalIntegration.Models.Generated;
 using AlneDex.Mvc.Community.SupportData.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tenders.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 

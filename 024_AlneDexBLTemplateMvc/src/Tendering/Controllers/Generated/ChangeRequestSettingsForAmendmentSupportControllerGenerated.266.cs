@@ -8,13 +8,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.CommonBusiness;
-using AlneDex.Mvc.DataSheet.Manager;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.EntityModels;
-using AlneDex.Mvc.Marketplace.Controllers.ProcedureStages;
-using AlneDex.Mvc.Marketplace.ServiceProxy;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.Mvc.Marketplace.Components.ExternalIntegration.ViewElements;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -6,11 +6,8 @@ using System.Dynamic;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.UserInput;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
-using AlneDex.ProcedureDocumentsStrategy.Common.Generated;
-using AlneDex.Services.Contracts.Admin;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;

@@ -135,10 +135,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			return ( base.Model.CurrentAmendment.Value).AcceptVariantBids;
 		}
 
-		private Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement GetBasePriceElement()
-		{
-			return _cbxBasePrice;
-		}
 		#endregion
 
 		#region UI functionality

@@ -8,46 +8,29 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Common.Extensions;
-    using Fenlalio.CommonLibrary.CommonTypes;
-    using Fenlalio.CommonLibrary.CommonTypes.Extensions;
-    using Fenlalio.CommonLibrary.Services.Contracts.CommonContracts;
     using Fenlalio.CommonLibrary.Collections;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.MVCExpressions;
     using System.Web.Mvc;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.CommonBusiness.Models;
-    using AlneDex.Mvc.CommonBusiness.Controllers;
     using AlneDex.Services.Marketplace.Contracts.Generated;
-    using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
-    using AlneDex.BLTemplate.Mvc.Community.Models;
     using AlneDex.Mvc.Community.Models.Generated;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Mvc.Marketplace.Helpers;
-    using AlneDex.Mvc.CommonBusiness.Models.Generated;
-    using AlneDex.Mvc.Company.Models;
     using AlneDex.Services.DataSheetManager.Contracts;
-    using AlneDex.Services.DataSheetManager.Contracts.Generated;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.Mvc.ProcurementProcedure.Models;
     using AlneDex.BLTemplate.Services.Contracts;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.Mvc.BusinessItemLibrary.Models;
-    using AlneDex.Mvc.BusinessItemLibrary.Models.Generated;
-    using AlneDex.Mvc.BusinessItemLibrary.Controllers;
     using AlneDex.Archive.Client;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using AlneDex.Mvc.ProcurementProcedure.Models.Generated;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using AlneDex.Mvc.Community.Controllers;
-    using AlneDex.Mvc.Marketplace.Helpers.Generated;
     using System.Web;
-    using static AlneDex.BLTemplate.Mvc.Helpers.QuanoTecHelper;
 
     public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewHandlers;
 using Fenlalio.CommonLibrary.Translator;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -22,7 +21,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	{
 		#region Variables Declaration
 
-		protected MVCViewTable _tblBudgetOriginTable;
 		protected MVCViewTableRow _trBudgetOriginValueRow;
 		protected MVCViewTableCell _trBudgetOriginValueRowTdCell3;
 		protected MVCViewLabel _lblBudgetOriginValueLabel;

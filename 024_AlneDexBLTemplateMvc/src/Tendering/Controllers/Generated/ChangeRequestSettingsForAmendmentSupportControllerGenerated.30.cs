@@ -16,9 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BLTemplate.Services.Contracts.ServiceInterfaces;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Data.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Data;
-using AlneDex.Mvc.Marketplace.Tendering.Forms;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

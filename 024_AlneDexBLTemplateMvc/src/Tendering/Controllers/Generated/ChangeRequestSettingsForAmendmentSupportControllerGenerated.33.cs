@@ -8,14 +8,10 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Error;
-using Fenlalio.CommonLibrary.ServiceConsumer;
 using Fenlalio.CommonLibrary.TreeModel;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Web.Authentication;
 using Fenlalio.CommonLibrary.Reporting;
 using Fenlalio.CommonLibrary.Cryptography;
-using Fenlalio.CommonLibrary.Services.DataServiceProxy;
 
 using Fenlalio.Translator.Services.Contracts;
 
@@ -36,7 +32,6 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.CommonBusiness.Mvc.ViewElements;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Community.Member.Controllers;
 
 #pragma warning restore
 
@@ -45,7 +40,7 @@ using AlneDex.Mvc.Community.Member.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel >
+    public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel >
     {
 
 		protected MVCViewTableRow _trAdvancePaymentsPercentageAmendmentRow;

@@ -9,15 +9,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Parameters;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Core;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Presenters;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Profile;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions.Profile;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Solicitation;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Models.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.MarketConsultation;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Presenters.ProfileLaunching;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

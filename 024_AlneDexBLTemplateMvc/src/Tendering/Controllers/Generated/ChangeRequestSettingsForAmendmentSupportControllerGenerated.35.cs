@@ -13,16 +13,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Insight;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.Security;
     using Fenlalio.CommonLibrary.Interfaces;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.ReferenceData.Library.Models;
 	using Fenlalio.CommonLibrary.MVCModels;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Security;
 
     public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<ProcedureEditModel>
     {

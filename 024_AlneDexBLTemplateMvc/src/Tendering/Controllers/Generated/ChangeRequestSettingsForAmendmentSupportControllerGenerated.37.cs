@@ -7,9 +7,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using Fenlalio.BI.MvcLib.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Marketplace.Tendering.Mappers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

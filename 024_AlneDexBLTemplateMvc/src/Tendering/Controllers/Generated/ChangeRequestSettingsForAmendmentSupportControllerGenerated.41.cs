@@ -5,54 +5,29 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.TranslationSupport.Managers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Documents;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Broker;
-using Fenlalio.CommonLibrary.Services.Contracts.Broker.RequestHandling;
-using Fenlalio.CommonLibrary.Services.Contracts.Broker.Serialization;
-using Fenlalio.CommonLibrary.Services.Contracts.Broker.Transports;
-using Fenlalio.CommonLibrary.Services.Resources.Managers;
-using Fenlalio.CommonLibrary.XmlMarshalling;
-using Fenlalio.CommonLibrary.XmlMarshalling.Schema;
 
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.MetaModels.Serializer;
-using Fenlalio.CommonLibrary.MetaModels.Resources;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.DocumentsManager.Common.Model;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.DocumentsManager.Common.Model;
 
 
 
-using Fenlalio.CommonLibrary.BI.Ajax;
-using Fenlalio.CommonLibrary.BI.AreaRegistration;
-using Fenlalio.CommonLibrary.BI.Attributes;
-using Fenlalio.CommonLibrary.BI.Controllers;
-using Fenlalio.CommonLibrary.BI.Models;
-using Fenlalio.CommonLibrary.BI.Security;
-using Fenlalio.CommonLibrary.BI.Services;
-using Fenlalio.CommonLibrary.BI.Utilities;
-using Fenlalio.CommonLibrary.BI.ViewElements;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Services.Contracts;
-using AlneDex.Mvc.Marketplace.Tendering.Services.Contracts.Entities;
-using AlneDex.Mvc.Marketplace.Tendering.Interfaces;
 
-using AlneDex.CommonBusiness.Mvc.Tendering.Controllers;
 using AlneDex.CommonBusiness.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.DataContracts.Serializer;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
@@ -60,53 +35,22 @@ using System.Web.Routing;
 using Fenlalio.CommonLibrary.Logging.Contracts;
 using Fenlalio.CommonLibrary.Entities.Common;
 
-using Fenlalio.CommonLibrary.ServiceInterfaces.ResourceManagement;
-using AlneDex.BLTemplate.Services.Contracts.Resources.Serializer.MetaModels.General;
-using AlneDex.BLTemplate.Services.Contracts.Resources.Serializer.MetaModels.General.Modules;
-using AlneDex.BLTemplate.Services.Contracts.Resources.Serializer.MetaModels.General.HelperClasses;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Marketplace.Common.Models;
-using Fenlalio.CommonLibrary.Services.Resources.Managers;
-using Fenlalio.ReferenceData.Mvc.Contracts.Services.MVC;
-using Fenlalio.ReferenceData.Mvc.Contracts.Services.MVC.Procurement;
-using Fenlalio.ReferenceData.Services.Contracts.BaseClasses.ViewEntries;
 using AlneDex.ReferenceData.Mvc.Client.Contracts;
-using Fenlalio.CommonLibrary.Controllers.Selection;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.Mvc.Community.Common.Common.Models;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.BaseClasses;
-using AlneDex.Mvc.Marketplace.Common.Common.Controllers;
 
-using AlneDex.Mvc.Marketplace.Tendering.ActionResults;
-using AlneDex.Mvc.Marketplace.Tendering.Services.Contracts.MVC;
-using AlneDex.Mvc.Marketplace.Reporting.Services.Contracts.MVC.Managers.Tendering;
-using AlneDex.Mvc.Marketplace.ViewEntries.Services.Contracts.BaseClasses;
-using AlneDex.CommonBusiness.Mvc.ViewEntry.Services.Contracts.MVC.Managers.CommonBusiness;
 using AlneDex.DataSheetManager;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager.Interfaces;
-using Fenlalio.ReferenceData.Mvc.Services.MVC.Procurement;
-using Fenlalio.ReferenceData.Mvc.Services.MVC;
 using Fenlalio.CommonLibrary.Managers;
-using Fenlalio.CommonLibrary.TooltipMqs;
 using Fenlalio.BI.MvcLib;
-using Fenlalio.BI.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extenders;
-using Fenlalio.CommonLibrary.Services.Contracts.Broker.BusinessedParsers.RequestParsers;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Mvc.Marketplace.Common.Localization;
-using AlneDex.Mvc.Marketplace.Common.Tooltips;
-using Fenlalio.CommonLibrary.MvcLib.Namespaces;
-using Fenlalio.CommonLibrary.MvcLib.WidgetControl;
-using Fenlalio.CommonLibrary.MvcLib.WidgetControl.Models;
-using AlneDex.Mvc.Marketplace.Reporting.Services.Contracts.MVC.Managers.GSPN;
-using AlneDex.Mvc.Marketplace.Common.HelperClasses;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Services.Contracts.Entities.Generated;
 
 
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Web;
-using Fenlalio.CommonLibrary.ChainExtensions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -11,32 +10,21 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MVCModels;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.BusinessItemLibrary.MVC.Layout.Generated;
 using Fenlalio.CommonLibrary.Helpers;
 using System.Web.Mvc;
 using AlneDex.Common;
-using AlneDex.Common.Tendering;
-using AlneDex.Common.Templates;
-using AlneDex.Common.Templates.Tendering;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Templates;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.Services.Configuration;
-using AlneDex.Services.Catalogue.Contracts;
-using AlneDex.Services.Organization.Contracts;
 using AlneDex.Services.Tendering.Contracts;
-using AlneDex.Services.Tendering.Contracts.DataContracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.SupplyMarketplace.Services.Documents.Contracts;
-using AlneDex.Design.Services.Documents.Contracts;
 using AlneDex.Services.Marketplace.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Design.Services.Configuration.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

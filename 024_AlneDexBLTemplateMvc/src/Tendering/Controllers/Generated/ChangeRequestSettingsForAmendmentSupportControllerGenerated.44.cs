@@ -3,21 +3,16 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Script.Serialization;
-using AlneDex.BLTemplate.Mvc.Tendering.App_LocalResources;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Fenlalio.CommonLibrary.Cacheable;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Expressions;
-using Fenlalio.CommonLibrary.Documents.Manager;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels.Meta;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.MessageHandling;
 using Fenlalio.CommonLibrary.MvcLib.Notifications;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -26,19 +21,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.ServiceModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.CoreFactory;
 using Fenlalio.CommonLibrary.Services.Contracts.Metadata;
-using Fenlalio.CommonLibrary.Services.Contracts.Quantities;
-using Fenlalio.CommonLibrary.TransitionBase.Services.Contracts.Institutions;
-using AlneDex.DataSheetManager.Excel;
-using AlneDex.DataSheetManager.Excel.BaseClasses;
-using AlneDex.DataSheetManager.Excel.BaseClasses.Interfaces;
-using AlneDex.DataSheetManager.Excel.Enums;
-using AlneDex.DataSheetManager.Excel.Imports;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Handlers;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.ReferenceData.Common;
-using Fenlalio.ReferenceData.IntegrationClient.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
@@ -50,7 +36,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Instance of a <see cref="MVCViewTable" /> representing the "tblFinancialSettingsAmendmentTable" element.
         /// </summary>
-        protected MVCViewTable _tblFinancialSettingsAmendmentTable;
         /// <summary>
         /// Instance of a <see cref="MVCViewTableRow" /> representing the "trWarrantiesByLotsGroupsStagesAmendmentRow" element.
         /// </summary>
@@ -92,9 +77,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewTableCell _trSeriousnessAmendmentRowTdCell3;
 
-        public override string AreaName { get { return ""; } }
 
-        public override string ControllerName { get { return "ChangeRequestSettingsForAmendmentSupport"; } }
 
 
 

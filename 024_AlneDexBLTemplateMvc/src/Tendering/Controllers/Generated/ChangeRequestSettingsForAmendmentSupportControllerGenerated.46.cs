@@ -1,18 +1,11 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
-    using AlneDex.Mvc.Services.BLTemplate.Tendering.ViewModels;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using AlneDex.ProcurementProcedureProfile.MetaModels;
     using System.Collections.Generic;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Collections.Interfaces;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Lazy;
-    using Fenlalio.CommonLibrary.MvcBase.Models.Tables;
-    using Fenlalio.CommonLibrary.MvcBase.ViewModel.Pages;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DataLayer.Data;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -20,14 +13,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.State;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Cascades;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataProviders;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataProviders.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataProviders.Js;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataProviders.Paging;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataProviders.Sorting;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCContextFilters;
     using Fenlalio.CommonLibrary.Services.Contracts.Models;
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;

@@ -11,7 +11,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
-    public abstract class ChangeRequestSettingsForAmendmentSupportControllerGenerated :	AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
+    public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated :	AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
 			protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trSeriousnessMinWagesAmendmentRow;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdSeriousnessMinWagesAmendmentFieldCell;

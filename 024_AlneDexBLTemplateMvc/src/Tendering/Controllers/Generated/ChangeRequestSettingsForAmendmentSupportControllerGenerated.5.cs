@@ -11,20 +11,13 @@ using Fenlalio.CommonLibrary.Holders;
 using Fenlalio.CommonLibrary.SecurityModel;
 using Fenlalio.CommonLibrary.Definitions;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Page;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Executer;
 using Fenlalio.CommonLibrary.MetaModels.MetaModel;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.DataSources.DataSource;
-using Fenlalio.CommonLibrary.EventArgsBase;
 using Fenlalio.CommonLibrary.MetaModels.Entities;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.MetaModels.DataProvider;
 using Fenlalio.CommonLibrary.TreeModel;
-using Fenlalio.CommonLibrary.Workflow.Common.BasicTypes;
-using Fenlalio.CommonLibrary.Workflow.Definitions;
 
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -33,33 +26,18 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Context;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.MetaModels.Controller;
 using Fenlalio.CommonLibrary.MvcLib.Providers;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
-using Fenlalio.CommonLibrary.MvcLib.ClientActions;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 
-using AlneDex.BLTemplate.Mvc.BusinessItemLibrary.MetaModels.Dialogues.Generated;
-using AlneDex.Mvc.Marketplace.BusinessObject.Generated;
-using AlneDex.Mvc.Marketplace.BusinessObject;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.MarketplaceProcedureDocuments;
-using AlneDex.ProcurementProcedureDocuments.ModelsBase.Generated;
 using AlneDex.BLTemplate.Mvc.Marketplace.Models;
-using AlneDex.BLTemplate.Services.Contracts.MarketplaceProcedureDocuments.ServiceEnums;
-using AlneDex.BLTemplate.Services.Contracts.MarketplaceProcedureDocuments.Requests;
-using AlneDex.ProcurementProcedureActivities.MvcLib.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Client;
 using AlneDex.ProcurementProcedureProfile.Engine.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.Refining.Requests;
-using AlneDex.BLTemplate.Services.Contracts.Controllers;
-using AlneDex.BLTemplate.Mvc.BusinessItemLibrary.MetaModels.BusinessItems.Generated;
-using AlneDex.BLTemplate.Mvc.BusinessItemLibrary.MetaModels.Dialogues;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Models.Generated;
-using AlneDex.BLTemplate.Mvc.BusinessItemLibrary.MetaModels.BusinessItems;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 
@@ -68,7 +46,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{
-		protected MVCViewTable _tblTableNegotiationAndAuctions;
 		protected MVCViewTableRow _trDeadlineToSubmitDocumentsRow;
 		protected MVCViewLabel _lblDeadlineToSubmitDocumentsLabel;
 		protected MVCViewTableCell _trDeadlineToSubmitDocumentsRowTdCell2;

@@ -6,8 +6,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Enumerables;
-using Fenlalio.CommonLibrary.Collections.Dictionaries;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
@@ -20,19 +18,10 @@ using Fenlalio.CommonLibrary.MvcLib.ModelState;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.State;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
 
-using Fenlalio.CommonLibrary.MvcLib.XmlBehaviours;
-using Fenlalio.CommonLibrary.MvcLib.XmlExecution;
-using Fenlalio.CommonLibrary.MvcLib.XmlExecution.Collections;
-using Fenlalio.CommonLibrary.MvcLib.XmlExecution.Definitions;
-using Fenlalio.CommonLibrary.MvcLib.XmlExecution.Definitions.Enums;
-using Fenlalio.CommonLibrary.MvcLib.XmlExecution.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.XmlExecution.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.XmlExecution.Resolvers;
 
 using Fenlalio.CommonLibrary.MvcLib.Workflows;
 
@@ -43,26 +32,13 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Authentication;
 
-using Fenlalio.CommonLibrary.MvcLib.LookupManagement.Configuration;
 
-using Fenlalio.CommonLibrary.MvcLib.GenericTree;
-using Fenlalio.CommonLibrary.MvcLib.GenericTree.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.GenericTree.Arguments;
-using Fenlalio.CommonLibrary.MvcLib.GenericTree.Dependencies;
-using Fenlalio.CommonLibrary.MvcLib.GenericTree.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.GenericTree.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.GenericTree.Services;
-using Fenlalio.CommonLibrary.MvcLib.GenericTree.State;
-using Fenlalio.CommonLibrary.MvcLib.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.FlatTree.Collections;
-using Fenlalio.CommonLibrary.MvcLib.FlatTree.Events;
 
 
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Mvc.Models.Generated;
 using Fenlalio.ReferenceData.Mvc.Models;
 
-using Fenlalio.ReferenceData.Entities.Common;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 using Fenlalio.CommonLibrary.Entities;
@@ -76,46 +52,25 @@ using AlneDex.CommonBusiness.Entities.Common;
 using AlneDex.ProcurementProcedureProfile.Engine;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
-using AlneDex.BusinessItemLibrary.Entities;
 using AlneDex.BusinessItemLibrary.Services.Contracts;
-using AlneDex.BusinessItemLibrary.Entities.Common;
-using AlneDex.BusinessItemLibrary.MVC.Generated;
 using AlneDex.BusinessItemLibrary.MVC;
 
 using AlneDex.Archive.Client.Entities;
 
-using AlneDex.BLTemplate.Mvc.Public;
-using AlneDex.BLTemplate.Mvc.EcAdmin;
 using AlneDex.BLTemplate.Mvc.Tendering;
-using AlneDex.BLTemplate.Mvc.Configuration;
 
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Models.Generated;
-using AlneDex.Mvc.Community.Services.Contracts;
 
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Entities;
-using AlneDex.Services.Marketplace.Entities.Common;
 using AlneDex.Mvc.Marketplace.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
-using AlneDex.DataSheet.Definitions;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.DataSheet;
-using AlneDex.DataSheet.Manager.Interfaces;
-using AlneDex.DataSheet.Manager.Interfaces.Collections;
 
 using AlneDex.BLTemplate.Mvc.Models;
 using AlneDex.BLTemplate.Mvc.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Public.Models;
-using AlneDex.BLTemplate.Mvc.Public.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Configuration.Models;
-using AlneDex.BLTemplate.Mvc.Configuration.Models.Generated;
-using AlneDex.BLTemplate.Dependencies.Services.Contracts;
-using AlneDex.BLTemplate.Dependencies.Services.Entities;
-using AlneDex.BLTemplate.Dependencies.Services.Entities.Common;
-using AlneDex.BLTemplate.Services.Contracts.Configuration;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;

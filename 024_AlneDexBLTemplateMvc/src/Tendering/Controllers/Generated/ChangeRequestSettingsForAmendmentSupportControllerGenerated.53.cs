@@ -9,10 +9,8 @@ using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Identifiers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Reflection;
-using Fenlalio.CommonLibrary.MvcLib.ThroughputOptimization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.DocumentsManager;
@@ -20,20 +18,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using BusinessLogicModels = AlneDex.BLTemplate.Mvc.Tendering.Models;
 using BusinessLogicResources = AlneDex.BLTemplate.Mvc.Tendering.Resources;
-using BusinessLogicResourcesDependent = AlneDex.BLTemplate.Mvc.Tendering.Resources.Dependent;
-using ResourcesApprovals = Fenlalio.ResourcesManager.Mvc.Approvals.Resources;
-using ResourcesApprovalsDependent = Fenlalio.ResourcesManager.Mvc.Approvals.Resources.Dependent;
-using ResourcesCommonBusiness = AlneDex.BusinessData.Mvc.Resources;
-using ResourcesCommonBusinessDependent = AlneDex.BusinessData.Mvc.Resources.Dependent;
 using ResourcesCompany = AlneDex.Mvc.Marketplace.Resources;
-using ResourcesCompanyDependent = AlneDex.Mvc.Marketplace.Resources.Dependent;
-using ResourcesForums = Fenlalio.CommonLibrary.Mvc.Forums.Resources;
-using ResourcesForumsDependent = Fenlalio.CommonLibrary.Mvc.Forums.Resources.Dependent;
-using ResourcesLibrary = AlneDex.BusinessItemLibrary.MVC.Resources;
-using ResourcesLibraryDependent = AlneDex.BusinessItemLibrary.MVC.Resources.Dependent;
 using ResourcesProfile = AlneDex.Mvc.Community.Resources;
-using ResourcesProfileDependent = AlneDex.Mvc.Community.Resources.Dependent;
-using ResourcesTranslator = Fenlalio.Translator.MVCLib.Resources;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

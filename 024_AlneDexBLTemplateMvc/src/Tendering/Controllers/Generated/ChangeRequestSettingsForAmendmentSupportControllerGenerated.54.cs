@@ -1,8 +1,6 @@
 #region Using Directives
 
 
-using Fenlalio.CommonLibrary.Controls;
-using Fenlalio.CommonLibrary.Controls.Data;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -11,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-using Fenlalio.CommonLibrary.MvcLib.Views.Models.Base;
 using System.Collections.Generic;
 using System.Web;
 using System.Xml.Serialization;

@@ -1,17 +1,11 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.Mvc.Marketplace.Tendering.Views;
-    using AlneDex.ReferenceData.Interfaces.Services.Contracts;
-    using AlneDex.ReferenceData.Interfaces.Services.Contracts.DataContracts;
-    using AlneDex.ReferenceData.Mvc.Tendering.Models;
-    using AlneDex.ReferenceData.Mvc.Tendering.Views;
     using System;
     using System.ComponentModel;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Environments;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.ExternalStructures;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -3,28 +3,18 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Forms.Models.Datasheets;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.CustomActions;
-using Fenlalio.CommonLibrary.MvcLib.Datasheet;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Common.Client;
-using Fenlalio.CommonLibrary.Services.Contracts.UserSessions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.CommonLibrary.Common.Client.Consumption;
-using Fenlalio.CommonLibrary.Common.Client.Consumption.Channel;
-using Vortal.ReferenceData.Services.Contracts.Messages;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Vortal.BI.MvcLib;
-using Fenlalio.CommonLibrary.Common.Auxiliary;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Messages;
-using Fenlalio.CommonLibrary.Common.EntityDispatcher;
 
 
 #pragma warning disable 1591

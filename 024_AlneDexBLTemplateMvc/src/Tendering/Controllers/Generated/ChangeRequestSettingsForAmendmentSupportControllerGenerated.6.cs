@@ -19,63 +19,28 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcModelBindingLib;
-using Fenlalio.CommonLibrary.MvcModelBindingLib.Models;
-using Fenlalio.CommonLibrary.MvcModelBindingLib.Helpers;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Metadata;
-using AlneDex.ProcurementProcedureProfile.Engine.ViewModels;
-using AlneDex.ProcurementProcedureDocuments.Common;
-using AlneDex.DataSheetManager.Core;
-using AlneDex.ProcurementProcedureDocuments.Mvc.Models;
-using AlneDex.ProcurementProcedureDocuments.Mvc.Models.Generated;
 using AlneDex.ProcurementProcedureDocuments.Mvc;
-using AlneDex.ProcurementProcedureDocuments.Mvc.Attributes;
-using AlneDex.ProcurementProcedureDocuments.ViewModels;
-using AlneDex.ProcurementProcedureDocuments.CommonBusinessMvc.Web.Models.SmartView;
-using AlneDex.ProcurementProcedureDocuments.CommonBusinessMvc.Web.Models.SmartView.Builders;
-using AlneDex.ProcurementProcedureDocuments.ViewModels.Renderers.Options;
 
 using AlneDex.BLTemplate.Services.Client;
-using AlneDex.BLTemplate.Services.Contracts.ClientArtifacts;
-using AlneDex.BLTemplate.Services.Contracts.Data.Common;
-using AlneDex.BLTemplate.Services.Contracts.Data.Marketplace;
-using AlneDex.BLTemplate.Services.Contracts.Data.DataElement;
-using AlneDex.BLTemplate.Services.Contracts.Data.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Data.Archive;
-using AlneDex.BLTemplate.Services.Contracts.Data.StandardForms;
-using AlneDex.BLTemplate.Services.Contracts.Data.Integrations;
-using AlneDex.BLTemplate.Services.Contracts.Data.AwarenessVouchers;
 
 
 
 using Fenlalio.CommonLibrary.Resources;
-using Fenlalio.CommonLibrary.Translator.Client;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.BLTemplate.Mvc.Common;
 using AlneDex.BLTemplate.Mvc.Common.Controllers;
 using AlneDex.BLTemplate.Mvc.Common.Models;
-using AlneDex.BLTemplate.Mvc.Common.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Common.Models.ProcedureForm.Generated;
-using AlneDex.BLTemplate.Mvc.Common.Review;
-using AlneDex.BLTemplate.Mvc.Registration.Models;
 
 
 
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Attributes.ActionFilters;
-using AlneDex.ProcurementProcedureDocuments.Mvc.Models.MetaModel;
-using AlneDex.CommonBusiness.Services.Contracts.Data.ContractManagement;
-using AlneDex.BLTemplate.Services.Contracts.Data.Suppliers;
-using AlneDex.BLTemplate.Services.Contracts.Data.Reports;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using System.Linq.Expressions;
-using AlneDex.ProcurementProcedureDocuments.CommonBusinessMvc.Controllers;
-using AlneDex.ProcurementProcedureDocuments.CommonBusiness.Mvc.Net.Models.SmartView;
 
 
 

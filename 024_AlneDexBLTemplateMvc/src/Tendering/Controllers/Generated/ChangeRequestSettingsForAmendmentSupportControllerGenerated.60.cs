@@ -3,33 +3,17 @@
 			using System.Web.Mvc;
 			using AlneDex.Archive.Client.Models.Generated;
 			using AlneDex.BLTemplate.Services.Contracts.Requests;
-			using AlneDex.BLTemplate.Services.Contracts.Responses.Tendering;
-			using AlneDex.BusinessItemLibrary.MVC.Models.Procurement;
 			using AlneDex.CommonBusiness.Mvc.Entities;
-			using AlneDex.DataSheetManager.Services.Contracts.Versioning;
-			using AlneDex.DataSheetManager.Services.Contracts.Workspace.Requests.Generic;
-			using AlneDex.DataSheetManager.Services.Contracts.Workspace.Responses.Generic;
 			using AlneDex.ReferenceData.Mvc.Client.Helpers;
 			using AlneDex.Services.Community.Contracts.Models;
-			using AlneDex.Services.Community.Contracts.Results.Offers;
-			using AlneDex.Services.Marketplace.Contracts.Models.ProcurementProcedures;
-			using AlneDex.Services.Marketplace.Contracts.Services.ProcurementProcedures;
-			using AlneDex.Services.Marketplace.Contracts.Services.ProcurementProcedures.Models;
-			using Fenlalio.CommonLibrary.Common.Entities.Enums;
-			using Fenlalio.CommonLibrary.Common.Entities.Generic.Versioning;
 			using Fenlalio.CommonLibrary.MetaModels;
 			using Fenlalio.CommonLibrary.MetaModels.Generated;
-			using Fenlalio.CommonLibrary.MvcBase.Controllers.MVCController;
 			using Fenlalio.CommonLibrary.MvcLib.Controllers;
 			using Fenlalio.CommonLibrary.MvcLib.Expressions;
 			using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-			using Fenlalio.CommonLibrary.MvcLib.TreeModel.ClientTreeModel.List;
-			using Fenlalio.CommonLibrary.MvcLib.TreeModel.XmlTreeModel.List;
 			using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 			using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-			using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Documents;
 			using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Lists;
-			using Fenlalio.Contracts.Reconciliation.StatusCheck.WorkFlow;
 			using Fenlalio.ReferenceData.Mvc.Core.Models;
 			namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			{

@@ -1,12 +1,10 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using global::Fenlalio.CommonLibrary.Services.Web.Contracts;
 	using global::Fenlalio.CommonLibrary.Utils;
 	using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using global::Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using global::Fenlalio.ReferenceData.Mvc;
-	using global::Fenlalio.ReferenceData.Mvc.Controllers.Search;
 	using global::Fenlalio.ReferenceData.Services.Contracts.Search;
 	using global::Fenlalio.Translator.Services.Contracts;
 	using global::System;
@@ -17,19 +15,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using global::Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using global::Fenlalio.CommonLibrary.MvcLib.Utils;
 	using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using global::Fenlalio.CommonLibrary.Services.Sessions;
 	using global::AlneDex.BLTemplate.Mvc;
-	using global::AlneDex.BLTemplate.Metadata.ServiceContracts.Meeting;
 	using global::AlneDex.CommonBusiness.Mvc;
 	using global::AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using global::AlneDex.ProcurementProcedureProfile.MetaModel;
-	using global::AlneDex.ProcurementProcedureProfile.ServiceContracts;
 	using global::System.Web.Mvc;
-	using global::Fenlalio.CommonLibrary.Services.Platform;
 	using global::AlneDex.BLTemplate.Mvc.Tendering;
 	using global::AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using global::AlneDex.BLTemplate.Services.Contracts.Meeting;
-	using global::AlneDex.BLTemplate.Services.Contracts.ReferenceData;
 	using global::Fenlalio.ReferenceData.Services.Contracts;
 	using global::AlneDex.BusinessItemLibrary.MVC.Controllers;
 	using global::System.Collections.Generic;

@@ -3,11 +3,6 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Executors;
-using Fenlalio.CommonLibrary.Expressions.QueryParts.QueryAggregation;
-using Fenlalio.CommonLibrary.Expressions.QueryParts.QueryFiltering;
-using Fenlalio.CommonLibrary.Expressions.QueryParts.QuerySorting;
-using Fenlalio.CommonLibrary.Loggers;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -15,17 +10,10 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Toolstrips;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Views;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.ReferencedLib.NewtonsoftJSON;
-using Fenlalio.CommonLibrary.ServiceModels;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.ServiceClients;
 using Fenlalio.ReferenceData.Mvc.ViewElements.Elements;
-using AlneDex.CommonBusiness.Common.Entities;
-using AlneDex.CommonBusiness.Common.Entities.CMGroup;
-using AlneDex.CommonBusiness.Entities.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

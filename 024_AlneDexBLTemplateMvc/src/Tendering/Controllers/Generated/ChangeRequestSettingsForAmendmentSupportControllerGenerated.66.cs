@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Assets;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

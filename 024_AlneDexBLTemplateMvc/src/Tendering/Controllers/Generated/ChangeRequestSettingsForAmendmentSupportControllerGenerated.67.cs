@@ -4,8 +4,6 @@ using System.Linq.Expressions;
 
 using Fenlalio.CommonLibrary.MvcLib.Contexts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataContracts.Requests;
-using Fenlalio.CommonLibrary.MvcLib.DataContracts.Responses;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bindings;
@@ -18,7 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Logging;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Repeaters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees;
 
@@ -27,14 +24,9 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Documents;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Documents.Generated;
 
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.DataElements;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Resources;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

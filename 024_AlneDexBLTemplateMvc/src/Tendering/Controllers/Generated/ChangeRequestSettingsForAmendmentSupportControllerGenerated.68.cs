@@ -4,24 +4,8 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Helpers;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Helpers.Configuration;
-using Fenlalio.CommonLibrary.ServiceBehaviorTree.ServiceConfiguration.Services.Wrappers;
-using Fenlalio.CommonLibrary.ServiceBehaviorTree.ServiceConfiguration;
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.Workbooks.Infrastructure;
-using AlneDex.DataSheetManager.ExcelUtilities;
 using Newtonsoft.Json;
-using Fenlalio.LabelMarker;
-using Fenlalio.CommonLibrary.ServiceBehaviorTree.NavigationTree.Implementation;
-using Fenlalio.CommonLibrary.ServiceBehaviorTree.NavigationTree;
-using Fenlalio.CommonLibrary.ServiceBehaviorTree.ServiceConfiguration.Extensions;
-using Fenlalio.CommonLibrary.ServiceBehaviorTree.ServiceConfiguration.Services;
-using Fenlalio.Exceptions;
-using AlneDex.Mvc.ArchiveProvider;
-using Fenlalio.CommonLibrary.ServiceBehaviorTree.Generated;
-using Fenlalio.CommonLibrary.Collections.Service;
-using Fenlalio.Mvc.DocumentsManager.Controllers.Providers.DocumentMetaModel.TreeOperationHandlers;
-using Fenlalio.CommonLibrary.ServiceBehaviorTree.ServiceConfiguration.ServiceResultDataWrappers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

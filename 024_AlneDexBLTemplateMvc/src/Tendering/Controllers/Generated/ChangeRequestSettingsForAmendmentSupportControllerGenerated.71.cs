@@ -12,12 +12,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Each element field stays null until its Initialize method creates it, and each Initialize
     /// method builds and registers its element at most once.
     /// </summary>
-    public abstract class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
+    public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-        protected MVCViewTableRow _trComplianceContractPercentageAmendmentRow = null;
         
-        protected MVCViewTableCell _tdComplianceContractStartDateAmendmentLabelCell = null;
-        protected MVCViewLabel _lblComplianceContractStartDateAmendmentLabel = null;
         
         protected MVCViewTableCell _tdComplianceContractStartDateAmendmentFieldCell = null;
         protected MVCViewDateTimeBox _dtmbComplianceContractStartDateAmendmentBox = null;

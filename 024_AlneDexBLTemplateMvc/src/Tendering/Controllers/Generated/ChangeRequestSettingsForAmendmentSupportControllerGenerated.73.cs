@@ -21,33 +21,17 @@ using Fenlalio.CommonLibrary.Data;
 using Fenlalio.CommonLibrary.Parameters;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Validation;
-using AlneDex.Mvc.Marketplace.Tendering.Views.Bundles;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcessModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Statistics;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Navigation;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Security;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tables;
 using Fenlalio.ReferenceData.Model;
-using Fenlalio.ReferenceData.Mvc.Client.Controls.Pickers;
 using AlneDex.BusinessItemLibrary.MVC;
-using Fenlalio.CommonLibrary.Documents.DataObject;
 using Fenlalio.CommonLibrary.Communication;
-using Fenlalio.CommonLibrary.Exceptions.Shared;
-using Fenlalio.CommonLibrary.Services.Translator.Enums;
-using Fenlalio.CommonLibrary.Common.Models.External;
-using Fenlalio.CommonLibrary.Common.ImplData;
 
 #region Base Usings
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcurementProcedure;
 using System.Collections.Generic;
 
 
 
-using AlneDex.BLTemplate.Model.Tendering.Services.Models;
-using AlneDex.BLTemplate.Model.Tendering.Services.Models.ChangeRequestSettingsForAmendment.InterfaceServices;
 
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
@@ -76,21 +60,12 @@ using Fenlalio.CommonLibrary.Parameters;
 
 using AlneDex.Mvc.Marketplace.Properties;
 
-using Fenlalio.CommonLibrary.BLL;
 using Fenlalio.ReferenceData.Model;
-using Fenlalio.ReferenceData.Mvc.Client.Controls.Pickers;
-using Fenlalio.CommonLibrary.ReferenceData.Helpers;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Security.Permissions;
-using Fenlalio.CommonLibrary.ContextBase;
 using System.Dynamic;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcurementProcedure;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcessModel;
 
-using AlneDex.BLTemplate.Model.Tendering.Services.Models;
-using AlneDex.BLTemplate.Views;
 #endregion
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -4,76 +4,39 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Validation;
     using AlneDex.Mvc.Marketplace.Services;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using AlneDex.CommonBusiness.Mvc;
-    using AlneDex.Mvc.Marketplace.SQL;
     using AlneDex.Mvc.Marketplace;
     using AlneDex.Mvc.Marketplace.Tendering;
     using Fenlalio.ReferenceData.Mvc.Client;
     using Fenlalio.ReferenceData.Mvc.Client.Models;
-    using Fenlalio.ReferenceData.Mvc.Client.ModelsGenerated;
     using Fenlalio.ReferenceData.Mvc.Client.Controllers;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Models;
-    using Fenlalio.CommonLibrary.MvcBase.ModelsGenerated;
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Val;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.DomainInstance;
-    using Fenlalio.CommonLibrary.MvcLib.AuthorizationService.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.TransferObjects.Client;
-    using Fenlalio.CommonLibrary.MvcLib.StaticTransferObjects.Client;
-    using Fenlalio.CommonLibrary.MvcLib.ViewObject.Client;
-    using Fenlalio.CommonLibrary.MvcLib.ViewObject;
     using Fenlalio.BI.MvcLib;
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates.MasterStrip;
-    using Fenlalio.CommonLibrary.MvcLib.NotificationService.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TransferObjects;
     using Fenlalio.CommonLibrary.MvcLib.Action;
-    using Fenlalio.CommonLibrary.MvcLib.Action.Triggers;
     using Fenlalio.CommonLibrary.DataStructures;
     using Fenlalio.CommonLibrary.Serialization;
-    using Fenlalio.CommonLibrary.MvcLib.ViewObject.Filter;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.MvcLib.RightsService;
-    using Fenlalio.CommonLibrary.MvcLib.Notifications.Models;
     using AlneDex.ProcurementProcedureProfile.Engine;
-    using AlneDex.ProcurementProcedureProfile.Engine.UserAction;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.StaticFile;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
-    using Fenlalio.ReferenceData.Mvc.Client.ReferenceDataManager;
-    using Fenlalio.ReferenceData.Mvc.Client.Facades;
-    using Fenlalio.ReferenceData.Mvc.Client.FinancialCodeLists;
-    public abstract class ChangeRequestSettingsForAmendmentSupportControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
+    public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {
-        public override string AreaName
-        {
-            get
-            {
-                return "BusinessLine";
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "ChangeRequestSettingsForAmendmentSupport";
-            }
-        }
-        protected MVCViewTable _tblFinancialSettingsAmendmentTable;
         protected MVCViewTableRow _trComplianceWagesAmendmentRow;
         protected MVCViewTableCell _tdComplianceWagesAmendmentLabelCell;
         protected MVCViewCheckBox _chkComplianceWagesAmendmentCB;

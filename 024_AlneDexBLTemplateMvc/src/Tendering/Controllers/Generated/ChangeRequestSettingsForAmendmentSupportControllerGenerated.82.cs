@@ -1,10 +1,6 @@
 using AlneDex.Mvc.Marketplace.Tendering.Services.Contracts;
-using Fenlalio.CommonLibrary.Common.Translation.Internal;
-using AlneDex.Mvc.Archive.Models.ArchiveFile;
 using System.Collections.Generic;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.ReferenceData.MvcLib.Views.ReferenceListViewInstances;
-using Fenlalio.ReferenceData.MvcLib.Models.ReferenceTypesManagement;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.BI.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -16,8 +12,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Translators;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Procedures.Documents;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 

@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Environment;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -10,45 +9,32 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Progress;
 using Fenlalio.CommonLibrary.MvcLib.Profiling;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.CacheLib;
 
-using Fenlalio.BI.Host;
 
 using Fenlalio.Translator;
 using Fenlalio.Translator.Services.Contracts;
 
 using Fenlalio.ReferenceData.Services.Contracts;
 
-using Fenlalio.ReferenceData.Model.Presentation.Mvc;
-using Fenlalio.ReferenceData.Model.Presentation.Mvc.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Mvc.Client;
-using Fenlalio.ReferenceData.Mvc.Client.WebService;
 
-using Fenlalio.DBManager;
 
-using Fenlalio.ReferenceData.Model.Data;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Model.Data.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Client;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Client.WebService;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Client;
-using AlneDex.CommonBusiness.Mvc.Client.WebService;
 
 using AlneDex.DataSheetManager;
 
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BusinessItemLibrary.MVC.Client;
-using AlneDex.BusinessItemLibrary.MVC.Client.WebService;
 
 using Fenlalio.CommonLibrary.Common.Exceptions; 
 

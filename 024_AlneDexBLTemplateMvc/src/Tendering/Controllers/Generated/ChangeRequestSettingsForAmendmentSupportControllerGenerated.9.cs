@@ -24,46 +24,27 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Logging;
 
 	using AlneDex.ReferenceData;
-	using AlneDex.ReferenceData.Services.Contracts.Identification;
-	using AlneDex.ReferenceData.Services.Contracts.Generated;
-	using AlneDex.ReferenceData.Mvc.Generated;
 	using AlneDex.ReferenceData.Mvc.Client;
 	
-	using AlneDex.Services.Marketplace.Contracts.Identification;
-using AlneDex.Mvc.Marketplace.Items.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-	using AlneDex.Mvc.Marketplace.Community.Controllers.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using AlneDex.Mvc.Community.Acl;
 
-	using AlneDex.BLTemplate.Services.Contracts.Identification;
 	using AlneDex.BLTemplate.Entities;
-using AlneDex.BLTemplate.Entities.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.BLTemplate.Mvc.Generated;
 
-	using AlneDex.CommonBusiness.Services.Contracts.Identification;
 
-	using AlneDex.BusinessItemLibrary.CommonSite.Mvc.Generated;
 	
 	using AlneDex.CommonBusiness.Services.Contracts.Generated;
-	using AlneDex.CommonBusiness.Entities.Generated;
 	
 	using AlneDex.BLTemplate.Services.Contracts.Generated;
-using AlneDex.BLTemplate.Entities.Generated;
 	
 	using AlneDex.CommonBusiness.Mvc.Generated;
-	using AlneDex.CommonBusiness.Mvc.IO;
 	
 	using AlneDex.BusinessItemLibrary.MVC;
-	using AlneDex.BusinessItemLibrary.Entities;
 	using AlneDex.BusinessItemLibrary.Services.Contracts;
-using AlneDex.Mvc.Marketplace.Items.Authentication;
 	
-	using Fenlalio.CommonLibrary.Services.Contracts.Identification;
 	using Fenlalio.CommonLibrary.MetaModels.Generated;
-	using Fenlalio.CommonLibrary.MvcLib.Authentication.Extensions;
 	using Fenlalio.CommonLibrary.MvcLib.Services.Contracts;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Models.Filters;
@@ -71,10 +52,7 @@ using AlneDex.Mvc.Marketplace.Items.Authentication;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Views;
-	using Fenlalio.CommonLibrary.MvcLib.Views.Components;
 	using Fenlalio.CommonLibrary.MvcLib.Views.Controls;
-	using Fenlalio.CommonLibrary.MvcLib.Views.Containers;
-	using Fenlalio.CommonLibrary.MvcLib.Views.Exception;
 	using Fenlalio.CommonLibrary.DocumentsManager.Entities;
 	using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
 	using Fenlalio.CommonLibrary.DocumentsManager.MetaModels;
@@ -85,7 +63,7 @@ using AlneDex.Mvc.Marketplace.Items.Authentication;
 	/// <summary>
 	///<para />Represents the Controller for a change request settings page for amendment at Tendering
 	/// </summary>
-	public abstract class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+	public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
 	{		
 		protected MVCViewFieldSet _fdsIdentification;
 		protected MVCViewTable _fdsIdentificationTblIsPublicTable;

@@ -13,30 +13,21 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Sort;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.CommandRegistry;
 
 
 using Fenlalio.CommonLibrary.Translator;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Caching;
-using AlneDex.ProcurementProcedureProfile.ProcedureManagement;
-using AlneDex.ProcurementProcedureProfile.ProcedureManagement.Entities;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.CommonLibrary.Services.Data;
 using Fenlalio.CommonLibrary.Services;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Actions;
-using AlneDex.Mvc.Marketplace.Tendering.Models.PartialModels;
-using Fenlalio.CommonLibrary.Entities.Enumerations;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using System.ServiceModel;
-using AlneDex.Mvc.Process;
 
 
 #endregion

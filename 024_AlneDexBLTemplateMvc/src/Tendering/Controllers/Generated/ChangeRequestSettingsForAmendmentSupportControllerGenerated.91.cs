@@ -1,16 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using System.Web.Mvc;
-	using AlneDex.Logic.Agreements;
-	using AlneDex.Logic.Archive;
-	using AlneDex.Logic.CommonTranslations;
-	using AlneDex.Logic.Community;
-	using AlneDex.Logic.DataSheets;
-	using AlneDex.Logic.Files;
-	using AlneDex.Logic.Marketplace;
-	using AlneDex.Logic.Tendering;
-	using AlneDex.Logic.WorkPackages;
-	using AlneDex.Mvc.SRM.Client.SRM;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using System.ServiceModel;
 	using System.Collections.Generic;
@@ -32,26 +22,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Markup;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Notifications;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 	using Fenlalio.CommonLibrary.Services.Contracts.Filtering;
 	using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 	using Fenlalio.ReferenceData.Mvc.Client;
-	using Fenlalio.Translator.Services.Contracts.Translations.Interface;
-	using Action = Fenlalio.CommonLibrary.MvcLib.Routing.Action;
-	using MarketplaceLogicGenerated = AlneDex.Logic.Marketplace.Generated;
-	using TenderingLogicGenerated = AlneDex.Logic.Tendering.Generated;
-	using MarketplaceMVCGenerated = Mvc.Marketplace.Generated;
-	using CommunityMVCGenerated = Mvc.Community.Generated;
-	using TenderingMVCGenerated = Mvc.Marketplace.Tendering.Generated;
-	using FileReferenceMVCGenerated = Mvc.FileReferences.Generated;
 	using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
 	using Newtonsoft.Json;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-	using Fenlalio.Translator.Services.Contracts.Translations.DataContracts;
 	using Fenlalio.CommonLibrary.MvcLib.Security;
 	
 	public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated: ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>

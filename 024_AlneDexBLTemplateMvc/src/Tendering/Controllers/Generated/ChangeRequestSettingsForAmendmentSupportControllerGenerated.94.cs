@@ -6,9 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Support;
-using Fenlalio.CommonLibrary.MvcLib.ViewFlow;
-using Fenlalio.CommonLibrary.MvcLib.ViewFlow.Expressions;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Translator;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -17,7 +14,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Controllers.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.Provider.Models;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 

@@ -4,9 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using System.Web.Mvc.Actions;
 using System.Web.Mvc.Routing;
-using System.Web.Mvc.SessionState;
 using System.Web.Script.Serialization;
 
 using Fenlalio.CommonLibrary.Extensions;
@@ -15,39 +13,24 @@ using Fenlalio.CommonLibrary.Common.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Foundation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Reporting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Foundation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Auth;
-using Fenlalio.CommonLibrary.MvcLib.Models.Clone;
-using Fenlalio.CommonLibrary.MvcLib.Models.Foundation;
-using Fenlalio.CommonLibrary.MvcLib.Models.Import;
-using Fenlalio.CommonLibrary.MvcLib.Models.Repository;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utility;
-using Fenlalio.CommonLibrary.MvcLib.Utility.Configuration;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Caching;
 using Fenlalio.CommonLibrary.Common.Clone;
-using Fenlalio.CommonLibrary.Common.Import;
-using Fenlalio.CommonLibrary.Common.Maintenance;
 using Fenlalio.CommonLibrary.Common.Metadata;
 using Fenlalio.CommonLibrary.Languages;
-using Fenlalio.CommonLibrary.MetaModels.ValueModels;
 
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 
 using System.Xml.Serialization;
 using System.Xml.Schema;

@@ -6,25 +6,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Validation;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MVCLib.ViewTypes;
-	using Fenlalio.CommonLibrary.Data.ValidationRules;
-	using Fenlalio.CommonLibrary.Data.EntityFramework;
-	using Fenlalio.CommonLibrary.MvcLib.RequestContext;
-	using Fenlalio.ReferenceData.Mvc.Client.Clients;
 	using Fenlalio.CommonLibrary.Security;
 	using Controller = Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Common.TreeOperation;
-	using System.Data.Entity;
 	using System.Collections.Generic;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Listing;
-	using RC = Fenlalio.CommonLibrary.MvcLib.Controllers.ResponseConfiguration;
 	using MvcTrigger = Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementTrigger;
 	using MVCElements = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Controllers;
     using AlneDex.Mvc.Marketplace.Tendering.Services;
-    using AlneDex.Mvc.Community.Agent;
     
     public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
     {

@@ -6,7 +6,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewComponents;
-	using Fenlalio.CommonLibrary.MvcLib.ViewComponents.Tabs;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
@@ -24,14 +23,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using Fenlalio.ReferenceData.Services.Contracts.Data;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Services.Contracts.REST;
-    using Fenlalio.CommonLibrary.Services.Contracts.Actions;
-    using Fenlalio.ReferenceData.Mvc.ComponentModels;
 	using Fenlalio.BI.MvcLib;
 
-	using AlneDex.Mvc.Marketplace.ComponentModels;
 	using AlneDex.CommonBusiness.Mvc;
-	using AlneDex.CommonBusiness.Mvc.ComponentModels;
 
 	using Fenlalio.CommonLibrary.Expressions;
 	using Fenlalio.CommonLibrary.TreeModel;
@@ -42,7 +36,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcBase;
 
 
-	using Fenlalio.CommonLibrary.Services.Contracts.SystemManagementLogging;
 	using Fenlalio.CommonLibrary.MvcLib.Filtering;
 
 
@@ -53,7 +46,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Implements base logic for the change request settings for amendment
 	/// </summary>
-	public abstract class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
+	public abstract partial class ChangeRequestSettingsForAmendmentSupportControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{
 
 		/// <summary>

@@ -22,7 +22,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	{
 		#pragma warning disable CS1591 // Disable warning about missing XML comments
 
-		protected MVCViewTable _tblFinancialSettingsAmendmentTable = null;
 		protected MVCViewTableRow _trComplianceServiceValueAmendmentRow = null;
 		protected MVCViewTableCell _trComplianceServiceValueAmendmentRowTdEmptyCell1 = null;
 		protected MVCViewTableCell _tdComplianceServiceValueAmendmentRBCell = null;

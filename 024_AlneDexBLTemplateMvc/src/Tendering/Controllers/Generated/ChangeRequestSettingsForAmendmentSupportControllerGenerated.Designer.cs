@@ -13,7 +13,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		// Child elements
 
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblTableNegotiationAndAuctions;
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trDeadlineToSubmitObjectionsToTheAccreditationReportRow;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblDeadlineToSubmitObjectionsToTheAccreditationReportLabel;

@@ -20,16 +20,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Common;
 using AlneDex.BLTemplate.Services.Contracts.Entities;
-using AlneDex.BLTemplate.Services.Contracts.Enums;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Contracts.Entities;
-using AlneDex.Services.Contracts.Enums;
-using AlneDex.Archive.Entities;
 using AlneDex.CommonBusiness.MetaModel;
 using AlneDex.CommonBusiness.MetaModel.Entities;
-using AlneDex.CommonBusiness.MetaModel.Enums;
-using AlneDex.CommonBusiness.MetaModel.ExtendedEntities;
-using AlneDex.ProcurementProcedureDocuments.Entities;
 using Fenlalio.ReferenceData.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
@@ -47,23 +41,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 			get { return "BusinessLine"; }
 		}
 
-		public override string AreaName {
-			get { return AREA_NAME; }
-		}
 
-		public override string ControllerName {
-			get { return CONTROLLER_NAME; }
-		}
 
-		public override string ViewName {
-			get { return VIEW_NAME; }
-		}
 
-		public override string ScreenCode {
-			// The screen code is the same prefix used in the fieldset's SentenceCode, so renaming
-			// the screen means updating both.
-			get { return "BusinessLine.Tendering.ChangeRequestSettingsForAmendment"; }
-		}
 
 		/// <summary>		
 		/// Send short number value.
