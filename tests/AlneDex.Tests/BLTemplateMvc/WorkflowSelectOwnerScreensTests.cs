@@ -149,6 +149,60 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(PlanTask(controller).Template.Value.OwnerCode.Value, Is.Null);
         }
 
+        // Select?taskId=..&workflowHookType=.. opens the dossier workflow view's dialog (TaskEditSelectOwnerProcedureTeamSupport) on a
+        // task of the dossier's team.
+        [Test]
+        public void TheDossierViewsSelectOwnerDialogOpensOnATaskOfTheDossiersTeam()
+        {
+            var controller = OnDossierViewTeam();
+
+            var result = controller.Select(7, "Approval");
+
+            Assert.That(result, Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.CurrentTaskId.Value, Is.EqualTo(7));
+        }
+
+        // SelectUser on the dossier view's open task makes the user its owner (label, code, the user key type, the current company)
+        // and marks it changed.
+        [Test]
+        public void SelectingAUserMakesItTheDossierTasksOwner()
+        {
+            var controller = OnDossierViewTeam();
+            controller.Select(7, "Approval");
+
+            controller.SelectUser(31, "u-ana", "Ana%20Silva");
+
+            var team = ((BuyerDossierModel)controller.Model.CurrentDossier.Value).Team.Value;
+            var task = team.ApprovalWorkflowHooks.Value[0].Value.RedefinedWorkflow.Value.TaksGroups.Value[0].Value.Tasks.Value[0].Value;
+            Assert.That(task.Template.Value.OwnerLabel.Value, Is.EqualTo("Ana Silva"));
+            Assert.That(task.Template.Value.OwnerCode.Value, Is.EqualTo("u-ana"));
+            Assert.That(task.Template.Value.OwnerType.Value, Is.EqualTo("2"));
+            Assert.That(task.Template.Value.OwnerCompanyCode.Value, Is.EqualTo(controller.CurrentUserContext.CurrentCompanyCode));
+            Assert.That(task.TaskChanged.Value, Is.True);
+        }
+
+        // The dossier workflow view's dialog in a request, on that view's model: a buyer dossier whose team has a hook with a task
+        // (id 7), the owner search's criteria, and the company's member codes and users (one).
+        private static TaskEditSelectOwnerProcedureTeamSupportController OnDossierViewTeam()
+        {
+            var controller = new TaskEditSelectOwnerProcedureTeamSupportController();
+            InRequest(controller, new StringWriter());
+            var model = new ProcedureWorkflowDossierViewModel(ProcedureWorkflowDossierViewInitActionEnum.Edit, ProcedureWorkflowDossierViewPerspectiveEnum.Edit);
+            model.OwnerSearchParameters.Value = new UserRefSearchMembersQueryParametersModel();
+            var dossier = new BuyerDossierModel();
+            dossier.Team.Value = TeamWithTask(7);
+            model.CurrentDossier.Value = dossier;
+            model.CompanyUserCodes.Value = new NodeBase<StringValueNode>();
+            model.CompanyUserCodes.Value.AddChildNode(new StringValueNode("u-ana"));
+            var user = new UserRefModel();
+            user.Code.Value = "u-ana";
+            user.DisplayName.Value = "Ana Silva";
+            model.Users.Value = new NodeBase<UserRefModelValueNode>();
+            model.Users.Value.AddChildNode(new UserRefModelValueNode(user));
+            controller.Model = model;
+            return controller;
+        }
+
         private static ApprovalWorkflowTaskModel PlanTask(TaskEditSelectOwnerAnnualPurchasingPlanTeamSupportController controller)
         {
             var team = controller.Model.CurrentAnnualPurchasingPlan.Value.Team.Value;

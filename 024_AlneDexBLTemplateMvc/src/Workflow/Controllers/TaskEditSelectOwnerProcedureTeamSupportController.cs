@@ -2,13 +2,9 @@ using System;
 using System.Linq;
 using System.Web.Mvc;
 using System.Web.UI;
-using AlneDex.BLTemplate.Mvc.Action;
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Messages;
-using AlneDex.BLTemplate.Services.Contracts.WorkflowSupport.Messages;
 using AlneDex.Mvc.Marketplace.Workflow.Models;
-using AlneDex.Services.Marketplace.Contracts.Businessunits.Messages;
-using AlneDex.Services.Marketplace.Contracts.ProcedureTeams.Messages;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -19,23 +15,15 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Marketplace.Contracts.References.Messages;
-using AlneDex.Services.Community.Contracts.Users.Messages;
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.Mvc.Marketplace.Businessunits.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.FlatTreeRowCreators;
-using AlneDex.Mvc.Marketplace.ProcedureTeams.FlatTreeRowCreators.UsersGroupSelectionSingle;
 using System.Configuration;
 using AlneDex.Mvc.Marketplace.ProcedureTeams;
-using AlneDex.Services.Marketplace.Contracts.References.DataContracts;
 using AlneDex.BLTemplate.Mvc.Workflow.Models.Generated;
 using System.Web;
-using 
-    AlneDex.BLTemplate.Services.Contracts.WorkflowSupport.DataContracts;
-using 
-    AlneDex.BLTemplate.Services.Contracts.Tendering.DataContracts;
 
 namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers {
     /// <summary>

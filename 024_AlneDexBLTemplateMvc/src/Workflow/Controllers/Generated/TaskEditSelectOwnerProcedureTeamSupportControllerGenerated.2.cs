@@ -12,8 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Types;
 using Fenlalio.CommonLibrary.MvcLib.ViewState;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.CommonBusiness.Mvc.Permissions;
-using AlneDex.BLTemplate.Mvc.Hierarchy.Controllers;
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
 using AlneDex.ProcurementProcedureProfile.Engine;
 

@@ -4,16 +4,11 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Attributes;
     using Fenlalio.CommonLibrary.Common.Constants;
-    using Fenlalio.CommonLibrary.Controllers.MVC;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Models.DocumentsManager;
-    using Fenlalio.CommonLibrary.Models.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using AlneDex.BLTemplate.Services.Contract;
-    using AlneDex.BLTemplate.Services.Contract.ServiceRequests;
     using AlneDex.BLTemplate.Mvc.Helpers;
 
     // !!! DO NOT MODIFY !!!

@@ -12,15 +12,12 @@ using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.TreeModel;
-using Fenlalio.CommonLibrary.TreeModel.Collections;
 using Fenlalio.CommonLibrary.ExceptionHandling;
-using Fenlalio.CommonLibrary.Layers.Controllers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Attributes;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ServiceWrapper;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -29,7 +26,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bindings;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Effects;
 
 namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 {

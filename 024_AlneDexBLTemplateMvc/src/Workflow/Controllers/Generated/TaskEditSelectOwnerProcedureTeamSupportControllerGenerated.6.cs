@@ -14,7 +14,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     
     
-    public abstract partial class TaskEditSelectOwnerProcedureTeamSupportControllerGenerated : AlneDex.BusinessLineCommon.Mvc.Controllers.BusinessLineSupportControllerBase<ProcedureWorkflowDossierViewModel>
+    public abstract partial class TaskEditSelectOwnerProcedureTeamSupportControllerGenerated : BusinessLineSupportControllerBase<ProcedureWorkflowDossierViewModel>
     {
 
         public virtual void InitializeUsersMatchingResultsElement()
@@ -51,7 +51,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
                     // number of rows held and HasMoreChildNodes tells it whether further pages
                     // exist. Page changes post back to UsersSearchMatchingResultsGoToPage on this
                     // controller.
-                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid newPaginaor_11 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging.MVCViewNumberedPaginatorGrid(this.Model.Users.Value.ChildNodesCount, this.Model.Users.Value.HasMoreChildNodes, _grdUsersMatchingResults);
+                    Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid newPaginaor_11 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumberedPaginatorGrid(this.Model.Users.Value.ChildNodesCount, this.Model.Users.Value.HasMoreChildNodes, _grdUsersMatchingResults);
                     newPaginaor_11.PostBackTrigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger();
                     newPaginaor_11.PostBackTrigger.AreaName = AREA_NAME;
                     newPaginaor_11.PostBackTrigger.ActionName = "UsersSearchMatchingResultsGoToPage";
@@ -75,7 +75,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
                 // The row creator is called once per user in Model.Users with that user's row
                 // index. Every id built from the index is therefore unique within one page, as is
                 // the node name.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<UserRefModelValueNode> createRow_10 = ((rowIdxUsersSearchMatchingResults, item) => 
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<UserRefModelValueNode> createRow_10 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<UserRefModelValueNode>((int rowIdxUsersSearchMatchingResults, UserRefModelValueNode item) => 
                     {
                         Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow newGridRow_usersSearchMatchingResults = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow(this._grdUsersMatchingResults, rowIdxUsersSearchMatchingResults, null);
                         newGridRow_usersSearchMatchingResults.Controller = this;
@@ -99,7 +99,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
                                                 }})});
                         // Hovering opens the same preview with the same code argument as the click
                         // trigger, so both must be changed together.
-                        newGridRow_usersSearchMatchingResults.OnMouseHover.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewQuickPreviewTrigger
+                        newGridRow_usersSearchMatchingResults.OnMouseHover.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewQuickPreviewTrigger
                                 {
                                     Controller = this,
                                     ApplicationName = "Marketplace",

@@ -3,9 +3,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated {
     using System.Collections.Generic;
     using System.Web;
     using AlneDex.BLTemplate.Mvc.Workflow.Models;
-    using Fenlalio.CommonLibrary.Common.DataRelated;
     using Fenlalio.CommonLibrary.Common.Interfaces;
-    using Fenlalio.CommonLibrary.Entities.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Actions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
@@ -14,7 +12,6 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.InputValidation;
     using Fenlalio.CommonLibrary.MvcLib.Localization;
     
     

@@ -7,32 +7,11 @@ using System.Data.OleDb;
 
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
-using AlneDex.BusinessItemLibrary.MVC.UIElements.Structures;
-using AlneDex.BusinessItemLibrary.MVC.UIElements;
-using AlneDex.BusinessItemLibrary.MVC.UIElements.HierarchyWidget;
-using AlneDex.BusinessItemLibrary.MVC.UIElements.BusinessItemList;
-using AlneDex.BusinessItemLibrary.MVC.UIElements.BusinessItemList.Filters;
-using AlneDex.BusinessItemLibrary.MVC.UIElements.BusinessItemList.Actions;
-using AlneDex.BusinessItemLibrary.MVC.UIElements.BusinessItemList.Actions.Triggers;
-using AlneDex.BusinessItemLibrary.MVC.UIElements.Documents;
-using AlneDex.BusinessItemLibrary.MVC.UIElements.Workflow;
-using AlneDex.BusinessItemLibrary.MVC.UIElements.Tabs;
-using AlneDex.BusinessItemLibrary.MVC.UIElements.Generators;
-using AlneDex.BusinessItemLibrary.MVC.UIElements.TreeWidget;
-using AlneDex.BusinessItemLibrary.MVC.UIElements.Charts;
-using AlneDex.BusinessItemLibrary.MVC.ModelBinders;
-using AlneDex.BusinessItemLibrary.MVC.ViewEngines;
-using AlneDex.BusinessItemLibrary.MVC.UIStyle;
 
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
 using Fenlalio.CommonLibrary.DocumentsManager.MetaModels;
-using Fenlalio.FormManagerCore.MetaModels;
-using Fenlalio.WorkflowEngineCore.MetaModels;
-using Fenlalio.UsersManagerServices.MetaModels;
-using Fenlalio.ReferenceDataActiveDirectory.MetaModels;
 using Fenlalio.CommonLibrary.Exceptions;
 
-using Fenlalio.CommonLibrary.ReportsManagement.MetaModels;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.CommonBusiness;
 using AlneDex.CommonBusiness.Services.Contracts;
@@ -49,13 +28,11 @@ using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.History;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Utilities;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.CommonBusiness.Services;
 using AlneDex.BLTemplate.Services.Contracts;

@@ -1,6 +1,4 @@
 using Newtonsoft.Json;
-using AlneDex.BusinessItemLibrary.MVC.Utils;
-using AlneDex.BLTemplate.Mvc.Workflow.Components;
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
 using System;
 using System.Linq;
@@ -16,24 +14,17 @@ using Fenlalio.CommonLibrary.Log;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Conditions;
 using Fenlalio.CommonLibrary.MvcLib.Filtering;
 using Fenlalio.CommonLibrary.MvcLib.ModalWindow;
 using Fenlalio.CommonLibrary.MvcLib.Reports;
 using Fenlalio.CommonLibrary.MvcLib.Sorting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionButtons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Web;
-using Fenlalio.CommonLibrary.MvcBase.Filtering;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities;
-using AlneDex.CommonBusiness.Mvc.Filtering;
 using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-using AlneDex.BLTemplate.Mvc.Workflow.Controllers.Extension;
-using AlneDex.Mvc.Community.Models.Shared.MonetaryValue;
-using AlneDex.CommonBusiness.Common.Utils;
 using AlneDex.CommonBusiness.Common;
 
 namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated {

@@ -22,6 +22,13 @@ namespace AlneDex.Services.Marketplace.Contracts.References
         COMPANY = Company,
         BUSINESSUNIT = Entity,
         // The name part 024's plan select-owner dialog gives a users group's role.
-        USERSGROUPROLE = ROLE
+        USERSGROUPROLE = ROLE,
+        // The names part 024's dossier workflow view's select-owner dialog gives a user, a business unit, the company, a users group and
+        // its role.
+        PROC_USR = USER,
+        PROC_BU = Entity,
+        PROC = Company,
+        PROC_FUNC = USERSGROUP,
+        PROC_FUNC_RL = ROLE
     }
 }

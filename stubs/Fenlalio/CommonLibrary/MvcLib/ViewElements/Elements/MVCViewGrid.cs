@@ -46,10 +46,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The link that switches the paginator's style, rendered after the paginator.
         public MVCViewElement ChangePagingStyleButton { get; set; }
 
-        public void SetCurrentPagingStyle(PaginatorStyleType style)
+        // Whether the grid has a paginator to take the style (part 024's dossier workflow view's select-owner dialog asks).
+        public bool SetCurrentPagingStyle(PaginatorStyleType style)
         {
+            bool paginated = false;
             foreach (MVCViewPaginatorGrid paginator in System.Linq.Enumerable.OfType<MVCViewPaginatorGrid>(Paginators))
+            {
                 paginator.Style = style;
+                paginated = true;
+            }
+            return paginated;
         }
 
         // The events the request posted from the grid's elements: each field posted under a name of the grid's elements (its id

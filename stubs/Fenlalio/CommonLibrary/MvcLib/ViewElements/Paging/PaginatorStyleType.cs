@@ -304,6 +304,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         NUMERIC = Normal,
         // ... and part 024's plan select-owner dialog's grids: the page numbers with previous and next.
         Both = Normal,
+        // ... and part 024's dossier workflow view's select-owner dialog's users grid: its pages.
+        AlphaPages = Normal,
         // ... and part 024's add-users-groups dialog's grid: the full paginator.
         FullPaginator = Normal,
         // ... and part 024's other companies' recipients dialog's grid: the page numbers around the current page.
