@@ -134,7 +134,7 @@ namespace AlneDex.BLTemplate.Mvc.Workflow.Controllers.Generated
 
             // The query string carries the model's current perspective, which can differ from
             // "Edit". For example, an Edit action that fell back to the default perspective yields
-            // "?Perspective=EditRequest".
+            // "?Perspective=Default".
             edit_requestHyperLink.AppendFormat("?{0}={1}", "Perspective", Model.CurrentPerspective);
 
             return edit_requestHyperLink.ToString();
