@@ -1678,6 +1678,42 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Model.SelectedCompaniesToInvite.Value, Is.Null);
         }
 
+        // The receipt display's digital signature dialog works on the receipt display's model (the receipt display sends a receipt the
+        // stand-in holds to the error page, so no stored model): without it, Index closes it; on it, Index opens its form (the main
+        // table of the document, signature and certificate field sets) in its view, and Close redisplays it; under a credits rule on
+        // downloading the signature, an ajax call from a company without the credits is refused with the insufficient-credits message.
+        [Test]
+        public void TheDigitalSignatureDialogOpensOnTheReceiptAndDownloadsUnderItsCreditsRule()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/DigitalSignatureSupport/Index", out status));
+
+            var controller = InRequest(new DigitalSignatureSupportController(), new NameValueCollection());
+            controller.Model = new ReceiptDisplayModel(ReceiptDisplayInitActionEnum.Index, ReceiptDisplayPerspectiveEnum.ReceiptDisplay);
+            var opened = (ViewResult)controller.Index();
+            var form = (Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm)opened.ViewData["frmDigitalSignatureDetailForm"];
+            Assert.That(form.ChildElements.Single().Id, Is.EqualTo("frmDigitalSignatureDetailForm_tblMainTable"));
+            Assert.That(new Fenlalio.CommonLibrary.MvcLib.ViewEngine.ClassViewEngine().FindView(controller.ControllerContext, opened.ViewName, null, false).View, Is.Not.Null);
+
+            var closed = InRequest(new DigitalSignatureSupportController(), new NameValueCollection());
+            closed.Model = controller.Model;
+            Assert.That(closed.DigitalSignatureDetailClose(new FormCollection()), Is.InstanceOf<ViewResult>());
+
+            var refused = InRequest(new DigitalSignatureSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            refused.Model = controller.Model;
+            string rule = "BusinessLine.Tendering.DigitalSignature.DigitalSignatureSupport.DownloadSignature";
+            CreditManagementHelper.SetCreditsRule(rule, CreditManagementHelper.CompanyCredits(refused.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                Assert.That(refused.DownloadSignature(new FormCollection()), Is.InstanceOf<EmptyResult>());
+                Assert.That(refused.Messages, Is.EqualTo(new[] { MVCControllerBase.InsufficientCreditsMessage }));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(rule, 0);
+            }
+        }
+
         // The lot requirements dialog of the buyer catalogue edit: without the edit's stored model it closes; on it, it opens, and
         // cancelling closes it.
         [Test]

@@ -1,20 +1,15 @@
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.CommonServices;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 
-using Fenlalio.CommonLibrary.CommonServices.SearchContractsGeneric;
 using Fenlalio.CommonLibrary.Common.Contracts;
 using Fenlalio.CommonLibrary.Common.Security;
-using Fenlalio.CommonLibrary.CommonServices.ExportContracts;
 using System.ServiceModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.Holders;
 using AlneDex.BLTemplate.Services.Contracts.MetaModels;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.OperationContexts;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
     /// <summary>
     /// Controller for DigitalSignatureSupportController entity

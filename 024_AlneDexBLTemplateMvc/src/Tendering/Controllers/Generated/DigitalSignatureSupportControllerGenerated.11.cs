@@ -5,7 +5,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using NW.BL.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System;
 using System.Collections.Generic;

@@ -1,15 +1,9 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     #region Using Directives
-    using AlneDex.BusinessItemLibrary.Mvc.JqWidget;
     using AlneDex.BusinessItemLibrary.Mvc;
-    using AlneDex.BusinessItemLibrary.Mvc.Models;
-    using AlneDex.CommonBusiness.Mvc.Issues.Dialogs;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tags;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering.Tags;
     using System.Collections.Generic;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
@@ -20,11 +14,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-    using Fenlalio.CommonLibrary.Common.Metadata.Attributes;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.Common.Metadata;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.ReferenceData.Mvc.Constants;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.CommonLibrary.MvcBase.Plugins;

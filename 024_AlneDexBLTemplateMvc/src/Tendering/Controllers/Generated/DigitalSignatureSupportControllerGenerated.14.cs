@@ -4,16 +4,11 @@ using System.Web.Mvc;
 using System.Linq;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.MetaModels.Common;
-using Fenlalio.CommonLibrary.MetaModels.Common.Parameters;
 using Newtonsoft.Json;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 using Fenlalio.BI.MvcLib;
-using Fenlalio.CommonLibrary.Common.HelperModels;
-using Fenlalio.ReferenceData.Mvc.Logic;
-using Fenlalio.CommonLibrary.Common.Logic;
-using AlneDex.CommonBusiness.Services.Contracts.Logic.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
@@ -21,19 +16,14 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.TabFormManipulation;
-using Fenlalio.CommonBusinessLogic.MetaModels;
-using Fenlalio.CommonBusinessLogic.MetaModels.Resources;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Common.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels.Common.Interfaces;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
 
 
 
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 
 #pragma warning disable 109
 

@@ -1,21 +1,13 @@
 using System.Web;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.MvcLib.HtmlBuilders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.CustomAttributes;
-using Fenlalio.CommonLibrary.MvcLib.EntityFramework;
-using Fenlalio.CommonLibrary.MetaModels.Creators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BiTemplate;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Calendar;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DiagramNetDiagram;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.NetworkDiagram.Model;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.NetworkDiagram;
 
 using Fenlalio.CommonLibrary.MvcLib.AutoComplete;
 
@@ -23,15 +15,10 @@ using Fenlalio.CommonLibrary.Helpers;
 using System.Collections.Generic;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Raci;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Communication;
 using AlneDex.BLTemplate.Services.Contracts.DataContracts;
-using AlneDex.CommonBusiness.BusinessObjects.Identification;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.ModelMapping;
-using Fenlalio.CommonLibrary.ReferenceDataEntries;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -197,7 +184,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                     // An empty value is written as an empty string so the serialized list keeps
                     // one entry per placeholder and positions stay aligned.
-                    sentenceValues.Add(new Data<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
+                    sentenceValues.Add(new SentenceValuePair<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
                 }
                 
                 // The list is serialized for use inside an HTML attribute, so the markup stays
@@ -285,7 +272,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     // is written as an empty string, so the list always has one entry per
                     // placeholder, in order. For example, three values where the second is empty
                     // give three pairs, the middle one empty.
-                    sentenceValues.Add(new Data<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
+                    sentenceValues.Add(new SentenceValuePair<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
                 }
                 
                 _fdsRowCellFieldSetP2GenTblFieldSet1TableTrFieldSet1TableRow1TdFieldSet1TableRow1Cell2SpnDocumentInformationDescriptionValue.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
@@ -405,7 +392,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 
                 foreach (var value in formattedText.Values)
                 {
-                    sentenceValues.Add(new Data<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
+                    sentenceValues.Add(new SentenceValuePair<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
                 }
                 
                 _spnFileNameGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);

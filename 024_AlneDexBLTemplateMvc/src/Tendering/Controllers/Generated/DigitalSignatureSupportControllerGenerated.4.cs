@@ -8,8 +8,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Reflection;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Converters;
-    using Fenlalio.CommonLibrary.Converters.Wrappers;
-    using Fenlalio.CommonLibrary.MetaModels.DataTransferObjects;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -17,16 +15,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeStructure;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Data;
     using AlneDex.BLTemplate.Mvc;
-    using AlneDex.BLTemplate.Mvc.Areas;
     using Fenlalio.CommonLibrary.Enumerations;
     using AlneDex.BLTemplate.Mvc.Tendering;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using static AlneDex.BLTemplate.Mvc.Titles;
     
     
     public abstract partial class DigitalSignatureSupportControllerGenerated : BusinessLineSupportControllerBase<ReceiptDisplayModel>

@@ -2,8 +2,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
 
 using Fenlalio.CommonLibrary.MvcLib.Annotations;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationModels;
-using Fenlalio.CommonLibrary.MvcLib.Reporting;
 using Fenlalio.CommonLibrary.MvcLib.UI;
 using Fenlalio.CommonLibrary.MvcLib.Messaging;
 using Fenlalio.CommonLibrary.Attributes;
@@ -15,11 +13,6 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UI.Field;
-using Fenlalio.CommonLibrary.MvcLib.UI.Text;
-using Fenlalio.CommonLibrary.MvcLib.UI.Cell;
-using Fenlalio.CommonLibrary.MvcLib.UI.Bar;
-using Fenlalio.CommonLibrary.MvcLib.UI.Flow;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary;
@@ -31,16 +24,9 @@ namespace  AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// its Initialize method and then cached in a protected field. Overrides must keep the null
     /// guard, or repeated calls will add duplicate children to the parent collections.
     /// </summary>
-    public abstract class DigitalSignatureSupportControllerGenerated: BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
+    public abstract partial class DigitalSignatureSupportControllerGenerated: BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
     {
         #region View Elements
-        /// <summary>
-        /// The parent table is referenced as ParentElement by the third row but is never assigned
-        /// in this class. It must be set before the row initializers run, or the row's parent will
-        /// be null.
-        /// </summary>
-        protected MVCViewTable _fdsRowCellFieldSet1P2GenTblRow3Cell1FieldSetTable;
-        
         /// <summary>
         /// The second row is the parent of both date cells. It is read but never assigned here, so
         /// it has to be populated before the date cell initializers are called.

@@ -4,12 +4,8 @@ using Fenlalio.CommonLibrary.MvcLib.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Helpers.HTML.Tag;
-using Fenlalio.CommonLibrary.MvcLib.MetaModel.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Credentials;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -6,7 +6,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Web;
 	using System.Web.Mvc;
 	using Fenlalio.CommonLibrary.Attributes;
-	using Fenlalio.CommonLibrary.Auth.Authentication;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Exceptions;
@@ -18,65 +17,34 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.MetaModels.Attributes;
 	using Fenlalio.CommonLibrary.MetaModels.Engine;
-	using Fenlalio.CommonLibrary.MetaModels.ModelSettings;
-	using Fenlalio.CommonLibrary.MetaModels.ModelSettings.ApplicationDefinedElements;
-	using Fenlalio.CommonLibrary.MetaModels.ModelSettings.ApplicationDefinedElements.Actions;
-	using Fenlalio.CommonLibrary.MetaModels.ModelSettings.ApplicationDefinedElements.DocumentReferenceFields;
-	using Fenlalio.CommonLibrary.MetaModels.ModelSettings.ApplicationDefinedElements.ScreenElements;
-	using Fenlalio.CommonLibrary.MetaModels.ModelSettings.ApplicationDefinedElements.ScreenElements.Menus;
 	using Fenlalio.CommonLibrary.MvcBase;
-	using Fenlalio.CommonLibrary.MvcBase.Profile;
-	using Fenlalio.CommonLibrary.MvcBase.Profile.Filtering;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Attributes;
-	using Fenlalio.CommonLibrary.MvcLib.Binders.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Definitions.Metamodels.BaseLibraryMetaModels;
-	using Fenlalio.CommonLibrary.MvcLib.Definitions.Metamodels.BaseLibraryMetaModels.Department;
-	using Fenlalio.CommonLibrary.MvcLib.Definitions.Metamodels.BaseLibraryMetaModels.Document;
-	using Fenlalio.CommonLibrary.MvcLib.Definitions.Metamodels.BaseLibraryMetaModels.EventLog;
-	using Fenlalio.CommonLibrary.MvcLib.Definitions.Metamodels.BaseLibraryMetaModels.Translator;
-	using Fenlalio.CommonLibrary.MvcLib.Definitions.Metamodels.BaseLibraryMetaModels.Workflow;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Extensions;
-	using Fenlalio.CommonLibrary.MvcLib.ExtModule;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.Hierarchy;
 	using Fenlalio.CommonLibrary.MvcLib.Options;
-	using Fenlalio.CommonLibrary.MvcLib.OrderAndTraversal;
-	using Fenlalio.CommonLibrary.MvcLib.ReceivedParameter;
 	using Fenlalio.CommonLibrary.MvcLib.Security;
 	using Fenlalio.CommonLibrary.MvcLib.Services;
 	using Fenlalio.CommonLibrary.MvcLib.Settings;
 	using Fenlalio.CommonLibrary.MvcLib.Sorting;
-	using Fenlalio.CommonLibrary.MvcLib.StateMachine;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Search;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factory;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generators.CollectionElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grouping;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Preview;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Subtitle;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewsHTMLElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewsJSONElements;
-	using Fenlalio.CommonLibrary.Serialization.AttributeConverters;
 	
 	/// <summary>
 	/// Support controller for the DigitalSignature view.
 	/// </summary>
-	public abstract partial class DigitalSignatureSupportControllerGenerated: Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
+	public abstract partial class DigitalSignatureSupportControllerGenerated: BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReceiptDisplayModel>
 	{
 		/// <summary>
 		/// Form view element.
 		/// </summary>
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewForm _frmDigitalSignatureDetailForm;
-		/// <summary>
-		/// _tblMainTable view element.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _frmDigitalSignatureDetailFormTblMainTable;
 		/// <summary>
 		/// _trMainTableRow1 view element.
 		/// </summary>
@@ -113,14 +81,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// fdsRowCellFieldSetP2Gen view element.
 		/// </summary>
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsRowCellFieldSetP2Gen;
-		/// <summary>
-		/// _fdsRowCellFieldSetP2GenTblFieldSet1Table view element.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsRowCellFieldSetP2GenTblFieldSet1Table;
-		/// <summary>
-		/// _trMainTableRow3 view element.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _frmDigitalSignatureDetailFormTblMainTableTrMainTableRow3;
 		/// <summary>
 		/// _trMainTableRow4 view element.
 		/// </summary>
