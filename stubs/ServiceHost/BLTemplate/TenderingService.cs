@@ -564,6 +564,8 @@ namespace ServiceHost.BLTemplate
         public InitReceiptDisplayModelResponseMessage InitReceiptDisplayModel(InitReceiptDisplayModelRequestMessage request)
         {
             return new InitReceiptDisplayModelResponseMessage { HasAccess = false };
+        }
+
         /// <summary>Answers the request asked for, in draft, with no contract document.</summary>
         public InitRequestContractDocumentsModelResponseMessage InitRequestContractDocumentsModel(InitRequestContractDocumentsModelRequestMessage request)
         {

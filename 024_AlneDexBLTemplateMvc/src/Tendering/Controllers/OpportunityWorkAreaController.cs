@@ -33,7 +33,6 @@ using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.References.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Interfaces;
 using AlneDex.Mvc.Marketplace.References.Models;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;

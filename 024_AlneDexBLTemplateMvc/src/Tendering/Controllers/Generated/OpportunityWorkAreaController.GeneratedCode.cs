@@ -7,7 +7,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Services.Implementations;
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.EntitiesBase;
@@ -15,16 +14,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Providers;
-	using Fenlalio.CommonLibrary.MvcLib.MDM;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.ReferenceData.Services.Contracts;
-	using Fenlalio.ReferenceData.Services.Implementations;
 	using Fenlalio.Translator.Services.Contracts;
-	using Fenlalio.Translator.Services.Implementations;
-	using Fenlalio.ReferenceData.Mvc.OldReferenceData;
 	using Fenlalio.ReferenceData.MetaModels;
 	using Fenlalio.ReferenceData.Mvc;
 

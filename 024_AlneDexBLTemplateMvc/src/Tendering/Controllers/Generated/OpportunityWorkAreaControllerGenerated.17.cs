@@ -8,7 +8,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
   using Fenlalio.CommonLibrary.Common;
   using System.ServiceModel;
   using System.Security.Cryptography;
-  using Fenlalio.BI.MvcLib.Filters;
   using System.ServiceModel.Description;
   using Fenlalio.CommonLibrary.MvcBase;
   using System.Xml.XPath;
@@ -23,17 +22,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
   using Fenlalio.CommonLibrary.Services.Contracts;
   using System.ServiceModel.Dispatcher;
   using AlneDex.ProcurementProcedureProfile.Engine.MetaModels;
-  using AlneDex.Archive.Client.Encoders;
   using AlneDex.BLTemplate.Services.Contracts;
   using AlneDex.ReferenceData.Mvc.Client;
   using Fenlalio.CommonLibrary.DocumentsManager.Entities;
-  using AlneDex.BLTemplate.Common.Entities.ProcecurementProcedure;
 	using AlneDex.BLTemplate.Mvc.Tendering;
-	using AlneDex.Mvc.Marketplace.SupplierApplications;
 	using AlneDex.Services.Marketplace.Contracts;
 	using AlneDex.Mvc.Marketplace;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Common.Entities;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 	using AlneDex.CommonBusiness.Mvc;
 

@@ -8,21 +8,15 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Mapper;
-using Fenlalio.CommonLibrary.MvcLib.Mapper.CustomMapper;
-using Fenlalio.CommonLibrary.MvcLib.Mapper.Conventions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using System;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Commands;
-using Fenlalio.CommonLibrary.Generated.Commands;
-using Fenlalio.CommonLibrary.HttpFilters;
 using Fenlalio.CommonLibrary.MetaModel;using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.DataContracts.ProcedureProfile;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Services.Marketplace.Contracts.Lookups;
 
 
 

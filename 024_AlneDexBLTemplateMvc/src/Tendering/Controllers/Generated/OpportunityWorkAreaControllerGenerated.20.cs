@@ -16,22 +16,11 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Web.UI;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.SOA.Impl;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts.Cache;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.BuyingProcesses;
-using AlneDex.BLTemplate.Services.Contracts.Catalogue;
 using AlneDex.BLTemplate.Services.Contracts.Community;
-using AlneDex.BLTemplate.Services.Contracts.Contracting;
-using AlneDex.BLTemplate.Services.Contracts.InformationAccess;
-using AlneDex.BLTemplate.Services.Contracts.Payments;
-using AlneDex.BLTemplate.Services.Contracts.Quotes;
-using AlneDex.BLTemplate.Services.Contracts.Supplying;
-using AlneDex.BLTemplate.Services.Contracts.SupportAndTraining;
-using AlneDex.BLTemplate.Services.Contracts.SupportingServices;
-using Fenlalio.CommonLibrary.MvcLib.Diagnostic;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -4,9 +4,7 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes; 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel; 
 using Fenlalio.CommonLibrary.MvcLib.Factories; 
-using Fenlalio.CommonLibrary.MvcLib.ExecutionController; 
 using Fenlalio.CommonLibrary.MvcBase.Common.Models; 
-using Fenlalio.CommonLibrary.MvcBase.Common.Operations; 
 using Fenlalio.CommonLibrary.MvcLib.Widgets; 
   using Fenlalio.Translator.Services.Contracts; 
   using Fenlalio.ReferenceData.Mvc; 
@@ -15,15 +13,10 @@ using Fenlalio.CommonLibrary.MvcLib.Widgets;
   using AlneDex.BLTemplate.Services.Contracts.Tendering; 
   using AlneDex.BLTemplate.Mvc.Tendering.Controllers; 
   using AlneDex.BLTemplate.Mvc.Tendering.Models; 
-  using AlneDex.BLTemplate.Mvc.Tendering.Widgets; 
   using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated; 
 using Fenlalio.CommonLibrary.MetaModels; 
-using Fenlalio.CommonLibrary.MetaModels.CrossApplicationServices; 
-using Fenlalio.CommonLibrary.MetaModels.DataModelsMetaData; 
 using Fenlalio.CommonLibrary.MvcLib.Configuration; 
 using Fenlalio.CommonLibrary.MvcLib.Mvc; 
-using Fenlalio.CommonLibrary.MvcLib.ViewableConfiguration; 
-using Fenlalio.ReferenceData.Mvc.Logic.Widgets;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc; 
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
@@ -31,7 +24,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.Businessunits.Models;
-using AlneDex.BLTemplate.ReferenceData.Mvc.Logic.AbstractClasses;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated 
 { 

@@ -13,27 +13,13 @@ using AlneDex.BLTemplate.Mvc.Tendering.Resources;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.OpportunityDossier;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.OpportunityDossier.Dataflow;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.Tenancy;
 using AlneDex.Services.Community.Contracts.Messaging;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.OpportunityDossier.BidSpot;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.OpportunityDossier.Tasks;
-using AlneDex.Services.Community.Contracts.Messaging.Calendar;
-using AlneDex.BLTemplate.Services.Contracts.FileManagement;
-using AlneDex.BLTemplate.Services.Contracts.AuxiliarDocuments;
-using Fenlalio.CommonLibrary.MvcLib.MarketplaceFileManager.Utils;
-using AlneDex.BLTemplate.Services.Contracts.AuxiliarDocuments.Configurations;
-using AlneDex.Services.Marketplace.Contracts.Common.AuxiliaryDocuments;
-using Fenlalio.CommonLibrary.MvcLib.MarketplaceFileManager.Services;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using Fenlalio.CommonLibrary.Common.Client.Contracts.Models.Culture;
-using Fenlalio.CommonLibrary.Services.Contracts.Activation;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

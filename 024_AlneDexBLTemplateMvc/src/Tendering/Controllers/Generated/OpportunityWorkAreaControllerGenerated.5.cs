@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Toolbars;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
@@ -20,45 +19,25 @@ using Fenlalio.BI.MvcLib;
 using Fenlalio.CommonLibrary.Services.Extensions;
 using Fenlalio.CommonLibrary.Services.Contracts.Identity;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Extensions;
-using Fenlalio.CommonLibrary.Services.Locators;
-using Fenlalio.CommonLibrary.Services.Channels.ChannelFactories;
 
 using Fenlalio.CommonLibrary.EntitiesBase.Extensions;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.MvcLib;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Client.Helpers;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Client.Metadata;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts.Document;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts.FolderRoot;
 
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.Translation.MVC;
 
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Mvc;
 
-using AlneDex.BusinessItemLibrary.Business;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.BusinessItemLibrary.Services.Contracts;
-using AlneDex.BusinessItemLibrary.Services.Contracts.BusinessItemInstance;
-using AlneDex.BusinessItemLibrary.Services.Contracts.BusinessItemAction;
-using AlneDex.BusinessItemLibrary.Services.Contracts.BusinessItemStage;
-using AlneDex.BusinessItemLibrary.Services.Contracts.BusinessItemTemplate;
-using AlneDex.BusinessItemLibrary.Services.Contracts.BusinessItemTaskAction;
 
 using AlneDex.DataSheetManager;
 using AlneDex.DataSheetManager.Services;
-using AlneDex.DataSheetManager.Services.Client;
-using AlneDex.DataSheetManager.Services.Client.Extensions;
 using AlneDex.DataSheetManager.Services.Contracts;
-using AlneDex.DataSheetManager.Services.Contracts.Extensions;
-using AlneDex.DataSheetManager.Services.Contracts.ValueContainer;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
@@ -71,18 +50,9 @@ using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.BLTemplate.Services.Contracts;
 
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.OpportunityWorkArea;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Services.Channels;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityWorkArea;
-using media = AlneDex.Mvc.Community.References.Models.Media;
-using param = AlneDex.Mvc.Marketplace.References.Models.Params;
-using Upload = AlneDex.Mvc.Community.References.Models.Upload;
-using uploadtype = AlneDex.Mvc.Community.References.Models.Uploadtype;
-using User = AlneDex.Mvc.Community.References.Models.User;
-using userstatus = AlneDex.Mvc.Community.References.Models.Userstatus;
 using blReference = AlneDex.Mvc.Marketplace.References.Models;
 
 

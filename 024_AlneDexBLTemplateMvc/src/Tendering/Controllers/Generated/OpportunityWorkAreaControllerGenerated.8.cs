@@ -26,7 +26,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.DataSheetManager;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.ReferenceData.Mvc.Client;
-using Vortal.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.Archive.Client;

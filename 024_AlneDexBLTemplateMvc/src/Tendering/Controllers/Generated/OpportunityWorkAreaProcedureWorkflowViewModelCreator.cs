@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.MvcLib.StandardLib.Models.TableModel;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Resources = AlneDex.BLTemplate.Mvc.Tendering.Resources;

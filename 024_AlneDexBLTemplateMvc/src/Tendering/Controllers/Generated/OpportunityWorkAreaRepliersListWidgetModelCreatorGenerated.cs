@@ -3,19 +3,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using System.Linq;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DataSheets;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using AlneDex.CommonBusiness.Mvc.MvcLib.Controls.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Controls.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-    using AlneDex.Mvc.Marketplace.BusinessItemLibrary.Models.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Controls;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
     
     
