@@ -20,9 +20,7 @@ using AlneDex.Services.Community.Contracts.Rides;
 using AlneDex.Mvc.Community.Rides.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfiles;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Nodes;
-using AlneDex.Mvc.Marketplace.Procedures.Models;
 using AlneDex.Mvc.Marketplace.Operations.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 

@@ -7,11 +7,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.CoreElements.Containers;
-  using Fenlalio.CommonLibrary.MvcLib.ViewElements.CoreElements.StaticContent;
   using AlneDex.Mvc.Marketplace.Tendering.Models;
 
-  public class ProcedureReplyEditController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ProcedureReplyEditControllerGenerated, Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeController
+  public partial class ProcedureReplyEditController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ProcedureReplyEditControllerGenerated, Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeController
   {
 
     protected override ActionResult ReplyToLotInternal()

@@ -1,26 +1,16 @@
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.RenderModels;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Services.Common.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.ConstantsGenerated;
-using AlneDex.Services.Marketplace.PublicContracts.Tendering;
-using AlneDex.Mvc.Marketplace.Messages;
-using AlneDex.Utils.ApplicationParameters;
 using Newtonsoft.Json;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Libraries.Popup.Models;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.ContractsGenerated;
 using System.Security.Cryptography.X509Certificates;
 using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
-using AlneDex.Mvc.Marketplace.ViewElements.ProcedureDocuments;
-using AlneDex.Utils.BLFriendlyUrl;
-using AlneDex.Mvc.Marketplace.Messages.Tendering;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
     public partial class ProcedureReplyEditController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ProcedureReplyEditControllerGenerated, Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeController {

@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Mvc.Tendering.ModelViews;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Views;
 using AlneDex.BLTemplate.Services.Contracts;
@@ -13,7 +12,6 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.SOA;
@@ -22,18 +20,10 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using AlneDex.Services.Marketplace.Contracts.Tendering.EvaluationModel;
-using AlneDex.BLTemplate.Mvc.Providers;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Views;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.AntiForgeryProject;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Controllers;
-using Fenlalio.CommonLibrary.MVCException;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.DocumentsManager;
-using AlneDex.BLTemplate.Mvc.Tendering.ModelViews.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ExtensionFunctionalities;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Collections;
@@ -45,7 +35,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     public partial class ProcedureReplyEditController : ProcedureReplyEditControllerGenerated, IMVCViewFlatTreeController
     {
         #region Properties
-        public override AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel CurrentStep {get; set;}
         #endregion
 
         protected override ActionResult UnlockQuestionnaireInternal(FormCollection frmData)

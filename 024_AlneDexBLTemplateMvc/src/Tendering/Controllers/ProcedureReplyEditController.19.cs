@@ -14,7 +14,6 @@ using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.Common.Configuration;
-using Fenlalio.CommonLibrary.Common.CustomComponentModel.Expressions.Filtering;
 using Fenlalio.CommonLibrary.Common.Security;
 using Fenlalio.CommonLibrary.Common.Settings;
 using Fenlalio.CommonLibrary.Common.Utils;
@@ -25,27 +24,20 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Documents;
 using Fenlalio.CommonLibrary.MetaModels.Queries;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults.Content;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.Services.Contracts.Description;
-using Fenlalio.CommonLibrary.Services.Contracts.Query.Extensions;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Exceptions;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Partial;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Metamodel.Entities;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Description.Tendering;
-using Fenlalio.CommonLibrary.Common.Utils.Module;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -1,14 +1,11 @@
 using AlneDex.Archive.Client;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Services.Contracts.Documents.MetaModel;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Model;
-using AlneDex.ProcurementProcedureProfile.Engine.Model.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager.Converters;
-using Fenlalio.CommonLibrary.Exceptions.Business;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -27,7 +24,6 @@ using System.Web.UI;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BusinessItemLibrary.BusinessObjects;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

@@ -13,7 +13,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.BI.MvcLib.Constants;
 using Fenlalio.BI.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
@@ -21,7 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.LayoutModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
@@ -31,21 +29,11 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.SOA.Exceptions;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
-using CSTAT = AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedureDocumentsConstants;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
 	public partial class ProcedureReplyEditController : ProcedureReplyEditControllerGenerated, IMVCViewFlatTreeController
 	{
-		/// <summary>
-		/// Filled by PrintDivisionsForLockQuestionnaire with one unsigned, unencrypted document per
-		/// printed division, in the same order as PrintDivisionInformations.
-		/// </summary>
-		protected List<DocumentModel> CreatedPDFDOcuments { get; set; }
-		/// <summary>
-		/// Maps a division identifier to the archive fileId of its generated PDF.
-		/// </summary>
-		protected Dictionary<string, string> DivisionToDocumentsMap { get; set; }
 
 		private void PrintDivisionsForLockQuestionnaire()
 		{

@@ -1,37 +1,28 @@
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Types;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.Marketplace.Controllers;
 using AlneDex.CommonBusiness.Mvc.Marketplace.Models;
-using AlneDex.DataSheetManager.Json;
 using AlneDex.Mvc.Community.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Enums;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Enums.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Model;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Messages;
-using AlneDex.Services.Community.Contracts.Messages.Preferences;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Messages;
-using AlneDex.Services.Marketplace.Contracts.Messages.Company;
 using System.Collections.Generic;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Model.Marketplace;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Model.Tendering;
 using AlneDex.Archive.Client.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.Base.Generated;
 using AlneDex.Services.Marketplace.Contracts.Marketplace;
 using AlneDex.Archive.Client;
 using System.Text;
 using AlneDex.DataSheetManager.Contracts;
 using Fenlalio.CommonLibrary.Helpers;
-using Signature = AlneDex.DataSheetManager.Json.Signature;
 using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
@@ -41,10 +32,8 @@ using Fenlalio.CommonLibrary.MvcLib.Settings;
 using Fenlalio.CommonLibrary.Services.Contracts.Generated;
 using AlneDex.BusinessItemLibrary.MVC;
 using System.Linq;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Base.Models;
 using AlneDex.Mvc.Marketplace.DataSheet.Controllers;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
-using AlneDex.Mvc.Marketplace.DataSheetList.Models;
 using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
@@ -59,7 +48,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ProcedureReplyEditController : ProcedureReplyEditControllerGenerated, IMVCViewFlatTreeController
+    public partial class ProcedureReplyEditController : ProcedureReplyEditControllerGenerated, IMVCViewFlatTreeController
     {
         /// <summary>
         /// Collects the ids of every signature on every original document in the reply and checks

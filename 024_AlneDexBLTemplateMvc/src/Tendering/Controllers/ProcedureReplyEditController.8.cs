@@ -1,5 +1,4 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BusinessItemLibrary.MVC.Classes;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using Newtonsoft.Json.Linq;

@@ -3,30 +3,18 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.BaseControllers.MVC;
-using Fenlalio.CommonLibrary.MvcLib.BaseHandlerControllers;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.Permissions.Exceptions;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.PdfTemplates;
-using AlneDex.Mvc.Archive.Common;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ViewComponents;
-using AlneDex.Mvc.Marketplace.ProcedureRequests.Helpers;
-using AlneDex.Mvc.Marketplace.ProcedureReplyContributionStages.Controllers;
-using AlneDex.Mvc.Marketplace.ProcedureRequestMessages.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-using AlneDex.Mvc.Marketplace.Reply.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.ValueNodeTargets;
-using AlneDex.Services.Marketplace.Contracts.ProcedureReply;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Archive.Client.Exceptions;
 using System.Web.UI;
@@ -34,7 +22,7 @@ using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ProcedureReplyEditController : ProcedureReplyEditControllerGenerated, IMVCViewFlatTreeController
+    public partial class ProcedureReplyEditController : ProcedureReplyEditControllerGenerated, IMVCViewFlatTreeController
     {
         /// <summary>
         /// Runs the pre-transition checks in a fixed order: team assignments, warranty data on each

@@ -21,13 +21,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using AlneDex.Mvc.Marketplace.Services.Client;
 	using AlneDex.Services.Community;
 	
-	using Fenlalio.ReferenceData.MvcLib.ViewElements.Navigation;
 	
 	using Fenlalio.ReferenceData.MvcLib;
-	using Fenlalio.ReferenceData.MvcLib.References;
 	
 	using AlneDex.BusinessItemLibrary.MVC;
 	
@@ -35,9 +32,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     
     using AlneDex.CommonBusiness.Mvc;
 	
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Browsing;
     
-    using AlneDex.CommonBusiness.MvcLib.ViewElements.BusinessPropertyLists;
 
 	using AlneDex.DataSheetManager;
 

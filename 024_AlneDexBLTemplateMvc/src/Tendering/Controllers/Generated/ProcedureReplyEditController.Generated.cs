@@ -4,25 +4,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Resources;
     using AlneDex.Mvc.Community.Rides.Models;
     using AlneDex.Mvc.Community.Rides.Models.Generated;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Metadata;
     using AlneDex.ProcurementProcedureProfile.Engine;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using System.Collections.Generic;
     using System.Web.Mvc;
     using System.Web.UI.WebControls;
-    using Fenlalio.BI.Mvc.Helpers.GraphicElements;
-    using Fenlalio.BI.Mvc.Models;
     using Fenlalio.BI.Services.Contracts.Models;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MetaModels.DataModels;
-    using Fenlalio.CommonLibrary.MetaModels.DataModels.MetadataModel;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.FileManager;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.MVCEventArgs;
     using Fenlalio.CommonLibrary.MvcLib.Results;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -30,10 +24,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators.Strategies;
     using Fenlalio.ReferenceData.Mvc.Enums;
     using Fenlalio.ReferenceData.Mvc.Models;
-    using Fenlalio.ReferenceData.Services.Client.Models;
     
     public abstract partial class ProcedureReplyEditControllerGenerated : ProcedureDocumentControllerBase<ProcedureReplyEditModel>
     {

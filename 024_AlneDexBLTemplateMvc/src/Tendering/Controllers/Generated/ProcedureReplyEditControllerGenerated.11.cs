@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.ProcurementProcedureProfile.Engine.MetaModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Configuration.ContentZones;
 using AlneDex.CommonBusiness.MetaModels;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

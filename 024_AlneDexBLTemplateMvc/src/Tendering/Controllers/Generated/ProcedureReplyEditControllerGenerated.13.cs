@@ -8,11 +8,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.Security;
 
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.Engine.Mvc;
     using AlneDex.Marketplace.Mvc;
     using AlneDex.Community.Mvc;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.UI.ProcedurePackages.Mvc;
     using AlneDex.BusinessItemLibrary.MVC;
     using AlneDex.DataSheetManager;
     using Fenlalio.CommonLibrary.MetaModels;
@@ -25,7 +23,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DropDownList;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
     using Fenlalio.CommonLibrary.MvcBase.Services;
     using Fenlalio.CommonLibrary.Client;
@@ -38,29 +35,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Archive.Client;
     using AlneDex.CommonBusiness.Mvc;
     
-    using AlneDex.Contracts.Engine;
-    using AlneDex.Contracts.Marketplace.Community;
-    using AlneDex.Contracts.Marketplace.Community.Marketplace;
-    using AlneDex.Service.Client.Marketplace;
-    using AlneDex.Service.Client.Community;
-    using AlneDex.Contracts.ProcurementProcedureDocuments;
-    using AlneDex.Service.Client.ProcurementProcedureDocuments.Contracts;
-    using AlneDex.Contracts.Enumeration;
     using Fenlalio.ReferenceData.Client;
     using AlneDex.ReferenceData.Mvc.Client;
     using AlneDex.ReferenceData.Mvc;
     
-    using AlneDex.Archive.Contracts.Client;
     using AlneDex.Archive;
     using Fenlalio.CommonLibrary.Contracts;
     using Fenlalio.CommonLibrary.Contracts.Common;
     using AlneDex.Security;
-    using AlneDex.Contracts.Engine.FDSContract;
     using AlneDex.Translator.Mvc.Client;
-    using AlneDex.Contracts.Engine.Offer;
-    using AlneDex.Contracts.Enumeration.Security;
     using AlneDex.ProcurementProcedureProfile;
-    using AlneDex.Contracts.ProcurementProcedureDocuments.QueryArguments;
     
     public abstract partial class ProcedureReplyEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureReplyEditModel>
     {

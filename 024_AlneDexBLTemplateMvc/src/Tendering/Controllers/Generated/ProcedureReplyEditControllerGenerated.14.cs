@@ -8,17 +8,14 @@ using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Settings;
-using Fenlalio.CommonLibrary.MvcLib.Services.Navigation;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.Mvc.Community.Rides.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Translators;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.ManagementModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using System.I18N;
-using System.I18N.Core;
 using System.Web.Script.Serialization;
 using AlneDex.BLTemplate;
 using AlneDex.Mvc.Marketplace;
@@ -19,15 +17,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.WaitingPanel;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Commands;
-using Fenlalio.CommonLibrary.MvcLib.RequestSupport;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Engine.Services.Contracts.DataModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Maps;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

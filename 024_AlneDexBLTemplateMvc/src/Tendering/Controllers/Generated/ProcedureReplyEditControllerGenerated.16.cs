@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelCreators;
 using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -24,23 +23,16 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering;
-using AlneDex.Mvc.Marketplace.Tendering.ModelCreators;
-using AlneDex.Mvc.Marketplace.Documents;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.TreeModel;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Archive;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.TreeModel;
-using AlneDex.BLTemplate.Services.Contracts.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Contracts.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Client;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.ReferenceData.Mvc.Client.Models;
-using AlneDex.ReferenceData.Model;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

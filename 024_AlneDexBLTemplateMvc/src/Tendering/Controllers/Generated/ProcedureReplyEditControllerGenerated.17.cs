@@ -5,16 +5,13 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Context;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelAttributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Themes.Icons;
 
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common.Entities;
-using Fenlalio.CommonLibrary.MetaModels.ProcessEngine;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;

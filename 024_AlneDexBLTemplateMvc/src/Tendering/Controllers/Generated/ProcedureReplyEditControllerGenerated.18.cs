@@ -2,7 +2,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Resources;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.CommonBusiness.MetaModel;
-using AlneDex.CommonBusiness.Mvc.Community.Rides.Models;
 using AlneDex.CommonBusiness.Services.Contracts.Community;
 using AlneDex.Mvc.Community.Rides.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -12,7 +11,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Breadcrumbs;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -21,16 +19,10 @@ using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Mvc.Interfaces;
 using Fenlalio.CommonLibrary.DocumentsManager.Client;
 using AlneDex.Archive.Client;
-using AlneDex.Mvc.Tendering.Localization.Generated;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.CommonBusiness.Helpers;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DOMManipulations;
 using Fenlalio.CommonLibrary.MvcLib.JavaScript;
-using AlneDex.BLTemplate.Mvc.Community.Communities;
-using AlneDex.BLTemplate.Mvc.Community.Rides;
-using AlneDex.BLTemplate.Mvc.Community.Communities.Controllers;
-using AlneDex.BLTemplate.Mvc.Community.Communities.Models;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

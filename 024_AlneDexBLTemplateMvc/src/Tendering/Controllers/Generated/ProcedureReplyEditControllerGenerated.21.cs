@@ -5,8 +5,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-    using AlneDex.BLTemplate.Mvc.Infrastructure.Controllers;
-    using AlneDex.Mvc.Community.Controllers.Providers;
     using AlneDex.Mvc.Community.Operations.Models;
     using AlneDex.Mvc.Community.Operations.Models.Generated;
     using System;
@@ -22,7 +20,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewDataDependantObjects;
     using Fenlalio.CommonLibrary.MvcLib.Forms;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;

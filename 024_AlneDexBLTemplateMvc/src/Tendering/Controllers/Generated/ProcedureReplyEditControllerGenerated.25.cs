@@ -1,7 +1,5 @@
 using AlneDex.BLTemplate.Mvc.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Common.Base.Controllers;
-using AlneDex.Mvc.Marketplace.Common.Base.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Collections;
@@ -14,16 +12,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewElementsMetadata;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.QueryBuilders;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using System.Collections.Generic;
 using System.Dynamic;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
-using AlneDex.CommonBusiness.Internationalization.Common;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

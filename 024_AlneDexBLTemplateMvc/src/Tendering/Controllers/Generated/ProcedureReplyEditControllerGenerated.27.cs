@@ -1,8 +1,6 @@
-using AlneDex.BLTemplate.Mvc.ProcurementProfile.Assets.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Elements;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
@@ -20,9 +18,6 @@ using AlneDex.Services.Marketplace.Contracts;
 
 // ==========================import Helpers==================================================================================
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helper;
-using AlneDex.ProcurementProcedureProfile.Engine.Service.Contracts;
-using T = Fenlalio.Translator.Services.Contracts.TranslatorManager;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

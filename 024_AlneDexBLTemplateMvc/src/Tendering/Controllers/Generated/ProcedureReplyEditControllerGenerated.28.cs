@@ -7,16 +7,11 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.MasterPages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ColumnContext;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PageReport;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ColumnSelector;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Search;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ViewState;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Wizard;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 

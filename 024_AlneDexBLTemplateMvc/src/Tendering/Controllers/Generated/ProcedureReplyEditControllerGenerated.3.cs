@@ -8,7 +8,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web;
     using System.Web.Configuration;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Common.EntitiesBase;
     using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;

@@ -7,11 +7,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.ApiCallerCore;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Contracts;
-    using Fenlalio.CommonLibrary.Common.UserSessions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Common;
@@ -28,8 +26,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using BLTemplate.Mvc;
     using AlneDex.Mvc.Marketplace.Tendering;
     using Tendering.Models;
-    using Fenlalio.CommonLibrary.MetaModels.ConvenienceLayer.Engine;
-    using Fenlalio.CommonLibrary.MetaModels.ConvenienceLayer;
     #endregion
     /// <summary> 
     /// Controller <code>ProcedureReplyEditControllerGenerated</code> 

@@ -16,19 +16,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.Mvc.Community.Tendering.Models;
-	using AlneDex.Mvc.Marketplace.PriceListProfile.Models;
-	using AlneDex.Mvc.Marketplace.CatalogProfile.Models;
-	using Fenlalio.CommonLibrary.DocumentsManager.ApprovalMechanism.Models;
-	using AlneDex.DataSheetManager.Mvc.Models;
-	using AlneDex.DataSheetManager.Models.Generated;
-	using AlneDex.ProcurementProcedureDocuments.Models;
-    using Vortal.ReferenceData.Models.Synonymous;
-    using Vortal.ReferenceData.Images.Models;
-    using Vortal.ReferenceData.Mvc.Models;
-    using Fenlalio.CommonLibrary.Attachments.Models;
-    using Fenlalio.CommonLibrary.Attachments.Models.Generated;
-    using Vortal.ReferenceData.Documents.Models;
-    using AlneDex.ProcurementProcedureDocuments.Models.Generated;
     using AlneDex.ProcurementProcedureProfile.Engine.Models;
 
 	/// <summary>

@@ -8,15 +8,11 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Common.Helpers.EntityModel.QueryEngine;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Exceptions;
 using AlneDex.Services.Community.Contracts.Messages;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Messages.ViewModels;
-using AlneDex.BLTemplate.Mvc.Client.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Component.Models;
 using AlneDex.Services.Marketplace.Contracts.Messages;
 
 
@@ -35,29 +31,6 @@ public abstract partial class ProcedureReplyEditControllerGenerated : Procuremen
 		/// CheckEnvelopeEncryptionStatus.
 		/// </summary>
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAutoRefresh _arfEnvelopeEncryptioAutoRefresh;
-
-			/// <summary>
-			/// Gets the name of the view to which the controller actions should redirect to.
-      /// </summary>
-			public override string ViewName
-			{
-				get
-				{
-					return "ProcedureReplyEdit";
-				}
-			}
-
-			/// <summary>
-			/// Gets the screen code.
-			/// </summary>
-			public override string ScreenCode
-			{
-				get
-				{
-					// The credit keys for every action start with this code.
-					return "Screen.10003875";
-				}
-			}
 
 			#region CopyReply
 		private string _copyReplyViewModelsDataJSONStringBusinessItemValues= null;private string _copyReplyViewModelsDataJSONPricelistLineValues= null;

@@ -13,7 +13,6 @@ using System.Resources;
 using Fenlalio.CommonLibrary.MvcBase.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Embedded.JavaScriptModels;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
@@ -24,28 +23,15 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormObjects;
 using AlneDex.Archive.Client.Models;
 using AlneDex.BLTemplate.Mvc.Resources;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Widgets;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Views;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.PopUps.ReEvaluateBid;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.PopUps.ReplyAmendment;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.PopUps.SelectSignCertificate;
-using AlneDex.BLTemplate.Mvc.Models.CommunicationTrees;
 using AlneDex.BusinessItemLibrary.MVC.ViewElements.Elements;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.Models.Views;
-using AlneDex.CommonBusiness.Mvc.Models.PopUps.AccreditationCertificate;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.PositionSignAction;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Elements;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-using AlneDex.Marketplace.Mvc.ViewElements.JsSectionElements;
-using AlneDex.Marketplace.Mvc.ViewElements.Elements;
 using AlneDex.DataSheetManager.ViewElements;
 using AlneDex.DataSheetManager.Models;
-using AlneDex.Community.Mvc.ViewElements.Elements;
 
 /*
 ** Generated. DOT NOT CHANGE

@@ -3,41 +3,26 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Client;
-using Fenlalio.CommonLibrary.ReportExcel;
 
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Enumerations;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Constants.System;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcLib.Decorators;
 using Fenlalio.CommonLibrary.MvcLib.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Session;
-using Fenlalio.CommonLibrary.MvcLib.TileLayout;
 using Fenlalio.CommonLibrary.MvcLib.Filter;
-using Fenlalio.CommonLibrary.MvcLib.TileLayout.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Util;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using AlneDex.CommonBusiness.Mvc.ControllersLib.Description;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Mvc.ProcurementProcedureProfile.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Mvc.ProcurementProcedureProfile.UploadablesManager;
-using AlneDex.DataSheetManager.ModelDefinition.Models.Services.Contracts;
-using AlneDex.DataSheetManager.ModelDefinition.Models.Core.Entities.Identifiable;
-using AlneDex.DataSheetManager.ModelInstance.Data.Services.Contracts;
-using AlneDex.DataSheetManager.ModelInstance.Data.Core.Entities.Identifiable;
-using AlneDex.DataSheetManager.ModelInstance.Data.Services.Contracts.Exception;
-using AlneDex.DataSheetManager.ModelInstance.Data.Core.MetaData;
-using AlneDex.DataSheetManager.Mvc.Extension;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Types;
@@ -46,11 +31,8 @@ using AlneDex.Services.Community.Contracts.Exceptions;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Enumerations;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Recycle;
 
-using AlneDex.BusinessItemLibrary.MVC.Descriptions;
 using AlneDex.BusinessItemLibrary.MVC.Popups;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItem;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;

@@ -1,71 +1,38 @@
 using System.Xml.Xsl;
-using Microsoft.DSP.VortalServices.VacmBusinessResponsibilityService.DataContracts;
-using Microsoft.DSP.VortalServices.VacmBusinessResponsibility.DataContracts;
 using System;
 using System.ServiceModel;
 using System.Web;
 using System.Web.UI.WebControls;
-using BrightstarDB;
-using AlneDex.BLTemplate.Services.Contracts.BI;
 using AlneDex.BLTemplate.Services.Contracts.CommonBusiness;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.ProcurementProcedureDocuments;
-using AlneDex.BLTemplate.Services.Contracts.ProcurementProcedureProfile;
-using AlneDex.BLTemplate.Services.Contracts.BusinessItemLibrary;
-using AlneDex.BLTemplate.Services.Contracts.ElectronicSignature;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.BLTemplate.Services.Contracts.TenderingSupport;
-using AlneDex.BLTemplate.Services.Contracts.Archive;
-using AlneDex.BLTemplate.Services.Contracts.FrameworkProcedureProfile;
-using AlneDex.BLTemplate.Services.Contracts.Prequalification;
-using AlneDex.BLTemplate.Services.Contracts.ProcurementProject;
 
-using Vortal.Marketplace.Services.Contracts.BuyerDossiers;
-using Vortal.Marketplace.Mvc.BuyerDossiers.Models;
 
-using Vortal.Marketplace.Services.Contracts.SupplierIdentificationProcess;
-using Vortal.Marketplace.Mvc.SupplierIdentificationProcess.Models;
 
 using AlneDex.Mvc.Community.Rides.Controllers;
 using AlneDex.Mvc.Community.Rides.Models;
-using AlneDex.Services.SIPWorkflow.Contracts;
-using AlneDex.Services.SIPWorkflow.Contracts.Client;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Client;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.ProcurementProcedureProfile;
-using AlneDex.Services.Community.Contracts.ProcurementProcedureDocuments;
-using AlneDex.Services.Community.Contracts.Prequalification;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.CommonModelBase;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ValueLists;
 using Fenlalio.CommonLibrary.MvcLib.ModelValidation;
 using Fenlalio.CommonLibrary.DocumentsManager;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Client;
-using Vortal.DocumentLibrary.Services.Contracts.Client;
-using Vortal.ReferenceData.Services.Contracts.Client;
-using Vortal.REServices.Services.Contracts.Client;
-using Vortal.Translator.Services.Contracts.Client;
-using Vortal.OpportunityManager2.Card.Services.Client;
 using AlneDex.Services.Marketplace.Contracts.Client;
-using AlneDex.Services.Marketplace.Contracts.QueryRunner;
 
-using Fenlalio.CommonLibrary.MvcLib.IntegrationBaseWrapper;
 using Fenlalio.CommonLibrary.MvcLib.Plugins;
 
-using Fenlalio.CommonLibrary.MvcLib.Numerators;
 
-using Vortal.ReferenceData.Mvc.References;
-using Vortal.ReferenceData.Mvc.References.Models;
 
 using AlneDex.Mvc.Marketplace.Common;
 using AlneDex.Mvc.Marketplace.Common.Models;
@@ -79,8 +46,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.References;
 using AlneDex.Mvc.Marketplace.References.Models;
 
-using AlneDex.Mvc.Marketplace.Documents;
-using AlneDex.Mvc.Marketplace.Documents.Models;
 
 using AlneDex.Mvc.Marketplace.TenderingSupport;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
@@ -88,145 +53,53 @@ using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 
-using AlneDex.Mvc.Marketplace.ProcedureDocuments;
-using AlneDex.Mvc.Marketplace.ProcedureDocuments.Models;
 
-using AlneDex.Mvc.Marketplace.Company;
-using AlneDex.Mvc.Marketplace.Company.Models;
 
 using AlneDex.Mvc.Marketplace.DataSheet;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 
 
-using AlneDex.Mvc.Marketplace.ReplyEnvelopePopups;
-using AlneDex.Mvc.Marketplace.ReplyEnvelopePopups.Models;
 
 using AlneDex.Mvc.Marketplace.ProcedureTeams;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 
-using AlneDex.Mvc.Community.Prequalification;
-using AlneDex.Mvc.Community.Prequalification.Models;
 
-using AlneDex.Services.ReferenceData.Contracts.Client;
 
-using AlneDex.Services.SharedComponents.Contracts.Client;
 
-using AlneDex.Services.CILOrg.Jobs.Contracts.Client.BaseSupport;
 
-using AlneDex.Services.Marketplace.Contracts.Client.BaseSupport;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.FilterModels;
 
-using Vortal.ReferenceData.Services.DataContracts;
-using Vortal.ReferenceData.Services.DataContracts.Localization;
 
-using AlneDex.Services.Marketplace.Contracts.ProcurementProcedureDocuments.Client;
-using AlneDex.Services.Marketplace.Contracts.ProcurementProcedureDocuments.DataContracts;
 
-using AlneDex.Services.Marketplace.Contracts.ProcurementProcedureProfile.Client;
-using AlneDex.Services.Marketplace.Contracts.ProcurementProcedureProfile.DataContracts;
 
-using AlneDex.Services.Marketplace.Contracts.TeamServices.Client;
-using AlneDex.Services.Marketplace.Contracts.TeamServices.DataContracts;
 
-using AlneDex.Services.Marketplace.Contracts.ProcurementProject.Client;
-using AlneDex.Services.Marketplace.Contracts.ProcurementProject.DataContracts;
 
-using AlneDex.Services.Marketplace.Contracts.Generic.Client;
-using AlneDex.Services.Marketplace.Contracts.Generic.DataContracts;
 
-using AlneDex.Services.Marketplace.Contracts.DataSheet.Client;
-using AlneDex.Services.Marketplace.Contracts.DataSheet.DataContracts;
 
-using AlneDex.Services.Marketplace.Contracts.SharedMarketplace.Client;
-using AlneDex.Services.Marketplace.Contracts.SharedMarketplace.DataContracts;
 
-using AlneDex.Services.Marketplace.Contracts.Tendering.Client;
 using AlneDex.Services.Marketplace.Contracts.Tendering.DataContracts;
 
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Client;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.DataContracts;
-using AlneDex.Services.Marketplace.Contracts.BusinessItemLibrary.Client;
-using AlneDex.Services.Marketplace.Contracts.BusinessItemLibrary.DataContracts;
-using AlneDex.Services.Marketplace.Contracts.ReceiveEnvelope.Client;
-using AlneDex.Services.Marketplace.Contracts.ReceiveEnvelope.DataContracts;
-using AlneDex.Services.Marketplace.Contracts.FrameworkProcedureProfile.Client;
-using AlneDex.Services.Marketplace.Contracts.FrameworkProcedureProfile.DataContracts;
-using AlneDex.Services.Marketplace.Contracts.DossierCollaboration.Client;
-using AlneDex.Services.Marketplace.Contracts.DossierCollaboration.DataContracts;
-using AlneDex.Services.Marketplace.Contracts.ContractEditor.Client;
-using AlneDex.Services.Marketplace.Contracts.ContractEditor.DataContracts;
-using AlneDex.Services.Marketplace.Contracts.Contract.Client;
-using AlneDex.Services.Marketplace.Contracts.Contract.DataContracts;
 
-using AlneDex.Services.Community.Contracts.Offer.Client;
-using AlneDex.Services.Community.Contracts.Offer.DataContracts;
-using AlneDex.Services.Community.Contracts.CommunityDataSheet.Client;
-using AlneDex.Services.Community.Contracts.CommunityDataSheet.DataContracts;
-using AlneDex.Services.Community.Contracts.CommunityDossierCollaboration.Client;
-using AlneDex.Services.Community.Contracts.CommunityDossierCollaboration.DataContracts;
-using AlneDex.Services.Community.Contracts.CommunityGeneric.Client;
-using AlneDex.Services.Community.Contracts.CommunityGeneric.DataContracts;
-using AlneDex.Services.Community.Contracts.DynamicPlugin.Client;
-using AlneDex.Services.Community.Contracts.DynamicPlugin.DataContracts;
-using AlneDex.Services.Community.Contracts.ManageTeam.Client;
-using AlneDex.Services.Community.Contracts.ManageTeam.DataContracts;
-using AlneDex.Services.Community.Contracts.Operations.Client;
-using AlneDex.Services.Community.Contracts.Operations.DataContracts;
-using AlneDex.Services.Community.Contracts.Procedure.Client;
-using AlneDex.Services.Community.Contracts.Procedure.DataContracts;
-using AlneDex.Services.Community.Contracts.ProcedureTeams.Client;
-using AlneDex.Services.Community.Contracts.ProcedureTeams.DataContracts;
-using AlneDex.Services.Community.Contracts.Rides.Client;
-using AlneDex.Services.Community.Contracts.Rides.DataContracts;
-using AlneDex.Services.Community.Contracts.Signature.Client;
-using AlneDex.Services.Community.Contracts.Signature.DataContracts;
-using AlneDex.Services.Community.Contracts.BusinessItemLibrary.Client;
-using AlneDex.Services.Community.Contracts.BusinessItemLibrary.DataContracts;
 
-using AlneDex.Services.Community.Contracts.Client.BaseSupport;
 
-using AlneDex.BLTemplate.Services.Contracts.AdministrativeDocument;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureTeams;
-using AlneDex.Services.Marketplace.Contracts.Administrativedocuments.Client;
-using AlneDex.Services.Marketplace.Contracts.Administrativedocuments.DataContracts;
-using AlneDex.BLTemplate.Services.Contracts.CommunityManagement;
 
 using System.Collections.Concurrent;
 
-using AlneDex.BLTemplate.Services.Contracts.WorkflowEvaluator;
-using AlneDex.Services.Marketplace.Contracts.StakeholderSupport.Client.Plugins;
 
-using AlneDex.BLTemplate.Services.Contracts.SoftwareProfile;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Plugins;
-using AlneDex.Services.Marketplace.Contracts.Plugins;
-using AlneDex.BLTemplate.Services.Contracts.StakeholderSupport;
-using AlneDex.Services.Community.Contracts.StakeholderSupport.Client.Plugins;
 
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Plugins;
 
-using AlneDex.Mvc.Marketplace.Common.Plugins;
 
-using AlneDex.Mvc.Marketplace.TenderingSupport.Plugins;
 
-using AlneDex.Mvc.Marketplace.DataSheet.Plugins;
 
-using AlneDex.Mvc.Marketplace.Documents.Controllers;
 
-using AlneDex.Mvc.Marketplace.Tendering.Plugins;
 
-using AlneDex.Mvc.Marketplace.Company.Plugins;
 
-using AlneDex.BLTemplate.Services.Contracts.ReferenceData;
 
 using AlneDex.Mvc.Community.Operations.Controllers;
 
-using AlneDex.Mvc.Community.Signature;
 
-using AlneDex.Services.Community.Contracts.Client.Plugins;
-using AlneDex.Services.Vacm;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -5,11 +5,8 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.BLTemplate.Services.Client.Tendering;
 	using AlneDex.DataSheetManager.Client;
-	using AlneDex.DataSheetManager.Client.Requests;
 	using AlneDex.DataSheetManager.DataSheet.Controllers;
-	using AlneDex.ProcurementProcedureProfile.Engine.Mvc.EngineParameters;
 	using AlneDex.Archive.Contracts;
 	using AlneDex.Services.Community.Contracts.Rides;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -18,23 +15,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Collections;
-	using Fenlalio.CommonLibrary.MvcLib.ModelCreator;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-	using Fenlalio.CommonLibrary.MvcLib.Collections.Generic;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Widgets;
-	using AlneDex.CommonBusiness.Mvc.References.Host;
-	using AlneDex.BusinessItemLibrary.MVC.Constraint.Host;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout.Grids;
-	using Fenlalio.CommonLibrary.MvcLib.CustomAttributes.Validation;
-	using AlneDex.ReferenceData.Mvc.Client.ReferenceData.Host;
 	using AlneDex.Mvc.Community.Rides.Models;
-	using AlneDex.ReferenceData.Mvc.Client.UnitMeasure.Host;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.Mvc.Community.Common.Models;
 	using AlneDex.Mvc.Marketplace.References.Models;
-	using AlneDex.Mvc.Marketplace.Requests.Model;
 	
 	/// <summary>
 	/// Main class that holds this user control elements and its properties.
@@ -46,28 +33,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected MVCViewInclude<IdentifiersSummaryWidgetController, IdentifiersSummaryWidgetModel, ProcedureReplyEditModel> _incIdentifiersSummaryWidget;
 		
 		protected MVCViewInclude<AlneDex.DataSheetManager.DataSheet.Controllers.DataSheetManagerController, AlneDex.DataSheetManager.DataSheet.Models.DataSheetManagerModel, ProcedureReplyEditModel> _incQuestionnaire;
-		
-		private string _updateDocUniqueIdentifier;
-		
-		private Nullable<Int64> _updateId;
-		
-		private string _updatePPI;
-		
-		private string _updateDocUniqueName;
-		
-		private string _updatePRUnique;
-		
-		private string _viewDocUniqueIdentifier;
-		
-		private Nullable<Int64> _viewId;
-		
-		private string _createDocUniqueName;
-		
-		private string _createRequestUniqueIdentifier;
-		
-		private string _createPPI;
-		
-		private string _createReplyAnalysisUniqueIdentifier;
 		
 		#endregion
 		

@@ -8,13 +8,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.UI.WebControls;
     using AlneDex.DataSheetManager;
     using AlneDex.Mvc.Community.Users.Models;
-    using AlneDex.Mvc.Marketplace.Helpers.SearchForms;
-    using AlneDex.Mvc.Marketplace.Tendering.Components;
-    using AlneDex.Mvc.Marketplace.Tendering.Helpers.SearchForms;
-    using AlneDex.Mvc.Services;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Services.Marketplace.Contracts.Entities.Tendering;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Annotations;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -29,8 +24,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers.Extensions;
     using AlneDex.ProcurementProcedureProfile.Engine;
     using AlneDex.ProcurementProcedureProfile.Engine.Helpers;
-    using AlneDex.Services.ReferenceData.Entities.FileRepository;
-    using AlneDex.ProcurementProcedureProfile.Engine.EventArgs;  
     
     /// <summary>
     /// <para>

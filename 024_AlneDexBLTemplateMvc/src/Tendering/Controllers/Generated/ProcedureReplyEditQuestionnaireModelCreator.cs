@@ -1,8 +1,6 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.methods.copyToBucket;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.GenericUtilities;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

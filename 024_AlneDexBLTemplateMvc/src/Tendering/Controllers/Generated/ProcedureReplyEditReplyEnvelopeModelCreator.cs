@@ -1,18 +1,11 @@
 using System.Web;
 using AlneDex.Mvc.Marketplace.Core;
-using AlneDex.Mvc.Marketplace.Threads.Models.Reply;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.Mvc.Marketplace.Core.Extensions;
-using Fenlalio.CommonLibrary.MetaModels.Control;
-using Fenlalio.CommonLibrary.EntitiesBase.Resources.LocalizationResources;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.MetaModels.Management.Entity;
-using Fenlalio.CommonLibrary.MetaModels.Management;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using BusinessItem = ForAccessTo.UsingPropertyNames.PropertyNamesIn.BusinessItemMetaModel;
-using AlneDex.BLTemplate.Mvc.Tendering.MetaModels;
+using ReplyEnvelopeModelValueNode = AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModelValueNode;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>

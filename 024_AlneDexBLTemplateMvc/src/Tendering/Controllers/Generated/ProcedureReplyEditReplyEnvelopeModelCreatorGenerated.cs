@@ -19,6 +19,8 @@ using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Marketplace;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
+using ReplyEnvelopeModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel;
+using ReplyEnvelopeModelValueNode = AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModelValueNode;
 using System.Data;
 using AlneDex.Services.Community;
 using AlneDex.Services.Community.Contracts;
