@@ -7,14 +7,9 @@ namespace AlneDex.BLTemplate.Mvc
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class PageInfoAttribute : Attribute
     {
+        // Nothing in the build reads the page back: the marking alone is kept.
         public PageInfoAttribute(Type pageEnumType, object page)
         {
-            PageEnumType = pageEnumType;
-            Page = page;
         }
-
-        public Type PageEnumType { get; private set; }
-
-        public object Page { get; private set; }
     }
 }

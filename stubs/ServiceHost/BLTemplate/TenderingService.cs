@@ -73,10 +73,10 @@
 // submission on paper shown, its step with no relation between documents, and no template, other document nor attestation.
 // The init of the receipt display: the receipts are kept by the framework's receipt backend, which no part ships, so no receipt is
 // held here: the receipt asked for is none the user may see (no access), and nothing else is answered.
-// The backend's other operations answer empty.
 // The init of the request contract documents: the requests and their contract documents are kept by the marketplace backend, which no
 // part ships, so it answers the request asked for (its identifier, in draft, with no comments) with an empty list of contract documents
 // (not paid for); an amendment asked for is answered the same (the amendments are kept there too: none is given).
+// The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
     using System.Collections.Generic;
