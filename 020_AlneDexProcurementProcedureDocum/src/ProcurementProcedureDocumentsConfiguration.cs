@@ -907,6 +907,9 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         // Added (not in the first commit): the procedure edit's action on a buyer dossier's step, and the generic navigation action on
         // a request's step, whose workflow hooks the procedure edit's task alerts dialog (part 024) runs.
         ProcedureEdit,
-        GenericNavigation
+        GenericNavigation,
+
+        // Added (not in the first commit): the reply analysis edit's counter-proposal on a reply's step (part 024).
+        CreateCounterProposal
     }
 }

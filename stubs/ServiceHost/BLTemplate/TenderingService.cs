@@ -56,6 +56,8 @@
 // CommonBusiness events backends, which no part ships, so the document asked for answers its wall's details with no field filled,
 // no event (its wall, grid and their full lists are empty), seen from the side asked for (the supplier's when not given), with
 // neither the wall view nor the print enabled; nothing asked, nothing answered.
+// The init of the reply analysis edit: the replies are kept by the marketplace backend, which no part ships, so the reply analysis
+// asked for (its identifier) answers in treatment with nothing received in it.
 // The init of the supplier evaluation questionnaire edit: the questionnaires are kept by the marketplace backend, which no part ships,
 // so the stand-in keeps those saved to it: a save keeps the questionnaire sent (a new one under a unique identifier of its own) and
 // answers it saved; the init answers, for the questionnaire asked for, the one kept (none when it keeps none of that identifier),
@@ -557,6 +559,31 @@ namespace ServiceHost.BLTemplate
                     AllowEachBidderToViewOtherParticipantsSubmittedValues = false
                 },
                 AuctionExtensionMethod = new CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Eauctions.ExtensionMethodEnumDataContract>()
+            };
+        }
+
+        /// <summary>Answers the reply analysis asked for (its identifier), in treatment, with no attachment, envelope, note, evaluation
+        /// or assessment (the replies are the marketplace backend's), no lot, evaluation configuration, data sheet summary, counter-proposal,
+        /// confidentiality or warranty column, and no telematic register information.</summary>
+        public InitReplyAnalysisEditModelResponseMessage InitReplyAnalysisEditModel(InitReplyAnalysisEditModelRequestMessage request)
+        {
+            return new InitReplyAnalysisEditModelResponseMessage
+            {
+                CurrentReply = new ReplyAnalysisDataContract { UniqueIdentifier = request.DocUniqueIdentifier, BaseState = ReplyAnalysisStateDataContract.InTreatment },
+                TelematicRegisterInfo = new AlneDex.Services.Community.Contracts.Common.ExternalIntegrationIdentifierDataContract(),
+                ShowTelematicRegisterInfo = false,
+                LotsEnabled = false,
+                HasEvaluationConfig = false,
+                IsAssessmentClosed = false,
+                UseDataSheetSummary = false,
+                DataSheetSummaryDisplayed = false,
+                IsCreateCounterProposalActionAvailable = false,
+                IsExportableToExcel = false,
+                IsConfitialColumnVisible = false,
+                BiddersRepliesListIsPublished = false,
+                IsWarrantyNumberVisible = false,
+                IsWarrantyValueVisible = false,
+                IsWarrantyValidUntilVisible = false,
             };
         }
 

@@ -3594,6 +3594,27 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The reply analysis edit, opened as the reply analysis management's Edit link builds its URL: the business-line Tendering
+        // service's stand-in answers the reply analysis asked for in treatment with nothing received, so the page shows its general
+        // information, its attachments grid's header with no row and, the request having no evaluation configuration, the screen's
+        // message instead of the evaluations; its Save and return validates the reply and shows the page again.
+        [Test]
+        public void TheReplyAnalysisEditOpensOnAReplyAnalysisAndSavesIt()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ReplyAnalysisEdit/Update?prevCtxLbl=Replies&prevCtxUrl=%2FTendering%2FReplyAnalysisManagement%2FIndex&docUniqueIdentifier=R1&pPI=PPI1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"fdsHeaderP2Gen\"", body);
+            StringAssert.Contains("id=\"grdGridAttachments_thCDFileIsSigned\"", body);
+            StringAssert.DoesNotContain("id=\"grdGridAttachments_tdCheck\"", body);
+            StringAssert.Contains("No evaluation configuration was defined for the Request.", body);
+            string key = System.Text.RegularExpressions.Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/ReplyAnalysisEdit/SaveAndReturn", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"fdsHeaderP2Gen\"", body);
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();

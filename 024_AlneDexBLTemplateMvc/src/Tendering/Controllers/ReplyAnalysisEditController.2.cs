@@ -1,24 +1,19 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using AlneDex.BLTemplate.Mvc.Institutional.Controllers;
 using System.Web.Mvc;
 using System.Web;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using AlneDex.Mvc.Marketplace.Helpers.MarketplaceSentences;
+using static AlneDex.Mvc.Marketplace.Helpers.MarketplaceSentences;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.Mvc.Marketplace.Importer.Domain;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Institutional.Helpers;
-using Fenlalio.CommonLibrary.Caches;
 using Fenlalio.CommonLibrary.Common;
 using System.Transactions;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.Mvc.Licensing.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -26,30 +21,21 @@ using System.IO;
 using AlneDex.Archive.Client.Exceptions;
 using AlneDex.Archive.Client;
 using AlneDex.Mvc.Marketplace.Tendering.Helpers;
-using AlneDex.BLTemplate.Mvc.Models.Views;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Institutional.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Binders;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.SOA.ClientBase;
-using AlneDex.BLTemplate.Mvc.Models.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.Closures.Models;
 using AlneDex.Mvc.Marketplace.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueElements;
-using AlneDex.Mvc.Licensing.Controllers;
-using Fenlalio.BI.MvcHelper;
 using iTextSharp.text.pdf;
 using iTextSharp.text;
 using System.Net.Mail;
 using AlneDex.BLTemplate.Mvc.Extensions;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Services.Contracts.Institutional;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
@@ -57,9 +43,6 @@ using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using AlneDex.BLTemplate.Services.Contracts;
-using System.IO.Packaging;
-using MimeMapping;
-using AlneDex.BLTemplate.Services.Contracts.ProcurementKnowledgePortal;
 using Fenlalio.CommonLibrary.DocumentsManager.Converters;
 using Fenlalio.CommonLibrary.MvcBase.Common.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ActionResults;
@@ -184,7 +167,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         {
             if (Model.SelectedEvaluations.HasValue && Model.SelectedEvaluations.Value.ChildNodesCount > 0)
             {
-                using (var service = new TenderingServiceClient())
+                using (var service = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     DeleteReplyEvaluationRequestMessage requestMessage = new DeleteReplyEvaluationRequestMessage(CurrentUserContext);
                     requestMessage.ReplyEvaluations2Delete = new CustomListDataContract<long>();

@@ -5,41 +5,26 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands.Library.Strategies.Search;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Fields.Evaluation;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Library.ShortCuts;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Custom;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Presenter;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Library;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Library.Definitions;
-    using Fenlalio.CommonLibrary.MvcLib.Dependencies;
     using Fenlalio.CommonLibrary.MvcLib.Definitions;
     using Fenlalio.CommonLibrary.MvcLib.Mappings;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.MVCPage;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModule;
-    using Fenlalio.CommonLibrary.MvcLib.Quality;
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Routing;
     using Fenlalio.CommonLibrary.MvcLib.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Views;
-    using Fenlalio.CommonLibrary.MvcLib.Views.RenderAttributes;
-    using Fenlalio.CommonLibrary.MvcLib.Misc;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Commands;
     using Fenlalio.CommonLibrary.Diagnostics.Logging;
-    using AlneDex.BusinessItemLibrary.MVC.Generated;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using AlneDex.Services.Marketplace.Contracts.BusinessItems;
     using AlneDex.Services.Marketplace.Contracts.Marketplace;
-    using AlneDex.Services.Document.Contracts.MetaModel;
     using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using MVCTreeModelOf = AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ReplyAnalysisModelGenerated;
     using MVCShortCutLibrary = AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.DataSheetManager;
@@ -68,7 +53,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             }
             else
             {
-                using (TenderingServiceClient servClient = new TenderingServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient servClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     AlneDex.BLTemplate.Services.Contracts.Tendering.CreateUpdateSupplierEvaluationRequestMessage request = new AlneDex.BLTemplate.Services.Contracts.Tendering.CreateUpdateSupplierEvaluationRequestMessage(this.CurrentUserContext);
                     request.DocumentUniqueIdentifier = EvaluateSupplierDocUniqueIdentifier;
@@ -76,7 +61,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     request.Location = AlneDex.Services.Marketplace.Contracts.Tendering.SupplierEvaluationLocationDataContract.ReplyAnalysis;
                     // Requires the current reply to be loaded with a request identifier, because
                     // its value is read here without a check.
-                    request.RequestUniqueIdentifier = ((MVCTreeModelOf)Model.CurrentReply.Value).RequestUniqueIdentifier.Value;
+                    request.RequestUniqueIdentifier = Model.CurrentReply.Value.RequestUniqueIdentifier.Value;
 
                     AlneDex.BLTemplate.Services.Contracts.Tendering.CreateUpdateSupplierEvaluationResponseMessage response = servClient.CreateUpdateSupplierEvaluation(request);
                     supplierEvaluationUniqueIdentifier = response.SupplierEvaluationUniqueIdentifier;
@@ -171,7 +156,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 
                 if (dto != null)
                 {
-                    compInstState = dto.State;
+                    compInstState = dto.State.GetValueOrDefault();
                 }
             }
             else
@@ -236,17 +221,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             if (this.Model.CurrentReply != null
                 && this.Model.CurrentReply.HasValue
                 && this.Model.CurrentReply.Value != null
-                && ((MVCTreeModelOf)this.Model.CurrentReply.Value).RequestUniqueIdentifier != null
-                && ((MVCTreeModelOf)this.Model.CurrentReply.Value).RequestUniqueIdentifier.HasValue)
+                && this.Model.CurrentReply.Value.RequestUniqueIdentifier != null
+                && this.Model.CurrentReply.Value.RequestUniqueIdentifier.HasValue)
             {
                 // Procedure reference, reply identifier and reference, company code and market
                 // code are all copied into the request, so each must be present.
                 if (string.IsNullOrEmpty(Model.ProcedureRequestReference.Value)
-                    || ((MVCTreeModelOf)this.Model.CurrentReply.Value).UniqueIdentifier == null
-                    || !((MVCTreeModelOf)this.Model.CurrentReply.Value).UniqueIdentifier.HasValue
-                    || ((MVCTreeModelOf)this.Model.CurrentReply.Value).Reference == null
-                    || !((MVCTreeModelOf)this.Model.CurrentReply.Value).Reference.HasValue
-                    || ((MVCTreeModelOf)this.Model.CurrentReply.Value).CompanyCode == null
+                    || this.Model.CurrentReply.Value.UniqueIdentifier == null
+                    || !this.Model.CurrentReply.Value.UniqueIdentifier.HasValue
+                    || this.Model.CurrentReply.Value.Reference == null
+                    || !this.Model.CurrentReply.Value.Reference.HasValue
+                    || this.Model.CurrentReply.Value.CompanyCode == null
                     || !Model.MarketCode.HasValue
                     || string.IsNullOrEmpty(Model.MarketCode.Value))
                 {
@@ -266,8 +251,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     // and procedure references itself.
                     request.EvaluationDocument = Fenlalio.CommonLibrary.Services.Contracts.Common.QuestionnaireEvaluationDocumentDataContract.Other;
                     request.EvaluationQuestionnaireUniqueIdentifier = evaluationQuestUniqueIdentifier;
-                    request.DocumentUniqueIdentifier = ((MVCTreeModelOf)this.Model.CurrentReply.Value).UniqueIdentifier;
-                    request.DocumentReference = ((MVCTreeModelOf)this.Model.CurrentReply.Value).Reference;
+                    request.DocumentUniqueIdentifier = this.Model.CurrentReply.Value.UniqueIdentifier;
+                    request.DocumentReference = this.Model.CurrentReply.Value.Reference;
                     request.RequestReference = this.Model.ProcedureRequestReference.Value;
                     request.Market = this.Model.MarketCode.Value;
 

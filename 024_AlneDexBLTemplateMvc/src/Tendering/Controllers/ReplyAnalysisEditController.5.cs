@@ -9,8 +9,6 @@ using Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.BLTemplate.Services.Contracts.Communication;
-using AlneDex.BLTemplate.Mvc.Communication.Models;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -141,7 +139,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // The executed action is recorded before the document change is committed, so the
             // commit carries the counter-proposal action.
             OnDocumentExecutedAction(ProcurementProcedureDocuments.MetaModel.ActionTypeName.CreateCounterProposal);
-            using (ProcedureProfileServiceClient service = new ProcedureProfileServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient service = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
             {
                 var message = new CommitDocumentInstanceChangeRequestMessage(CurrentUserContext)
                 {
@@ -152,9 +150,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                 // Marks the transaction as started from the buyer side of the procedure for the
                 // current document.
-                message.FillBusinessTransactionProcessInfo(
+                ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(message,
                     ProcedureOriginSideDataContract.BuyerSide,
-                    CurrentDocument);
+                    CurrentDocument, null);
 
                 service.CommitDocumentInstanceChange(message);
             }
@@ -219,7 +217,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // A missing value counts as false, so the service call still runs and clears
                 // confidentiality.
                 bool value = SetDocumentAsConfidentialValue != null ? SetDocumentAsConfidentialValue.Value : false;
-                using (TenderingServiceClient context = new TenderingServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient context = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                     {
                         ReplyAnalysisChangeDocumentConfidentialityRequestMessage request = new ReplyAnalysisChangeDocumentConfidentialityRequestMessage(this.CurrentUserContext);
                         // The envelope id is cast in the same way as the document id, so it must

@@ -1,6 +1,7 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
+    using Fenlalio.CommonLibrary.MvcLib.Tags.Models;
     using System;
     using System.Linq;
     using Fenlalio.CommonLibrary.MvcLib;
@@ -19,7 +20,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.SOA;
 
-    public class ReplyAnalysisEditController : ReplyAnalysisEditControllerGenerated
+    public partial class ReplyAnalysisEditController : ReplyAnalysisEditControllerGenerated
     {
         public override MVCViewCheckBox InitializeConfidentialDocElement(MVCViewElement confidentialColColumn, DocumentModelValueNode item, int rowIdxGridAttachments)
         {

@@ -5,13 +5,9 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Trees;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataBinders;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataBinders.MixedDataBinders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Conditions;
-using Fenlalio.CommonLibrary.MvcLib.Composer.ContextProviders;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Exceptions.BL;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
@@ -19,39 +18,20 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.Messages;
 using Cnst=Fenlalio.CommonLibrary.Constants;
-using CnstBLTemplate=AlneDex.BLTemplate.Constants;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Common;
-using GenControllers=AlneDex.Mvc.Marketplace.Generated.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using RMIModel = AlneDex.Mvc.Marketplace.Tendering.Models;
-using AMIModel = Fenlalio.CommonLibrary.MvcBase.Admin.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.RemoteAttribute;
-using Fenlalio.CommonLibrary.EntitiesBase.Module;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Entities;
 using AlneDex.Mvc.Marketplace.Marketplace;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.MetaModel.DataContracts;
-using Fenlalio.CommonLibrary.Common.ServiceReference;
 using Fenlalio.CommonLibrary.ReferenceData.Contracts;
-using AlneDex.Archive.Engine.MetaModel.Lib.Configuration;
-using AlneDex.BLTemplate.MetaModel.Lib.Configuration;
-using AlneDex.BLTemplate.MetaModel.Lib.Services.Contracts.Tendering; 
-using ArchiveConfig = AlneDex.Archive.Engine.MetaModel.Lib.Configuration;
-using Fenlalio.BI.MetaModel.Lib.Entities.ActionsContext;
-using AlneDex.ProcurementMetaData.MetaModel.Lib.Entities;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.Common.Interfaces;
-using AlneDex.DataSheetManager.DataSheetManager.Models;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.Services.CommonBusiness.Contracts.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Logging;
-using Fenlalio.CommonLibrary.MvcLib.Commands.NavigationCommand;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using AlneDex.BusinessDocument.Configuration.ClientLib.Services.Contracts.Tendering;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
@@ -169,7 +149,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             InitReplyAnalysisEditModelResponseMessage initReplyAnalysisEditModelResponse;
 
-            using (var client = new TenderingServiceClient())
+            using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 InitReplyAnalysisEditModelRequestMessage initReplyAnalysisEditModelRequest = new InitReplyAnalysisEditModelRequestMessage(this.CurrentUserContext);
 
@@ -273,7 +253,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         /// Matches the tag that marks a document as added by the buyer from a message; the name
         /// must match exactly.
         /// </summary>
-        private static bool IsDocumentAddedByBuyerFromMessageTag(Fenlalio.CommonLibrary.MvcBase.Documents.Models.TagModelValueNode t) { return t.Name.Value == "DocumentAddedByBuyerFromMessage"; }
+        private static bool IsDocumentAddedByBuyerFromMessageTag(Fenlalio.CommonLibrary.MvcLib.Tags.Models.TagModelValueNode t) { return t.Name.Value == "DocumentAddedByBuyerFromMessage"; }
         #region Casts Generation
         /// <summary>
         /// Holds the document id to compare against, so the check can be passed as a method instead
@@ -289,7 +269,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         /// <summary>
         /// Matches by prefix, since the tag name carries a suffix after the colon.
         /// </summary>
-        private static bool IsWarrantyValidUntilDocumentTag(Fenlalio.CommonLibrary.MvcBase.Documents.Models.TagModelValueNode t) { return t.Name.Value.StartsWith("ReplyAnalysisWarrantyValidUntilDocument:"); }
+        private static bool IsWarrantyValidUntilDocumentTag(Fenlalio.CommonLibrary.MvcLib.Tags.Models.TagModelValueNode t) { return t.Name.Value.StartsWith("ReplyAnalysisWarrantyValidUntilDocument:"); }
         #endregion Casts Generation
         #region Lambdas Generation
         /// <summary>

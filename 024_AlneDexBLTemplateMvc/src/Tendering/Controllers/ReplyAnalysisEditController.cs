@@ -20,24 +20,18 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.WebControls;
-using Fenlalio.CommonLibrary.Services.Client.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Exceptions;
-using AlneDex.BLTemplate.Mvc.Documents;
-using AlneDex.BLTemplate.Mvc.ShoppingCart.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.DataSheet;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.Mvc.Community.Questionnaire.Models;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Services.Marketplace.Contracts.PerspectivesConfig;
-using PDFHelper = AlneDex.BLTemplate.Mvc.Documents.PDFHelper;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
   public partial class ReplyAnalysisEditController : Generated.ReplyAnalysisEditControllerGenerated {

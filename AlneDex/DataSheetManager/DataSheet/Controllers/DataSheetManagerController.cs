@@ -114,6 +114,24 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
             DataSheetPrint = print;
         }
 
+        // The HTML of the questionnaire's print (an including screen puts it in its PDF in the place of its include): the element
+        // given or, without one, the print element, drawn in the perspective given, read-only unless editable.
+        public string GetPrintQuestionnaireHTML(MVCViewElement element = null, DataSheetManagerPerspectiveEnum perspective = DataSheetManagerPerspectiveEnum.Print, bool editable = false)
+        {
+            DataSheetCurrentPerpective = perspective;
+            InitializeDataSheetPrintElement();
+            element = element ?? DataSheetPrint;
+            if (!editable)
+                element.ViewMode = MVCViewElementViewMode.ReadOnly;
+            using (var text = new System.IO.StringWriter())
+            using (var writer = new System.Web.UI.HtmlTextWriter(text))
+            {
+                element.Render(writer);
+                writer.Flush();
+                return text.ToString();
+            }
+        }
+
         // A controller on a new model, opened with the init action and perspective given, for the screen that asks.
         public static DataSheetManagerController Factory(MVCControllerBase parentController, DataSheetManagerInitActionEnum initAction, DataSheetManagerPerspectiveEnum perspective)
         {

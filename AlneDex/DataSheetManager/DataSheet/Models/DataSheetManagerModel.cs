@@ -44,6 +44,9 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             AddChildNode(CurrentCurrency);
             ProcedureRequestUniqueIdentifier = new StringValueNode();
             AddChildNode(ProcedureRequestUniqueIdentifier);
+            AddChildNode(ProcedureReplyUniqueIdentifier = new StringValueNode());
+            AddChildNode(IsExportableToExcel = new BooleanValueNode());
+            AddChildNode(CategorizationSystemUniqueName = new StringValueNode());
             AddChildNode(CurrentDivision = new AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemOutlineContainerModelValueNode());
             AddChildNode(CurrentDivisionIdentifier = new StringValueNode());
             AddChildNode(TimeUnits = new AlneDex.Mvc.Marketplace.TenderingSupport.Models.TimeUnitLovValueNodeCollection());
@@ -90,6 +93,14 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
         public CurrencyRefDataModelValueNode CurrentCurrency { get; set; }
 
         public StringValueNode ProcedureRequestUniqueIdentifier { get; set; }
+
+        // The reply whose data sheet it is, whether its price list may be exported to Excel, and the categorization system of its
+        // business items (part 024's reply analysis edit gives them).
+        public StringValueNode ProcedureReplyUniqueIdentifier { get; set; }
+
+        public BooleanValueNode IsExportableToExcel { get; set; }
+
+        public StringValueNode CategorizationSystemUniqueName { get; set; }
 
         // The division of the data sheet being edited, which the including screen takes back.
         public AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemOutlineContainerModelValueNode CurrentDivision { get; set; }

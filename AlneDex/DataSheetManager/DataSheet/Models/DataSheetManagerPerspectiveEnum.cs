@@ -7,6 +7,10 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
         StoreDivisions,
         Default,
         // The questionnaire drawn for printing (part 024's ride display's print).
-        PrintMode
+        PrintMode,
+        // ... as part 024's reply analysis edit names it for its print.
+        Print = PrintMode,
+        // The questionnaire with the supplier's answers (part 024's reply analysis edit's reply).
+        Supplier
     }
 }

@@ -56,6 +56,12 @@ namespace AlneDex.Mvc.Marketplace.Helpers
         {
             public static TranslatorValueWrapper RequestImportLotsSelectMode => Sentence("RequestImportLotsSelectMode", "Select how the lots are to be imported.");
 
+            public static TranslatorValueWrapper ReplyEvaluationDeletedSuccessfully => Sentence("ReplyEvaluationDeletedSuccessfully", "The reply evaluation was deleted.");
+
+            public static TranslatorValueWrapper ReplyEvaluationDeletedError => Sentence("ReplyEvaluationDeletedError", "The reply evaluation could not be deleted.");
+
+            public static TranslatorValueWrapper ReplyEvaluationSelectionValidation => Sentence("ReplyEvaluationSelectionValidation", "Select a reply evaluation.");
+
             private static TranslatorValueWrapper Sentence(string code, string defaultValue)
             {
                 return new TranslatorValueWrapper

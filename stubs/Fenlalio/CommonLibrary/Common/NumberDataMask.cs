@@ -38,6 +38,8 @@ namespace Fenlalio.CommonLibrary.Common
         NumberDataType3 = Numeric,
         // Any number (the credit pack edit screen's price).
         Number = Numeric,
+        // A decimal number, as part 024's reply analysis edit names it (an evaluation's score).
+        DecimalNumbers = Decimal,
         // No mask (the password security settings' attempts box).
         NONE = NoMask,
         // The mask a number box takes when its screen asks none (the ad zone detail's width and height): no mask.

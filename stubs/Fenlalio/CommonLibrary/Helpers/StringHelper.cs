@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: the check and removal of the characters that the CCE portal does not take in a text (the
+// Stand-in for the maker's framework: a text cut with an ellipsis, a number's mask of decimal places, and the check and removal of the characters that the CCE portal does not take in a text (the
 // buyer dossier's reference and name, an amendment's notes). Which characters those are is not in the code: taken here as the
 // characters that an XML 1.0 document cannot hold (control characters other than tab, line feed and carriage return, and
 // unpaired surrogates), since the texts travel to the portal as XML.
@@ -8,6 +8,23 @@ namespace Fenlalio.CommonLibrary.Helpers
 
     public static class StringHelper
     {
+        // The text cut to maxLength characters ending in "..." when it was longer (a null text stays null).
+        public static string TruncateWithEllipsis(string text, int maxLength)
+        {
+            if (text == null || text.Length <= maxLength)
+            {
+                return text;
+            }
+
+            return text.Substring(0, System.Math.Max(0, maxLength - 3)) + "...";
+        }
+
+        // The format of a number with the given decimal places and group separators, for string.Format ("{0:N2}" for 2).
+        public static string GetMaskWithDecimalPlaces(int decimalPlaces)
+        {
+            return "{0:N" + decimalPlaces + "}";
+        }
+
         // True when the text holds at least one such character (a null or empty text holds none).
         public static bool CheckSpecialCharactersCCE(string text)
         {

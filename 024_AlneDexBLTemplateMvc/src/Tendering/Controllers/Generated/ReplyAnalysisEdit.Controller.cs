@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Common.Enumerations;
 using Fenlalio.CommonLibrary.Common.Internal;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.SiteMap;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
@@ -26,10 +25,7 @@ using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using AlneDex.Archive.Azure.Storage;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.MvcLib.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Web.Internationalization;
-using Fenlalio.CommonLibrary.Services.Contracts.Internal;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Web.Html;
 using System.Xml.Serialization;
 using Fenlalio.BI.MvcLib;
 using System.Web.Security;
@@ -38,7 +34,6 @@ using System.Net.Security;
 using Newtonsoft.Json;
 using System.Web.Script.Serialization;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.SymmetricCryptographyManager;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
 using System.Web.Mvc;
@@ -50,7 +45,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// the after-action rule, and charge credits only when the action succeeded. Derived
     /// controllers put the real behaviour in the virtual Internal and Process hooks.
     /// </summary>
-    public abstract class ReplyAnalysisEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyAnalysisEditModel> {
+    public abstract partial class ReplyAnalysisEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyAnalysisEditModel> {
         
         /// <summary>
         /// Each action writes its query arguments into fields like this one before any check runs.
@@ -94,27 +89,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 
         private string _supplierEvaluationDetailSupplierCode;
         
-        /// <summary>
-        /// Every success and failure path in this class renders this single view, so the failure
-        /// branches always redraw the full screen and never show a separate error page.
-        /// </summary>
-        public override string ViewName {
-            get {
-                return "~/Tendering/Replies/ReplyAnalysisEdit.cshtml";
-            }
-        }
-        
-        /// <summary>
-        /// Used as the prefix of the key passed to CreditViewAction. With this value the
-        /// DownloadDocument key becomes "ReplyAnalysisEdit.ReplyAnalysisEdit.DownloadDocument". The
-        /// key checked by HasCreditsToPerformAction is "ReplyAnalysisEdit.DownloadDocument",
-        /// without the repeated prefix.
-        /// </summary>
-        public override string ScreenCode {
-            get {
-                return "ReplyAnalysisEdit";
-            }
-        }
         
         /// <summary>
         /// This is a view action.

@@ -1,15 +1,9 @@
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.AspNet;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Mvc;
-using Fenlalio.CommonLibrary.Mvc.Services.MetaMap;
-using Fenlalio.CommonLibrary.Services.Contracts.MetaMap;
-using Fenlalio.CommonLibrary.Mvc.Services.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.Services.Contracts;
-using Fenlalio.CommonLibrary.MetaModels.Customization;
-using Fenlalio.CommonLibrary.Services.Authentication;
 using Fenlalio.CommonLibrary.Authentication;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Exceptions;
@@ -17,12 +11,10 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Interface;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Mvc.Services;
 using Fenlalio.CommonLibrary.Services.Client;
 using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.CommonLibrary.Mvc.Translator;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.MenuElements;
@@ -37,7 +29,7 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class ReplyAnalysisEditControllerGenerated : ProcedureDocumentControllerBase<ReplyAnalysisEditModel>
+	public abstract partial class ReplyAnalysisEditControllerGenerated : ProcedureDocumentControllerBase<ReplyAnalysisEditModel>
 	{
 		protected MVCViewTableRow _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1TblContainerTrRow3;
 		protected MVCViewTableCell _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1TblContainerTrRow3TdCell1;
@@ -229,7 +221,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// Builds one grid row per assessment. Each cell's HeaderId must equal the Id of a
 				// header column added above, and cells are added in the same order as the headers
 				// so that user, date, status and the detail button line up.
-				MVCViewGridRowCreator<ReplyAssessmentModelValueNode> _rowCreatorFnc = (rowIdxGridAssessments, item) =>
+				MVCViewGridRowCreator<ReplyAssessmentModelValueNode> _rowCreatorFnc = new MVCViewGridRowCreator<ReplyAssessmentModelValueNode>((rowIdxGridAssessments, item) =>
 				{
 					MVCViewGridRow _rowGridAssessments = new MVCViewGridRow(_grdGridAssessments, rowIdxGridAssessments, null)
 					{
@@ -270,7 +262,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					MVCViewButton _btnP3DetailGen = InitializeDetailP3GenElement(_tdAssessmentViewCol, item, rowIdxGridAssessments);
 					_tdAssessmentViewCol.Elements.Add(_btnP3DetailGen);
 					return _rowGridAssessments;
-				};
+				});
 				// Rows are built lazily from Model.ReplyAssessments through _rowCreatorFnc, one
 				// call per item with its row index; the grid keeps no rows of its own, so the
 				// collection must be set on the model before this method runs.

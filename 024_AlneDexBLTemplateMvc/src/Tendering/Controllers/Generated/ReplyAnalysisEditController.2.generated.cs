@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BusinessItemLibrary.Cache;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Tree.Document;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Entities.Utilities;
-using Fenlalio.CommonLibrary.EnumsBase;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Descriptors;
@@ -14,12 +10,9 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Enums;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Consumers;
 using Fenlalio.CommonLibrary.Types;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Services.Contracts.Consumers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -13,10 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Common;
-using AlneDex.BLTemplate.Services.Contracts.Generated.Common;
-using AlneDex.BLTemplate.Services.Contracts.Generated.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Models.Common;
-using AlneDex.BLTemplate.Services.Contracts.Models.Tendering;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -15,8 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventHandlers;
 using Fenlalio.CommonLibrary.MvcLib.ViewAreas;
-using Fenlalio.CommonLibrary.MvcLib.ViewAreas.Grids;
-using Fenlalio.CommonLibrary.MvcLib.MenuActions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
@@ -28,7 +26,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Filters;
 using AlneDex.Mvc.Marketplace.Extensions;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.PolicyClient.Handlers;
 
 
 

@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Mvc.Tendering.Configuration;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 using System;
@@ -9,17 +8,10 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Param;
-using Fenlalio.CommonLibrary.Value;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.AdvancedFilter;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.CustomEvents;
-using Fenlalio.CommonLibrary.MvcLib.CustomEvents.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Files;
-using Fenlalio.CommonLibrary.MvcLib.Files.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.Files.Configuration.Meta;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -28,9 +20,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Validator;
-using Fenlalio.CommonLibrary.MvcLib.Validator.Extensions;
 using Fenlalio.CommonLibrary.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.Fault;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -132,7 +132,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // This runs once per item of OpenEnvelopes and receives that row's index. Cells
                 // must be added in the same order as the header columns above, because each cell's
                 // HeaderId points at the header Id with the matching suffix.
-                MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeModelValueNode> _grdGridEnvelopesrowCreator = (rowIdxGridEnvelopes, item) =>
+                MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeModelValueNode> _grdGridEnvelopesrowCreator = new MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.InboxEnvelopeModelValueNode>((rowIdxGridEnvelopes, item) =>
                 {
                     MVCViewGridRow tr = new MVCViewGridRow(_grdGridEnvelopes, rowIdxGridEnvelopes)
                                         {
@@ -216,7 +216,7 @@ IsVisible = this._grdGridEnvelopes.IsVisible
                     tdInboxActionsColumn.Elements.Add(btn_rejectGen);
 
                     return tr;
-                };
+                });
                 #endregion RowCreator
 
                 // Rows come from the same OpenEnvelopes node that ValueNode reads. Both must point

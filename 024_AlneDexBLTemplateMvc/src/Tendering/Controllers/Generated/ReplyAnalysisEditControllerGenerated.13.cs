@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.Archive.Client.Common.Library.Data;
 using System.IO.Ports;
 using AlneDex.BLTemplate.Mvc.Common.Helpers;
 using System.Web.WebPages;
@@ -13,32 +12,15 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.BLTemplate.Mvc.Common.Models;
 using System.Net.Http;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.MvcTagBuilders;
-using Fenlalio.CommonLibrary.MvcLib.ModelManager;
-using Fenlalio.BI.MvcLib.ModelManager;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Common.WebControls;
-using Fenlalio.CommonLibrary.Common.ContentDisplayers;
-using Fenlalio.CommonLibrary.Common.EntityLists;
-using Fenlalio.CommonLibrary.Common.ItemsGrids;
-using Fenlalio.CommonLibrary.Common.EntityAccessors;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common.Filters;
-using Fenlalio.CommonLibrary.Common.Languages;
-using Fenlalio.CommonLibrary.Common.SearchProviders;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.ItemsGrids;
-using Fenlalio.CommonLibrary.MvcBase.KendoHelpers;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.MvcLib.CustomDataStructures;
 using Fenlalio.CommonLibrary.MvcLib.ModelFactories;
-using Fenlalio.CommonLibrary.MvcLib.ModelGenerators;
-using Fenlalio.CommonLibrary.MvcLib.SearchProviders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
-using Person.Entity;
 /* CommonBusiness*/
-using AlneDex.CommonBusiness.Mvc.Company.Models;
-using AlneDex.CommonBusiness.Mvc.EmailManagement.Models;
 /* Marketplace*/
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Contract.Models;
@@ -49,31 +31,22 @@ using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.Mvc.Marketplace.Common.Models;
 /* ProcurementProcedureProfile */
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ViewElements;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Actions;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.InformationModel;
 /* Translator */
 using Fenlalio.Translator.Services.Contracts;
 /* Reference Data */
 using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Mvc.Client.Models;
-using AlneDex.Mvc.TestComponents;
 /* Archive */
 using AlneDex.Archive.Client;
 /* DataSheetManager */
 using AlneDex.DataSheetManager;
 /* AdminManagement */
-using AlneDex.Mvc.AdminManagement.Models;
 /* BITools */
 using Fenlalio.BI.MvcLib;
 using AlneDex.Mvc.Marketplace.Common;
 /* SignalR */
-using AlneDex.SignalR.Mvc.Models;
-using Fenlalio.CommonLibrary.MvcLib.MvcBase.KendoHelpers.Serialization;
 using Fenlalio.CommonLibrary.MvcLib.Enumerations;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.Types;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	/// <summary>

@@ -10,13 +10,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Collections.Generic;
 	using System.Web.UI.WebControls;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.SqlHelpers;
 	using Fenlalio.CommonLibrary.Extensions;
-	using Fenlalio.CommonLibrary.SqlQueryExecutor;
-	using Fenlalio.CommonLibrary.ConfigurationHandlers;
 
-	using Fenlalio.CommonLibrary.Modules.Common.Helpers;
-	using Fenlalio.CommonLibrary.Modules.Common.Enumerations;
 
 	using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
@@ -26,12 +21,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ErrorHandling;
-	using Fenlalio.CommonLibrary.MvcLib.StringTranslations;
 
-	using Fenlalio.CommonLibrary.MvcLib.Modules.Common.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Modules.Common.Models.Base;
-	using Fenlalio.CommonLibrary.MvcLib.Modules.Common.Models.NodeModels;
-	using Fenlalio.CommonLibrary.MvcLib.Modules.Common.ViewElements.Elements;	
 
 	/// <summary>
 	/// Generated base file for control logic in view definition ReplyAnalysisEdit in business line Tendering.
@@ -93,7 +83,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					// The index feeds every element Id in the row, so index 3 yields ids ending in
 					// "_3" and each row stays distinct in the page.
 					MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.LotModelValueNode> rowCreatorMethodRefReplyLotsGrid = 
-						(rowIdxReplyLotsGrid, item) => {
+						new MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.LotModelValueNode>((rowIdxReplyLotsGrid, item) => {
 							var mvcViewGridRowReplyLotsGrid = 
 								new MVCViewGridRow(this._grdReplyLotsGrid, rowIdxReplyLotsGrid, null) {
 									Controller = this,
@@ -139,7 +129,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 							tdLotRepliedColumnColumn.Elements.Add(tdLotRepliedColumnLotRepliedP3GenChkLotRepliedP3GenElement);
 						#endregion tdLotRepliedColumn
 					return mvcViewGridRowReplyLotsGrid;
-					};
+					});
 					// Rows are produced from the current reply's lot collection through the
 					// delegate above. One row is created per lot, in collection order.
 					this._grdReplyLotsGrid.RowCreator = 

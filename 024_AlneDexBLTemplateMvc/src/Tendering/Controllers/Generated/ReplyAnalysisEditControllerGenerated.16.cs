@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Customizations;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Headers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Style;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -20,7 +19,6 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Helpers;
 using AlneDex.BLTemplate.Mvc.Common.Helpers;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -28,8 +26,6 @@ using AlneDex.CommonBusiness.Entities;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
-using AlneDex.DataSheetManager.DataSheet.Entities;
-using AlneDex.DataSheetManager.DataSheet.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -209,7 +205,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // into a data attribute, so the page can fill the placeholders on its own. The
                 // plain StringValueWrapper set just above never takes this branch, so no attribute
                 // is added unless Text is replaced first.
-                _btnPrintQuestionnairePDFGen.Attributes[HTMLConstants.HtmlDataCustomAttributes[EHTMLDataCustomAttributeType.MVCLibDataSentenceValues]] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(values);
+                _btnPrintQuestionnairePDFGen.Attributes[MVCViewElement.SentenceValuesAttributeName] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(values);
             }
             // A full-page GET request, since UseAjax is false, to the DownloadQuestionnaire action
             // of this controller. The response can then come back as a file download instead of a

@@ -20,29 +20,13 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Models.Generated;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.TokenManager;
-using Fenlalio.CommonLibrary.Helpers.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.Services.Contracts.Shared;
-using Fenlalio.CommonLibrary.Services.Contracts.EntityMessages;
-using Fenlalio.CommonLibrary.Services.Contracts.ActionMessages;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.MetaModels.Translator.TranslationManager;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Helpers;
 using AlneDex.CommonBusiness.Helpers;
-using AlneDex.CommonBusiness.Helpers.Reference;
-using AlneDex.CommonBusiness.Services.Contracts.Helpers.Reference;
-using AlneDex.CommonBusiness.Services.Contracts.DataSheetManager.EditModels;
-using AlneDex.CommonBusiness.Services.Contracts.DataSheetManager.Models;
-using AlneDex.BusinessItemLibrary.Mvc.Helpers;
-using AlneDex.Marketplace.Services.Contracts.Helpers;
-using AlneDex.Community.Services.Contracts.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.LayoutModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.LayoutModels.Generated;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

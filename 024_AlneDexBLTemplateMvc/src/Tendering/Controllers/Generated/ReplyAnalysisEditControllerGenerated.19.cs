@@ -17,44 +17,33 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     using Fenlalio.CommonLibrary.MvcLib.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Implementations;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Settings;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Events;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Services;
-    using Fenlalio.CommonLibrary.Application;
-    using Fenlalio.CommonLibrary.DAL.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.Security;
 
-    using AlneDex.BLTemplate.Services.Generated;
-    using AlneDex.BLTemplate.MetaModels.Generated;
-    using AlneDex.BLTemplate.MetaModels.Extensions;
     using AlneDex.BLTemplate.Mvc.Controllers;
     using AlneDex.BLTemplate.Mvc.Helpers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Settings.Extensions;
 
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Documents.Controllers.Generated;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
 
     #endregion
 
-    public abstract class ReplyAnalysisEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyAnalysisEditModel>
+    public abstract partial class ReplyAnalysisEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyAnalysisEditModel>
     {
         const string AREA_NAME = "Tendering";
-        public override string AreaName { get { return AREA_NAME; } }
-        public override string ControllerName { get { return "ReplyAnalysisEdit"; } }
 
         #region InitializeElement
 

@@ -4,7 +4,6 @@ using AlneDex.ProcurementProcedureProfile.Engine.MetaModel;
 using AlneDex.Services.Contracts;
 using System.Collections.Generic;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.BLCommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -14,15 +13,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Services.UIConfiguration;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElementsConfiguration;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Patterns;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Results;
-using Fenlalio.CommonLibrary.BLCommonLibrary.Expressions;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ReplyAnalysisEditControllerGenerated: ProcedureDocumentControllerBase<ReplyAnalysisEditModel>
@@ -60,7 +56,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					StringFormatValueWrapper formatValueWrapper = (_btnCreateCounterProposal.Text as StringFormatValueWrapper);
 					foreach (var value in formatValueWrapper.Values)
 					{
-						sentenceValues.Add(new DataSentenceValue<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
+						sentenceValues.Add(new System.Tuple<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
 					}
 					_btnCreateCounterProposal.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
@@ -118,7 +114,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					StringFormatValueWrapper formatValueWrapper = (_tbToolBarBtnClosePopUp.Text as StringFormatValueWrapper);
 					foreach (var value in formatValueWrapper.Values)
 					{
-						sentenceValues.Add(new DataSentenceValue<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
+						sentenceValues.Add(new System.Tuple<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
 					}
 					_tbToolBarBtnClosePopUp.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}
@@ -153,7 +149,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					StringFormatValueWrapper formatValueWrapper = (_tbToolBarLnkBack.Text as StringFormatValueWrapper);
 					foreach (var value in formatValueWrapper.Values)
 					{
-						sentenceValues.Add(new DataSentenceValue<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
+						sentenceValues.Add(new System.Tuple<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
 					}
 					_tbToolBarLnkBack.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(sentenceValues);
 				}

@@ -1,36 +1,26 @@
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Enumerables;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ModelWrappers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Enumerables;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.RequestContext;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.WorkFlow.Engine;
 using Fenlalio.CommonLibrary.Services.Contracts.Models.ReferenceData;
-using Fenlalio.CommonLibrary.Services.WorkFlow.Engine;
 using Fenlalio.ReferenceData.Services.Contracts.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Enumerables;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Expressions;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Grouped;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Workflow;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System;
 using System.Collections.Generic;
@@ -113,7 +103,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // Row content for each evaluation node is produced by the delegate txz; the
                 // generic type must match the element type of Model.Evaluations or the collection
                 // row creator below cannot pair them.
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<ReplyEvaluationSearchQueryResultSetModelValueNode> rowsCreator = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<ReplyEvaluationSearchQueryResultSetModelValueNode>(txz);
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<ReplyEvaluationSearchQueryResultSetModelValueNode> rowsCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<ReplyEvaluationSearchQueryResultSetModelValueNode>(txz);
                 // Rows are bound to the Model.Evaluations instance captured now, while ValueNode
                 // above re-reads the property on each call; replacing Model.Evaluations after this
                 // point leaves the two pointing at different collections.

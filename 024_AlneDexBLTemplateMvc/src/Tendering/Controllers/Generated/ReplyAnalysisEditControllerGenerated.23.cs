@@ -7,25 +7,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Collections.Generic;
 	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcBase.Engine.LinkExtraction;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Custom;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
 	using Fenlalio.CommonLibrary.Expressions;
 	using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-	using Fenlalio.CommonLibrary.Translator.Translation.Internal;
-	using Fenlalio.CommonLibrary.Translator.Translation.Internal.MetaModel;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using Fenlalio.ReferenceData.Services.Contracts.Enums;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.SearchDescriptor;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.SearchDescriptor.Extensions;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.SearchDescriptor.Grid;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Search;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Search.GeneratedDescriptor;
-	using Fenlalio.CommonLibrary.Services.Contracts.Search.SearchDescriptor;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Grids;
 	using Fenlalio.CommonLibrary.MvcLib.Localization;
@@ -33,7 +24,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using implementation = AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 	using models = AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using entities = AlneDex.BLTemplate.Services.Contracts.Entities;
-	using filters = AlneDex.BLTemplate.Mvc.Tendering.Models.Filters;
     
 
     
@@ -41,7 +31,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Generated base for the reply analysis edit controller. The methods are virtual so a derived
     /// controller can replace how a grid cell's label is built.
     /// </summary>
-    public abstract class ReplyAnalysisEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyAnalysisEditModel>
+    public abstract partial class ReplyAnalysisEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyAnalysisEditModel>
     {
         
     	
@@ -58,7 +48,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     		StringFormatValueWrapper formattedValueWrapperElementspnReply0Lot0Gen = new StringFormatValueWrapper()
     		{
     			FormatString = new StringValueWrapper("Reply: {0}, Lot: {1}"),
-    			Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[]{((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ReplyEvaluationSearchQueryResultSetModelGenerated)item.Value).ReplyUniqueIdentifier, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ReplyEvaluationSearchQueryResultSetModelGenerated)item.Value).LotUniqueIdentifier}),
+    			Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[]{((AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModel)item.Value).ReplyUniqueIdentifier, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModel)item.Value).LotUniqueIdentifier}),
     		};
     		
     		// The trailing "@" key names the translation entry for this span. The id adds the row
@@ -68,7 +58,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     		{
     			Controller = this,
     			Id = string.Format("spnReply0Lot0Gen_{0}", (object)rowIdxGridEvaluations),
-    			IsVisible = new DelegateValueWrapper<bool?>(() => ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ReplyEvaluationSearchQueryResultSetModelGenerated)item.Value).LotUniqueIdentifier.HasValue && !object.Equals(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ReplyEvaluationSearchQueryResultSetModelGenerated)item.Value).LotUniqueIdentifier.Value, "")),
+    			IsVisible = new DelegateValueWrapper<bool?>(() => ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModel)item.Value).LotUniqueIdentifier.HasValue && !object.Equals(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModel)item.Value).LotUniqueIdentifier.Value, "")),
 				
     			ParentElement = evaluatedObjectColumn,
     			HelpText = formattedValueWrapperElementspnReply0Lot0Gen,
@@ -76,7 +66,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     			Text = new StringFormatValueWrapper()
 				{
 		    		FormatString = new StringValueWrapper("Reply: {0}, Lot: {1}"),
-		    		Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[]{((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ReplyEvaluationSearchQueryResultSetModelGenerated)item.Value).ReplyUniqueIdentifier, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ReplyEvaluationSearchQueryResultSetModelGenerated)item.Value).LotUniqueIdentifier}),
+		    		Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[]{((AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModel)item.Value).ReplyUniqueIdentifier, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModel)item.Value).LotUniqueIdentifier}),
 		    	},
     		};
     		
@@ -90,8 +80,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     			// null, so the page's scripts always receive two text entries.
     			List<object> categoryspnReply0Lot0GenFormatDataSetValues = new List<object>
     			{
-    				new { Category = string.Empty, Text = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ReplyEvaluationSearchQueryResultSetModelGenerated)item.Value).ReplyUniqueIdentifier.HasValue ? ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ReplyEvaluationSearchQueryResultSetModelGenerated)item.Value).ReplyUniqueIdentifier.Value.ToString() : string.Empty },
-    				new { Category = string.Empty, Text = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ReplyEvaluationSearchQueryResultSetModelGenerated)item.Value).LotUniqueIdentifier.HasValue ? ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ReplyEvaluationSearchQueryResultSetModelGenerated)item.Value).LotUniqueIdentifier.Value.ToString() : string.Empty }
+    				new { Category = string.Empty, Text = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModel)item.Value).ReplyUniqueIdentifier.HasValue ? ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModel)item.Value).ReplyUniqueIdentifier.Value.ToString() : string.Empty },
+    				new { Category = string.Empty, Text = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModel)item.Value).LotUniqueIdentifier.HasValue ? ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModel)item.Value).LotUniqueIdentifier.Value.ToString() : string.Empty }
     			};
     			// The values are stored as JSON in an attribute so the page's scripts can rebuild
     			// or re-translate the sentence without parsing the rendered text. Adding a
@@ -113,14 +103,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     		StringFormatValueWrapper formattedValueWrapperElementspnReply0Lot01Gen = new StringFormatValueWrapper()
     		{
     			FormatString = new StringValueWrapper("Reply: {0}, Lot: {1}"),
-    			Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[]{((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ReplyEvaluationSearchQueryResultSetModelGenerated)item.Value).ReplyUniqueIdentifier, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ReplyEvaluationSearchQueryResultSetModelGenerated)item.Value).LotUniqueIdentifier}),
+    			Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[]{((AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModel)item.Value).ReplyUniqueIdentifier, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModel)item.Value).LotUniqueIdentifier}),
     		};
     		
     		Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan ctrlspnReply0Lot01Gen = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan("BusinessLine.Tendering.ReplyAnalysisEdit.spnReply0Lot01Gen@")
     		{
     			Controller = this,
     			Id = string.Format("spnReply0Lot01Gen_{0}", (object)rowIdxGridEvaluations),
-    			IsVisible = new DelegateValueWrapper<bool?>(() => !((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ReplyEvaluationSearchQueryResultSetModelGenerated)item.Value).LotUniqueIdentifier.HasValue || object.Equals(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ReplyEvaluationSearchQueryResultSetModelGenerated)item.Value).LotUniqueIdentifier.Value, "")),
+    			IsVisible = new DelegateValueWrapper<bool?>(() => !((AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModel)item.Value).LotUniqueIdentifier.HasValue || object.Equals(((AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModel)item.Value).LotUniqueIdentifier.Value, "")),
 				
     			ParentElement = evaluatedObjectColumn,
     			HelpText = formattedValueWrapperElementspnReply0Lot01Gen,
@@ -128,7 +118,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     			Text = new StringFormatValueWrapper()
 				{
 		    		FormatString = new StringValueWrapper("Reply: {0}, Lot: {1}"),
-		    		Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[]{((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ReplyEvaluationSearchQueryResultSetModelGenerated)item.Value).ReplyUniqueIdentifier, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ReplyEvaluationSearchQueryResultSetModelGenerated)item.Value).LotUniqueIdentifier}),
+		    		Values = new CustomList<IValueWrapper<string>>(new IValueWrapper<string>[]{((AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModel)item.Value).ReplyUniqueIdentifier, ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModel)item.Value).LotUniqueIdentifier}),
 		    	},
     		};
     		
@@ -138,8 +128,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     			// because this span is shown when the lot is absent.
     			List<object> categoryspnReply0Lot01GenFormatDataSetValues = new List<object>
     			{
-    				new { Category = string.Empty, Text = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ReplyEvaluationSearchQueryResultSetModelGenerated)item.Value).ReplyUniqueIdentifier.HasValue ? ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ReplyEvaluationSearchQueryResultSetModelGenerated)item.Value).ReplyUniqueIdentifier.Value.ToString() : string.Empty },
-    				new { Category = string.Empty, Text = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ReplyEvaluationSearchQueryResultSetModelGenerated)item.Value).LotUniqueIdentifier.HasValue ? ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated.ReplyEvaluationSearchQueryResultSetModelGenerated)item.Value).LotUniqueIdentifier.Value.ToString() : string.Empty }
+    				new { Category = string.Empty, Text = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModel)item.Value).ReplyUniqueIdentifier.HasValue ? ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModel)item.Value).ReplyUniqueIdentifier.Value.ToString() : string.Empty },
+    				new { Category = string.Empty, Text = ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModel)item.Value).LotUniqueIdentifier.HasValue ? ((AlneDex.Mvc.Marketplace.TenderingSupport.Models.ReplyEvaluationSearchQueryResultSetModel)item.Value).LotUniqueIdentifier.Value.ToString() : string.Empty }
     			};
     			ctrlspnReply0Lot01Gen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(categoryspnReply0Lot01GenFormatDataSetValues);
     		}

@@ -13,8 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Renderers.Html;
-using Fenlalio.CommonLibrary.MvcLib.Renderers.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -25,12 +23,10 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.CommonLibrary.ResourceProvider;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using Newtonsoft.Json.Linq;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.OrdinaryTriggers;
 
 	#endregion
 	

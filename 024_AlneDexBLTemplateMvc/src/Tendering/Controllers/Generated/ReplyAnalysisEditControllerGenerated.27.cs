@@ -11,18 +11,14 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interaction;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interaction.Hints;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validators;
-using Fenlalio.CommonLibrary.Services.Contracts.EntityStatus;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceActions;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.MvcLib;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ProfileFields;
 using AlneDex.BusinessItemLibrary.MVC;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 

@@ -2,15 +2,7 @@ using System;
 using System.Web.Mvc;
 using System.Web;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.Enums.Workflow;
-using Fenlalio.CommonLibrary.MvcBase.Elements.Elements;
-using Fenlalio.CommonLibrary.MvcBase.Elements.Elements.BIClient;
-using Fenlalio.CommonLibrary.MvcBase.Elements.Elements.Dates;
-using Fenlalio.CommonLibrary.MvcBase.Elements.Elements.Documents;
-using Fenlalio.CommonLibrary.MvcBase.Elements.Elements.OptionSets;
-using Fenlalio.CommonLibrary.MvcBase.Elements.ReferenceData;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Mapping.OptionSets;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -18,34 +10,14 @@ using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ObjectModel;
-using Fenlalio.CommonLibrary.MvcLib.Steps;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data.Editable;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SaveAndReturnLinkButtons;
-using Fenlalio.CommonLibrary.ReferenceData.ServiceContracts.DataContracts;
-using Fenlalio.CommonLibrary.MvcBase.Elements.Elements.Attachments;
-using Fenlalio.CommonLibrary.MvcBase.Elements.Elements.FinalScores;
-using Fenlalio.CommonLibrary.MvcBase.Elements.Elements.Grids;
-using Fenlalio.CommonLibrary.MvcBase.Elements.Elements.RepeatableSections;
-using Fenlalio.CommonLibrary.MvcBase.Elements.Elements.Tables;
-using Fenlalio.CommonLibrary.MvcBase.Mapping.DataSheets;
-using Fenlalio.CommonLibrary.MvcBase.Mapping.RepeatableSections;
-using Fenlalio.ReferenceData.Mvc.Elements.Elements.Buttons;
-using Fenlalio.ReferenceData.Mvc.Elements.Elements.Photos;
-using Fenlalio.ReferenceData.Mvc.Elements.Elements.Shapes;
-using Fenlalio.ReferenceData.Mvc.Mapping.Buttons;
-using Fenlalio.CommonLibrary.DocumentsManager.ServiceContracts.Commands;
-using Fenlalio.CommonLibrary.DocumentsManager.ServiceContracts.Commands.FolderOperations;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.DataConstructors;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Steps;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 
@@ -460,7 +432,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // model is reused.
             if (!ModelStorageEnabled && Model == null)
             {
-                InitializeModel(initialize: false);
+                InitializeModel(callInitModel: false);
             }
 
             // Posted form values must be bound into the value nodes before the reference data

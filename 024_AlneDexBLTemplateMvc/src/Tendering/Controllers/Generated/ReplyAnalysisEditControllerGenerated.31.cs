@@ -8,11 +8,9 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Cache;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Search;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Reference;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
@@ -20,22 +18,9 @@ using Newtonsoft.Json;
 using AlneDex.CommonBusiness.MetaModels;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.Mvc.Marketplace.TreeModel.ValueNodes;
-using AlneDex.Mvc.Marketplace.TreeModel.EntityNodes;
-using AlneDex.Mvc.Marketplace.TreeModel.ValueVersionNodes;
-using AlneDex.Mvc.Marketplace.TreeModel.EntityVersionNodes;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Marketplace.TreeModel;
-using AlneDex.Mvc.Community.TreeModel.ValueNodes;
-using AlneDex.Mvc.Community.TreeModel.EntityNodes;
-using AlneDex.Mvc.Community.TreeModel.ValueVersionNodes;
-using AlneDex.Mvc.Community.TreeModel.EntityVersionNodes;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Mvc.Documents.Extensions;
-using AlneDex.Mvc.SharedComponents.ExtensibleEntities;
-using AlneDex.ReferenceData.Mvc.Client.Controllers.UserControls;
-using AlneDex.ReferenceData.Mvc.Client.Models.UserControls;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -2,53 +2,27 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using System.Linq;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MvcLib.GenericEditScreen;
-	using Fenlalio.CommonLibrary.MvcLib.MPopupBehaviour;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Helpers;
-	using Fenlalio.CommonLibrary.MvcLib.Models.SearchBehaviour;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.Services.Contracts.Base;
 	using Fenlalio.CommonLibrary.SOA;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MvcLib.Caching.Models;
 	using System.ServiceModel;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcLib.Models.Validation;
 	using Fenlalio.CommonLibrary.MvcLib.Actions;
-	using Fenlalio.CommonLibrary.MvcLib.Data.VersionHistory;
 	using System.Web.Mvc;
-	using Fenlalio.CommonLibrary.EntitiesBase.BEntities;
-	using Fenlalio.CommonLibrary.EntitiesCore.Entities;
-	using Fenlalio.CommonLibrary.EntitiesCore.Entities.Specialized;
-	using Fenlalio.CommonLibrary.MvcLib.Actions.Definition;
-	using Fenlalio.CommonLibrary.MvcLib.Actions.Execution.Specialized;
-	using Fenlalio.CommonLibrary.MvcLib.Models.ButtonConfirmationDialog;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Utils;
-	using Fenlalio.CommonLibrary.MvcLib.Models.Utils.DataSetHandling;
-	using Fenlalio.CommonLibrary.MvcLib.MvcUI.DataSetManagement;
-	using Fenlalio.CommonLibrary.MvcLib.MvcUI.Editing.Base;
-	using Fenlalio.CommonLibrary.MvcLib.MvcUI.Editing.Generic.Buttons;
-	using Fenlalio.CommonLibrary.MvcLib.MvcUI.Editing.Generic.Common;
-	using Fenlalio.CommonLibrary.MvcLib.MvcUI.Editing.Generic.Tiles;
-	using Fenlalio.CommonLibrary.MvcLib.MvcUI.Editing.Utils;
 	using AlneDex.BLTemplate.Services.Contracts.Tendering;
-	using AlneDex.BLTemplate.Services.Contracts.Tendering.Common;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.MvcLib.Grid;
 	using System.Web.UI.WebControls;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.BLTemplate.Mvc.Tendering.Models.Partial;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	/// <summary>
 	/// Provides generated functionalities for edit screen <see cref="PaCReplyAnalysisEdit"/>
 	/// </summary>
 	public abstract partial class ReplyAnalysisEditControllerGenerated : ProcedureDocumentControllerBase<ReplyAnalysisEditModel>
 	{
-		/// <summary>
-		/// Gets screen code for edit screen <see cref="PaCReplyAnalysisEdit"/>
-		/// </summary>
-		public override string ScreenCode { get { return ScreenCodes.REPLY_ANALYSIS_EDIT; } }
 		#region Httpconcrete actions
 
 		/// <summary>

@@ -6,14 +6,12 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.ReferenceData.Mvc.Proxy;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using BL=AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Core = Fenlalio.ReferenceData.Mvc.Core;
 using ReferenceData = Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Sema=AlneDex.ProcurementProcedureProfile.Engine.Mvc.Adapter;
 using SemaMod=AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;

@@ -4,17 +4,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Configuration;
-    using Fenlalio.CommonLibrary.DataStoreManager;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.LINQDynamicExtensions;
-    using Fenlalio.CommonLibrary.MetaModels.DynamicForms;
-    using Fenlalio.CommonLibrary.MetaModels.Procurement;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Interaction;
-    using Fenlalio.CommonLibrary.Services.Interaction.Entities;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.Services.Interaction.Procurement;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -28,29 +21,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using System.Web;
     using Fenlalio.Translator.Services.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.DynamicForms.UI;
-    using Fenlalio.CommonLibrary.MvcLib.DynamicForms.Structure;
-    using Fenlalio.CommonLibrary.Security.Interaction;
-    using Fenlalio.CommonLibrary.Services.Interaction.Security;
     using Fenlalio.CommonLibrary.MvcLib.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.QueryBuilder.Aggregation;
-    using Fenlalio.CommonLibrary.MvcLib.CustomActions;
-    using Fenlalio.CommonLibrary.MvcLib.QueryBuilder.Aggregation.ComplexConditions;
     using System.Web.Routing;
     using Fenlalio.CommonLibrary.MvcLib.Routes;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.QueryBuilder;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.QueryBuilder.Aggregation.SimpleConditions;
-    using Fenlalio.CommonLibrary.Services.Interaction.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.QueryBuilder.AggregationOperation;
     using Fenlalio.CommonLibrary.Config;
     using AlneDex.BLTemplate.Mvc;
-    using Fenlalio.CommonLibrary.Exceptions.Client;
-    using Fenlalio.CommonLibrary.MetaModels.Tenders;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Admin;
-    using Fenlalio.CommonLibrary.DynamicFormsManager.Structure;
     using Fenlalio.CommonLibrary.EntitiesBase;
 
     /// <seealso cref="T:AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyAnalysisEditModel" />

@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions.ExceptionManager;
 using Fenlalio.CommonLibrary.Common.Utilities;
 using Fenlalio.CommonLibrary.Common.Services;
 using Fenlalio.CommonLibrary.MvcLib.Permissions;
@@ -12,19 +11,12 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions.Widgets;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Http;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions.Pagers;
-using Fenlalio.CommonLibrary.MvcLib.Enums.Behaviors;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions.Layouts;
-using Fenlalio.CommonLibrary.MvcLib.Exceptions.Behaviors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Scripts;
-using Fenlalio.CommonLibrary.MvcLib.Enums.Scripts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
 	/// <summary>

@@ -6,14 +6,11 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Community;
-using Fenlalio.CommonLibrary.Authentication.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.DataSheetManager;
 using Fenlalio.BI.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.Temporal.BInary;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.BI.MvcLib.MVCFilterFlow;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.Translator.Services.Contracts;
@@ -24,12 +21,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.OData;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Actions.Implementations;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

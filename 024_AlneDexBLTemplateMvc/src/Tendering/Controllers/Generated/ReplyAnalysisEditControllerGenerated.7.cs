@@ -12,33 +12,19 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Languages;
-using Fenlalio.CommonLibrary.MetaModels.References;
-using Fenlalio.CommonLibrary.MetaModels.Validations;
-using Fenlalio.CommonLibrary.MetaModels.Visibilities;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Wrappers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArgs;
 using Fenlalio.CommonLibrary.Services.Archive;
-using Fenlalio.Translator.Services.Contracts.MetaModels.Languages;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.DataSheetManager.DocumentView;
-using AlneDex.DataSheetManager.MetaModels.DataStructures;
 using AlneDex.Archive.Azure.Storage;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ModelData.References;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.DocumentModels;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.DocumentModels.Generated;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Marketplace.Contracts.MetaModels.References;
-using AlneDex.Mvc.Key2.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
@@ -50,13 +36,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ReplyAnalysisEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyAnalysisEditModel>
 	{
-		protected MVCViewTable _fdsHeaderP2GenTblHeaderTable;
-		protected MVCViewTableRow _fdsHeaderP2GenTblHeaderTableTrRow4;
-		protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow4TdCell1;
 		protected MVCViewLabel _lblStateGen;
-		protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow4TdCell2;
 		protected MVCViewSpan _fdsHeaderP2GenTblHeaderTableTrRow4TdCell2SpnState;
-		protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow4TdCell3;
 		protected MVCViewTableRow _fdsHeaderP2GenTblHeaderTableTrRow5;
 		protected MVCViewTableCell _fdsHeaderP2GenTblHeaderTableTrRow5TdCell1;
 		protected MVCViewLabel _lblCreatedBy;

@@ -7,46 +7,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Enumerations;
-    using Fenlalio.CommonLibrary.Common.FormatProvider;
-    using Fenlalio.CommonLibrary.Common.FormatProvider.DataFormatting;
     using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.EntitiesBase.Entities.CommonData;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Elements;
-    using Fenlalio.CommonLibrary.Modules.Security.MetaModel.Business;
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Contexts;
     using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.MetaModels;
-    using Fenlalio.CommonLibrary.MvcLib.ModelViews;
     using Fenlalio.CommonLibrary.MvcLib.Results;
-    using Fenlalio.CommonLibrary.MvcLib.SessionManagers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.UI.CustomMenu;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Loading;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Loading.Dragging;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Loading.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Loading.Grid.Loader;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Loading.Grid.Row;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Loading.Grid.Row.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Loading.Grid.Toolbar.Search;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Windows;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Windows.Action;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Windows.ControlledWindows;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Windows.DynamicProperties;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Windows.DynamicViewPopups;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Windows.DynamicViewPopups.Errors;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Windows.Generics;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Windows.Generics.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Windows.Security;
-    using Fenlalio.CommonLibrary.Services.Contracts.Communication.Query;
-    using Fenlalio.CommonLibrary.Services.Contracts.Communication.Query.Business;
     using Fenlalio.CommonLibrary.BusinessObjects;
 
     using System.Web;
@@ -58,8 +35,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Tendering.Controllers;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using AlneDex.CommonBusiness.Documents;
-    using AlneDex.Marketplace.Common;
     using AlneDex.Mvc.Community.Controllers;
     using AlneDex.Mvc.Community.Models;
     using AlneDex.Mvc.Community.Models.Generated;
@@ -68,17 +43,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Models.Generated;
     using AlneDex.Services.Community.Contracts.Entities;
     using AlneDex.Services.Marketplace.Contracts.Entities;
-    using AlneDex.Services.Marketplace.Contracts.Entities.Archive;
-    using AlneDex.Services.Marketplace.Contracts.Entities.Documents;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using AlneDex.Services.Marketplace.Contracts.Entities.Tendering;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Business;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.DataSheetManager;
-    using AlneDex.BusinessItemLibrary.Entities.Enumerations.Common;
 
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.ReferenceData.Core.Reflection;
 
     using Newtonsoft.Json.Linq;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.Enums.MVCViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.UploaderHelper;
 using Fenlalio.CommonLibrary.MvcLib.Nodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -11,8 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Community.Community.Models;
-using Fenlalio.CommonLibrary.Utilities.PrimitiveTypes.DateRange;
 
 
 #region USING_FOR_INCLUDE_FILES

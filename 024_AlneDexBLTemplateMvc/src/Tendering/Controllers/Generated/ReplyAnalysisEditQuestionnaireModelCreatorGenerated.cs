@@ -83,25 +83,25 @@ public class ReplyAnalysisEditQuestionnaireModelCreatorGenerated : IMVCIncludeMo
 		
 		//Setting the external properties
 		includeElement.IncludedController.Model.IsEnabled = ParentModel.IsEnabled;
-				((DataSheetManagerModelGenerated)includeElement.IncludedController.Model).LotsEnabled.SetAttributeValue(ParentModel.LotsEnabled.Value, preserveValue: true);
-		((DataSheetManagerModelGenerated)includeElement.IncludedController.Model).Lots.SetAttributeValue(((ReplyAnalysisModelGenerated)ParentModel.CurrentReply.Value).Lots.Value, preserveValue: true);
-		((DataSheetManagerModelGenerated)includeElement.IncludedController.Model).CurrentSheet.SetAttributeValue(((ReplyAnalysisModelGenerated)ParentModel.CurrentReply.Value).Data.Value, preserveValue: true);
-		((DataSheetManagerModelGenerated)includeElement.IncludedController.Model).CurrentDivision.SetAttributeValue(ParentModel.CurrentDivision.Value, preserveValue: true);
-		((DataSheetManagerModelGenerated)includeElement.IncludedController.Model).CurrentCurrency.SetAttributeValue(ParentModel.CurrentCurrency.Value, preserveValue: true);
-		((DataSheetManagerModelGenerated)includeElement.IncludedController.Model).CurrentDivisionIdentifier.SetAttributeValue(ParentModel.CurrentDivisionIdentifier.Value, preserveValue: true);
-		((DataSheetManagerModelGenerated)includeElement.IncludedController.Model).Divisions.SetAttributeValue(ParentModel.ReplyDivisions.Value, preserveValue: true);
-		((DataSheetManagerModelGenerated)includeElement.IncludedController.Model).Lots.SetAttributeValue(((ReplyAnalysisModelGenerated)ParentModel.CurrentReply.Value).Lots.Value, preserveValue: true);
-		((DataSheetManagerModelGenerated)includeElement.IncludedController.Model).TimeUnits.SetAttributeValue(ParentModel.TimeUnits.Value, preserveValue: true);
-		((DataSheetManagerModelGenerated)includeElement.IncludedController.Model).DataSheetType.SetAttributeValue(ParentModel.DataSheetType.Value, preserveValue: true);
-		((DataSheetManagerModelGenerated)includeElement.IncludedController.Model).IntermediumDecimalPlaces.SetAttributeValue(ParentModel.IntermediumDecimalPlaces.Value, preserveValue: true);
-		((DataSheetManagerModelGenerated)includeElement.IncludedController.Model).TotalsDecimalPlaces.SetAttributeValue(ParentModel.TotalsDecimalPlaces.Value, preserveValue: true);
-		((DataSheetManagerModelGenerated)includeElement.IncludedController.Model).DivisionInformations.SetAttributeValue(ParentModel.DivisionInformations.Value, preserveValue: true);
-		((DataSheetManagerModelGenerated)includeElement.IncludedController.Model).UseDataSheetSummary.SetAttributeValue(ParentModel.UseDataSheetSummary.Value, preserveValue: true);
-		((DataSheetManagerModelGenerated)includeElement.IncludedController.Model).DocumentType.SetAttributeValue(DataSheetDocumentTypeDataContract.ReplyAnalysis, preserveValue: true);
-		((DataSheetManagerModelGenerated)includeElement.IncludedController.Model).ProcedureRequestUniqueIdentifier.SetAttributeValue(ParentModel.ProcedureRequestUID.Value, preserveValue: true);
-		((DataSheetManagerModelGenerated)includeElement.IncludedController.Model).ProcedureReplyUniqueIdentifier.SetAttributeValue(((ReplyAnalysisModelGenerated)ParentModel.CurrentReply.Value).ReplyUniqueIdentifier.Value, preserveValue: true);
-		((DataSheetManagerModelGenerated)includeElement.IncludedController.Model).IsExportableToExcel.SetAttributeValue(ParentModel.IsExportableToExcel.Value, preserveValue: true);
-		((DataSheetManagerModelGenerated)includeElement.IncludedController.Model).CategorizationSystemUniqueName.SetAttributeValue(ParentModel.CategorizationSystemUniqueName.Value, preserveValue: true);
+				((DataSheetManagerModel)includeElement.IncludedController.Model).LotsEnabled.SetAttributeValue(ParentModel.LotsEnabled.Value, true);
+		((DataSheetManagerModel)includeElement.IncludedController.Model).Lots.SetAttributeValue(((ReplyAnalysisModel)ParentModel.CurrentReply.Value).Lots.Value, true);
+		((DataSheetManagerModel)includeElement.IncludedController.Model).CurrentSheet.SetAttributeValue(((ReplyAnalysisModel)ParentModel.CurrentReply.Value).Data.Value, true);
+		((DataSheetManagerModel)includeElement.IncludedController.Model).CurrentDivision.SetAttributeValue(ParentModel.CurrentDivision.Value, true);
+		((DataSheetManagerModel)includeElement.IncludedController.Model).CurrentCurrency.SetAttributeValue(ParentModel.CurrentCurrency.Value, true);
+		((DataSheetManagerModel)includeElement.IncludedController.Model).CurrentDivisionIdentifier.SetAttributeValue(ParentModel.CurrentDivisionIdentifier.Value, true);
+		((DataSheetManagerModel)includeElement.IncludedController.Model).Divisions.SetAttributeValue(ParentModel.ReplyDivisions.Value, true);
+		((DataSheetManagerModel)includeElement.IncludedController.Model).Lots.SetAttributeValue(((ReplyAnalysisModel)ParentModel.CurrentReply.Value).Lots.Value, true);
+		((DataSheetManagerModel)includeElement.IncludedController.Model).TimeUnits.SetAttributeValue(ParentModel.TimeUnits.Value, true);
+		((DataSheetManagerModel)includeElement.IncludedController.Model).DataSheetType.SetAttributeValue(ParentModel.DataSheetType.Value, true);
+		((DataSheetManagerModel)includeElement.IncludedController.Model).IntermediumDecimalPlaces.SetAttributeValue(ParentModel.IntermediumDecimalPlaces.Value, true);
+		((DataSheetManagerModel)includeElement.IncludedController.Model).TotalsDecimalPlaces.SetAttributeValue(ParentModel.TotalsDecimalPlaces.Value, true);
+		((DataSheetManagerModel)includeElement.IncludedController.Model).DivisionInformations.SetAttributeValue(ParentModel.DivisionInformations.Value, true);
+		((DataSheetManagerModel)includeElement.IncludedController.Model).UseDataSheetSummary.SetAttributeValue(ParentModel.UseDataSheetSummary.Value, true);
+		((DataSheetManagerModel)includeElement.IncludedController.Model).DocumentType.SetAttributeValue(DataSheetDocumentTypeDataContract.ReplyAnalysis, true);
+		((DataSheetManagerModel)includeElement.IncludedController.Model).ProcedureRequestUniqueIdentifier.SetAttributeValue(ParentModel.ProcedureRequestUID.Value, true);
+		((DataSheetManagerModel)includeElement.IncludedController.Model).ProcedureReplyUniqueIdentifier.SetAttributeValue(((ReplyAnalysisModel)ParentModel.CurrentReply.Value).ReplyUniqueIdentifier.Value, true);
+		((DataSheetManagerModel)includeElement.IncludedController.Model).IsExportableToExcel.SetAttributeValue(ParentModel.IsExportableToExcel.Value, true);
+		((DataSheetManagerModel)includeElement.IncludedController.Model).CategorizationSystemUniqueName.SetAttributeValue(ParentModel.CategorizationSystemUniqueName.Value, true);
 
 		
 		// These steps run after all attributes are set, so the hooks and the data sheet element

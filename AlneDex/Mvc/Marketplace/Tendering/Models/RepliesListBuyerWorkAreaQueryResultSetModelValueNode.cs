@@ -15,5 +15,31 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             : base(value)
         {
         }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode UniqueIdentifier
+        {
+            get { return Value == null ? null : Value.UniqueIdentifier; }
+        }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode OriginatorPartyName
+        {
+            get { return Value == null ? null : Value.OriginatorPartyName; }
+        }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Reference
+        {
+            get { return Value == null ? null : Value.Reference; }
+        }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode StateLabel
+        {
+            get { return Value == null ? null : Value.StateLabel; }
+        }
+
+        // The total value itself (none while the node holds no row or the row no value).
+        public decimal? TotalValue
+        {
+            get { return Value == null ? null : Value.TotalValue.Value; }
+        }
     }
 }

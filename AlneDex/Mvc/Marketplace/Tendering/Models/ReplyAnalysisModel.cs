@@ -26,6 +26,16 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(InvalidatedByAmendment = new BooleanValueNode());
             AddChildNode(Data = new ReplyDataModelValueNode(new ReplyDataModel()));
             AddChildNode(Lots = new LotModelValueNodeCollectionValueNode());
+            AddChildNode(Type = new ReplyAnalysisTypeValueNode());
+            AddChildNode(StateLabel = new StringValueNode());
+            AddChildNode(Reference = new StringValueNode());
+            AddChildNode(Notes = new StringValueNode());
+            AddChildNode(IsCounterProposal = new BooleanValueNode());
+            AddChildNode(TotalValue = new DecimalValueNode());
+            AddChildNode(CompanyCode = new StringValueNode());
+            AddChildNode(RequestUniqueIdentifier = new StringValueNode());
+            AddChildNode(ReplyUniqueIdentifier = new StringValueNode());
+            AddChildNode(BuyerDossierUniqueIdentifier = new StringValueNode());
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -59,5 +69,31 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // The lots the reply answers.
         public LotModelValueNodeCollectionValueNode Lots { get; set; }
+
+        // Its type (a public tender's reply, a counter-proposal ...).
+        public ReplyAnalysisTypeValueNode Type { get; set; }
+
+        // Its state's label, as shown.
+        public StringValueNode StateLabel { get; set; }
+
+        public StringValueNode Reference { get; set; }
+
+        // The notes of a counter-proposal.
+        public StringValueNode Notes { get; set; }
+
+        public BooleanValueNode IsCounterProposal { get; set; }
+
+        // The reply's total value.
+        public DecimalValueNode TotalValue { get; set; }
+
+        // The replying company.
+        public StringValueNode CompanyCode { get; set; }
+
+        // The request, the reply and the buyer dossier it belongs to.
+        public StringValueNode RequestUniqueIdentifier { get; set; }
+
+        public StringValueNode ReplyUniqueIdentifier { get; set; }
+
+        public StringValueNode BuyerDossierUniqueIdentifier { get; set; }
     }
 }

@@ -30,5 +30,21 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         {
             get { return Value == null ? null : Value.ReplyAssessment; }
         }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Reference
+        {
+            get { return Value == null ? null : Value.Reference; }
+        }
+
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode StateLabel
+        {
+            get { return Value == null ? null : Value.StateLabel; }
+        }
+
+        // The total value itself (none while the node holds no row or the row no value).
+        public decimal? TotalValue
+        {
+            get { return Value == null ? null : Value.TotalValue.Value; }
+        }
     }
 }

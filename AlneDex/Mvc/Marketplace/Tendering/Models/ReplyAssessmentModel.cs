@@ -16,6 +16,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(BaseState = new ReplyAssessmentStateDataContractValueNode());
             AddChildNode(NonCompliances = new StringValueNode());
             AddChildNode(ReplyAssessmentChoices = new ReplyAssessmentChoiceModelValueNodeCollectionValueNode());
+            AddChildNode(UserName = new StringValueNode());
+            AddChildNode(StateLabel = new StringValueNode());
+            AddChildNode(AssessmentDateTime = new DateTimeValueNode());
         }
 
         // The procedure assessment the assessment is made on.
@@ -65,5 +68,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             }
             return clone;
         }
+        // Who made the assessment, its state's label and when (the reply analysis edit's list of assessments).
+        public StringValueNode UserName { get; set; }
+
+        public StringValueNode StateLabel { get; set; }
+
+        public DateTimeValueNode AssessmentDateTime { get; set; }
     }
 }

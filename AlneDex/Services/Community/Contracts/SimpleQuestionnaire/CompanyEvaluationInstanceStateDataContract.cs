@@ -8,6 +8,10 @@ namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
     {
         // The one state its callers name: an evaluation finished (the opportunity detail asks only for those).
         [EnumMember]
-        Completed
+        Completed,
+
+        // An evaluation not yet answered: the reply analysis edit opens it read-only.
+        [EnumMember]
+        Waiting
     }
 }

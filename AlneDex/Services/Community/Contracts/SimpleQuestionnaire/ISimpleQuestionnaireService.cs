@@ -6,7 +6,8 @@ namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
 
     /// <summary>
     /// The Community SimpleQuestionnaire service. Its callers: part 004's integration checks and Ping page, and the
-    /// questionnaire viewer's and company evaluation instance view's inits and its models' create, update, delete and read by id.
+    /// questionnaire viewer's and company evaluation instance view's inits and its models' create, update, delete and read by id;
+    /// the reply analysis edit's active questionnaire, its evaluation of the reply and its creation.
     /// </summary>
     [ServiceContract(Namespace = "http://www.alnedex.example/community/SimpleQuestionnaire")]
     public interface ISimpleQuestionnaireService : IService
@@ -61,5 +62,14 @@ namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
 
         [OperationContract]
         GetCompanyEvaluationInstanceResponseMessage GetCompanyEvaluationInstance(GetCompanyEvaluationInstanceRequestMessage request);
+
+        [OperationContract]
+        GetActiveEvaluationQuestionnaireByEvaluationDocumentResponseMessage GetActiveEvaluationQuestionnaireByEvaluationDocument(GetActiveEvaluationQuestionnaireByEvaluationDocumentRequestMessage request);
+
+        [OperationContract]
+        GetCompanyEvaluationInstanceByDocumentUniqueIdentifierResponseMessage GetCompanyEvaluationInstanceByDocumentUniqueIdentifier(GetCompanyEvaluationInstanceByDocumentUniqueIdentifierRequestMessage request);
+
+        [OperationContract]
+        CreateCompanyEvaluationInstanceResponseMessage CreateCompanyEvaluationInstance(CreateCompanyEvaluationInstanceRequestMessage request);
     }
 }

@@ -315,5 +315,59 @@ namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
                 this.Channel.AfterRequest("Community.SimpleQuestionnaire.GetCompanyEvaluationInstance", request);
             }
         }
+
+        public GetActiveEvaluationQuestionnaireByEvaluationDocumentResponseMessage GetActiveEvaluationQuestionnaireByEvaluationDocument(GetActiveEvaluationQuestionnaireByEvaluationDocumentRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SimpleQuestionnaire.GetActiveEvaluationQuestionnaireByEvaluationDocument", request);
+                return Channel.Service.GetActiveEvaluationQuestionnaireByEvaluationDocument(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SimpleQuestionnaire.GetActiveEvaluationQuestionnaireByEvaluationDocument", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SimpleQuestionnaire.GetActiveEvaluationQuestionnaireByEvaluationDocument", request);
+            }
+        }
+
+        public GetCompanyEvaluationInstanceByDocumentUniqueIdentifierResponseMessage GetCompanyEvaluationInstanceByDocumentUniqueIdentifier(GetCompanyEvaluationInstanceByDocumentUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifier", request);
+                return Channel.Service.GetCompanyEvaluationInstanceByDocumentUniqueIdentifier(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SimpleQuestionnaire.GetCompanyEvaluationInstanceByDocumentUniqueIdentifier", request);
+            }
+        }
+
+        public CreateCompanyEvaluationInstanceResponseMessage CreateCompanyEvaluationInstance(CreateCompanyEvaluationInstanceRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Community.SimpleQuestionnaire.CreateCompanyEvaluationInstance", request);
+                return Channel.Service.CreateCompanyEvaluationInstance(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Community.SimpleQuestionnaire.CreateCompanyEvaluationInstance", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Community.SimpleQuestionnaire.CreateCompanyEvaluationInstance", request);
+            }
+        }
     }
 }

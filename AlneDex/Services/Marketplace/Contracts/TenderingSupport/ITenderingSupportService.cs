@@ -70,5 +70,9 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         // A company's announcements, those tied to a procedure request or not, or all (part 024's announcements dialog).
         [OperationContract]
         GetAnnouncementByCompanyResponseMessage GetAnnouncementByCompany(GetAnnouncementByCompanyRequestMessage request);
+
+        // The evaluations of an owner (part 024's reply analysis edit lists its reply's).
+        [OperationContract]
+        ReplyEvaluationSearchResponseMessage ReplyEvaluationSearch(ReplyEvaluationSearchRequestMessage request);
     }
 }

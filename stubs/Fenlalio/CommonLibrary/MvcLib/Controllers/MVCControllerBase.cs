@@ -343,6 +343,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             return new EmptyResult();
         }
 
+        // The language switch of a page given its address: the signed-in user's language becomes the one given and the page is
+        // opened again at that address.
+        public virtual ActionResult SwitchLanguageForUrl(string languageCode, string currentUrl)
+        {
+            CurrentUserContext.SwitchLanguage(languageCode);
+            return Redirect(currentUrl);
+        }
+
         public string GetMultilingualResourceInCurrentCulture(string resourceKey) => Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue(resourceKey) ?? resourceKey;
 
         // Rows of a grid page (the setting "DefaultGridPageSize").
@@ -864,6 +872,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, int action = 0)
         {
             return entityName + ": the operation was successful.";
+        }
+
+        // The message shown when the entity of the meta model's complete name given (its last name: the entity's) succeeded.
+        protected string BuildEntitiesSuccessMessages(string sentenceCode)
+        {
+            return BuildEntitiesSuccessMessages(sentenceCode, sentenceCode.Substring(sentenceCode.LastIndexOf('.') + 1));
         }
 
         // The message shown when an action (its sentence code and text) succeeded: as the entities' message, one plain text.

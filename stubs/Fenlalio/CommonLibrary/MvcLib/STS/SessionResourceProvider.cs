@@ -28,6 +28,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         // The buyers' total feedback on the replies is shown (part 024's supplier's opportunity dossier workspace).
         public bool TotalFeedbackIsActive => IsActive("TotalFeedback");
 
+        // The buyers evaluate the suppliers on their replies (part 024's reply analysis edit shows its supplier evaluation).
+        public bool SupplierEvaluationIsActive => IsActive("SupplierEvaluation");
+
         private static bool IsActive(string resource)
         {
             bool active;

@@ -70,6 +70,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
 
         public string UserTimeZoneCode { get; set; }
 
+        /// <summary>The format the user's company exports spreadsheets in (the setting "SignedInExportFormat"; xlsx when not set).</summary>
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract ExportFormat
+        {
+            get
+            {
+                Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract format;
+                return System.Enum.TryParse(ConfigurationManager.AppSettings["SignedInExportFormat"], out format) ? format : Fenlalio.CommonLibrary.Services.Contracts.Common.ExportFormatDataContract.xlsx;
+            }
+        }
+
         /// <summary>The skin (look) the user signed in with; the signed-in user of the stand-in has none.</summary>
         public string OriginalSkinCode { get; set; }
 

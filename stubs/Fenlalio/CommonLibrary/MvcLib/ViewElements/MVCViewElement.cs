@@ -148,6 +148,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
                 bool? visible = isVisible == null ? null : isVisible.Value;
                 return visible != false;
             }
+
+            // A fixed visibility (the generated pieces of another framework version set it so).
+            set { isVisible = new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(value); }
         }
 
         public virtual void Render(HtmlTextWriter writer)

@@ -14,6 +14,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         // ... and as part 024's interested-in-replying list publication dialog writes it (its PDF).
         print = Print,
         // ... and the element drawn as the screen shows it again after its print (part 024's ride display).
-        Normal = Default
+        Normal = Default,
+
+        // Rendered as text, not as inputs (another version's name: the reply analysis edit's printing).
+        RenderingMode = ReadOnly
     }
 }

@@ -29,7 +29,21 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             AddChildNode(OrderNumber = new StringValueNode());
             AddChildNode(SubmissionAlsoInPaper = new BooleanValueNode());
             AddChildNode(DocClassificationUI = new StringValueNode());
+            AddChildNode(DivisionId = new Int64ValueNode());
+            AddChildNode(RequestedConfidentiality = new BooleanValueNode());
+            AddChildNode(InboxEnvelopeId = new Int64ValueNode());
+            AddChildNode(AdditionalInformation = new StringValueNode());
         }
+
+        // A reply's document as part 024's reply analysis edit lists it: the division (lot) it answers, whether the supplier asked
+        // for it to be kept confidential, the envelope of the buyer's inbox it came in, and the supplier's additional information.
+        public Int64ValueNode DivisionId { get; set; }
+
+        public BooleanValueNode RequestedConfidentiality { get; set; }
+
+        public Int64ValueNode InboxEnvelopeId { get; set; }
+
+        public StringValueNode AdditionalInformation { get; set; }
 
         // When the file was uploaded (a report's document in part 024's bids assessment report grid).
         public DateTimeValueNode UploadedDateTime { get; set; }

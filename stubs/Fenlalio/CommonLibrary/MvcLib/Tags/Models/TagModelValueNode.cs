@@ -15,5 +15,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Tags.Models
             : base(value)
         {
         }
+
+        // The tag's name (none while the node holds no tag).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Name
+        {
+            get { return Value == null ? null : Value.Name; }
+        }
     }
 }

@@ -128,6 +128,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Dynamic = InvokeAction,
         Immediate = InvokeAction,
         GetWithServerRender = InvokeAction,
-        DoNotGetOnInit = InvokeAction
+        DoNotGetOnInit = InvokeAction,
+        // Part 024's reply analysis edit's names of a zone loaded by invoking its action: an attachment's signature detail
+        // (RenderNow), the buyer company's full name (ByActionName) and the supplier's business card (ActionConfiguration); and of one
+        // shown as an element of a grid's cell (ServiceBased: an evaluation author's business card).
+        RenderNow = InvokeAction,
+        ByActionName = InvokeAction,
+        ActionConfiguration = InvokeAction,
+        ServiceBased = ElementZone
     }
 }

@@ -6,6 +6,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
     public class MVCViewAnchor : MVCViewElement
     {
+        // An anchor with no sentence code (its name given in code).
+        public MVCViewAnchor()
+        {
+        }
+
         public MVCViewAnchor(string sentenceCode)
             : base(sentenceCode)
         {

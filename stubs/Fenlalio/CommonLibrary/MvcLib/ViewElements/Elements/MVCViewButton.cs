@@ -119,6 +119,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IValueWrapper<string> Watermark { get; set; }
 
+        // Whether the button opens expanded, and the source code it runs: settings of another framework version's generated pieces
+        // (part 024's reply analysis edit sets them to false and none), which its rendering here does not read.
+        public bool Expand { get; set; }
+
+        public string SourceCode { get; set; }
+
         protected override string TagName => "button";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)

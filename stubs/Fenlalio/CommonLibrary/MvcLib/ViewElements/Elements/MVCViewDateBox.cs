@@ -51,6 +51,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... the day with its time, as part 024's procedure inbox names it (its arrival dates and countdown deadline).
             Detailed = DateTime,
             DateTimes = DateTime,
+            // ... the day with its time, as part 024's reply analysis edit names it (its telematic register's integration date).
+            DateTimeISO = DateTime,
             // ... the day with its time, as part 024's buyer messages widget names it (a message's date).
             Long = DateTime,
             // ... the day alone, as the company feedback review's issue date (a calendar) and due date (standard) name it.

@@ -9,5 +9,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
             : base(sentenceCode)
         {
         }
+
+        // The id of the page's section the link stands for (the reply analysis edit's jump bar; its Href is where it jumps).
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> ReferedId { get; set; }
     }
 }

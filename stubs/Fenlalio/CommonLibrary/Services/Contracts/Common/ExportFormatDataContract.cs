@@ -7,6 +7,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     [DataContract]
     public enum ExportFormatDataContract
     {
-
+        // The spreadsheet formats a company's exports are made in; a value is the exported file's extension (the reply analysis edit
+        // names its exported price lists so).
+        [EnumMember] xlsx,
+        [EnumMember] xls
     }
 }

@@ -13,6 +13,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember] Buyer = 2,
         [EnumMember] Supplier = 3,
         [EnumMember] ContractNoticeBuyer = 4,
-        [EnumMember] ContractNoticeSupplier = 5
+        [EnumMember] ContractNoticeSupplier = 5,
+        // A procedure's reply (the questionnaire the reply analysis edit asks for) and any other document (its evaluation of a reply).
+        [EnumMember] ProcedureReply = 6,
+        [EnumMember] Other = 7
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: the scopes of a simple questionnaire; no caller names a value.
+// Stand-in for the maker's framework: the scopes of a simple questionnaire; the two the reply analysis edit names (it prefers an ITTSC questionnaire to an ITT one).
 namespace Fenlalio.CommonLibrary.Services.Contracts.Common
 {
     using System.Runtime.Serialization;
@@ -6,5 +6,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     [DataContract(Namespace = "http://schemas.datacontract.org/2004/07/Fenlalio.CommonLibrary.Services.Contracts.Common")]
     public enum SimpleQuestionnaireScopeDataContract
     {
+        [EnumMember] ITT,
+        [EnumMember] ITTSC
     }
 }

@@ -16,6 +16,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
         {
         }
 
+        // On the caller's request information (the reply analysis edit's user context).
+        public GetDocumentByIdRequestMessage(IRequestCaller reqCaller) : base(reqCaller)
+        {
+        }
+
         [MessageBodyMember]
         public long? DocumentId { get; set; }
 

@@ -4,6 +4,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
     public enum SentenceTypeDataContract
     {
         Action,
+        // ... the scope of actions, as part 024's reply analysis edit names it (its Yes and No).
+        ActionSentence = Action,
         // The scope of a screen's plain sentences (a confirmation message).
         Sentence,
         Button,

@@ -1,0 +1,13 @@
+// Stand-in for the product's own code: the response message GetActiveEvaluationQuestionnaireByEvaluationDocumentResponseMessage of the Community SimpleQuestionnaire service, which no part ships (the members its callers read).
+namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class GetActiveEvaluationQuestionnaireByEvaluationDocumentResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<GetActiveEvaluationQuestionnaireByEvaluationDocumentQueryResultSetDataContract> QueryResult { get; set; }
+    }
+}
