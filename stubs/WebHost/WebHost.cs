@@ -15,6 +15,7 @@ namespace WebHost
         public static void Main(string[] args)
         {
             string root = Path.GetFullPath(args[0]);
+            Directory.SetCurrentDirectory(root); // the settings' relative paths (App_Data/...) are the web root's, as in the tests' start
             string self = Assembly.GetExecutingAssembly().Location;
             File.Copy(self, Path.Combine(root, "bin", Path.GetFileName(self)), true);
             var host = (AspNetHost)ApplicationHost.CreateApplicationHost(typeof(AspNetHost), "/", root);
