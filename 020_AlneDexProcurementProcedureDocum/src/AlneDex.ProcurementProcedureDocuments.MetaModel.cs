@@ -294,6 +294,9 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel {
             Warranty_GeneralInformation,
             Warranty_ApprovalArea,
             Warranty_ApprovalWithoutWorkflow,
+            // Added (not in the first commit): the replies widget's region of a supplier's opportunity step, whose visibility the
+            // opportunity work area (part 024) reads.
+            RepliesWidget,
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -907,6 +907,10 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         // Added (not in the first commit): the procedure edit's action on a buyer dossier's step, and the generic navigation action on
         // a request's step, whose workflow hooks the procedure edit's task alerts dialog (part 024) runs.
         ProcedureEdit,
-        GenericNavigation
+        GenericNavigation,
+
+        // Added (not in the first commit): the action of a supplier's opportunity step that opens a reply's panel, whose DocUniqueName
+        // parameter the opportunity work area (part 024) reads.
+        OpenPanel
     }
 }

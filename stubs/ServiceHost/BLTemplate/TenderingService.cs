@@ -76,6 +76,10 @@
 // The init of the request contract documents: the requests and their contract documents are kept by the marketplace backend, which no
 // part ships, so it answers the request asked for (its identifier, in draft, with no comments) with an empty list of contract documents
 // (not paid for); an amendment asked for is answered the same (the amendments are kept there too: none is given).
+// The init of the opportunity work area: the opportunity dossiers, their steps and contract notices are kept by the marketplace
+// backend, which no part ships, so the dossier asked for answers with its unique identifier only (active), its step with no region, no contract
+// notice filled, no procedure profile instance and an empty timeline; no notice, phase or point counted, and no access or action
+// available (each flag false).
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -576,6 +580,52 @@ namespace ServiceHost.BLTemplate
                 CurrentRequest = new ProcedureRequestDataContract { UniqueIdentifier = request.ProcedureRequestUID, BaseState = ProcedureRequestStateDataContract.Draft },
                 DocumentList = new ContractDocListDataContract { IsPaid = false, ContractDocuments = new CustomListDataContract<ContractDocumentDataContract>() },
                 SaveToCompanyDocs = false,
+            };
+        }
+
+        /// <summary>Answers the dossier asked for (its unique identifier only, active), its step with no region, an empty contract notice, procedure
+        /// profile instance and timeline.</summary>
+        public InitOpportunityWorkAreaModelResponseMessage InitOpportunityWorkAreaModel(InitOpportunityWorkAreaModelRequestMessage request)
+        {
+            return new InitOpportunityWorkAreaModelResponseMessage
+            {
+                CurrentDossier = new OpportunityDossierDataContract { UniqueIdentifier = request.DocUniqueIdentifier, BaseState = OpportunityDossierStateDataContract.Active },
+                CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract(),
+                CurrentContractNotice = new AlneDex.Services.Marketplace.Contracts.References.ContractNoticeRefDataContract(),
+                CurrentPPI = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileInstanceDataContract(),
+                CurrentHorizontalTimeline = new Fenlalio.CommonLibrary.Services.Contracts.Common.HorizontalTimelineDataContract(),
+                // Nothing held: no notice, phase, point, access or action available.
+                ContractNoticeClosedForReplies = false,
+                AllowCreateReply = false,
+                IsStarred = false,
+                NumberOfPhases = 0,
+                HasSubmittedReplies = false,
+                NumberOfContractNotices = 0,
+                CheckTimestampBalance = false,
+                HasNegotiationNotice = false,
+                HasNegotiationAuction = false,
+                IsCreateClarificationAvailable = false,
+                IsCreateErrorsAndOmissionsAvailable = false,
+                HasAccessToContractNotice = false,
+                HasAccessToManageTeam = false,
+                CanChangeTeam = false,
+                IsDeliveryPanelAvailable = false,
+                IsCreateReplyActionAvailable = false,
+                BuyerCompanyLogo = false,
+                IsFullTimelineAvailable = false,
+                IsCountdownAvailable = false,
+                NoAccessToOpportunityDossier = false,
+                CertificateRequired = false,
+                ShowTeamAlert = false,
+                UsingTeams = false,
+                BuyAccessToOpportunity = false,
+                OpportunityAvailablePoints = 0,
+                OpportunityPointPerUse = 0,
+                CanOnlyReadContractNotice = false,
+                IsEAuctionInvitationsWidgetAvailable = false,
+                IsPublicContractNoticeLinkAreaVisible = false,
+                IsPublicContractNoticeLinkVisible = false,
+                IsCompanyOrCompanyGroupApproved = false,
             };
         }
     }

@@ -1727,5 +1727,18 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Index("pim-1"), Is.InstanceOf<ViewResult>());
             StringAssert.Contains("window.close()", ((ContentResult)controller.CancelRequirement()).Content);
         }
+
+        // The opportunity work area, opened on a dossier as its links build the URL: the service's init answers the dossier (its
+        // identifier only), so the work area shows its main information and its timeline, with no widget.
+        [Test]
+        public void TheOpportunityWorkAreaOpensOnADossier()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/OpportunityWorkArea/Index?DocUniqueIdentifier=od-1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"tmlHorizontalTimeline\"", body);
+            StringAssert.Contains("id=\"divDossierMainInformationParentContainer\"", body);
+        }
     }
 }

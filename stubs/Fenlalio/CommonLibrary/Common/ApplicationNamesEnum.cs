@@ -56,5 +56,7 @@ namespace Fenlalio.CommonLibrary.Common
         // The Tendering applications whose screens part 024's supplier's opportunity dossier workspace links to (a sales contract, a reply).
         [EnumMember] Tendering = 45,
         [EnumMember] MarketplaceTendering = 46,
+        // The business line template, whose screens part 024's opportunity work area links to (a contract notice's phases).
+        [EnumMember] BLTemplate = 47,
     }
 }

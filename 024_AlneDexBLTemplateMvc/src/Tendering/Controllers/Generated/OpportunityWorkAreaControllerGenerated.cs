@@ -13,6 +13,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts.Search;
 using Fenlalio.CommonLibrary.MetaModels.Forms;
 using Fenlalio.CommonLibrary.Services.Contracts;

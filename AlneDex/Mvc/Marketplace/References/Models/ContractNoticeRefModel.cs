@@ -1,42 +1,11 @@
-// Stand-in for the product's own code: a reference to a contract notice (its request and the buyer's procedure profile instance), as
-// part 024's dossier widgets read it.
+// Stand-in for the product's own code: a reference to a contract notice, as part 024's dossier widgets read it (its members in its
+// generated base).
 namespace AlneDex.Mvc.Marketplace.References.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class ContractNoticeRefModel : MVCEntityModelBase
+    public class ContractNoticeRefModel : Generated.ContractNoticeRefModelGenerated
     {
-        public ContractNoticeRefModel()
-        {
-            UniqueIdentifier = new StringValueNode();
-            AddChildNode(UniqueIdentifier);
-            PPI = new StringValueNode();
-            AddChildNode(PPI);
-            RequestUniqueIdentifier = new StringValueNode();
-            AddChildNode(RequestUniqueIdentifier);
-            RequestReference = new StringValueNode();
-            AddChildNode(RequestReference);
-            RequestName = new StringValueNode();
-            AddChildNode(RequestName);
-            MessageBoxBuyerDossierAddress = new StringValueNode();
-            AddChildNode(MessageBoxBuyerDossierAddress);
-        }
-
-        public StringValueNode UniqueIdentifier { get; set; }
-
-        // The buyer's procedure profile instance.
-        public StringValueNode PPI { get; set; }
-
-        public StringValueNode RequestUniqueIdentifier { get; set; }
-
-        public StringValueNode RequestReference { get; set; }
-
-        public StringValueNode RequestName { get; set; }
-
-        // The address of the message box of the buyer's dossier (where a supplier's general messages go).
-        public StringValueNode MessageBoxBuyerDossierAddress { get; set; }
     }
 }

@@ -39,6 +39,24 @@ namespace AlneDex.Mvc.Marketplace.References.Models
             return model;
         }
 
+        // The contract notices of a drop-down (the opportunity work area's): a model per notice (its unique identifier and its request's
+        // reference) added to the list (a new list when none is given).
+        public static NodeBase<ContractNoticeRefModelValueNode> Transform(NodeBase<ContractNoticeRefModelValueNode> list, CustomListDataContract<ContractNoticeRefDropDownDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<ContractNoticeRefModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (ContractNoticeRefDropDownDataContract dc in dcs)
+            {
+                var model = new ContractNoticeRefModel();
+                model.UniqueIdentifier.Value = dc.UniqueIdentifier;
+                model.RequestReference.Value = dc.RequestReference;
+                list.AddChildNode(new ContractNoticeRefModelValueNode(model));
+            }
+            return list;
+        }
+
         // The markets as the service takes them (none for no list).
         public static CustomListDataContract<MarketRefDataContract> Transform(NodeBase<MarketRefModelValueNode> list)
         {

@@ -1,10 +1,11 @@
-// Stand-in for the product's own code: an opportunity dossier, as part 024's dossier widgets read it (its members in its generated base).
+// Stand-in for the product's own code: an opportunity dossier, as part 024's dossier widgets and opportunity work area read it (its
+// members in its generated base; a dossier and a procedure document of the workflow views).
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
 
     [Serializable]
-    public class OpportunityDossierModel : Generated.OpportunityDossierModelGenerated
+    public class OpportunityDossierModel : Generated.OpportunityDossierModelGenerated, IDossierModel, AlneDex.Mvc.Marketplace.ProcedureProfile.Models.IProcedureDocumentModel
     {
     }
 }

@@ -452,6 +452,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.PPI.Value = dataContract.PPI;
             model.Name.Value = dataContract.Name;
             model.InterestState.Value = dataContract.InterestState;
+            model.Source.Value = dataContract.Source;
+            model.ConfirmedInterestInReplying.Value = dataContract.ConfirmedInterestInReplying;
+            model.BaseState.Value = dataContract.BaseState;
+            model.ManualStateOverride.Value = dataContract.ManualStateOverride;
+            model.BaseStateOverride.Value = dataContract.BaseStateOverride;
             return model;
         }
 

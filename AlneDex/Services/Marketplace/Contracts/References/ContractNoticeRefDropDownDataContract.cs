@@ -9,5 +9,11 @@ namespace AlneDex.Services.Marketplace.Contracts.References
     [DataContract]
     public class ContractNoticeRefDropDownDataContract
     {
+        // A notice of the drop-down: its unique identifier and its request's reference.
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string RequestReference { get; set; }
     }
 }

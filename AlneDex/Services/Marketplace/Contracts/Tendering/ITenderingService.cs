@@ -210,5 +210,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         // A contract document by its id (part 024's request contract documents refreshes its rows).
         [OperationContract()]
         ContractDocumentGetByIdResponseMessage ContractDocumentGetById(ContractDocumentGetByIdRequestMessage request);
+
+        // A supplier's opportunity dossier by its procedure profile instance (part 024's opportunity work area).
+        [OperationContract()]
+        OpportunityDossierByPPIResponseMessage OpportunityDossierByPPI(OpportunityDossierByPPIRequestMessage request);
     }
 }

@@ -22,5 +22,22 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         // The supplier's interest in the dossier's procedure.
         [DataMember]
         public AlneDex.Services.Marketplace.Contracts.ProcedureProfile.RelatedPPIStateDataContract? InterestState { get; set; }
+
+        // Where the opportunity comes from, whether the supplier confirmed its interest in replying, its state and the state set by
+        // hand that is shown instead while ManualStateOverride is true (the opportunity work area).
+        [DataMember]
+        public OpportunitySourceDataContract? Source { get; set; }
+
+        [DataMember]
+        public bool? ConfirmedInterestInReplying { get; set; }
+
+        [DataMember]
+        public OpportunityDossierStateDataContract? BaseState { get; set; }
+
+        [DataMember]
+        public bool? ManualStateOverride { get; set; }
+
+        [DataMember]
+        public OpportunityDossierStateDataContract? BaseStateOverride { get; set; }
     }
 }

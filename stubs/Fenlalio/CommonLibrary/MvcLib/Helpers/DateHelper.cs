@@ -20,7 +20,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         // The UTC date in the time zone of the signed-in user (UTC when none is named).
         public static DateTime ConvertToTimeZone(DateTime date)
         {
-            string zone = UserContext.CurrentUserContext?.UserTimeZoneCode;
+            return ConvertToTimeZone(date, UserContext.CurrentUserContext?.UserTimeZoneCode);
+        }
+
+        // The UTC date in the time zone named (UTC when none is named).
+        public static DateTime ConvertToTimeZone(DateTime date, string zone)
+        {
             DateTime utc = DateTime.SpecifyKind(date, DateTimeKind.Utc);
             return string.IsNullOrEmpty(zone) ? utc : TimeZoneInfo.ConvertTimeFromUtc(utc, TimeZoneInfo.FindSystemTimeZoneById(zone));
         }

@@ -22,6 +22,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated
             AddChildNode(WorkdaysEndTime = new StringValueNode());
             AddChildNode(WorkdaysEnum = new WorkingDaysValueNode());
             AddChildNode(ExecuteSpecificDateRulesOverSpecificTarget = new ExecuteSpecificDateRulesOverSpecificTargetValueNode());
+            AddChildNode(Regions = new StepMetaDataRegionModelValueNodeCollectionValueNode());
         }
 
         public StringValueNode ProfileName { get; set; }
@@ -41,5 +42,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated
         public WorkingDaysValueNode WorkdaysEnum { get; set; }
 
         public ExecuteSpecificDateRulesOverSpecificTargetValueNode ExecuteSpecificDateRulesOverSpecificTarget { get; set; }
+
+        // The step's regions (the widgets a work area shows), in their order.
+        public StepMetaDataRegionModelValueNodeCollectionValueNode Regions { get; set; }
     }
 }

@@ -25,6 +25,20 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(Description);
             OwnerCompanyCode = new StringValueNode();
             AddChildNode(OwnerCompanyCode);
+            Source = new OpportunitySourceValueNode();
+            AddChildNode(Source);
+            ConfirmedInterestInReplying = new BooleanValueNode();
+            AddChildNode(ConfirmedInterestInReplying);
+            BaseState = new OpportunityDossierStateValueNode();
+            AddChildNode(BaseState);
+            ManualStateOverride = new BooleanValueNode();
+            AddChildNode(ManualStateOverride);
+            BaseStateOverride = new OpportunityDossierStateValueNode();
+            AddChildNode(BaseStateOverride);
+            Team = new AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode();
+            AddChildNode(Team);
+            ProfileDocUniqueName = new StringValueNode();
+            AddChildNode(ProfileDocUniqueName);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -45,5 +59,22 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public StringValueNode Description { get; set; }
 
         public StringValueNode OwnerCompanyCode { get; set; }
+
+        // Where the opportunity comes from, and whether the supplier confirmed its interest in replying (the opportunity work area).
+        public OpportunitySourceValueNode Source { get; set; }
+
+        public BooleanValueNode ConfirmedInterestInReplying { get; set; }
+
+        // Its state, and the state set by hand that is shown instead while ManualStateOverride is true.
+        public OpportunityDossierStateValueNode BaseState { get; set; }
+
+        public BooleanValueNode ManualStateOverride { get; set; }
+
+        public OpportunityDossierStateValueNode BaseStateOverride { get; set; }
+
+        // Its procedure team and the unique name of its profile's document (the workflow views).
+        public AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode Team { get; set; }
+
+        public StringValueNode ProfileDocUniqueName { get; set; }
     }
 }

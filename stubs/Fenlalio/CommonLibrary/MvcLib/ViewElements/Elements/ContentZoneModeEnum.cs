@@ -128,6 +128,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         Dynamic = InvokeAction,
         Immediate = InvokeAction,
         GetWithServerRender = InvokeAction,
-        DoNotGetOnInit = InvokeAction
+        DoNotGetOnInit = InvokeAction,
+        // Part 024's opportunity work area's names of a zone loaded by invoking its action (the buyer's logo and name, its blocks).
+        DirectAccess = InvokeAction,
+        ManagedByUser = InvokeAction,
+        MvcAction = InvokeAction,
+        Area = InvokeAction
     }
 }

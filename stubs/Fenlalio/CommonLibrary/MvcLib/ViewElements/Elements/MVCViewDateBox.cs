@@ -72,6 +72,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             ddMMMyyyyHHmm = DateTimeHourAndMinuteInterval,
             // ... the day alone with slashes, as part 024's e-auction copy dialog names it (an auction's dates).
             dd_slash_MM_slash_yyyy = Default,
+            // ... the day with its time, and with its hour and minute, as part 024's opportunity work area names them (its dates).
+            yyyyMMddHHmmss = DateTime,
+            DateTime1 = DateTime,
+            DATE_TIME_SHORT = DateTimeHourAndMinuteInterval,
             // ... the system's and the configuration's pattern, as part 024's supplier's opportunity dossier workspace names them.
             SYSTEM = Default,
             DefinedInConfiguration = Default,

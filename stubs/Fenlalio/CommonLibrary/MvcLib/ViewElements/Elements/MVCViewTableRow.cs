@@ -58,12 +58,17 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Whether the row keeps the id it is given (not made unique by its container).
         public Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper HasFixedId { get; set; }
 
+        // The colour of the row's text (the opportunity work area's messages rows).
+        public string FontColor { get; set; }
+
         protected override string TagName => "tr";
 
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             if (!Height.IsEmpty)
                 writer.AddStyleAttribute(HtmlTextWriterStyle.Height, Height.ToString());
+            if (!string.IsNullOrEmpty(FontColor))
+                writer.AddStyleAttribute(HtmlTextWriterStyle.Color, FontColor);
             base.AddAttributesToRender(writer);
         }
 

@@ -36,11 +36,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
             set { base.IsEnabled = value == null || value.Value != false; }
         }
 
+        // The text shown over the menu's button (the opportunity work area's show interest menu).
+        public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> Alt { get; set; }
+
         protected override string TagName => "div";
 
         protected override void WriteChildren(HtmlTextWriter writer)
         {
             writer.AddAttribute(HtmlTextWriterAttribute.Class, (Links.Count == 0 && MenuButtonNoContentCssClass != null ? MenuButtonNoContentCssClass : MenuButtonCssClass) ?? string.Empty);
+            if (TextOf(Alt) != null)
+                writer.AddAttribute(HtmlTextWriterAttribute.Title, TextOf(Alt));
             writer.RenderBeginTag(HtmlTextWriterTag.Span);
             writer.WriteEncodedText(TextOf(ButtonTitle) ?? string.Empty);
             writer.RenderEndTag();

@@ -32,6 +32,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scopes of the sentences of a site, of validation messages, of the tags (help texts) of the fields and of dialogs.
         Site,
         Validation,
+        // The scope of an error message (the opportunity work area's refusals).
+        ErrorMessage,
         UITags,
         // The scopes of the names of a screen's elements (its steps ...) and of a screen's own sentences.
         ScreenElementName,
