@@ -910,6 +910,9 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         GenericNavigation,
 
         // Added (not in the first commit): the reply analysis edit's counter-proposal on a reply's step (part 024).
-        CreateCounterProposal
+        CreateCounterProposal,
+        // Added (not in the first commit): the action of a supplier's opportunity step that opens a reply's panel, whose DocUniqueName
+        // parameter the opportunity work area (part 024) reads.
+        OpenPanel
     }
 }

@@ -135,6 +135,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         RenderNow = InvokeAction,
         ByActionName = InvokeAction,
         ActionConfiguration = InvokeAction,
-        ServiceBased = ElementZone
+        ServiceBased = ElementZone,
+        // Part 024's opportunity work area's names of a zone loaded by invoking its action (the buyer's logo and name, its blocks).
+        DirectAccess = InvokeAction,
+        ManagedByUser = InvokeAction,
+        MvcAction = InvokeAction,
+        Area = InvokeAction
     }
 }
