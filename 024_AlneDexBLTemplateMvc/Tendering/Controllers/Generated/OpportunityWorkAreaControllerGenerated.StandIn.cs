@@ -1,7 +1,8 @@
 // Stand-in for the product's own code: the piece of the generated opportunity work area's controller that holds what the first
 // commit's pieces name but do not hold: its release and view names, and the description's decoding function that its description
 // element calls and its controller implements (the generator leaves a screen's functions to the controller); its area's name, its tool
-// bar's items, its elements' fields (each element's type as the piece that builds it makes it) and its actions' kept arguments.
+// bar's items and selection, its screen codes, its elements' fields (each element's type as the piece that builds it makes it), its
+// actions' kept arguments (and the three its controller reads) and its init's request.
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -160,7 +161,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public string CreateMessageMessageBoxName
         {
             get { return _createMessageMessageBoxName; }
-            set { _createMessageMessageBoxName = value; }
         }
 
         public string HandleShowInterestCallbackPopupModelKey
