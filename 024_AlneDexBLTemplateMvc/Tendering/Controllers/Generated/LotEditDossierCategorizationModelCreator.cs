@@ -39,7 +39,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
             var model = (CategorizationEditModelGenerated)includeElement.IncludedController.Model;
             includeElement.IncludedController.Model.IsEnabled = ParentModel.IsEnabled;
-            model.CurrentCat.SetAttributeValue(ParentModel.CurrentLot.Value.VirtualCategory.Value as CategorizationModel, true, false);
+            model.CurrentCat.SetAttributeValue(ParentModel.CurrentLot.Value.VirtualCategory.Value, true, false);
             model.CategorizationSystemUniqueName.SetAttributeValue(ParentModel.CategorizationSystemUniqueName.Value, true, false);
             includeElement.IncludedController.OnAfterModelBinds();
             includeElement.IncludedController.OnBeforeInitializeElements();

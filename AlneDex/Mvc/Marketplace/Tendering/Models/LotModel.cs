@@ -3,6 +3,7 @@
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
+    using AlneDex.CommonBusiness.Mvc.Categories.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
@@ -19,7 +20,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(IsCategoryInherited);
             CategoryId = new Int64ValueNode();
             AddChildNode(CategoryId);
-            VirtualCategory = new LotCategoryValueNode();
+            VirtualCategory = new CategorizationModelValueNode();
             AddChildNode(VirtualCategory);
             SelectedMainCategory = new StringValueNode();
             AddChildNode(SelectedMainCategory);
@@ -48,7 +49,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         public Int64ValueNode CategoryId { get; set; }
 
-        public LotCategoryValueNode VirtualCategory { get; set; }
+        public CategorizationModelValueNode VirtualCategory { get; set; }
 
         public StringValueNode SelectedMainCategory { get; set; }
 
