@@ -285,7 +285,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     }
                 }
                 // The request is sent even when the dictionary is empty.
-                using (TenderingServiceClient tenderingServiceClient = new TenderingServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient tenderingServiceClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     var saveRequest = new UpdateBusinessItemLineValuesRequestMessage(userContext);
 

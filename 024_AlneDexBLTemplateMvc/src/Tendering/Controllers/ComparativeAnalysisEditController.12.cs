@@ -21,7 +21,7 @@ using Fenlalio.Translator.Services.Contracts.Core;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ComparativeAnalysisEditController : ComparativeAnalysisEditControllerGenerated
+    public partial class ComparativeAnalysisEditController : ComparativeAnalysisEditControllerGenerated
     {
         protected override StringValueWrapper GetNotIncludedProposals()
         {

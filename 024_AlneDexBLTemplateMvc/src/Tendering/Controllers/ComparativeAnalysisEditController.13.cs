@@ -12,7 +12,7 @@ using AlneDex.Mvc.Marketplace.Tendering.Query;
 using AlneDex.Services.Marketplace.Contracts.Tendering.Query;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.Security;
 using AlneDex.Mvc.Community.Auth;

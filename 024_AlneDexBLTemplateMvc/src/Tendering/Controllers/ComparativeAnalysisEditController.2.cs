@@ -11,7 +11,7 @@ using System.Web.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ComparativeAnalysisEditController : ComparativeAnalysisEditControllerGenerated
+    public partial class ComparativeAnalysisEditController : ComparativeAnalysisEditControllerGenerated
     {
         public override void InitializeElements()
         {

@@ -147,7 +147,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         // A missing selected lot is sent as null rather than as a default lot.
                         request.LotIdentifier = Model.SelectedLot.HasValue ? Model.SelectedLot.Value : null;
                         request.Info.ProcessCodeBuyerSide = Model.CurrentAnalysis.Value.PPI.Value;
-                        ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request, ProcedureOriginSideDataContract.Buyer, CurrentDocument);
+                        AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request, ProcedureOriginSideDataContract.Buyer, CurrentDocument);
 
                         CreateAwardFromComparativeMapResponseMessage createAwardResponse = client.CreateAwardFromComparativeMap(request);
                         // A null identifier means no award was created; earlier panel messages are
@@ -190,7 +190,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 request.CurrentStep = Model.CurrentStep.Value.Transform();
                 request.ComparativeAnalysis = Model.CurrentAnalysis.Value.Transform();
                 request.Info.ProcessCode = Model.CurrentAnalysis.Value.PPI.Value;
-                ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request, ProcedureOriginSideDataContract.Buyer, CurrentDocument);
+                AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request, ProcedureOriginSideDataContract.Buyer, CurrentDocument);
 
                 AdoptPricesToBudgetFromComparativeMapResponseMessage response = client.AdoptPricesToBudgetFromComparativeMap(request);
                 // A null response leaves the page with no redirect and no message.

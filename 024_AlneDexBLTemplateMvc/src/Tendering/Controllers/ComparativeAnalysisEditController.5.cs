@@ -9,7 +9,6 @@ using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.BLTemplate.Mvc.ConsortiumIssues.Models;
 using AlneDex.Services.Marketplace.Contracts.Reporting;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
@@ -25,12 +24,8 @@ using Fenlalio.CommonLibrary.MvcBase.Framework.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Framework.Actions;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Utils;
-using AlneDex.BLTemplate.Mvc.Business;
-using AlneDex.BLTemplate.Mvc.Businessline;
 using AlneDex.BLTemplate.Mvc.Common;
-using AlneDex.BLTemplate.Mvc.Converter;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.BLTemplate.Mvc.Messages;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.TenderingSupport.Controllers;
@@ -47,7 +42,6 @@ using AlneDex.Services.Marketplace.Contracts.Reporting.MetaModel;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering.MetaModel;
 using AlneDex.Services.Marketplace.Contracts.Vortalconnect.MetaModel;
-using AlneDex.BLTemplate.Mvc.ConsortiumIssues.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Framework.Actions;
 using AlneDex.Services.Marketplace.Contracts.Questionnaire.MetaModel;
 using Fenlalio.CommonLibrary.Reporting.Manager.Interfaces;
@@ -67,11 +61,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
     /// being edited, and this is passed to the procedure-profile runtime as the document a
     /// transaction belongs to.
     /// </summary>
-    public class ComparativeAnalysisEditController : ComparativeAnalysisEditControllerGenerated {
-        public override StepMetaDataModel CurrentStep { get; set; }
-        public override IProcedureDocumentModel CurrentDocument {
-            get { return Model.CurrentAnalysis; }
-        }
+    public partial class ComparativeAnalysisEditController : ComparativeAnalysisEditControllerGenerated {
         /// <summary>
         /// Saves the analysis. A new analysis must pass the lot, price-list and supplier-item
         /// checks and is then created. An existing one is saved, may advance the workflow, and
@@ -133,7 +123,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
                     // A failed lot or budget check only blocks the service call. The method still
                     // continues to the state comparison at the end.
                     if (canSave) {
-                        using (TenderingServiceClient client = new TenderingServiceClient()) {
+                        using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient()) {
                             var request = new CreateComparativeAnalysisRequestMessage(CurrentUserContext) {
                                 CurrentStep = Model.CurrentStep.Value.Transform(),
                                 ComparativeAnalysis = Model.CurrentAnalysis.Value.Transform(),
@@ -142,7 +132,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
                             var request1 = request;
                             // Fills in the buyer-side process info for the current document before
                             // the create call.
-                            ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request1,ProcedureOriginSideDataContract.BuyerSide, CurrentDocument);
+                            AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request1,ProcedureOriginSideDataContract.BuyerSide, CurrentDocument);
                             var response = client.CreateComparativeAnalysis(request1);
                             // A missing response and a response that refuses the map are both
                             // treated as failures. The server's own error message is preferred
@@ -187,7 +177,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
 
                 SaveComparativeAnalysisResponseMessage response = null;
 
-                using (TenderingServiceClient client = new TenderingServiceClient()) {
+                using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient()) {
                     var request1 = new SaveComparativeAnalysisRequestMessage(CurrentUserContext) {
                         CurrentStep = Model.CurrentStep.Value.Transform(),
                         ComparativeAnalysis = Model.CurrentAnalysis.Value.Transform(),
@@ -197,7 +187,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
                     // The buyer-side process code is set from the analysis before the profile
                     // runtime fills the rest of the request info.
                     request.Info.ProcessCodeBuyerSide = Model.CurrentAnalysis.Value.PPI.Value;
-                    ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request,ProcedureOriginSideDataContract.BuyerSide, CurrentDocument);
+                    AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request,ProcedureOriginSideDataContract.BuyerSide, CurrentDocument);
                     response = client.SaveComparativeAnalysis(request);
                     // The response is dereferenced here without a null check, unlike on the create
                     // path.

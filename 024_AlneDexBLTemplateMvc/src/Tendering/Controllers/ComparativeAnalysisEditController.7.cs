@@ -12,7 +12,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// Handles ticking of supplier offers in the comparative analysis editor and redraws the
     /// affected section.
     /// </summary>
-    public class ComparativeAnalysisEditController : ComparativeAnalysisEditControllerGenerated
+    public partial class ComparativeAnalysisEditController : ComparativeAnalysisEditControllerGenerated
     {
         protected override ActionResult SelectSupplierChangedInternal(FormCollection frmData)
         {

@@ -49,7 +49,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// <summary>
     /// The generic controller for the «action».
 	/// </summary>
-	public class ComparativeAnalysisEditController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ComparativeAnalysisEditControllerGenerated
+	public partial class ComparativeAnalysisEditController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ComparativeAnalysisEditControllerGenerated
     {
         /// <summary>
 		/// Initializes the Options P2 grid and adds the select-all checkbox to its first header column when that column has no text.

@@ -31,13 +31,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// questionnaire-based evaluation, or creates one through the tendering service and opens it in
     /// a modal dialog.
     /// </summary>
-    public class ComparativeAnalysisEditController : Generated.ComparativeAnalysisEditControllerGenerated
+    public partial class ComparativeAnalysisEditController : Generated.ComparativeAnalysisEditControllerGenerated
     {
-        public override IProcedureDocumentModel CurrentDocument
-        {
-            get { return  (ComparativeAnalysisEditModel)Model; }
-        }
-
         /// <summary>
         /// The session flag picks the path: questionnaire-based evaluation when active, otherwise a
         /// tendering-service evaluation shown in a popup. Both paths return an empty result because
@@ -58,7 +53,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // action runs.
             var model = GetModelInstance<BusinessItemLineMapModel>(Model.ComparisonMapModelKey.Value);
 
-            using (var tenderEngine = new TenderingServiceClient())
+            using (var tenderEngine = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 var request = new CreateUpdateSupplierEvaluationRequestMessage(CurrentUserContext)
                 {

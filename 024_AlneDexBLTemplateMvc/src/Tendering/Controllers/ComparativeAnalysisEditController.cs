@@ -17,8 +17,9 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace;
 using Fenlalio.CommonLibrary.Caching;
-using AlneDex.Mvc.Marketplace.CacheManager;
+using static AlneDex.Mvc.Marketplace.CacheManager;
 using AlneDex.BusinessItemLibrary.MVC;
+using AlneDex.BusinessItemLibraryProperties;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.Translations;
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
@@ -46,7 +47,6 @@ using System.Reflection.Emit;
 using AlneDex.Services.Community.Contracts.Dashboard;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 
-using StringConstants = AlneDex.Mvc.Marketplace.Tendering.StringConstants;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -64,7 +64,6 @@ using Fenlalio.CommonLibrary.MvcLib.Resolvers;
 using Fenlalio.Translator.Services.Contracts.Models;
 using Fenlalio.FluentView;
 using Fenlalio.BI.MVCLib.ViewElements.Elements.Grid;
-using Grid = Fenlalio.BI.MVCLib.ViewElements.Elements.Grid;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Charting.Data;
 using Fenlalio.Translator.Services.Contracts.Framework;
 using Fenlalio.CommonLibrary.Components.Documents;

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Web.UI.WebControls;
-using AlneDex.BLTemplate.Mvc.Messages.Entities;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;

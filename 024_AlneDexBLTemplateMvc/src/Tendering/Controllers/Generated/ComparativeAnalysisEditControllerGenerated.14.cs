@@ -41,7 +41,6 @@ using AlneDex.Services.Marketplace.Tendering.SupplierReplyManagement;
 using AlneDex.Services.Marketplace.Tendering.SupplierReplyManagement.Dto;
 using AlneDex.Services.Marketplace.Tendering.Utils;
 using AlneDex.Services.Marketplace.Tendering.Utils.Dto;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.ComparativeAnalysisEdit;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using Newtonsoft.Json;
 using AlneDex.Mvc.Marketplace.Models.Tendering.CompanyAuthorization.Generated;

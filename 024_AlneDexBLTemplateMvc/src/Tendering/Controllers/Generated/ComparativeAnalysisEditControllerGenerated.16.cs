@@ -18,6 +18,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.STS;
     using Fenlalio.ReferenceData.Mvc.Lookups;
+    using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using ComparativeAnalysisEditModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeAnalysisEditModel;
     
     

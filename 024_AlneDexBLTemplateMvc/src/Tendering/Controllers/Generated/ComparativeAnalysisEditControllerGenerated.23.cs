@@ -41,8 +41,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Services.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Services;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Services.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 using DM=AlneDex.DataSheetManager.MetaModels;
 
 using AlneDex.DataSheetManager.Reference;

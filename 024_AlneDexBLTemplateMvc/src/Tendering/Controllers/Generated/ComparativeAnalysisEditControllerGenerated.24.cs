@@ -35,7 +35,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.CommonBusiness.Services.Contracts.Accounts;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	
-    using images = Fenlalio.CommonLibrary.MVCBase.Properties.Resources.Images;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.CommonBusiness.Mvc.Registrations;
 

@@ -53,12 +53,10 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Columns.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Filters.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Evaluations.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Specifications.Generated;
-using BusinessLinesXml = BusinessLine.ReferenceData.CodeGeneration.Entities.Xml;
 using Fenlalio.ReferenceData.Mvc.Models;
 using SolutionBuilder = AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeAnalysisEditModel;
 using ModelBuilder = AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeAnalysisEditModel;
 using VMBuilder = AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeAnalysisEditModel;
-using ModelIdentifierBuilder = AlneDex.Mvc.Marketplace.Tendering.Models.Identifiers.ComparativeAnalysisModelIdentifier;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;

@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using Common.Constants;
     using Common.Helpers;
     using Common.Models;
     using Mvc;

@@ -43,7 +43,6 @@ using AlneDex.Mvc.Community.ViewElements.Triggers;
 using AlneDex.CommonBusiness;
 using AlneDex.CommonBusiness.Services.Entities;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Base;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Shared.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
@@ -53,7 +52,6 @@ using AlneDex.ProcurementProcedureProfile.Engine;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Services.ServiceContracts;
 using Fenlalio.Translator.Services.Client;
-using static AlneDex.BLTemplate.Services.Shared.Operations;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -36,19 +36,16 @@ using Fenlalio.CommonLibrary.Services;
 
 using AlneDex.BLTemplate.Services.BLProcurementProcedureProfileEngine;
 
-using BLProcurementProcedureProfileEngineService = AlneDex.BLTemplate.Services.BLProcurementProcedureProfileEngine.Services.BLProcurementProcedureProfileEngineService;
 
 // Procedure meta model
 using AlneDex.BLTemplate.MetaModels;
 
 // Specific procedure meta model imports
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Menu;
 
 using System.ServiceModel;
 
 // Import DataBaseBusinessContext
-using BaseBusiness = AlneDex.BLTemplate.BLProcurementProcedureProfileEngineBusiness.Context;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Structures;
 
@@ -74,26 +71,19 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 // AlneDex ProcurementProcedureProfile imports
 using AlneDex.ProcurementProcedureProfile.Engine;
-using MenuProfiles = AlneDex.ProcurementProcedureProfile.Engine.Mvc.Profiles.Menu;
 
-using MetaModelSections = AlneDex.ProcurementProcedureDocuments.MetaModel.Sections;
-using MetaModelDocuments = AlneDex.ProcurementProcedureProfile.Engine.Documents.Models;
 
 // AlneDex Community Portal MVC Library
 using AlneDex.Mvc.Community;
-using Community_Menu = AlneDex.Mvc.Community.Menu;
 using Community_Contracts = AlneDex.Services.Community.Contracts;
 
 
 // AlneDex CommonBusiness Portal MVC Library
 using AlneDex.CommonBusiness.Mvc;
-using CommonBusiness_Menu = AlneDex.CommonBusiness.Mvc.Menu;
 using CommonBusiness_Contracts = AlneDex.CommonBusiness.Services.Contracts;
 
 // AlneDex BusinessItem Portal MVC Library
 using AlneDex.BusinessItemLibrary.MVC;
-using BusinessItem_Menu = AlneDex.BusinessItemLibrary.MVC.Menu;
-using BusinessItem_Contracts = AlneDex.BusinessItemLibrary.Mvc.Contracts;
 
 
 
@@ -107,7 +97,6 @@ using AlneDex.DataSheetManager.Managers;
 using AlneDex.BLTemplate.Services.Contracts;
 
 
-using BaseBusinessMetaModel = AlneDex.BLTemplate.BLProcurementProcedureProfileEngineBusiness.MetaModel;
 
 using AlneDex.BLTemplate.BLProcurementProcedureProfileEngineBusiness;
 
@@ -119,7 +108,6 @@ using Translator_Contracts = Fenlalio.Translator.Services.Contracts;
 // Import Business Intelligence MVC Library
 using Fenlalio.BI.MvcLib;
 
-using BIServices =  AlneDex.BLTemplate.Services.BIServices;
 
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.Translator.Services.Contracts;

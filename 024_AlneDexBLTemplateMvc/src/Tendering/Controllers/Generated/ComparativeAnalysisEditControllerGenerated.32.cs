@@ -12,7 +12,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Auto-generated controller for the ComparativeAnalysisEdit view element
     /// </summary>
-    public abstract class ComparativeAnalysisEditControllerGenerated
+    public abstract partial class ComparativeAnalysisEditControllerGenerated
         : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeAnalysisEditModel>
     {
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComparativeAnalysisResumeGridLabelRow;

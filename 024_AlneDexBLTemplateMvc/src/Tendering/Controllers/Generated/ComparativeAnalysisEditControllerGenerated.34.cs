@@ -40,7 +40,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     ParentElement = _tblComparativeAnalysisResumeHeaderGrid,
                     ValueNode = () => Model.ComparativeAnalysisResume.Value.ComparativeAnalysisResumeItems
                 };
-                var rptComparativeAnalysisResumeItemsRepeaterElementCreator = new MVCViewRepeaterElementCreator<Mvc.Marketplace.TenderingSupport.Models.ComparativeAnalysisResumeItemModelValueNode>((rowIdxComparativeAnalysisResumeItemsRepeater, item) =>
+                var rptComparativeAnalysisResumeItemsRepeaterElementCreator = new MVCViewRepeaterElementCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.ComparativeAnalysisResumeItemModelValueNode>((rowIdxComparativeAnalysisResumeItemsRepeater, item) =>
                 {
                     #region create element for the repeated structure
 
@@ -55,7 +55,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
                     #endregion
                 });
-                _rptComparativeAnalysisResumeItemsRepeater.ElementCreator = new MVCViewRepeaterValueNodeElementsCreator<Mvc.Marketplace.TenderingSupport.Models.ComparativeAnalysisResumeItemModelValueNode, Mvc.Marketplace.TenderingSupport.Models.ComparativeAnalysisResumeItemModel>(Model.ComparativeAnalysisResume.Value.ComparativeAnalysisResumeItems, rptComparativeAnalysisResumeItemsRepeaterElementCreator);
+                _rptComparativeAnalysisResumeItemsRepeater.ElementCreator = new MVCViewRepeaterValueNodeElementsCreator<AlneDex.Mvc.Marketplace.TenderingSupport.Models.ComparativeAnalysisResumeItemModelValueNode, AlneDex.Mvc.Marketplace.TenderingSupport.Models.ComparativeAnalysisResumeItemModel>(Model.ComparativeAnalysisResume.Value.ComparativeAnalysisResumeItems, rptComparativeAnalysisResumeItemsRepeaterElementCreator);
                 if (Model.ComparativeAnalysisResume.HasValue && Model.ComparativeAnalysisResume.Value.ComparativeAnalysisResumeItems != null && Model.ComparativeAnalysisResume.Value.ComparativeAnalysisResumeItems.IsEnabled)
                 {
                     var nodeId = new MVCViewElementNodeIdentifier(Model.ComparativeAnalysisResume.Value.ComparativeAnalysisResumeItems);
@@ -74,7 +74,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <returns>MVCViewTableRow</returns>
         /// <param name="item">item</param>
         /// <param name="rowIdxComparativeAnalysisResumeItemsRepeater">rowIdxComparativeAnalysisResumeItemsRepeater</param>
-        public virtual MVCViewTableRow InitializeComparativeAnalysisResumeGridFieldRowElement(MVCViewElement parent, Mvc.Marketplace.TenderingSupport.Models.ComparativeAnalysisResumeItemModelValueNode item, int rowIdxComparativeAnalysisResumeItemsRepeater)
+        public virtual MVCViewTableRow InitializeComparativeAnalysisResumeGridFieldRowElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.TenderingSupport.Models.ComparativeAnalysisResumeItemModelValueNode item, int rowIdxComparativeAnalysisResumeItemsRepeater)
         {
             var trComparativeAnalysisResumeGridFieldRow = new MVCViewTableRow(Controller: this)
             {
@@ -136,7 +136,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <returns>MVCViewTableCell</returns>
         /// <param name="item">item</param>
         /// <param name="rowIdxComparativeAnalysisResumeItemsRepeater">rowIdxComparativeAnalysisResumeItemsRepeater</param>
-        public virtual MVCViewTableCell InitializeSupplierNameCellElement(MVCViewElement parent, Mvc.Marketplace.TenderingSupport.Models.ComparativeAnalysisResumeItemModelValueNode item, int rowIdxComparativeAnalysisResumeItemsRepeater)
+        public virtual MVCViewTableCell InitializeSupplierNameCellElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.TenderingSupport.Models.ComparativeAnalysisResumeItemModelValueNode item, int rowIdxComparativeAnalysisResumeItemsRepeater)
         {
             var tdComparativeAnalysisResumeGridFieldCell = new MVCViewTableCell(Controller: this)
             {
@@ -159,7 +159,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <returns>MVCViewSpan</returns>
         /// <param name="item">item</param>
         /// <param name="rowIdxComparativeAnalysisResumeItemsRepeater">rowIdxComparativeAnalysisResumeItemsRepeater</param>
-        public virtual MVCViewSpan InitializeSupplierNameFieldElement(MVCViewElement parent, Mvc.Marketplace.TenderingSupport.Models.ComparativeAnalysisResumeItemModelValueNode item, int rowIdxComparativeAnalysisResumeItemsRepeater)
+        public virtual MVCViewSpan InitializeSupplierNameFieldElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.TenderingSupport.Models.ComparativeAnalysisResumeItemModelValueNode item, int rowIdxComparativeAnalysisResumeItemsRepeater)
         {
             var spnSupplierNameField = new MVCViewSpan(Controller: this)
             {
@@ -202,7 +202,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <returns>MVCViewTableCell</returns>
         /// <param name="item">item</param>
         /// <param name="rowIdxComparativeAnalysisResumeItemsRepeater">rowIdxComparativeAnalysisResumeItemsRepeater</param>
-        public virtual MVCViewTableCell InitializeSupplierEvaluationFieldCellElement(MVCViewElement parent, Mvc.Marketplace.TenderingSupport.Models.ComparativeAnalysisResumeItemModelValueNode item, int rowIdxComparativeAnalysisResumeItemsRepeater)
+        public virtual MVCViewTableCell InitializeSupplierEvaluationFieldCellElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.TenderingSupport.Models.ComparativeAnalysisResumeItemModelValueNode item, int rowIdxComparativeAnalysisResumeItemsRepeater)
         {
             var tdSupplierEvaluationFieldCell = new MVCViewTableCell(Controller: this)
             {

@@ -15,7 +15,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Builds the per-row elements of the comparative analysis summary grid; each method is virtual
     /// so a derived controller can replace one element.
     /// </summary>
-    public abstract class ComparativeAnalysisEditControllerGenerated : ProcedureDocumentControllerBase<ComparativeAnalysisEditModel>
+    public abstract partial class ComparativeAnalysisEditControllerGenerated : ProcedureDocumentControllerBase<ComparativeAnalysisEditModel>
     {
         
         /// <summary>

@@ -37,8 +37,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.TenderingSupport.ViewElements.Generic;
     using AlneDex.Services.Marketplace.Contracts.OperationContracts.TenderingSupport;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.BLTemplate.BLMessages.Helpers;
-    using AlneDex.BLTemplate.Mvc.Tendering.Helpers.Handlers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts.OperationContracts.Generic;
     using AlneDex.BusinessItemLibrary.Common;

@@ -191,7 +191,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			}
 			if (resp.EvaluationsConnect != null && resp.EvaluationsConnect.Count > 0)
 			{
-				Model.EvaluationsConnect.Value = AlneDex.Mvc.Marketplace.Vortalconnect.Models.VortalconnectModelsAdapter.Transform(Model.EvaluationsConnect.Value, resp.EvaluationsConnect);
+				Model.EvaluationsConnect.Value = AlneDex.Mvc.Marketplace.Fenlalioconnect.Models.FenlalioconnectModelsAdapter.Transform(Model.EvaluationsConnect.Value, resp.EvaluationsConnect);
 				Model.EvaluationsConnect.OriginalValue = Model.EvaluationsConnect.Value;
 			}
 			// Written unconditionally, so the response value always replaces the model value.

@@ -45,7 +45,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Permissions;
-    using AlneDex.BLTemplate.Mvc.Common.Controllers.Generated;
     using AlneDex.BLTemplate.Mvc.Common.Helpers;
     using AlneDex.BLTemplate.Mvc.Common.Models;
     using AlneDex.BLTemplate.Services.Contracts.Common.DTOs.Generated;

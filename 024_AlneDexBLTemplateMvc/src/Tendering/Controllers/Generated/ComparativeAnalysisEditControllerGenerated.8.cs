@@ -21,7 +21,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.BLTemplate.Mvc.Tendering.ConfigurationSection;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -54,7 +54,6 @@ using AlneDex.BLTemplate.Services.Contracts.Entity;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Named;
 
 using Newtonsoft.Json;
 

@@ -1,9 +1,9 @@
 using Newtonsoft.Json;
-using AlneDex.BLTemplate.Mvc.Common.ViewModels.Base;
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
