@@ -82,6 +82,9 @@
 // backend, which no part ships, so the dossier asked for answers with its unique identifier only (active), its step with no region, no contract
 // notice filled, no procedure profile instance and an empty timeline; no notice, phase or point counted, and no access or action
 // available (each flag false).
+// The init of the ride edit: the rides and their requests are kept by the Community rides backend, which no part ships, so the ride
+// asked for (its id) answers with nothing else filled and no request; the authorization types and the request statuses to choose
+// from are all those there are.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -595,6 +598,17 @@ namespace ServiceHost.BLTemplate
         public InitReceiptDisplayModelResponseMessage InitReceiptDisplayModel(InitReceiptDisplayModelRequestMessage request)
         {
             return new InitReceiptDisplayModelResponseMessage { HasAccess = false };
+        }
+
+        /// <summary>Answers the ride asked for (its id only, no request) and every authorization type and request status.</summary>
+        public InitRideEditModelResponseMessage InitRideEditModel(InitRideEditModelRequestMessage request)
+        {
+            return new InitRideEditModelResponseMessage
+            {
+                RideToEdit = request.Id.HasValue ? new AlneDex.Services.Community.Contracts.Rides.RideDataContract { Id = request.Id.Value } : null,
+                RideAuthorizationTypes = new CustomListDataContract<AlneDex.Services.Community.Contracts.Rides.RideAuthorizationTypeDataContract>(System.Enum.GetValues(typeof(AlneDex.Services.Community.Contracts.Rides.RideAuthorizationTypeDataContract)).Cast<AlneDex.Services.Community.Contracts.Rides.RideAuthorizationTypeDataContract>()),
+                RideRequestStatus = new CustomListDataContract<AlneDex.Services.Community.Contracts.Rides.RideRequestStatusDataContract>(System.Enum.GetValues(typeof(AlneDex.Services.Community.Contracts.Rides.RideRequestStatusDataContract)).Cast<AlneDex.Services.Community.Contracts.Rides.RideRequestStatusDataContract>()),
+            };
         }
 
         /// <summary>Answers the request asked for, in draft, with no contract document.</summary>

@@ -3615,6 +3615,26 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("id=\"fdsHeaderP2Gen\"", body);
         }
 
+        // The ride edit, opened as the rides management's Edit link builds its URL: the business-line Tendering service's stand-in answers
+        // the ride asked for with nothing filled and no request, and every authorization type to choose from; Save keeps the
+        // description typed and the authorization type chosen, and shows the page again with them.
+        [Test]
+        public void TheRideEditOpensOnARideAndSavesItsDescriptionAndAuthorizationType()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/RideEdit/Update?id=12&prevCtxUrl=%2FTendering%2FRidesManagement%2FIndex&prevCtxLbl=Rides", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<span id=\"trRideNameRow_tdCell2_spnRideName\"></span>", body);
+            StringAssert.Contains("<input type=\"radio\" name=\"rdbgRideAuthorizationType\" value=\"1\" />Restricted", body);
+            StringAssert.IsMatch("<th id=\"grdgrdRideRequests_thcolRideRequestStatus\"[^>]*>Ride Request Status</th>\\s*</tr>\\s*</table>", body);
+            string key = Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/RideEdit/Save", "__ModelKey=" + key + "&txaRideDescriptionGen=Works+on+the+north+road&rdbgRideAuthorizationType=1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains(">Works on the north road</textarea>", body);
+            StringAssert.Contains("<input type=\"radio\" name=\"rdbgRideAuthorizationType\" value=\"1\" checked=\"checked\" />Restricted", body);
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers, System.IO.TextWriter output = null) where T : ControllerBase
         {
             var request = new Mock<HttpRequestBase>();

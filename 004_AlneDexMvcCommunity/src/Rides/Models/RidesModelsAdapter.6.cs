@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
 using AlneDex.Services.Community.Contracts.Rides;
-using AlneDex.Services.Community.Contracts.Rides.Generated;
 using AlneDex.Mvc.Community.Models;
 
 using Fenlalio.CommonLibrary.Collections;

@@ -2,51 +2,37 @@ using System;
 
 using System.Collections.Generic;
 
-using Fenlalio.CommonLibrary.ApplicationContext.Message;
 
 using Fenlalio.CommonLibrary.Collections;
 
 using Fenlalio.CommonLibrary.Common.Context;
 
-using Fenlalio.CommonLibrary.Common.DependencyResolution;
 
 using Fenlalio.CommonLibrary.Common.Enums;
 
-using Fenlalio.CommonLibrary.ContentBase.ContentOperationProfiles;
 
 using Fenlalio.CommonLibrary.Dao;
 
-using Fenlalio.CommonLibrary.Dao.Extensions;
 
-using Fenlalio.CommonLibrary.Dao.SqlBuilding;
 
-using Fenlalio.CommonLibrary.DataSheetBase.DataSheetPages;
 
 using Fenlalio.CommonLibrary.DataSheetManager;
 
 using Fenlalio.CommonLibrary.Documents;
 
-using Fenlalio.CommonLibrary.Documents.Operations;
 
 using Fenlalio.CommonLibrary.DomainObjects;
 
-using Fenlalio.CommonLibrary.EntitiesBase.Contexts;
 
-using Fenlalio.CommonLibrary.EntitiesBase.Criterias;
 
-using Fenlalio.CommonLibrary.EntitiesBase.ObjectFilters;
 
-using Fenlalio.CommonLibrary.EntitiesBase.OptionLists.ListOptions;
 
 using Fenlalio.CommonLibrary.Helpers;
 
-using Fenlalio.CommonLibrary.MetaModels.Seed;
 
 using Fenlalio.CommonLibrary.Models;
 
-using Fenlalio.CommonLibrary.Models.Commands;
 
-using Fenlalio.CommonLibrary.Models.Commands.Results;
 
 using Fenlalio.CommonLibrary.MvcBase;
 
@@ -66,15 +52,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using Fenlalio.CommonLibrary.Queries;
 
-using Fenlalio.CommonLibrary.Queries.Results;
 
-using Je=Fenlalio.CommonLibrary.WorkflowModels.Joins.JoinEnums;
 
-using Se=Fenlalio.CommonLibrary.WorkflowModels.States.StateEnums;
 
-using Te=Fenlalio.CommonLibrary.WorkflowModels.Transitions.TransitionEnums;
 
-using AlneDexMeta = AlneDex.BLTemplate.Models.Meta;
 
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 

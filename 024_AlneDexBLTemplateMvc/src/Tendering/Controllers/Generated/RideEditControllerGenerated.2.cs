@@ -1,7 +1,6 @@
 using System;
 
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Contants;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -10,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Session;
-using Fenlalio.CommonLibrary.EntitiesBase.Session;
 
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Community;
@@ -23,7 +21,6 @@ using AlneDex.Mvc.Community.Companies;
 using AlneDex.Mvc.Community.Users;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Services.Community.Contracts.Users;
-using Vortal.BI.MvcLib;
 using AlneDex.Mvc.Community.Rides;
 using AlneDex.Mvc.Community.Rides.Models;
 using AlneDex.Services.Community.Contracts.Rides;

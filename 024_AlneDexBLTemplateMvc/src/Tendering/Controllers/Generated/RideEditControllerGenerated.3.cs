@@ -17,7 +17,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// Base controller that controls the generated code and handles the request for the BusinessLine.Tendering.RideEdit
 	/// View.
 	/// </summary>
-	public abstract partial class RideEditControllerGenerated : global::Fenlalio.CommonLibrary.MvcBase.Controllers.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.RideEditModel>
+	public abstract partial class RideEditControllerGenerated : global::AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.RideEditModel>
 	{
 		
 		/// <summary>
@@ -86,7 +86,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				colRideRequestStatus.DisplayOrderBy = false;
 				colRideRequestStatus.Width = new System.Web.UI.WebControls.Unit("25%");
 				this._grdgrdRideRequests.HeaderColumns.Add(colRideRequestStatus);
-				global::Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<global::AlneDex.Mvc.Community.Rides.Models.RideRequestsModelValueNode> gridRowCreator;
+				System.Func<int, global::AlneDex.Mvc.Community.Rides.Models.RideRequestsModelValueNode, MVCViewGridRow> gridRowCreator;
 				// Called once per request; the row index is the request's position and feeds every
 				// element Id in the row, so Ids stay unique across rows.
 				gridRowCreator = delegate(System.Int32 rowIdxgrdRideRequests, global::AlneDex.Mvc.Community.Rides.Models.RideRequestsModelValueNode item)

@@ -143,5 +143,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         AutoSelect = Auto,
         // Part 024's wall flow's filter and order selects: the select's default.
         defaultOrientation = Default,
+        // Part 024's ride edit's request status select: the list opens where it fits best.
+        Best = Auto,
     }
 }

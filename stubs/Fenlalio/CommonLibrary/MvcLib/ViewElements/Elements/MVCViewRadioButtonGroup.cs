@@ -27,16 +27,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         protected override void WriteChildren(HtmlTextWriter writer)
         {
             if (ItemCreator != null)
+            {
+                // The buttons post the chosen value under the group's name, into the group's node (which may have no identifier).
+                string postedName = PostedName(Name ?? Id);
                 foreach (MVCViewRadioButton button in ItemCreator.CreateRadioButtons())
                 {
                     if (button == null)
                         continue;
                     button.ParentElement = this;
-                    button.Name = button.Name ?? Name ?? Id;
+                    button.Name = button.Name ?? postedName;
                     button.Render(writer);
                     if (DisplayVertical)
                         writer.WriteBreak();
                 }
+            }
             base.WriteChildren(writer);
         }
     }
