@@ -82,6 +82,8 @@
 // backend, which no part ships, so the dossier asked for answers with its unique identifier only (active), its step with no region, no contract
 // notice filled, no procedure profile instance and an empty timeline; no notice, phase or point counted, and no access or action
 // available (each flag false).
+// The init of the buyer dossier edit's first step: the dossiers are kept by the marketplace backend, which no part ships, so it answers
+// the step of the profile, version and document asked for and the dossier asked for (its identifier only), as a new dossier is.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -301,6 +303,29 @@ namespace ServiceHost.BLTemplate
                 CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { ProfileName = request.ProfileName, ProfileVersion = request.ProfileVersion, DocUniqueName = request.DocUniqueName },
                 CurrentDossier = new BuyerDossierDataContract { CommercialAgreement = false },
                 UsingTeams = false,
+            };
+        }
+
+        /// <summary>Answers the step of the profile, version and document asked for and the dossier asked for (its unique identifier
+        /// only: the dossiers are kept by the marketplace backend), as a new dossier is: under no commercial agreement, at its operation's
+        /// address (a new location of the caller's company), its contracting authority managing it, its estimated value exact, related to
+        /// no other dossier.</summary>
+        public InitBuyerDossierEditFirstStepModelResponseMessage InitBuyerDossierEditFirstStepModel(InitBuyerDossierEditFirstStepModelRequestMessage request)
+        {
+            return new InitBuyerDossierEditFirstStepModelResponseMessage
+            {
+                CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { ProfileName = request.ProfileName, ProfileVersion = request.ProfileVersion, DocUniqueName = request.DocUniqueName },
+                CurrentDossier = new BuyerDossierDataContract
+                {
+                    UniqueIdentifier = request.DocUniqueIdentifier,
+                    CommercialAgreement = false,
+                    SameAddressOfOperation = true,
+                    ContractingAuthorityIsTheManagingAuthority = true,
+                    IsEstimatedValueExact = true,
+                    IsRelatedToBuyerDossier = false,
+                },
+                // Its main location: a new one of the caller's company (the dossier's operation, which would name it, is not kept here).
+                DossierMainLocation = new AlneDex.Services.Community.Contracts.Common.LocationDataContract { CompanyCode = request.Info == null ? null : request.Info.CompanyCode },
             };
         }
 

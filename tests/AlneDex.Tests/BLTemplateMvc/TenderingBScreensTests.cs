@@ -801,6 +801,61 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(draft.Reference, Is.EqualTo("%BD-7%"));
         }
 
+        // The first step of a buyer dossier's edit, on a dossier (kept by the marketplace backend: the service host answers it as a new
+        // dossier is): Edit opens its form with the dossier's identifier shown disabled and its reference and title to fill; View opens
+        // the same form. It reads the signed-in company's defaults through the Marketplace companies gateway (its company reference).
+        [Test]
+        public void TheBuyerDossierFirstStepOpensTheDossierToEditAndToView()
+        {
+            SignedInCompanyReference();
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerDossierEditFirstStep/Edit?docUniqueIdentifier=BD-1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<input type=\"text\" name=\"txtUniqueIdentifierGen\" maxlength=\"50\" value=\"BD-1\" id=\"txtUniqueIdentifierGen\" disabled=\"disabled\" />", body);
+            StringAssert.Contains("<input type=\"text\" name=\"txtDossierReference\" maxlength=\"50\" id=\"txtDossierReference\" />", body);
+            StringAssert.Contains("<input type=\"text\" name=\"txtDossierName\" maxlength=\"200\" id=\"txtDossierName\" />", body);
+
+            body = WebApplication.Get("Tendering/BuyerDossierEditFirstStep/View?docUniqueIdentifier=BD-1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("value=\"BD-1\" id=\"txtUniqueIdentifierGen\"", body);
+        }
+
+        // The budget range of the first step is refused with its message when its lower end is above its upper end, and accepted in order.
+        [Test]
+        public void TheBuyerDossierFirstStepRefusesABudgetRangeUpsideDown()
+        {
+            SignedInCompanyReference();
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerDossierEditFirstStep/Edit?docUniqueIdentifier=BD-2", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("Tendering/BuyerDossierEditFirstStep/ValidateBudgetRange?__ModelKey=" + key + "&fromValue=100&toValue=10", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("BusinessLine.Tendering.TenderingMessages.BuyerDossierEditBudgetRangeValidation", body);
+
+            body = WebApplication.Get("Tendering/BuyerDossierEditFirstStep/ValidateBudgetRange?__ModelKey=" + key + "&fromValue=10&toValue=100", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.DoesNotContain("BuyerDossierEditBudgetRangeValidation", body);
+        }
+
+        // The company the web application signs in with (009's Web.config) among the company references of the "Marketplace" database.
+        private static void SignedInCompanyReference()
+        {
+            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["Marketplace"].ConnectionString))
+            {
+                connection.Open();
+                using (var command = new NpgsqlCommand(System.IO.File.ReadAllText(System.IO.Path.Combine(WebApplication.Root, "006_AlneDexGuarantingEntitiesContrac/Database/Guaranting.sql")), connection))
+                    command.ExecuteNonQuery();
+                using (var command = new NpgsqlCommand("INSERT INTO dbo.companyref (code, name) VALUES (@code, @name) ON CONFLICT (code) DO NOTHING", connection))
+                {
+                    command.Parameters.AddWithValue("code", "company1");
+                    command.Parameters.AddWithValue("name", "Signed-in company");
+                    command.ExecuteNonQuery();
+                }
+            }
+        }
+
         private static BuyerDossierSearchQueryParametersDataContract DossierQuery(BuyerDossierManagementPerspectiveEnum folder)
         {
             var model = new BuyerDossierManagementModel(BuyerDossierManagementInitActionEnum.Index, folder);

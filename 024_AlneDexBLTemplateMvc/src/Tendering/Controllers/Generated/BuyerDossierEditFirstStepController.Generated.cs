@@ -5,36 +5,19 @@ using System.Collections.Concurrent;
 using System.Web;
 using B = System.Boolean;
 
-using Fenlalio.CommonLibrary.Services.AuthenticationManager.Common;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Global;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.MachineRegistry;
 using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using MVCModel = Fenlalio.CommonLibrary.MvcLib.MvcModels;
-using Comparer = Fenlalio.CommonLibrary.Generators.ComparerHelpers;
-using Sorter = Fenlalio.CommonLibrary.Generators.SortersHelpers;
-using Fenlalio.CommonLibrary.Host.Mvc;
-using Fenlalio.CommonLibrary.Ldap.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ListAdapters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ValidationElements;
-using Fenlalio.CommonLibrary.MvcLib.Entity;
-using Fenlalio.CommonLibrary.Interfaces.IMvcModel;
-using Fenlalio.CommonLibrary.MvcFramework;
-using Fenlalio.CommonLibrary.MvcFramework.DynamicLists;
-using Fenlalio.CommonLibrary.MvcLib.PaginationFilters;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.SearchDsl.Common;
-using Fenlalio.CommonLibrary.State;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -56,57 +39,27 @@ using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Entities;
-using AlneDex.ProcurementProcedureProfile.MetaModel.ConstraintPolicy;
 
-using AlneDex.Mvc.Services.Common.Models;
-using AlneDex.Mvc.ProductsCatalog.Models;
 
-using AlneDex.MachineRegistry.Common;
 
-using AlneDex.Mvc.Services.Contracts;
-using AlneDex.Mvc.SpecificDataAdapters.Models;
-using AlneDex.Mvc.Services.Common.Models.Extensions;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.ShoppingCart.Models;
-using AlneDex.Mvc.Billing.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Billing.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.ShoppingCart.Contracts;
-using AlneDex.Services.ProductsCatalog.Contracts;
-using AlneDex.Services.Catalog.Models;
-using AlneDex.Services.ImageCache;
 using AlneDex.Archive.Common;
-using AlneDex.Services.Workflow.Contracts;
-using Fenlalio.BI.Models;
 using Fenlalio.BI.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.AccessManager;
-using Fenlalio.CommonLibrary.BusinessRules.Common;
 using AlneDex.BusinessItemLibrary.MVC.Models;
 using MvcMarketplaceModels = AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.ViewStateMachine;
-using Fenlalio.CommonLibrary.IntegrationServices.EmailApi2;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.SqlFormatters;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Newtonsoft.Json;
 using AlneDex.DataSheetManager;
 
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Identity.Core.Common;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.ProductsCatalog;
 using AlneDex.Community.Common;
-using AlneDex.ShoppingCart.Common;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using AlneDex.Archive.Client;
-using AlneDex.Mvc.ImageCache;
-using AlneDex.Mvc.Services.ImageCache;
-using AlneDex.Mvc.Services.ImageCache.Client;
-using Fenlalio.Channel.ClientFactories;
-using Fenlalio.Identity.Common;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

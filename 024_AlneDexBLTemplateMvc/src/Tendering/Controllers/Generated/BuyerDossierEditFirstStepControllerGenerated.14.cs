@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Support;
 using Fenlalio.CommonLibrary.MvcLib.Permissions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -18,7 +17,6 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Models;
-using Fenlalio.CommonLibrary.Components;
 
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc;
@@ -43,7 +41,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// This file is not reedition save.
 	/// Usage: file names BuyerDossierEditFirstStepController%%.cs are used to create Controller code-behind classes.
     /// </summary>
-    public abstract class BuyerDossierEditFirstStepControllerGenerated : ProcedureDocumentControllerBaseBase<BuyerDossierEditFirstStepModel>
+    public abstract partial class BuyerDossierEditFirstStepControllerGenerated : ProcedureDocumentControllerBaseBase<BuyerDossierEditFirstStepModel>
     {
         #region Fields
         private const string AREA_NAME = "Tendering";
@@ -60,8 +58,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #endregion Fields
         
         #region Metadata
-        public override string AreaName { get { return AREA_NAME; } }
-        public override string ControllerName { get { return "BuyerDossierEditFirstStep"; } }
         #endregion Metadata
         
         #region Contract io elements

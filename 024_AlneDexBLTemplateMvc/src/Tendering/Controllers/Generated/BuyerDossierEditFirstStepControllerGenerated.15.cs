@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Extensions;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Base.Interfaces;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Helpers;
@@ -14,23 +13,17 @@ using Fenlalio.CommonLibrary.Mvc.Controllers;
 using Fenlalio.CommonLibrary.Mvc.Extensions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataProvisionMethods;
-using Fenlalio.CommonLibrary.MvcLib.DataProvisionMethods.Parameters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Result;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Result.Json;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Security;
-using AlneDex.BLTemplate.Enums;
 using AlneDex.DataSheetManager;
 using AlneDex.Mvc;
 using Fenlalio.CommonLibrary.Services;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.Mvc.Document;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

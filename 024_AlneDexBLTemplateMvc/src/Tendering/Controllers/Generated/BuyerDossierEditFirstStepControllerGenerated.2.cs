@@ -2,23 +2,12 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System.Collections.Generic;
-using AlneDex.Services.Marketplace.Contracts.ServiceInterfaces;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Constants;
-using Fenlalio.ReferenceData.Mvc.Models.BasicModels;
-using AlneDex.Mvc.BasicTypes.Helpers.Attributes;
-using Fenlalio.ReferenceData.Mvc.Models.ProcurementActivity;
-using AlneDex.Mvc.BasicTypes.Marketplace.Tendering.Models;
-using Fenlalio.ReferenceData.Mvc.Models.StagingLibraryModels;
-using Fenlalio.ReferenceData.Mvc.Models.BasicModels.Library;
 using AlneDex.Mvc.Community.Models.Generated;
-using AlneDex.Services.Community.Contracts.MetaModel.Constants;
-using AlneDex.Services.Community.Contracts.ServiceInterfaces;
 using System.ServiceModel.Description;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using MvcActionScenarios = Fenlalio.CommonLibrary.MvcLib.MVCControllerConstants.MvcActionScenarios;
 using Fenlalio.CommonLibrary.MvcLib;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -27,7 +16,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     {
         #region Table Elements
         
-        protected MVCViewTable _tblBuyerDossierFirstStepTableInternal;
         
         protected MVCViewTableRow _tblBuyerDossierFirstStepTableInternalTrEditHeaderRow;
         

@@ -2,25 +2,19 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Views.Navigation;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Context;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Types;
-using Fenlalio.CommonLibrary.MvcLib.Types.Result;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.MvcLib.Views.Abstract;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Abstract;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Authentication;
 using Fenlalio.CommonLibrary.Services.Contracts.Client;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using Fenlalio.Translator.Services.Contracts.Client.Cache;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -31,7 +25,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// field, so parents must be built before children, and the row and label are expected to
 		/// be initialized elsewhere first.
 		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _fdsObjectClassificationTblObjectClassificationTrRow4;
 		
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblExpectedDurationOfContractGen;
 		

@@ -19,17 +19,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// element only once, wires it to its parent, and registers it under a fixed key with
 	/// AddViewElementInstance.
 	/// </summary>
-	public abstract class BuyerDossierEditFirstStepControllerGenerated : ProcedureDocumentControllerBaseBase<BuyerDossierEditFirstStepModel>
+	public abstract partial class BuyerDossierEditFirstStepControllerGenerated : ProcedureDocumentControllerBaseBase<BuyerDossierEditFirstStepModel>
 	{
 	
 		#region Elements
 	
 		#region ViewElements
 	
-		protected MVCViewTable _tblBuyerDossierFirstStepTableInternal;
-		protected MVCViewTableRow _fdsObjectClassificationTblObjectClassificationTrRow4;
-		protected MVCViewTableCell _fdsObjectClassificationTblObjectClassificationTrRow4TdCell2TblDurationTableTrRow1TdCell2;
-		protected MVCViewSelect _selDurationTypeP2Gen;
 		protected MVCViewTableCell _fdsObjectClassificationTblObjectClassificationTrRow4TdCell3;
 		protected MVCViewTableRow _tblBuyerDossierFirstStepTableInternalTrCategorizationRow;
 		protected MVCViewTableCell _tblBuyerDossierFirstStepTableInternalTrCategorizationRowTdCell1;

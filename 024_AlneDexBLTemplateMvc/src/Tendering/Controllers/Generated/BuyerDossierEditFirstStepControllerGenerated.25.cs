@@ -7,32 +7,26 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
-    using Fenlalio.CommonLibrary.MvcLib.IFramework;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelAttributes;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.MVCHelpers;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
     using Fenlalio.CommonLibrary.Helpers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using System.Web;
     using System.Web.Mvc;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.DataContracts;
     using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
     using AlneDex.ReferenceData.Mvc.Client;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.References;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Dossiers;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using System.Web.UI.WebControls;
 
     #endregion
 
-    public abstract class BuyerDossierEditFirstStepControllerGenerated : ProcedureDocumentControllerBaseBase<BuyerDossierEditFirstStepModel>
+    public abstract partial class BuyerDossierEditFirstStepControllerGenerated : ProcedureDocumentControllerBaseBase<BuyerDossierEditFirstStepModel>
     {
         #region Gen Elemenets
 

@@ -7,14 +7,9 @@ using System.Web.Mvc;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Commands;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Site.Infrastructure;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Site.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Site.Infrastructure.Helpers;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.ReferenceData.Mvc.Client.Site.Infrastructure.Common.Localization;
 
 
 using AlneDex.Mvc.Community.Controllers;
@@ -30,7 +25,6 @@ using Fenlalio.CommonLibrary.Common;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 
-using Fenlalio.CommonLibrary.Common.Calenders;
 
 
 
@@ -40,7 +34,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Metadata.Constraints;
 
 
 using Fenlalio.BI.MvcLib.ViewElements;
@@ -51,7 +44,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.DocumentsManager;
 
-using AlneDex.Mvc.Marketplace.Documents.Controllers;
 using AlneDex.ReferenceData.Mvc.Client.Models;
 
 using AlneDex.Mvc.Marketplace.Models;
@@ -84,7 +76,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                                                 {   
                                                     Controller = this, 								                        							
 							Id = "divSameAddressOfOperationDetails",
-							IsVisible = new DelegateValueWrapper<bool?>(() =>  { return !Model.CurrentDossier.Value.SameAddressOfOperation.Value || Model.ViewAddressDetails.Value.Value;  } ) ,
+							IsVisible = new DelegateValueWrapper<bool?>(() =>  { return !(Model.CurrentDossier.Value.SameAddressOfOperation.Value ?? false) || Model.ViewAddressDetails.Value.Value;  } ) ,
 							ParentElement = _fdsObjectContractAreaTblContractDetailsTrRowAddressDetailsTdCell1
 						                                                    
                                                 };
@@ -230,7 +222,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         var lblMainSiteOrLocationOfWorksPlaceGenLabelStringFormatValueWrapper = _lblMainSiteOrLocationOfWorksPlaceGen.Text as StringFormatValueWrapper;
                         foreach (IValueWrapper<string> value in lblMainSiteOrLocationOfWorksPlaceGenLabelStringFormatValueWrapper.Values)
                         {
-                            lblMainSiteOrLocationOfWorksPlaceGenCustomAttributeLabelList.Add(new Generic.Pair<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
+                            lblMainSiteOrLocationOfWorksPlaceGenCustomAttributeLabelList.Add(new Fenlalio.CommonLibrary.Collections.Generic.Pair<string, string>(string.Empty, value.HasValue ? value.Value : string.Empty));
                         }
                         // The list is serialized with the HTML-attribute helper so it can be
                         // embedded in the rendered element.

@@ -19,16 +19,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class BuyerDossierEditFirstStepControllerGenerated : ProcedureDocumentControllerBaseBase<BuyerDossierEditFirstStepModel>
     {
 
-        protected MVCViewTable _tblHeaderTable;
 
-            protected MVCViewTableRow _trUniqueIdentifierRow;
 
-                protected MVCViewTableCell _trUniqueIdentifierRowTdCell2;
 
-                protected MVCViewTextBox _txtUniqueIdentifierGen;
 
-                protected MVCViewTableCell _trUniqueIdentifierRowTdCell3;
-            protected MVCViewTableRow _trLegalFrameworkRow;
 
                 protected MVCViewTableCell _trLegalFrameworkRowTdCell1;
 

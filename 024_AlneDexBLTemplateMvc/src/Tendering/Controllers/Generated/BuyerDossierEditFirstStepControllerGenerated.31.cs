@@ -10,41 +10,25 @@ using Fenlalio.CommonLibrary.Context;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Managers;
-using Fenlalio.CommonLibrary.Managers.Factories;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.ServicesUtils;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Managers.Validation;
-using Fenlalio.CommonLibrary.MvcLib.Managers.Validation.Rules;
-using Fenlalio.CommonLibrary.MvcLib.Managers.Validation.Handlers;
-using Fenlalio.CommonLibrary.MvcLib.Managers.Validation.InputRepresentation;
-using Fenlalio.CommonLibrary.MvcLib.Managers.Validation.Rules.Engines;
-using Fenlalio.CommonLibrary.MvcLib.Managers.WorkFlow;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.List;
 using Fenlalio.CommonLibrary.MvcLib.Themes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridJumpSearch;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MenuStrips.Navigations;
-using Fenlalio.CommonLibrary.MvcLib.Managers.DocumentActions;
 
-using Fenlalio.CommonLibrary.Managers.UserContext;
 
-using AlneDex.Archive.Azure.Storage.Client;
 using Fenlalio.BI.Services.Contracts;
-using Fenlalio.CommonLibrary.ServicesUtils.ExceptionUtilities;
 
 using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Archive.Client;
-using Fenlalio.ReferenceData.Managers;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.DataSheetManager;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -52,52 +36,32 @@ using AlneDex.ProcurementProcedureDocuments.MetaModel;
 
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Common;
-using AlneDex.CommonBusiness.Common.FormData;
-using AlneDex.CommonBusiness.Common.FormData.Helpers;
-using AlneDex.CommonBusiness.Common.Generated.Helpers;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Controllers.Generated;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.Models.Gen;
-using AlneDex.CommonBusiness.Mvc.Models.ViewModels;
 
 using AlneDex.Mvc.Marketplace.Core.Models;
 
-using AlneDex.Mvc.BLTemplate.Core.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Models.FilterCriteria;
 
 using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.Mvc.Managers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Common.ServicesWrappers;
 using AlneDex.Mvc.Marketplace.Common.Models;
-using AlneDex.Mvc.Core.ContractNotice.Common.Generated;
-using AlneDex.Mvc.Core.ContractNotice.Common.Notices;
-using AlneDex.Mvc.Core.ContractNotice.Common.Generated.Helpers;
-using AlneDex.Mvc.Core.ContractNotice.Common.Notices.Generated.Helpers;
-using AlneDex.BusinessItemLibrary.MVC.Common.Models.ViewModels;
-using AlneDex.BusinessItemLibrary.MVC.Common.Models.ViewModels.Generated;
-using AlneDex.ProcurementProcedureDocuments.Helpers;
 using AlneDex.Mvc.Community.Common;
 using AlneDex.Mvc.Helpers;
-using AlneDex.Mvc.Managers.Workflows;
-using AlneDex.ProcurementProcedureProfile.Common.Generated.Helpers;
 using AlneDex.ProcurementProcedureDocuments;
 using AlneDex.Mvc.Community.Helpers;
-using AlneDex.BLTemplate.Services.Contracts.Model;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.DocumentActions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
     /// BuyerDossierEditFirstStepController controller generated class.
     /// </summary>
-    public abstract class BuyerDossierEditFirstStepControllerGenerated : ProcedureDocumentControllerBaseBase<BuyerDossierEditFirstStepModel>
+    public abstract partial class BuyerDossierEditFirstStepControllerGenerated : ProcedureDocumentControllerBaseBase<BuyerDossierEditFirstStepModel>
     {
         #region Fields
 
@@ -130,15 +94,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         #region Properties
 
-        /// <summary>
-        /// Gets the name of the area that contains this view element. .
-        /// </summary>
-        public override string AreaName { get { return "BusinessLine.Tendering";} }
-
-        /// <summary>
-        /// Gets the name of the exact controller associated with this view element.
-        /// </summary>
-        public override string ControllerName { get { return "BuyerDossierEditFirstStep";} }
 
         #endregion
 
@@ -233,7 +188,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 {
                 // The cell order must match the header columns added above. The check column gets
                 // no element here, since the grid renders the selection box itself.
-                object[] rowElements = new[]
+                object[] rowElements = new object[]
                 {
                 InitializeOrderColumnP2GenOrderElement(orderColumnColumn, item, rowIdxAdditionalLocationsGrid),
                 InitializeAddressColumnP2GenAddressElement(addressColumnColumn, item, rowIdxAdditionalLocationsGrid),

@@ -9,14 +9,8 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.BLTemplate.Mvc.Tendering;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Abstract;
-using AlneDex.ProcurementProcedureProfile.Engine.MetaModel.Objects;
-using AlneDex.ProcurementProcedureProfile.Engine.DTO.Entities;
-using AlneDex.Mvc.Marketplace.Repositories.Client;
 using AlneDex.Mvc.Marketplace.Repositories;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Marketplace.Repositories.Client.Base;
-using AlneDex.Mvc.Marketplace.Repositories.Base;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
@@ -24,11 +18,9 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataModels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts.Enumerations;
-using Fenlalio.ReferenceData.Enumerations;
 using Fenlalio.ReferenceData.Services.Contracts.Client;
 
     namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -11,16 +11,9 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.Models.WebResult;
-using AlneDex.BLTemplate.Services.Contracts.PPP;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Nodes;
-using Fenlalio.ReferenceData.Mvc.Core.Providers;
-using AlneDex.Mvc.Marketplace.ViewModels.MasterData;
-using AlneDex.Mvc.SupplyMarket.CommonTypes;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Models.HomeScreenTiles;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated 
 {

@@ -8,44 +8,18 @@ using System.ServiceModel;
 //MVC includes
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.HTMLPageElements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.Common.Helpers;  
-using Fenlalio.CommonLibrary.Common.Structure;
 using AlneDex.Archive.Client.Helpers;
-using Fenlalio.Translator.Provider;
 
-using Fenlalio.CommonLibrary.MvcLib.Models.DataReader; 
  
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.ReferenceData.Provider;
-using Fenlalio.ReferenceData.Provider.Entities;
 using AlneDex.ReferenceData.Client;
-using AlneDex.ReferenceData.Entities.EntityIDs;
-using AlneDex.MetaModel.Services.Client;
-using AlneDex.MetaModel.Entities.MetaModels;
-using AlneDex.MetaModel.Entities.EntityIDs;
-using AlneDex.MetaModel.Services.Extension.Client;
-using AlneDex.MetaModel;
-using AlneDex.Metadata.MVC.Helpers;
-using AlneDex.Services.IDM.Client;
-using AlneDex.Companies.Client;
-using AlneDex.BusinessProcess.Client;
  
-using AlneDex.Marketplace.Date.Contracts.EntityIDs;
-using AlneDex.Contract.Client;
-using AlneDex.Contract.Contracts; 
-using AlneDex.Contract.Contracts.EntityIDs;
-using AlneDex.DossierTemplates.Contracts.EntityIDs;
-using AlneDex.Contract.Entities;
-using AlneDex.Marketplace.Metamodels.Services.EntityIDs;
-using AlneDex.Services.Marketplace.Contracts.EntityIDs;
-using AlneDex.Marketplace.Models.Tendering.Core;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using CommonControllerGeneratedHelper = AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated.BuyerDossierEditFirstStepController;
 
     public abstract partial class BuyerDossierEditFirstStepControllerGenerated 
             : ProcedureDocumentControllerBaseBase<BuyerDossierEditFirstStepModel>

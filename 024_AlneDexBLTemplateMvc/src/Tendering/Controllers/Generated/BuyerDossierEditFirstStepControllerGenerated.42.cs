@@ -8,7 +8,6 @@ using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.EntitiesBase.Common;
-using Fenlalio.CommonLibrary.BusinessObjects.EntitiesBase.GlobalResources.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
@@ -18,7 +17,6 @@ using Fenlalio.CommonLibrary.DocumentsManager.Interfaces;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.ReferenceData.Client.Application.GlobalResources;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -12,21 +12,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     
     using System.Linq;
     using AlneDex.Services.Marketplace.Contracts.Generated;
-    using Fenlalio.Collect.Core.Models;
-    using AlneDex.Services.DossierInfo;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using System.Web;
     using Fenlalio.CommonLibrary.Services.Contracts.Generated;
-    using Fenlalio.Search.Provider.SearchEntities;
     using Fenlalio.CommonLibrary.Services.Contracts.Entities;
     using AlneDex.CommonBusiness.Mvc.Controllers;
-    using AlneDex.Services.Marketplace.Services.Contracts;
-    using Fenlalio.CommonLibrary.ContentServices.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using BuyerDossierTemplateModel = AlneDex.Services.Marketplace.Contracts.Generated.BuyerDossierTemplateModel;
-    using DocumentModel = AlneDex.Services.Marketplace.Contracts.Generated.DocumentModel;
 
     
     

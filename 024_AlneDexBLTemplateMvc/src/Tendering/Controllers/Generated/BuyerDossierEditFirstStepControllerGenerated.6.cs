@@ -11,19 +11,11 @@ using AlneDex.BLTemplate.Mvc.Tendering.ViewElements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Search;
-using Fenlalio.CommonLibrary.Translation.MostUsedTranslations;
-using AlneDex.Mvc.Marketplace.XForms.ViewElements.PCMGen;
-using AlneDex.Mvc.Marketplace.Tendering.AdditionalPreview.Models.PCMGen;
-using AlneDex.Mvc.Marketplace.Tendering.ViewElements.PCMGen;
 using AlneDex.Mvc.Community.SupportData.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using static AlneDex.Mvc.Community.Companies.ViewElements.CompaniesTranslations;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Generated;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Translation.MostUsedTranslations.TranslationsModels;
-using Fenlalio.CommonLibrary.Shared.Extensions;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -7,24 +7,19 @@ using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Paths;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Html.Tag;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Paths.Definitions;
 
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Community;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services.Generated;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Services.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 
 using AlneDex.Mvc.Community.Models;
@@ -37,8 +32,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Provider;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Metadata;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated{
 	/// <summary>

@@ -18,26 +18,16 @@ using Fenlalio.CommonLibrary.MvcLib.Translator;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness.Mvc.Common;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Procedure.Controllers;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Profile.Controllers;
-using AlneDex.Mvc.Community.Profile.Models;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Client.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Interfaces;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Contracts;
-using ProcurementProcedureDocuments.MetaModel.Contracts.SerializationEntities;
-using ProcurementProcedureDocuments.MetaModel.Contracts.INodes;
-using ProcurementProcedureDocuments.MetaModel.Contracts.Nodes;
-using ProcurementProcedureDocuments.MetaModel.Contracts.Nodes.SchemeCollection;
 
 
 
 using Fenlalio.Archive.Client;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ExtensionElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.JavaScript;
 
 

@@ -8,7 +8,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using AlneDex.Mvc.Marketplace.Model.Modeling;
     using AlneDex.Mvc.Marketplace.Operations.Models;
     using AlneDex.Mvc.Marketplace.Operations.Models.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Models;

@@ -1,18 +1,12 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Common.Controllers;
 using AlneDex.Mvc.Marketplace.Common.Models;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.JsCommands;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.References;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.ViewModels.Builders;
 using Fenlalio.CommonLibrary.MvcLib.References;
-using Vortal.BI.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewModel;
@@ -20,7 +14,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Expressions;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcBase.CommonModel;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

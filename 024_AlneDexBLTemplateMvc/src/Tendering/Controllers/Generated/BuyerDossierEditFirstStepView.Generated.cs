@@ -12,18 +12,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using AlneDex.Mvc.Community.ViewElements.Descriptors;
-using AlneDex.Mvc.Community.ViewElements.Filters;
-using AlneDex.Mvc.Marketplace.BOM;
 using AlneDex.Mvc.Marketplace.CommonBusiness;
 using AlneDex.Mvc.Marketplace.Resources;
-using AlneDex.Mvc.Marketplace.Tendering.DocumentMetaModel.CriteriaLib;
-using AlneDex.Mvc.Marketplace.Tendering.DocumentMetaModel.GeneralData;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Descriptors;
-using AlneDex.Mvc.Marketplace.ViewElements.Descriptors;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.ViewElements.Descriptors;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     public abstract partial class BuyerDossierEditFirstStepControllerGenerated : ProcedureDocumentControllerBaseBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierEditFirstStepModel> {

@@ -7,7 +7,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     [Serializable]
     public class BuyerDossierModelValueNode : MVCModelValueNodeBase<BuyerDossierModel>
     {
+        // A new node holds a new dossier (part 024's buyer dossier edit's first step reads its dossier's members as its model is made).
         public BuyerDossierModelValueNode()
+            : base(new BuyerDossierModel())
         {
         }
 
@@ -20,6 +22,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode Team
         {
             get { return Value == null ? null : Value.Team; }
+        }
+
+        // The node as a value node of its dossier (part 024's buyer dossier first step reads the dossier so): the node itself.
+        public BuyerDossierModelValueNode AsValueNode()
+        {
+            return this;
         }
     }
 }

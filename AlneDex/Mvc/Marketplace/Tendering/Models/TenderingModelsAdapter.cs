@@ -13,7 +13,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     {
         // A buyer dossier read from the service into the screen's dossier model (the procedure inbox's award and comparative
         // analysis read it so, and the buyer dossier creation): whether it falls under a commercial agreement, when the service says;
-        // its identifier, PPI and general message box, when the service gives them (the buyer messages widget's init). The model is
+        // its identifier, PPI and general message box, when the service gives them (the buyer messages widget's init); the flags the
+        // buyer dossier edit's first step reads (same address as its operation, managing authority, exact value, related). The model is
         // given back (a new one when none is given and the service gives a dossier).
         public static BuyerDossierModel Transform(BuyerDossierModel model, BuyerDossierDataContract dataContract)
         {
@@ -29,6 +30,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 model.PPI.Value = dataContract.PPI;
             if (dataContract.GeneralMessageBoxId.HasValue)
                 model.GeneralMessageBoxId.Value = dataContract.GeneralMessageBoxId;
+            if (dataContract.SameAddressOfOperation.HasValue)
+                model.SameAddressOfOperation.Value = dataContract.SameAddressOfOperation;
+            if (dataContract.ContractingAuthorityIsTheManagingAuthority.HasValue)
+                model.ContractingAuthorityIsTheManagingAuthority.Value = dataContract.ContractingAuthorityIsTheManagingAuthority;
+            if (dataContract.IsEstimatedValueExact.HasValue)
+                model.IsEstimatedValueExact.Value = dataContract.IsEstimatedValueExact;
+            if (dataContract.IsRelatedToBuyerDossier.HasValue)
+                model.IsRelatedToBuyerDossier.Value = dataContract.IsRelatedToBuyerDossier;
             return model;
         }
 

@@ -32,5 +32,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         Id,
         // The request contract documents' external comments (part 024): the value with its HTML (a text area writes it encoded, as Default).
         IncludeHtml,
+        // The buyer dossier edit's first step (part 024): its reference and name boxes' value, and its description written again from
+        // its node after an action (both rendered as Default).
+        Value,
+        RefreshAfterAction,
     }
 }

@@ -103,6 +103,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                 OriginalValue = value;
         }
 
+        // The same, as another generator version names it (part 024's buyer dossier first step's location include): with setDefaultValue
+        // the value becomes the one the node was loaded with; the last argument, which no call passes, keeps it apart from the above.
+        public void SetAttributeValue(T value, bool setDefaultValue, bool ignoreBuilder, byte namedForm = 0)
+        {
+            Value = value;
+            if (setDefaultValue)
+                OriginalValue = value;
+        }
+
         protected virtual void OnValueChanged()
         {
         }

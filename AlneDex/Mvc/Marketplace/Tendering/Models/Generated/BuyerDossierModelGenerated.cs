@@ -1,7 +1,8 @@
 // Stand-in for the product's own code: the generated base of the marketplace buyer dossier, holding the members that part 024's
 // dossier screens read through this type (its identity, business operation, team, legal framework, country, currencies, base price,
 // duration, places and commercial agreements; the procedure profile instance (PPI) it belongs to and its general message box, which
-// the buyer messages widget reads through this type).
+// the buyer messages widget reads through this type; the subtype, specific legal framework, purpose, scope, priority, budget item,
+// relation, object description and category (part 027's categorization) that the buyer dossier edit's first step reads).
 namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 {
     using System;
@@ -81,6 +82,27 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(AwardedCompanyCode = new StringValueNode());
             RelatedBuyerDossiersIds = new Int64ValueNodeCollection();
             AddChildNode(RelatedBuyerDossiersIds);
+            BasePrice = new DecimalValueNode();
+            AddChildNode(BasePrice);
+            SubTypeOfContractCode = new StringValueNode();
+            AddChildNode(SubTypeOfContractCode);
+            SpecificLegalFrameworkCode = new StringValueNode();
+            AddChildNode(SpecificLegalFrameworkCode);
+            ProcedurePurpose = new AlneDex.Mvc.Marketplace.Tendering.Models.ProcedurePurposeValueNode();
+            AddChildNode(ProcedurePurpose);
+            ContractScope = new AlneDex.Mvc.Marketplace.Tendering.Models.ContractScopeValueNode();
+            AddChildNode(ContractScope);
+            ContractPriority = new AlneDex.Mvc.Marketplace.Tendering.Models.ContractPriorityValueNode();
+            AddChildNode(ContractPriority);
+            BudgetItem = new StringValueNode();
+            AddChildNode(BudgetItem);
+            IsRelatedToBuyerDossier = new BooleanValueNode();
+            AddChildNode(IsRelatedToBuyerDossier);
+            ObjectDescription = new StringValueNode();
+            AddChildNode(ObjectDescription);
+            // The dossier's category (part 027's categorization) is there from the start: the first step reads its meta model unchecked.
+            VirtualCategory = new AlneDex.CommonBusiness.Mvc.Categories.Models.CategorizationModelValueNode(new AlneDex.CommonBusiness.Mvc.Categories.Models.CategorizationModel());
+            AddChildNode(VirtualCategory);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -169,5 +191,25 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // The ids of the dossiers related to this one (part 024's related dossier selection adds to them).
         public Int64ValueNodeCollection RelatedBuyerDossiersIds { get; set; }
+
+        public DecimalValueNode BasePrice { get; set; }
+
+        public StringValueNode SubTypeOfContractCode { get; set; }
+
+        public StringValueNode SpecificLegalFrameworkCode { get; set; }
+
+        public AlneDex.Mvc.Marketplace.Tendering.Models.ProcedurePurposeValueNode ProcedurePurpose { get; set; }
+
+        public AlneDex.Mvc.Marketplace.Tendering.Models.ContractScopeValueNode ContractScope { get; set; }
+
+        public AlneDex.Mvc.Marketplace.Tendering.Models.ContractPriorityValueNode ContractPriority { get; set; }
+
+        public StringValueNode BudgetItem { get; set; }
+
+        public BooleanValueNode IsRelatedToBuyerDossier { get; set; }
+
+        public StringValueNode ObjectDescription { get; set; }
+
+        public AlneDex.CommonBusiness.Mvc.Categories.Models.CategorizationModelValueNode VirtualCategory { get; set; }
     }
 }

@@ -25,5 +25,19 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
 
         [DataMember]
         public long? GeneralMessageBoxId { get; set; }
+
+        // Whether the dossier's works are at its operation's address, its contracting authority is its managing authority, its
+        // estimated value is exact (not a range) and it is related to another dossier (the buyer dossier edit's first step reads them).
+        [DataMember]
+        public bool? SameAddressOfOperation { get; set; }
+
+        [DataMember]
+        public bool? ContractingAuthorityIsTheManagingAuthority { get; set; }
+
+        [DataMember]
+        public bool? IsEstimatedValueExact { get; set; }
+
+        [DataMember]
+        public bool? IsRelatedToBuyerDossier { get; set; }
     }
 }

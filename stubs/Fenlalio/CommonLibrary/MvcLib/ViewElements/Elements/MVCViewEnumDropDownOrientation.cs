@@ -143,5 +143,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         AutoSelect = Auto,
         // Part 024's wall flow's filter and order selects: the select's default.
         defaultOrientation = Default,
+        // Part 024's buyer dossier first step's selects: the contract priority's list opens where there is room, the legal framework's
+        // above the field where there is room.
+        Adapt = Auto,
+        AbovePreferred = Above,
     }
 }

@@ -24,6 +24,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The row's cells' elements given as an array, of the item and the row's index (part 024's buyer dossier first step's
+        // additional locations grid), in the order of the header's columns.
+        public MVCViewGridCollectionValueNodeRowsCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, System.Func<TNode, int, object[]> createCells)
+            : this(collection, (List<MVCViewElement> cells, TNode item, int index) => { foreach (object cell in createCells(item, index)) if (cell is MVCViewElement element) cells.Add(element); })
+        {
+        }
+
         public MVCViewGridCollectionValueNodeRowsCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, MVCViewGridRowCreator<TNode> rowCreator)
         {
             this.collection = collection;

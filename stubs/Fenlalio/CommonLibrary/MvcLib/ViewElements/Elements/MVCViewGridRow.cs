@@ -20,6 +20,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             RowIndex = index;
         }
 
+        // Its grid alone (part 024's buyer dossier first step's agreements grid).
+        public MVCViewGridRow(MVCViewGrid grid)
+        {
+            ParentElement = grid;
+        }
+
         // With the code of the sentence that translates the row's texts.
         public MVCViewGridRow(MVCViewGrid grid, int rowIndex, string sentenceCode)
             : this(grid, rowIndex)
@@ -50,7 +56,31 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         }
 
         // The row's cells, as another generator version adds them (part 024's buyer dossier management's grid of the users chosen):
-        // its columns.
-        public List<MVCViewGridColumn> Cells => Columns;
+        // its columns; an element added as a cell (part 024's buyer dossier first step's agreements grid) gets a column of its own.
+        public MVCViewGridRowCells Cells => cells ?? (cells = new MVCViewGridRowCells(this));
+
+        private MVCViewGridRowCells cells;
+
+        public class MVCViewGridRowCells
+        {
+            private readonly MVCViewGridRow row;
+
+            public MVCViewGridRowCells(MVCViewGridRow row)
+            {
+                this.row = row;
+            }
+
+            public void Add(MVCViewGridColumn column)
+            {
+                row.Columns.Add(column);
+            }
+
+            public void Add(MVCViewElement element)
+            {
+                var column = new MVCViewGridColumn(row);
+                column.Elements.Add(element);
+                row.Columns.Add(column);
+            }
+        }
     }
 }

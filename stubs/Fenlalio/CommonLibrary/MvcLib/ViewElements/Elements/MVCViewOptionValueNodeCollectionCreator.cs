@@ -28,6 +28,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, the function named ItemCreatorExpression (part 024's buyer dossier first step's currency select); the last
+        // argument, which no call passes, keeps it apart from the form above.
+        public MVCViewOptionValueNodeCollectionCreator(MVCModelValueNodeCollectionBase<TNode, T> collection, System.Func<TNode, MVCViewOption> ItemCreatorExpression, byte expressionForm = 0)
+            : this(collection, new MVCViewOptionValueNodeCreator<TNode, T>(ItemCreatorExpression))
+        {
+        }
+
         public IEnumerable<MVCViewOption> CreateOptions()
         {
             if (collection == null || collection.Value == null)

@@ -58,6 +58,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, the sentence codes named trueTextResource and falseTextResource (part 024's buyer dossier first step).
+        public MVCViewRadioButtonBooleanCreator(MVCViewRadioButtonGroup group, BooleanValueNode node, IValueWrapper<string> trueText, IValueWrapper<string> falseText, object trueTextResource, object falseTextResource, long resourceForm = 0)
+            : this(group, node, trueText, falseText, (string)trueTextResource, (string)falseTextResource, null, null)
+        {
+        }
+
         public IEnumerable<MVCViewRadioButton> CreateRadioButtons()
         {
             yield return Button(true, trueText, trueSentenceCode);
