@@ -145,5 +145,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         defaultOrientation = Default,
         // Part 024's ride edit's request status select: the list opens where it fits best.
         Best = Auto,
+        // Part 024's buyer dossier first step's selects: the contract priority's list opens where there is room, the legal framework's
+        // above the field where there is room.
+        Adapt = Auto,
+        AbovePreferred = Above,
     }
 }
