@@ -11,14 +11,8 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Mvc.Marketplace.Tendering.Generated;
-using AlneDex.Mvc.Marketplace.ProcedureProcessCore.Models;
 using Fenlalio.Translator.Services.Contracts.Core;
-using AlneDex.Mvc.Marketplace.ProcedureProcessCore.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Metadata.ModelGenerator;
-using Fenlalio.CommonLibrary.EntitiesBase.QueryOperators;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Engine;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 

@@ -1,39 +1,18 @@
 using AlneDex.BLTemplate.Mvc.Authorization;
-using AlneDex.BLTemplate.Mvc.ContractNoticeCreation.Helpers;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.DataSheetManager.Engine.References.Generic.BuildReferences;
-using AlneDex.DataSheetManager.Services.Contracts.AdvancedSearchModels;
-using AlneDex.DataSheetManager.Services.Contracts.BusinessItemLibraries.Models;
-using AlneDex.DataSheetManager.Services.Contracts.DataSheets;
-using AlneDex.DataSheetManager.Services.Contracts.DataSheets.Models;
-using AlneDex.DataSheetManager.Services.Contracts.Instances;
-using AlneDex.DataSheetManager.Services.Contracts.References.Models;
-using AlneDex.CommonBusiness.Services.Contracts.Generic;
-using AlneDex.DataSheetManager.Services.Contracts.Validation;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Marketplace.ContractNoticeCreation.Models;
-using AlneDex.Mvc.Marketplace.DataSheetManager.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Workflow.Actions;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.Actions.ProcedureStepAction;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.Actions.ProcedureStepAction.Models;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.MvcLib.Engine;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewContainers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WrapperViewElements;
-using Fenlalio.CommonLibrary.SOA.MessageOperationException.DataContracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.Utils.DateTimeUtils;
-using Fenlalio.CommonLibrary.Utils.DateTimeUtils.DataContracts;
 using Fenlalio.Translator.Services.Contracts.Core;
 using System;
 using System.Collections.Generic;
@@ -44,7 +23,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
     public partial class OpportunityDossierWorkAreaController : OpportunityDossierWorkAreaControllerGenerated
     {
-        public override Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel CurrentStep { get; set; }
 
         protected override System.Web.Mvc.ActionResult CreateMessageInternal()
         {

@@ -10,11 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessObjectManagement.Providers.BusinessObjectManagement;
-using AlneDex.UI.Services.Contracts.Community.Tendering;
-using Fenlalio.ReferenceData.Services.Contracts.BusinessObjectManagementProducts.BusinessObjectManagement;
 using Fenlalio.CommonLibrary.Services.Contracts.Notification;
-using AlneDex.Services.Parties.Contracts.Providers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 

@@ -2,9 +2,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
     using System;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-    using Fenlalio.CommonLibrary.MvcBase.Configurations.Models;
     using Fenlalio.CommonLibrary.Messages;
-    using AlneDex.Mvc.Marketplace.Proposal.Models;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
@@ -23,7 +21,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Pagination;
-    using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+    using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;

@@ -10,20 +10,17 @@ using Fenlalio.CommonLibrary.MvcBase;
 using AlneDex.CommonBusiness.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.SessionResourceProviderRepository;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models.Generated;
+using Fenlalio.CommonLibrary.Services.Contracts.Fenlalioreceiver;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ItemModel;
-using AlneDex.Mvc.Marketplace.Tendering.Models.ItemModel.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
@@ -33,8 +30,6 @@ using AlneDex.Services.Marketplace.Contracts.ProcedureTeams;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using AlneDex.Mvc.Community.Tendering.Models.ItemModel;
-using AlneDex.Mvc.Community.Tendering.Models.ItemModel.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -5,7 +5,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Services;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

@@ -7,12 +7,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services;
 using Fenlalio.CommonLibrary.SOA;
 
-using AlneDex.Marketplace.Domain.Models.ProcedureProfile;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using ProcedureProfileServiceClient = AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileServiceClient;
-using GetProcedureProfileInformationRequestMessage = AlneDex.Services.Marketplace.Contracts.ProcedureProfile.GetProcedureProfileInformationRequestMessage;
-using GetProcedureProfileInformationResponseMessage = AlneDex.Services.Marketplace.Contracts.ProcedureProfile.GetProcedureProfileInformationResponseMessage;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

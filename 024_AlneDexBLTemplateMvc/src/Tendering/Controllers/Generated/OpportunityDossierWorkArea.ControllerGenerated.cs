@@ -19,20 +19,13 @@ using Fenlalio.CommonLibrary.MvcLib.UI;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-using Fenlalio.CommonLibrary.MvcLib.Panels.Menu;
 
 
-using Fenlalio.CommonLibrary.Using.MVC;
 			using AlneDex.Mvc.Community.Tendering;
 			using AlneDex.ReferenceData.Mvc.Client;
-			using AlneDex.ProcurementProcedureDocuments.MvcLib;
 using AlneDex.Services.Community.Contracts.Marketplace;
-			using Fenlalio.BI.MvcLib.ReportActions;
-using AlneDex.Mvc.Community.Tendering.InterfacesImplementation.ApplicationMenus._1_LeftNavigation.OpportunityDossier;
-			using AlneDex.Marketplace.Services.Contracts.BusinessObjectsContracts;
 			using AlneDex.Mvc.Community.Tendering.Models.Generated;
 			using Fenlalio.CommonLibrary.Services.Contracts.Common;
-			using AlneDex.Services.Community.Contracts.ContractNotice;
 			using AlneDex.Mvc.Community.Tendering.Models;
 			using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;

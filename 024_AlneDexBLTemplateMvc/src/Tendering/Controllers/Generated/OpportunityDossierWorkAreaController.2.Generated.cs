@@ -7,7 +7,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Entities.Generated;
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.LibLog;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -15,7 +14,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.ClientsCatalog;
     using Fenlalio.CommonLibrary.Services.Contracts.Messages;
     using Fenlalio.CommonLibrary.Services.Contracts.Services;
     using Fenlalio.CommonLibrary.Services.Contracts.Translations;
@@ -26,15 +24,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
     using AlneDex.BLTemplate.Services.Contracts;
-    using AlneDex.BLTemplate.Services.Contracts.Agents;
-    using AlneDex.BLTemplate.Services.Contracts.Queries;
-    using AlneDex.BLTemplate.Services.Contracts.Queries.Generated;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.BLTemplate.Services.Contracts.Repeaters;
-    using AlneDex.Services.Marketplace.Contracts.Repeaters;
-    using AlneDex.BLTemplate.Services.Contracts.Repeaters.Generated;
-    using Fenlalio.CommonLibrary.Services.Contracts.Amazon;
-    using AlneDex.BLTemplate.Services.Contracts.Abstract;
     using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
     using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -43,21 +33,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.Common.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Scaffolding.Generated;
-    using AlneDex.Mvc.Marketplace.ProcurementPlan.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Scaffolding;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Editing.Generated;
-    using Fenlalio.CommonLibrary.Services.Contracts.Repeaters;
-    using AlneDex.Mvc.Marketplace.Dir.Models;
-    using Fenlalio.CommonLibrary.Services.Contracts.Repeaters.Generated;
     using AlneDex.Services.Marketplace.Contracts.Queries;
-    using AlneDex.Services.Marketplace.Contracts.Queries.Generated;
     using AlneDex.Mvc.Community.Common.Models;
     using AlneDex.Mvc.Community.Common.Models.Generated;
-    using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Common.Generated;
-    using AlneDex.Mvc.Marketplace.User.Models;
-    using AlneDex.Mvc.Marketplace.User.Models.Generated;
     
     /// <summary>
     /// Generated part of the MVC controller class.

@@ -4,17 +4,12 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Cultures;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.FileBase;
-using Fenlalio.CommonLibrary.MvcLib.Paths;
-using Fenlalio.CommonLibrary.MvcLib.UIConfiguration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataSheet;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -26,25 +21,18 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
 using System.Security;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Services.Constants;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Common.MetaModel;
 using Fenlalio.BI.MvcLib;
 using Fenlalio.BI.MvcLib.Services;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.Information;
-using Fenlalio.CommonLibrary.MetaModels.Requests;
-using Fenlalio.CommonLibrary.MetaModels.MetadataOperations;
 using Fenlalio.CommonLibrary.MetaModels.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Natives;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.BusinessCloud.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
-using Fenlalio.CommonLibrary.EntitiesExceptions;
 
 using NWEntities = AlneDex.Services.Community.Contracts.Entities;
 using NWModels = AlneDex.Mvc.Community.Models;
@@ -52,19 +40,15 @@ using NWModelsGenerated = AlneDex.Mvc.Community.Models.Generated;
 using AlneDex.Services.Community.Contracts.Entities;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Models.Generated;
-using AlneDex.Services.Community.Contracts.Entities.Generated;
 
 
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Models.Shopping;
 using AlneDex.Mvc.Marketplace.Models.Generated;
-using AlneDex.Mvc.Marketplace.Models.Shopping.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.ViewModels;
 using AlneDex.Services.Marketplace.Contracts.Entities;
-using AlneDex.Services.Marketplace.Contracts.Shopping;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -74,8 +58,6 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Tasks;
-using AlneDex.BLTemplate.Mvc.Tendering.Tasks.Generated;
 using p = AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -377,25 +359,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 AddViewElementInstance("RelatedLeadGen", _lblRelatedLeadGen);
             }
             
-            /// <summary>
-                /// Initialize MainInfoAreaCellMainInfoMainInfoDetailRowRelatedLeadCell2 element with default values
-            /// </summary>
-            public virtual void InitializeMainInfoAreaCellMainInfoMainInfoDetailRowRelatedLeadCell2Element()
-            {
-                // The field cell of this row gets no child elements here, so it renders empty
-                // unless something else fills it.
-                if(this._trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRowRelatedLeadTdCell2 != null) return;
-                var controller = this;
-                var element = new MVCViewTableCell(null)
-                {
-                    Controller = (MVCControllerBase)this,
-                    Id = "trMainInfoArea_tdCellMainInfo_sumMainInfo_tblDetail_trRowRelatedLead_tdCell2",
-                    CssClass = "Field",
-                    ParentElement = _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRowRelatedLead
-                };
-                _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRowRelatedLeadTdCell2 = element;
-                AddViewElementInstance("MainInfoAreaCellMainInfoMainInfoDetailRowRelatedLeadCell2", _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRowRelatedLeadTdCell2);
-            }
             
             /// <summary>
                 /// Initialize MainInfoAreaCellMainInfoMainInfoDetailRowRelatedLeadCell3 element with default values

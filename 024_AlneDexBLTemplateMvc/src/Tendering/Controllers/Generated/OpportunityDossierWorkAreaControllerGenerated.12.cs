@@ -4,9 +4,7 @@ using Newtonsoft.Json.Linq;
 using System.Xml.XPath;
 using System.Web.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ComponentExplorers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.FileManagers;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -16,56 +14,23 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Context;
 using Fenlalio.CommonLibrary.Helpers.Serialization;
-using Fenlalio.CommonLibrary.Helpers.Serialization.Normalization;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Json;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Document;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.WCFServices;
-using Fenlalio.CommonLibrary.MvcLib.DynamicArea;
-using Fenlalio.CommonLibrary.MvcLib.DynamicArea.Activities;
-using Fenlalio.CommonLibrary.MvcLib.DynamicArea.AsyncEditors;
-using Fenlalio.CommonLibrary.MvcLib.DynamicArea.HandlerFunctions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
 using Fenlalio.CommonLibrary.MvcLib.Plugins;
-using Fenlalio.CommonLibrary.MvcLib.Plugins.ActionEpilogues;
-using Fenlalio.CommonLibrary.MvcLib.Plugins.BusinessProcess;
 using Fenlalio.CommonLibrary.MvcLib.Reports;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.BarCharts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Buttons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Charts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TextBoxes;
-using Fenlalio.CommonLibrary.Threads.Jobs;
-using AlneDex.DataSheetManager.Models.Generated;
 using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using Fenlalio.CommonLibrary.Plugins;
 using Fenlalio.CommonLibrary.Common.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Plugins.NotificationsService.NotificationsV1.Entities;
-using Fenlalio.CommonLibrary.MvcLib.Plugins.NotificationsService;
-using Fenlalio.CommonLibrary.MvcLib.Plugins.NotificationsService.NotificationsV1.Client.WCFService;
-using Fenlalio.CommonLibrary.MvcLib.Plugins.NotificationsService.NotificationsV1.Client;
-using Fenlalio.CommonLibrary.Plugins.NotificationsService.NotificationsV1.Client.WCFService;
-using AlneDex.BusinessItemLibrary.MVC.EntitiesJSONs.References;
-using AlneDex.BusinessItemLibrary.MvcLib.EntitiesJSONs.References;
-using AlneDex.BusinessItemLibrary.MVC.EntitiesJSONs.BusinessLineGeneratedContent;
-using AlneDex.BusinessItemLibrary.MvcLib.EntitiesJSONs.BusinessLineGeneratedContent;
-using AlneDex.BusinessItemLibrary.MVC.EntitiesJSONs;
-using AlneDex.BusinessItemLibrary.MvcLib.EntitiesJSONs;
-using AlneDex.BusinessItemLibrary.MVC.EntitiesJSONs.References.ObjectReference;
-using AlneDex.BusinessItemLibrary.MvcLib.EntitiesJSONs.References.ObjectReference;
-using AlneDex.BusinessItemLibrary.MVC.EntitiesJSONs.BusinessLineGeneratedContent.BusinessLinePackage;
-using AlneDex.BusinessItemLibrary.MvcLib.EntitiesJSONs.BusinessLineGeneratedContent.BusinessLinePackage;
 using AlneDex.BLTemplate.Mvc;
-using AlneDex.CommonBusiness.MVC.EntitiesJSONs.CommonBusinessPackage;
-using AlneDex.CommonBusiness.MvcLib.EntitiesJSONs.CommonBusinessPackage;
-using AlneDex.CommonBusiness.MVC.EntitiesJSONs;
-using AlneDex.CommonBusiness.MvcLib.EntitiesJSONs;
 using AlneDex.CommonBusiness.MVC;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -165,21 +130,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 }
                 // Registration happens only on first creation, inside the guard.
                 AddViewElementInstance("MainInfoAreaCellMainInfoMainInfoDetailRowRelatedLeadCell2Lead", _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRowRelatedLeadTdCell2SpnLead);
-            }
-        }
-        /// <summary> 
-        /// This method is used to initialize the MainInfoAreaCellMainInfoMainInfoDetailRowRelatedLeadCell3 MVCViewElement in view instances.
-        /// </summary> 
-        /// <lastGenerated>Created - 02/01/2019 15:06:57 | Last Updated - 02/01/2019 15:06:57</lastGenerated>
-         public  virtual void InitializeMainInfoAreaCellMainInfoMainInfoDetailRowRelatedLeadCell3Element()
-        {
-            if( _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRowRelatedLeadTdCell3 == null )
-            {       
-                // This is the validation cell. It gets no child collection, unlike the label and
-                // field cells.
-                _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRowRelatedLeadTdCell3 = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell(){ Controller = this, Id="trMainInfoArea_tdCellMainInfo_sumMainInfo_tblDetail_trRowRelatedLead_tdCell3", CssClass="Validation", ParentElement= _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRowRelatedLead };
-                
-                AddViewElementInstance("MainInfoAreaCellMainInfoMainInfoDetailRowRelatedLeadCell3", _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRowRelatedLeadTdCell3);
             }
         }
         /// <summary> 

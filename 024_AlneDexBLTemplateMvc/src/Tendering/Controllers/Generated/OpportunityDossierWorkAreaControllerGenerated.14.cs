@@ -9,67 +9,15 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.ApiKeys;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Authentication;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Authorization;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Automation;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.BudgetsAccounts;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.BusAnalytics;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.BusinessGroup;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Community;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Configurations;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.ConstructionRegistryEntitiesLib;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.CostingModule;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Elevator;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.EntityState;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Events;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Extension;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Forms;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.FuelManagement;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Functional;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Health;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.ImportExport;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Language;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.MeetingOrganizer;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.NoSQLDbDataLib;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Notifications;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.OldEventsLib;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Partners;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Payments;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Preferences;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Procedures;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.ProcurementProcedureDocuments;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.SalesLib;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.SecurityServices;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Sso;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Users;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.WaitingProcess;
 
-using Fenlalio.CommonLibrary.Services.Contracts.Requests.MVC;
-using Fenlalio.CommonLibrary.Services.Contracts.Requests.MVC.Security;
-using Fenlalio.CommonLibrary.Services.Contracts.Requests.MVC.Security.Groups;
-using Fenlalio.CommonLibrary.Services.Contracts.Requests.MVC.Security.GroupsLocalizationResources;
-using Fenlalio.CommonLibrary.Services.Contracts.Requests.MVC.Security.Resources;
-using Fenlalio.CommonLibrary.Services.Contracts.Requests.MVC.Security.Users;
 
-using Fenlalio.CommonLibrary.CacheManager;
+using static Fenlalio.CommonLibrary.CacheManager;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
-using Fenlalio.CommonLibrary.Services.Contracts.Requests.MVC.RequestResults;
-using Fenlalio.CommonLibrary.Services.Contracts.Requests.MVC.AdminRequests;
-using Fenlalio.SecurityManager.Common;
-using Fenlalio.CommonLibrary.GlobalSettings;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.ConstructionRegistry;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Services.Contracts.Objects.Documents;
-using Fenlalio.CommonLibrary.MetaModels.Elements.BusinessEntities;
-using Fenlalio.CommonLibrary.MetaModels.Elements.Database;
-using Fenlalio.CommonLibrary.Services.MVC;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
@@ -90,15 +38,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     	
     	#region View Element Members
     	
-    	protected MVCViewTable _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetail;
 		
-		protected MVCViewTableRow _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRow8;
 		
-		protected MVCViewTableCell _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRow8TdCell2;
 		
-		protected MVCViewSpan _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRow8TdCell2SpnRequestName;
 		
-		protected MVCViewTableCell _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRow8TdCell3;
 		
 		protected MVCViewTableRow _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRow81;
 		

@@ -5,23 +5,18 @@ using Newtonsoft.Json.Linq;
 
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using AlneDex.Mvc.Community.Tendering.Web.Controllers;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Page.Mvc.Controllers;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Dto;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Reporting;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Identifiers.DataIdentifiers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Enums;
-using Fenlalio.CommonLibrary.MetaModels.Web;
 using Fenlalio.CommonLibrary.Module;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Models;
@@ -34,18 +29,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Session;
-using Fenlalio.CommonLibrary.SharePointServices;
 
 using Fenlalio.ReferenceData.Mvc.Services;
 using Fenlalio.ReferenceData.Services.Contracts;
 
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Mvc.Utils;
-using Functions.Common.Utils.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Client;
-using AlneDex.Services.Contract;
 using AlneDex.DataSheetManager;
 using AlneDex.CommonBusiness.Services.Contracts;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

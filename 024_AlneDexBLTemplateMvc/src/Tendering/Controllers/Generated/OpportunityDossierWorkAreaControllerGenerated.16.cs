@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Loaders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
@@ -24,17 +23,9 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using Fenlalio.CommonLibrary.Services.Contracts.Users;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Eforms.Datasheets;
-using Fenlalio.CommonLibrary.Services.Contracts.Eforms;
-using Fenlalio.CommonLibrary.Services.Contracts.Eforms.Grids;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts.Metamodel;
-using AlneDex.Archive.Client.Contract;
-using Fenlalio.CommonLibrary.Services.Contracts.EForms;
 using AlneDex.Services.Community.Contracts.Community;
-using AlneDex.Services.Community.Contracts.Social;
-using Fenlalio.CommonLibrary.Services.Contracts.Activity;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.Attachments;
 using Fenlalio.BI.MvcLib;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

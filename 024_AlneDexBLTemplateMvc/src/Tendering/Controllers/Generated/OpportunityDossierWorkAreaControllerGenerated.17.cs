@@ -10,37 +10,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ActionBuilder.CallActionTypes;
-    using Fenlalio.CommonLibrary.MvcLib.ActionBuilder.PartialViews;
     using Fenlalio.CommonLibrary.DocumentsManager.Models;
-    using Fenlalio.CommonLibrary.SearchEngineProvider.Entities;
-    using Fenlalio.CommonLibrary.EntitiesBase.Metadata;
-    using Fenlalio.CommonLibrary.Common.Entities.Search;
-    using Fenlalio.CommonLibrary.Common.Entities.Support;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.ActionFilters;
-    using AlneDex.BLTemplate.Mvc.Tendering.ExpressionFilters;
-    using AlneDex.BLTemplate.Mvc.Tendering.ViewElementExtensions;
-    using AlneDex.BLTemplate.Mvc.Tendering.ViewElementFilters;
-    using AlneDex.BLTemplate.Mvc.Tendering.ViewElementTriggers;
-    using AlneDex.CommonBusiness.MetaModel.Enumerations;
     using AlneDex.CommonBusiness.MvcLib;
-    using AlneDex.CommonBusiness.MvcLib.Expressions;
-    using AlneDex.CommonBusiness.MvcLib.TreeModel;
-    using AlneDex.CommonBusiness.MvcLib.ViewElements.Elements;
-    using AlneDex.CommonBusiness.MvcLib.ViewElements.Triggers;
-    using AlneDex.CommonBusiness.MvcLib.ViewElements.Pagination;
-    using AlneDex.CommonBusiness.MvcLib.ViewElements.TableForm;
-    using AlneDex.CommonBusiness.MvcLib.ActionBuilder.CallActionTypes;
-    using AlneDex.CommonBusiness.MvcLib.ActionBuilder.PartialViews;
-    using Fenlalio.CommonLibrary.SearchInformationExtraction;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Tendering.Entities;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.RestrictedProcedure.Entities;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.CompetitiveDialogue.Entities;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.InnovationPartnership.Entities;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcuringAuthorityParticipationManagement.Entities;
-    using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
     using Fenlalio.CommonLibrary.Common.Enums;
     
     

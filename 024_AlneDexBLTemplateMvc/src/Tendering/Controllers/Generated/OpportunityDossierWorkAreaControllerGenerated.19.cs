@@ -19,8 +19,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Constants;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.BusinessLogic;
-	using Fenlalio.CommonLibrary.MvcLib.BusinessLogic.Entities;
 	using Fenlalio.CommonLibrary.Metamodels;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -28,9 +26,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using System.Web.Mvc;
-	using Fenlalio.CommonLibrary.Common.DisplayableInformation;
-	using Fenlalio.CommonLibrary.Common.DisplayableInformation.Elements;
-	using Fenlalio.CommonLibrary.UserGuide;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	
 	public abstract partial class OpportunityDossierWorkAreaControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityDossierWorkAreaModel>

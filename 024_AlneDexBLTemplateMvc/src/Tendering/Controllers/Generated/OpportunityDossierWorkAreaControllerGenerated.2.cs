@@ -12,45 +12,24 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.Helpers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.Mvc.Community.CommunityProfile.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Components;
     using Fenlalio.BI.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.DataSheetLib.Models;
     using AlneDex.DataSheetManager.Client;
-    using AlneDex.DataSheetManager.Client.Components;
-    using AlneDex.DataSheetManager.Client.Datasheets;
     using AlneDex.CommonBusiness.Mvc.Controllers;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Mvc.Community.Controllers;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.DocumentsList;
-    using AlneDex.CommonBusiness.Mvc.Models.FileUpload;
     using AlneDex.BusinessItemLibrary.MVC;
-    using AlneDex.Services.ClusterBusinessReferences.Contracts.BusinessReferences;
-    using Fenlalio.Translator.Services.Contracts.Translator.Views;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.ReferenceData.Mvc.Controllers;
-    using AlneDex.CommonBusiness.Services.Contracts.CPV;
     using Fenlalio.ReferenceData.Services.Contracts.Models;
-    using AlneDex.Services.ProcurementInterestsPortal.Contracts.Applications;
-    using AlneDex.CommonBusiness.Mvc.Models.BusinessContacts;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-    using AlneDex.Mvc.Marketplace.Participation.Controllers;
-    using Fenlalio.CommonLibrary.MetaModels.Models.Components.Documents;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-	using Fenlalio.CommonLibrary.Services.Contracts.Models.Documents;
 	using AlneDex.BLTemplate.Mvc.Tendering.ViewElements;
-	using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Elements;
-	using AlneDex.Mvc.Community.Models.ContactsManagement;
-	using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Elements.Filter;
-	using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Elements.Modals;
-	using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Elements.DocGenDataContext;
 	using AlneDex.BLTemplate.Services.Contracts.Models;
-	using AlneDex.BLTemplate.Services.Contracts.Models.DataContracts;
-	using ProcurementProcedureDocuments.MetaModels.DocumentsList;
 
 	public abstract partial class OpportunityDossierWorkAreaControllerGenerated : ProcedureDocumentControllerBase<OpportunityDossierWorkAreaModel>
 	{

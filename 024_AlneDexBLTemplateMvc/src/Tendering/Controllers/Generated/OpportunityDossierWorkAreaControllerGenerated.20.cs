@@ -7,7 +7,6 @@ using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Common;
-using Fenlalio.CommonLibrary.MvcLib.ChangeTracking;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -16,17 +15,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.DataSheetManager.Client.Mvc.Model;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Client;
-using AlneDex.Services.Marketplace.Contracts.ProcurementProcedureProfiles.ContractNotice;
-using AlneDex.Services.Marketplace.Contracts.ProcurementProcedureProfiles.ContractNoticeNegotiation;
-using AlneDex.Services.Marketplace.Contracts.ProcurementProcedureProfiles.CreditFacilityNegotiation;
-using AlneDex.Services.Marketplace.Contracts.ProcurementProcedureProfiles.Opportunity;
-using AlneDex.Services.Marketplace.Contracts.ProcurementProcedureProfiles.OpportunityNegotiation;
-using AlneDex.Services.Marketplace.Contracts.CreditFacilities;
-using AlneDex.Mvc.Marketplace.CreditFacilities.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
 
 
@@ -41,31 +32,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     {
         #region Members
 
-        /// <summary>
-        /// The same area name serves both the AreaName property and the area of the redirect
-        /// trigger on the edit link.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
         #endregion
 
         #region Properties
 
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
 
-        public override string ControllerName
-        {
-            get
-            {
-                return "OpportunityDossierWorkArea";
-            }
-        }
 
         #endregion
 

@@ -9,20 +9,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons.ViewElements.Wizard;
     using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.UserType;
     using Fenlalio.CommonLibrary.Types;
-    using Fenlalio.Translator.Resources;
     using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizard;
-    using Fenlalio.CommonLibrary.MetaModels.Resource;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.Linq;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using AlneDex.Mvc.OpportunityBudget.Models;
     using AlneDex.Mvc.Marketplace.OpportunityBudget.Models;
     using Fenlalio.CommonLibrary.Helpers;
 

@@ -23,7 +23,7 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class OpportunityDossierWorkAreaControllerGenerated : ProcedureDocumentControllerBase<ViewModels.OpportunityDossierWorkAreaModel>
+    public abstract partial class OpportunityDossierWorkAreaControllerGenerated : ProcedureDocumentControllerBase<ViewModels::OpportunityDossierWorkAreaModel>
     {
         #region Initialization code
 

@@ -2,51 +2,26 @@
     using System.Web;
     using System.Web.Mvc;
     using System.ServiceModel.Syndication;
-    using Fenlalio.CommonLibrary.DocumentsManager.Namespaces;
 
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Menu;
-    using Fenlalio.CommonLibrary.MvcLib.HtmlRendering;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.CrossAction;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Multimedia;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.Serialization.WebModels;
     using Fenlalio.CommonLibrary.MvcLib.Navigation;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Progression;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.CollaborationBoard;
-    using Fenlalio.CommonLibrary.MvcLib.SummaryFilters;
-    using Fenlalio.CommonLibrary.MvcLib.UploadHelpers;
     using Fenlalio.CommonLibrary.MvcLib.Sorting;
-    using Fenlalio.CommonLibrary.MvcLib.Grouping;
-    using Fenlalio.CommonLibrary.MvcLib.Grouping.Dispatcher;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.Filters.Requests;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerModel;
-    using Fenlalio.CommonLibrary.MvcLib.Emailing;
     using Fenlalio.CommonLibrary.MvcLib.Permissions;
     using Fenlalio.CommonLibrary.MvcLib;
 
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Querying;
-    using Fenlalio.CommonLibrary.Common.Filtering;
-    using Fenlalio.CommonLibrary.Common.Querying.Mapping;
-    using Fenlalio.CommonLibrary.Common.Querying.Sorting;
-    using Fenlalio.CommonLibrary.Common.Querying.Mapping.Generator;
-    using Fenlalio.CommonLibrary.Common.ORM.Providers;
-    using Fenlalio.CommonLibrary.Common.ORM.Primitives;
-    using Fenlalio.CommonLibrary.Common.ORM.Primitives.Base;
-    using Fenlalio.CommonLibrary.Common.ORM.Primitives.Operators.Base;
-    using Fenlalio.CommonLibrary.Common.ORM.Primitives.Constraints;
-    using Fenlalio.CommonLibrary.Common.ORM.Primitives.Operators.Logic;
-    using Fenlalio.CommonLibrary.Common.ORM.Primitives.Operators.Functions;
 
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -57,10 +32,8 @@
     using AlneDex.BLTemplate.Mvc;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
-    using AlneDex.ProcurementProcedureProfile.Engine.BusinessLogic.BOF;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Services;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Credentials;
 
 
     namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -17,18 +17,13 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Container;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using AlneDex.CommonBusiness.MetaModels;
-using AlneDex.CommonBusiness.MetaModels.Attributes;
-using AlneDex.Mvc.Community.Filters;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using AlneDex.Mvc.Marketplace.References.Enums.Generated;
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.Mvc.Marketplace.References.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Enums.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Community.Models;
@@ -36,7 +31,6 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Common;
-using AlneDex.CommonBusiness.MetaModels.Exceptions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

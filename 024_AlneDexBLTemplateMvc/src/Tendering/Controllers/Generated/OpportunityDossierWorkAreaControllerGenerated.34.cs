@@ -12,36 +12,17 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-using Fenlalio.CommonLibrary.Commons.Entities.ReferenceData;
-using Fenlalio.CommonLibrary.Commons.Entities.Localization;
-using Fenlalio.CommonLibrary.Commons.Services.Contract.DocumentManager;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
-using Fenlalio.CommonLibrary.Marketplace.Entities;
-using Fenlalio.CommonLibrary.Marketplace.Entities.WorkFlowTasks;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Marketplace.Entities.Documents;
-using Fenlalio.CommonLibrary.Marketplace.Entities.MetaData.Elements.MetaData.View_Elements;
-using Fenlalio.CommonLibrary.Marketplace.Entities.MetaData.Elements;
-using Fenlalio.CommonLibrary.Marketplace.Entities.MetaData;
-using Fenlalio.CommonLibrary.Marketplace.Entities.MetaData.Elements.MetaData;
-using Fenlalio.CommonLibrary.Marketplace.Entities.ProcedureProfile.Configuration;
-using Fenlalio.CommonLibrary.Marketplace.Entities.WorkFlowTasks.Extensions;
 
-using Fenlalio.ProcurementProcedureDocuments.ProjectEntities;
-using Fenlalio.ProcurementProcedureDocuments.ProjectEntities.Extensions;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
-using AlneDex.DataSheetManager.Entities.Contract;
 
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 
-using Fenlalio.CommonLibrary.Metamodels.Commons.MetaData;
-using Fenlalio.CommonLibrary.Metamodels.Commons.MetaData.Elements.MetaData.View_Elements;
-using Fenlalio.CommonLibrary.Metamodels.Commons.MetaData.Elements.MetaData;
-using Fenlalio.CommonLibrary.Metamodels.Commons.MetaData.Elements;
 
 // Check for more usings in Controllers/OpportunityDossierWorkAreaController.cs 
 

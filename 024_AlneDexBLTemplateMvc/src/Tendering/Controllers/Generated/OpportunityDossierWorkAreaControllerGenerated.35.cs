@@ -10,41 +10,23 @@ using System.Collections.Concurrent;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Core.Integration.Api;
 using Fenlalio.CommonLibrary.ExtensionMethods;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.RelatedEntities;
-using Fenlalio.CommonLibrary.MvcLib.Authorization.Enums;
-using Fenlalio.CommonLibrary.MvcLib.Other.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Executers.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Executers.Actions.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
-using Fenlalio.CommonLibrary.MvcLib.GridDataProvider;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.RazorViews;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.ValidationManagement;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementDataManagers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementDataManagers.DefinedManagers.DataSource;
-using AlneDex.Mvc.Base.DocumentCommon.UserControls;
-using AlneDex.Mvc.Commmon.Utils;
-using AlneDex.Mvc.Base.DocumentCommon.Controllers;
-using AlneDex.Mvc.Base.DocumentCommon.Model;
-using AlneDex.Mvc.Community.DtoModels;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using Mvc.Base.Helpers;
 // BEGIN Added using
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
-using AlneDex.BLTemplate.Mvc.Tendering.FormModels;
 // END Added using
 
 

@@ -23,15 +23,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Services;
 using Fenlalio.CommonLibrary.MvcBase.Html;
-using Fenlalio.CommonLibrary.MvcBase.Specifics;
 using Fenlalio.CommonLibrary.MvcBase.Widgets;
-using Fenlalio.CommonLibrary.MvcBase.Widgets.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.MasterPages;
 using Fenlalio.CommonLibrary.MvcBase.Validation;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.RulesManager;
 
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Elements;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
@@ -41,23 +36,13 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Elements;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Layouts;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Triggers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.OpportunityModels;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.SupplierContributionModels;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Interfaces;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Common.Exceptions;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Widgets;
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.Validation;
-using AlneDex.DataSheetManager.DataSheets.Results;
 using Newtonsoft.Json;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Services.Community.Contracts.Requests;
 using AlneDex.Services.Community.Contracts.Responses;
 using AlneDex.Mvc.Community.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.DynamicModels;
-using Fenlalio.CommonLibrary.MvcLib.Excel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Fields;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.PrintingPlugin;
 using Fenlalio.CommonLibrary.MvcLib.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -16,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Models.CodeLists;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -24,17 +20,13 @@ using Fenlalio.CommonLibrary.Helpers;
 using System.Web;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.References.Models.CodeLists;
 using AlneDex.Mvc.Marketplace.References.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class OpportunityDossierWorkAreaControllerGenerated : ProcedureDocumentControllerBase<OpportunityDossierWorkAreaModel> 
+	public abstract partial class OpportunityDossierWorkAreaControllerGenerated : ProcedureDocumentControllerBase<OpportunityDossierWorkAreaModel> 
 	{ 
 		
-		private const string AREA_NAME = "Tendering";
-		public override string AreaName => AREA_NAME;
-		public override string ControllerName => "OpportunityDossierWorkArea";
 
 		#region Data widgets
 		

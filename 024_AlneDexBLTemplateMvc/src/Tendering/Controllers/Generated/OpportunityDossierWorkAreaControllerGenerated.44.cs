@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Extensions.Collections;
-using Fenlalio.CommonLibrary.Extensions.Common;
 using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.MetaModels.Core;
 using Fenlalio.CommonLibrary.Entity;
@@ -25,18 +23,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Columns;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SubElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewWidgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.Primitive;
 
 using Fenlalio.BI.MvcLib.Controllers;
 using Fenlalio.BI.MvcLib.ViewElements.Elements;
 
-using Fenlalio.ReferenceData.Mvc.MetaModels.Ref;
 
-using AlneDex.ReferenceData.Mvc.Client.Proxy;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -48,13 +41,9 @@ using AlneDex.Mvc.Marketplace.References.Models;
 
 using NeWa=AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Res=AlneDex.BLTemplate.Mvc.Tendering.Resources;
-using AlneDex.Units.Client.Proxy;
-using AlneDex.DS.Client.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Models;
-using AlneDex.ProcurementProcedureDocuments.Mvc.ProcedureDocuments.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile;
 using AlneDex.Mvc.Community.References.Models;
-using AlneDex.ProcurementProcedureDocuments.Mvc.Solutions.CustomLot.ProcedureDocuments.Models;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Services.Models;
 using Fenlalio.CommonLibrary.Utilities;
 
 using Fenlalio.CommonLibrary.MetaModels.Contracts;
-using Fenlalio.CommonLibrary.MetaModels.Extractors;
 
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
@@ -28,13 +27,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Managers;
 
 using AlneDex.CommonBusiness.Mvc.ViewElements.Elements;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Widgets;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Generated;
 using Fenlalio.CommonLibrary.ServiceModel;
-using Fenlalio.CommonLibrary.MvcLib.Extractors;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

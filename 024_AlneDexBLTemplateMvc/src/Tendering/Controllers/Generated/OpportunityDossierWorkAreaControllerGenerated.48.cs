@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Messages.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -16,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.Operator.Enum;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
@@ -29,34 +27,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Controller with the view
     /// </summary>
-    public abstract class OpportunityDossierWorkAreaControllerGenerated : ProcedureDocumentControllerBase<OpportunityDossierWorkAreaModel>
+    public abstract partial class OpportunityDossierWorkAreaControllerGenerated : ProcedureDocumentControllerBase<OpportunityDossierWorkAreaModel>
     {
         #region Constant Fields
 
-        /// <summary>
-        /// Area name used for the trigger routes below. It matches the value returned by AreaName.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
         #endregion Constant Fields
 
         #region Properties
 
-        /// <summary>
-        /// Gets the name of the area this controller belongs to.
-        /// </summary>
-        /// <value>
-        /// The name of the area.
-        /// </value>        
-        public override string AreaName => "Tendering";
 
-        /// <summary>
-        /// Gets the name of the controller.
-        /// </summary>
-        /// <value>
-        /// The name of the controller.
-        /// </value>        
-        public override string ControllerName => "OpportunityDossierWorkArea";
 
         #endregion Properties
 

@@ -6,10 +6,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System;
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ControlModelTypes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.HtmlCustomControls;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

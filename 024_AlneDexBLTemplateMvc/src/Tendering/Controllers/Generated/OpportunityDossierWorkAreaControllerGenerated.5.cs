@@ -10,7 +10,6 @@ using System.ServiceModel;
 using System.Web;
 
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Services.Contracts.Marketplace;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
@@ -30,15 +29,12 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Vortal.ReferenceData.Services.Contracts;
+using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.UIFactories.Elements.Items;
-using Fenlalio.CommonLibrary.MvcLib.UIFactories.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.UIFactories.Elements;
 #endregion
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

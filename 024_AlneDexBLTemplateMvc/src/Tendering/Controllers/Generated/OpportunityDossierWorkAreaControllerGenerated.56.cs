@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcBase.Messages.ViewElements;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 using System.Web.Mvc;
@@ -10,10 +8,6 @@ using System.Web;
 using System.Net.Mime;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
-using AlneDex.Employee.Mvc.Model;
-using AlneDex.Employee.Mvc.Model.Generated;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Services;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.ViewElements.Generated;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
@@ -30,24 +24,17 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewElements;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Generated;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Mvc.Models.Generated;
-using AlneDex.Mvc.Marketplace.CPVs.Models.Generated;
-using AlneDex.Mvc.Marketplace.CPVs.Models;
-using Fenlalio.CommonLibrary.MvcBase.References;
 
 
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
-using Fenlalio.CommonLibrary.MvcLib.FileTransferManager;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Filters.InputValueValidation;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 

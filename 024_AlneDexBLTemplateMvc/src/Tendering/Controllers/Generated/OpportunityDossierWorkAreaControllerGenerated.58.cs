@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using System.Web.Routing;
-using Fenlalio.CommonLibrary.BootstrapBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
@@ -11,10 +10,7 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Rules;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Rules.Actions;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Rules.Operators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -22,7 +18,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
 using AlneDex.DataSheetManager.MetaModel;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeBuilder;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.BLTemplate.Tendering.Models;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Core;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Models.Documents.ClauseLibrary;
-using AlneDex.Mvc.Marketplace.Models.Documents.Lots;
-using AlneDex.Mvc.Marketplace.Models.Documents.Notice;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -25,7 +21,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class OpportunityDossierWorkAreaControllerGenerated : ProcedureDocumentControllerBase<OpportunityDossierWorkAreaModel>
     {
-        protected MVCViewTable _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetail;
         protected MVCViewTableRow _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRowProcessCode;
         protected MVCViewTableCell _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRowProcessCodeTdCell2;
         protected MVCViewSpan _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRowProcessCodeTdCell2SpnPPI;

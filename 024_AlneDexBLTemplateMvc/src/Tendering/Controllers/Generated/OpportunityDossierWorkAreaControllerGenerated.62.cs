@@ -13,16 +13,10 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Translator;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.BusinessItemLibrary.Services.Contracts;
-using Fenlalio.BusinessItemLibrary.Mvc.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts.Metadata;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Repeater;
-using Fenlalio.CommonLibrary.MvcLib.QueryCreators;
-using Fenlalio.CommonLibrary.MvcLib.Validations.Rules;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-using AlneDex.Mvc.Marketplace.Catalogue.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

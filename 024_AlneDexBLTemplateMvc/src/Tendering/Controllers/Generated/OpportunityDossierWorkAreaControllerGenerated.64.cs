@@ -19,12 +19,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using Fenlalio.CommonLibrary.Enumerations;
 using Fenlalio.CommonLibrary.Messaging;
 using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.Individuals.Managers;
-using Fenlalio.CommonLibrary.Stores.Managers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.BI.MvcLib;
-using AlneDex.BLTemplate.Mvc.Workflow.Services;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.Services;
 using AlneDex.ProcurementProcedureProfile.Engine.Services;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
@@ -36,8 +32,6 @@ using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services;
 using AlneDex.BLTemplate.Mvc;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
-using Fenlalio.CommonLibrary.Messaging.Events;
 using Fenlalio.CommonLibrary.DocumentsManager;
 
 

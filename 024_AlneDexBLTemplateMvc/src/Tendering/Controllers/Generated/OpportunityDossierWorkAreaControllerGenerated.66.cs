@@ -5,8 +5,6 @@ using System.Text;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.ViewMode;
-using Fenlalio.CommonLibrary.MvcBase.Main;
 using Fenlalio.CommonLibrary.MvcBase.Util;
 using Fenlalio.CommonLibrary.MvcBase.Menu;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -20,12 +18,9 @@ using AlneDex.Mvc.Community.Users.Models;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Controllers;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.ReferenceData.Mvc.Definitions.Models;
-using Fenlalio.ReferenceData.Mvc.Versions.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated 
 {

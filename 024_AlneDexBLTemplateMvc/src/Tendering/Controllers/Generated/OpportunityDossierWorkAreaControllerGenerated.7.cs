@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Tree;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.Services.Community.Dto;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

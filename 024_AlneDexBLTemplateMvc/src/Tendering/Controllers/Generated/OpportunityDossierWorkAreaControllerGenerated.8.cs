@@ -14,23 +14,15 @@ using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.ProcurementProcedureDocuments.Extensions;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.LookupValues;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.ExtensionMethods;
-using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods.ViewElements;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Services.Marketplace.Contracts.Methods.Tendering;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.Controllers;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.Objects.Date;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using AlneDex.BusinessItemLibrary;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
@@ -43,7 +35,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class OpportunityDossierWorkAreaControllerGenerated : ProcedureDocumentControllerBase<OpportunityDossierWorkAreaModel>
     {
-        protected MVCViewTable _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetail;
         protected MVCViewTableRow _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRow4;
         protected MVCViewTableCell _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRow4TdCell1;
         protected MVCViewLabel _lblDescriptionGen;

@@ -9,7 +9,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.FormModels;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.References.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
