@@ -913,6 +913,12 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         CreateCounterProposal,
         // Added (not in the first commit): the action of a supplier's opportunity step that opens a reply's panel, whose DocUniqueName
         // parameter the opportunity work area (part 024) reads.
-        OpenPanel
+        OpenPanel,
+
+        // Added (not in the first commit): the actions of a supplier's opportunity step that create a reply and an objection, and
+        // the one that saves its data (its DocUniqueName parameter), which the opportunity dossier work area (part 024) reads.
+        CreateReply,
+        CreateObjection,
+        SaveData
     }
 }

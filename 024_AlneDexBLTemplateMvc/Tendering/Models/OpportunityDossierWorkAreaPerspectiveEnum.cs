@@ -4,6 +4,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
 {
     public enum OpportunityDossierWorkAreaPerspectiveEnum
     {
-        Default
+        Default,
+        DefaultPerspective
     }
 }

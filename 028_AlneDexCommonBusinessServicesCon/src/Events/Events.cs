@@ -136,6 +136,9 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
         [EnumMemberAttribute()] AwardPending,
         // A reply rejected by the buyer, as part 024's procedure reply management names it (its extra info translated; added at its end).
         [EnumMemberAttribute()] Rejected,
+        // A reply confirmed outside the platform, as part 024's opportunity dossier work area names it (its extra info: the event's
+        // parameters; added at its end).
+        [EnumMemberAttribute()] ExternalConfirmation,
     }
 
     /// <summary>

@@ -23,6 +23,9 @@
 // asked for (the first, 1, when none is; labelled by its id), not opened yet and with no envelope received (the replies are the marketplace backend's);
 // it answers the inbox with its phases and the phase asked for (else its first) selected, and no to each of its yes-or-no states
 // (nothing has happened in it yet).
+// The init of the opportunity dossier work area: the dossiers, their contract notices, replies, messages, contracts and receipts are
+// kept by the marketplace and Community backends, which no part ships, so it answers the dossier asked for (its identifier only,
+// active), a step of no region, an empty contract notice with no access to it, and no action available.
 // The init of the buyer dossier creation: the procedure profiles and their steps are kept by the engine, which no part ships, so it
 // answers the step of the profile, version and document asked for, and a new dossier (under no commercial agreement); the procedure
 // teams are kept by the marketplace backend, which no part ships either, so the company has none and uses none.
@@ -653,6 +656,50 @@ namespace ServiceHost.BLTemplate
                 IsPublicContractNoticeLinkAreaVisible = false,
                 IsPublicContractNoticeLinkVisible = false,
                 IsCompanyOrCompanyGroupApproved = false,
+            };
+        }
+
+        /// <summary>Answers the dossier asked for (its unique identifier only, active), its step with no region, an empty contract notice
+        /// reference and procedure profile instance, and no access to the notice nor action available (the dossiers, notices, replies,
+        /// messages, contracts and receipts are the marketplace and Community backends', which no part ships).</summary>
+        public InitOpportunityDossierWorkAreaModelResponseMessage InitOpportunityDossierWorkAreaModel(InitOpportunityDossierWorkAreaModelRequestMessage request)
+        {
+            return new InitOpportunityDossierWorkAreaModelResponseMessage
+            {
+                CurrentDossier = new OpportunityDossierDataContract { UniqueIdentifier = request.DocUniqueIdentifier, BaseState = OpportunityDossierStateDataContract.Active },
+                CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract(),
+                CurrentContractNotice = new AlneDex.Services.Marketplace.Contracts.References.ContractNoticeRefDataContract(),
+                CurrentPPI = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureProfileInstanceDataContract(),
+                ContractNotice = new AlneDex.Services.Community.Contracts.Tendering.GetContractNoticeForOpportunityDossierWorkAreaQueryResultSetDataContract(),
+                CurrentBiddersRepliesList = new AlneDex.Services.Community.Contracts.Tendering.ProcedureBiddersRepliesListDataContract(),
+                OpportunityDocumentsRegionMetaData = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataRegionDataContract(),
+                // Nothing held: no access to the notice, no team, reply, message, auction or negotiation, and no action available.
+                HasAccessToContractNotice = false,
+                HasAccessToManageTeam = false,
+                CanChangeTeam = false,
+                ShowEAuctionWidget = false,
+                IsInBiddersRepliesList = false,
+                IsRedirectToCreateObjectionsActionAvailable = false,
+                IsCreateClarificationAvailable = false,
+                IsCreateErrorsAndOmissionsAvailable = false,
+                IsCopyProposalActionAvailable = false,
+                CheckTimestampBalance = false,
+                IsDeliveryPanelAvailable = false,
+                IsCreateReplyActionAvailable = false,
+                ContractNoticeClosedForReplies = false,
+                ShowTeamAlert = false,
+                UsingTeams = false,
+                CreateTeamAutomatically = false,
+                HasOtherReplyManagingAuthorities = false,
+                HasNegotiationNotice = false,
+                HasNegotiationAuction = false,
+                CanConfirmInterest = false,
+                CanUnConfirmInterest = false,
+                HasSubmittedReplies = false,
+                LimitRepliesToSmallCompanies = false,
+                IsSmallCompany = false,
+                AllowReplies = false,
+                IsRegisterToReplyAvailable = false,
             };
         }
     }

@@ -1740,5 +1740,30 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("id=\"tmlHorizontalTimeline\"", body);
             StringAssert.Contains("id=\"divDossierMainInformationParentContainer\"", body);
         }
+
+        // The opportunity dossier work area, opened on a dossier as its Index takes it: the service's init answers the dossier (its
+        // identifier only) with no access to its contract notice, so the work area shows its main information and asks to buy the
+        // access; on the stored model, showing interest opens the interest popup calling the work area back, and creating a reply is
+        // refused by its authorization rule.
+        [Test]
+        public void TheOpportunityDossierWorkAreaOpensOnADossierAndOpensTheInterestPopup()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/OpportunityDossierWorkArea/Index?docUniqueIdentifier=OD-1", out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"trMainInfoArea_tdCellMainInfo_sumMainInfo\"", body);
+            StringAssert.IsMatch("id=\"trMainInfoArea_tdCellMainInfo_sumMainInfo_tblDetail_trRow1_tdCell2_spnUniqueIdentifier\"[^>]*>OD-1<", body);
+            StringAssert.Contains("id=\"btnBuyAccessToContractNoticeGen\"", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("Tendering/OpportunityDossierWorkArea/OpenShowRequestInterestPopUp?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("/Tendering/ShowRequestInterest/ShowInterest", body);
+            StringAssert.Contains("HandleShowInterestCallback", body);
+
+            WebApplication.Get("Tendering/OpportunityDossierWorkArea/CreateReply?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden));
+        }
     }
 }

@@ -1,4 +1,4 @@
-using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.CommonBusiness;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;

@@ -161,7 +161,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         new MVCViewArgument() { Name = "contractNoticeUniqueIdentifier", Value = Base.CurrentContractNotice.Value.UniqueIdentifier },
                     },
                     CallBackUrl = MVCHelper.CreateUrl(Base.ModelKey.Value, "Tendering", "OpportunityDossierWorkArea", "HandleShowInterestCallback")
-                }.Render(new MVCViewSpan() { Controller = this }, html, null);
+                }.Render(new MVCViewSpan() { Controller = this }, html);
             }
 
             return new EmptyResult();

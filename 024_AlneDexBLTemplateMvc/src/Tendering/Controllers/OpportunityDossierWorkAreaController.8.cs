@@ -27,11 +27,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             bool isInComplete = Model.CanConfirmInterest.Value == true && Model.CurrentDossier.HasValue && Model.CurrentDossier.Value.InterestState.HasValue && Model.CurrentDossier.Value.InterestState.Value != RelatedPPIStateDataContract.Interested;
 
             // Something was not provided - show a message asking user to provide it.
-            if (isInComplete || !Model.HasAccessToContractNotice.Value)
+            if (isInComplete || Model.HasAccessToContractNotice.Value != true)
             {
                 // Missing contract notice access outranks any interest warning, so only one
                 // warning is added per call.
-                if (!Model.HasAccessToContractNotice.Value)
+                if (Model.HasAccessToContractNotice.Value != true)
                 {
                     Messages.Add(new MVCViewMessage
                                      {

@@ -9,6 +9,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
@@ -18,6 +19,15 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
 
     public abstract class ProcedureDocumentControllerBase<TModel> : ProcedureDocumentControllerBaseBase<TModel> where TModel : MVCInstanceModelBase, INode
     {
+        // The buyer side's process code of the screen (the procedure profile instance of the buyer's document it shows), filled by the
+        // screens that show a supplier's document of a buyer's procedure (part 024's opportunity dossier work area).
+        protected string CurrentProcessCodeBuyerSide { get; private set; }
+
+        protected void FillCurrentProcessCodeBuyerSide(StringValueNode ppi)
+        {
+            CurrentProcessCodeBuyerSide = ppi == null ? null : ppi.Value;
+        }
+
         // Opens the given step of the instance: this screen is the step's screen, so there is nowhere else to go.
         protected void RedirectToStep(StepMetaDataModel step)
         {

@@ -3,8 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Utility;
-using AlneDex.Services.Tendering.Contracts.Dtos.Common;
 
 namespace AlneDex.Mvc.Community.Tendering.Models.Generated
 {

@@ -144,7 +144,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // row is checked rather than fixed here. The whole request-reference row,
                 // including its label and the not-available span, is hidden whenever
                 // RequestReference has no value.
-                _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRow7 =   new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(){ Controller = this, Id="trMainInfoArea_tdCellMainInfo_sumMainInfo_tblDetail_trRow7", IsVisible=() => Model.CurrentContractNotice.Value.RequestReference.HasValue , ParentElement= _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetail};
+                _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRow7 =   new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow(){ Controller = this, Id="trMainInfoArea_tdCellMainInfo_sumMainInfo_tblDetail_trRow7", IsVisible=new Fenlalio.CommonLibrary.MvcLib.Expressions.DelegateValueWrapper<bool?>(() => Model.CurrentContractNotice.Value.RequestReference.HasValue) , ParentElement= _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetail};
                 // The cell collection must exist before the Add calls that follow.
                 _trMainInfoAreaTdCellMainInfoSumMainInfoTblDetailTrRow7.Cells  = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCellCollection();
 

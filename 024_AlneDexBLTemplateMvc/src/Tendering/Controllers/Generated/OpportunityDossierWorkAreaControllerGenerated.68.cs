@@ -270,7 +270,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
             if (resp.Receipts != null && resp.Receipts.Count > 0)
             {
-                Model.Receipts.Value = VortalreceiverModelsAdapter.Transform(Model.Receipts.Value, resp.Receipts);
+                Model.Receipts.Value = FenlalioreceiverModelsAdapter.Transform(Model.Receipts.Value, resp.Receipts);
                 Model.Receipts.OriginalValue = Model.Receipts.Value;
             }
             // The action-availability flags follow the skip-when-absent rule. A response that

@@ -42,7 +42,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
       {
          // Only the Index init action fills the request. For any other InitAction, req is returned
          // unchanged, so its fields keep whatever the caller set.
-         if (Model.InitAction == Enums.ActionStatusEnum.Index)
+         if (Model.InitAction == OpportunityDossierWorkAreaInitActionEnum.Index)
          {
             /* init request attributes */
             req.DocUniqueIdentifier = _indexDocUniqueIdentifier;

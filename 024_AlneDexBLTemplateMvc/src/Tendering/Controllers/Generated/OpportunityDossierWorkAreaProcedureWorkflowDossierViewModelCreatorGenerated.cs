@@ -8,6 +8,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using AlneDex.BLTemplate.Mvc.Workflow.Controllers;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;

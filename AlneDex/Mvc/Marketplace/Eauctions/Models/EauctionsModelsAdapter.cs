@@ -71,6 +71,18 @@ namespace AlneDex.Mvc.Marketplace.Eauctions.Models
             return model;
         }
 
+        // The states of e-auctions (part 024's opportunity dossier work area's auctions widget): a node per state added to the given
+        // list (a new one when none is given).
+        public static NodeBase<AuctionStateValueNode> Transform(NodeBase<AuctionStateValueNode> list, CustomListDataContract<AuctionStateDataContract> dcs)
+        {
+            list = list ?? new NodeBase<AuctionStateValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (var item in dcs.Items)
+                list.AddChildNode(new AuctionStateValueNode(item));
+            return list;
+        }
+
         // The extension methods of an e-auction (part 024's negotiation round notice view: its radio buttons), as the Community
         // Tendering adapter builds its own: a non-empty list given replaces the node, else the node is kept (new when none).
         public static NodeBase<ExtensionMethodEnumValueNode> Transform(NodeBase<ExtensionMethodEnumValueNode> list, CustomListDataContract<ExtensionMethodEnumDataContract> enumDcList)

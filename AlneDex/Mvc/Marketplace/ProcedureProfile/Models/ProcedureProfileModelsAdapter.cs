@@ -21,6 +21,19 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             return model;
         }
 
+        // A region of a step: the given model (a new one when none is given) with the data contract's name and visibility.
+        public static StepMetaDataRegionModel Transform(StepMetaDataRegionModel model, StepMetaDataRegionDataContract dataContract)
+        {
+            if (model == null)
+                model = new StepMetaDataRegionModel();
+            if (dataContract != null)
+            {
+                model.Name.Value = dataContract.Name;
+                model.Visible.Value = dataContract.Visible;
+            }
+            return model;
+        }
+
         // The step, as the services take it (none for no model): its profile, the profile's version and its document.
         public static StepMetaDataDataContract Transform(this StepMetaDataModel model)
         {

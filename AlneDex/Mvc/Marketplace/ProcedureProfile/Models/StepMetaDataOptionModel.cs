@@ -15,6 +15,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
         {
             AddChildNode(NextDocStateName = new StringValueNode());
             AddChildNode(WorkflowHook = new ProcedureWorkflowHookModelValueNode());
+            AddChildNode(Label = new StringValueNode());
         }
 
         // The state of the document once the option is taken.
@@ -22,5 +23,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 
         // The approval workflow hook of the option (none: the option runs no workflow).
         public ProcedureWorkflowHookModelValueNode WorkflowHook { get; set; }
+
+        // The option's label (the opportunity dossier work area's show interest options show it).
+        public StringValueNode Label { get; set; }
     }
 }

@@ -21,6 +21,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(CreateDate);
             UseCount = new Int32ValueNode();
             AddChildNode(UseCount);
+            Description = new StringValueNode();
+            AddChildNode(Description);
         }
 
         // The document's entry in the group, and the document itself.
@@ -35,5 +37,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // In how many documents it is used (0: it may be deleted from the group).
         public Int32ValueNode UseCount { get; set; }
+
+        // The document's description (the opportunity dossier work area's documents widget shows it).
+        public StringValueNode Description { get; set; }
     }
 }

@@ -14,6 +14,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(UniqueIdentifier);
             InvitationAccepted = new BooleanValueNode();
             AddChildNode(InvitationAccepted);
+            ReplyUniqueIdentifier = new StringValueNode();
+            AddChildNode(ReplyUniqueIdentifier);
+            NegotiationRequestUniqueIdentifier = new StringValueNode();
+            AddChildNode(NegotiationRequestUniqueIdentifier);
+            Name = new StringValueNode();
+            AddChildNode(Name);
+            StateLabel = new StringValueNode();
+            AddChildNode(StateLabel);
         }
 
         // The negotiation reply's unique identifier.
@@ -21,5 +29,15 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // The supplier's decision on the invitation to negotiate.
         public BooleanValueNode InvitationAccepted { get; set; }
+
+        // The procedure reply the negotiation reply belongs to (the opportunity dossier work area puts it beside its reply).
+        public StringValueNode ReplyUniqueIdentifier { get; set; }
+
+        // Its negotiation request, its name and the label of its state (the opportunity dossier work area's negotiation invitations).
+        public StringValueNode NegotiationRequestUniqueIdentifier { get; set; }
+
+        public StringValueNode Name { get; set; }
+
+        public StringValueNode StateLabel { get; set; }
     }
 }

@@ -30,6 +30,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.Name.Value = dc.Name;
             model.CreateDate.Value = dc.CreateDate;
             model.UseCount.Value = dc.UseCount;
+            model.Description.Value = dc.Description;
             return model;
         }
     }

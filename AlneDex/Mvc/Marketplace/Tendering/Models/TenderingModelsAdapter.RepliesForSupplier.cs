@@ -84,6 +84,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 NegotiationReplySearchQueryResultSetModel model = new NegotiationReplySearchQueryResultSetModel();
                 model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
                 model.InvitationAccepted.Value = dataContract.InvitationAccepted;
+                model.ReplyUniqueIdentifier.Value = dataContract.ReplyUniqueIdentifier;
+                model.NegotiationRequestUniqueIdentifier.Value = dataContract.NegotiationRequestUniqueIdentifier;
+                model.Name.Value = dataContract.Name;
+                model.StateLabel.Value = dataContract.StateLabel;
                 models.AddChildNode(new NegotiationReplySearchQueryResultSetModelValueNode(model));
             }
             return models;

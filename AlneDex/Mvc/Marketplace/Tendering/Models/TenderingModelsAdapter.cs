@@ -457,6 +457,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.BaseState.Value = dataContract.BaseState;
             model.ManualStateOverride.Value = dataContract.ManualStateOverride;
             model.BaseStateOverride.Value = dataContract.BaseStateOverride;
+            model.StateLabel.Value = dataContract.StateLabel;
+            model.ContractingEntityCode.Value = dataContract.ContractingEntityCode;
             return model;
         }
 

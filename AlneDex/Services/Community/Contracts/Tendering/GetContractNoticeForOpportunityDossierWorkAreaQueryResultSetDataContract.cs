@@ -28,5 +28,72 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [DataMember]
         public DateTime DueDateForReceivingObservations { get; set; }
+
+        // The rest of the notice, as part 004's models adapter puts it into the opportunity dossier work area's model (part 024): its dates, time zone, state and cancellation, legal framework, market and country, scope and access, what suppliers may do, its profile's document, the previous phase's notice and the clarifications' format.
+        [DataMember]
+        public Guid InternalUID { get; set; }
+
+        [DataMember]
+        public DateTime? DueDateForReceivingReplies { get; set; }
+
+        [DataMember]
+        public DateTime? DueDateForReceivingObjections { get; set; }
+
+        [DataMember]
+        public DateTime? DeadlineToShowInterest { get; set; }
+
+        [DataMember]
+        public string TimeZone { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.ContractNoticeStateDataContract? ContractNoticeState { get; set; }
+
+        [DataMember]
+        public DateTime? CancelDate { get; set; }
+
+        [DataMember]
+        public string CancelCompanyName { get; set; }
+
+        [DataMember]
+        public string LegalFrameWorkName { get; set; }
+
+        [DataMember]
+        public string Market { get; set; }
+
+        [DataMember]
+        public string ProcedureCountryCode { get; set; }
+
+        [DataMember]
+        public bool? IsPublic { get; set; }
+
+        [DataMember]
+        public InvitationScopeTypeDataContract? InvitationScope { get; set; }
+
+        [DataMember]
+        public bool? AllowNegotiation { get; set; }
+
+        [DataMember]
+        public bool? IsSuspended { get; set; }
+
+        [DataMember]
+        public bool? LimitRepliesToSmallCompanies { get; set; }
+
+        [DataMember]
+        public bool? AllowReplies { get; set; }
+
+        [DataMember]
+        public string ProfileDocUniqueName { get; set; }
+
+        [DataMember]
+        public string PreviousPhaseContractNotice { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.Services.Contracts.Common.ClarificationTypeDataContract? ClarificationFormat { get; set; }
+
+        [DataMember]
+        public bool? AllowAuctionInfo { get; set; }
+
+        [DataMember]
+        public bool? AllowAuction { get; set; }
     }
 }

@@ -119,5 +119,9 @@ namespace AlneDex.Services.Community.Contracts.Tendering
 
         [DataMember]
         public string Code { get; set; }
+
+        // The managing authority's company (its name goes into the invitation's text).
+        [DataMember]
+        public AlneDex.Services.Marketplace.Contracts.References.CompanyRefDataContract ManagingAuthority { get; set; }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the product's own contracts (no part ships them): the community tendering service, asked by the opportunity detail (part 004) whether a procurement contract has a detail, by the publicity amendment edit for its amendment and by the public message display for its message; the service host answers them empty (no detail, no amendment, no message).
+// Stand-in for the product's own contracts (no part ships them): the community tendering service, asked by the opportunity detail (part 004) whether a procurement contract has a detail, by the publicity amendment edit for its amendment, by the public message display for its message and by part 024's opportunity dossier work area for a bidders' replies list and a negotiation round notice; the service host answers them empty (no detail, no amendment, no message).
 namespace AlneDex.Services.Community.Contracts.Tendering
 {
     using System;
@@ -1984,6 +1984,42 @@ namespace AlneDex.Services.Community.Contracts.Tendering
             finally
             {
                 Channel.AfterRequest("Community.Tendering.InitContractDetailViewModel", request);
+            }
+        }
+
+        public virtual GetBiddersRepliesListByContractNoticeResponseMessage GetBiddersRepliesListByContractNotice(GetBiddersRepliesListByContractNoticeRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.GetBiddersRepliesListByContractNotice", request);
+                return this.Channel.Service.GetBiddersRepliesListByContractNotice(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.GetBiddersRepliesListByContractNotice", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.GetBiddersRepliesListByContractNotice", request);
+            }
+        }
+
+        public virtual GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifierResponseMessage GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifier(GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifier", request);
+                return this.Channel.Service.GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifier", request);
             }
         }
     }

@@ -14,5 +14,19 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
 
         [DataMember]
         public bool? InvitationAccepted { get; set; }
+
+        // The procedure reply the negotiation reply belongs to.
+        [DataMember]
+        public string ReplyUniqueIdentifier { get; set; }
+
+        // Its negotiation request, its name and the label of its state.
+        [DataMember]
+        public string NegotiationRequestUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string StateLabel { get; set; }
     }
 }

@@ -9,5 +9,12 @@ namespace AlneDex.Services.Marketplace.Contracts.ProcedureProfile
     [DataContract]
     public class StepMetaDataRegionDataContract
     {
+
+        // The region's name and whether it is shown.
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public bool? Visible { get; set; }
     }
 }

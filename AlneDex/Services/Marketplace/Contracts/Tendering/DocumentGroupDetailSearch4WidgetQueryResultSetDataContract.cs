@@ -23,5 +23,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public int? UseCount { get; set; }
+
+        // The document's description.
+        [DataMember]
+        public string Description { get; set; }
     }
 }

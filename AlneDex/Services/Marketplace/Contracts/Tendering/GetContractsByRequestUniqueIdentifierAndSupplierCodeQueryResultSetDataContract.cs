@@ -9,5 +9,21 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class GetContractsByRequestUniqueIdentifierAndSupplierCodeQueryResultSetDataContract
     {
+
+        // The contract, its document in the procedure profile, its state and creation date, and whether it came from a counter-proposal.
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string ProfileDocUniqueName { get; set; }
+
+        [DataMember]
+        public string State { get; set; }
+
+        [DataMember]
+        public DateTime? CreationDate { get; set; }
+
+        [DataMember]
+        public bool? IsCounterProposal { get; set; }
     }
 }

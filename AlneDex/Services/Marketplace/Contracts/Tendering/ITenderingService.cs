@@ -214,5 +214,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         // A supplier's opportunity dossier by its procedure profile instance (part 024's opportunity work area).
         [OperationContract()]
         OpportunityDossierByPPIResponseMessage OpportunityDossierByPPI(OpportunityDossierByPPIRequestMessage request);
+
+        // A supplier's sales contracts of an opportunity dossier (part 024's opportunity dossier work area).
+        [OperationContract()]
+        SalesContractByOpportunityDossierResponseMessage SalesContractByOpportunityDossier(SalesContractByOpportunityDossierRequestMessage request);
     }
 }

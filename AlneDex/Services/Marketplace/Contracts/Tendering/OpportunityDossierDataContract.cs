@@ -39,5 +39,12 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public OpportunityDossierStateDataContract? BaseStateOverride { get; set; }
+
+        // The label of its state and the code of its contracting entity.
+        [DataMember]
+        public string StateLabel { get; set; }
+
+        [DataMember]
+        public string ContractingEntityCode { get; set; }
     }
 }

@@ -9,5 +9,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class SalesContractByOpportunityDossierQueryResultSetDataContract
     {
+
+        // The contract, its reference and its creation date.
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
+
+        [DataMember]
+        public DateTime? CreateDate { get; set; }
     }
 }

@@ -1,5 +1,5 @@
 // Product stand-in: the marketplace tendering service (AlneDex.Services.Marketplace.Contracts.Tendering), a backend the first commit does not hold;
-// the operations and members that part 027's category screens, part 006's financial document screen model and part 024's related procedures, request proposal list, buyer catalog selection, tasks widget, lot selection, interested suppliers widget and envelope history screens, its comparative evaluation management, its buyer catalogue summary, its dossier workspaces' models and its inbox envelope notes and non-compliances dialogs, its procedure inbox and dossier helper, its award edit model, its buyer catalog lots selection, its reply analysis non-compliances dialog, its award objection reply dialog, its negotiations deletion dialog and its opportunity work area call, written from those callers (in AlneDex/, which references part 028: they carry its categorization contract).
+// the operations and members that part 027's category screens, part 006's financial document screen model and part 024's related procedures, request proposal list, buyer catalog selection, tasks widget, lot selection, interested suppliers widget and envelope history screens, its comparative evaluation management, its buyer catalogue summary, its dossier workspaces' models and its inbox envelope notes and non-compliances dialogs, its procedure inbox and dossier helper, its award edit model, its buyer catalog lots selection, its reply analysis non-compliances dialog, its award objection reply dialog, its negotiations deletion dialog, its opportunity work area and its opportunity dossier work area call, written from those callers (in AlneDex/, which references part 028: they carry its categorization contract).
 using System;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
@@ -1170,6 +1170,24 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
             finally
             {
                 this.Channel.AfterRequest("Marketplace.Tendering.OpportunityDossierByPPI", request);
+            }
+        }
+
+        public virtual SalesContractByOpportunityDossierResponseMessage SalesContractByOpportunityDossier(SalesContractByOpportunityDossierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.SalesContractByOpportunityDossier", request);
+                return this.Channel.Service.SalesContractByOpportunityDossier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.SalesContractByOpportunityDossier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.SalesContractByOpportunityDossier", request);
             }
         }
     }

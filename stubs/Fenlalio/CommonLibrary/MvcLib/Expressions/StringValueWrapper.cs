@@ -39,6 +39,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
         {
         }
 
+        // The same, with the flag first (part 024's opportunity dossier work area's widget titles).
+        public StringValueWrapper(bool translate, string value)
+            : this(value)
+        {
+        }
+
         // A text with the key of its sentence in the texts file (the buyer catalogue bulk action's change paging style link): no texts
         // file is held, so the text stands as given.
         public StringValueWrapper(string value, string textKey)

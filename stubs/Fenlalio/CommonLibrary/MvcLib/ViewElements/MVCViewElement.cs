@@ -105,7 +105,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         public MVCViewElementTriggerCollection OnKeyPress => onKeyPress ?? (onKeyPress = new MVCViewElementTriggerCollection());
 
         // What runs when the value of an input (a text box, a select, a list) is changed.
-        public System.Collections.Generic.List<MVCViewElementTrigger> OnChange { get; } = new System.Collections.Generic.List<MVCViewElementTrigger>();
+        public MVCViewElementTriggerCollection OnChange { get; } = new MVCViewElementTriggerCollection();
 
         // Run when the pointer comes over the element (a quick preview ...).
         public MVCViewElementTriggerCollection OnMouseHover => onMouseHover ?? (onMouseHover = new MVCViewElementTriggerCollection());

@@ -39,6 +39,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(Team);
             ProfileDocUniqueName = new StringValueNode();
             AddChildNode(ProfileDocUniqueName);
+            StateLabel = new StringValueNode();
+            AddChildNode(StateLabel);
+            ContractingEntityCode = new StringValueNode();
+            AddChildNode(ContractingEntityCode);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -76,5 +80,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public AlneDex.Mvc.Marketplace.ProcedureTeams.Models.ProcedureTeamModelValueNode Team { get; set; }
 
         public StringValueNode ProfileDocUniqueName { get; set; }
+
+        // The label of its state and the code of the contracting entity (the opportunity dossier work area shows them).
+        public StringValueNode StateLabel { get; set; }
+
+        public StringValueNode ContractingEntityCode { get; set; }
     }
 }

@@ -50,6 +50,27 @@ namespace Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models
             return models;
         }
 
+        // A supplier's receipts (part 024's opportunity dossier work area): a node per receipt added to the given list (a new one when
+        // none is given).
+        public static NodeBase<SupplierReceiptSearchQueryResultSetModelValueNode> Transform(NodeBase<SupplierReceiptSearchQueryResultSetModelValueNode> models, CustomListDataContract<SupplierReceiptSearchQueryResultSetDataContract> dataContracts)
+        {
+            models = models ?? new NodeBase<SupplierReceiptSearchQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (SupplierReceiptSearchQueryResultSetDataContract dataContract in dataContracts)
+            {
+                var model = new SupplierReceiptSearchQueryResultSetModel();
+                model.ReceiptId.Value = dataContract.ReceiptId;
+                model.DocumentType.Value = dataContract.DocumentType;
+                model.DocumentReference.Value = dataContract.DocumentReference;
+                model.EventType.Value = dataContract.EventType;
+                model.CreatedDate.Value = dataContract.CreatedDate;
+                models.AddChildNode(new SupplierReceiptSearchQueryResultSetModelValueNode(model));
+            }
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
         public static ReceiptIndexedSearchQueryResultSetModel Transform(ReceiptIndexedSearchQueryResultSetModel model, ReceiptIndexedSearchQueryResultSetDataContract dataContract)
         {
             model = model ?? new ReceiptIndexedSearchQueryResultSetModel();

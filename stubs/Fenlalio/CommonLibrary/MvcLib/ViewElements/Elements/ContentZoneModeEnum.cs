@@ -140,6 +140,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         DirectAccess = InvokeAction,
         ManagedByUser = InvokeAction,
         MvcAction = InvokeAction,
-        Area = InvokeAction
+        Area = InvokeAction,
+        // Part 024's opportunity dossier work area's names: a zone shown as one of its elements (its replies' options), a zone
+        // loaded once by invoking its action (its timeline), a zone of its own elements (its widgets' accordion).
+        BlockContentZone = ElementZone,
+        InitOnly = InvokeAction,
+        Accordion = Combined
     }
 }

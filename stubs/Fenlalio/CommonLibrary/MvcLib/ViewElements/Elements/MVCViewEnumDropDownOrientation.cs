@@ -143,5 +143,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         AutoSelect = Auto,
         // Part 024's wall flow's filter and order selects: the select's default.
         defaultOrientation = Default,
+        // Part 024's opportunity dossier work area's filter selects: the list opens from right to left.
+        RightToLeft = Left,
     }
 }

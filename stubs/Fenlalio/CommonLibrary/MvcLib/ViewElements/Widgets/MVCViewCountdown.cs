@@ -14,6 +14,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         {
         }
 
+        // A countdown with no sentence code (part 024's opportunity dossier work area's: its texts are given one by one).
+        public MVCViewCountdown()
+        {
+        }
+
         public IValueWrapper<string> TimeZoneCode { get; set; }
 
         public IValueWrapper<string> DaysText { get; set; }

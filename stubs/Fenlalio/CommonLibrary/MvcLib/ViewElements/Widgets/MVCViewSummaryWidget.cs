@@ -17,6 +17,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 
         public IValueWrapper<string> WidgetTitle { get; set; }
 
+        // The widget's size as the page gives it (part 024's opportunity dossier work area sets it).
+        public string WidgetNumber { get; set; }
+
         // The classes of the title (its format and icon).
         public string WidgetTitleCssClass { get; set; }
 

@@ -33,6 +33,22 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
         HeaderDetails = BelowTitle,
         FirstTime = Auto,
         // Part 024's negotiation round notice view: its details and rules open first (at the top).
-        FIRST = Top
+        FIRST = Top,
+        // Part 024's opportunity dossier work area: its summaries open below their header (AfterHeader, Header, BELOW_HEADER), at their
+        // bottom (BottomLeft, SummaryBottom, BeforeFooter), down, on their right (TitleRight, AfterTextOnRight), on their left, on their
+        // content (Full), or where the widget decides (Default, Autofit).
+        AfterHeader = BelowTitle,
+        Header = BelowTitle,
+        BELOW_HEADER = BelowTitle,
+        BottomLeft = Bottom,
+        SummaryBottom = Bottom,
+        BeforeFooter = Bottom,
+        Down = DOWN,
+        TitleRight = Right,
+        AfterTextOnRight = Right,
+        left = Left,
+        Full = Content,
+        Default = Auto,
+        Autofit = Auto
     }
 }

@@ -45,5 +45,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
         // The name of the sender.
         [DataMember]
         public string From { get; set; }
+
+        // The id of the message box that holds the message.
+        [DataMember]
+        public long? MessageBoxMessages { get; set; }
     }
 }

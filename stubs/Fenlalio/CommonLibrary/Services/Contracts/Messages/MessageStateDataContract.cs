@@ -34,6 +34,13 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
         SENT = Sent,
         READ = Read,
         // Part 024's errors and omissions widget's name of a draft.
-        Drafts = Draft
+        Drafts = Draft,
+        // A message asking for a reply and an approved one (part 024's opportunity dossier work area's announcements and objections).
+        [EnumMember]
+        ReplyRequest,
+        [EnumMember]
+        Approved,
+        // Its errors and omissions widget's name of a read message.
+        Opened = Read
     }
 }

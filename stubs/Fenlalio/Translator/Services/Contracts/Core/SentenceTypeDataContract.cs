@@ -314,5 +314,10 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         CommonMessages = CommonMessage,
         // The scope of the operational sentences (part 024's request contract documents: a document's public flag as yes or no).
         Operational = TextProcessingExtra + 37,
+        // The scopes of the interface's chrome, of the front office and of the grids' texts (part 024's opportunity dossier work
+        // area: its countdown, its show interest texts, its awards' states).
+        Chrome = TextProcessingExtra + 38,
+        Front = TextProcessingExtra + 39,
+        Grid = TextProcessingExtra + 40
     }
 }

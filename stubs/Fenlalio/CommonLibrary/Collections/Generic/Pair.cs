@@ -1,0 +1,15 @@
+// Stand-in for the maker's framework: the pair of values under the name Collections.Generic.Pair (part 024's opportunity dossier
+// work area sends a sentence's placeholder values to the page as pairs under this name).
+namespace Fenlalio.CommonLibrary.Collections.Generic
+{
+    using System;
+
+    [Serializable]
+    public class Pair<TFirst, TSecond> : Fenlalio.CommonLibrary.CommonObjects.Pair<TFirst, TSecond>
+    {
+        public Pair(TFirst first, TSecond second)
+            : base(first, second)
+        {
+        }
+    }
+}
