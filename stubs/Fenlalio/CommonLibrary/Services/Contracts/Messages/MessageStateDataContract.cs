@@ -37,9 +37,9 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Messages
         Drafts = Draft,
         // A message asking for a reply and an approved one (part 024's opportunity dossier work area's announcements and objections).
         [EnumMember]
-        ReplyRequest,
+        ReplyRequest = New_EntityState + 1,
         [EnumMember]
-        Approved,
+        Approved = New_EntityState + 2,
         // Its errors and omissions widget's name of a read message.
         Opened = Read
     }
