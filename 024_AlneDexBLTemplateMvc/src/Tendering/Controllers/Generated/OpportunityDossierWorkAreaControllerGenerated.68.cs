@@ -11,15 +11,11 @@ using AlneDex.BLTemplate.Mvc.Common;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Common;
-using AlneDex.BLTemplate.Services.Contracts.Common.Commands;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Commands;
 using AlneDex.CommonBusiness.Mvc.Events.Models;
 using AlneDex.CommonBusiness.Services.Contracts.Events;
-using AlneDex.CommonBusiness.Services.Contracts.Events.Queries;
 using AlneDex.DataSheetManager;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Budgets.Models;
 using AlneDex.Mvc.Marketplace.Businessunits.Models;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using AlneDex.Mvc.Marketplace.OpportunityBudget.Models;
@@ -30,40 +26,21 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Services;
 using AlneDex.ReferenceData.Entities;
-using AlneDex.ReferenceData.Engine.Services;
 using AlneDex.ReferenceData.Services.Contracts;
-using AlneDex.ReferenceData.Services.Contracts.Queries;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.Queries;
 using AlneDex.Services.DataSheetManager;
-using AlneDex.Services.DataSheetManager.Contracts.DataSheet.Queries;
-using AlneDex.Services.Marketplace.Contracts.Common.Content.Queries;
-using AlneDex.Services.Marketplace.Contracts.Common.Queries;
 using AlneDex.Services.Marketplace.Contracts.Eauctions;
-using AlneDex.Services.Marketplace.Contracts.Eauctions.Commands;
-using AlneDex.Services.Marketplace.Contracts.ExecutionOfTender;
-using AlneDex.Services.Marketplace.Contracts.ExecutionOfTender.Queries;
-using AlneDex.Services.Marketplace.Contracts.Projects.Queries;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Commands;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Queries;
-using AlneDex.Services.ProcurementProcedureDocuments.Contracts;
-using AlneDex.Services.ProcurementProcedureDocuments.Contracts.Queries;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
-using Fenlalio.CommonLibrary.MvcBase.Messages.Entities;
-using Fenlalio.CommonLibrary.MvcBase.Messages.Services;
-using Fenlalio.CommonLibrary.MvcBase.Vortalreceiver.Models;
+using Fenlalio.CommonLibrary.MvcBase.Fenlalioreceiver.Models;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Queries;
 using Fenlalio.CommonLibrary.Services.Contracts.User;
-using Fenlalio.CommonLibrary.Services.Contracts.User.Commands;
-using Fenlalio.CommonLibrary.Services.Contracts.User.Queries;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -293,7 +270,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
             if (resp.Receipts != null && resp.Receipts.Count > 0)
             {
-                Model.Receipts.Value = VortalreceiverModelsAdapter.Transform(Model.Receipts.Value, resp.Receipts);
+                Model.Receipts.Value = FenlalioreceiverModelsAdapter.Transform(Model.Receipts.Value, resp.Receipts);
                 Model.Receipts.OriginalValue = Model.Receipts.Value;
             }
             // The action-availability flags follow the skip-when-absent rule. A response that

@@ -3,36 +3,21 @@ using System.Dynamic;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Eval;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Handling;
-using Fenlalio.CommonLibrary.MvcLib.HelperArguments;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Converter;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Values;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Values.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewHelpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewHelpers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewRenderers;
-using Fenlalio.CommonLibrary.MvcLib.ViewRenderers.Generated;
-using Fenlalio.ReferenceData.Reference;
-using Fenlalio.ReferenceData.Reference.Generated;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.Generated;
-using Fenlalio.ReferenceData.Services.Contracts.MetaDataRefs;
-using Fenlalio.ReferenceData.Services.Contracts.MetaDataRefs.Generated;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Mvc.Marketplace.Company.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.BusinessPartner;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.Mvc.Marketplace.Community.Models;
@@ -40,35 +25,12 @@ using AlneDex.Services.Community.Contracts;
 using AlneDex.Archive.Client;
 using AlneDex.Mvc.Marketplace.References;
 using AlneDex.Mvc.Marketplace.References.Models;
-using FenlalioExt = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Ext;
-using GenReplyStep = AlneDex.ProcurementProcedureProfile.Engine.GenReplyStepGen.TenderStepInstanceDataContract;
-using GenSignStepAttachDocDC = AlneDex.ProcurementProcedureDocuments.MetaModel.Generated.GenSignatureStepAttachedDocumentDataContract;
-using GenSignStep = AlneDex.ProcurementProcedureProfile.Engine.GenSignatureStepGen.TenderStepInstanceDataContract;
-using AlneDex.ProcurementProcedureProfile.Engine.GenSignatureStepGen;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.GenBillingStepGen;
-using Fenlalio.CommonLibrary.Services.Contracts.ExtendedProperties;
 using Fenlalio.CommonLibrary.Services.Contracts.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.ExtendedProperties.Generated;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Generated.ExtendedProperties.Generated;
-using AlneDex.DataSheetManager.Mvc.Reference;
-using Fenlalio.BI.MvcLib.Handling;
-using Fenlalio.BI.MvcLib.ActionProcessChain;
-using Fenlalio.BI.MvcLib.ActionProcessChain.Processors.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Actions;
-using Fenlalio.CommonLibrary.MvcBase.Actions.Generated;
-using Fenlalio.CommonLibrary.MvcBase.ActionProcessChain;
-using Fenlalio.CommonLibrary.MvcBase.ActionProcessChain.Processors;
-using Fenlalio.CommonLibrary.MvcBase.ActionProcessChain.Processors.Generated;
-using Fenlalio.CommonLibrary.MvcBase.ActionProcessChain.ActionProcessEngines;
-using Fenlalio.CommonLibrary.MvcBase.ActionProcessChain.ActionProcessEngines.Generated;
-using Fenlalio.CommonLibrary.MvcBase.ActionProcessChain.ActionProcessEngines.Builders;
-using Fenlalio.CommonLibrary.MvcBase.ActionProcessChain.ActionProcessEngines.Builders.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -80,7 +42,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
       {
          // Only the Index init action fills the request. For any other InitAction, req is returned
          // unchanged, so its fields keep whatever the caller set.
-         if (Model.InitAction == Enums.ActionStatusEnum.Index)
+         if (Model.InitAction == OpportunityDossierWorkAreaInitActionEnum.Index)
          {
             /* init request attributes */
             req.DocUniqueIdentifier = _indexDocUniqueIdentifier;

@@ -1,5 +1,5 @@
 // Stand-in for the maker's framework: the pair of values under the name Collections.Generic.Pair (part 024's buyer dossier first step
-// sends a label's placeholder values to the page as pairs under this name).
+// and opportunity dossier work area send a sentence's placeholder values to the page as pairs under this name).
 namespace Fenlalio.CommonLibrary.Collections.Generic
 {
     using System;

@@ -149,5 +149,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // above the field where there is room.
         Adapt = Auto,
         AbovePreferred = Above,
+        // Part 024's opportunity dossier work area's filter selects: the list opens from right to left.
+        RightToLeft = Left,
     }
 }
