@@ -1714,6 +1714,36 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The request contract documents' template dialog, opened as the screen's template button builds its URL: it offers the
+        // templates the office service lists for the company (the plain stand-in lists none) with Confirm and Cancel; confirming with no
+        // template keeps it open, Cancel closes it. On a request with its id (the host's stand-in gives the request its identifier only),
+        // the chosen template is printed (the stand-in prints no document) and the dialog closes calling the opener's refresh.
+        [Test]
+        public void TheContractDocumentTemplateDialogOffersTheTemplatesAndPrintsTheChosenOne()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/RequestContractDocuments/Index?procedureRequestUID=R1", out status);
+            StringAssert.Contains("/Tendering/GenerateContractDocFromTemplateSupport/Create", body);
+            string key = Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
+            body = WebApplication.Get("Tendering/GenerateContractDocFromTemplateSupport/Create?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<select name=\"selSelectedPrintTemplateId\"", body);
+            StringAssert.Contains("id=\"btnConfirmGen\"", body);
+            body = WebApplication.Post("Tendering/GenerateContractDocFromTemplateSupport/Create", "__ModelKey=" + key + "&selSelectedPrintTemplateId=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK));
+            Assert.That(body, Is.Empty);
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/GenerateContractDocFromTemplateSupport/Cancel?__ModelKey=" + key, out status));
+
+            var controller = InRequest(new GenerateContractDocFromTemplateSupportController(), new NameValueCollection { { "X-Requested-With", "XMLHttpRequest" } });
+            controller.Model = new RequestContractDocumentsModel(RequestContractDocumentsInitActionEnum.Index, RequestContractDocumentsPerspectiveEnum.Update);
+            controller.Model.CurrentRequest.Value = new ProcedureRequestModel();
+            controller.Model.CurrentRequest.Value.Id.Value = 7;
+            controller.Model.CurrentRequest.Value.UniqueIdentifier.Value = "R1";
+            controller.Model.SelectedPrintTemplateId.Value = 5;
+            var result = (ContentResult)controller.Create(new FormCollection());
+            StringAssert.Contains("/Tendering/RequestContractDocuments/RefreshContractDocuments", result.Content);
+        }
+
         // The lot requirements dialog of the buyer catalogue edit: without the edit's stored model it closes; on it, it opens, and
         // cancelling closes it.
         [Test]

@@ -10,6 +10,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Office
         [OperationContract]
         PDocPrintTemplateSearchResponseMessage PDocPrintTemplateSearch(PDocPrintTemplateSearchRequestMessage request);
 
+        // The print templates a company may print a document of a target from, in a market (part 024's contract document dialog).
+        [OperationContract]
+        PDocPrintTemplateSearchTemplateResponseMessage PDocPrintTemplateSearchTemplate(PDocPrintTemplateSearchTemplateRequestMessage request);
+
         // The technical documents of an object type (part 024's bids assessment report takes the first for its uploaded templates).
         [OperationContract]
         TechnicalDocumentGetByObjectTypeResponseMessage TechnicalDocumentGetByObjectType(TechnicalDocumentGetByObjectTypeRequestMessage request);

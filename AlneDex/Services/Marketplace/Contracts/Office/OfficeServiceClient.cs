@@ -28,6 +28,24 @@ namespace AlneDex.Services.Marketplace.Contracts.Office
             }
         }
 
+        public virtual PDocPrintTemplateSearchTemplateResponseMessage PDocPrintTemplateSearchTemplate(PDocPrintTemplateSearchTemplateRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.Office.PDocPrintTemplateSearchTemplate", request);
+                return Channel.Service.PDocPrintTemplateSearchTemplate(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.Office.PDocPrintTemplateSearchTemplate", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.Office.PDocPrintTemplateSearchTemplate", request);
+            }
+        }
+
         public virtual TechnicalDocumentGetByObjectTypeResponseMessage TechnicalDocumentGetByObjectType(TechnicalDocumentGetByObjectTypeRequestMessage request)
         {
             try
