@@ -7,9 +7,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.SOA;
-    using AlneDex.Mvc.Marketplace.Operations.Controllers;
     using AlneDex.Mvc.Marketplace.Operations.Models;
-    using AlneDex.Mvc.Marketplace.Crm.Controllers;
     using AlneDex.Mvc.Marketplace.Crm.Models;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using AlneDex.Services.Marketplace.Contracts.Operations;

@@ -5,22 +5,11 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.CommonLibrary.Common.TraceManagement;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.BLTemplate.Services.Contracts.Community.OpportunityDossierFromScratch;
-using AlneDex.BLTemplate.Services.Contracts.Community.Opportunity;
-using AlneDex.BLTemplate.Services.Contracts.Community.OpportunityDossier;
-using AlneDex.BLTemplate.Services.Contracts.Community.OpportunityDossierFromScratch.Specific;
-using AlneDex.BLTemplate.Services.Contracts.Community.OpportunityDossierFromScratch.Generated;
 using AlneDex.Mvc.Marketplace.Catalog.Controllers;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.ReferenceData.Basic;
-using AlneDex.Mvc.ReferenceData.Localization;
-using AlneDex.Services.Marketplace.Catalog.Structures;
-using AlneDex.Mvc.Marketplace.Catalog.Structures.MVCModels;
 using AlneDex.Services.ReferenceData.Contracts;
-using AlneDex.Services.Marketplace.Catalog.Contracts;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Web;
 	using System.Web.Mvc;
 	
-	using Fenlalio.CommonLibrary.MvcLib.Configuration.Application;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -12,8 +11,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCService;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCService.ViewConfigurationResultSet;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using AlneDex.Mvc.Marketplace.References.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;

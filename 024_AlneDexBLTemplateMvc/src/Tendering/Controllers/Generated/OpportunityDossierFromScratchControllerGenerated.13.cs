@@ -4,21 +4,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcBase.ApplicationState;
-    using FenlalioState = Fenlalio.CommonLibrary.MvcLib.ApplicationState.FenlalioState;
     using System.Collections.Generic;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.Performers;
     using System.Web.Routing;
     using System.Web;
     using Fenlalio.CommonLibrary.Common;
     using AlneDex.Mvc.Marketplace;
-    using AlneDex.Mvc.Marketplace.MetaData;
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.EntitiesBase.Model;
     using Fenlalio.CommonLibrary.MetaModels;
-    using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
     
     public abstract partial class OpportunityDossierFromScratchControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityDossierFromScratchModel> {
         

@@ -8,8 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Community.SupportData.Models;
-using AlneDex.Mvc.Marketplace.BusinessLib.Controllers;
-using AlneDex.Mvc.Marketplace.BLViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using System.Web.Mvc;
 

@@ -6,23 +6,14 @@ using Fenlalio.CommonLibrary.Entities.Generated;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.CommonLibrary.BusinessRules.Generated;
-using AlneDex.CommonBusiness.Services.Contracts.BusinessRules;
 using System.ServiceModel;
-using AlneDex.Archive.Model.Contracts;
-using AlneDex.Archive.Client.Generated;
 using AlneDex.Archive.Client;
 using AlneDex.DataSheetManager.Services.Contracts;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.BI.Services.Contracts;
-using Fenlalio.CommonLibrary.SmartForm.ValidationRules;
 using Fenlalio.BI.MvcLib;
-using Fenlalio.BI.Contract.DataContract;
-using Fenlalio.BI.Contract.Context;
 using Newtonsoft.Json;
 using Fenlalio.Translator.Services.Contracts.Generated;
-using Fenlalio.CommonLibrary.Entities.Generated.Instances;
-using Fenlalio.CommonLibrary.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Microsoft.Win32;
@@ -33,7 +24,6 @@ using Fenlalio.CommonLibrary.MvcLib.Ajax;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Web.SessionState;
-using Fenlalio.CommonLibrary.MvcLib.FileHandling;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.ReferenceData.Mvc.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -54,12 +44,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	
 
 		
-		protected MVCViewStep _stpStepGeneralInformation;
 		/// <summary>
 		/// Fields start null; each Initialize method builds its element only once and reuses it on
 		/// later calls, so the view tree is not duplicated when the screen is rebuilt.
 		/// </summary>
-		protected MVCViewTableRow _divDiv1TblObjectClassificationTrRow4;
 		protected MVCViewTableRow _divDiv1TblObjectClassificationTrRow4TdCell2TblDurationTableTrRow1;
 		protected MVCViewTableCell _divDiv1TblObjectClassificationTrRow4TdCell2TblDurationTableTrRow1TdCell1;
 		protected MvcViewNumericBox _nbxDurationGen;

@@ -12,9 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.ReferenceData.MVC.Base.Helpers;
-using Fenlalio.ReferenceData.MVC.Base.Components.Steppers;
-using Fenlalio.ReferenceData.MVC.Components.BusinessUnits;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;  
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -8,12 +8,9 @@ using System.Xml.XPath;
 using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Mvc.Authenticators;
-using Fenlalio.CommonLibrary.Common.JsContextProvider;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Org;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Operations;
 using AlneDex.Services.Marketplace.Contracts.Crm;
@@ -35,23 +32,13 @@ using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Session;
 
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
-using AlneDex.CommonBusiness.Services.Contracts.Translate;
-using AlneDex.CommonBusiness.Mvc.Utils.Services;
-using AlneDex.CommonBusiness.Mvc.Utilities.Controllers;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.Marketplace.Mvc.ArchiveBusObjs.Controllers;
 
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.BusinessItemLibrary.MVC.BusObjs.Controllers;
 
-using AlneDex.Mvc.Marketplace.Crm.Crm.ViewModels;
-using AlneDex.Mvc.Marketplace.Crm.Enums;
 
-using AlneDex.Mvc.Marketplace.Tendering.ViewModels.Import;
-using AlneDex.Mvc.Marketplace.References.References.ViewModels.Scheme;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using AlneDex.Mvc.Marketplace.BusObjs.ViewModels.Documents;
 
 
 using Fenlalio.Translator.Services.Contracts;

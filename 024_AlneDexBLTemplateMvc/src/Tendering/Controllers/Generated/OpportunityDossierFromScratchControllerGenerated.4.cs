@@ -4,14 +4,11 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.BL.Controllers;
 
 using System.Web.Mvc;
 using System.Web;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.Logger;
-using Fenlalio.CommonLibrary.Services.Contracts.Enumerators;
-using Fenlalio.CommonLibrary.Web.UploadControlsLib;
 using Fenlalio.CommonLibrary.ExceptionHandling;
 
 using AlneDex.BLTemplate.Mvc.Models;

@@ -14,36 +14,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Rendering;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ValueDataSources;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataSource;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Crm.Models;
 
-    public abstract class OpportunityDossierFromScratchControllerGenerated : BusinessLineControllerBase<OpportunityDossierFromScratchModel> {
+    public abstract partial class OpportunityDossierFromScratchControllerGenerated : BusinessLineControllerBase<OpportunityDossierFromScratchModel> {
         private const string AREA_NAME = "Tendering";
-        protected MVCViewLabel _lblRelatedLeadLabel;
-        protected MVCViewTableCell _stpStepGeneralInformationFdsDossierInformationFieldSetTblDossierInformationTableTrRow4TdCell2;
-        protected MVCViewLookup _lkpRelatedLead;
         protected MVCViewHidden _hdnRelatedLeadHidden;
         protected MVCViewTextBox _txtRelatedLeadText;
         protected MVCViewButton _btnRelatedLeadButton;
-
-        #region Properties
-        public override string AreaName {
-            get {
-                return "Tendering";
-            }
-        }
-
-        public override string ControllerName {
-            get {
-                return "OpportunityDossierFromScratch";
-            }
-        }
-        #endregion
 
         public virtual void InitializeRelatedLeadElement() {
             // Lazily builds the lead lookup on first call only; later calls keep the existing

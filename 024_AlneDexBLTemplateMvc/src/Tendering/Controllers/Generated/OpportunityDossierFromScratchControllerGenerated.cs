@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Collections.Sorting;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Queries.Filtering;
-using Fenlalio.CommonLibrary.Common.Queries.Paging;
-using Fenlalio.CommonLibrary.Common.Queries.Sorting;
 using Fenlalio.CommonLibrary.Common.Resources;
 using Fenlalio.CommonLibrary.Common.Services;
 using Fenlalio.CommonLibrary.Helpers;
@@ -15,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -24,7 +19,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>
     /// Base class for MVC controller OpportunityDossierFromScratch
     /// </summary>
-    public abstract partial class OpportunityDossierFromScratchControllerGenerated : AlneDex.Shared.Util.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityDossierFromScratchModel>{ 
+    public abstract partial class OpportunityDossierFromScratchControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityDossierFromScratchModel>{ 
 
         #region Properties
         public override String ReleaseName { get {  	

@@ -22,7 +22,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
 	/// Controlador do ecrã Suporte ao painel de pesquisa de Opportunity Dossier From Scratch. Generated class.
     /// </summary>
-    public abstract partial class OpportunityDossierFromScratchSupportViewSupportControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLine.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityDossierFromScratchModel>
+    public abstract partial class OpportunityDossierFromScratchSupportViewSupportControllerGenerated : BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityDossierFromScratchModel>
     {
         #region Inicializadores de elementos
 

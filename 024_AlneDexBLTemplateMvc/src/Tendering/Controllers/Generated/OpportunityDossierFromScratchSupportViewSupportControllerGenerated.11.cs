@@ -1,36 +1,21 @@
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataTableSearch;
-using Fenlalio.CommonLibrary.MvcLib.DataTableSearch.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.FrontEndUtilities;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
-using Fenlalio.CommonLibrary.MVCBase.Models.Common;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MetaModels.Common.MetaAttributes;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.Mvc.Marketplace.Operations.Models;
 using Fenlalio.CommonLibrary.MvcBase.Enums;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models.Authentication;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models.TenantFeatures;
-using Fenlalio.CommonLibrary.MvcBase.Models.Globals;
 using AlneDex.Mvc.Marketplace.Crm.Models;
-using AlneDex.CommonBusiness.Common.BusinessOperation.Models;
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
-using AlneDex.DataSheetManager.Mvc.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Common;
 using Fenlalio.CommonLibrary.MVCBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models.BusinessAccessControl;
-using Fenlalio.CommonLibrary.MVCBase.Enums;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Enums;
-using AlneDex.Mvc.Marketplace.Shared.Models.Validations;
-using AlneDex.Mvc.Marketplace.Shared.Models.Validations.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

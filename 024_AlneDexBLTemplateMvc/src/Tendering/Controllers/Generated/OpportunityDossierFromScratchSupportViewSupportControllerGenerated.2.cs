@@ -9,52 +9,28 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.Columns;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.Widgets.Dialogs;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.Widgets.Templating;
-using Fenlalio.CommonLibrary.MvcLib.Widgets.Widgets.TreeWidget;
 
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.MVC.Common;
 using Fenlalio.CommonLibrary.MVC.Models;
-using Fenlalio.CommonLibrary.MVC.Attributes;
-using Fenlalio.CommonLibrary.MVC.CustomHelpers;
-using Fenlalio.CommonLibrary.MVC.Helpers;
-using Fenlalio.CommonLibrary.MVC.DynamicForms.Helpers.Metadata;
-using Fenlalio.CommonLibrary.MVC.Groups;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.History;
 
 
 using Newtonsoft.Json;
 
 
-using AlneDex.ReferenceData.Service.Contracts;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Azure.Storage;
-using AlneDex.CommonBusiness.Mvc.Library.Models;
-using AlneDex.CommonBusiness.Service.Contracts;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Services.Community.Contracts;
 
 using AlneDex.BLTemplate.Services.Contracts; 
 
-using Fenlalio.Translator.Service.Contract;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Constants;
-using AlneDex.CommonBusiness.Mvc.Library.Models.Constants;
-using AlneDex.BusinessItemLibrary.MVC.Library.Models;
-using AlneDex.BusinessItemLibrary.MVC.Library.Models.Constants;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc2.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc2.Models.Constants;
 using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Models.Constants;
-using AlneDex.DocumentData.Engine.Mvc;
 
 using AlneDex.Services.Marketplace.Contracts;
 

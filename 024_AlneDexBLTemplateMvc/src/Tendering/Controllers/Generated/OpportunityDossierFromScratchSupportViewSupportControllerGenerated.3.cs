@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.Results;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Operations.Models;
-using Fenlalio.CommonLibrary.ITemplate.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;

@@ -15,7 +15,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.Logical;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
@@ -24,19 +23,13 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewModels.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Params;
 
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.Operations.Models;
 using AlneDex.Mvc.Marketplace.Operations.Models.Generated;
-using AlneDex.Mvc.Marketplace.BusinessOpportunities.Models;
-using AlneDex.Mvc.Marketplace.BusinessOpportunities.Models.Generated;
-using AlneDex.Mvc.Community.Leads.Models;
-using AlneDex.Mvc.Community.Leads.Models.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated 
 { 

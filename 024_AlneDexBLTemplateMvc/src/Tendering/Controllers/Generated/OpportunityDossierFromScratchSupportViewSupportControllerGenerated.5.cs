@@ -6,7 +6,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Controller for view: BusinessLine.Tendering.OpportunityDossierFromScratchSupportViewSupport
     /// </summary> 
-    public abstract partial class OpportunityDossierFromScratchSupportViewSupportControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityDossierFromScratchModel>
+    public abstract partial class OpportunityDossierFromScratchSupportViewSupportControllerGenerated : BusinessLineSupportControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.OpportunityDossierFromScratchModel>
 	{
 
         #region InitializeLeadSearchBoxElement

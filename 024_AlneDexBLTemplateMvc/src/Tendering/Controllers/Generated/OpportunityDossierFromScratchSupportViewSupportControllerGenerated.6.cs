@@ -14,11 +14,9 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Crm.Models;
 using Fenlalio.CommonLibrary.ReferenceData;
-using Fenlalio.CommonLibrary.Symbols;
 using Fenlalio.CommonLibrary.Utilities;
 #region Generated Action Execution Namespaces
 
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Actions.Generated;
 
 #endregion
 

@@ -5,18 +5,15 @@ using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Reports;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Markers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary;
 using System.Xml.Serialization;
 using System.Collections;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.Widgets.BI.NVD3;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 
@@ -26,7 +23,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Identifier for class OpportunityDossierFromScratchSupportViewSupportControllerGenerated.
     /// This code was generated automatically. Please do not modify.
     /// </summary>
-    public abstract partial class OpportunityDossierFromScratchSupportViewSupportControllerGenerated: Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineSupportControllerBase<OpportunityDossierFromScratchModel>
+    public abstract partial class OpportunityDossierFromScratchSupportViewSupportControllerGenerated: BusinessLineSupportControllerBase<OpportunityDossierFromScratchModel>
     {
         /// <summary>
         /// Method to initialize CompanySearchWidgetTable for FieldSet CompanySearchWidget for Form CompanySupport on Main Table.

@@ -19,9 +19,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         using Fenlalio.ReferenceData.Mvc.Core.Models;
         using AlneDex.Mvc.Community.SupportData.Models;
         using System.ComponentModel.DataAnnotations;
-	using Fenlalio.CommonLibrary.MvcLib.BLT;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.ModelMembers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
 	
