@@ -60,27 +60,5 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         public MVCViewGridRowCells Cells => cells ?? (cells = new MVCViewGridRowCells(this));
 
         private MVCViewGridRowCells cells;
-
-        public class MVCViewGridRowCells
-        {
-            private readonly MVCViewGridRow row;
-
-            public MVCViewGridRowCells(MVCViewGridRow row)
-            {
-                this.row = row;
-            }
-
-            public void Add(MVCViewGridColumn column)
-            {
-                row.Columns.Add(column);
-            }
-
-            public void Add(MVCViewElement element)
-            {
-                var column = new MVCViewGridColumn(row);
-                column.Elements.Add(element);
-                row.Columns.Add(column);
-            }
-        }
     }
 }
