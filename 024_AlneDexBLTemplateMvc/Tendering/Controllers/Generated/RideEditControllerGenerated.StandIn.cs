@@ -162,10 +162,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
         }
 
-        // As the generated controllers' paging steps: the controller gives the page; without it the model cannot be restored.
+        // Redraws the requests grid at the page asked for (its paging kept in the model).
         protected virtual ActionResult grdRideRequestsGoToPageInternal(int startIdx, int endIdx, int pageNumber)
         {
-            throw new System.NotImplementedException();
+            Model.RideRequestsStartIndex.Value = startIdx;
+            Model.RideRequestsEndIndex.Value = endIdx;
+            Model.RideRequestsPageNumber.Value = pageNumber;
+            InitializegrdRideRequestsElement();
+            if (_grdgrdRideRequests.ActivePaginator != null)
+                _grdgrdRideRequests.ActivePaginator.CurrentPage = pageNumber;
+            using (var writer = CreateHtmlTextWriter())
+            {
+                _grdgrdRideRequests.Render(writer);
+            }
+            return new EmptyResult();
         }
 
         // The init's request: the ride asked for by the action that opened the screen.
