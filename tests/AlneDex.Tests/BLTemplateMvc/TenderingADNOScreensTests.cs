@@ -1420,6 +1420,73 @@ namespace AlneDex.Tests.BLTemplateMvc
             return controller;
         }
 
+        // The active framework agreements dialog works on the procedure edit's stored model (its screen is out of the build): opened in
+        // the web application without it, it closes; on it, Index searches the marketplace Tendering service for the online catalogues
+        // mapped to the dossier's categories from the first page (the service host keeps no buyer catalogue: none found), and
+        // CloseAndContinue closes back to the edit's ChangeBuyerDossierState; under a credits rule on Index, a company without the
+        // credits is refused with the insufficient-credits message and no search is made.
+        [Test]
+        public void TheActiveFrameworkAgreementsDialogSearchesTheDossiersCategoriesCatalogues()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ActiveFrameworkAgreementsSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            var controller = OnFrameworkAgreementsOfAProcedure(new System.IO.StringWriter());
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Messages, Is.Empty);
+            Assert.That(controller.Model.FoundFrameworkAgreements.Value, Is.Not.Null);
+            Assert.That(controller.Model.FoundFrameworkAgreements.Value.ChildNodesCount, Is.EqualTo(0));
+            Assert.That(controller.Model.FoundFrameworkAgreementStartIndex.Value, Is.EqualTo(1));
+            Assert.That(controller.Model.FoundFrameworkAgreementEndIndex.Value, Is.EqualTo(100));
+            StringAssert.Contains("ChangeBuyerDossierState", ((ContentResult)controller.CloseAndContinue()).Content);
+
+            var noCredits = OnFrameworkAgreementsOfAProcedure(new System.IO.StringWriter());
+            const string Rule = "BusinessLine.Tendering.ActiveFrameworkAgreements.ActiveFrameworkAgreementsSupport.Index";
+            CreditManagementHelper.SetCreditsRule(Rule, CreditManagementHelper.CompanyCredits(noCredits.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                noCredits.Index();
+                Assert.That(noCredits.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+                Assert.That(noCredits.Model.FoundFrameworkAgreementStartIndex.HasValue, Is.False);
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(Rule, 0);
+            }
+        }
+
+        // Its paging redraws the grid from the catalogues found (no new search): each row shows the catalogue's reference and title
+        // as the marketplace search answered them.
+        [Test]
+        public void TheActiveFrameworkAgreementsPagingShowsTheCataloguesFound()
+        {
+            var output = new System.IO.StringWriter();
+            var controller = OnFrameworkAgreementsOfAProcedure(output);
+            controller.Model.FoundFrameworkAgreements.Value = TenderingModelsAdapter.Transform(null, new CustomListDataContract<AlneDex.Services.Marketplace.Contracts.Tendering.BuyerCatalogCategoryMappingQueryResultSetDataContract>
+            {
+                new AlneDex.Services.Marketplace.Contracts.Tendering.BuyerCatalogCategoryMappingQueryResultSetDataContract { CatalogReference = "FA-2026-1", CatalogTitle = "Office supplies" },
+                new AlneDex.Services.Marketplace.Contracts.Tendering.BuyerCatalogCategoryMappingQueryResultSetDataContract { CatalogReference = "FA-2026-2", CatalogTitle = "Cleaning services" },
+            });
+
+            Assert.That(controller.FoundFrameworkAgreementsGoToPage(1, 100, 1, null), Is.InstanceOf<EmptyResult>());
+            string grid = output.ToString();
+            StringAssert.Contains("FA-2026-1", grid);
+            StringAssert.Contains("Office supplies", grid);
+            StringAssert.Contains("Cleaning services", grid);
+        }
+
+        // The dialog in a request, on the procedure edit's model (an update of a procedure) with its buyer dossier, no category chosen.
+        private static ActiveFrameworkAgreementsSupportController OnFrameworkAgreementsOfAProcedure(System.IO.TextWriter output)
+        {
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var controller = InRequest(new ActiveFrameworkAgreementsSupportController(), new NameValueCollection(), output);
+            controller.Model = new ProcedureEditModel(ProcedureEditInitActionEnum.Update, ProcedureEditPerspectiveEnum.UpdateProcedure);
+            controller.Model.CurrentDossier.Value = new BuyerDossierModel();
+            return controller;
+        }
+
         // The controller in an ajax request, on a question evaluation configuration's model whose matrix holds scales of the given ids.
         private static EditAssociatedQuestionScaleSupportController OnScaleOfAConfiguration(EditAssociatedQuestionScaleSupportController controller, System.IO.TextWriter output, params long[] scaleIds)
         {

@@ -8,5 +8,16 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     [Serializable]
     public class BuyerCatalogCategoryMappingQueryResultSetModel : MVCEntityModelBase
     {
+        public BuyerCatalogCategoryMappingQueryResultSetModel()
+        {
+            CatalogReference = new StringValueNode();
+            AddChildNode(CatalogReference);
+            CatalogTitle = new StringValueNode();
+            AddChildNode(CatalogTitle);
+        }
+
+        // The catalogue's reference and title (the active framework agreements dialog's number and name columns).
+        public StringValueNode CatalogReference { get; set; }
+        public StringValueNode CatalogTitle { get; set; }
     }
 }

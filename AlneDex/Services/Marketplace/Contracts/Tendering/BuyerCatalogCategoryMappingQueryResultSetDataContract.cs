@@ -9,5 +9,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class BuyerCatalogCategoryMappingQueryResultSetDataContract
     {
+        [DataMember]
+        public string CatalogReference { get; set; }
+
+        [DataMember]
+        public string CatalogTitle { get; set; }
     }
 }

@@ -218,5 +218,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         // A supplier's sales contracts of an opportunity dossier (part 024's opportunity dossier work area).
         [OperationContract()]
         SalesContractByOpportunityDossierResponseMessage SalesContractByOpportunityDossier(SalesContractByOpportunityDossierRequestMessage request);
+
+        // The buyer catalogues of a type and state mapped to categories (part 024's active framework agreements dialog).
+        [OperationContract()]
+        BuyerCatalogCategoryMappingResponseMessage BuyerCatalogCategoryMapping(BuyerCatalogCategoryMappingRequestMessage request);
     }
 }

@@ -1190,5 +1190,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.SalesContractByOpportunityDossier", request);
             }
         }
+
+        public virtual BuyerCatalogCategoryMappingResponseMessage BuyerCatalogCategoryMapping(BuyerCatalogCategoryMappingRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.BuyerCatalogCategoryMapping", request);
+                return this.Channel.Service.BuyerCatalogCategoryMapping(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.BuyerCatalogCategoryMapping", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.BuyerCatalogCategoryMapping", request);
+            }
+        }
     }
 }

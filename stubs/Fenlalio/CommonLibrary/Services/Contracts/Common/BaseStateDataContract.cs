@@ -80,6 +80,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         Deleted = DELETED,
         Undefined = Inactive,
         // The name the supplier evaluation bulk action's delete searches the evaluations taken out of use under.
-        Inactivated = Inactive
+        Inactivated = Inactive,
+        // The name the active framework agreements dialog searches the approved (active) buyer catalogues under.
+        Approved = Active
     }
 }
