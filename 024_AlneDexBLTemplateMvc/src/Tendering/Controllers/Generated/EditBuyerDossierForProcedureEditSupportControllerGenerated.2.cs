@@ -5,7 +5,6 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Interfaces;
-using Fenlalio.CommonLibrary.Common.ViewBase;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Translator.Services.Contracts;
@@ -26,33 +25,20 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-using AlneDex.BI.MVC.ViewElements;
 
-using AlneDex.CommonBusiness.Interfaces;
-using AlneDex.CommonBusiness.Preference.Services.Contracts;
 
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
-using AlneDex.Mvc.Marketplace.Identity;
-using AlneDex.Mvc.Marketplace.Bids.Models;
 using AlneDex.Mvc.Marketplace.Operations.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Tasks.Models;
-using AlneDex.Services.Marketplace.Contracts.ExtPars;
-using AlneDex.CommonBusiness.Identifiers;
 using AlneDex.ProcurementProcedureProfile.Engine.Constants;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TreeModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Triggers;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Constants;
-using AlneDex.CommonBusiness.BusinessOperations;
-using AlneDex.ServicesOperations;
-using AlneDex.CommonBusiness.Services.Contracts.ExtPars;
 using System.ServiceModel;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 

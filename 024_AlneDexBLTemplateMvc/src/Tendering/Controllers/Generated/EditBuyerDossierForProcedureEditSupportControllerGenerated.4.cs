@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Web;
-using Fenlalio.CommonLibrary.Enumerators;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
@@ -9,25 +8,12 @@ using Fenlalio.CommonLibrary.Reporting;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Param;
 using Fenlalio.ReferenceData.Services.Contracts.Enumerators;
-using Fenlalio.CommonLibrary.MvcLib.Diagram;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.Mvc.Marketplace.Procedures.Models.Generated;
-using AlneDex.Mvc.Marketplace.Procedures.Models;
-using AlneDex.DataSheetManager.Enums.Generated;
-using AlneDex.Mvc.Marketplace.DynamicSelection.Models.Generated;
-using AlneDex.Mvc.Marketplace.DynamicSelection.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-using AlneDex.Mvc.Marketplace.Decisions.Models.Generated;
-using AlneDex.Mvc.Marketplace.Decisions.Models;
-using AlneDex.Mvc.Community.Workflows.Models.Generated;
-using AlneDex.Mvc.Community.Workflows.Models;
-using AlneDex.Mvc.Community.Workflows.Enums.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Enums;
-using AlneDex.Mvc.Marketplace.ProcurementProcedures.Models.Generated;
 using AlneDex.Mvc.Marketplace.ProcurementProcedures.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -1,25 +1,15 @@
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Responses;
-using Fenlalio.CommonLibrary.Responses.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Security.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
-using Fenlalio.CommonLibrary.MvcLib.Statistics;
-using Fenlalio.CommonLibrary.MvcLib.ModalDialogs;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Misc;
 using AlneDex.DataSheetManager;
-using AlneDex.Mvc.Tendering.Helpers.Validation;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.NodeValidation;
-using Fenlalio.CommonLibrary.MvcBase.NodeValidation.ValidationResult;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Services.Tendering.Contracts.Models;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class EditBuyerDossierForProcedureEditSupportControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>

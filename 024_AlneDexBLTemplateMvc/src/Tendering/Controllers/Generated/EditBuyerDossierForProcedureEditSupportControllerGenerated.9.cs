@@ -2,7 +2,6 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 
-using Fenlalio.CommonLibrary.CommonExceptions.Cryptography;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcBase.Filters;

@@ -15,38 +15,27 @@ using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Security;
 using Fenlalio.CommonLibrary.Common.Validation;
-using Fenlalio.CommonLibrary.Common.Paths;
 using Fenlalio.CommonLibrary.Cache;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Versioning;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Paging;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Comm;
-using Fenlalio.CommonLibrary.DocumentsManager.DB.Entities;
-using Fenlalio.CommonLibrary.DocumentsManager.DB;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.BI.MvcLib.Controls.Contracts;
 using Fenlalio.BI.MvcLib.Controls;
-using Fenlalio.BI.MvcLib.Controls.PBIReport;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.ClientApplicationLayers.ApplicationLayers;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.ReferenceData.Mvc.Filters;
 using Fenlalio.ReferenceData.Mvc.Controls;
 
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.DataSheetManager.ClientApplicationLayers.ApplicationLayers;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Filters;
 using AlneDex.Mvc.Marketplace.Tendering.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Services.Community.Contracts.Client.CommunityApplicationLayers.ApplicationLayers;
 using AlneDex.Services.Marketplace.Contracts.Client;
-using AlneDex.BLTemplate.Services.Contracts.Client.MarketplaceApplicationLayers.ApplicationLayers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
