@@ -90,6 +90,9 @@
 // from are all those there are.
 // The init of the buyer dossier edit's first step: the dossiers are kept by the marketplace backend, which no part ships, so it answers
 // the step of the profile, version and document asked for and the dossier asked for (its identifier only), as a new dossier is.
+// The init of the reply evaluation edit: the evaluation configurations and their criteria are kept by the marketplace backend, which
+// no part ships, so a new evaluation has no criterion; the stand-in keeps the reply evaluations saved to it (a new one under an id of
+// its own) and answers the one kept under the id asked for.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -100,6 +103,7 @@ namespace ServiceHost.BLTemplate
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
+    using ReplyEvaluationDataContract = AlneDex.Services.Marketplace.Contracts.TenderingSupport.ReplyEvaluationDataContract;
 
     public class TenderingService
     {
@@ -108,6 +112,8 @@ namespace ServiceHost.BLTemplate
         private static long lastPlaceId;
         private static readonly Dictionary<string, SupplierEvaluationQuestDataContract> quests = new Dictionary<string, SupplierEvaluationQuestDataContract>();
         private static long lastQuestId;
+        private static readonly Dictionary<long, ReplyEvaluationDataContract> replyEvaluations = new Dictionary<long, ReplyEvaluationDataContract>();
+        private static long lastReplyEvaluationId;
         private static readonly Dictionary<string, CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract>> subscriptions = new Dictionary<string, CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract>>();
 
         /// <summary>Answers the replies of the list asked for (none), for the buyer's process code asked for.</summary>
@@ -620,6 +626,46 @@ namespace ServiceHost.BLTemplate
                 IsWarrantyValueVisible = false,
                 IsWarrantyValidUntilVisible = false,
             };
+        }
+
+        /// <summary>Answers, for a new evaluation (Create), a reply evaluation of the reply analysis and configuration item asked for, with
+        /// no criterion (the evaluation configurations are the marketplace backend's, which no part ships), and the reply analysis and
+        /// configuration asked for; for Update and View, the evaluation kept under the id asked for (one it does not keep is refused
+        /// with a fault).</summary>
+        public InitReplyEvaluationEditModelResponseMessage InitReplyEvaluationEditModel(InitReplyEvaluationEditModelRequestMessage request)
+        {
+            if (request.ReplyEvaluationId.HasValue)
+            {
+                ReplyEvaluationDataContract kept;
+                lock (replyEvaluations)
+                {
+                    if (!replyEvaluations.TryGetValue(request.ReplyEvaluationId.Value, out kept))
+                        throw new FaultException("No reply evaluation " + request.ReplyEvaluationId + ".");
+                }
+                return new InitReplyEvaluationEditModelResponseMessage { ReplyEvaluation = kept };
+            }
+            return new InitReplyEvaluationEditModelResponseMessage
+            {
+                ReplyEvaluation = new ReplyEvaluationDataContract { ReplyAnalysisUniqueIdentifier = request.ReplyAnalysisId?.ToString(), EvaluationConfigItemId = request.EvaluationConfigItemId },
+                CurrentReplyAnalysisId = request.ReplyAnalysisId,
+                CurrentEvaluationConfigId = request.EvaluationConfigId,
+            };
+        }
+
+        /// <summary>Keeps the reply evaluation sent (a new one under an id of its own; one with an id it does not keep is refused with a
+        /// fault) and answers it saved.</summary>
+        public SaveReplyEvaluationResponseMessage SaveReplyEvaluation(SaveReplyEvaluationRequestMessage request)
+        {
+            ReplyEvaluationDataContract evaluation = request.ReplyEvaluation;
+            lock (replyEvaluations)
+            {
+                if (evaluation.Id.HasValue && !replyEvaluations.ContainsKey(evaluation.Id.Value))
+                    throw new FaultException("No reply evaluation " + evaluation.Id + ".");
+                if (!evaluation.Id.HasValue)
+                    evaluation.Id = ++lastReplyEvaluationId;
+                replyEvaluations[evaluation.Id.Value] = evaluation;
+            }
+            return new SaveReplyEvaluationResponseMessage { SavedReplyEvaluation = evaluation, Success = true };
         }
 
         /// <summary>Answers the receipt asked for as one the user has no access to (no receipt is held).</summary>

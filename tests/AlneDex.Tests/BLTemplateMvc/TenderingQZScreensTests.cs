@@ -3650,5 +3650,74 @@ namespace AlneDex.Tests.BLTemplateMvc
             controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
             return controller;
         }
+
+        // The reply evaluation edit, opened as the reply analysis edit's evaluations link builds its URL (Update on the evaluation's id):
+        // the business-line Tendering service's stand-in answers the evaluation kept (one saved to it here, under MSA, a criterion with
+        // two sub-criteria weighted 60 and 40, each scored 0 to 10); a sub-criterion's score typed in and saved is kept, the criterion
+        // and the reply rescored from it; a score putting the reply above its best case is refused with the screen's message.
+        [Test]
+        public void TheReplyEvaluationEditRescoresASubCriterionsScoreAndRefusesOneBeyondTheBestCase()
+        {
+            long id;
+            using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
+            {
+                var info = new Fenlalio.CommonLibrary.SOA.RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" };
+                var parent = new ReplyEvaluationItemDataContract { Id = 1, CriteriaIdentifier = "1", CriteriaDescriptor = "Quality", Depth = 0, WeightPercentage = 100, SubItems = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<ReplyEvaluationItemDataContract>() };
+                parent.SubItems.Add(new ReplyEvaluationItemDataContract { Id = 2, CriteriaIdentifier = "1.1", CriteriaDescriptor = "Method", Depth = 1, WeightPercentage = 60, Score = 5, CalculatedBestCase = 10, CalculatedWorstCase = 0 });
+                parent.SubItems.Add(new ReplyEvaluationItemDataContract { Id = 3, CriteriaIdentifier = "1.2", CriteriaDescriptor = "Team", Depth = 1, WeightPercentage = 40, Score = 5, CalculatedBestCase = 10, CalculatedWorstCase = 0 });
+                var evaluation = new ReplyEvaluationDataContract { Name = "Sheet 1", EvaluationMethod = EvaluationConfigMethodDataContract.MSA, Items = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<ReplyEvaluationItemDataContract>() };
+                evaluation.Items.Add(parent);
+                id = client.SaveReplyEvaluation(new AlneDex.BLTemplate.Services.Contracts.Tendering.SaveReplyEvaluationRequestMessage(info) { ReplyEvaluation = evaluation }).SavedReplyEvaluation.Id.Value;
+            }
+
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/ReplyEvaluationEdit/Update?replyEvaluationId=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"lblDescriptor_1_1\"", body);
+            string key = Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/ReplyEvaluationEdit/Save", "__ModelKey=" + key + "&1_1_Score=8", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+            body = WebApplication.Get("Tendering/ReplyEvaluationEdit/Update?replyEvaluationId=" + id, out status);
+            StringAssert.Contains("name=\"1_1_Score\" value=\"8\"", body);
+            StringAssert.Contains("name=\"nbxScore\" value=\"6.8\"", body);
+
+            key = Regex.Match(body, "__ModelKey\" value=\"(\\w+)").Groups[1].Value;
+            body = WebApplication.Post("Tendering/ReplyEvaluationEdit/Save", "__ModelKey=" + key + "&1_1_Score=20", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<li>Invalid score</li>", body);
+            StringAssert.DoesNotContain("window.close()", body);
+            body = WebApplication.Get("Tendering/ReplyEvaluationEdit/Update?replyEvaluationId=" + id, out status);
+            StringAssert.Contains("name=\"1_1_Score\" value=\"8\"", body);
+        }
+
+        // The reply's rescoring: a parent criterion scores the sum of its sub-criteria's weighted scores (score x weight / 100), its best
+        // and worst case alike, and the reply the sum of its top criteria's.
+        [Test]
+        public void AReplyEvaluationsParentCriterionScoresItsSubCriteriasWeightedScores()
+        {
+            var evaluation = new ReplyEvaluationModel();
+            var parent = new ReplyEvaluationItemModel();
+            parent.WeightPercentage.Value = 50;
+            foreach (var score in new[] { new[] { 60m, 8m }, new[] { 40m, 5m } })
+            {
+                var child = new ReplyEvaluationItemModel();
+                child.WeightPercentage.Value = score[0];
+                child.Score.Value = score[1];
+                child.CalculatedBestCase.Value = 10;
+                child.CalculatedWorstCase.Value = 0;
+                parent.SubItems.Value.AddChildNode(new ReplyEvaluationItemModelValueNode(child));
+            }
+            evaluation.Items.Value.AddChildNode(new ReplyEvaluationItemModelValueNode(parent));
+
+            evaluation.RecalculateScores();
+
+            Assert.That(parent.Score.Value, Is.EqualTo(6.8m));
+            Assert.That(parent.CalculatedBestCase.Value, Is.EqualTo(10m));
+            Assert.That(parent.WeightedScore.Value, Is.EqualTo(3.4m));
+            Assert.That(evaluation.Score.Value, Is.EqualTo(3.4m));
+            Assert.That(evaluation.CalculatedBestCase.Value, Is.EqualTo(5m));
+        }
 }
 }

@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Mvc.Localized.Services.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.ReplyEvaluation;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -20,7 +19,6 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Common.Utils;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Localized.Extensions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
@@ -58,7 +56,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                     if (Model.ReplyEvaluation.Value.ReplyUniqueIdentifier.HasValue)
                     {
-                        using (TenderingServiceClient client = new TenderingServiceClient())
+                        using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                         {
                             GetProcedureRequestDecimalDigitsAndCurrencyCodeRequestMessage request = new GetProcedureRequestDecimalDigitsAndCurrencyCodeRequestMessage(CurrentUserContext);
                             request.UniqueIdentifier = Model.ReplyEvaluation.Value.ReplyUniqueIdentifier;
@@ -211,7 +209,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             bool hasEvaluationConfigItem = Model.ReplyEvaluation.Value.EvaluationConfigItemId.Value.HasValue;
             if (hasEvaluationConfigItem)
             {
-                using (TenderingServiceClient client = new TenderingServiceClient())
+                using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     InitSimulateEvaluationModelRequestMessage initCommand = new InitSimulateEvaluationModelRequestMessage(CurrentUserContext);
                     initCommand.ReplyUniqueIdentifier = Model.ReplyEvaluation.Value.ReplyUniqueIdentifier.Value;

@@ -224,6 +224,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models {
     public enum SimulateEvaluationPerspectiveEnum {
         
         Default = 0,
+        EvalItemsList = 1,
     }
     
     

@@ -54,6 +54,8 @@ namespace Fenlalio.CommonLibrary.Common
         Full,
         // A price in the European way, at most five decimals (part 024's scale edit dialog's interval scores).
         NA_EuPriceRestricted5,
+        // A decimal number, its digits as its box gives them (part 024's reply evaluation's weights, scores and weighted scores).
+        DecimalScale5 = Decimal,
         // A plain number, without grouping (the support data item dialog's term quantity).
         Simple = Numeric,
         // A percentage with two decimals and a decimal number not below zero, as the contract invoice view names them.

@@ -13,8 +13,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Filters;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common.Generated;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.MvcContracts;
-	using Fenlalio.CommonLibrary.SharedBase;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Base;
 	using Fenlalio.CommonLibrary.EntitiesBase;

@@ -6,30 +6,19 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
 using Fenlalio.CommonLibrary.Common;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.EntitiesBase.NotificationBase;
-using Fenlalio.CommonLibrary.Web.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.CustomEvents;
-using Fenlalio.CommonLibrary.ServiceAgent.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Layouts;
 using System.Linq.Expressions;
-using Fenlalio.CommonLibrary.ReportsAgent;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Design;
-using Fenlalio.CommonLibrary.MvcLib.Preferences;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.CommonMetaModel.DataProviders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ElementEditor;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Calendar;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Charts;
 using Fenlalio.BI.MvcLib;
-using AlneDex.DataSheetManager.Mvc.DataSheets;
 using AlneDex.DataSheetManager.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MultiCombos;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

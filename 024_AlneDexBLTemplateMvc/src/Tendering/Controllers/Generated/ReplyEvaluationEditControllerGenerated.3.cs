@@ -12,7 +12,6 @@ using AVM = AlneDex.BLTemplate.Mvc.Tendering.Models;
 using HLP = Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
 using CVM = Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
 using VTH = Fenlalio.CommonLibrary.Helpers;
-using VDT = Fenlalio.CommonLibrary.Data.TreeModel;
 using REA = Fenlalio.CommonLibrary.MvcLib;
 using VEX = Fenlalio.CommonLibrary.MvcLib.Expressions;
 
@@ -21,7 +20,7 @@ using VEX = Fenlalio.CommonLibrary.MvcLib.Expressions;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ReplyEvaluationEditControllerGenerated
-	      : MVC.BusinessLineControllerBase<AVM.ReplyEvaluationEditModel>
+	      : BusinessLineControllerBase<AVM.ReplyEvaluationEditModel>
     {
 		public virtual void InitializeDetailsP2GenElement()
 		{

@@ -10,44 +10,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Linq = System.Linq.Expressions;
 
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Datastructures.Tree;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.MvcLib.CustomFilters;
-    using Fenlalio.CommonLibrary.MvcLib.CustomFilters.Tenant;
-    using Fenlalio.CommonLibrary.MvcLib.CustomFilters.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.MenuModel.Menu.MenuElement;
-    using Fenlalio.CommonLibrary.MvcLib.ServiceInvoker;
-    using Fenlalio.CommonLibrary.MvcLib.ServiceInvoker.Client;
-    using Fenlalio.CommonLibrary.MvcLib.ServiceInvoker.Component;
     using Fenlalio.CommonLibrary.MvcLib.STS;
-    using Fenlalio.CommonLibrary.MvcLib.TankWidgetModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collection;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Node;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sliders;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ActionHandlerBinding;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Collection;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Convention;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Triggers.JavascriptTriggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Triggers.JavascriptTriggers.ResponseActions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Triggers.JavascriptTriggers.ResponseActions.RequestReconciliationEvents.CascadeRefreshOnParent;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Triggers.MvcTriggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Triggers.MvcTriggers.ResponseFunctions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueBinding;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElementDatastructures;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElementDatastructures.TargetElements;
     using Fenlalio.CommonLibrary.Services.Contracts;
     
-    using AlneDex.BLTemplate.Services.Contracts.GeneratedServices;
-    using AlneDex.BLTemplate.Services.Contracts.Services;
-    using AlneDex.CommonBusiness.ClientServices.BusinessItemService;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.CommonBusiness.Mvc.Controllers;
     

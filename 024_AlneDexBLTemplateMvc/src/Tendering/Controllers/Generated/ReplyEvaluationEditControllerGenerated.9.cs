@@ -1,10 +1,8 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Containers;
     using AlneDex.Mvc.Marketplace.Services;
     using AlneDex.Mvc.Marketplace.TenderingSupport;
-    using AlneDex.Mvc.Marketplace.TenderingSupport.Constants;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
@@ -12,12 +10,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Enums;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.StorageHandlers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Arguments;
-    using Fenlalio.CommonLibrary.MvcLib.Views.Outputs;
     using System;
     using System.Collections.Generic;
     using System.Text;

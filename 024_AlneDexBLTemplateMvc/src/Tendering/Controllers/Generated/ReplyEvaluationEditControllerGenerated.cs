@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Page;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.FeatureElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -12,25 +11,14 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Expressions.Filters;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib.DataProvider;
-using Fenlalio.CommonLibrary.MvcLib.DataProvider.Adapters;
-using Fenlalio.ReferenceData.Mvc.Client.UserHelper;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExpressionFormating;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Filters.Creation;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.CommonBusiness.Metamodel;
-using AlneDex.MarketPlace.Metamodel;
-using AlneDex.ReplyEvaluationItemEngine.MetaModel;
-using AlneDex.ReplyEvaluationItemEngine.Impl;
-using AlneDex.ReplyEvaluationItemEngine.MetaModel.EnginesModels;
-using AlneDex.ReplyEvaluationItemEngine.Logic;
 using Newtonsoft.Json;
 using AlneDex.ProcurementProcedureProfile.Engine.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Impl;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ReplyEvaluationEditControllerGenerated : BusinessLineControllerBase<ReplyEvaluationEditModel>

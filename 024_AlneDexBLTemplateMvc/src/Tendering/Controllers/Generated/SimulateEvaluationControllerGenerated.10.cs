@@ -15,23 +15,16 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ListView;
-using Fenlalio.CommonLibrary.MvcLib.ListView.Builders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Scripts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Stylesheets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ListView;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ViewElement;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.CommonLibrary.Translation;
-using Fenlalio.CommonLibrary.Translation.Constants;
 using Fenlalio.CommonLibrary.Web;
-using Fenlalio.ReferenceData.Client.Lookups;
 using Fenlalio.ReferenceData.Entities;
 
 
@@ -317,7 +310,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                     // can render again.
                     if (!Request.IsAjaxRequest()) {
                         InitializeElements();
-                        result = View(base.ViewName, Model);
+                        result = View(ViewName, Model);
                     }
                 }
             } else {
@@ -326,7 +319,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                 // elements and return the full view here.
                 if (!Request.IsAjaxRequest()) {
                     InitializeElements();
-                    result = View(base.ViewName, Model);
+                    result = View(ViewName, Model);
                 }
             }
             return result;
@@ -362,14 +355,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                     AddExecuteBeforeActionFailedMessage("PostForm");
                     if (!Request.IsAjaxRequest()) {
                         InitializeElements();
-                        result = View(base.ViewName, Model);
+                        result = View(ViewName, Model);
                     }
                 }
             } else {
                 AddCreditsInsufficientMessage();
                 if (!Request.IsAjaxRequest()) {
                     InitializeElements();
-                    result = View(base.ViewName, Model);
+                    result = View(ViewName, Model);
                 }
             }
             return result;
@@ -403,14 +396,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                     AddExecuteBeforeActionFailedMessage("GiveManualScoreChanged");
                     if (!Request.IsAjaxRequest()) {
                         InitializeElements();
-                        result = View(base.ViewName, Model);
+                        result = View(ViewName, Model);
                     }
                 }
             } else {
                 AddCreditsInsufficientMessage();
                 if (!Request.IsAjaxRequest()) {
                     InitializeElements();
-                    result = View(base.ViewName, Model);
+                    result = View(ViewName, Model);
                 }
             }
             return result;

@@ -11,15 +11,11 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Security.Authorization;
-using Fenlalio.CommonLibrary.Services.Contracts.Security.FormSecurity;
 using Fenlalio.CommonLibrary.Common.DataContracts;
 using Fenlalio.CommonLibrary.MvcLib.Security.Authorization;
 using Fenlalio.CommonLibrary.MvcLib.DataContracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Report;
-using AlneDex.Services.Marketplace.Contracts.Tendering.SimulateEvaluationServiceContract;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -11,39 +11,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factories;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.MessageContainers;
 using Fenlalio.CommonLibrary.MvcLib.EventArgs;
-using Fenlalio.CommonLibrary.MvcLib.StartupPages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Sentence;
-using Fenlalio.CommonLibrary.Sentence.Enums;
-using Fenlalio.CommonLibrary.Sentence.Processor;
-using Fenlalio.CommonLibrary.Sentence.MessageProcessor;
 using Fenlalio.CommonLibrary.Helpers;
 
 using AlneDex.BLTemplate.Services.Contracts.DataContracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.ServiceContracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Configuration;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.BLTemplate.Services.Contracts.DataContracts.Marketplace;
-using AlneDex.BLTemplate.Services.Contracts.DataContracts.Community;
-using AlneDex.BLTemplate.Services.Contracts.DataContracts.ReferenceData;
-using AlneDex.BLTemplate.Services.Contracts.DataContracts.DocumentsManager;
-using AlneDex.BLTemplate.Services.Contracts.DataContracts.MessageCenter;
-using AlneDex.BLTemplate.Services.Contracts.DataContracts.Clarification;
-using AlneDex.BLTemplate.Services.Contracts.DataContracts.Profile;
-using AlneDex.BLTemplate.Services.Contracts.DataContracts.Translation;
-using AlneDex.BLTemplate.Services.Contracts.ServiceContracts.Marketplace;
-using AlneDex.BLTemplate.Services.Contracts.ServiceContracts.Community;
-using AlneDex.BLTemplate.Services.Contracts.ServiceContracts.ReferenceData;
-using AlneDex.BLTemplate.Services.Contracts.ServiceContracts.Settings;
-using AlneDex.BLTemplate.Services.Contracts.ServiceContracts.DocumentsManager;
-using AlneDex.BLTemplate.Services.Contracts.ServiceContracts.MessageCenter;
-using AlneDex.BLTemplate.Services.Contracts.ServiceContracts.Clarification;
-using AlneDex.BLTemplate.Services.Contracts.ServiceContracts.Profile;
-using AlneDex.BLTemplate.Services.Contracts.ServiceContracts.Translation;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -16,20 +16,16 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Website;
 
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Resources;
-using Fenlalio.CommonLibrary.MvcLib.ModelView;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MvcBase.MVCExtensions.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Resources;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	/// <summary>
 	/// This class contains all Actions that are implemented by this Controller.
@@ -37,19 +33,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	/// <remarks>This class should be inherited only by the SimulateEvaluationController.</remarks>
 	public abstract partial class SimulateEvaluationControllerGenerated : BusinessLineControllerBase<SimulateEvaluationModel> {
 
-		protected MVCViewTable _tblHeaderTable;
 
-		protected MVCViewTableRow _tblHeaderTableTrRow0;
-		protected MVCViewTableCell _tblHeaderTableTrRow0TdCell3;
-		protected MVCViewDiv _tblHeaderTableTrRow0TdCell3DivScoreContainer;
-		protected MVCViewDiv _tblHeaderTableTrRow0TdCell3DivScoreContainerDivTitle;
-		protected MVCViewSpan _spnSCOREGen;
-		protected MvcViewNumericBox _nbxScore;
-		protected MVCViewTableRow _tblHeaderTableTrRow1;
-		protected MVCViewTableCell _tblHeaderTableTrRow1TdCell1;
-		protected MVCViewLabel _lblReplyUniqueIdentifierGen;
-		protected MVCViewTableCell _tblHeaderTableTrRow1TdCell2;
-		protected MVCViewSpan _tblHeaderTableTrRow1TdCell2SpnUniqueIdentifier;
 
 		#region HTML Elements Initialization
 
@@ -59,13 +43,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 					Controller = this,
 					Id = "tblHeaderTable_trRow0_tdCell3",
 					ParentElement = _tblHeaderTableTrRow0,
-					RowSpan = 5,
+					RowSpan = new IntValueWrapper(5),
 				};				
 				
 				_tblHeaderTableTrRow0TdCell3.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 				InitializeHeaderTableRow0Cell3ScoreContainerElement();
 				_tblHeaderTableTrRow0TdCell3.ChildElements.Add(_tblHeaderTableTrRow0TdCell3DivScoreContainer);
-				_tblHeaderTableTrRow0TdCell3.RowSpan = 5;
+				_tblHeaderTableTrRow0TdCell3.RowSpan = new IntValueWrapper(5);
 			}
 		}
 
@@ -151,7 +135,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 				if(Model.ReplyEvaluation.Value.Score != null && Model.ReplyEvaluation.Value.Score.MaxValue != null && Model.ReplyEvaluation.Value.Score.MaxValue.HasValue) {
 					_nbxScore.MaxValue = Model.ReplyEvaluation.Value.Score.MaxValue;
 				}
-				_nbxScore.DecimalDigits = 2;
+				_nbxScore.DecimalDigits = new ShortValueWrapper(2);
 				if(Model.ReplyEvaluation.HasValue && (Model.ReplyEvaluation.Value.Score != null) && Model.ReplyEvaluation.Value.Score.IsEnabled) {
 					var nodeIdentifier = new MVCViewElementNodeIdentifier(Model.ReplyEvaluation.Value.Score);
 					nodeIdentifier.Name = "nbxScore";

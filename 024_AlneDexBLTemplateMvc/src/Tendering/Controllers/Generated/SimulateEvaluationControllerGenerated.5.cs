@@ -4,66 +4,23 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.BI.MvcLib.BICommon;
-    using Fenlalio.BI.MvcLib.ReferenceData.Helpers;
-    using Fenlalio.BI.MvcLib.UIComposition;
-    using Fenlalio.CommonLibrary.Api.Helpers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.DataAccess.EntityArguments;
-    using Fenlalio.CommonLibrary.DataAccess.FilterExpression;
-    using Fenlalio.CommonLibrary.DataSchema;
-    using Fenlalio.CommonLibrary.EntitiesBase.Result;
-    using Fenlalio.CommonLibrary.EntitiesBase.Structures;
-    using Fenlalio.CommonLibrary.EntitiesBase.Structures.LanguageResources;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Http;
-    using Fenlalio.CommonLibrary.Http.Authentication;
-    using Fenlalio.CommonLibrary.Http.Authentication.Enums;
-    using Fenlalio.CommonLibrary.Http.Authentication.Externals;
-    using Fenlalio.CommonLibrary.Http.Helpers;
-    using Fenlalio.CommonLibrary.Http.Requests;
-    using Fenlalio.CommonLibrary.Http.Security;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MvcBase.Initialization;
-    using Fenlalio.CommonLibrary.MvcBase.Security.Users;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Annotations;
     using Fenlalio.CommonLibrary.MvcLib.Collections;
-    using Fenlalio.CommonLibrary.MvcLib.Collections.ElementCollections;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.DataAccess;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.UI.Components;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.UI.Generators;
-    using Fenlalio.CommonLibrary.MvcLib.Helpers.UI.HelperControls;
-    using Fenlalio.CommonLibrary.MvcLib.Initialization.MvcWebInitialization;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.EditorModels;
-    using Fenlalio.CommonLibrary.MvcLib.Models.EditorModels.Repeater;
-    using Fenlalio.CommonLibrary.MvcLib.Models.EditorModels.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.Module.Primary;
-    using Fenlalio.CommonLibrary.MvcLib.ResultResolvers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.HTMLDecorators.ControlAttributes;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.HTMLElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TemplateElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TemplateElements.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TemplateElements.TemplateColumns;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TemplateElements.TemplateHeaders;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TemplateElements.TemplatePanels;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.TemplateElements.TemplateRows;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.DataTransferObjects;
-    using Fenlalio.CommonLibrary.Services.InstallationConfigurations;
-    using Fenlalio.CommonLibrary.Services.SystemExceptions;
-    using Fenlalio.CommonLibrary.Services.TranslatorInfo;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.Translator.Services.Contracts;
-    using AlneDex.BLTemplate.Mvc.Tendering.Filters;
     
     
     /// <summary>
@@ -75,42 +32,34 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// Protected field that stores value for the Tendering.SimulateEvaluation.tblHeaderTable graphical element.
         /// </summary>
-        protected MVCViewTable _tblHeaderTable;
         
         /// <summary>
         /// Protected field that stores value for the Tendering.SimulateEvaluation.tblHeaderTable.trRow1.tdCell2 graphical element.
         /// </summary>
-        protected MVCViewTableCell _tblHeaderTableTrRow1TdCell2;
         
         /// <summary>
         /// Protected field that stores value for the Tendering.SimulateEvaluation.tblHeaderTable.trRow1.tdCell2.spnUniqueIdentifier graphical element.
         /// </summary>
-        protected MVCViewSpan _tblHeaderTableTrRow1TdCell2SpnUniqueIdentifier;
         
         /// <summary>
         /// Protected field that stores value for the Tendering.SimulateEvaluation.tblHeaderTable.trRow2 graphical element.
         /// </summary>
-        protected MVCViewTableRow _tblHeaderTableTrRow2;
         
         /// <summary>
         /// Protected field that stores value for the Tendering.SimulateEvaluation.tblHeaderTable.trRow2.tdCell1 graphical element.
         /// </summary>
-        protected MVCViewTableCell _tblHeaderTableTrRow2TdCell1;
         
         /// <summary>
         /// Protected field that stores value for the Tendering.SimulateEvaluation.tblHeaderTable.trRow2.tdCell1.lblCurrentEvaluationItemGen graphical element.
         /// </summary>
-        protected MVCViewLabel _lblCurrentEvaluationItemGen;
         
         /// <summary>
         /// Protected field that stores value for the Tendering.SimulateEvaluation.tblHeaderTable.trRow2.tdCell2 graphical element.
         /// </summary>
-        protected MVCViewTableCell _tblHeaderTableTrRow2TdCell2;
         
         /// <summary>
         /// Protected field that stores value for the Tendering.SimulateEvaluation.tblHeaderTable.trRow2.tdCell2.selSelectEvaluationItem graphical element.
         /// </summary>
-        protected MVCViewSelect _selSelectEvaluationItem;
         
         /// <summary>
         /// A function that initializes the HeaderTableRow1Cell2UniqueIdentifierElement element of the HeaderTable's row1.cell2 UIElement.

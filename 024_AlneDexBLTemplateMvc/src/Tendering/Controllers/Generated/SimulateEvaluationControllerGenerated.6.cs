@@ -5,19 +5,14 @@ using System.Web.Mvc;
 using Fenlalio.ReferenceData;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.BI.Common;
-using AlneDex.CommonBusiness.Services.DataContracts;
-using AlneDex.CommonBusiness.Services.MessageContracts;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using BusinessLines=AlneDex.BLTemplate.Services.Common.DataContracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.Web.Routing;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Documents;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Notifications;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
+using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Validation.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
@@ -25,24 +20,15 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel00;
-using AlneDex.CommonBusiness.Mvc.Controllers.Notifications.Empl;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Util;
 using System.Linq.Expressions;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Request;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Community.Translator;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Base;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using Fenlalio.CommonLibrary.DocumentsManager.Common;
 using Fenlalio.CommonLibrary.Services.DataContracts;
-using Kendo.Mvc.UI;
-using AlneDex.CommonBusiness.Mvc.Menu;
-using BusinessLineExceptions=AlneDex.BLTemplate.Services.Contracts.Exceptions;
-using AlneDex.CommonBusiness.Services.Util;
 using AlneDex.CommonBusiness.Mvc.Util;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Validation;
 
@@ -51,14 +37,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	public abstract partial class SimulateEvaluationControllerGenerated : BusinessLineControllerBase<SimulateEvaluationModel>
 	{
 		
-		protected MVCViewTable _tblHeaderTable;
-		protected MVCViewTableCell _tblHeaderTableTrRow3TdCell2;
-		protected MvcViewNumericBox _nbxBestCase1Gen;
-		protected MVCViewTableRow _tblHeaderTableTrRow4;
-		protected MVCViewTableCell _tblHeaderTableTrRow4TdCell1;
-		protected MVCViewLabel _lblWorstCaseGen;
-		protected MVCViewTableCell _tblHeaderTableTrRow4TdCell2;
-		protected MvcViewNumericBox _nbxWorstCase1Gen;
 		
 		/// <summary>
 		/// Initializes the '_nbxBestCase1Gen' element and all its (initializable) contained elements.

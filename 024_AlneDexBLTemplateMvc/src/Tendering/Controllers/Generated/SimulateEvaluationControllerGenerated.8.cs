@@ -291,7 +291,7 @@ _fdsRulesP2GenTblRulesTrRow1TdCell1.ChildElements.Add(_grdGridRulesP2Gen);
 
 			// Called once per rule; rowIdxGridRules is the row's position in the collection and is
 			// passed to each cell initializer.
-			MVCViewGridRowCreator<TieBreakingRuleModelValueNode> rowCreator = (int rowIdxGridRules, TieBreakingRuleModelValueNode item) =>
+			MVCViewGridRowCreator<TieBreakingRuleModelValueNode> rowCreator = new MVCViewGridRowCreator<TieBreakingRuleModelValueNode>((int rowIdxGridRules, TieBreakingRuleModelValueNode item) =>
 			{
 				#region 'Row'
 				MVCViewGridRow gridRow = new MVCViewGridRow(_grdGridRulesP2Gen, rowIdxGridRules);
@@ -367,7 +367,7 @@ _fdsRulesP2GenTblRulesTrRow1TdCell1.ChildElements.Add(_grdGridRulesP2Gen);
 				#endregion
 				// The row holds its four cells, which match the four header columns.
 				return gridRow;
-			};
+			});
 
 			// The row creator receives this.Model.TieBreakingRules as it is at initialization,
 			// while ValueNode reads the model property each time it is called; both point at the

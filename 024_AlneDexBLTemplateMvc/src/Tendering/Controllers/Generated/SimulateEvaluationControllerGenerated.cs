@@ -8,20 +8,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.MetaModels;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.MvcLib.ContentManager;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Forms;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Arguments;
-    using Fenlalio.CommonLibrary.MvcLib.Models.FormValues;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Response;
     using Fenlalio.CommonLibrary.MvcLib.Providers;
     using Fenlalio.CommonLibrary.MvcLib.Results;
-    using Fenlalio.CommonLibrary.MvcLib.Results.ActionResults;
-    using Fenlalio.CommonLibrary.MvcLib.Results.PartialViewResults;
-    using Fenlalio.CommonLibrary.MvcLib.Results.ViewResults;
-    using Fenlalio.CommonLibrary.MvcLib.Forms.Form;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
@@ -34,7 +26,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>
     /// Base class for all Controller
     /// </summary>
-    public abstract partial class SimulateEvaluationControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SimulateEvaluationModel>
+    public abstract partial class SimulateEvaluationControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.SimulateEvaluationModel>
     {
         /// <summary>
         /// Area, controller and view names feed the overrides below; ScreenCode joins ReleaseName,

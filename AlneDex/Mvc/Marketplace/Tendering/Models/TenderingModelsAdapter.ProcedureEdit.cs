@@ -1,8 +1,10 @@
 // Stand-in for the product's own code: puts the lot data contracts the procedure edit receives (a lot its lot dialog created or
-// changed) into a lot model.
+// changed) into a lot model, and lists of lots into their list.
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using AlneDex.Services.Marketplace.Contracts.Tendering;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
+    using Fenlalio.CommonLibrary.SOA;
 
     public static partial class TenderingModelsAdapter
     {
@@ -16,6 +18,18 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.Identifier.Value = dataContract.Identifier;
             model.Name.Value = dataContract.Name;
             return model;
+        }
+
+        // Lots as their simple views give them: a node per lot added to the given list (a new one when none is given).
+        public static NodeBase<LotModelValueNode> Transform(NodeBase<LotModelValueNode> models, CustomListDataContract<LotSimpleViewDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<LotModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (LotSimpleViewDataContract dataContract in dataContracts)
+                models.AddChildNode(new LotModelValueNode(Transform(null as LotModel, dataContract)));
+            return models;
         }
 
         // A lot: into the given model (a new one when none is given).

@@ -4,6 +4,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
     using System;
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
+    using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.STS;
 
     [Serializable]
@@ -17,6 +18,45 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
                 var response = client.RelativeEvaluationScaleGetById(new RelativeEvaluationScaleGetByIdRequestMessage(UserContext.CurrentUserContext) { Id = id });
                 return response.QueryResult == null ? null : TenderingSupportModelsAdapter.Transform((RelativeEvaluationScaleModel)null, response.QueryResult);
             }
+        }
+
+        // Whether the scale is scored by fixed options: it has intervals and each is scored by a direct value, one number (part 024's
+        // request evaluation shows such a score as a single number, where a direct formula gives a range from one score to another
+        // and a formula computes it); the reply evaluation then offers those scores to choose from instead of a free number.
+        public virtual bool AcceptScoringByFixedOptions()
+        {
+            if (!Intervals.HasValue || Intervals.Value.ChildNodesCount == 0)
+                return false;
+            foreach (var node in Intervals.Value.ChildNodes)
+            {
+                var score = node.Value == null ? null : node.Value.MatchingScore.Value;
+                if (score == null || score.DefinitionType.Value != ScoreDefinitionTypeDataContract.DirectValue || !score.FromValueNumeric.Value.HasValue)
+                    return false;
+            }
+            return true;
+        }
+
+        // The fixed scores of the scale, once each in the intervals' order: the score and its text, the score's label where the scale
+        // assigns labels to scores and it has one, else the number.
+        public virtual MVCModelValueNodeCollectionBase<DecimalValuePairModelValueNode, DecimalValuePairModel> GetScoringFixedOptions()
+        {
+            var options = new MVCModelValueNodeCollectionBase<DecimalValuePairModelValueNode, DecimalValuePairModel>();
+            if (!AcceptScoringByFixedOptions())
+                return options;
+            var scores = new System.Collections.Generic.HashSet<decimal>();
+            foreach (var node in Intervals.Value.ChildNodes)
+            {
+                var score = node.Value.MatchingScore.Value;
+                decimal value = score.FromValueNumeric.Value.Value;
+                if (!scores.Add(value))
+                    continue;
+                var label = AssignLabelsToScores.Value == true ? score.Label.GetValueFromCulture(true) : null;
+                var option = new DecimalValuePairModel();
+                option.Key.Value = value;
+                option.Value.Value = string.IsNullOrEmpty(label) ? value.ToString("0.##", System.Globalization.CultureInfo.CurrentCulture) : label;
+                options.AddValueItem(new DecimalValuePairModelValueNode(option));
+            }
+            return options;
         }
 
         // A copy of the scale with copies of its intervals (part 024's question evaluation configuration gives each matrix item its own

@@ -1,5 +1,6 @@
 // Stand-in for the product's own code: the marketplace reply evaluation item input, as the screens' models hold it (part 024): what
-// the reply gave for an input of a criterion (a text, a number, a date or a yes/no) and its score, computed or given by hand.
+// the reply gave for an input of a criterion (a text, a number, a date, a yes/no or a complex input: a child evaluation) and its
+// score, computed or given by hand.
 namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 {
     using System;
@@ -27,6 +28,12 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             AddChildNode(AutoScore);
             GivenScore = new DecimalValueNode();
             AddChildNode(GivenScore);
+            InputComplex = new ReplyEvaluationModelValueNode();
+            AddChildNode(InputComplex);
+            ConsiderQuestionTotalValueOnly = new BooleanValueNode();
+            AddChildNode(ConsiderQuestionTotalValueOnly);
+            PimId = new StringValueNode();
+            AddChildNode(PimId);
         }
 
         public StringValueNode Description { get; set; }
@@ -45,5 +52,14 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
         public DecimalValueNode AutoScore { get; set; }
 
         public DecimalValueNode GivenScore { get; set; }
+
+        // A complex input: the child evaluation of the input (its name, score and id, by which the simulation dialog opens it).
+        public ReplyEvaluationModelValueNode InputComplex { get; set; }
+
+        // Whether only the question's total value counts (its number shown in place of the complex input's score).
+        public BooleanValueNode ConsiderQuestionTotalValueOnly { get; set; }
+
+        // The input's identifier in the product information model (its elements' ids are made from it).
+        public StringValueNode PimId { get; set; }
     }
 }

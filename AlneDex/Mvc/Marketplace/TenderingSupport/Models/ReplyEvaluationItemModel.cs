@@ -3,31 +3,14 @@
 namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class ReplyEvaluationItemModel : MVCEntityModelBase
+    public class ReplyEvaluationItemModel : Generated.ReplyEvaluationItemModelGenerated, Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeNode
     {
-        public ReplyEvaluationItemModel()
+        // The item's code in the flat tree: its criterion's identifier.
+        public string GetFlatTreeUniqueCode()
         {
-            CriteriaIdentifier = new StringValueNode();
-            AddChildNode(CriteriaIdentifier);
-            Inputs = new ReplyEvaluationItemInputModelValueNodeCollectionValueNode();
-            AddChildNode(Inputs);
-            ParsedScale = new RelativeEvaluationScaleModelValueNode();
-            AddChildNode(ParsedScale);
-            SubItems = new ReplyEvaluationItemModelValueNodeCollectionValueNode();
-            AddChildNode(SubItems);
+            return CriteriaIdentifier.Value;
         }
-
-        public StringValueNode CriteriaIdentifier { get; set; }
-
-        public ReplyEvaluationItemInputModelValueNodeCollectionValueNode Inputs { get; set; }
-
-        // The criterion's scale, as read from its definition.
-        public RelativeEvaluationScaleModelValueNode ParsedScale { get; set; }
-
-        public ReplyEvaluationItemModelValueNodeCollectionValueNode SubItems { get; set; }
     }
 }

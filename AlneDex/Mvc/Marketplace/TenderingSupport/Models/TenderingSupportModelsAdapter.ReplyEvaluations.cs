@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: puts the evaluations of a reply, as the init answer of part 024's ride display gives them,
-// into their list.
+// into their list; turns a reply evaluation and its items into their contracts and back.
 namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 {
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
@@ -20,6 +20,100 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             foreach (ReplyEvaluationSearchQueryResultSetDataContract dc in dcs)
                 list.AddChildNode(new ReplyEvaluationSearchQueryResultSetModelValueNode(new ReplyEvaluationSearchQueryResultSetModel()));
             return list;
+        }
+
+        // The reply evaluation of the contract (a new model when none is given): the members the contract carries, its items
+        // and their sub-items (new items in place of the model's, as the service answers them).
+        public static ReplyEvaluationModel Transform(ReplyEvaluationModel model, ReplyEvaluationDataContract dc)
+        {
+            model = model ?? new ReplyEvaluationModel();
+            if (dc == null)
+                return model;
+            model.Id.Value = dc.Id;
+            model.Name.Value = dc.Name;
+            model.ReplyUniqueIdentifier.Value = dc.ReplyUniqueIdentifier;
+            model.ReplyAnalysisUniqueIdentifier.Value = dc.ReplyAnalysisUniqueIdentifier;
+            model.LotUniqueIdentifier.Value = dc.LotUniqueIdentifier;
+            model.EvaluationSystemIdentifier.Value = dc.EvaluationSystemIdentifier;
+            model.EvaluationConfigItemId.Value = dc.EvaluationConfigItemId;
+            model.EvaluationMethod.Value = dc.EvaluationMethod;
+            model.Score.Value = dc.Score;
+            model.CalculatedBestCase.Value = dc.CalculatedBestCase;
+            model.CalculatedWorstCase.Value = dc.CalculatedWorstCase;
+            model.Items.Value = Transform(dc.Items);
+            return model;
+        }
+
+        private static NodeBase<ReplyEvaluationItemModelValueNode> Transform(CustomListDataContract<ReplyEvaluationItemDataContract> dcs)
+        {
+            NodeBase<ReplyEvaluationItemModelValueNode> list = new NodeBase<ReplyEvaluationItemModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (ReplyEvaluationItemDataContract dc in dcs)
+            {
+                ReplyEvaluationItemModel item = new ReplyEvaluationItemModel();
+                item.Id.Value = dc.Id;
+                item.CriteriaIdentifier.Value = dc.CriteriaIdentifier;
+                item.CriteriaDescriptor.Value = dc.CriteriaDescriptor;
+                item.Depth.Value = dc.Depth;
+                item.Score.Value = dc.Score;
+                item.WeightPercentage.Value = dc.WeightPercentage;
+                item.WeightedScore.Value = dc.WeightedScore;
+                item.CalculatedBestCase.Value = dc.CalculatedBestCase;
+                item.CalculatedWorstCase.Value = dc.CalculatedWorstCase;
+                item.SubItems.Value = Transform(dc.SubItems);
+                list.AddChildNode(new ReplyEvaluationItemModelValueNode(item));
+            }
+            return list;
+        }
+
+        // The reply evaluation as the service takes it, with its items and their sub-items.
+        public static ReplyEvaluationDataContract Transform(this ReplyEvaluationModel model)
+        {
+            if (model == null)
+                return null;
+            return new ReplyEvaluationDataContract
+            {
+                Id = model.Id.Value,
+                Name = model.Name.Value,
+                ReplyUniqueIdentifier = model.ReplyUniqueIdentifier.Value,
+                ReplyAnalysisUniqueIdentifier = model.ReplyAnalysisUniqueIdentifier.Value,
+                LotUniqueIdentifier = model.LotUniqueIdentifier.Value,
+                EvaluationSystemIdentifier = model.EvaluationSystemIdentifier.Value,
+                EvaluationConfigItemId = model.EvaluationConfigItemId.Value,
+                EvaluationMethod = model.EvaluationMethod.Value,
+                Score = model.Score.Value,
+                CalculatedBestCase = model.CalculatedBestCase.Value,
+                CalculatedWorstCase = model.CalculatedWorstCase.Value,
+                Items = Transform(model.Items),
+            };
+        }
+
+        private static CustomListDataContract<ReplyEvaluationItemDataContract> Transform(ReplyEvaluationItemModelValueNodeCollectionValueNode items)
+        {
+            CustomListDataContract<ReplyEvaluationItemDataContract> dcs = new CustomListDataContract<ReplyEvaluationItemDataContract>();
+            if (items == null || !items.HasValue)
+                return dcs;
+            foreach (ReplyEvaluationItemModelValueNode node in items.Value.ChildNodes)
+            {
+                if (!node.HasValue)
+                    continue;
+                ReplyEvaluationItemModel item = node.Value;
+                dcs.Add(new ReplyEvaluationItemDataContract
+                {
+                    Id = item.Id.Value,
+                    CriteriaIdentifier = item.CriteriaIdentifier.Value,
+                    CriteriaDescriptor = item.CriteriaDescriptor.Value,
+                    Depth = item.Depth.Value,
+                    Score = item.Score.Value,
+                    WeightPercentage = item.WeightPercentage.Value,
+                    WeightedScore = item.WeightedScore.Value,
+                    CalculatedBestCase = item.CalculatedBestCase.Value,
+                    CalculatedWorstCase = item.CalculatedWorstCase.Value,
+                    SubItems = Transform(item.SubItems),
+                });
+            }
+            return dcs;
         }
     }
 }

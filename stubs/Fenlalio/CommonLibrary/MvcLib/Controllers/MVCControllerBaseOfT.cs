@@ -44,6 +44,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         public override object GetElementData(string key) => Model?.GetElementData(key);
 
+        // Drops the data an element keeps in the model, so that the element is built again from the model.
+        public void RemoveElementData(string key) => Model?.RemoveElementData(key);
+
         public override string CurrentModelKey => Model?.ModelKey?.Value;
 
         protected override string CurrentCallBackUrl => Model?.CallBackUrl?.Value;

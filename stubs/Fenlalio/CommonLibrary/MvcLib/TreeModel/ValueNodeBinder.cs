@@ -4,7 +4,7 @@
 // takes the posted text in the language its field shows (DesiredLanguage). A node is found under the name its identifier gives, or
 // else under the name its field was last rendered with (a field may be named otherwise than its node's identifier, or its node may
 // have none). A node whose field was last rendered by another screen's model (a dialog's item that its opener's list took in) is
-// not bound to the form of this one: a screen's form posts the fields that it rendered.
+// not bound to the form of this one: a screen's form posts the fields that it rendered (its includes' fields among them).
 namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
 {
     using System;
@@ -45,15 +45,25 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
         public static void Bind(INode root, NameValueCollection form)
         {
             var model = root as Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase;
-            Bind(root, form, new HashSet<INode>(), model != null && model.ModelKey != null ? model.ModelKey.Value : null);
+            Bind(root, form, new HashSet<INode>(), model != null && model.ModelKey != null ? ModelKeys(model, new HashSet<string>()) : null);
         }
 
-        private static void Bind(INode node, NameValueCollection form, HashSet<INode> seen, string modelKey)
+        // The keys of the model and of the models of its includes (an include's fields are rendered in, and posted with, its
+        // screen's form: part 024's reply evaluation edit posts the scores its evaluation simulation include shows).
+        private static HashSet<string> ModelKeys(Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase model, HashSet<string> keys)
+        {
+            if (model.ModelKey != null && model.ModelKey.Value != null && keys.Add(model.ModelKey.Value))
+                foreach (var child in model.ChildModels)
+                    ModelKeys(child, keys);
+            return keys;
+        }
+
+        private static void Bind(INode node, NameValueCollection form, HashSet<INode> seen, HashSet<string> modelKeys)
         {
             if (node == null || !seen.Add(node))
                 return;
             string renderedBy;
-            if (modelKey == null || !renderedModelKeys.TryGetValue(node, out renderedBy) || renderedBy == modelKey)
+            if (modelKeys == null || !renderedModelKeys.TryGetValue(node, out renderedBy) || modelKeys.Contains(renderedBy))
             {
                 var id = node.NodeId as MVCViewElementNodeIdentifier;
                 string text = id != null && id.Name != null ? form[id.Name] : null;
@@ -64,7 +74,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel
                     SetValue(node, text);
             }
             foreach (INode child in node.Children)
-                Bind(child, form, seen, modelKey);
+                Bind(child, form, seen, modelKeys);
         }
 
         private static void SetValue(INode node, string text)

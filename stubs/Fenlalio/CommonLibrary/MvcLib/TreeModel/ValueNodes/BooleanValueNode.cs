@@ -4,7 +4,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
     using System;
 
     [Serializable]
-    public class BooleanValueNode : ValueNodeBase<bool?, INode>
+    public class BooleanValueNode : ValueNodeBase<bool?, INode>, Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>
     {
         public BooleanValueNode()
         {
@@ -13,6 +13,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes
         public BooleanValueNode(bool? value)
             : base(value)
         {
+        }
+
+        // As a text: the yes/no as true or false (shown in a span: part 024's reply evaluation shows a yes/no answer so; none when
+        // it has no value).
+        string Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>.Value
+        {
+            get { return Value?.ToString(); }
+            set { Value = string.IsNullOrEmpty(value) ? (bool?)null : bool.Parse(value); }
         }
 
         // The flag the node holds (false when it holds none).

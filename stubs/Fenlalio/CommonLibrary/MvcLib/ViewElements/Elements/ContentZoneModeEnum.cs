@@ -145,6 +145,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // loaded once by invoking its action (its timeline), a zone of its own elements (its widgets' accordion).
         BlockContentZone = ElementZone,
         InitOnly = InvokeAction,
-        Accordion = Combined
+        Accordion = Combined,
+        // Part 024's reply evaluation edit's name of a zone loaded by invoking its action (the evaluation author's full name).
+        GetHtml = InvokeAction
     }
 }

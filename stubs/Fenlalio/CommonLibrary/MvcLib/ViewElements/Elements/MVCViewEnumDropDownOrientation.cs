@@ -151,5 +151,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         AbovePreferred = Above,
         // Part 024's opportunity dossier work area's filter selects: the list opens from right to left.
         RightToLeft = Left,
+        // Part 024's reply evaluation edit's evaluation item select: the list opens where there is room.
+        AutoUp = Auto,
     }
 }

@@ -6,7 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-    public class MvcViewNumericBox : MVCViewTextBoxBase<INumericValueWrapper>, MVCViewInputBase
+    public class MvcViewNumericBox : MvcViewNumericBoxBase, MVCViewInputBase
     {
         public MvcViewNumericBox()
         {
@@ -24,14 +24,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
-        // The value shown when the field has no model node (or the number the box's base holds).
-        public new IValueWrapper Value { get; set; }
-
-        // The bounds the client-side check keeps the number within.
-        public IValueWrapper MinValue { get; set; }
-
-        public IValueWrapper MaxValue { get; set; }
-
         public NumberDataMask MaskType { get; set; }
 
         // Whether a number below zero may be typed (the page's script refuses the minus sign otherwise).
@@ -41,9 +33,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         // The colour of the typed text (a CSS colour).
         public string FontColor { get; set; }
-
-        // The decimal digits the number keeps (NumberAsDecimalWithDecimalDigits).
-        public IValueWrapper<short?> DecimalDigits { get; set; }
 
         // Whether the number is shown with its thousands grouped (the page's script formats it).
         public IValueWrapper<bool?> UseThousandSeparator { get; set; }
@@ -78,7 +67,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The value the field shows: its model node's, else its own.
         protected virtual string ValueText()
         {
-            return ValueNode != null ? ValueNode()?.ToString() : (Value ?? base.Value)?.ToString();
+            return ValueNode != null ? ValueNode()?.ToString() : (Value ?? ((MVCViewTextBoxBase<INumericValueWrapper>)this).Value)?.ToString();
         }
     }
 }

@@ -80,8 +80,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         }
 
         // Answers the row again (an ajax action's answer, for the page to put in place of the row), with the rows under it when
-        // withChildRows, as a child row of its parent when asChildRow.
-        public void RenderRow(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, bool withChildRows, bool asChildRow)
+        // withChildRows, as a child row of its parent when asChildRow (the row alone when not told).
+        public void RenderRow(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller, bool withChildRows = false, bool asChildRow = false)
         {
             RenderAsChild = asChildRow;
             using (System.Web.UI.HtmlTextWriter writer = controller.CreateHtmlTextWriter())

@@ -318,6 +318,10 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // area: its countdown, its show interest texts, its awards' states).
         Chrome = TextProcessingExtra + 38,
         Front = TextProcessingExtra + 39,
-        Grid = TextProcessingExtra + 40
+        Grid = TextProcessingExtra + 40,
+        // The scopes of a screen's display labels and of a company level module's texts (part 024's evaluation simulation's column
+        // titles, its reply evaluation scale's texts).
+        UI_DISPLAY_LABEL = TextProcessingExtra + 41,
+        CompanyLevelModule = TextProcessingExtra + 42
     }
 }

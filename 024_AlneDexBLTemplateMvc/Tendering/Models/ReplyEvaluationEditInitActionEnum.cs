@@ -1,0 +1,11 @@
+// Stand-in for the product's own generated code (not in the first commit): the init actions of the ReplyEvaluationEdit screen, as
+// its generated controller and model name them.
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    public enum ReplyEvaluationEditInitActionEnum
+    {
+        Create,
+        Update,
+        View
+    }
+}
