@@ -297,6 +297,9 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel {
             // Added (not in the first commit): the replies widget's region of a supplier's opportunity step, whose visibility the
             // opportunity work area (part 024) reads.
             RepliesWidget,
+            // Added (not in the first commit): the region of a buyer dossier's classifications and CPV items, whose visibility the
+            // buyer dossier edit (part 024) reads.
+            ClassificationsAndCpvItems,
         }
         
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

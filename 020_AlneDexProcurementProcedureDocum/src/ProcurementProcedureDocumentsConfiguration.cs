@@ -919,6 +919,14 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         // the one that saves its data (its DocUniqueName parameter), which the opportunity dossier work area (part 024) reads.
         CreateReply,
         CreateObjection,
-        SaveData
+        SaveData,
+
+        // Added (not in the first commit): the buyer dossier's step actions that submit it, create its request or another dossier,
+        // save it (as the edit raises it before its save, and as its save rule names it), which the buyer dossier edit (part 024) reads.
+        Submit,
+        CreateRequest,
+        CreateDossier,
+        SaveAction,
+        BuyerDossier_SaveDossier
     }
 }

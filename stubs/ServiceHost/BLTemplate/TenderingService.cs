@@ -29,6 +29,8 @@
 // The init of the buyer dossier creation: the procedure profiles and their steps are kept by the engine, which no part ships, so it
 // answers the step of the profile, version and document asked for, and a new dossier (under no commercial agreement); the procedure
 // teams are kept by the marketplace backend, which no part ships either, so the company has none and uses none.
+// The init of the buyer dossier edit: the same, with the dossier asked for (its identifier only, none for a new one) as its first step's
+// init answers it.
 // The init of the evaluation configuration edit of a request: the evaluation configurations are kept by the marketplace backend, which
 // no part ships, so the request asked for has a configuration with no item yet, to be defined by the methods and definition types
 // there are; the modules a company holds are kept there too, so the user has no access to the evaluation module.
@@ -308,6 +310,28 @@ namespace ServiceHost.BLTemplate
             {
                 CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { ProfileName = request.ProfileName, ProfileVersion = request.ProfileVersion, DocUniqueName = request.DocUniqueName },
                 CurrentDossier = new BuyerDossierDataContract { CommercialAgreement = false },
+                UsingTeams = false,
+            };
+        }
+
+        /// <summary>Answers the buyer dossier edit the step of the profile, version and document asked for and the dossier asked for (its
+        /// unique identifier only, none for a new one: the dossiers are kept by the marketplace backend) as the first step's init answers
+        /// a new dossier; the procedure teams are kept by the marketplace backend too, so the company uses none.</summary>
+        public InitBuyerDossierEditModelResponseMessage InitBuyerDossierEditModel(InitBuyerDossierEditModelRequestMessage request)
+        {
+            return new InitBuyerDossierEditModelResponseMessage
+            {
+                CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { ProfileName = request.ProfileName, ProfileVersion = request.ProfileVersion, DocUniqueName = request.DocUniqueName },
+                CurrentDossier = new BuyerDossierDataContract
+                {
+                    UniqueIdentifier = request.DocUniqueIdentifier,
+                    CommercialAgreement = false,
+                    SameAddressOfOperation = true,
+                    ContractingAuthorityIsTheManagingAuthority = true,
+                    IsEstimatedValueExact = true,
+                    IsRelatedToBuyerDossier = false,
+                },
+                DossierMainLocation = new AlneDex.Services.Community.Contracts.Common.LocationDataContract { CompanyCode = request.Info == null ? null : request.Info.CompanyCode },
                 UsingTeams = false,
             };
         }

@@ -839,6 +839,53 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("BuyerDossierEditBudgetRangeValidation", body);
         }
 
+        // The buyer dossier edit with its two steps on one page: Create opens the general information and the process's configuration
+        // (the chosen languages grid, the save); its Save, on a step of the profile that offers no save action (the service host answers
+        // the step bare: the profiles' steps and their actions are kept by the marketplace backend), is refused by its authorization
+        // rule. Update opens a dossier (answered as a new dossier is) with its identifier shown disabled.
+        [Test]
+        public void TheBuyerDossierEditOpensBothStepsAndRefusesToSaveOnAStepWithoutTheSaveAction()
+        {
+            SignedInCompanyReference();
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerDossierEdit/Create?pPI=PPI-1&profileName=Open&profileVersion=1&docUniqueName=BuyerDossier", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<div id=\"incBuyerDossierGeneralInformation\">", body);
+            StringAssert.Contains("<div id=\"incBuyerDossierConfigureProcess\">", body);
+            StringAssert.Contains("<div id=\"grdChosenLanguages\">", body);
+            StringAssert.Contains("/Tendering/BuyerDossierEditSecondStep/AddLanguage", body);
+            StringAssert.Contains("id=\"btnSaveCurrentDossierTop\"", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            WebApplication.Post("Tendering/BuyerDossierEdit/Save", "__ModelKey=" + key + "&txtDossierReference=R-1&txtDossierName=", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden));
+
+            body = WebApplication.Get("Tendering/BuyerDossierEdit/Update?docUniqueIdentifier=BD-3&docUniqueName=BuyerDossier", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("value=\"BD-3\" id=\"txtUniqueIdentifierGen\" disabled=\"disabled\"", body);
+        }
+
+        // The buyer dossier's save is let through only on a step whose save action is enabled.
+        [Test]
+        public void TheBuyerDossierSaveRuleNeedsTheStepsSaveActionEnabled()
+        {
+            var controller = new BuyerDossierEditController();
+            controller.Model = new BuyerDossierEditModel(BuyerDossierEditInitActionEnum.Update, BuyerDossierEditPerspectiveEnum.UpdateDossier);
+            controller.Model.CurrentStep.Value = new StepMetaDataModel();
+            var context = new AuthorizationContext { Controller = controller };
+            var rule = new BuyerDossierEditSaveAuthorizationAttribute();
+            Assert.That(rule.ValidateAuthorizationRulesInternal(context), Is.False);
+
+            var save = new StepMetaDataActionModel();
+            save.Name.Value = "BuyerDossier_SaveDossier";
+            save.Enabled.Value = true;
+            controller.Model.CurrentStep.Value.Actions.Value.AddChildNode(new StepMetaDataActionModelValueNode(save));
+            Assert.That(rule.ValidateAuthorizationRulesInternal(context), Is.True);
+
+            save.Enabled.Value = false;
+            Assert.That(rule.ValidateAuthorizationRulesInternal(context), Is.False);
+        }
+
         // The company the web application signs in with (009's Web.config) among the company references of the "Marketplace" database.
         private static void SignedInCompanyReference()
         {

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager.Converters;
-using Fenlalio.CommonLibrary.DocumentsManager.Files;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -49,7 +48,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 			// cc holds the company's default language code and crc its default currency code, both
 			// read once per model fill.
 			string cc, crc;
-			using (var compSvc = new CompaniesServiceClient())
+			using (var compSvc = new AlneDex.Services.Marketplace.Contracts.Companies.CompaniesServiceClient())
 			{
 				var request = new GetCompanyDefaultValuesByCodeRequestMessage(CurrentUserContext);
 				GetCompanyDefaultValuesByCodeResponseMessage response = new GetCompanyDefaultValuesByCodeResponseMessage();

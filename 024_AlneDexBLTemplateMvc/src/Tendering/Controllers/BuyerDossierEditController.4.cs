@@ -11,11 +11,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocuments;
     using Fenlalio.CommonLibrary.Business;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.CalendarUtils;
-    using Fenlalio.CommonLibrary.Common.SkinAndLanguageManagement;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
@@ -32,9 +29,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.Common.Configuration;
     using AlneDex.BLTemplate.Mvc.Helpers;
     using System.Web.UI;
-    using AlneDex.BLTemplate.Services.Contracts.Scoring;
-    using AlneDex.Mvc.Marketplace.Scoring.Models;
-    using AlneDex.BLTemplate.Services.Contracts.SupplierQualification;
 
     #endregion
 
@@ -93,7 +87,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // a choice is still needed, the migration view opens and the save stops without adding
             // a message.
             if (DossierHelper.MustSelectMigrationOption(Model.CurrentDossier.Value, Model.MigrationOptions != null
-                && Model.MigrationOptions.Value != null && Model.MigrationOptions.Value.HasChildNodes && Model.MigrationOptions.Value.ChildNodesCount > 0))
+                && Model.MigrationOptions.Value != null && Model.MigrationOptions.Value.HasChildNodes && Model.MigrationOptions.Value.ChildNodesCount > 0, null))
             {
                 DossierHelper.OpenMigrationSupportView(this);
                 return false;
@@ -152,7 +146,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             SaveProcedureResponseMessage resp = null;
 
-            using (var client = new TenderingServiceClient())
+            using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 var req = new SaveProcedureRequestMessage(CurrentUserContext);
                 req.CurrentDossierStep = Model.CurrentStep.Value.Transform();
@@ -161,7 +155,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 req.OriginalTeamId = Model.OriginalProcTeamId.Value;
                 
                 // Marks the request as coming from the external side before it is sent.
-                ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(req, ProcedureOriginSideDataContract.External, Model.CurrentDossier.Value);
+                AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(req, ProcedureOriginSideDataContract.External, Model.CurrentDossier.Value);
                 resp = client.SaveProcedure(req);
             }
 

@@ -3,8 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using System.Web.Mvc;
 using System;
 using System.Linq;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Helpers;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Actions;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
@@ -15,7 +13,6 @@ using AlneDex.Mvc.Marketplace.ProcedureProfile;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Actions; using Fenlalio.CommonLibrary.MvcLib.Actions; using AlneDex.Mvc.Marketplace.Tendering.Controllers;using System.Web.UI; using Fenlalio.CommonLibrary.Common.Models; using AlneDex.BLTemplate.Mvc.Controllers.Generated; using AlneDex.ReferenceData.Mvc.Client.Controllers; using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes; using Fenlalio.CommonLibrary.MvcLib.TreeModel; using System.Collections.Generic; using System.Diagnostics; using System.Collections.Specialized; using Fenlalio.CommonLibrary.Common; using Fenlalio.CommonLibrary.MvcLib.Exceptions; using Fenlalio.CommonLibrary.MvcLib.I18N; using Fenlalio.CommonLibrary.MvcLib.EventSupport; using Fenlalio.CommonLibrary.MvcLib.Security; using Fenlalio.CommonLibrary.Common.MetaModel; using Fenlalio.CommonLibrary.Common.Extensions; using Fenlalio.CommonLibrary.Reflection; using AlneDex.Services.Marketplace.Contracts.Tendering;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
 	#region Begin User Code
@@ -26,7 +23,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
 		private void RedirectToAccessErrorPage()
 		{
-			using (HtmlTextWriter writer = CreateHtmlTextWriter())
+			using (System.Web.UI.HtmlTextWriter writer = CreateHtmlTextWriter())
 			{
 				//Primero nos redirigimos a la pagina de creacion de procedimiento
 				var createNewProcedureUrl = GetScreenLink("BusinessLine.ProcedureProfile.ProcedureProfileCatalogManagement", "StartNewProcedureProfile");
@@ -34,7 +31,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				// returning from the error page reopens procedure creation for the same profile.
 				var returnPageUrl = string.Format("{0}?uniqueName={1}&catalogVersion={2}", createNewProcedureUrl, CurrentStep.ProfileName, CurrentStep.ProfileVersion);
 				//Desde la primero nos redirigimos a la de error
-				this.WriteRedirectToUrl(writer, string.Format("{0}?ReturnPage={1}", GetScreenLink("Common.Common.AccessErrorPage", "Index"), new UrlValueWrapper(returnPageUrl)), mustRender: true);
+				this.WriteRedirectToUrl(writer, string.Format("{0}?ReturnPage={1}", GetScreenLink("Common.Common.AccessErrorPage", "Index"), new UrlValueWrapper(returnPageUrl)));
 			}
 		}
 
@@ -105,7 +102,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				else if (!Model.CurrentDossier.Value.IsNew && DossierHelper.ValidateTeamsAreaAlert(Model.CurrentDossier.Value.Team.Value,
 					         CurrentUserContext.UserCode,
 					         Model.CurrentDossier.Value.ProfileDocUniqueName.Value,
-					         Services.Marketplace.Contracts.ProcedureTeams.PermissionLevelsDataContract.Edit))
+					         AlneDex.Services.Marketplace.Contracts.ProcedureTeams.PermissionLevelsDataContract.Edit))
 				{
 					Model.ShowTeamAlert.Value = true;
 				}
@@ -170,13 +167,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 		/// </summary>
 		private void GetDefaultCurrencyCode()
 		{
-			using (var client = new Services.Marketplace.Contracts.Companies.CompaniesServiceClient())
+			using (var client = new AlneDex.Services.Marketplace.Contracts.Companies.CompaniesServiceClient())
 			{
-				var requestMessage = new Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeRequestMessage(CurrentUserContext);
+				var requestMessage = new AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeRequestMessage(CurrentUserContext);
 				var response =
-					new Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeResponseMessage();
+					new AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeResponseMessage();
 				requestMessage.QueryParameters = new
-					Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeQueryParametersDataContract();
+					AlneDex.Services.Community.Contracts.Companies.GetCompanyDefaultValuesByCodeQueryParametersDataContract();
 				requestMessage.QueryParameters.Code = CurrentUserContext.CurrentCompanyCode;
 				response = client.GetCompanyDefaultValuesByCodeGateway(requestMessage);
 				var companyDefaulValues = response.QueryResult.FirstOrDefault();
@@ -204,7 +201,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				}
 				else
 				{
-					this.AddMessageToPanel(MessageType.Error,
+					this.AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Error,
 						BusinessLineSentences.TenderingMessages.BuyerDossierEditApproveInternalCurrentStepError.Value);
 				}
 

@@ -4,7 +4,6 @@ using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.JustifiedRequests;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
@@ -19,22 +18,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Messages;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using AlneDex.Mvc.Community.BuyerDossierGroups.Models;
-using AlneDex.Mvc.Community.BuyerDossiers.Models;
-using AlneDex.Mvc.Community.CompanyDossierGroups.Models;
-using AlneDex.Mvc.Community.CompanyDossiers.Models;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.ProcedureContacts.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.DataSheetManager.DataSheets.Models;
-using AlneDex.Mvc.DataSheetManager.FancyTables.Models;
-using AlneDex.Mvc.DataSheetManager.Models;
-using AlneDex.Mvc.Marketplace.ProcurementRequests.Models;
-using AlneDex.Mvc.Marketplace.ProcurementRequestItems.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
@@ -58,7 +47,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 VerifyAccessForActionResponseMessage verifyAccessResponse = null;
 
-                using (var client = new ProcedureProfileServiceClient())
+                using (var client = new AlneDex.BLTemplate.Services.Contracts.ProcedureProfile.ProcedureProfileServiceClient())
                 {
                     // The document names come from the Submit action's parameters, while the
                     // action checked is CreateRequest against the next step's metadata.
@@ -97,7 +86,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                 CurrentStep = Model.DorviFen.Value.Transform(),
                                 PPCDefaultLanguage = Model.PPCDefaultLanguage != null && Model.PPCDefaultLanguage.HasValue ? Model.PPCDefaultLanguage.Value : null,
                             };
-                            ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request, ProcedureOriginSideDataContract.Buyer, this.CurrentDocument);
+                            AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(request, ProcedureOriginSideDataContract.Buyer, this.CurrentDocument);
                             CreateProcedureRequestResponseMessage serviceResponse = client.CreateProcedureRequest(request);
                             // A non-empty error message means the request was not created, so the
                             // error is shown and no redirect happens.

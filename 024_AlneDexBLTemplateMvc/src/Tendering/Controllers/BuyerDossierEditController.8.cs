@@ -125,7 +125,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         {
             // Nothing is reported and no redirect is written when the save fails, so the user
             // stays on the edit page.
-            if (Save(approveDossier: false))
+            if (Save(false))
             {
                 AddMessageToPanel(Fenlalio.CommonLibrary.Messages.MessageType.Success, BuildEntitiesSuccessMessages("Marketplace.Tendering.BuyerDossier", "Buyer Dossier"));
 

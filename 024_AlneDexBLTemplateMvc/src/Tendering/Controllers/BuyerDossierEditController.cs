@@ -9,10 +9,8 @@ using AlneDex.Services.Community.Contracts.Common;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class BuyerDossierEditController : Generated.BuyerDossierEditControllerGenerated
+    public partial class BuyerDossierEditController : Generated.BuyerDossierEditControllerGenerated
     {
-        public override AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel CurrentStep { get; set; }
-
         /// <summary>
         /// When a previous model key is present, the new dossier is filled from the dossier being
         /// migrated.
@@ -56,7 +54,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                             if (locationByUIDResponse != null && locationByUIDResponse.QueryResult != null)
                             {
-                                Model.DossierMainLocation.Value = new AlneDex.Mvc.Community.Common.Models.LocationModel().Transform(locationByUIDResponse.QueryResult);
+                                Model.DossierMainLocation.Value = AlneDex.Mvc.Community.Common.Models.CommonModelsAdapter.Transform(new AlneDex.Mvc.Community.Common.Models.LocationModel(), locationByUIDResponse.QueryResult);
                             }
 
                             // The contract location is set from the operation whether or not the

@@ -1,13 +1,11 @@
 using System.Web.Mvc;
 using System.Web.Routing;
 using System.Linq;
-using Fenlalio.CommonLibrary.Services.Contracts.MetaModel.MetaData;
 using Fenlalio.CommonLibrary.Services.Contracts.Query;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
 using AlneDex.DataSheetManager;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.Services.BLLogic;
 using System.Data.Common;
 using System.Web.Security;
 using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -20,7 +20,7 @@ using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Messages;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -95,7 +95,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
 				companyReq.QueryParameters.Code = CurrentUserContext.CurrentCompanyCode;
 
 				string defaultLanguage = null;
-				using (var client = new CompaniesServiceClient()) {
+				using (var client = new AlneDex.Services.Marketplace.Contracts.Companies.CompaniesServiceClient()) {
 					companyResp = client.GetCompanyDefaultValuesByCodeGateway(companyReq);
 					// FirstOrDefault takes the first entry returned for the current company code
 					// as its default values.

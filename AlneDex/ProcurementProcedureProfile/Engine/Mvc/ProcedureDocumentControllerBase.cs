@@ -63,12 +63,6 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
             RefresPageElements();
         }
 
-        // Shows the step's action buttons that the step allows and hides the others: the engine's steps and their actions are not
-        // rebuilt, so a screen keeps the buttons it has.
-        protected virtual void ShowHideActions()
-        {
-        }
-
         // The approval area: the engine's approval task include, shown while the step waits on an approval task (the task approval
         // key names it); with no task it is hidden.
         protected virtual MVCViewInclude<ApprovalTaskEditController, ApprovalTaskEditModel, TModel> InitializeApprovalArea()

@@ -32,11 +32,38 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
         // Refreshes the page's placeholders after a step's action has changed the document.
         public abstract void RefresPageElements();
 
+        // Opens the approval workflow's task alerts dialog (the Index of the screen's controller of that name, in the screen's area) on
+        // this screen's model, before the document goes on (part 024's buyer dossier edit, when the step's workflow is redefined).
+        protected System.Web.Mvc.ActionResult CreateApprovalWorkflowConfirmationModalSupportView(string controllerName)
+        {
+            var trigger = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementOpenNewModalSupportViewTrigger
+            {
+                ModalDialogId = controllerName,
+                ModalClose = true,
+                AreaName = AreaName,
+                ControllerName = controllerName,
+                ActionName = "Index"
+            };
+            using (var writer = CreateHtmlTextWriter())
+            {
+                writer.Write("<script type=\"text/javascript\">");
+                trigger.RenderWithModelKey(CurrentModelKey, writer);
+                writer.Write("</script>");
+            }
+            return new System.Web.Mvc.EmptyResult();
+        }
+
         // The nodes of the document that the step (its name) or the action about to run (an action type name of the procedure documents'
         // configuration) requires valid: the engine's regions of a step are not rebuilt, so it names none; the screen adds its own.
         public virtual System.Collections.Generic.IEnumerable<INode> GetDocumentNodesForValidation(string stepName = null, System.Enum action = null)
         {
             return new System.Collections.Generic.List<INode>();
+        }
+
+        // Shows the step's action buttons that the step allows and hides the others: the engine's steps and their actions are not
+        // rebuilt, so a screen keeps the buttons it has (the second step of the buyer dossier edit, on this base, overrides it too).
+        protected virtual void ShowHideActions()
+        {
         }
 
         // Shows the regions of the page that the current step allows and hides the others: the engine's regions of a step are not

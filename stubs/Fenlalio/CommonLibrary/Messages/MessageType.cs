@@ -88,6 +88,10 @@ namespace Fenlalio.CommonLibrary.Messages
         Notice = Information,
         // ... and part 024's reply analysis management's refusal of a search (an error) and its notice of a folder saved.
         ValidationFailure = Error,
-        INFORMATIVE = Information
+        INFORMATIVE = Information,
+        // ... and part 024's buyer dossier edit's success and warning, and its error that sends the user back to the start.
+        TypeSuccess = Success,
+        TypeWarning = Warning,
+        Error_GoToStart = Error
     }
 }

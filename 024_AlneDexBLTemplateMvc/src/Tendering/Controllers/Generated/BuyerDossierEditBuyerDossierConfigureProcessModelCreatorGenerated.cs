@@ -10,7 +10,6 @@ using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.Mvc.Marketplace.References.Models.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
-using AlneDex.Mvc.Marketplace.Businessunits.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
 
 

@@ -2,14 +2,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     #region Using Declarations
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.BLTemplate.Mvc.Tendering.ControllerConfigData;
     using System;
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ConfigData;
     using AlneDex.BLTemplate.Mvc.Tendering;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
@@ -26,18 +24,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common.Linq;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using AlneDex.Mvc.Marketplace.Tendering;
-    using AlneDex.Mvc.Community.BusinessUnit;
-    using AlneDex.Mvc.Community.BusinessUnit.Models;
     using AlneDex.Mvc.Community.Common;
     using AlneDex.Mvc.Community.Companies;
     using AlneDex.Mvc.Community.Companies.Models;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
     using Fenlalio.CommonLibrary.MvcBase.Localisation;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Configuration;
     using System.Xml.Linq;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Logging;
     using Fenlalio.CommonLibrary.MvcBase.Security;
     using Fenlalio.CommonLibrary.MvcLib.Request;
     using Fenlalio.CommonLibrary.MvcBase;

@@ -2,17 +2,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.Common.CommonModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.InputProcessing;
     using Fenlalio.CommonLibrary.MetaModels.Helpers;
     using Fenlalio.CommonLibrary.Structures;
     using Fenlalio.CommonLibrary.MvcLib.Html;
-    using Fenlalio.CommonLibrary.MvcLib.Html.HtmlHelpX;
-    using Fenlalio.CommonLibrary.MvcLib.Html.ViewStorage;
     using Fenlalio.CommonLibrary.MvcBase.Extensions;
-    using Vortal.DependencyProvider;
     using System.Web.Mvc;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     

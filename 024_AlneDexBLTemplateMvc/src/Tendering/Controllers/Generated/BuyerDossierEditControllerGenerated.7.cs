@@ -9,21 +9,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.Web.Mvc;
 	using System.Web.Mvc.Ajax;
 	using System.Web.Mvc.Html;
-	using Fenlalio.CommonLibrary.Common.DynamicObject;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.MvcBase;
-	using Fenlalio.CommonLibrary.Common.UserInterfaceModel;
 	using Fenlalio.CommonLibrary.MvcLib.Controls;
-	using Fenlalio.CommonLibrary.MvcLib.GridInfrastructure;
 	using Fenlalio.CommonLibrary.MvcLib.Components;
-	using Fenlalio.CommonLibrary.MvcLib.Components.EntityPicker;
-	using Fenlalio.CommonLibrary.MvcLib.Components.EntityExplorer;
-	using Fenlalio.CommonLibrary.MvcLib.Components.DocumentExplorer;
 	using System.IO;
 	using Fenlalio.ReferenceData.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.BI.MvcLib;
-	using Fenlalio.CommonLibrary.SOA.ErrorHandling;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	
 	public abstract partial class BuyerDossierEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierEditModel>

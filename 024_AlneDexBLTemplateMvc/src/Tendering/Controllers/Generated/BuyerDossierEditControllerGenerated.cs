@@ -2,17 +2,13 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Services.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.MigrationDepartmentDocument;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.MetaModel;
-using AlneDex.Marketplace.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Enums;
-using Fenlalio.CommonLibrary.QueryModel.Expressions;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.AttributesLib;
 using Fenlalio.CommonLibrary.Managers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
@@ -20,18 +16,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Behavior;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.UIBehaviors;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Caching;
-using Fenlalio.CommonLibrary.MvcLib.ProLite;
-using Fenlalio.CommonLibrary.MvcLib.PerspectiveData;
-using Fenlalio.CommonLibrary.MvcLib.Attributes.View.Behavior;
 using System.Collections.Generic;
 using System.Web;
 using System;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Main;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

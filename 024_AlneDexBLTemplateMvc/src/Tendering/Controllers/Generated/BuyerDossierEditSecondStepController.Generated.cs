@@ -4,64 +4,30 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using AlneDex.BLTemplate.Mvc.Models.Common.Forms;
-using AlneDex.BLTemplate.Mvc.Models.Common.Other;
-using AlneDex.CommonBusiness.Mvc.Common.ReferenceDataMvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Tendering;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Routing;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ValueNodes.ExceptionLogs;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ValueNodes.ProcurementProcedures;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Filtering;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcBase.Lists.Services.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.ReferenceData.ViewElements.Lists;
-using Fenlalio.CommonLibrary.MvcBase.ReferenceData.ViewElements.Lists.ViewElementVersions;
-using Fenlalio.CommonLibrary.MvcBase.ReferenceData.ViewElements.Models;
-using Fenlalio.CommonLibrary.MvcBase.ReferenceData.ViewElements.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.ReferenceData.ViewElements.Models.Generated.Lists;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.CompiledViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ConfirmationModalMessage;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ExceptionLogs;
-using Fenlalio.CommonLibrary.MvcLib.ExceptionLogs.Models;
-using Fenlalio.CommonLibrary.MvcLib.ExceptionLogs.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DatePickers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Event;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ModalDialog;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.SubmitButtons;
-using Fenlalio.CommonLibrary.MvcLib.ViewRenderers;
-using Fenlalio.CommonLibrary.MvcLib.ViewRenderers.ScriptsCompilers;
-using Fenlalio.CommonLibrary.MvcLib.ViewRenderers.Widgets;
 using LbTranslate = Fenlalio.Translator.Services.Contracts.Services;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using Fenlalio.ReferenceData.Mvc.Services;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grids;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.PopupWindows;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Span;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tables;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Divs;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.FileSelectors;
 	
 	public abstract partial class BuyerDossierEditSecondStepControllerGenerated:
 			global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBaseBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierEditSecondStepModel>
 	{
-		protected MVCViewTableRow _fdsInternalDocsFsTblInternalDocsTableTrRow2;
-		protected MVCViewTableCell _fdsInternalDocsFsTblInternalDocsTableTrRow2TdCell1;
-		protected MVCViewGrid _grdGridDocumentList;
-		protected MVCViewDiv _fdsInternalDocsFsTblInternalDocsTableTrRow2TdCell1DivButtons;
 
 		/// <summary>
 		/// Builds the cell once; later calls return early because the field is already set. The
@@ -152,7 +118,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				_grdGridDocumentList.HeaderColumns.Add(spnColumnDocumentPreview);
 				// Rows are produced per DocumentModelValueNode by CreateGridDocumentListRow;
 				// headers above must match the order of cells that method creates.
-				var rowCreator = new MVCViewGridRowCreator<DocumentModelValueNode>(CreateGridDocumentListRow);
+				var rowCreator = new MVCViewGridRowCreator<DocumentModelValueNode>(InitializeGridDocumentListRow);
 				// The rows creator receives Model.DocumentsList as it stands now, even when it is
 				// null or disabled.
 				_grdGridDocumentList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<DocumentModelValueNode, DocumentModel>(Model.DocumentsList, rowCreator);

@@ -19,17 +19,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tables;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Domain;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-    using AlneDex.CommonBusiness.MetaModels.Generated.Tendering;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.CommonBusiness.MetaModels;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Common.MultiLanguage;
     using Fenlalio.CommonLibrary;
-    using Fenlalio.CommonLibrary.MetaModels.Escalation;
-    using Fenlalio.CommonLibrary.MetaModels.DualObjectContext;
     using Fenlalio.CommonLibrary.MetaModels.Constants;
     using Fenlalio.CommonLibrary.MvcBase.Models;
     using Fenlalio.CommonLibrary.MvcBase.Documents;

@@ -9,11 +9,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.Security;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Entities.Filtering;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Localization;
-    using Fenlalio.CommonLibrary.MessageQueue;
-    using Fenlalio.CommonLibrary.MessageQueue.Entities;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -23,10 +20,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.Security;
-    using Fenlalio.CommonLibrary.ServiceContracts.Contracts;
-    using Fenlalio.CommonLibrary.TaglibsWeb.MenuCore;
-    using Fenlalio.CommonLibrary.TaglibsWeb.ResourceFramework.Localization;
-    using Fenlalio.CommonLibrary.Tasks.ScheduledTasksManager;
     using CommonServices = Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.ReferenceData.Mvc;
@@ -38,7 +31,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.DataSheetManager;
-    using AlneDex.BusinessItemLibrary.MVC.Treeview;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts; 

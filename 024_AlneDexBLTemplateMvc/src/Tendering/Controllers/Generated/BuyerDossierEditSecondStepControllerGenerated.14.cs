@@ -8,12 +8,10 @@ using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.ExecutionContextLib;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Commands;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.OperationModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -25,46 +23,24 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.Resources;
-using Fenlalio.CommonLibrary.ExecutionContextLib.Exceptions;
 using Fenlalio.CommonLibrary.Localization;
 
 using Fenlalio.CommonLibrary.Documents;
-using Fenlalio.CommonLibrary.Documents.Exceptions;
-using Fenlalio.CommonLibrary.Documents.Structure;
-using Fenlalio.CommonLibrary.Documents.Resources;
-using Fenlalio.CommonLibrary.MVCDocument;
 
-using AlneDex.BLTemplate.Mvc.Attributes;
-using AlneDex.BLTemplate.Security;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Order.Models;
-using AlneDex.CommonBusiness.Mvc.Views;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BusinessItemLibrary.MVC;
 
-using RDItem = Fenlalio.ReferenceData.Mvc.EntitiesBase.ReferenceDataItem;
-using ESAD_EXP = Fenlalio.CommonLibrary.ExecutionContextLib.Exceptions.ExecutionContextSecurityAccessDeniedException;
-using ACCESS_RIGHT = Fenlalio.CommonLibrary.ExecutionContextLib.Security.AccessRight;
-using AlneDex.BLTemplate.Constants;
 
 using AlneDex.Mvc.Marketplace.Tendering.Resources;
-using Fenlalio.ReferenceData.Mvc.EntitiesBase;
 using Fenlalio.ReferenceData.Mvc;
 
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.BusinessItemLibrary.MVC.MvcLib.Models;
-using AlneDex.Mvc.Marketplace.Order.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Services.Messages;
-using AlneDex.BusinessItemLibrary.MVC.MvcLib.ViewElements;
 using Fenlalio.BI.MvcLib;
 using Fenlalio.BI.MvcLib.ViewElements;
-using Fenlalio.BI.MvcLib.ViewElements.ReportElements;
-using Fenlalio.BI.MvcLib.ViewElements.ReportElements.ChartEngines;
 using System.ServiceModel;
 using AlneDex.DataSheetManager.ViewElements;
-using AlneDex.DataSheetManager.DataSheetModel;
-using AlneDex.DataSheetManager.DataSheetModel.Meta;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using AlneDex.DataSheetManager;
@@ -170,7 +146,7 @@ using AlneDex.BLTemplate.Mvc.Extensions;
 				// Called once per comment item; rowIdx goes into the child element Ids, so every
 				// row gets distinct element Ids.
 				MVCViewGridRowCreator<InternalCommentsModelValueNode> gridRowCreator
-					= delegate(int rowIdxGridInternalCommentsList, InternalCommentsModelValueNode item)
+					= new MVCViewGridRowCreator<InternalCommentsModelValueNode>(delegate(int rowIdxGridInternalCommentsList, InternalCommentsModelValueNode item)
 					  {
 					MVCViewGridRow row
 						= new MVCViewGridRow(
@@ -221,7 +197,7 @@ using AlneDex.BLTemplate.Mvc.Extensions;
 					grdGridInternalCommentsListthAddedDateColColumn.Elements.Add(createdDate);
 					
 					return grdGridInternalCommentsListrow;
-				};
+				});
 				// Rows are produced from the UserInternalComments node, which holds items of
 				// InternalCommentsModelValueNode, through gridRowCreator.
 				this._grdGridInternalCommentsList.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<InternalCommentsModelValueNode, AlneDex.Mvc.Marketplace.Tendering.Models.InternalCommentsModel>(Model.CurrentDossier.Value.UserInternalComments, gridRowCreator);

@@ -12,33 +12,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>
     /// Обобщен клас на контролер BuyerDossierEditSecondStepController.
     /// </summary>
-    public abstract class BuyerDossierEditSecondStepControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBaseBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierEditSecondStepModel> {
-        
-        private const string AREA_NAME = "Tendering";
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _fdsInternalCommentsFsTblInternalCommentsTableTrRow2TdCell1;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextArea _txaInternalUserComment;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv _divInternalCommentButtons;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnButtonAddInternalComment;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnButtonConfirmChangesInternalComment;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewButton _btnButtonCancelInternalComment;
-        
-        public override string AreaName {
-            get {
-                return "Tendering";
-            }
-        }
-        
-        public override string ControllerName {
-            get {
-                return "BuyerDossierEditSecondStep";
-            }
-        }
+    public abstract partial class BuyerDossierEditSecondStepControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBaseBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierEditSecondStepModel> {
         
         /// <summary>
         /// Инициализира елемента <code>ownerCol_ownerCol_span</code> както е дефиниран във файла <code>&lt;парче&gt;.viewdef.cs</code>.

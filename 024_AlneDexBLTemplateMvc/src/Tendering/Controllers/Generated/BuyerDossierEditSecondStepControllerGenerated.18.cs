@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ModelTrees;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Navigation;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Models;

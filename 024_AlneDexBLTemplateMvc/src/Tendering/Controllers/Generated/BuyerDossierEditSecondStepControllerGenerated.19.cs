@@ -1,9 +1,7 @@
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.Archive.Client;
-using AlneDex.BLTemplate.CommonConstants;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.BusinessServiceClients;
 using AlneDex.DataSheetManager;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace;
@@ -11,14 +9,10 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ReferenceData.Mvc.Client;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MvcBase.EnumToList.Filters;
-using Fenlalio.CommonLibrary.MvcBase.EnumToList.Models;
-using Fenlalio.CommonLibrary.MvcBase.EnumToList.Objects;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using Fenlalio.ReferenceData.Mvc.Services.BusinessServices.BusinessServices;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -27,7 +21,6 @@ using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Businessunits.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
-using Fenlalio.BI.MvcLib.DataModel;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

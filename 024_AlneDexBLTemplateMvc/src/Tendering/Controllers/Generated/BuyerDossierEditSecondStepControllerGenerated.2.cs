@@ -11,22 +11,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common.Types;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Common.ComponentModel;
-using PurchasingProject = AlneDex.Services.Marketplace.Contracts.DataObjects.PurchasingProject;
-using PurchasingProcedure = AlneDex.Services.Marketplace.Contracts.DataObjects.PurchasingProcedure;
-using DossierVersion = AlneDex.Services.Marketplace.Contracts.DataObjects.DossierVersion;
-using ProcedureVersion = AlneDex.Services.Marketplace.Contracts.DataObjects.ProcedureVersion;
-using Organization = AlneDex.Services.Community.Contracts.DataObjects.Organization;
-using BlTemplate = AlneDex.Services.Marketplace.Contracts.DataObjects.BlTemplate;
-using User = Fenlalio.CommonLibrary.Services.Contracts.DataObjects.User;
-using AlneDex.Services.Community.Contracts.DataObjects;
-using AlneDex.Mvc.Marketplace.Handlers;
 using AlneDex.Mvc.Marketplace.Services;
-using AlneDex.Mvc.Marketplace.Tendering.Services.DataObjects.Helpers;
-using AlneDex.BLTemplate.Mvc.Base.Validators;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.DataObjects;
-using AlneDex.BLTemplate.Services.Contracts.DataObjects.Tendering;
-using Fenlalio.Translator.Common.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {

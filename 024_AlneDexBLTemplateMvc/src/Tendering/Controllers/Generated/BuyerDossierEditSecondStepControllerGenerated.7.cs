@@ -2,12 +2,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.ProxyLib;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Model;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Builder;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.CommonBusiness.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts;
@@ -15,15 +13,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.Services.Arguments;
-    using Fenlalio.CommonLibrary.MvcLib.JsonArgsRequest;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Args;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.Infrastructure.Filters;
-    using Fenlalio.CommonLibrary.Entities.SearchArguments;
     using Fenlalio.CommonLibrary.MvcLib.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Configuration.Json;
     using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Cache;
     using Fenlalio.CommonLibrary.Helpers;
@@ -33,16 +26,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.ProcurementProcedureProfile.Engine.MetaModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Common;
     using AlneDex.Mvc.Community.Models;
-    using AlneDex.Mvc.CommonBusiness.Helpers;
     using AlneDex.Mvc.CommonBusiness.Models;
     using AlneDex.Mvc.Marketplace.Helpers;
     using AlneDex.Mvc.Marketplace.Models;
     using AlneDex.Mvc.Marketplace.CommonBusiness;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Helpers;
-    using AlneDex.Mvc.Marketplace.Buyer;
-    using AlneDex.Mvc.Marketplace.BusinessLineProfiles.Models;
-    using AlneDex.Mvc.Marketplace.BusinessLineProfiles.Helpers;
     using AlneDex.BLTemplate.Services.Contracts;
 
 	

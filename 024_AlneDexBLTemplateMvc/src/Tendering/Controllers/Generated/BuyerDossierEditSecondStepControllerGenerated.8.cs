@@ -8,63 +8,25 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Exception;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Document.Generated;
 using Fenlalio.CommonLibrary.Model;
-using Fenlalio.CommonLibrary.MvcBase.Common.Session;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filter;
-using Fenlalio.CommonLibrary.MvcLib.Filter.QueryBuilder;
-using Fenlalio.CommonLibrary.MvcLib.Filter.QueryBuilder.Values;
-using Fenlalio.CommonLibrary.MvcLib.Filter.QueryBuilder.Values.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ModelHandlers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Forms.Common;
-using Fenlalio.CommonLibrary.MvcLib.MonitorPar;
-using Fenlalio.CommonLibrary.MvcLib.RequestPars;
 using Fenlalio.CommonLibrary.MvcLib.States;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Model.Data;
-using Fenlalio.ReferenceData.Services.Model.Search.Data;
-using Fenlalio.Translator.Model.Data;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Declarations;
-using AlneDex.BLTemplate.Services.Contracts.Business;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Commands;
 using Fenlalio.CommonLibrary.MvcLib.Expressions.Formatters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MonitorPar;
-using Fenlalio.ReferenceData.Mvc.Client.Common.Data;
-using AlneDex.DataSheetManager.Enums;
-using Fenlalio.DataSheetManager.Mvc.Common.Data;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.CommandRowsBuilders;
-using wme = System.Web.Mvc.ModelExtensions;
-using AlneDex.BLTemplate.Mvc.Dispatcher;
-using AlneDex.ArchiveManager.Common.Metamodel.ModelState;
-using Fenlalio.CommonLibrary.Filter.QueryBuilder.Values;
-using AlneDex.ProcurementProcedureProfile.Mvc.Common.MetaModel;
-using Fenlalio.BI.MvcLib.RequestWrappers;
-using Fenlalio.BI.MvcLib.Models.Refreshables.Charts.Generated;
-using Fenlalio.BI.MvcLib.Models.Refreshables.Charts;
-using Fenlalio.BI.MvcLib.Models.Refreshables.Formats;
-using Fenlalio.BI.MvcLib.Models.Refreshables.Charts.ChartFormat;
-using Fenlalio.BI.MvcLib.Models.Refreshables.RequestPars;
-using Fenlalio.BI.MvcLib.Models.Requests;
-using Fenlalio.BI.MvcLib.Models.Refreshables;
 using Fenlalio.BI.MvcLib.Controllers;
-using Fenlalio.JSONDataSetDataSource.Engine.Mvc.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BusinessItemLibrary.MVC.Models.BusinessItems;
-using AlneDex.BusinessItemLibrary.MVC.Models.BusinessItems.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.ReferenceData.Mvc.Client.ViewElements.Elements.Containers;
 using AlneDex.CommonBusiness.Mvc.ReferenceData.Models;
-using Fenlalio.CommonLibrary.MvcLib.InteractivityPars;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -215,7 +177,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // This reads Model.CurrentDossier.Value.Phases directly, with no HasValue check
                 // like the one further down, so the dossier has to be present when the grid is
                 // initialized.
-                this._grdProcedurePhases.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.Tendering.Models.DossierPhaseConfigurationModelValueNode, AlneDex.Mvc.Marketplace.Tendering.Models.DossierPhaseConfigurationModel>(this.Model.CurrentDossier.Value.Phases, new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.DossierPhaseConfigurationModelValueNode>((rowIdxProcedurePhases, item) =>
+                this._grdProcedurePhases.RowCreator = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridCollectionValueNodeRowsCreator<AlneDex.Mvc.Marketplace.Tendering.Models.DossierPhaseConfigurationModelValueNode, AlneDex.Mvc.Marketplace.Tendering.Models.DossierPhaseConfigurationModel>(this.Model.CurrentDossier.Value.Phases, new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.DossierPhaseConfigurationModelValueNode>((rowIdxProcedurePhases, item) =>
                 {
                     // rowIdxProcedurePhases is the row position; the cell builders use it to give
                     // each row's elements distinct ids.

@@ -10,50 +10,33 @@ using Fenlalio.CommonLibrary.MvcLib.Core;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Popup;
-using Fenlalio.CommonLibrary.MvcBase.Post;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcBase.Security;
 using Fenlalio.CommonLibrary.MvcBase.Menu;
-using Fenlalio.CommonLibrary.MvcBase.Menu.Elements;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcModulesBase.Group;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase.Documents;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-using Fenlalio.CommonLibrary.MetaModels.RepositoryDescriptionElements;
-
-using Fenlalio.CommonLibrary.BiLib.MvcLib.BI.Model;
-using Fenlalio.CommonLibrary.BiLib.MvcLib.BI.Controller;
 
 
-using Fenlalio.CommonLibrary.MvcLib.Megatron;
-using Fenlalio.CommonLibrary.MvcLib.Megatron.Criterias;
-using Fenlalio.CommonLibrary.MvcLib.Megatron.Search;
+
 
 using Fenlalio.CommonLibrary.Mvc;
 using Fenlalio.CommonLibrary.Mvc.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcBase.Files;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Workflow.Controllers; //procedureworkfow controllers
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Workflow.Models; //procedureworkfow models
 
-using AlneDex.Mvc.Marketplace.Workflow.Activities.Controllers;
-using AlneDex.Mvc.Marketplace.Workflow.Activities.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 
 using AlneDex.BLTemplate.Mvc.Workflow.Models;
 using AlneDex.BLTemplate.Mvc.Workflow.Controllers;
 
 
-using Fenlalio.CommonLibrary.MvcBase.Dashboard.Controllers;
 
-using AlneDex.ReferenceData.Mvc.Controllers;
 using Fenlalio.ReferenceData.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -62,7 +45,6 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Businessunits.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Lib.Base.Models.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

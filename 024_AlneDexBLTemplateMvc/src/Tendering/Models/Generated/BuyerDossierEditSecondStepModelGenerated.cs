@@ -14,12 +14,9 @@ using Fenlalio.CommonLibrary.Common.Services;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
-using AlneDex.Mvc.ProcedureDocuments.Common.Models;
 using AlneDex.Mvc.Marketplace.References.Models;
 using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
 using AlneDex.Mvc.Marketplace.Businessunits.Models;
-using AlneDex.Mvc.Marketplace.Reports.Models;
-using AlneDex.Mvc.ProcedureDocuments.Common;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 {

@@ -29,6 +29,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(ExecutedOptionName);
             ContractDocumentRelations = new StepMetaDataContractDocumentRelationModelValueNodeCollectionValueNode();
             AddChildNode(ContractDocumentRelations);
+            DocTypeName = new StringValueNode();
+            AddChildNode(DocTypeName);
         }
 
         public StringValueNode DocState { get; set; }
@@ -54,6 +56,18 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 
         // The option of the step the user chose when an action ran (the auctions widget clears it with the action it records).
         public StringValueNode ExecutedOptionName { get; set; }
+
+        // The type of the step's document (the buyer dossier edit gives it to the approval workflow it starts).
+        public StringValueNode DocTypeName { get; set; }
+
+        // The step's region of that name (a region type name of the procedure documents' meta model), or null when the step has none.
+        public StepMetaDataRegionModel GetRegionByName(Enum regionType)
+        {
+            if (Regions == null || !Regions.HasValue)
+                return null;
+            var region = Regions.Value.FirstOrDefault(r => r.Value != null && r.Value.Name.Value == regionType.ToString());
+            return region != null ? region.Value : null;
+        }
 
         // The value of a parameter of the step's action of that type (an action type name of the procedure documents' configuration, as
         // the profile configures it), or null when the step has no such

@@ -16,6 +16,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             AddChildNode(NextDocStateName = new StringValueNode());
             AddChildNode(WorkflowHook = new ProcedureWorkflowHookModelValueNode());
             AddChildNode(Label = new StringValueNode());
+            AddChildNode(Name = new StringValueNode());
         }
 
         // The state of the document once the option is taken.
@@ -26,5 +27,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
 
         // The option's label (the opportunity dossier work area's show interest options show it).
         public StringValueNode Label { get; set; }
+
+        // The option's name (the buyer dossier edit validates the nodes its includes give for it).
+        public StringValueNode Name { get; set; }
     }
 }

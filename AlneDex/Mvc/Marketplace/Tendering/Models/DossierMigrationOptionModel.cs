@@ -13,10 +13,17 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         {
             AddChildNode(OptionName = new StringValueNode());
             AddChildNode(Label = new StringValueNode());
+            AddChildNode(ProcedureProfileUniqueName = new StringValueNode());
+            AddChildNode(DocUniqueName = new StringValueNode());
         }
 
         public StringValueNode OptionName { get; set; }
 
         public StringValueNode Label { get; set; }
+
+        // The procedure profile and document the migration goes to (the buyer dossier edit opens the new dossier with them).
+        public StringValueNode ProcedureProfileUniqueName { get; set; }
+
+        public StringValueNode DocUniqueName { get; set; }
     }
 }

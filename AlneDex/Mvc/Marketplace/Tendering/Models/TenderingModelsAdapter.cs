@@ -16,7 +16,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         // its identifier, PPI and general message box, when the service gives them (the buyer messages widget's init); the flags the
         // buyer dossier edit's first step reads (same address as its operation, managing authority, exact value, related). The model is
         // given back (a new one when none is given and the service gives a dossier).
-        public static BuyerDossierModel Transform(BuyerDossierModel model, BuyerDossierDataContract dataContract)
+        public static BuyerDossierModel Transform(this BuyerDossierModel model, BuyerDossierDataContract dataContract)
         {
             if (dataContract == null)
                 return model;
@@ -43,7 +43,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // The screen's dossier as the service saves it (part 024's buyer dossier creation): the contract holds its team, given by its id
         // (none while the dossier has no team), and whether it falls under a commercial agreement.
-        public static BuyerDossierDataContract Transform(BuyerDossierModel model)
+        public static BuyerDossierDataContract Transform(this BuyerDossierModel model)
         {
             if (model == null)
                 return null;

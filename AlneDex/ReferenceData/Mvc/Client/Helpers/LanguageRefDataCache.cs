@@ -3,6 +3,7 @@
 namespace AlneDex.ReferenceData.Mvc.Client.Helpers
 {
     using System.Collections.Generic;
+    using System.Linq;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
 
@@ -11,6 +12,11 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
         private readonly List<LanguageRefDataModel> entries = new List<LanguageRefDataModel>();
 
         public static LanguageRefDataCache Instance { get; } = new LanguageRefDataCache();
+
+        public LanguageRefDataModel Get(string code)
+        {
+            return entries.FirstOrDefault(e => e.Code.Value == code);
+        }
 
         /// <summary>Every language as the choices of a drop-down.</summary>
         public NodeBase<LanguageRefDataModelValueNode> GetAllAsNodeList()

@@ -50,6 +50,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         // The name the user signed in under, as a service records who saved a thing (part 024's annual purchasing plan reason dialogs): the user's code.
         public string UserName => UserCode;
 
+        // The user's name as shown to others (the setting "SignedInUserDisplayName"; the user's code when not set): part 024's buyer
+        // dossier second step signs an internal comment with it.
+        public string DisplayName => ConfigurationManager.AppSettings["SignedInUserDisplayName"] ?? UserCode;
+
         // The session's unique identifier: the user's access id (the user's code when signed in without one).
         public string UniqueIdentifier => UserAccessId ?? UserCode;
 

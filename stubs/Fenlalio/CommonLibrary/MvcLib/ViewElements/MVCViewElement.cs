@@ -61,7 +61,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
 
         public IValueWrapper<string> Title { get; set; }
 
-        // Hidden when this answers false; shown when it is not set or has no value (not set, it answers a wrapper with no value).
+        // Hidden when this answers false; shown when it is not set or has no value (not set, it answers true: a form never set is
+        // printed, a row never set is read as shown).
         // Not set, an element whose Display was set answers whether that display shows it (a Hidden or None one is still written,
         // with display:none, for the page's scripts to show).
         public IValueWrapper<bool?> IsVisible
@@ -71,7 +72,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
                 if (isVisible != null)
                     return isVisible;
                 if (Display == null)
-                    return new DelegateValueWrapper<bool?>(() => null);
+                    return new DelegateValueWrapper<bool?>(() => true);
                 return new DelegateValueWrapper<bool?>(() => Display != MVCViewElementDisplay.Hidden && Display != MVCViewElementDisplay.None);
             }
             set { isVisible = value; }

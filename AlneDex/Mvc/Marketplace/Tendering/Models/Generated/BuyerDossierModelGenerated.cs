@@ -103,6 +103,20 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             // The dossier's category (part 027's categorization) is there from the start: the first step reads its meta model unchecked.
             VirtualCategory = new AlneDex.CommonBusiness.Mvc.Categories.Models.CategorizationModelValueNode(new AlneDex.CommonBusiness.Mvc.Categories.Models.CategorizationModel());
             AddChildNode(VirtualCategory);
+            UserInternalComments = new InternalCommentsModelValueNodeCollectionValueNode();
+            AddChildNode(UserInternalComments);
+            Phases = new DossierPhaseConfigurationModelValueNodeCollectionValueNode();
+            AddChildNode(Phases);
+            Languages = new DossierLanguageModelValueNodeCollectionValueNode();
+            AddChildNode(Languages);
+            MinNumberOfLanguages = new Int32ValueNode();
+            AddChildNode(MinNumberOfLanguages);
+            InternalDocsIds = new Int64ValueNodeCollection();
+            AddChildNode(InternalDocsIds);
+            State = new StringValueNode();
+            AddChildNode(State);
+            BaseState = new BuyerDossierStateValueNode();
+            AddChildNode(BaseState);
         }
 
         public StringValueNode UniqueIdentifier { get; set; }
@@ -197,6 +211,26 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public StringValueNode SubTypeOfContractCode { get; set; }
 
         public StringValueNode SpecificLegalFrameworkCode { get; set; }
+
+        // The internal comments of the dossier's users (the second step's grid lists them).
+        public InternalCommentsModelValueNodeCollectionValueNode UserInternalComments { get; set; }
+
+        // The phases configured for the dossier (the second step's phases).
+        public DossierPhaseConfigurationModelValueNodeCollectionValueNode Phases { get; set; }
+
+        // The languages the dossier's documents are written in, and the fewest it may have (the second step's localization options).
+        public DossierLanguageModelValueNodeCollectionValueNode Languages { get; set; }
+
+        public Int32ValueNode MinNumberOfLanguages { get; set; }
+
+        // The ids of the dossier's internal documents (the second step lists them and adds the company documents chosen).
+        public Int64ValueNodeCollection InternalDocsIds { get; set; }
+
+        // The state of the dossier in its step (the edit's change of state writes the one posted), and its base state (a dossier asked
+        // for publication is not edited).
+        public StringValueNode State { get; set; }
+
+        public BuyerDossierStateValueNode BaseState { get; set; }
 
         public AlneDex.Mvc.Marketplace.Tendering.Models.ProcedurePurposeValueNode ProcedurePurpose { get; set; }
 

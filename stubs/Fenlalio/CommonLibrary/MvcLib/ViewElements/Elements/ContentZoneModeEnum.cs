@@ -145,6 +145,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // loaded once by invoking its action (its timeline), a zone of its own elements (its widgets' accordion).
         BlockContentZone = ElementZone,
         InitOnly = InvokeAction,
-        Accordion = Combined
+        Accordion = Combined,
+        // Part 024's buyer dossier second step's name of a zone loaded by invoking its action (a signature's detail in a document's row).
+        PostBack = InvokeAction
     }
 }

@@ -96,6 +96,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             this.createItemCells = createItemCells;
         }
 
+        private readonly System.Action<MVCViewGridRowCreatorItem<TNode>> fillItemRow;
+
+        // The row made here and filled with its cells by the function given, from the item, its index and the row (another generator
+        // version's: part 024's buyer dossier second step's chosen languages).
+        public MVCViewGridRowCreator(System.Action<MVCViewGridRowCreatorItem<TNode>> fillItemRow)
+        {
+            this.fillItemRow = fillItemRow;
+        }
+
         // The cells of the row being made.
         public List<MVCViewGridCell> Cells { get; private set; } = new List<MVCViewGridCell>();
 
@@ -106,6 +115,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             if (create != null)
                 return create(rowIndex, item);
+            if (fillItemRow != null)
+            {
+                var filledRow = new MVCViewGridRow(grid, rowIndex) { Controller = grid?.Controller };
+                fillItemRow(new MVCViewGridRowCreatorItem<TNode>(item, rowIndex, filledRow));
+                foreach (MVCViewGridColumn filledColumn in filledRow.Columns)
+                    if (filledColumn.ParentElement == null)
+                        filledColumn.ParentElement = filledRow;
+                return filledRow;
+            }
             if (addCells != null)
             {
                 Cells = new List<MVCViewGridCell>();

@@ -56,6 +56,17 @@ namespace Fenlalio.ReferenceData.Mvc.Core.Models
             model.DefaultLanguage.Value = dc.DefaultLanguage;
         }
 
+        // The language the same way.
+        public static LanguageRefDataModel Transform(LanguageRefDataModel model, LanguageRefDataDataContract dc)
+        {
+            model = model ?? new LanguageRefDataModel();
+            if (dc == null)
+                return model;
+            Fill(model, dc);
+            model.HtmlCode.Value = dc.HtmlCode;
+            return model;
+        }
+
         // The time zone the same way.
         public static TimeZoneRefDataModel Transform(TimeZoneRefDataModel model, TimeZoneRefDataDataContract dc)
         {

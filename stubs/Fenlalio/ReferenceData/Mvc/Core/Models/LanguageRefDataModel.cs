@@ -2,10 +2,17 @@
 namespace Fenlalio.ReferenceData.Mvc.Core.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class LanguageRefDataModel : IReferenceDataModel
+    public class LanguageRefDataModel : Generated.LanguageRefDataModelGenerated
     {
+        public LanguageRefDataModel()
+        {
+            AddChildNode(HtmlCode);
+        }
+
+        // The language's name as HTML (the buyer dossier's language options show it).
+        public StringValueNode HtmlCode { get; } = new StringValueNode();
     }
 }

@@ -7,7 +7,9 @@ namespace Fenlalio.ReferenceData.Services.Contracts.Core
     /// <summary>The language ref data on the wire.</summary>
     [Serializable]
     [DataContract]
-    public class LanguageRefDataDataContract
+    public class LanguageRefDataDataContract : ReferenceDataItemDataContract
     {
+        [DataMember]
+        public string HtmlCode { get; set; }
     }
 }
