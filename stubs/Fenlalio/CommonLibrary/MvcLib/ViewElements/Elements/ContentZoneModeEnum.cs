@@ -147,6 +147,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         InitOnly = InvokeAction,
         Accordion = Combined,
         // Part 024's reply evaluation edit's name of a zone loaded by invoking its action (the evaluation author's full name).
-        GetHtml = InvokeAction
+        GetHtml = InvokeAction,
+        // Part 024's buyer dossier second step's name of a zone loaded by invoking its action (a signature's detail in a document's row).
+        PostBack = InvokeAction
     }
 }
