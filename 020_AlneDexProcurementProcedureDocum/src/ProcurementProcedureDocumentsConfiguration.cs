@@ -919,6 +919,10 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         // the one that saves its data (its DocUniqueName parameter), which the opportunity dossier work area (part 024) reads.
         CreateReply,
         CreateObjection,
-        SaveData
+        SaveData,
+
+        // Added (not in the first commit): the buyer dossier's step action that submits it, which the procedure edit's buyer dossier
+        // edit dialog (part 024) records before its save and whose being enabled lets the dialog edit.
+        Submit
     }
 }

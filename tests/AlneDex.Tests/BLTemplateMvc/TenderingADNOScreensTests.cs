@@ -1487,6 +1487,78 @@ namespace AlneDex.Tests.BLTemplateMvc
             return controller;
         }
 
+        // The procedure edit's buyer dossier edit dialog works on the edit's stored model (its screen is out of the build): in the web
+        // application without it, Cancel closes it. On the model, it opens read-only unless the dossier's step has its Submit action
+        // enabled, and either way it marks the post-it in edition and keeps the business operation and its name as they opened.
+        [Test]
+        public void TheProcedureBuyerDossierEditDialogIsReadOnlyWithoutAnEnabledSubmit()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/EditBuyerDossierForProcedureEditSupport/Cancel", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            var noSubmit = OnBuyerDossierOfAProcedure(null);
+            noSubmit.OnBeforeInitializeElements();
+            Assert.That(noSubmit.Model.IsEnabled, Is.False);
+
+            var submitDisabled = OnBuyerDossierOfAProcedure(false);
+            submitDisabled.OnBeforeInitializeElements();
+            Assert.That(submitDisabled.Model.IsEnabled, Is.False);
+
+            var editable = OnBuyerDossierOfAProcedure(true);
+            editable.OnBeforeInitializeElements();
+            Assert.That(editable.Model.IsEnabled, Is.True);
+            Assert.That(editable.Model.OnPostItEdition.Value, Is.True);
+            Assert.That(editable.Model.BusinessOperationOriginal.Value, Is.EqualTo(3));
+            Assert.That(editable.Model.BusinessOperationNameOriginal.Value, Is.EqualTo("Road works"));
+        }
+
+        // Closed without saving, the dialog puts back the business operation and its name as they opened (an operation picked in it
+        // is dropped), asks the operations service for the operation's team and the marketplace Tendering service for the dossier's
+        // requests to move to it (the service host keeps none) and for the dossier's stored name and reference (it keeps no dossier:
+        // the names typed stay), ends the post-it edition and closes.
+        [Test]
+        public void TheProcedureBuyerDossierEditDialogClosedPutsBackTheOperation()
+        {
+            var controller = OnBuyerDossierOfAProcedure(true);
+            controller.OnBeforeInitializeElements();
+            controller.Model.CurrentDossier.Value.OperationId.Value = 9;
+            controller.Model.BusinessOperationName.Value = "Bridge repair";
+            controller.Model.CurrentDossier.Value.Name.Value = "Road works 2027";
+
+            var closed = controller.CloseEdit(new FormCollection()) as ContentResult;
+            Assert.That(closed, Is.Not.Null);
+            StringAssert.Contains("window.close()", closed.Content);
+            Assert.That(controller.Model.CurrentDossier.Value.OperationId.Value, Is.EqualTo(3));
+            Assert.That(controller.Model.BusinessOperationName.Value, Is.EqualTo("Road works"));
+            Assert.That(controller.Model.CurrentDossier.Value.Name.Value, Is.EqualTo("Road works 2027"));
+            Assert.That(controller.Model.OnPostItEdition.Value, Is.False);
+        }
+
+        // The dialog in a request, on the procedure edit's model with its buyer dossier (id 5, under business operation 3, "Road
+        // works") and the dossier's step, whose Submit action is enabled, disabled or missing (null), no team used.
+        private static EditBuyerDossierForProcedureEditSupportController OnBuyerDossierOfAProcedure(bool? submitEnabled)
+        {
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var controller = InRequest(new EditBuyerDossierForProcedureEditSupportController(), new NameValueCollection(), new System.IO.StringWriter());
+            controller.Model = new ProcedureEditModel(ProcedureEditInitActionEnum.Update, ProcedureEditPerspectiveEnum.UpdateProcedure);
+            controller.Model.CurrentDossier.Value = new BuyerDossierModel();
+            controller.Model.CurrentDossier.Value.Id.Value = 5;
+            controller.Model.CurrentDossier.Value.UniqueIdentifier.Value = "BD-5";
+            controller.Model.CurrentDossier.Value.OperationId.Value = 3;
+            controller.Model.BusinessOperationName.Value = "Road works";
+            controller.Model.CurrentDossierStep.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel();
+            if (submitEnabled.HasValue)
+            {
+                var submit = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataActionModel();
+                submit.Name.Value = "Submit";
+                submit.Enabled.Value = submitEnabled;
+                controller.Model.CurrentDossierStep.Value.Actions.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataActionModelValueNode(submit));
+            }
+            return controller;
+        }
+
         // The controller in an ajax request, on a question evaluation configuration's model whose matrix holds scales of the given ids.
         private static EditAssociatedQuestionScaleSupportController OnScaleOfAConfiguration(EditAssociatedQuestionScaleSupportController controller, System.IO.TextWriter output, params long[] scaleIds)
         {

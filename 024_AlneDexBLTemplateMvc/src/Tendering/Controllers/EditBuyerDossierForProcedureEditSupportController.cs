@@ -644,7 +644,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             LocationModel location = null; 
             if (operation != null && !string.IsNullOrEmpty(operation.LocationUniqueIdentifier))
             {
-                using (CommonServiceClient commonService = new CommonServiceClient())
+                using (AlneDex.Services.Community.Contracts.Common.CommonServiceClient commonService = new AlneDex.Services.Community.Contracts.Common.CommonServiceClient())
                 {
                     LocationGetByUniqueIdentifierRequestMessage locationGetBontextRequest = new LocationGetByUniqueIdentifierRequestMessage(CurrentUserContext) { UniqueIdentifier = operation.LocationUniqueIdentifier };
                     LocationGetByUniqueIdentifierResponseMessage locationGetResponse = commonService.LocationGetByUniqueIdentifier(locationGetBontextRequest);

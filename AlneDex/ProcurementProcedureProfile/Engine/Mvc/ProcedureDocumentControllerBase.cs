@@ -57,6 +57,13 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
                 CurrentStep.ExecutedActionName.Value = action.ToString();
         }
 
+        // The same, recorded on the step given (part 024's procedure edit's buyer dossier edit dialog gives its dossier's step).
+        protected void OnDocumentExecutedAction(StepMetaDataModel step, System.Enum action)
+        {
+            if (step != null)
+                step.ExecutedActionName.Value = action.ToString();
+        }
+
         // The document changed its state (the arguments the page posted): the page's placeholders are drawn again.
         protected void OnDocumentChangedState(string arguments)
         {

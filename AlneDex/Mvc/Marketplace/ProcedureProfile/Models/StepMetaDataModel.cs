@@ -95,5 +95,14 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
                 return defaultValue;
             }
         }
+
+        // The step's action of that type (an action type name of the procedure documents' configuration), or null when the step has none.
+        public StepMetaDataActionModel GetActionByName(Enum actionType)
+        {
+            if (Actions == null || !Actions.HasValue)
+                return null;
+            StepMetaDataActionModelValueNode action = Actions.Value.FirstOrDefault(a => a.Value != null && a.Value.Name.Value == actionType.ToString());
+            return action != null ? action.Value : null;
+        }
     }
 }

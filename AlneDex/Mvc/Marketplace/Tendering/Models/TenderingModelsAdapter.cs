@@ -43,7 +43,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // The screen's dossier as the service saves it (part 024's buyer dossier creation): the contract holds its team, given by its id
         // (none while the dossier has no team), and whether it falls under a commercial agreement.
-        public static BuyerDossierDataContract Transform(BuyerDossierModel model)
+        public static BuyerDossierDataContract Transform(this BuyerDossierModel model)
         {
             if (model == null)
                 return null;
@@ -255,7 +255,28 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
             model.BaseState.Value = dataContract.BaseState;
             model.ExternalComments.Value = dataContract.ExternalComments;
+            model.Name.Value = dataContract.Name;
+            model.Reference.Value = dataContract.Reference;
             return model;
+        }
+
+        // The procedure request as the service saves it (none for no model; part 024's procedure edit's buyer dossier edit dialog saves
+        // it with its dossier's name and reference): the contract holds its unique identifier, name, reference, base state, show flags
+        // and comments.
+        public static ProcedureRequestDataContract Transform(this ProcedureRequestModel model)
+        {
+            if (model == null)
+                return null;
+            return new ProcedureRequestDataContract
+            {
+                UniqueIdentifier = model.UniqueIdentifier.Value,
+                Name = model.Name.Value,
+                Reference = model.Reference.Value,
+                BaseState = model.BaseState.Value,
+                ShowAdditionalInformation = model.ShowAdditionalInformation.Value,
+                ShowSubmissionAlsoInPaper = model.ShowSubmissionAlsoInPaper.Value,
+                ExternalComments = model.ExternalComments.Value,
+            };
         }
 
         // The procedures that can be selected: added to the given list (a new one when none is given).

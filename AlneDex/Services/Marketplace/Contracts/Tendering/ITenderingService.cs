@@ -222,5 +222,17 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         // The buyer catalogues of a type and state mapped to categories (part 024's active framework agreements dialog).
         [OperationContract()]
         BuyerCatalogCategoryMappingResponseMessage BuyerCatalogCategoryMapping(BuyerCatalogCategoryMappingRequestMessage request);
+
+        // A buyer dossier's stored name and reference (part 024's procedure edit's buyer dossier edit dialog).
+        [OperationContract()]
+        GetBuyerDossierNameAndReferenceByIdResponseMessage GetBuyerDossierNameAndReferenceById(GetBuyerDossierNameAndReferenceByIdRequestMessage request);
+
+        // The procedure requests of a buyer dossier (part 024's buyer dossier edit dialogs).
+        [OperationContract()]
+        GetProcedureRequestsByBuyerDossierUniqueIdentifierResponseMessage GetProcedureRequestsByBuyerDossierUniqueIdentifier(GetProcedureRequestsByBuyerDossierUniqueIdentifierRequestMessage request);
+
+        // Moves a procedure request to another business operation (part 024's buyer dossier edit dialogs).
+        [OperationContract()]
+        ChangeProcedureRequestOperationResponseMessage ChangeProcedureRequestOperation(ChangeProcedureRequestOperationRequestMessage request);
     }
 }

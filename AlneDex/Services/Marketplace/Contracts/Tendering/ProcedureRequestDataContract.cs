@@ -25,5 +25,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public string ExternalComments { get; set; }
+
+        // The request's id (part 024's buyer dossier edit dialogs move a dossier's requests to its new business operation by it).
+        [DataMember]
+        public long Id { get; set; }
+
+        // Its name and reference (part 024's procedure edit's buyer dossier edit dialog saves them as its dossier's).
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
     }
 }

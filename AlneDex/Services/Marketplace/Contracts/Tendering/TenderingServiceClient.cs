@@ -1208,5 +1208,59 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.BuyerCatalogCategoryMapping", request);
             }
         }
+
+        public virtual GetBuyerDossierNameAndReferenceByIdResponseMessage GetBuyerDossierNameAndReferenceById(GetBuyerDossierNameAndReferenceByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetBuyerDossierNameAndReferenceById", request);
+                return this.Channel.Service.GetBuyerDossierNameAndReferenceById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetBuyerDossierNameAndReferenceById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetBuyerDossierNameAndReferenceById", request);
+            }
+        }
+
+        public virtual GetProcedureRequestsByBuyerDossierUniqueIdentifierResponseMessage GetProcedureRequestsByBuyerDossierUniqueIdentifier(GetProcedureRequestsByBuyerDossierUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetProcedureRequestsByBuyerDossierUniqueIdentifier", request);
+                return this.Channel.Service.GetProcedureRequestsByBuyerDossierUniqueIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetProcedureRequestsByBuyerDossierUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetProcedureRequestsByBuyerDossierUniqueIdentifier", request);
+            }
+        }
+
+        public virtual ChangeProcedureRequestOperationResponseMessage ChangeProcedureRequestOperation(ChangeProcedureRequestOperationRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.ChangeProcedureRequestOperation", request);
+                return this.Channel.Service.ChangeProcedureRequestOperation(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.ChangeProcedureRequestOperation", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.ChangeProcedureRequestOperation", request);
+            }
+        }
     }
 }

@@ -36,5 +36,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         // its node after an action (both rendered as Default).
         Value,
         RefreshAfterAction,
+        // The procedure edit's buyer dossier edit dialog (part 024): its reference and name boxes' value, written as the field's access
+        // allows (rendered as Default).
+        BasedOnAccess,
     }
 }

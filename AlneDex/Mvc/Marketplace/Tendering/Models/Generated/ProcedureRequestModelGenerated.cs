@@ -59,6 +59,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(ProfileDocUniqueName = new StringValueNode());
             AddChildNode(BuyerDossierContractScope = new ContractScopeValueNode());
             AddChildNode(ExternalComments = new StringValueNode());
+            AddChildNode(OperationId = new Int64ValueNode());
         }
 
         // The reason the buyer gives for canceling the request.
@@ -170,5 +171,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // The buyer's comments on the request's contract documents, shown to the suppliers (part 024's request contract documents).
         public StringValueNode ExternalComments { get; set; }
+
+        // The business operation the request belongs to (part 024's procedure edit's buyer dossier edit dialog follows its dossier's).
+        public Int64ValueNode OperationId { get; set; }
     }
 }
