@@ -922,7 +922,8 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         SaveData,
 
         // Added (not in the first commit): the buyer dossier's step actions that submit it, create its request or another dossier,
-        // save it (as the edit raises it before its save, and as its save rule names it), which the buyer dossier edit (part 024) reads.
+        // save it (as the edit raises it before its save, and as its save rule names it), which the buyer dossier edit (part 024) reads;
+        // the procedure edit's buyer dossier edit dialog edits only while Submit is enabled.
         Submit,
         CreateRequest,
         CreateDossier,
