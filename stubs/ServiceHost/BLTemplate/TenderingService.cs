@@ -328,17 +328,23 @@ namespace ServiceHost.BLTemplate
             return new InitBuyerDossierEditModelResponseMessage
             {
                 CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { ProfileName = request.ProfileName, ProfileVersion = request.ProfileVersion, DocUniqueName = request.DocUniqueName },
-                CurrentDossier = new BuyerDossierDataContract
-                {
-                    UniqueIdentifier = request.DocUniqueIdentifier,
-                    CommercialAgreement = false,
-                    SameAddressOfOperation = true,
-                    ContractingAuthorityIsTheManagingAuthority = true,
-                    IsEstimatedValueExact = true,
-                    IsRelatedToBuyerDossier = false,
-                },
+                CurrentDossier = NewBuyerDossier(request.DocUniqueIdentifier),
                 DossierMainLocation = new AlneDex.Services.Community.Contracts.Common.LocationDataContract { CompanyCode = request.Info == null ? null : request.Info.CompanyCode },
                 UsingTeams = false,
+            };
+        }
+
+        // The dossier of that unique identifier as a new one is (the buyer dossier edit's and its first step's inits answer it).
+        private static BuyerDossierDataContract NewBuyerDossier(string uniqueIdentifier)
+        {
+            return new BuyerDossierDataContract
+            {
+                UniqueIdentifier = uniqueIdentifier,
+                CommercialAgreement = false,
+                SameAddressOfOperation = true,
+                ContractingAuthorityIsTheManagingAuthority = true,
+                IsEstimatedValueExact = true,
+                IsRelatedToBuyerDossier = false,
             };
         }
 
@@ -351,15 +357,7 @@ namespace ServiceHost.BLTemplate
             return new InitBuyerDossierEditFirstStepModelResponseMessage
             {
                 CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { ProfileName = request.ProfileName, ProfileVersion = request.ProfileVersion, DocUniqueName = request.DocUniqueName },
-                CurrentDossier = new BuyerDossierDataContract
-                {
-                    UniqueIdentifier = request.DocUniqueIdentifier,
-                    CommercialAgreement = false,
-                    SameAddressOfOperation = true,
-                    ContractingAuthorityIsTheManagingAuthority = true,
-                    IsEstimatedValueExact = true,
-                    IsRelatedToBuyerDossier = false,
-                },
+                CurrentDossier = NewBuyerDossier(request.DocUniqueIdentifier),
                 // Its main location: a new one of the caller's company (the dossier's operation, which would name it, is not kept here).
                 DossierMainLocation = new AlneDex.Services.Community.Contracts.Common.LocationDataContract { CompanyCode = request.Info == null ? null : request.Info.CompanyCode },
             };

@@ -51,11 +51,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
         }
 
         // The screen ran an action of the step (an action type name of the procedure documents' configuration): the step records it.
-        protected void OnDocumentExecutedAction(System.Enum action)
-        {
-            if (CurrentStep != null)
-                CurrentStep.ExecutedActionName.Value = action.ToString();
-        }
+        protected void OnDocumentExecutedAction(System.Enum action) => OnDocumentExecutedAction(CurrentStep, action);
 
         // The same, recorded on the step given (part 024's procedure edit's buyer dossier edit dialog gives its dossier's step).
         protected void OnDocumentExecutedAction(StepMetaDataModel step, System.Enum action)

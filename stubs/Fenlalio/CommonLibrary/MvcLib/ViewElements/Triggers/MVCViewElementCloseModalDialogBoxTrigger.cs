@@ -14,7 +14,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         }
 
         // Writes the trigger's script for the element (inside a script block when WrapWithScriptTags, as an ajax answer adds it).
-        public void Render(MVCViewElement element, HtmlTextWriter writer, string eventName)
+        public override void Render(MVCViewElement element, HtmlTextWriter writer, string eventName)
         {
             Render(element, writer);
         }

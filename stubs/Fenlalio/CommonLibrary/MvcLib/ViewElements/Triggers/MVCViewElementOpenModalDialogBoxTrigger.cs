@@ -2,7 +2,6 @@
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 {
     using System.Web;
-    using System.Web.UI;
 
     public class MVCViewElementOpenModalDialogBoxTrigger : MVCViewElementTrigger
     {
@@ -18,12 +17,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         {
             string style = DefineCustomStyle && !string.IsNullOrEmpty(CustomStyle) ? "var s={" + CustomStyle + "}; for(var k in s){d.style[k]=s[k];} " : string.Empty;
             return "var d=document.getElementById('" + HttpUtility.JavaScriptStringEncode(ModalDialogId ?? string.Empty) + "'); if(d){" + style + "d.style.display='block';} return false;";
-        }
-
-        // Writes the trigger's script for the element (inside a script block an ajax answer adds to the page).
-        public void Render(MVCViewElement element, HtmlTextWriter writer, string eventName)
-        {
-            writer.Write(GetScript(element).Replace(" return false;", string.Empty));
         }
     }
 }

@@ -3,7 +3,6 @@
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
 {
     using System.Web;
-    using System.Web.UI;
 
     public class MVCViewElementOpenPageInModalDialogBoxTrigger : MVCViewElementOpenModalDialogBoxBaseTrigger
     {
@@ -52,12 +51,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             if (ShowTitle == true && !string.IsNullOrEmpty(Title))
                 return "var w=" + open + "; w.addEventListener('load', function(){ w.document.title='" + HttpUtility.JavaScriptStringEncode(Title) + "'; }); return false;";
             return open + "; return false;";
-        }
-
-        // Writes the trigger's script for the element (inside a script block an ajax answer adds to the page).
-        public void Render(MVCViewElement element, HtmlTextWriter writer, string eventName)
-        {
-            writer.Write(GetScript(element).Replace(" return false;", string.Empty));
         }
     }
 }

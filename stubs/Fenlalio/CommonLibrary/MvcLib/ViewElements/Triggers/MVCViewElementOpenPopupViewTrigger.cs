@@ -30,12 +30,5 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
                 features += ",height=" + PopupHeight;
             return "window.open(" + UrlScript(CallBackUrl) + ", '" + HttpUtility.JavaScriptStringEncode(PopupWindowName ?? "_blank") + "', '" + features + "'); return false;";
         }
-
-        // Writes the trigger's script for the element, to run at once (inside a script block an ajax answer adds to the page: part
-        // 024's buyer dossier second step opens its signing popup so).
-        public void Render(MVCViewElement element, System.Web.UI.HtmlTextWriter writer, string eventName)
-        {
-            writer.Write(GetScript(element).Replace(" return false;", string.Empty));
-        }
     }
 }

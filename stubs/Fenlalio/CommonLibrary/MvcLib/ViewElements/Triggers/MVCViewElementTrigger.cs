@@ -33,6 +33,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             writer.Write(WrapWithScriptTags ? "<script type=\"text/javascript\">" + script + "</script>" : script);
         }
 
+        // Writes the script for the element to run at once (inside a script block an ajax answer adds to the page: the modal dialog
+        // triggers, and part 024's buyer dossier second step's signing popup).
+        public virtual void Render(MVCViewElement element, System.Web.UI.HtmlTextWriter writer, string eventName)
+        {
+            writer.Write(GetScript(element).Replace(" return false;", string.Empty));
+        }
+
         public static string Script(IEnumerable<MVCViewElementTrigger> triggers, MVCViewElement element)
         {
             return string.Join(" ", triggers.Where(t => t != null).Select(t => t.GetScript(element)));
