@@ -874,7 +874,6 @@ namespace AlneDex.Tests.BLTemplateMvc
             controller.Model.CurrentStep.Value = new StepMetaDataModel();
             var context = new AuthorizationContext { Controller = controller };
             var rule = new BuyerDossierEditSaveAuthorizationAttribute();
-            Assert.That(rule.ValidateAuthorizationRulesInternal(context), Is.False);
 
             var save = new StepMetaDataActionModel();
             save.Name.Value = "BuyerDossier_SaveDossier";

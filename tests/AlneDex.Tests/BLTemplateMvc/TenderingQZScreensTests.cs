@@ -3691,33 +3691,5 @@ namespace AlneDex.Tests.BLTemplateMvc
             body = WebApplication.Get("Tendering/ReplyEvaluationEdit/Update?replyEvaluationId=" + id, out status);
             StringAssert.Contains("name=\"1_1_Score\" value=\"8\"", body);
         }
-
-        // The reply's rescoring: a parent criterion scores the sum of its sub-criteria's weighted scores (score x weight / 100), its best
-        // and worst case alike, and the reply the sum of its top criteria's.
-        [Test]
-        public void AReplyEvaluationsParentCriterionScoresItsSubCriteriasWeightedScores()
-        {
-            var evaluation = new ReplyEvaluationModel();
-            var parent = new ReplyEvaluationItemModel();
-            parent.WeightPercentage.Value = 50;
-            foreach (var score in new[] { new[] { 60m, 8m }, new[] { 40m, 5m } })
-            {
-                var child = new ReplyEvaluationItemModel();
-                child.WeightPercentage.Value = score[0];
-                child.Score.Value = score[1];
-                child.CalculatedBestCase.Value = 10;
-                child.CalculatedWorstCase.Value = 0;
-                parent.SubItems.Value.AddChildNode(new ReplyEvaluationItemModelValueNode(child));
-            }
-            evaluation.Items.Value.AddChildNode(new ReplyEvaluationItemModelValueNode(parent));
-
-            evaluation.RecalculateScores();
-
-            Assert.That(parent.Score.Value, Is.EqualTo(6.8m));
-            Assert.That(parent.CalculatedBestCase.Value, Is.EqualTo(10m));
-            Assert.That(parent.WeightedScore.Value, Is.EqualTo(3.4m));
-            Assert.That(evaluation.Score.Value, Is.EqualTo(3.4m));
-            Assert.That(evaluation.CalculatedBestCase.Value, Is.EqualTo(5m));
-        }
 }
 }

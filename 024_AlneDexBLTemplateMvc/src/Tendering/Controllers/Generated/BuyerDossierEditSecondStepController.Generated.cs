@@ -116,7 +116,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				spnColumnDocumentPreview.Text = new StringValueWrapper(string.Empty);
 				spnColumnDocumentPreview.DisplayOrderBy = false;
 				_grdGridDocumentList.HeaderColumns.Add(spnColumnDocumentPreview);
-				// Rows are produced per DocumentModelValueNode by CreateGridDocumentListRow;
+				// Rows are produced per DocumentModelValueNode by InitializeGridDocumentListRow;
 				// headers above must match the order of cells that method creates.
 				var rowCreator = new MVCViewGridRowCreator<DocumentModelValueNode>(InitializeGridDocumentListRow);
 				// The rows creator receives Model.DocumentsList as it stands now, even when it is
