@@ -31,7 +31,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				// returning from the error page reopens procedure creation for the same profile.
 				var returnPageUrl = string.Format("{0}?uniqueName={1}&catalogVersion={2}", createNewProcedureUrl, CurrentStep.ProfileName, CurrentStep.ProfileVersion);
 				//Desde la primero nos redirigimos a la de error
-				this.WriteRedirectToUrl(writer, string.Format("{0}?ReturnPage={1}", GetScreenLink("Common.Common.AccessErrorPage", "Index"), new UrlValueWrapper(returnPageUrl)));
+				this.WriteRedirectToUrl(writer, string.Format("{0}?ReturnPage={1}", GetScreenLink("Common.Common.AccessErrorPage", "Index"), new UrlValueWrapper(returnPageUrl)), mustRender: true);
 			}
 		}
 

@@ -971,20 +971,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         // Writes the script that sends the browser to the url (replacing the current page in its history with noBackHistory;
-        // with addNoCacheParameter, the url gets a parameter of the moment, so that no cached answer is shown).
-        public void WriteRedirectToUrl(HtmlTextWriter writer, string url, bool noBackHistory = false, bool addNoCacheParameter = false)
+        // with addNoCacheParameter, the url gets a parameter of the moment, so that no cached answer is shown; mustRender, which the
+        // callers pass so that the script is written, is what the stand-in does anyway).
+        public void WriteRedirectToUrl(HtmlTextWriter writer, string url, bool noBackHistory = false, bool addNoCacheParameter = false, bool mustRender = false)
         {
             if (addNoCacheParameter && url != null)
                 url += (url.Contains("?") ? "&" : "?") + "nocache=" + System.DateTime.UtcNow.Ticks;
             string target = System.Web.HttpUtility.JavaScriptStringEncode(url);
             writer.Write("<script type=\"text/javascript\">" + (noBackHistory ? "window.location.replace('" + target + "');" : "window.location.href = '" + target + "';") + "</script>");
-        }
-
-        // The same, with two further options of the framework's redirect that the callers pass and that the stand-in's one-window
-        // pages do not use: the browser goes to the url as above.
-        public void WriteRedirectToUrl(HtmlTextWriter writer, string url, bool noBackHistory, bool option2, bool option3)
-        {
-            WriteRedirectToUrl(writer, url, noBackHistory);
         }
 
         // Answers the event a field of a dynamic part of the screen raises. The dynamic fields (ViewElementBase) raise none: nothing to answer.
