@@ -3719,5 +3719,52 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(evaluation.Score.Value, Is.EqualTo(3.4m));
             Assert.That(evaluation.CalculatedBestCase.Value, Is.EqualTo(5m));
         }
+
+        // The child evaluation simulation dialog, opened as the evaluation simulation's Details link of a complex input builds its URL
+        // (Simulate on the child evaluation's id, with the simulation's model key): without the opener's stored model it closes; on it,
+        // it shows the child evaluation's criteria (the reply evaluation kept by the service host, a criterion answered by a child
+        // evaluation of two criteria weighted 70 and 30, scored 10 and 5). Confirm rescores the child, closes and calls the
+        // simulation's RefreshCriteriaLine, which rescores the reply and shows the child's score beside its input.
+        [Test]
+        public void TheChildEvaluationSimulationRescoresTheChildEvaluationOnConfirm()
+        {
+            long id;
+            using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
+            {
+                var info = new Fenlalio.CommonLibrary.SOA.RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" };
+                var child = new ReplyEvaluationDataContract { Id = 901, Name = "Team sheet", Items = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<ReplyEvaluationItemDataContract>() };
+                child.Items.Add(new ReplyEvaluationItemDataContract { Id = 11, CriteriaIdentifier = "T1", CriteriaDescriptor = "Experience", Depth = 0, WeightPercentage = 70, Score = 10, CalculatedBestCase = 10, CalculatedWorstCase = 0 });
+                child.Items.Add(new ReplyEvaluationItemDataContract { Id = 12, CriteriaIdentifier = "T2", CriteriaDescriptor = "Size", Depth = 0, WeightPercentage = 30, Score = 5, CalculatedBestCase = 10, CalculatedWorstCase = 0 });
+                var item = new ReplyEvaluationItemDataContract { Id = 1, CriteriaIdentifier = "1", CriteriaDescriptor = "Team", Depth = 0, WeightPercentage = 100, Score = 5, CalculatedBestCase = 10, CalculatedWorstCase = 0, Inputs = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<ReplyEvaluationItemInputDataContract>() };
+                item.Inputs.Add(new ReplyEvaluationItemInputDataContract { Description = "Team", InputComplex = child, PimId = "team" });
+                var evaluation = new ReplyEvaluationDataContract { Name = "Sheet 2", EvaluationMethod = EvaluationConfigMethodDataContract.MSA, Items = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<ReplyEvaluationItemDataContract>() };
+                evaluation.Items.Add(item);
+                id = client.SaveReplyEvaluation(new AlneDex.BLTemplate.Services.Contracts.Tendering.SaveReplyEvaluationRequestMessage(info) { ReplyEvaluation = evaluation }).SavedReplyEvaluation.Id.Value;
+            }
+
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/SimulateChildEvaluationSupport/Simulate?replyEvaluationId=901", out status));
+
+            string body = WebApplication.Get("Tendering/ReplyEvaluationEdit/Update?replyEvaluationId=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.DoesNotContain("autoScore_1_team", body);
+            string key = Regex.Match(body, "/Tendering/SimulateChildEvaluationSupport/Simulate&#39;\\+&#39;\\?replyEvaluationId=&#39;\\+&#39;901&#39;\\+&#39;&amp;__ModelKey=(\\w+)").Groups[1].Value;
+            Assert.That(key, Is.Not.Empty, body);
+
+            body = WebApplication.Get("Tendering/SimulateChildEvaluationSupport/Simulate?replyEvaluationId=901&__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"lblDescriptor_T1\"", body);
+            StringAssert.Contains("id=\"lblDescriptor_T2\"", body);
+
+            body = WebApplication.Post("Tendering/SimulateChildEvaluationSupport/Confirm", "__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+            StringAssert.Contains("RefreshCriteriaLine", body);
+
+            body = WebApplication.Get("Tendering/SimulateEvaluation/RefreshCriteriaLine?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("autoScore_1_team", body);
+            StringAssert.Contains("value=\"8.5\"", body);
+        }
 }
 }

@@ -2,20 +2,15 @@ using System;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ModelSubmitter;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Web.Routing;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Services.BindingHelpers;
 using Fenlalio.CommonLibrary.Services.Client;
-using Fenlalio.CommonLibrary.Services.ContractDataModel;
-using Fenlalio.CommonLibrary.Services.Runtime.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.StateManagement;
 using Fenlalio.CommonLibrary.MvcLib.Binders;
-using Fenlalio.CommonLibrary.MvcLib.CommandMenus;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using StringWrapper = System.String;
 using BoolWrapper = System.Nullable<bool>;
@@ -39,7 +34,6 @@ using Fenlalio.CommonLibrary.MvcLib.General;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Validators;
-using Fenlalio.CommonLibrary.MvcLib.DockingSystemModel;
 
 
 #region AlneDex.BLTemplate.Mvc

@@ -28,6 +28,35 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             return FindById(Items, id);
         }
 
+        // The child evaluation of the id: the complex input of an item or sub-item that holds it (none when no input does).
+        public ReplyEvaluationModel GetChildEvaluationById(long id)
+        {
+            return FindChildEvaluation(Items, id);
+        }
+
+        private static ReplyEvaluationModel FindChildEvaluation(ReplyEvaluationItemModelValueNodeCollectionValueNode items, long id)
+        {
+            if (items == null || !items.HasValue)
+                return null;
+            foreach (ReplyEvaluationItemModelValueNode node in items.Value.ChildNodes)
+            {
+                if (!node.HasValue)
+                    continue;
+                if (node.Value.Inputs != null && node.Value.Inputs.HasValue)
+                {
+                    foreach (ReplyEvaluationItemInputModelValueNode input in node.Value.Inputs.Value.ChildNodes)
+                    {
+                        if (input.HasValue && input.Value.InputComplex.HasValue && input.Value.InputComplex.Value.Id.Value == id)
+                            return input.Value.InputComplex.Value;
+                    }
+                }
+                ReplyEvaluationModel found = FindChildEvaluation(node.Value.SubItems, id);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
         private static ReplyEvaluationItemModel FindById(ReplyEvaluationItemModelValueNodeCollectionValueNode items, long id)
         {
             if (items == null || !items.HasValue)

@@ -1,5 +1,6 @@
 // Stand-in for the product's own code: puts the evaluations of a reply, as the init answer of part 024's ride display gives them,
-// into their list; turns a reply evaluation and its items into their contracts and back.
+// into their list; turns a reply evaluation, its items and their inputs (a complex one with its child evaluation) into their
+// contracts and back.
 namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 {
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
@@ -62,7 +63,33 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
                 item.CalculatedBestCase.Value = dc.CalculatedBestCase;
                 item.CalculatedWorstCase.Value = dc.CalculatedWorstCase;
                 item.SubItems.Value = Transform(dc.SubItems);
+                item.Inputs.Value = Transform(dc.Inputs);
                 list.AddChildNode(new ReplyEvaluationItemModelValueNode(item));
+            }
+            return list;
+        }
+
+        private static NodeBase<ReplyEvaluationItemInputModelValueNode> Transform(CustomListDataContract<ReplyEvaluationItemInputDataContract> dcs)
+        {
+            NodeBase<ReplyEvaluationItemInputModelValueNode> list = new NodeBase<ReplyEvaluationItemInputModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (ReplyEvaluationItemInputDataContract dc in dcs)
+            {
+                ReplyEvaluationItemInputModel input = new ReplyEvaluationItemInputModel();
+                input.Description.Value = dc.Description;
+                input.InputText.Value = dc.InputText;
+                input.InputNumber.Value = dc.InputNumber;
+                input.InputDate.Value = dc.InputDate;
+                input.InputBoolean.Value = dc.InputBoolean;
+                input.GiveManualScore.Value = dc.GiveManualScore;
+                input.AutoScore.Value = dc.AutoScore;
+                input.GivenScore.Value = dc.GivenScore;
+                if (dc.InputComplex != null)
+                    input.InputComplex.Value = Transform((ReplyEvaluationModel)null, dc.InputComplex);
+                input.ConsiderQuestionTotalValueOnly.Value = dc.ConsiderQuestionTotalValueOnly;
+                input.PimId.Value = dc.PimId;
+                list.AddChildNode(new ReplyEvaluationItemInputModelValueNode(input));
             }
             return list;
         }
@@ -111,6 +138,35 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
                     CalculatedBestCase = item.CalculatedBestCase.Value,
                     CalculatedWorstCase = item.CalculatedWorstCase.Value,
                     SubItems = Transform(item.SubItems),
+                    Inputs = Transform(item.Inputs),
+                });
+            }
+            return dcs;
+        }
+
+        private static CustomListDataContract<ReplyEvaluationItemInputDataContract> Transform(ReplyEvaluationItemInputModelValueNodeCollectionValueNode inputs)
+        {
+            CustomListDataContract<ReplyEvaluationItemInputDataContract> dcs = new CustomListDataContract<ReplyEvaluationItemInputDataContract>();
+            if (inputs == null || !inputs.HasValue)
+                return dcs;
+            foreach (ReplyEvaluationItemInputModelValueNode node in inputs.Value.ChildNodes)
+            {
+                if (!node.HasValue)
+                    continue;
+                ReplyEvaluationItemInputModel input = node.Value;
+                dcs.Add(new ReplyEvaluationItemInputDataContract
+                {
+                    Description = input.Description.Value,
+                    InputText = input.InputText.Value,
+                    InputNumber = input.InputNumber.Value,
+                    InputDate = input.InputDate.Value,
+                    InputBoolean = input.InputBoolean.Value,
+                    GiveManualScore = input.GiveManualScore.Value,
+                    AutoScore = input.AutoScore.Value,
+                    GivenScore = input.GivenScore.Value,
+                    InputComplex = input.InputComplex.HasValue ? input.InputComplex.Value.Transform() : null,
+                    ConsiderQuestionTotalValueOnly = input.ConsiderQuestionTotalValueOnly.Value,
+                    PimId = input.PimId.Value,
                 });
             }
             return dcs;

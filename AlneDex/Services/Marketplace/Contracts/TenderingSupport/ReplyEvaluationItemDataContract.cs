@@ -38,5 +38,8 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         [DataMember]
         public Fenlalio.CommonLibrary.SOA.CustomListDataContract<ReplyEvaluationItemDataContract> SubItems { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<ReplyEvaluationItemInputDataContract> Inputs { get; set; }
     }
 }

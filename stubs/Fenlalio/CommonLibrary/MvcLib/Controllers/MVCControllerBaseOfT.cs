@@ -401,7 +401,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             string key = Request.Form[ModelKeyField] ?? Request.QueryString[ModelKeyField] ?? Request.QueryString[UrlModelKeyField];
             requestModelKey = key;
             if (!string.IsNullOrEmpty(key))
-                Model = HttpContext.Cache[CacheKey(typeof(T), key)] as T;
+                Model = HttpContext.Cache[CacheKey(typeof(T), key)] as T ?? IncludedModel(key);
             // A screen that keeps no model between requests builds it in its actions, from their arguments.
             if (Model == null && ModelStorageEnabled)
             {
@@ -448,6 +448,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 Model.CurrentControllerName = GetType().FullName;
             if (Model != null && ModelStorageEnabled)
                 HttpContext.Cache.Insert(CacheKey(typeof(T), Model.ModelKey.Value), Model, null, Cache.NoAbsoluteExpiration, ModelLifetime);
+        }
+
+        // The model of an include under its key: a child of a kept screen's model (an include's model creator adds it so; the
+        // evaluation simulation's child evaluation dialog opens on it); none when no kept model has it.
+        private T IncludedModel(string modelKey)
+        {
+            foreach (System.Collections.DictionaryEntry entry in HttpContext.Cache)
+            {
+                var kept = entry.Value as MVCInstanceModelBase;
+                T child = kept == null ? null : kept.ChildModels.FirstOrDefault(m => m.ModelKey?.Value == modelKey) as T;
+                if (child != null)
+                    return child;
+            }
+            return null;
         }
 
         protected override void LoadModel(string modelKey)

@@ -73,6 +73,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             return AddRow(rowCreator, rows.Count, null, false);
         }
 
+        // The row under the parent's row (none given: a top row, as the child evaluation simulation adds its criteria); the rows'
+        // sub-rows come from their row creators, so the row goes at the end of the one list this data keeps.
+        public MVCViewFlatTreeRowData AddItem(IMVCViewFlatTreeRowCreator rowCreator, MVCViewFlatTreeRowData parentRow)
+        {
+            return AddItem(rowCreator);
+        }
+
         public void AddContextCell(IMVCViewFlatTreeContextCellCreator contextCell)
         {
             contextCells.Add(contextCell);

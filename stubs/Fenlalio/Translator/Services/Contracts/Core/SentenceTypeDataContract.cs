@@ -322,6 +322,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scopes of a screen's display labels and of a company level module's texts (part 024's evaluation simulation's column
         // titles, its reply evaluation scale's texts).
         UI_DISPLAY_LABEL = TextProcessingExtra + 41,
-        CompanyLevelModule = TextProcessingExtra + 42
+        CompanyLevelModule = TextProcessingExtra + 42,
+        // The scope of the application's sentences (part 024's child evaluation simulation's column titles).
+        Application = TextProcessingExtra + 43
     }
 }
