@@ -3691,6 +3691,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             body = WebApplication.Get("Tendering/ReplyEvaluationEdit/Update?replyEvaluationId=" + id, out status);
             StringAssert.Contains("name=\"1_1_Score\" value=\"8\"", body);
         }
+
         // The child evaluation simulation dialog, opened as the evaluation simulation's Details link of a complex input builds its URL
         // (Simulate on the child evaluation's id, with the simulation's model key): without the opener's stored model it closes; on it,
         // it shows the child evaluation's criteria (the reply evaluation kept by the service host, a criterion answered by a child
