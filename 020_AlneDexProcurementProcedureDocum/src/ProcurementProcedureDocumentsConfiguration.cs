@@ -928,6 +928,10 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         CreateRequest,
         CreateDossier,
         SaveAction,
-        BuyerDossier_SaveDossier
+        BuyerDossier_SaveDossier,
+
+        // Added (not in the first commit): the buyer dossier's step action the buyer work area's dossier edit dialog (part 024) raises
+        // before its save, and without which (or disabled) it opens read-only.
+        Save
     }
 }

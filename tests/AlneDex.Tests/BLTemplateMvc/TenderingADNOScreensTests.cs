@@ -1934,5 +1934,49 @@ namespace AlneDex.Tests.BLTemplateMvc
             WebApplication.Get("Tendering/OpportunityDossierWorkArea/CreateReply?__ModelKey=" + key, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden));
         }
+
+        // The buyer work area's dossier edit dialog works on the work area's stored model (the work area is out of the build): in the
+        // web application without it, Save closes it. On the model, it opens read-only unless the dossier's step has its Save action
+        // enabled.
+        [Test]
+        public void TheWorkAreaBuyerDossierEditDialogIsReadOnlyWithoutAnEnabledSave()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/EditBuyerDossierForWorkAreaSupport/Save", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+
+            var noSave = OnBuyerDossierOfAWorkArea(null);
+            noSave.OnBeforeInitializeElements();
+            Assert.That(noSave.Model.IsEnabled, Is.False);
+
+            var saveDisabled = OnBuyerDossierOfAWorkArea(false);
+            saveDisabled.OnBeforeInitializeElements();
+            Assert.That(saveDisabled.Model.IsEnabled, Is.False);
+
+            var editable = OnBuyerDossierOfAWorkArea(true);
+            editable.OnBeforeInitializeElements();
+            Assert.That(editable.Model.IsEnabled, Is.True);
+        }
+
+        // The dialog in a request, on the buyer work area's model with its buyer dossier and the dossier's step, whose Save action is
+        // enabled, disabled or missing (null).
+        private static EditBuyerDossierForWorkAreaSupportController OnBuyerDossierOfAWorkArea(bool? saveEnabled)
+        {
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var controller = InRequest(new EditBuyerDossierForWorkAreaSupportController(), new NameValueCollection(), new System.IO.StringWriter());
+            controller.Model = new BuyerWorkAreaModel(BuyerWorkAreaInitActionEnum.Index, BuyerWorkAreaPerspectiveEnum.Buyer);
+            controller.Model.CurrentDossier.Value = new BuyerDossierModel();
+            controller.Model.CurrentDossier.Value.UniqueIdentifier.Value = "BD-5";
+            controller.Model.CurrentStep.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel();
+            if (saveEnabled.HasValue)
+            {
+                var save = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataActionModel();
+                save.Name.Value = "Save";
+                save.Enabled.Value = saveEnabled;
+                controller.Model.CurrentStep.Value.Actions.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataActionModelValueNode(save));
+            }
+            return controller;
+        }
     }
 }

@@ -1,4 +1,5 @@
 #pragma warning disable 1591
+using System.Web.Mvc;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     
     

@@ -8,7 +8,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
     public static partial class ProcedureProfileModelsAdapter
     {
         // The step: the given model (a new one when none is given) with the data contract's members.
-        public static StepMetaDataModel Transform(StepMetaDataModel model, StepMetaDataDataContract dataContract)
+        public static StepMetaDataModel Transform(this StepMetaDataModel model, StepMetaDataDataContract dataContract)
         {
             if (model == null)
                 model = new StepMetaDataModel();

@@ -43,5 +43,38 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                 });
             }
         }
+
+        // An event of a document of a procedure profile instance, from the object named, with no failure nor process codes.
+        public static void LogEvent(string clientApplicationName, string name, string documentIdentifier, string documentType, BTResultDataContract result, string PPI, string OriginObject)
+        {
+            UserContext context = UserContext.CurrentUserContext;
+            using (var client = new LoggingServiceClient())
+            {
+                client.RaiseBTLogEvent(new RaiseBTLogEventRequestMessage(context)
+                {
+                    ListOfBTLogs = new CustomListDataContract<BTLogDataContract>
+                    {
+                        new BTLogDataContract
+                        {
+                            AuthenticationMethod = context.AuthenticationMethod,
+                            ClientApplicationDateTime = DateTime.UtcNow,
+                            ClientApplicationName = clientApplicationName,
+                            CompanyCode = context.GetCompanyCode() ?? string.Empty,
+                            DocumentIdentifier = documentIdentifier,
+                            DocumentType = documentType,
+                            Result = result,
+                            FrontEndAddress = context.GetFrontEndAddress(),
+                            Name = name,
+                            RemoteHostAddress = context.RemoteHostAddress,
+                            ResponsibleUserName = context.GetUserCode(),
+                            SessionID = context.GetSessionId(),
+                            TimeZoneCode = context.UserTimeZoneCode,
+                            PPI = PPI,
+                            OriginObject = OriginObject
+                        }
+                    }
+                });
+            }
+        }
     }
 }

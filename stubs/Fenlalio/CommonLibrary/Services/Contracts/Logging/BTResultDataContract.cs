@@ -18,5 +18,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Logging
         // The names part 024's receipt display logs its PDF's print and download under (sent as SUCCESS and FAILURE).
         EventResultSucceeded = SUCCESS,
         EventResultFailed = FAILURE,
+
+        // The name part 024's buyer work area's dossier edit dialog logs its view under (sent as SUCCESS).
+        BTSuccess = SUCCESS,
     }
 }
