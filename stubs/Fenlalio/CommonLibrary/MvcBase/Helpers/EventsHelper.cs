@@ -9,7 +9,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 
     public static class EventsHelper
     {
-        public static void LogEvent(string clientApplicationName, string name, string documentIdentifier, string documentType, BTResultDataContract result, string failureReason, string processCodeBuyerSide, string processCodeSupplierSide, string eventDescription, string providerName = null)
+        // The buyer side's process code is the document's procedure profile instance (PPI); a dialog names the object the event came
+        // from (OriginObject) and leaves the failure, supplier side and description out.
+        public static void LogEvent(string clientApplicationName, string name, string documentIdentifier, string documentType, BTResultDataContract result, string failureReason = null, string PPI = null, string processCodeSupplierSide = null, string eventDescription = null, string providerName = null, string OriginObject = null)
         {
             UserContext context = UserContext.CurrentUserContext;
             using (var client = new LoggingServiceClient())
@@ -31,45 +33,13 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
                             FailureReason = failureReason,
                             FrontEndAddress = context.GetFrontEndAddress(),
                             Name = name,
-                            ProcessCodeBuyerSide = processCodeBuyerSide,
+                            ProcessCodeBuyerSide = PPI,
                             ProcessCodeSupplierSide = processCodeSupplierSide,
                             RemoteHostAddress = context.RemoteHostAddress,
                             ResponsibleUserName = context.GetUserCode(),
                             SessionID = context.GetSessionId(),
                             TimeZoneCode = context.UserTimeZoneCode,
-                            TSUniqueReference = providerName
-                        }
-                    }
-                });
-            }
-        }
-
-        // An event of a document of a procedure profile instance, from the object named, with no failure nor process codes.
-        public static void LogEvent(string clientApplicationName, string name, string documentIdentifier, string documentType, BTResultDataContract result, string PPI, string OriginObject)
-        {
-            UserContext context = UserContext.CurrentUserContext;
-            using (var client = new LoggingServiceClient())
-            {
-                client.RaiseBTLogEvent(new RaiseBTLogEventRequestMessage(context)
-                {
-                    ListOfBTLogs = new CustomListDataContract<BTLogDataContract>
-                    {
-                        new BTLogDataContract
-                        {
-                            AuthenticationMethod = context.AuthenticationMethod,
-                            ClientApplicationDateTime = DateTime.UtcNow,
-                            ClientApplicationName = clientApplicationName,
-                            CompanyCode = context.GetCompanyCode() ?? string.Empty,
-                            DocumentIdentifier = documentIdentifier,
-                            DocumentType = documentType,
-                            Result = result,
-                            FrontEndAddress = context.GetFrontEndAddress(),
-                            Name = name,
-                            RemoteHostAddress = context.RemoteHostAddress,
-                            ResponsibleUserName = context.GetUserCode(),
-                            SessionID = context.GetSessionId(),
-                            TimeZoneCode = context.UserTimeZoneCode,
-                            PPI = PPI,
+                            TSUniqueReference = providerName,
                             OriginObject = OriginObject
                         }
                     }

@@ -1283,11 +1283,5 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
             return new byte[0];
         }
-
-        // The message shown when the operation given (saved ...) on the entities succeeded, as the one by its number.
-        protected string BuildEntitiesSuccessMessages(string sentenceCode, string entityName, Fenlalio.CommonLibrary.Services.Contracts.SOA.CUDOperation action)
-        {
-            return BuildEntitiesSuccessMessages(sentenceCode, entityName, (int)action);
-        }
     }
 }

@@ -26,8 +26,7 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Logging
         [DataMember] public string TimeZoneCode { get; set; }
         [DataMember] public string TSUniqueReference { get; set; }
 
-        // The procedure profile instance of the document and the object the event came from (part 024's dossier edit dialogs).
-        [DataMember] public string PPI { get; set; }
+        // The object the event came from (part 024's dossier edit dialogs).
         [DataMember] public string OriginObject { get; set; }
     }
 }
