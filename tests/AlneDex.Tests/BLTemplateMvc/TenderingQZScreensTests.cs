@@ -3722,6 +3722,8 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.DoesNotContain("autoScore_1_team", body);
             string key = Regex.Match(body, "/Tendering/SimulateChildEvaluationSupport/Simulate&#39;\\+&#39;\\?replyEvaluationId=&#39;\\+&#39;901&#39;\\+&#39;&amp;__ModelKey=(\\w+)").Groups[1].Value;
             Assert.That(key, Is.Not.Empty, body);
+            // The Details link's triggers run in turn: its post-back does not cancel the click before the dialog opens.
+            StringAssert.IsMatch("onclick=\"(?:(?!return false;)[^\"])*window.open\\(&#39;/Tendering/SimulateChildEvaluationSupport/Simulate", body);
 
             body = WebApplication.Get("Tendering/SimulateChildEvaluationSupport/Simulate?replyEvaluationId=901&__ModelKey=" + key, out status);
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);

@@ -40,9 +40,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
             writer.Write(GetScript(element).Replace(" return false;", string.Empty));
         }
 
+        // The scripts of the element's triggers in their order: each but the last without its closing "return false;", so that the
+        // click runs them all before it is cancelled.
         public static string Script(IEnumerable<MVCViewElementTrigger> triggers, MVCViewElement element)
         {
-            return string.Join(" ", triggers.Where(t => t != null).Select(t => t.GetScript(element)));
+            List<string> scripts = triggers.Where(t => t != null).Select(t => t.GetScript(element)).ToList();
+            return string.Join(" ", scripts.Select((s, i) => i < scripts.Count - 1 && s.EndsWith("return false;")
+                ? s.Substring(0, s.Length - "return false;".Length).TrimEnd() : s));
         }
     }
 }
