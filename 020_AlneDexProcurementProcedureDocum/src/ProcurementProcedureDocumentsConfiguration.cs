@@ -932,6 +932,10 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
 
         // Added (not in the first commit): the buyer dossier's step action the buyer work area's dossier edit dialog (part 024) raises
         // before its save, and without which (or disabled) it opens read-only.
-        Save
+        Save,
+
+        // Added (not in the first commit): the buyer dossier's step action the buyer dossier work area's dossier edit dialog (part 024)
+        // raises before its save.
+        PreSave
     }
 }

@@ -1978,5 +1978,17 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
             return controller;
         }
+
+        // The buyer dossier work area's dossier edit dialog opens on the work area's stored model, as the work area's "View/Edit
+        // Dossier" link builds its URL (the work area's model key): the work area is out of the build, so no model is stored under
+        // that key and the dialog closes itself.
+        [Test]
+        public void TheBuyerDossierWorkAreaDossierEditDialogClosesWithoutTheWorkAreaModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/EditBuyerDossierSupport/View?__ModelKey=0123456789abcdef", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
     }
 }

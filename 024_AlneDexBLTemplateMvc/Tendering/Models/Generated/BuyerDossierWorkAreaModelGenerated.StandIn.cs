@@ -140,6 +140,22 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             this.AddChildNode(CurrentInterestedListToPublishItems);
             InterestedListToPublishItems2Save = new GetProcedureInterestedListToPublishItemsQueryResultSetModelValueNodeCollectionValueNode();
             this.AddChildNode(InterestedListToPublishItems2Save);
+            CurrentStep = new StepMetaDataModelValueNode();
+            this.AddChildNode(CurrentStep);
+            BuyerDossierGeneralInformationModelKey = new StringValueNode();
+            this.AddChildNode(BuyerDossierGeneralInformationModelKey);
+            BuyerDossierConfigureProcessModelKey = new StringValueNode();
+            this.AddChildNode(BuyerDossierConfigureProcessModelKey);
+            UsingTeams = new BooleanValueNode();
+            this.AddChildNode(UsingTeams);
+            CompanyUserCodes = new StringValueNodeCollection();
+            this.AddChildNode(CompanyUserCodes);
+            BUs = new AlneDex.Mvc.Marketplace.Businessunits.Models.GetBusinessUnitsByCompanyCodeQueryResultSetModelValueNodeCollectionValueNode();
+            this.AddChildNode(BUs);
+            AvaiableUsersGroups = new UsersGroupModelValueNodeCollectionValueNode();
+            this.AddChildNode(AvaiableUsersGroups);
+            DocumentsList = new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNodeCollectionValueNode();
+            this.AddChildNode(DocumentsList);
         }
 
         public new BuyerDossierWorkAreaInitActionEnum InitAction
@@ -283,5 +299,32 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             locations.Value = AlneDex.ReferenceData.Mvc.Client.Helpers.LocationRefDataCache.Instance.GetAllAsNodeList();
             return locations;
         }
+
+        // The buyer dossier edit dialog's (EditBuyerDossierSupport): its perspective, the dossier's step, the keys of the buyer dossier
+        // edit's two steps it includes, and what those steps are given (the teams in use, the company's users, business units and
+        // user groups, the dossier's documents).
+        public BuyerDossierWorkAreaEditBuyerDossierPerspectiveEnum CurrentPerspective_EditBuyerDossier
+        {
+            get { return _enumCurrentPerspective_EditBuyerDossier ?? BuyerDossierWorkAreaEditBuyerDossierPerspectiveEnum.Default; }
+            set { _enumCurrentPerspective_EditBuyerDossier = value; }
+        }
+
+        private BuyerDossierWorkAreaEditBuyerDossierPerspectiveEnum? _enumCurrentPerspective_EditBuyerDossier;
+
+        public virtual StepMetaDataModelValueNode CurrentStep { get; protected set; }
+
+        public virtual StringValueNode BuyerDossierGeneralInformationModelKey { get; protected set; }
+
+        public virtual StringValueNode BuyerDossierConfigureProcessModelKey { get; protected set; }
+
+        public virtual BooleanValueNode UsingTeams { get; protected set; }
+
+        public virtual StringValueNodeCollection CompanyUserCodes { get; protected set; }
+
+        public virtual AlneDex.Mvc.Marketplace.Businessunits.Models.GetBusinessUnitsByCompanyCodeQueryResultSetModelValueNodeCollectionValueNode BUs { get; protected set; }
+
+        public virtual UsersGroupModelValueNodeCollectionValueNode AvaiableUsersGroups { get; protected set; }
+
+        public virtual Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNodeCollectionValueNode DocumentsList { get; protected set; }
     }
 }

@@ -7,8 +7,6 @@ using System.Web.Security;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExtensionsTypeSystem;
-using Fenlalio.CommonLibrary.Ranges;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -20,18 +18,13 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArgs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Settings;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.StyleSelectors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.DataGridView;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.MvcBase.Views.Models;
-using Fenlalio.CommonLibrary.MvcBase.Views.TreeModel.ValueNodes.Generated;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Community.Common.Models;
@@ -39,40 +32,16 @@ using AlneDex.Mvc.Community.Interests.Models;
 using AlneDex.Mvc.Community.Common;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using Fenlalio.CommonLibrary.MvcBase.Caching;
-using Vortal.ReferenceData.Mvc.Core.Models;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcBase.Messages.Models;
-using Vortal.BI.MvcLib;
 using AlneDex.CommonBusiness.Services.Contracts;
-using Vortal.BI.MvcLib.Repeaters;
-using Vortal.ReferenceData.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Sections.BuyerDossierWorkAreaSections;
 
 using AlneDex.BLTemplate.Services.Contracts.Marketplace;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.Archive;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.CommonBusiness;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.Community;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.Community.Archive;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.Community.CommonBusiness;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.Community.Interests;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.ProcedureProfile;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.Reports;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.ReportsScene;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.Requests;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.TenderingBuyerWorkArea;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.TenderingSupplierScene;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.Transaction;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.VortalConnect;
-using AlneDex.BLTemplate.Services.Contracts.Vortex;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.Archive.PIGenerator;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.Tendering.Local;
 
 using AlneDex.Archive.Client;
-using AlneDex.BusinessItemLibrary.MVC.Controllers.Sections.HelpMessageBoxSections;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.DataSheetManager.CLRGenerator;
-using AlneDex.Mvc.Common.WaitingScreen.Controllers.Sections.InfoMessageSections.WaitingScreenProcessingActionSections;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>
@@ -813,8 +782,8 @@ if (element != null) {
             if (!this.Model.InterestedListToPublishStartIdx.HasValue) {
                 this.Model.InterestedListToPublishStartIdx.Value = 1;
             }
-            if (!this.Model.IsVortalConnect.HasValue) {
-                this.Model.IsVortalConnect.Value = false;
+            if (!this.Model.IsFenlalioConnect.HasValue) {
+                this.Model.IsFenlalioConnect.Value = false;
             }
             if (!this.Model.CanChangeTeam.HasValue) {
                 this.Model.CanChangeTeam.Value = true;
