@@ -2709,6 +2709,16 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("window.close()", body);
         }
 
+        // The planned acquisitions search of the procedure edit: without its opener's model, Index closes.
+        [Test]
+        public void ThePlannedAcquisitionsSearchClosesWithoutTheProcedureEditModel()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/SearchPlannedAcquisitionsSupport/Index", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
         // The suspension reason on the procedure edit's model: Edit opens the dialog with its reason field editable; Confirm keeps the
         // reason typed on the model and, while the request step's Request_Suspend action is enabled, closes calling back the edit's
         // SuspendRequest. Once that action has run (disabled on the step), Confirm is refused with the screen's "Suspension already
@@ -2910,6 +2920,41 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("/Tendering/ProcedureEdit/RefreshRelatedDossierField", confirmed.Content);
             Assert.That(controller.Model.SelectedRelatedDossiers.Value.ChildNodesCount, Is.EqualTo(1));
             Assert.That(controller.Model.CurrentDossier.Value.IsRelatedToBuyerDossier.Value, Is.True);
+        }
+
+        // The planned acquisitions search on the procedure edit's model (its dossier's main category, with no code the empty category
+        // cache knows, and the current year's plan): Index opens and searches the plan (the host holds no acquisition: no row, count
+        // 0). A row ticked twice is unticked; with all ticked, unticking a row keeps it as an exclusion instead. Add sends the choice to
+        // the marketplace App service's AddPlannedAcquisitionToBuyerDossier, which relates the dossier to the plan; the dialog takes
+        // the plan's id on the dossier and closes calling back the edit's RefreshPlannedAcquisitionsResults.
+        [Test]
+        public void ThePlannedAcquisitionsChosenRelateTheDossierToThePlan()
+        {
+            var controller = OnProcedureEdit(new SearchPlannedAcquisitionsSupportController());
+            var main = new AlneDex.CommonBusiness.Mvc.Categories.Models.CategorizationItemModel();
+            main.IsMain.Value = true;
+            main.CategoryTypeRefDataCode.Value = "CPV";
+            controller.Model.CurrentDossier.Value.VirtualCategory.Value.Items.Value.AddChildNode(new AlneDex.CommonBusiness.Mvc.Categories.Models.CategorizationItemModelValueNode(main));
+            controller.Model.CurrentDossier.Value.Id.Value = 12;
+            controller.Model.CurrentYearAnnualPurchasingPlan.Value = new AlneDex.Mvc.Marketplace.App.Models.AnnualPurchasingPlanModel();
+            controller.Model.CurrentYearAnnualPurchasingPlan.Value.Id.Value = 5;
+            controller.Model.CurrentYearAnnualPurchasingPlan.Value.Year.Value = 2026;
+            Assert.That(controller.Index(), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.SVPlanedAcquisitionCount.Value, Is.EqualTo(0));
+            Assert.That(controller.Model.SVShowTipMessage.Value, Is.False);
+
+            controller.UpdateSelectedAcquisitions(7, true);
+            controller.UpdateSelectedAcquisitions(7, true);
+            Assert.That(controller.Model.SVSelectedAcquisitions.Value.ChildNodesCount, Is.EqualTo(0));
+            controller.Model.SVSelectAllAcq.Value = true;
+            controller.UpdateSelectedAcquisitions(7, false);
+            Assert.That(controller.Model.SVExcludedAcquisitions.Value.Select(id => id.Value), Is.EqualTo(new long?[] { 7 }));
+
+            var added = controller.ConfirmAcquisitionsSelection(new FormCollection()) as ContentResult;
+            Assert.That(added, Is.Not.Null);
+            StringAssert.Contains("/Tendering/ProcedureEdit/RefreshPlannedAcquisitionsResults", added.Content);
+            Assert.That(controller.Model.CurrentDossier.Value.APPIdId.Value, Is.EqualTo(5));
+            Assert.That(controller.Model.AppId.Value, Is.EqualTo(5));
         }
 
         // A dialog of the procedure edit on a new model of the edit (as the edit makes it: an update of a procedure, on its dossier), in

@@ -1,10 +1,7 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tags;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.JavaScriptObjectModel.WrapperObjects.ElementsWrappers;
-using Fenlalio.CommonLibrary.MvcLib.JavaScriptObjectModel.WrapperObjects.Dialogs;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Helpers;
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
@@ -24,7 +21,6 @@ using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using AlneDex.Mvc.Community.SupportData.Models;
-using AlneDex.Mvc.Marketplace.ProcedureProfile.JavaScriptObjectModel; 
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.App.Models; 
 using AlneDex.Mvc.Marketplace.Tendering.Models; 

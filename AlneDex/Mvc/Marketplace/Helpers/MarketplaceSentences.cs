@@ -51,6 +51,23 @@ namespace AlneDex.Mvc.Marketplace.Helpers
             }
         }
 
+        // The annual purchasing plans' messages (part 024's planned acquisitions search: the procedure type of an acquisition planned
+        // under a framework agreement).
+        public static class AnnualPurchasingPlanMessages
+        {
+            public static TranslatorValueWrapper SeleccionAbreviadaAcuerdoMarco => Sentence("SeleccionAbreviadaAcuerdoMarco", "Abbreviated selection by framework agreement");
+
+            private static TranslatorValueWrapper Sentence(string code, string defaultValue)
+            {
+                return new TranslatorValueWrapper
+                {
+                    ScreenCode = "Marketplace.App.AnnualPurchasingPlanMessages." + code,
+                    ScopeCode = SentenceTypeDataContract.Global,
+                    DefaultValue = new StringValueWrapper(defaultValue)
+                };
+            }
+        }
+
         // The tendering support dialogs' messages (part 024's lots import mode dialog: an import asked for with no mode chosen).
         public static class TenderingSupportMessages
         {

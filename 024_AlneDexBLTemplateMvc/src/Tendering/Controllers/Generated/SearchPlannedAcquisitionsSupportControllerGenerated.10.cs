@@ -4,124 +4,57 @@ using System.Web.Mvc;
 using System.Web.UI.WebControls;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Library;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Exceptions;
-using Fenlalio.CommonLibrary.DocumentsManager.Configuration;
-using Fenlalio.CommonLibrary.DocumentsManager.Configuration.Expressions;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.Localization.Services.Library;
-using AlneDex.Archive.Client.Services.Library;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using ProcedureDocumentModificationItemController = AlneDex.ProcurementProcedureDocuments.MetaModel.ProcedureDocumentModificationItemController;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Extensions;
-using AlneDex.BLTemplate.Mvc.Logger;
 using AlneDex.BLTemplate.Mvc.Models;
-using AlneDex.BLTemplate.Mvc.Utilities;
-using AlneDex.BLTemplate.Mvc.Utilities.Extensions;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client.Controllers;
-using AlneDex.ReferenceData.Mvc.Client.Utilities.Extensions;
-using AlneDex.DataSheetManager.Mvc.Services.Library;
-using AlneDex.DataSheetManager.Mvc.Utilities.Extensions;
-using AlneDex.BLTemplate.Services.Contracts.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Localization;
-using Fenlalio.CommonLibrary.MvcBase.ModelMetaData;
-using Fenlalio.CommonLibrary.MvcBase.ModelMetaData.Providers;
-using Fenlalio.CommonLibrary.MvcBase.Identity;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Configuration;
-using Fenlalio.CommonLibrary.MvcBase.ViewLayout;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.Utilities.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Utilities;
-using Fenlalio.CommonLibrary.MvcBase.Editor;
-using Fenlalio.CommonLibrary.MvcBase.Editor.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utility.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSourceContainer;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.SiteMap;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Utilities.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.FileManager;
-using Fenlalio.CommonLibrary.MvcLib.FileManager.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Services.Library;
-using Fenlalio.CommonLibrary.MvcLib.Services.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.MetaModel;
-using Fenlalio.CommonLibrary.MvcLib.MetaModel.Control;
-using Fenlalio.CommonLibrary.MvcLib.MetaModel.Control.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.MetaModel.Transformation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ScriptWrappers;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Fault;
 using Fenlalio.ReferenceData.Services.Contracts.Models;
 using Fenlalio.ReferenceData.Services.Contracts.Requests;
-using Fenlalio.CommonLibrary.MetaModels.DataSets;
 using AlneDex.Services.Community.Model;
 using AlneDex.Services.Community;
-using AlneDex.Services.Community.Models;
-using Fenlalio.ReferenceData.Data.Constants;
-using Fenlalio.ReferenceData.Data.Constants.Category;
-using AlneDex.ReferenceData.Mvc.Client.Utilities;
-using AlneDex_Fenlalio = AlneDex.Services.Community.Contracts.Fenlalio;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.App.Models;
 using CommunityModels = AlneDex.Mvc.Community.App.Models;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Utilities;
-using AlneDex.CommonBusiness.Mvc.Package.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.HelperClasses.Serialization;
-using AlneDex.BLTemplate.Services.Contracts.Extensions.Providers;
-using static AlneDex.BLTemplate.Common.Constants.ProcedureServiceScopeIdConsts;
-using static AlneDex.BLTemplate.Mvc.Services.Library.ProcedureScreenProfilesContainer;
 using AlneDex.Mvc.Community.App;
-using AlneDex.Mvc.Community.App.Models.Client;
-using Fenlalio.ProcurementProcedureDocuments.Definition.Models;
-using AlneDex.ReferenceData.Mvc.Client.Controllers.Converters;
 using AlneDex.ReferenceData.Mvc.Client.Models;
-using MVCCategoryKeyColumn = AlneDex.ReferenceData.Mvc.Client.Models.MVCCategoryKeyColumn;
-using AlneDex.ReferenceData.Mvc.Client.Utilities.Helpers; 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.Client;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.StyleProvider;
-using Fenlalio.CommonLibrary.MetaModels.Controls;
-using AlneDex.BusinessItemLibrary.MVC.Source;
-using Fenlalio.ContractManager.CommonLibrary.Model;
-using Fenlalio.ContractManager.Services.Contracts;
 using AlneDex.Archive.Client.Services;
-using AlneDex.BusinessItemLibrary.MVC.Source.Controllers;
 using AlneDex.Mvc.Marketplace.App.Models;
-using AlneDex.Mvc.Marketplace.App.Models.Client;
-using AlneDex.Mvc.Marketplace.App.Models.Client.Contracts;
 using AlneDex.Mvc.Marketplace.App;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering;
 using Fenlalio.ReferenceData.Mvc.Controllers;
-using Fenlalio.ReferenceData.Mvc.Controllers.Converters;
 using System.ServiceModel;
-using AlneDex.DataSheetManager.Mvc.ExpressionConverter;
-using AlneDex.DataSheetManager.Mvc.Services.Contracts.Extensions;
-using AlneDex.DataSheetManager.Mvc.Services.Contracts.Configuration;
-using AlneDex.DataSheetManager.Mvc.Extensions;
-using AlneDex.BLTemplate.Mvc.Services.Library;
-using AlneDex.BLTemplate.Mvc.Extensions.Procedure;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -223,7 +156,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// Each data row must produce exactly eight cells, in the same order as the header
 				// columns above. Every cell's HeaderId names the matching header Id, so adding,
 				// removing or reordering a cell means changing its header in step.
-				MVCViewGridRowCreator<AcquisitionsSearchForProceduresQueryResultSetModelValueNode> rowCreator = (int rowIdxPlannedAcquisitionsGrid, AcquisitionsSearchForProceduresQueryResultSetModelValueNode item) =>
+				MVCViewGridRowCreator<AcquisitionsSearchForProceduresQueryResultSetModelValueNode> rowCreator = new MVCViewGridRowCreator<AcquisitionsSearchForProceduresQueryResultSetModelValueNode>((int rowIdxPlannedAcquisitionsGrid, AcquisitionsSearchForProceduresQueryResultSetModelValueNode item) =>
 				{
 					MVCViewGridRow mVCViewGridRow = new MVCViewGridRow(_grdPlannedAcquisitionsGrid, rowIdxPlannedAcquisitionsGrid)
 					{
@@ -303,7 +236,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					MVCViewLink element12 = InitializeGridAcqViewLinkElement(mVCViewGridColumn8, item, rowIdxPlannedAcquisitionsGrid);
 					mVCViewGridColumn8.Elements.Add(element12);
 					return mVCViewGridRow;
-				};
+				});
 				// Rows are created from the child nodes of SVPlanedAcquisitionResult by calling
 				// rowCreator for each node, which passes in the row index and the node.
 				_grdPlannedAcquisitionsGrid.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<AcquisitionsSearchForProceduresQueryResultSetModelValueNode, AcquisitionsSearchForProceduresQueryResultSetModel>(Model.SVPlanedAcquisitionResult, rowCreator);

@@ -9,13 +9,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewResultFactories;
-using Fenlalio.CommonLibrary.MvcLib.ViewResultFactories.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewResultFactories.ViewResultHandlers;
-using Fenlalio.CommonLibrary.MvcLib.ViewResultFactories.ViewResultHandlers.Blocks;
-using Fenlalio.CommonLibrary.Services.Contracts.ErrorHandling.Exceptions;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.TenderingPortal.Contracts;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Common;
 

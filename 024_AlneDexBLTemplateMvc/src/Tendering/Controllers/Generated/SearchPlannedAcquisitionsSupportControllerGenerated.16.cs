@@ -3,32 +3,18 @@ using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models.Shared;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.EditorContainerDictionary;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueDictionary;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Businesscards;
-using Fenlalio.CommonLibrary.Services.Contracts.Classification;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts.Versioning;
-using Fenlalio.CommonLibrary.Web.Controllers;
-using Fenlalio.CommonLibrary.Web.Controllers.Base;
 using Fenlalio.CommonLibrary.Web.Filters;
-using Fenlalio.CommonLibrary.Web.Routing;
 using Fenlalio.ReferenceData.Mvc.Filters;
-using Fenlalio.ReferenceData.Mvc.Reference;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.DataContracts;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.CommunicationMetaModel;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using AlneDex.Mvc.Community.Tendering.Utils;
-using AlneDex.Mvc.Marketplace.Extensions.Businesscards;
-using AlneDex.Mvc.TasksManager.Models;
-using AlneDex.Mvc.TasksManager.Utility;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
-using AlneDex.Services.Marketplace.Contracts.Pricelist;
-using AlneDex.Services.Marketplace.Contracts.Procedure.Acquisitions;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Components;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
@@ -38,7 +24,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// Base for the planned-acquisitions search screen; its only job here is to fill each model
 	/// option the caller left unset, so any value already present is never overwritten.
 	/// </summary>
-	public abstract class SearchPlannedAcquisitionsSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
+	public abstract partial class SearchPlannedAcquisitionsSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>
     {
         /// <summary>
         /// Sets default values for model properties when not defined.

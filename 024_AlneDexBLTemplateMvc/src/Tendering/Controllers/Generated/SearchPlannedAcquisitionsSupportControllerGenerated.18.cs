@@ -10,32 +10,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.DocumentsManager;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MetaModels.Descendants;
 	using Fenlalio.CommonLibrary.MetaModels.Interfaces;
-	using Fenlalio.CommonLibrary.MetaModels.ModelEntityBase;
 	using Fenlalio.CommonLibrary.MetaModels.Validation;
 	using Fenlalio.CommonLibrary.MvcBase.Contexts;
 	using Fenlalio.CommonLibrary.MvcBase.Filters;	
-	using Fenlalio.CommonLibrary.MvcBase.FiltersUtilities;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Request;	
-	using Fenlalio.CommonLibrary.MvcBase.Response;
 	using Fenlalio.CommonLibrary.MvcLib.Binders;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.ModelHandler;
-	using Fenlalio.CommonLibrary.MvcLib.TransactionHandlers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Implementations;
-	using Fenlalio.CommonLibrary.MvcLib.TreeModel.PersistentStorage;
-	using Fenlalio.ReferenceData.Mvc.Descendants.Concrete;
-	using Fenlalio.ReferenceData.Mvc.Descendants.Descendants;
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.BLTemplate.Services.Contracts.Tendering.DataContracts;
-	using AlneDex.BLTemplate.Services.Contracts.Tendering.ServiceProvider;	
-	using AlneDex.CommonBusiness.Mvc.CommonBusinessApp.Models.Generated;
-	using AlneDex.CommonBusiness.Mvc.CommonBusinessApp.Models;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	
 	public abstract partial class SearchPlannedAcquisitionsSupportControllerGenerated : ProcedureDocumentControllerBase<ProcedureEditModel>

@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.Services.Filtering;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.Common.Filtering;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.BLTemplate.Mvc.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;

@@ -6,69 +6,37 @@ using System.Xml.XPath;
 
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Utility;
-using Fenlalio.CommonLibrary.Utility.Caching;
-using Fenlalio.CommonLibrary.Utility.Requests;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Settings;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Cryptology;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Translations;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.Querying;
 using Fenlalio.CommonLibrary.TreeModel;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.ProxyService;
-using Fenlalio.CommonLibrary.ProxyService.Eformsep;
-using Fenlalio.CommonLibrary.XmlFactoryReadable;
-using Fenlalio.CommonLibrary.Entities.Attributes;
 using Fenlalio.CommonLibrary.Validations;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.ProxyService.Archive;
-using Fenlalio.CommonLibrary.ReportServices;
 using Fenlalio.CommonLibrary.Linq;
-using Fenlalio.CommonLibrary.RequestManagement.Native;
-using Fenlalio.CommonLibrary.ContentEditor.Native.MetaModel;
 using Newtonsoft.Json;
 
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Native;
-using Fenlalio.CommonLibrary.MetaModels.Bound;
 
 
 using Fenlalio.CommonLibrary.Services.Entities;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 
-using Fenlalio.Translator.Services.Entities;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models.Enums;
-using Fenlalio.CommonLibrary.MvcBase.LinkGeneration;
-using Fenlalio.CommonLibrary.MvcBase.ContentEditor;
-using Fenlalio.CommonLibrary.MvcBase.ContentEditor.Enums;
-using Fenlalio.CommonLibrary.MvcBase.ContentEditor.Models;
 
-using Fenlalio.CommonLibrary.MvcLib.Features;
-using Fenlalio.CommonLibrary.MvcLib.OptionsHandling;
 using Fenlalio.CommonLibrary.MvcLib.Utility;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.Tracking;
-using Fenlalio.CommonLibrary.MvcLib.Services.Proxies;
 using Fenlalio.CommonLibrary.MvcLib.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Native;
-using Fenlalio.CommonLibrary.MvcLib.Models.Steps;
-using Fenlalio.CommonLibrary.MvcLib.Models.Packs;
-using Fenlalio.CommonLibrary.MvcLib.DocumentsView;
-using Fenlalio.CommonLibrary.MvcLib.PopupControllerRoot;
-using Fenlalio.CommonLibrary.MvcLib.Services.Native;
-using Fenlalio.CommonLibrary.MvcLib.Tagging;
-using Fenlalio.CommonLibrary.MvcLib.DocumentsView.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
@@ -77,18 +45,12 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bindings;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Native;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Native.Factories;
-using Fenlalio.CommonLibrary.MvcLib.TreeNames;
 using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.MvcLib.Windows;
-using Fenlalio.CommonLibrary.MvcLib.Reporting;
 using Fenlalio.CommonLibrary.MvcLib.Authentication;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Parsing;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Mail;
-using Fenlalio.CommonLibrary.MvcLib.Actions.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     public abstract partial class SearchPlannedAcquisitionsSupportControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel> {

@@ -9,20 +9,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using System.ComponentModel.DataAnnotations;
 	using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.Helpers.Constants;
     using Fenlalio.Translator.Services.Contracts.Common;
 	using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
-	using Fenlalio.CommonLibrary.Services.Contracts.DTO;
-	using Fenlalio.CommonLibrary.Services.Contracts.BLL;
     using Fenlalio.CommonLibrary.DocumentsManager.Helpers;
     using Fenlalio.CommonLibrary.Services.Proxy;
-    using Fenlalio.CommonLibrary.SecurityManager.Extensions;
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using Fenlalio.CommonLibrary.MetaModels.Enums;
-	using Fenlalio.CommonLibrary.Services.Contracts.Environment;
 	using AlneDex.Services.Marketplace.Contracts;
-	using AlneDex.Services.AcquisitionProcess.Contracts.Models;
 	using AlneDex.ProcurementProcedureDocuments.MetaModel;
 	using AlneDex.CommonBusiness.Services.Contracts;
 	using AlneDex.Services.BusinessItemLibrary.Contracts;
@@ -31,11 +25,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Utils;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.Grids.ViewHandlers;
-    using Fenlalio.CommonLibrary.MvcLib.Grids.ViewHandlers.Components;
-    using Fenlalio.CommonLibrary.MvcLib.Marker;
-    using Fenlalio.CommonLibrary.MvcLib.Pager;
-    using Fenlalio.CommonLibrary.MvcLib.Sheet;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Events;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Nodes;
@@ -49,12 +38,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.Models;
     using AlneDex.Mvc.Community.Models;
     using AlneDex.Mvc.Common.Models;
-    using AlneDex.Mvc.Community.Models.ViewModels;
-	using AlneDex.Mvc.Organizations.Models.ViewModels;
 	using AlneDex.CommonBusiness.Mvc.Helpers;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-	using Fenlalio.CommonLibrary.MvcBase.ViewElements.Menus;
 	public abstract partial class SearchPlannedAcquisitionsSupportControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ProcedureEditModel>
 	{
 		#region --------------- public and override ----------------

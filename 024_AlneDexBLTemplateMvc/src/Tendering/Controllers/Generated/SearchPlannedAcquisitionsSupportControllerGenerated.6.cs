@@ -8,19 +8,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using ViewElementCollections = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Marketplaces.Models;
     using AlneDex.Mvc.Marketplace.ProcurementProcedures.Models;
-    using AlneDex.Mvc.Marketplace.ProcurementLots.Models;
-    using AlneDex.Mvc.Marketplace.LotSuppliers.Models;
-    using AlneDex.Mvc.Marketplace.ProcurementProcedureStates.Models;
-    using AlneDex.Mvc.Marketplace.Suppliers.Models;
-    using AlneDex.Mvc.Marketplace.Operations.Enumerations;
     using AlneDex.Mvc.Marketplace.Operations.Models;
     
     

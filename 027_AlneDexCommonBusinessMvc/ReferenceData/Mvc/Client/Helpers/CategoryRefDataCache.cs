@@ -43,6 +43,31 @@ namespace AlneDex.ReferenceData.Mvc.Client.Helpers
             return Of(categoryTypeCode, version).Where(e => e.ParentCode.Value == parentCode);
         }
 
+        // The same with no version named: the children in the latest catalogue version of the category type that holds the parent
+        // (the planned acquisitions search widens a category to them).
+        public IEnumerable<CategoryRefDataModel> GetChildrenByParentCategory(string parentCode, string categoryTypeCode)
+        {
+            CategoryRefDataModel parent = GetCurrentCatalogVersion(parentCode, categoryTypeCode);
+            return parent == null ? Enumerable.Empty<CategoryRefDataModel>() : GetChildrenByParentCategory(parentCode, categoryTypeCode, parent.Version.Value);
+        }
+
+        // The level of the code's entry in its tree, in the latest catalogue version of the category type: 1 at the top, 0 for a
+        // code it does not hold.
+        public int GetNodeLevelByCode(string code, string categoryTypeCode)
+        {
+            CategoryRefDataModel entry = GetCurrentCatalogVersion(code, categoryTypeCode);
+            if (entry == null)
+                return 0;
+            int level = 1;
+            for (CategoryRefDataModel e = entry; !string.IsNullOrEmpty(e.ParentCode.Value) && level <= entries.Count; level++)
+            {
+                e = Get(e.ParentCode.Value, entry.Version.Value, categoryTypeCode);
+                if (e == null)
+                    break;
+            }
+            return level;
+        }
+
         // The entries that match the search text and may be chosen under the rule, with their
         // ancestors (so the tree can open down to them).
         public List<CategoryRefDataModel> SearchTreeNodes(string searchText, string categoryTypeCode, CategorizationRulesDataContract rule, string version)

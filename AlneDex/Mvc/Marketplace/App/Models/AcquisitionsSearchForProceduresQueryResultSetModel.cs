@@ -2,11 +2,9 @@
 namespace AlneDex.Mvc.Marketplace.App.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class AcquisitionsSearchForProceduresQueryResultSetModel : MVCEntityModelBase
+    public class AcquisitionsSearchForProceduresQueryResultSetModel : Generated.AcquisitionsSearchForProceduresQueryResultSetModelGenerated
     {
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: turns the annual purchasing plan service's data contracts into the screens' models
-// (the transforms part 024's related procedures screen calls).
+// (the transforms part 024's related procedures screen and its planned acquisitions search dialog call).
 namespace AlneDex.Mvc.Marketplace.App.Models
 {
     using AlneDex.Services.Marketplace.Contracts.App;
@@ -50,6 +50,33 @@ namespace AlneDex.Mvc.Marketplace.App.Models
                 model.AcquisitionUniqueIdentifier.Value = dataContract.AcquisitionUniqueIdentifier;
                 model.RelatedProcedures.Value = Transform(null, dataContract.RelatedProcedures);
                 models.AddChildNode(new AcquisitionRelatedProceduresModelValueNode(model));
+            }
+            models.HasMoreChildNodes = dataContracts.HasMoreEntities;
+            return models;
+        }
+
+        // The acquisitions found for a procedure: added to the given list (a new one when none is given: a new search).
+        public static NodeBase<AcquisitionsSearchForProceduresQueryResultSetModelValueNode> Transform(
+            NodeBase<AcquisitionsSearchForProceduresQueryResultSetModelValueNode> models,
+            CustomListDataContract<AcquisitionsSearchForProceduresQueryResultSetDataContract> dataContracts)
+        {
+            if (models == null)
+                models = new NodeBase<AcquisitionsSearchForProceduresQueryResultSetModelValueNode>();
+            if (dataContracts == null)
+                return models;
+            foreach (AcquisitionsSearchForProceduresQueryResultSetDataContract dataContract in dataContracts)
+            {
+                var model = new AcquisitionsSearchForProceduresQueryResultSetModel();
+                model.Id.Value = dataContract.Id;
+                model.Categories.Value = dataContract.Categories;
+                model.Description.Value = dataContract.Description;
+                model.BudgetOrigin.Value = dataContract.BudgetOrigin;
+                model.ExpectedTotalValue.Value = dataContract.ExpectedTotalValue;
+                model.BusinessOperation.Value = dataContract.BusinessOperation;
+                model.PPCUniqueName.Value = dataContract.PPCUniqueName;
+                model.SubProcedureTypeCode.Value = dataContract.SubProcedureTypeCode;
+                model.SeleccionAbreviadaAcuerdoMarco.Value = dataContract.SeleccionAbreviadaAcuerdoMarco;
+                models.AddChildNode(new AcquisitionsSearchForProceduresQueryResultSetModelValueNode(model));
             }
             models.HasMoreChildNodes = dataContracts.HasMoreEntities;
             return models;

@@ -8,5 +8,12 @@ namespace AlneDex.Mvc.Marketplace.App.Models
     [Serializable]
     public class GetPublishedPAAInCurrentYearAndNextQueryResultSetModel : MVCEntityModelBase
     {
+        public GetPublishedPAAInCurrentYearAndNextQueryResultSetModel()
+        {
+            AddChildNode(Year = new Int32ValueNode());
+        }
+
+        // The plan's year (the plan by its Id).
+        public Int32ValueNode Year { get; set; }
     }
 }

@@ -14,7 +14,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         // A buyer dossier read from the service into the screen's dossier model (the procedure inbox's award and comparative
         // analysis read it so, and the buyer dossier creation): whether it falls under a commercial agreement, when the service says;
         // its identifier, PPI and general message box, when the service gives them (the buyer messages widget's init); the flags the
-        // buyer dossier edit's first step reads (same address as its operation, managing authority, exact value, related). The model is
+        // buyer dossier edit's first step reads (same address as its operation, managing authority, exact value, related); the plan its
+        // acquisitions come from (the planned acquisitions search's add). The model is
         // given back (a new one when none is given and the service gives a dossier).
         public static BuyerDossierModel Transform(this BuyerDossierModel model, BuyerDossierDataContract dataContract)
         {
@@ -38,16 +39,18 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 model.IsEstimatedValueExact.Value = dataContract.IsEstimatedValueExact;
             if (dataContract.IsRelatedToBuyerDossier.HasValue)
                 model.IsRelatedToBuyerDossier.Value = dataContract.IsRelatedToBuyerDossier;
+            if (dataContract.APPIdId.HasValue)
+                model.APPIdId.Value = dataContract.APPIdId;
             return model;
         }
 
         // The screen's dossier as the service saves it (part 024's buyer dossier creation): the contract holds its team, given by its id
-        // (none while the dossier has no team), and whether it falls under a commercial agreement.
+        // (none while the dossier has no team), whether it falls under a commercial agreement and the plan its acquisitions come from.
         public static BuyerDossierDataContract Transform(this BuyerDossierModel model)
         {
             if (model == null)
                 return null;
-            var dataContract = new BuyerDossierDataContract { CommercialAgreement = model.CommercialAgreement.Value };
+            var dataContract = new BuyerDossierDataContract { CommercialAgreement = model.CommercialAgreement.Value, APPIdId = model.APPIdId.Value };
             if (model.Team != null && model.Team.HasValue && model.Team.Value.Id.HasValue)
                 dataContract.Team = new AlneDex.Services.Marketplace.Contracts.ProcedureTeams.ProcedureTeamDataContract { Id = model.Team.Value.Id.Value.Value };
             return dataContract;

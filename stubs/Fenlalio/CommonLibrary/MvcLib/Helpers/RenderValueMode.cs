@@ -39,5 +39,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         // The procedure edit's buyer dossier edit dialog (part 024): its reference and name boxes' value, written as the field's access
         // allows (rendered as Default).
         BasedOnAccess,
+        // The planned acquisitions search's categories (part 024): its codes' text, as the opportunity detail's Encoded (rendered as Default).
+        Encode = Encoded,
     }
 }

@@ -62,6 +62,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(ContractingAuthorityIsTheManagingAuthority);
             CommercialAgreement = new BooleanValueNode();
             AddChildNode(CommercialAgreement);
+            APPIdId = new Int64ValueNode();
+            AddChildNode(APPIdId);
             DismissWorkflow = new BooleanValueNode();
             AddChildNode(DismissWorkflow);
             CommercialAgreements = new CommercialAgreementModelValueNodeCollectionValueNode();
@@ -173,6 +175,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // Whether the dossier falls under a commercial agreement.
         public BooleanValueNode CommercialAgreement { get; set; }
+
+        // The id of the annual purchasing plan the dossier's acquisitions come from (none until one is related).
+        public Int64ValueNode APPIdId { get; set; }
 
         // Whether the dossier goes without the team's approval workflow.
         public BooleanValueNode DismissWorkflow { get; set; }

@@ -15,6 +15,13 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering.Generated
         [DataMember]
         public bool? CommercialAgreement { get; set; }
 
+        // The annual purchasing plan the dossier's acquisitions come from (its id and year).
+        [DataMember]
+        public long? APPIdId { get; set; }
+
+        [DataMember]
+        public int? AnnualPurchasingPlanYear { get; set; }
+
         // The dossier's unique identifier, the procedure profile instance (PPI) it belongs to and the id of its message box of
         // general messages (the buyer messages widget's init gives them).
         [DataMember]

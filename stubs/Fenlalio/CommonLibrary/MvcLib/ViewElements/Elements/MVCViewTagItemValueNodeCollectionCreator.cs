@@ -10,10 +10,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         private readonly ValueNodeBase<NodeBase<TNode>, NodeBase<TNode>> collection;
         private readonly MVCViewElementValueNodeCreator<TNode, T, MVCViewTagItem> creator;
 
-        public MVCViewTagItemValueNodeCollectionCreator(ValueNodeBase<NodeBase<TNode>, NodeBase<TNode>> collection, MVCViewTagItemValueNodeCreator<TNode, T> creator)
+        // The parameter names are those the planned acquisitions search's tag lists (part 024) give.
+        public MVCViewTagItemValueNodeCollectionCreator(ValueNodeBase<NodeBase<TNode>, NodeBase<TNode>> ValueNodeCollection_forDisplay, MVCViewTagItemValueNodeCreator<TNode, T> itemCreator)
         {
-            this.collection = collection;
-            this.creator = creator;
+            this.collection = ValueNodeCollection_forDisplay;
+            this.creator = itemCreator;
         }
 
         // The same, with the parameter names of the plan edit's tag lists (the creator given as the element creator it is).

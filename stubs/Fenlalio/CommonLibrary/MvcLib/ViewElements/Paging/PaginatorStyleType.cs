@@ -360,5 +360,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging
         Position = Pagination,
         // ... and part 024's wall flow events grid: the page numbers.
         SINGLE_PAGE_OPTIONS = Normal,
+        // ... and part 024's planned acquisitions search grid's (by its name over and under the rows; drawn as the page numbers).
+        TopAndBotton = Normal,
     }
 }

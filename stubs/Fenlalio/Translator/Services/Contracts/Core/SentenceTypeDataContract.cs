@@ -324,6 +324,8 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         UI_DISPLAY_LABEL = TextProcessingExtra + 41,
         CompanyLevelModule = TextProcessingExtra + 42,
         // The scope of the application's sentences (part 024's child evaluation simulation's column titles).
-        Application = TextProcessingExtra + 43
+        Application = TextProcessingExtra + 43,
+        // The scope of the data entry's sentences (part 024's planned acquisitions search's procedure profile labels).
+        EDataEntry = TextProcessingExtra + 44
     }
 }

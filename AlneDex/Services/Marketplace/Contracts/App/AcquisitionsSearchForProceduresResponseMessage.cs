@@ -1,0 +1,13 @@
+// Stand-in for the product's own contracts (no part ships them): the marketplace App service's response message AlneDex.Services.Marketplace.Contracts.App.AcquisitionsSearchForProceduresResponseMessage.
+namespace AlneDex.Services.Marketplace.Contracts.App
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class AcquisitionsSearchForProceduresResponseMessage : ResponseMessageDataContract
+    {
+        [MessageBodyMember]
+        public CustomListDataContract<AcquisitionsSearchForProceduresQueryResultSetDataContract> QueryResult { get; set; }
+    }
+}

@@ -1,0 +1,67 @@
+// Stand-in for the product's own code: the client of the Marketplace App service.
+namespace AlneDex.Services.Marketplace.Contracts.App
+{
+    using Fenlalio.CommonLibrary.SOA;
+
+    /// <summary>The client of <see cref="IAppService"/>; the endpoint comes from the configuration.</summary>
+    public class AppServiceClient : ServiceClientBase<IAppService>, IAppService
+    {
+        public AppServiceClient()
+        {
+        }
+
+        public AcquisitionsSearchForProceduresResponseMessage AcquisitionsSearchForProcedures(AcquisitionsSearchForProceduresRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.App.AcquisitionsSearchForProcedures", request);
+                return Channel.Service.AcquisitionsSearchForProcedures(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.App.AcquisitionsSearchForProcedures", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.App.AcquisitionsSearchForProcedures", request);
+            }
+        }
+
+        public AcquisitionsSearchTotalRowsForProceduresResponseMessage AcquisitionsSearchTotalRowsForProcedures(AcquisitionsSearchTotalRowsForProceduresRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.App.AcquisitionsSearchTotalRowsForProcedures", request);
+                return Channel.Service.AcquisitionsSearchTotalRowsForProcedures(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.App.AcquisitionsSearchTotalRowsForProcedures", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.App.AcquisitionsSearchTotalRowsForProcedures", request);
+            }
+        }
+
+        public AddPlannedAcquisitionToBuyerDossierResponseMessage AddPlannedAcquisitionToBuyerDossier(AddPlannedAcquisitionToBuyerDossierRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.App.AddPlannedAcquisitionToBuyerDossier", request);
+                return Channel.Service.AddPlannedAcquisitionToBuyerDossier(request);
+            }
+            catch (System.Exception e)
+            {
+                Channel.OnError("Marketplace.App.AddPlannedAcquisitionToBuyerDossier", request, e);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.App.AddPlannedAcquisitionToBuyerDossier", request);
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for the product's own contracts (no part ships them): the marketplace App service's contract AlneDex.Services.Marketplace.Contracts.App.IAppService, with the operations part 024's planned acquisitions search dialog calls.
+namespace AlneDex.Services.Marketplace.Contracts.App
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [ServiceContract(Namespace = "http://www.alnedex.example/marketplace/App")]
+    public interface IAppService : IService
+    {
+        [OperationContract]
+        AcquisitionsSearchForProceduresResponseMessage AcquisitionsSearchForProcedures(AcquisitionsSearchForProceduresRequestMessage request);
+
+        [OperationContract]
+        AcquisitionsSearchTotalRowsForProceduresResponseMessage AcquisitionsSearchTotalRowsForProcedures(AcquisitionsSearchTotalRowsForProceduresRequestMessage request);
+
+        [OperationContract]
+        AddPlannedAcquisitionToBuyerDossierResponseMessage AddPlannedAcquisitionToBuyerDossier(AddPlannedAcquisitionToBuyerDossierRequestMessage request);
+    }
+}
