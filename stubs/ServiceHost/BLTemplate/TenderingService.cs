@@ -95,6 +95,12 @@
 // The init of the reply evaluation edit: the evaluation configurations and their criteria are kept by the marketplace backend, which
 // no part ships, so a new evaluation has no criterion; the stand-in keeps the reply evaluations saved to it (a new one under an id of
 // its own) and answers the one kept under the id asked for.
+// The init of the contract attachments and observations dialog: the procurement contracts are kept by the marketplace backend, which
+// no part ships, so the stand-in keeps what the dialog saves of a contract: a save keeps the buyer's internal comment sent with its
+// date and author (the user's code, as the author's name: the users are the Community backend's) and the ids of the attachments sent
+// (none when none is sent), and answers it saved (a save naming no contract is not); the init answers, for the contract asked for, what
+// it keeps (else its identifier only), each attachment with what the document store holds of it (its id only when it holds none);
+// the contract's supplier is not known here.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -116,6 +122,7 @@ namespace ServiceHost.BLTemplate
         private static long lastQuestId;
         private static readonly Dictionary<long, ReplyEvaluationDataContract> replyEvaluations = new Dictionary<long, ReplyEvaluationDataContract>();
         private static long lastReplyEvaluationId;
+        private static readonly Dictionary<string, ProcurementContractDataContract> procurementContracts = new Dictionary<string, ProcurementContractDataContract>();
         private static readonly Dictionary<string, CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract>> subscriptions = new Dictionary<string, CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract>>();
 
         /// <summary>Answers the replies of the list asked for (none), for the buyer's process code asked for.</summary>
@@ -280,6 +287,55 @@ namespace ServiceHost.BLTemplate
             lock (subscriptions)
                 subscriptions[request.CurrentPPI] = request.ConfiguredEvents;
             return new SaveProcedureEventsSubscriptionResponseMessage { Success = true };
+        }
+
+        /// <summary>Answers the contract asked for as a save kept it (its comment, the comment's date and author, its attachments read from
+        /// the document store), else its identifier only.</summary>
+        public InitProcurementContractAttachmentsAndObservationsPopUpModelResponseMessage InitProcurementContractAttachmentsAndObservationsPopUpModel(InitProcurementContractAttachmentsAndObservationsPopUpModelRequestMessage request)
+        {
+            ProcurementContractDataContract kept = null;
+            lock (procurementContracts)
+                if (request.contractUniqueidentifier != null)
+                    procurementContracts.TryGetValue(request.contractUniqueidentifier, out kept);
+            var contract = new ProcurementContractDataContract { UniqueIdentifier = request.contractUniqueidentifier };
+            if (kept != null)
+            {
+                contract.InternalComments = kept.InternalComments;
+                contract.InternalCommentDate = kept.InternalCommentDate;
+                contract.InternalCommentsOwnerDispalyName = kept.InternalCommentsOwnerDispalyName;
+                contract.AttachmentsIds = kept.AttachmentsIds;
+                contract.ContractAttachments = new CustomListDataContract<DocumentDataContract>();
+                using (new Fenlalio.CommonLibrary.Entities.RepositoryContext())
+                    foreach (long id in kept.AttachmentsIds)
+                    {
+                        var document = Fenlalio.CommonLibrary.Entities.Documents.Document.Repository.GetById(id);
+                        contract.ContractAttachments.Add(document == null ? new DocumentDataContract { Id = id }
+                            : new DocumentDataContract { Id = id, Name = document.Name, Description = document.Description, Type = document.Type, FileId = document.FileId, KeyLocation = document.KeyLocation });
+                    }
+            }
+            return new InitProcurementContractAttachmentsAndObservationsPopUpModelResponseMessage { CurrentProcurementContract = contract };
+        }
+
+        /// <summary>Keeps the contract's comment sent (with its date and author; a save sending none keeps the comment kept before) and
+        /// the ids of the attachments sent (none when none is sent), and answers it saved; with no contract named, nothing is saved.</summary>
+        public EditProcurementContractAttachmentsCommentsResponseMessage EditProcurementContractAttachmentsComments(EditProcurementContractAttachmentsCommentsRequestMessage request)
+        {
+            if (request.ProcurementContractUniqueidentifier == null)
+                return new EditProcurementContractAttachmentsCommentsResponseMessage { Saved = false };
+            lock (procurementContracts)
+            {
+                ProcurementContractDataContract kept;
+                if (!procurementContracts.TryGetValue(request.ProcurementContractUniqueidentifier, out kept))
+                    procurementContracts[request.ProcurementContractUniqueidentifier] = kept = new ProcurementContractDataContract { UniqueIdentifier = request.ProcurementContractUniqueidentifier };
+                if (request.BuyerInternalComment != null)
+                {
+                    kept.InternalComments = request.BuyerInternalComment;
+                    kept.InternalCommentDate = request.CommentEditDate;
+                    kept.InternalCommentsOwnerDispalyName = request.CommentUserCode;
+                }
+                kept.AttachmentsIds = new CustomListDataContract<long>(request.ListDocumentsId ?? new CustomListDataContract<long>());
+            }
+            return new EditProcurementContractAttachmentsCommentsResponseMessage { Saved = true };
         }
 
         /// <summary>Answers the first list to publish of the request asked for: no bidder in it, neither publication done, no main form

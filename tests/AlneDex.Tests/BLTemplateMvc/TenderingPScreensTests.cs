@@ -1163,6 +1163,132 @@ namespace AlneDex.Tests.BLTemplateMvc
             }
         }
 
+        // The contract attachments and observations dialog, as the award edit opens it (its contract and its call-back): the contract
+        // shown by its identifier with its comment box and empty attachments grid; saving a comment keeps it in the business-line
+        // Tendering service's stand-in and closes the dialog calling the award edit back; opened again, the comment is there.
+        [Test]
+        public void TheContractAttachmentsDialogSavesTheCommentAndClosesToTheAwardEdit()
+        {
+            const string Index = "Tendering/ProcurementContractAttachmentsAndObservationsPopUp/Index?contractUniqueidentifier=PC-T1&CallBackUrl=%2FTendering%2FAwardEdit%2FOnPopupContractAttachmentsCommentsClose%3Fmkey%3Daward1";
+            HttpStatusCode status;
+            string body = WebApplication.Get(Index, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"lblUniqueidentifierlblGen\" class=\"FenlalioSpan\">PC-T1<", body);
+            StringAssert.Contains("id=\"grdContractAttachments_thNameCol\"", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/ProcurementContractAttachmentsAndObservationsPopUp/SaveAll", "__ModelKey=" + key + "&txaCommentValueTxtaGen=Signed+copy+received", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("/Tendering/AwardEdit/OnPopupContractAttachmentsCommentsClose?mkey=award1", body);
+            StringAssert.Contains("window.close()", body);
+
+            body = WebApplication.Get(Index, out status);
+            StringAssert.Contains("id=\"txaCommentValueTxtaGen\">Signed copy received</textarea>", body);
+        }
+
+        // A comment of more than 5,000 characters is not sent: the contract keeps the comment saved before.
+        [Test]
+        public void AContractCommentOfMoreThan5000CharactersIsNotSaved()
+        {
+            const string Index = "Tendering/ProcurementContractAttachmentsAndObservationsPopUp/Index?contractUniqueidentifier=PC-T2";
+            const string Save = "Tendering/ProcurementContractAttachmentsAndObservationsPopUp/SaveAll";
+            HttpStatusCode status;
+            string key = Regex.Match(WebApplication.Get(Index, out status), "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            WebApplication.Post(Save, "__ModelKey=" + key + "&txaCommentValueTxtaGen=Kept", out status);
+            key = Regex.Match(WebApplication.Get(Index, out status), "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            WebApplication.Post(Save, "__ModelKey=" + key + "&txaCommentValueTxtaGen=" + new string('x', 5001), out status);
+
+            string body = WebApplication.Get(Index, out status);
+            StringAssert.Contains("id=\"txaCommentValueTxtaGen\">Kept</textarea>", body);
+        }
+
+        // Company documents picked in the documents dialog are added to the contract's attachments and to their ids; removing a
+        // selected one takes it out of both, and a removal with none selected only warns.
+        [Test]
+        public void PickedCompanyDocumentsAreAttachedToTheContractAndASelectedOneIsRemoved()
+        {
+            var answer = new System.IO.StringWriter();
+            var controller = InRequest(new ProcurementContractAttachmentsAndObservationsPopUpController(), ContractAttachments("PC-T3"), answer);
+            var picked = new Fenlalio.CommonLibrary.MvcBase.Documents.Models.SelectCompanyDocsModel();
+            picked.CompanyDocuments.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode>();
+            picked.SelectedDocs.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
+            foreach (var name in new[] { "7:Signed contract.pdf", "8:Annex.pdf", "9:Other.pdf" })
+            {
+                var document = new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModel();
+                document.Id.Value = long.Parse(name.Split(':')[0]);
+                document.Name.Value = name.Split(':')[1];
+                picked.CompanyDocuments.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModelValueNode(document));
+                if (document.Id.Value != 9)
+                    picked.SelectedDocs.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(document.Id.Value));
+            }
+            // The documents dialog's model, handed to the dialog as a model its own holds (the model cache is the web host's).
+            controller.Model.ChildModels.Add(picked);
+
+            controller.OnContractAttachmentAdded(picked.ModelKey.Value);
+            var contract = controller.Model.CurrentProcurementContract.Value;
+            Assert.That(contract.AttachmentsIds.Value.Select(id => id.Value), Is.EqualTo(new long?[] { 7, 8 }));
+            Assert.That(contract.ContractAttachments.Value.Select(d => d.Value.Name.Value), Is.EqualTo(new[] { "Signed contract.pdf", "Annex.pdf" }));
+            StringAssert.Contains(">Annex.pdf<", answer.ToString());
+
+            controller.RemoveContractAttachments("7");
+            Assert.That(contract.AttachmentsIds.Value.Select(id => id.Value), Is.EqualTo(new long?[] { 8 }));
+            Assert.That(contract.ContractAttachments.Value.Select(d => d.Value.Name.Value), Is.EqualTo(new[] { "Annex.pdf" }));
+
+            controller.RemoveContractAttachments("");
+            Assert.That(controller.Messages, Has.Member("ProcurementContractEditRemoveContractAttachmentsSelectionValidation"));
+            Assert.That(contract.AttachmentsIds.Value.Select(id => id.Value), Is.EqualTo(new long?[] { 8 }));
+        }
+
+        // Under a credits rule on saving, a company without the credits is refused with the insufficient-credits message.
+        [Test]
+        public void SavingTheContractCommentUnderACreditsRuleIsRefusedWithoutCredits()
+        {
+            const string Rule = "BusinessLine.Tendering.ProcurementContractAttachmentsAndObservationsPopUp.ProcurementContractAttachmentsAndObservationsPopUp.SaveAll";
+            var controller = InRequest(new ProcurementContractAttachmentsAndObservationsPopUpController(), ContractAttachments("PC-T4"), new System.IO.StringWriter());
+            CreditManagementHelper.SetCreditsRule(Rule, CreditManagementHelper.CompanyCredits(controller.CurrentUserContext.CurrentCompanyCode) + 1);
+            try
+            {
+                var result = controller.SaveAll(new FormCollection()) as ViewResult;
+
+                Assert.That(result, Is.Not.Null);
+                Assert.That(controller.Messages, Has.Member(MVCControllerBase.InsufficientCreditsMessage));
+            }
+            finally
+            {
+                CreditManagementHelper.SetCreditsRule(Rule, 0);
+            }
+        }
+
+        // The contract attachments dialog's model on the contract given, as its Index makes it.
+        private static ProcurementContractAttachmentsAndObservationsPopUpModel ContractAttachments(string contractUniqueIdentifier)
+        {
+            var model = new ProcurementContractAttachmentsAndObservationsPopUpModel(ProcurementContractAttachmentsAndObservationsPopUpInitActionEnum.Index, null);
+            model.CurrentProcurementContract.Value = new ProcurementContractModel();
+            model.CurrentProcurementContract.Value.UniqueIdentifier.Value = contractUniqueIdentifier;
+            model.ContractAttachmentsSelection.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
+            return model;
+        }
+
+        // The contract attachments dialog on the model given, in a request whose answer it writes to.
+        private static ProcurementContractAttachmentsAndObservationsPopUpController InRequest(ProcurementContractAttachmentsAndObservationsPopUpController controller, ProcurementContractAttachmentsAndObservationsPopUpModel model, System.IO.TextWriter answer)
+        {
+            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
+            var request = new Mock<HttpRequestBase>();
+            request.Setup(r => r.Headers).Returns(new NameValueCollection());
+            request.Setup(r => r.Form).Returns(new NameValueCollection());
+            request.Setup(r => r.QueryString).Returns(new NameValueCollection());
+            var response = new Mock<HttpResponseBase>();
+            response.Setup(r => r.Output).Returns(answer);
+            var context = new Mock<HttpContextBase>();
+            context.Setup(c => c.Request).Returns(request.Object);
+            context.Setup(c => c.Response).Returns(response.Object);
+            context.Setup(c => c.Cache).Returns(new System.Web.Caching.Cache());
+            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
+            controller.Model = model;
+            return controller;
+        }
+
         private class RidesManagement : PublicOperationsRidesManagementController
         {
             public void Fill(AlneDex.Services.Community.Contracts.Rides.PublicOperationRidesSearchQueryParametersDataContract query) => FillQueryParameters(query);

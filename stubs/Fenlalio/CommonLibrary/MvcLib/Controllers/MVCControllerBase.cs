@@ -1047,7 +1047,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
                 if (path.Length == 3)
                     return CallOpener(path[0], path[1], path[2], HttpUtility.JavaScriptStringEncode(url));
             }
-            return Content("<script>if(window.opener&&window.opener.location){window.opener.location.reload();}window.close();</script>", "text/html");
+            return closeAndCallOpenerResult = Content("<script>if(window.opener&&window.opener.location){window.opener.location.reload();}window.close();</script>", "text/html");
         }
 
         // The argument by which a dialog's call-back action is given the dialog's model key.

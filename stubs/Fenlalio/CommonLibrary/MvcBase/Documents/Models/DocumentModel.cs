@@ -121,7 +121,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
 
         public override StringValueNode Name { get; set; }
 
-        public StringValueNode Description { get; set; }
+        public override StringValueNode Description { get; set; }
 
         public BooleanValueNode IsSigned { get; set; }
 

@@ -1,5 +1,6 @@
 // Stand-in for the maker's framework: the generated base of the document model (DocumentModel), as the screens name it when they read
-// a document's name or copy it (the reply envelope item documents' copy, the contract detail view's attestation documents).
+// a document's name or description or copy it (the reply envelope item documents' copy, the contract detail view's attestation
+// documents, the contract attachments dialog's grid).
 namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
 {
     using System;
@@ -11,6 +12,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated
     {
         // The document's name.
         public abstract StringValueNode Name { get; set; }
+
+        // The document's description.
+        public abstract StringValueNode Description { get; set; }
 
         // A copy of the document; markAsNew gives it no id (it is stored as a new document).
         public abstract DocumentModel Clone(bool markAsNew);
