@@ -95,6 +95,11 @@
 // The init of the reply evaluation edit: the evaluation configurations and their criteria are kept by the marketplace backend, which
 // no part ships, so a new evaluation has no criterion; the stand-in keeps the reply evaluations saved to it (a new one under an id of
 // its own) and answers the one kept under the id asked for.
+// The buyer catalogue edit: the catalogues are kept by the marketplace backend, which no part ships, so the stand-in keeps those
+// created through it: a creation keeps the catalogue sent under an id of its own and answers it, an update replaces the one kept (one
+// it does not keep is refused with a fault); the init of a new catalogue answers one with nothing filled (its category with no system), that of an update or view
+// the catalogue kept under the id asked for (one it does not keep is refused with a fault); no division, categorization system,
+// currency or qualified entity (the marketplace backend's).
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -116,6 +121,8 @@ namespace ServiceHost.BLTemplate
         private static long lastQuestId;
         private static readonly Dictionary<long, ReplyEvaluationDataContract> replyEvaluations = new Dictionary<long, ReplyEvaluationDataContract>();
         private static long lastReplyEvaluationId;
+        private static readonly Dictionary<long, BuyerCatalogDataContract> catalogs = new Dictionary<long, BuyerCatalogDataContract>();
+        private static long lastCatalogId;
         private static readonly Dictionary<string, CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract>> subscriptions = new Dictionary<string, CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract>>();
 
         /// <summary>Answers the replies of the list asked for (none), for the buyer's process code asked for.</summary>
@@ -688,6 +695,49 @@ namespace ServiceHost.BLTemplate
                 replyEvaluations[evaluation.Id.Value] = evaluation;
             }
             return new SaveReplyEvaluationResponseMessage { SavedReplyEvaluation = evaluation, Success = true };
+        }
+
+        /// <summary>Answers, for a new catalogue, one with nothing filled (its category with no system); for an update or a view, the catalogue kept under the id asked
+        /// for (one it does not keep is refused with a fault).</summary>
+        public InitBuyerCatalogEditModelResponseMessage InitBuyerCatalogEditModel(InitBuyerCatalogEditModelRequestMessage request)
+        {
+            if (!request.CatalogId.HasValue)
+                return new InitBuyerCatalogEditModelResponseMessage { CurrentCatalog = new BuyerCatalogDataContract { VirtualCategory = new AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationDataContract() } };
+            return new InitBuyerCatalogEditModelResponseMessage { CurrentCatalog = KeptCatalog(request.CatalogId.Value) };
+        }
+
+        /// <summary>Keeps the catalogue sent under an id of its own and answers it.</summary>
+        public CreateBuyerCatalogResponseMessage CreateBuyerCatalog(CreateBuyerCatalogRequestMessage request)
+        {
+            BuyerCatalogDataContract catalog = request.BuyerCatalogToCreate;
+            lock (catalogs)
+            {
+                catalog.Id = ++lastCatalogId;
+                catalogs[catalog.Id.Value] = catalog;
+            }
+            return new CreateBuyerCatalogResponseMessage { CatalogToRefresh = catalog };
+        }
+
+        /// <summary>Replaces the catalogue kept under the id of the one sent (one it does not keep is refused with a fault) and answers it
+        /// with the division sent.</summary>
+        public UpdateBuyerCatalogResponseMessage UpdateBuyerCatalog(UpdateBuyerCatalogRequestMessage request)
+        {
+            BuyerCatalogDataContract catalog = request.BuyerCatalogToUpdate;
+            KeptCatalog(catalog.Id ?? 0);
+            lock (catalogs)
+                catalogs[catalog.Id.Value] = catalog;
+            return new UpdateBuyerCatalogResponseMessage { CatalogToRefresh = catalog, RequestDivisionToRefresh = request.RequestDivisionToUpdate };
+        }
+
+        private static BuyerCatalogDataContract KeptCatalog(long id)
+        {
+            BuyerCatalogDataContract kept;
+            lock (catalogs)
+            {
+                if (!catalogs.TryGetValue(id, out kept))
+                    throw new FaultException("No buyer catalogue " + id + ".");
+            }
+            return kept;
         }
 
         /// <summary>Answers the receipt asked for as one the user has no access to (no receipt is held).</summary>

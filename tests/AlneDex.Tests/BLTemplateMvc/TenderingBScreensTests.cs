@@ -3,6 +3,7 @@ namespace AlneDex.Tests.BLTemplateMvc
     using System.Collections.Generic;
     using System.Collections.Specialized;
     using System.Configuration;
+    using System.Linq;
     using System.Net;
     using System.Text.RegularExpressions;
     using System.Web;
@@ -900,6 +901,63 @@ namespace AlneDex.Tests.BLTemplateMvc
                     command.ExecuteNonQuery();
                 }
             }
+        }
+
+        // The buyer catalogue edit, opened as the catalogue management's Create button opens it: its save without a categorization
+        // system is refused with the categorization's message; with one, the service host keeps the catalogue and the page is sent
+        // on to its update, which shows the catalogue kept; saved again there, the host keeps the title changed.
+        [Test]
+        public void TheBuyerCatalogEditCreatesACatalogueAndReopensItForUpdate()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerCatalogEdit/Create?prevCtxUrl=%2FTendering%2FBuyerCatalogManagement%2FIndex&prevCtxLbl=Buyer+Contract+Management", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<label id=\"StepManagerLabel\">Create Buyer Contract</label>", body);
+            StringAssert.Contains("<input type=\"text\" name=\"txtCatalogTitleTextBoxGen\" maxlength=\"400\" id=\"txtCatalogTitleTextBoxGen\" />", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            const string save = "Tendering/BuyerCatalogEdit/Save?jSONStringBusinessItemValues=%5B%5D&jSONPricelistLineValues=%5B%5D&jSONEvaluationData=%5B%5D";
+            const string catalogue = "&txtCatalogReferenceTextBoxGen=R-1&chkIsRenewableCheckboxP3Gen=false&rdbgLimitedQuantitiesRadioButtonGrP2Gen=false&dtmbCatalogStartDateBoxGen=2027-01-01&dtmbCatalogEndDateBoxGen=2027-12-31";
+
+            body = WebApplication.Post(save, "__ModelKey=" + key + catalogue + "&txtCatalogTitleTextBoxGen=Office+supplies", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("Categorization System must be defined.", body);
+            StringAssert.DoesNotContain("Update?bCatId=", body);
+
+            body = WebApplication.Post(save, "__ModelKey=" + key + catalogue + "&txtCatalogTitleTextBoxGen=Office+supplies&selCategorizationSystemSelect=CPV", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            string id = Regex.Match(body, "/Tendering/BuyerCatalogEdit/Update\\?bCatId=([0-9]+)").Groups[1].Value;
+            Assert.That(id, Is.Not.Empty, body);
+
+            body = WebApplication.Get("Tendering/BuyerCatalogEdit/Update?bCatId=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("<label id=\"StepManagerLabel\">Update Buyer Contract</label>", body);
+            StringAssert.Contains("value=\"Office supplies\"", body);
+            key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            body = WebApplication.Post(save, "__ModelKey=" + key + catalogue + "&txtCatalogTitleTextBoxGen=Office+furniture&selCategorizationSystemSelect=CPV", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+
+            body = WebApplication.Get("Tendering/BuyerCatalogEdit/View?bCatId=" + id, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("value=\"Office furniture\"", body);
+        }
+
+        // The buyer catalogue edit's rule: a catalogue's end date must come after its start date.
+        [Test]
+        public void ABuyerCatalogueEndingBeforeItStartsIsRefused()
+        {
+            var model = new BuyerCatalogEditModel(BuyerCatalogEditInitActionEnum.Create, BuyerCatalogEditPerspectiveEnum.CreateBuyerCatalog);
+            model.CurrentCatalog.Value = new BuyerCatalogModel();
+            model.CurrentCatalog.Value.VirtualCategory.Value = new AlneDex.CommonBusiness.Mvc.Categories.Models.CategorizationModel();
+            model.CurrentCatalog.Value.VirtualCategory.Value.MetaModelUniqueName.Value = "CPV";
+            model.CurrentCatalog.Value.StartDate.Value = new System.DateTime(2027, 3, 1);
+            model.CurrentCatalog.Value.EndDate.Value = new System.DateTime(2027, 1, 1);
+            var validator = new BuyerCatalogEditModelValidator();
+
+            Assert.That(validator.Validate(model), Is.False);
+            Assert.That(model.CurrentCatalog.Value.EndDate.ValidationMessages.Select(m => m.Message), Is.EqualTo(new[] { "End Date has to be greater than Start Date." }));
+
+            model.CurrentCatalog.Value.EndDate.Value = new System.DateTime(2027, 12, 31);
+            Assert.That(validator.Validate(model), Is.True);
         }
 
         private static BuyerDossierSearchQueryParametersDataContract DossierQuery(BuyerDossierManagementPerspectiveEnum folder)

@@ -6,15 +6,10 @@ using System.Linq;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.Common.Data;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcBase.Controller.Interfaces;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using Fenlalio.CommonLibrary.Common.Entities.CommonModel.Context;
 using Fenlalio.CommonLibrary.MvcLib.Models.Interfaces;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controller;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Validations;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Validations;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Messages;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Renderers;
 

@@ -4,16 +4,13 @@ using System.Web.Mvc;
 using System.Web;
 using System.Web.UI;
 
-using Fenlalio.CommonLibrary.MvcLib.Models.Session;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.DataEntityBase;
 using Fenlalio.CommonLibrary.Language;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Reporting;
-using Fenlalio.CommonLibrary.MetaModels.Caching;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
@@ -22,64 +19,40 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.Rows;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Input;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Properties;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tags;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tooltips;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeGrid;
 
-using AlneDex.Mvc.Community.PublicEntity.Models;
-using AlneDex.Mvc.Community.PublicEntity.Controllers;
-using AlneDex.Mvc.Community.Department.Models;
-using AlneDex.Mvc.Community.Department.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.DocumentDataSheetManager.Mvc.Controllers;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
-using AlneDex.BLTemplate.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.BLTemplate.Mvc.Marketplace.TenderingSupport.Controllers;
-using AlneDex.Document.Services.Contracts.DataSheet;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using MVCViewContainerPlaceHolder = Fenlalio.CommonLibrary.MvcLib.ViewElements.Data.MVCViewContainerPlaceHolder;
 
 using Fenlalio.Translator.Services.Contracts;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.ElementsPermissions;
 using Fenlalio.CommonLibrary.SOA;
 
 using System.Xml.XPath;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Chart;
 using Fenlalio.ReferenceData.Mvc.Helpers;
 using Fenlalio.ReferenceData.Mvc.ReferenceData.Controllers;
 
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.Extensions;
 
-using AlneDex.Services.Community.Contracts.Department;
 
-using AlneDex.Services.Community.Contracts.PublicEntity;
 
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.ProcurementProcedureProfile.Engine.Contexts;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Contexts;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewModels.Generated;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
-using EntityItemActionDataContract = Fenlalio.CommonLibrary.MetaModels.CRUDActionDataContract;
-using RequestDivisionContainerBaseSearchParameters = AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemOutlineContainerBaseSearchParameters;
-using Fenlalio.CommonLibrary.SearchControl;
-using AlneDex.Document.Services.Contracts.ContractDocument;
-using AlneDex.Document.Services.Contracts.DocumentSupport;
 using AlneDex.Services.Community;
 using AlneDex.Services.Community.Contracts;
 using System.Web.Mvc;
@@ -88,69 +61,47 @@ using Fenlalio.CommonLibrary.Reporting;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Input;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcLib.ReportSupportTypes.DataEntitySet;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.ReportSupportTypes;
-using Fenlalio.CommonLibrary.DataEntityBase;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Input;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeGrid;
 using Fenlalio.CommonLibrary.Language;
-using Fenlalio.CommonLibrary.MetaModels.Caching;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.ReferenceData.Mvc.ReferenceData.Controllers;
 using Fenlalio.ReferenceData.Mvc.Helpers;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Language.Generated;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcLib.Models.Session;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.Rows;
-using Fenlalio.CommonLibrary.Collections.Datatable;
 
 
-using AlneDex.Mvc.Community.PublicEntity.Models;
-using AlneDex.Mvc.Community.PublicEntity.Controllers;
-using AlneDex.Mvc.Community.Department.Models;
-using AlneDex.Mvc.Community.Department.Controllers;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
-using AlneDex.Mvc.Marketplace.Tendering.Models.SearchObject;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tags;
 
 
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
-using AlneDex.BLTemplate.Mvc.Marketplace.TenderingSupport.Controllers;
 using QuotationContainerModel = AlneDex.Mvc.Marketplace.Tendering.Models.LotModel;
-using AlneDex.BLTemplate.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Contexts.Generated;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewModels;
 
 using RequestDivisionBaseModel = AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemOutlineContainerModel;
-using AlneDex.Mvc.Marketplace.Tendering.SearchObject;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class BuyerCatalogEditController : BuyerCatalogEditControllerGenerated
+    public partial class BuyerCatalogEditController : BuyerCatalogEditControllerGenerated
     {
         #region Constants
-
-        public const string CATALOG_REPLY_FLAT_TREE_DATA_KEY = "QuestionnaireReply";
 
         #endregion
 

@@ -1,69 +1,40 @@
 using System.Web.Mvc;
 using System.Web.UI;
 
-using Fenlalio.CommonLibrary.OutputCache;
-using Fenlalio.CommonLibrary.Validation.Models;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.ServiceContractsCommon;
-using Fenlalio.CommonLibrary.Services.Serice.KnownMetamodel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.ResourceDescriptors;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.MvcLib.Specifications.Models;
 using Fenlalio.CommonLibrary.MetaModels.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Interfaces;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ContentManipulation;
+using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services.Contracts.References;
-using Fenlalio.CommonLibrary.Features.NavigationData;
-using Fenlalio.CommonLibrary.MvcLib.FormElements;
-using Fenlalio.CommonLibrary.MvcLib.AboutMetadata.FormElements;
-using Fenlalio.CommonLibrary.U_Nik_Services.Contracts.CommonLibrary;
-using Fenlalio.BI.MvcLib.Components.BI;
 
-using AlneDex.BusinessItemLibrary.MVC.Helper;
-using AlneDex.BLTemplate.Mvc.Reporting;
 using AlneDex.BLTemplate.Mvc.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using ComponentFactory = AlneDex.BLTemplate.Mvc.ComponentFactory;
 
-using AlneDex.Mvc.Marketplace.EntityCommon.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.Customers.Models;
-using AlneDex.Mvc.Marketplace.Financial.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Contracts.Models;
-using AlneDex.Mvc.Reporting.Models;
 using AlneDex.Mvc.Evaluation.Models;
-using AlneDex.Mvc.Marketplace.MetaModel;
 
-using AlneDex.CommonBusiness.Mvc.Workflows.Models;
-using AlneDex.CommonBusiness.Mvc.TaskManager.Models;
-using AlneDex.CommonBusiness.Mvc.Leaf.ResourceFiles;
 
 using AlneDex.DataSheetManager;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.DataSheetManager.DataSheet.Models;
+using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Models;
-using AlneDex.Services.Marketplace.Contracts.Financials.Models.Models;
-using AlneDex.Mvc.Marketplace.Entities.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.MetaModels.Legacy;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Services.Marketplace.Contracts.Catalog.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
-using AlneDex.Services.Marketplace.Contracts.Marketplace.Models;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.BLTemplate.Mvc.Claims;
 
-using AlneDex.MetaData.MetaModels;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering;
@@ -139,7 +110,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // The client is disposed at the end of this block. Any exception from the service call
             // leaves the catalog lists unchanged, because nothing is added to them until after the
             // call.
-            using (TenderingServiceClient client = new TenderingServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 SaveLotForBuyerCatalogRequestMessage request = new SaveLotForBuyerCatalogRequestMessage(CurrentUserContext)
                 {

@@ -1,12 +1,8 @@
 using System;
-using Fenlalio.CommonLibrary.MvcBase.XmlUI.MvcViewElements;
 using System.Linq;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.XmlUI.Interfaces;
-using AlneDex.BLTemplate.Mvc.Sheets;
 using Fenlalio.CommonLibrary.MvcBase.Constants;
-using AlneDex.BLTemplate.Mvc.Tendering.Constants;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewElements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ReferenceData.Mvc;
@@ -16,7 +12,7 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class BuyerCatalogEditController : BuyerCatalogEditControllerGenerated
+    public partial class BuyerCatalogEditController : BuyerCatalogEditControllerGenerated
     {
         protected override ActionResult UpdateSupplierBusinessCardInternal()
         {

@@ -8,17 +8,9 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Filters.ActionFilters;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.GridModel;
-using Fenlalio.CommonLibrary.MvcLib.GridModel.ColumnCellPrinters;
-using Fenlalio.CommonLibrary.MvcLib.GridModel.ColumnEditors;
-using Fenlalio.CommonLibrary.MvcLib.GridModel.ColumnMetadataProviders;
-using Fenlalio.CommonLibrary.MvcLib.GridModel.ColumnValueCopiers;
-using Fenlalio.CommonLibrary.MvcLib.GridModel.ColumnValueProviders;
-using Fenlalio.CommonLibrary.MvcLib.GridModel.ColumnValueValidators;
 
 using Fenlalio.CommonLibrary.Common.Log;
 using Fenlalio.CommonLibrary.Services.Contracts.Data;
@@ -27,7 +19,6 @@ using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.SOA.Utils;
-using Fenlalio.CommonLibrary.Common.MetaModels.Persistance.Data;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 using Newtonsoft.Json;
@@ -36,27 +27,14 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Community.Suppliers.Models;
-using AlneDex.CommonBusiness.Mvc.Parameterizations.GenericParameterizations.Models;
 
-using Fenlalio.ReferenceData.Mvc.ActionFilters.Automatic;
-using AlneDex.Services.Permissions;
-using AlneDex.BLTemplate.Services.Contracts.Common.MetaModel;
-using AlneDex.BLTemplate.Services.Contracts.Configuration;
-using AlneDex.BusinessItemLibrary.MVC.Suppliers.Model;
 using AlneDex.Mvc.Community.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.Mvc.Marketplace.Selections.Model;
 using AlneDex.CommonBusiness.Services.Contracts.Categories;
-using Fenlalio.CommonLibrary.Services.Contracts.Localized;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Procedures;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models;
-using AlneDex.Mvc.Marketplace.Selections.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
-using AlneDex.BLTemplate.Services.Contracts.Marketplace.Tendering;
-using AlneDex.Mvc.Marketplace.BusinessItems;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

@@ -69,6 +69,35 @@ namespace AlneDex.DataSheetManager.DataSheet.Controllers
             Model.FlatTreeInitialized.Value = true;
         }
 
+        // The division being edited was updated by the including screen (its name, its edition and confirmation states): the
+        // questionnaire's division takes its values, and its rows are built again.
+        public virtual void OnDivisionUpdated(AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemOutlineContainerModel division)
+        {
+            if (division != null && Model.CurrentDivision.HasValue)
+                Model.CurrentDivision.Value.SimpleUpdate(division);
+            RefreshDataSheetFlatTreeRowModels();
+        }
+
+        // An outline added to the sheet (a lot's, after the including screen saved the lot), under the parent and after the sibling
+        // given, in the mode given: the engine's rows of an outline are not rebuilt, so the questionnaire's rows are built again.
+        public virtual void AddOutline(AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemOutlineModel outline, string parentIdentifier, string previousSiblingIdentifier, DataSheetAddOptionsDataContract options)
+        {
+            RefreshDataSheetFlatTreeRowModels();
+        }
+
+        // An outline of the sheet changed (a lot's, renamed): its row is built again, with the questionnaire's rows.
+        public virtual void RefreshRow(AlneDex.Mvc.Marketplace.TenderingSupport.Models.BusinessItemOutlineModel outline)
+        {
+            RefreshDataSheetFlatTreeRowModels();
+        }
+
+        // The outlines of the identifiers given were removed from the sheet (the lots removed from a catalogue): the questionnaire's
+        // rows are built again without them.
+        public virtual void RemoveRows(IEnumerable<string> outlineIdentifiers)
+        {
+            RefreshDataSheetFlatTreeRowModels();
+        }
+
         // Stores the answers and price list lines' values the page posted (JSONBusinessItemValues, JSONPriceListLineValues): with none
         // posted there is nothing to store; the engine's storing of posted answers is not rebuilt.
         public virtual void SaveDataSheetViewModel()

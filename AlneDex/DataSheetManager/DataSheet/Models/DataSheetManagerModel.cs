@@ -60,6 +60,12 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             AddChildNode(FlatTreeInitialized = new BooleanValueNode());
             AddChildNode(JSONBusinessItemValues = new StringValueNode());
             AddChildNode(JSONPriceListLineValues = new StringValueNode());
+            AddChildNode(BuyerCatalogId = new Int64ValueNode());
+            AddChildNode(SheetOwnerId = new Int64ValueNode());
+            AddChildNode(DocumentGroupUniqueIdentifier = new StringValueNode());
+            AddChildNode(CustomOwnerCodes = new StringValueNode());
+            AddChildNode(CustomOwnerTypes = new StringValueNode());
+            AddChildNode(QuestionsList = new AlneDex.Mvc.Marketplace.TenderingSupport.Models.QuestionHelperModelValueNodeCollectionValueNode());
         }
 
         public DataSheetManagerInitActionEnum InitAction { get; private set; }
@@ -137,6 +143,20 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
         public StringValueNode JSONBusinessItemValues { get; set; }
 
         public StringValueNode JSONPriceListLineValues { get; set; }
+
+        // Part 024's buyer catalogue edit's questionnaire: the catalogue's id, the id of the sheet's owner, the catalogue as the
+        // sheet's document group and custom owner (its code and type), and the questions the catalogue holds.
+        public Int64ValueNode BuyerCatalogId { get; set; }
+
+        public Int64ValueNode SheetOwnerId { get; set; }
+
+        public StringValueNode DocumentGroupUniqueIdentifier { get; set; }
+
+        public StringValueNode CustomOwnerCodes { get; set; }
+
+        public StringValueNode CustomOwnerTypes { get; set; }
+
+        public AlneDex.Mvc.Marketplace.TenderingSupport.Models.QuestionHelperModelValueNodeCollectionValueNode QuestionsList { get; set; }
 
         // Releases the model when the including screen drops it (its language switched): the stand-in holds no engine resource, so
         // there is nothing to free.

@@ -8,7 +8,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Generated = AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.ModelCreators;
     using AlneDex.CommonBusiness.Mvc.Categories.Controllers;
     using AlneDex.CommonBusiness.Mvc.Categories.Models;
     using Fenlalio.CommonLibrary.MvcLib.Localization;
@@ -53,11 +52,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // perspective opens it editable through Update.
                 if (object.Equals(this.ParentModel.CurrentPerspective, BuyerCatalogEditPerspectiveEnum.ViewBuyerCatalog))
                 {
-                    includeElement.IncludedController.View();
+                    includeElement.IncludedController.View(null);
                 }
                 else
                 {
-                    includeElement.IncludedController.Update();
+                    includeElement.IncludedController.Update(null);
                 }
 
                 // The child model is registered with the parent before its prefix and key are

@@ -14,7 +14,6 @@ using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Models.DynamicValues;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering.Generated;
 

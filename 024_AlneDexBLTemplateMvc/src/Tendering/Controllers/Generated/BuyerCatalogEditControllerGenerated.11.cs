@@ -3,7 +3,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Specifies logic and view for BuyerCatalogEditController.
     /// </summary>
-    public abstract partial class BuyerCatalogEditControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogEditModel>
+    public abstract partial class BuyerCatalogEditControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogEditModel>
     {
         public virtual void InitializeCatalogSummaryCatalogSummaryRow6_2Cell1Element()
         {

@@ -9,9 +9,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
   using Fenlalio.CommonLibrary.Helpers;
   using Fenlalio.CommonLibrary.MvcLib.Controllers;
   using Fenlalio.CommonLibrary.MvcLib.Expressions;
-  using Fenlalio.CommonLibrary.MvcLib.Models.ServiceCall;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-  using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodeCollections.ModelValueNodeFilter;
   using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements;
   using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -20,7 +18,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
   using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
   // Replaces the base controller with the one from the current module to support the current handlers
-  using BusinessLineControllerBase = Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogEditModel>;
+  using BusinessLineControllerBase = AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogEditModel>;
 
   /// <summary>
   /// Provides common functionalities and definitions for the 'BuyerCatalogEditController' and 'BuyerCatalogEditController'.

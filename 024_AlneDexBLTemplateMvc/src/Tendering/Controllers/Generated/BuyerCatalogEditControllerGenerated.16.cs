@@ -2,21 +2,16 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using System;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Models;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Business;
-using AlneDex.BLTemplate.MetaModel.Entities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.DataSheetManager.MetaModel.Business;
 using Fenlalio.CommonLibrary.MetaModels;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.Expressions.Db;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class BuyerCatalogEditControllerGenerated: BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogEditModel>

@@ -14,7 +14,6 @@ using System.Web.UI.WebControls;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Forms;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Forms.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcBase;
@@ -22,9 +21,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Resources;
 using AlneDex.BLTemplate.Mvc.Tendering.Views;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tendering.Controllers;
-using AlneDex.CommonBusiness.Mvc.Parser.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Data;
 using Fenlalio.CommonLibrary.MvcLib.Js;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Data;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -76,10 +72,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // data collection.
                 _grdQualifiedSuppliersGrid_thQualifiedSupColumn.DisplayOrderBy = false;
                 this._grdQualifiedSuppliersGrid.HeaderColumns.Add(_grdQualifiedSuppliersGrid_thQualifiedSupColumn);
-                Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<CatalogSupplierDataModelValueNode> _tmpRowCreatorQualifiedSuppliersGrid = null;
+                Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<CatalogSupplierDataModelValueNode> _tmpRowCreatorQualifiedSuppliersGrid = null;
                 // Each supplier row is produced by CreateQualifiedSuppliersGridRow, which receives
                 // one supplier data node per row.
-                _tmpRowCreatorQualifiedSuppliersGrid = new Fenlalio.CommonLibrary.MvcBase.ViewElements.MVCViewGridRowCreator<CatalogSupplierDataModelValueNode>(this.CreateQualifiedSuppliersGridRow);
+                _tmpRowCreatorQualifiedSuppliersGrid = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRowCreator<CatalogSupplierDataModelValueNode>(this.CreateQualifiedSuppliersGridRow);
                 // The row creator is bound to the supplier data collection as it is now, while
                 // ValueNode above is a lambda read later; the two can differ if the catalogue's
                 // supplier data is replaced after this call.

@@ -63,7 +63,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // Builds one row for a lot; rowIdxSupplierLotsGrid counts lots within the current
             // supplier, while rowIdxQualifiedSuppliersGrid from the outer method picks the
             // supplier.
-            MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.LotModelValueNode> rowCreatorSupplierLotsGrid_lik = (rowIdxSupplierLotsGrid, supplierLotsGridItem) =>
+            MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.LotModelValueNode> rowCreatorSupplierLotsGrid_lik = new MVCViewGridRowCreator<AlneDex.Mvc.Marketplace.Tendering.Models.LotModelValueNode>((int rowIdxSupplierLotsGrid, AlneDex.Mvc.Marketplace.Tendering.Models.LotModelValueNode supplierLotsGridItem) =>
             {
                 MVCViewGridRow rowSupplierLotsGrid_22h = new MVCViewGridRow(grdSupplierLotsGrid_2B4, rowIdxSupplierLotsGrid, null)
                 {
@@ -96,7 +96,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 MVCViewSpan columnElementTdLotStateColumnP2Gen_112g = InitializeLotStateColumnP2GenLotStateSpanElement(tdLotStateColumnP2Gen_f4c, supplierLotsGridItem, rowIdxSupplierLotsGrid, item, rowIdxQualifiedSuppliersGrid);
                 tdLotStateColumnP2Gen_f4c.Elements.Add(columnElementTdLotStateColumnP2Gen_112g);
                 return rowSupplierLotsGrid_22h;
-            };
+            });
             // The row creator is handed the same LotsDataSource that ValueNode reads, so rows are
             // produced from that collection and each row runs the lambda above with its own index
             // and lot.
@@ -139,7 +139,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     // Each placeholder becomes a pair with an empty first member; a placeholder
                     // without a value is written as an empty string so the array keeps one entry
                     // per placeholder.
-                    spnLotNameSpanParameters_c7d.Add(new Struct<string, string>(string.Empty, spnLotNameSpanparam_u1n.HasValue ? spnLotNameSpanparam_u1n.Value : string.Empty));
+                    spnLotNameSpanParameters_c7d.Add(new Fenlalio.CommonLibrary.Collections.KeyValueStruct<string, string>(string.Empty, spnLotNameSpanparam_u1n.HasValue ? spnLotNameSpanparam_u1n.Value : string.Empty));
                 }
                 // The values go into data-sentencevalues as JSON encoded for an HTML attribute,
                 // for the page to fill the sentence in.
@@ -172,7 +172,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 var spnLotTypeSpanSentenceValueWrapper_1mc = spnLotTypeSpan_327.Text as StringFormatValueWrapper;
                 foreach (var spnLotTypeSpanparam_n2j in spnLotTypeSpanSentenceValueWrapper_1mc.Values)
                 {
-                    spnLotTypeSpanParameters_f13.Add(new Struct<string, string>(string.Empty, spnLotTypeSpanparam_n2j.HasValue ? spnLotTypeSpanparam_n2j.Value : string.Empty));
+                    spnLotTypeSpanParameters_f13.Add(new Fenlalio.CommonLibrary.Collections.KeyValueStruct<string, string>(string.Empty, spnLotTypeSpanparam_n2j.HasValue ? spnLotTypeSpanparam_n2j.Value : string.Empty));
                 }
                 spnLotTypeSpan_327.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(spnLotTypeSpanParameters_f13);
             }
@@ -197,7 +197,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 var spnLotCategorySpanSentenceValueWrapper_ec2 = spnLotCategorySpan_1qt.Text as StringFormatValueWrapper;
                 foreach (var spnLotCategorySpanparam_o6k in spnLotCategorySpanSentenceValueWrapper_ec2.Values)
                 {
-                    spnLotCategorySpanParameters_50t.Add(new Struct<string, string>(string.Empty, spnLotCategorySpanparam_o6k.HasValue ? spnLotCategorySpanparam_o6k.Value : string.Empty));
+                    spnLotCategorySpanParameters_50t.Add(new Fenlalio.CommonLibrary.Collections.KeyValueStruct<string, string>(string.Empty, spnLotCategorySpanparam_o6k.HasValue ? spnLotCategorySpanparam_o6k.Value : string.Empty));
                 }
                 spnLotCategorySpan_1qt.Attributes["data-sentencevalues"] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute(spnLotCategorySpanParameters_50t);
             }

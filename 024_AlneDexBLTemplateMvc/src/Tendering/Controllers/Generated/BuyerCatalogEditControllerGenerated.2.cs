@@ -2,7 +2,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Toolbars;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
@@ -13,12 +12,7 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using tableattributes = Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes.MVCViewTableAttributes;
 using AlneDex.Mvc.Marketplace.Helpers;
-using AlneDex.Mvc.Marketplace.Expressions;
-using TranslatedStringContainer = AlneDex.Mvc.Marketplace.Factories.TranslatedStringContainer;
-using ControllerHelper = AlneDex.Mvc.Marketplace.Helpers.ControllerHelper;
-using TranslatedStringFactory = AlneDex.Mvc.Marketplace.Factories.TranslatedStringFactory;
 
 #pragma warning disable 109
 
@@ -69,7 +63,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				// nothing to go back to. The selector must match the toolbar id set above plus the
 				// back link's id suffix; renaming either breaks the hide silently.
 				this._frmMainFormTblMainTableTrRow1TdCell1TbToolBar.Instructions.Add(
-					new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement(null) {
+					new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement(null) {
 						Content =
 							@"<script> if(history.length == 1) $('#frmMainForm_tblMainTable_trRow1_tdCell1_tbToolBar_lnkBack').hide(); </script>"
 					});

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Conventions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.MvcTestability;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -18,39 +17,26 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Types;
-using Fenlalio.CommonLibrary.Reporting.Helpers;
-using Fenlalio.CommonLibrary.Reporting.ModelTransfer;
-using Fenlalio.CommonLibrary.Reporting.Conversion;
-using Fenlalio.ServiceInterface;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 
 using AlneDex.ReferenceData.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.ReferenceData.Mvc.Client.Models;
-using AlneDex.ReferenceData.Mvc.Client.Views;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Client;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Client.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Client.Views;
 
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Helpers;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Models.Reports;
-using AlneDex.Mvc.Community.Repositories;
 using AlneDex.Mvc.Community.Services;
-using AlneDex.Mvc.Community.UtilityObjects;
-using AlneDex.Mvc.Community.Views;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Utilities;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Views.Generated;
-using LinqKit;
-using AlneDex.Mvc.Marketplace.Dossier;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;

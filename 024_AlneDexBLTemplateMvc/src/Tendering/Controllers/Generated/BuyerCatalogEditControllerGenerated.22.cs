@@ -18,14 +18,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Themes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FeatureFlag;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.External;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.External.OperationManager;
-using Fenlalio.CommonLibrary.Services.Contracts.Interfaces;
-using AlneDex.BLTemplate.Services.Contracts.Domain;
-using AlneDex.BLTemplate.Services.Contracts.Configuration;
-using AlneDex.BLTemplate.Services.Contracts.Exceptions;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 

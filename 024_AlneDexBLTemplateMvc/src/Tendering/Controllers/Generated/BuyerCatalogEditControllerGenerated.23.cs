@@ -8,10 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Models.Metadata;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Datagrids.ViewModels;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Datagrids.CellModifiers;
-using Fenlalio.CommonLibrary.MvcLib.Services.ViewElements.Datagrids.ActionModifier;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Datagrids.DataRequestModifiers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ClientScripts;
 using Fenlalio.CommonLibrary.Helpers;

@@ -16,7 +16,6 @@ using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -74,7 +73,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             cntAuthLotsGridElement.HeaderColumns.Add(lotCategoryColumnHeader);
                 
 
-            MVCViewGridRowCreator<LotModelValueNode> cntAuthLotsGridRowCreator = (rowIdxCntAuthLotsGrid, cntAuthLotsGridItem) => 
+            MVCViewGridRowCreator<LotModelValueNode> cntAuthLotsGridRowCreator = new MVCViewGridRowCreator<LotModelValueNode>((int rowIdxCntAuthLotsGrid, LotModelValueNode cntAuthLotsGridItem) => 
             {
                 // Visibility is copied from the grid at the moment the row is created, so later
                 // changes to the grid's IsVisible do not reach rows that already exist.
@@ -150,7 +149,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     #endregion                
         
     return cntAuthLotsGridRow;
-            };
+            });
             // Rows come from the lots collection of this authorisation, one call of the row
             // creator per lot, with that lot's index and value node.
             cntAuthLotsGridElement.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<LotModelValueNode, LotModel>(((QualifiedCntAuthModelGenerated)item.Value).LotsDataSource, cntAuthLotsGridRowCreator);

@@ -13,60 +13,28 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Formatters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Maps;
-using LINQExt = Fenlalio.CommonLibrary.MvcLib.Expressions.LINQ;
-using Fenlalio.CommonLibrary.Services.Local;
 using Fenlalio.CommonLibrary.ServiceBase;
-using Vortal.ReferenceData.Services;
-using Vortal.ReferenceData.MvcLib.Expressions;
-using Vortal.ReferenceData.MvcLib.ViewElements.Formatters;
-using Vortal.ReferenceData.MvcLib.Resources;
-using Vortal.ReferenceData.MvcLib.ViewModels;
-using Vortal.ReferenceData.MvcLib.Controllers;
-using Vortal.ReferenceData.MvcLib.ViewElements.Elements;
-using Vortal.ReferenceData.MvcLib.ViewElements.Triggers;
-using Vortal.ReferenceData.MvcLib.Services;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Controllers;
-using AlneDex.CommonBusiness.Services.Local;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Entities;
 using AlneDex.Services.Marketplace.Contracts.Services;
-using AlneDex.Services.Marketplace.Contracts.EntityInformation;
-using AlneDex.Services.Marketplace.Contracts.Frontend.Entities;
-using AlneDex.Services.Marketplace.Contracts.Frontend.EntityInformation;
-using AlneDex.Services.Marketplace.Contracts.Frontend.Entities.Business;
-using AlneDex.Services.Marketplace.Contracts.Frontend.EntityInformation.Business;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.BusinessItemLibrary.Services;
-using AlneDex.BusinessItemLibrary.MVC.Formatters;
-using AlneDex.BusinessItemLibrary.Services.Contracts.BusinessItems.Entities;
 using AlneDex.ReferenceData.Mvc.Client;
-using Vortal.PlatformAssemblies.FrameworkBase.CommonLibrary.Mvc.Services;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Extensions;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Entities.Business;
-using AlneDex.BLTemplate.Services.Contracts.Frontend.Entities;
-using AlneDex.BLTemplate.Services.Contracts.Frontend.Entities.Business;
-using AlneDex.BLTemplate.Services.Contracts.Frontend.EntityInformation.Business;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Client.Helpers;
-using AlneDex.ProcurementProcedureDocuments.Manager.MetaModel.JSON;
-using AlneDex.ProcurementProcedureProfile.Engine.Manager.DataSheet;
-using AlneDex.Services.Community.Contracts.Frontend.EntityInformation.Business;
-using AlneDex.Services.Community.Contracts.Frontend.Entities.Business;
-using AlneDex.DataSheetManager.MetaModel.JSON;
-using AlneDex.Utils.XElement;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class BuyerCatalogEditControllerGenerated: AlneDex.CommonBusiness.Mvc.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogEditModel>
+    public abstract partial class BuyerCatalogEditControllerGenerated: AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogEditModel>
     {
         public virtual void InitializeEvaluationStepElement()
         {

@@ -4,10 +4,8 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.DocumentsManager.DocumentsTemplating;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.Mvc.ViewElements.Renderers;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Services.Contracts;
@@ -18,9 +16,6 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Rendering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Lists;
-using Fenlalio.CommonLibrary.MvcLib.Models.MetaData;
-using Fenlalio.CommonLibrary.MvcLib.CloningManagement;
 using Fenlalio.CommonLibrary.MvcLib.WebResources;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using System.Web.Mvc;
@@ -686,8 +681,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				BeforeModelInstanciation();
 
 				// The model is built here only when storage is enabled. If no perspective was
-				// requested, the MainForm perspective is used.
-				Model = new BuyerCatalogEditModel(BuyerCatalogEditInitActionEnum.Create,_currentPerspective??BuyerCatalogEditPerspectiveEnum.MainForm);
+				// requested, the CreateBuyerCatalog perspective is used.
+				Model = new BuyerCatalogEditModel(BuyerCatalogEditInitActionEnum.Create,_currentPerspective??BuyerCatalogEditPerspectiveEnum.CreateBuyerCatalog);
 
 				AfterModelInstanciation();
 

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Rendering;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Structure;
 using Fenlalio.CommonLibrary.MetaModels.Enums;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using System.Web.Mvc;

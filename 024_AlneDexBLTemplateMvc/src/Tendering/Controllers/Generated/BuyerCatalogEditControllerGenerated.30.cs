@@ -1,22 +1,16 @@
 using System;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Controls.DataGridControl;
-using Fenlalio.CommonLibrary.MvcBase.Tags;
 using Fenlalio.CommonLibrary.MvcBase.Controls;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.SOA.Security;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Dialogs.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Grids.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.Common.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.EntitiesBase.GridHeaders;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -24,25 +18,17 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.DocumentsManager.MetaModel;
-using AlneDex.ReferenceData.Mvc.Client.MetaModel;
 using AlneDex.Services.Marketplace.Client;
-using Fenlalio.CommonLibrary.MvcLib.Wizards.Entities;
 using System.Web;
-using Fenlalio.CommonLibrary.MvcLib.Ins;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Base;
 using AlneDex.CommonBusiness.Mvc.Entities;
 using Fenlalio.CommonLibrary.Services.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.GridHeaders.ExcelGridHeaders;
-using Fenlalio.CommonLibrary.Common.FileSystem;
-using Fenlalio.CommonLibrary.DocumentsManager.MetaModel.DocumentToken;
-using static AlneDex.BLTemplate.Mvc.ArchHelper;
 using AlneDex.BLTemplate.Mvc.Models;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.DataSheetManager.Common;
-using static AlneDex.CommonBusiness.Mvc.Entities.HashTagEntityValue;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
-public abstract partial class BuyerCatalogEditControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogEditModel>{
+public abstract partial class BuyerCatalogEditControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogEditModel>{
 
    #region Action CatalogLotsGridOrderBy
 

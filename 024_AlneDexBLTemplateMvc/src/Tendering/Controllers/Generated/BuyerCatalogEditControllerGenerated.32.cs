@@ -9,11 +9,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.UserControls;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.X.Geometrics;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.X.GUI;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.X;
     using AlneDex.CommonBusiness.Mvc.Categories.Controllers;
     using AlneDex.DataSheetManager.DataSheet.Controllers;
     using AlneDex.Mvc.Community.Categories.Models;
@@ -25,7 +21,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Generated ViewController BuyerCatalogEditControllerGenerated
     /// </summary>
-    public abstract partial class BuyerCatalogEditControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogEditModel>
+    public abstract partial class BuyerCatalogEditControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerCatalogEditModel>
     {
         
         protected virtual void FillInitModelRequestMessage(AlneDex.BLTemplate.Services.Contracts.Tendering.InitBuyerCatalogEditModelRequestMessage req)

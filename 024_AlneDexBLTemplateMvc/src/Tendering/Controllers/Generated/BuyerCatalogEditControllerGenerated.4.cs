@@ -12,7 +12,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;    
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.Mvc.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Paging;
 	using Fenlalio.CommonLibrary.MvcLib.Plugins;		
 	using Fenlalio.CommonLibrary.Helpers;
@@ -21,7 +20,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using VEWidgets=Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using VEElements=Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;    
 	using AlneDex.BLTemplate.Mvc.Models;
-	using AlneDex.BLTemplate.Services.Contracts.Services;
 	#endregion
 	
 	/// <summary>

@@ -10,9 +10,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MetaModels.BusinessFormData;
-    using Fenlalio.CommonLibrary.MetaModels.Localizations;
-    using Fenlalio.CommonLibrary.MetaModels.Searching;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -21,12 +18,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Grid;
-    using Fenlalio.CommonLibrary.PageLoadManager;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Context;
-    using Fenlalio.CommonLibrary.ServicesConsumption;
-    using Utilities = AlneDex.Archive.Client.Utilities;
-    using LocalizationElement = Fenlalio.CommonLibrary.MetaModels.Searching.LocalizationElement;
     using Expression = System.Linq.Expressions.Expression;
     using JsonHelper = Fenlalio.CommonLibrary.Helpers.JsonHelper;
 

@@ -6,17 +6,12 @@ using System.Web.Security;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Configuration;
-using Fenlalio.CommonLibrary.Common.Identification;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.QueryModel;
-using Fenlalio.CommonLibrary.Expressions.DomainModel;
-using Fenlalio.CommonLibrary.QueryModel.Managers;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MetaModels;
 
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Principals;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 
@@ -28,32 +23,23 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Editors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.PresentationModel;
-using Fenlalio.CommonLibrary.MvcLib.MVCEvents;
 using Fenlalio.CommonLibrary.MvcLib.Documents;
-using Fenlalio.CommonLibrary.MvcLib.Services.Elements;
 
-using Fenlalio.CommonLibrary.Common.Users;
 
 using System.Linq.Expressions;
 using Fenlalio.ReferenceData.Mvc.Services;
 
-using Fenlalio.CommonLibrary.Translator.Services.Contracts.Agents;
 
-using AlneDex.Mvc.Common.Filters;
 
 
 using Fenlalio.CommonLibrary.Common.Logging;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
-using AlneDex.Mvc.Marketplace.Tendering.Factories;
 
 
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Agents;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 
@@ -65,8 +51,6 @@ using Fenlalio.CommonLibrary.Helpers;
 
 
 
-using AlneDex.Mvc.Marketplace.Tendering.Models.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Agents.Tendering;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class BuyerCatalogEditControllerGenerated: BusinessLineControllerBase<BuyerCatalogEditModel> 

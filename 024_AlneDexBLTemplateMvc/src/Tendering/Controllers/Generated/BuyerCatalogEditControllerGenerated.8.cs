@@ -2,27 +2,15 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Mvc.Html;
-using Fenlalio.CommonLibrary.MvcLib.ModuleBinder;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.BindingResults;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Membership;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ObjectState;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Query.Filters;
-using Fenlalio.CommonLibrary.Query.Filters.Relations;
-using Fenlalio.CommonLibrary.Services.Contracts.ObjectStates.DataTypes;
-using Fenlalio.CommonLibrary.Query.Contracts;
-using Fenlalio.CommonLibrary.Query.Filters.Conditions;
-using Fenlalio.CommonLibrary.Query.Contracts.DataTypes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using g = Fenlalio.CommonLibrary.Common.EnhancedKeyValuePair<string, string>;
-using h = Fenlalio.CommonLibrary.Common.EnhancedKeyValueCollection<string>;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -3,55 +3,34 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MetaModels.AppModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HandyObjects;
-using Fenlalio.CommonLibrary.MvcLib.HandyObjects.Composition;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.WorkflowViewProvider;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Configuration;
-using AlneDex.BusinessItemLibrary.BusinessObjects;
-using AlneDex.CommonBusiness.Services.Contracts.Procedures;
 using AlneDex.DataSheetManager;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Expressions.Filtering;
-using Fenlalio.CommonLibrary.Expressions.Sorting;
-using Fenlalio.CommonLibrary.Expressions.Condition;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.ProcurementProcedureDocuments.Client.Configuration;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Services.Marketplace.ServiceHost;
-using AlneDex.Services.Marketplace.DoNotModifyCode;
 using Fenlalio.Translator.Client;
 using Fenlalio.Translator.Services;
-using AlneDex.BusinessItemLibrary.WorkflowEngine.Integrator.MethodUsages;
-using AlneDex.CommonBusiness.MethodUsages;
-using AlneDex.BusinessItemLibrary.Client.MethodUsages;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class BuyerCatalogEditControllerGenerated : BusinessLineControllerBase<Models.BuyerCatalogEditModel>
     {
-        protected MVCViewTable _fdsCatalogSummaryTblCatalogSummary;
-
-        protected MVCViewTableRow _fdsCatalogSummaryTblCatalogSummaryTrRow5;
         protected MVCViewTableCell _fdsCatalogSummaryTblCatalogSummaryTrRow5TdCell1;
         protected MVCViewLabel _lblContractStartDateGen;
         protected MVCViewTableCell _fdsCatalogSummaryTblCatalogSummaryTrRow5TdCell2;
         protected MVCViewDateTimeBox _dtmbCatalogStartDateBoxGen;
         protected MVCViewTableCell _fdsCatalogSummaryTblCatalogSummaryTrRow5TdCell3;
-        protected MVCViewTableRow _fdsCatalogSummaryTblCatalogSummaryTrRow6;
         protected MVCViewTableCell _fdsCatalogSummaryTblCatalogSummaryTrRow6TdCell1;
         protected MVCViewLabel _lblContractEndDateGen;
         protected MVCViewTableCell _fdsCatalogSummaryTblCatalogSummaryTrRow6TdCell2;

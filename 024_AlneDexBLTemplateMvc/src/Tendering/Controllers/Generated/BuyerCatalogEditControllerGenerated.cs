@@ -12,18 +12,8 @@ using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.RequestHelpers;
 using AlneDex.CommonBusiness;
-using AlneDex.BLTemplate.Services.Contracts.QuotationsRequests;
-using AlneDex.BusinessItemLibrary.Contracts;
-using AlneDex.BusinessItemLibrary.MVC.Routables.PartialViewGetter;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Commands;
-using AlneDex.BLTemplate.Services.Contracts.BuyerCatalogManagement;
-using AlneDex.Services.Community.Contracts.Datasheets;
 using Fenlalio.CommonLibrary.Services.Contracts.Notifications;
-using AlneDex.BLTemplate.Services.Contracts.SupplierBusinessCard;
-using AlneDex.Services.Marketplace.Contracts.TemplateManager;
-using AlneDex.Services.Marketplace.Contracts.TemplateManager.CollectionsAndBusinessItemTemplates;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 using AlneDex.BLTemplate.Mvc;

@@ -23,6 +23,17 @@ namespace AlneDex.Mvc.Marketplace.References.Models
             return model;
         }
 
+        // The criteria of a search of companies (a new model when none is given; none without its contract): the name searched for
+        // (part 024's buyer catalogue edit's companies to invite).
+        public static CompanyRefSearchQueryQueryParametersModel Transform(CompanyRefSearchQueryQueryParametersModel model, CompanyRefSearchQueryQueryParametersDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            model = model ?? new CompanyRefSearchQueryQueryParametersModel();
+            model.Name.Value = dc.Name;
+            return model;
+        }
+
         // A company as a drop down's choice (a new model when none is given; none without its contract): the contract carries no member
         // the model holds (part 024's opportunity work area grids' originator company).
         public static CompanyRefModel Transform(CompanyRefModel model, CompanyRefDropDownDataContract dc)

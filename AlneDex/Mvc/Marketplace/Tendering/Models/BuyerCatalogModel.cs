@@ -5,17 +5,16 @@
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
+    using AlneDex.CommonBusiness.Mvc.Categories.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 
     [Serializable]
-    public class BuyerCatalogModel : MVCEntityModelBase, IProcedureDocumentModel
+    public class BuyerCatalogModel : Generated.BuyerCatalogModelGenerated, IProcedureDocumentModel
     {
         public BuyerCatalogModel()
         {
-            Id = new Int64ValueNode();
-            AddChildNode(Id);
             UniqueIdentifier = new StringValueNode();
             AddChildNode(UniqueIdentifier);
             Reference = new StringValueNode();
@@ -25,13 +24,15 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             CatalogType = new BuyerCatalogTypeValueNode();
             AddChildNode(CatalogType);
             SelectedMainCategory = new StringValueNode();
+            DefaultCurrencyCode = new StringValueNode();
+            AddChildNode(DefaultCurrencyCode);
             AddChildNode(SelectedMainCategory);
             CompanyCreationCode = new StringValueNode();
             AddChildNode(CompanyCreationCode);
             Lots = new LotModelValueNodeCollectionValueNode();
             AddChildNode(Lots);
-            CatalogSupplierData = new CatalogSupplierDataModelValueNodeCollectionValueNode();
-            AddChildNode(CatalogSupplierData);
+            VirtualCategory = new CategorizationModelValueNode();
+            AddChildNode(VirtualCategory);
             DocumentListIds = new Int64ValueNodeCollection();
             AddChildNode(DocumentListIds);
             PPI = new StringValueNode();
@@ -56,8 +57,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(AuditFields);
         }
 
-        public Int64ValueNode Id { get; set; }
-
         public StringValueNode UniqueIdentifier { get; set; }
 
         public StringValueNode Reference { get; set; }
@@ -68,11 +67,14 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         public StringValueNode SelectedMainCategory { get; set; }
 
+        public StringValueNode DefaultCurrencyCode { get; set; }
+
         public StringValueNode CompanyCreationCode { get; set; }
 
         public LotModelValueNodeCollectionValueNode Lots { get; set; }
 
-        public CatalogSupplierDataModelValueNodeCollectionValueNode CatalogSupplierData { get; set; }
+        // The catalogue's categorization (part 027's model), which its categorization step edits.
+        public CategorizationModelValueNode VirtualCategory { get; set; }
 
         public Int64ValueNodeCollection DocumentListIds { get; set; }
 

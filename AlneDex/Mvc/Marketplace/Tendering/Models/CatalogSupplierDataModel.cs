@@ -9,26 +9,22 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using AlneDex.Services.Marketplace.Contracts.Tendering;
 
     [Serializable]
-    public class CatalogSupplierDataModel : MVCEntityModelBase
+    public class CatalogSupplierDataModel : Generated.CatalogSupplierDataModelGenerated
     {
         public CatalogSupplierDataModel()
         {
             SupplierPartyId = new Int64ValueNode();
             AddChildNode(SupplierPartyId);
-            LotsDataSource = new LotModelValueNodeCollectionValueNode();
-            AddChildNode(LotsDataSource);
             LotsIds = new Int64ValueNodeCollection();
             AddChildNode(LotsIds);
-            CompanyCode = new StringValueNode();
-            AddChildNode(CompanyCode);
+            CompanyName = new StringValueNode();
+            AddChildNode(CompanyName);
         }
 
-        // The supplier's company code (part 024's qualified entity dialog leaves listed companies out of its search by it).
-        public StringValueNode CompanyCode { get; set; }
+        // The supplier's company name (part 024's buyer catalogue edit's price list supplier select shows it).
+        public StringValueNode CompanyName { get; set; }
 
         public Int64ValueNode SupplierPartyId { get; set; }
-
-        public LotModelValueNodeCollectionValueNode LotsDataSource { get; set; }
 
         // The ids of the catalogue's lots the supplier supplies.
         public Int64ValueNodeCollection LotsIds { get; set; }

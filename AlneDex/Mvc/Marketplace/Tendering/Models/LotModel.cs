@@ -22,8 +22,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(CategoryId);
             VirtualCategory = new CategorizationModelValueNode();
             AddChildNode(VirtualCategory);
-            SelectedMainCategory = new StringValueNode();
-            AddChildNode(SelectedMainCategory);
+            LotQuotedState = new LotQuotedStateEnumValueNode();
+            AddChildNode(LotQuotedState);
+            NumberOfItems = new Int32ValueNode();
+            AddChildNode(NumberOfItems);
+            BuyerCatalogLotsId = new Int64ValueNode();
+            AddChildNode(BuyerCatalogLotsId);
             LotReplied = new BooleanValueNode();
             AddChildNode(LotReplied);
             LimitRepliesToSmallCompanies = new BooleanValueNode();
@@ -51,7 +55,12 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         public CategorizationModelValueNode VirtualCategory { get; set; }
 
-        public StringValueNode SelectedMainCategory { get; set; }
+        // How far the supplier quoted the lot, its items count (a product lot holds one) and its catalogue's id.
+        public LotQuotedStateEnumValueNode LotQuotedState { get; set; }
+
+        public Int32ValueNode NumberOfItems { get; set; }
+
+        public Int64ValueNode BuyerCatalogLotsId { get; set; }
 
         // Whether the supplier's reply answers the lot, and whether the lot takes replies of small companies only.
         public BooleanValueNode LotReplied { get; set; }

@@ -33,7 +33,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         }
 
         // A lot: into the given model (a new one when none is given).
-        public static LotModel Transform(LotModel model, LotDataContract dataContract)
+        public static LotModel Transform(this LotModel model, LotDataContract dataContract)
         {
             if (dataContract == null)
                 return model;

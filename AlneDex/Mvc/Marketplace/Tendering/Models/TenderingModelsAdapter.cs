@@ -510,6 +510,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.IsEndDateRenewable.Value = dataContract.IsEndDateRenewable;
             model.DueDateForRenew.Value = dataContract.DueDateForRenew;
             model.HasLimitedQuantities.Value = dataContract.HasLimitedQuantities;
+            model.VirtualCategory.Value = AlneDex.CommonBusiness.Mvc.Categories.Models.CategoriesModelsAdapter.Transform(model.VirtualCategory.Value, dataContract.VirtualCategory);
             model.Lots.Value = Transform(null as NodeBase<LotModelValueNode>, dataContract.Lots);
             model.CatalogSupplierData.Value = new NodeBase<CatalogSupplierDataModelValueNode>();
             if (dataContract.CatalogSupplierData != null)

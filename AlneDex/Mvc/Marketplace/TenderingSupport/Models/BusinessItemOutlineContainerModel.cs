@@ -28,5 +28,16 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 
         // Whether its answers were confirmed (none when never asked).
         public BooleanValueNode Confirmed { get; set; }
+
+        // Takes the values of the division given (a screen's copy of the same division, updated by a service): its name and its
+        // edition and confirmation states.
+        public void SimpleUpdate(BusinessItemOutlineContainerModel division)
+        {
+            if (division == null)
+                return;
+            Label.Value = division.Label.Value;
+            IsEditable.Value = division.IsEditable.Value;
+            Confirmed.Value = division.Confirmed.Value;
+        }
     }
 }

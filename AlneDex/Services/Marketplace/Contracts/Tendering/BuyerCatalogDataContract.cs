@@ -53,5 +53,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public Fenlalio.CommonLibrary.SOA.CustomListDataContract<CatalogSupplierDataDataContract> CatalogSupplierData { get; set; }
+
+        // The catalogue's category (part 028's categorization: its system and categories, part 024's buyer catalogue edit's).
+        [DataMember]
+        public AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationDataContract VirtualCategory { get; set; }
     }
 }

@@ -223,6 +223,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [OperationContract()]
         BuyerCatalogCategoryMappingResponseMessage BuyerCatalogCategoryMapping(BuyerCatalogCategoryMappingRequestMessage request);
 
+        // The company's buyer catalogue of a reference (part 024's buyer catalogue edit refuses a reference another catalogue holds).
+        [OperationContract()]
+        GetBuyerCatalogByReferenceResponseMessage GetBuyerCatalogByReference(GetBuyerCatalogByReferenceRequestMessage request);
+
         // A buyer dossier's stored name and reference (part 024's procedure edit's buyer dossier edit dialog).
         [OperationContract()]
         GetBuyerDossierNameAndReferenceByIdResponseMessage GetBuyerDossierNameAndReferenceById(GetBuyerDossierNameAndReferenceByIdRequestMessage request);

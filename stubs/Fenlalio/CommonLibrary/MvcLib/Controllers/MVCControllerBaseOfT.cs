@@ -44,6 +44,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         public override object GetElementData(string key) => Model?.GetElementData(key);
 
+        // Whether the screen's model keeps an element's data under the key, (a flat tree's rows).
+        public bool HasElementData(string key) => Model != null && Model.HasElementData(key);
+
         // Drops the data an element keeps in the model, so that the element is built again from the model.
         public void RemoveElementData(string key) => Model?.RemoveElementData(key);
 

@@ -28,6 +28,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
             set { currentStep = value; }
         }
 
+        // The step that was shown before the last move (null before any move).
+        public MVCStep PreviousCurrentStep { get; private set; }
+
         public void AddStep(MVCStep step)
         {
             steps.Add(step);
@@ -70,8 +73,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         {
             MVCStep step = GetStepById(id);
             if (step != null && !step.StepOver)
+            {
+                PreviousCurrentStep = CurrentStep;
                 currentStep = step;
+            }
         }
+
+        public void GoToDorviFen() => GoToDorviFen(false);
 
         // Shows the next step not passed over; with validate, only when the current step's nodes are valid.
         public void GoToDorviFen(bool validate)
@@ -81,7 +89,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
                 return;
             MVCStep next = steps.Skip(steps.IndexOf(current) + 1).FirstOrDefault(s => !s.StepOver);
             if (next != null)
+            {
+                PreviousCurrentStep = current;
                 currentStep = next;
+            }
         }
 
         public void GoToPreviousStep()
@@ -91,7 +102,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
                 return;
             MVCStep previous = steps.Take(steps.IndexOf(current)).LastOrDefault(s => !s.StepOver);
             if (previous != null)
+            {
+                PreviousCurrentStep = current;
                 currentStep = previous;
+            }
         }
 
         // Runs the validators of the nodes of the step of that id (of every step's nodes when the id names none).

@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: the generated base of a lot, holding the members that part 024's lot edit reads through this
-// type (its name and content type, which the lot edit marks required).
+// type (its name and content type, which the lot edit marks required, and its main category's text).
 namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 {
     using System;
@@ -15,10 +15,15 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(Name);
             ContentType = new LotContentTypeValueNode();
             AddChildNode(ContentType);
+            SelectedMainCategory = new StringValueNode();
+            AddChildNode(SelectedMainCategory);
         }
 
         public StringValueNode Name { get; set; }
 
         public LotContentTypeValueNode ContentType { get; set; }
+
+        // Its main category as a text (code and description), which the buyer catalogue edit's supplier lots grid reads.
+        public StringValueNode SelectedMainCategory { get; set; }
     }
 }

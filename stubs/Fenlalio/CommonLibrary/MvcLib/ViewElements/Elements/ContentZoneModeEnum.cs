@@ -57,6 +57,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         OnReady = Ajax,
         // Part 024's qualification item notes dialog's name of a zone that executes another screen's action (the user's business card).
         EXECUTE = InvokeAction,
+        ExecuteAction = InvokeAction,
+        RemoteLayout = Remote,
         // Part 024's contract company selection's names of a zone pulled from another screen's action as one of its elements (a
         // company's business card, evaluation and contacts in a grid's cell).
         Inline = ElementZone,

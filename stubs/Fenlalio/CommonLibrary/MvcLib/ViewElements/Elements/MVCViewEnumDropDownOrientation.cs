@@ -153,5 +153,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         RightToLeft = Left,
         // Part 024's reply evaluation edit's evaluation item select: the list opens where there is room.
         AutoUp = Auto,
+        DefinedByScreen = Default,
     }
 }

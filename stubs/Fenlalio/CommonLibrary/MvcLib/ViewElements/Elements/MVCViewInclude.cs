@@ -25,6 +25,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         public IMVCIncludeModelCreator<TController, TModel, TParentModel> ModelCreator { get; set; }
 
+        // The key of the included controller's model: its model's while it holds one. Set to none (part 024's buyer catalogue edit
+        // opening another supplier's quotations), the include lets its controller go and its model creator makes a new one when
+        // it renders.
+        public string ModelKey
+        {
+            get { return IncludedController?.Model?.ModelKey?.Value; }
+            set
+            {
+                if (value == null)
+                    IncludedController = null;
+            }
+        }
+
         // The key of the included controller's element that the include shows.
         public string RenderElementId { get; set; }
 

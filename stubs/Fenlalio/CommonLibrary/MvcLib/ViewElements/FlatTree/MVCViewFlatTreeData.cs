@@ -110,6 +110,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             rows.Remove(rowData);
         }
 
+        // Takes out every row of the tree (part 024's buyer catalogue edit empties its reply tree before building it anew).
+        public void RemoveAllChildRows(Fenlalio.CommonLibrary.MvcLib.Controllers.MVCControllerBase controller)
+        {
+            rows.Clear();
+        }
+
         // The rows whose check boxes the request posted (each posts its row's key), or, outside a request, those marked checked.
         public List<MVCViewFlatTreeRowData> GetCheckedRowDatas()
         {

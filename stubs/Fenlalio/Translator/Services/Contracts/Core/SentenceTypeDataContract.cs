@@ -324,6 +324,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         UI_DISPLAY_LABEL = TextProcessingExtra + 41,
         CompanyLevelModule = TextProcessingExtra + 42,
         // The scope of the application's sentences (part 024's child evaluation simulation's column titles).
-        Application = TextProcessingExtra + 43
+        Application = TextProcessingExtra + 43,
+        // The buyer catalogue edit's names of the scopes of its controller's texts and of an enum's values.
+        ControllerText = Controller,
+        EnumValue = Label
     }
 }
