@@ -101,6 +101,11 @@
 // (none when none is sent), and answers it saved (a save naming no contract is not); the init answers, for the contract asked for, what
 // it keeps (else its identifier only), each attachment with what the document store holds of it (its id only when it holds none);
 // the contract's supplier is not known here.
+// The buyer catalogue edit: the catalogues are kept by the marketplace backend, which no part ships, so the stand-in keeps those
+// created through it: a creation keeps the catalogue sent under an id of its own and answers it, an update replaces the one kept (one
+// it does not keep is refused with a fault); the init of a new catalogue answers one with nothing filled (its category with no system), that of an update or view
+// the catalogue kept under the id asked for (one it does not keep is refused with a fault); no division, categorization system,
+// currency or qualified entity (the marketplace backend's).
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -123,6 +128,8 @@ namespace ServiceHost.BLTemplate
         private static readonly Dictionary<long, ReplyEvaluationDataContract> replyEvaluations = new Dictionary<long, ReplyEvaluationDataContract>();
         private static long lastReplyEvaluationId;
         private static readonly Dictionary<string, ProcurementContractDataContract> procurementContracts = new Dictionary<string, ProcurementContractDataContract>();
+        private static readonly Dictionary<long, BuyerCatalogDataContract> catalogs = new Dictionary<long, BuyerCatalogDataContract>();
+        private static long lastCatalogId;
         private static readonly Dictionary<string, CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract>> subscriptions = new Dictionary<string, CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract>>();
 
         /// <summary>Answers the replies of the list asked for (none), for the buyer's process code asked for.</summary>
@@ -744,6 +751,49 @@ namespace ServiceHost.BLTemplate
                 replyEvaluations[evaluation.Id.Value] = evaluation;
             }
             return new SaveReplyEvaluationResponseMessage { SavedReplyEvaluation = evaluation, Success = true };
+        }
+
+        /// <summary>Answers, for a new catalogue, one with nothing filled (its category with no system); for an update or a view, the catalogue kept under the id asked
+        /// for (one it does not keep is refused with a fault).</summary>
+        public InitBuyerCatalogEditModelResponseMessage InitBuyerCatalogEditModel(InitBuyerCatalogEditModelRequestMessage request)
+        {
+            if (!request.CatalogId.HasValue)
+                return new InitBuyerCatalogEditModelResponseMessage { CurrentCatalog = new BuyerCatalogDataContract { VirtualCategory = new AlneDex.CommonBusiness.Services.Contracts.Categories.CategorizationDataContract() } };
+            return new InitBuyerCatalogEditModelResponseMessage { CurrentCatalog = KeptCatalog(request.CatalogId.Value) };
+        }
+
+        /// <summary>Keeps the catalogue sent under an id of its own and answers it.</summary>
+        public CreateBuyerCatalogResponseMessage CreateBuyerCatalog(CreateBuyerCatalogRequestMessage request)
+        {
+            BuyerCatalogDataContract catalog = request.BuyerCatalogToCreate;
+            lock (catalogs)
+            {
+                catalog.Id = ++lastCatalogId;
+                catalogs[catalog.Id.Value] = catalog;
+            }
+            return new CreateBuyerCatalogResponseMessage { CatalogToRefresh = catalog };
+        }
+
+        /// <summary>Replaces the catalogue kept under the id of the one sent (one it does not keep is refused with a fault) and answers it
+        /// with the division sent.</summary>
+        public UpdateBuyerCatalogResponseMessage UpdateBuyerCatalog(UpdateBuyerCatalogRequestMessage request)
+        {
+            BuyerCatalogDataContract catalog = request.BuyerCatalogToUpdate;
+            KeptCatalog(catalog.Id ?? 0);
+            lock (catalogs)
+                catalogs[catalog.Id.Value] = catalog;
+            return new UpdateBuyerCatalogResponseMessage { CatalogToRefresh = catalog, RequestDivisionToRefresh = request.RequestDivisionToUpdate };
+        }
+
+        private static BuyerCatalogDataContract KeptCatalog(long id)
+        {
+            BuyerCatalogDataContract kept;
+            lock (catalogs)
+            {
+                if (!catalogs.TryGetValue(id, out kept))
+                    throw new FaultException("No buyer catalogue " + id + ".");
+            }
+            return kept;
         }
 
         /// <summary>Answers the receipt asked for as one the user has no access to (no receipt is held).</summary>

@@ -326,6 +326,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         // The scope of the application's sentences (part 024's child evaluation simulation's column titles).
         Application = TextProcessingExtra + 43,
         // The scope of the data entry's sentences (part 024's planned acquisitions search's procedure profile labels).
-        EDataEntry = TextProcessingExtra + 44
+        EDataEntry = TextProcessingExtra + 44,
+        // The buyer catalogue edit's names of the scopes of its controller's texts and of an enum's values.
+        ControllerText = Controller,
+        EnumValue = Label
     }
 }
