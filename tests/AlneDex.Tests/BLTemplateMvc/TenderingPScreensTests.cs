@@ -84,7 +84,7 @@ namespace AlneDex.Tests.BLTemplateMvc
             controller.Save(new FormCollection());
             Assert.That(controller.Messages, Has.Some.Contains("Events"));
 
-            var next = InRequest(new ProcedureEventsSubscriptionController(), null, new System.IO.StringWriter());
+            var next = InRequest(new ProcedureEventsSubscriptionController(), (ProcedureEventsSubscriptionModel)null, new System.IO.StringWriter());
             next.Subscribe("PPI-EV2");
             Assert.That(next.Model.AvailableEvents.Value.Select(e => e.Value.EventName.Value + "/" + e.Value.Subscribe.Value), Is.EqualTo(new[] { "Published/True" }));
         }
@@ -732,70 +732,13 @@ namespace AlneDex.Tests.BLTemplateMvc
             return analysis;
         }
 
-        // The reply assessment edit on the model given, in a request whose answer it writes to (the assessment's content it redraws).
-        private static ReplyAssessmentEditController InRequest(ReplyAssessmentEditController controller, ReplyAssessmentEditModel model, System.IO.TextWriter answer)
+        // A screen's controller on the model given (none: its action makes it), in a request whose answer it writes to.
+        private static TController InRequest<TController, TModel>(TController controller, TModel model, System.IO.TextWriter answer)
+            where TController : MVCControllerBase<TModel>
+            where TModel : Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode
         {
-            var request = new Mock<HttpRequestBase>();
-            request.Setup(r => r.Headers).Returns(new NameValueCollection());
-            request.Setup(r => r.Form).Returns(new NameValueCollection());
-            var response = new Mock<HttpResponseBase>();
-            response.Setup(r => r.Output).Returns(answer);
-            var context = new Mock<HttpContextBase>();
-            context.Setup(c => c.Request).Returns(request.Object);
-            context.Setup(c => c.Response).Returns(response.Object);
-            context.Setup(c => c.Cache).Returns(new System.Web.Caching.Cache());
-            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
-            controller.Model = model;
-            return controller;
-        }
-
-        // The opening phases configuration on the model given, in a request whose answer it writes to.
-        private static ProcedureRequestOpeningPhasesConfigController InRequest(ProcedureRequestOpeningPhasesConfigController controller, ProcedureRequestOpeningPhasesConfigModel model, System.IO.TextWriter answer)
-        {
-            var request = new Mock<HttpRequestBase>();
-            request.Setup(r => r.Headers).Returns(new NameValueCollection());
-            request.Setup(r => r.Form).Returns(new NameValueCollection());
-            var response = new Mock<HttpResponseBase>();
-            response.Setup(r => r.Output).Returns(answer);
-            var context = new Mock<HttpContextBase>();
-            context.Setup(c => c.Request).Returns(request.Object);
-            context.Setup(c => c.Response).Returns(response.Object);
-            context.Setup(c => c.Cache).Returns(new System.Web.Caching.Cache());
-            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
-            controller.Model = model;
-            return controller;
-        }
-
-        // The envelope configuration on the model given, in a request whose answer it writes to.
-        private static ProcedureRequestEnvelopeConfigController InRequest(ProcedureRequestEnvelopeConfigController controller, ProcedureRequestEnvelopeConfigModel model, System.IO.TextWriter answer)
-        {
-            var request = new Mock<HttpRequestBase>();
-            request.Setup(r => r.Headers).Returns(new NameValueCollection());
-            request.Setup(r => r.Form).Returns(new NameValueCollection());
-            var response = new Mock<HttpResponseBase>();
-            response.Setup(r => r.Output).Returns(answer);
-            var context = new Mock<HttpContextBase>();
-            context.Setup(c => c.Request).Returns(request.Object);
-            context.Setup(c => c.Response).Returns(response.Object);
-            context.Setup(c => c.Cache).Returns(new System.Web.Caching.Cache());
-            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
-            controller.Model = model;
-            return controller;
-        }
-
-        // The events subscription of the instance given (its identifier), as its Subscribe opens it.
-        private static ProcedureEventsSubscriptionModel EventsSubscription(string ppi)
-        {
-            var model = new ProcedureEventsSubscriptionModel(ProcedureEventsSubscriptionInitActionEnum.Subscribe, null);
-            model.CurrentPPI.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileInstanceModel();
-            model.CurrentPPI.Value.UniqueIdentifier.Value = ppi;
-            return model;
-        }
-
-        // The events subscription on the model given (none: its action makes it), in a request whose answer it writes to.
-        private static ProcedureEventsSubscriptionController InRequest(ProcedureEventsSubscriptionController controller, ProcedureEventsSubscriptionModel model, System.IO.TextWriter answer)
-        {
-            // An encoder set keeps Mono from reading the web configuration as this process's (its Save writes its buttons).
+            // An encoder set keeps Mono from reading the web configuration as this process's (the events subscription's Save writes
+            // its buttons).
             System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
             var request = new Mock<HttpRequestBase>();
             request.Setup(r => r.Headers).Returns(new NameValueCollection());
@@ -811,6 +754,18 @@ namespace AlneDex.Tests.BLTemplateMvc
             controller.Model = model;
             return controller;
         }
+
+
+
+        // The events subscription of the instance given (its identifier), as its Subscribe opens it.
+        private static ProcedureEventsSubscriptionModel EventsSubscription(string ppi)
+        {
+            var model = new ProcedureEventsSubscriptionModel(ProcedureEventsSubscriptionInitActionEnum.Subscribe, null);
+            model.CurrentPPI.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.ProcedureProfileInstanceModel();
+            model.CurrentPPI.Value.UniqueIdentifier.Value = ppi;
+            return model;
+        }
+
 
         // The procedure edit's task alerts dialog works on the procedure edit's model (its screen is out of the build): without it, it
         // closes; on it (made against the support data service's plain stand-in, which gives the company no sub procedure type), it
@@ -1270,24 +1225,6 @@ namespace AlneDex.Tests.BLTemplateMvc
             return model;
         }
 
-        // The contract attachments dialog on the model given, in a request whose answer it writes to.
-        private static ProcurementContractAttachmentsAndObservationsPopUpController InRequest(ProcurementContractAttachmentsAndObservationsPopUpController controller, ProcurementContractAttachmentsAndObservationsPopUpModel model, System.IO.TextWriter answer)
-        {
-            System.Web.Util.HttpEncoder.Current = System.Web.Util.HttpEncoder.Default;
-            var request = new Mock<HttpRequestBase>();
-            request.Setup(r => r.Headers).Returns(new NameValueCollection());
-            request.Setup(r => r.Form).Returns(new NameValueCollection());
-            request.Setup(r => r.QueryString).Returns(new NameValueCollection());
-            var response = new Mock<HttpResponseBase>();
-            response.Setup(r => r.Output).Returns(answer);
-            var context = new Mock<HttpContextBase>();
-            context.Setup(c => c.Request).Returns(request.Object);
-            context.Setup(c => c.Response).Returns(response.Object);
-            context.Setup(c => c.Cache).Returns(new System.Web.Caching.Cache());
-            controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
-            controller.Model = model;
-            return controller;
-        }
 
         private class RidesManagement : PublicOperationsRidesManagementController
         {
