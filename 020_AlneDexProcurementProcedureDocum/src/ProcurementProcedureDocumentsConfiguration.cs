@@ -936,6 +936,16 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
 
         // Added (not in the first commit): the buyer dossier's step action the buyer dossier work area's dossier edit dialog (part 024)
         // raises before its save.
-        PreSave
+        PreSave,
+
+        // Added (not in the first commit): the comparative analysis's step actions that create and update it, create its award (by
+        // article too) and adopt its prices into the budget, and the one whose DocUniqueName parameter its approval area reads, which
+        // the comparative analysis edit (part 024) runs and reads.
+        CreateAnalysis,
+        UpdateAnalysis,
+        ComparativeMapCreateAward,
+        ComparativeAnalysisAwardByArticle,
+        ComparativeMapAdoptPricesToBudget,
+        RES120604070212751084
     }
 }

@@ -1,7 +1,6 @@
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using m = AlneDex.Mvc.Marketplace.Tendering.Models;
-using u = Fenlalio.CommonLibrary.Common.UtilsMethods;
 
 namespace AlneDex.BLTemplate.Mvc.Helpers
 {

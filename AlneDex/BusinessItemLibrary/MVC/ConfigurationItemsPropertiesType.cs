@@ -1,5 +1,5 @@
 // Stand-in for the product's own code (the business item library's MVC part, in no part): the item properties of a business item
-// configuration; its lines' properties.
+// configuration; its lines' properties, its grand totals, its analysis totals' information and its chapters' properties.
 namespace AlneDex.BusinessItemLibrary.MVC
 {
     using System;
@@ -8,5 +8,11 @@ namespace AlneDex.BusinessItemLibrary.MVC
     public class ConfigurationItemsPropertiesType
     {
         public PropertiesType LineProperties { get; set; } = new PropertiesType();
+
+        public PropertiesType GrandTotals { get; set; } = new PropertiesType();
+
+        public PropertiesType AnalysisTotalInformation { get; set; } = new PropertiesType();
+
+        public PropertiesType ChapterProperties { get; set; } = new PropertiesType();
     }
 }

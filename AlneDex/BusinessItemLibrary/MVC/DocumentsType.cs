@@ -4,6 +4,9 @@ namespace AlneDex.BusinessItemLibrary.MVC
 {
     public enum DocumentsType
     {
-        TenderingDataSheetXML
+        TenderingDataSheetXML,
+        CostDocument,
+        ProcurementProcedureDocuments,
+        BusinessItemLines
     }
 }

@@ -54,6 +54,9 @@
 // The init of the SIIF item edit: the SIIF items are kept in the procedure's request, amendment or award (its opener's model, which
 // the dialog reads itself), so it answers a new item, under a unique identifier of its own (the dialog tells the item edited from
 // the others by it), with nothing else filled. So too the init of the SPGR item edit (its items are the request's or amendment's).
+// The init of the comparative analysis edit: the analyses are kept by the marketplace backend, which no part ships, so it answers the
+// analysis asked for (a new one for a Create, of the process and request asked for), in work and not being generated, with nothing
+// to compare in it (no option, reply, budget or lot).
 // The init of the comparative analysis management: the analyses and the users' saved folders are kept by the marketplace backend,
 // which no part ships, so it answers the folder of the perspective asked for selected (its name, a folder of the screen's own),
 // no other folder and no analysis (the search is the marketplace Tendering service's).
@@ -486,6 +489,49 @@ namespace ServiceHost.BLTemplate
             return new InitComparativeAnalysisManagementModelResponseMessage
             {
                 SelectedFolder = new Fenlalio.CommonLibrary.Services.Contracts.Common.FolderDataContract { Name = request.PerpectiveName, FolderCode = "Folder" }
+            };
+        }
+
+        /// <summary>Answers the analysis asked for (a new one on Create, of the process and request asked for; on Update, the one of the
+        /// identifier asked for), in work (the states the edit opens on) and not being generated, with no option, reply, budget or lot to compare, and no to
+        /// each of its yes-or-no settings (no connect, no price column, no lot, nothing shown beyond the analysis).</summary>
+        public InitComparativeAnalysisEditModelResponseMessage InitComparativeAnalysisEditModel(InitComparativeAnalysisEditModelRequestMessage request)
+        {
+            return new InitComparativeAnalysisEditModelResponseMessage
+            {
+                CurrentAnalysis = new ComparativeAnalysisDataContract
+                {
+                    UniqueIdentifier = request.DocUniqueIdentifier,
+                    PPI = request.PPI,
+                    RequestUniqueIdentifier = request.RequestUniqueName,
+                    BudgetUniqueIdentifier = request.BudgetUniqueIdentifier,
+                    BaseState = ComparativeAnalysisBaseStateDataContract.InWork,
+                    UnderCreationProcess = false
+                },
+                DisplayFenlalioTrust = false,
+                ShowExportableOnConnect = false,
+                DisplayRankIcons = false,
+                RequestAllowAwardByItem = false,
+                AwardsByArticle = false,
+                AcceptComposedResult = false,
+                ShowAnalysisInformation = false,
+                ShowOtherCriteriaInformation = false,
+                RequestHasNoPriceLists = false,
+                IsBudgetComparativeAnalysis = false,
+                IsBudgetGroupComparativeAnalysis = false,
+                ProcedureRequestIsFromConnect = false,
+                HasAccessToConnect = false,
+                IsFromAwardView = request.IsFromAwardView ?? false,
+                TaskOwnersValidation = false,
+                HideEditMap = false,
+                IsMapInEdition = false,
+                HasLots = false,
+                ShowCostPrice = false,
+                ShowSalesPrice = false,
+                ShowCeilingPrice = false,
+                HasLeadTime = false,
+                IsSelectedAll = false,
+                HasAssessmentInProcedureInbox = false
             };
         }
 

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DataTypes;
-using Fenlalio.CommonLibrary.DataTypes.Generated;
-using Fenlalio.CommonLibrary.Extensions.DataTypes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.SOA.DataContracts;
@@ -20,13 +18,10 @@ using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ConfigElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ImportElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Enums;
 using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap;
 using System.Web.Mvc;
 using System.Web.UI;
-using AlneDex.Services.Marketplace.Contracts.Vortalconnect;
 using AlneDex.Mvc.Community.Companies.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

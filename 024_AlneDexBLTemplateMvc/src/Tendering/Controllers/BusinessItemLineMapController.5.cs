@@ -1,5 +1,4 @@
 using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap;
-using AlneDex.BLTemplate.Mvc.Tendering.TableRenderers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using System.Web.Mvc;
 using System.Web.UI;
@@ -9,28 +8,16 @@ using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.BI.MvcLib.ViewElements.Elements.Tables.SmartTable;
 using Fenlalio.Translator.Services.Contracts;
-using Fenlalio.BI.MvcLib.ViewElements.CxChart;
-using Fenlalio.BI.MvcLib.ViewElements.CxChart.Models;
-using Fenlalio.BI.MvcLib.ViewElements.CxChart.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client.ViewElements;
-using Fenlalio.CommonLibrary.CommonContracts;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Shared;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataForms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Loops;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers.MapExcelExport;
 using AlneDex.CommonBusiness.Services.Contracts.Files;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Archive.Client.ViewElements.Components.Document;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.Generated.InfiniteScroll;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -14,16 +14,13 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PagedList;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.Generated;
-using Fenlalio.ReferenceData.Enums;
 
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
 using AlneDex.Services.Marketplace.Contracts.Generated;
-using AlneDex.Mvc.Marketplace.Generated;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Models.Generated;
 using AlneDex.Mvc.Marketplace.Controllers;

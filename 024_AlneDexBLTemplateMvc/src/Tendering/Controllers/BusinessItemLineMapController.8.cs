@@ -6,17 +6,13 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Mvc.Marketplace.Tendering.ViewElements.BusinessItemLineTypePartsMapTable.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.LatePterm;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.BusinessItemLineTypePartsMapTable.Rows;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.CommonBusiness.Services.Contracts.Files;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Mvc.Marketplace.Tendering.ViewElements.ComparativeMap.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using System.Web.UI;using System.Collections;using System.Linq;using System.Text;using System.IO;using AlneDex.Mvc.ProcurementProcedureProcedures.Models;using System;using Fenlalio.CommonLibrary.Messages;using Fenlalio.CommonLibrary.MvcBase;using AlneDex.BLTemplate.Mvc.Tendering.Helpers; using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;using AlneDex.Services.Community.Contracts;using AlneDex.BLTemplate.Mvc.Helpers;
+using System.Web.UI;using System.Collections;using System.Linq;using System.Text;using System.IO;using System;using Fenlalio.CommonLibrary.Messages;using Fenlalio.CommonLibrary.MvcBase;using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;using AlneDex.Services.Community.Contracts;using AlneDex.BLTemplate.Mvc.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

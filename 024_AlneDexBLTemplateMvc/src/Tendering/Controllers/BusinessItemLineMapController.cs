@@ -38,8 +38,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 		private System.Collections.Generic.List<Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeNode> LoadAndProcessRootModels()
 		{
 			System.Collections.Generic.List<Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeNode> resultSet = null;
-			System.Collections.Generic.List<AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap.BusinessItemLineMapTag> businessItemLineModels = AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap.BusinessItemLineMapTag.GetModels(model: this.Model, itemSelection: AlneDex.Mvc.Marketplace.TenderingSupport.ModelRelations.CharacteristicItemSelection.ALL);
-			System.Collections.Generic.List<AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap.BusinessItemQuestionMapTag> businessItemQuestionModels = AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap.BusinessItemQuestionMapTag.GetModels(model: this.Model, currentUserContext: this.CurrentUserContext);
+			System.Collections.Generic.List<AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap.BusinessItemLineMapTag> businessItemLineModels = AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap.BusinessItemLineMapTag.GetModels(mapModel: this.Model, pageSize: BIL_MAP_INFINITESCROLL_PAGE_SIZE);
+			System.Collections.Generic.List<AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap.BusinessItemQuestionMapTag> businessItemQuestionModels = AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap.BusinessItemQuestionMapTag.GetModels(mapModel: this.Model, ctx: this.CurrentUserContext);
 			if (businessItemLineModels != null && businessItemLineModels.Count > 0)
 			{
 				resultSet = new System.Collections.Generic.List<Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeNode>();
@@ -69,8 +69,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 							boh.DisplayFenlalioTrust = (this.Model.DisplayFenlalioTrust.Value.HasValue ? this.Model.DisplayFenlalioTrust.Value.Value : false);
 							resultSet.Add(boh);
 						}
-						headerRow = new AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap.BusinessItemLineMapHeaderTag(modelToCopy: this.Model,
-						 firstChildIdentifier: lastLoadedRow.Model.SiblingLine);
+						headerRow = new AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap.BusinessItemLineMapHeaderTag(model: this.Model,
+						 firstChildLine: lastLoadedRow.Model.SiblingLine);
 						resultSet.Add(headerRow);
 						continue;
 					}
@@ -136,7 +136,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				data.UsePaging = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE;
 				data.PagingType = Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.FlatTreePagingType.InfiniteScroll;
 				// Falls back to the unique identifier when the request reference is null or empty.
-				data.FlatTreeHeaderRowCreator = new AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap.BusinessItemLineMapBaseHeaderRowCreator(companyName: this.CurrentUserContext.CurrentCompanyName, requestReference: (string) (!string.IsNullOrEmpty(this.Model.RequestReference) ? this.Model.RequestReference : this.Model.RequestUniqueIdentifier));
+				data.FlatTreeHeaderRowCreator = new AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap.BusinessItemLineMapBaseHeaderRowCreator(buyerName: this.CurrentUserContext.CurrentCompanyName, requestReference: (string) (!string.IsNullOrEmpty(this.Model.RequestReference) ? this.Model.RequestReference : this.Model.RequestUniqueIdentifier));
 				this.Model.AddElementData(key: MAP_FLAT_TREE_DATA_KEY, data: data);
 			}
 			// The FlatTreeInitialized flag stops rows from being added again on later requests;
@@ -150,10 +150,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 					foreach (IMVCViewFlatTreeNode node in nodes)
 					{
 						IMVCViewFlatTreeRowCreator rowCreator = data.RowCreatorManager.CreateRowCreator(modelNode: node, parentRowCreator: null, model: this.Model);
-						data.AddItem(item: rowCreator);
+						data.AddItem(rowCreator: rowCreator);
 					}
 				}
-				this.InitializeFlatTreeExtraColumns(data: data);
+				this.InitializeFlatTreeExtraColumns(treeData: data);
 				this.Model.FlatTreeInitialized.Value = true;
 			}
 			this._fltItemMap.DataKey = MAP_FLAT_TREE_DATA_KEY;

@@ -8,23 +8,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-    using AlneDex.CommonBusiness.Services.Contracts.DataSheetColumnDefinition;
     using AlneDex.Mvc.Marketplace;
     using AlneDex.Mvc.Marketplace.Helpers;
-    using AlneDex.Mvc.Marketplace.Lines;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Community.Contracts.Company;
     using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
     using AlneDex.Services.Marketplace.Contracts.Marketplace;
-    using AlneDex.Services.Marketplace.Contracts.Marketplace.AccessControl;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.ComparativeAnalysis;
-    using Fenlalio.CommonLibrary.CommonBusiness.Models;
-    using Fenlalio.CommonLibrary.CommonBusiness.ViewElements;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Core;
     using Fenlalio.CommonLibrary.DocumentsManager.Converters;
-    using Fenlalio.CommonLibrary.DocumentsManager.Exceptions;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -44,8 +37,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Organization;
     using Fenlalio.BI.MvcLib.Controllers;
-    using Fenlalio.BI.DataModels;
-    using Fenlalio.BI.MvcLib.Outcomes;
     #endregion
 
     public partial class ComparativeAnalysisEditController : ComparativeAnalysisEditControllerGenerated

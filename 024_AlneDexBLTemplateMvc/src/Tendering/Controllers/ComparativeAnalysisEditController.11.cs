@@ -10,12 +10,9 @@ using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.Common.SecurityManager;
-using Fenlalio.CommonLibrary.EntitiesBase.Entities.SecurityLinks;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.JavaScript.Actions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -23,8 +20,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Translation;
-using Fenlalio.ReferenceData.Services.Contracts.ModelContracts;
-using Fenlalio.ReferenceData.Services.Contracts.ServiceMessages;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace;
@@ -48,7 +43,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
             // Rewire the state-change buttons only for an analysis that is neither invalidated nor
             // still being created and whose current step has options; otherwise the toolbar is
             // cleared below anyway.
-            if (!Model.CurrentAnalysis.Value.InvalidatedByAmendment.Value && !Model.CurrentAnalysis.Value.UnderCreationProcess.Value && CurrentStep != null && CurrentStep.Options.HasValue && CurrentStep.Options.Value.ChildNodesCount > 0 && toolbar.RightElements.Count > 0)
+            if (Model.CurrentAnalysis.Value.InvalidatedByAmendment.Value != true && Model.CurrentAnalysis.Value.UnderCreationProcess.Value != true && CurrentStep != null && CurrentStep.Options.HasValue && CurrentStep.Options.Value.ChildNodesCount > 0 && toolbar.RightElements.Count > 0)
             {
                 foreach (var el in toolbar.RightElements)
                 {
@@ -89,7 +84,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
 
             // This runs after the rewiring, so an invalidated or in-creation analysis ends up with
             // no right toolbar actions whatever was configured above.
-            if (Model.CurrentAnalysis.Value.InvalidatedByAmendment.Value || Model.CurrentAnalysis.Value.UnderCreationProcess.Value)
+            if (Model.CurrentAnalysis.Value.InvalidatedByAmendment.Value == true || Model.CurrentAnalysis.Value.UnderCreationProcess.Value == true)
                 toolbar.RightElements.Clear();
 
             // When the tender has lots, no toolbar actions are offered in the create perspective

@@ -8,30 +8,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts.Query;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Mvc.Marketplace.Tendering.Query;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Query;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.Security;
-using AlneDex.Mvc.Community.Auth;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Restrictions;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.Mvc.Marketplace.Tendering.Query.Filters;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.Views.EntityExplorer;
 using AlneDex.Mvc.Community.Companies.Models;
-using AlneDex.Mvc.Community.Companies.Query.Filters;
-using AlneDex.Mvc.Community.Companies.Query;
 using AlneDex.Services.Community.Contracts.Queries;
-using AlneDex.Services.Community.Contracts.Companies.Queries;
-using AlneDex.Services.Marketplace.Contracts.ReferenceData.Queries;
-using AlneDex.Mvc.Marketplace.ReferenceData.Query;
-using AlneDex.Mvc.Marketplace.Comparison;
-using AlneDex.Services.Community.Contracts.CompanyCategories.Queries;
-using AlneDex.Mvc.Community.CompanyCategory.Query;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

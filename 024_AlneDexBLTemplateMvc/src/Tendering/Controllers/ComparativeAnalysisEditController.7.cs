@@ -1,5 +1,6 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
+using AlneDex.Mvc.Marketplace.OpportunityBudget.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using System.Collections.Generic;
 using System.Linq;

@@ -10,12 +10,9 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Request;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Translatable;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.RequestChain;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Processes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -24,25 +21,17 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Common;
-using AlneDex.Mvc.Marketplace.UtilityLibrary;
 
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Processes;
 using AlneDex.Mvc.Marketplace.Tendering.Services;
 
-using AlneDex.Mvc.Community.Processes;
 
 using AlneDex.Mvc.Marketplace.TenderingSupport;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.Services;
 
-using AlneDex.Services.Marketplace.Contracts.DTO;
-using AlneDex.Services.Marketplace.Contracts.QueryResultSets;
-using AlneDex.Services.Marketplace.Contracts.SearchParameters;
 
-using AlneDex.ReferenceData.Services.Contracts.Results;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -1,7 +1,5 @@
 using System.Linq;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Filters.Request.ActionFilters;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfile.TenderProcedure;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Buttons;
 using Fenlalio.CommonLibrary.SOA;
@@ -21,7 +19,6 @@ using AlneDex.BLTemplate.Mvc.ProcedureProfile;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
-using AlneDex.Mvc.CommonBusiness.Models.Docflow;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

@@ -1,5 +1,5 @@
 // Stand-in for the maker's framework: Each over a list or an array, under the collections' namespace (the contract notice
-// management's pieces call it so).
+// management's pieces call it so), and AddIfNew on a list (part 024's business item line map's other criteria rows).
 namespace Fenlalio.CommonLibrary.Collections
 {
     using System;
@@ -19,6 +19,15 @@ namespace Fenlalio.CommonLibrary.Collections
         {
             foreach (T item in items)
                 action(item);
+        }
+
+        /// <summary>Adds the item unless the list already holds it; whether it was added.</summary>
+        public static bool AddIfNew<T>(this List<T> items, T item)
+        {
+            if (items.Contains(item))
+                return false;
+            items.Add(item);
+            return true;
         }
     }
 }

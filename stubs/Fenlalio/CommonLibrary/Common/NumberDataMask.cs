@@ -113,5 +113,9 @@ namespace Fenlalio.CommonLibrary.Common
         // Part 024's negotiation round notice view: a whole or decimal number (its values' change limit) and a money amount (its maximum).
         IntegerOrDecimal = Decimal,
         CurrencySecure = Currency,
+        ThousandsSeparator,
+        Decimal2,
+        Integer_2_Decimal_Separator,
+        DataEntry_Real_2
     }
 }

@@ -12,9 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.BI.MvcLib.Tree;
-using Fenlalio.BI.MvcLib.Tree.ValueNodes;
-using Fenlalio.BI.MvcLib.Tree.TableNodes;
 
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Community.Companies.Models;
@@ -25,7 +22,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.Fenlalioconnect.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ClientEvents;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using AlneDex.Services.Community.Contracts.Companies;
 using AlneDex.Mvc.Community.Companies.Controllers;
@@ -2528,7 +2524,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             }
 
             if (resp.EvaluationsConnect != null && resp.EvaluationsConnect.Count > 0) {
-                this.Model.EvaluationsConnect.Value = VortalconnectModelsAdapter.Transform(this.Model.EvaluationsConnect.Value, resp.EvaluationsConnect);
+                this.Model.EvaluationsConnect.Value = AlneDex.Mvc.Marketplace.Fenlalioconnect.Models.FenlalioconnectModelsAdapter.Transform(this.Model.EvaluationsConnect.Value, resp.EvaluationsConnect);
 
                 this.Model.EvaluationsConnect.OriginalValue = this.Model.EvaluationsConnect.Value;
             }

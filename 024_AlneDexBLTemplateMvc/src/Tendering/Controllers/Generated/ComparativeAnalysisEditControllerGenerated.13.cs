@@ -11,31 +11,23 @@ using Fenlalio.CommonLibrary.Common.ExtensionMethods;
 using Fenlalio.CommonLibrary.Common.Services;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Versions;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.BiModelElements;
 using Fenlalio.CommonLibrary.MvcLib.Binders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Files;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.ValueNodeMappings;
-using Fenlalio.CommonLibrary.MvcLib.ProcessManagement;
-using Fenlalio.CommonLibrary.MvcLib.ProcessManagement.ServiceCommandParameters;
-using Fenlalio.CommonLibrary.MvcLib.ProcessManagement.ServiceCommands;
-using Fenlalio.CommonLibrary.MvcLib.Register.Storage;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.BIModelElements.DataControlBi;
-using Fenlalio.CommonLibrary.Services.Contracts.EntityServices.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
+using AlneDex.Mvc.Marketplace.OpportunityBudget.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Enums;
 
 
@@ -126,7 +118,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 };
                 _grdBudgetOptionsP2Gen.HeaderColumns.Add(thColSupplier);
                 
-                MVCViewGridRowCreator<GetBudgetOptions4ComparativeAnalysisQueryResultSetModelValueNode> rowCreator = delegate(int rowIdxBudgetOptions, GetBudgetOptions4ComparativeAnalysisQueryResultSetModelValueNode item)
+                MVCViewGridRowCreator<GetBudgetOptions4ComparativeAnalysisQueryResultSetModelValueNode> rowCreator = new MVCViewGridRowCreator<GetBudgetOptions4ComparativeAnalysisQueryResultSetModelValueNode>(delegate(int rowIdxBudgetOptions, GetBudgetOptions4ComparativeAnalysisQueryResultSetModelValueNode item)
                 {
                     MVCViewGridRow MVCViewGridRowGenerated_grdBudgetOptionsP2Gen = new MVCViewGridRow(_grdBudgetOptionsP2Gen, rowIdxBudgetOptions, null)
                     {
@@ -192,7 +184,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 
                     
                     return MVCViewGridRowGenerated_grdBudgetOptionsP2Gen;
-                };
+                });
                 // The row factory is bound to BudgetOptionsToShow as it is at initialization, and
                 // rowCreator is invoked once per item with that item's index.
                 _grdBudgetOptionsP2Gen.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<GetBudgetOptions4ComparativeAnalysisQueryResultSetModelValueNode, GetBudgetOptions4ComparativeAnalysisQueryResultSetModel>(this.Model.BudgetOptionsToShow, rowCreator);
@@ -233,7 +225,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 ControllerName = ControllerName,
                 BypassFormSubmit = false,
                 ActionName = "SelectBudgetSupplierChanged",
-                UseAjax = TabButtonItem<ComparativeAnalysisEditModel.ComparativeAnalysisTabs>.GetButton(ComparativeAnalysisEditModel.ComparativeAnalysisTabs.Replies, this.Model).HasValue && ((item.HasValue) && (item.Value.IsSelected) && ((this.Model.Tendering.BudgetOptimization.SourceOptimization.HasValue) && ((this.Model.Tendering.BudgetOptimization.SourceOptimization.Value.IsSelected) && (this.Model.Tendering.BudgetOptimization.TenderingContract.HasValue) && (this.Model.Tendering.BudgetOptimization.TenderingContract.Value.IsSelected))) ? TabButtonItem<ComparativeAnalysisEditModel.ComparativeAnalysisTabs>.GetButton(ComparativeAnalysisEditModel.ComparativeAnalysisTabs.Replies, this.Model).Value.HasUserActionActiveForAnyComparativeAnalysisReplies() : this.Model.TabSelected.Value == ComparativeAnalysisEditModel.ComparativeAnalysisTabs.Replies),
+                UseAjax = TabButtonItem<ComparativeAnalysisEditModel.ComparativeAnalysisTabs>.GetButton(ComparativeAnalysisEditModel.ComparativeAnalysisTabs.Replies, this.Model).HasValue && ((item.HasValue) && (item.Value.IsSelected.Value == true) && ((this.Model.Tendering.BudgetOptimization.SourceOptimization.HasValue) && ((this.Model.Tendering.BudgetOptimization.SourceOptimization.Value.IsSelected.Value == true) && (this.Model.Tendering.BudgetOptimization.TenderingContract.HasValue) && (this.Model.Tendering.BudgetOptimization.TenderingContract.Value.IsSelected.Value == true))) ? TabButtonItem<ComparativeAnalysisEditModel.ComparativeAnalysisTabs>.GetButton(ComparativeAnalysisEditModel.ComparativeAnalysisTabs.Replies, this.Model).Value.HasUserActionActiveForAnyComparativeAnalysisReplies() : this.Model.TabSelected.Value == ComparativeAnalysisEditModel.ComparativeAnalysisTabs.Replies),
                 BlockForm = true
             });
             // The node identifier is attached only when the row has a value and its IsSelected

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.ClientInstanceManager;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Envelope;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Html;
-using Fenlalio.CommonLibrary.MvcLib.Http.Response;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -13,38 +10,16 @@ using AlneDex.Mvc.Marketplace.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Models.CommunityManagement;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Operations;
-using Fenlalio.CommonLibrary.MvcLib.TreeGrid.Models;
 using AlneDex.CommonBusiness.Mvc.Models.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Notifications;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Ribbon;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Exceptions;
 using AlneDex.Archive.Client.MVC;
-using AlneDex.Services.Marketplace.Tendering.AmendmentManagement;
-using AlneDex.Services.Marketplace.Tendering.AmendmentManagement.Dto;
-using AlneDex.Services.Marketplace.Tendering.ComparativeAnalysisManagement;
-using AlneDex.Services.Marketplace.Tendering.ComparativeAnalysisManagement.Dto;
-using AlneDex.Services.Marketplace.Tendering.ContractZoneConfiguration;
-using AlneDex.Services.Marketplace.Tendering.ContractZoneConfiguration.Dto;
-using AlneDex.Services.Marketplace.Tendering.DeliveryManagement;
-using AlneDex.Services.Marketplace.Tendering.DeliveryManagement.Dto;
-using AlneDex.Services.Marketplace.Tendering.EvaluationManagement;
-using AlneDex.Services.Marketplace.Tendering.EvaluationManagement.Dto;
-using AlneDex.Services.Marketplace.Tendering.ProcurementProcedureManagement;
-using AlneDex.Services.Marketplace.Tendering.ProcurementProcedureManagement.Dto;
-using AlneDex.Services.Marketplace.Tendering.SupplierReplyManagement;
-using AlneDex.Services.Marketplace.Tendering.SupplierReplyManagement.Dto;
-using AlneDex.Services.Marketplace.Tendering.Utils;
-using AlneDex.Services.Marketplace.Tendering.Utils.Dto;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using Newtonsoft.Json;
-using AlneDex.Mvc.Marketplace.Models.Tendering.CompanyAuthorization.Generated;
-using AlneDex.Mvc.Community.CompanyManagement.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.DocumentEngine;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
@@ -60,7 +35,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// InitializeModifiedReplyGenElement
         /// </summary>
-        public virtual MVCViewSpan InitializeModifiedReplyGenElement(MVCViewElement colTypeColumn ,AlneDex.Mvc.Marketplace.Tendering.Models.GetBudgetOptions4ComparativeAnalysisQueryResultSetModelValueNode item ,int rowIdxBudgetOptions )
+        public virtual MVCViewSpan InitializeModifiedReplyGenElement(MVCViewElement colTypeColumn ,AlneDex.Mvc.Marketplace.OpportunityBudget.Models.GetBudgetOptions4ComparativeAnalysisQueryResultSetModelValueNode item ,int rowIdxBudgetOptions )
         {       
             // One label exists per budget option row; the row index in the Id keeps the element
             // Ids on the page unique.
@@ -102,7 +77,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// InitializeColIdentifierP2GenIdentifierElement
         /// </summary>
-        public virtual MVCViewSpan InitializeColIdentifierP2GenIdentifierElement(MVCViewElement colIdentifierColumn ,AlneDex.Mvc.Marketplace.Tendering.Models.GetBudgetOptions4ComparativeAnalysisQueryResultSetModelValueNode item ,int rowIdxBudgetOptions )
+        public virtual MVCViewSpan InitializeColIdentifierP2GenIdentifierElement(MVCViewElement colIdentifierColumn ,AlneDex.Mvc.Marketplace.OpportunityBudget.Models.GetBudgetOptions4ComparativeAnalysisQueryResultSetModelValueNode item ,int rowIdxBudgetOptions )
         {       
             var __spanTmpGen = new MVCViewSpan(null)
             {
@@ -135,7 +110,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>
         /// InitializeColSupplierP2GenSupplierBusinessCardElement
         /// </summary>
-        public virtual MVCViewContentZone InitializeColSupplierP2GenSupplierBusinessCardElement(MVCViewElement colSupplierColumn ,AlneDex.Mvc.Marketplace.Tendering.Models.GetBudgetOptions4ComparativeAnalysisQueryResultSetModelValueNode item ,int rowIdxBudgetOptions )
+        public virtual MVCViewContentZone InitializeColSupplierP2GenSupplierBusinessCardElement(MVCViewElement colSupplierColumn ,AlneDex.Mvc.Marketplace.OpportunityBudget.Models.GetBudgetOptions4ComparativeAnalysisQueryResultSetModelValueNode item ,int rowIdxBudgetOptions )
         {       
             // The business card is rendered inline from another MVC instance inside this cell, and
             // the row index in the Id keeps each card distinct.

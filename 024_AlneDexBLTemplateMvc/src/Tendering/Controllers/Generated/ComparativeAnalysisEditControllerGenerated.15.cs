@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.Definitions;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using System;
 	using System.Linq;

@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using GLib = System.Globalization;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.CommonLibrary.MetaModels.Expressions;
     using Fenlalio.CommonLibrary.MetaModels.Fields;
     using Fenlalio.CommonLibrary.MetaModels.Forms;
     using Fenlalio.CommonLibrary.MetaModels.Queries;
@@ -49,7 +48,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             @return.ParentElement = colCheckColumn;
             @return.HelpText = emptyString;
             @return.Title = emptyString;
-            ((MVCViewElementTrigger)(@return.OnClick)).Add(new MVCViewElementPostBackTrigger() {
+            @return.OnClick.Add(new MVCViewElementPostBackTrigger() {
                         AreaName = this.AreaName,
                         ControllerName = this.ControllerName,
                         BypassFormSubmit = false,

@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Mvc;
-using Fenlalio.CommonLibrary.MvcBase.Translate;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -23,7 +22,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Labels;
 using Fenlalio.CommonLibrary.Serialization;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DynamicContent;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {

@@ -4,14 +4,8 @@ using System;
 using System.Collections.Generic;
 
 using AlneDex.ProcurementProcedureProfile.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Tender;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Filters;
 
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Tender;
-using AlneDex.BLTemplate.Services.Contracts.Filters;
-using AlneDex.BLTemplate.Services.Contracts.EmailTemplates;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.TechnicalTemplates;
 
 using Fenlalio.CommonLibrary.MvcLib.Managers;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
@@ -23,32 +17,26 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.SerializerJson;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Filters;
 
-using Fenlalio.CommonLibrary.Client.Handlers;
 using Fenlalio.CommonLibrary.Services.Exceptions;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModels.Filters;
 
 using Fenlalio.CommonLibrary.Common.Utils;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaModels.Utils;
 using Fenlalio.CommonLibrary.Helpers;
 
 #endregion General_Namespaces
 
 #region Client_Namespaces
 
-using Fenlalio.CommonLibrary.Client.Services;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Client;
-using Fenlalio.CommonLibrary.MvcLib.Client.Models;
 
 #endregion Client_Namespaces
 
@@ -56,13 +44,11 @@ using Fenlalio.CommonLibrary.MvcLib.Client.Models;
 
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Filters;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.CommonLibrary.MvcLib.Files;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
-using AlneDex.Services.Marketplace.Contracts.RemoteCalls;
 
 #endregion  Business_Logic_Namespaces
 

@@ -38,7 +38,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     InitializeMainFormMainTableRow1Cell1ToolBarBackElement();
             
                                     this._frmMainFormTblMainTableTrRow1TdCell1TbToolBar.LeftElements.Add(this._frmMainFormTblMainTableTrRow1TdCell1TbToolBarLnkBack);
-                                this._frmMainFormTblMainTableTrRow1TdCell1TbToolBar.Instructions.Add(new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement(null)
+                                this._frmMainFormTblMainTableTrRow1TdCell1TbToolBar.Instructions.Add(new global::Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement(null)
             {
                 // The inline script hides the back link when the browser history holds only this
                 // page, so there is nothing to go back to; the selector must match the back link's

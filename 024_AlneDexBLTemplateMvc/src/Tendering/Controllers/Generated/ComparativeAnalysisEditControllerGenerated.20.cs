@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.CommonBusiness.MetaModels;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModelsManager;
 using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -21,12 +19,8 @@ using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.ReferenceData.Mvc.Client.Models;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ViewElements;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.CommonServices;
-using AlneDex.Mvc.ProcurementProcedureDocuments.Controllers;
-using AlneDex.Mvc.ProcurementProcedureDocuments.HistoryLog.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 
@@ -205,7 +199,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				
 				// Called once per lot in the collection; rowIdxLotsOptions keeps the per-row
 				// element ids distinct, so rows never share an id.
-				MVCViewGridRowCreator<LotModelValueNode> rowCreator = (rowIdxLotsOptions, item) => 
+				MVCViewGridRowCreator<LotModelValueNode> rowCreator = new MVCViewGridRowCreator<LotModelValueNode>((rowIdxLotsOptions, item) => 
 				{
 					// Each row takes its visibility from the grid at creation time, so hiding the
 					// grid after rows are built does not hide rows already made.
@@ -249,7 +243,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					tdColDescriptionP2GenColumn.Elements.Add(colDescriptionP2GenLotDescription);
 					#endregion
 					return rowLotsOptions;
-				};
+				});
 				
 				// The row creator is built over Model.LotsToCompare as it stands at this moment,
 				// so the model must already be loaded before this method runs for the grid to see

@@ -8,40 +8,27 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Enumerations;
-    using Fenlalio.CommonLibrary.Helpers.Resources;
 
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Messages;
-    using Fenlalio.CommonLibrary.NewMetadata.Model;
-    using Fenlalio.CommonLibrary.NewMetadata.Model.ModelDto;
     using Fenlalio.CommonLibrary.MVCBase;
-    using Fenlalio.CommonLibrary.MVCBase.Helpers;
-    using AlneDex.Exceptions.CommonLibrary;
-    using Fenlalio.CommonLibrary.MVCBase.ModelMetadataInfo;
-    using Fenlalio.CommonLibrary.Helpers.Text;
 
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Persistence;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelMetadataInfo;
     using Fenlalio.CommonLibrary.MvcLib.Routing;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using AlneDex.CommonBusiness.Services.Contracts.FrameworkServices;
-    using AlneDex.CommonBusiness.Services.Contracts.Accounts;
 	using Fenlalio.ReferenceData.Services.Contracts;
 	
     using AlneDex.CommonBusiness.Mvc;
-    using AlneDex.CommonBusiness.Mvc.Registrations;
 
     using Fenlalio.CommonLibrary.MvcLib;
 
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using BI.MvcLib.Managers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
 	using AlneDex.ProcurementProcedureDocuments.MetaModel;

@@ -8,24 +8,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Common.Models;
     using Mvc;
     using Mvc.Models;
-    using Services.Contracts.Services_3Cs_Tendering_V201;
-    using Services.Proxy.Adapters;
     using Fenlalio.BI.MvcLib.Models;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.DocumentsManager.Contracts.ContractReferenceDocument;
-    using Fenlalio.CommonLibrary.Hosting;
     using Fenlalio.CommonLibrary.MetaModels;
     using AlneDex.Archive.Client;
-    using AlneDex.Archive.Client.Contracts;
-    using AlneDex.Archive.Common.Models;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Services_IResourceUpdateContractProvider_V201;
-    using Fenlalio.CommonLibrary.Services.Contracts.Server;
     using Fenlalio.CommonLibrary.Services.Contracts.Security;
-    using AlneDex.Services.Consumer;
     using AlneDex.Services.Community.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Services_IArchivedTransit_V201;
-    using Services.Consumer.Common;
     using AlneDex.Services.Marketplace.Contracts;
     using AlneDex.Services.Marketplace.Contracts.Operations;
     using System;
@@ -41,14 +30,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DynamicStructures;
-    using Fenlalio.CommonLibrary.MvcLib.Servers.Attributes;
-    using AlneDex.DataSheet.ConnectionsBase.Models;
     using AlneDex.BusinessItemLibrary.MVC.Models;
-    using AlneDex.Mvc.Communities.Models;
-    using AlneDex.Mvc.Communities.Controllers;
-    using AlneDex.Mvc.Platform.Controllers;
-    using AlneDex.Mvc.Platform.Models;
     
     
     public abstract partial class ComparativeAnalysisEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeAnalysisEditModel>

@@ -16,16 +16,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration;
-	using Fenlalio.CommonLibrary.MvcLib.Session.SessionOperations;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.Expressions.MetaExpressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.Bsf.Mvc.Configuration;
 	using AlneDex.Mvc.Marketplace.Controllers;
 	using AlneDex.Mvc.Marketplace.Configuration;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
-	using Fenlalio.CommonLibrary.Aspects;
 	
 	
 	///<summary>

@@ -18,14 +18,10 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Webs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WindowViews;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ElementsBase;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 
-using Fenlalio.CommonLibrary.MvcBase.Sentence_Translator;
 using Fenlalio.CommonLibrary.MvcLib.Ajax;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
@@ -34,7 +30,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Services;
 
-using AlneDex.BLTemplate.Services.BLProcurementProcedureProfileEngine;
 
 
 // Procedure meta model
@@ -47,7 +42,6 @@ using System.ServiceModel;
 
 // Import DataBaseBusinessContext
 
-using Fenlalio.CommonLibrary.Services.Contracts.Structures;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
@@ -88,9 +82,7 @@ using AlneDex.BusinessItemLibrary.MVC;
 
 
 // Include other business logic managers
-using AlneDex.Archive.Manager;
 
-using AlneDex.DataSheetManager.Managers;
 
 
 // Import common references
@@ -98,7 +90,6 @@ using AlneDex.BLTemplate.Services.Contracts;
 
 
 
-using AlneDex.BLTemplate.BLProcurementProcedureProfileEngineBusiness;
 
 using AlneDex.Archive.Client;
 

@@ -6,28 +6,15 @@ using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.DocumentsManager;
-using Fenlalio.CommonLibrary.Common.EntitiesBase.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Common.InternalResources;
-using Fenlalio.CommonLibrary.Common.Languages;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.MetaModels.References;
-using Fenlalio.CommonLibrary.MvcLib.ContentResults;
-using Fenlalio.CommonLibrary.MvcLib.ContentResults.Generated;
-using Fenlalio.CommonLibrary.Common.EntitiesBase.Results;
-using Fenlalio.CommonLibrary.Common.MetaModels.FormViews;
 using Fenlalio.CommonLibrary.MVC;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.CommandActions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Modifiers;
-using Fenlalio.CommonLibrary.MvcLib.FormViews;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Views; 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.EntityControllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.Messages.Generated;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
    	public abstract partial class ComparativeAnalysisEditControllerGenerated:  ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeAnalysisEditModel>

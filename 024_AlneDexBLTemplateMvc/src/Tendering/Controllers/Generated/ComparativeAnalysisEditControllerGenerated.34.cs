@@ -13,8 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Services.Identities;
-using Fenlalio.CommonLibrary.Services.Identities.Exceptions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -35,8 +33,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             if (_rptComparativeAnalysisResumeItemsRepeater == null)
             {
-                _rptComparativeAnalysisResumeItemsRepeater = new MVCViewRepeater(Controller: this, Id: "rptComparativeAnalysisResumeItemsRepeater")
+                _rptComparativeAnalysisResumeItemsRepeater = new MVCViewRepeater
                 {
+                    Controller = this,
+                    Id = "rptComparativeAnalysisResumeItemsRepeater",
                     ParentElement = _tblComparativeAnalysisResumeHeaderGrid,
                     ValueNode = () => Model.ComparativeAnalysisResume.Value.ComparativeAnalysisResumeItems
                 };
@@ -76,7 +76,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <param name="rowIdxComparativeAnalysisResumeItemsRepeater">rowIdxComparativeAnalysisResumeItemsRepeater</param>
         public virtual MVCViewTableRow InitializeComparativeAnalysisResumeGridFieldRowElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.TenderingSupport.Models.ComparativeAnalysisResumeItemModelValueNode item, int rowIdxComparativeAnalysisResumeItemsRepeater)
         {
-            var trComparativeAnalysisResumeGridFieldRow = new MVCViewTableRow(Controller: this)
+            var trComparativeAnalysisResumeGridFieldRow = new MVCViewTableRow(controller: this)
             {
                 Id = $"trComparativeAnalysisResumeGridFieldRow_{rowIdxComparativeAnalysisResumeItemsRepeater}",
                 CssClass = "ComparativeAnalysisResumeGridFieldRow",
@@ -138,7 +138,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <param name="rowIdxComparativeAnalysisResumeItemsRepeater">rowIdxComparativeAnalysisResumeItemsRepeater</param>
         public virtual MVCViewTableCell InitializeSupplierNameCellElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.TenderingSupport.Models.ComparativeAnalysisResumeItemModelValueNode item, int rowIdxComparativeAnalysisResumeItemsRepeater)
         {
-            var tdComparativeAnalysisResumeGridFieldCell = new MVCViewTableCell(Controller: this)
+            var tdComparativeAnalysisResumeGridFieldCell = new MVCViewTableCell(controller: this)
             {
                 Id = $"tdSupplierNameCell_{rowIdxComparativeAnalysisResumeItemsRepeater}",
                 CssClass = "ComparativeAnalysisResumeGridFieldCell",
@@ -161,7 +161,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <param name="rowIdxComparativeAnalysisResumeItemsRepeater">rowIdxComparativeAnalysisResumeItemsRepeater</param>
         public virtual MVCViewSpan InitializeSupplierNameFieldElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.TenderingSupport.Models.ComparativeAnalysisResumeItemModelValueNode item, int rowIdxComparativeAnalysisResumeItemsRepeater)
         {
-            var spnSupplierNameField = new MVCViewSpan(Controller: this)
+            var spnSupplierNameField = new MVCViewSpan(sentenceCode: null, controller: this)
             {
                 Id = $"spnSupplierNameField_{rowIdxComparativeAnalysisResumeItemsRepeater}",
                 ValueNode = () => item.Value.SupplierName,
@@ -204,7 +204,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <param name="rowIdxComparativeAnalysisResumeItemsRepeater">rowIdxComparativeAnalysisResumeItemsRepeater</param>
         public virtual MVCViewTableCell InitializeSupplierEvaluationFieldCellElement(MVCViewElement parent, AlneDex.Mvc.Marketplace.TenderingSupport.Models.ComparativeAnalysisResumeItemModelValueNode item, int rowIdxComparativeAnalysisResumeItemsRepeater)
         {
-            var tdSupplierEvaluationFieldCell = new MVCViewTableCell(Controller: this)
+            var tdSupplierEvaluationFieldCell = new MVCViewTableCell(controller: this)
             {
                 Id = $"tdSupplierEvaluationFieldCell_{rowIdxComparativeAnalysisResumeItemsRepeater}",
                 CssClass = "ComparativeAnalysisResumeGridFieldCell",

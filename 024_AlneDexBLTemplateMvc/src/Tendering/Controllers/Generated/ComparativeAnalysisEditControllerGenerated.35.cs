@@ -1,22 +1,13 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using System.Collections.Generic;
-    using AlneDex.CommonBusiness.Services.Contracts.CommonItems;
-    using AlneDex.ProcurementProcedureProfile.Services.Contracts.ServiceConstants;
-    using AlneDex.ProcurementProcedureDocuments.Services.Contracts.ServiceConstants;
-    using AlneDex.CommonBusiness.Services.Contracts.ServiceConstants;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.ServiceConstants;
-    using AlneDex.ProcurementProcedureDocuments.Services.Contracts.Procedures;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewTemplates.CommonTemplates;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.MetaModel.TimeMetaModel;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcurementProcedure;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     

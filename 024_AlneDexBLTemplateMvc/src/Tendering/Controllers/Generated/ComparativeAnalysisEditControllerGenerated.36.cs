@@ -10,7 +10,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Messages;
 
 using Fenlalio.CommonLibrary.MvcLib.Filters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -30,7 +29,6 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-using Fenlalio.CommonLibrary.CommonHelpers.Extensions;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 

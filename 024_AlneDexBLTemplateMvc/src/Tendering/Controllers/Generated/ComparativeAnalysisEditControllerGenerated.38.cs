@@ -1,8 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.Marketplace.MetaModel;
-    using AlneDex.Mvc.Marketplace.Rule.Services.Contracts.ProcurementModel.Enumerations;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -12,22 +10,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.DataSheets;
-    using Fenlalio.CommonLibrary.DocumentsManager.Annotations;
-    using Fenlalio.CommonLibrary.DocumentsManager.EntityAnnotations;
-    using Fenlalio.CommonLibrary.DocumentsManager.Help;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.BusinessAccess;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessFlows;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Charting;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Pager;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tree;
     using Fenlalio.CommonLibrary.Services.Contracts.Entities;
 

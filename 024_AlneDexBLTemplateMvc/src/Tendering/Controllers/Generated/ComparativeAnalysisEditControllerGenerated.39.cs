@@ -26,9 +26,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Model;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.Security.SecurityManager;
     using AlneDex.BusinessItemLibrary.MVC.Models;
-    using AlneDex.BusinessItemLibrary.MVC.Objects;
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.ReferenceData.Services.Contracts;
     using AlneDex.CommonBusiness.Mvc;

@@ -128,7 +128,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             if (_imgWaningP2Gen == null)
             {
-                var imgWaningP2GenText = "Analysis under creation process";
+                var imgWaningP2GenText = new StringValueWrapper("Analysis under creation process");
                 // The constructor receives a resource key. The English literal is reused for Alt,
                 // HelpText and Title, so all three show the same text.
                 _imgWaningP2Gen = new MVCViewImage("BusinessLine.Tendering.ComparativeAnalysisEdit.imgWaningP2GenAlt")
@@ -139,7 +139,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     ParentElement = _divWarnigPanelTblWarnigTableTrWarnigRow1TdWarnigRow1Cell1,
                     HelpText = imgWaningP2GenText,
                     Title = imgWaningP2GenText,
-                    Source = GenerateContentUrl("images/warning_small.png")
+                    Source = new StringValueWrapper(GenerateContentUrl("images/warning_small.png"))
                 };
                 
                 AddViewElementInstance("WaningP2Gen", _imgWaningP2Gen);
@@ -174,7 +174,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         {
             if (_spnWarnigMessage1 == null)
             {
-                var spnWarnigMessage1Text = "This analysis is under creation process. Please wait a few minutes until it is finished.";
+                var spnWarnigMessage1Text = new StringValueWrapper("This analysis is under creation process. Please wait a few minutes until it is finished.");
                 // The resource key is passed to the constructor. The literal is assigned to Text,
                 // Title and HelpText, so the hover text and help text always match the visible
                 // message.

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase; 
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.MenuElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

@@ -9,38 +9,24 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
-    using AlneDex.Mvc.Marketplace.TenderingSupport.ViewModels.ComparativeAnalysis;
-    using AlneDex.Mvc.Marketplace.ViewModels.Purchase;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Core;
-    using Fenlalio.CommonLibrary.Core.Context;
-    using Fenlalio.CommonLibrary.Core.Contracts.Operations;
     using Fenlalio.CommonLibrary.Entities;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcLib.ActionResults.Buttons;
-    using Fenlalio.CommonLibrary.MvcLib.ActionResults.Views;
-    using Fenlalio.CommonLibrary.MvcLib.ActionResults.Views.ViewNodeParameters;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Context;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.EventManagement;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.Reflection.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers.Layout;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus.Toolbars;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utils;
-    using Fenlalio.CommonLibrary.Services.OpParameters;
-    using Fenlalio.CommonLibrary.Services.OpResults;
-    using Fenlalio.ReferenceData.Metamodel;
-    using Fenlalio.ReferenceData.Metamodel.ReferenceEntries;
 
     /// <summary>
     /// Controller Class represents a user interface and the logic behind it.

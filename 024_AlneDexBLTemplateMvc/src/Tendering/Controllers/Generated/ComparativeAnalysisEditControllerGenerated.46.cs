@@ -11,10 +11,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MetaModels.Common;
-    using Fenlalio.CommonLibrary.MetaModels.DataProviderMetaModel;
-    using Fenlalio.CommonLibrary.MetaModels.GanttChart;
-    using Fenlalio.CommonLibrary.MetaModels.WorkflowMetaModel;
-    using Fenlalio.CommonLibrary.MetaModels.ZUL;
 
 	using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 

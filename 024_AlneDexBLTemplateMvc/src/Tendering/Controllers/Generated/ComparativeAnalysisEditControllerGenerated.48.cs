@@ -13,9 +13,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
    using Fenlalio.CommonLibrary.Exceptions;
    using Fenlalio.CommonLibrary.Helpers;
    using Fenlalio.CommonLibrary.MetaModels.Attributes;
-   using Fenlalio.CommonLibrary.MetaModels.ItemTypes;
-   using Fenlalio.CommonLibrary.MetaModels.ValueTypes;
-   using Fenlalio.CommonLibrary.Mvc.ResponseResults;
    using Fenlalio.CommonLibrary.MvcLib.Controllers;
    using Fenlalio.CommonLibrary.MvcLib.Expressions;
    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -36,8 +33,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements;
-   using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Placeholders;
-   using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Widgets;
 
    #endregion
 

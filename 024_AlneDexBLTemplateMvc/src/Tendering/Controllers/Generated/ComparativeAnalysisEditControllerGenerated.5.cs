@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.TemplateEngine;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -12,18 +11,12 @@ using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Community.Generated;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Resources;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Commands;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Commands.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering.DataContracts;
-using AlneDex.Services.Marketplace.Contracts.Tendering.DataContracts.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Enumerations;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Enumerations;
 using System.Web.Mvc;
-using AlneDex.ProcurementProcedureProfile.Models;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

@@ -6,13 +6,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Text;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.CSVM.Dependencies;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.ReferenceData.Mvc.Core.Models;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using AlneDex.CommonBusiness.Mvc.Shared.Models;
     using AlneDex.DataSheetManager;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
@@ -21,17 +19,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using Fenlalio.CommonLibrary.Common.Utilities;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.DataModels;
-    using Fenlalio.CommonLibrary.Messaging.Messages.Core;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.ReferenceData.Mvc.Core.Proxies;
     using Fenlalio.ReferenceData.Mvc.Helpers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.CommonBusiness.Mvc.Shared.Models.Generated;
     using AlneDex.ProcurementProcedureDocuments.MetaModel.Documents.Generated;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Documents.tenderingsupport;
     
     public abstract partial class ComparativeAnalysisEditControllerGenerated
         : ProcedureDocumentControllerBase<ComparativeAnalysisEditModel>
@@ -90,7 +83,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 							// so it does not block the save.
 							if (node.Validate() == false)
                             {
-                                List<string> retValidationMessages = node.ValidationMessages;
+                                var retValidationMessages = node.ValidationMessages;
                                 if (retValidationMessages != null)
                                 {
                                     Flag = true;
@@ -276,7 +269,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         {
 							if (node.Validate() == false)
                             {
-                                List<string> retValidationMessages = node.ValidationMessages;
+                                var retValidationMessages = node.ValidationMessages;
                                 if (retValidationMessages != null)
                                 {
                                     Flag = true;

@@ -21,33 +21,22 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Controls.Collections;
-    using Fenlalio.CommonLibrary.FenlalioExceptions;
-    using Fenlalio.CommonLibrary.WorkflowKeys;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.Archive.Client;
     using AlneDex.BusinessItemLibrary.MVC.Helpers;
     using AlneDex.BusinessItemLibrary.MVC.Models;
     using AlneDex.BusinessItemLibrary.MVC.Models.Generated;
-    using AlneDex.CommonBusiness.Enumerations;
     using AlneDex.CommonBusiness.Mvc.Common.Controllers.Generated;
-    using AlneDex.CommonBusiness.Mvc.Common.TreeModel;
     using AlneDex.CommonBusiness.Mvc.Helpers;
     using AlneDex.CommonBusiness.Mvc.Models;
-    using AlneDex.CommonBusiness.Mvc.Tendering.Controllers.Generated;
-    using AlneDex.CommonBusiness.MvcCommonLibrary.Controllers.Finance.Generated;
     using AlneDex.DataSheetManager;
-    using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Permissions;
     using AlneDex.BLTemplate.Mvc.Common.Helpers;
     using AlneDex.BLTemplate.Mvc.Common.Models;
-    using AlneDex.BLTemplate.Services.Contracts.Common.DTOs.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
     

@@ -14,13 +14,10 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ItemGroups;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Items;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Labels;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 
 using Fenlalio.BI.MvcLib;
@@ -29,7 +26,6 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.ReferenceData.Mvc.Contracts;
 using AlneDex.ReferenceData.Services.Contracts;
 
 using AlneDex.Services.Marketplace.Contracts;
@@ -40,17 +36,12 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Helpers;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.Dto.Model.Base;
-using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts.Dto.Model.Documents;
 using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts;
 
 
 
-using AlneDex.BusinessItemLibrary.MVC.Tendering.Controllers;
-using AlneDex.BusinessItemLibrary.MVC.Tendering.Models;
 
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Entity;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 
@@ -100,7 +91,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 
                 // The box is registered only after its child table is attached, so the registered
                 // instance already holds its full subtree.
-                AddViewElementInstance(elementRelativePath: "BudgetDossierInfoP2Gen", elementInstance: _fdsBudgetDossierInfoP2Gen);
+                AddViewElementInstance("BudgetDossierInfoP2Gen", _fdsBudgetDossierInfoP2Gen);
             }
         }
 		
@@ -138,7 +129,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 _fdsBudgetDossierInfoP2GenTblBudgetDossierInfoTable.ChildElements.Add(_fdsBudgetDossierInfoP2GenTblBudgetDossierInfoTableTrRow3);
                 
                 // The table is registered only after all four rows are attached.
-                AddViewElementInstance(elementRelativePath: "BudgetDossierInfoP2GenBudgetDossierInfoTable", elementInstance: _fdsBudgetDossierInfoP2GenTblBudgetDossierInfoTable);
+                AddViewElementInstance("BudgetDossierInfoP2GenBudgetDossierInfoTable", _fdsBudgetDossierInfoP2GenTblBudgetDossierInfoTable);
             }
         }
 		    
@@ -171,7 +162,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 InitializeBudgetDossierInfoP2GenBudgetDossierInfoTableRow6Cell3Element();
                 _fdsBudgetDossierInfoP2GenTblBudgetDossierInfoTableTrRow6.Cells.Add(_fdsBudgetDossierInfoP2GenTblBudgetDossierInfoTableTrRow6TdCell3);
                 
-                AddViewElementInstance(elementRelativePath: "BudgetDossierInfoP2GenBudgetDossierInfoTableRow6", elementInstance: _fdsBudgetDossierInfoP2GenTblBudgetDossierInfoTableTrRow6);
+                AddViewElementInstance("BudgetDossierInfoP2GenBudgetDossierInfoTableRow6", _fdsBudgetDossierInfoP2GenTblBudgetDossierInfoTableTrRow6);
             }
         }
 
@@ -201,7 +192,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 InitializeBudgetUniqueIdentifierGenElement();
                 _fdsBudgetDossierInfoP2GenTblBudgetDossierInfoTableTrRow6TdCell1.ChildElements.Add(_lblBudgetUniqueIdentifierGen);
                 
-                AddViewElementInstance(elementRelativePath: "BudgetDossierInfoP2GenBudgetDossierInfoTableRow6Cell1", elementInstance: _fdsBudgetDossierInfoP2GenTblBudgetDossierInfoTableTrRow6TdCell1);
+                AddViewElementInstance("BudgetDossierInfoP2GenBudgetDossierInfoTableRow6Cell1", _fdsBudgetDossierInfoP2GenTblBudgetDossierInfoTableTrRow6TdCell1);
             }
         }  
 
@@ -254,7 +245,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     _lblBudgetUniqueIdentifierGen.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(jsonDataStructure);
                 }
                 
-                AddViewElementInstance(elementRelativePath: "BudgetUniqueIdentifierGen", elementInstance: _lblBudgetUniqueIdentifierGen);
+                AddViewElementInstance("BudgetUniqueIdentifierGen", _lblBudgetUniqueIdentifierGen);
             }
         }
 
@@ -283,7 +274,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 InitializeBudgetDossierInfoP2GenBudgetDossierInfoTableRow6Cell2BudgetUniqueIdentifierElement();
                 _fdsBudgetDossierInfoP2GenTblBudgetDossierInfoTableTrRow6TdCell2.ChildElements.Add(_fdsBudgetDossierInfoP2GenTblBudgetDossierInfoTableTrRow6TdCell2SpnBudgetUniqueIdentifier);
                 
-                AddViewElementInstance(elementRelativePath: "BudgetDossierInfoP2GenBudgetDossierInfoTableRow6Cell2", elementInstance: _fdsBudgetDossierInfoP2GenTblBudgetDossierInfoTableTrRow6TdCell2);
+                AddViewElementInstance("BudgetDossierInfoP2GenBudgetDossierInfoTableRow6Cell2", _fdsBudgetDossierInfoP2GenTblBudgetDossierInfoTableTrRow6TdCell2);
             }
         }  
 
@@ -333,7 +324,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     _fdsBudgetDossierInfoP2GenTblBudgetDossierInfoTableTrRow6TdCell2SpnBudgetUniqueIdentifier.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(jsonDataStructure);
                 }
                 
-                AddViewElementInstance(elementRelativePath: "BudgetDossierInfoP2GenBudgetDossierInfoTableRow6Cell2BudgetUniqueIdentifier", elementInstance: _fdsBudgetDossierInfoP2GenTblBudgetDossierInfoTableTrRow6TdCell2SpnBudgetUniqueIdentifier);
+                AddViewElementInstance("BudgetDossierInfoP2GenBudgetDossierInfoTableRow6Cell2BudgetUniqueIdentifier", _fdsBudgetDossierInfoP2GenTblBudgetDossierInfoTableTrRow6TdCell2SpnBudgetUniqueIdentifier);
             }
         }
 
@@ -360,7 +351,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 
                 // Every element, leaf cells included, is registered under its own relative path.
                 // The path follows the element's nesting below the box.
-                AddViewElementInstance(elementRelativePath: "BudgetDossierInfoP2GenBudgetDossierInfoTableRow6Cell3", elementInstance: _fdsBudgetDossierInfoP2GenTblBudgetDossierInfoTableTrRow6TdCell3);
+                AddViewElementInstance("BudgetDossierInfoP2GenBudgetDossierInfoTableRow6Cell3", _fdsBudgetDossierInfoP2GenTblBudgetDossierInfoTableTrRow6TdCell3);
             }
         }
 

@@ -8,25 +8,14 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Mvc.Common.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Base;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
-using Fenlalio.CommonLibrary.DocumentsManager.LocatorKeys;
 using System.Collections.Generic;
-using AlneDex.Services.Marketplace.Types;
-using Fenlalio.CommonLibrary.Archive.Client.WebAPI.ServiceEntities;
-using Fenlalio.CommonLibrary.Archive.ServiceTypes;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Base;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.EventArgs;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Services.Marketplace.Model;
 using AlneDex.Mvc.Marketplace.Common.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Types.BusinessLines.NegotiationProcedures;
-using Fenlalio.CommonLibrary.MvcLib.GlobalizationManager;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Template.ProcurementPhases;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

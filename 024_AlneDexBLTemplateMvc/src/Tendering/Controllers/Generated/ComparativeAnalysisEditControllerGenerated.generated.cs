@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.Classes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Mediators.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Serializers;
 using Fenlalio.CommonLibrary.MvcLib;

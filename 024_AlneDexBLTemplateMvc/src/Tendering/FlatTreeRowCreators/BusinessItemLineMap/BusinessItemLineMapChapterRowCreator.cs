@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Web.UI.WebControls;
 using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BusinessItemLibrary.MVC.MVCViewElements;
 using AlneDex.Mvc.Marketplace;
 using Fenlalio.CommonLibrary.Caching;
-using Fenlalio.CommonLibrary.Common.Settings.Portals;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DataAccess.Filters;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Collections;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -19,11 +16,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.Paging;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TableRowComponents;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Common.Settings.DataMask;
 namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap {
 		/// <summary>
 		/// Chapter row: shows the chapter's reference and description in a one-row table inside the

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.Paging;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -15,9 +14,8 @@ using System.Web.UI.WebControls;
 
 
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.Mvc.Marketplace.CacheManager;
+using static AlneDex.Mvc.Marketplace.CacheManager;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.ViewElements.Elements.Input;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap
 {

@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
-using AlneDex.BusinessItemLibrary.MVC.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -208,7 +207,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
 					}	
 
 					//Create Options:
-					MVCViewContextMenu options = this.CreateOptionsMenu(rowCreator.Tag, rowData, cell.Controller, this.ListOfSupplierCtxIds, this.ListOfQuestionCtxIds, includeExcludeCBControl);
+					MVCViewContextMenu options = CreateOptionsMenu(rowCreator.Tag, rowData, cell.Controller, this.ListOfSupplierCtxIds, this.ListOfQuestionCtxIds, includeExcludeCBControl);
 					// The empty div is only a placeholder and is added to the cell only when it is
 					// replaced by a populated one.
 					MVCViewDiv optionsDiv = new MVCViewDiv();

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
-using AlneDex.BLTemplate.Mvc.Constants.Marketplace.Filters;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 

@@ -7,37 +7,24 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Attributes;
 using Fenlalio.CommonLibrary.Common.Security;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Geography.Cities.Contracts.Cities;
-using Fenlalio.CommonLibrary.Geography.Country.Contracts.Countries;
-using Fenlalio.CommonLibrary.Geography.Regions.Contracts.Regions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.CommonPortalOrganizations;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.CommonBusiness.Mvc.Models.CommonPortalOrganizations;
-using AlneDex.Mvc.Community.CommonPortalOrganizations;
-using AlneDex.Mvc.Marketplace.Controllers.TenderProcedure;
-using AlneDex.Mvc.Marketplace.Models.TenderingSupport;
 using AlneDex.Mvc.Marketplace.TenderingSupport;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
-using AlneDex.Mvc.Marketplace.TenderingSupport.TreeModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.ProcurementProcedures;
-using AlneDex.ProcurementProcedureProfile.MVC.Model;
 using AlneDex.Services.Community.Contracts.Organizations;
-using AlneDex.Services.Marketplace.Contracts.MarketplaceOrganizationSettings;
 using AlneDex.Services.Marketplace.Contracts.ProcurementProcedure;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap
 {
-    [Serializable]
     public partial class BusinessItemLineMapSupplierPricesCellCreator : IMVCViewFlatTreeContextCellCreator
     {
         /// <summary>
@@ -132,7 +119,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
                     check.SetHiddenOnChange = true; ;
                     check.Controller = cell.Controller;
                     check.Id = string.Format("selectAll_{0}", supplierCode);
-                    check.Title = BusinessLineSentences.TenderingMessages.FlatTreeRowCreatorsSelectUnselectColumnText;
+                    check.Title = TenderingMessages.FlatTreeRowCreatorsSelectUnselectColumnText;
                     // Selection is locked while the map is in edition, so the chosen lines cannot
                     // change while quoted values are being edited.
                     check.IsEnabled = EditableContent && !IsMapInEdition;
@@ -191,7 +178,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
                     // A fixed name is used across all supplier columns so the browser groups these
                     // radios together.
                     chkSelectAll.Name = string.Format("selectAll");
-                    chkSelectAll.Title = BusinessLineSentences.TenderingMessages.FlatTreeRowCreatorsSelectUnselectColumnText;
+                    chkSelectAll.Title = TenderingMessages.FlatTreeRowCreatorsSelectUnselectColumnText;
                     chkSelectAll.IsEnabled = EditableContent;
                     chkSelectAll.ValueNode = () => HasFullItem;
                     chkSelectAll.AvoidValueBinding = Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper.TRUE;
@@ -318,8 +305,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
 
                             // Both totals are shown with two decimals and carry the totals context
                             // id, so they refresh together with the item rows.
-                            AddTotalCell(cell.Controller, lotRowTop, config, totalUnitPrice, supplierTotal, BusinessItemLineMapBaseRowCreator.ItemCellWidth(PropertyTypeEnum.Formula), "AlignRight", NumberDataMask.Decimal2, native_MetaModel: SupplierColumnData.Value, sourceIdentifier: contextId);
-                            AddTotalCell(cell.Controller, lotRowBottom, config, totalPrice, supplierTotal, BusinessItemLineMapBaseRowCreator.ItemCellWidth(PropertyTypeEnum.Formula), "AlignRight", NumberDataMask.Decimal2, native_MetaModel: SupplierColumnData.Value, sourceIdentifier: contextId);
+                            AddTotalCell(cell.Controller, lotRowTop, config, totalUnitPrice, supplierTotal, BusinessItemLineMapBaseRowCreator.ItemCellWidth(PropertyTypeEnum.Formula), "AlignRight", NumberDataMask.Decimal2, linesBySupplier: SupplierColumnData.Value, rowContextId: contextId);
+                            AddTotalCell(cell.Controller, lotRowBottom, config, totalPrice, supplierTotal, BusinessItemLineMapBaseRowCreator.ItemCellWidth(PropertyTypeEnum.Formula), "AlignRight", NumberDataMask.Decimal2, linesBySupplier: SupplierColumnData.Value, rowContextId: contextId);
 
                             lotCell = new MVCViewTableCell();
                             lotCell.Controller = cell.Controller;
@@ -357,7 +344,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
                                     // Convert to UTC, then display the result in the user's time zone.
                                     var startDateString = Fenlalio.CommonLibrary.MvcLib.Helpers.DateHelper.ConvertToTimeZoneToString(startDate.ToUniversalTime());
                                     var endDateString = Fenlalio.CommonLibrary.MvcLib.Helpers.DateHelper.ConvertToTimeZoneToString(endDate.ToUniversalTime());
-                                    value.Value = string.Format(BusinessLineSentences.TenderingMessages.DeliveryExecutionQuestionAnswer.Value, startDateString, endDateString);
+                                    value.Value = string.Format(TenderingMessages.DeliveryExecutionQuestionAnswer.Value, startDateString, endDateString);
                                 }
                                 else
                                     value.Value = "---";
@@ -661,18 +648,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
                         try
                         {
                             if (deliveryProperty != null)
-                                AddCell(cell.Controller, row, config, deliveryProperty, line, BusinessItemLineMapBaseRowCreator.ItemCellWidth(PropertyTypeEnum.LeadTime), "AlignRight", isEnabled, NumberDataMask.Decimal2, SupplierColumnData.Value, ctxId);
+                                AddCell(cell.Controller, row, config, deliveryProperty, line, BusinessItemLineMapBaseRowCreator.ItemCellWidth(PropertyTypeEnum.LeadTime), "AlignRight", isEnabled, NumberDataMask.Decimal2, SupplierColumnData.Value, ctxId, false);
 
                             //Quantity
-                            AddCell(cell.Controller, row, config, quantityProperty, line, BusinessItemLineMapBaseRowCreator.ItemCellWidth(PropertyTypeEnum.Float), "AlignRight", isEnabled, NumberDataMask.Decimal2, SupplierColumnData.Value, ctxId);
+                            AddCell(cell.Controller, row, config, quantityProperty, line, BusinessItemLineMapBaseRowCreator.ItemCellWidth(PropertyTypeEnum.Float), "AlignRight", isEnabled, NumberDataMask.Decimal2, SupplierColumnData.Value, ctxId, false);
 
                             //Unit Price
-                            AddCell(cell.Controller, row, config, unitPriceProperty, line, BusinessItemLineMapBaseRowCreator.ItemCellWidth(PropertyTypeEnum.Currency), "AlignRight", isEnabled, NumberDataMask.Decimal2, SupplierColumnData.Value, ctxId);
+                            AddCell(cell.Controller, row, config, unitPriceProperty, line, BusinessItemLineMapBaseRowCreator.ItemCellWidth(PropertyTypeEnum.Currency), "AlignRight", isEnabled, NumberDataMask.Decimal2, SupplierColumnData.Value, ctxId, false);
 
                             // The line total is never editable because it is computed.
-                            AddCell(cell.Controller, row, config, lineTotal, line, BusinessItemLineMapBaseRowCreator.ItemCellWidth(PropertyTypeEnum.Formula), "AlignRight", false, NumberDataMask.Decimal2, SupplierColumnData.Value, ctxId);
+                            AddCell(cell.Controller, row, config, lineTotal, line, BusinessItemLineMapBaseRowCreator.ItemCellWidth(PropertyTypeEnum.Formula), "AlignRight", false, NumberDataMask.Decimal2, SupplierColumnData.Value, ctxId, false);
 
-                            AddSupplierNotesCell(cell.Controller, row, config, notes, line, BusinessItemLineMapBaseRowCreator.ItemCellWidth(PropertyTypeEnum.NotesAddOn), "AlignCenter", false, native_MetaModel: SupplierColumnData.Value, sourceIdentifier: ctxId);
+                            AddSupplierNotesCell(cell.Controller, row, config, notes, line, BusinessItemLineMapBaseRowCreator.ItemCellWidth(PropertyTypeEnum.NotesAddOn), "AlignCenter", false, null, linesBySupplier: SupplierColumnData.Value, rowContextId: ctxId, makeEditableOnclick: false);
 
                         }
                         catch (Exception ex)

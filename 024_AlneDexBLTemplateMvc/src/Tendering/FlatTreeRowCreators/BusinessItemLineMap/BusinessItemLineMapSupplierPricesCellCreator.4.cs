@@ -1,13 +1,10 @@
 using System;
 using System.Linq;
-using AlneDex.BLTemplate.Mvc.Common.CookieNames;
-using Fenlalio.CommonLibrary.MvcLib.Controls.EditBoxes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Marketplace.TenderingSupport.TenderingPackage;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -44,7 +41,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
                 }
             }
         }
-        private void ProcessVortalTrustRowCreator(BusinessItemLineVortalTrustRowCreator vortalTrustRowCreator,
+        private void ProcessFenlalioTrustRowCreator(BusinessItemLineFenlalioTrustRowCreator vortalTrustRowCreator,
                                           MVCControllerBase ctrl, string key, MVCViewTableCell cell)
         {
             // The supplier's owner code must be a key in SupplierQuestionItems, or the dictionary
@@ -58,7 +55,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
             {
                 var vortalTrustSentence = new TranslatorValueWrapper
                 {
-                    ScreenCode = CommonLibrarySentences.CommonMessages.VortalTrust.ScreenCode,
+                    ScreenCode = CommonLibrarySentences.CommonMessages.FenlalioTrust.ScreenCode,
                     ScopeCode = Fenlalio.Translator.Services.Contracts.Core.SentenceTypeDataContract.Control,
                     DefaultValue = new StringValueWrapper("Vortal Trust")
                 };

@@ -6,28 +6,20 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.BLTemplate.Mvc.Indicators;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItemConfigurations;
-using AlneDex.BusinessItemLibrary.MVC.Generated.MVCViewElements;
-using AlneDex.BusinessItemLibrary.MVC.MVCViewElements;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.ProcurementProcedureProfile.Mvc.Tools.FlatTree;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ResourceFiles;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using BusinessItemConfiguration = AlneDex.BusinessItemLibrary.MVC.BusinessItemConfiguration;
-using BusinessItemConfigurationEditor = AlneDex.BusinessItemLibrary.MVC.BusinessItemConfigurationEditor;
-using BusinessItemConfigurationFlatTreeRowCreator = AlneDex.ProcurementProcedureProfile.Mvc.Tools.FlatTree.BusinessItemConfigurationFlatTreeRowCreator;
 using Unit = System.Web.UI.WebControls.Unit;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap

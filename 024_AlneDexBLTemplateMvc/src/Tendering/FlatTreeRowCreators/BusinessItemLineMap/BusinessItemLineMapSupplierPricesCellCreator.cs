@@ -1,18 +1,12 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRows;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.BusinessItemLibrary.MVC;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.BLClient.MarketplaceImpl;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.BusinessItemLineMap;
-using Fenlalio.CommonLibrary.MetaModels.ValueTypeBehavior;
-using Fenlalio.CommonLibrary.MvcLib.BusinessItemTranslator;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Interfaces;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap
 {

@@ -7,17 +7,14 @@ using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ElementCreators.Table;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using AlneDex.Services.Marketplace.Contracts.DataSheet;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.Paging;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap

@@ -14,7 +14,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.Mvc.Marketplace.CacheManager;
+using static AlneDex.Mvc.Marketplace.CacheManager;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;

@@ -1,6 +1,5 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.QueryModels;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.BusinessItemLibrary.MVC;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

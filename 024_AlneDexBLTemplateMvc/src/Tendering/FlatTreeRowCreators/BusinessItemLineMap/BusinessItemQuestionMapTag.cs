@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.QueryModels;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using AlneDex.DataSheetManager.DataSheet.RowCreatorsModel;
 using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
@@ -11,7 +10,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BusinessItemLibrary.MVC;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.TenderingSupport.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap
 {

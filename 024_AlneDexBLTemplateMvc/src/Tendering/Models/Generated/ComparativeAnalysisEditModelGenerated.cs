@@ -17,7 +17,7 @@ using Fenlalio.ReferenceData.Mvc.Core.Models;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 {
     [System.Serializable()]
-    public abstract class ComparativeAnalysisEditModelGenerated : MVCInstanceModelBase
+    public abstract partial class ComparativeAnalysisEditModelGenerated : MVCInstanceModelBase
     {
         /// <summary>
         /// The model counts as changed when the base state or any one child node reports a change.

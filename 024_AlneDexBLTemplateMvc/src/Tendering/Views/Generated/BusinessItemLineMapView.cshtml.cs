@@ -15,7 +15,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using Fenlalio.CommonLibrary.EntitiesBase.PersistanceLayer;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.System.Commons;
 using System.Web.Security;
 using System.Web.Mvc;
 using System.Dynamic;

@@ -70,5 +70,22 @@ namespace AlneDex.Mvc.Marketplace.OpportunityBudget.Models
             model.BaseState.Value = dc.BaseState;
             return model;
         }
+
+        // A row per budget group of the request (the comparative analysis edit's groups to compare), in a new list when none is given.
+        public static NodeBase<GetBudgetGroupsByRequestIdQueryResultSetModelValueNode> Transform(NodeBase<GetBudgetGroupsByRequestIdQueryResultSetModelValueNode> list, CustomListDataContract<GetBudgetGroupsByRequestIdQueryResultSetDataContract> dcs)
+        {
+            list = list ?? new NodeBase<GetBudgetGroupsByRequestIdQueryResultSetModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (GetBudgetGroupsByRequestIdQueryResultSetDataContract dc in dcs)
+            {
+                var model = new GetBudgetGroupsByRequestIdQueryResultSetModel();
+                model.BudgetGroupNumber.Value = dc.BudgetGroupNumber;
+                model.Name.Value = dc.Name;
+                model.UniqueIdentifier.Value = dc.UniqueIdentifier;
+                list.AddChildNode(new GetBudgetGroupsByRequestIdQueryResultSetModelValueNode(model));
+            }
+            return list;
+        }
     }
 }

@@ -21,6 +21,12 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             return model;
         }
 
+        // The step a service answered, as a new model (part 024's comparative analysis edit goes to the award's step so).
+        public static StepMetaDataModel Transform(this StepMetaDataDataContract dataContract)
+        {
+            return Transform(new StepMetaDataModel(), dataContract);
+        }
+
         // A region of a step: the given model (a new one when none is given) with the data contract's name and visibility.
         public static StepMetaDataRegionModel Transform(StepMetaDataRegionModel model, StepMetaDataRegionDataContract dataContract)
         {

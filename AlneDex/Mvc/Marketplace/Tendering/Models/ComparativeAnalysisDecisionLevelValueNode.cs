@@ -1,20 +1,12 @@
-// Stand-in for the product's own code: a value node holding a comparative analysis decision level.
+// Stand-in for the product's own code: a node of the model tree holding the decision level of a comparative analysis.
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
     public class ComparativeAnalysisDecisionLevelValueNode : EnumValueNodeBase<ComparativeAnalysisDecisionLevelDataContract>
     {
-        public ComparativeAnalysisDecisionLevelValueNode()
-        {
-        }
-
-        public ComparativeAnalysisDecisionLevelValueNode(ComparativeAnalysisDecisionLevelDataContract? value)
-            : base(value)
-        {
-        }
     }
 }

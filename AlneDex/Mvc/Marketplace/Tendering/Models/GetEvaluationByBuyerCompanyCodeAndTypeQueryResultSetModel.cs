@@ -2,10 +2,26 @@
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
     [Serializable]
     public class GetEvaluationByBuyerCompanyCodeAndTypeQueryResultSetModel : MVCModelBase
     {
+        public GetEvaluationByBuyerCompanyCodeAndTypeQueryResultSetModel()
+        {
+            CompanyCodeEvaluated = new StringValueNode();
+            AddChildNode(CompanyCodeEvaluated);
+            SupplierEvaluation = new DecimalValueNode();
+            AddChildNode(SupplierEvaluation);
+            Type = new AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationTypeValueNode();
+            AddChildNode(Type);
+        }
+
+        public StringValueNode CompanyCodeEvaluated { get; set; }
+
+        public DecimalValueNode SupplierEvaluation { get; set; }
+
+        public AlneDex.Mvc.Marketplace.TenderingSupport.Models.EvaluationTypeValueNode Type { get; set; }
     }
 }

@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class GetOptions4ComparativeAnalysisQueryResultSetModel : MVCEntityModelBase
+    public class GetOptions4ComparativeAnalysisQueryResultSetModel : Generated.GetOptions4ComparativeAnalysisQueryResultSetModelGenerated
     {
         public GetOptions4ComparativeAnalysisQueryResultSetModel()
         {
@@ -32,6 +32,22 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(DirectInvitation);
             GlobalValue = new DecimalValueNode();
             AddChildNode(GlobalValue);
+            IsSelected = new BooleanValueNode();
+            AddChildNode(IsSelected);
+            QualificationState = new ReplyAnalysisStateValueNode();
+            AddChildNode(QualificationState);
+            UniqueIdentifier = new StringValueNode();
+            AddChildNode(UniqueIdentifier);
+            ClassName = new StringValueNode();
+            AddChildNode(ClassName);
+            InvalidatedByAmendment = new BooleanValueNode();
+            AddChildNode(InvalidatedByAmendment);
+            CompanyName = new StringValueNode();
+            AddChildNode(CompanyName);
+            ProcedureReplyUniqueIdentifier = new StringValueNode();
+            AddChildNode(ProcedureReplyUniqueIdentifier);
+            ReplyAnalysisUniqueIdentifier = new StringValueNode();
+            AddChildNode(ReplyAnalysisUniqueIdentifier);
         }
 
         public BooleanValueNode IsIncluded { get; set; }
@@ -45,5 +61,21 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public DateTimeValueNode ReplySubmissionDate { get; set; }
         public BooleanValueNode DirectInvitation { get; set; }
         public DecimalValueNode GlobalValue { get; set; }
+
+        public BooleanValueNode IsSelected { get; set; }
+
+        public ReplyAnalysisStateValueNode QualificationState { get; set; }
+
+        public StringValueNode UniqueIdentifier { get; set; }
+
+        public StringValueNode ClassName { get; set; }
+
+        public BooleanValueNode InvalidatedByAmendment { get; set; }
+
+        public StringValueNode CompanyName { get; set; }
+
+        public StringValueNode ProcedureReplyUniqueIdentifier { get; set; }
+
+        public StringValueNode ReplyAnalysisUniqueIdentifier { get; set; }
     }
 }

@@ -332,6 +332,15 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model.ReplySubmissionDate.Value = dataContract.ReplySubmissionDate;
             model.DirectInvitation.Value = dataContract.DirectInvitation;
             model.GlobalValue.Value = dataContract.GlobalValue;
+            model.IsSelected.Value = dataContract.IsSelected;
+            model.QualificationState.Value = dataContract.QualificationState;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.LotAssessmentState.Value = dataContract.LotAssessmentState;
+            model.ClassName.Value = dataContract.ClassName;
+            model.InvalidatedByAmendment.Value = dataContract.InvalidatedByAmendment;
+            model.CompanyName.Value = dataContract.CompanyName;
+            model.ProcedureReplyUniqueIdentifier.Value = dataContract.ProcedureReplyUniqueIdentifier;
+            model.ReplyAnalysisUniqueIdentifier.Value = dataContract.ReplyAnalysisUniqueIdentifier;
             return model;
         }
 

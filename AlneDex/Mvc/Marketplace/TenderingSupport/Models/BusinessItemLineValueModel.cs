@@ -15,10 +15,18 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             AddChildNode(Key);
             Value = new StringValueNode();
             AddChildNode(Value);
+            IsHighlighted = new BooleanValueNode();
+            AddChildNode(IsHighlighted);
+            Type = new BusinessItemLineValueTypeValueNode();
+            AddChildNode(Type);
         }
 
         public StringValueNode Key { get; set; }
 
         public StringValueNode Value { get; set; }
+
+        public BooleanValueNode IsHighlighted { get; set; }
+
+        public BusinessItemLineValueTypeValueNode Type { get; set; }
     }
 }

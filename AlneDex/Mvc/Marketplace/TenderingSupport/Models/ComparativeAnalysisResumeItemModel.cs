@@ -5,7 +5,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
     using Fenlalio.CommonLibrary.MvcLib.Models;
 
     [Serializable]
-    public class ComparativeAnalysisResumeItemModel : MVCModelBase
+    public class ComparativeAnalysisResumeItemModel : Generated.ComparativeAnalysisResumeItemModelGenerated
     {
     }
 }

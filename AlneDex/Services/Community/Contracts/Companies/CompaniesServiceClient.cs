@@ -1589,5 +1589,23 @@ namespace AlneDex.Services.Community.Contracts.Companies
                 this.Channel.AfterRequest("Community.Companies.GetCompanyFinancialInformationFromCompanyCode", request);
             }
         }
+
+        public virtual FenlalioTrustByCompanyCodesResponseMessage FenlalioTrustByCompanyCodes(FenlalioTrustByCompanyCodesRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Companies.FenlalioTrustByCompanyCodes", request);
+                return this.Channel.Service.FenlalioTrustByCompanyCodes(request);
+            }
+            catch (System.Exception e)
+            {
+                this.Channel.OnError("Community.Companies.FenlalioTrustByCompanyCodes", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Companies.FenlalioTrustByCompanyCodes", request);
+            }
+        }
     }
 }

@@ -12,6 +12,8 @@ namespace AlneDex.Services.Community.Contracts.SimpleQuestionnaire
 
         // An evaluation not yet answered: the reply analysis edit opens it read-only.
         [EnumMember]
-        Waiting
+        Waiting,
+        [EnumMember]
+        Editable
     }
 }

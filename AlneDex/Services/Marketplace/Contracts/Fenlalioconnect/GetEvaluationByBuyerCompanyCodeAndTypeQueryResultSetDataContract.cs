@@ -9,5 +9,16 @@ namespace AlneDex.Services.Marketplace.Contracts.Fenlalioconnect
     [DataContract]
     public class GetEvaluationByBuyerCompanyCodeAndTypeQueryResultSetDataContract
     {
+        // The company the buyer evaluated.
+        [DataMember]
+        public string CompanyCodeEvaluated { get; set; }
+
+        // The buyer's evaluation of that company.
+        [DataMember]
+        public decimal? SupplierEvaluation { get; set; }
+
+        // The type of the evaluation (how the supplier's global evaluation is shown).
+        [DataMember]
+        public AlneDex.Services.Marketplace.Contracts.TenderingSupport.EvaluationTypeDataContract? Type { get; set; }
     }
 }

@@ -9,5 +9,13 @@ namespace AlneDex.Services.Marketplace.Contracts.OpportunityBudget
     [DataContract]
     public class GetBudgetGroupsByRequestIdQueryResultSetDataContract
     {
+        [DataMember]
+        public int? BudgetGroupNumber { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
     }
 }

@@ -35,6 +35,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         Awarded,
         [EnumMember]
-        ReadyToFinalize
+        ReadyToFinalize,
+        // An award waiting for its approval (the business item line map is enabled then).
+        [EnumMember]
+        ApprovalPending
     }
 }

@@ -14,5 +14,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public string LineIdentifier { get; set; }
+
+        [DataMember]
+        public string SourceIdentifier { get; set; }
+
+        [DataMember]
+        public string SupplierCode { get; set; }
     }
 }

@@ -9,5 +9,23 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class GetBudgetOptions4ComparativeAnalysisQueryResultSetDataContract
     {
+        // The option (a reply analysis or a comparative analysis of the budget) and its supplier.
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public bool? IsReplyAnalysis { get; set; }
+
+        [DataMember]
+        public bool? IsComparativeAnalysis { get; set; }
+
+        [DataMember]
+        public string CompanyCode { get; set; }
+
+        [DataMember]
+        public string CompanyName { get; set; }
+
+        [DataMember]
+        public string ClassName { get; set; }
     }
 }

@@ -41,5 +41,32 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public decimal? GlobalValue { get; set; }
+
+        [DataMember]
+        public bool? IsSelected { get; set; }
+
+        [DataMember]
+        public ReplyAnalysisStateDataContract? QualificationState { get; set; }
+
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string ClassName { get; set; }
+
+        [DataMember]
+        public bool? InvalidatedByAmendment { get; set; }
+
+        [DataMember]
+        public string CompanyName { get; set; }
+
+        [DataMember]
+        public string ProcedureReplyUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string ReplyAnalysisUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string LotAssessmentState { get; set; }
     }
 }

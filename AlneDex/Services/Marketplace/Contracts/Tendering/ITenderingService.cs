@@ -234,5 +234,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         // Moves a procedure request to another business operation (part 024's buyer dossier edit dialogs).
         [OperationContract()]
         ChangeProcedureRequestOperationResponseMessage ChangeProcedureRequestOperation(ChangeProcedureRequestOperationRequestMessage request);
+
+        // A comparative analysis's options, the analysis by id and its items' full reply items (part 024's comparative analysis edit).
+        [OperationContract()]
+        GetOptions4ComparativeAnalysisResponseMessage GetOptions4ComparativeAnalysis(GetOptions4ComparativeAnalysisRequestMessage request);
+
+        [OperationContract()]
+        ComparativeAnalysisGetByIdResponseMessage ComparativeAnalysisGetById(ComparativeAnalysisGetByIdRequestMessage request);
+
+        [OperationContract()]
+        ComparativeAnalysisItemGetFullReplyItemsResponseMessage ComparativeAnalysisItemGetFullReplyItems(ComparativeAnalysisItemGetFullReplyItemsRequestMessage request);
     }
 }

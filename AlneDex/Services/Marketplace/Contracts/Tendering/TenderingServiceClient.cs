@@ -1262,5 +1262,59 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
                 this.Channel.AfterRequest("Marketplace.Tendering.ChangeProcedureRequestOperation", request);
             }
         }
+
+        public virtual GetOptions4ComparativeAnalysisResponseMessage GetOptions4ComparativeAnalysis(GetOptions4ComparativeAnalysisRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.GetOptions4ComparativeAnalysis", request);
+                return this.Channel.Service.GetOptions4ComparativeAnalysis(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.GetOptions4ComparativeAnalysis", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.GetOptions4ComparativeAnalysis", request);
+            }
+        }
+
+        public virtual ComparativeAnalysisGetByIdResponseMessage ComparativeAnalysisGetById(ComparativeAnalysisGetByIdRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.ComparativeAnalysisGetById", request);
+                return this.Channel.Service.ComparativeAnalysisGetById(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.ComparativeAnalysisGetById", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.ComparativeAnalysisGetById", request);
+            }
+        }
+
+        public virtual ComparativeAnalysisItemGetFullReplyItemsResponseMessage ComparativeAnalysisItemGetFullReplyItems(ComparativeAnalysisItemGetFullReplyItemsRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Marketplace.Tendering.ComparativeAnalysisItemGetFullReplyItems", request);
+                return this.Channel.Service.ComparativeAnalysisItemGetFullReplyItems(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Marketplace.Tendering.ComparativeAnalysisItemGetFullReplyItems", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Marketplace.Tendering.ComparativeAnalysisItemGetFullReplyItems", request);
+            }
+        }
     }
 }

@@ -4,10 +4,10 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The business item line comparative map items on the wire.</summary>
+    /// <summary>A line of the comparison map on the wire (a business item line).</summary>
     [Serializable]
     [DataContract]
-    public class BusinessItemLineComparativeMapItemsDataContract
+    public class BusinessItemLineComparativeMapItemsDataContract : BusinessItemLineDataContract
     {
     }
 }

@@ -14,5 +14,11 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         [DataMember]
         public string Value { get; set; }
+
+        [DataMember]
+        public BusinessItemLineValueTypeDataContract? Type { get; set; }
+
+        [DataMember]
+        public bool? IsHighlighted { get; set; }
     }
 }

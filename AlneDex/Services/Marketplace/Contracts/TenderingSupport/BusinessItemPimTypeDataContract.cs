@@ -63,5 +63,7 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [EnumMember] DateInput,
         [EnumMember] TextBoxDate,
         [EnumMember] TextBoxDateTime,
+        [EnumMember]
+        CalendarPeriod
     }
 }

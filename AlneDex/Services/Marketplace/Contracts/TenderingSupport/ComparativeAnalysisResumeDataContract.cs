@@ -9,5 +9,28 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract]
     public class ComparativeAnalysisResumeDataContract
     {
+        [DataMember]
+        public decimal? TotalValue { get; set; }
+
+        [DataMember]
+        public decimal? TotalCeilingValue { get; set; }
+
+        [DataMember]
+        public decimal? TotalSalesValue { get; set; }
+
+        [DataMember]
+        public decimal? TotalICVSales { get; set; }
+
+        [DataMember]
+        public decimal? TotalICVCeiling { get; set; }
+
+        [DataMember]
+        public decimal? TotalCostValue { get; set; }
+
+        [DataMember]
+        public decimal? TotalICS { get; set; }
+
+        [DataMember]
+        public Fenlalio.CommonLibrary.SOA.CustomListDataContract<ComparativeAnalysisResumeItemDataContract> ComparativeAnalysisResumeItems { get; set; }
     }
 }

@@ -3,11 +3,17 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 {
     using System;
     using System.Runtime.Serialization;
+    using Fenlalio.CommonLibrary.SOA;
 
-    /// <summary>The comparative map line on the wire.</summary>
+    /// <summary>The comparative map line on the wire: the buyer's line and its suppliers' lines.</summary>
     [Serializable]
     [DataContract]
     public class ComparativeMapLineDataContract
     {
+        [DataMember]
+        public BusinessItemLineDataContract NorlaRen { get; set; }
+
+        [DataMember]
+        public CustomListDataContract<BusinessItemLineDataContract> SupplierLines { get; set; }
     }
 }

@@ -18,5 +18,11 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
 
         [DataMember]
         public BusinessItemPimTypeDataContract? QuestionType { get; set; }
+
+        [DataMember]
+        public string PimId { get; set; }
+
+        [DataMember]
+        public string TextualAnswer { get; set; }
     }
 }

@@ -74,5 +74,11 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         // The evaluations of an owner (part 024's reply analysis edit lists its reply's).
         [OperationContract]
         ReplyEvaluationSearchResponseMessage ReplyEvaluationSearch(ReplyEvaluationSearchRequestMessage request);
+
+        [OperationContract]
+        GetOrderedNorlaRensForComparativeAnalysisResponseMessage GetOrderedNorlaRensForComparativeAnalysis(GetOrderedNorlaRensForComparativeAnalysisRequestMessage request);
+
+        [OperationContract]
+        GetComparativeAnalysisOrderedSupplierLinesResponseMessage GetComparativeAnalysisOrderedSupplierLines(GetComparativeAnalysisOrderedSupplierLinesRequestMessage request);
     }
 }

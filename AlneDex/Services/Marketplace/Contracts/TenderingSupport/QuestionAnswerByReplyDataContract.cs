@@ -9,5 +9,19 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
     [DataContract]
     public class QuestionAnswerByReplyDataContract
     {
+        [DataMember]
+        public long Id { get; set; }
+
+        [DataMember]
+        public string QuestionPimId { get; set; }
+
+        [DataMember]
+        public string OwnerCode { get; set; }
+
+        [DataMember]
+        public BusinessItemPimTypeDataContract? QuestionType { get; set; }
+
+        [DataMember]
+        public string FullAnswer { get; set; }
     }
 }

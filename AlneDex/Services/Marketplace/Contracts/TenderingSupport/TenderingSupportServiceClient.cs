@@ -315,5 +315,41 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
                 Channel.AfterRequest("Marketplace.TenderingSupport.GetAnnouncementByCompany", request);
             }
         }
+
+        public virtual GetOrderedNorlaRensForComparativeAnalysisResponseMessage GetOrderedNorlaRensForComparativeAnalysis(GetOrderedNorlaRensForComparativeAnalysisRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.TenderingSupport.GetOrderedNorlaRensForComparativeAnalysis", request);
+                return Channel.Service.GetOrderedNorlaRensForComparativeAnalysis(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.TenderingSupport.GetOrderedNorlaRensForComparativeAnalysis", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.TenderingSupport.GetOrderedNorlaRensForComparativeAnalysis", request);
+            }
+        }
+
+        public virtual GetComparativeAnalysisOrderedSupplierLinesResponseMessage GetComparativeAnalysisOrderedSupplierLines(GetComparativeAnalysisOrderedSupplierLinesRequestMessage request)
+        {
+            try
+            {
+                Channel.BeforeRequest("Marketplace.TenderingSupport.GetComparativeAnalysisOrderedSupplierLines", request);
+                return Channel.Service.GetComparativeAnalysisOrderedSupplierLines(request);
+            }
+            catch (System.Exception ex)
+            {
+                Channel.OnError("Marketplace.TenderingSupport.GetComparativeAnalysisOrderedSupplierLines", request, ex);
+                throw;
+            }
+            finally
+            {
+                Channel.AfterRequest("Marketplace.TenderingSupport.GetComparativeAnalysisOrderedSupplierLines", request);
+            }
+        }
     }
 }

@@ -13,6 +13,9 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             // The word before a task's number (part 024's workflow view: "Task 1:").
             public static TranslatorValueWrapper Task => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.Task", ScopeCode = SentenceTypeDataContract.ServiceData, DefaultValue = new StringValueWrapper("Task") };
 
+            // The trust seal of a company (part 024's business item line map shows it beside a supplier that holds it).
+            public static TranslatorValueWrapper FenlalioTrust => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.FenlalioTrust", ScopeCode = SentenceTypeDataContract.Control, DefaultValue = new StringValueWrapper("Fenlalio Trust") };
+
             // The link to a receipt (followed by its document's reference).
             public static TranslatorValueWrapper SeeReceipt => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.CommonMessages.SeeReceipt", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("See receipt") };
 

@@ -160,10 +160,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         // The failure messages a service answered, shown above the screen.
-        protected void AddMessagesToPanel(IEnumerable<Fenlalio.CommonLibrary.Services.Contracts.Common.ValidationMessageObjectDataContract> messages)
+        public void AddMessagesToPanel(IEnumerable<Fenlalio.CommonLibrary.Services.Contracts.Common.ValidationMessageObjectDataContract> messages)
         {
             foreach (var message in messages ?? Enumerable.Empty<Fenlalio.CommonLibrary.Services.Contracts.Common.ValidationMessageObjectDataContract>())
                 Messages.Add(message?.MessageText);
+        }
+
+        // The same for messages of the screen (part 024's comparative analysis edit shows its validation warnings on the screen of its
+        // comparison map so).
+        public void AddMessagesToPanel(IEnumerable<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewMessage> messages)
+        {
+            foreach (var message in messages ?? Enumerable.Empty<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewMessage>())
+                Messages.Add(message?.Text);
         }
 
         // The elements of the page that the filter plugin shows for one value of a filter (a phase's envelopes ...) and the
@@ -183,6 +191,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
 
         // The model kept under the given key for this screen.
         public virtual TModel GetModelInstance<TModel>(string modelKey) where TModel : class => null;
+
+        // A model kept under its key, whatever its type (none here: a screen's controller finds the models it keeps).
+        public virtual Fenlalio.CommonLibrary.MvcLib.Models.MVCInstanceModelBase GetModelInstance(string modelKey) => null;
 
         // The data an element of the screen keeps in the model (a flat tree's rows ...), by its key.
         public virtual object GetElementData(string key) => null;
@@ -305,6 +316,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected void AddViewElementInstance(string name, IMVCViewElement element)
         {
             AddViewElementInstance(name, (MVCViewElement)element);
+        }
+
+        // The same, with the element's type named (part 024's comparative analysis edit names its interface so).
+        protected void AddViewElementInstance<T>(string name, T element)
+            where T : IMVCViewElement
+        {
+            AddViewElementInstance(name, (MVCViewElement)(object)element);
         }
 
         // The id under which an element is rendered.
@@ -532,6 +550,21 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected void WriteSetCssClass(string elementId, string cssClass, HtmlTextWriter writer)
         {
             writer.Write("<script>var e=document.getElementById('" + HttpUtility.JavaScriptStringEncode(elementId) + "');if(e){e.className='" + HttpUtility.JavaScriptStringEncode(cssClass) + "';}</script>");
+        }
+
+        // Writes a script for the page to run (an ajax answer's change to the page).
+        protected void WriteScript(string script, HtmlTextWriter writer)
+        {
+            writer.Write("<script>" + script + "</script>");
+        }
+
+        // Has the page run an action of the screen that includes this one (its controller found by the parent's model key): the
+        // answer carries the call for the page to make.
+        protected void CallParentAction(string areaName, string controllerName, string actionName, string parentModelKey)
+        {
+            var call = new Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.jQuery.ExecuteStaticMethodItem { MethodName = "jQuery.post" };
+            call.Arguments.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument { Name = "url", Value = CreateUrl(parentModelKey, areaName, controllerName, actionName) });
+            AddJavaScriptActionItem(call);
         }
 
         // Writes a script that sends the page (or a new window) to an action with its route values (an ajax answer that opens

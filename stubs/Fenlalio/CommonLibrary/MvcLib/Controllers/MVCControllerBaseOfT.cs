@@ -64,7 +64,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         }
 
         // A model kept under its key, whatever its type (a dialog's model that its opener reads).
-        public MVCInstanceModelBase GetModelInstance(string modelKey)
+        public override MVCInstanceModelBase GetModelInstance(string modelKey)
         {
             if (Model != null && Model.ModelKey?.Value == modelKey)
                 return Model;
@@ -92,6 +92,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
             if (string.IsNullOrWhiteSpace(json))
                 return null;
             return Newtonsoft.Json.JsonConvert.DeserializeObject<Fenlalio.CommonLibrary.Collections.CustomList<TViewModel>>(json);
+        }
+
+        // ... the same, read as the type given (a view model of the screen's own type).
+        protected Fenlalio.CommonLibrary.Collections.CustomList<TViewModel> GetViewModels<TViewModel>(string json, Type viewModelType) where TViewModel : MVCViewModelBase
+        {
+            if (string.IsNullOrWhiteSpace(json))
+                return null;
+            Type listType = typeof(System.Collections.Generic.List<>).MakeGenericType(viewModelType);
+            var result = new Fenlalio.CommonLibrary.Collections.CustomList<TViewModel>();
+            foreach (object item in (System.Collections.IEnumerable)Newtonsoft.Json.JsonConvert.DeserializeObject(json, listType))
+                result.Add((TViewModel)item);
+            return result;
         }
 
         // The type of the screen's client-side view model of a name (a screen answers its own names, none here).

@@ -39,5 +39,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         // The procedure edit's buyer dossier edit dialog (part 024): its reference and name boxes' value, written as the field's access
         // allows (rendered as Default).
         BasedOnAccess,
+        // Part 024's business item line map: a cell's value written as it is (rendered as Default).
+        RenderValue
     }
 }

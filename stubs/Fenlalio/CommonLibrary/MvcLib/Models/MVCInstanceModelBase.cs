@@ -66,6 +66,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
                 elementData.Remove(key);
         }
 
+        // Forgets the model (the screen that kept it drops it): it leaves the models kept by their type and key, and its element
+        // data is dropped.
+        public void Dispose()
+        {
+            elementData.Clear();
+            if (System.Web.HttpContext.Current != null && ModelKey != null && ModelKey.Value != null)
+                System.Web.HttpContext.Current.Cache.Remove("model:" + GetType().FullName + ":" + ModelKey.Value);
+        }
+
         public object GetElementData(string key)
         {
             object data;

@@ -31,6 +31,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.STS
         // The buyers evaluate the suppliers on their replies (part 024's reply analysis edit shows its supplier evaluation).
         public bool SupplierEvaluationIsActive => IsActive("SupplierEvaluation");
 
+        // The buyers edit a comparative analysis's map while it is in revision (part 024's business item line map).
+        public bool ComparativeMapEditionIsActive => IsActive("ComparativeMapEdition");
+
         private static bool IsActive(string resource)
         {
             bool active;

@@ -11,7 +11,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
-    public abstract class MVCViewElement : IMVCViewElement
+    public abstract class MVCViewElement : IMVCViewElement, IMVCViewCompositeElement<MVCViewElement>
     {
         // The attribute that carries the sentences (translated texts) an element's script shows, as JSON.
         public const string SentenceValuesAttributeName = Fenlalio.CommonLibrary.MvcLib.Constants.HtmlAttributes.DATA_SENTENCEVALUES;
@@ -99,6 +99,32 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         public INodeIdentifier NodeId { get; set; }
 
         public Dictionary<string, string> Attributes => attributes ?? (attributes = new Dictionary<string, string>());
+
+        // The context an ajax update of the element runs in (a flat tree row's or table's), the context above it, and the name of
+        // the element's value within its context: written as the tag's data attributes, which the page's scripts read.
+        public string ContextId
+        {
+            get { return GetAttribute("data-contextid"); }
+            set { Attributes["data-contextid"] = value; }
+        }
+
+        public string ParentContextId
+        {
+            get { return GetAttribute("data-parentcontextid"); }
+            set { Attributes["data-parentcontextid"] = value; }
+        }
+
+        public string ContextVarId
+        {
+            get { return GetAttribute("data-contextvarid"); }
+            set { Attributes["data-contextvarid"] = value; }
+        }
+
+        private string GetAttribute(string name)
+        {
+            string value;
+            return attributes != null && attributes.TryGetValue(name, out value) ? value : null;
+        }
 
         // Set whole by an initializer (part 024's supplier replies widget: a reply's link).
         public MVCViewElementTriggerCollection OnClick { get => onClick ?? (onClick = new MVCViewElementTriggerCollection()); set => onClick = value; }

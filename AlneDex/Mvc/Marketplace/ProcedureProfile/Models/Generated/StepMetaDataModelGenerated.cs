@@ -23,6 +23,8 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated
             AddChildNode(WorkdaysEnum = new WorkingDaysValueNode());
             AddChildNode(ExecuteSpecificDateRulesOverSpecificTarget = new ExecuteSpecificDateRulesOverSpecificTargetValueNode());
             AddChildNode(Regions = new StepMetaDataRegionModelValueNodeCollectionValueNode());
+            DocTypeName = new StringValueNode();
+            AddChildNode(DocTypeName);
         }
 
         public StringValueNode ProfileName { get; set; }
@@ -45,5 +47,7 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated
 
         // The step's regions (the widgets a work area shows), in their order.
         public StepMetaDataRegionModelValueNodeCollectionValueNode Regions { get; set; }
+
+        public StringValueNode DocTypeName { get; set; }
     }
 }

@@ -149,6 +149,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Part 024's reply evaluation edit's name of a zone loaded by invoking its action (the evaluation author's full name).
         GetHtml = InvokeAction,
         // Part 024's buyer dossier second step's name of a zone loaded by invoking its action (a signature's detail in a document's row).
-        PostBack = InvokeAction
+        PostBack = InvokeAction,
+        // Part 024's comparative analysis edit's name of a zone holding another screen inline, loaded by invoking its action.
+        InlineMvcInstance = InvokeAction
     }
 }

@@ -8,6 +8,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
     public class MVCViewAutoRefresh : MVCViewElement
     {
+        public MVCViewAutoRefresh()
+        {
+        }
+
+        public MVCViewAutoRefresh(string sentenceCode)
+            : base(sentenceCode)
+        {
+        }
+
         // Whether the page polls as soon as it is shown.
         public bool OnAutoRefresh { get; set; }
 

@@ -5,7 +5,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
     using System.Web.UI;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
-    public class MVCViewCheckBox : MVCViewElement, MVCViewInputBase
+    public class MVCViewCheckBox : MVCViewNamedElement, MVCViewInputBase
     {
         public MVCViewCheckBox()
         {
@@ -40,6 +40,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         // Whether the box is drawn as a button (part 024's contract company selection's rows).
         public bool RenderAsButton { get; set; }
+
+        // Whether a change of the box writes its state into the hidden field that follows it (part 024's business item line map's
+        // selection boxes), so the field posts what the box shows.
+        public bool SetHiddenOnChange { get; set; }
 
         protected override string TagName => "input";
 
@@ -78,6 +82,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             if (InsideColumnHeader && HasSelectAll)
                 writer.AddAttribute(HtmlTextWriterAttribute.Onclick,
                     "var b=document.getElementsByName('" + (Name ?? Id) + "_chkCheck');for(var i=0;i<b.length;i++){b[i].checked=this.checked;}");
+            if (SetHiddenOnChange && ValueNode != null)
+                writer.AddAttribute("onchange", "if(this.nextSibling){this.nextSibling.value=this.checked?'true':'false';}");
             base.AddAttributesToRender(writer);
         }
     }

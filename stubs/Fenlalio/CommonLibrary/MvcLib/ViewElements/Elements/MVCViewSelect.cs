@@ -66,6 +66,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddAttribute(HtmlTextWriterAttribute.Multiple, "multiple");
             if (OnChange.Count > 0)
                 writer.AddAttribute("onchange", Triggers.MVCViewElementTrigger.Script(OnChange, this));
+            if (IsReadOnly)
+                writer.AddAttribute(HtmlTextWriterAttribute.ReadOnly, "readonly");
             base.AddAttributesToRender(writer);
         }
 
@@ -96,5 +98,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         // The alternative text of the field (what it asks, for a reader that does not show it).
         public Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> Alt { get; set; }
+
+        // Whether the field is shown read-only (part 024's business item line map's option cells, made editable on click).
+        public bool IsReadOnly { get; set; }
     }
 }

@@ -69,5 +69,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
             return ValueNode != null ? ValueNode()?.ToString() : (Value ?? ((MVCViewTextBoxBase<INumericValueWrapper>)this).Value)?.ToString();
         }
+
+        // The format of the box's value as text: its decimal digits (2 when unset; fixed ones always shown) and, when asked, the
+        // thousands separator.
+        public string GetFormatPattern()
+        {
+            short digits = DecimalDigits?.Value ?? 2;
+            string integerPart = UseThousandSeparator?.Value == true ? "#,##0" : "0";
+            if (digits <= 0)
+                return integerPart;
+            return integerPart + "." + new string(FixedDecimalDigits?.Value == true ? '0' : '#', digits);
+        }
     }
 }

@@ -6,7 +6,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     [Serializable]
     public class FlatTreeRowModelBase : IMVCViewFlatTreeNode
     {
-        public string Identifier { get; set; }
+        public virtual string Identifier { get; set; }
+
+        // Lets go of what the row model keeps (nothing unless it keeps some).
+        public virtual void Dispose()
+        {
+        }
+
+        // The identifier as the page's element ids take it (letters, digits, '_' and '-'; any other character as '_').
+        public string GetClientSideIdentifier()
+        {
+            return Identifier == null ? null : System.Text.RegularExpressions.Regex.Replace(Identifier, "[^A-Za-z0-9_-]", "_");
+        }
 
         public string GetFlatTreeUniqueCode()
         {

@@ -6,6 +6,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     [Serializable]
     public class FlatTreeRowModelBase<T> : FlatTreeRowModelBase
     {
+        // A header over no model of its own (part 024's business item line map's other criteria header, whose rows are its own).
+        public FlatTreeRowModelBase()
+        {
+        }
+
         public FlatTreeRowModelBase(T model)
         {
             Model = model;

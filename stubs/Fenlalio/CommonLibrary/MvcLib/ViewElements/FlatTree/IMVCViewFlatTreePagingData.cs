@@ -9,5 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         BooleanValueWrapper UsePaging { get; set; }
 
         FlatTreePagingPosition PagingPosition { get; set; }
+
+        FlatTreePagingType PagingType { get; set; }
     }
 }

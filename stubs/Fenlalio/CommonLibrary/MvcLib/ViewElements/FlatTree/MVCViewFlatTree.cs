@@ -60,6 +60,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
                 rowData.RowCreator.AddPaginationData(pagingData);
                 rowData.PagingData = pagingData;
             }
+            // The row's key, by which a script of the page finds the row (MVCViewFlatTreeRowData.WriteSetCssClass).
+            row.Attributes["data-key"] = rowData.Key;
             if (parent != null && rowData.RenderAsChild)
                 row.Attributes["data-parent"] = parent.Key;
             bool expandable = rowData.RowCreator.HasChildNodes();

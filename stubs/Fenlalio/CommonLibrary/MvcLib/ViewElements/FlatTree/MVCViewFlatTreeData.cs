@@ -9,7 +9,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
     [Serializable]
-    public class MVCViewFlatTreeData
+    public class MVCViewFlatTreeData : MVCViewFlatTreeBaseData
     {
         // Whether the tree's rows are all shown expanded (its rows' expanded state).
         public BooleanValueWrapper AllwaysExpanded
@@ -53,6 +53,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         // Whether the rows are shown a page at a time (this data shows them all).
         public BooleanValueWrapper UsePaging { get; set; } = BooleanValueWrapper.FALSE;
 
+        // How the tree's rows come a page at a time, when they do.
+        public FlatTreePagingType PagingType { get; set; }
+
+        // Makes the row creators of the tree's nodes and of their child rows.
+        public IRowCreatorsManager RowCreatorManager { get; set; }
+
         // The rows as one tree (this data keeps them as one list).
         public MVCViewFlatTreeData TreeData => this;
 
@@ -66,6 +72,28 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         public MVCViewFlatTreeRowData GetRowData(string code)
         {
             return rows.FirstOrDefault(r => r.RowCreator.GetTag() != null && r.RowCreator.GetTag().GetFlatTreeUniqueCode() == code);
+        }
+
+        // Whether a row's model has that unique code.
+        public bool HasRowData(string code)
+        {
+            return GetRowData(code) != null;
+        }
+
+        // The tree's rows, in their order.
+        public Fenlalio.CommonLibrary.Collections.CustomList<MVCViewFlatTreeRowData> AllChildRows
+        {
+            get
+            {
+                var allRows = new Fenlalio.CommonLibrary.Collections.CustomList<MVCViewFlatTreeRowData>();
+                allRows.AddRange(rows);
+                return allRows;
+            }
+        }
+
+        internal int IndexOf(MVCViewFlatTreeRowData rowData)
+        {
+            return rows.IndexOf(rowData);
         }
 
         public MVCViewFlatTreeRowData AddItem(IMVCViewFlatTreeRowCreator rowCreator)
@@ -86,7 +114,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         }
 
         // Puts the row at the index (the end when the index is past it); the controller hears the row checked when asked.
-        public MVCViewFlatTreeRowData AddRow(IMVCViewFlatTreeRowCreator rowCreator, int index, IMVCViewFlatTreeController controller, bool check)
+        public override MVCViewFlatTreeRowData AddRow(IMVCViewFlatTreeRowCreator rowCreator, int index, IMVCViewFlatTreeController controller, bool check)
         {
             var rowData = new MVCViewFlatTreeRowData(rowCreator, (++lastKey).ToString()) { Data = this };
             rows.Insert(Math.Max(0, Math.Min(index, rows.Count)), rowData);

@@ -58,6 +58,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         {
         }
 
+        // Lets go of what the row creator keeps for its row when the row is taken off the tree (nothing unless it keeps some).
+        public virtual void DisposeRowData()
+        {
+        }
+
         // Nothing to fill unless the row creator pages its child rows.
         public virtual void AddPaginationData(Fenlalio.CommonLibrary.MvcLib.Paging.MVCViewPaginationElementData paginationData)
         {

@@ -9,9 +9,14 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers
         // The name of the popup window (a second trigger of the same name opens its screen in the same window).
         public string SupportViewWindowName { get; set; }
 
+        // Opens the window over the whole screen (part 024's comparative analysis edit's complete comparative map).
+        public bool? Fullscreen { get; set; }
+
         public override string GetScript(MVCViewElement element)
         {
             string features = "scrollbars=" + (ShowScrollBars == true ? "yes" : "no") + ",resizable=" + (PopupResizable == true ? "yes" : "no");
+            if (Fullscreen == true)
+                features += ",fullscreen=yes,width='+screen.availWidth+',height='+screen.availHeight+'";
             string url = UrlScript();
             string modelKey = element?.Controller?.CurrentModelKey;
             if (!string.IsNullOrEmpty(modelKey))

@@ -16,6 +16,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
         [EnumMember] ContractNoticeSupplier = 5,
         // A procedure's reply (the questionnaire the reply analysis edit asks for) and any other document (its evaluation of a reply).
         [EnumMember] ProcedureReply = 6,
-        [EnumMember] Other = 7
+        [EnumMember] Other = 7,
+        [EnumMember]
+        BusinessItemLineAnalysis,
+        [EnumMember]
+        Marketplace
     }
 }

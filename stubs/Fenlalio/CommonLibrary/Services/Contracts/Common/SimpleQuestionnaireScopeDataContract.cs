@@ -7,6 +7,10 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Common
     public enum SimpleQuestionnaireScopeDataContract
     {
         [EnumMember] ITT,
-        [EnumMember] ITTSC
+        [EnumMember] ITTSC,
+        [EnumMember]
+        Custom,
+        [EnumMember]
+        Common
     }
 }

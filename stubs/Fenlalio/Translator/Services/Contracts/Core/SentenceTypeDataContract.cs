@@ -324,6 +324,13 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         UI_DISPLAY_LABEL = TextProcessingExtra + 41,
         CompanyLevelModule = TextProcessingExtra + 42,
         // The scope of the application's sentences (part 024's child evaluation simulation's column titles).
-        Application = TextProcessingExtra + 43
+        Application = TextProcessingExtra + 43,
+        // The scopes of part 024's comparative analysis edit and business item line map's texts.
+        PublicWebsite = TextProcessingExtra + 44,
+        Managed = TextProcessingExtra + 45,
+        InterfaceMessage = TextProcessingExtra + 46,
+        _10 = TextProcessingExtra + 47,
+        Widget = TextProcessingExtra + 48,
+        LINE = TextProcessingExtra + 49
     }
 }

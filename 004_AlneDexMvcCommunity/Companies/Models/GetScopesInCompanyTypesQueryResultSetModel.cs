@@ -1,0 +1,10 @@
+// The part's own generated code that no file holds (its generated base is src/Companies/Models/Generated/
+// GetScopesInCompanyTypesQueryResultSetModelGenerated.cs): a row of the scopes in company types, the model the models adapter's
+// piece 88 transforms.
+namespace AlneDex.Mvc.Community.Companies.Models
+{
+    [System.Serializable()]
+    public class GetScopesInCompanyTypesQueryResultSetModel : Generated.GetScopesInCompanyTypesQueryResultSetModelGenerated
+    {
+    }
+}

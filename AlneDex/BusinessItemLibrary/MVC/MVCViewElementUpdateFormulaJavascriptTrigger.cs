@@ -1,0 +1,33 @@
+// Stand-in for the product's own code (the business item library's formula trigger, in no part): on a line property's change, the
+// page's script recalculates the formulas of the configuration that read the property, in the row's context, rounding totals and
+// intermediate results to their decimal places.
+namespace AlneDex.BusinessItemLibrary.MVC
+{
+    using System.Web;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements;
+    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
+
+    public class MVCViewElementUpdateFormulaJavascriptTrigger : MVCViewElementTrigger
+    {
+        private readonly string configurationUniqueName;
+        private readonly string propertyName;
+        private readonly string rowContextId;
+        private readonly short totalsDecimalPlaces;
+        private readonly short intermediumDecimalPlaces;
+
+        public MVCViewElementUpdateFormulaJavascriptTrigger(string configurationUniqueName, string propertyName, string rowContextId, short totalsDecimalPlaces, short intermediumDecimalPlaces)
+        {
+            this.configurationUniqueName = configurationUniqueName;
+            this.propertyName = propertyName;
+            this.rowContextId = rowContextId;
+            this.totalsDecimalPlaces = totalsDecimalPlaces;
+            this.intermediumDecimalPlaces = intermediumDecimalPlaces;
+        }
+
+        public override string GetScript(MVCViewElement element)
+        {
+            return "UpdateFormulas('" + HttpUtility.JavaScriptStringEncode(configurationUniqueName) + "','" + HttpUtility.JavaScriptStringEncode(propertyName)
+                + "','" + HttpUtility.JavaScriptStringEncode(rowContextId) + "'," + totalsDecimalPlaces + "," + intermediumDecimalPlaces + ");";
+        }
+    }
+}

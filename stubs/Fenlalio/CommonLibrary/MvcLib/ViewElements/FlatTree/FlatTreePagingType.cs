@@ -1,0 +1,12 @@
+// Stand-in for the maker's framework: how a flat tree row's child rows come a page at a time (none, pages asked of the database,
+// an infinite scroll from a base row, numbered pages each starting at a row's unique identifier).
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
+{
+    public enum FlatTreePagingType
+    {
+        None,
+        DB,
+        InfiniteScroll,
+        NumberedUIDPageNavigation
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the maker's framework: what holds rows of a flat tree (the tree's data for its top rows, a row for its child rows),
+// where a screen puts a new row at an index.
+namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
+{
+    using System;
+
+    [Serializable]
+    public abstract class MVCViewFlatTreeBaseData
+    {
+        public abstract MVCViewFlatTreeRowData AddRow(IMVCViewFlatTreeRowCreator rowCreator, int index, IMVCViewFlatTreeController controller, bool check);
+    }
+}
