@@ -55,8 +55,9 @@
 // the dialog reads itself), so it answers a new item, under a unique identifier of its own (the dialog tells the item edited from
 // the others by it), with nothing else filled. So too the init of the SPGR item edit (its items are the request's or amendment's).
 // The init of the comparative analysis edit: the analyses are kept by the marketplace backend, which no part ships, so it answers the
-// analysis asked for (a new one for a Create, of the process and request asked for), in work and not being generated, with nothing
-// to compare in it (no option, reply, budget or lot).
+// step of the profile, version and document asked for (with no action: the steps' actions are the engine's) and the analysis asked
+// for (a new one for a Create, of the process and request asked for), in work and not being generated, with nothing to compare in it
+// (no option, reply, budget or lot).
 // The init of the comparative analysis management: the analyses and the users' saved folders are kept by the marketplace backend,
 // which no part ships, so it answers the folder of the perspective asked for selected (its name, a folder of the screen's own),
 // no other folder and no analysis (the search is the marketplace Tendering service's).
@@ -492,13 +493,15 @@ namespace ServiceHost.BLTemplate
             };
         }
 
-        /// <summary>Answers the analysis asked for (a new one on Create, of the process and request asked for; on Update, the one of the
+        /// <summary>Answers the step of the profile, version and document asked for (its actions are the engine's: none) and the analysis asked for (a new one on Create, of the process and request asked for; on Update, the one of the
         /// identifier asked for), in work (the states the edit opens on) and not being generated, with no option, reply, budget or lot to compare, and no to
         /// each of its yes-or-no settings (no connect, no price column, no lot, nothing shown beyond the analysis).</summary>
         public InitComparativeAnalysisEditModelResponseMessage InitComparativeAnalysisEditModel(InitComparativeAnalysisEditModelRequestMessage request)
         {
+            int profileVersion;
             return new InitComparativeAnalysisEditModelResponseMessage
             {
+                CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { ProfileName = request.ProfileName, ProfileVersion = int.TryParse(request.ProfileVersion, out profileVersion) ? profileVersion : (int?)null, DocUniqueName = request.DocUniqueName },
                 CurrentAnalysis = new ComparativeAnalysisDataContract
                 {
                     UniqueIdentifier = request.DocUniqueIdentifier,

@@ -1301,6 +1301,26 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(controller.Messages, Has.Member(AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences.TenderingMessages.ChangeRequestScheduleConfirmError.Value));
         }
 
+        // The comparative analysis edit opens on a new analysis as the procedure inbox's link builds its Create (the business-line
+        // Tendering stand-in's init: an analysis in work, with its step and no action in it); its Save is refused by its authorization
+        // rule, the step holding no enabled save action of the analysis.
+        [Test]
+        public void TheComparativeAnalysisEditOpensButItsSaveNeedsTheStepsSaveAction()
+        {
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Get("Tendering/ComparativeAnalysisEdit/Create?pPI=PPI1&requestUniqueName=REQ1&docUniqueName=CA1", cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"frmMainForm\"", body);
+            StringAssert.Contains("/Tendering/ComparativeAnalysisEdit/Save", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string token = Regex.Match(body, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/ComparativeAnalysisEdit/Save?viewModelsDataJSONStringBusinessItemLineValues=%5B%5D&viewModelsDataJSONStringAnalysisValues=%5B%5D", "__ModelKey=" + key + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden), body);
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
         {
             return InRequest(controller, headers, null);
