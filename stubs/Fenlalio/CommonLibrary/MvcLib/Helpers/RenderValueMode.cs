@@ -41,5 +41,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
         BasedOnAccess,
         // The planned acquisitions search's categories (part 024): its codes' text, as the opportunity detail's Encoded (rendered as Default).
         Encode = Encoded,
+        // Part 024's business item line map: a cell's value written as it is (rendered as Default).
+        RenderValue
     }
 }

@@ -329,6 +329,13 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         EDataEntry = TextProcessingExtra + 44,
         // The buyer catalogue edit's names of the scopes of its controller's texts and of an enum's values.
         ControllerText = Controller,
-        EnumValue = Label
+        EnumValue = Label,
+        // The scopes of part 024's comparative analysis edit and business item line map's texts.
+        PublicWebsite = TextProcessingExtra + 45,
+        Managed = TextProcessingExtra + 46,
+        InterfaceMessage = TextProcessingExtra + 47,
+        _10 = TextProcessingExtra + 48,
+        Widget = TextProcessingExtra + 49,
+        LINE = TextProcessingExtra + 50
     }
 }
