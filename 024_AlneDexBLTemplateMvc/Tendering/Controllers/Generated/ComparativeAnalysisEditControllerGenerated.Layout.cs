@@ -16,12 +16,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
         protected enum ToolBarEnum
         {
-            Back,
             UpdateButton,
-            CreateAward,
-            AdoptPricesToBudget,
-            ConfirmSuppliers,
-            ClosePopUp,
         }
 
         protected ComparativeAnalysisEditInitActionEnum? _currentInitAction;

@@ -7,13 +7,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
     [Serializable]
     public struct TabButtonItem<TTab> where TTab : struct
     {
-        public TabButtonItem(TTab tab, ITabbedModel<TTab> model)
+        public TabButtonItem(ITabbedModel<TTab> model)
         {
-            Tab = tab;
             Model = model;
         }
-
-        public TTab Tab { get; }
 
         public ITabbedModel<TTab> Model { get; }
 
@@ -24,7 +21,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
             {
                 return null;
             }
-            return new TabButtonItem<TTab>(tab, model);
+            return new TabButtonItem<TTab>(model);
         }
     }
 }

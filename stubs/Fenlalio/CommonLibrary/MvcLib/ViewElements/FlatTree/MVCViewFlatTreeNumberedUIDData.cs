@@ -1,5 +1,6 @@
 // Stand-in for the maker's framework: the paging of a flat tree row's child rows by numbered pages, each page known by the unique
-// identifier of its first row (kept as the pages are reached).
+// identifier of its first row (the framework's paging records them as the pages are reached; nothing in this build does, so
+// none is known: the first page starts from its parent's first child, a later one from no line).
 namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
 {
     using System;
@@ -22,11 +23,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         {
             string uid;
             return pageStartUIDs.TryGetValue(CurrentPageNumber, out uid) ? uid : null;
-        }
-
-        public void SetPageStartUID(int pageNumber, string uid)
-        {
-            pageStartUIDs[pageNumber] = uid;
         }
     }
 }
