@@ -236,6 +236,292 @@ namespace AlneDex.BusinessItemLibraryProperties {
         TEXTAREA = LongText,
 
         Abstract = Description,
+        
+        // The names the business item library's MVC part reads (part 024's business item line map), which are not the schema's.
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Code = None + 1,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Award,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        BuyerInitialQuantity,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        CalculatedInitialCeilingPrice,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        CalculatedTotalPrice,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        CeilingItemUnitPrice,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        CeilingPriceBase,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Checkbox,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        CostAndFinalPriceMatching,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        CostCeilingUnitPrice,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        CostFloorItemUnitPrice,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        CostFloorUnitPrice,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        CostPriceBase,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        CostPriceEditable,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        CountryRegion,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Currency,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        CurrencyMultiplier,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        DeliveryTime,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Discount,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        DiscountValue,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        ExecutedTotal,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        FinalPriceRelativeToCostNPVRank,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        FinalPriceWithDiscounts,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Float,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Formula,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Index_TotalSelectedSupplier_IBP,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Index_TotalSelectedSupplier_IRP,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Index_TotalSupplierBP_ArticleNoValue_IBP,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Index_TotalSupplierBP_ArticleNoValue_IRP,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Index_TotalSupplierMP_ArticleNoValue_IBP,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Index_TotalSupplierMP_ArticleNoValue_IRP,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Index_TotalSupplier_AllArticlesWithValue_IBP,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Index_TotalSupplier_AllArticlesWithValue_IRP,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Index_TotalSupplier_IBP,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Index_TotalSupplier_IRP,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        ItemCode,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        ItemDescription,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        ItemId,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        ItemMatchingPrice,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        ItemPriceGathered,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        ItemQuantity,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        ItemQuantityGathered,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        ItemUnitOfMeasureUOM,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        ItemUnitQuantity,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        MeasurementUnit,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        MultiLineTextType,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        NetPrice,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        NotesAddOn,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PartialResult,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Percentage,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Price,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PropertyBusinessItemProposalTotal,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PropertyBusitemAwardPurchasedTotal,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PropertyPurchaseIndexRegardingBASEPRICE,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PropertyPurchaseIndexRegardingBASEPRICEAwardTotal,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PropertyPurchaseIndexRegardingBASEPRICEOnTotalIncludingItemsWithoutQuotationBASEPRICE,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PropertyPurchaseIndexRegardingBASEPRICEProposalTotal,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PropertyPurchaseIndexRegardingBASEPRICETotalIncludingItemsWithoutQuotationMINIMUMPRICE,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PropertyPurchaseIndexRegardingREFERENCEPRICE,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PropertyPurchaseIndexRegardingREFERENCEPRICEAwardTotal,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PropertyPurchaseIndexRegardingREFERENCEPRICEOnTotalIncludingItemsWithoutQuotationBASEPRICE,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PropertyPurchaseIndexRegardingREFERENCEPRICEProposalTotal,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PropertyPurchaseIndexRegardingREFERENCEPRICETotalIncludingItemsWithoutQuotationMINIMUMPRICE,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PropertyTotalComparableAmount,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PropertyTotalWithItemsWithoutQuotationBASEPRICE,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        PropertyTotalWithItemsWithoutQuotationMINIMUMPRICE,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Rate,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        SalesCeilingUnitPrice,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        SalesFloorItemUnitPrice,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        SalesFloorUnitPrice,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        SalesPriceBase,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Sum_Selected,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Sum_Total_Supplier,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        TotalAmountForLine,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        TotalCeilingPrice,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        TotalCostPrice,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        TotalPrice,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        TotalPriceWithVAT,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        TotalResult,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        TotalSalesPrice,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        TotalSupplierBP_ArticleNoValue,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        TotalSupplierMP_ArticleNoValue,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        TotalSupplier_AllArticlesWithValue,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        UnitCeilingPrice,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        UnitCostPrice,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        UnitOfMeasure,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        UnitPrice,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        UnitSalesPrice,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        VAT,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        VATValue,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Volume,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Weight,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Actualsaleamount,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Activecost,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Activeceilingprice,
 
     }
     
@@ -337,6 +623,31 @@ namespace AlneDex.BusinessItemLibraryProperties {
         TotalDecimals,
         
         PercentageDecimals,
+        
+        // The names part 024's business item line map gives the decimal types, which are not the schema's.
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Default = None,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Total = TotalDecimals,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Totals = TotalDecimals,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        TotalDecimal = TotalDecimals,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Intermedium = IntermediumDecimals,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        IntermediumDecimal = IntermediumDecimals,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Limited = IntermediumDecimals,
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        Currency = PercentageDecimals,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Xsd2Code", "3.0.0.25846")]

@@ -9,7 +9,7 @@ namespace AlneDex.BusinessItemLibraryProperties
     [XmlInclude(typeof(DiscountTypeProviderType))]
     [XmlInclude(typeof(UnitsOfMeasureProviderType))]
     [XmlInclude(typeof(ExtraSpecsOptionsListProviderType))]
-    public class OptionListProviderBaseType : OptionListProviderBaseTypeGenerated
+    public partial class OptionListProviderBaseType : OptionListProviderBaseTypeGenerated
     {
     }
 }

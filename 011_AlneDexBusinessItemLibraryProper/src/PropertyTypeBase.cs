@@ -16,7 +16,7 @@ namespace AlneDex.BusinessItemLibraryProperties {
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DateType))]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.indracompany.com/mdastudio/models/businessItemConfigurationModel")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.indracompany.com/mdastudio/models/businessItemConfigurationModel", IsNullable=true)]
-    public class PropertyTypeBase : PropertyTypeBaseGenerated
+    public partial class PropertyTypeBase : PropertyTypeBaseGenerated
     {
         public const string TranslatorKeyPrefix = "BillOfQuantitiesConfig";
 

@@ -2,7 +2,7 @@
 namespace AlneDex.Mvc.Marketplace
 {
     using System.Collections.Concurrent;
-    using AlneDex.BusinessItemLibrary.MVC;
+    using AlneDex.BusinessItemLibraryProperties;
 
     public static class CacheManager
     {

@@ -5,7 +5,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
     using AlneDex.BLTemplate.Mvc.Helpers;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-    using AlneDex.BusinessItemLibrary.MVC;
+    using AlneDex.BusinessItemLibraryProperties;
     using AlneDex.Mvc.Marketplace;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport;

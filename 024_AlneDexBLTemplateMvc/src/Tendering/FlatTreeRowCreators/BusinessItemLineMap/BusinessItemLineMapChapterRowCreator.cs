@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Web.UI.WebControls;
 using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap;
 using AlneDex.BusinessItemLibrary.MVC;
+using AlneDex.BusinessItemLibraryProperties;
 using AlneDex.Mvc.Marketplace;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.Common;
@@ -40,7 +41,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
 						ComparativeMapBusinessItemSetUpDataSource dataSource = new ComparativeMapBusinessItemSetUpDataSource();
 						// Values shown here are never saved back; both save flags are switched off
 						// below.
-						dataSource.Document = DocumentsType.ProcurementProcedureDocuments;
+						dataSource.Document = AlneDex.BusinessItemLibrary.MVC.DocumentsType.ProcurementProcedureDocuments;
 		
 						// The decimal places are read with no fallback, unlike AddFormulaTriggers,
 						// so both must hold values here.

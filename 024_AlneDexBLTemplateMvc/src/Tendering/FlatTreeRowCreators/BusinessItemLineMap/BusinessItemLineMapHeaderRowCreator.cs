@@ -14,6 +14,7 @@ using System.Web.UI.WebControls;
 
 
 using AlneDex.BusinessItemLibrary.MVC;
+using AlneDex.BusinessItemLibraryProperties;
 using static AlneDex.Mvc.Marketplace.CacheManager;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 

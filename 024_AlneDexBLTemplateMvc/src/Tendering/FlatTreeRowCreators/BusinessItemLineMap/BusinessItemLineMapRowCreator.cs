@@ -1,5 +1,6 @@
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BusinessItemLibrary.MVC;
+using AlneDex.BusinessItemLibraryProperties;
 using System;
 using System.Linq;
 using System.Web.UI.WebControls;
@@ -240,7 +241,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
             {
                 ComparativeMapBusinessItemSetUpDataSource dataSource = new ComparativeMapBusinessItemSetUpDataSource
                 {
-                    Document = DocumentsType.BusinessItemLines,
+                    Document = AlneDex.BusinessItemLibrary.MVC.DocumentsType.BusinessItemLines,
                     IntermediumDecimalPlaces = { Value = MapModel.IntermediumDecimalPlaces != null && MapModel.IntermediumDecimalPlaces.HasValue ? MapModel.IntermediumDecimalPlaces.Value.Value : Convert.ToInt16(4) },
                     TotalsDecimalPlaces = { Value = MapModel.TotalsDecimalPlaces != null && MapModel.TotalsDecimalPlaces.HasValue ? MapModel.TotalsDecimalPlaces.Value.Value : Convert.ToInt16(2) },
                     SaveBusinessItemLineValues = { Value = false },

@@ -93,11 +93,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineM
                 string rowKey = "";
                 // Only total and partial-total types get a context id. For key "K" this gives
                 // "K_TOTAL" or "K_PARTIAL_TOTAL", and any other type leaves the id empty.
-                if (type == BusinessItemLibrary.MVC.PropertyTypeEnum.TotalResult)
+                if (type == BusinessItemLibraryProperties.PropertyTypeEnum.TotalResult)
                 {
                     rowKey = string.Format("{0}_{1}", key, "TOTAL");
                 }
-                else if (type == BusinessItemLibrary.MVC.PropertyTypeEnum.PartialResult)
+                else if (type == BusinessItemLibraryProperties.PropertyTypeEnum.PartialResult)
                 {
                     rowKey = string.Format("{0}_{1}", key, "PARTIAL_TOTAL");
                 }

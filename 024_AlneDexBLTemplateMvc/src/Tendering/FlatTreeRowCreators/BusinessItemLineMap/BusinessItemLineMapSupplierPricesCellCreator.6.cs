@@ -7,6 +7,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BusinessItemLibrary.MVC;
+using AlneDex.BusinessItemLibraryProperties;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.Collections;
@@ -19,7 +20,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using BusinessItemConfiguration = AlneDex.BusinessItemLibrary.MVC.BusinessItemConfiguration;
+using BusinessItemConfiguration = AlneDex.BusinessItemLibraryProperties.BusinessItemConfiguration;
 using Unit = System.Web.UI.WebControls.Unit;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap

@@ -1,6 +1,6 @@
 using System;
 using System.Web.UI.WebControls;
-using AlneDex.BusinessItemLibrary.MVC;
+using AlneDex.BusinessItemLibraryProperties;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;

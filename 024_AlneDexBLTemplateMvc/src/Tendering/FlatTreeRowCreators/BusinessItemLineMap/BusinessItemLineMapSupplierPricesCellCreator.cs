@@ -3,6 +3,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.BusinessItemLibrary.MVC;
+using AlneDex.BusinessItemLibraryProperties;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.Mvc.Marketplace;

@@ -13,7 +13,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using AlneDex.BusinessItemLibrary.MVC;
+using AlneDex.BusinessItemLibraryProperties;
 using static AlneDex.Mvc.Marketplace.CacheManager;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;

@@ -1,6 +1,6 @@
 using System;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.BusinessItemLibrary.MVC;
+using AlneDex.BusinessItemLibraryProperties;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.BusinessItemLineMap
 {

@@ -3,6 +3,7 @@
 namespace AlneDex.BusinessItemLibrary.MVC
 {
     using System.Linq;
+    using AlneDex.BusinessItemLibraryProperties;
     using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;

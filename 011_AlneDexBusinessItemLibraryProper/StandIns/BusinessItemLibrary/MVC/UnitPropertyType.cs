@@ -1,8 +1,10 @@
 // Stand-in for the product's own code (the business item library's unit property, part 011 has none): a line property holding a
-// unit (of measure or of packing), with its symbol, the item it belongs to and the meta model names of the packing's properties.
+// unit (of measure or of packing), with its symbol, the item it belongs to and the meta model names of the packing's properties;
+// here beside the schema's property type it extends.
 namespace AlneDex.BusinessItemLibrary.MVC
 {
     using System;
+    using AlneDex.BusinessItemLibraryProperties;
 
     [Serializable]
     public class UnitPropertyType : PropertyTypeBase

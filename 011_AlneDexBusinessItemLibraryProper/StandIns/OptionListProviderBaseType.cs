@@ -1,15 +1,16 @@
-// Stand-in for the product's own code (the business item library's options list provider, part 011's
-// AlneDex.BusinessItemLibraryProperties.OptionListProviderBaseType): the options it offers (value and text), kept under its key.
-namespace AlneDex.BusinessItemLibrary.MVC
-{
-    using System;
-    using System.Collections.Generic;
+// Stand-in for the product's own members of the business item library's options list provider that the schema does not hold: the
+// options it offers (value and text), kept under its key, which part 024's business item line map reads.
+using System.Collections.Generic;
+using System.Xml.Serialization;
 
-    [Serializable]
-    public class OptionListProviderBaseType
+namespace AlneDex.BusinessItemLibraryProperties
+{
+    public partial class OptionListProviderBaseType
     {
+        [XmlIgnore]
         public string Key { get; set; }
 
+        [XmlIgnore]
         public List<KeyValuePair<string, string>> Options { get; set; } = new List<KeyValuePair<string, string>>();
 
         public string GetProviderKey()
