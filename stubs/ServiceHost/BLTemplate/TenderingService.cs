@@ -110,6 +110,11 @@
 // it does not keep is refused with a fault); the init of a new catalogue answers one with nothing filled (its category with no system), that of an update or view
 // the catalogue kept under the id asked for (one it does not keep is refused with a fault); no division, categorization system,
 // currency or qualified entity (the marketplace backend's).
+// The init of the identifiers summary widget of a document: the procedure documents and their serial numbers are kept by the
+// marketplace backend, which no part ships, so it answers, of the documents kept here under the unique identifier asked for (the
+// supplier evaluation questionnaires, the buyer catalogues and the procurement contracts), that identifier and the number the
+// document has in the series it is kept in (a questionnaire's or a catalogue's id; a contract has none), the serial number shown
+// when there is one; the contract notice view flag asked is kept. A document it does not keep answers no identifier nor number.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -701,6 +706,45 @@ namespace ServiceHost.BLTemplate
                 quests[quest.UniqueIdentifier] = quest;
             }
             return new SaveSupplierEvaluationQuestResponseMessage { SavedSupplierEvaluationQuest = quest, QuestSaved = true };
+        }
+
+        /// <summary>Answers the identifier and serial number of the document kept under the unique identifier asked for (none for a document
+        /// it does not keep), with the contract notice view flag asked.</summary>
+        public InitIdentifiersSummaryWidgetModelResponseMessage InitIdentifiersSummaryWidgetModel(InitIdentifiersSummaryWidgetModelRequestMessage request)
+        {
+            var response = new InitIdentifiersSummaryWidgetModelResponseMessage { ContractNoticeView = request.ContractNoticeView };
+            string documentUniqueIdentifier = request.DocumentUniqueIdentifier ?? string.Empty;
+            long? number = null;
+            bool kept;
+            lock (quests)
+            {
+                SupplierEvaluationQuestDataContract quest;
+                kept = quests.TryGetValue(documentUniqueIdentifier, out quest);
+                if (kept)
+                    number = quest.Id;
+            }
+            if (!kept)
+            {
+                lock (catalogs)
+                {
+                    BuyerCatalogDataContract catalog = catalogs.Values.FirstOrDefault(c => c.UniqueIdentifier == documentUniqueIdentifier);
+                    kept = catalog != null;
+                    if (kept)
+                        number = catalog.Id;
+                }
+            }
+            if (!kept)
+            {
+                lock (procurementContracts)
+                    kept = procurementContracts.ContainsKey(documentUniqueIdentifier);
+            }
+            if (kept)
+            {
+                response.UniqueIdentifier = documentUniqueIdentifier;
+                response.SerialNumber = number?.ToString();
+            }
+            response.ShowSerialNumber = number.HasValue;
+            return response;
         }
 
         /// <summary>Answers the notice asked for with no field filled, no rule set, no participant, and an auction description allowing nothing.</summary>

@@ -1990,5 +1990,30 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
             StringAssert.Contains("window.close()", body);
         }
+
+        // The identifiers summary widget opens on a document's unique identifier and the contract notice view flag, as the screens
+        // that include it call its View: a supplier evaluation questionnaire saved through its edit is a document the business-line
+        // Tendering service's stand-in keeps, so the widget shows its identifier and its serial number; for an identifier the stand-in
+        // does not keep the identifier is empty and the serial number not shown.
+        [Test]
+        public void TheIdentifiersSummaryWidgetShowsTheSerialNumberAndIdentifierOfAKeptDocument()
+        {
+            HttpStatusCode status;
+            string page = WebApplication.Get("Tendering/SupplierEvaluationQuestEdit/Create", out status);
+            string key = Regex.Match(page, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string saved = WebApplication.Post("Tendering/SupplierEvaluationQuestEdit/Save", "__ModelKey=" + key + "&txtReferenceGen=Q-ISW&rdbgSupplierEvaluationQuestLocation=Marketplace", out status);
+            var document = Regex.Match(saved, "docUniqueIdentifier=SEQ-([0-9]+)");
+            Assert.That(document.Success, saved);
+
+            string body = WebApplication.Get("Tendering/IdentifiersSummaryWidget/View?documentUniqueIdentifier=SEQ-" + document.Groups[1].Value + "&contractNoticeView=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains(">SEQ-" + document.Groups[1].Value + "<", body);
+            StringAssert.IsMatch("spnSerialNumberField\"[^>]*>" + document.Groups[1].Value + "<", body);
+
+            string unknown = WebApplication.Get("Tendering/IdentifiersSummaryWidget/View?documentUniqueIdentifier=SEQ-UNKNOWN&contractNoticeView=false", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), unknown);
+            StringAssert.Contains("spnUniqueIdentifierField\" class=\"Field\"></span>", unknown);
+            StringAssert.DoesNotContain("SummaryInfo_divSerialNumber", unknown);
+        }
     }
 }

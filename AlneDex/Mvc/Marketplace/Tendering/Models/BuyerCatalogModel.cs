@@ -37,6 +37,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(DocumentListIds);
             PPI = new StringValueNode();
             AddChildNode(PPI);
+            SerialNumber = new StringValueNode();
+            AddChildNode(SerialNumber);
             CreationType = new StringValueNode();
             AddChildNode(CreationType);
             BaseState = new BuyerCatalogBaseStateValueNode();
@@ -79,6 +81,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public Int64ValueNodeCollection DocumentListIds { get; set; }
 
         public StringValueNode PPI { get; set; }
+
+        // The document's serial number (the identifiers summary widget shows it).
+        public StringValueNode SerialNumber { get; set; }
 
         // How it was created (shown as a text).
         public StringValueNode CreationType { get; set; }

@@ -15,6 +15,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(UniqueIdentifier);
             PPI = new StringValueNode();
             AddChildNode(PPI);
+            SerialNumber = new StringValueNode();
+            AddChildNode(SerialNumber);
             RequestUniqueIdentifier = new StringValueNode();
             AddChildNode(RequestUniqueIdentifier);
             BaseState = new ProcedureAssessmentStateValueNode();
@@ -25,6 +27,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public StringValueNode UniqueIdentifier { get; set; }
 
         public StringValueNode PPI { get; set; }
+
+        // The document's serial number (the identifiers summary widget shows it).
+        public StringValueNode SerialNumber { get; set; }
 
         // The request whose replies are assessed.
         public StringValueNode RequestUniqueIdentifier { get; set; }

@@ -16,6 +16,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(State);
             PPI = new StringValueNode();
             AddChildNode(PPI);
+            SerialNumber = new StringValueNode();
+            AddChildNode(SerialNumber);
             BuyerDossierUniqueIdentifier = new StringValueNode();
             AddChildNode(BuyerDossierUniqueIdentifier);
             UnderDecryptionProcess = new BooleanValueNode();
@@ -27,6 +29,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public StringValueNode State { get; set; }
 
         public StringValueNode PPI { get; set; }
+
+        // The document's serial number (the identifiers summary widget shows it).
+        public StringValueNode SerialNumber { get; set; }
 
         public StringValueNode BuyerDossierUniqueIdentifier { get; set; }
 

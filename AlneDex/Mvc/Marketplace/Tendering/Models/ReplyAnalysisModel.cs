@@ -20,6 +20,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             BaseState = new ReplyAnalysisStateValueNode();
             AddChildNode(BaseState);
             AddChildNode(PPI = new StringValueNode());
+            AddChildNode(SerialNumber = new StringValueNode());
             AddChildNode(ReplyAssessment = new ReplyAssessmentModelValueNodeCollectionValueNode());
             AddChildNode(ProcedureReplyName = new StringValueNode());
             AddChildNode(ReplyDeliveryDateTime = new DateTimeValueNode());
@@ -50,6 +51,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // Its procedure's identifier (PPI): the analysis is a procedure document of the engine.
         public StringValueNode PPI { get; set; }
+
+        // The document's serial number (the identifiers summary widget shows it).
+        public StringValueNode SerialNumber { get; set; }
 
         // The assessments of the reply: at most one draft, the earlier ones restartable.
         public ReplyAssessmentModelValueNodeCollectionValueNode ReplyAssessment { get; set; }

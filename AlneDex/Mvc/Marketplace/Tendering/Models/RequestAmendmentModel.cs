@@ -15,6 +15,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(Details = new RequestAmendmentDetailModelValueNodeCollectionValueNode());
             AddChildNode(UniqueIdentifier = new StringValueNode());
             AddChildNode(PPI = new StringValueNode());
+            AddChildNode(SerialNumber = new StringValueNode());
             AddChildNode(TimeZoneCode = new StringValueNode());
             AddChildNode(TypeOfContractCode = new StringValueNode());
             AddChildNode(JustificationTypeOfContractCode = new StringValueNode());
@@ -110,6 +111,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public StringValueNode UniqueIdentifier { get; set; }
 
         public StringValueNode PPI { get; set; }
+
+        // The document's serial number (the identifiers summary widget shows it).
+        public StringValueNode SerialNumber { get; set; }
 
         // The amended settings of the request as the procedure edit reads them (its amendment perspective): time zone, type of contract and
         // its justification, publicity only and the awarded company, a renewable contract's due date, its lots and their prices, the

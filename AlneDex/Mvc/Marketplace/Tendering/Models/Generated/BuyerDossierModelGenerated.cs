@@ -78,6 +78,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(ManagingAuthorityGroupId);
             PPI = new StringValueNode();
             AddChildNode(PPI);
+            SerialNumber = new StringValueNode();
+            AddChildNode(SerialNumber);
             GeneralMessageBoxId = new Int64ValueNode();
             AddChildNode(GeneralMessageBoxId);
             AddChildNode(OnlyPublicity = new BooleanValueNode());
@@ -199,6 +201,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // The procedure profile instance (PPI) the dossier belongs to.
         public StringValueNode PPI { get; set; }
+
+        // The document's serial number (the identifiers summary widget shows it).
+        public StringValueNode SerialNumber { get; set; }
 
         // The id of the dossier's message box of general messages (the buyer messages widget's "see more" opens it).
         public Int64ValueNode GeneralMessageBoxId { get; set; }

@@ -16,6 +16,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(Reference);
             PPI = new StringValueNode();
             AddChildNode(PPI);
+            SerialNumber = new StringValueNode();
+            AddChildNode(SerialNumber);
             RequestUniqueIdentifier = new StringValueNode();
             AddChildNode(RequestUniqueIdentifier);
             BaseState = new ComparativeAnalysisBaseStateValueNode();
@@ -58,6 +60,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // The procedure's process number (buyer side).
         public StringValueNode PPI { get; set; }
+
+        // The document's serial number (the identifiers summary widget shows it).
+        public StringValueNode SerialNumber { get; set; }
 
         public StringValueNode RequestUniqueIdentifier { get; set; }
 

@@ -15,6 +15,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(UniqueIdentifier);
             PPI = new StringValueNode();
             AddChildNode(PPI);
+            SerialNumber = new StringValueNode();
+            AddChildNode(SerialNumber);
             Name = new StringValueNode();
             AddChildNode(Name);
             InterestState = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.RelatedPPIStateValueNode();
@@ -49,6 +51,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 
         // The supplier's procedure profile instance of the dossier.
         public StringValueNode PPI { get; set; }
+
+        // The document's serial number (the identifiers summary widget shows it).
+        public StringValueNode SerialNumber { get; set; }
 
         public StringValueNode Name { get; set; }
 

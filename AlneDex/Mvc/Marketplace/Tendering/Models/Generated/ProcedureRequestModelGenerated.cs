@@ -18,6 +18,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
             AddChildNode(Justification);
             AddChildNode(UniqueIdentifier = new StringValueNode());
             AddChildNode(PPI = new StringValueNode());
+            AddChildNode(SerialNumber = new StringValueNode());
             AddChildNode(State = new StringValueNode());
             AddChildNode(BaseState = new ProcedureRequestStateValueNode());
             AddChildNode(Market = new StringValueNode());
@@ -72,6 +73,9 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
         public StringValueNode UniqueIdentifier { get; set; }
 
         public StringValueNode PPI { get; set; }
+
+        // The document's serial number (the identifiers summary widget shows it).
+        public StringValueNode SerialNumber { get; set; }
 
         // The state of the request, as text and as the base state.
         public StringValueNode State { get; set; }
