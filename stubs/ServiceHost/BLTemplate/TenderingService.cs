@@ -112,9 +112,9 @@
 // currency or qualified entity (the marketplace backend's).
 // The init of the identifiers summary widget of a document: the procedure documents and their serial numbers are kept by the
 // marketplace backend, which no part ships, so it answers, of the documents kept here under the unique identifier asked for (the
-// supplier evaluation questionnaires, the buyer catalogues and the procurement contracts), that identifier and the number the
-// document has in the series it is kept in (a questionnaire's or a catalogue's id; a contract has none), the serial number shown
-// when there is one; the contract notice view flag asked is kept. A document it does not keep answers no identifier nor number.
+// supplier evaluation questionnaires and the procurement contracts), that identifier and the number the document has in the series
+// it is kept in (a questionnaire's id; a contract has none), the serial number shown when there is one; the contract notice view
+// flag asked is kept. A document it does not keep answers no identifier nor number.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -722,16 +722,6 @@ namespace ServiceHost.BLTemplate
                 kept = quests.TryGetValue(documentUniqueIdentifier, out quest);
                 if (kept)
                     number = quest.Id;
-            }
-            if (!kept)
-            {
-                lock (catalogs)
-                {
-                    BuyerCatalogDataContract catalog = catalogs.Values.FirstOrDefault(c => c.UniqueIdentifier == documentUniqueIdentifier);
-                    kept = catalog != null;
-                    if (kept)
-                        number = catalog.Id;
-                }
             }
             if (!kept)
             {
