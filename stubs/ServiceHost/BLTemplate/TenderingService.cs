@@ -54,10 +54,12 @@
 // The init of the SIIF item edit: the SIIF items are kept in the procedure's request, amendment or award (its opener's model, which
 // the dialog reads itself), so it answers a new item, under a unique identifier of its own (the dialog tells the item edited from
 // the others by it), with nothing else filled. So too the init of the SPGR item edit (its items are the request's or amendment's).
-// The init of the comparative analysis edit: the analyses are kept by the marketplace backend, which no part ships, so it answers the
-// step of the profile, version and document asked for (with no action: the steps' actions are the engine's) and the analysis asked
-// for (a new one for a Create, of the process and request asked for), in work and not being generated, with nothing to compare in it
-// (no option, reply, budget or lot).
+// The init of the comparative analysis edit: the analyses are kept by the marketplace backend, which no part ships, so the stand-in
+// keeps the analysis of each unique identifier it is asked for, made at its first ask under an id of its own (a Create, asking for
+// none, makes a new one under an identifier of its own), of the process and request asked for, in work and not being generated; it
+// answers the step of the profile, version and document asked for (with no action: the steps' actions are the engine's) and that
+// analysis, with nothing to compare in it (no option, reply, budget or lot: its item lines are the marketplace backend's, so the map
+// of its lines shows none).
 // The init of the comparative analysis management: the analyses and the users' saved folders are kept by the marketplace backend,
 // which no part ships, so it answers the folder of the perspective asked for selected (its name, a folder of the screen's own),
 // no other folder and no analysis (the search is the marketplace Tendering service's).
@@ -134,6 +136,8 @@ namespace ServiceHost.BLTemplate
         private static readonly Dictionary<string, ProcurementContractDataContract> procurementContracts = new Dictionary<string, ProcurementContractDataContract>();
         private static readonly Dictionary<long, BuyerCatalogDataContract> catalogs = new Dictionary<long, BuyerCatalogDataContract>();
         private static long lastCatalogId;
+        private static readonly Dictionary<string, ComparativeAnalysisDataContract> analyses = new Dictionary<string, ComparativeAnalysisDataContract>();
+        private static long lastAnalysisId;
         private static readonly Dictionary<string, CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract>> subscriptions = new Dictionary<string, CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract>>();
 
         /// <summary>Answers the replies of the list asked for (none), for the buyer's process code asked for.</summary>
@@ -556,7 +560,7 @@ namespace ServiceHost.BLTemplate
             };
         }
 
-        /// <summary>Answers the step of the profile, version and document asked for (its actions are the engine's: none) and the analysis asked for (a new one on Create, of the process and request asked for; on Update, the one of the
+        /// <summary>Answers the step of the profile, version and document asked for (its actions are the engine's: none) and the analysis asked for as kept here, with its id (a new one on Create, of the process and request asked for; on Update, the one of the
         /// identifier asked for), in work (the states the edit opens on) and not being generated, with no option, reply, budget or lot to compare, and no to
         /// each of its yes-or-no settings (no connect, no price column, no lot, nothing shown beyond the analysis).</summary>
         public InitComparativeAnalysisEditModelResponseMessage InitComparativeAnalysisEditModel(InitComparativeAnalysisEditModelRequestMessage request)
@@ -565,15 +569,7 @@ namespace ServiceHost.BLTemplate
             return new InitComparativeAnalysisEditModelResponseMessage
             {
                 CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { ProfileName = request.ProfileName, ProfileVersion = int.TryParse(request.ProfileVersion, out profileVersion) ? profileVersion : (int?)null, DocUniqueName = request.DocUniqueName },
-                CurrentAnalysis = new ComparativeAnalysisDataContract
-                {
-                    UniqueIdentifier = request.DocUniqueIdentifier,
-                    PPI = request.PPI,
-                    RequestUniqueIdentifier = request.RequestUniqueName,
-                    BudgetUniqueIdentifier = request.BudgetUniqueIdentifier,
-                    BaseState = ComparativeAnalysisBaseStateDataContract.InWork,
-                    UnderCreationProcess = false
-                },
+                CurrentAnalysis = KeptAnalysis(request),
                 DisplayFenlalioTrust = false,
                 ShowExportableOnConnect = false,
                 DisplayRankIcons = false,
@@ -599,6 +595,33 @@ namespace ServiceHost.BLTemplate
                 IsSelectedAll = false,
                 HasAssessmentInProcedureInbox = false
             };
+        }
+
+        // The analysis kept under the unique identifier asked for, kept at its first ask under the next id (a new one, under an
+        // identifier of its own, when none is asked for: a Create), of the process, request and budget asked for, in work and not
+        // being generated.
+        private static ComparativeAnalysisDataContract KeptAnalysis(InitComparativeAnalysisEditModelRequestMessage request)
+        {
+            string uniqueIdentifier = request.DocUniqueIdentifier ?? System.Guid.NewGuid().ToString();
+            lock (analyses)
+            {
+                ComparativeAnalysisDataContract analysis;
+                if (!analyses.TryGetValue(uniqueIdentifier, out analysis))
+                {
+                    analysis = new ComparativeAnalysisDataContract
+                    {
+                        Id = ++lastAnalysisId,
+                        UniqueIdentifier = uniqueIdentifier,
+                        PPI = request.PPI,
+                        RequestUniqueIdentifier = request.RequestUniqueName,
+                        BudgetUniqueIdentifier = request.BudgetUniqueIdentifier,
+                        BaseState = ComparativeAnalysisBaseStateDataContract.InWork,
+                        UnderCreationProcess = false
+                    };
+                    analyses[uniqueIdentifier] = analysis;
+                }
+                return analysis;
+            }
         }
 
         /// <summary>Answers a new SIIF item, under a unique identifier of its own, nothing else filled.</summary>

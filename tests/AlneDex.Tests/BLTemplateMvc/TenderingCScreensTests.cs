@@ -1321,6 +1321,53 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden), body);
         }
 
+        // The comparative analysis map dialog opens on the edit's model (its key), as the edit's See Complete Comparative Map button
+        // opens it: its tool bar (Save, Cancel) over the map of the analysis; its Save is refused by its authorization rule (the step
+        // holds no enabled save action of the analysis), and its Cancel closes it.
+        [Test]
+        public void TheComparativeAnalysisMapDialogOpensOnTheEditsModelAndItsCancelClosesIt()
+        {
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Get("Tendering/ComparativeAnalysisEdit/Create?pPI=PPI1&requestUniqueName=REQ1&docUniqueName=CA1", cookies, out status);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("Tendering/ComparativeAnalysisMapSupport/Index?__ModelKey=" + key, cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("/Tendering/ComparativeAnalysisMapSupport/Save", body);
+            StringAssert.Contains("/Tendering/ComparativeAnalysisMapSupport/Cancel", body);
+            StringAssert.Contains("id=\"incComparisonMap\"", body);
+            string token = Regex.Match(body, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/ComparativeAnalysisMapSupport/Save?viewModelsDataJSONStringBusinessItemLineValues=%5B%5D&viewModelsDataJSONStringAnalysisValues=%5B%5D", "__ModelKey=" + key + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden), body);
+
+            body = WebApplication.Get("Tendering/ComparativeAnalysisMapSupport/Cancel?__ModelKey=" + key, cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("window.close()", body);
+        }
+
+        // The map dialog's save is let through only on a step whose save action of the analysis is enabled.
+        [Test]
+        public void TheComparativeAnalysisMapSaveRuleNeedsTheStepsSaveActionEnabled()
+        {
+            var controller = new ComparativeAnalysisMapSupportController();
+            controller.Model = new ComparativeAnalysisEditModel(ComparativeAnalysisEditInitActionEnum.Update, ComparativeAnalysisEditPerspectiveEnum.UpdateAnalysis);
+            controller.Model.CurrentStep.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel();
+            var context = new AuthorizationContext { Controller = controller };
+            var rule = new ComparativeAnalysisMapSupportSaveAuthorizationAttribute();
+            Assert.That(rule.ValidateAuthorizationRulesInternal(context), Is.False);
+
+            var save = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataActionModel();
+            save.Name.Value = "ComparativeAnalysis_SaveAnalysis";
+            save.Enabled.Value = true;
+            controller.Model.CurrentStep.Value.Actions.Value.AddChildNode(new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataActionModelValueNode(save));
+            Assert.That(rule.ValidateAuthorizationRulesInternal(context), Is.True);
+
+            save.Enabled.Value = false;
+            Assert.That(rule.ValidateAuthorizationRulesInternal(context), Is.False);
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
         {
             return InRequest(controller, headers, null);

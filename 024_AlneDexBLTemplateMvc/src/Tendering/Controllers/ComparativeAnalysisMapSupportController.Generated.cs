@@ -11,17 +11,10 @@ using Fenlalio.CommonLibrary.Common.Data;
 using Fenlalio.CommonLibrary.MvcLib.Data;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.MvcLib.HelperExtensions.HtmlHelpers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Entities.Data;
-using Fenlalio.ReferenceData.Mvc.Client.Core.ClientWraps;
-using AlneDex.Archive.Authenticator;
-using AlneDex.BLTemplate.Authentication;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Entities;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Internal;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 

@@ -1,19 +1,14 @@
-using AlneDex.BLTemplate.Mvc.ProductData.Models;
-using AlneDex.BLTemplate.Mvc.ProductData.Models.Generated;
 using AlneDex.BLTemplate.Mvc.ProcedureProfile;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Views;
-using AlneDex.BLTemplate.Services.Contracts.ProcurementProject;
-using AlneDex.Mvc.Marketplace.BusinessItem.Models;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Fenlalioconnect.Models;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.ProcurementProject;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -23,8 +18,6 @@ using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.BasicValidationRules;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Extensions.Collections;
-using Fenlalio.CommonLibrary.Extensions.General;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -228,14 +221,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 {
                     CurrentStep = ProcedureProfileModelsAdapter.Transform(Model.CurrentStep.Value),
                     ComparativeAnalysis = TenderingModelsAdapter.Transform(Model.CurrentAnalysis.Value),
-                    EvaluationsConnect = VortalconnectModelsAdapter.Transform(Model.EvaluationsConnect.Value)
+                    EvaluationsConnect = FenlalioconnectModelsAdapter.Transform(Model.EvaluationsConnect.Value)
                 };
                 
                 // The process code must be set before FillBusinessTransactionProcessInfo, which
                 // receives the same request to complete.
                 saveComparativeAnalysisReqMessage2.Info.ProcessCodeBuyerSide = Model.CurrentAnalysis.Value.PPI.Value;
                
-                ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(
+                AlneDex.BLTemplate.Mvc.ProcedureProfile.ProcedureProfileRuntime.FillBusinessTransactionProcessInfo(
                     saveComparativeAnalysisReqMessage2, 
                     ProcedureOriginSideDataContract.BuyerSide, 
                     this.CurrentDocument, 

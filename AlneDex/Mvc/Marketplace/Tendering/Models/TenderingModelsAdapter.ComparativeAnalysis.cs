@@ -14,6 +14,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             model = model ?? new ComparativeAnalysisModel();
             if (dc == null)
                 return model;
+            model.Id.Value = dc.Id;
             model.Reference.Value = dc.Reference;
             model.PPI.Value = dc.PPI;
             model.RequestUniqueIdentifier.Value = dc.RequestUniqueIdentifier;
@@ -44,6 +45,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
                 return null;
             return new ComparativeAnalysisDataContract
             {
+                Id = model.Id.Value,
                 Reference = model.Reference.Value,
                 PPI = model.PPI.Value,
                 RequestUniqueIdentifier = model.RequestUniqueIdentifier.Value,

@@ -10,6 +10,9 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     public class ComparativeAnalysisDataContract
     {
         [DataMember]
+        public long? Id { get; set; }
+
+        [DataMember]
         public string Reference { get; set; }
 
         [DataMember]
