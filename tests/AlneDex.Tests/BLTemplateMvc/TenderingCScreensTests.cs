@@ -1368,6 +1368,25 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(rule.ValidateAuthorizationRulesInternal(context), Is.False);
         }
 
+        // The map dialog's Save on the edit's analysis (past its authorization rule): the analysis is checked, saved through the
+        // business-line Tendering service (the service host's stand-in), the map it includes recalculates its totals, and the dialog
+        // says it saved.
+        [Test]
+        public void TheComparativeAnalysisMapSaveSavesTheAnalysisAndSaysSo()
+        {
+            var controller = InRequest(new ComparativeAnalysisMapSupportController(), new NameValueCollection(), new System.IO.StringWriter());
+            controller.Model = new ComparativeAnalysisEditModel(ComparativeAnalysisEditInitActionEnum.Update, ComparativeAnalysisEditPerspectiveEnum.UpdateAnalysis);
+            controller.Model.CurrentStep.Value = new AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel();
+            controller.Model.CurrentAnalysis.Value = new AlneDex.Mvc.Marketplace.Tendering.Models.ComparativeAnalysisModel();
+            controller.Model.CurrentAnalysis.Value.Id.Value = 7;
+            controller.Model.CurrentAnalysis.Value.PPI.Value = "PPI1";
+            controller.Model.CurrentAnalysis.Value.Reference.Value = "CA-7";
+            controller.Model.IsBudgetGroupComparativeAnalysis.Value = true;
+
+            Assert.That(controller.Save(null, null), Is.InstanceOf<EmptyResult>());
+            Assert.That(controller.Messages, Has.Member("Comparative Analysis: the operation was successful."));
+        }
+
         private static T InRequest<T>(T controller, NameValueCollection headers) where T : ControllerBase
         {
             return InRequest(controller, headers, null);
