@@ -886,24 +886,6 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(rule.ValidateAuthorizationRulesInternal(context), Is.False);
         }
 
-        // The business item line map as the comparative analysis edit's include builds it (in the edit's map dialog): on the analysis
-        // the service host's init keeps for the edit (its id), it shows the analysis's request and none of its lines (the host keeps none).
-        [Test]
-        public void TheBusinessItemLineMapOfTheEditsAnalysisShowsItsRequestAndNoLine()
-        {
-            HttpStatusCode status;
-            var cookies = new CookieContainer();
-            string body = WebApplication.Get("Tendering/ComparativeAnalysisEdit/Create?pPI=PPI1&requestUniqueName=REQ7&docUniqueName=CA1", cookies, out status);
-            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
-
-            body = WebApplication.Get("Tendering/ComparativeAnalysisMapSupport/Index?__ModelKey=" + key, cookies, out status);
-
-            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
-            StringAssert.Contains("<div id=\"fltItemMap\" class=\"BusinessItemLineMap\">", body);
-            StringAssert.Contains("<span id=\"RequestReference\" style=\"color: White; margin-left:3px;\">REQ7</span>", body);
-            StringAssert.DoesNotContain("data-key=", body);
-        }
-
         // The company the web application signs in with (009's Web.config) among the company references of the "Marketplace" database.
         private static void SignedInCompanyReference()
         {

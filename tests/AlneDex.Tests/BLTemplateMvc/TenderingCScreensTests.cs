@@ -1322,7 +1322,8 @@ namespace AlneDex.Tests.BLTemplateMvc
         }
 
         // The comparative analysis map dialog opens on the edit's model (its key), as the edit's See Complete Comparative Map button
-        // opens it: its tool bar (Save, Cancel) over the map of the analysis; its Save is refused by its authorization rule (the step
+        // opens it: its tool bar (Save, Cancel) over the map of the analysis (on the analysis the service host's init keeps for the edit,
+        // by its id: its request and none of its lines, the host keeps none); its Save is refused by its authorization rule (the step
         // holds no enabled save action of the analysis), and its Cancel closes it.
         [Test]
         public void TheComparativeAnalysisMapDialogOpensOnTheEditsModelAndItsCancelClosesIt()
@@ -1337,6 +1338,9 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("/Tendering/ComparativeAnalysisMapSupport/Save", body);
             StringAssert.Contains("/Tendering/ComparativeAnalysisMapSupport/Cancel", body);
             StringAssert.Contains("id=\"incComparisonMap\"", body);
+            StringAssert.Contains("<div id=\"fltItemMap\" class=\"BusinessItemLineMap\">", body);
+            StringAssert.Contains("<span id=\"RequestReference\" style=\"color: White; margin-left:3px;\">REQ1</span>", body);
+            StringAssert.DoesNotContain("data-key=", body);
             string token = Regex.Match(body, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
 
             body = WebApplication.Post("Tendering/ComparativeAnalysisMapSupport/Save?viewModelsDataJSONStringBusinessItemLineValues=%5B%5D&viewModelsDataJSONStringAnalysisValues=%5B%5D", "__ModelKey=" + key + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status);
