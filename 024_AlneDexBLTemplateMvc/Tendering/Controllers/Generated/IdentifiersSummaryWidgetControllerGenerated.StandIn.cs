@@ -10,7 +10,6 @@
 // and notice, and no transform of those contracts to the widget's models is in the build.
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    using System.Collections.Generic;
     using System.Web.Mvc;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -28,7 +27,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         private IdentifiersSummaryWidgetPerspectiveEnum? _currentPerspective;
         private string _viewDocumentUniqueIdentifier;
         private bool? _viewContractNoticeView;
-        private List<string> availableScreenCodes;
 
         protected MVCViewForm _frmMainForm;
         protected MVCViewTable _tblContainer;
@@ -43,15 +41,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         public override string ViewName { get { return VIEW_NAME; } }
 
         public override string ScreenCode { get { return "BusinessLine.Tendering.IdentifiersSummaryWidget"; } }
-
-        public override List<string> BreadCrumbAvailabledScreenCodes()
-        {
-            if (availableScreenCodes == null)
-            {
-                availableScreenCodes = new List<string>();
-            }
-            return availableScreenCodes;
-        }
 
         public virtual void InitializeMainFormElement()
         {
