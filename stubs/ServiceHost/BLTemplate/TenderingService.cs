@@ -117,6 +117,9 @@
 // supplier evaluation questionnaires and the procurement contracts), that identifier and the number the document has in the series
 // it is kept in (a questionnaire's id; a contract has none), the serial number shown when there is one; the contract notice view
 // flag asked is kept. A document it does not keep answers no identifier nor number.
+// The init of the buyer dossier workspace detail: the dossiers and their procedure requests are kept by the marketplace backend, which
+// no part ships, so it answers the dossier asked for (its identifier only) and the request asked for as the one selected, with no
+// request listed, no message, and none of the dossier's widgets or actions offered.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -227,6 +230,45 @@ namespace ServiceHost.BLTemplate
             {
                 CurrentDossier = new BuyerDossierDataContract { UniqueIdentifier = request.DossierUniqueIdentifier },
                 CanCreateMessage = false
+            };
+        }
+
+        /// <summary>Answers the dossier asked for (its identifier only: the dossiers and their procedure requests are kept by the marketplace
+        /// backend) and the request asked for as the one selected, with no request listed, no message, and none of the dossier's
+        /// widgets or actions offered (no dossier is held).</summary>
+        public InitBuyerDossierWorkspaceDetailModelResponseMessage InitBuyerDossierWorkspaceDetailModel(InitBuyerDossierWorkspaceDetailModelRequestMessage request)
+        {
+            return new InitBuyerDossierWorkspaceDetailModelResponseMessage
+            {
+                CurrentDossier = new BuyerDossierDataContract { UniqueIdentifier = request.BuyerDossierUniqueIdentifier },
+                BuyerDossierUniqueIdentifier = request.BuyerDossierUniqueIdentifier,
+                SelectedRequestUniqueIdentifier = request.RequestUniqueIdentifier,
+                NoAccessToBuyerDossier = false,
+                NumberOfRequests = 0,
+                NumberOfMessages = 0,
+                IsMessagesIconAvailable = false,
+                IsRequestEditable = false,
+                SendMessageRecipientsGroupPublic = false,
+                IsOpeningPhasesWidgetAvailable = false,
+                IsRepliesWidgetAvailable = false,
+                IsComparativeAnalysisWidgetAvailable = false,
+                IsEvaluationsWidgetAvailable = false,
+                IsEAuctionRequestsWidgetAvailable = false,
+                IsAwardsWidgetAvailable = false,
+                IsProcurementContractsWidgetAvailable = false,
+                IsCreateMessageAvailable = false,
+                IsCreateTaskAvailable = false,
+                IsCreateClarificationAvailable = false,
+                IsCreateAmendmentAvailable = false,
+                IsCreateRequestAvailable = false,
+                IsCreateComparativeMapAvailable = false,
+                IsCreateComparativeEvaluationAvailable = false,
+                IsCreateExternalProposalAvailable = false,
+                IsCreateAwardAvailable = false,
+                HasRequestCloningFinished = true,
+                CertificateRequired = false,
+                BuyerDossierWithActiveWorkflow = false,
+                HideCompanyNamesOnRepliesList = false,
             };
         }
 

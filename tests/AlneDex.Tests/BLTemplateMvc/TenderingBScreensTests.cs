@@ -978,6 +978,30 @@ namespace AlneDex.Tests.BLTemplateMvc
             Assert.That(validator.Validate(model), Is.True);
         }
 
+        // The buyer dossier workspace detail, as the workspace opens it on a dossier and a request: the business-line Tendering service's
+        // stand-in holds no dossier, so it opens on the dossier asked for with no request listed and none of its actions offered (each
+        // refused by its own rule); a refresh draws it again, and the dossier's link opens the buyer work area on that dossier.
+        [Test]
+        public void TheBuyerDossierWorkspaceDetailOpensOnTheDossierAndRefusesTheActionsNotOffered()
+        {
+            HttpStatusCode status;
+            string body = WebApplication.Get("Tendering/BuyerDossierWorkspaceDetail/Index?buyerDossierUniqueIdentifier=BD-7&requestUniqueIdentifier=RQ-7", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("id=\"divRenderElement_divBuyerDossierStateColoredBar\"", body);
+            StringAssert.Contains("id=\"lnkBuyerDossierDetailLink\"", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+
+            body = WebApplication.Get("Tendering/BuyerDossierWorkspaceDetail/RefreshFullDetail?buyerDossierUniqueIdentifier=BD-7&requestUniqueIdentifier=RQ-7&__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+
+            WebApplication.Get("Tendering/BuyerDossierWorkspaceDetail/CreateRequest?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden));
+
+            body = WebApplication.Get("Tendering/BuyerDossierWorkspaceDetail/RedirectToWorkArea?__ModelKey=" + key, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("/Tendering/BuyerWorkArea/Index?docUniqueIdentifier=BD-7", body);
+        }
+
         private static BuyerDossierSearchQueryParametersDataContract DossierQuery(BuyerDossierManagementPerspectiveEnum folder)
         {
             var model = new BuyerDossierManagementModel(BuyerDossierManagementInitActionEnum.Index, folder);

@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.RuntimeExceptions;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
@@ -15,11 +14,14 @@ using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.BLTemplate.Mvc.Helpers;
-using AlneDex.BLTemplate.Mvc.Messages;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
+using ProcedureOriginSideDataContract = AlneDex.Services.Marketplace.Contracts.ProcedureProfile.ProcedureOriginSideDataContract;
+using BuyerDossierStateDataContract = AlneDex.Services.Marketplace.Contracts.Tendering.BuyerDossierStateDataContract;
+using ProcedureRequestStateDataContract = AlneDex.Services.Marketplace.Contracts.Tendering.ProcedureRequestStateDataContract;
+using Fenlalio.CommonLibrary.MvcLib.Expressions;
+using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using AlneDex.Mvc.Common;
-using AlneDex.Mvc.Common.ViewElements;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -29,7 +31,6 @@ using AlneDex.ProcurementProcedureProfile.Engine.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Services.Contracts.ProcedureProfile;
 using AlneDex.Archive.Client;
-using AlneDex.Helpers.XmlNamespace;
 using AlneDex.Mvc.Common.Helpers;
 using AlneDex.Mvc.Common.Models;
 using Fenlalio.BI.Services.Contracts;
@@ -42,40 +43,26 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using MVC = Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.Mvc.Community.Helpers;
-using AlneDex.Mvc.Marketplace.RI.Helpers;
-using AlneDex.Mvc.Shopping.Helpers;
 
-using AlneDex.CommonBusiness.Mvc.Helpers.Downloads;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models.Generated;
-using AlneDex.BLTemplate.Mvc.ProcedureProfile;
 
 using Newtonsoft.Json;
 using System.ServiceModel.Channels;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.DocumentsManager.Controls.Grids;
-using Fenlalio.CommonLibrary.DocumentsManager.Controls.States;
-using Fenlalio.CommonLibrary.DocumentsManager.Controls.Trees;
-using Fenlalio.CommonLibrary.DocumentsManager.Helpers.Messages.EventArguments;
 using Fenlalio.CommonLibrary.DocumentsManager.Managers;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.DocumentsManager.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Notifications;
-using Fenlalio.ReferenceData.JavaScript.Mvc.ViewElements;
-using Fenlalio.ReferenceData.Mvc.ViewElements.Filters;
 using Fenlalio.ReferenceData.Services.Contracts.MetaModel;
-using Fenlalio.Translator.JavaScript.Mvc.ViewElements;
 using Fenlalio.Translator.Mvc.Helpers;
 using Fenlalio.Translator.Mvc.ViewElements;
-using Fenlalio.Translator.Mvc.ViewElements.Filters;
 using Fenlalio.Translator.Services.Contracts.Models;
-using Fenlalio.ReferenceData.Helpers.References;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
+    using MVC = Fenlalio.CommonLibrary.MvcLib;
+
     /// <summary>
     /// Buyer dossier detail page. It colours dossier and request states, builds the request switch
     /// and actions menus, redirects to work areas and polls request cloning.
@@ -140,11 +127,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
             {
                 foreach (var request in Model.RequestList.Value)
                 {
-                    if (request.UniqueIdentifier.Value != Model.SelectedRequestUniqueIdentifier.Value)
+                    if (request.Value.UniqueIdentifier.Value != Model.SelectedRequestUniqueIdentifier.Value)
                     {
                         var menuItem = new MVCViewLink()
                         {
-                            Text = request.Reference
+                            Text = request.Value.Reference
                         };
                         // Switching request reloads the whole detail through RefreshFullDetail
                         // with the dossier and the chosen request identifier.
@@ -166,7 +153,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
                                 new MVCViewArgument()
                                 {
                                     Name = "RequestUniqueIdentifier",
-                                    Value= request.UniqueIdentifier
+                                    Value= request.Value.UniqueIdentifier
                                 }
                             }
                         });

@@ -92,6 +92,8 @@ namespace Fenlalio.CommonLibrary.Messages
         // ... and part 024's buyer dossier edit's success and warning, and its error that sends the user back to the start.
         TypeSuccess = Success,
         TypeWarning = Warning,
-        Error_GoToStart = Error
+        Error_GoToStart = Error,
+        // ... and part 024's buyer dossier workspace detail's success (a request's copy finished).
+        Sucess = Success
     }
 }

@@ -5,12 +5,10 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.Common.Classes;
-using Fenlalio.CommonLibrary.Common.Classes.MetaModels;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.Enumerations;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Common.Helpers;
-using Fenlalio.CommonLibrary.Common.Interfaces.Services;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -26,23 +24,15 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 using AlneDex.BLTemplate.Mvc.Common.Controllers;
 using AlneDex.BLTemplate.Mvc.Common.Models;
-using AlneDex.BLTemplate.Mvc.Common.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Common.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Models;
 using AlneDex.BLTemplate.Mvc.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Controllers;
-using AlneDex.BLTemplate.Mvc.Models.Generated.Settings;
-using AlneDex.BLTemplate.Mvc.Models.Settings;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Extensions;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated.Settings;
-using AlneDex.ProcurementProcedureProfile.Engine.MetaModel.ProcurementProcedureDocuments;
-using AlneDex.CommonBusiness.Services.Contracts.EntityBase;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Mvc.Models.Generated;
@@ -50,7 +40,6 @@ using AlneDex.CommonBusiness.Mvc.Controllers.Generated;
 using AlneDex.CommonBusiness.Common;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.ProcurementProcedureProfile.Mvc.Proxies;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Community.Common;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -58,7 +47,6 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.BBM.Mvc.Models.Tendering;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -4,47 +4,28 @@ using System.Linq;
 using System.Text;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Attributes.MetaTags;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Consts;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Factories;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Fx.Helpers;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcBase.Constants;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Base;
-using Fenlalio.CommonLibrary.ServiceComponents.Attributes.MessageRegistry;
-using Fenlalio.CommonLibrary.ServiceComponents.Exceptions;
-using Fenlalio.CommonLibrary.ServiceComponents.Helpers;
-using Fenlalio.CommonLibrary.ServiceComponents.MetaModels;
-using Fenlalio.CommonLibrary.ServiceComponents.Fx.Objects.DbTypes;
-using Fenlalio.CommonLibrary.Services.Fx.Contracts.Collections.Json;
-using Fenlalio.CommonLibrary.Services.Fx.Contracts.Collections.Json.QueryMessages;
-using Fenlalio.CommonLibrary.Services.Fx.Helpers;
-using Fenlalio.CommonLibrary.Services.Fx.MessageClients.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Html;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.RenderModel.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Renderers.Base;
-using Fenlalio.CommonLibrary.MvcLib.Renderers.Base.Delegates;
-using Fenlalio.CommonLibrary.MvcLib.WebServiceHelper;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.ServiceComponents.Fx.Objects.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase.Enums;
-using Fenlalio.CommonLibrary.ServiceComponents.Fx.QueryMessages;
-using AlneDex.BLTemplate.Services.Contracts.Serializable;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -6,13 +6,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.UserServices.Client.Tendering;
-	using Fenlalio.CommonLibrary.MvcBase.Toolbox.Controllers;
-	using Fenlalio.CommonLibrary.MvcBase.Toolbox.Models;
     
-    using AlneDex.BusinessItemLibrary.MVC.BILItems.Controllers;
-    using AlneDex.BusinessItemLibrary.MVC.BILItems.Models;
-    using AlneDex.BusinessItemLibrary.MVC.BILItems.Services.Contracts;
     
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.CommonBusiness.Mvc;
@@ -21,13 +15,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controls;
     using Fenlalio.CommonLibrary.MvcLib.Models.Base;
-    using Fenlalio.CommonLibrary.MvcLib.Controls.Base;
-    using Fenlalio.CommonLibrary.MvcLib.Controls.Data;
-    using Fenlalio.CommonLibrary.MvcLib.Controls.Editing;
-    using Fenlalio.CommonLibrary.MvcLib.Controls.Selection;
 
 	using Fenlalio.CommonLibrary.Cache;
-	using Fenlalio.ReferenceData.Services.Client.Common;
 	using Fenlalio.CommonLibrary.MvcBase.Common.Models;
     
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -39,14 +28,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
     using AlneDex.DataSheetManager;
     
-	using AlneDex.Services.Common.Client;
 	using AlneDex.Services.Community.Client;
 	using AlneDex.Services.Marketplace.Client;
 	using AlneDex.Services.Archive.Client;
     
     using AlneDex.Services.Marketplace.Contracts.Tendering;
-    using Fenlalio.CommonLibrary.Services.Contracts.Tendering;
-    using Fenlalio.CommonLibrary.Common.HTMLService;
 
 
     public abstract partial class BuyerDossierWorkspaceDetailControllerGenerated : BuyerDossierDocumentControllerBase<BuyerDossierWorkspaceDetailModel>

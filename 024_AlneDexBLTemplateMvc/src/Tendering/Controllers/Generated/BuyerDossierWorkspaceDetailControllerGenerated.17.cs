@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using AlneDex.BLTemplate.Services.Contracts.InstanceView;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -20,8 +19,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using System.ServiceModel;
     using AlneDex.ReferenceData.Mvc.Client;
-    using AlneDex.ReferenceData.Mvc.Client.Generated;
-    using AlneDex.Mvc.Marketplace.Generated;
     using Fenlalio.CommonLibrary.ReferenceData;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Generated;
@@ -29,7 +26,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
     using System.Web;
-    using Fenlalio.CommonLibrary.ExceptionManager;
     using Dictionary = System.Collections.Generic.Dictionary<string, object>;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Extensions;
     using System.Linq;

@@ -9,8 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewComponents.Models;
-using Fenlalio.CommonLibrary.Common.DataSources;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Models;

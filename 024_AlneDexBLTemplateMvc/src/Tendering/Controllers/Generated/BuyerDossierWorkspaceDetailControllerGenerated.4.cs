@@ -1,27 +1,12 @@
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.DataSource;
-using Fenlalio.CommonLibrary.DataSource.QBF;
 using System.Web.Mvc;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.BusinessItemLibrary;
 using AlneDex.DataSheetManager;
-using Fenlalio.CommonLibrary.Common.Resource;
-using AlneDex.CommonBusiness.Terms;
-using AlneDex.CommonBusiness.Terms.Services.Contracts;
 using AlneDex.CommonBusiness;
-using AlneDex.CommonBusiness.Services.Types;
-using AlneDex.BusinessItemStartingProcedure;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.DataContracts;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Document.SideADocument;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Document.SideBDocument;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Document.SideCDocument;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Document.SideDDocument;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Document.SideEDocument;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Document.SideFDocument;
-using AlneDex.BLTemplate.Services.Translations;
-using AlneDex.BLTemplate.Services.Translations.Tendering;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -29,7 +14,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Xml.Serialization;
     using System.Xml.XPath;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.Resource;
 
 
     using Fenlalio.CommonLibrary.Collections;
@@ -39,22 +23,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewModels;
     using Fenlalio.CommonLibrary.MvcLib.ViewModels.Common;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels.ObjectViewModels;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.DataTable;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Pagination;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.DataSource.Filters;
-    using Fenlalio.CommonLibrary.DataSource.QBF;
-    using Fenlalio.CommonLibrary.DataSource.QBC;
-    using Fenlalio.CommonLibrary.DataSource.QBF.Filters;
     using Fenlalio.CommonLibrary.MetaModels;
     using AlneDex.CommonBusiness.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Collections;
     using AlneDex.Mvc.Marketplace;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
 

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
-using AlneDex.BLTemplate.Mvc.Tendering.Areas.Generated;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class BuyerDossierWorkspaceDetailControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.BuyerDossierDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.BuyerDossierWorkspaceDetailModel>
@@ -69,7 +68,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // The ellipsis factor differs per element: 2.5 for the reference, 2.2 for both
                 // state spans and 2 for the profile name. Changing one alters only how that
                 // element is truncated.
-                _lnkBuyerDossierReference.AddAttributes["ellipsisfactor"] = "2.5";
+                _lnkBuyerDossierReference.AddAttributes["ellipsisfactor"] = new StringValueWrapper("2.5");
 
 
                 // Initialize trigger
@@ -111,7 +110,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
        
                 _divCommonAreaTop_Column1_Line1_RequestState.ParentElement = _divCommonAreaTop_Column1_Line1;
                 // This div takes the right half of line 1, with float right and 50% width.
-                _divCommonAreaTop_Column1_Line1_RequestState.AddAttributes["style"] = "float:right;width:50%";
+                _divCommonAreaTop_Column1_Line1_RequestState.AddAttributes["style"] = new StringValueWrapper("float:right;width:50%");
                 _divCommonAreaTop_Column1_Line1_RequestState.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
 
                 // The child initializers run after the parent div is created, because each child
@@ -161,7 +160,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
                     _spnRequestState.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(listRequestStateSentenceValues);
                 }
-                _spnRequestState.AddAttributes["ellipsisfactor"] = "2.2";
+                _spnRequestState.AddAttributes["ellipsisfactor"] = new StringValueWrapper("2.2");
                 // Add ViewElement instance RequestState to controller
                 AddViewElementInstance("RequestState", _spnRequestState);
             }
@@ -210,7 +209,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
  					FormatString = new StringValueWrapper("Bold15 UpperCase ws_ellipsis AlignRight FloatRight {0}"), 
                     Values = new CustomList<IValueWrapper<string>>() { Model.BaseStateColor }
  				};
-                _spnBuyerDossierState.AddAttributes["ellipsisfactor"] = "2.2";
+                _spnBuyerDossierState.AddAttributes["ellipsisfactor"] = new StringValueWrapper("2.2");
                 // Add ViewElement instance BuyerDossierState to controller
                 AddViewElementInstance("BuyerDossierState", _spnBuyerDossierState);
             }
@@ -228,7 +227,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 _divCommonAreaTop_Column1_Line2.Controller = this;
                 _divCommonAreaTop_Column1_Line2.Id = "divCommonAreaTop_Column1_Line2";
                 _divCommonAreaTop_Column1_Line2.ParentElement = _divCommonAreaTop_Column1;
-                _divCommonAreaTop_Column1_Line2.AddAttributes["style"] = "float:left;width:100%;";
+                _divCommonAreaTop_Column1_Line2.AddAttributes["style"] = new StringValueWrapper("float:left;width:100%;");
                 _divCommonAreaTop_Column1_Line2.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
 
                 // Line 2 holds two children, the profile name and then the business operation.
@@ -255,7 +254,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 _divCommonAreaTop_Column1_Line2_ProcedureProfileName.Id = "divCommonAreaTop_Column1_Line2_ProcedureProfileName";
                 _divCommonAreaTop_Column1_Line2_ProcedureProfileName.ParentElement = _divCommonAreaTop_Column1_Line2;
                 // The profile name block takes the left 50% of line 2.
-                _divCommonAreaTop_Column1_Line2_ProcedureProfileName.AddAttributes["style"] = "float:left; width:50%;";
+                _divCommonAreaTop_Column1_Line2_ProcedureProfileName.AddAttributes["style"] = new StringValueWrapper("float:left; width:50%;");
                 _divCommonAreaTop_Column1_Line2_ProcedureProfileName.ChildElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection<Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement>();
 
                 InitializeProcedureProfileNameElement();
@@ -298,10 +297,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
                     _spnProcedureProfileName.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(listProcedureProfileNameSentenceValues);
                 }
-                _spnProcedureProfileName.AddAttributes["ellipsisfactor"] = "2";
+                _spnProcedureProfileName.AddAttributes["ellipsisfactor"] = new StringValueWrapper("2");
                 // The span fills the whole of its 50% parent, which gives the ellipsis a fixed
                 // width to measure against.
-                _spnProcedureProfileName.AddAttributes["style"] = "width: 100%;";
+                _spnProcedureProfileName.AddAttributes["style"] = new StringValueWrapper("width: 100%;");
                 // Add ViewElement instance ProcedureProfileName to controller
                 AddViewElementInstance("ProcedureProfileName", _spnProcedureProfileName);
             }

@@ -9,64 +9,37 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Primitives;
-using Fenlalio.CommonLibrary.MetaModels.References;
-using Fenlalio.CommonLibrary.MetaModels.VoPolicies;
-using Fenlalio.CommonLibrary.MetaModels.VoPolicies.Conditions;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.Requests;
 using Fenlalio.ReferenceData.Services.Contracts.Responses;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts.Requests;
-using Fenlalio.Translator.Services.Contracts.Responses;
 using Fenlalio.Translator.Services.Contracts.DataContracts;
 using AlneDex.CommonBusiness.Services.Contracts.Marketplace;
-using AlneDex.CommonBusiness.Services.Contracts.Marketplace.ObjectServices;
-using AlneDex.CommonBusiness.Services.Contracts.Marketplace.Requests;
-using AlneDex.CommonBusiness.Services.Contracts.Marketplace.Responses;
-using AlneDex.CommonBusiness.Services.Contracts.Marketplace.DataContracts;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.BusinessItemLibrary.MVC.ViewElements.Parameters;
 using AlneDex.BusinessItemLibrary.MVC.Common;
 using System.ServiceModel;
 using AlneDex.CommonBusiness.Services.Contracts.Community;
-using AlneDex.CommonBusiness.Services.Contracts.Community.ObjectServices;
-using AlneDex.CommonBusiness.Services.Contracts.Community.Requests;
-using AlneDex.CommonBusiness.Services.Contracts.Community.Responses;
-using AlneDex.CommonBusiness.Services.Contracts.Community.DataContracts;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.DataSheetManager.Services.Contracts;
-using AlneDex.DataSheetManager.Services.Contracts.Requests;
-using AlneDex.DataSheetManager.Services.Contracts.Responses;
-using AlneDex.DataSheetManager.Services.Contract.DataContracts;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.ObjectServices;
 using AlneDex.BLTemplate.Services.Contracts.Requests;
 using AlneDex.BLTemplate.Services.Contracts.Responses;
-using AlneDex.BLTemplate.Services.Contracts.ValueObjects;
-using AlneDex.Providers;
-using AlneDex.BLTemplate.Mvc.Supplier.Controllers;
-using AlneDex.BLTemplate.Mvc.Supplier.Models.Result;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.DataContracts;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Controllers.Generated;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Models.Parameters;
 using AlneDex.Mvc.Community.ViewElements;
-using Fenlalio.CommonLibrary.MetaModels.VoPolicies.Definitions;
 using Fenlalio.CommonLibrary.MetaModels.DataContracts;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcBase.CommonElements;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Models.Parameters;
-using AlneDex.Mvc.Marketplace.Models.Result;
 using AlneDex.Mvc.Marketplace.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Binders;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -96,7 +69,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         , Id = "divCommonAreaTop_Column1_Line2_BusinessOperation"
                         , ParentElement = _divCommonAreaTop_Column1_Line2};
 
-                _divCommonAreaTop_Column1_Line2_BusinessOperation.AddAttributes["style"] = "float:right;text-align:right";
+                _divCommonAreaTop_Column1_Line2_BusinessOperation.AddAttributes["style"] = new StringValueWrapper("float:right;text-align:right");
 
                 _divCommonAreaTop_Column1_Line2_BusinessOperation.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
@@ -153,7 +126,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // ellipsisfactor is passed through as a plain attribute for the client-side
                 // ellipsis handling of the ws_ellipsis class. The business operation name uses 4
                 // and the procedure phase uses 2.
-                _spnBusinessOperationName.AddAttributes["ellipsisfactor"] = "4";
+                _spnBusinessOperationName.AddAttributes["ellipsisfactor"] = new StringValueWrapper("4");
                 AddViewElementInstance("BusinessOperationName", _spnBusinessOperationName);
             }
         }
@@ -175,7 +148,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         , Id = "divCommonAreaTop_Column1_Line3"
                         , ParentElement = _divCommonAreaTop_Column1};
 
-                _divCommonAreaTop_Column1_Line3.AddAttributes["style"] = "float:left;width:100%;";
+                _divCommonAreaTop_Column1_Line3.AddAttributes["style"] = new StringValueWrapper("float:left;width:100%;");
 
                 _divCommonAreaTop_Column1_Line3.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
@@ -237,7 +210,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         , Id = "divCommonAreaTop_Column1_Line2_ProcedurePhase"
                         , ParentElement = _divCommonAreaTop_Column1_Line3_RequestMessageCounters};
 
-                _divCommonAreaTop_Column1_Line2_ProcedurePhase.AddAttributes["style"] = "float:left; width:50%;";
+                _divCommonAreaTop_Column1_Line2_ProcedurePhase.AddAttributes["style"] = new StringValueWrapper("float:left; width:50%;");
 
                 _divCommonAreaTop_Column1_Line2_ProcedurePhase.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
@@ -281,8 +254,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
                 // A factor of 2 against 4 for the business operation name. The style gives the
                 // span its parent's full width so the ellipsis has a bound to measure.
-                _spnProcedurePhase.AddAttributes["ellipsisfactor"] = "2";
-                _spnProcedurePhase.AddAttributes["style"] = "width: 100%;";
+                _spnProcedurePhase.AddAttributes["ellipsisfactor"] = new StringValueWrapper("2");
+                _spnProcedurePhase.AddAttributes["style"] = new StringValueWrapper("width: 100%;");
                 AddViewElementInstance("ProcedurePhase", _spnProcedurePhase);
             }
         }
@@ -303,7 +276,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                         , IsVisible = new DelegateValueWrapper<bool?>(() => { return Model.IsMessagesIconAvailable != null && Model.IsMessagesIconAvailable.Value.Value; } )
                         , ParentElement = _divCommonAreaTop_Column1_Line3_RequestMessageCounters};
 
-                _divDivNumberOfMessages.AddAttributes["style"] = "float:right;";
+                _divDivNumberOfMessages.AddAttributes["style"] = new StringValueWrapper("float:right;");
 
                 _divDivNumberOfMessages.ChildElements = new MVCViewElementCollection<MVCViewElement>();
 
@@ -335,13 +308,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 _imgMessagesIcon = new MVCViewImage("BusinessLine.Tendering.BuyerDossierWorkspaceDetail.imgMessagesIconAlt"){
                                           Controller = this
                                         , Id = "imgMessagesIcon"
-                                        , Alt = "Number of Messages"
+                                        , Alt = new StringValueWrapper("Number of Messages")
                                         , ParentElement = _divDivNumberOfMessages
                                         , HelpText = helpText
                                         , Title = helpText};
                 // The path is resolved through the controller, so the image URL follows the
                 // application's content root rather than being hard-coded.
-                _imgMessagesIcon.Source = GenerateContentUrl(@"Images\Icons\mail.png");
+                _imgMessagesIcon.Source = new StringValueWrapper(GenerateContentUrl(@"Images\Icons\mail.png"));
 
                 AddViewElementInstance("MessagesIcon", _imgMessagesIcon);
             }

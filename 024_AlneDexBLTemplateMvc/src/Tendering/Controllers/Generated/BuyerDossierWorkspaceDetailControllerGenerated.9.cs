@@ -2,10 +2,6 @@
 
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.CommonServicesReferenceService;
-using Fenlalio.CommonLibrary.DataElements;
-using Fenlalio.CommonLibrary.DataElements.Extensions;
-using Fenlalio.CommonLibrary.DocumentsManagerReferenceService;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MVCBase;
@@ -14,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BootstrapWrappers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Services;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -26,14 +21,10 @@ using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Entities;
 using AlneDex.ReferenceData.Mvc.Client.References;
-using AlneDex.ReferenceData.Mvc.Client.Processing;
 using AlneDex.CommonBusiness.Mvc.Common;
-using AlneDex.CommonBusiness.Mvc.Notification;
-using AlneDex.CommonBusiness.Mvc.CommonBusinessControllers;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using System.ServiceModel;
-	using Fenlalio.CommonLibrary.CommonLibraryServiceReferenceService;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated { 
 	/// <summary>
 	/// Defines the base controller for controller BuyerDossierWorkspaceDetail.

@@ -15,6 +15,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(State = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(UniqueIdentifier = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
             AddChildNode(RequestType = new RequestTypeValueNode());
+            AddChildNode(Reference = new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode());
         }
 
         // The request's name, state (its base state, code and label), identifier and type, as the procedure request copy puts a
@@ -30,5 +31,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode UniqueIdentifier { get; set; }
 
         public RequestTypeValueNode RequestType { get; set; }
+
+        // The request's reference (the buyer dossier workspace detail's switch of requests names each request by it).
+        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Reference { get; set; }
     }
 }

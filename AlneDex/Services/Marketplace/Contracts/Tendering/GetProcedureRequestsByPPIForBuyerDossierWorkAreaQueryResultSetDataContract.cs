@@ -9,5 +9,11 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     [DataContract]
     public class GetProcedureRequestsByPPIForBuyerDossierWorkAreaQueryResultSetDataContract
     {
+        // The request's unique identifier and reference (the buyer dossier workspace detail's switch of requests).
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public string Reference { get; set; }
     }
 }

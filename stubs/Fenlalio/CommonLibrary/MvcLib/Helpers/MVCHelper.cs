@@ -202,6 +202,52 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             return url.GetUrlArguments();
         }
 
+        // The buyer dossier workspace's search carried on a URL (part 024's workspace detail and its grids keep it on their context URL,
+        // so the screens they open come back to it): each argument given is added to the URL (which ends in "?" or holds a query
+        // already), URL-encoded, under the name the workspace's includes give it; one not given is left out.
+        public static string UrlBuilder(string url, string globalKeyword, string nameToSearch, string referenceToSearch, string descriptionToSearch,
+            long? businessOperationToSearchId, string procedureProfileToSearchUniqueName, int? repliesNumberFromToSearch, int? repliesNumberToToSearch,
+            System.DateTime? createDateFromToSearch, System.DateTime? createDateToToSearch, string stateToSearch, string createByUserListJSON,
+            string publishedByUserListJSON, int? selectedFilter, Fenlalio.CommonLibrary.Services.Contracts.Common.BuyerDossierWorkspaceSortingDataContract? selectedSort,
+            bool? showAdvancedSearch, bool? showAdvancedSearchFields, string selectedFolder, string findingInSelectedFolder,
+            string selectedBuyerDossierUniqueIdentifier, string selectedBusinessOperationName, string selectedRequestUniqueIdentifier)
+        {
+            var arguments = new List<KeyValuePair<string, object>>
+            {
+                new KeyValuePair<string, object>("globalKeyword", globalKeyword),
+                new KeyValuePair<string, object>("nameToSearch", nameToSearch),
+                new KeyValuePair<string, object>("referenceToSearch", referenceToSearch),
+                new KeyValuePair<string, object>("descriptionToSearch", descriptionToSearch),
+                new KeyValuePair<string, object>("businessOperationToSearchId", businessOperationToSearchId),
+                new KeyValuePair<string, object>("procedureProfileToSearchUniqueName", procedureProfileToSearchUniqueName),
+                new KeyValuePair<string, object>("repliesNumberFromToSearch", repliesNumberFromToSearch),
+                new KeyValuePair<string, object>("repliesNumberToToSearch", repliesNumberToToSearch),
+                new KeyValuePair<string, object>("createDateFromToSearch", createDateFromToSearch?.ToString("s")),
+                new KeyValuePair<string, object>("createDateToToSearch", createDateToToSearch?.ToString("s")),
+                new KeyValuePair<string, object>("stateToSearch", stateToSearch),
+                new KeyValuePair<string, object>("createByUserListJSON", createByUserListJSON),
+                new KeyValuePair<string, object>("publishedByUserListJSON", publishedByUserListJSON),
+                new KeyValuePair<string, object>("selectedFilter", selectedFilter),
+                new KeyValuePair<string, object>("selectedSort", selectedSort),
+                new KeyValuePair<string, object>("showAdvancedSearch", showAdvancedSearch),
+                new KeyValuePair<string, object>("showAdvancedSearchFields", showAdvancedSearchFields),
+                new KeyValuePair<string, object>("selectedFolder", selectedFolder),
+                new KeyValuePair<string, object>("findingInSelectedFolder", findingInSelectedFolder),
+                new KeyValuePair<string, object>("selectedBuyerDossierUniqueIdentifier", selectedBuyerDossierUniqueIdentifier),
+                new KeyValuePair<string, object>("selectedBusinessOperationName", selectedBusinessOperationName),
+                new KeyValuePair<string, object>("selectedRequestUniqueIdentifier", selectedRequestUniqueIdentifier),
+            };
+            foreach (KeyValuePair<string, object> argument in arguments)
+            {
+                if (argument.Value == null)
+                    continue;
+                if (!url.EndsWith("?") && !url.EndsWith("&"))
+                    url += url.Contains("?") ? "&" : "?";
+                url += argument.Key + "=" + HttpUtility.UrlEncode(argument.Value.ToString());
+            }
+            return url;
+        }
+
         // Writes the action's URL with the given arguments as a quoted script text. The values are
         // written as they are (not URL-encoded), so a placeholder such as "[0]" can be replaced in
         // the browser.

@@ -153,6 +153,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Part 024's buyer dossier second step's name of a zone loaded by invoking its action (a signature's detail in a document's row).
         PostBack = InvokeAction,
         // Part 024's comparative analysis edit's name of a zone holding another screen inline, loaded by invoking its action.
-        InlineMvcInstance = InvokeAction
+        InlineMvcInstance = InvokeAction,
+        // Part 024's buyer dossier workspace detail's names of a zone loaded by invoking another screen's action with its arguments
+        // (its widgets' blocks and the request's lists).
+        ActionResult = InvokeAction,
+        MethodInvocationWithArguments = InvokeAction
     }
 }
