@@ -638,6 +638,35 @@ namespace ServiceHost.BLTemplate
             };
         }
 
+        /// <summary>Answers the analysis of the award and lot asked for as kept here (kept at its first ask under the next id, in work, of
+        /// that lot), with no supplier's items and no supplier selected (the host keeps no reply's items).</summary>
+        public GetComparativeAnalysisForAwardLotIdentifierResponseMessage GetComparativeAnalysisForAwardLotIdentifier(GetComparativeAnalysisForAwardLotIdentifierRequestMessage request)
+        {
+            string uniqueIdentifier = "Award." + request.AwardId + "." + request.AwardLotIdentifier;
+            ComparativeAnalysisDataContract analysis;
+            lock (analyses)
+            {
+                if (!analyses.TryGetValue(uniqueIdentifier, out analysis))
+                {
+                    analysis = new ComparativeAnalysisDataContract
+                    {
+                        Id = ++lastAnalysisId,
+                        UniqueIdentifier = uniqueIdentifier,
+                        LotIdentifier = request.AwardLotIdentifier,
+                        BaseState = ComparativeAnalysisBaseStateDataContract.InWork,
+                        UnderCreationProcess = false
+                    };
+                    analyses[uniqueIdentifier] = analysis;
+                }
+            }
+            return new GetComparativeAnalysisForAwardLotIdentifierResponseMessage
+            {
+                ComparativeAnalysis = analysis,
+                SupplierItems = new CustomListDataContract<AlneDex.Services.Marketplace.Contracts.TenderingSupport.BusinessItemLineByOwnerDataContract>(),
+                SuppliersFullSelection = new CustomListDataContract<ComparativeAnalysisItemDataContract>()
+            };
+        }
+
         /// <summary>Answers a new SPGR item, under a unique identifier of its own, nothing else filled.</summary>
         public InitSPGRIntegrationItemEditModelResponseMessage InitSPGRIntegrationItemEditModel(InitSPGRIntegrationItemEditModelRequestMessage request)
         {

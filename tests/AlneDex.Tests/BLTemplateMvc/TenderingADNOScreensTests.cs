@@ -2015,5 +2015,31 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("spnUniqueIdentifierField\" class=\"Field\"></span>", unknown);
             StringAssert.DoesNotContain("SummaryInfo_divSerialNumber", unknown);
         }
+
+        // The award's map view dialog works on the award edit's model (its screen is out of the build): without it, it closes; on it,
+        // opened as the award's lot row opens it (Index with the lot's identifier), it takes the analysis that the business-line
+        // Tendering service keeps for the award's lot (no supplier's items from its stand-in), CalculateAnalysisInformation answers the
+        // page again, and Save Map View closes it and has the award edit import the analysis and lot chosen.
+        [Test]
+        public void TheAwardMapViewDialogHandsTheLotsAnalysisToTheAwardEdit()
+        {
+            HttpStatusCode status;
+            StringAssert.Contains("window.close()", WebApplication.Get("Tendering/MapViewSupport/Index?lotIdentifier=LOT-1", out status));
+
+            var controller = InRequest(new MapViewSupportController(), new NameValueCollection());
+            controller.Model = new AwardEditModel(AwardEditInitActionEnum.Update, AwardEditPerspectiveEnum.UpdateAward);
+            controller.Model.CurrentAward.Value = new AwardModel();
+            controller.Model.CurrentAward.Value.Id.Value = 11;
+            Assert.That(controller.Index("LOT-1", null), Is.InstanceOf<ViewResult>());
+            Assert.That(controller.Model.CurrentAnalysis.Value.LotIdentifier.Value, Is.EqualTo("LOT-1"));
+            Assert.That(controller.Model.AvailableSupplierItemsBySupplier.Value.ChildNodesCount, Is.EqualTo(0));
+
+            Assert.That(controller.CalculateAnalysisInformation("[]", "[]"), Is.InstanceOf<ViewResult>());
+            var result = (ContentResult)controller.SaveMapView();
+            StringAssert.Contains("/Tendering/AwardEdit/ImportSelectionFromMapView", result.Content);
+            StringAssert.Contains("ComparativeAnalysisId", result.Content);
+            StringAssert.Contains("LOT-1", result.Content);
+            StringAssert.Contains("window.close()", result.Content);
+        }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the product's own generated code (not in the first commit): the piece of the award edit model that holds the fields
 // its generated pieces' properties read and no piece declares (each of the property's type), and the screen's current perspective
-// over the perspective field its constructor sets (Default while none is set, as its other perspectives answer).
+// over the perspective field its constructor sets, and its map view dialog's (Default while none is set, as its other perspectives answer).
 using System;
 using AlneDex.Mvc.Community.Companies.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
@@ -23,6 +23,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
 		{
 			get { return _enumCurrentPerspective ?? AwardEditPerspectiveEnum.Default; }
 			set { _enumCurrentPerspective = value; }
+		}
+
+		public AwardEditMapViewPerspectiveEnum CurrentPerspective_MapView
+		{
+			get { return _enumCurrentPerspective_MapView ?? AwardEditMapViewPerspectiveEnum.Default; }
+			set { _enumCurrentPerspective_MapView = value; }
 		}
 
 		private Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode _acceptComposedResult;

@@ -7,9 +7,7 @@ using Newtonsoft.Json;
 
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.BusinessItemLibrary.MVC.Metamodels;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BusinessItemLibrary.MVC.Metamodels.Metamodel;
 using AlneDex.DataSheetManager;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.ReferenceData.Mvc.Client.Models;
@@ -23,7 +21,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewData;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewServices;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcBase;
@@ -32,10 +29,7 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers.Security;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers.Export;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.QuickFilters;
 using Fenlalio.CommonLibrary.MvcBase.Repositories;
-using Fenlalio.CommonLibrary.MvcBase.Repositories.QuickFilters;
-using Fenlalio.CommonLibrary.MvcBase.Helpers.ExportManager;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.IO;
 using AlneDex.BLTemplate.Services.Contracts;
@@ -44,7 +38,6 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
 
 
-using Fenlalio.CommonLibrary.MvcBase.License.Helpers;
 
 using AlneDex.BLTemplate.Mvc;
 
@@ -318,7 +311,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				var wrapper = _btnSaveMapViewButton.Text as StringFormatValueWrapper;
 				foreach(var value in wrapper.Values)
 				{
-					temp.Add(new Tuple<string, string>(string.Empty,  value.HasValue ? value.Value : string.Empty ) );
+					temp.Add(new Fenlalio.CommonLibrary.Tuple<string, string>(string.Empty,  value.HasValue ? value.Value : string.Empty ) );
 				}
 				_btnSaveMapViewButton.Attributes["data-sentencevalues"] = JsonHelper.SerializeToHtmlAttribute(temp);
 			}
@@ -657,7 +650,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     
             // With model storage on, the map opens in the UpdateAward perspective, and the context
             // URL is refreshed for this request.
-            if (ModelStorageEnabled)
+            if (ModelStorageEnabled && Model != null)
             {
                 Model.CurrentPerspective_MapView = AwardEditMapViewPerspectiveEnum.UpdateAward;
                 ProcessIndexBoundArguments();

@@ -307,6 +307,19 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
+        // The screen's own script files (the web application's, named without their extension), which its page's head includes.
+        public List<string> ScriptFiles { get; } = new List<string>();
+
+        // The hook in which a screen names its script files (AddScriptFile); the page calls it as it renders.
+        public virtual void AddScriptsFiles()
+        {
+        }
+
+        protected void AddScriptFile(string fileName)
+        {
+            ScriptFiles.Add(fileName);
+        }
+
         protected void AddViewElementInstance(string name, MVCViewElement element)
         {
             viewElementInstances[name] = element;
@@ -1090,6 +1103,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         protected ActionResult CloseAndCallOpenerAction(string areaName, string controllerName, string actionName)
         {
             return CloseModalAndCallOpenerAction(areaName, controllerName, actionName);
+        }
+
+        // The same, the opener's action called on the given model key with the given arguments (part 024's award map view dialog).
+        protected ActionResult CloseAndCallOpenerAction(string areaName, string controllerName, string actionName, string modelKey, IDictionary<string, object> parameters)
+        {
+            return CloseModalAndCallOpenerAction(areaName, controllerName, actionName, modelKey, parameters);
         }
 
         // Goes on to an action of another screen, which makes its own model.

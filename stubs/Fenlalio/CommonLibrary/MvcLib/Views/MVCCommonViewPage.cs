@@ -37,6 +37,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Views
             writer.WriteEncodedText(title ?? string.Empty);
             writer.RenderEndTag();
             writer.Write(ViewData["CSS"] as string);
+            if (ViewContext.Controller is MVCControllerBase controller)
+            {
+                controller.AddScriptsFiles();
+                foreach (string file in controller.ScriptFiles)
+                    writer.Write("<script type=\"text/javascript\" src=\"" + System.Web.HttpUtility.HtmlAttributeEncode(controller.GenerateContentUrl(file + ".js")) + "\"></script>");
+            }
             writer.RenderEndTag();
             writer.RenderBeginTag(HtmlTextWriterTag.Body);
             if (!string.IsNullOrEmpty(title))
