@@ -4,6 +4,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models
 {
     public enum ReplyEnvelopePerspectiveEnum
     {
-        Default
+        Default,
+        Edit,
+        View
     }
 }

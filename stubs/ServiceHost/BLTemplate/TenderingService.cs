@@ -120,6 +120,14 @@
 // The init of the buyer dossier workspace detail: the dossiers and their procedure requests are kept by the marketplace backend, which
 // no part ships, so it answers the dossier asked for (its identifier only) and the request asked for as the one selected, with no
 // request listed, no message, and none of the dossier's widgets or actions offered.
+// The init of the reply envelope: the replies and their envelopes are kept by the marketplace backend, which no part ships, so the
+// stand-in keeps the envelope of each procedure request it is asked for, made at its first ask: an envelope (the next id, with an
+// identifier of its own) with one item for the supplier's own (ad hoc) documents, holding none yet, not submitted, signed nor ciphered;
+// the init answers it, with no reply or contract state. Adding the documents of a document group to an envelope's item stores a
+// document of the envelope for each (the next id, made from that document: it as the original, its name and description); a document
+// group's document is kept by the documents backend, which no part ships (its id, name and description only). Removing documents of
+// an envelope takes them out of it and answers the envelope as it is then, with no question state (the questionnaires are the data
+// sheet backend's); an envelope or an item it does not hold is refused with a fault.
 // The backend's other operations answer empty.
 namespace ServiceHost.BLTemplate
 {
@@ -137,6 +145,8 @@ namespace ServiceHost.BLTemplate
         private static readonly List<DocumentGroupDetail> details = new List<DocumentGroupDetail>();
         private static readonly Dictionary<string, KeyValuePair<ProcedureInboxDataContract, List<OpeningPhaseDataContract>>> inboxes = new Dictionary<string, KeyValuePair<ProcedureInboxDataContract, List<OpeningPhaseDataContract>>>();
         private static long lastPlaceId;
+        private static readonly Dictionary<string, ReplyEnvelopeDataContract> envelopes = new Dictionary<string, ReplyEnvelopeDataContract>();
+        private static long lastEnvelopeDocId;
         private static readonly Dictionary<string, SupplierEvaluationQuestDataContract> quests = new Dictionary<string, SupplierEvaluationQuestDataContract>();
         private static long lastQuestId;
         private static readonly Dictionary<long, ReplyEvaluationDataContract> replyEvaluations = new Dictionary<long, ReplyEvaluationDataContract>();
@@ -1091,6 +1101,87 @@ namespace ServiceHost.BLTemplate
                 AllowReplies = false,
                 IsRegisterToReplyAvailable = false,
             };
+        }
+    
+
+        /// <summary>Answers the envelope kept for the procedure request asked for (made at its first ask: one item for the supplier's own
+        /// documents, none yet).</summary>
+        public InitReplyEnvelopeModelResponseMessage InitReplyEnvelopeModel(InitReplyEnvelopeModelRequestMessage request)
+        {
+            lock (envelopes)
+            {
+                ReplyEnvelopeDataContract envelope;
+                if (!envelopes.TryGetValue(request.ProcedureRequestUID ?? string.Empty, out envelope))
+                {
+                    long id = envelopes.Count + 1;
+                    var item = new ReplyEnvelopeItemDataContract
+                    {
+                        Id = id,
+                        Type = ProcedureRequestEnvelopeContentTypeDataContract.AdHoc,
+                        AdHocDocumentsItem = true,
+                        IsQuestionnaireItem = false,
+                        HideOnPrepareToSubmit = false,
+                        Documents = new CustomListDataContract<ReplyEnvelopeItemDocDataContract>(),
+                    };
+                    envelope = new ReplyEnvelopeDataContract
+                    {
+                        Id = id,
+                        UniqueIdentifier = System.Guid.NewGuid().ToString(),
+                        IsSubmitted = false,
+                        IsEncrypted = false,
+                        IsSigned = false,
+                        ReplyNotesIsClosed = false,
+                        ExpandedOnScreen = true,
+                        Items = new CustomListDataContract<ReplyEnvelopeItemDataContract>(new[] { item }),
+                    };
+                    envelopes[request.ProcedureRequestUID ?? string.Empty] = envelope;
+                }
+                return new InitReplyEnvelopeModelResponseMessage { CurrentEnvelope = envelope };
+            }
+        }
+
+        /// <summary>Stores a document of the envelope's item for each document of the group given, made from it; answers them.</summary>
+        public AddDocumentToReplyEnvelopeResponseMessage AddDocumentToReplyEnvelope(AddDocumentToReplyEnvelopeRequestMessage request)
+        {
+            var response = new AddDocumentToReplyEnvelopeResponseMessage { CreatedEnvelopeItemDocs = new CustomListDataContract<ReplyEnvelopeItemDocDataContract>() };
+            lock (envelopes)
+            {
+                ReplyEnvelopeItemDataContract item = envelopes.Values.SelectMany(e => e.Items).FirstOrDefault(i => i.Id == request.ReplyEnvelopeItemId);
+                if (item == null)
+                    throw new FaultException("No reply envelope item " + request.ReplyEnvelopeItemId);
+                foreach (DocumentGroupDocumentDataContract document in request.Documents ?? new CustomListDataContract<DocumentGroupDocumentDataContract>())
+                {
+                    var doc = new ReplyEnvelopeItemDocDataContract
+                    {
+                        Id = ++lastEnvelopeDocId,
+                        OriginalDocumentId = document.DocumentId,
+                        OriginalDocumentAux = new DocumentDataContract { Id = document.DocumentId ?? 0, Name = document.Name, Description = document.Description },
+                        Description = document.Description ?? document.Name,
+                        IsAdHocDocument = item.AdHocDocumentsItem,
+                        IsQuestionnaire = false,
+                        IsQuestionnairePDF = false,
+                        IsEncrypted = false,
+                    };
+                    item.Documents.Add(doc);
+                    response.CreatedEnvelopeItemDocs.Add(doc);
+                }
+            }
+            return response;
+        }
+
+        /// <summary>Takes the documents of the ids given out of the envelope; answers the envelope as it is then.</summary>
+        public ReplyEnvelopeDocumentsRemovedResponseMessage ReplyEnvelopeDocumentsRemoved(ReplyEnvelopeDocumentsRemovedRequestMessage request)
+        {
+            lock (envelopes)
+            {
+                ReplyEnvelopeDataContract envelope = envelopes.Values.FirstOrDefault(e => e.Id == request.EnvelopeId);
+                if (envelope == null)
+                    throw new FaultException("No reply envelope " + request.EnvelopeId);
+                var ids = new HashSet<long>(request.ReplyEnvelopeItemDocIds ?? new CustomListDataContract<long>());
+                foreach (ReplyEnvelopeItemDataContract item in envelope.Items)
+                    item.Documents = new CustomListDataContract<ReplyEnvelopeItemDocDataContract>(item.Documents.Where(d => !ids.Contains(d.Id ?? 0)).ToList());
+                return new ReplyEnvelopeDocumentsRemovedResponseMessage { Success = true, UpdatedEnvelope = envelope, QuestionStates = new CustomListDataContract<AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetAnswerViewModelReturnDataContract>() };
+            }
         }
     }
 }

@@ -3785,5 +3785,64 @@ namespace AlneDex.Tests.BLTemplateMvc
             StringAssert.Contains("autoScore_1_team", body);
             StringAssert.Contains("value=\"8.5\"", body);
         }
+
+        // The reply envelope, as the procedure reply edit's include opens it (its model creator: Edit on the request's identifier, View
+        // when the reply is only viewed, its elements built once its model is the reply's): the service host keeps an envelope for each
+        // request, with one item for the supplier's own documents; a document group's document added to that item shows among the
+        // envelope's documents. Removing with no document chosen leaves it; the chosen one is taken out by the host and its removal
+        // logged. Opened alone (Tendering/ReplyEnvelope/Edit?procedureRequestUID=..) it fails: it reads its parent reply's model unchecked.
+        [Test]
+        public void TheReplyEnvelopeOfAReplyShowsItsDocumentsAndRemovesTheChosenOne()
+        {
+            HttpStatusCode status;
+            WebApplication.Get("Tendering/ReplyEnvelope/Edit?procedureRequestUID=REQ-ENV-1", out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.InternalServerError));
+
+            using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
+            {
+                var info = new Fenlalio.CommonLibrary.SOA.RequestMessageInfo { UserCode = "user1", CompanyCode = "company1", LanguageCode = "en" };
+                long itemId = client.InitReplyEnvelopeModel(new AlneDex.BLTemplate.Services.Contracts.Tendering.InitReplyEnvelopeModelRequestMessage(info) { ProcedureRequestUID = "REQ-ENV-2" }).CurrentEnvelope.Items.Items[0].Id.Value;
+                var documents = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<DocumentGroupDocumentDataContract>();
+                documents.Add(new DocumentGroupDocumentDataContract { DocumentId = 42, Name = "offer.pdf", Description = "Technical offer" });
+                client.AddDocumentToReplyEnvelope(new AlneDex.BLTemplate.Services.Contracts.Tendering.AddDocumentToReplyEnvelopeRequestMessage(info) { ReplyEnvelopeItemId = itemId, Documents = documents });
+            }
+
+            var reply = new ProcedureReplyEditModel(ProcedureReplyEditInitActionEnum.Update, ProcedureReplyEditPerspectiveEnum.UpdateReply);
+            var controller = InRequest(new ReplyEnvelopeController(), new NameValueCollection(), new System.IO.StringWriter());
+            controller.IsIncludedController = true;
+            controller.AvoidInitializingElements = true;
+            controller.Edit("REQ-ENV-2");
+            reply.AddChildModel(controller.Model);
+            StringAssert.Contains("Technical offer", Rendered(controller, "frmMainForm"));
+
+            // Viewed (the reply only viewed): the same documents.
+            var viewed = InRequest(new ReplyEnvelopeController(), new NameValueCollection(), new System.IO.StringWriter());
+            viewed.IsIncludedController = true;
+            viewed.AvoidInitializingElements = true;
+            viewed.View("REQ-ENV-2");
+            new ProcedureReplyEditModel(ProcedureReplyEditInitActionEnum.View, ProcedureReplyEditPerspectiveEnum.ViewReply).AddChildModel(viewed.Model);
+            StringAssert.Contains("Technical offer", Rendered(viewed, "frmMainForm"));
+
+            controller.RemoveSelectedDocuments();
+            Assert.That(controller.Model.CurrentEnvelope.Value.Items.Value.First().Value.Documents.Value.Count(), Is.EqualTo(1));
+
+            long documentId = controller.Model.CurrentEnvelope.Value.Items.Value.First().Value.Documents.Value.First().Value.Id.Value.Value;
+            controller.Model.SelectedDocumentsList.Value = new Fenlalio.CommonLibrary.MvcLib.TreeModel.NodeBase<Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode>();
+            controller.Model.SelectedDocumentsList.Value.AddChildNode(new Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int64ValueNode(documentId));
+            // The removal of a document is logged (the business log of this test process, hosted here as the events helper's tests do).
+            var loggingHost = new System.ServiceModel.ServiceHost(typeof(global::ServiceHost.LoggingServiceStandIn), new System.Uri("http://127.0.0.1:18702/Logging"));
+            loggingHost.AddServiceEndpoint(typeof(Fenlalio.CommonLibrary.Services.Contracts.Logging.ILoggingService), new System.ServiceModel.BasicHttpBinding(), string.Empty);
+            System.Threading.Tasks.Task.Run(() => loggingHost.Open()).Wait();
+            try
+            {
+                controller.RemoveSelectedDocuments();
+            }
+            finally
+            {
+                loggingHost.Close();
+            }
+            Assert.That(controller.Model.CurrentEnvelope.Value.Items.Value.First().Value.Documents.Value, Is.Empty);
+            Assert.That(global::ServiceHost.LoggingServiceStandIn.Kept.Last().Name, Is.EqualTo("RemoveDocuments.IndividualDocumentRemove"));
+        }
 }
 }

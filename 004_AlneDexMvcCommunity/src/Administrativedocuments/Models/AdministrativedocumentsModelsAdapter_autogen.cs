@@ -5,21 +5,12 @@ using System.Web.Mvc;
 using System.ComponentModel.DataAnnotations;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ExtendedData;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.DataTable;
-using Fenlalio.CommonLibrary.MvcLib.Dialog;
-using Fenlalio.CommonLibrary.MvcLib.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Sorting;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.Query;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Visitors;
-using AlneDex.Business.StaticReferenceRetriever;
-using AlneDex.CommonBusiness.ReferenceData.Types;
 using AlneDex.Services.Community.Contracts.Administrativedocuments;
-using AlneDex.Models.Community.Administrativedocuments;
 
 namespace AlneDex.Mvc.Community.Administrativedocuments.Models
 {

@@ -12,7 +12,6 @@ using System.Web.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.Core;
 using Fenlalio.CommonLibrary.Documents;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -29,7 +28,7 @@ using Fenlalio.CommonLibrary.Translations;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ReplyEnvelopeController : ReplyEnvelopeControllerGenerated
+    public partial class ReplyEnvelopeController : ReplyEnvelopeControllerGenerated
     {
 
         /// <summary>
@@ -107,7 +106,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
                         AddDocumentToDocumentGroupResponseMessage addDocRespMsg = null;
 
-                        using (var serv = new TenderingServiceClient())
+                        using (var serv = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                         {
                             AddDocumentToDocumentGroupRequestMessage addDocRequestMsg = new AddDocumentToDocumentGroupRequestMessage(CurrentUserContext);
                             addDocRequestMsg.DocumentGroupUniqueIdentifier = Model.DocumentGroupUniqueIdentifier.Value;

@@ -2,16 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using AlneDex.BLTemplate.Mvc.Tendering.Commands;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.CommonBusiness.Mvc.CommandCore.Services;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Services.Contracts.FieldLength;
-using AlneDex.DataSheetManager.Tendering.Controllers;
-using AlneDex.DataSheetManager.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Commands.TenderingCommands.TenderingSupport;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Common;
@@ -19,7 +13,6 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -140,7 +133,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         {
             AddDocumentFromDocumentUploaderToReplyEnvelopeResponseMessage resp = null;
 
-            using (var client = new TenderingServiceClient())
+            using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 var req = new AddDocumentFromDocumentUploaderToReplyEnvelopeRequestMessage(CurrentUserContext);
                 req.MainDocumentType = this.Model.MainDocumentType.Value.Value;

@@ -7,32 +7,20 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.ModelQueryBase;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.Context;
 using Fenlalio.CommonLibrary.Services.Contracts.Context;
 using Fenlalio.CommonLibrary.Services.Contracts.Messages;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.ProcurementProcedureProfile.Entities;
-using AlneDex.ProcurementProcedureProfile.Entities.Generated;
-using AlneDex.ProcurementProcedureProfile.Enumerations;
-using AlneDex.ProcurementProcedureProfile.Services.Contracts.Messages;
-using Fenlalio.CommonLibrary.LogicalQuery;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Modals;
 using AlneDex.Mvc.Marketplace.Tendering;
 using Fenlalio.CommonLibrary.Common.Enumerations;
-using Fenlalio.CommonLibrary.DocumentsManager.DocumentUploader;
 using System.Web.UI;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.ProcurementProcedureDocuments.Services.Contracts.Messages;
-using AlneDex.ProcurementProcedureDocuments.Entities;
-using AlneDex.ProcurementProcedureDocuments.Entities.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.ModelFactories;
 using AlneDex.ProcurementProcedureProfile.Engine.Services;
 using AlneDex.CommonBusiness.Common.Enumerations;
-using Fenlalio.CommonLibrary.Common.EntityQuerySets;
-using AlneDex.BusinessItemLibrary.Entities.Profile;
 using Fenlalio.CommonLibrary.MvcLib.Js;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -40,12 +28,11 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.CommonBusiness.Utilities.Helpers;
 using AlneDex.Mvc.Community.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ReplyEnvelopeController : Generated.ReplyEnvelopeControllerGenerated
+    public partial class ReplyEnvelopeController : Generated.ReplyEnvelopeControllerGenerated
     {
         protected override void FillModel(InitReplyEnvelopeModelResponseMessage resp)
         {

@@ -5,33 +5,23 @@ using System.Web.UI;
 using System.Xml.XPath;
 
 
-using AlneDex.BLTemplate.Mvc.Tendering.Attributes;
-using AlneDex.BLTemplate.Mvc.Tendering.Constants;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewModels.Generated;
-using AlneDex.BusinessItemLibrary.Mvc.Entities;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.TechnicalAnalysis.EvaluationProcess.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using Fenlalio.CommonLibrary.MVC.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.Services.Contracts.Community;
-using Fenlalio.CommonLibrary.Services.Contracts.Exchange;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.MetaModels.CoreInterfaces.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Documents;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Toolbar;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ReplyEnvelopeController : ReplyEnvelopeControllerGenerated
+    public partial class ReplyEnvelopeController : ReplyEnvelopeControllerGenerated
     {
         protected override ActionResult DocumentCheckChangedAllInternal()
         {

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.BusinessLogic.Linq;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Web.Mvc;
@@ -24,21 +23,10 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.DataStructures;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout.Items;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataBinding;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout.OutlookSidebar;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout.OutlookSidebar.Items;
-using Fenlalio.CommonLibrary.MvcLib.Models.FilterElements;
-using AlneDex.Mvc.Community.Communication.Models;
 using System.Net.Mime;
 using Fenlalio.CommonLibrary.MvcLib.Config;
-using SmtpMvcClient = Fenlalio.CommonLibrary.MvcLib.Client.SmtpMvcClient;
-using AlneDex.Mvc.Community.Communication.View;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Mvc.Marketplace.MetaModel.General;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Mvc.View.Data;
-using AlneDex.DataSheetManager.Controllers;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.DataSheetManager;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
@@ -49,24 +37,13 @@ using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
-using AlneDex.DataSheetManager.MetaModel.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.ProcurementProcedureProfile.MetaModel.MVC.View.Data;
-using Fenlalio.CommonLibrary.MvcLib.CodeGeneration;
-using AlneDex.ProcurementProcedureProfile.Engine.Server;
-using AlneDex.BLTemplate.Services.Contracts.General.DataContracts;
-using AlneDex.DataSheetManager.BLTemplate.Mvc.Controllers;
-using AlneDex.DataSheetManager.Controllers.EventArguments;
-using AlneDex.DataSheetManager.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BusinessItemLibrary.Mvc.Controllers.Generated;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements.Generated;
 using AlneDex.BLTemplate.Mvc.Marketplace.Controllers;
 using AlneDex.BLTemplate.Mvc.Common;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ReplyEnvelopeController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ReplyEnvelopeControllerGenerated
+    public partial class ReplyEnvelopeController : AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ReplyEnvelopeControllerGenerated
     {
         public override void InitializeSummaryEnvelopeDetailsElement()
         {

@@ -16,7 +16,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 // When the parent is a reply edit model, the envelope is replaced by the instance
                 // with the same id from the parent's current reply, so the item lookup below runs
                 // against that reply's copy. First throws if no envelope there matches.
-                Model.CurrentEnvelope.Value = ((ProcedureReplyEditModel)this.Model.ParentModel).CurrentReply.Value.ReplyEnvelopes.Value.First(inList => inList.Value.Id.Value == Model.CurrentEnvelope.Value.Id.Value);
+                Model.CurrentEnvelope.Value = ((ProcedureReplyEditModel)this.Model.ParentModel).CurrentReply.Value.ReplyEnvelopes.Value.First(inList => inList.Value.Id.Value == Model.CurrentEnvelope.Value.Id.Value).Value;
             }
             // Single throws when no item or document matches the posted id, or more than one does.
             var item = Model.CurrentEnvelope.Value.Items.Value.Single(itm => itm.Value.Id.Value == UpdateDocumentToUploadEnvelopeItemId);

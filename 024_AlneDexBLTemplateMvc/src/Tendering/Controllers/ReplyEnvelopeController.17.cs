@@ -10,9 +10,6 @@ using AlneDex.BLTemplate.Services;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.DataSheetManager.Common;
 using AlneDex.DataSheetManager.Tendering.Models;
-using AlneDex.DataSheetManager.Tendering.Components;
-using Fenlalio.CommonLibrary.MvcLib.TagHelpers.GridTagHelper;
-using Fenlalio.CommonLibrary.Caching.ECache;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcBase;
@@ -22,7 +19,6 @@ using Newtonsoft.Json;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using AlneDex.Services.Marketplace.Contracts.CommonBusiness;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Helpers;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
@@ -34,14 +30,9 @@ using AlneDex.Services.Marketplace.Contracts.Messages;
 using System.Linq;
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Decorators;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.Mvc.Marketplace.Tendering.Components;
-using Fenlalio.CommonLibrary.ReferenceData.Messages;
-using Fenlalio.CommonLibrary.MvcBase.Serialization;
-using AlneDex.BLTemplate.Mvc.Tendering.Components;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
@@ -106,7 +97,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         this.Model.MissingDocuments.Value = this.Model.MissingDocuments.Value - 1;
                         this.Model.DocumentForUpload.Value.OriginalDocumentId.Value = docModelNode.Value.DocumentId.Value;
 
-                        this.Model.DocumentForUpload.Value.OriginalDocumentAux.Value = DocumentModel.GetById(docModelNode.Value.DocumentId.Value.Value);
+                        this.Model.DocumentForUpload.Value.OriginalDocumentAux.Value = Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModel.GetById(docModelNode.Value.DocumentId.Value.Value);
                         this.Model.DocumentForUpload.Value.IsEncrypted.Value = false;//assumit ca nu e cifrat daca pleaca din alta parte
                         this.Model.DocumentForUpload.Value.IsConfidential.Value = false;//assumed false as it was set in document library
                         this.Model.DocumentForUpload.Value.IsConfidentialityAccepted.Value = false;
@@ -122,7 +113,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         // encryption and confidentiality flags, so the new document starts
                         // unencrypted and not confidential.
                         this.Model.DocumentForUpload.Value.OriginalDocumentId.Value = docModelNode.Value.DocumentId.Value;
-                        this.Model.DocumentForUpload.Value.OriginalDocumentAux.Value = DocumentModel.GetById(docModelNode.Value.DocumentId.Value.Value);
+                        this.Model.DocumentForUpload.Value.OriginalDocumentAux.Value = Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentModel.GetById(docModelNode.Value.DocumentId.Value.Value);
                         this.Model.DocumentForUpload.Value.CipheredFileId.Value = null; //Fix restricted view form encrypted files uploaded
                         this.Model.DocumentForUpload.Value.IsEncrypted.Value = false;//assumit ca nu e cifrat daca pleaca din alta parte
                         this.Model.DocumentForUpload.Value.IsConfidential.Value = false;//assumed false as it was set in document library
@@ -155,7 +146,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                     }
 
                     ReplyEnvelopeDocumentUploadedResponseMessage response;
-                    using (var tenderingClient = new TenderingServiceClient())
+                    using (var tenderingClient = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                     {
                         // The request reads several values without null checks: the envelope id,
                         // the detail id of the picked node and the main document type must all be

@@ -1,4 +1,4 @@
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Models;
@@ -18,11 +18,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 	public partial class ReplyEnvelopeController : ReplyEnvelopeControllerGenerated
 	{
 		// PP-171030: As a user I am able to initialize and add amendments to the evaluation grid of a tendering procedure.
-		/// <summary>
-		/// Gets a value indicating whether the reply in process has unapplied amendments.
-		/// </summary>
-		private bool HasUnappliedAmendments { get { return this.Model.CurrentEnvelope.Value.Items.Value.Any(item => item.Value.AmendmentsUnappliedCount > 0); } }
-
 		/// <summary>
 		/// Encrypt currently selected documents
 		/// </summary>

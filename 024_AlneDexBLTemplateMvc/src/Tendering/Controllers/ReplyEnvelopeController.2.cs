@@ -6,6 +6,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
     public partial class ReplyEnvelopeController : ReplyEnvelopeControllerGenerated
     {
@@ -42,7 +43,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 sign.Text = getTranslatorValue("DocumentsOptionsSignDocuments", "Sign Documents");
                 // Hidden once the envelope is submitted, and shown only when there is a non-blank
                 // list of documents to sign, either the selected or the full set.
-                sign.IsVisible = () => (Model.CurrentEnvelope.Value.IsSubmitted == null || !Model.CurrentEnvelope.Value.IsSubmitted.HasValue || Model.CurrentEnvelope.Value.IsSubmitted.Value != true) && ((Model.SignDocumentIds.HasValue && !String.IsNullOrWhiteSpace(Model.SignDocumentIds.Value)) || (Model.SignAllDocumentIds.HasValue && !String.IsNullOrWhiteSpace(Model.SignAllDocumentIds.Value)));
+                sign.IsVisible = new DelegateValueWrapper<bool?>(() => (Model.CurrentEnvelope.Value.IsSubmitted == null || !Model.CurrentEnvelope.Value.IsSubmitted.HasValue || Model.CurrentEnvelope.Value.IsSubmitted.Value != true) && ((Model.SignDocumentIds.HasValue && !String.IsNullOrWhiteSpace(Model.SignDocumentIds.Value)) || (Model.SignAllDocumentIds.HasValue && !String.IsNullOrWhiteSpace(Model.SignAllDocumentIds.Value))));
                 sign.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementOpenPopupViewTrigger()
                 {
                     AreaName = "Documents",
@@ -77,7 +78,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 enc.Text = getTranslatorValue("DocumentsOptionsEncryptSelected", "Encrypt Selected");
                 // Shown only while the envelope is not submitted and is marked as encrypted; a
                 // null IsEncrypted hides it.
-                enc.IsVisible = () => (Model.CurrentEnvelope.Value.IsSubmitted == null || !Model.CurrentEnvelope.Value.IsSubmitted.HasValue || Model.CurrentEnvelope.Value.IsSubmitted.Value != true) && Model.CurrentEnvelope.Value.IsEncrypted.HasValue && Model.CurrentEnvelope.Value.IsEncrypted.Value == true;
+                enc.IsVisible = new DelegateValueWrapper<bool?>(() => (Model.CurrentEnvelope.Value.IsSubmitted == null || !Model.CurrentEnvelope.Value.IsSubmitted.HasValue || Model.CurrentEnvelope.Value.IsSubmitted.Value != true) && Model.CurrentEnvelope.Value.IsEncrypted.HasValue && Model.CurrentEnvelope.Value.IsEncrypted.Value == true);
                 enc.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger()
                 {
                     AreaName = "Tendering",
@@ -94,7 +95,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 removeSelect.Text = getTranslatorValue("DocumentsOptionsRemoveSelected", "Remove Selected");
                 // Visibility comes from CanAttachOrRemoveDocuments rather than an inline check, so
                 // remove follows the same rule as attaching.
-                removeSelect.IsVisible = CanAttachOrRemoveDocuments();
+                removeSelect.IsVisible = new BooleanValueWrapper(CanAttachOrRemoveDocuments());
                 removeSelect.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger()
                 {
                     AreaName = "Tendering",
@@ -112,7 +113,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             DownloadSelected.Text = getTranslatorValue("DocumentsOptionsDownloadSelected", "Download Selected");
             // Shown only when at least one document was submitted; a null holder or null count
             // hides it.
-            DownloadSelected.IsVisible = () => Model.SubmitedDocuments != null && Model.SubmitedDocuments.Value != null && Model.SubmitedDocuments.Value >= 1;
+            DownloadSelected.IsVisible = new DelegateValueWrapper<bool?>(() => Model.SubmitedDocuments != null && Model.SubmitedDocuments.Value != null && Model.SubmitedDocuments.Value >= 1);
             DownloadSelected.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger()
             {
                 AreaName = "Tendering",
@@ -129,7 +130,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             var download = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink();
             download.Text = getTranslatorValue("DocumentsOptionsDownloadAll", "Download All");
             // Same rule as Download Selected: both download links appear or hide together.
-            download.IsVisible = () => Model.SubmitedDocuments != null && Model.SubmitedDocuments.Value != null && Model.SubmitedDocuments.Value >= 1;
+            download.IsVisible = new DelegateValueWrapper<bool?>(() => Model.SubmitedDocuments != null && Model.SubmitedDocuments.Value != null && Model.SubmitedDocuments.Value >= 1);
             download.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementCallActionTrigger()
             {
                 AreaName = "Tendering",
@@ -146,8 +147,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             LockQuestionnaire.Id = "btnLockQuestionnaire";
             // The close and open labels come from sentence keys of the translator manager with no
             // default text, unlike the other links.
-            LockQuestionnaire.Text = Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("BusinessLine.Tendering.TenderingMessages.DocumentsOptionsCloseQuestionnaire");
-            LockQuestionnaire.IsVisible = CanLockQuestionnaire();
+            LockQuestionnaire.Text = new StringValueWrapper(Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("BusinessLine.Tendering.TenderingMessages.DocumentsOptionsCloseQuestionnaire"));
+            LockQuestionnaire.IsVisible = new BooleanValueWrapper(CanLockQuestionnaire());
             // The trigger starts out pointing at ProcedureReplyEdit; the check below switches it
             // to NegotiationReplyEdit for any other parent model. ModelKey is read from
             // ParentModel here, before that check runs.
@@ -169,7 +170,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         Name ="viewModelsDataJSONStringBusinessItemValues",
                         Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewGetViewModelsJSONArgumentValue()
                         {
-                            ViewModelName = "BusinessItemValues"
+                            ViewModelName = new StringValueWrapper("BusinessItemValues")
                         }
                     },
                     new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument()
@@ -177,7 +178,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         Name="viewModelsDataJSONPricelistLineValues",
                         Value = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewGetViewModelsJSONArgumentValue()
                         {
-                            ViewModelName = "PriceListLineValues"
+                            ViewModelName = new StringValueWrapper("PriceListLineValues")
                         }
                     }
                 })
@@ -199,8 +200,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             {
                 var UnlockQuestionnaire = new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLink();
                 UnlockQuestionnaire.Id = "btnUnlockQuestionnaire";
-                UnlockQuestionnaire.Text = Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("BusinessLine.Tendering.TenderingMessages.DocumentsOptionsOpenQuestionnaire");
-                UnlockQuestionnaire.IsVisible = CanUnlockQuestionnaire();
+                UnlockQuestionnaire.Text = new StringValueWrapper(Fenlalio.Translator.Services.Contracts.Core.TranslatorManager.GetSentenceValue("BusinessLine.Tendering.TenderingMessages.DocumentsOptionsOpenQuestionnaire"));
+                UnlockQuestionnaire.IsVisible = new BooleanValueWrapper(CanUnlockQuestionnaire());
                 UnlockQuestionnaire.OnClick.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewElementPostBackTrigger()
                 {
                     AreaName = "Tendering",
@@ -239,7 +240,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
             // Hidden by default so the menu appears only when some link is visible; an empty Links
             // collection or links that are all hidden leave it hidden.
-            _cmDocumentsOperations.IsVisible = false;
+            _cmDocumentsOperations.IsVisible = new BooleanValueWrapper(false);
             if (_cmDocumentsOperations.Links.Count > 0)
             {
                 // The menu stays hidden until the envelope reports finished encryption; a null or
@@ -252,7 +253,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         // does not make the menu show.
                         if (linkElement.IsVisible.HasValue && linkElement.IsVisible.Value == true)
                         {
-                            _cmDocumentsOperations.IsVisible = true;
+                            _cmDocumentsOperations.IsVisible = new BooleanValueWrapper(true);
                         }
                     }
                 }

@@ -18,7 +18,7 @@ using Fenlalio.CommonLibrary.SOA;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ReplyEnvelopeController : ReplyEnvelopeControllerGenerated
+    public partial class ReplyEnvelopeController : ReplyEnvelopeControllerGenerated
     {
         /// <summary>
         /// Override logic for the download of selected documents

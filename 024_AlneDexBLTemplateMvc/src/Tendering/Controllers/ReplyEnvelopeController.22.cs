@@ -6,15 +6,12 @@ using System.Web.UI;
 
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 
-using ReplyEnvelopeController = AlneDex.Mvc.Marketplace.Tendering.Controllers.ReplyEnvelopeController;
 using ReplyEnvelopeControllerGenerated = AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ReplyEnvelopeControllerGenerated;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using ReplyEnvelopeViewModelGenerted = AlneDex.Mvc.Marketplace.Tendering.ViewModels.Generated.ReplyEnvelopeViewModelGenerated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
@@ -28,7 +25,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// <summary>
     /// Override of standard ReplyEnvelopeController
     /// </summary>
-    public class ReplyEnvelopeController : ReplyEnvelopeControllerGenerated
+    public partial class ReplyEnvelopeController : ReplyEnvelopeControllerGenerated
     {
         /// <summary>
         /// Override of standard DownloadAllDocuments. It sequentially combines all the documents into a 

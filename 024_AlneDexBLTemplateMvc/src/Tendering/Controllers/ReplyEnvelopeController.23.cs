@@ -9,55 +9,37 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.MvcLib.BTFiles;
-using Fenlalio.CommonLibrary.MvcLib.MVCCoreContracts.Common;
-using Fenlalio.CommonLibrary.SOA.MVCActionComponents.Messages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.BTMVCSerialization;
 using Fenlalio.CommonLibrary.MvcLib.DataContract;
-using Fenlalio.CommonLibrary.Services.Contracts.Profile;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts.Translator;
 using Fenlalio.CommonLibrary.Services.Contracts.Messaging;
 using Fenlalio.CommonLibrary.Services.Contracts.Logging;
 using Fenlalio.CommonLibrary.Services.Contracts.Configuration;
-using Fenlalio.CommonLibrary.MvcBase.Convertors;
 using Fenlalio.CommonLibrary.MvcBase.Documents;
 using Fenlalio.CommonLibrary.MvcLib.Convertors;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
-using Fenlalio.CommonLibrary.MvcLib.MVCCore;
 
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Entities;
-using AlneDex.Mvc.Marketplace.Datasheet;
 using AlneDex.Mvc.Marketplace.DataSheet;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Libraries.Interaction;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.Mvc.Community.Business.Facade;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.BLTemplate.Services.Contracts.Business;
-using AlneDex.BLTemplate.Services.Contracts.Business.DataContracts;
 
 
-using AlneDex.ReferenceData.Mvc.Client.Reference.Data;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using AlneDex.BLTemplate.Mvc.Libraries.Managers;
 using Microsoft.Win32;
 using Fenlalio.CommonLibrary.Common.Data;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.DataContracts.Out;
-using AlneDex.Archive.Client.DataContracts.In;
-using Fenlalio.CommonLibrary.MvcLib.ExceptionReport;
 using Fenlalio.BI.MvcLib;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BLTemplate.Mvc.Helpers.Validation;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -1,5 +1,3 @@
-using AlneDex.DataSheetManager.DataSheetEditorService.Parameters;
-using AlneDex.DataSheetManager.DataSheetEditorService;
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Common;
@@ -9,12 +7,9 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.SessionState;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.SOA;
-using AlneDex.DataSheetManager.DataSheetService;
 using Fenlalio.CommonLibrary.MvcLib.DataGrid;
-using Fenlalio.CommonLibrary.MvcLib.DataGrid.Controllers;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Marketplace;

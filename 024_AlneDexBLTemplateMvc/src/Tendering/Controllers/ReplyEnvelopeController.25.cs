@@ -5,13 +5,13 @@ using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.DataSheetManager.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System.Linq;
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using static AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using AlneDex.BLTemplate.Mvc.Helpers;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using AlneDex.DataSheetManager.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -23,7 +23,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// <summary>
     /// Custom ReplyEnvelopeController
     /// </summary>
-    public class ReplyEnvelopeController : ReplyEnvelopeControllerGenerated
+    public partial class ReplyEnvelopeController : ReplyEnvelopeControllerGenerated
     {
         #region Methods
 

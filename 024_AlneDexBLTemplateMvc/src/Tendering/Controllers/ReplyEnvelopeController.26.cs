@@ -11,7 +11,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Selection;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tables;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using Fenlalio.CommonLibrary.SOA;
@@ -19,19 +18,8 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Time;
 using Fenlalio.CommonLibrary.Services.Contracts.Translator;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.WorkflowEngine;
-using Fenlalio.CommonLibrary.Services.Contracts.WorkflowEngine.Entities;
-using Fenlalio.CommonLibrary.MvcLib.HtmlRendering;
-using Fenlalio.CommonLibrary.MvcLib.Readers;
-using Fenlalio.CommonLibrary.MvcBase.Questionnaire;
 #region AlneDex refs
 
-using AlneDex.Services.Marketplace.Contracts.TenderPublish;
-using AlneDex.Services.Marketplace.Contracts.ReplyEnvelopes;
-using AlneDex.Mvc.Marketplace.Tendering.Validation;
-using AlneDex.Mvc.Marketplace.Tendering.Conditions;
-using AlneDex.Mvc.Marketplace.Tendering.MVCExtensions;
-using AlneDex.Mvc.Marketplace.Tendering.DocumentGenerators;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 #endregion

@@ -7,12 +7,8 @@ using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Grids.Lists.DataBinding;
-using Fenlalio.CommonLibrary.MvcLib.HTML.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Grids;
-using Fenlalio.CommonLibrary.MvcLib.Models.Grids.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Models.Grids.DataBinding.Extenders;
 using Fenlalio.CommonLibrary.MvcLib.Results;
 using Fenlalio.CommonLibrary.MvcLib.Services.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -25,19 +21,12 @@ using Fenlalio.ReferenceData.Services.Contracts.Core;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Grids;
-using Fenlalio.CommonLibrary.MvcBase.UsageType;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.Translator.Services.Contracts.Translator;
-using Fenlalio.CommonLibrary.MvcBase.LayoutTemplates;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Extensions;
-using Fenlalio.CommonLibrary.Services.Contracts.Struct;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.CommonBusiness.Services.Contracts.CommonBusiness;
-using AlneDex.CommonBusiness.Services.Contracts.CommonBusiness.Tendering;
-using AlneDex.CommonBusiness.Services.Contracts.CommonBusiness.SmallValue;
-using AlneDex.ReferenceData.Mvc.Client.TendersSystem;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
@@ -105,10 +94,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
             {
                 // Outside the modification flow, it is editable from ProcedureReplyEdit, or with
                 // no caller when the contract is Created or Accepted and the envelope item is not
-                // ContractApproval. The result is a nullable bool because IsEnabled takes bool?.
+                // ContractApproval.
                 checkBoxIsConfidentialP3Gen.IsEnabled = Model.CalledByInstanceName.Value != null && object.Equals(Model.CalledByInstanceName.Value, "ProcedureReplyEdit") ||
                                         Model.CalledByInstanceName.Value == null && Model.SalesContractState.HasValue && (object.Equals(Model.SalesContractState.Value, SalesContractStateDataContract.Created) || object.Equals(Model.SalesContractState.Value, SalesContractStateDataContract.Accepted)) &&
-                                        !object.Equals(item.Value.Type.Value, ProcedureRequestEnvelopeContentTypeDataContract.ContractApproval) ? (bool?)true : (bool?)false; ;
+                                        !object.Equals(item.Value.Type.Value, ProcedureRequestEnvelopeContentTypeDataContract.ContractApproval) ? true : false; ;
             }
 
             // A change posts the document Id to OnIsConfidentialChange over AJAX GET. BlockForm

@@ -13,7 +13,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// Generated-controller extension that overrides how the "confidentiality accepted" value of
     /// each tender reply document is rendered and when it is shown.
     /// </summary>
-    public class ReplyEnvelopeController : ReplyEnvelopeControllerGenerated
+    public partial class ReplyEnvelopeController : ReplyEnvelopeControllerGenerated
     {
         public override MVCViewSpan InitializeIsConfidentialityAcceptedYesElement(MVCViewElement parent, ReplyEnvelopeItemDocModelValueNode documentsItem,
             int rowIdxDocuments, ReplyEnvelopeItemModelValueNode item, int rowIdxEnvelopeItemRepeater)

@@ -11,8 +11,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.RequestResult;
-    using Fenlalio.CommonLibrary.MvcLib.Tag.Core;
     using Fenlalio.CommonLibrary.Common;
     using System.Web.Mvc;
 

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.MetaModels.EntityOperations;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Queries;
@@ -24,10 +23,6 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MetaModels.Analysis;
-using Fenlalio.CommonLibrary.MvcLib.ContentTemplates.ExcelLike;
-using Fenlalio.CommonLibrary.Services.Contracts.Actions;
-using Fenlalio.CommonLibrary.MetaModels.Handlers;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts;
@@ -35,26 +30,16 @@ using AlneDex.Mvc.Marketplace.Community.Models;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Queries;
 using Fenlalio.ReferenceData.Mvc.Client.Helpers;
 using Fenlalio.ReferenceData.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Models.Sorting;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Iterators;
 using Fenlalio.CommonLibrary.MetaModels.Documents;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ReplyEnvelopeController : Generated.ReplyEnvelopeControllerGenerated
+    public partial class ReplyEnvelopeController : Generated.ReplyEnvelopeControllerGenerated
     {
-        /// <summary>
-        /// Tracks the visibility of the most recently initialized document row. The header row of
-        /// each envelope item sets it first, and each document row of that item then overwrites it.
-        /// After the rows are built, it holds the state of the last row initialized.
-        /// </summary>
-        private bool IsLastRowVisible { get; set; }
-
         ///<summary>
         /// Gets called to initialize the display element used to display rows for 
         ///each item in node “DocumentsItem” of type AlneDex.Mvc.Marketplace.Tendering.Models.ReplyEnvelopeItemDocModelValueNode.

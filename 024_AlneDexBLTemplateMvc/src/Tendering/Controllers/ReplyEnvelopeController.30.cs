@@ -12,11 +12,12 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Services.Contracts.Archive;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ReplyEnvelopeController : ReplyEnvelopeControllerGenerated
+    public partial class ReplyEnvelopeController : ReplyEnvelopeControllerGenerated
     {
         private void UpdateInvalidSignaturesList()
         {

@@ -5,15 +5,10 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using AlneDex.Services.Marketplace.Contracts.Company;
-using AlneDex.Services.Marketplace.Contracts.Procedure;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Company.Models;
-using AlneDex.Mvc.Marketplace.Procedures.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ApplicationDispatchers;
 using System.Web;
 
 
@@ -44,10 +39,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         private static bool ShouldRefreshQuestionnairesAviable()
         {
             return false;
-        }
-        private static bool IsLinkVisible(MVCViewLink x)
-        {
-            return x.IsVisible.Value.Value;
         }
         private bool? DevotionsBudget()
         {

@@ -11,16 +11,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using Fenlalio.CommonBusiness.Mvc.ReferenceData.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-	using Fenlalio.CommonBusiness.Mvc.ReferenceData.Models;
-	using Fenlalio.BI.MvcLib.ViewElements.Charts;
 
-	public class ReplyEnvelopeController : ReplyEnvelopeControllerGenerated
+	public partial class ReplyEnvelopeController : ReplyEnvelopeControllerGenerated
 	{
 		public override MVCViewContextMenu InitializeOptionsContextMenuElement(MVCViewElement parent, ReplyEnvelopeItemDocModelValueNode documentsItem, int rowIdxDocuments, ReplyEnvelopeItemModelValueNode item, int rowIdxEnvelopeItemRepeater)
 		{

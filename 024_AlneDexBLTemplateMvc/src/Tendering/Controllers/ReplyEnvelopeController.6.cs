@@ -8,10 +8,9 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewBoxes;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
-    public class ReplyEnvelopeController : Generated.ReplyEnvelopeControllerGenerated {
+    public partial class ReplyEnvelopeController : Generated.ReplyEnvelopeControllerGenerated {
         public override MVCViewButton InitializeSignQuestionnaireElement(MVCViewElement parent, ReplyEnvelopeItemDocModelValueNode documentsItem, int rowIdxDocuments, ReplyEnvelopeItemModelValueNode item, int rowIdxEnvelopeItemRepeater) {
             // DocumentIds is reset on every call, so repeated initialisation never duplicates ids;
             // without an original id it stays null and the loop below is skipped.

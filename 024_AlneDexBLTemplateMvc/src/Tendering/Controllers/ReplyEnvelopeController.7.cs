@@ -5,10 +5,7 @@ using System.Linq;
 using System.Web.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.PageElementsInjector.Implementation;
-using Fenlalio.CommonLibrary.MvcLib.PageElementConfiguration;
 using Fenlalio.CommonLibrary.MvcLib.Logging;
-using Fenlalio.CommonLibrary.MvcBase.MetaModels.LegalEntity;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -18,16 +15,12 @@ using Fenlalio.CommonLibrary.Common.Localization;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.BLTemplate.Mvc.Config;
-using AlneDex.BLTemplate.Mvc.Trading.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Miscellaneous;
 using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-using AlneDex.BLTemplate.Mvc.ControllerDataSource.Contracts;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
@@ -35,7 +28,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ReplyEnvelopeController : ReplyEnvelopeControllerGenerated
+    public partial class ReplyEnvelopeController : ReplyEnvelopeControllerGenerated
     {
         /// <summary>
         /// Builds the per-row options menu for a questionnaire document: change, sign, add
@@ -140,7 +133,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                 // envelope is not marked submitted, the document is not encrypted,
                                 // and the sales contract state is either absent or Locked.
                                 if ((!this.Model.IsCounterProposal.HasValue || this.Model.IsCounterProposal == false) && this.Model.CalledByInstanceName.Value == null && (this.Model.CurrentEnvelope.Value.IsSubmitted.HasValue && this.Model.CurrentEnvelope.Value.IsSubmitted.Value == true) == false &&
-                        (!item.Value.IsEncrypted.HasValue || item.Value.IsEncrypted.Value.Value != true) && (!this.Model.SalesContractState.HasValue || this.Model.SalesContractState == SalesContractStateDataContract.Locked))
+                        (!item.Value.IsEncrypted.HasValue || item.Value.IsEncrypted.Value.Value != true) && (!this.Model.SalesContractState.HasValue || this.Model.SalesContractState.Value == SalesContractStateDataContract.Locked))
                                     return true;
                             }
                         }
@@ -184,7 +177,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                         // document at most one of "sign" and "add signature" is visible. Unlike
                         // signing, it does not check IsCounterProposal.
                         if (this.Model.CalledByInstanceName.Value == null && item.Value.IsSigned.HasValue && item.Value.IsSigned.Value == true && (this.Model.CurrentEnvelope.Value.IsSubmitted.HasValue && this.Model.CurrentEnvelope.Value.IsSubmitted.Value == true) == false &&
-                        (!item.Value.IsEncrypted.HasValue || item.Value.IsEncrypted.Value.Value != true) && (!this.Model.SalesContractState.HasValue || this.Model.SalesContractState == SalesContractStateDataContract.Locked))
+                        (!item.Value.IsEncrypted.HasValue || item.Value.IsEncrypted.Value.Value != true) && (!this.Model.SalesContractState.HasValue || this.Model.SalesContractState.Value == SalesContractStateDataContract.Locked))
                             return true;
                         return false;
                     }),

@@ -9,37 +9,21 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.SOA.Core;
-using Fenlalio.BI.APILib;
 using Fenlalio.BI.MvcLib;
-using Fenlalio.BI.SolutionModelsLib;
-using Fenlalio.BI.MVCExtensions.UI;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Fenlalio.ReferenceData.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.Core.EntitiesBase;
-using Fenlalio.CommonLibrary.Services.Contracts.Core.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Core.Workflow.Requests;
 using System.ServiceModel;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
 using Fenlalio.CommonLibrary.MvcLib.Models;
 
-using Fenlalio.CommonLibrary.MvcBase.Components;
 using Fenlalio.CommonLibrary.MvcBase.Download;
-using Fenlalio.CommonLibrary.MvcBase.TestRecord;
 using Fenlalio.CommonLibrary.MvcBase.Validations;
 
 using Fenlalio.ReferenceData.MvcLib;
-using Fenlalio.ReferenceData.Services.Contracts.Core.Project;
-using Fenlalio.ReferenceData.Services.Contracts.Core.Location;
-using Fenlalio.ReferenceData.Services.Contracts.Core.Products;
-using Fenlalio.ReferenceData.Services.Contracts.Core.Currency;
 
-using Fenlalio.ProcurementProcedureProfile.Engine.Mvc.Documents.Services.Contracts;
-using Fenlalio.ProcurementProcedureProfile.Engine.Mvc.Documents.Services.Contracts.Generated;
-using Fenlalio.ProcurementProcedureProfile.Engine.Mvc;
 
 
 
@@ -47,8 +31,6 @@ using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
 
 
-using AlneDex.CommonBusiness.Services.Contracts.Archive;
-using AlneDex.CommonBusiness.Services.Contracts.MasterData;
 
 
 
@@ -60,10 +42,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
         using System;
         using System.Collections.Generic;
         using System.Web.Mvc;
-        using Fenlalio.ProcurementProcedureProfile.Engine.Mvc;
-        using Fenlalio.ProcurementProcedureProfile.Engine.Mvc.Documents.Services.Contracts;
-        using Fenlalio.ProcurementProcedureProfile.Engine.Mvc.Documents.Services.Contracts.Generated;
-		using Fenlalio.CommonLibrary.MvcBase.Components;
 		using Fenlalio.CommonLibrary.MvcLib.Controllers;
 		using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 		using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;

@@ -13,70 +13,37 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary;
 	
 	using ServiceCore = Fenlalio.CommonLibrary.MvcLib;
-	using MvcApp = AlneDex.BLTemplate.Mvc.MvcApplication;	
 	
 	using Fenlalio.CommonLibrary.MvcLib.Serialization;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.MvcLib.BusinessItemSelection.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.SwitchMode;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValidationRules;
-	using Fenlalio.CommonLibrary.MvcLib.ContentPackages;
 	using Fenlalio.CommonLibrary.MvcLib.Responses;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.ControllerFactory;
 	using Fenlalio.CommonLibrary.MvcLib.Filters;
-	using Fenlalio.CommonLibrary.MvcLib.Filters.Actions;
 	using Fenlalio.CommonLibrary.MvcLib.Results;
 	using Fenlalio.CommonLibrary.MvcLib.Extensions;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.EntitiesBase.BusinessItemSelection;
-	using Fenlalio.CommonLibrary.EntitiesBase.CommonStructures;
-	using Fenlalio.CommonLibrary.EntitiesBase.DataDictionary;
-	using Fenlalio.CommonLibrary.EntitiesBase.ReferenceOptions;
-	using Fenlalio.CommonLibrary.EntitiesBase.DocumentsManager;
-	using Fenlalio.CommonLibrary.EntitiesBase.GenericTabularData;
-	using Fenlalio.CommonLibrary.EntitiesBase.UserRoles;
-	using Fenlalio.CommonLibrary.EntitiesBase.UserRoles.ListsOfValuesCommonStructureElements;
-	using Fenlalio.CommonLibrary.EntitiesBase.UserRoles.ListsOfValuesDataDictionaryElements;
-	using Fenlalio.CommonLibrary.EntitiesBase.UserRoles.ListsOfValuesPostedTendersDataDictionary;
-	using Fenlalio.CommonLibrary.EntitiesBase.UserRoles.ListsOfValuesReferenceOptions;
-	using Fenlalio.CommonLibrary.EntitiesBase.UserRoles.ListsOfValuesDocumentInstancesDataDictionaryElements;
-	using Fenlalio.CommonLibrary.Services.Contracts.BusinessItemSelection.MetaModels;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataDictionary.MetaModels;
-	using Fenlalio.CommonLibrary.Services.Contracts.ReferenceOptions.MetaModels;
-	using Fenlalio.CommonLibrary.MvcLib.ListsOfValuesFilter.MetaModels;
-	using Fenlalio.CommonLibrary.Services.Contracts.Documents.MetaModels;
-	using Fenlalio.CommonLibrary.MvcLib.CommonTypesSubscribedEvent.MetaModels;
-	using Fenlalio.CommonLibrary.Services.Contracts.UserRole.MetaModels;
-	using Fenlalio.CommonLibrary.Services.Contracts.GenericCompanies.MetaModels;
-	using Fenlalio.CommonLibrary.Services.Contracts.Countries.MetaModels;
-	using Fenlalio.CommonLibrary.MvcLib.ExcelImporter.Templates;
-	using Fenlalio.CommonLibrary.MvcLib.ConsistencyCheckProvider;
 	using Fenlalio.CommonLibrary.DocumentsManager;
 	using Fenlalio.CommonLibrary.Containers;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.Services.Contracts.Configurations;
-	using Fenlalio.CommonLibrary.Services.Contracts.Configurations.MetaModels;
-	using Fenlalio.CommonLibrary.Services.Contracts.Generic.Communications.Services;
 	using AlneDex.BLTemplate.Services.Contracts;
 
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.CommonBusiness.Mvc.Tendering.MetaModels;
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Marketplace;
-    using AlneDex.Mvc.Marketplace.Home;
 
     
-    public abstract partial class ReplyEnvelopeControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<ReplyEnvelopeModel>
+    public abstract partial class ReplyEnvelopeControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<ReplyEnvelopeModel>
     {
 		/// <summary>
 		/// Builds the bold red "Missing Document" warning for one document row of one envelope

@@ -9,17 +9,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common.Helpers;
 
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.DocumentsManager.ContractResolvers;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.General;
 
-    using Fenlalio.CommonLibrary.Mvc.Web;
-    using Fenlalio.CommonLibrary.MvcBase.Commons.Models;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using Fenlalio.CommonLibrary.Models.QueryBuilders;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerHelpers;
-    using Fenlalio.CommonLibrary.MvcLib.ControllerInterfaces;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ModelInterfaces;
@@ -28,42 +21,26 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Specific;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.LayoutWrappers;
     using Fenlalio.CommonLibrary.MvcLib.Views.Models;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.Versions.V1.Documents;
-    using Fenlalio.CommonLibrary.Services.Contracts.Versions.V1.Enum;
-    using Fenlalio.CommonLibrary.Services.Contracts.Versions.V1.MarketsConfig;
-    using Fenlalio.CommonLibrary.Services.Contracts.Versions.V1.Materials;
-    using Fenlalio.CommonLibrary.Services.Contracts.Versions.V1.Others;
 
     using Fenlalio.CommonLibrary.Utils;
-    using Fenlalio.CommonLibrary.StronglyType;
-    using Fenlalio.ReferenceData.Mvc.StronglyType;
     using Fenlalio.Translator.Services.Contracts;
     
     
-    using Fenlalio.CommonLibrary.Mvc.ReferenceDataReference;
 
     using AlneDex.BusinessItemLibrary.MVC;
-    using AlneDex.BusinessItemLibrary.MVC.StrongType;
     using AlneDex.BLTemplate.Services.Contracts;
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Base;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Base.Generated;
     using AlneDex.ReferenceData.Mvc.Client;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Compiling;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	 using AlneDex.Mvc.Marketplace.Tendering.Controllers.Base;
     using AlneDex.Mvc.Community;
     using AlneDex.CommonBusiness.Mvc.Controllers;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 
-    using VMark = Fenlalio.CommonLibrary.MvcLib.ViewElements.Validation.VRuleMarker;
     
     
 

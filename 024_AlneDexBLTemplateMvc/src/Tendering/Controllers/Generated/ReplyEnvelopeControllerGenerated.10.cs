@@ -12,32 +12,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
   public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
   {
-		/// <summary>
-		/// Must match the AreaName used by the click trigger, which spells out "Tendering" on its
-		/// own.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
-
-
 #region Overide Properties
 
-	  public override string AreaName
-	  {
-		get
-		{
-			return AREA_NAME;
-		}
-	  }
-
-	  public override string ControllerName
-	  {
-		get
-		{
-			// Must match the ControllerName in the click trigger and the "ReplyEnvelope." prefix
-			// of the action configuration key.
-			return "ReplyEnvelope";
-		}
-	  }
 		#endregion
 
 		#region Element methods

@@ -9,7 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Managers;
 using Fenlalio.CommonLibrary.MvcLib.RequestData;
 using Fenlalio.CommonLibrary.MvcLib.Resolvers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Concrete.HtmlElements;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
@@ -18,14 +17,13 @@ using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Core.Types;
 using Fenlalio.CommonLibrary.Helpers;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class ReplyEnvelopeControllerGenerated : Fenlalio.CommonLibrary.MvcBase.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
+    public abstract partial class ReplyEnvelopeControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
     {
         /// <summary>
         /// creates new instance of the element 'OrderNumberDOC'

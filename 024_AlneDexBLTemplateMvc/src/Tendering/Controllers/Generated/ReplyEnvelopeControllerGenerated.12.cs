@@ -16,7 +16,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.ReferenceData.Services.Contracts;
 	using Fenlalio.Translator.Services.Contracts;
 	using BusinessItemLibrary;
-	using AlneDex.BLTemplate.ServicesContracts;
 	using AlneDex.Services.Marketplace.Contracts;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
 	using Fenlalio.ReferenceData.Mvc;

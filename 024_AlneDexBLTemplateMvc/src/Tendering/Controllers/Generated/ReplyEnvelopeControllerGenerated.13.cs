@@ -6,7 +6,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Archive.Client;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.CommonBusiness.Mvc;
-    using AlneDex.CommonBusiness.Mvc.Archive;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -20,7 +19,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
-    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<ReplyEnvelopeModel>
+    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
     {
 
         #region ChildElements
@@ -35,7 +34,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 Id = string.Format("trReplyEnvelopeDocumentRow_{0}_{1}_tdCellSubmissionAlsoInPaperColumn", rowIdxEnvelopeItemRepeater, rowIdxDocuments),
                 CssClass = "WidgetTableBottomBorder",
 
-                IsVisible = new DelegateValueWrapper<bool?>(() => Model.ShowSubmissionAlsoInPaper.HasValue && Model.ShowSubmissionAlsoInPaper.Value.Value && Object.Equals(item.Type.Value, ProcedureRequestEnvelopeContentTypeDataContract.Submission)),
+                IsVisible = new DelegateValueWrapper<bool?>(() => Model.ShowSubmissionAlsoInPaper.HasValue && Model.ShowSubmissionAlsoInPaper.Value.Value && Object.Equals(item.Value.Type.Value, ProcedureRequestEnvelopeContentTypeDataContract.Submission)),
                 ParentElement = parent,
             };
             element.ChildElements = new MVCViewElementCollection<MVCViewElement>();
@@ -57,7 +56,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 Controller = (MVCControllerBase)this,
                 Id = string.Format("spnYesGen_{0}_{1}", rowIdxEnvelopeItemRepeater, rowIdxDocuments),
-                IsVisible = new DelegateValueWrapper<bool?>(() => Object.Equals(documentsItem.SubmissionAlsoInPaper.Value.Value, true)),
+                IsVisible = new DelegateValueWrapper<bool?>(() => Object.Equals(documentsItem.Value.SubmissionAlsoInPaper.Value.Value, true)),
                 ParentElement = parent,
                 HelpText = helpText,
                 Title = helpText,
@@ -84,7 +83,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 Controller = (MVCControllerBase)this,
                 Id = string.Format("spnNoGen_{0}_{1}", rowIdxEnvelopeItemRepeater, rowIdxDocuments),
-                IsVisible = new DelegateValueWrapper<bool?>(() => Object.Equals(documentsItem.SubmissionAlsoInPaper.Value.Value, false)),
+                IsVisible = new DelegateValueWrapper<bool?>(() => Object.Equals(documentsItem.Value.SubmissionAlsoInPaper.Value.Value, false)),
                 ParentElement = parent,
                 HelpText = helpText,
                 Title = helpText,
@@ -140,7 +139,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 Controller = (MVCControllerBase)this,
                 Id = string.Format("lnkViewTextLinkP3Gen_{0}_{1}", rowIdxEnvelopeItemRepeater, rowIdxDocuments),
-                IsVisible = new DelegateValueWrapper<bool?>(() => documentsItem.AdditionalInformation.Value != null),
+                IsVisible = new DelegateValueWrapper<bool?>(() => documentsItem.Value.AdditionalInformation.Value != null),
                 ParentElement = parent,
                 HelpText = helpText,
                 Title = helpText,
@@ -171,7 +170,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 ActionName = "ViewDoc",
                 Arguments = new MVCViewArgumentCollection
                 {
-                    new MVCViewArgument() { Name="id", Value = documentsItem.Id },
+                    new MVCViewArgument() { Name="id", Value = documentsItem.Value.Id },
                 },
             });
             return link;

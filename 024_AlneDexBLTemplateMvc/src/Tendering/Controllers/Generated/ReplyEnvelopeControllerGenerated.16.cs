@@ -3,7 +3,7 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     
     
-    public abstract partial class ReplyEnvelopeControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel> {
+    public abstract partial class ReplyEnvelopeControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel> {
         
         /// <summary>
         /// Builds the guarantee-number text box for one document row of one envelope item. The two

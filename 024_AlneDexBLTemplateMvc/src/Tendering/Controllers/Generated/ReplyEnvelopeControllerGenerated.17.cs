@@ -5,22 +5,17 @@ using System.Web.UI.WebControls;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Extensions.Format;
 using Fenlalio.CommonLibrary.Common.Reflection;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ActivationActions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Mvc.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.MVCBase;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Nodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewGenerator;
 
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
@@ -32,10 +27,6 @@ using AlneDex.Mvc.Community;
 using AlneDex.CommonBusiness.Mvc;
 
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Converters.ConvertInput;
-using Fenlalio.CommonLibrary.Services.Contracts.Filter;
-using Fenlalio.CommonLibrary.Services.Contracts.Filter.Grid;
-using Fenlalio.CommonLibrary.Services.Contracts.Filter.Grid.QueryCriteria;
 using Fenlalio.CommonLibrary.Translator.Services.Contracts;
 using Fenlalio.BI.MvcLib;
 using Fenlalio.ReferenceData.Mvc;
@@ -43,19 +34,14 @@ using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.CommonBusiness.Contracts.BusinessLineSetting;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Pms;
-using AlneDex.Services.DataSheetManager.Mvc.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using AlneDex.DataSheetManager.Models;
-using AlneDex.DataSheetManager.Models.Sections;
 using AlneDex.Mvc.Marketplace.Tendering;
 using AlneDex.Archive.Azure.Storage;
 using Newtonsoft.Json;
-using AlneDex.BusinessItemLibrary.MVC.Controllers.BusinessLine.Base;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 //this is generated, overwritten on build
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -63,7 +49,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Replys list controller for operations over request reply envelope
     /// </summary>
-    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<ReplyEnvelopeModel>
+    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
     {
 
         /// <summary>

@@ -1,20 +1,15 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.AdvancedGrid;
-using Fenlalio.CommonLibrary.EntitiesBase.QueryResult;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Interfaces;
 using Fenlalio.CommonLibrary.MetaModels.Forms;
-using Fenlalio.CommonLibrary.Messages.AdvancedGrid;
-using Fenlalio.CommonLibrary.MetaModels.Filter.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Context;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Results;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MenuActions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -24,18 +19,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using System.Web.Mvc;
 using System.Web.UI;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.Utilities.Logging;
 using Fenlalio.CommonLibrary.Utilities;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.Results;
-using AlneDex.Services.Marketplace.Contracts.Types;
-using AlneDex.Services.Marketplace.Contracts.Types.Results;
-using AlneDex.Services.Community.Contracts.Types.Common;
-using AlneDex.Mvc.Common.ViewElements.Panels;
-using AlneDex.Mvc.Common.ViewElements.Widgets;
-using Fenlalio.ReferenceData.Mvc.Forms;
-using AlneDex.Mvc.Common.ViewElements;
-using AlneDex.Mvc.Marketplace.Common.Grids;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

@@ -20,44 +20,31 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.Authorization;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Filter;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Client.BindingAdapters;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.Languages;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.ReferenceData.Services.Contracts.Models;
 using Fenlalio.BI.MvcLib;
-using Fenlalio.BI.Services.Contract.Models;
-using AlneDex.Mvc.Community.Identity;
 using AlneDex.Mvc.Community.Helpers;
-using AlneDex.Mvc.Community.Models.Identity;
-using AlneDex.Services.Community.Contracts.Data.Identity;
-using AlneDex.Utilities;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Marketplace.Helpers;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Mvc.Marketplace.ReferenceData;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.FilterParameters;
-using AlneDex.Services.Marketplace.Contracts.Tendering.MetaModels;
 //---/IHelpers---
 //---IBltemplateReferenceData---
-using AlneDex.BLTemplate.Services.Contracts.ReferenceData;
 //---/IBltemplateReferenceData---
 
 //---INamespaces---
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Configuration;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 //---/INamespaces---
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<ReplyEnvelopeModel>
+    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
     {
         //---IInitializeGenerated---
 

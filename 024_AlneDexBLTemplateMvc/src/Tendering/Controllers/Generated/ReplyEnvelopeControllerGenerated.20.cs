@@ -8,7 +8,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Extensions;
 	using Fenlalio.CommonLibrary.Helpers;	
-	using Fenlalio.CommonLibrary.MvcBase.MVCTree;
 	using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;	
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -27,7 +26,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;	
 	
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.ProcedureRequestEnvelopeContents;
 	
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 
@@ -35,19 +33,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// Base class for the Controller of <seealso cref="ReplyEnvelopeModel"/>.
 	/// Initilizes the MVC-TREE.
 	/// </summary>
-	public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<ReplyEnvelopeModel>
+	public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
 	{
-		/// <summary>
-		/// Code of the controller
-		/// </summary>
-		public override string ScreenCode
-		{
-			get
-			{
-				return "ReplyEnvelope";
-			}
-		}
-
 		/// <summary>
 		/// Initializes the element spnIsConfidentialityAcceptedYes.
 		/// </summary>

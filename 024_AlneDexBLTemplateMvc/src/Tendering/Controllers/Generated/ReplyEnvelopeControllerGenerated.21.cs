@@ -5,7 +5,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.CommonBusiness.Mvc.Models;
     using AlneDex.DataSheetManager.MvcLib;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.UI.ProcurementProcedureSequenceInstances.FSM;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Views;
     using AlneDex.ProcurementProcedureProfile.MetaModel;
     using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -13,9 +12,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.EntitiesBase.Collections;
-    using Fenlalio.CommonLibrary.EntitiesBase.ValueObjects;
     using Fenlalio.CommonLibrary.Expressions;
-    using Fenlalio.CommonLibrary.Expressions.ConditionalExpression;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -26,7 +23,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     
-    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<ReplyEnvelopeModel>
+    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
     {
         public virtual MVCViewButton InitializeSignQuestionnaireElement(MVCViewElement parent, ReplyEnvelopeItemDocModelValueNode documentsItem, int rowIdxDocuments, ReplyEnvelopeItemModelValueNode item, int rowIdxEnvelopeItemRepeater)
         {

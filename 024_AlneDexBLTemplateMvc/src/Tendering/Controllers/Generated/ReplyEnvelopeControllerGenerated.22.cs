@@ -3,51 +3,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using System.IO;
     using System.Web;
     using AlneDex.BLTemplate.Mvc;
-    using AlneDex.BLTemplate.Mvc.Contact;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.Interfaces;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.Models.Generated;
-    using AlneDex.Mvc.Community.Models.Eval;
-    using AlneDex.Mvc.Community.Models.Interfaces;
-    using AlneDex.Mvc.Community.Models.Models;
-    using AlneDex.Mvc.Community.Models.Models.Generated;
-    using AlneDex.Mvc.Contact.Models;
-    using AlneDex.Mvc.IdentityAccess.Models;
-    using AlneDex.Mvc.Marketplace.Models.Eval;
-    using AlneDex.Mvc.Marketplace.Models.Interfaces;
-    using AlneDex.Mvc.Marketplace.Models.Models;
-    using AlneDex.Mvc.Marketplace.Models.Models.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Models.Integration.Eval;
-    using AlneDex.Mvc.Sourcing.Models.Models.Generated;
     using AlneDex.ProcurementProcedureProfile.Mvc;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
-    using AlneDex.BLTemplate.CSExtensions.Attributes;
     using AlneDex.BLTemplate.Services.Contracts;
     using AlneDex.BusinessItemLibrary.Mvc;
-    using AlneDex.BusinessItemLibrary.Mvc.Helpers;
-    using AlneDex.BusinessItemLibrary.Mvc.Models;
-    using AlneDex.CommonBusiness.MetaData;
     using AlneDex.CommonBusiness.Mvc.Helpers;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using AlneDex.CommonBusiness.Services.Contracts.MetaData.Impl;
     using AlneDex.DataSheetManager.Controls;
     using AlneDex.DataSheetManager.MetaModel;
-    using AlneDex.Mvc.Evaluation.Helpers.Grid;
     using AlneDex.Mvc.Marketplace;
-    using AlneDex.Mvc.ProcedureEvaluation.Models;
-    using AlneDex.Mvc.ProcedureEvaluation.Models.Grid;
-    using AlneDex.Mvc.ProcedureEvaluation.Models.Models;
-    using AlneDex.Mvc.ProcedureEvaluation.Models.Models.Generated;
-    using AlneDex.Services.Community.Contracts.Marketplace.Evaluation.Model.PCCustomization;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.Enums;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.Interfaces;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.Models;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.Models.Generated;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.Models.Integration;
-    using AlneDex.Services.Marketplace.Contracts.Tendering.Models.ResponseSigningDocumentHash;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
@@ -57,24 +24,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Popups;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.DataGrid;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.DataGrid.Columns;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.DataGrid.Rows;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.PCCustomization;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.PCCustomization.Model;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewSections;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.NamedControls.Collections;
-    using AlneDex.BLTemplate.Services.Contracts.Eval;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.MasterDocuments;
     
     
-    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<ReplyEnvelopeModel> {
+    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel> {
         
         /// <summary>
         /// Builds the "Add Signature" button for one questionnaire document row inside one envelope

@@ -1,26 +1,19 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    using Fenlalio.CommonLibrary.Common.Helpers.DocumentServiceObjectMapperHelpers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.ServicesContracts.Documents;
-    using Fenlalio.CommonLibrary.Common.DataContracts.Documents;
-    using Fenlalio.CommonLibrary.Common.DataContracts.Contexts;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Archive.Common;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcBase.Documents.Enums;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
-    using Fenlalio.CommonLibrary.MvcBase.Documents.Helpers;
     using System.Collections.Generic;
     using System.Web.Mvc;
     using AlneDex.BLTemplate.Services.Contracts;
@@ -29,7 +22,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.DataSheetManager.MVC.Models;
 
     public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
     {

@@ -2,29 +2,18 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Drawing.Imaging;
 using AlneDex.BLTemplate.Mvc.Core;
-using AlneDex.BLTemplate.Mvc.Core.InformationDisclosure;
-using AlneDex.BLTemplate.Mvc.Core.DataStructures;
-using AlneDex.BLTemplate.Mvc.Core.Constants;
-using AlneDex.BLTemplate.Mvc.Core.Utilities;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MenuManagement.Elements;
-using Fenlalio.CommonLibrary.MvcLib.MenuManagement.MenuItems;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Repository;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.DocumentsManager.MetaData;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Exceptions;
 using System.Web;
-using Fenlalio.CommonLibrary.DocumentsManager.Utilities;
-using Fenlalio.CommonLibrary.DocumentsManager.MetaData.Constants;
-using Fenlalio.CommonLibrary.DocumentsManager.Response;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

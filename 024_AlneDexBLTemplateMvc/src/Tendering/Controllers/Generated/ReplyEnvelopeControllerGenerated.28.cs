@@ -4,32 +4,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Common;
-    using Fenlalio.CommonLibrary.MvcBase.GenericPartials;
     using Fenlalio.CommonLibrary.MvcLib.Validations;
 
     using Extensions = Fenlalio.CommonLibrary.MvcBase.Extensions;
-    using AreaName = Fenlalio.CommonLibrary.MvcLib.Shared.TemplateGeneratorShared;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.Service.CommandObjects;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.Service.QueryObjects;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.Service.Model;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-    using MetaModelModels = AlneDex.BLTemplate.Services.Contracts.Tendering.Service.ModelMetaModel;
-    using DataModels = AlneDex.BLTemplate.Services.Contracts.Tendering.Service.Model;
     using Fenlalio.CommonLibrary.MvcLib.Enums;
 
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Validations.TreeModelValidations;
-    using Fenlalio.CommonLibrary.MvcLib.Common.Notifications;
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-    using Fenlalio.CommonLibrary.MvcLib.Common.Session;
     using Fenlalio.CommonLibrary.MvcLib.Shared;
-    using Fenlalio.CommonLibrary.ReferenceData.Data;
-    using AlneDex.CommonBusiness.Mvc.Validation.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-    using AlneDex.BLTemplate.Mvc.Tendering.ValidationCore.Generated;
-    using Fenlalio.CommonLibrary.Translator.Data;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -37,9 +23,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Controls;
     using System.ComponentModel.DataAnnotations;
-	using Fenlalio.CommonLibrary.MvcLib.UploadHandler;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Contracts;
-	using Fenlalio.CommonLibrary.EntitiesBase.Generated.Entity;
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
@@ -50,7 +34,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     ///     </Summary>
     ///     <UniqueIdentifier>7fdfa209-d6da-4324-8529-ceb9dab42188</UniqueIdentifier>
     /// </summary>
-    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<ReplyEnvelopeModel>
+    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
     {
         /// <summary>Initializes the view element 'LnkViewQuestionnaireAttachmentDetail'.</summary>
         /// <returns>The initalized element.</returns>

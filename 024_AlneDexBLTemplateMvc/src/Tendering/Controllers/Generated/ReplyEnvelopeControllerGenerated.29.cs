@@ -4,39 +4,20 @@ using System.Drawing;
 using System.Web;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Configuration;
-using Fenlalio.CommonLibrary.Common.InversionOfControl;
 using Fenlalio.CommonLibrary.Common.Localization;
 using Fenlalio.CommonLibrary.Common.Utils;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.BusinessLines;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Expressions.Documents;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Expressions.Security;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.WorkFlow;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Actions;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Actions.Results;
-using Fenlalio.CommonLibrary.MvcBase.Documents.Actions.Sets;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.DynamicFlash.Models;
-using Fenlalio.CommonLibrary.MvcBase.DynamicFlash.Providers;
-using Fenlalio.CommonLibrary.MvcBase.Dynamics;
-using Fenlalio.CommonLibrary.MvcBase.Import;
-using Fenlalio.CommonLibrary.MvcBase.Import.Models.Generated;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.RuleSet.Models;
-using Fenlalio.CommonLibrary.MvcBase.Translator.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Action;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Action.Models;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UrlRequest;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Implementation;
@@ -46,31 +27,20 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.Company;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.Documents.Messages;
-using Fenlalio.CommonLibrary.Services.Contracts.DynamicFlash;
-using Fenlalio.CommonLibrary.Services.Contracts.Dynamics;
-using Fenlalio.CommonLibrary.Services.Contracts.ImportExport;
-using Fenlalio.CommonLibrary.Services.Contracts.RuleSet;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
 using Fenlalio.CommonLibrary.Services.Contracts.Translator;
 using Fenlalio.CommonLibrary.Services.Contracts.Workflows;
-using Fenlalio.ReferenceData.Mvc.Workspace.Models.Generated;
 using Fenlalio.ReferenceData.Services.Contracts.Data;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Core.Models;
-using AlneDex.Mvc.Evaluation.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Documents;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using AlneDex.Services.Community.Contracts.Access;
-using AlneDex.Services.Community.Contracts.Access.Messages;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Community;
-using AlneDex.Services.Marketplace.Contracts.Discovery;
 using AlneDex.Services.Marketplace.Contracts.Sourcing;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
@@ -80,7 +50,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Business Line controller ReplyEnvelopeControllerGenerated
     /// responsible for handling all of the Reply Envelope operations and user interaction flow
     /// </summary>
-    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<ReplyEnvelopeModel>
+    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
     {
         /// <summary>
         /// Initialization of Signature Element in Cell that contains Reply Envelope Documents Questionnare Signatures Table

@@ -1,54 +1,21 @@
-using Fenlalio.CommonLibrary.Common.Families;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Families;
-using Fenlalio.CommonLibrary.MvcLib.ExecutionEngine.ExecutionResponses;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ExtensionMethods;
-using Fenlalio.CommonLibrary.MvcLib.RuntimeEngine.Elements;
-using Fenlalio.CommonLibrary.MvcLib.RuntimeEngine.Elements.Controls;
-using Fenlalio.CommonLibrary.MvcLib.RuntimeEngine.Elements.Controls.Parameters;
-using Fenlalio.CommonLibrary.MvcLib.RuntimeEngine.Elements.Controls.Parameters.Actions;
-using Fenlalio.CommonLibrary.MvcLib.RuntimeEngine.Elements.Controls.Parameters.Implicits;
-using Fenlalio.CommonLibrary.MvcLib.RuntimeEngine.Elements.Controls.Parameters.Links;
-using Fenlalio.CommonLibrary.MvcLib.RuntimeEngine.Elements.Controls.Parameters.Messages;
-using Fenlalio.CommonLibrary.MvcLib.RuntimeEngine.Elements.Controls.Parameters.Popups;
-using Fenlalio.CommonLibrary.MvcLib.RuntimeEngine.Elements.Controls.Parameters.Tooltips;
-using Fenlalio.CommonLibrary.MvcLib.RuntimeEngine.Elements.Controls.Views;
-using Fenlalio.CommonLibrary.MvcLib.RuntimeEngine.Elements.Hierarchical;
-using Fenlalio.CommonLibrary.MvcLib.RuntimeEngine.Modules;
-using Fenlalio.CommonLibrary.MvcLib.RuntimeEngine.Operations;
-using Fenlalio.CommonLibrary.MvcLib.RuntimeEngine.Operations.Actions;
-using Fenlalio.CommonLibrary.MvcLib.RuntimeEngine.Operations.Actions.Base;
-using Fenlalio.CommonLibrary.MvcLib.RuntimeEngine.Operations.Xml;
-using Fenlalio.CommonLibrary.MvcLib.RuntimeEngine.Operations.Xml.Base;
-using Fenlalio.CommonLibrary.MvcLib.RuntimeEngine.States.Sessions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ValueWrappers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Formatting.DateTimes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Parameters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Parameters.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Parameters.Validation.Client;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Parameters.Validation.Server;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Value_Adapters;
-using Fenlalio.CommonLibrary.Services.Contracts.FileSystem;
-using AlneDex.BLTemplate.EntityMetadata.MetaModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Community.Business_Base.Models;
-using AlneDex.Services.Community.Contracts.Procurement_Library;
 using AlneDex.Services.Community.Contracts.Tender;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Mvc.Marketplace.Base.Utilities;
-using Fenlalio.CommonLibrary.MvcLib.Models.Families;
 using System;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
-    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<ReplyEnvelopeModel> {
+    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel> {
         
         public virtual void InitializeSummaryEnvelopeDetailsTableDocumentsHeaderRow1Cell1TableContainerEnvelopeItemRepeaterElement() {
             MVCViewRepeaterElementCreator<ReplyEnvelopeItemModelValueNode> elementCreator = null;

@@ -11,32 +11,23 @@ using System.Web;
 using System.Web.UI;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.EntityAttributes;
-using Fenlalio.CommonLibrary.EntitiesBase.EntityCriterion;
-using Fenlalio.CommonLibrary.EntitiesBase.Exceptions;
-using Fenlalio.CommonLibrary.EntitiesBase.Model;
 using Fenlalio.CommonLibrary.EntitiesBase.Security;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels.Classification;
 using Fenlalio.CommonLibrary.MetaModels.Documents;
-using Fenlalio.CommonLibrary.MetaModels.Multilanguage;
 using Fenlalio.CommonLibrary.MetaModels.Types;
-using Fenlalio.CommonLibrary.MvcBase.Dependency;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.ModelMapper;
 using Fenlalio.CommonLibrary.MvcBase.Workflows;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Resources.Utils;
 using Fenlalio.CommonLibrary.MvcLib.Tables;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BindingTypes;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Entities;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<ReplyEnvelopeModel>
+    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
     {
 		
 		protected MVCViewSummaryWidget _sumSummaryEnvelopeDetails;

@@ -11,9 +11,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Newtonsoft.Json;
     using AlneDex.BLTemplate.Mvc.Common;
     using AlneDex.BLTemplate.Mvc.Common.Controllers;
-    using AlneDex.BLTemplate.Mvc.Common.Controllers.ReferenceData;
     using AlneDex.BLTemplate.Services.Contracts;
-    using AlneDex.BLTemplate.Services.Contracts.Utilities;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.EntitiesBase;
@@ -23,18 +21,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menu;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.MenuManager;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.PropertiesManager;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Collections;
     using AlneDex.Mvc.Marketplace.Controllers;
-    using AlneDex.Mvc.Marketplace.Controllers.Generated.MDPs;
-    using AlneDex.CommonBusiness.Mvc.DocumentType.Controllers;
-    using AlneDex.CommonBusiness.Mvc.DocumentType.Controllers.ProcurementProcedure;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     
-    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<ReplyEnvelopeModel>
+    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
     {
         #region Element Initializers
         

@@ -1,10 +1,5 @@
-using AlneDex.BLTemplate.Services.Contracts.Manager;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewModels;
-using AlneDex.BLTemplate.Mvc.Tendering.Components;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Events;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewModels.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Actions.Generated;
 using System.Web.Mvc;
 using System.Web.Routing;
 using System.Web.UI;
@@ -12,21 +7,11 @@ using System.Text;
 using System;
 using System.Linq;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Form;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Form.Controls;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Form.ControlParam;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Form.ControlParam.Div;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Form.ControlParam.Input;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Form.ControlParam.Option;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewModel.Html;
 using Fenlalio.CommonLibrary.MvcLib.Render;
-using Fenlalio.CommonLibrary.MvcLib.Render.Definition.ElementLibrary;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Core.Services;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated

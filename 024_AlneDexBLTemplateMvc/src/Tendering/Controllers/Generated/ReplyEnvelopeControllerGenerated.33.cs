@@ -1,12 +1,9 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Shared.Models.EnvelopeProcessManagement;
-using AlneDex.Services.Marketplace.Contracts.Constants;
 using AlneDex.Services.Marketplace.Contracts.Shared;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.DataContracts.Base;
 using Fenlalio.CommonLibrary.Common.Enums;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
@@ -23,7 +20,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// ReplyEnvelopeControllerGenerated class    
     /// </summary>
-    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<ReplyEnvelopeModel>
+    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
     {
         #region Action [RemoveSingleDocument]
         /// <summary>

@@ -12,19 +12,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Core;
-    using Fenlalio.CommonLibrary.MvcLib.Encryption.Keys;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Grids;
-    using Fenlalio.CommonLibrary.MvcLib.HttpHandlers;
-    using Fenlalio.CommonLibrary.MvcLib.Images;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Models.Base;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Json;
     using Fenlalio.CommonLibrary.MvcLib.Binders;
-    using Fenlalio.CommonLibrary.MvcLib.Binders.Json;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
 
-    using ScopeContext = Fenlalio.CommonLibrary.MvcLib.Expressions.ConditionScopeContext;
 	using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
 

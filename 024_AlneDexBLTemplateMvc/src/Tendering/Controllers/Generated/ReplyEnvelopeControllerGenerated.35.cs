@@ -10,32 +10,26 @@ using Fenlalio.CommonLibrary.DocumentsManager.Generated;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MetaModels.Generated;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.CosMessage;
 using Fenlalio.CommonLibrary.Common.MultiLanguage;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Mvc.Models.Generated;
-using AlneDex.CommonBusiness.Services.Contracts.CosMessage.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.Services.Contracts.BI.Generated;
 using AlneDex.CommonBusiness.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.MultiLanguage;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.MvcBase.BusinessItems.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using AlneDex.Mvc.Community.Administrativedocuments.Models;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Marketplace.DataSheet.Models;
-using AlneDex.BLTemplate.Mvc.ReferenceData.Generated;
 using AlneDex.BLTemplate.Mvc.DataSheet;
-using AlneDex.BLTemplate.Mvc.CommonBusiness.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

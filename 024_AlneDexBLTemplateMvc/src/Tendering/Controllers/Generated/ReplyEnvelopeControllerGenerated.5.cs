@@ -34,14 +34,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.ReferenceData.Mvc.Controllers;
     using Fenlalio.ReferenceData.Mvc.Models;
 
-    using Fenlalio.ReferenceData.Services.Objects;
 
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Common;
 
     using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-    using Fenlalio.CommonLibrary.Services.Contracts.ExtenderTypeProviders;
-    using Fenlalio.CommonLibrary.Services.Contracts.ExtraValueTypeProviders;
 
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.Translator.Services.Contracts;
@@ -57,9 +54,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Community.Models;
     
-    using AlneDex.Mvc.Common.Services;
 
-    using AlneDex.Mvc.Marketplace.Tendering.Constants;
 
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     

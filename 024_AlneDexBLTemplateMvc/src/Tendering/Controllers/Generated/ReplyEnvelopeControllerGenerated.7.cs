@@ -2,55 +2,37 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;
     using System.Collections.Generic;
-    using AlneDex.DocumentsManager.MVC;
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Resources;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Http;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MvcBase.AccessControl;
-    using Fenlalio.CommonLibrary.MvcLib.Common.Tables;
-    using Fenlalio.CommonLibrary.MvcLib.InstanceStateManagement;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Actions;
     using Fenlalio.CommonLibrary.MvcLib.Common;
-    using Fenlalio.CommonLibrary.MvcLib.Common.Tables;
     using Fenlalio.CommonLibrary.MvcLib.EventHandling;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
-    using Fenlalio.CommonLibrary.MvcLib.MultiThreading;
     using Fenlalio.CommonLibrary.MvcLib.Results;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElementPermissions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Pages;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.EventHandling;
-    using Fenlalio.CommonLibrary.Services.Contracts.Marketplace.Session;
 	using global::AlneDex.ProcurementProcedureDocuments.MetaModel;
-	using global::AlneDex.ProcurementProcedureDocuments.MetaModel.Client;
-	using global::AlneDex.ProcurementProcedureDocuments.MetaModel.Common;
-	using global::AlneDex.ProcurementProcedureProfile.Engine.Mvc.Base;
 	using global::AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using Fenlalio.CommonLibrary.Mvc;
 	using Fenlalio.ReferenceData.Mvc;
 	using AlneDex.DataSheetManager.Client;
 	using AlneDex.DataSheetManager;
 	using Fenlalio.BI.MvcLib;
-	using Fenlalio.BI.MvcLib.Constants;
-	using Fenlalio.BI.MvcLib.Controllers.Actions;
-	using Fenlalio.BI.MvcLib.TreeModel;
-	using Fenlalio.CommonLibrary.DocumentsManager.Mvc.Models;
 	using Fenlalio.CommonLibrary.MvcBase.Authentication;
-	using Fenlalio.CommonLibrary.MvcBase.AccessControl;
 	using global::AlneDex.BLTemplate.Services.Contracts;
 	using global::AlneDex.BLTemplate.Services.Contracts.Client;
 	using global::AlneDex.Mvc.Marketplace;
 	using global::AlneDex.Mvc.Community;
-	using global::AlneDex.Mvc.Community.Client;
 	using global::AlneDex.Services.Community.Contracts;
 	using global::AlneDex.Services.Marketplace.Contracts;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -61,7 +43,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using global::AlneDex.Mvc.Marketplace.Tendering.Models;
 	using global::AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
-    public abstract class ReplyEnvelopeControllerGenerated: AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
+    public abstract partial class ReplyEnvelopeControllerGenerated: AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
     {
         /// <summary>
         /// Builds the Detail header cell for one envelope item row. It sets Id, CssClass and parent

@@ -1,58 +1,36 @@
 using System;
 using System.Collections.Generic;
 using System.Web;
-using Tsg = Fenlalio.CommonLibrary.TypeServices.TypeServices;
-using Res = AlneDex.BLTemplate.Mvc.GlobalResources;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Entity;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionConditions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Decoration;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Infrastructure;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PostBack;
 using Fenlalio.CommonLibrary.ReferenceData;
-using Fenlalio.CommonLibrary.Rendering;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.TypeServices;
 using Fenlalio.CommonLibrary.Workflow;
-using Fenlalio.ProcurementManager.ServiceReferences;
-using Fenlalio.ProcurementManager.ServiceContracts;
-using Fenlalio.ProcurementManager.BusinessEntities;
-using Fenlalio.ProcurementManager.BusinessLine;
 using Fenlalio.ReferenceData;
-using Fenlalio.ReferenceDataServices;
-using Fenlalio.SharedGui.Controllers;
-using Fenlalio.SharedGui.Helpers;
-using Fenlalio.SharedGui.Models;
-using Fenlalio.SharedGui.Models.BusinessEntities;
 using Fenlalio.ReferenceData.Models;
-using Fenlalio.ReferenceData.Rendering;
 using Fenlalio.ReferenceData.Services;
 using Fenlalio.CommonLibrary.Mvc.Helpers;
-using Fenlalio.CommonLibrary.Modules.Swimlane;
 using Fenlalio.CommonLibrary.Security;
 using AlneDex.Services.BLTemplate.Contracts;
 
-using AlneDex.Services.BLTemplate.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Interfaces;
-using AlneDex.Mvc.Marketplace.Tendering.Models.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Models.BLModels.Marketplace;
 
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<ReplyEnvelopeModel>
+    public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
     {
     
         /// <summary>

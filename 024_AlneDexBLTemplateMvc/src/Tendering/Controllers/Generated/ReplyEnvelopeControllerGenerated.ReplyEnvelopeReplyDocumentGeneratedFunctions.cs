@@ -2,66 +2,38 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Newtonsoft.Json;
     using System;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.CommunicationBase.Logging;
-    using Fenlalio.CommonLibrary.CommunicationBase.Channels.ChannelProxies;
-    using Fenlalio.CommonLibrary.DataAccessBase;
     using Fenlalio.CommonLibrary.Diagnostics;
-    using Fenlalio.CommonLibrary.EntityQuery;
     using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.Taskbar;
-    using Fenlalio.CommonLibrary.MvcBase.ViewModes;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcBase.AutoSuggest;
-    using Fenlalio.CommonLibrary.MvcBase.Users;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.Preferences;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using Fenlalio.CommonLibrary.MvcLib.Taskbar;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.MetaData;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModes;
-    using Fenlalio.CommonLibrary.MvcLib.AutoSuggest;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.SaveGrid;
-    using Fenlalio.CommonLibrary.MvcLib.GridSearch;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Elements;
     using Fenlalio.CommonLibrary.MetaModels.Collections;
     using Fenlalio.CommonLibrary.MetaModels.DataTypes;
-    using Fenlalio.Translator.Services.Contracts.Values;
-    using Fenlalio.Translator.Proxies.Helpers;
-    using Fenlalio.Translator.Contexts;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
     using common = AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated.ReplyEnvelopeControllerGenerated;
-    using AlneDex.BLTemplate.Mvc.Tendering.Extensions;
-    using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using System.Web;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.Optimized;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.Optimized.Generated;
-    using AlneDex.BLTemplate.Mvc.Tendering.UserContext;
-    using Fenlalio.CommonLibrary.MvcLib.UserContext;
-    using Fenlalio.CommonLibrary.MvcLib.MiniContext;
     using GeneratedService = AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-    using AlneDex.BLTemplate.Services.Proxies.Tendering;
-    using Fenlalio.CommonLibrary.Services.Contracts.PPPLib.Query;
-    using Fenlalio.CommonLibrary.Services.Contracts.ObjectValidation;
     using Fenlalio.CommonLibrary.MvcLib.FileUpload;
-    using Fenlalio.CommonLibrary.MvcLib.Calendar;
     
     
     /// <summary>
     /// The Controller generated class
     /// </summary>
-    public abstract partial class ReplyEnvelopeControllerGenerated : global::AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
+    public abstract partial class ReplyEnvelopeControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
     {
         
         public virtual MVCViewContextMenu InitializeAddDocumentContextMenuElement(MVCViewElement parent, global::AlneDex.Mvc.Marketplace.Tendering.Models.ReplyEnvelopeItemDocModelValueNode documentsItem, int rowIdxDocuments, global::AlneDex.Mvc.Marketplace.Tendering.Models.ReplyEnvelopeItemModelValueNode item, int rowIdxEnvelopeItemRepeater)

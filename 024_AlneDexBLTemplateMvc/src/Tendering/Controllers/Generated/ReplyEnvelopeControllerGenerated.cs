@@ -1,64 +1,42 @@
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.Archive.Common.Contracts;
 using AlneDex.Archive.Services.Contracts;
-using AlneDex.Archive.TypeFactory;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.CommDataContracts;
 using AlneDex.BLTemplate.Services.Contracts.DataContracts;
-using AlneDex.BLTemplate.Services.Contracts.ServiceContracts;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
-using AlneDex.DataSheetManager.MetaModel.Declarations;
-using AlneDex.DataSheetManager.MetaModel.Decorators;
 using AlneDex.DataSheetManager.TenderingSupport.Controllers;
 using AlneDex.DataSheetManager.TenderingSupport.Models;
-using AlneDex.FileManager.Contracts;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Models.Tendering;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Decorators.Audit;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Declarations;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Declarations.Document;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Declarations.Tendering;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Declarations.Tendering.SubmitProposals;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Models;
 using AlneDex.ReferenceData.Mvc.Client.Entities;
 using AlneDex.Services.Community.Contracts.DataContracts;
-using AlneDex.Services.Community.Contracts.DataContracts.Query;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Contracts.InstanceHierarchy;
-using Fenlalio.CommonLibrary.Contracts.InstanceReferences;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Factories;
-using Fenlalio.CommonLibrary.InstanceHierarchyDecorators.Audit.Declarations;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Declarations;
-using Fenlalio.CommonLibrary.MetaModels.Declarations.Roles;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Menus.Base;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Mails;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.ReferenceData.Declarations;
 using Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 using Fenlalio.CommonLibrary.Translator;
-using Fenlalio.ReferenceData.Mvc.ClientByChannel.Entities;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<ReplyEnvelopeModel>
+	public abstract partial class ReplyEnvelopeControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
     {
         /// <summary>
         /// Area, controller and view names are used to resolve routes and the view file, so
@@ -170,7 +148,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewForm _frmMainForm;
         protected MVCViewDiv _frmMainFormDivContent;
-        protected MVCViewSummaryWidget _sumSummaryEnvelopeDetails;
         protected MVCViewTable _tblTableGeneralInformation;
         protected MVCViewTableRow _tblTableGeneralInformationTrRow1;
         protected MVCViewTableCell _tblTableGeneralInformationTrRow1TdCell1;
@@ -204,15 +181,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableRow _sumSummaryEnvelopeDetailsTblTableDocumentsQuestionnaireTrDocumentsQuestionnaireElements;
         protected MVCViewTableCell _sumSummaryEnvelopeDetailsTblTableDocumentsQuestionnaireTrDocumentsQuestionnaireElementsTdDocumentsQuestionnaireElementItems;
         protected MVCViewRepeater _sumSummaryEnvelopeDetailsTblTableDocumentsQuestionnaireTrDocumentsQuestionnaireElementsTdDocumentsQuestionnaireElementItemsRptDocumentsQuestionnaireItemRepeater;
-        protected MVCViewTable _sumSummaryEnvelopeDetailsTblTableDocumentAdHocs;
-        protected MVCViewTableRow _trAdHocDocumentsRow;
-        protected MVCViewTableCell _tdAdHocDocumentsCell1;
-        protected MVCViewSpan _spnAdHocAttachmentsLabel;
-        protected MVCViewContextMenu _cmAdHocContextMenu;
-        protected MVCViewBreakline _tdAdHocDocumentsCell1BrkAdHocBreakline;
-        protected MVCViewSpan _spnAdHocAttachmentsDescriptionLabel;
-        protected MVCViewTableCell _tdCantAddAdHocDocuments;
-        protected MVCViewSpan _spnCantAddAdHocDocumentsSpan;
         protected MVCViewImage _imgDocumentsImage;
         protected MVCViewLabel _lblDocumentsTitle;
         protected MVCViewLabel _lblLabelRequestedDocuments;

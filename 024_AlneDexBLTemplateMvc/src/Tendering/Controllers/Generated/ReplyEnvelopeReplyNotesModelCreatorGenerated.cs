@@ -18,7 +18,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.DataSheetManager.TenderingSupport.Controllers;
 	using AlneDex.DataSheetManager.TenderingSupport.Models;
 	using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-	using Fenlalio.CommonLibrary.MvcLib.Localization.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	
 	/// <summary>

@@ -1,4 +1,4 @@
-using Vortal.ReferenceData.Mvc.Core.Models;
+using Fenlalio.ReferenceData.Mvc.Core.Models;
 using System.Collections.Generic;
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Models;

@@ -174,7 +174,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         /// <summary>
         ///     Node definition for the used wrapper containing
         /// </summary>
-        private PartyModelValueNode _originatorParty;
+        private AlneDex.Mvc.Marketplace.Tendering.Models.PartyModelValueNode _originatorParty;
 
         /// <summary>
         ///     Node definition for the used wrapper containing
@@ -673,7 +673,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
         /// <summary>
         /// Gets or sets the value for OriginatorParty
         /// </summary>
-        public virtual PartyModelValueNode OriginatorParty
+        public virtual AlneDex.Mvc.Marketplace.Tendering.Models.PartyModelValueNode OriginatorParty
         {
             get { return _originatorParty; }
             protected set { _originatorParty = value; }
@@ -1452,7 +1452,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Models.Generated
             TaskApprovalModelKey = new StringValueNode();
             this.AddChildNode(TaskApprovalModelKey);
 
-            OriginatorParty = new PartyModelValueNode();
+            OriginatorParty = new AlneDex.Mvc.Marketplace.Tendering.Models.PartyModelValueNode();
             this.AddChildNode(OriginatorParty);
 
             OriginatorCompany = new CompanyRefModelValueNode();

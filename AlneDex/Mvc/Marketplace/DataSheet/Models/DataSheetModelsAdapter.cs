@@ -1,5 +1,5 @@
 // Stand-in for the product's own code: turns the data sheet data contracts of a service response into the models of a screen's model
-// (the evaluation configuration edit's data sheet divisions).
+// (the evaluation configuration edit's data sheet divisions, the reply envelope's answer states).
 namespace AlneDex.Mvc.Marketplace.DataSheet.Models
 {
     using AlneDex.Services.Marketplace.Contracts.DataSheet;
@@ -26,6 +26,27 @@ namespace AlneDex.Mvc.Marketplace.DataSheet.Models
         public static IDataSheetModel Transform(IDataSheetModel model, IDataSheetDataContract dc)
         {
             return model;
+        }
+
+        // The questionnaire's answer states received (part 024's reply envelope keeps them): a node per state, added to the list (a new
+        // list when none is given); the state's data contract (a stand-in) carries no field, so each model stays blank.
+        public static NodeBase<DataSheetAnswerViewModelReturnModelValueNode> Transform(NodeBase<DataSheetAnswerViewModelReturnModelValueNode> list, CustomListDataContract<DataSheetAnswerViewModelReturnDataContract> dcs)
+        {
+            if (list == null)
+                list = new NodeBase<DataSheetAnswerViewModelReturnModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (DataSheetAnswerViewModelReturnDataContract dc in dcs)
+                list.AddChildNode(new DataSheetAnswerViewModelReturnModelValueNode(Transform(null, dc)));
+            return list;
+        }
+
+        // One answer state received: the model given, or a new one (none when none is received).
+        public static DataSheetAnswerViewModelReturnModel Transform(DataSheetAnswerViewModelReturnModel model, DataSheetAnswerViewModelReturnDataContract dc)
+        {
+            if (dc == null)
+                return model;
+            return model ?? new DataSheetAnswerViewModelReturnModel();
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the product's own code: a supplier's reply to a procedure, as part 024's replies dialogs of the supplier's replies widget (deletion, copy) read it.
+// Stand-in for the product's own code: a supplier's reply to a procedure, as part 024's replies dialogs of the supplier's replies widget (deletion, copy) and its procedure reply edit read it.
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
@@ -6,7 +6,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class ProcedureReplyModel : Generated.ProcedureReplyModelGenerated
+    public class ProcedureReplyModel : Generated.ProcedureReplyModelGenerated, AlneDex.Mvc.Marketplace.ProcedureProfile.Models.IProcedureDocumentModel
     {
         public ProcedureReplyModel()
         {
@@ -26,6 +26,46 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(ContractNoticeVersion);
             BuyerState = new ProcedureReplyBuyerStateValueNode();
             AddChildNode(BuyerState);
+            Name = new StringValueNode();
+            AddChildNode(Name);
+            ReplyType = new ReplyTypeValueNode();
+            AddChildNode(ReplyType);
+            SubmissionDateTime = new DateTimeValueNode();
+            AddChildNode(SubmissionDateTime);
+            VersionNumber = new Int32ValueNode();
+            AddChildNode(VersionNumber);
+            StateLabel = new StringValueNode();
+            AddChildNode(StateLabel);
+            CreatedByUserCode = new StringValueNode();
+            AddChildNode(CreatedByUserCode);
+            Notes = new StringValueNode();
+            AddChildNode(Notes);
+            IsCounterProposal = new BooleanValueNode();
+            AddChildNode(IsCounterProposal);
+            IsExternalProposal = new BooleanValueNode();
+            AddChildNode(IsExternalProposal);
+            AvailableForRide = new BooleanValueNode();
+            AddChildNode(AvailableForRide);
+            OpportunityDossierUniqueIdentifier = new StringValueNode();
+            AddChildNode(OpportunityDossierUniqueIdentifier);
+            RequestUniqueIdentifier = new StringValueNode();
+            AddChildNode(RequestUniqueIdentifier);
+            RideUniqueIdentifier = new StringValueNode();
+            AddChildNode(RideUniqueIdentifier);
+            ProfileDocUniqueName = new StringValueNode();
+            AddChildNode(ProfileDocUniqueName);
+            OwnerCompanyCode = new StringValueNode();
+            AddChildNode(OwnerCompanyCode);
+            BuyerStateExtraInfo = new StringValueNode();
+            AddChildNode(BuyerStateExtraInfo);
+            PriceListImportState = new ReplyPriceListImportStateValueNode();
+            AddChildNode(PriceListImportState);
+            Data = new ReplyDataModelValueNode();
+            AddChildNode(Data);
+            ReplyEnvelopes = new ReplyEnvelopeModelValueNodeCollectionValueNode();
+            AddChildNode(ReplyEnvelopes);
+            SerialNumber = new StringValueNode();
+            AddChildNode(SerialNumber);
         }
 
         public StringValueNode Reference { get; set; }
@@ -47,5 +87,65 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // The buyer's state of the reply (awarded, award pending ...).
         public ProcedureReplyBuyerStateValueNode BuyerState { get; set; }
+
+        // The reply's serial number (as a procedure document: the identifiers summary widget shows it).
+        public StringValueNode SerialNumber { get; set; }
+
+        // The reply's name (the procedure reply edit gives it its reference).
+        public StringValueNode Name { get; set; }
+
+        // The reply's type.
+        public ReplyTypeValueNode ReplyType { get; set; }
+
+        // When the reply was submitted.
+        public DateTimeValueNode SubmissionDateTime { get; set; }
+
+        // The reply's version (a save answers the new one).
+        public Int32ValueNode VersionNumber { get; set; }
+
+        // The state's label as the reply edit shows it.
+        public StringValueNode StateLabel { get; set; }
+
+        // The user who made the reply (his code).
+        public StringValueNode CreatedByUserCode { get; set; }
+
+        // The supplier's notes on the reply.
+        public StringValueNode Notes { get; set; }
+
+        // Whether the reply is a counter proposal.
+        public BooleanValueNode IsCounterProposal { get; set; }
+
+        // Whether the reply is made on behalf of another company (an external proposal).
+        public BooleanValueNode IsExternalProposal { get; set; }
+
+        // Whether the reply is open to the ride's authorized companies.
+        public BooleanValueNode AvailableForRide { get; set; }
+
+        // The supplier's opportunity dossier of the reply.
+        public StringValueNode OpportunityDossierUniqueIdentifier { get; set; }
+
+        // The procedure request the reply answers.
+        public StringValueNode RequestUniqueIdentifier { get; set; }
+
+        // The ride the reply is made for.
+        public StringValueNode RideUniqueIdentifier { get; set; }
+
+        // The procedure profile's document name of the reply.
+        public StringValueNode ProfileDocUniqueName { get; set; }
+
+        // The company that owns the reply.
+        public StringValueNode OwnerCompanyCode { get; set; }
+
+        // What the buyer's state adds ('#'-separated: the decision and its date).
+        public StringValueNode BuyerStateExtraInfo { get; set; }
+
+        // The state of the import of the reply's price list.
+        public ReplyPriceListImportStateValueNode PriceListImportState { get; set; }
+
+        // The reply's data (its questionnaire).
+        public ReplyDataModelValueNode Data { get; set; }
+
+        // The reply's envelopes.
+        public ReplyEnvelopeModelValueNodeCollectionValueNode ReplyEnvelopes { get; set; }
     }
 }

@@ -1,18 +1,16 @@
-// Stand-in for the product's own code: an item of the marketplace reply envelope, holding its documents (part 024's additional information dialog looks a document up in them).
+// Stand-in for the product's own code: an item of the marketplace reply envelope, holding its documents (part 024's additional information dialog looks a document up in them) and the kind of content it answers. Its members are in its generated base.
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 
     [Serializable]
-    public class ReplyEnvelopeItemModel : MVCEntityModelBase
+    public class ReplyEnvelopeItemModel : ReplyEnvelopeItemModelGenerated
     {
-        public ReplyEnvelopeItemModel()
+        // Whether the item is left out when the reply is prepared to be submitted (no flag: it is not).
+        public bool IsHiddenOnPrepareToSubmit()
         {
-            AddChildNode(Documents = new ReplyEnvelopeItemDocModelValueNodeCollectionValueNode());
+            return HideOnPrepareToSubmit.Value == true;
         }
-
-        public ReplyEnvelopeItemDocModelValueNodeCollectionValueNode Documents { get; set; }
     }
 }

@@ -607,6 +607,27 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             return dataContracts;
         }
 
+        // The documents of a document group as the service takes them (part 024's reply envelope adds them to an envelope item).
+        public static CustomListDataContract<DocumentGroupDocumentDataContract> Transform(NodeBase<DocumentGroupDocumentModelValueNode> models)
+        {
+            var dataContracts = new CustomListDataContract<DocumentGroupDocumentDataContract>();
+            if (models == null)
+                return dataContracts;
+            foreach (DocumentGroupDocumentModelValueNode node in models)
+            {
+                if (node.Value == null)
+                    continue;
+                dataContracts.Add(new DocumentGroupDocumentDataContract
+                {
+                    DocumentId = node.Value.DocumentId.Value,
+                    DetailId = node.Value.DetailId.Value,
+                    Name = node.Value.Name.Value,
+                    Description = node.Value.Description.Value
+                });
+            }
+            return dataContracts;
+        }
+
         // Lots: a node per lot added to the given list (a new one when none is given).
         public static NodeBase<LotModelValueNode> Transform(NodeBase<LotModelValueNode> models, CustomListDataContract<LotDataContract> dataContracts)
         {
@@ -1277,6 +1298,137 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             foreach (RequestAmendmentStateDataContract value in dataContracts)
                 list.AddChildNode(new RequestAmendmentStateValueNode(value));
             return list;
+        }
+
+        // An envelope's document read from the service into the model (a new one when none is given), and the model put back into its
+        // contract (none for no model): the members both hold.
+        public static ReplyEnvelopeItemDocModel Transform(ReplyEnvelopeItemDocModel model, ReplyEnvelopeItemDocDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            if (model == null)
+                model = new ReplyEnvelopeItemDocModel();
+            model.Id.Value = dataContract.Id;
+            model.HideOnScreen.Value = dataContract.HideOnScreen;
+            model.OriginalDocumentId.Value = dataContract.OriginalDocumentId;
+            if (dataContract.OriginalDocumentAux != null)
+                model.OriginalDocumentAux.Value = Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentsModelsAdapter.Transform(null, dataContract.OriginalDocumentAux);
+            model.Description.Value = dataContract.Description;
+            model.TranslatedDescription.Value = dataContract.TranslatedDescription;
+            model.ProcessedDescription.Value = dataContract.ProcessedDescription;
+            model.AdditionalInformation.Value = dataContract.AdditionalInformation;
+            model.Observations.Value = dataContract.Observations;
+            model.RelatedDocuments.Value = dataContract.RelatedDocuments;
+            model.IsEncrypted.Value = dataContract.IsEncrypted;
+            model.CipheredFileId.Value = dataContract.CipheredFileId;
+            model.IsQuestionnaire.Value = dataContract.IsQuestionnaire;
+            model.IsQuestionnairePDF.Value = dataContract.IsQuestionnairePDF;
+            model.QuestionnaireDivisionIdentifier.Value = dataContract.QuestionnaireDivisionIdentifier;
+            model.OrderNumber.Value = dataContract.OrderNumber;
+            model.EvidencePIMId.Value = dataContract.EvidencePIMId;
+            model.PlaceReferenceId.Value = dataContract.PlaceReferenceId;
+            model.IsConfidential.Value = dataContract.IsConfidential;
+            model.IsConfidentialityAccepted.Value = dataContract.IsConfidentialityAccepted;
+            model.IsOriginatorPartyIdentification.Value = dataContract.IsOriginatorPartyIdentification;
+            model.IsAdHocDocument.Value = dataContract.IsAdHocDocument;
+            model.AddedOnContractModification.Value = dataContract.AddedOnContractModification;
+            model.HasValidationErrors.Value = dataContract.HasValidationErrors;
+            model.ValidationText.Value = dataContract.ValidationText;
+            model.SubmissionAlsoInPaper.Value = dataContract.SubmissionAlsoInPaper;
+            model.HideWarrantyNumberAndWarrantyValidUntil.Value = dataContract.HideWarrantyNumberAndWarrantyValidUntil;
+            model.WarrantyNumber.Value = dataContract.WarrantyNumber;
+            model.WarrantyValidUntil.Value = dataContract.WarrantyValidUntil;
+            model.WarrantyValue.Value = dataContract.WarrantyValue;
+            return model;
+        }
+
+        public static ReplyEnvelopeItemDocDataContract Transform(ReplyEnvelopeItemDocModel model)
+        {
+            if (model == null)
+                return null;
+            var dataContract = new ReplyEnvelopeItemDocDataContract();
+            dataContract.Id = model.Id.Value;
+            dataContract.HideOnScreen = model.HideOnScreen.Value;
+            dataContract.OriginalDocumentId = model.OriginalDocumentId.Value;
+            if (model.OriginalDocumentAux.HasValue)
+                dataContract.OriginalDocumentAux = Fenlalio.CommonLibrary.MvcBase.Documents.Models.DocumentsModelsAdapter.Transform(model.OriginalDocumentAux.Value);
+            dataContract.Description = model.Description.Value;
+            dataContract.TranslatedDescription = model.TranslatedDescription.Value;
+            dataContract.ProcessedDescription = model.ProcessedDescription.Value;
+            dataContract.AdditionalInformation = model.AdditionalInformation.Value;
+            dataContract.Observations = model.Observations.Value;
+            dataContract.RelatedDocuments = model.RelatedDocuments.Value;
+            dataContract.IsEncrypted = model.IsEncrypted.Value;
+            dataContract.CipheredFileId = model.CipheredFileId.Value;
+            dataContract.IsQuestionnaire = model.IsQuestionnaire.Value;
+            dataContract.IsQuestionnairePDF = model.IsQuestionnairePDF.Value;
+            dataContract.QuestionnaireDivisionIdentifier = model.QuestionnaireDivisionIdentifier.Value;
+            dataContract.OrderNumber = model.OrderNumber.Value;
+            dataContract.EvidencePIMId = model.EvidencePIMId.Value;
+            dataContract.PlaceReferenceId = model.PlaceReferenceId.Value;
+            dataContract.IsConfidential = model.IsConfidential.Value;
+            dataContract.IsConfidentialityAccepted = model.IsConfidentialityAccepted.Value;
+            dataContract.IsOriginatorPartyIdentification = model.IsOriginatorPartyIdentification.Value;
+            dataContract.IsAdHocDocument = model.IsAdHocDocument.Value;
+            dataContract.AddedOnContractModification = model.AddedOnContractModification.Value;
+            dataContract.HasValidationErrors = model.HasValidationErrors.Value;
+            dataContract.ValidationText = model.ValidationText.Value;
+            dataContract.SubmissionAlsoInPaper = model.SubmissionAlsoInPaper.Value;
+            dataContract.HideWarrantyNumberAndWarrantyValidUntil = model.HideWarrantyNumberAndWarrantyValidUntil.Value;
+            dataContract.WarrantyNumber = model.WarrantyNumber.Value;
+            dataContract.WarrantyValidUntil = model.WarrantyValidUntil.Value;
+            dataContract.WarrantyValue = model.WarrantyValue.Value;
+            return dataContract;
+        }
+
+        // A reply envelope read from the service into the model (a new one when none is given), with its items and their documents
+        // (each item's list made anew from what the service gives).
+        public static ReplyEnvelopeModel Transform(ReplyEnvelopeModel model, ReplyEnvelopeDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            if (model == null)
+                model = new ReplyEnvelopeModel();
+            model.Id.Value = dataContract.Id;
+            model.Reference.Value = dataContract.Reference;
+            model.Description.Value = dataContract.Description;
+            model.UniqueIdentifier.Value = dataContract.UniqueIdentifier;
+            model.IsSubmitted.Value = dataContract.IsSubmitted;
+            model.IsEncrypted.Value = dataContract.IsEncrypted;
+            model.IsSigned.Value = dataContract.IsSigned;
+            model.ReplyNotesIsClosed.Value = dataContract.ReplyNotesIsClosed;
+            model.ExpandedOnScreen.Value = dataContract.ExpandedOnScreen;
+            if (dataContract.Items != null)
+            {
+                var items = new NodeBase<ReplyEnvelopeItemModelValueNode>();
+                foreach (ReplyEnvelopeItemDataContract itemContract in dataContract.Items)
+                    items.AddChildNode(new ReplyEnvelopeItemModelValueNode(Transform(null, itemContract)));
+                model.Items.Value = items;
+            }
+            return model;
+        }
+
+        public static ReplyEnvelopeItemModel Transform(ReplyEnvelopeItemModel model, ReplyEnvelopeItemDataContract dataContract)
+        {
+            if (dataContract == null)
+                return model;
+            if (model == null)
+                model = new ReplyEnvelopeItemModel();
+            model.Id.Value = dataContract.Id;
+            model.Type.Value = dataContract.Type;
+            model.Label.Value = dataContract.Label;
+            model.TranslatedLabel.Value = dataContract.TranslatedLabel;
+            model.AdHocDocumentsItem.Value = dataContract.AdHocDocumentsItem;
+            model.IsQuestionnaireItem.Value = dataContract.IsQuestionnaireItem;
+            model.HideOnPrepareToSubmit.Value = dataContract.HideOnPrepareToSubmit;
+            if (dataContract.Documents != null)
+            {
+                var documents = new NodeBase<ReplyEnvelopeItemDocModelValueNode>();
+                foreach (ReplyEnvelopeItemDocDataContract docContract in dataContract.Documents)
+                    documents.AddChildNode(new ReplyEnvelopeItemDocModelValueNode(Transform(null, docContract)));
+                model.Documents.Value = documents;
+            }
+            return model;
         }
     }
 }

@@ -345,5 +345,13 @@ namespace AlneDex.Services.Community.Contracts.Tendering
         // The negotiation round notice of a negotiation request (part 024's opportunity dossier work area's negotiation invitations).
         [OperationContract()]
         GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifierResponseMessage GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifier(GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifierRequestMessage request);
+
+        // The contract detail of a procurement contract, and the save of a marketplace reply envelope's document to it (part 024's
+        // reply envelope, for a sales contract's envelope).
+        [OperationContract()]
+        GetContractDetailByProcurementContractUniqueIdentifierResponseMessage GetContractDetailByProcurementContractUniqueIdentifier(GetContractDetailByProcurementContractUniqueIdentifierRequestMessage request);
+
+        [OperationContract()]
+        SaveReplyEnvelopeItemDocResponseMessage SaveReplyEnvelopeItemDoc(SaveReplyEnvelopeItemDocRequestMessage request);
     }
 }

@@ -2022,5 +2022,41 @@ namespace AlneDex.Services.Community.Contracts.Tendering
                 this.Channel.AfterRequest("Community.Tendering.GetNegotiationRoundNoticeByNegotiationRequestUniqueIdentifier", request);
             }
         }
+
+        public virtual GetContractDetailByProcurementContractUniqueIdentifierResponseMessage GetContractDetailByProcurementContractUniqueIdentifier(GetContractDetailByProcurementContractUniqueIdentifierRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.GetContractDetailByProcurementContractUniqueIdentifier", request);
+                return this.Channel.Service.GetContractDetailByProcurementContractUniqueIdentifier(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.GetContractDetailByProcurementContractUniqueIdentifier", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.GetContractDetailByProcurementContractUniqueIdentifier", request);
+            }
+        }
+
+        public virtual SaveReplyEnvelopeItemDocResponseMessage SaveReplyEnvelopeItemDoc(SaveReplyEnvelopeItemDocRequestMessage request)
+        {
+            try
+            {
+                this.Channel.BeforeRequest("Community.Tendering.SaveReplyEnvelopeItemDoc", request);
+                return this.Channel.Service.SaveReplyEnvelopeItemDoc(request);
+            }
+            catch (Exception e)
+            {
+                this.Channel.OnError("Community.Tendering.SaveReplyEnvelopeItemDoc", request, e);
+                throw;
+            }
+            finally
+            {
+                this.Channel.AfterRequest("Community.Tendering.SaveReplyEnvelopeItemDoc", request);
+            }
+        }
     }
 }

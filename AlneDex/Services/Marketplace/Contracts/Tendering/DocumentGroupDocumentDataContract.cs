@@ -4,10 +4,21 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
     using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The document group document on the wire.</summary>
+    /// <summary>The document group document on the wire: the archive's document, its detail in the group, its name and description.</summary>
     [Serializable]
     [DataContract]
     public class DocumentGroupDocumentDataContract
     {
+        [DataMember]
+        public long? DocumentId { get; set; }
+
+        [DataMember]
+        public long? DetailId { get; set; }
+
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Description { get; set; }
     }
 }

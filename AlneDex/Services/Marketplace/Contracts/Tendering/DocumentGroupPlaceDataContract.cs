@@ -14,5 +14,15 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public string PlaceReference1 { get; set; }
+
+        // The kind of the main document, its unique identifier and what the place holds (part 024's reply envelope's upload).
+        [DataMember]
+        public PlaceDocTypeDataContract? MainDocumentType { get; set; }
+
+        [DataMember]
+        public string DocumentUniqueIdentifier { get; set; }
+
+        [DataMember]
+        public DocumentPlaceTypeDataContract? PlaceType { get; set; }
     }
 }

@@ -37,5 +37,10 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
 
         [DataMember]
         public string SalesContractCurrencyCode { get; set; }
+
+        // The unique identifier of the buyer's procurement contract it answers (part 024's reply envelope finds its community contract
+        // detail by it).
+        [DataMember]
+        public string ProcurementContractUniqueIdentifier { get; set; }
     }
 }

@@ -78,6 +78,12 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [EnumMember]
         Waiting_Supplier,
         [EnumMember]
-        Withdrawn
+        Withdrawn,
+        [EnumMember]
+        awarded,
+        [EnumMember]
+        accepted_confirmed,
+        [EnumMember]
+        rejected_confirmed
     }
 }

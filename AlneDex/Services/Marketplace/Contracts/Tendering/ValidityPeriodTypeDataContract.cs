@@ -1,13 +1,12 @@
-// Stand-in for the product's own contracts (no part ships them): the data contract AlneDex.Services.Marketplace.Contracts.Tendering.ValidityPeriodTypeDataContract.
+// Stand-in for the product's own contracts (no part ships them): the enum AlneDex.Services.Marketplace.Contracts.Tendering.ValidityPeriodTypeDataContract.
 namespace AlneDex.Services.Marketplace.Contracts.Tendering
 {
-    using System;
     using System.Runtime.Serialization;
 
-    /// <summary>The validity period type on the wire.</summary>
-    [Serializable]
+    /// <summary>The kinds of a reply's validity period (part 024's negotiation reply edit offers them as the service lists them, by
+    /// their number); their names are not in the first commit.</summary>
     [DataContract]
-    public class ValidityPeriodTypeDataContract
+    public enum ValidityPeriodTypeDataContract
     {
     }
 }

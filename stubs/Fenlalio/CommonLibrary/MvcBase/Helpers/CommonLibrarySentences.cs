@@ -126,6 +126,14 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
             public static TranslatorValueWrapper ErrorUploadDocAfterPublishRequest => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.ErrorUploadDocAfterPublishRequest", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.ErrorUploadDocAfterPublishRequest") };
 
             public static TranslatorValueWrapper DocumentSignSuccess => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.DocumentSignSuccess", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.DocumentSignSuccess") };
+
+            // Part 024's reply envelope: the notices of a signing that failed, of a signature removed and of one not removed (their texts
+            // answer the sentences' codes).
+            public static TranslatorValueWrapper SigningFailed => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.SigningFailed", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.SigningFailed") };
+
+            public static TranslatorValueWrapper SignatureRemovedSuccessfully => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.SignatureRemovedSuccessfully", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.SignatureRemovedSuccessfully") };
+
+            public static TranslatorValueWrapper SignatureNotRemoved => new TranslatorValueWrapper { ScreenCode = "CommonLibrary.DocumentsMessages.SignatureNotRemoved", ScopeCode = SentenceTypeDataContract.Web, DefaultValue = new StringValueWrapper("CommonLibrary.DocumentsMessages.SignatureNotRemoved") };
         }
     }
 }

@@ -6,6 +6,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
     using System.Linq;
     using Fenlalio.CommonLibrary.Messages;
     using Fenlalio.CommonLibrary.MvcLib.STS;
+    using Fenlalio.CommonLibrary.Services.Contracts.Certificatekb;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 
     public static class DocHelper
@@ -126,6 +127,25 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
         public static bool DocumentsAvailableWithMessage(Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> documentIds, out MessageType messageType, out string message, bool flag1, bool flag2)
         {
             return DocumentsAvailableWithMessage(documentIds, out messageType, out message);
+        }
+
+        // Whether the signatures of the ids are valid, as the documents service holds them; those that are not (a validation error, a
+        // file found not valid, a certificate invalid or expired) are given back. The flag every caller passes off (false); its
+        // meaning is not in the first commit.
+        public static bool SignaturesValid(Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> signatureIds, out Fenlalio.CommonLibrary.SOA.CustomListDataContract<long> invalidSignatureIds, bool flag)
+        {
+            invalidSignatureIds = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<long>();
+            using (DocumentsServiceClient client = new DocumentsServiceClient())
+            {
+                foreach (long id in signatureIds)
+                {
+                    SignatureDataContract signature = client.SignatureGetById(new SignatureGetByIdRequestMessage(UserContext.CurrentUserContext.GetRequestMessageInfo()) { Id = id }).QueryResult;
+                    if (signature != null && (!string.IsNullOrEmpty(signature.ValidationError) || signature.IsFileValid == false || (signature.BusinessCertificate != null
+                        && (signature.BusinessCertificate.Validity == ValidityDataContract.Invalid || signature.BusinessCertificate.Validity == ValidityDataContract.Expired))))
+                        invalidSignatureIds.Add(id);
+                }
+            }
+            return invalidSignatureIds.Count == 0;
         }
 
         // The message a screen shows once the upload popup closes, and whether documents that the popup was to sign are still

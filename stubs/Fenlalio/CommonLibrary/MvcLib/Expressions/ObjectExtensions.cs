@@ -33,6 +33,12 @@ namespace Fenlalio.CommonLibrary.MvcLib.Expressions
             return new StringValueWrapper(value);
         }
 
+        /// <summary>A text node as the wrapper of its text (it is one already).</summary>
+        public static IValueWrapper<string> AsValueWrapper(this Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode node)
+        {
+            return node;
+        }
+
         /// <summary>The value as a value wrapper (a fixed text, a column span ...).</summary>
         public static IValueWrapper<T> AsValue<T>(this T value)
         {

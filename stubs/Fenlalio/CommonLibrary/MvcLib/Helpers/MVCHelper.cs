@@ -260,6 +260,18 @@ namespace Fenlalio.CommonLibrary.MvcLib.Helpers
             writer.Write("'" + HttpUtility.JavaScriptStringEncode(url) + "'");
         }
 
+        // The same with the options of the framework's full form, as part 024's reply envelope gives it (its envelopes' quick preview):
+        // the URL is written as a quoted script text when asScriptText, as it is otherwise; the web application the action belongs
+        // to is this one (the applications are one site here), and the options it leaves unset (null, false) add nothing.
+        public static void WriteUrl(TextWriter writer, string modelKey, string areaName, string controllerName, string actionName, IDictionary<string, object> arguments,
+            bool asScriptText, object routeValues, bool absolute, object fragment, string applicationName, object messages)
+        {
+            if (asScriptText)
+                WriteUrl(writer, modelKey, areaName, controllerName, actionName, arguments);
+            else
+                writer.Write(CreateUrl(modelKey, areaName, controllerName, actionName, arguments));
+        }
+
         // Writes the element that includes a script file of the web application's Scripts folder.
         public static void WriteIncludeScriptFile(TextWriter writer, string fileName, Fenlalio.CommonLibrary.MvcLib.Controllers.FenlalioControllerBase controller)
         {

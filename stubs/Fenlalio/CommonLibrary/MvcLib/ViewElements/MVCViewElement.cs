@@ -20,6 +20,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         private MVCViewElementTriggerCollection onClick;
         private MVCViewElementTriggerCollection onKeyPress;
         private MVCViewElementTriggerCollection onMouseHover;
+        private MVCViewElementTriggerCollection onBlur;
 
         protected MVCViewElement()
         {
@@ -137,6 +138,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
         // Run when the pointer comes over the element (a quick preview ...).
         public MVCViewElementTriggerCollection OnMouseHover => onMouseHover ?? (onMouseHover = new MVCViewElementTriggerCollection());
 
+        // Run when an input loses the focus (part 024's reply envelope posts a document's edited value back).
+        public MVCViewElementTriggerCollection OnBlur => onBlur ?? (onBlur = new MVCViewElementTriggerCollection());
+
         // The tag the element renders.
         protected abstract string TagName { get; }
 
@@ -239,6 +243,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements
                 writer.AddAttribute("onkeypress", MVCViewElementTrigger.Script(onKeyPress, this));
             if (onMouseHover != null && onMouseHover.Count > 0)
                 writer.AddAttribute("onmouseover", MVCViewElementTrigger.Script(onMouseHover, this));
+            if (onBlur != null && onBlur.Count > 0)
+                writer.AddAttribute("onblur", MVCViewElementTrigger.Script(onBlur, this));
             foreach (KeyValuePair<IValueWrapper<string>, IValueWrapper<string>> attribute in AddAttributes)
                 if (TextOf(attribute.Key) != null)
                     writer.AddAttribute(TextOf(attribute.Key), TextOf(attribute.Value) ?? string.Empty);

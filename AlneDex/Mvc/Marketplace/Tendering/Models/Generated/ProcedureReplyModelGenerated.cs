@@ -1,5 +1,5 @@
 // Stand-in for the product's own generated code: the generated base of a supplier's reply to a procedure (part 024's supplier's
-// opportunity dossier workspace reads its identifier and procedure profile instance through this base).
+// opportunity dossier workspace reads its identifier and procedure profile instance through this base; a stored entity, with its id).
 namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
 {
     using System;
@@ -7,7 +7,7 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public abstract class ProcedureReplyModelGenerated : MVCModelBase
+    public abstract class ProcedureReplyModelGenerated : MVCEntityModelBase
     {
         protected ProcedureReplyModelGenerated()
         {

@@ -33,7 +33,19 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             AddChildNode(RequestedConfidentiality = new BooleanValueNode());
             AddChildNode(InboxEnvelopeId = new Int64ValueNode());
             AddChildNode(AdditionalInformation = new StringValueNode());
+            AddChildNode(IsEncrypted = new BooleanValueNode());
+            AddChildNode(IsCompressed = new BooleanValueNode());
+            AddChildNode(UniqueIdentifier = new StringValueNode());
         }
+
+        // The document's unique identifier (part 024's reply envelope logs the removal of a document under it).
+        public StringValueNode UniqueIdentifier { get; set; }
+
+        // Whether the document's content is ciphered or compressed (part 024's procedure reply edit stores its questionnaire's print
+        // as neither).
+        public BooleanValueNode IsEncrypted { get; set; }
+
+        public BooleanValueNode IsCompressed { get; set; }
 
         // A reply's document as part 024's reply analysis edit lists it: the division (lot) it answers, whether the supplier asked
         // for it to be kept confidential, the envelope of the buyer's inbox it came in, and the supplier's additional information.

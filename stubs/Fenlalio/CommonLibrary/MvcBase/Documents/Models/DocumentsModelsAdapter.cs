@@ -20,6 +20,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             model.Type.Value = dc.Type;
             model.FileId.Value = dc.FileId;
             model.KeyLocation.Value = dc.KeyLocation;
+            model.UniqueIdentifier.Value = dc.UniqueIdentifier;
+            model.State.Value = dc.State;
             return model;
         }
 
@@ -28,7 +30,7 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
         {
             if (model == null)
                 return null;
-            return new DocumentDataContract { Id = model.Id.Value ?? 0, Name = model.Name.Value, Description = model.Description.Value, Type = model.Type.Value, FileId = model.FileId.Value, KeyLocation = model.KeyLocation.Value };
+            return new DocumentDataContract { Id = model.Id.Value ?? 0, Name = model.Name.Value, Description = model.Description.Value, Type = model.Type.Value, FileId = model.FileId.Value, KeyLocation = model.KeyLocation.Value, UniqueIdentifier = model.UniqueIdentifier.Value, State = model.State.Value };
         }
 
         // The documents of the models (for a service request).

@@ -15,6 +15,8 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
             AddChildNode(FileId = new StringValueNode());
             AddChildNode(Hash = new StringValueNode());
             AddChildNode(HashSha1 = new StringValueNode());
+            AddChildNode(Description = new StringValueNode());
+            AddChildNode(State = new FileStateValueNode());
         }
 
         // The archive's id of the file (its hash name), and the hashes of its content as the archive gives them.
@@ -28,5 +30,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Documents.Models
         public StringValueNode Name { get; set; }
 
         public StringValueNode Storage { get; set; }
+
+        // The file's description and its state in the archive (part 024's procedure reply edit gives them to the file it stores).
+        public StringValueNode Description { get; set; }
+
+        public FileStateValueNode State { get; set; }
     }
 }

@@ -27,6 +27,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // What another screen's action answers, shown read-only (the dossier template display's image) or included in the zone
         // (the dossier template edit's image).
         Read,
+        // ... as part 024's procedure reply edit names it (its replying company's business card, read-only).
+        ReadOnlyFormattedControl = Read,
         Include,
         // What another screen's action answers to the form submitted to it (the user display's user photo).
         OnSubmit,
@@ -157,6 +159,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Part 024's buyer dossier workspace detail's names of a zone loaded by invoking another screen's action with its arguments
         // (its widgets' blocks and the request's lists).
         ActionResult = InvokeAction,
-        MethodInvocationWithArguments = InvokeAction
+        MethodInvocationWithArguments = InvokeAction,
+        // Part 024's reply envelope's names of its signatures' zones: one filled by a request of its own once the page is shown
+        // (RenderByAjaxCall), one that invokes another screen's action (MVCInstanceAction); a signature's detail.
+        RenderByAjaxCall = Ajax,
+        MVCInstanceAction = InvokeAction
     }
 }

@@ -12,6 +12,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The element with its sentence code (part 024's procedure reply edit gives none).
         public MVCViewAutoRefresh(string sentenceCode)
             : base(sentenceCode)
         {

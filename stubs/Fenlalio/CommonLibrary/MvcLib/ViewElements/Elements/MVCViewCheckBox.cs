@@ -16,6 +16,13 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         {
         }
 
+        // The same, with the name of the screen whose sentences hold the code (part 024's reply envelope's questionnaire boxes); the
+        // box's controller gives it too, so the code is kept as given.
+        public MVCViewCheckBox(string sentenceCode, string controllerName)
+            : base(sentenceCode)
+        {
+        }
+
         public IValueWrapper<string> Text { get; set; }
 
         public bool IsChecked { get; set; }

@@ -15,6 +15,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... the day alone in its short form, as the company feedback management's issue date names it.
             Compact = YearMonthDay,
             DateTime,
+            // ... as part 024's procedure reply edit names it (its ride's date).
+            DateTimeFormat = DateTime,
             // A day and a time, shown as text.
             DateTimeText,
             DifferentDates,
@@ -34,6 +36,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             DateWithTime = DateTime,
             // ... the day alone, as part 024's tasks widget names it.
             DateDDMMYYYY = Default,
+            // ... and as part 024's reply envelope names it (a guarantee's validity date).
+            DateWithoutTime = Default,
             // ... the default pattern with the time, as part 024's interested suppliers widget names it.
             DefaultWithTime = DateTime,
             // ... the day with its time, as part 024's clarifications widget names it.

@@ -37,6 +37,20 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
 
         protected override string TagName => "table";
 
+        // The space left and right of the table's content (the reply envelope's general information table).
+        public System.Web.UI.WebControls.Unit PaddingLeft { get; set; }
+
+        public System.Web.UI.WebControls.Unit PaddingRight { get; set; }
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            base.AddAttributesToRender(writer);
+            if (!PaddingLeft.IsEmpty)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.PaddingLeft, PaddingLeft.ToString());
+            if (!PaddingRight.IsEmpty)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.PaddingRight, PaddingRight.ToString());
+        }
+
         protected override void WriteChildren(HtmlTextWriter writer)
         {
             base.WriteChildren(writer);

@@ -17,6 +17,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
 
         public IValueWrapper<string> WidgetTitle { get; set; }
 
+        // An image shown in the title bar before the title (part 024's reply envelope's envelope icon).
+        public MVCViewImage WidgetTitleImg { get; set; }
+
         // The widget's size as the page gives it (part 024's opportunity dossier work area sets it).
         public string WidgetNumber { get; set; }
 
@@ -50,6 +53,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets
             {
                 writer.AddAttribute(HtmlTextWriterAttribute.Class, ("SummaryWidgetTitle " + WidgetTitleCssClass).Trim());
                 writer.RenderBeginTag(HtmlTextWriterTag.Div);
+                WidgetTitleImg?.Render(writer);
                 writer.WriteEncodedText(TextOf(WidgetTitle) ?? string.Empty);
                 if (HeaderChildElements != null)
                     foreach (MVCViewElement element in HeaderChildElements)

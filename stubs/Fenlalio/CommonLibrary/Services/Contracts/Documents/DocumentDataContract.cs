@@ -42,5 +42,12 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
         // Its signatures (part 024's request contract documents refreshes a document that has some).
         [DataMember]
         public Fenlalio.CommonLibrary.SOA.CUDListDataContract<SignatureDataContract, SignatureDataContract> Signatures { get; set; }
+
+        // Its unique identifier and its state (part 024's reply envelope copies a document as uploaded when its file is there).
+        [DataMember]
+        public string UniqueIdentifier { get; set; }
+
+        [DataMember]
+        public DocumentStateDataContract? State { get; set; }
     }
 }

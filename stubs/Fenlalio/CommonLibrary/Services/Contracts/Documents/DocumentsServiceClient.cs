@@ -91,6 +91,11 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
             return this.Call("CreateTempDocument", request, () => Channel.Service.CreateTempDocument(request));
         }
 
+        public CUDDocumentResponseMessage CUDDocument(CUDDocumentRequestMessage request)
+        {
+            return this.Call("CUDDocument", request, () => Channel.Service.CUDDocument(request));
+        }
+
         private TResponse Call<TResponse>(string operationName, object request, Func<TResponse> operation)
         {
             Channel.BeforeRequest(operationName, request);

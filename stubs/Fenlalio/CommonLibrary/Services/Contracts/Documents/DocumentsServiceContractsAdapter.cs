@@ -1,4 +1,4 @@
-// Stand-in for the maker's framework: turns the documents service's data contracts into their update forms.
+// Stand-in for the maker's framework: turns the documents service's data contracts into their update and create forms.
 namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 {
     public static class DocumentsServiceContractsAdapter
@@ -14,6 +14,20 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
                 ValidationError = signature.ValidationError,
                 IsFileValid = signature.IsFileValid,
                 CertificateValidity = signature.BusinessCertificate != null ? signature.BusinessCertificate.Validity : (Certificatekb.ValidityDataContract?)null
+            };
+        }
+
+        /// <summary>The document as a new one, to be created by CUDDocument (a copy of it).</summary>
+        public static DocumentCreateDataContract TransformToCreateAttributeGroup(DocumentDataContract document)
+        {
+            return new DocumentCreateDataContract
+            {
+                Name = document.Name,
+                Description = document.Description,
+                Type = document.Type,
+                FileId = document.FileId,
+                KeyLocation = document.KeyLocation,
+                State = document.State
             };
         }
     }

@@ -45,5 +45,8 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
 
         [OperationContract]
         CreateTempDocumentResponseMessage CreateTempDocument(CreateTempDocumentRequestMessage request);
+
+        [OperationContract]
+        CUDDocumentResponseMessage CUDDocument(CUDDocumentRequestMessage request);
     }
 }

@@ -336,6 +336,23 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         InterfaceMessage = TextProcessingExtra + 47,
         _10 = TextProcessingExtra + 48,
         Widget = TextProcessingExtra + 49,
-        LINE = TextProcessingExtra + 50
+        LINE = TextProcessingExtra + 50,
+        // The scopes part 024's procedure reply edit names its sentences in: a name, a functionality, several values, an entity's
+        // and a session's data, a date.
+        Name = TextProcessingExtra + 51,
+        Functionality = TextProcessingExtra + 52,
+        MULTIPLE = TextProcessingExtra + 53,
+        ENTITY_DATA = TextProcessingExtra + 54,
+        SESSION_DATA = TextProcessingExtra + 55,
+        Date = TextProcessingExtra + 56,
+        // The scopes part 024's reply envelope names its sentences in: a document's constants, the dictionary read uncached, the
+        // marketplace's, the mobile client's, a procedure's item's, long texts and an element's.
+        DocumentConst = TextProcessingExtra + 57,
+        NonCachedDictionary = TextProcessingExtra + 58,
+        r5FenlalioMarketPlace = TextProcessingExtra + 59,
+        mobile_client_UI = TextProcessingExtra + 60,
+        ProcurementProcedureItem = TextProcessingExtra + 61,
+        LongText = TextProcessingExtra + 62,
+        Element = TextProcessingExtra + 63,
     }
 }

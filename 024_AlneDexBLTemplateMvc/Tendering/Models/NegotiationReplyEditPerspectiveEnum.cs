@@ -1,0 +1,11 @@
+// Stand-in for the product's own generated code (not in the first commit): the perspectives of the NegotiationReplyEdit screen, with the
+// values its files read.
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    public enum NegotiationReplyEditPerspectiveEnum
+    {
+        Default,
+        UpdateReply,
+        ViewReply
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the product's own generated code (not in the first commit): the init actions of the ProcedureReplyEdit screen, with the
+// values its files read.
+namespace AlneDex.BLTemplate.Mvc.Tendering.Models
+{
+    public enum ProcedureReplyEditInitActionEnum
+    {
+        Create,
+        Update,
+        View
+    }
+}

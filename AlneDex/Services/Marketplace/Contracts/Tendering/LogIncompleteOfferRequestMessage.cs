@@ -1,0 +1,22 @@
+// Stand-in for the product's own contracts (no part ships them): the request of the operation that records that a supplier left a reply incomplete.
+namespace AlneDex.Services.Marketplace.Contracts.Tendering
+{
+    using System.ServiceModel;
+    using Fenlalio.CommonLibrary.SOA;
+
+    [MessageContract]
+    public class LogIncompleteOfferRequestMessage : RequestMessageDataContract
+    {
+        protected LogIncompleteOfferRequestMessage()
+        {
+        }
+
+        public LogIncompleteOfferRequestMessage(IRequestCaller reqCaller)
+            : base(reqCaller)
+        {
+        }
+
+        [MessageBodyMember]
+        public string ReplyUniqueIdentifier { get; set; }
+    }
+}
