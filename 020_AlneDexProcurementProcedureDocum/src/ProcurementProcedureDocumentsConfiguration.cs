@@ -946,6 +946,10 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
         ComparativeMapCreateAward,
         ComparativeAnalysisAwardByArticle,
         ComparativeMapAdoptPricesToBudget,
-        RES120604070212751084
+        RES120604070212751084,
+
+        // Added (not in the first commit): the comparative evaluation's step action whose DocUniqueName parameter its approval area
+        // reads (part 024's comparative evaluation edit).
+        RefreshReplyWeightAndItemScales
     }
 }

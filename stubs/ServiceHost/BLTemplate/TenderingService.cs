@@ -60,6 +60,10 @@
 // answers the step of the profile, version and document asked for (with no action: the steps' actions are the engine's) and that
 // analysis, with nothing to compare in it (no option, reply, budget or lot: its item lines are the marketplace backend's, so the map
 // of its lines shows none).
+// The init of the comparative evaluation edit: the evaluations are kept by the marketplace backend, which no part ships, so the
+// stand-in keeps the evaluation of each unique identifier it is asked for, made at its first ask under an id of its own, in draft (a
+// Create gets a new evaluation, not stored yet, of the process and request asked for); it answers the step of the document asked for
+// and that evaluation, with no reply offered or evaluated (the replies are the marketplace backend's).
 // The init of the comparative analysis management: the analyses and the users' saved folders are kept by the marketplace backend,
 // which no part ships, so it answers the folder of the perspective asked for selected (its name, a folder of the screen's own),
 // no other folder and no analysis (the search is the marketplace Tendering service's).
@@ -146,6 +150,8 @@ namespace ServiceHost.BLTemplate
         private static long lastCatalogId;
         private static readonly Dictionary<string, ComparativeAnalysisDataContract> analyses = new Dictionary<string, ComparativeAnalysisDataContract>();
         private static long lastAnalysisId;
+        private static readonly Dictionary<string, ComparativeEvaluationDataContract> comparativeEvaluations = new Dictionary<string, ComparativeEvaluationDataContract>();
+        private static long lastComparativeEvaluationId;
         private static readonly Dictionary<string, CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract>> subscriptions = new Dictionary<string, CustomListDataContract<AlneDex.CommonBusiness.Services.Contracts.Events.EventForSubscriptionDataContract>>();
 
         /// <summary>Answers the replies of the list asked for (none), for the buyer's process code asked for.</summary>
@@ -668,6 +674,53 @@ namespace ServiceHost.BLTemplate
                     analyses[uniqueIdentifier] = analysis;
                 }
                 return analysis;
+            }
+        }
+
+        /// <summary>Answers the step of the document asked for (its actions are the engine's: none) and the comparative evaluation asked for
+        /// (a new one on Create, not stored yet; on Update and View, the one kept here under the identifier asked for), in draft, with no reply offered or evaluated (the replies are the marketplace backend's), no
+        /// configuration item, no qualification item, no tie-breaking rule and no to each of its yes-or-no settings.</summary>
+        public InitComparativeEvaluationEditModelResponseMessage InitComparativeEvaluationEditModel(InitComparativeEvaluationEditModelRequestMessage request)
+        {
+            return new InitComparativeEvaluationEditModelResponseMessage
+            {
+                CurrentStep = new AlneDex.Services.Marketplace.Contracts.ProcedureProfile.StepMetaDataDataContract { DocUniqueName = request.DocUniqueName },
+                CurrentEvaluation = KeptComparativeEvaluation(request),
+                SuppliersOptions = new CustomListDataContract<ComparativeEvaluationItemHelperDataContract>(),
+                SuppliersOptionsFiltered = new CustomListDataContract<ComparativeEvaluationItemHelperDataContract>(),
+                Evaluations = new CustomListDataContract<ReplyEvaluationDataContract>(),
+                ShowSupplierOptions = false,
+                ShowGraphs = false,
+                SelectLotEnabled = false,
+                TaskOwnersValidation = false,
+                HasAssessmentInProcedureInbox = false,
+                IsDynamicEvaluation = false
+            };
+        }
+
+        // On Create (no identifier asked for) a new evaluation, not stored yet (no id), of the process and request asked for, in draft;
+        // else the evaluation kept under the identifier asked for, kept at its first ask under the next id, in draft.
+        private static ComparativeEvaluationDataContract KeptComparativeEvaluation(InitComparativeEvaluationEditModelRequestMessage request)
+        {
+            if (request.DocUniqueIdentifier == null)
+                return new ComparativeEvaluationDataContract { PPI = request.PPI, RequestUniqueIdentifier = request.RequestUniqueName, BaseState = ComparativeEvaluationBaseStateDataContract.Draft, UsesPreviousEvaluation = false, UseTieBreak = false };
+            lock (comparativeEvaluations)
+            {
+                ComparativeEvaluationDataContract evaluation;
+                if (!comparativeEvaluations.TryGetValue(request.DocUniqueIdentifier, out evaluation))
+                {
+                    evaluation = new ComparativeEvaluationDataContract
+                    {
+                        Id = ++lastComparativeEvaluationId,
+                        UniqueIdentifier = request.DocUniqueIdentifier,
+                        PPI = request.PPI,
+                        BaseState = ComparativeEvaluationBaseStateDataContract.Draft,
+                        UsesPreviousEvaluation = false,
+                        UseTieBreak = false
+                    };
+                    comparativeEvaluations[request.DocUniqueIdentifier] = evaluation;
+                }
+                return evaluation;
             }
         }
 

@@ -1412,5 +1412,25 @@ namespace AlneDex.Tests.BLTemplateMvc
             controller.ControllerContext = new ControllerContext(context.Object, new RouteData(), controller);
             return controller;
         }
+
+        // The comparative evaluation edit, opened as the evaluation sheet edit's create action redirects to it: its two steps and the
+        // request's identifier (the host's init answers a new evaluation in draft, with no reply offered, and its step with no action);
+        // its Create button's Save is refused by its authorization rule, the step holding no enabled save action of the evaluation.
+        [Test]
+        public void TheComparativeEvaluationCreateOpensItsStepsButItsSaveNeedsTheStepsSaveAction()
+        {
+            HttpStatusCode status;
+            var cookies = new CookieContainer();
+            string body = WebApplication.Get("Tendering/ComparativeEvaluationEdit/Create?pPI=PPI-1&docUniqueName=ComparativeEvaluation&requestUniqueName=REQ-1&evaluationSheetPhaseId=1", cookies, out status);
+            Assert.That(status, Is.EqualTo(HttpStatusCode.OK), body);
+            StringAssert.Contains("General Information", body);
+            StringAssert.Contains("REQ-1", body);
+            string key = Regex.Match(body, "name=\"__ModelKey\" value=\"([0-9a-f]+)\"").Groups[1].Value;
+            string token = Regex.Match(body, "name=\"__RequestVerificationToken\" type=\"hidden\" value=\"([^\"]+)\"").Groups[1].Value;
+
+            body = WebApplication.Post("Tendering/ComparativeEvaluationEdit/Save", "__ModelKey=" + key + "&__RequestVerificationToken=" + WebUtility.UrlEncode(token), cookies, out status);
+
+            Assert.That(status, Is.EqualTo(HttpStatusCode.Forbidden), body);
+        }
     }
 }

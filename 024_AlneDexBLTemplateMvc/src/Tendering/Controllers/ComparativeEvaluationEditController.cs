@@ -209,7 +209,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 						});
 
 					// Recalculating the evaluations and updating the comparative evaluation with them.
-					using (TenderingServiceClient client = new TenderingServiceClient())
+					using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 					{
 						CalculateReplyEvaluationRequestMessage calcReplyRequest = new CalculateReplyEvaluationRequestMessage(this.CurrentUserContext);
 						calcReplyRequest.ReplyEvaluationList = new CustomListDataContract<long>();
@@ -519,7 +519,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
 				ComparativeEvaluationFilterSupplierOptionsResponseMessage result = null;
 
-				using (TenderingServiceClient client = new TenderingServiceClient())
+				using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 				{
 					ComparativeEvaluationFilterSupplierOptionsRequestMessage request = new ComparativeEvaluationFilterSupplierOptionsRequestMessage(CurrentUserContext)
 					{
@@ -588,7 +588,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 		/// <returns>The recalculate all internal.</returns>
 		protected override ActionResult RecalculateAllInternal(FormCollection frmData)
 		{			
-			using (TenderingServiceClient client = new TenderingServiceClient())
+			using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 			{
 				// Restoring all manual Tie Breaking rules.
 				if (this.Model.CurrentEvaluation.Value.TieBreakingRules.HasValue)
@@ -675,7 +675,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
 			// Persist evaluation
 			using (
-				TenderingServiceClient client = new TenderingServiceClient())
+				AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 			{
 				SaveComparativeEvaluationRequestMessage request = new SaveComparativeEvaluationRequestMessage(this.CurrentUserContext)
 				{
@@ -954,7 +954,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				}
 
 				// We need to create the Comparative Evaluation.
-				using (TenderingServiceClient client = new TenderingServiceClient())
+				using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 				{
 					CreateComparativeEvaluationRequestMessage request = new CreateComparativeEvaluationRequestMessage(this.CurrentUserContext)
 					{
@@ -1028,7 +1028,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 					}
 				}
 
-				using (TenderingServiceClient client = new TenderingServiceClient())
+				using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 				{
 					SaveComparativeEvaluationRequestMessage soaRequest = new SaveComparativeEvaluationRequestMessage(this.CurrentUserContext)
 					{
@@ -1080,7 +1080,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				bool? isVisible = include.IsVisible.Value;
 				if (isVisible.Value)
 				{
-					string value = base.CurrentStep.GetActionParameterValue(ActionTypeName.RefreshReplyWeightAndItemScales, "DocUniqueName", null);
+					string value = this.CurrentStep.GetActionParameterValue(ActionTypeName.RefreshReplyWeightAndItemScales, "DocUniqueName", null);
 				}
 			}
 			return include;
@@ -1125,7 +1125,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 				if (rule != null)
 				{
 					// Trying to change the value for manual Tie Breaking Rule through STWService.
-					using (TenderingServiceClient client = new TenderingServiceClient())
+					using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
 					{
 						ChangeManualTieBreakingRuleResultRequestMessage request = new ChangeManualTieBreakingRuleResultRequestMessage(this.CurrentUserContext);
 						request.RuleId = this.SingleWinnerSelectionChangedRuleId.Value;

@@ -4,15 +4,12 @@ using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.Controller;
-using Fenlalio.CommonLibrary.MvcLib.CustomActions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ComponentModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.SOA;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcBase.UserContext;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Community.AddressBook.Models;
 using AlneDex.DataSheetManager.MvcLib;
 using AlneDex.BusinessItemLibrary.MVC;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -23,44 +20,19 @@ using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.ComparativeEvaluation
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.Translator.Services.Contracts.Core;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.DataSheetManager.MvcLib.Base;
 using Fenlalio.CommonLibrary.Services.Contracts.DocumentsManager;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItemAssessment;
 using AlneDex.Mvc.Community.Events.Models;
-using AlneDex.Mvc.Community.Contribution.Models;
-using AlneDex.Services.Community.Contracts.Contribution;
 using AlneDex.Services.Community.Contracts.Events;
-using Fenlalio.CommonLibrary.DocumentsManager.Processors;
-using Fenlalio.CommonLibrary.MvcLib.RawCustomActions;
-using Fenlalio.ReferenceData.Mvc.Base;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.BusinessItemLibrary.MVC.BusinessItemTemplate;
-using AlneDex.BusinessItemLibrary.MVC.DataTransport;
-using AlneDex.Services.Community.Contracts.EntitySheets;
 using Fenlalio.BI.MvcLib.Charts;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
 using Fenlalio.ReferenceData.Services.Contracts.ReferenceData;
-using Fenlalio.CommonLibrary.MetaModels.DataProcessing;
-using Fenlalio.CommonLibrary.MetaModels.Processes;
 using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 using Fenlalio.ReferenceData.Mvc.ReferenceData;
 using Fenlalio.ReferenceData.Mvc.ReferenceData.Models;
-using Fenlalio.CommonLibrary.MvcLib.RawCustomActions.Parameters;
-using Fenlalio.CommonLibrary.MvcLib.DataValueProcessor;
-using AlneDex.ReferenceData.Mvc.Client.Products;
-using AlneDex.ReferenceData.Mvc.Client.Products.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataGrid.DataGrid.RowCreators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataGrid;
-using Fenlalio.CommonLibrary.MetaModels.ModelItemChanges;
 using Fenlalio.CommonLibrary.SOA.DataContracts;
-using Fenlalio.CommonLibrary.MvcLib.Sitemap;
-using AlneDex.ReferenceData.Mvc.Client.Products.ReferenceData;
-using Fenlalio.BI.MvcLib.Exports;
-using Fenlalio.BI.MvcLib.Popup.DataGrid;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Base;
-using Fenlalio.BI.MvcLib.Base;
-using AlneDex.BLTemplate.Services.Contracts.Shared;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
@@ -105,7 +77,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 totalRowCreator.Tag = new ComparativeEvaluationRowCreatorTag<ComparativeEvaluationModel>(Model.CurrentEvaluation.Value);
                 elementData.AddItem(totalRowCreator);
 
-                using (var client = new TenderingServiceClient())
+                using (var client = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
                 {
                     CalculateReplyEvaluationRequestMessage request = new CalculateReplyEvaluationRequestMessage(CurrentUserContext);
                     request.ReplyEvaluationList = new CustomListDataContract<Int64>();

@@ -4,7 +4,6 @@ using Fenlalio.CommonLibrary.MvcBase.Querybuilder.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using i18n = Fenlalio.Translator.Client.i18n.I18nMessages;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Models

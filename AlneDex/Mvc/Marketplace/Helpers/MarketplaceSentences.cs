@@ -40,6 +40,9 @@ namespace AlneDex.Mvc.Marketplace.Helpers
 
             public static TranslatorValueWrapper JustificationTypeOfContractRequired => Sentence("JustificationTypeOfContractRequired", null);
 
+            // No reply chosen when a comparative evaluation is created (part 024's comparative evaluation edit); its text is in no part.
+            public static TranslatorValueWrapper ComaparativeEvaluationEditOneReplyMustBeSelected => Sentence("ComaparativeEvaluationEditOneReplyMustBeSelected", null);
+
             private static TranslatorValueWrapper Sentence(string code, string defaultValue)
             {
                 return new TranslatorValueWrapper

@@ -33,7 +33,7 @@ namespace AlneDex.ProcurementProcedureProfile.Engine.Mvc
             };
         }
 
-        public static void FillBusinessTransactionProcessInfo<TRequest>(TRequest requestMessage, ProcedureOriginSideDataContract side, IProcedureDocumentModel doc)
+        public static void FillBusinessTransactionProcessInfo<TRequest>(this TRequest requestMessage, ProcedureOriginSideDataContract side, IProcedureDocumentModel doc)
             where TRequest : RequestMessageDataContract
         {
             if (requestMessage.Info == null)

@@ -116,6 +116,9 @@ namespace Fenlalio.CommonLibrary.Common
         ThousandsSeparator,
         Decimal2,
         Integer_2_Decimal_Separator,
-        DataEntry_Real_2
+        DataEntry_Real_2,
+        // Part 024's comparative evaluation edit's money amounts (its scores and values).
+        EuroMoneyExtended = Currency,
+        MoneyAmount = Currency
     }
 }

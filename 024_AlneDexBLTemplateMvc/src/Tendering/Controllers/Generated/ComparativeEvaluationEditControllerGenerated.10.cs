@@ -23,17 +23,12 @@ using Fenlalio.ReferenceData.Services.Contracts;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Mvc;
-using AlneDex.BLTemplate.Services.Contracts.Bundles.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.EIntegration.Bundles.Tendering.MetaModel.Mvc;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.CommonBusiness.MetaModels;
-using AlneDex.Services.Marketplace.Contracts.Bundles.ProcurementBundle;
-using AlneDex.Mvc.Marketplace.Providers.ListProviders;
 using TS = AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -156,7 +151,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 					// position and becomes the suffix of every per-row element id, so ids stay
 					// unique across rows.
 					__rowsCreator =
-					(rowIdxRuleGrid, item) =>
+					new MVCViewGridRowCreator<TS.TieBreakingRuleModelValueNode>((rowIdxRuleGrid, item) =>
 					{
 
 						// A row copies the grid's visibility when it is created; a later change to
@@ -216,7 +211,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 						#endregion
 
 						return _grdRuleGridP2Genr;
-					};
+					});
 				}
 				var rowsCreator = __rowsCreator;
 				

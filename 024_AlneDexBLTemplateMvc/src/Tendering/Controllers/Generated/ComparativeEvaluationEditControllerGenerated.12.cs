@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Mvc.Tendering.FileProcessors;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated;
@@ -13,7 +12,7 @@ using System;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class ComparativeEvaluationEditControllerGenerated : ProcedureDocumentControllerBase<ComparativeEvaluationEditModel>
+	public abstract partial class ComparativeEvaluationEditControllerGenerated : ProcedureDocumentControllerBase<ComparativeEvaluationEditModel>
 	{
 		/// <summary>
 		/// Initializes an element for •«WinnersP2Gen»•«MultiWinnersWinners». •{multiWinner.Winners}•element.

@@ -4,10 +4,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Collections;  
-    using Fenlalio.CommonLibrary.Common.Services.Contracts.Exceptions;  
-    using Fenlalio.CommonLibrary.Common.Services.Contracts.IntersectionServices.Requests;          
-    using Fenlalio.CommonLibrary.Common.Services.Contracts.ManagedWCFServices;
-    using Fenlalio.CommonLibrary.Common.Services.Contracts.ServiceManagement.Requests;          
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.Helpers;    
     using Fenlalio.CommonLibrary.MvcLib;
@@ -17,25 +13,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;  
-    using Fenlalio.CommonLibrary.ServiceClientLibs.CommonLibrary;
     using Fenlalio.ReferenceData.Mvc.MetaModels;
     using AlneDex.CommonBusiness.Models;
     using AlneDex.CommonBusiness.Services.Contracts;
-    using AlneDex.CommonBusiness.Services.Contracts.Requests.CallForTenders;
     using AlneDex.Mvc.Marketplace.Tendering.Models;  
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using AlneDex.ProcurementProcedureDocuments.MetaModel;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Parameters;
     using AlneDex.Services.Marketplace.Contracts;
-    using AlneDex.Services.Marketplace.Contracts.Requests.Tendering;
-    using AlneDex.Services.Marketplace.Contracts.Requests.Tendering.ComparativeEvaluationFiles;
-    using AlneDex.Services.Marketplace.Contracts.Requests.Tendering.DispatchCommunications;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-    using AlneDex.BLTemplate.Services.Contracts.CallForTenders.Requests.BLTenderAwards;
-    using AlneDex.BLTemplate.Services.Contracts.CallForTenders.Requests.BLTenderReplies;
 
-    public abstract class ComparativeEvaluationEditControllerGenerated : ProcedureDocumentControllerBase<ComparativeEvaluationEditModel>
+    public abstract partial class ComparativeEvaluationEditControllerGenerated : ProcedureDocumentControllerBase<ComparativeEvaluationEditModel>
     {
 
         /// <summary>

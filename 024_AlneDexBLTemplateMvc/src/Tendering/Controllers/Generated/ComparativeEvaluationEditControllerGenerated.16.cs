@@ -4,8 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.BIMvcLib.ValueColumn;
-using Fenlalio.CommonLibrary.BIMvcLib.ValueRows;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -14,42 +12,20 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.Columns;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.Columns.BoundField;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tree;
-using Fenlalio.CommonLibrary.MvcLib.DocumentManagement.Models.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.Columns.TemplateField;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.ColumnState.ControlState;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeGridModels;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.TypeInfo;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.ReferenceData.Mvc.Models.Generated;
-using Fenlalio.CommonLibrary.MvcLib.BIMvcLib.ValueAxisProperties;
-using Fenlalio.BI.MvcLib.ViewElements.Graphs.MsChart;
-using Fenlalio.CommonLibrary.BIMvcLib.ValueColumn.BoundField;
-using Fenlalio.CommonLibrary.BIMvcLib.ValueColumn.TemplateField;
-using Fenlalio.CommonLibrary.BIMvcLib.ValueRows.Columns.BoundField;
-using Fenlalio.CommonLibrary.BIMvcLib.ValueRows.Columns.TemplateField;
-using Fenlalio.CommonLibrary.MvcLib.DocumentManagement.BackwardCompatible;
-using AlneDex.CommonBusiness.Client.Models;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.Mvc.Marketplace.Basic.Models;
-using AlneDex.Mvc.Marketplace.Basic.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Services.Marketplace.Contracts.Basic;
-using AlneDex.Services.Marketplace.Contracts.Basic.EntityDataContracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using Fenlalio.CommonLibrary.MvcLib.Localisation.BackwardCompatible;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Marketplace.BLTemplate.BusinessLine.Tendering.Models;
-using AlneDex.BLTemplate.Marketplace.BLTemplate.BusinessLine.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.DataContracts;
 
 #endregion
 
@@ -59,7 +35,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Defines the form to edit a comparative evaluation.
     /// </summary>
-    public abstract class ComparativeEvaluationEditControllerGenerated
+    public abstract partial class ComparativeEvaluationEditControllerGenerated
         : ProcedureDocumentControllerBase<ComparativeEvaluationEditModel>
     {
         

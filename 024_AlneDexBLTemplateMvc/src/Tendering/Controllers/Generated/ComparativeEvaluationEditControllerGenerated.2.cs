@@ -18,7 +18,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.Archiving;
 	using Fenlalio.CommonLibrary.Collections;
 
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;

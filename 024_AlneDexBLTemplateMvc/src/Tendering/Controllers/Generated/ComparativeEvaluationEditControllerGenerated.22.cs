@@ -13,9 +13,7 @@ using Fenlalio.CommonLibrary.MvcLib.Helpers;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using Fenlalio.CommonLibrary.MvcBase.PageManager;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.ModalDialog;
 using System.Web.Mvc;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -23,7 +21,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using Extensions = Fenlalio.CommonLibrary.MvcLib.Extensions;
-    using Entities = Fenlalio.CommonLibrary.Common.MetaModels.Entities;
     using CLModels = Fenlalio.CommonLibrary.MvcLib.Models;
 
     /// <summary>
@@ -385,7 +382,7 @@ UpdateValueNodes(frmData);
         /// Initializes the model for an [view] action. This action has the capabilities to edit the
         /// control in which is executed.
         /// </summary
-        [AcceptVerbs(HttpVerbs.Post)]
+        [AcceptVerbs(HttpVerbs.Get)]
         public ActionResult Update(string docUniqueIdentifier)
         {
             //cache the mvc instance id argument for current context initialization in the case of a model storage enabled mvc
@@ -484,7 +481,7 @@ UpdateValueNodes(frmData);
         /// Initializes the model for an [view] action. This action has the capabilities to edit the
         /// control in which is executed.
         /// </summary
-        [AcceptVerbs(HttpVerbs.Post)]
+        [AcceptVerbs(HttpVerbs.Get)]
         public ActionResult View(string docUniqueIdentifier)
         {
             //cache the mvc instance id argument for current context initialization in the case of a model storage enabled mvc
@@ -570,7 +567,7 @@ UpdateValueNodes(frmData);
         /// Initializes the model for an [create] action. This action has the capabilities to edit the
         /// control in which is executed.
         /// </summary
-        [AcceptVerbs(HttpVerbs.Post)]
+        [AcceptVerbs(HttpVerbs.Get)]
         public ActionResult Create(string pPI, string docUniqueName, string requestUniqueName, string lotUniqueIdentifier, long? evaluationSheetPhaseId)
         {
             //cache the mvc instance id argument for current context initialization in the case of a model storage enabled mvc

@@ -4,23 +4,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.BLTemplate.Services.Contracts.Tendering;
 	using AlneDex.BLTemplate.Services.Contracts.Tendering.Messages;
 	using AlneDex.Mvc.Marketplace.ProcedureTeams.Models;
-	using GlobalResources = Resources.Global;
-	using DomainData = AlneDex.BLTemplate.Mvc.DomainData;
 	using AlneDex.BLTemplate.Mvc;
-	using AlneDex.Mvc.Community.Models.Documents;
-	using AlneDex.Mvc.Community.Models.Readmarks;
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 	using AlneDex.Mvc.Marketplace.Tendering.Models;
 	using AlneDex.Mvc.Community.ReferenceData.Models;
 	using AlneDex.DataSheetManager;
 	using AlneDex.DataSheetManager.Contracts;
-	using AlneDex.Mvc.Marketplace.Tendering.CQEngine.Models;
 	using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-	using AlneDex.Mvc.Community.Claims.Models;
-	using AlneDex.Mvc.Marketplace.Tendering.Attributes;
-	using Engine.ApplicationContext;
-	using EvaluationsDomainData = AlneDex.BLTemplate.Mvc.Tendering.DomainData;
 	using AlneDex.Services.Marketplace.Contracts.Tendering;
 	
 	///<summary>

@@ -5,58 +5,35 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Common;
-	using Fenlalio.CommonLibrary.Core.Container;
-	using Fenlalio.CommonLibrary.Expressions.Expression;
-	using Fenlalio.CommonLibrary.ObjectExpressions.Value;
-	using Fenlalio.CommonLibrary.ProcessJobs;
-	using Fenlalio.CommonLibrary.ServiceContext.Authorization;
-	using Fenlalio.CommonLibrary.ServiceContext.Requests;
 	using Fenlalio.CommonLibrary.Translator;
-	using Fenlalio.CommonLibrary.Wcf;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using Fenlalio.CommonLibrary.Exceptions;
-	using Fenlalio.CommonLibrary.Exceptions.EntityExceptions;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using AlneDex.ProcurementProcedureDocuments.MetaModel.Configuration.Attributes;
 	using Fenlalio.CommonLibrary.Expressions;
 	using Fenlalio.CommonLibrary.Services.Contracts;
-	using Fenlalio.CommonLibrary.Determinations.Generated;
-	using Fenlalio.CommonLibrary.Expressions.Metadata;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MetaModels.Tokens;
 	using System.ServiceModel;
 	using System.ServiceModel.Channels;
-	using Fenlalio.CommonLibrary.MvcLib.PostProcessors;
 	using Fenlalio.CommonLibrary.MvcLib.Mvc;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Converters;
-	using Fenlalio.CommonLibrary.MvcLib.RequestModels;
 	using Fenlalio.CommonLibrary.MvcLib.Security.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.State;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DockPanel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Forms;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Grid;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tabs;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tabs.Data;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tree;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tree.Data;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Wizard;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Models;
-	using Fenlalio.CommonLibrary.Expressions.Metadata.Results;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using System.Xml.Serialization;
-	using Fenlalio.CommonLibrary.Helpers.Generated;
 	using Fenlalio.CommonLibrary.Diagnostics;
-	using Fenlalio.CommonLibrary.Diagnostics.Log;
-	using Fenlalio.CommonLibrary.DTO.Serialization;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.Serialization;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	
-	public abstract class ComparativeEvaluationEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeEvaluationEditModel>
+	public abstract partial class ComparativeEvaluationEditControllerGenerated : ProcedureDocumentControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ComparativeEvaluationEditModel>
 	{
 		protected MVCViewTableCell _stpGeneralInfoTblContainerTrRow2TdCell1;
 		

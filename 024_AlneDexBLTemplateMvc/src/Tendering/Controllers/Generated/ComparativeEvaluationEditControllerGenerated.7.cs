@@ -14,16 +14,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Routes;
-    using Fenlalio.CommonLibrary.MvcLib.Shortcuts.MVC_ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Notifications;
-    using Fenlalio.CommonLibrary.Result;
     using Fenlalio.CommonLibrary.Search;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.WebApp.Resources;
-    using Fenlalio.ReferenceData.Mvc.Shortcuts;
     using Fenlalio.Translator.Services.Contracts;
     using System;
     using System.Linq;
@@ -143,7 +139,7 @@ this._grdGridEvaluations.HeaderColumns.Add(col6);
 // The row creator is called once per item in SuppliersOptionsFiltered, with the row index. Each
 // Initialize call receives the cell, the item and that index, so every element is bound to its own
 // row. Cells are added in the same order as the header columns, which keeps the columns aligned.
-this._grdGridEvaluations.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<ComparativeEvaluationItemHelperModelValueNode, ComparativeEvaluationItemHelperModel>(Model.SuppliersOptionsFiltered, (MVCViewGridRowCreator<ComparativeEvaluationItemHelperModelValueNode>)((rowIdxGridEvaluations, item) =>
+this._grdGridEvaluations.RowCreator = new MVCViewGridCollectionValueNodeRowsCreator<ComparativeEvaluationItemHelperModelValueNode, ComparativeEvaluationItemHelperModel>(Model.SuppliersOptionsFiltered, new MVCViewGridRowCreator<ComparativeEvaluationItemHelperModelValueNode>((rowIdxGridEvaluations, item) =>
 {
     // The row shares the grid's visibility wrapper, so hiding the grid hides every row too.
     Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewGridRow row = new MVCViewGridRow(this._grdGridEvaluations, rowIdxGridEvaluations, null)

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.Mvc.Marketplace.TenderingSupport.Controllers;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using AlneDex.Mvc.Marketplace.TenderingSupport.Models.Actions;
 
 using AlneDex.BLTemplate.Mvc.Helpers;
 

@@ -1,4 +1,4 @@
-using AlneDex.BLTemplate.Mvc.Helpers.BusinessLineSentences;
+using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.FlatTreeRowCreators.RequestEvaluation;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;

@@ -92,6 +92,12 @@ namespace AlneDex.Mvc.Marketplace.ProcedureProfile.Models
             return value;
         }
 
+        // The same, with the value to read when the step has no such parameter (part 024's comparative evaluation edit gives none).
+        public string GetActionParameterValue(Enum actionType, string parameterName, string defaultValue)
+        {
+            return GetActionParameterValue(actionType, parameterName) ?? defaultValue;
+        }
+
         // The same, read as a value of the type of the default given (the default when the step has no such parameter or it does not
         // read as that type).
         public T GetActionParameterValue<T>(Enum actionType, string parameterName, T defaultValue)

@@ -2,10 +2,9 @@
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
 
     [Serializable]
-    public class ComparativeEvaluationItemHelperModel : MVCEntityModelBase
+    public class ComparativeEvaluationItemHelperModel : Generated.ComparativeEvaluationItemHelperModelGenerated
     {
     }
 }

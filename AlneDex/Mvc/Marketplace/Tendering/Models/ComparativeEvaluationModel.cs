@@ -2,32 +2,33 @@
 namespace AlneDex.Mvc.Marketplace.Tendering.Models
 {
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
+    using System.Linq;
+    using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
+    using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
     [Serializable]
-    public class ComparativeEvaluationModel : MVCEntityModelBase
+    public class ComparativeEvaluationModel : Generated.ComparativeEvaluationModelGenerated, Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeNode
     {
-        public ComparativeEvaluationModel()
+        // The evaluation's code in the comparative evaluation grid's flat tree: its unique identifier.
+        public string GetFlatTreeUniqueCode()
         {
-            Name = new StringValueNode();
-            AddChildNode(Name);
-            Reference = new StringValueNode();
-            AddChildNode(Reference);
-            EvaluationConfigItemId = new Int64ValueNode();
-            AddChildNode(EvaluationConfigItemId);
-            QualificationItems = new AwardQualificationItemModelValueNodeCollectionValueNode();
-            AddChildNode(QualificationItems);
+            return UniqueIdentifier.Value;
         }
 
-        public StringValueNode Name { get; set; }
-
-        public StringValueNode Reference { get; set; }
-
-        // The evaluation configuration item the evaluation follows.
-        public Int64ValueNode EvaluationConfigItemId { get; set; }
-
-        // The qualification items of the evaluation.
-        public AwardQualificationItemModelValueNodeCollectionValueNode QualificationItems { get; set; }
+        // The qualification items' scores, each its reply analysis's evaluation's, and their ranks: the highest score first, equal
+        // scores sharing a rank (the tie-breaking rules part them).
+        public void CalculateRanking(NodeBase<ReplyEvaluationModelValueNode> evaluations)
+        {
+            if (QualificationItems.Value == null || evaluations == null)
+                return;
+            var items = QualificationItems.Value.Select(o => o.Value).Where(o => o != null).ToList();
+            foreach (AwardQualificationItemModel item in items)
+            {
+                ReplyEvaluationModelValueNode evaluation = evaluations.FirstOrDefault(o => o.HasValue && o.Value.ReplyAnalysisUniqueIdentifier.Value == item.ReplyAnalysisUniqueIdentifier.Value);
+                item.Score.Value = evaluation != null ? evaluation.Value.Score.Value : null;
+            }
+            foreach (AwardQualificationItemModel item in items)
+                item.Rank.Value = item.Score.Value.HasValue ? 1 + items.Count(o => o.Score.Value.HasValue && o.Score.Value > item.Score.Value) : (int?)null;
+        }
     }
 }

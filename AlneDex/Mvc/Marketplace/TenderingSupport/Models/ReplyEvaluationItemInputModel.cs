@@ -8,7 +8,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 
     [Serializable]
-    public class ReplyEvaluationItemInputModel : MVCEntityModelBase
+    public class ReplyEvaluationItemInputModel : MVCEntityModelBase, Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree.IMVCViewFlatTreeNode
     {
         public ReplyEvaluationItemInputModel()
         {
@@ -61,5 +61,11 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
 
         // The input's identifier in the product information model (its elements' ids are made from it).
         public StringValueNode PimId { get; set; }
+
+        // The input's code in the comparative evaluation grid's flat tree: its identifier in the product information model.
+        public string GetFlatTreeUniqueCode()
+        {
+            return PimId.Value;
+        }
     }
 }

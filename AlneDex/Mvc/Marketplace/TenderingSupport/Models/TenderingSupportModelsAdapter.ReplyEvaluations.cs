@@ -41,6 +41,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             model.Score.Value = dc.Score;
             model.CalculatedBestCase.Value = dc.CalculatedBestCase;
             model.CalculatedWorstCase.Value = dc.CalculatedWorstCase;
+            model.OriginatorPartyCompanyCode.Value = dc.OriginatorPartyCompanyCode;
             model.Items.Value = Transform(dc.Items);
             return model;
         }
@@ -75,23 +76,58 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
             if (dcs == null)
                 return list;
             foreach (ReplyEvaluationItemInputDataContract dc in dcs)
-            {
-                ReplyEvaluationItemInputModel input = new ReplyEvaluationItemInputModel();
-                input.Description.Value = dc.Description;
-                input.InputText.Value = dc.InputText;
-                input.InputNumber.Value = dc.InputNumber;
-                input.InputDate.Value = dc.InputDate;
-                input.InputBoolean.Value = dc.InputBoolean;
-                input.GiveManualScore.Value = dc.GiveManualScore;
-                input.AutoScore.Value = dc.AutoScore;
-                input.GivenScore.Value = dc.GivenScore;
-                if (dc.InputComplex != null)
-                    input.InputComplex.Value = Transform((ReplyEvaluationModel)null, dc.InputComplex);
-                input.ConsiderQuestionTotalValueOnly.Value = dc.ConsiderQuestionTotalValueOnly;
-                input.PimId.Value = dc.PimId;
-                list.AddChildNode(new ReplyEvaluationItemInputModelValueNode(input));
-            }
+                list.AddChildNode(new ReplyEvaluationItemInputModelValueNode(Transform((ReplyEvaluationItemInputModel)null, dc)));
             return list;
+        }
+
+        // An input of a reply evaluation's item, into the given model (a new one when none is given).
+        public static ReplyEvaluationItemInputModel Transform(ReplyEvaluationItemInputModel input, ReplyEvaluationItemInputDataContract dc)
+        {
+            input = input ?? new ReplyEvaluationItemInputModel();
+            if (dc == null)
+                return input;
+            input.Description.Value = dc.Description;
+            input.InputText.Value = dc.InputText;
+            input.InputNumber.Value = dc.InputNumber;
+            input.InputDate.Value = dc.InputDate;
+            input.InputBoolean.Value = dc.InputBoolean;
+            input.GiveManualScore.Value = dc.GiveManualScore;
+            input.AutoScore.Value = dc.AutoScore;
+            input.GivenScore.Value = dc.GivenScore;
+            if (dc.InputComplex != null)
+                input.InputComplex.Value = Transform((ReplyEvaluationModel)null, dc.InputComplex);
+            input.ConsiderQuestionTotalValueOnly.Value = dc.ConsiderQuestionTotalValueOnly;
+            input.PimId.Value = dc.PimId;
+            return input;
+        }
+
+        // The reply evaluations, a node each, added to the given list (a new one when none is given), and back.
+        public static NodeBase<ReplyEvaluationModelValueNode> Transform(NodeBase<ReplyEvaluationModelValueNode> list, CustomListDataContract<ReplyEvaluationDataContract> dcs)
+        {
+            list = list ?? new NodeBase<ReplyEvaluationModelValueNode>();
+            if (dcs == null)
+                return list;
+            foreach (ReplyEvaluationDataContract dc in dcs)
+                list.AddChildNode(new ReplyEvaluationModelValueNode(Transform((ReplyEvaluationModel)null, dc)));
+            return list;
+        }
+
+        // A reply evaluation as the CUD operation takes it to update.
+        public static ReplyEvaluationUpdateDataContract TransformToUpdate(this ReplyEvaluationModel model)
+        {
+            if (model == null)
+                return null;
+            return new ReplyEvaluationUpdateDataContract { Entity = model.Transform() };
+        }
+
+        public static CustomListDataContract<ReplyEvaluationDataContract> Transform(NodeBase<ReplyEvaluationModelValueNode> list)
+        {
+            if (list == null)
+                return null;
+            var dcs = new CustomListDataContract<ReplyEvaluationDataContract>();
+            foreach (ReplyEvaluationModelValueNode node in list)
+                dcs.Add(node.Value.Transform());
+            return dcs;
         }
 
         // The reply evaluation as the service takes it, with its items and their sub-items.
@@ -112,6 +148,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models
                 Score = model.Score.Value,
                 CalculatedBestCase = model.CalculatedBestCase.Value,
                 CalculatedWorstCase = model.CalculatedWorstCase.Value,
+                OriginatorPartyCompanyCode = model.OriginatorPartyCompanyCode.Value,
                 Items = Transform(model.Items),
             };
         }

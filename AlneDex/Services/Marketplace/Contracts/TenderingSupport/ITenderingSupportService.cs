@@ -14,6 +14,10 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [OperationContract]
         EvaluationTeamSearchResponseMessage EvaluationTeamSearch(EvaluationTeamSearchRequestMessage request);
 
+        // Updates the reply evaluations given and answers them as stored.
+        [OperationContract]
+        CUDReplyEvaluationResponseMessage CUDReplyEvaluation(CUDReplyEvaluationRequestMessage request);
+
         // Stores an evaluation team (a new one when it has no id) and answers its id.
         [OperationContract]
         EvaluationTeamSaveResponseMessage EvaluationTeamSave(EvaluationTeamSaveRequestMessage request);

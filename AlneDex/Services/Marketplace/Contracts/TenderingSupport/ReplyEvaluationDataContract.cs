@@ -43,6 +43,9 @@ namespace AlneDex.Services.Marketplace.Contracts.TenderingSupport
         [DataMember]
         public decimal? CalculatedWorstCase { get; set; }
 
+        [DataMember]
+        public string OriginatorPartyCompanyCode { get; set; }
+
         // The items (criteria) scored, each with its sub-items.
         [DataMember]
         public Fenlalio.CommonLibrary.SOA.CustomListDataContract<ReplyEvaluationItemDataContract> Items { get; set; }

@@ -8,6 +8,10 @@ namespace Fenlalio.CommonLibrary.MvcBase.Helpers
 
     public static class CommonLibrarySentences
     {
+        // The scope of the framework's sentences that add context to a value (part 024's comparative evaluation grid: an inactive
+        // company's suffix).
+        public const SentenceTypeDataContract ContextInformation = SentenceTypeDataContract.Context;
+
         public static class CommonMessages
         {
             // The word before a task's number (part 024's workflow view: "Task 1:").

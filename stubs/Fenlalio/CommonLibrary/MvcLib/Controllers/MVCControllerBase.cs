@@ -303,6 +303,15 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
+        // Hooks of a flat tree's infinite scroll: the tree (its data key) scrolled to its end, or its Show more was pressed.
+        public virtual void OnMVCViewFlatTreeInfiniteScrollEventRaised(string eventKey, string dataKey, string contextKey)
+        {
+        }
+
+        public virtual void OnMVCViewFlatTreeInfiniteScrollShowMoreRaised(string eventKey, string dataKey, string contextKey)
+        {
+        }
+
         public virtual void InitializeViewActions()
         {
         }

@@ -20,6 +20,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         // Part 024's ride display's names of the steps all shown one after another for its print (PrintMode), and back to its wizard
         // (NormalMode).
         PrintMode = Contiguous,
-        NormalMode = Wizard
+        NormalMode = Wizard,
+        // Part 024's comparative evaluation edit's names of the steps all shown at once (as a list of sections, as its template
+        // defines them, or for viewing), under which its previous step button is hidden.
+        SectionsList = Contiguous,
+        TemplateDefined = Contiguous,
+        View = Contiguous
     }
 }

@@ -21,6 +21,7 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(Score = new DecimalValueNode());
             AddChildNode(CalculatedBestCase = new DecimalValueNode());
             AddChildNode(CalculatedWorstCase = new DecimalValueNode());
+            AddChildNode(OriginatorPartyCompanyCode = new StringValueNode());
         }
 
         public StringValueNode Name { get; set; }
@@ -44,5 +45,8 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         public DecimalValueNode CalculatedBestCase { get; set; }
 
         public DecimalValueNode CalculatedWorstCase { get; set; }
+
+        // The company code of the reply's supplier (the comparative evaluation grid's score column shows its name).
+        public StringValueNode OriginatorPartyCompanyCode { get; set; }
     }
 }

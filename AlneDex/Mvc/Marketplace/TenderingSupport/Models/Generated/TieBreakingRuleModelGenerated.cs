@@ -18,6 +18,10 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
             AddChildNode(EvaluationSystemTieBreakingRulesId = new Int64ValueNode());
             AddChildNode(CriterionId = new Int64ValueNode());
             AddChildNode(EvaluationConfigItemTieBreakingRulesId = new Int64ValueNode());
+            AddChildNode(IsActive = new BooleanValueNode());
+            AddChildNode(RuleWinners = new TieBreakingRuleWinnerModelValueNodeCollectionValueNode());
+            AddChildNode(WinnerSelection = new TieBreakingRuleWinnerModelValueNodeCollectionValueNode());
+            AddChildNode(SelectedWinner = new TieBreakingRuleWinnerModelValueNode());
         }
 
         public TieBreakRuleTypeValueNode RuleType { get; set; }
@@ -39,5 +43,15 @@ namespace AlneDex.Mvc.Marketplace.TenderingSupport.Models.Generated
         public Int64ValueNode CriterionId { get; set; }
 
         public Int64ValueNode EvaluationConfigItemTieBreakingRulesId { get; set; }
+
+        // As part 024's comparative evaluation edit applies the rule: whether it applies, the replies it let win, those among which a
+        // manual rule's winner is chosen and the one chosen.
+        public BooleanValueNode IsActive { get; set; }
+
+        public TieBreakingRuleWinnerModelValueNodeCollectionValueNode RuleWinners { get; set; }
+
+        public TieBreakingRuleWinnerModelValueNodeCollectionValueNode WinnerSelection { get; set; }
+
+        public TieBreakingRuleWinnerModelValueNode SelectedWinner { get; set; }
     }
 }

@@ -157,6 +157,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Part 024's buyer dossier workspace detail's names of a zone loaded by invoking another screen's action with its arguments
         // (its widgets' blocks and the request's lists).
         ActionResult = InvokeAction,
-        MethodInvocationWithArguments = InvokeAction
+        MethodInvocationWithArguments = InvokeAction,
+        // Part 024's comparative evaluation edit's name of a zone loaded by invoking another screen's controller action (a supplier's
+        // business card).
+        Controller = InvokeAction
     }
 }

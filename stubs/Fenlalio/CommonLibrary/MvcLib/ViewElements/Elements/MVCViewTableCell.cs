@@ -61,6 +61,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // The space left of the cell's content.
         public System.Web.UI.WebControls.Unit PaddingLeft { get; set; }
 
+        // The space right of the cell's content.
+        public System.Web.UI.WebControls.Unit PaddingRight { get; set; }
+
         protected override void AddAttributesToRender(HtmlTextWriter writer)
         {
             var spanWrapper = ColumnSpan as IValueWrapper;
@@ -75,6 +78,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
                 writer.AddAttribute(HtmlTextWriterAttribute.Title, Alt.Value);
             if (!PaddingLeft.IsEmpty)
                 writer.AddStyleAttribute(HtmlTextWriterStyle.PaddingLeft, PaddingLeft.ToString());
+            if (!PaddingRight.IsEmpty)
+                writer.AddStyleAttribute(HtmlTextWriterStyle.PaddingRight, PaddingRight.ToString());
             base.AddAttributesToRender(writer);
         }
     }

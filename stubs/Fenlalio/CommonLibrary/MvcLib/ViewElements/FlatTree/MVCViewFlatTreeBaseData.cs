@@ -8,5 +8,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     public abstract class MVCViewFlatTreeBaseData
     {
         public abstract MVCViewFlatTreeRowData AddRow(IMVCViewFlatTreeRowCreator rowCreator, int index, IMVCViewFlatTreeController controller, bool check);
+
+        // Whether the rows held show their child rows (the tree's data: the rows it adds; a row: itself).
+        public abstract Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<bool?> IsExpanded { get; set; }
     }
 }

@@ -12,7 +12,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
     public class MVCViewFlatTreeData : MVCViewFlatTreeBaseData
     {
         // Whether the tree's rows are all shown expanded (its rows' expanded state).
-        public BooleanValueWrapper AllwaysExpanded
+        public IValueWrapper<bool?> AllwaysExpanded
         {
             get { return IsExpanded; }
             set { IsExpanded = value; }
@@ -42,7 +42,10 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         public BooleanValueWrapper EnableSort { get; set; } = BooleanValueWrapper.FALSE;
 
         // Whether the rows added start expanded (showing the rows under them).
-        public BooleanValueWrapper IsExpanded { get; set; } = BooleanValueWrapper.FALSE;
+        public override IValueWrapper<bool?> IsExpanded { get; set; } = BooleanValueWrapper.FALSE;
+
+        // Whether every row added starts expanded, whatever the tree's own IsExpanded says.
+        public BooleanValueWrapper ForceRowsExpand { get; set; } = BooleanValueWrapper.FALSE;
 
         // Whether the rows added show their check boxes.
         public BooleanValueWrapper ShowRowsCheckBoxes { get; set; } = BooleanValueWrapper.FALSE;
@@ -119,7 +122,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
             var rowData = new MVCViewFlatTreeRowData(rowCreator, (++lastKey).ToString()) { Data = this };
             rows.Insert(Math.Max(0, Math.Min(index, rows.Count)), rowData);
             // The tree's switches for its rows, where set.
-            if (IsExpanded.Value == true)
+            if (IsExpanded.Value == true || ForceRowsExpand.Value == true)
                 rowData.IsExpanded = BooleanValueWrapper.TRUE;
             if (ShowRowsCheckBoxes.Value == true)
                 rowData.ShowCheckBox = BooleanValueWrapper.TRUE;

@@ -24,16 +24,16 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         // The row's place among the tree's rows (-1 when it stands in none).
         public int Index => Data == null ? -1 : Data.IndexOf(this);
 
-        public BooleanValueWrapper IsExpanded { get; set; } = BooleanValueWrapper.FALSE;
+        public override IValueWrapper<bool?> IsExpanded { get; set; } = BooleanValueWrapper.FALSE;
 
         // A row that always shows its child rows (it stays expanded).
-        public BooleanValueWrapper AllwaysExpanded
+        public IValueWrapper<bool?> AllwaysExpanded
         {
             get { return IsExpanded; }
             set { IsExpanded = value; }
         }
 
-        public BooleanValueWrapper ShowCheckBox { get; set; } = BooleanValueWrapper.FALSE;
+        public IValueWrapper<bool?> ShowCheckBox { get; set; } = BooleanValueWrapper.FALSE;
 
         public BooleanValueWrapper IsChecked { get; set; } = BooleanValueWrapper.FALSE;
 
@@ -55,7 +55,7 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree
         public bool RenderAsChild { get; set; }
 
         // Whether the row counts in the tree's hierarchy (its check state follows its parent's).
-        public BooleanValueWrapper IncludeInHierarchy { get; set; } = BooleanValueWrapper.TRUE;
+        public IValueWrapper<bool?> IncludeInHierarchy { get; set; } = BooleanValueWrapper.TRUE;
 
         // The rows its row creator gives under it (keyed after it, as the flat tree renders them).
         public Fenlalio.CommonLibrary.Collections.CustomList<MVCViewFlatTreeRowData> AllChildRows

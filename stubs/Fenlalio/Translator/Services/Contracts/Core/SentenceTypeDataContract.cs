@@ -336,6 +336,10 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         InterfaceMessage = TextProcessingExtra + 47,
         _10 = TextProcessingExtra + 48,
         Widget = TextProcessingExtra + 49,
-        LINE = TextProcessingExtra + 50
+        LINE = TextProcessingExtra + 50,
+        // Part 024's comparative evaluation edit's scopes: its grids' property labels, the system's actions and sentences.
+        Property = TextProcessingExtra + 51,
+        SystemActions = TextProcessingExtra + 52,
+        SystemSentence = TextProcessingExtra + 53
     }
 }
