@@ -28,6 +28,11 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         SingleStepView = Contiguous,
         Print = Contiguous,
         Complete = Contiguous,
-        ModeWithoutNextAndSameStepButtons = Wizard
+        ModeWithoutNextAndSameStepButtons = Wizard,
+        // Part 024's comparative evaluation edit's names of the steps all shown at once (as a list of sections, as its template
+        // defines them, or for viewing), under which its previous step button is hidden.
+        SectionsList = Contiguous,
+        TemplateDefined = Contiguous,
+        View = Contiguous
     }
 }

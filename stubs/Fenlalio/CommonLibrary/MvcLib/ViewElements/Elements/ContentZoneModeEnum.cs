@@ -163,6 +163,9 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // Part 024's reply envelope's names of its signatures' zones: one filled by a request of its own once the page is shown
         // (RenderByAjaxCall), one that invokes another screen's action (MVCInstanceAction); a signature's detail.
         RenderByAjaxCall = Ajax,
-        MVCInstanceAction = InvokeAction
+        MVCInstanceAction = InvokeAction,
+        // Part 024's comparative evaluation edit's name of a zone loaded by invoking another screen's controller action (a supplier's
+        // business card).
+        Controller = InvokeAction
     }
 }

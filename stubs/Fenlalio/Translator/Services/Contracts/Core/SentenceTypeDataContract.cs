@@ -354,5 +354,9 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         ProcurementProcedureItem = TextProcessingExtra + 61,
         LongText = TextProcessingExtra + 62,
         Element = TextProcessingExtra + 63,
+        // Part 024's comparative evaluation edit's scopes: its grids' property labels, the system's actions and sentences.
+        Property = TextProcessingExtra + 64,
+        SystemActions = TextProcessingExtra + 65,
+        SystemSentence = TextProcessingExtra + 66
     }
 }
