@@ -1,5 +1,5 @@
 // Plain stand-in of the missing data sheet manager (the product's questionnaire engine, which no part holds): the model its callers
-// fill before asking it to print a questionnaire (the sheet, its owner, lots, divisions, decimal places, types and currency), and the division being edited, which an including screen takes back; the procedure reply edit's questionnaire include gives it its reply's settings and call-back.
+// fill before asking it to print a questionnaire (the sheet, its owner, lots, divisions, decimal places, types and currency), and the division being edited, which an including screen takes back.
 namespace AlneDex.DataSheetManager.DataSheet.Models
 {
     using System;
@@ -66,21 +66,6 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
             AddChildNode(CustomOwnerCodes = new StringValueNode());
             AddChildNode(CustomOwnerTypes = new StringValueNode());
             AddChildNode(QuestionsList = new AlneDex.Mvc.Marketplace.TenderingSupport.Models.QuestionHelperModelValueNodeCollectionValueNode());
-            AddChildNode(QuestionnaireLocked = new BooleanValueNode());
-            AddChildNode(CommentRenderSide = new AlneDex.Mvc.Marketplace.TenderingSupport.Models.LineCommentRenderSideValueNode());
-            AddChildNode(DocumentName = new StringValueNode());
-            AddChildNode(RequestBuyerCompanyCode = new StringValueNode());
-            AddChildNode(AcceptAlternativeItems = new BooleanValueNode());
-            AddChildNode(AcceptExtraItems = new BooleanValueNode());
-            AddChildNode(ParentModelKey = new StringValueNode());
-            AddChildNode(ProfileDocumentSate = new StringValueNode());
-            AddChildNode(ProcedureProfileUniqueName = new StringValueNode());
-            AddChildNode(CheckTimestampBalance = new BooleanValueNode());
-            AddChildNode(Market = new StringValueNode());
-            AddChildNode(ParentAreaName = new StringValueNode());
-            AddChildNode(ParentControllerName = new StringValueNode());
-            AddChildNode(ParentControllerActionName = new StringValueNode());
-            AddChildNode(ReferenceIdentifier = new StringValueNode());
         }
 
         public DataSheetManagerInitActionEnum InitAction { get; private set; }
@@ -178,50 +163,5 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
         public void Dispose()
         {
         }
-
-        // Whether the including document's questionnaire is locked.
-        public BooleanValueNode QuestionnaireLocked { get; set; }
-
-        // The side the lines' comments are shown on.
-        public AlneDex.Mvc.Marketplace.TenderingSupport.Models.LineCommentRenderSideValueNode CommentRenderSide { get; set; }
-
-        // The name of the including document.
-        public StringValueNode DocumentName { get; set; }
-
-        // The buyer company of the procedure request.
-        public StringValueNode RequestBuyerCompanyCode { get; set; }
-
-        // Whether alternative items may be offered.
-        public BooleanValueNode AcceptAlternativeItems { get; set; }
-
-        // Whether extra items may be offered.
-        public BooleanValueNode AcceptExtraItems { get; set; }
-
-        // The key of the including screen's model.
-        public StringValueNode ParentModelKey { get; set; }
-
-        // The state of the including procedure document.
-        public StringValueNode ProfileDocumentSate { get; set; }
-
-        // The procedure profile of the including document.
-        public StringValueNode ProcedureProfileUniqueName { get; set; }
-
-        // Whether the time stamp balance is checked.
-        public BooleanValueNode CheckTimestampBalance { get; set; }
-
-        // The market of the procedure.
-        public StringValueNode Market { get; set; }
-
-        // The area of the including screen.
-        public StringValueNode ParentAreaName { get; set; }
-
-        // The including screen.
-        public StringValueNode ParentControllerName { get; set; }
-
-        // The action of the including screen called back when a question is imported.
-        public StringValueNode ParentControllerActionName { get; set; }
-
-        // The identifier of the line being imported.
-        public StringValueNode ReferenceIdentifier { get; set; }
     }
 }

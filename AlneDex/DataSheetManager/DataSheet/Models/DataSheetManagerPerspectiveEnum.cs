@@ -11,11 +11,6 @@ namespace AlneDex.DataSheetManager.DataSheet.Models
         // ... as part 024's reply analysis edit names it for its print.
         Print = PrintMode,
         // The questionnaire with the supplier's answers (part 024's reply analysis edit's reply).
-        Supplier,
-        // ... as part 024's procedure reply edit names it (the supplier's answers, printed to be stored with the ride).
-        Answer = Supplier,
-        // The questionnaire to fill (part 024's procedure reply edit: Normal, or PlanFill for a plan's questionnaire).
-        Normal = Default,
-        PlanFill
+        Supplier
     }
 }

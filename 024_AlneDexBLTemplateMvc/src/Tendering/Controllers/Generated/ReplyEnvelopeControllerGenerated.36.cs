@@ -7,23 +7,39 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.MetaModel;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
+using Fenlalio.CommonLibrary.Services.Contracts.MetaModel.Entities;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib;
+using Fenlalio.CommonLibrary.MvcBase.Models.Licence.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Models.Licence;
 using Fenlalio.CommonLibrary.Common;
+using Fenlalio.CommonLibrary.MvcLib.ApplicationContext;
+using Fenlalio.CommonLibrary.MvcLib.DataAccessLayer;
+using Fenlalio.CommonLibrary.MvcLib.DataAccessLayer.Generics;
+using Fenlalio.CommonLibrary.MvcLib.MetaModel.Validation;
+using Fenlalio.CommonLibrary.MvcLib.Utils.Query;
 using Fenlalio.CommonLibrary.MvcLib.State;
+using Fenlalio.CommonLibrary.MvcLib.Utils.Notifications;
+using Fenlalio.CommonLibrary.MvcLib.DataLoad;
+using Fenlalio.CommonLibrary.MvcLib.ResourceAccessLayer;
 using AlneDex.BLTemplate.Mvc.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ControllerExtensions;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
+using Fenlalio.CommonLibrary.MvcLib.Utils.Messages;
+using Fenlalio.CommonLibrary.MvcLib.Utils.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
+using AlneDex.BusinessItemLibrary.MVC.ViewModels;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.BI.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Documents.Models.Generated;
+using Fenlalio.CommonLibrary.MvcBase.Attr;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
+using AlneDex.CommonBusiness.Mvc.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -32,7 +48,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// result object, and the action then reads that object back. The *_VisibilityExpression
 	/// methods decide whether the matching action is shown.
 	/// </summary>
-	public abstract partial class ReplyEnvelopeControllerGenerated:BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel>
+	public abstract class ReplyEnvelopeControllerGenerated:BusinessLineControllerBase<ReplyEnvelopeModel>
 	{
 		[EditAction(ActionType.BUTTON)]
 		[Stateless]

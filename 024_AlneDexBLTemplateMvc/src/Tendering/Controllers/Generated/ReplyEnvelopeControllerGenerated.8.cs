@@ -117,7 +117,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			  Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper sentenceText = (spnWarrantyValidUntilHeader.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
 			  foreach ( Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> replacementValue in sentenceText.Values )
 			  {
-				sentenceValues.Add ( new { ArgumentName = string.Empty, Value = replacementValue.HasValue ? replacementValue.Value : string.Empty } ) ;
+				sentenceValues.Add ( new Fenlalio.CommonLibrary.Common.g<string , string> ( string.Empty , replacementValue.HasValue ? replacementValue.Value : string.Empty ) ) ;
 			  }
 			  spnWarrantyValidUntilHeader.Attributes[ "data-sentencevalues" ] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute( sentenceValues );
 			}
@@ -242,7 +242,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			  Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper sentenceText = (spnIsConfidentialityAcceptedGen.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
 			  foreach ( Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> replacementValue in sentenceText.Values )
 			  {
-				sentenceValues.Add ( new { ArgumentName = string.Empty, Value = replacementValue.HasValue ? replacementValue.Value : string.Empty } ) ;
+				sentenceValues.Add ( new Fenlalio.CommonLibrary.Common.g<string , string> ( string.Empty , replacementValue.HasValue ? replacementValue.Value : string.Empty ) ) ;
 			  }
 			  spnIsConfidentialityAcceptedGen.Attributes[ "data-sentencevalues" ] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute( sentenceValues );
 			}
@@ -304,7 +304,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			  Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper sentenceText = (spnIsConfidentialityAcceptedAskConfGen.Text as Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper);
 			  foreach ( Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string> replacementValue in sentenceText.Values )
 			  {
-				sentenceValues.Add ( new { ArgumentName = string.Empty, Value = replacementValue.HasValue ? replacementValue.Value : string.Empty } ) ;
+				sentenceValues.Add ( new Fenlalio.CommonLibrary.Common.g<string , string> ( string.Empty , replacementValue.HasValue ? replacementValue.Value : string.Empty ) ) ;
 			  }
 			  spnIsConfidentialityAcceptedAskConfGen.Attributes[ "data-sentencevalues" ] = Fenlalio.CommonLibrary.Helpers.JsonHelper.SerializeToHtmlAttribute( sentenceValues );
 			}

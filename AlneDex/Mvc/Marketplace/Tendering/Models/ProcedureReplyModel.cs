@@ -44,8 +44,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(IsCounterProposal);
             IsExternalProposal = new BooleanValueNode();
             AddChildNode(IsExternalProposal);
-            AvailableForRide = new BooleanValueNode();
-            AddChildNode(AvailableForRide);
             OpportunityDossierUniqueIdentifier = new StringValueNode();
             AddChildNode(OpportunityDossierUniqueIdentifier);
             RequestUniqueIdentifier = new StringValueNode();
@@ -58,8 +56,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(OwnerCompanyCode);
             BuyerStateExtraInfo = new StringValueNode();
             AddChildNode(BuyerStateExtraInfo);
-            PriceListImportState = new ReplyPriceListImportStateValueNode();
-            AddChildNode(PriceListImportState);
             Data = new ReplyDataModelValueNode();
             AddChildNode(Data);
             ReplyEnvelopes = new ReplyEnvelopeModelValueNodeCollectionValueNode();
@@ -118,9 +114,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         // Whether the reply is made on behalf of another company (an external proposal).
         public BooleanValueNode IsExternalProposal { get; set; }
 
-        // Whether the reply is open to the ride's authorized companies.
-        public BooleanValueNode AvailableForRide { get; set; }
-
         // The supplier's opportunity dossier of the reply.
         public StringValueNode OpportunityDossierUniqueIdentifier { get; set; }
 
@@ -138,9 +131,6 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
 
         // What the buyer's state adds ('#'-separated: the decision and its date).
         public StringValueNode BuyerStateExtraInfo { get; set; }
-
-        // The state of the import of the reply's price list.
-        public ReplyPriceListImportStateValueNode PriceListImportState { get; set; }
 
         // The reply's data (its questionnaire).
         public ReplyDataModelValueNode Data { get; set; }

@@ -249,22 +249,6 @@ namespace AlneDex.Services.Marketplace.Contracts.Tendering
         [OperationContract()]
         ComparativeAnalysisItemGetFullReplyItemsResponseMessage ComparativeAnalysisItemGetFullReplyItems(ComparativeAnalysisItemGetFullReplyItemsRequestMessage request);
 
-        // Answers the documents of a reply's envelopes that concern a lot (their ids) (part 024's procedure reply edit, when the supplier replies to a lot).
-        [OperationContract()]
-        ReplyEnvelopeItemDocIdByLotCodeResponseMessage ReplyEnvelopeItemDocIdByLotCode(ReplyEnvelopeItemDocIdByLotCodeRequestMessage request);
-
-        // Answers the state of the supplier's opportunity dossier of a reply (part 024's procedure reply edit, before it submits the reply).
-        [OperationContract()]
-        GetOpportunityDossierStateByReplyUniqueIdentifierResponseMessage GetOpportunityDossierStateByReplyUniqueIdentifier(GetOpportunityDossierStateByReplyUniqueIdentifierRequestMessage request);
-
-        // Answers whether a reply's envelopes are still being ciphered, and the envelopes ciphered (part 024's procedure reply edit, before it submits an encrypted reply).
-        [OperationContract()]
-        ReplyEnvelopeCheckEncryptionStatusResponseMessage ReplyEnvelopeCheckEncryptionStatus(ReplyEnvelopeCheckEncryptionStatusRequestMessage request);
-
-        // Records that a supplier left a reply incomplete (part 024's procedure reply edit, when the reply is left with documents missing).
-        [OperationContract()]
-        LogIncompleteOfferResponseMessage LogIncompleteOffer(LogIncompleteOfferRequestMessage request);
-
         // A sales contract by its unique identifier (part 024's reply envelope finds the procurement contract it belongs to).
         [OperationContract()]
         SalesContractGetByUniqueIdentifierResponseMessage SalesContractGetByUniqueIdentifier(SalesContractGetByUniqueIdentifierRequestMessage request);

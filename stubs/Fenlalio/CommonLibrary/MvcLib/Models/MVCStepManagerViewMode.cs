@@ -20,14 +20,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         // Part 024's ride display's names of the steps all shown one after another for its print (PrintMode), and back to its wizard
         // (NormalMode).
         PrintMode = Contiguous,
-        NormalMode = Wizard,
-        // Part 024's procedure reply edit's names: the steps all shown at once (its previous step button is then hidden), for its
-        // print and its full view; one step at a time without the next and same step buttons.
-        ManySteps = Contiguous,
-        MultiView = Contiguous,
-        SingleStepView = Contiguous,
-        Print = Contiguous,
-        Complete = Contiguous,
-        ModeWithoutNextAndSameStepButtons = Wizard
+        NormalMode = Wizard
     }
 }

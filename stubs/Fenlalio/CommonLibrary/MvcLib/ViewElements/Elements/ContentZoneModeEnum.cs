@@ -27,8 +27,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
         // What another screen's action answers, shown read-only (the dossier template display's image) or included in the zone
         // (the dossier template edit's image).
         Read,
-        // ... as part 024's procedure reply edit names it (its replying company's business card, read-only).
-        ReadOnlyFormattedControl = Read,
         Include,
         // What another screen's action answers to the form submitted to it (the user display's user photo).
         OnSubmit,

@@ -15,8 +15,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements
             // ... the day alone in its short form, as the company feedback management's issue date names it.
             Compact = YearMonthDay,
             DateTime,
-            // ... as part 024's procedure reply edit names it (its ride's date).
-            DateTimeFormat = DateTime,
             // A day and a time, shown as text.
             DateTimeText,
             DifferentDates,

@@ -14,8 +14,6 @@ namespace Fenlalio.CommonLibrary.Services.Contracts.Documents
         Invalid,
         /// <summary>The file is in the archive (FileStateEnum.Available).</summary>
         [EnumMember]
-        Available,
-        /// <summary>... as part 024's procedure reply edit names it for a file it stores.</summary>
-        ACTIVE = Available
+        Available
     }
 }

@@ -337,14 +337,6 @@ namespace Fenlalio.Translator.Services.Contracts.Core
         _10 = TextProcessingExtra + 48,
         Widget = TextProcessingExtra + 49,
         LINE = TextProcessingExtra + 50,
-        // The scopes part 024's procedure reply edit names its sentences in: a name, a functionality, several values, an entity's
-        // and a session's data, a date.
-        Name = TextProcessingExtra + 51,
-        Functionality = TextProcessingExtra + 52,
-        MULTIPLE = TextProcessingExtra + 53,
-        ENTITY_DATA = TextProcessingExtra + 54,
-        SESSION_DATA = TextProcessingExtra + 55,
-        Date = TextProcessingExtra + 56,
         // The scopes part 024's reply envelope names its sentences in: a document's constants, the dictionary read uncached, the
         // marketplace's, the mobile client's, a procedure's item's, long texts and an element's.
         DocumentConst = TextProcessingExtra + 57,
