@@ -28,16 +28,10 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(BuyerState);
             Name = new StringValueNode();
             AddChildNode(Name);
-            ReplyType = new ReplyTypeValueNode();
-            AddChildNode(ReplyType);
             SubmissionDateTime = new DateTimeValueNode();
             AddChildNode(SubmissionDateTime);
-            VersionNumber = new Int32ValueNode();
-            AddChildNode(VersionNumber);
             StateLabel = new StringValueNode();
             AddChildNode(StateLabel);
-            CreatedByUserCode = new StringValueNode();
-            AddChildNode(CreatedByUserCode);
             Notes = new StringValueNode();
             AddChildNode(Notes);
             IsCounterProposal = new BooleanValueNode();
@@ -48,14 +42,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
             AddChildNode(OpportunityDossierUniqueIdentifier);
             RequestUniqueIdentifier = new StringValueNode();
             AddChildNode(RequestUniqueIdentifier);
-            RideUniqueIdentifier = new StringValueNode();
-            AddChildNode(RideUniqueIdentifier);
-            ProfileDocUniqueName = new StringValueNode();
-            AddChildNode(ProfileDocUniqueName);
             OwnerCompanyCode = new StringValueNode();
             AddChildNode(OwnerCompanyCode);
-            BuyerStateExtraInfo = new StringValueNode();
-            AddChildNode(BuyerStateExtraInfo);
             Data = new ReplyDataModelValueNode();
             AddChildNode(Data);
             ReplyEnvelopes = new ReplyEnvelopeModelValueNodeCollectionValueNode();
@@ -90,20 +78,11 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         // The reply's name (the procedure reply edit gives it its reference).
         public StringValueNode Name { get; set; }
 
-        // The reply's type.
-        public ReplyTypeValueNode ReplyType { get; set; }
-
         // When the reply was submitted.
         public DateTimeValueNode SubmissionDateTime { get; set; }
 
-        // The reply's version (a save answers the new one).
-        public Int32ValueNode VersionNumber { get; set; }
-
         // The state's label as the reply edit shows it.
         public StringValueNode StateLabel { get; set; }
-
-        // The user who made the reply (his code).
-        public StringValueNode CreatedByUserCode { get; set; }
 
         // The supplier's notes on the reply.
         public StringValueNode Notes { get; set; }
@@ -120,17 +99,8 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         // The procedure request the reply answers.
         public StringValueNode RequestUniqueIdentifier { get; set; }
 
-        // The ride the reply is made for.
-        public StringValueNode RideUniqueIdentifier { get; set; }
-
-        // The procedure profile's document name of the reply.
-        public StringValueNode ProfileDocUniqueName { get; set; }
-
         // The company that owns the reply.
         public StringValueNode OwnerCompanyCode { get; set; }
-
-        // What the buyer's state adds ('#'-separated: the decision and its date).
-        public StringValueNode BuyerStateExtraInfo { get; set; }
 
         // The reply's data (its questionnaire).
         public ReplyDataModelValueNode Data { get; set; }

@@ -23,17 +23,5 @@ namespace AlneDex.Mvc.Marketplace.Tendering.Models
         public ReplyStateValueNode BaseState => Value?.BaseState;
 
         public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Int32ValueNode ContractNoticeVersion => Value?.ContractNoticeVersion;
-
-        // The reply's proposal kind, reference, opportunity dossier and envelopes, read on its node (part 024's procedure reply edit
-        // reads them so when it goes back and when an envelope changes).
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode IsExternalProposal => Value?.IsExternalProposal;
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.BooleanValueNode IsCounterProposal => Value?.IsCounterProposal;
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode Reference => Value?.Reference;
-
-        public Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.StringValueNode OpportunityDossierUniqueIdentifier => Value?.OpportunityDossierUniqueIdentifier;
-
-        public ReplyEnvelopeModelValueNodeCollectionValueNode ReplyEnvelopes => Value?.ReplyEnvelopes;
     }
 }
