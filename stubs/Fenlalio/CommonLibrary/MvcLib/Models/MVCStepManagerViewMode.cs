@@ -21,14 +21,6 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
         // (NormalMode).
         PrintMode = Contiguous,
         NormalMode = Wizard,
-        // Part 024's procedure reply edit's names: the steps all shown at once (its previous step button is then hidden), for its
-        // print and its full view; one step at a time without the next and same step buttons.
-        ManySteps = Contiguous,
-        MultiView = Contiguous,
-        SingleStepView = Contiguous,
-        Print = Contiguous,
-        Complete = Contiguous,
-        ModeWithoutNextAndSameStepButtons = Wizard,
         // Part 024's comparative evaluation edit's names of the steps all shown at once (as a list of sections, as its template
         // defines them, or for viewing), under which its previous step button is hidden.
         SectionsList = Contiguous,
