@@ -303,7 +303,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Controllers
         {
         }
 
-        // Hooks of a flat tree's infinite scroll: the tree (its data key) scrolled to its end, or its Show more was pressed.
+        // Hooks of a flat tree's infinite scroll: the tree (its data key) scrolled to its end, or its Show more was pressed. The stand-in
+        // raises neither (no action of it loads a flat tree's further rows); part 024's comparative evaluation grid overrides both.
         public virtual void OnMVCViewFlatTreeInfiniteScrollEventRaised(string eventKey, string dataKey, string contextKey)
         {
         }
