@@ -30,13 +30,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                     Id = string.Format("selPreviousEvaluationsP2Gen_{0}", rowIdxGridEvaluations),
                     Name = string.Format("selPreviousEvaluationsP2Gen_{0}", rowIdxGridEvaluations),
                     ValueNode = delegate() {
-                        return ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item.Value)).SelectedEvaluation;
+                        return ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item)).SelectedEvaluation;
                     },
                     IsVisible = new DelegateValueWrapper<Nullable<bool>>(delegate() {
                         // Only an explicit true hides nothing; a null or false
                         // UsePreviousEvaluation hides the drop-down, since object.Equals compares
                         // the boxed value with true.
-                        return new System.Nullable<bool>(object.Equals(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item.Value)).UsePreviousEvaluation.Value, true));
+                        return new System.Nullable<bool>(object.Equals(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item)).UsePreviousEvaluation.Value, true));
                     }),
                     ParentElement = evaluationsColumn,
                     HelpText = previousEvaluationsHelp,
@@ -48,10 +48,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             // One option per entry in PreviousEvaluations, with the key as value and the text as
             // label; an option is marked selected only when SelectedEvaluation has a value equal
             // to that key, so with no selection nothing is preselected.
-            selPreviousEvaluationsP2Gen.ItemCreator = new MVCViewOptionValueNodeCollectionCreator<KeyValuePairModelValueNode, KeyValuePairModel>(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item.Value)).PreviousEvaluations, new MVCViewOptionValueNodeCreator<KeyValuePairModelValueNode, KeyValuePairModel>((previousEvaluationsItem) => new MVCViewOption() {
-                                Text = ((Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated.KeyValuePairModelGenerated)(previousEvaluationsItem.Value)).Value,
-                                Value = ((Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated.KeyValuePairModelGenerated)(previousEvaluationsItem.Value)).Key,
-                                Selected = ((item).Value.SelectedEvaluation.HasValue && ((item).Value.SelectedEvaluation.Value.Equals(((Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated.KeyValuePairModelGenerated)(previousEvaluationsItem.Value)).Key.Value))),
+            selPreviousEvaluationsP2Gen.ItemCreator = new MVCViewOptionValueNodeCollectionCreator<KeyValuePairModelValueNode, KeyValuePairModel>(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item)).PreviousEvaluations, new MVCViewOptionValueNodeCreator<KeyValuePairModelValueNode, KeyValuePairModel>((previousEvaluationsItem) => new MVCViewOption() {
+                                Text = ((Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated.KeyValuePairModelGenerated)(previousEvaluationsItem)).Value,
+                                Value = ((Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated.KeyValuePairModelGenerated)(previousEvaluationsItem)).Key,
+                                Selected = ((item).Value.SelectedEvaluation.HasValue && ((item).Value.SelectedEvaluation.Value.Equals(((Fenlalio.CommonLibrary.MvcBase.Common.Models.Generated.KeyValuePairModelGenerated)(previousEvaluationsItem)).Key.Value))),
                     }));
             #endregion
             #region OnChange
@@ -67,14 +67,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             #endregion
             // The node identifier is attached only when the row has a value and SelectedEvaluation
             // is present and enabled; a disabled or missing node keeps its earlier NodeId, if any.
-            if ((item).HasValue && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item.Value)).SelectedEvaluation != null) && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item.Value)).SelectedEvaluation.IsEnabled)
+            if ((item).HasValue && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item)).SelectedEvaluation != null) && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item)).SelectedEvaluation.IsEnabled)
             {
-                MVCViewElementNodeIdentifier selectedEvaluationNodeId = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item.Value)).SelectedEvaluation);
+                MVCViewElementNodeIdentifier selectedEvaluationNodeId = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item)).SelectedEvaluation);
                 // The identifier name matches the select's Name, so a posted value for row 3
                 // arrives as selPreviousEvaluationsP2Gen_3 and maps back to this row's
                 // SelectedEvaluation.
                 selectedEvaluationNodeId.Name = string.Format("selPreviousEvaluationsP2Gen_{0}", rowIdxGridEvaluations);
-                ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item.Value)).SelectedEvaluation.NodeId = selectedEvaluationNodeId;
+                ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item)).SelectedEvaluation.NodeId = selectedEvaluationNodeId;
             }
             // Applies the service action configuration for UsePreviousEvaluationChanged to the
             // select, which ties the control to the same action its OnChange trigger calls.
@@ -88,17 +88,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             // The resource key is built from the status value, so QualificationStatus.Value is
             // read here before the HasValue check further down; the ReplyAnalysisState screen
             // codes are registered first so this key can be resolved.
-            MVCViewSpan spnQualificationStatus = new MVCViewSpan(("Marketplace.Tendering.ReplyAnalysisState." + ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item.Value)).QualificationStatus.Value.ToString())) {
+            MVCViewSpan spnQualificationStatus = new MVCViewSpan(("Marketplace.Tendering.ReplyAnalysisState." + ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item)).QualificationStatus.Value.ToString())) {
                     Controller = this,
                     Id = string.Format("spnQualificationStatus_{0}", rowIdxGridEvaluations),
                     ValueNode = delegate() {
-                        return ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item.Value)).QualificationStatus;
+                        return ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item)).QualificationStatus;
                     },
                     ParentElement = colQualificationStatusColumn,
             };
             // Text stays null when the row or its status has no value, so the span then shows no
             // status text.
-            spnQualificationStatus.Text = ((item).HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item.Value)).QualificationStatus.HasValue ? ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item.Value)).QualificationStatus : null);
+            spnQualificationStatus.Text = ((item).HasValue && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item)).QualificationStatus.HasValue ? ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item)).QualificationStatus : null);
             // Only a format wrapper carries placeholder values; each one is copied with an empty
             // key, and a value without HasValue becomes an empty string so the JSON attribute
             // never holds null.
@@ -116,11 +116,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
             }
             // Same rule as for the drop-down: only a present, enabled status node gets a
             // row-specific identifier named after the span's Id.
-            if (((item).HasValue && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item.Value)).QualificationStatus != null) && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item.Value)).QualificationStatus.IsEnabled))
+            if (((item).HasValue && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item)).QualificationStatus != null) && ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item)).QualificationStatus.IsEnabled))
             {
-                MVCViewElementNodeIdentifier qualificationStatusNodeId = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item.Value)).QualificationStatus);
+                MVCViewElementNodeIdentifier qualificationStatusNodeId = new MVCViewElementNodeIdentifier(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item)).QualificationStatus);
                 qualificationStatusNodeId.Name = string.Format("spnQualificationStatus_{0}", rowIdxGridEvaluations);
-                ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item.Value)).QualificationStatus.NodeId = qualificationStatusNodeId;
+                ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item)).QualificationStatus.NodeId = qualificationStatusNodeId;
             }
             return spnQualificationStatus;
         }
@@ -138,7 +138,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                         // Shown only when the row is set to reuse an earlier evaluation and a
                         // non-empty one is selected, so the dialog never opens with no
                         // replyEvaluationId to load.
-                        return new System.Nullable<bool>((object.Equals(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item.Value)).UsePreviousEvaluation.Value, true) && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item.Value)).SelectedEvaluation.HasValue && !object.Equals(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item.Value)).SelectedEvaluation.Value, ""))));
+                        return new System.Nullable<bool>((object.Equals(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item)).UsePreviousEvaluation.Value, true) && (((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item)).SelectedEvaluation.HasValue && !object.Equals(((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item)).SelectedEvaluation.Value, ""))));
                     }),
                     ParentElement = viewColumn,
                     HelpText = viewHelp,
@@ -187,7 +187,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
                                         (new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument[] {
                                             new Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.MVCViewArgument {
                                                 Name = "replyEvaluationId",
-                                                Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item.Value)).SelectedEvaluation,
+                                                Value = ((AlneDex.Mvc.Marketplace.Tendering.Models.Generated.ComparativeEvaluationItemHelperModelGenerated)(item)).SelectedEvaluation,
                                             },}))) ;
                 // The callback goes to DoNothing on this screen, so closing the dialog leaves this
                 // page's state unchanged. It needs Model.ModelKey to have a value.

@@ -16,5 +16,8 @@ namespace Fenlalio.CommonLibrary.MvcLib.Models
             : base(value)
         {
         }
+
+        // The node cast to its model, as the generated controllers cast a row's node (none for no node).
+        public static explicit operator T(MVCModelValueNodeBase<T> node) => node == null ? default(T) : node.Value;
     }
 }
