@@ -146,17 +146,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableRow _fdsRepliesLotsUnderAnalysisP2GenTblRepliesLotsUnderAnalysisTableTrRow5TdCell1TblLotsOptionsTrRow1;
         protected MVCViewTableCell _fdsRepliesLotsUnderAnalysisP2GenTblRepliesLotsUnderAnalysisTableTrRow5TdCell1TblLotsOptionsTrRow1TdCell1;
         protected MVCViewFieldSet _fdsRepliesUnderAnalysisP2Gen;
-        protected MVCViewTable _fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTable;
         protected MVCViewTableRow _fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrHelpText;
         protected MVCViewTableCell _fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrHelpTextTdCellHelp;
-        protected MVCViewTableRow _fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrLotText;
-        protected MVCViewTableCell _fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrLotTextTdCell1;
         protected MVCViewTableRow _fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrNumberOfReplies;
         protected MVCViewTableCell _fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrNumberOfRepliesTdNumberOfReplies;
-        protected MVCViewTableRow _fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5;
-        protected MVCViewTableCell _fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1;
-        protected MVCViewTable _fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptions;
-        protected MVCViewTableRow _fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptionsTrRow1;
         protected MVCViewTableRow _fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrSeparator;
         protected MVCViewTableRow _fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrSeparator2;
         protected MVCViewTableCell _fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrSeparator2TdSeparator2;
@@ -212,7 +205,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewSpan _spnICVHeaderLabel;
         protected MVCViewSpan _spnLotRowSpan;
         protected MVCViewSpan _spnLotRowValue;
-        protected MVCViewSpan _spnLotselectionLabel;
         protected MVCViewSpan _spnNumberOfReplies;
         protected MVCViewSpan _spnPleaseSelectWhichBudgetGroupYoGen;
         protected MVCViewSpan _spnPleaseSelectWhichRepliesYouWou1Gen;
@@ -458,45 +450,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             {
                 this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrLotText = new MVCViewTableRow() { Controller = this, Id = "fdsRepliesUnderAnalysisP2Gen_tblRepliesUnderAnalysisTable_trLotText", ParentElement = this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTable };
                 this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrLotText.Cells = new MVCViewTableCellCollection();
-                this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrLotTextTdCell1 = new MVCViewTableCell() { Controller = this, Id = "fdsRepliesUnderAnalysisP2Gen_tblRepliesUnderAnalysisTable_trLotText_tdCell1", ParentElement = this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrLotText };
-                this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrLotTextTdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-                InitializeLotselectionLabelElement();
-                this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrLotTextTdCell1.ChildElements.Add(this._spnLotselectionLabel);
+                InitializeRepliesUnderAnalysisP2GenRepliesUnderAnalysisTableLotTextCell1Element();
                 this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrLotText.Cells.Add(this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrLotTextTdCell1);
                 AddViewElementInstance("RepliesUnderAnalysisP2GenRepliesUnderAnalysisTableLotText", this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrLotText);
-            }
-        }
-
-        public virtual void InitializeRepliesUnderAnalysisP2GenRepliesUnderAnalysisTableRow5Element()
-        {
-            if (this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5 == null)
-            {
-                this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5 = new MVCViewTableRow() { Controller = this, Id = "fdsRepliesUnderAnalysisP2Gen_tblRepliesUnderAnalysisTable_trRow5", ParentElement = this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTable };
-                this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5.Cells = new MVCViewTableCellCollection();
-                this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1 = new MVCViewTableCell() { Controller = this, Id = "fdsRepliesUnderAnalysisP2Gen_tblRepliesUnderAnalysisTable_trRow5_tdCell1", ParentElement = this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5 };
-                this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-                InitializeRepliesUnderAnalysisOptionsTableElement();
-                this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1.ChildElements.Add(this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptions);
-                this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5.Cells.Add(this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1);
-                AddViewElementInstance("RepliesUnderAnalysisP2GenRepliesUnderAnalysisTableRow5", this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5);
-            }
-        }
-
-        public virtual void InitializeRepliesUnderAnalysisOptionsTableElement()
-        {
-            if (this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptions == null)
-            {
-                this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptions = new MVCViewTable() { Controller = this, Id = "fdsRepliesUnderAnalysisP2Gen_tblRepliesUnderAnalysisTable_trRow5_tdCell1_tblOptions", CssClass = "Form", ParentElement = this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1 };
-                this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptions.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-                this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptionsTrRow1 = new MVCViewTableRow() { Controller = this, Id = "fdsRepliesUnderAnalysisP2Gen_tblRepliesUnderAnalysisTable_trRow5_tdCell1_tblOptions_trRow1", ParentElement = this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptions };
-                this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptionsTrRow1.Cells = new MVCViewTableCellCollection();
-                this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptionsTrRow1TdCell1 = new MVCViewTableCell() { Controller = this, Id = "fdsRepliesUnderAnalysisP2Gen_tblRepliesUnderAnalysisTable_trRow5_tdCell1_tblOptions_trRow1_tdCell1", ParentElement = this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptionsTrRow1 };
-                this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptionsTrRow1TdCell1.ChildElements = new MVCViewElementCollection<MVCViewElement>();
-                InitializeOptionsP2GenElement();
-                this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptionsTrRow1TdCell1.ChildElements.Add(this._grdOptionsP2Gen);
-                this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptionsTrRow1.Cells.Add(this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptionsTrRow1TdCell1);
-                this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptions.ChildElements.Add(this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptionsTrRow1);
-                AddViewElementInstance("RepliesUnderAnalysisP2GenRepliesUnderAnalysisTableRow5Cell1Options", this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptions);
             }
         }
 
@@ -513,22 +469,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     this._spnNumberOfReplies.Text = text;
                 }
                 AddViewElementInstance("numberOfReplies", this._spnNumberOfReplies);
-            }
-        }
-
-        public virtual void InitializeLotselectionLabelElement()
-        {
-            if (this._spnLotselectionLabel == null)
-            {
-                StringValueWrapper text = null;
-                this._spnLotselectionLabel = new MVCViewSpan("BusinessLine.Tendering.ComparativeAnalysisEdit.spnLotselectionLabel") { Controller = this, Id = "spnLotselectionLabel", ParentElement = this._fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrLotTextTdCell1 };
-                if (text != null)
-                {
-                    this._spnLotselectionLabel.HelpText = text;
-                    this._spnLotselectionLabel.Title = text;
-                    this._spnLotselectionLabel.Text = text;
-                }
-                AddViewElementInstance("lotselectionLabel", this._spnLotselectionLabel);
             }
         }
 

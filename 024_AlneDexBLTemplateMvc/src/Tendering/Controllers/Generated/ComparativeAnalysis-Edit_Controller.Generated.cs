@@ -16,33 +16,17 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MetaModels.UIEditors;
-using Fenlalio.CommonLibrary.MetaModels.UIRenderers;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.CdbServicesContractsTypes;
 using Fenlalio.BI.MvcLib.Expressions;
-using Fenlalio.BI.MvcLib.ViewElements.BI.LookUp;
-using Fenlalio.BI.MvcLib.ViewElements.BI.ListFilter;
-using Fenlalio.BI.MvcLib.ViewElements.BI.FormFilter;
-using Fenlalio.BI.MvcLib.ViewElements.BI.Grid;
-using Fenlalio.BI.MvcLib.ViewElements.BI.Paging;
 using Fenlalio.BI.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Resources;
 
 using AlneDex.Mvc.Marketplace;
-using AlneDex.Mvc.Marketplace.Models.ProductCategory;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Models.Organization;
 using AlneDex.DataSheetManager;
 using AlneDex.CommonBusiness;
-using AlneDex.CommonBusiness.Interfaces;
-using AlneDex.CommonBusiness.Services.EntityFiles;
-using AlneDex.ProcurementProcedureProfile.Interfaces;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ViewElements;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentHelpers;
-using AlneDex.CommonBusiness.Events.Types;
-using AlneDex.BLTemplate.DataServices.Interfaces;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -64,8 +48,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableCell _fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1;
         protected MVCViewTable _fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptions;
         protected MVCViewTableRow _fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptionsTrRow1;
-        protected MVCViewTableCell _fdsRepliesUnderAnalysisP2GenTblRepliesUnderAnalysisTableTrRow5TdCell1TblOptionsTrRow1TdCell1;
-        protected MVCViewGrid _grdOptionsP2Gen;
 
 
 
