@@ -11,14 +11,10 @@ using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DataModels;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ToolBarElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ObjectNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Binders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
@@ -28,35 +24,27 @@ using Fenlalio.CommonLibrary.SOA;
 
 using Fenlalio.CommonLibrary.DocumentsManager;
 
-using Fenlalio.Translator.Client.Helpers;
 using Fenlalio.Translator.Services.Contracts.Core;
 
 using Fenlalio.ReferenceData.Mvc.Client.Helpers;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 
-using AlneDex.Common.Client.Helpers;
 
-using AlneDex.CommonBusiness.Mvc.HelperClassesClnt;
 
 using AlneDex.BusinessItemLibrary.MVC.Models.Common;
 
-using AlneDex.DataSheetManager.Client.Helpers;
 
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Attributes.Constants;
 
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.Common.Enums;
-using AlneDex.Services.Community.Contracts.ProfileBlocks;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.DataSheetManager.Client.Formatters;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

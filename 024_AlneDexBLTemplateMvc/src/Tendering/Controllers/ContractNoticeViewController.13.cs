@@ -6,54 +6,21 @@ using System.Web;
 using System.Web.Mvc;
 using System.Web.UI;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.BidOpening;
 using AlneDex.Services.Community.Contracts.Exceptions;
-using AlneDex.Services.Community.Contracts.ProcedureCore;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Common;
 using AlneDex.CommonBusiness.Services.Contracts.Exceptions;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using AlneDex.BusinessItemLibrary.MVC.Models;
-using AlneDex.BusinessItemLibrary.Services.Contracts.Common;
-using AlneDex.BLTemplate.Mvc.Tendering.Resources.Views.ImageUris;
-using AlneDex.BLTemplate.Mvc.Tendering.Resources.Rules;
-using AlneDex.BLTemplate.Mvc.Tendering.Resources.Views.Common;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Common;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Common.Order;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Datasheet;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Datatable;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Documents;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Forms;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.InformationItems.Resumes;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.ItemList.Diff;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.ItemList.Envelopes;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Negotiation;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Tags;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Tags.ContractNotice;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Tags.SimpleProcurementProcess;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Txtblock;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.ViewElementsButtons;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Views;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Community.Controllers;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc.Helpers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Fields;
-using Fenlalio.CommonLibrary.Common.Fields.Dictionaries;
-using Fenlalio.CommonLibrary.Common.Views;
 using Fenlalio.CommonLibrary.Controllers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DataValidation;
-using Fenlalio.CommonLibrary.DesktopFields;
-using Fenlalio.CommonLibrary.DesktopFields.Client;
-using Fenlalio.CommonLibrary.DynamicFields;
-using Fenlalio.CommonLibrary.MVC.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Automation;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.Mvc.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -63,31 +30,17 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Pagination;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Steps;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.TreeView.Nodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceContext;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
-using Fenlalio.CommonLibrary.Services.Contracts.MyCompany.MyCompany;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MetaModels.DataSource.DocumentsManager;
-using Fenlalio.CommonLibrary.EntitiesBase.Enumerations;
 using AlneDex.Services.Marketplace.Contracts.Common;
-using AlneDex.Mvc.Marketplace.SystemMenu;
-using AlneDex.Mvc.Community.Dialogues.Models;
-using AlneDex.Mvc.Community.Viewers.Models;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.ReferenceData.Mvc.Client.Models;
-using AlneDex.ReferenceData.Mvc.Client.ViewElements.Tags;
-using Fenlalio.ReferenceData.Mvc.ModalWindows;
-using AlneDex.Mvc.Community.DataSheets;
-using Fenlalio.CommonLibrary.Mvc.ModalWindows;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
@@ -99,27 +52,17 @@ using Fenlalio.CommonLibrary.Common.Localization;
 using Fenlalio.CommonLibrary.Common.Context;
 using Fenlalio.CommonLibrary.Services.Contracts.Translator;
 using Fenlalio.CommonLibrary.Services.Contracts.Security;
-using Fenlalio.CommonLibrary.Common.CriteriaParser;
 using Fenlalio.CommonLibrary.Common.Data;
 using Fenlalio.CommonLibrary.Common.Proxies;
-using MetaModels = Fenlalio.CommonLibrary.Proxies.MetaModels;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.BusinessItemLibrary.Services.Contracts.Common.ItemLibrary;
 using AlneDex.Services.Community.Contracts.Common;
-using AlneDex.Mvc.Community.DataSheets.Templates.Generated.Templates;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.ViewElements.AwardDetail;
 using AlneDex.CommonBusiness.Services.Contracts.Model;
-using AlneDex.BusinessItemLibrary.Services.Contracts.Common;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Archive.Client;
 using AlneDex.Services.Marketplace.Contracts.Companies;
-using AlneDex.Mvc.Community.Widgets.Tendering.MVC.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tags;
-using Fenlalio.CommonLibrary.CommonNodes;
-using AlneDex.Mvc.Community.Tendering.Models.Tags;
-using AlneDex.CommonBusiness.Services.Contracts.Common.Datasheet;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
@@ -304,73 +247,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 fileIdList.Add(docId.ToString());
                 keyLocationList.Add(DataConstants.CommBusArch);
                 originalFileNameList.Add("NegotiationQuotation.pdf");
-            }
-        }
-
-        /// <summary>
-        /// Collects the documents behind each document tag, together with their earlier revisions,
-        /// into the three parallel lists used for archiving.
-        /// </summary>
-        private async Task CheckDocumentTags(DocumentUpdateDataContract documentUpdateDataContract, CustomList<string> fileIdList, CustomList<string> keyLocationList, CustomList<string> originalFileNameList)
-        {
-            var documentService = new DocumentService(CurrentUserContext);
-
-            var searchResultBoMDC = writeDocumentTags(documentUpdateDataContract);
-
-            foreach (DocumentTagDataContract documentTagDataContract in searchResultBoMDC)
-            {
-                // A tag value is a dot-separated path.
-                string[] documentTags = documentTagDataContract.Value.Split('.');
-
-                if (documentTags.Length > 0)
-                {
-                    // Segments are taken by fixed position: index 3 is a metamodel id, 4 an entity
-                    // UID, and 5 and 6 are passed on to PrepareFileListToSave; index 3 is also
-                    // parsed with int.Parse for the search below.
-                    var metamodelId = documentTags[3];
-                    var entityUId = documentTags[4];
-
-                    var docIds = getListOfDocuments(documentUpdateDataContract.DocumentId.ToString());
-                    if (docIds != null)
-                    {
-                        foreach (DocumentDataContract docIdsDataContract in docIds)
-                        {
-                            PrepareFileListToSave(fileIdList, keyLocationList, originalFileNameList, updateLocationService, actionDoc, docIdsDataContract.Id.Value, docIdsDataContract.RevisionChain, docIdsDataContract.Selection.KeyLocation, documentTags[5], documentTags[6]);
-
-                            try
-                            {
-                                // Only previous revisions are searched (IsLastRevision is false),
-                                // so each revision of the tagged entity is added after the current
-                                // document, and the specification flag follows the document being
-                                // processed.
-                                var searchResult = documentService.SearchDocuments(new SearchSimpleDocumentsRequestMessage(CurrentUserContext)
-                                {
-                                    SearchParameters = new SearchSimpleDocumentsParametersDataContract()
-                                    {
-                                        MetamodelIds = new List<int>() { int.Parse(documentTags[3]) },
-                                        EntityUID = new List<string>() { documentTags[4] },
-                                        IsSpecification = docIdsDataContract.IsSpecification.Value,
-                                        IsLastRevision = false
-                                    }
-                                    .WithLocale(CurrentUserContext.Locale)
-                                });
-
-                                // Every revision found goes through the same PrepareFileListToSave
-                                // call as the current document, so the three lists stay aligned
-                                // entry by entry.
-                                foreach (SimpleDocumentDataContract document in searchResult.QueryResult.Documents)
-                                {
-                                    PrepareFileListToSave(fileIdList, keyLocationList, originalFileNameList, updateLocationService, actionDoc, document.Id.Value, document.RevisionChain, document.Selection.KeyLocation, documentTags[5], documentTags[6]);
-                                }
-                            }
-                            catch (Exception e)
-                            {
-                                //This exception is being swallowed because when will occur is in those situations where the envelope item has no document association. Therefore: nothing to be done at this level.
-                                return;
-                            }
-                        }
-                    }
-                }
             }
         }
 

@@ -3,27 +3,15 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using AlneDex.BLTemplate.Services.Contracts.Users;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.CommonBusiness.Mvc.ViewElements.AwardDetail;
-using AlneDex.CommonBusiness.Mvc.ViewElements.AwardRepliesList;
-using AlneDex.CommonBusiness.Mvc.ViewElements.ProcedureBiddersRepliesList;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Bidder;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Tabs.AggregateCriteriaMethods.Methods.ExternalServiceEntityCriteriaAggregateEvaluationMethod.Tags;
 using AlneDex.Services.Community.Contracts.Companies;
-using AlneDex.Services.Marketplace.Contracts.RequestQuestions;
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
-using AlneDex.Services.Community.Contracts.TenderStatistics;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BusinessItemLibrary.BaseMVC.Service.Collections;
-using AlneDex.BusinessItemLibrary.MVC.Service.Collections;
-using AlneDex.BusinessItemLibrary.MVC.Service.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using AlneDex.CommonBusiness.Mvc.ViewElements.Alerts;
-using Fenlalio.CommonLibrary.Services.Contracts.Vortalreceiver;
 using Fenlalio.CommonLibrary.Services.Contracts.Documents;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.Services.Marketplace.Contracts.Documents;
@@ -31,9 +19,7 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.Services.Marketplace.Contracts.Common;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Community.Contracts.EntityAttributes;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Archive.DataContracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
@@ -165,20 +151,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             // The tag scan runs on a pool thread, but each document is awaited before the next
             // starts, so the three lists are never appended to concurrently.
             await Task.Run(checkTags);
-        }
-        /// <summary>
-        /// Envelope documents are checked one at a time, in the envelope's order, and every match
-        /// is added to the same shared lists.
-        /// </summary>
-        async private Task CheckEnvelopDocuments(EnvelopeDataContract envelope,
-                                                           CustomList<string> fileIdList,
-                                                           CustomList<string> keyLocationList,
-                                                           CustomList<string> originalFileNameList)
-        {
-            foreach (Fenlalio.CommonLibrary.Services.Contracts.Documents.DocumentUpdateDataContract documentUpdateDataContract in envelope.Documents.ExistingEntities.Items)
-            {
-                await CheckDocumentTags(documentUpdateDataContract, fileIdList, keyLocationList, originalFileNameList);
-            }
         }
     }
 }

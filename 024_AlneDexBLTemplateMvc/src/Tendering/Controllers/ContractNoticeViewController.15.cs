@@ -6,23 +6,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 
 
-    using AlneDex.BLTemplate.Services.Contracts.Modules.Examples;
-    using Fenlalio.CommonLibrary.MvcLib.Models.BaseModels;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.Services.Contracts.Documents;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.Translator.Services.Contracts;
     using AlneDex.BLTemplate.Services.Contracts;
 
-    using Fenlalio.BI.Common.Enums;
-    using Fenlalio.BI.MvcLib.Filtering.Models;
     using Fenlalio.CommonLibrary.Common.Constants;
     using Fenlalio.CommonLibrary.Common.Enums;
-    using Fenlalio.CommonLibrary.Common.ModuleHelpers;
-    using Fenlalio.CommonLibrary.Common.MVCHelpers;
-    using Fenlalio.CommonLibrary.Common.ValidationHelpers;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Common.Resources.Languages;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Enums;
     using Fenlalio.CommonLibrary.MvcBase;

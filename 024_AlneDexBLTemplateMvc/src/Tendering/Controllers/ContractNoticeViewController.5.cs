@@ -4,24 +4,14 @@ using System.Web;
 using System.Web.Mvc;
 using System.Linq;
 using System.Net.Http;
-using AlneDex.BLTemplate.ApplicationPortal.Helpers;
-using AlneDex.BLTemplate.ApplicationPortal.Mvc.Models.Tendering.Generated;
-using AlneDex.BLTemplate.ApplicationPortal.Resources;
-using AlneDex.BLTemplate.ApplicationPortal.Resources.Translations;
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.ViewModels.Shared.Generated;
-using AlneDex.BLTemplate.ReferenceData.Mvc.SelectListCreator;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.BLTemplate.ApplicationPortal.Mvc.Models.Tendering;
 using AlneDex.Archive.Client;
-using AlneDex.Helpers;
-using AlneDex.Mvc.Marketplace.Marketplace.Models.ProcedureProfiles;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.Templates.View;
 using Fenlalio.CommonLibrary.MvcBase.Enums;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
@@ -36,7 +26,7 @@ using System.Text;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    public class ContractNoticeViewController : ContractNoticeViewControllerGenerated, IMVCViewFlatTreeController
+    public partial class ContractNoticeViewController : ContractNoticeViewControllerGenerated, IMVCViewFlatTreeController
     {
         protected override ActionResult DownloadQuestionnaireInternal()
         {
@@ -82,7 +72,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 
         protected override ActionResult BuyAccessToContractNoticeInternal()
         {
-            using (TenderingServiceClient service = new TenderingServiceClient())
+            using (AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient service = new AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient())
             {
                 SaveContractNoticeAccessListRequestMessage saveRequestMessage = new SaveContractNoticeAccessListRequestMessage(CurrentUserContext);
                 saveRequestMessage.CNUniqueIdentifier = Model.CurrentNotice.Value.UniqueIdentifier.Value;

@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms.Builder;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.SOA;
@@ -24,7 +23,6 @@ using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Views;
 using AlneDex.Mvc.Community.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.V2;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paginators;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

@@ -1,15 +1,11 @@
-using AlneDex.BLTemplate.Mvc.Constants;
 using AlneDex.BLTemplate.Mvc.Controllers.Generated;
 using AlneDex.CommonBusiness.Mvc.ViewElements.AwardDetail;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Tendering.ApiControllers.V1;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Helpers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Services.Community.Contracts.ContractManager;
-using AlneDex.Services.Community.Contracts.SimpleActivityType;
 using AlneDex.Services.Community.Contracts.SimpleQuestionnaire;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
@@ -31,7 +27,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.ProcurementProcedureProfile;
 using Fenlalio.CommonLibrary.Services.Contracts.Translator;
 using Fenlalio.ReferenceData.Services.Contracts;
 
@@ -189,7 +184,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
             _fltAwardDetailFT.DataKey = AWARD_DETAIL_FLAT_TREE_DATA;
         }
 
-        public override MVCViewLink InitializeViewBuyerEvaluationsLinkElement(MVCViewElement viewBuyerEvaluationsColColumn, GetSalesContractsByRequestUniqueIdentifierForContractNoticeQueryResultSetModelValueNode item, int rowIdxContractsGrid)
+        public override MVCViewLink InitializeViewBuyerEvaluationsLinkElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement viewBuyerEvaluationsColColumn, GetSalesContractsByRequestUniqueIdentifierForContractNoticeQueryResultSetModelValueNode item, int rowIdxContractsGrid)
         {
             var l = base.InitializeViewBuyerEvaluationsLinkElement(viewBuyerEvaluationsColColumn, item, rowIdxContractsGrid);
             // The buyer-evaluation link shows only when ShowEvaluations is explicitly true.

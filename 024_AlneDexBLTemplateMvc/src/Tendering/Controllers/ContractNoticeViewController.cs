@@ -1,37 +1,21 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.Mvc.Community.Tendering.Integration;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Utilities;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.Mvc.SupportData;
 using AlneDex.ProcurementProcedureProfile.Engine.Services.Contracts;
 using Fenlalio.CommonLibrary.MVCBase;
-using Fenlalio.CommonLibrary.MVCBase.Configurations.Widgets.Grid;
-using Fenlalio.CommonLibrary.MVCBase.Configurations.Widgets.List;
-using Fenlalio.CommonLibrary.MVCBase.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.ViewElements;
 using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using Fenlalio.BI.MvcLib.ViewElements.Customs.AdaptableToBusinessLogic.ViewElements;
-using Fenlalio.CommonLibrary.MVCBase.ModeHolders;
-using Fenlalio.CommonLibrary.MVCBase.ViewElements.Customs.AdaptableToBusinessLogic.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Form;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataService;
-using Fenlalio.CommonLibrary.MVCBase.Translations;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
-using AlneDex.BLTemplate.Services.Contracts.ProcedureDocument;
-using AlneDex.BLTemplate.Services.Contracts.MarketplaceHelpDocuments;
-using Fenlalio.CommonLibrary.DocumentsManager.MetaModels.Views.Simplify;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -4,17 +4,10 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Abstracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.PageId.Templates;
-using Fenlalio.CommonLibrary.MvcLib.PageId.WizardBase;
 using Fenlalio.CommonLibrary.MvcLib.Tools;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ContentExchange.Captcha;
-using Fenlalio.CommonLibrary.MvcLib.ContentExchange.Files;
-using Fenlalio.CommonLibrary.MvcLib.ContentExchange.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ContentExchange.News;
 using Fenlalio.CommonLibrary.MvcLib.Delegates;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Log;
@@ -22,38 +15,21 @@ using Fenlalio.CommonLibrary.MvcLib.Menu;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Properties;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.DocumentModel;
-using Fenlalio.CommonLibrary.MvcLib.SearchingSorting;
-using Fenlalio.CommonLibrary.MvcLib.Tooltip;
-using Fenlalio.Translator.Services.Library;
-using Fenlalio.ReferenceData.Services.Library;
-using Fenlalio.CommonLibrary.Mvc.Library;
 
-using Fenlalio.CommonLibrary.MvcBase.Tooltip;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
-using aMvcUrl = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewUrlLink;
-using aMvcAjaxEventUrl = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAjaxEventLink;
-using aMvcAjaxPageElementsUrl = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAjaxEventPageElementsLink;
-using aMvcpopupUrl = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewJSEvenLink;
-using aMvcDownloadFileUrl = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewAjaxFileDownLoadLink;
 
-using Fenlalio.BI.MvcLib.Controllers.Generated;
 
-using Fenlalio.BI.MvcLib.Controls.Chart;
 
-using Fenlalio.CommonLibrary.MvcLib.PageId.Tabs.FlatWizard;
 
 using AlneDex.Mvc.Community.Tendering.Models;
 
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.BusinessItems.Generated.Tendering.Entities;
 
-using AlneDex.BLTemplate.Mvc.Library;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-public abstract partial class ContractNoticeViewControllerGenerated : Fenlalio.CommonLibrary.Mvc.Library.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 {
 
 // ************************** Element Declarations ***********************************

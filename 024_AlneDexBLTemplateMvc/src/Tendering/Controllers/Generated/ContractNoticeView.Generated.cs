@@ -8,9 +8,7 @@ using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.BLTemplate.MVC;
-using Fenlalio.CommonLibrary.Generic;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Resources.JavaScript;
 using System.Linq;
 
 
@@ -23,11 +21,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
 	{
-		/// <summary>
-		/// Represents the View element:<br />
-		/// Id: fdsRequestSummaryInfoP2Gen_tblDetail<br />
-		/// </summary>
-		protected MVCViewTable _fdsRequestSummaryInfoP2GenTblDetail;
 		/// <summary>
 		/// Represents the View element:<br />
 		/// Id: fdsRequestSummaryInfoP2Gen_tblDetail_trRowState<br />

@@ -3,54 +3,34 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Parameters;
     using Fenlalio.CommonLibrary.Common.Exceptions;
-    using Fenlalio.CommonLibrary.MVCLib.Exceptions;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.EntityActions;
     using Fenlalio.CommonLibrary.MvcLib.Navigation;
     using Fenlalio.CommonLibrary.MvcLib.Result;
     using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-    using Fenlalio.CommonLibrary.EntitiesBase.Entities.Attachments;
-    using Fenlalio.CommonLibrary.Common.EntitiesVersion;
-    using Fenlalio.CommonLibrary.Common.Platform;
     using System.Web.Mvc;
     using System;
-    using Fenlalio.CommonLibrary.MvcLib.CommandProviders;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.MvcLib.ViewModels;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.Common.DataSecurity;
     using Fenlalio.CommonLibrary.Common.Entities;
-    using Fenlalio.CommonLibrary.MvcLib.PresentationState;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Fields;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Services.Contracts.Tendering.Entities;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using AlneDex.BLTemplate.Services.Contracts.Directors;
-    using AlneDex.BLTemplate.Services.Contracts.Contractors;
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
-    using AlneDex.BLTemplate.Services.Contracts.CommunityInterests;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.Entities.Generated;
-    using AlneDex.BLTemplate.Services.Contracts.Directors.Generated;
-    using AlneDex.BLTemplate.Services.Contracts.Contractors.Generated;
     using AlneDex.BLTemplate.Services.Contracts.Tendering.Generated;
-    using Fenlalio.CommonLibrary.EntitiesBase.Entities.Generated;
-    using Fenlalio.CommonLibrary.MVCLib.Generated;
-    using Fenlalio.CommonLibrary.Common.EntityActions.Generated;
-    using Fenlalio.CommonLibrary.Common.Platform.Generated;
-    using Fenlalio.CommonLibrary.Common.EntitiesVersion.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ViewModels.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Expressions.Generated;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Generated;
-    [Fenlalio.CommonLibrary.MVCLib.MVCControllerAttribute()]
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    [Fenlalio.CommonLibrary.MvcLib.MVCControllerAttribute()]
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblAuctionSettingsTable;
@@ -77,7 +57,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trAuctionEndDateTimeRowTdCell3;
         
-        [Fenlalio.CommonLibrary.MVCLib.ViewSecurityCheckerAttribute()]
+        [Fenlalio.CommonLibrary.MvcLib.ViewSecurityCheckerAttribute()]
         public virtual void InitializeAuctionStartDateTimeRowElement()
         {
             // Each Initialize method builds its element only once; a second call leaves the
@@ -147,7 +127,7 @@ return false;
             }
         }
         
-        [Fenlalio.CommonLibrary.MVCLib.ViewSecurityCheckerAttribute()]
+        [Fenlalio.CommonLibrary.MvcLib.ViewSecurityCheckerAttribute()]
         public virtual void InitializeExpectedAuctionStartDateGenElement()
         {
             if ((this._lblExpectedAuctionStartDateGen == null))
@@ -201,7 +181,7 @@ return false;
             }
         }
         
-        [Fenlalio.CommonLibrary.MVCLib.ViewSecurityCheckerAttribute()]
+        [Fenlalio.CommonLibrary.MvcLib.ViewSecurityCheckerAttribute()]
         public virtual void InitializeAuctionStartDateTimeGenElement()
         {
             if ((this._dtmbAuctionStartDateTimeGen == null))
@@ -268,7 +248,7 @@ return ((AlneDex.Mvc.Community.Tendering.Models.Generated.ContractNoticeModelGen
             }
         }
         
-        [Fenlalio.CommonLibrary.MVCLib.ViewSecurityCheckerAttribute()]
+        [Fenlalio.CommonLibrary.MvcLib.ViewSecurityCheckerAttribute()]
         public virtual void InitializeAuctionEndDateTimeRowElement()
         {
             if ((this._trAuctionEndDateTimeRow == null))

@@ -6,27 +6,15 @@ using System.Xml.XPath;
 using System.ServiceModel;
 using System.Xml.Xsl;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Binary;
 using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.Common.Serialization;
 using Fenlalio.CommonLibrary.Common.Xml;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Rijndael;
-using Fenlalio.CommonLibrary.ReferenceData.BusinessObjects;
-using Fenlalio.CommonLibrary.BI.Controls.Boosters;
 using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.BI;
-using Fenlalio.CommonLibrary.MvcLib.CommonElements.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Initiations.Metadata;
-using Fenlalio.CommonLibrary.MvcLib.Instances;
-using Fenlalio.CommonLibrary.MvcLib.Models.ControlModels;
-using Fenlalio.CommonLibrary.MvcLib.MultiLanguage.Strings;
-using Fenlalio.CommonLibrary.MvcLib.MultiLanguage.Translators;
-using Fenlalio.CommonLibrary.MvcLib.MVCViewable;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -34,36 +22,20 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.Users;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventSystem;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventSystem.Arguments;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Style.Classes;
-using R = Fenlalio.CommonLibrary.MvcLib.Routing.MVCRoutingBase;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.DataGridController;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Renderers.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.CommonEntities.FormController;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Style.Enums;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ReferenceData.Mvc.Client.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using NW=AlneDex.BLTemplate.Mvc;
-    using SRS = ScreenResourceStrings;
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        
+
         #region Initialization of screen elements
-        
-        /// <summary>
-        /// 
-        ///            The table tblForm is a part of the panel tblContainer_trRow2_tdCell1, which is located following the tblContainer_trTitle element. Title and current notice approval comment in current screen.
-        /// </summary>
-        protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
         
         /// <summary>
         /// 

@@ -5,13 +5,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Expressions;
-    using Fenlalio.CommonLibrary.BITranslations;
 
-    using Fenlalio.CommonLibrary.BiQueries;
 
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Basics;
 
     using Fenlalio.CommonLibrary.DocumentsManager;
 
@@ -20,13 +17,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Keyboard;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 
-    using Fenlalio.CommonLibrary.MarketplaceLib.ViewElements;
 
-    using BL_Mvc3.Controllers;
 
     using AlneDex.Services.Marketplace.Contracts.Services;
     using AlneDex.Mvc.Marketplace.ViewElements;
@@ -35,17 +29,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
     using Contracts = AlneDex.BLTemplate.Services.Contracts;
-    using ReferenceData = AlneDex.ReferenceData.MVCExtentions.Models;
 
     /// <summary>
     /// Defines the <see cref="ContractNoticeViewControllerGenerated" /> type.
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        /// <summary>
-        /// The area name
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
 #pragma warning disable SA1600 // Elements must be documented
 

@@ -17,21 +17,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        private const string AREA_NAME = "Tendering";
-
-        /// <summary>
-        /// The toolbar widget that every button below uses as its ParentElement; each button only
-        /// stores the reference, so the field's value when the button is built is what it keeps.
-        /// </summary>
-        protected MVCViewToolBarWidget<ToolBarEnum> _tbToolBarPlaceHolder;
-
-        protected MVCViewButton _tbToolBarPlaceHolderBtnNotInterested;
-
-        protected MVCViewButton _tbToolBarPlaceHolderBtnConfirmInterest;
-
-        protected MVCViewButton _tbToolBarPlaceHolderBtnShowInterest;
-
-        protected MVCViewButton _tbToolBarPlaceHolderBtnGoToOpportunity;
 
         #region Initialize ToolBarPlaceHolder.NotInterested Element
 		/// <summary>

@@ -3,7 +3,6 @@ using System;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Marketplace;
-using Fenlalio.CommonLibrary.Services.Contracts.Marketplace.ContractNotice;
 using Fenlalio.CommonLibrary.Common.Common;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
@@ -16,18 +15,8 @@ using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewPages;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Community.Contracts.Tendering.ContractNotices;
-using ContractNoticeControllerBase = AlneDex.Mvc.Community.Tendering.Controllers.ContractNoticeControllerBase;
-using Fenlalio.CommonLibrary.Services.Contracts.Information;
-using AlneDex.Services.Marketplace.Contracts.ProcedureProfilePackage;
-using AlneDex.Services.Marketplace.Contracts.Information;
-using Fenlalio.CommonLibrary.Common.Common.Navigation.Marketplace.ContractNotice;
-using Fenlalio.CommonLibrary.Common.Common.Navigation.Common;
-using Fenlalio.CommonLibrary.Common.Marketplace.ContractNotice;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Common.Common.Navigation.Marketplace.OpportunityDossier;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

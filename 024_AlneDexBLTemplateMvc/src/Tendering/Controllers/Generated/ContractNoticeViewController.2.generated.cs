@@ -12,11 +12,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.JavaScript;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Utilities.WebApi2.Services;
-using Fenlalio.ReferenceData.MetaModels.ReferenceDataTypes;
-using Fenlalio.Translator.Common.Metamodels.Generated.ContentLanguageLibrary;
-using Fenlalio.ReferenceData.MetaModels.ReferenceData;
-using AlneDex.ProcurementProcedureProfile.DataSheets.FormsManagement;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -31,7 +26,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// derived controller before the Initialize methods run.
         /// </summary>
         protected MVCViewFieldSet _fdsObjectOfTheContractP2Gen;
-        protected MVCViewTable _fdsObjectOfTheContractP2GenTblDetail;
         protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRow1;
         protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow1TdCell1;
         protected MVCViewLabel _lblTypeOfContractGen;
@@ -39,8 +33,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewSpan _fdsObjectOfTheContractP2GenTblDetailTrRow1TdCell2SpnTypeOfContract;
         protected MVCViewSpan _spnNA2Gen;
         protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow1TdCell3;
-        protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRow2;
-        protected MVCViewTableRow _trRowJustificationTypeOfContract;
         protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRow3;
         protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRow4;
         protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRowContractEndDate;

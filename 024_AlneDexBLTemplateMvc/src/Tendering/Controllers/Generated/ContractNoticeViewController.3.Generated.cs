@@ -5,8 +5,6 @@ using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Localization;
-using Fenlalio.CommonLibrary.Common.Localization.Translation;
-using Fenlalio.CommonLibrary.Common.Memory.Cache;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Common.Ext;
 using Fenlalio.CommonLibrary.Helpers;
@@ -23,14 +21,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractNoticeViewControllerGenerated: BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		protected MVCViewTable _fdsObjectOfTheContractP2GenTblDetail;
-		protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRow4;
 		protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow4TdCell2;
 		protected MVCViewSpan _spnparenthesis1Gen;
 		protected MVCViewSpan _fdsObjectOfTheContractP2GenTblDetailTrRow4TdCell2SpnContractDurationType;
 		protected MVCViewSpan _fdsObjectOfTheContractP2GenTblDetailTrRow4TdCell2Spnparenthesis2;
 		protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow4TdCell3;
-		protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRowContractEndDate;
 		protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRowContractEndDateTdCell1;
 		protected MVCViewLabel _lblContractEndDateLabelGen;
 		protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRowContractEndDateTdCell2;

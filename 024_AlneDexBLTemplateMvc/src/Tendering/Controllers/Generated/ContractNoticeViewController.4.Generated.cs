@@ -4,25 +4,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System.Web.UI.WebControls;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.Controls;
-	using Fenlalio.CommonLibrary.EnumerationsExtensions;
 	using Fenlalio.CommonLibrary.Localization;
-	using Fenlalio.CommonLibrary.LoggingManagement;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.BusinessRule;
-    using Fenlalio.CommonLibrary.ConfigurationManagement.Configuration;
-    using Fenlalio.CommonLibrary.Common.EnhancedWebHttpClient;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DataTransfer.Messages;
-    using Fenlalio.CommonLibrary.MvcLib.MappingAttributes;
     using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewInjectors;
     using Fenlalio.CommonLibrary.Common;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.ServiceContracts;
-    using AlneDex.BLTemplate.Mvc.Tendering.Services;
 
     /// <summary>
     /// Controller class base implementation for ContractNoticeView.

@@ -7,23 +7,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Enumerations;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.MVCHelpers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Search;
 	using Fenlalio.CommonLibrary.Services.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataTransferObject;
-	using Fenlalio.CommonLibrary.Services.Contracts.SearchParameters;
-	using Fenlalio.CommonLibrary.Services.Contracts.Wrappers.TreeModel;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.Mvc.Community.Controllers;
 	using AlneDex.Mvc.Community.Helpers;
-	using AlneDex.BLTemplate.Services.Contracts.DataTransferObjects.CommunityServices;
-	using Fenlalio.CommonLibrary.Security.Container;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	
-	public abstract class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trSeriousnessMinWagesRow;
 		

@@ -3,17 +3,10 @@
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
-using RouteName = AlneDex.BLTemplate.Mvc.Tendering.Controllers.RouteName;
-using ActionName = AlneDex.BLTemplate.Mvc.Tendering.Controllers.ActionName;
-using ControllerName = AlneDex.BLTemplate.Mvc.Tendering.Controllers.ControllerName;
-using AdministrationActionResult = AlneDex.BLTemplate.Mvc.Administration.ActionResults.AdministrationActionResult;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.Translator.Services.Contracts.DomainObjects.Translation;
-using Fenlalio.CommonLibrary.DocumentsManager.Common.Exceptions;
 using System.Collections.Generic;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Community.Translator;
 using Fenlalio.CommonLibrary.Common.Logging;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -33,10 +26,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        protected MVCViewTable _tblFinancialSettingsTable;
         protected MVCViewTableRow _trSeriousnessValueRow;
-        protected MVCViewTableCell _tdSeriousnessValueFieldCellTblSeriousnessValueTableTrRow1TdCell2;
-        protected MVCViewTextBox _txtSeriousnessValueCurrencyP3Gen;
         protected MVCViewTableCell _trSeriousnessValueRowTdCell3;
         protected MVCViewTableRow _trComplianceRow;
         protected MVCViewTableCell _tdComplianceLabelCell;

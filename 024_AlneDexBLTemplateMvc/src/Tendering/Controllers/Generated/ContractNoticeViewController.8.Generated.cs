@@ -27,43 +27,28 @@ using Fenlalio.Translator.Services.Contracts;
 using System.ServiceModel;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
-using AlneDex.Mvc.Community.Private.Models.Generated;
 using Fenlalio.CommonLibrary.MetaModels;
-using AlneDex.Services.Common.Contracts.CommonModels;
 using System.Reflection.Emit;
-using Fenlalio.CommonLibrary.Extensions.Object;
 using ViewElements = Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 // ALNEDEX
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Controllers.Base;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Mvc.Community.Tendering.Models.ViewModels;
-using AlneDex.Mvc.Community.Tendering.Models.Revisions.ViewModels;
-using AlneDex.Mvc.Community.Tendering.Models.Revisions.ViewModels.Generated;
-using AlneDex.Mvc.Community.Tendering.Models.Requests;
-using AlneDex.Mvc.Community.Tendering.Models.Responses;
-using AlneDex.Mvc.Community.Private.Models.Revisions.ViewModels.Generated;
-using AlneDex.Mvc.Community.Tendering.Services;
-using AlneDex.Mvc.Community.Tendering.Models.ViewModels.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
+	using ViewElements = Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		protected ViewElements.Elements.MVCViewTable _tblFinancialSettingsTable;
 		protected ViewElements.Elements.MVCViewTableRow _trComplianceGoodsQualityRow;
 		protected ViewElements.Elements.MVCViewTableCell _tdComplianceGoodsQualityLabelCell;
 		protected ViewElements.Elements.MVCViewCheckBox _chkComplianceGoodsQualityCB;
 		protected ViewElements.Elements.MVCViewTableCell _tdComplianceGoodsQualityFieldCell;
 		protected ViewElements.Elements.MVCViewLabel _lblComplianceGoodsQualityLabel;
 		protected ViewElements.Elements.MVCViewTableCell _trComplianceGoodsQualityRowTdCell3;
-		protected ViewElements.Elements.MVCViewTableRow _trComplianceGoodsPercentageRow;
 		protected ViewElements.Elements.MVCViewTableCell _trComplianceGoodsPercentageRowTdEmptyCell1;
-		protected ViewElements.Elements.MVCViewTableCell _tdComplianceGoodsPercentageRBCell;
-		protected ViewElements.Elements.MVCViewTableCell _tdComplianceGoodsPercentageFieldCell;
 		protected ViewElements.Elements.MVCViewTableCell _tdComplianceGoodsStartDateLabelCell;
 		protected ViewElements.Elements.MVCViewTableCell _tdComplianceGoodsStartDateFieldCell;
 		protected ViewElements.Elements.MVCViewTableCell _trComplianceGoodsPercentageRowTdCell3;

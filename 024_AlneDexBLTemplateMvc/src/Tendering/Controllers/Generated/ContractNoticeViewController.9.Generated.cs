@@ -3,25 +3,14 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Cds.Entities;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Expressions;
     using Fenlalio.CommonLibrary.MetaData;
     using Fenlalio.CommonLibrary.Metrics;
-    using Fenlalio.CommonLibrary.MvcHelper.Controllers;
-    using Fenlalio.CommonLibrary.MvcHelper.Helpers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.GlobalHelpers;
-    using Fenlalio.CommonLibrary.MvcLib.GlobalHelpers.ComponentSpecific;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.OData.EntityFramework;
-    using Fenlalio.CommonLibrary.OData.EntityFramework.Context;
-    using Fenlalio.CommonLibrary.OData.Validation;
-    using Fenlalio.CommonLibrary.QueryEngine;
-    using Fenlalio.CommonLibrary.RestApi.EntityFramework;
-    using Fenlalio.CommonLibrary.DataGoverment;
 
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     
@@ -30,25 +19,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
+
         #region GENERATED UI ELEMENTS
         #region ELEMENT VARIABLE DECLARATIONS
-        protected MVCViewTableRow _trComplianceGoodsValueRow;
-			/// <summary>
-			/// Row 1 of table ComplianceGoodsValue_Table
-			/// </summary>
-			protected MVCViewTableRow _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1;
-			/// <summary>
-			/// Cell 1 at row 1 of table ComplianceGoodsValue_Table
-			/// </summary>
-			protected MVCViewTableCell _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1TdCell1;
-				protected MvcViewNumericBox _nbxComplianceGoodsValueField;
-			/// <summary>
-			/// Cell 2 at row 1 of table ComplianceGoodsValue_Table
-			/// </summary>
-			protected MVCViewTableCell _tdComplianceGoodsValueFieldCellTblComplianceGoodsValueTableTrRow1TdCell2;
 				protected MVCViewTextBox _txtComplianceGoodsValueCurrencyP3Gen;
-		protected MVCViewTableCell _tdComplianceGoodsEndDateLabelCell;
-			protected MVCViewLabel _lblComplianceGoodsEndDateLabel;
         #endregion
 
         #region VIEW ELEMENT INITIALIZATION

@@ -9,16 +9,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewTemplates.Common;
 	using System.Web;
     using System.Collections.Generic;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.ViewTemplates.Common;
     using Fenlalio.CommonLibrary.Logger;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.NewDataTemplate.Engine.Models;
-    using Fenlalio.BI.Models;
-    using Fenlalio.CommonLibrary.NewDataTemplate.MetaModels;
     using Fenlalio.ReferenceData.Models;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.ReferenceData.Mvc;
@@ -26,7 +21,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {        
-		protected MVCViewTable _fdsRequestSummaryInfoP2GenTblDetail;
 		
 		protected MVCViewTableRow _fdsRequestSummaryInfoP2GenTblDetailTrRow5;
 		
@@ -45,10 +39,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected MVCViewTableCell _fdsRequestSummaryInfoP2GenTblDetailTrRow10TdCell1;
 		
 		protected MVCViewLabel _lblSubProcedureTypeLabel;
-		
-		protected MVCViewTableCell _fdsRequestSummaryInfoP2GenTblDetailTrRow10TdCell2;
-		
-		protected MVCViewSpan _spnSubProcedureType;
 		
         public virtual void InitializeRequestSummaryInfoP2GenDetailRow5Element() {
             if (this._fdsRequestSummaryInfoP2GenTblDetailTrRow5 == null) {

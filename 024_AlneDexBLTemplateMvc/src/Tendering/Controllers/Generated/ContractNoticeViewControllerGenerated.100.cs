@@ -9,58 +9,35 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormGeneration;
 using Fenlalio.CommonLibrary.MvcLib.Validations;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Enumerations;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Common.Expressions;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.MVCBase.TreeModel;
-using Fenlalio.CommonLibrary.MVCBase.Operators;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.MVCBase.MetaModels;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.PersistenceBase;
-using Fenlalio.CommonLibrary.PersistenceBase.Attributes;
 using Fenlalio.CommonLibrary.ServicesBase;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Services.Contracts;
 using AlneDex.Services.Contracts.Services;
 using AlneDex.DataSheetManager.Common;
-using AlneDex.RequestForTendersDocuments.Common;
 using System.Linq.Expressions;
-using AlneDex.RulesEngine.Vxml;
-using AlneDex.RulesEngine.Common;
-using AlneDex.RulesEngine.Common.Conversion;
 
-using AlneDex.Services.Common.Enumerations;
 using AlneDex.ReferenceData.Mvc.Client.Models;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
-using AlneDex.Marketplace.Mvc.Client.Models;
-using AlneDex.Community.Mvc.Client.Models;
 using AlneDex.CommonBusiness.Mvc.Client.Models;
-using AlneDex.EpisObject.Mvc.Client.Models;
-using AlneDex.BusinessItemLibrary.MVC.Client.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Client.Models;
-using AlneDex.BusinessItemLibrary.MVC.Client.eSens;
-using AlneDex.BLTemplate.Mvc.Client.Models;
-using AlneDex.Community.Mvc.Client.Helpers;
-using AlneDex.BLTemplate.Mvc.Client.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		protected MVCViewTableRow _trComplianceContractValueRow;
 		protected MVCViewTableRow _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1;
 		protected MVCViewTableCell _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1TdCell1;
 		protected MvcViewNumericBox _nbxComplianceContractValueField;
 		protected MVCViewTableCell _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1TdCell2;
 		protected MVCViewTextBox _txtComplianceContractValueCurrencyP3Gen;
-		protected MVCViewTableCell _tdComplianceContractEndDateLabelCell;
-		protected MVCViewLabel _lblComplianceContractEndDateLabel;
 
 		public virtual void InitializeComplianceContractValueFieldElement()
 		{

@@ -13,41 +13,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Common.DateAndTime;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.Security;
-    using SymbolKinds = Fenlalio.CommonLibrary.MetaModels.Elements.SymbolKinds;
-    using ProcurementProcedurePhases = AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcurementProcedurePhases;
     
     
     /// <summary>
     /// Controller for the contract notice view.
     /// </summary>
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
-        
+
         #region Field declarations
         
-        /// <summary>
-        /// View element backer 'tblFinancialSettingsTable'
-        /// </summary>
-        protected MVCViewTable _tblFinancialSettingsTable;
-
-        protected MVCViewTableRow _trComplianceWagesRow;
-        
-        protected MVCViewTableCell _tdComplianceWagesLabelCell;
-        
-        protected MVCViewCheckBox _chkComplianceWagesCB;
-        
-        protected MVCViewTableCell _tdComplianceWagesFieldCell;
-        
         protected MVCViewLabel _lblComplianceWagesLabel;
-
-        /// <summary>
-        /// View element backer 'trComplianceWagesRow_tdCell3'
-        /// </summary>
-        protected MVCViewTableCell _trComplianceWagesRowTdCell3;
-
-        /// <summary>
-        /// View element backer 'trComplianceWagesPercentageRow'
-        /// </summary>
-        protected MVCViewTableRow _trComplianceWagesPercentageRow;
 
         /// <summary>
         /// View element backer 'trComplianceWagesPercentageRow_tdEmptyCell1'
@@ -58,16 +33,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         /// View element backer 'tdComplianceWagesPercentageRBCell'
         /// </summary>
         protected MVCViewTableCell _tdComplianceWagesPercentageRBCell;
-
-        /// <summary>
-        /// View element backer 'tdComplianceWagesPercentageFieldCell'
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceWagesPercentageFieldCell;
-
-        /// <summary>
-        /// View element backer 'tdComplianceWagesStartDateLabelCell'
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceWagesStartDateLabelCell;
 
         /// <summary>
         /// View element backer 'tdComplianceWagesStartDateFieldCell'

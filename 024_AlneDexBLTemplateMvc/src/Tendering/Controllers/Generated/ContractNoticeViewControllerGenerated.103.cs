@@ -1,11 +1,6 @@
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Domain.Models;
-using AlneDex.Mvc.Global.Models;
-using AlneDex.Mvc.Global.Models.BusinessItemLibrary;
-using AlneDex.Mvc.Global.Models.Identity;
-using AlneDex.Mvc.Global.Models.Marketplace;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Configuration;
@@ -15,14 +10,10 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Models;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.Controllers.Actions;
 using Fenlalio.CommonLibrary.MvcBase.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.ModelResolution;
 using Fenlalio.CommonLibrary.MvcBase.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Template;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ModelResolution;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.Collections;
@@ -34,19 +25,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>        
     {        
+
         #region Fields
-        
-        protected MVCViewTableRow _trComplianceWagesPercentageRow;
-        
-        protected MVCViewTableCell _tdComplianceWagesPercentageRBCell;
         
         protected MVCViewDiv _tdComplianceWagesPercentageRBCellDivComplianceWagesPercentageRBDiv;
         
         protected MVCViewRadioButton _tdComplianceWagesPercentageRBCellDivComplianceWagesPercentageRBDivRdbComplianceWagesPercentageRB;
-        
-        protected MVCViewTableCell _tdComplianceWagesPercentageFieldCell;
-        
-        protected MvcViewNumericBox _nbxComplianceWagesPercentageField;
         #endregion Fields
         
         

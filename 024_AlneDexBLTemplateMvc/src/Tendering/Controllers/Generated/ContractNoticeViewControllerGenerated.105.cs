@@ -1,101 +1,39 @@
 using System.Web;
 
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Resources;
 using AlneDex.Mvc.Community.Managers;
 using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Community.Documentation.Controllers;
-using AlneDex.Mvc.Community.Managers.Tendering;
-using AlneDex.Mvc.Community.Tendering.Expressions;
-using AlneDex.Mvc.Community.Contracting.Controllers;
-using AlneDex.Mvc.Community.ViewElements.Utilities;
-using AlneDex.Mvc.Community.ViewElements.ElementDescriptors;
-using AlneDex.Marketplace.Services.Contracts.Enums;
-using AlneDex.Marketplace.Services.Contracts.Exceptions;
-using AlneDex.ProcurementProfile.Services.Contracts.Modules.PPP;
-using AlneDex.Marketplace.Services.Contracts.Interfaces.Managers.Community.Tendering.Generated;
-using AlneDex.Marketplace.Services.Contracts.Managers.Community.Generated;
-using AlneDex.Marketplace.Services.Contracts.Managers.Marketplace.Generated;
-using AlneDex.Marketplace.Services.Contracts.Managers.Community.Tendering.Generated;
-using AlneDex.Services.Guarantees.Contracts.Interfaces.Managers.Community.Generated;
-using AlneDex.Components.ProcurementIntelligence.Services.Contracts.Interfaces.Managers.Community.Nexus.NexusEvolution.Generated;
-using AlneDex.Marketplace.Services.Contracts.DataTransferObjects.Instantiation;
-using AlneDex.Marketplace.Services.Contracts.DataTransferObjects.Instantiation.Documentation;
 using Fenlalio.CommonLibrary.MetaModels;
-using Link = Fenlalio.CommonLibrary.MvcLib.TreeModel.Link;
 
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.ModelFilters;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using Fenlalio.CommonLibrary.MvcLib.Core;
 using Fenlalio.CommonLibrary.MvcLib.Actions.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Actions.Controls.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Providers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.BinderModel;
-using Fenlalio.CommonLibrary.MvcLib.Management;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated;
 using AlneDex.Mvc.Community.Common.Controllers;
 using AlneDex.Mvc.Community.Managers;
-using AlneDex.Services.Support.Contracts.Enums;
-using AlneDex.Services.Support.Contracts.DataTransferObjects.Administration;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Mvc.Community.Marketplace.Controllers;
 using System.Web.Mvc;
 
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Controllers.Generated;
 using Fenlalio.CommonLibrary.DocumentsManager.Utils;
 using AlneDex.Mvc.Community.Common.Controllers.Generated;
-using AlneDex.Mvc.Community.Common.Controllers.Editor;
-using AlneDex.Mvc.Community.Managers.Tendering.Generated;
-using AlneDex.Mvc.Community.Documentation.Controllers.Generated;
-using AlneDex.Mvc.Community.Contracting.Controllers.Generated;
 using AlneDex.Mvc.Community.Administration.Controllers.Generated;
-using AlneDex.Fixes.Mvc.Community.Contracting.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated.Test;
-using AlneDex.Services.Support.Contracts.DataTransferObjects.Administration.Generated;
-using AlneDex.Marketplace.Services.Contracts.DataTransferObjects.Search.Generated;
-using AlneDex.Mvc.Community.Managers.Tendering.Project;
-using AlneDex.Marketplace.Services.Contracts.DataTransferObjects.Model;
-using AlneDex.Mvc.Community.Controllers.Rules;
 using Fenlalio.CommonLibrary.Services.Contracts.DataTransferObjects;
-using AlneDex.ProcurementProfile.Services.Contracts.DataTransferObjects;
-using AlneDex.Marketplace.Services.Contracts.Interfaces.Managers.Contracting.Generated;
-using AlneDex.Marketplace.Services.Contracts.DataTransferObjects.Instantiation.Contracting;
-using AlneDex.Marketplace.Services.Contracts.DataTransferObjects.Instantiation.Tendering.Generated;
-using AlneDex.Marketplace.Services.Contracts.DataTransferObjects.Instantiation;
-using AlneDex.Marketplace.Services.Contracts.DataTransferObjects.Helpers.Generated;
-using AlneDex.ProcurementProfile.Services.Contracts.DataTransferObjects.Administration;
-using AlneDex.Mvc.Community.Helpers.ViewModel.Administration;
 using AlneDex.Mvc.Community.Administration.Controllers;
 using AlneDex.Mvc.Community.Contracting.Models;
 using Fenlalio.CommonLibrary.Common.Generated;
-using AlneDex.Mvc.Community.MetaTypes;
-using Fenlalio.CommonLibrary.MvcLib.Execution;
 using Fenlalio.CommonLibrary.MvcLib.Expressions.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Translator;
-using AlneDex.Mvc.Community.Managers.Administration;
-using AlneDex.Mvc.Community.Helpers.ViewModel.Community.Generated;
-using AlneDex.Mvc.Community.Managers.Marketplace;
-using AlneDex.Mvc.Community.Marketplace.Controllers.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Generated.Test2;
-using AlneDex.Marketplace.Services.Contracts.Controls;
-using AlneDex.Mvc.Community.Administration.Controllers.DataManagement;
-using AlneDex.ProcurementProfile.Services.Contracts.Interfaces.Managers.Supplier;
-using AlneDex.Marketplace.Services.Contracts.Models;
-using AlneDex.Mvc.Community.Controllers.Handlers.Forms;
-using AlneDex.Mvc.Community.Tendering.Managers;
-using AlneDex.Services.Support.Contracts;
-using AlneDex.Mvc.Community.Managers.Tendering.Project.Web;
-using AlneDex.Marketplace.Services.Contracts.Managers.Tendering.Generated;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	/// <summary>
@@ -103,18 +41,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// the initializations of the view elements.
 	/// </summary>
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
+
 		#region Attributes
-		protected MVCViewTable _tblFinancialSettingsTable;
-		protected MVCViewTableRow _trComplianceWagesPercentageRow;
-		protected MVCViewLabel _lblComplianceWagesStartDateLabel;
-		protected MVCViewTableCell _tdComplianceWagesStartDateFieldCell;
 		protected MVCViewDateTimeBox _dtmbComplianceWagesStartDateBox;
-		protected MVCViewTableCell _trComplianceWagesPercentageRowTdCell3;
-		protected MVCViewTableRow _trComplianceWagesValueRow;
 		protected MVCViewTableCell _trComplianceWagesValueRowTdEmptyCell1;
-		protected MVCViewTableCell _tdComplianceWagesValueRBCell;
-		protected MVCViewDiv _tdComplianceWagesValueRBCellDivComplianceWagesValueRBDiv;
-		protected MVCViewTableCell _tdComplianceWagesValueFieldCell;
 		protected MVCViewTableCell _tdComplianceWagesEndDateLabelCell;
 		protected MVCViewTableCell _tdComplianceWagesEndDateFieldCell;
 		protected MVCViewTableCell _trComplianceWagesValueRowTdCell3;

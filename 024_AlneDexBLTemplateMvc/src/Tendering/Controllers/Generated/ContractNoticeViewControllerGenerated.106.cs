@@ -4,49 +4,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Consts;
-    using Fenlalio.CommonLibrary.Common.Consts.Files;
-    using Fenlalio.CommonLibrary.Common.Consts.Files.Image;
-    using Fenlalio.CommonLibrary.Common.Consts.Files.Misc;
-    using Fenlalio.CommonLibrary.Common.Consts.Formatting;
-    using Fenlalio.CommonLibrary.Common.Consts.Platform;
-    using Fenlalio.CommonLibrary.Common.Containers;
-    using Fenlalio.CommonLibrary.Common.Local;
     using Fenlalio.CommonLibrary.Controllers;
-    using Fenlalio.CommonLibrary.DocumentsManager.Belts;
     using Fenlalio.CommonLibrary.DocumentsManager.Enums;
-    using Fenlalio.CommonLibrary.DocumentsManager.ResultBase;
-    using Fenlalio.CommonLibrary.DocumentsManager.Resutls;
     using Fenlalio.CommonLibrary.EntitiesBase.Enums;
-    using Fenlalio.CommonLibrary.EntitiesBase.Factories;
     using Fenlalio.CommonLibrary.EntitiesBase.Files;
-    using Fenlalio.CommonLibrary.Extensions.Common;
-    using Fenlalio.CommonLibrary.Extensions.Collections;
-    using Fenlalio.CommonLibrary.Extensions.Strings;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Managers.GlobalConsts;
-    using Fenlalio.CommonLibrary.Managers.Security;
-    using Fenlalio.CommonLibrary.Managers.Security.Metadata;
-    using Fenlalio.CommonLibrary.Managers.Security.Modularity;
     using Fenlalio.CommonLibrary.MetaModels.Enums;
     using Fenlalio.CommonLibrary.MetaModels.Validation;
-    using Fenlalio.CommonLibrary.Modularity;
     using Fenlalio.CommonLibrary.MvcBase;
-    using Fenlalio.CommonLibrary.MvcBase.Components;
-    using Fenlalio.CommonLibrary.MvcBase.Components.Interfaces;
     using Fenlalio.CommonLibrary.MvcBase.Extensions.Html;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.LayoutElements;
-    using Fenlalio.CommonLibrary.MvcBase.LayoutElements.Controls;
-    using Fenlalio.CommonLibrary.MvcBase.LayoutElements.Controls.Base;
-    using Fenlalio.CommonLibrary.MvcBase.LayoutElements.Controls.DropDown;
-    using Fenlalio.CommonLibrary.MvcBase.LayoutElements.Controls.ErrorControl;
-    using Fenlalio.CommonLibrary.MvcBase.LayoutElements.Controls.RepeatableElements;
-    using Fenlalio.CommonLibrary.MvcBase.LayoutElements.Controls.Ribbon;
-    using Fenlalio.CommonLibrary.MvcBase.LayoutElements.Controls.TableStructure;
-    using Fenlalio.CommonLibrary.MvcBase.Local;
     using Fenlalio.CommonLibrary.MvcBase.Managers;
-    using Fenlalio.CommonLibrary.MvcBase.Managers.Html;
-    using Fenlalio.CommonLibrary.MvcBase.Managers.Save;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -56,11 +24,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Navigation;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Structure;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wrappers.DomItems;
     using Fenlalio.CommonLibrary.MvcModels;
-    using Fenlalio.CommonLibrary.MvcModels.Entities; 
-    using Fenlalio.CommonLibrary.MvcModels.Users; 
     using System.Security.Principal;
     using System.Web;
     using System.Web.Mvc;
@@ -78,7 +42,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     #endregion
     
 
-    public abstract partial class ContractNoticeViewControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
         
         #region Elements

@@ -17,14 +17,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.Common.Tendering.Enums;
-using AlneDex.Tendering.Models;
-using AlneDex.Community.Models;
-using Fenlalio.Admin.Models;
-using Fenlalio.BI.Classes;
-using Fenlalio.CommonLibrary.Cron.Classes;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.Tendering.Models.Generated.Client;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Helpers;
@@ -35,37 +28,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Контроллер представления страницы "ContractNoticeView"
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
+
         #region Элементы страницы
-        /// <summary>
-        /// Интерфейсный элемент представления "Таблица "FinancialSettingsTable"";
-        /// </summary>
-        protected MVCViewTable _tblFinancialSettingsTable;
-        /// <summary>
-        /// Интерфейсный элемент представления "Строка "Warranty Value"";
-        /// </summary>
-        protected MVCViewTableRow _trComplianceWagesValueRow;
-        /// <summary>
-        /// Интерфейсный элемент представления "Ячейка представления "Метка ""Warranty End Date"";"";
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceWagesEndDateLabelCell;
         /// <summary>
         /// Интерфейсный элемент представления "Метка ""Warranty End Date""";
         /// </summary>
         protected MVCViewLabel _lblComplianceWagesEndDateLabel;
         /// <summary>
-        /// Интерфейсный элемент представления "Ячейка представления "Область ввода ""Warranty End Date"";"";
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceWagesEndDateFieldCell;
-        /// <summary>
         /// Интерфейсный элемент представления "Текстовое поле области ввода-вывода даты и времени "Warranty End Date""
         /// </summary>
         protected MVCViewDateTimeBox _dtmbComplianceWagesEndDateBox;
-        /// <summary>
-        /// Интерфейсный элемент представления "Ячейка представления "Ячейка для проверки корректности значения "Warranty Value"";"
-        /// </summary>
-        protected MVCViewTableCell _trComplianceWagesValueRowTdCell3;
         /// <summary>
         /// Интерфейсный элемент представления "Строка "Client Requirement on Works Quality"";
         /// </summary>

@@ -1,86 +1,41 @@
 using System.Collections.Generic;
 using AlneDex.Mvc;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.Collections.Trees;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Expressions;
 using Fenlalio.CommonLibrary.Translation;
-using Fenlalio.CommonLibrary.Tests;
 using Fenlalio.CommonLibrary.Runtime;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.Tasks;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Community.Tendering;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Community.Tendering;
-using AlneDex.Services.Community.Tendering.DataTransferObjects;
-using AlneDex.Services.Community.Tendering.Services.Contracts;
-using AlneDex.Services.Community.Tendering.Services.Contracts.DataTransferObjects;
-using AlneDex.Services.Community.Tendering.Services.Contracts.MetaModels;
-using AlneDex.Services.Community.Tendering.Services.MetaModels;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Marketplace;
-using AlneDex.Services.Marketplace.DataTransferObjects;
-using AlneDex.Services.Marketplace.MetaModels;
-using AlneDex.Services.Marketplace.Services.Contracts;
-using AlneDex.Services.Marketplace.Services.Contracts.DataTransferObjects;
-using AlneDex.Services.Marketplace.Services.Contracts.MetaModels;
-using AlneDex.Services.Marketplace.Services.MetaModels;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.TemplateDataInterpretors;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Decision;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Decision;
-using AlneDex.ProcurementProcedureIntegration.Core.SystemConfiguration;
-using AlneDex.ProcurementProcedureIntegration.Core.SystemConfiguration.SystemLogic.OverallProcesses;
-using AlneDex.ProcurementProcedureIntegration.Core.SystemConfiguration.SystemLogic.OverallProcesses.Nested;
-using AlneDex.ReferenceData.Mvc.Client.ReferenceDataProcessStatus;
-using AlneDex.ProcurementProcedureIntegration.Core;
-using AlneDex.ProcurementProcedureIntegration.Core.ProcurementProcedureProfile;
-using AlneDex.ProcurementProcedureIntegration.Core.Procurement;
-using AlneDex.ProcurementProcedureIntegration.Core.HiddenProcurement;
-using AlneDex.ProcurementProcedureIntegration.Core.ServiceBus.EventHandlers;
-using AlneDex.ProcurementProcedureIntegration.Core.Constants;
-using AlneDex.ProcurementProcedureIntegration.Core.ProcurementProcedureProfile.Sections.PreRequisites;
-using AlneDex.ProcurementProcedureIntegration.Core.ProcurementProcedureProfile.Documents;
-using AlneDex.MarketDialog.Services.Contracts;
-using Fenlalio.CommonLibrary.DatabaseTransactionHandling;
 using System.Collections.Concurrent;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Logging.Exporting;
-using Fenlalio.CommonLibrary.Logging.Exporting.Writers;
 using Fenlalio.CommonLibrary;
 using System.Dynamic;
 using Fenlalio.CommonLibrary.Scheduling;
-using Fenlalio.CommonLibrary.LinqExtensions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.View;
-using AlneDex.Mvc.Application;
-using Fenlalio.CommonLibrary.EntityManagement;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.MvcLib.Metadata.BackusNaurForm.Members;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Security.RightsManagement;
-using AlneDex.Workflow;
 using Fenlalio.CommonLibrary.Validations;
 using Fenlalio.CommonLibrary.Mvc;
-using Fenlalio.CommonLibrary.Content;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Nodes;
-using Fenlalio.CommonLibrary.MvcLib.EntityTable;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.JQuery;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Collections;
 using Fenlalio.CommonLibrary.Extensions;
-using AlneDex.Services.Community.Contracts.MarketDialog;
 using System.ServiceModel;
-using AlneDex.ProcurementProcedureIntegration.Core.Rdcto;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -89,21 +44,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
+
         #region Declarations
-        protected MVCViewTable _tblFinancialSettingsTable;
-		protected MVCViewTableRow _trComplianceWorksQualityRow;
-		protected MVCViewTableCell _tdComplianceWorksQualityLabelCell;
-		protected MVCViewCheckBox _chkComplianceWorksQualityCB;
-		protected MVCViewTableCell _tdComplianceWorksQualityFieldCell;
 		protected MVCViewLabel _lblComplianceWorksQualityLabel;
-		protected MVCViewTableCell _trComplianceWorksQualityRowTdCell3;
-		protected MVCViewTableRow _trComplianceWorksPercentageRow;
 		protected MVCViewTableCell _trComplianceWorksPercentageRowTdEmptyCell1;
 		protected MVCViewTableCell _tdComplianceWorksPercentageRBCell;
 		protected MVCViewTableCell _tdComplianceWorksPercentageFieldCell;
 		protected MVCViewTableCell _tdComplianceWorksStartDateLabelCell;
-		protected MVCViewTableCell _tdComplianceWorksStartDateFieldCell;
-		protected MVCViewTableCell _trComplianceWorksPercentageRowTdCell3;
 		#endregion
 		#region Element Getters
 		///<summary> 

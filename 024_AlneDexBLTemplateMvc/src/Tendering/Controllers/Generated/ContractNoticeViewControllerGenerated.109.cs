@@ -8,47 +8,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using AlneDex.CommonBusiness.Mvc.Controllers;
     using AlneDex.CommonBusiness.Mvc.Helpers;
     using AlneDex.CommonBusiness.Mvc.ViewElements.Elements;
-    using AlneDex.CommonBusiness.Mvc.ViewElements.Extensions;
     using AlneDex.DataSheetManager.DataSheet;
-    using AlneDex.DataSheetManager.Reports;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Enums;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DataGeneration;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Constants;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DocumentManager;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Html;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Html.DynamicForms;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Html.MVCViewCollectionFilter;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Html.MVCViewCollectionSort;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Html.ViewCollectionElements;
-    using Fenlalio.CommonLibrary.MvcLib.Wizards.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.WorkbenchCore;
-    using Fenlalio.CommonLibrary.MvcLib.WorkbenchCore.Constants;
-    using Fenlalio.CommonLibrary.MvcLib.WorkbenchCore.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.WorkbenchCore.Exceptions;
-    using Fenlalio.CommonLibrary.MvcLib.WorkbenchCore.ViewValidation;
 
     /// <summary>
     /// Generated controller specialization for 'ContractNoticeView' view.
     /// </summary>
-    public abstract class ContractNoticeViewControllerGenerated : AlneDex.CommonBusiness.Mvc.Controllers.BusinessLineControllerBase<ContractNoticeViewModel> {
-        
-        /// <summary>
-        /// Row element.
-        /// </summary>
-        protected MVCViewTableRow _trComplianceWorksPercentageRow;
-        
-        /// <summary>
-        /// Cell element.
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceWorksPercentageRBCell;
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel> {
         
         /// <summary>
         /// Div element.
@@ -59,11 +33,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         /// Radiobutton element.
         /// </summary>
         protected MVCViewRadioButton _tdComplianceWorksPercentageRBCellDivComplianceWorksPercentageRBDivRdbComplianceWorksPercentageRB;
-        
-        /// <summary>
-        /// Cell element.
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceWorksPercentageFieldCell;
         
         /// <summary>
         /// NumericBox element.

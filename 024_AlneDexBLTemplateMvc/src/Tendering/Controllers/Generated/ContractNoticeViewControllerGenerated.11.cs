@@ -13,7 +13,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	
 		public abstract partial class ContractNoticeViewControllerGenerated:BusinessLineControllerBase<ContractNoticeViewModel>
 		{
-			protected MVCViewTable _fdsRequestSummaryInfoP2GenTblDetail;
 			 protected MVCViewTableRow _fdsRequestSummaryInfoP2GenTblDetailTrRow7; 
 			
 			/// <summary>

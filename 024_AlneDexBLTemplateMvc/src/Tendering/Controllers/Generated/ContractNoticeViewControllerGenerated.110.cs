@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ResourceBundle;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -12,40 +11,28 @@ using Fenlalio.CommonLibrary.Communication;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.PessimisticConcurrency;
 using Fenlalio.ReferenceData.Entities;
 using Fenlalio.CommonLibrary.ServiceModel;
 using Fenlalio.Translator.Services.Contracts;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.Services.Model;
 using Fenlalio.BI.MvcLib;
 using Fenlalio.CommonLibrary.DocumentsManager.Model;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.MetaModels.Categories;
-using Fenlalio.CommonLibrary.Common.MetaModels.Controls;
-using AlneDex.BLTemplate.Entities.Categories;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
 using AlneDex.BLTemplate.Mvc.Marketplace.Models;
-using AlneDex.BLTemplate.Services.Contracts.Businesses;
-using AlneDex.Archive.Client.Services.Client;
-using AlneDex.Archive.Entities;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using System.Web;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
+
 		#region Fields
-		protected MVCViewTableRow _trComplianceWorksPercentageRow;
-		protected MVCViewTableCell _tdComplianceWorksPercentageFieldCell;
-		protected MvcViewNumericBox _nbxComplianceWorksPercentageField;
-		protected MVCViewTableCell _tdComplianceWorksStartDateLabelCell;
-		protected MVCViewLabel _lblComplianceWorksStartDateLabel;
 		#endregion
 
 		#region Initializers

@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.Language;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.Rights.UserRights;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -20,26 +19,18 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.Views;
 
-using Fenlalio.Translator.Services.ServiceProxies;
 using Fenlalio.BI.MvcLib.ViewElements.Elements;
 
-using AlneDex.BLTemplate.Services.ServiceProxies;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
+
         #region Declarations Initializations
-
         #region Element declarations
-
         #region Tables
-
-        protected MVCViewTableRow _trComplianceWorksValueRow = null;
-        protected MVCViewTableCell _tdComplianceWorksValueRBCell = null;
-        protected MVCViewDiv _tdComplianceWorksValueRBCellDivComplianceWorksValueRBDiv = null;
         protected MVCViewRadioButton _tdComplianceWorksValueRBCellDivComplianceWorksValueRBDivRdbComplianceWorksValueRB = null;
-        protected MVCViewTableCell _tdComplianceWorksValueFieldCell = null;
         protected MVCViewTable _tdComplianceWorksValueFieldCellTblComplianceWorksValueTable = null;
         protected MVCViewTableRow _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1 = null;
         protected MVCViewTableCell _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1TdCell1 = null;

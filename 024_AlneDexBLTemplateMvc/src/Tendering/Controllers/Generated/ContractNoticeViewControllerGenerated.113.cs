@@ -7,43 +7,25 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.ComponentModel;
     using Fenlalio.CommonLibrary.Configuration;
-    using Fenlalio.CommonLibrary.Diagnostics.LogHandler;
     using Fenlalio.CommonLibrary.MetaModels.Common;
     using Fenlalio.CommonLibrary.MetaModels.Reporting;
-    using Fenlalio.CommonLibrary.Reporting.Models.Grids;
-    using Fenlalio.CommonLibrary.Reporting.Models.Subtotals;
     using Fenlalio.CommonLibrary.Reporting;
     using Fenlalio.CommonLibrary.Reflection;
     using Fenlalio.CommonLibrary.DataModel;
-    using Fenlalio.CommonLibrary.DataModel.Xml;
-    using Fenlalio.CommonLibrary.Services.Filtering.Contracts.DataModel;
-    using Fenlalio.CommonLibrary.Controls;
     using Fenlalio.CommonLibrary.Security;
-    using Fenlalio.CommonLibrary.TResources;
-    using Fenlalio.CommonLibrary.Repository.Attributes;
-    using Fenlalio.CommonLibrary.Repository.Resource;
     using Fenlalio.CommonLibrary.Repository;
-    using Fenlalio.CommonLibrary.TResources.Services.Contracts;
     using Fenlalio.CommonLibrary.Validation;
     using Fenlalio.CommonLibrary.Exceptions;
-    using Fenlalio.CommonLibrary.Collections.Data.Filtering;
-    using Fenlalio.CommonLibrary.BusinessContext;
-    using Fenlalio.CommonLibrary.Utilities.Types.Filtering;
-    using Fenlalio.CommonLibrary.Utilities.Data.Filtering;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Binding;
     using Fenlalio.CommonLibrary.MvcLib.Diagnostics;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Behaviours.WorkflowBehaviours;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Resources;
-    using Fenlalio.CommonLibrary.MvcLib.DataModel.Xml;
     using Fenlalio.CommonLibrary.MvcLib.Common;
     using Fenlalio.CommonLibrary.MvcLib.Http;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.DataModel.Xml.MVCDataSetExtensions;
     using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Fenlalio.CommonLibrary.MvcLib.TResources;
     using Fenlalio.CommonLibrary.MvcLib.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -52,24 +34,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Utility;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.DataSheets;
     using Fenlalio.CommonLibrary.Extensions;
     
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        protected MVCViewTableRow _trComplianceWorksValueRow;
-        
-        protected MVCViewTableRow _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1;
-        
-        protected MVCViewTableCell _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1TdCell1;
-        
-        protected MvcViewNumericBox _nbxComplianceWorksValueField;
-        
-        protected MVCViewTableCell _tdComplianceWorksValueFieldCellTblComplianceWorksValueTableTrRow1TdCell2;
         
         protected MVCViewTextBox _txtComplianceWorksValueCurrencyP3Gen;
-        
-        protected MVCViewTableCell _tdComplianceWorksEndDateLabelCell;
         
         protected MVCViewLabel _lblComplianceWorksEndDateLabel;
         

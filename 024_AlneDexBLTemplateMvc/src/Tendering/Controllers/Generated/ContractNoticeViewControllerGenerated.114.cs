@@ -4,42 +4,24 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.CustomDocuments;
 using Fenlalio.CommonLibrary.MvcLib.Links;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.UI.GridViewer;
-using Fenlalio.CommonLibrary.MvcLib.UI.GridViewer.Definitions;
-using Fenlalio.CommonLibrary.MvcLib.UI.GridViewer.HeightModes;
-using Fenlalio.CommonLibrary.MvcLib.UI.GridViewer.Enumerations;
-using Fenlalio.CommonLibrary.MvcLib.UI.GridViewer.Renderers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Dialogs;
 using Fenlalio.CommonLibrary.MvcLib.Wizards;
-using Fenlalio.CommonLibrary.MvcLib.UI.Panes;
 using Fenlalio.CommonLibrary.MvcLib.UI;
-using Fenlalio.CommonLibrary.MvcLib.UI.Search;
 using Fenlalio.CommonLibrary.MvcLib.Dispatchers;
-using Fenlalio.CommonLibrary.MvcLib.UI.ScrollableListViewer;
-using Fenlalio.CommonLibrary.MvcLib.UI.Carousel;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Routes;
 using Fenlalio.CommonLibrary.Collections;
 using System.Web.Mvc;
 using Fenlalio.BI.MvcLib.Charts;
 using Fenlalio.BI.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.UI.GridViewer.GridRowTokens;
 using Fenlalio.CommonLibrary.MvcLib.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.UI.Pagination;
-using Fenlalio.CommonLibrary.MvcLib.ModelInitializer;
 using Fenlalio.BI.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Document;
-using Fenlalio.CommonLibrary.MvcLib.SharedController;
 using AlneDex.Mvc.Community.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.UI.Winform;
-using Fenlalio.CommonLibrary.MvcLib.Prompt;
-using Fenlalio.CommonLibrary.MvcLib.TemplateManager;
 using Fenlalio.CommonLibrary.MvcLib.Editor;
-using Fenlalio.CommonLibrary.MvcLib.UI.SideMenu;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -52,17 +34,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Controller for the "Contract Notice" view.
 	/// </summary>
-	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		#region Instance Fields
 
-		protected MVCViewTable _tblFinancialSettingsTable;
-		protected MVCViewTableRow _trComplianceWorksValueRow;
-		protected MVCViewTableCell _tdComplianceWorksEndDateLabelCell;
-		protected MVCViewLabel _lblComplianceWorksEndDateLabel;
-		protected MVCViewTableCell _tdComplianceWorksEndDateFieldCell;
+		#region Instance Fields
 		protected MVCViewDateTimeBox _dtmbComplianceWorksEndDateBox;
-		protected MVCViewTableCell _trComplianceWorksValueRowTdCell3;
 		protected MVCViewTableRow _trComplianceServiceQualityRow;
 		protected MVCViewTableCell _tdComplianceServiceQualityLabelCell;
 		protected MVCViewCheckBox _chkComplianceServiceQualityCB;

@@ -3,8 +3,6 @@ using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewPages;
 using Fenlalio.CommonLibrary.Filters;
 using Fenlalio.CommonLibrary.References;
 using Fenlalio.CommonLibrary.MetaModels;
@@ -15,46 +13,15 @@ using Fenlalio.CommonLibrary.MvcLib.Navigation;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.AdministrationLevels;
 using Fenlalio.CommonLibrary.MvcLib.Application;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLines;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLines.Constants;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLines.EntityAccess;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLines.Navigation;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLines.Processes;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLines.Roles;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLines.Sidebars;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLines.User;
-using Fenlalio.CommonLibrary.MvcLib.Condition;
 using Fenlalio.CommonLibrary.MvcLib.Config;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Content;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Sections;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Csv;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Checklists;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Evaluation;
-using Fenlalio.CommonLibrary.MvcLib.Elements.ExtInfo;
-using Fenlalio.CommonLibrary.MvcLib.Elements.FileManager;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Elements.History;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Json;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Managers;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Permissions;
-using Fenlalio.CommonLibrary.MvcLib.Elements.References;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Trees;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Users;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Views;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.Elements.Xml;
 using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Exports;
-using Fenlalio.CommonLibrary.MvcLib.Layers;
 using Fenlalio.CommonLibrary.MvcLib.Links;
-using Fenlalio.CommonLibrary.MvcLib.Localizations;
-using Fenlalio.CommonLibrary.MvcLib.MenuComponents;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcLib.Modals;
 using Fenlalio.CommonLibrary.MvcLib.Notifications;
@@ -63,16 +30,12 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BusinessItemLibrary.MVC.Elements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.CommonBusiness.Mvc.Comments;
 using AlneDex.CommonBusiness.Mvc.Common;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Payment;
-using AlneDex.Mvc.Community.Tendering.Service;
 using AlneDex.CommonBusiness;
 using AlneDex.CommonBusiness.Mvc.Shared;
 using AlneDex.ProcurementProcedureProfile.Engine;
@@ -83,46 +46,23 @@ using AlneDex.DataSheetManager.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.ReferenceData.Models;
 using System.Web.UI;
-using Fenlalio.CommonLibrary.Configuration.Models;
-using Fenlalio.CommonLibrary.WorkList.Models;
-using Fenlalio.CommonLibrary.Collaboration.Models;
-using Fenlalio.CommonLibrary.Communication.Models;
-using Fenlalio.CommonLibrary.Documents.Models;
-using Fenlalio.CommonLibrary.Processes.Models;
 using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-using Fenlalio.AccessControl.Models;
 using Fenlalio.ReferenceData.Models;
-using Fenlalio.CommonLibrary.MvcLib.Analytics;
-using Fenlalio.CommonLibrary.Analytics.Models;
-using Fenlalio.CommonLibrary.MvcLib.Analytics.MvcActions;
-using AlneDex.Mvc.Community.OAuth;
-using AlneDex.Mvc.Community.PortalSettings;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ReferenceData.Modals;
 using Fenlalio.CommonLibrary.MvcLib.Search;
 using AlneDex.Mvc.Community.Search;
-using Fenlalio.AccessControl;
 using Fenlalio.CommonLibrary.ReferenceData;
-using Fenlalio.CommonLibrary.MvcLib.Analytics.Actions;
-using Fenlalio.CommonLibrary.MvcLib.Ontology.Modals;
-using Fenlalio.CommonLibrary.Ontology.Models.Common;
-using Fenlalio.CommonLibrary.Ontology;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
     /// Generated partial class for controller of the business line element template: BusinessLine.Tendering.ContractNoticeView.
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
 
         #region Elements
-
-        protected MVCViewTableRow _trComplianceServicePercentageRow;
-        protected MVCViewTableCell _tdComplianceServicePercentageFieldCell;
-        protected MvcViewNumericBox _nbxComplianceServicePercentageField;
         protected MVCViewTableCell _tdComplianceServiceStartDateLabelCell;
         protected MVCViewLabel _lblComplianceServiceStartDateLabel;
 

@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;
     
-    using AlneDex.Mvc.Community.Tendering.Enums.Generated;
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.Mvc.Community.Tendering.Models.Generated;
     using AlneDex.Mvc.Marketplace.Models;
@@ -17,11 +16,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        protected MVCViewTable _tblFinancialSettingsTable;
-        
-        protected MVCViewTableRow _trComplianceServicePercentageRow;
-        
-        protected MVCViewLabel _lblComplianceServiceStartDateLabel;
         
         protected MVCViewTableCell _tdComplianceServiceStartDateFieldCell;
         

@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Web.UI.WebControls;
-using AlneDex.BLTemplate.Mvc.BusinessLogics;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
@@ -12,34 +11,23 @@ using Fenlalio.CommonLibrary.Common.Converters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Adapters;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLine;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Common;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.DocumentManager;
 using Fenlalio.CommonLibrary.MvcLib.Translation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.WebPages.Generic;
 using AlneDex.BLTemplate.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ExecutableActions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 
 #endregion
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        protected MVCViewTableRow _trComplianceServiceValueRow;
-        
-        protected MVCViewTableCell _tdComplianceServiceValueRBCell;
-        
-        protected MVCViewDiv _tdComplianceServiceValueRBCellDivComplianceServiceValueRBDiv;
         
         protected MVCViewRadioButton _tdComplianceServiceValueRBCellDivComplianceServiceValueRBDivRdbComplianceServiceValueRB;
-        
-        protected MVCViewTableCell _tdComplianceServiceValueFieldCell;
         
         protected MVCViewTable _tdComplianceServiceValueFieldCellTblComplianceServiceValueTable;
         

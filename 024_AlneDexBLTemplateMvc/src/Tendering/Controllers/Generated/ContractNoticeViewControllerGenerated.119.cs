@@ -3,11 +3,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Eventing;
     using AlneDex.Mvc.Community.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using AlneDex.ReferenceData.Mvc.Client.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Composite.CompositeViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Utilities;
@@ -17,42 +15,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// The generated base class for the 
     /// <see cref="ContractNoticeViewController"/> controller class and the related ContractNoticeView View. <br/>
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        /// <summary>
-        /// The <see cref="MVCViewTableRow"/> element with the ID trComplianceServiceValueRow.
-        /// </summary>
-        protected MVCViewTableRow _trComplianceServiceValueRow;
-
-        /// <summary>
-        /// The <see cref="MVCViewTableRow"/> element with the ID tdComplianceServiceValueFieldCell_tblComplianceServiceValueTable_trRow1.
-        /// </summary>
-        protected MVCViewTableRow _tdComplianceServiceValueFieldCellTblComplianceServiceValueTableTrRow1;
-
-        /// <summary>
-        /// The <see cref="MVCViewTableCell"/> element with the ID tdComplianceServiceValueFieldCell_tblComplianceServiceValueTable_trRow1_tdCell1.
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceServiceValueFieldCellTblComplianceServiceValueTableTrRow1TdCell1;
-
-        /// <summary>
-        /// The <see cref="MvcViewNumericBox"/> element with the ID nbxComplianceServiceValueField.
-        /// </summary>
-        protected MvcViewNumericBox _nbxComplianceServiceValueField;
-
-        /// <summary>
-        /// The <see cref="MVCViewTableCell"/> element with the ID tdComplianceServiceValueFieldCell_tblComplianceServiceValueTable_trRow1_tdCell2.
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceServiceValueFieldCellTblComplianceServiceValueTableTrRow1TdCell2;
 
         /// <summary>
         /// The <see cref="MVCViewTextBox"/> element with the ID txtComplianceServiceValueCurrencyP3Gen.
         /// </summary>
         protected MVCViewTextBox _txtComplianceServiceValueCurrencyP3Gen;
-
-        /// <summary>
-        /// The <see cref="MVCViewTableCell"/> element with the ID tdComplianceServiceEndDateLabelCell.
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceServiceEndDateLabelCell;
 
         /// <summary>
         /// The <see cref="MVCViewLabel"/> element with the ID lblComplianceServiceEndDateLabel.

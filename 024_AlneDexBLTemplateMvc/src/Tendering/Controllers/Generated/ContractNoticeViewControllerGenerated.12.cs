@@ -1,37 +1,21 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.CodeGenerator.Helpers.ViewExtension;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Connectors;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using System.Web;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.CodeGenerator.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.MultilingualConfiguration;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        /// <summary>
-        /// This is the area name passed to the redirect trigger. It must match the area where
-        /// ContractNoticeView is registered, or the redirect resolves to the wrong route.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-
-        protected MVCViewTable _fdsRequestSummaryInfoP2GenTblDetail;
-
-        protected MVCViewTableRow _fdsRequestSummaryInfoP2GenTblDetailTrRow7TdCell3TblRelatedNoticeTrRow1;
-        protected MVCViewTableCell _fdsRequestSummaryInfoP2GenTblDetailTrRow7TdCell3TblRelatedNoticeTrRow1TdCell1;
-        protected MVCViewSpan _spnRelatedRequestGen;
-        protected MVCViewTableCell _fdsRequestSummaryInfoP2GenTblDetailTrRow7TdCell3TblRelatedNoticeTrRow1TdCell2;
         protected MVCViewLink _fdsRequestSummaryInfoP2GenTblDetailTrRow7TdCell3TblRelatedNoticeTrRow1TdCell2LnkPreviousPhaseContractNotice;
         protected MVCViewTableRow _fdsRequestSummaryInfoP2GenTblDetailTrRow8;
         protected MVCViewTableCell _fdsRequestSummaryInfoP2GenTblDetailTrRow8TdCell1;

@@ -10,7 +10,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MetaModels.References;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.ActionModel;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -23,32 +22,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Services.Contracts.Context;
 	using Fenlalio.CommonLibrary.Services.Contracts.Utils;
 	using Fenlalio.CommonLibrary.Translations;
-	using Fenlalio.CommonLibrary.Exceptions.MvcExceptions;
 	using Fenlalio.CommonLibrary.MvcLib.Configuration;
 	using Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using System.Web.Mvc;
-	using Fenlalio.CommonLibrary.MetaModels.References.Comparison;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Security;
 	using Fenlalio.CommonLibrary.MvcLib.Security.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.Security.Filters;
-	using Fenlalio.CommonLibrary.Security.Kernel;
 	using Fenlalio.CommonLibrary.Utils;
 	using Fenlalio.ReferenceData.Mvc;
-	using Fenlalio.ReferenceData.Services.Contracts.References;
-	using Fenlalio.Translator.Services.Contracts.Context;
 	using AlneDex.ReferenceData.Mvc.Client;
-	using AlneDex.ReferenceData.Services.Contracts.References;
     	
-	public abstract partial class ContractNoticeViewControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		protected MVCViewTable _tblFinancialSettingsTable;
-		
-		protected MVCViewTableRow _trComplianceServiceValueRow;
-		
-		protected MVCViewTableCell _tdComplianceServiceEndDateLabelCell;
-		
-		protected MVCViewLabel _lblComplianceServiceEndDateLabel;
 		
 		
 		/// <summary>
@@ -98,9 +84,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			
 			#pragma warning restore 0219
 		}
-		
-		
-		protected MVCViewTableCell _tdComplianceServiceEndDateFieldCell;
 		
 		
 		/// <summary>
@@ -181,9 +164,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		}
 		
 		
-		protected MVCViewTableCell _trComplianceServiceValueRowTdCell3;
-		
-		
 		/// <summary>
 		/// Initializes the _trComplianceServiceValueRowTdCell3 element
 		/// </summary>
@@ -206,9 +186,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			
 			#pragma warning restore 0219
 		}
-		
-		
-		protected MVCViewTableRow _trComplianceGoodsQualityRow;
 		
 		
 		/// <summary>
@@ -265,9 +242,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		}
 		
 		
-		protected MVCViewTableCell _tdComplianceGoodsQualityLabelCell;
-		
-		
 		/// <summary>
 		/// Initializes the _tdComplianceGoodsQualityLabelCell element
 		/// </summary>
@@ -293,12 +267,5 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 			
 			#pragma warning restore 0219
 		}
-		
-		
-		protected MVCViewTableCell _tdComplianceGoodsQualityFieldCell;
-		
-		protected MVCViewTableCell _trComplianceGoodsQualityRowTdCell3;
-		
-		protected MVCViewCheckBox _chkComplianceGoodsQualityCB;
 	}
 }

@@ -1,24 +1,15 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    using AlneDex.BLTemplate.Services.Contracts.Operations.Tender;
-    using AlneDex.BLTemplate.Services.Contracts.Responses.Tender;
     using AlneDex.CommonBusiness.Mvc.Constants;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using AlneDex.Procurement.Documents.MetaModels.Constants;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Marketplace.Contracts;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.Arguments;
-    using Fenlalio.CommonLibrary.BusinessLogicCore.Services.Responses;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Helpers;
-    using Fenlalio.CommonLibrary.Common.RulesEngine;
-    using Fenlalio.CommonLibrary.Common.RulesEngine.ValidationDefinitions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Templates;
-    using Fenlalio.CommonLibrary.Models.ModelObjects;
-    using Fenlalio.CommonLibrary.Models.Providers;
     using Fenlalio.CommonLibrary.MvcLib.ActionResults;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -33,21 +24,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts.Operations;
     using Fenlalio.CommonLibrary.Services.Contracts.Requests;
     using Fenlalio.CommonLibrary.Services.Contracts.Responses;
-    using Fenlalio.Globalization;
     using Fenlalio.ReferenceData.MetaModels;
     using Fenlalio.ReferenceData.Mvc.Models;
     
     
-    public abstract class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        
-        protected MVCViewTableRow _trComplianceGoodsPercentageRow;
-        
-        protected MVCViewTableCell _tdComplianceGoodsPercentageFieldCell;
-        
-        protected MvcViewNumericBox _nbxComplianceGoodsPercentageField;
-        
-        protected MVCViewTableCell _tdComplianceGoodsStartDateLabelCell;
         
         protected MVCViewLabel _lblComplianceGoodsStartDateLabel;
         

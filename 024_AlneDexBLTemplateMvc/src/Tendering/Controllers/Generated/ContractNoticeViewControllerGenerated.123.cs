@@ -16,9 +16,7 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Binding;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ViewStarter;
 using Fenlalio.CommonLibrary.MvcLib.MenuModel;
-using Fenlalio.CommonLibrary.MvcLib.SecurityModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -30,7 +28,6 @@ using Fenlalio.CommonLibrary.Collections;
 
 using AlneDex.Mvc.Community.Tendering.Models;
 using MODELGEN = AlneDex.Mvc.Community.Tendering.Models.Generated;
-using MODELPND = AlneDex.Mvc.Community.Tendering.Models.Pending;
 using MODELCUS = AlneDex.Mvc.Community.Tendering.Models;
 
 

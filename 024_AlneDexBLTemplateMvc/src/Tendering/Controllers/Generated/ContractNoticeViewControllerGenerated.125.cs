@@ -5,33 +5,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Community.Tendering.Models.Generated;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Helpers.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helper;
-    using Fenlalio.CommonLibrary.MvcLib.ReportModel;
-    using Fenlalio.CommonLibrary.MvcLib.ReportModel.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.ReportModel.Slideout;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 
-    public abstract partial class ContractNoticeViewControllerGenerated : AlneDex.BLTemplate.Mvc.Foundation.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
 
         #region Declaring attributes
-
-        /// <summary>
-        /// Declaring attribute for: _tblFinancialSettingsTable
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblFinancialSettingsTable;
-
-        /// <summary>
-        /// Declaring attribute for: _trComplianceGoodsValueRow
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceGoodsValueRow;
 
         /// <summary>
         /// Declaring attribute for: _tdComplianceGoodsEndDateLabelCell

@@ -11,119 +11,53 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Newtonsoft.Json;
 	
 	using Fenlalio.CommonLibrary;
-	using Fenlalio.CommonLibrary.Logic;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Common.Types;
 	using Fenlalio.CommonLibrary.Common.Constants;
 	using Fenlalio.CommonLibrary.Common.Enums;
 	using Fenlalio.CommonLibrary.Common.Permissions;
-	using Fenlalio.CommonLibrary.Common.ModelBindings;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.Location;
-	using Fenlalio.CommonLibrary.Scanner;
 	using Fenlalio.CommonLibrary.DB;
 	using Fenlalio.CommonLibrary.Log;
 	using Fenlalio.CommonLibrary.EntitiesBase;
-	using Fenlalio.CommonLibrary.EntitiesBase.Types;
-	using Fenlalio.CommonLibrary.XMLManager;
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.CommonLibrary.Services.Contracts.Models;
-	using Fenlalio.CommonLibrary.Services.Results;
-	using Fenlalio.CommonLibrary.EntityRelations;
 	using Fenlalio.CommonLibrary.Security;
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Messaging;
-	using Fenlalio.CommonLibrary.Messaging.Builders;
-	using Fenlalio.CommonLibrary.Messaging.MVCHtmlEmails.EmailModels;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcBase.Constants;
 	using Fenlalio.CommonLibrary.MvcBase.Helpers;
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
-	using Fenlalio.CommonLibrary.MvcBase.Wrappers;
 	using Fenlalio.CommonLibrary.MvcBase.MetaModels;
-	using Fenlalio.CommonLibrary.MvcBase.Permissions.Displayable;
 	using Fenlalio.CommonLibrary.MvcBase.Extensions;
-	using Fenlalio.CommonLibrary.MvcBase.Types;
-	using Fenlalio.CommonLibrary.MvcBase.MetaModels.Client;
-	using Fenlalio.CommonLibrary.MvcBase.Search.QueryOperations;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib;
-	using Fenlalio.CommonLibrary.MetaModels.MultiLanguage;
 	using Fenlalio.CommonLibrary.MetaModels.Attributes;
 	using Fenlalio.CommonLibrary.EntitiesBase.Attributes;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.ReferenceData.Exceptions;
 	using Fenlalio.ReferenceData.Services.Contracts;
-	using Fenlalio.ReferenceData.DTO;
 	using Fenlalio.Translator.Services.Contracts;
 	using Fenlalio.BI.Services.Contracts;
 	using AlneDex.CommonBusiness.Services.Contracts;
 	using AlneDex.CommonBusiness.DTO;
 	using AlneDex.BLTemplate.Services.Contracts;
-	using AlneDex.BLTemplate.DTO;
-	using AlneDex.BusinessItemLibrary.DTO;
-	using AlneDex.BusinessItemLibrary.MVC.Models.BusinessItem;
 	using Fenlalio.CommonLibrary.Core;
 	using Fenlalio.CommonLibrary.Services.Contracts.Tasks;
-	using Fenlalio.CommonLibrary.CCFramework.BL.DTO;
-	using Fenlalio.BI.BL;
-	using Fenlalio.BI.MVCLib.MVCViewElements;
-	using Fenlalio.ReferenceData.BL;
-	using Fenlalio.ReferenceData.DTO.Wrappers;
 	using AlneDex.CommonBusiness.Helpers;
-	using Fenlalio.CommonLibrary.Logic.MailService;
-	using Fenlalio.CommonLibrary.Logic.MailService.IMailService_Internal_XSD;
-	using AlneDex.Mvc.Community.CommonBusiness.MetaModels;
 	using AlneDex.Mvc.Community.Tendering.Models;
-	using AlneDex.Mvc.Community.Helpers.DataSheet;
-	using AlneDex.Mvc.Community.Models.Helpers;
-	using AlneDex.Mvc.Community.Models.BusinessItem;
-	using AlneDex.Mvc.Community.Admin.Controllers;
 	using Fenlalio.ReferenceData.MvcLib.Models;
-	using AlneDex.Mvc.Community.Compliance.Controllers;
-	using AlneDex.Mvc.Community.BusinessItems.Controllers;
-	using AlneDex.Mvc.Community.ProcurementProcedure.Models;
-	using AlneDex.Mvc.Community.Admin.Models;
-	using AlneDex.Mvc.Community.Framework.Tendering.Controllers;
 	using AlneDex.Mvc.Community.Models;
-	using Fenlalio.ProcurementProcedureProfile.MvcLib.Controllers;
-	using AlneDex.Mvc.Community.DataSheet.Models;
 	using System.Net.Mail;
 	using AlneDex.BusinessItemLibrary.MVC.Controllers;
-	using AlneDex.Archive.Client.Components;
-	using AlneDex.Procurement.DTO;
-	using AlneDex.Procurement.MetaModels;
-	using AlneDex.Procurement.BL;
 	using AlneDex.Mvc.Marketplace.Models;
 	using AlneDex.Archive.Azure.Storage;
-	using AlneDex.Framework.XSD.Documents_NET20;
-	using AlneDex.Framework.Models.Tendering;
-	using AlneDex.Services.Marketplace.Contracts.DTO;
-	using AlneDex.Services.Community.Contracts.DTO.Tendering.Helpers;
-	using AlneDex.Framework.Models.Workflows;
-	using Fenlalio.CommonLibrary.MetaModels.KvpValues;
-	using Fenlalio.CommonLibrary.MetaModels.KvpMultiValues;
-	using AlneDex.ProcurementProcedureProfile.Engine.FormSpecification;
-	using AlneDex.ProcurementProcedureProfile.Engine.FormSpecification.Interfaces;
-	using AlneDex.ProcurementProcedureProfile.Engine.FormSpecification.Workflows;
-	using AlneDex.ProcurementProcedureProfile.Engine.FormSpecification.BusinessRules;
-	using Fenlalio.CommonLibrary.MetaModels.MultiLanguage.Attributes;
-	using AlneDex.ProcurementProcedureProfile.Engine.FormSpecification.MetaModels.KvpValues;
-	using AlneDex.ProcurementProcedureProfile.Engine.FormSpecification.MetaModels.KvpValues.ScoringMethod;
-	using Fenlalio.ReferenceData.Mvc.Client.BaseClasses.Controllers;
-	using AlneDex.ProcurementProcedureProfile.Engine.Web.DataModel;
-	using AlneDex.BLTemplate.Services.Contracts.DTO.Tendering;
 	using Fenlalio.CommonLibrary.DocumentsManager;
-	using Fenlalio.CommonLibrary.Logic.Providers.Tenant;
-	using Fenlalio.CommonLibrary.Logic.Providers.Location;
-	using Fenlalio.CommonLibrary.Logic.MailService.IMailService_Internal_Eng_XSD;
-	using AlneDex.ProcurementProcedureProfile.Engine.FormSpecification.MetaModels.KvpValues.ScoringMethod.AreaScore;
-	using AlneDex.Mvc.Community.Templates;
 	using Fenlalio.ReferenceData.Mvc.Client.Controllers;
 	
 	
@@ -136,21 +70,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// </summary>
 		public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 		{
-			protected MVCViewTable _tblFinancialSettingsTable;
-			
-			protected MVCViewTableRow _trComplianceOtherRow;
-			
-				protected MVCViewTableCell _tdComplianceOtherLabelCell;
-			
-				protected MVCViewCheckBox _chkComplianceOtherCB;
-			
-				protected MVCViewTableCell _tdComplianceOtherFieldCell;
 			
 					protected MVCViewLabel _lblComplianceOtherDescriptionField;
-			
-				protected MVCViewTableCell _trComplianceOtherRowTdCell3;
-			
-			protected MVCViewTableRow _trComplianceOtherPercentageRow;
 			
 				protected MVCViewTableCell _trComplianceOtherPercentageRowTdEmptyCell1;
 			
@@ -159,10 +80,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				protected MVCViewTableCell _tdComplianceOtherPercentageFieldCell;
 			
 				protected MVCViewTableCell _tdComplianceOtherStartDateLabelCell;
-			
-				protected MVCViewTableCell _tdComplianceOtherStartDateFieldCell;
-			
-				protected MVCViewTableCell _trComplianceOtherPercentageRowTdCell3;
 			
 				/// <summary>
 				/// Creates instance of _chkComplianceOtherCB.

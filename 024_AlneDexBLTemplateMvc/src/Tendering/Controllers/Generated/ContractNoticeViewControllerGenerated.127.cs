@@ -2,12 +2,9 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.BindingStructures;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Actions.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Dialogs;
-using Fenlalio.CommonLibrary.MvcLib.Dialogs.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.Common;
@@ -15,31 +12,22 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Grid;
 using Fenlalio.CommonLibrary.MvcLib.Grid.Columns;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Operations;
-using Fenlalio.CommonLibrary.MvcLib.Dialogs.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.CallStack;
 using AlneDex.Services.Community.Contracts.Data;
 using AlneDex.Mvc.Marketplace.Models.Generated;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ValueEntitiesBase;
-using Fenlalio.CommonLibrary.MvcLib.ValueGrid;
-using Fenlalio.CommonLibrary.MvcLib.Admin.Models;
 using AlneDex.Mvc.Marketplace.Services;
-using AlneDex.BLTemplate.Services.Contracts.ServiceParameters;
 using AlneDex.BLTemplate.Services.Contracts.Data;
 using AlneDex.Mvc.Marketplace.Controllers;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using AlneDex.Mvc.Registration.Models;
-using AlneDex.Services.Community.Contracts.ServiceParameters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Helpers;
     
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -50,19 +38,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// and view.
     /// This file cannot be changed.
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        protected MVCViewTableRow _trComplianceOtherPercentageRow;
-        
-        protected MVCViewTableCell _trComplianceOtherPercentageRowTdEmptyCell1;
-        
-        protected MVCViewTableCell _tdComplianceOtherPercentageRBCell;
         
         protected MVCViewDiv _tdComplianceOtherPercentageRBCellDivComplianceOtherPercentageRBDiv;
         
         protected MVCViewRadioButton _tdComplianceOtherPercentageRBCellDivComplianceOtherPercentageRBDivRdbComplianceOtherPercentageRB;
-        
-        protected MVCViewTableCell _tdComplianceOtherPercentageFieldCell;
         
         protected MvcViewNumericBox _nbxComplianceOtherPercentageField;
 

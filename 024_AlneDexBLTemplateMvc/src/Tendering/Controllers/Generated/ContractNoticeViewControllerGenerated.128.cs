@@ -4,7 +4,6 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.EntityContracts;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Filters;
 using Fenlalio.CommonLibrary.MetaModels.BusinessRules;
@@ -15,49 +14,27 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.GridElements;
-using Fenlalio.CommonLibrary.MvcLib.Indicators;
-using Fenlalio.CommonLibrary.MvcLib.MetaModelUI;
 using Fenlalio.CommonLibrary.MvcLib.Model;
 using Fenlalio.CommonLibrary.MvcLib.Presenters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Utilities;
 using Fenlalio.CommonLibrary.MvcLib.Wizards;
-using Fenlalio.CommonLibrary.Services.Business.Indicators;
-using Fenlalio.CommonLibrary.Services.Business.OCL;
 using AlneDex.Mvc.Community.Tendering;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.Tendering.Multilanguages;
-using AlneDex.Mvc.Community.Tendering.ViewSessionCaches;
 using AlneDex.Mvc.Community.Tendering.Views;
 using AlneDex.BLTemplate.Mvc;
-using AlneDex.BLTemplate.Mvc.BusinessArea;
-using AlneDex.BLTemplate.Mvc.CommunityArea;
-using AlneDex.BLTemplate.Mvc.FunctionalArea;
-using AlneDex.BLTemplate.Mvc.IntegratedArea;
 using AlneDex.BLTemplate.Mvc.Tendering;
-using AlneDex.BLTemplate.Mvc.Tendering.Indicators;
-using AlneDex.BLTemplate.Mvc.Tendering.Indicators.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Multilanguages;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewSessionCaches;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewSessionCaches.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Views;
 using AlneDex.BLTemplate.Mvc.Tendering.Views.Generated;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		protected MVCViewTableRow _trComplianceOtherPercentageRow;
-		protected MVCViewTableCell _tdComplianceOtherPercentageFieldCell;
-		protected MvcViewNumericBox _nbxComplianceOtherPercentageField;
-		protected MVCViewTableCell _tdComplianceOtherStartDateLabelCell;
-		protected MVCViewLabel _lblComplianceOtherStartDateLabel;
 		
 		
 		/// <summary> This method allows the initialization of the GetComplianceOtherPercentageFieldElement element.</summary>

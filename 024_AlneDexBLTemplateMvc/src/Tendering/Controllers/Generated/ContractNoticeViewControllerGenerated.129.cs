@@ -7,15 +7,7 @@ using System.Web.Mvc;
 using Fenlalio;
 using Fenlalio.CommonLibrary.Common;
 using System.Web.UI.HtmlControls;
-using Fenlalio.CommonLibrary.Mvc.Structures.ServerControls.Elements.PositioningStructures;
-using Fenlalio.CommonLibrary.Mvc.Structures.ServerControls.Elements.Containers;
-using Fenlalio.CommonLibrary.Mvc.Structures.ServerControls.Coordinators;
-using Fenlalio.CommonLibrary.Mvc.XmlConfigHandling;
 using Fenlalio.CommonLibrary.Mvc;
-using Fenlalio.CommonLibrary.Mvc.Structures.ServerControls.Elements.Tables;
-using Fenlalio.CommonLibrary.Common.Services.Configuration.ConfigHandling;
-using Fenlalio.CommonLibrary.Mvc.Structures.ServerControls;
-using Fenlalio.CommonLibrary.Mvc.Controllers.ControllerContainers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -23,21 +15,19 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Services.Localization;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 #endregion using
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class ContractNoticeViewControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceOtherPercentageRow;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblComplianceOtherStartDateLabel;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceOtherStartDateFieldCell;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDateTimeBox _dtmbComplianceOtherStartDateBox;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceOtherPercentageRowTdCell3;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblFinancialSettingsTable;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceOtherValueRow;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trComplianceOtherValueRowTdEmptyCell1;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceOtherValueRBCell;

@@ -2,67 +2,41 @@ using System.Collections.Generic;
 using System.Web;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Services;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factories;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
-using Fenlalio.CommonLibrary.ServicesConfiguration;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Services;
 using Fenlalio.CommonLibrary.Common.Constants;
 using System.ServiceModel;
 using ServiceModel = System.ServiceModel;
-using Fenlalio.CommonLibrary.BiService;
-using Fenlalio.CommonLibrary.BiService.Constants;
-using Fenlalio.CommonLibrary.BiService.Controllers;
 using Fenlalio.CommonLibrary.Common.Services;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Common.Util;
-using Fenlalio.CommonLibrary.DocumentsManager.Exceptions;
 using Fenlalio.CommonLibrary.DocumentsManager.Models;
 using Fenlalio.CommonLibrary.DocumentsManager.Services;
-using Fenlalio.CommonLibrary.Exceptions.BusinessExceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.UI;
 using Fenlalio.CommonLibrary.MvcLib.Utilities;
-using Fenlalio.CommonLibrary.MvcLib.Utilities.DragDrop;
-using Fenlalio.CommonLibrary.MvcLib.Utilities.Models;
 using Fenlalio.CommonLibrary.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Services.Contracts.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.Util;
 using Fenlalio.CommonLibrary.Services.Contracts.Constants;
 using Fenlalio.CommonLibrary.MetaModels.Constants;
 using Fenlalio.CommonLibrary.MetaModels.Models;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.DataSheetManager.ConfigModel.Extensions;
-using AlneDex.Mvc.Marketplace.PurchaseOrders.Models;
-using AlneDex.Mvc.Marketplace.PurchaseOrders.Services;
-using Fenlalio.BI.MetricsClient.Constants;
-using AlneDex.Mvc.Marketplace.Statistics.Controllers;
-using AlneDex.Mvc.Marketplace.Constants;
-using Fenlalio.ReferenceData.Services.Contracts.Constants;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>
     /// Base ViewController for the Screen Tendering.ContractNoticeView.
     /// </summary>
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
+
         #region ViewElement Declarations
-        /// <summary>
-        /// These fields hold the built elements. A null field means that element has not been
-        /// created yet. The Initialize methods rely on this to build each element once and to find
-        /// its already built parent.
-        /// </summary>
-        protected MVCViewTableRow _fdsRequestSummaryInfoP2GenTblDetailTrRow8;
-        protected MVCViewTableCell _fdsRequestSummaryInfoP2GenTblDetailTrRow8TdCell2;
-        protected MVCViewSpan _fdsRequestSummaryInfoP2GenTblDetailTrRow8TdCell2SpnRequestFromBuyerCatalogue;
-        protected MVCViewTableCell _fdsRequestSummaryInfoP2GenTblDetailTrRow8TdCell3;
         protected MVCViewTable _fdsRequestSummaryInfoP2GenTblDetailTrRow8TdCell3TblRelatedBuyerCatalogue;
         protected MVCViewTableRow _fdsRequestSummaryInfoP2GenTblDetailTrRow8TdCell3TblRelatedBuyerCatalogueTrRow1;
         protected MVCViewTableCell _fdsRequestSummaryInfoP2GenTblDetailTrRow8TdCell3TblRelatedBuyerCatalogueTrRow1TdCell1;

@@ -3,10 +3,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Collections.Generic;
     using System.Web;
     using System.Web.UI;
-    using AlneDex.BLTemplate.Mvc.Global.TreeModel;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Community.Tendering.Models.Generated;
-    using AlneDex.Mvc.Community.UiAssets;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -14,13 +12,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     
     //View that was used to generate this class: Tendering/ContractNoticeView.cshtml
-    public abstract partial class ContractNoticeViewControllerGenerated : AlneDex.Mvc.Tendering.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-		protected MVCViewTableRow _trComplianceOtherValueRow;
-		protected MVCViewTableCell _tdComplianceOtherValueRBCell;
-		protected MVCViewDiv _tdComplianceOtherValueRBCellDivComplianceOtherValueRBDiv;
 		protected MVCViewRadioButton _tdComplianceOtherValueRBCellDivComplianceOtherValueRBDivRdbComplianceOtherValueRB;
-		protected MVCViewTableCell _tdComplianceOtherValueFieldCell;
 		protected MVCViewTable _tdComplianceOtherValueFieldCellTblComplianceOtherValueTable;
 		protected MVCViewTableRow _tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1;
 		protected MVCViewTableCell _tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1TdCell1;

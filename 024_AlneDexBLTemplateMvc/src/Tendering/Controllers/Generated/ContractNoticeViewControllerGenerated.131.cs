@@ -1,14 +1,11 @@
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.PagingElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.Mvc.Community.PaperBasedProcurementNoticeProfile.Engine.eForm17;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using AlneDex.Services.Community.Contracts.Tendering.Enums;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Filters;
-using Fenlalio.CommonLibrary.ViewProcessLog;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib;
 using System.Web.Mvc;
@@ -17,26 +14,17 @@ using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 using Fenlalio.ReferenceData.Mvc.Core.Services;
-using Fenlalio.ReferenceData.Mvc.Core.ViewElements.Elements.Generated;
 using Fenlalio.ReferenceData.Services.Contracts.Enums;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bindings;
 using System.Web;
-using Fenlalio.CommonLibrary.Common.PagedCollections;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.WebConfig;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Core.Enums;
-using AlneDex.Mvc.Community.Tendering.Models.Generated.Enums;
-using AlneDex.Services.Community.Contracts.ProcurementProcedureProfile;
 using AlneDex.Services.Community.Contracts.Tendering.Models;
-using AlneDex.Services.Community.Contracts.Tendering.Models.Generated;
 using AlneDex.Mvc.Community.Core.Controllers;
-using AlneDex.Mvc.Community.Core.Controllers.Generated;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.Common.AzureStorage;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {	
@@ -45,16 +33,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		#region View Elements
 
-		protected MVCViewTableRow _trComplianceOtherValueRow;
-		protected MVCViewTableRow _tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1;
-		protected MVCViewTableCell _tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1TdCell1;
-		protected MvcViewNumericBox _nbxComplianceOtherValueField;
-		protected MVCViewTableCell _tdComplianceOtherValueFieldCellTblComplianceOtherValueTableTrRow1TdCell2;
+		#region View Elements
 		protected MVCViewTextBox _txtComplianceOtherValueCurrencyP3Gen;
-		protected MVCViewTableCell _tdComplianceOtherEndDateLabelCell;
-		protected MVCViewLabel _lblComplianceOtherEndDateLabel;
 
 		#endregion
 

@@ -6,10 +6,8 @@ using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Dispatching;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcBase.Entity;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -22,17 +20,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// ContractNoticeView controller.
 	/// </summary>
-	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		protected MVCViewTable _tblFinancialSettingsTable;
+
 		#region _trCivilLiabilityRow
-		protected MVCViewTableRow _trCivilLiabilityRow;
 		#endregion
 		#region _tdCivilLiabilityFieldCell
-		protected MVCViewTableCell _tdCivilLiabilityFieldCell;
 		#endregion
 		#region _spnCivilLiabilityFieldTrue
-		protected MVCViewSpan _spnCivilLiabilityFieldTrue;
 		/// <summary>
 		/// Initializes _spnCivilLiabilityFieldTrue element.
 		/// </summary>
@@ -82,9 +77,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				}
 			}
 		}
+
 		#endregion
 		#region _spnCivilLiabilityFieldFalse
-		protected MVCViewSpan _spnCivilLiabilityFieldFalse;
 		/// <summary>
 		/// Initializes _spnCivilLiabilityFieldFalse element.
 		/// </summary>
@@ -124,9 +119,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				}
 			}
 		}
+
 		#endregion
 		#region _trCivilLiabilityRow_tdCell3
-		protected MVCViewTableCell _trCivilLiabilityRowTdCell3;
 		/// <summary>
 		/// Initializes _trCivilLiabilityRow_tdCell3 element.
 		/// </summary>
@@ -145,9 +140,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				};
 			}
 		}
+
 		#endregion
 		#region _trCivilLiabilityValueRow
-		protected MVCViewTableRow _trCivilLiabilityValueRow;
 		/// <summary>
 		/// Initializes _trCivilLiabilityValueRow element.
 		/// </summary>
@@ -230,9 +225,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				_tdCivilLiabilityValueLabelCell.ColumnSpan = new IntValueWrapper(2);
 			}
 		}
+
 		#endregion
 		#region _tdCivilLiabilityValueFieldCell
-		protected MVCViewTableCell _tdCivilLiabilityValueFieldCell;
 		#endregion
 		#region _lblCivilLiabilityValueLabel
 		protected MVCViewLabel _lblCivilLiabilityValueLabel;
@@ -278,12 +273,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				}
 			}
 		}
+
 		#endregion
 		#region _tdCivilLiabilityValueCurrencyCell
-		protected MVCViewTableCell _tdCivilLiabilityValueCurrencyCell;
 		#endregion
 		#region _trCivilLiabilityValueRow_tdCell3
-		protected MVCViewTableCell _trCivilLiabilityValueRowTdCell3;
 		#endregion
 	}
 }

@@ -8,7 +8,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// Gives a abstract definition of ContractNoticeViewController
 	/// </summary>
 	// generated
-	public abstract partial class ContractNoticeViewControllerGenerated : Fenlalio.CommonLibrary.MvcBase.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
 		
 		// generated

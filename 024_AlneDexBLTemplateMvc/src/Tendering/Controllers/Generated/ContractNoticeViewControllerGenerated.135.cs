@@ -11,39 +11,25 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlInformation;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configurations;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configurations.RequestNavigation;
 	using Fenlalio.CommonLibrary.DocumentsManager;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Threads;
-	using Fenlalio.CommonLibrary.Common.TypeSearch;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Design;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlInformation.Helpers;
-	using Fenlalio.CommonLibrary.MetaModel.Filters;
 	using Fenlalio.CommonLibrary.MetaModel;
-	using Fenlalio.CommonLibrary.EntityBaseIDLink;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Helpers;
 	using Fenlalio.CommonLibrary.MetaModels;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configurations.Tab;
-	using Fenlalio.CommonLibrary.Services.Session;
 	using Fenlalio.CommonLibrary.Common.Common;
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 	using AlneDex.Mvc.Community.Tendering.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.CommonBusiness.Controllers;
-	using AlneDex.CommonBusiness.ControlInformation;
 	
 	
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		
+
 		#region _tblFinancialSettingsTable definition
-		
-		protected MVCViewTable _tblFinancialSettingsTable;
 		
 		#endregion
 		

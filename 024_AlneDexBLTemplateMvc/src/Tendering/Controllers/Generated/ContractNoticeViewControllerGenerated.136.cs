@@ -6,14 +6,11 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.EventArguments;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Reporting.CalendarReporting.Implementation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.EventArguments;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.HtmlExtensions;using AlneDex.BLTemplate.Mvc.Tendering.Models;
+using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 //****************************************************************************************************
 //***  IMPORTANT! DO NOT MODIFY THIS CLASS! CHANGES WILL BE LOST UPON RE-GENERATION OF THE CODE!  ***
@@ -31,18 +28,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ContractNoticeViewControllerGenerated:BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		#region Elements Access
 
-		protected MVCViewTable _tblFinancialSettingsTable;
-		protected MVCViewTableRow _trCivilLiabilityPercentageRow;
-		protected MVCViewTableCell _tdCivilLiabilityPercentageFieldCell;
-		protected MvcViewNumericBox _nbxCivilLiabilityPercentageField;
-		protected MVCViewTableCell _trCivilLiabilityPercentageRowTdCell3;
-		protected MVCViewTableRow _trCivilLiabilityMinWagesRow;
-		protected MVCViewTableCell _trCivilLiabilityMinWagesRowTdEmptyCell1;
-		protected MVCViewTableCell _tdCivilLiabilityMinWagesLabelCell;
-		protected MVCViewTableCell _tdCivilLiabilityMinWagesFieldCell;
-		protected MVCViewTableCell _trCivilLiabilityMinWagesRowTdCell3;
+		#region Elements Access
 
 
 		/// <summary>

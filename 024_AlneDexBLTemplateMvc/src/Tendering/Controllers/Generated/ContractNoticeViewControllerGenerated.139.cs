@@ -22,9 +22,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using AlneDex.BLTemplate.Services.Contracts.Tendering;
     using AlneDex.CommonBusiness.Mvc.Controllers;
 
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel> {
-
-        private const string AREA_NAME = "Tendering";
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
 
 
         /// <summary>

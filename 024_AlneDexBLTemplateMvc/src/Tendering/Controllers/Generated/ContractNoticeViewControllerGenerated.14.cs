@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.EntitiesBase.EntityBase;
 using Fenlalio.CommonLibrary.MvcLib;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -18,10 +17,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		#region View Elements Declaration
 
-		protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
-		protected MVCViewTable _fdsRequestSummaryInfoP2GenTblDetail;
+		#region View Elements Declaration
 		protected MVCViewTableRow _fdsRequestSummaryInfoP2GenTblDetailTrRow9;
 		protected MVCViewTableCell _fdsRequestSummaryInfoP2GenTblDetailTrRow9TdCell1;
 		protected MVCViewLabel _lblThePurposeIsAFrameworkAgreemenGen;

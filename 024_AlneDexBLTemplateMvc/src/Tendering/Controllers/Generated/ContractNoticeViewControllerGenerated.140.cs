@@ -7,7 +7,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Embedded;
     
     
     /// <summary>
@@ -15,16 +14,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<Models.ContractNoticeViewModel>
     {
+
         #region Properties
-        /// <summary>
-        /// Root table of the form. Each Initialize method below sets a parent to one of these
-        /// fields, so a parent's field must be set before its children are built.
-        /// </summary>
-        protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
         protected MVCViewTableRow _tblContainerTrRow2TdCell1TblFormTrAnnouncements;
         protected MVCViewTableCell _tblContainerTrRow2TdCell1TblFormTrAnnouncementsTdCell1;
         protected MVCViewFieldSet _fdsAnnouncementFieldset;
-        protected MVCViewTable _fdsAnnouncementFieldsetTblAnnouncementTable;
         protected MVCViewTableRow _trNationalOfficialPlatformOriginatedRow;
         protected MVCViewTableCell _trNationalOfficialPlatformOriginatedRowTdCell1;
         protected MVCViewLabel _lblNationalOfficialPlatformOriginatedLabel;
@@ -32,8 +26,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewTextBox _txtNationalOfficionalPlatformOrigGen;
         protected MVCViewTableCell _trNationalOfficialPlatformOriginatedRowTdCell3;
         protected MVCViewTableRow _fdsAnnouncementFieldsetTblAnnouncementTableTrNationalOfficialPublishingDateRow;
-        protected MVCViewTableRow _trNationalOfficialNoticeNumberRow;
-        protected MVCViewTableRow _trSelectedAnnouncementLinkRow;
         #endregion
         #region Methods
         public virtual void InitializeContainerRow2Cell1FormAnnouncementsElement()

@@ -30,21 +30,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Generated Controller for the ViewModel ContractNoticeViewModel.
 	/// </summary>
-	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLine.Controllers.BusinessLineControllerBase<ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
+
 		#region View Elements 
-
-		protected MVCViewTable _fdsAnnouncementFieldsetTblAnnouncementTable;
-
-		protected MVCViewTableRow _trNationalOfficialPlatformOriginatedRow;
-
-		protected MVCViewTableCell _trNationalOfficialPlatformOriginatedRowTdCell2;
-
-		protected MVCViewTextBox _txtNationalOfficionalPlatformOrigGen;
-		
-		protected MVCViewTableCell _trNationalOfficialPlatformOriginatedRowTdCell3;
-
-		protected MVCViewTableRow _fdsAnnouncementFieldsetTblAnnouncementTableTrNationalOfficialPublishingDateRow;
 
 		protected MVCViewTableCell _fdsAnnouncementFieldsetTblAnnouncementTableTrNationalOfficialPublishingDateRowTdCell1;
 

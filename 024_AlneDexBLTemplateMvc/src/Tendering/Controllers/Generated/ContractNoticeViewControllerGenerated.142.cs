@@ -17,26 +17,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.RemoteSelector;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.SelectorTree;
-	using Fenlalio.CommonLibrary.Services.Contracts.Identifier.Session;
-	using Fenlalio.CommonLibrary.Services.Contracts.Identifier.User;
 
-	public  abstract partial class ContractNoticeViewControllerGenerated : global::AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+	public  abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		protected MVCViewTable _fdsAnnouncementFieldsetTblAnnouncementTable;
-		protected MVCViewTableRow _trNationalOfficialNoticeNumberRow;
 		protected MVCViewTableCell _trNationalOfficialNoticeNumberRowTdCell1;
 		protected MVCViewLabel _lblNationalOfficialNoticeNumber;
 		protected MVCViewTableCell _trNationalOfficialNoticeNumberRowTdCell2;
 		protected MVCViewTable _trNationalOfficialNoticeNumberRowTdCell2TblNationalOfficialNoticeNumberTable;
-		protected MVCViewTableRow _trNationalOfficialNoticeNumberRowTdCell2TblNationalOfficialNoticeNumberTableTrRow1;
 		protected MVCViewTableCell _trNationalOfficialNoticeNumberRowTdCell2TblNationalOfficialNoticeNumberTableTrRow1TdCell1;
 		protected MVCViewSpan _spnNationalOfficialNoticeNumberBox;
-		protected MVCViewTableCell _trNationalOfficialNoticeNumberRowTdCell2TblNationalOfficialNoticeNumberTableTrRow1TdCell2;
-		protected MVCViewLabel _lblNationalOfficialNoticeYearSlash;
-		protected MVCViewTableCell _trNationalOfficialNoticeNumberRowTdCell2TblNationalOfficialNoticeNumberTableTrRow1TdCell3;
-		protected MVCViewTableCell _trNationalOfficialNoticeNumberRowTdCell3;
 		
 		public virtual void InitializeNationalOfficialNoticeNumberRowElement()
 		{

@@ -9,20 +9,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Community.Base.Models;
     using AlneDex.Mvc.Community.Base.Models.Generated;
     using AlneDex.Mvc.Community.Tendering.Models.Generated;
-    using AlneDex.Mvc.Community.Tendering.Services;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
     using AlneDex.BLTemplate.Services.Contracts.DTOs;
-    using AlneDex.BLTemplate.Services.Contracts.DTOs.Generated;
-    using AlneDex.ServiceContracts.Community.Search;
-    using AlneDex.ProcurementProcedureProfile.Services.Contracts.Search;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Validation;
     using Fenlalio.CommonLibrary.Common.Configuration;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.Controls.Repeater;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
@@ -30,15 +25,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.DTOs;
     using Fenlalio.CommonLibrary.Services.Contracts.Search;
-    using Fenlalio.CommonLibrary.Core.Exceptions;
-    using Fenlalio.Translator.Defines;
     using Fenlalio.ReferenceData.Mvc.Models;
     using Fenlalio.ReferenceData.Mvc.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     
-    public abstract partial class ContractNoticeViewControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.Generated.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsAnnouncementFieldsetTblAnnouncementTable;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trNationalOfficialNoticeNumberRow;

@@ -9,62 +9,35 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Common.Collections;
 	using Fenlalio.CommonLibrary.Exceptions;
 	using Fenlalio.CommonLibrary.Entity;
-	using Fenlalio.CommonLibrary.Entity.EntityCollections;
 	using Fenlalio.CommonLibrary.MvcBase;
 	using Fenlalio.CommonLibrary.MvcBase.Models;
-	using Fenlalio.CommonLibrary.MvcBase.Data;
 	using Fenlalio.CommonLibrary.MvcBase.Services;
-	using Fenlalio.CommonLibrary.MvcLib.App;
 	using Fenlalio.CommonLibrary.MvcLib.Base;
-	using Fenlalio.CommonLibrary.MVCLib.Bootstrap;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.Configuration;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Data;
 	using Fenlalio.CommonLibrary.MvcLib.EventArgs;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.File;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.Extensions;
-	using Fenlalio.CommonLibrary.MvcLib.Images;
-	using Fenlalio.CommonLibrary.MvcLib.Interop;
 	using Fenlalio.CommonLibrary.MvcLib.Localization;
 	using Fenlalio.CommonLibrary.MvcLib.Log;
 	using Fenlalio.CommonLibrary.MvcLib.Parsers;
-	using Fenlalio.CommonLibrary.MvcLib.ServiceProvider;
-	using Fenlalio.CommonLibrary.MvcLib.ServiceReceiver;
-	using Fenlalio.CommonLibrary.MvcLib.Solution;
-	using Fenlalio.CommonLibrary.MvcLib.SupportingClasses;
-	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Event.Args;
 	using Fenlalio.CommonLibrary.MvcLib.Web;
-	using Fenlalio.CommonLibrary.MvcLib.Web.ExceptionHandlers;
-	using AlneDex.BLTemplate.Services.Enums;
-	using AlneDex.BLTemplate.Services.Exceptions.Generated;
 	using AlneDex.Mvc.Community.Tendering.Controllers;
 	using AlneDex.Mvc.Community.Tendering.Models;
 	using AlneDex.Mvc.Community.Tendering.Models.Collections;
-	using AlneDex.Mvc.Community.Tendering.Models.EventHandlers;
-	using AlneDex.Mvc.Community.Tendering.Models.EventArgs;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.Mvc.Community.Tendering.Data.Parsers;
 
 	/// <summary>
 	/// Provides actions for using form BusinessLine.Tendering.
 	/// </summary>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("AlneDex.Mvc.CodeGenerator", "1.0.0.0")]
-	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
+
         #region Protected Fields
-
-			protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
-
-			protected MVCViewTableRow _trSelectedAnnouncementLinkRow;
-
-			protected MVCViewTableCell _trSelectedAnnouncementLinkRowTdCell2;
-
-			protected MVCViewLink _lnkSelectedAnnouncementLink;
-
-			protected MVCViewTableCell _trSelectedAnnouncementLinkRowTdCell3;
 
 			protected MVCViewTableRow _tblContainerTrRow2TdCell1TblFormTrRowVisits;
 
@@ -72,23 +45,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 			protected MVCViewFieldSet _fdsVisits;
 
-			protected MVCViewTable _fdsVisitsTblVisitsTable;
-
-			protected MVCViewTableRow _trAllowVisitsToThePlaceOfWorkRow;
-
 			protected MVCViewTableCell _tdAllowVisitsToThePlaceOfWorkLabelCell;
 
 			protected MVCViewLabel _lblAllowVisitsToThePlaceOfWorkLabel;
-
-			protected MVCViewTableCell _tdAllowVisitsToThePlaceOfWorkFieldCell;
-
-			protected MVCViewSpan _spnAllowVisitsToThePlaceOfWorkFieldTrue;
-
-			protected MVCViewSpan _spnAllowVisitsToThePlaceOfWorkFieldFalse;
-
-			protected MVCViewTableCell _trAllowVisitsToThePlaceOfWorkRowTdCell3;
-
-			protected MVCViewTableRow _trDueDateForVisitsRow;
 
 			protected MVCViewTableRow _trAdditionalInformationRow;
 

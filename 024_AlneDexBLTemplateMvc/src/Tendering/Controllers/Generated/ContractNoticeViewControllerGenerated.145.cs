@@ -6,15 +6,12 @@ namespace   AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using   AlneDex.Services.Community.Contracts;
     using   Fenlalio.CommonLibrary.MvcLib.Controllers.Extensions;
     using   Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using   Fenlalio.CommonLibrary.MvcLib.MetaData.Decorators;
     using   Fenlalio.CommonLibrary.MvcLib.Security;
     using   AlneDex.Mvc.Community.Tendering.Models;
     using   AlneDex.Mvc.Community.Tendering.Models.Generated;
     using   Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using   Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using   Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using   AlneDex.Services.Contracts.Community.Apis;
-    using   AlneDex.Services.Contracts.Community.Dtos.Constants;
     using   AlneDex.ProcurementProcedureDocuments.MetaModel;
     using   AlneDex.ProcurementProcedureDocuments.MetaModel.Enums;
     using   System.Linq.Expressions;
@@ -28,56 +25,37 @@ namespace   AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Validation;
-    using Fenlalio.CommonLibrary.MvcLib.Validation.BusinessRules;
     using Fenlalio.CommonLibrary.Common.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.BIWarehouseConnector;
-    using Fenlalio.CommonLibrary.BIWarehouseConnector.Export;
-    using Fenlalio.CommonLibrary.BIWarehouseConnector.Common.EventsTracking;
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.Mvc.Community.Tendering.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Localization;
     using   Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using   AlneDex.Services.Community.Contracts.Search;
     using   AlneDex.Services.Community.Contracts.Community;
-    using   Fenlalio.CommonLibrary.Services.Contracts.Templates;
-    using   AlneDex.Services.Community.Contracts.Tendering.Notices;
     using   Fenlalio.Translator.Services.Contracts;
        
     using   AlneDex.CommonBusiness.Services.Contracts;
     using   Fenlalio.ReferenceData.Services.Contracts;
-    using   AlneDex.Services.Contracts.ProcurementProcedure.Apis;
-    using   AlneDex.Services.Contracts.ProcurementProcedure.Dtos;
     using   Fenlalio.CommonLibrary.Common.Logging;
     using   Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
     using   Fenlalio.CommonLibrary.Common.Exceptions;
     
-    using   AlneDex.Services.Community.Apis;
-    using   AlneDex.Services.Community.Contracts.Tendering.Notices;
     using   Fenlalio.CommonLibrary.Common.ReferenceData;
-    using   AlneDex.Services.Community.Apis.Filters;
     using   AlneDex.Services.Community.Contracts.Community;
     using   AlneDex.Services.Community.Contracts.Search;
     using   Fenlalio.Translator.Services.Contracts;
 
 using   AlneDex.CommonBusiness.Services.Contracts;
 using   Fenlalio.ReferenceData.Services.Contracts;
-using   AlneDex.Services.Contracts.ProcurementProcedure.Apis;
-using   AlneDex.Services.Contracts.ProcurementProcedure.Dtos;
 using   Fenlalio.CommonLibrary.Common.Logging;
 using   Fenlalio.CommonLibrary.Services.Contracts.DataContracts;
 using   Fenlalio.CommonLibrary.Common.Exceptions;
 
-using   AlneDex.Services.Community.Apis;
 using   AlneDex.Services.Community.Contracts.Search;
-using   Fenlalio.BI.MvcLib.Extensions;
 
 using   AlneDex.Services.Community.Contracts.Community;
-using   ProcurementProcedure    =   AlneDex.Services.Contracts.ProcurementProcedure.Dtos.ProcurementProcedure;
-using   AlneDex.Services.Contracts.ProcurementProcedure.Dtos.DataFields;
 
-using   AlneDex.ProcurementProcedureProfile.Presentation.Business.Facade;
-using   AlneDex.Mvc.MarketplaceBase;
     /// <summary>
     /// Metamodel generated controller class "ContractNoticeViewControllerGenerated"
     /// </summary>
@@ -85,7 +63,7 @@ using   AlneDex.Mvc.MarketplaceBase;
     /// This is a generated base class. Any local modifications made in this class will be lost if the code is regenerated.
     /// Use partial classes for adding new functionality (preferred) or overriding the virtual methods defined in this class. 
     /// </remarks>
-    public abstract partial class ContractNoticeViewControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
         
 

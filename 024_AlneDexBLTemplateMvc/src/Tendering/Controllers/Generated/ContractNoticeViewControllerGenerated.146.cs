@@ -18,56 +18,24 @@ using Fenlalio.CommonLibrary.MetaModels.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.PageConfig;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extenders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Validations;
 using AlneDex.Archive.Azure.Storage;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Client.Controllers;
-using AlneDex.ArchiveEntityLoader;
-using AlneDex.CommonBusiness.Mvc.AddressList.Controllers;
-using AlneDex.CommonBusiness.Mvc.AddressList.Models;
-using AlneDex.CommonBusiness.Mvc.BudgetSettings.Controllers;
-using AlneDex.CommonBusiness.Mvc.BudgetSettings.Models;
-using AlneDex.CommonBusiness.Mvc.CalculatedPriceBean;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.DataSheet.Controllers;
-using AlneDex.CommonBusiness.Mvc.DataSheet.MetaModels;
-using AlneDex.CommonBusiness.Mvc.DataSheet.Models;
-using AlneDex.CommonBusiness.Mvc.File.Controllers;
-using AlneDex.CommonBusiness.Mvc.File.Models;
-using AlneDex.CommonBusiness.Mvc.ModelsGenerated;
-using AlneDex.CommonBusiness.Services.Contracts.ObjectModel.DataSheet;
-using AlneDex.CommonBusiness.Services.Contracts.ObjectModel.ReferenceData;
-using AlneDex.ContractManagementBean.Helper;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine;
-using AlneDex.ProcurementProcedureProfileController.MVC;
-using AlneDex.ProcurementProcedureProfileController.MVC.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.ReferenceData.Mvc.Client.Controllers.Generated;
 using AlneDex.ReferenceData.Mvc.Client.Models.Generated;
-using AlneDex.Services.Community.Contracts.ObjectModel.Tendering.MetaModels;
-using AlneDex.Services.Community.Contracts.ObjectModel.Tendering.Proxy;
-using AlneDex.Services.Contracts.ObjectModel.ReferenceData;
-using AlneDex.Services.Marketplace.Contracts.ObjectModel.Contract;
-using AlneDex.Services.Marketplace.Contracts.ObjectModel.ProjectPlanning;
-using AlneDex.Services.Marketplace.Contracts.ObjectModel.ProjectPlanning.MetaModels;
 using Fenlalio.Translator.Services.Contracts;
-using AlneDex.Mvc.Community.BudgetSettings.Controllers;
-using AlneDex.Mvc.Community.BudgetSettings.Models;
 using AlneDex.Mvc.Community.Helpers;
-using AlneDex.Mvc.Community.ModelsGenerated;
 using AlneDex.Mvc.Community.Tendering.Models;
-using Fenlalio.ReferenceData.Mvc.Client.Controllers.Generated;
-using Fenlalio.ReferenceData.Mvc.Client.Models.Generated;
-using AlneDex.Services.Community.Contracts.ObjectModel.Tendering;
-using AlneDex.Services.Marketplace.Contracts.ObjectModel.Marketplace;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using Fenlalio.ReferenceData.Mvc.Client.Controllers;
 
@@ -78,22 +46,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
+
 		#region Elements
-
-		/// <summary>
-		/// Field for storing element "table" with ID equals to "_tblContainerTrRow2TdCell1TblForm".
-		/// </summary>
-		protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
-
-		/// <summary>
-		/// Field for storing element "table" with ID equals to "_fdsVisitsTblVisitsTable".
-		/// </summary>
-		protected MVCViewTable _fdsVisitsTblVisitsTable;
-
-		/// <summary>
-		/// Field for storing element "row" with ID equals to "TrAdditionalInformationRow".
-		/// </summary>
-		protected MVCViewTableRow _trAdditionalInformationRow;
 
 		/// <summary>
 		/// Field for storing element "cell" with ID equals to "TdAdditionalInformationLabelCell".

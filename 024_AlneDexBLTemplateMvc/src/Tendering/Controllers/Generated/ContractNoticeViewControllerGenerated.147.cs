@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Mvc.Tendering.Layouts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
@@ -21,32 +20,27 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.Translator.Services.Contracts;
-using BusinessLineMetaModelTendering = AlneDex.BLTemplate.Mvc.Tendering.BusinessLineMetaModel;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
 
         #region Elements
-
         #region Elements 1
-        protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
         #region Elements 2
-        protected MVCViewTableRow _tblContainerTrRow2TdCell1TblFormTrBudgetSettingsRow;
         #region Elements 3
-        protected MVCViewTableCell _tblContainerTrRow2TdCell1TblFormTrBudgetSettingsRowTdCellFromBlob;
         #region Elements 4
         protected MVCViewScript _scrBudgetSettingsHTMLScript;
         protected MVCViewDiv _tblContainerTrRow2TdCell1TblFormTrBudgetSettingsRowTdCellFromBlobDivBudgetSettingsHTML;
+
         #endregion
-        protected MVCViewTableCell _tblContainerTrRow2TdCell1TblFormTrBudgetSettingsRowTdCellErrorMessage;
         #region Elements 5
         protected MVCViewSpan _spnBudgetSettingsHTMLErrorMessage;
         #endregion
         protected MVCViewTableRow _tblContainerTrRow2TdCell1TblFormTrRowEAuctionSettings;
         #region Elements 6
         protected MVCViewTableCell _tblContainerTrRow2TdCell1TblFormTrRowEAuctionSettingsTdCell1;
+
         #region Elements 7
-        protected MVCViewFieldSet _fdsAuctionDetailsFieldSet;
         #region Elements 8
         protected MVCViewTable _fdsAuctionDetailsFieldSetTblStartDatetime_Container;
         protected MVCViewTable _fdsAuctionDetailsFieldSetTblEndDatetime_Container;
@@ -54,8 +48,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         protected MVCViewTable _fdsAuctionDetailsFieldSetTblAuctionVersion_Container;
         protected MVCViewTable _fdsAuctionDetailsFieldSetTblProcedureType_Container;
         protected MVCViewTable _fdsAuctionDetailsFieldSetTblAllowAutomaticExtraTime_Container;
-        protected MVCViewTable _fdsAuctionDetailsFieldSetTblExtraTimeLastMinutesStartPeriod_Container;
-        protected MVCViewTable _fdsAuctionDetailsFieldSetTblExtraTimeInterval_Container;
         #endregion
         #endregion
         #endregion

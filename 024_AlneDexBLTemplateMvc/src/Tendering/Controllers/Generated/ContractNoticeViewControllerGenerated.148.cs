@@ -7,24 +7,15 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using AlneDex.Mvc.Marketplace.Eauctions.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.BLTemplate.Mvc.Tendering.Extensions;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Entities;
-using AlneDex.Mvc.Community.TenderProfiles.Models;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ContractNoticeGeneration;
-using AlneDex.BLTemplate.Mvc.Tendering.ContractNoticeGeneration;
-using AlneDex.Services.Marketplace.Contracts.MetaModels;
-using AlneDex.Community.TenderProfiles.MetaModel;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.CommonBusiness.Constants;
-using AlneDex.Community.TenderProfiles.MetaModel.Enums;
 
 // Never add new namespaces after the comment section! This will remove the handles you add inside the comment sections upon code generation!
 // Add your namespaces here:
@@ -33,19 +24,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
+
         #region Variable Declarations
-
         #region Field Sets
-
-        /// <summary>
-        /// Parent of both date tables; it has to be assigned before their initializers run.
-        /// </summary>
-        protected MVCViewFieldSet _fdsAuctionDetailsFieldSet;
         #endregion
-
         #region Tables
         #region Container
-        protected MVCViewTable _fdsAuctionDetailsFieldSetTblStartDatetime_Container;
         #region Rows
         #region Row 1
         protected MVCViewTableRow _fdsAuctionDetailsFieldSetTblStartDatetime_ContainerTrRow1;
@@ -64,13 +48,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         #endregion
         #region Cell 3
         protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblStartDatetime_ContainerTrRow1TdCell3;
+
         #endregion
         #endregion
         #endregion
         #endregion
         #endregion
         #region Container
-        protected MVCViewTable _fdsAuctionDetailsFieldSetTblEndDatetime_Container;
         #region Rows
         #region Row 1
         protected MVCViewTableRow _fdsAuctionDetailsFieldSetTblEndDatetime_ContainerTrRow1;

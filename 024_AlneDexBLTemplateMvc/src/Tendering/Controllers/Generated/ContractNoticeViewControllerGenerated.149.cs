@@ -1,5 +1,4 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BusinessItemLibrary.MvcLib.Controllers;
 using System;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -10,55 +9,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factory;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Factory.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataModelProviders;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataModelProviders.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataModelProviders.TroightDataModelProvider;
     
     
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
         
         /// <summary>
-        /// _fdsAuctionDetailsFieldSet Parameter used for Lazy initializing _fdsAuctionDetailsFieldSetElement
-        /// </summary>
-        protected MVCViewFieldSet _fdsAuctionDetailsFieldSet;
-        
-        /// <summary>
-        /// _fdsAuctionDetailsFieldSetTblEndDatetime_ContainerTrRow1 Parameter used for Lazy initializing _fdsAuctionDetailsFieldSetTblEndDatetime_ContainerTrRow1Element
-        /// </summary>
-        protected MVCViewTableRow _fdsAuctionDetailsFieldSetTblEndDatetime_ContainerTrRow1;
-        
-        /// <summary>
-        /// _fdsAuctionDetailsFieldSetTblEndDatetime_ContainerTrRow1TdCell1 Parameter used for Lazy initializing _fdsAuctionDetailsFieldSetTblEndDatetime_ContainerTrRow1Cell1Element
-        /// </summary>
-        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblEndDatetime_ContainerTrRow1TdCell1;
-        
-        /// <summary>
-        /// _lblEndDatetime_Label Parameter used for Lazy initializing _lblEndDatetime_LabelElement
-        /// </summary>
-        protected MVCViewLabel _lblEndDatetime_Label;
-        
-        /// <summary>
-        /// _fdsAuctionDetailsFieldSetTblEndDatetime_ContainerTrRow1TdCell2 Parameter used for Lazy initializing _fdsAuctionDetailsFieldSetTblEndDatetime_ContainerTrRow1Cell2Element
-        /// </summary>
-        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblEndDatetime_ContainerTrRow1TdCell2;
-        
-        /// <summary>
         /// _spnEndDatetime_Field Parameter used for Lazy initializing _spnEndDatetime_FieldElement
         /// </summary>
         protected MVCViewSpan _spnEndDatetime_Field;
-        
-        /// <summary>
-        /// _fdsAuctionDetailsFieldSetTblEndDatetime_ContainerTrRow1TdCell3 Parameter used for Lazy initializing _fdsAuctionDetailsFieldSetTblEndDatetime_ContainerTrRow1Cell3Element
-        /// </summary>
-        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblEndDatetime_ContainerTrRow1TdCell3;
-        
-        /// <summary>
-        /// _fdsAuctionDetailsFieldSetTblAuctionType_Container Parameter used for Lazy initializing _fdsAuctionDetailsFieldSetTblAuctionType_ContainerElement
-        /// </summary>
-        protected MVCViewTable _fdsAuctionDetailsFieldSetTblAuctionType_Container;
         
         /// <summary>
         /// _fdsAuctionDetailsFieldSetTblAuctionType_ContainerTrRow1 Parameter used for Lazy initializing _fdsAuctionDetailsFieldSetTblAuctionType_ContainerRow1Element

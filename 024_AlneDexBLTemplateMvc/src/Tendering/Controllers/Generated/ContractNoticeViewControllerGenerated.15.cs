@@ -1,13 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcBase.Events;
-using Fenlalio.CommonLibrary.MvcBase.ViewProcessing.Blocks;
-using Fenlalio.CommonLibrary.MvcBase.ViewProcessing.DataMapping;
-using Fenlalio.CommonLibrary.MvcBase.ViewProcessing.Fields;
-using Fenlalio.CommonLibrary.MvcBase.ViewProcessing.Grids;
-using Fenlalio.CommonLibrary.MvcBase.ViewProcessing.Grids.Columns;
-using Fenlalio.CommonLibrary.MvcBase.ViewProcessing.Grids.Rows;
-using Fenlalio.CommonLibrary.MvcBase.ViewProcessing.Views;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -24,11 +17,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Base Controller for Tendering - Contract Notice View business line view
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        // members referencing elements
-        protected MVCViewTableCell _tblContainerTrRow2TdCell1TblFormTrRowBiddersRepliesListTdCell1;
-        protected MVCViewFieldSet _fdsBiddersRepliesListP2Gen;
         protected MVCViewTable _fdsBiddersRepliesListP2GenTblPublishDate;
         protected MVCViewTableRow _fdsBiddersRepliesListP2GenTblPublishDateTrRow3;
         protected MVCViewTableCell _fdsBiddersRepliesListP2GenTblPublishDateTrRow3TdCell1;

@@ -3,7 +3,6 @@ using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Services;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.MetaModels;
 using System;
 using System.Collections.Generic;
 using System.Web;
@@ -15,15 +14,10 @@ using Fenlalio.CommonLibrary.Common.Services.Contracts;
 using Fenlalio.CommonLibrary.Common.Utilities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase.Hierarchy.Services;
 using Fenlalio.CommonLibrary.EntitiesBase.Services;
-using Fenlalio.CommonLibrary.EntitiesBase.Services.DTOExtensions;
-using Fenlalio.CommonLibrary.EntitiesBase.UserContext.Services;
-using Fenlalio.CommonLibrary.MvcBase.DIHelper;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Contexts;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.ExtensionHelpers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Authentication;
 using Fenlalio.CommonLibrary.MvcLib.Contexts;
@@ -38,7 +32,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Bindings;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.UtilitiesCore;
 using Fenlalio.CommonLibrary.WebServices;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.ReferenceData.Services.Contracts;
@@ -46,7 +39,6 @@ using Fenlalio.Translator.Services.Contracts;
 using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.BLTemplate.Mvc.Resources;
-using AlneDex.BLTemplate.Mvc.ViewModelTranslationContexts;
 using AlneDex.Mvc.Marketplace.Eauctions.Controllers;
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 using AlneDex.Services.Marketplace.Contracts.Eauctions;
@@ -58,14 +50,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        #region MVC elements declarations
 
-        protected MVCViewFieldSet _fdsAuctionDetailsFieldSet;
-        protected MVCViewTableRow _fdsAuctionDetailsFieldSetTblAuctionType_ContainerTrRow1;
-        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblAuctionType_ContainerTrRow1TdCell2;
-        protected MVCViewSelect _selAuctionType_Field;
-        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblAuctionType_ContainerTrRow1TdCell3;
-        protected MVCViewTable _fdsAuctionDetailsFieldSetTblAuctionVersion_Container;
+        #region MVC elements declarations
         protected MVCViewTableRow _fdsAuctionDetailsFieldSetTblAuctionVersion_ContainerTrRow1;
         protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblAuctionVersion_ContainerTrRow1TdCell1;
         protected MVCViewLabel _lblAuctionVersion_Label;

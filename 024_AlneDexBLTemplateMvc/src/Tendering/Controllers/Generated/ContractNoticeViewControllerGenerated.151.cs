@@ -17,33 +17,25 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 
-using Fenlalio.CommonLibrary.MvcLib.HierarchicalTreeModel;
 
 using System.Web.Script.Serialization;
 
 using Fenlalio.CommonLibrary.MvcLib.TreeBuilder;
 
-using AlneDex.BLTemplate.Services.Contracts.Profile;
 
-using AlneDex.BLTemplate.Services.Contracts.Agreements;
 
 using AlneDex.Services.Marketplace.Contracts.Marketplace;
 
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
-using AlneDex.BLTemplate.Services.Contracts.Bidding;
 
-using Fenlalio.ReferenceData.Mvc.Lookup.Extend;
 
-using Fenlalio.CommonLibrary.MetaModelDoc;
 
 using AlneDex.Mvc.Marketplace.Eauctions.Models;
 
 using AlneDex.Services.Marketplace.Contracts.Eauctions;
 
-using AlneDex.Mvc.Marketplace.Eauctions.EAuctionRequestVersionScreens;
 
-using AlneDex.Mvc.Marketplace.Eauctions.ViewElements;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
@@ -53,12 +45,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ContractNoticeViewControllerGenerated
      : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        protected MVCViewFieldSet _fdsAuctionDetailsFieldSet;
-        protected MVCViewTableRow _fdsAuctionDetailsFieldSetTblAuctionVersion_ContainerTrRow1;
-        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblAuctionVersion_ContainerTrRow1TdCell2;
-        protected MVCViewSelect _selAuctionVersion_Field;
-        protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblAuctionVersion_ContainerTrRow1TdCell3;
-        protected MVCViewTable _fdsAuctionDetailsFieldSetTblProcedureType_Container;
         protected MVCViewTableRow _fdsAuctionDetailsFieldSetTblProcedureType_ContainerTrRow1;
         protected MVCViewTableCell _fdsAuctionDetailsFieldSetTblProcedureType_ContainerTrRow1TdCell1;
         protected MVCViewLabel _lblProcedureType_Label;

@@ -1,35 +1,18 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Archive.Enums;
-using AlneDex.Mvc.Archive.ViewElements.Elements;
-using AlneDex.Mvc.CommonBusiness.Eforms.Models;
 using AlneDex.Mvc.CommonBusiness.Models;
 using AlneDex.Mvc.Community.Forum.Models;
 using AlneDex.Mvc.Community.ViewElements.Elements;
 using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.ViewElements.Elements;
-using AlneDex.Mvc.Marketplace.ViewElements.Elements.SuppliersProfiles;
-using AlneDex.Mvc.Marketplace.ViewElements.Elements.TenderingSuppliers;
-using AlneDex.Mvc.MCommunity.ViewElements.Elements;
-using AlneDex.Mvc.Prm.ProjectDomains.ViewElements.Elements;
-using AlneDex.Mvc.Prm.Projects.ViewElements.Elements;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts.AzureStorage;
-using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts.AzureStorage.DataModels;
-using Fenlalio.CommonLibrary.Entities.Metadata;
-using Fenlalio.CommonLibrary.Entities.Metadata.Filtering;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Models;
-using Fenlalio.CommonLibrary.MvcLib.AttachmentFileManager;
-using Fenlalio.CommonLibrary.MvcLib.Binders.SortBinder;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.MVCHelpers.Resources;
-using Fenlalio.CommonLibrary.MvcLib.NotificationManager;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
@@ -43,12 +26,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ContractNoticeViewControllerGenerated
         : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        /// <summary>
-        /// The auction details fieldset becomes the ParentElement of the table. Whatever it holds
-        /// when the table is first built stays as the table's parent, because later calls return
-        /// early.
-        /// </summary>
-        protected MVCViewFieldSet _fdsAuctionDetailsFieldSet = null;
         #region fdsAuctionDetailsFieldSet_tblExtraTimeLastMinutesStartPeriod_Container
 
         /// <summary>

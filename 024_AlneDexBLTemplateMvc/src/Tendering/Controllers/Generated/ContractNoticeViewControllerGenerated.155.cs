@@ -12,7 +12,6 @@ using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ModelParameters;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -23,7 +22,6 @@ using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Mappers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -32,20 +30,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        #region View elements
 
-        /// <summary>
-        /// Field set BiddingRulesP2Gen from ContractNoticeView
-        /// </summary>
-        protected MVCViewFieldSet _fdsBiddingRulesP2Gen;
-        /// <summary>
-        /// Compound element tblDetail from ContractNoticeView
-        /// </summary>
-        protected MVCViewTable _fdsBiddingRulesP2GenTblDetail;
-        /// <summary>
-        /// Table row RequireSubmissionOfSamplesRow from ContractNoticeView
-        /// </summary>
-        protected MVCViewTableRow _trRequireSubmissionOfSamplesRow;
+        #region View elements
         /// <summary>
         /// Table cell RequireSubmissionOfSamplesLabelCell from ContractNoticeView
         /// </summary>
@@ -55,49 +41,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewLabel _lblRequireSubmissionOfSamplesLabel;
         /// <summary>
-        /// Table cell RequireSubmissionOfSamplesFieldCell from ContractNoticeView
-        /// </summary>
-        protected MVCViewTableCell _tdRequireSubmissionOfSamplesFieldCell;
-        /// <summary>
         /// Span element RequireSubmissionOfSamplesFieldTrue from ContractNoticeView
         /// </summary>
         protected MVCViewSpan _spnRequireSubmissionOfSamplesFieldTrue;
-        /// <summary>
-        /// Span element RequireSubmissionOfSamplesFieldFalse from ContractNoticeView
-        /// </summary>
-        protected MVCViewSpan _spnRequireSubmissionOfSamplesFieldFalse;
-        /// <summary>
-        /// Table cell RequireSubmissionOfSamplesRowTdCell3 from ContractNoticeView
-        /// </summary>
-        protected MVCViewTableCell _trRequireSubmissionOfSamplesRowTdCell3;
-        /// <summary>
-        /// Table row WhenWillSampleSubmissionBeRequiredRow from ContractNoticeView
-        /// </summary>
-        protected MVCViewTableRow _trWhenWillSampleSubmissionBeRequiredRow;
         /// <summary>
         /// Table row SampleSubmissionNotesRow from ContractNoticeView
         /// </summary>
         protected MVCViewTableRow _trSampleSubmissionNotesRow;
         /// <summary>
-        /// Table row OpeningOfProposalsIsAPublicEventRow from ContractNoticeView
-        /// </summary>
-        protected MVCViewTableRow _trOpeningOfProposalsIsAPublicEventRow;
-        /// <summary>
-        /// Table row OpeningProposalsEventNotesRow from ContractNoticeView
-        /// </summary>
-        protected MVCViewTableRow _trOpeningProposalsEventNotesRow;
-        /// <summary>
         /// Table header row fdsBiddingRulesP2Gen.tblDetail.trHeaderRow from ContractNoticeView
         /// </summary>
         protected MVCViewTableRow _fdsBiddingRulesP2GenTblDetailTrHeaderRow;
-        /// <summary>
-        /// Table row fdsBiddingRulesP2Gen.tblDetail.trRow1 from ContractNoticeView
-        /// </summary>
-        protected MVCViewTableRow _fdsBiddingRulesP2GenTblDetailTrRow1;
-        /// <summary>
-        /// Table row fdsBiddingRulesP2Gen.tblDetail.trRow2 from ContractNoticeView
-        /// </summary>
-        protected MVCViewTableRow _fdsBiddingRulesP2GenTblDetailTrRow2;
         /// <summary>
         /// Table row fdsBiddingRulesP2Gen.tblDetail.trRow3 from ContractNoticeView
         /// </summary>

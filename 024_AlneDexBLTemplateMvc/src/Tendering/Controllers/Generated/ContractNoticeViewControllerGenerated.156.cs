@@ -2,114 +2,53 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Common.Data;
-using Fenlalio.CommonLibrary.Common.Data.SafeDataReader;
 using Fenlalio.CommonLibrary.Common.ErrorHandling;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using Fenlalio.CommonLibrary.Common.Localization;
-using Fenlalio.CommonLibrary.Common.SqlSerializable;
-using Fenlalio.CommonLibrary.Common.TaskManager;
-using Fenlalio.CommonLibrary.Data.Attributes;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.PersistentTypeBase;
-using Fenlalio.CommonLibrary.MetaModels.ServicePersistenceContracts;
-using Fenlalio.CommonLibrary.MetaModels.TreeModelBase;
-using AlneDex.BusinessItemLibrary.MVC.BI.Models;
-using AlneDex.BusinessItemLibrary.MVC.BI.ViewElements.Elements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Alnedex.BusinessItemLibrary.Services.Contracts.BI;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewElements.Elements;
-using AlneDex.BusinessItemLibrary.MVC.BI;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.DataSheetManager;
 using AlneDex.DataSheetManager.Client;
 using AlneDex.BusinessItemLibrary.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Services.Community.Communication.Email;
 using AlneDex.Services.Community.Contracts;
-using Paging2 = Fenlalio.CommonLibrary.Common.Data.Paging;
-using Fenlalio.CommonLibrary.Common.CL;
 using Fenlalio.CommonLibrary.Common.Session;
 using Fenlalio.CommonLibrary.Common.Web;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.Common.ErrorHandling;
 using Fenlalio.CommonLibrary.MvcBase.Common.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Web;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Common.Navigation;
-using Fenlalio.CommonLibrary.MvcBase.EditableElements;
-using Fenlalio.CommonLibrary.MvcBase.EditableElements.Expressions;
-using Fenlalio.CommonLibrary.MvcBase.Filtering;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Paging.UI;
-using Fenlalio.CommonLibrary.MvcBase.Paging.UI.Base;
 using Fenlalio.CommonLibrary.MvcBase.Services;
-using Fenlalio.CommonLibrary.MvcBase.Sorting;
-using Fenlalio.CommonLibrary.MvcBase.Toolbars;
-using Fenlalio.CommonLibrary.MvcBase.Toolbars.Base;
-using Fenlalio.CommonLibrary.MvcBase.Toolbars.Base.ItemToolbars;
 using Fenlalio.CommonLibrary.MvcBase.Validators;
-using Fenlalio.CommonLibrary.MvcBase.Xml;
-using Fenlalio.CommonLibrary.MvcLib.Annotations.ExtendableElements;
-using Fenlalio.CommonLibrary.MvcLib.Collections.Sorting;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.KendoUI;
-using Fenlalio.CommonLibrary.MvcLib.KendoUI.Grids;
-using Fenlalio.CommonLibrary.MvcLib.KendoUI.KendoGridColumns;
-using Fenlalio.CommonLibrary.MvcLib.KendoUI.KendoGridComponents;
 using Fenlalio.CommonLibrary.MvcLib.Paging;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.StateManagement;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.EnumValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContentPresenters;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataSheets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Drawings;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicViewElementStructures;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicViewElementStructures.DynamicNodeViewedElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicViewElementStructures.FullyDynamicElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DynamicViewElementStructures.FullyDynamicTables;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Exceptions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FileUploadSlots;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FileUploadSlots.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HierarchicalViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Procurement;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Procurement.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Scripts;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.VariableContent;
-using Fenlalio.CommonLibrary.MvcLib.WidgetSystem;
-using Fenlalio.CommonLibrary.Services.Attributes;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.BaseEntities;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.DateTimeUtilities;
-using Fenlalio.CommonLibrary.Services.Contracts.ErrorHandling;
 using Fenlalio.CommonLibrary.Services.Contracts.Localization;
-using Fenlalio.CommonLibrary.Services.Contracts.Web;
 using Fenlalio.CommonLibrary.Validation;
-using Fenlalio.CommonLibrary.Common.Export;
 
-using Fenlalio.ReferenceData.Services.Contracts.CountryCodes;
 
-using Fenlalio.CommonLibrary.EntitiesBase.AdvSearch;
 
-using Fenlalio.ReferenceData.Mvc.Editors;
 
-using AlneDex.CommonBusiness.Client.EditableElements;
 
-using AlneDex.ReferenceData.Mvc.Editors.ReferenceData;
 
-using AlneDex.BusinessItemLibrary.Client.Services;
 
 using Fenlalio.ReferenceData.Mvc.Controllers;
 
@@ -121,13 +60,11 @@ using AlneDex.Services.Common.Contracts;
 
 using AlneDex.CommonBusiness.Mvc.Controllers;
 
-using AlneDex.BusinessItemLibrary.Services.Contracts.BI.WorkFlow;
 
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 
 using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
 
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Base;
 
 using AlneDex.Mvc.Community.Tendering.Models;
 
@@ -137,14 +74,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Represents the generated base class for controller associated with 'ContractNoticeView.aspx' view.
     /// </summary>
-    public abstract class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-	    
-	    
-        /// <summary>
-        /// Represents the member that stores the instance of 'GenericTableDetail' for the elements structure within the current controller.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsBiddingRulesP2GenTblDetail;
 
         /// <summary>
         /// Represents the member that stores the instance of 'TableRow' for the elements structure within the current controller.

@@ -6,41 +6,27 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Common;
     using System.Collections.Generic;
-    using Fenlalio.CommonLibrary.MvcLib.DataManipulation;
-    using Fenlalio.CommonLibrary.MvcLib.App_GlobalResources;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.MvcLib.BindingModels;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.CommonBusiness.Mvc.Constants;
     using Microsoft.VisualBasic;
-    using Fenlalio.CommonLibrary.Services.Contracts.Models.Search;
     using AlneDex.CommonBusiness.MetaModels;
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.Services.Community.Contracts.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
     using AlneDex.CommonBusiness.Mvc.Controls;
-    using AlneDex.BLTemplate.Services.Contracts.Services;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.ServiceLibrary;
-    using Fenlalio.CommonLibrary.ServiceLibrary.BusinessLogic;
 
     /// <summary> Contract-Notice-View Controller Generated </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel> {
-        protected MVCViewTable _fdsBiddingRulesP2GenTblDetail;
-        protected MVCViewTableRow _trWhenWillSampleSubmissionBeRequiredRow;
-        protected MVCViewTableCell _trWhenWillSampleSubmissionBeRequiredRowTdCell3;
-        protected MVCViewTableRow _trSampleSubmissionNotesRow;
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
         protected MVCViewTableCell _tdSampleSubmissionNotesLabelCell;
         protected MVCViewLabel _lblSampleSubmissionNotesLabel;
         protected MVCViewTableCell _tdSampleSubmissionNotesFieldCell;
         protected MVCViewTextArea _txaSampleSubmissionNotesField;
         protected MVCViewTableCell _trSampleSubmissionNotesRowTdCell3;
-        protected MVCViewTableRow _trOpeningOfProposalsIsAPublicEventRow;
         protected MVCViewTableCell _tdOpeningOfProposalsIsAPublicEventLabelCell;
         protected MVCViewLabel _lblOpeningOfProposalsIsAPublicEventLabel;
-        protected MVCViewTableCell _tdOpeningOfProposalsIsAPublicEventFieldCell;
-        protected MVCViewTableCell _trOpeningOfProposalsIsAPublicEventRowTdCell3;
 
         /// <summary> Initializes _trWhenWillSampleSubmissionBeRequiredRowTdCell3 element. </summary>
         public virtual void InitializeWhenWillSampleSubmissionBeRequiredRowCell3Element() {

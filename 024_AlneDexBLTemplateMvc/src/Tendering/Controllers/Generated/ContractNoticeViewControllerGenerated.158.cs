@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Mvc.Activity.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.BLTemplate.Services.Contracts;
@@ -7,7 +6,6 @@ using AlneDex.DataSheetManager;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
@@ -33,7 +31,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 #region Class ContractNoticeViewControllerGenerated
 public abstract partial class ContractNoticeViewControllerGenerated : 
-                                                                    BusinessLineControllerBase<ContractNoticeViewModel>
+                                                                    BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 {
   #region Private Fields
   protected global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsBiddingRulesP2GenTblDetail;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.DataSource;
-using Fenlalio.CommonLibrary.MvcLib.FormatProviders;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Parameters;
@@ -11,34 +10,15 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.Archive.Client;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using AlneDex.BusinessItemLibrary.MVCLib.ViewElements.Elements;
-using AlneDex.DataSheetManager.MvcLib.ViewElements.Elements;
-using AlneDex.DataSheetManager.MvcLib.ViewElements;
 using AlneDex.Mvc.Community;
 using AlneDex.ReferenceData.Mvc.Client;
-using Fenlalio.Authentication.StandardLibrary.Application;
-using Fenlalio.Authentication.StandardLibrary;
 using Fenlalio.BI.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentManager.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.DocumentManager.MvcLib.ViewElements.Elements;
 using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.OTPAuthentication;
-using Fenlalio.CommonLibrary.SessionAPI;
-using Fenlalio.CommonLibrary.SignatureManager;
-using Fenlalio.CommonLibrary.Tools.RegExpression;
-using Fenlalio.eForms.MvcLib;
-using Fenlalio.EServiceManager.MvcLib.ViewElements;
-using Fenlalio.Integration;
-using Fenlalio.Integration.Messages;
-using Fenlalio.Localization;
-using AlneDex.ProcurementProcedureProfile.Engine.MvcLib.ViewElements.Elements;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.DataContracts;
-using AlneDex.Services.Community.Contracts.Methods.Requests;
-using AlneDex.Services.Community.Contracts.Methods.Responses;
 using AlneDex.Services.ReferenceData.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -46,22 +26,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 #line 1 "Tendering\Controllers\ContractNoticeViewController.base.cs"
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        protected MVCViewTable _fdsBiddingRulesP2GenTblDetail;
-        protected MVCViewTableRow _trOpeningProposalsEventNotesRow;
-        protected MVCViewLabel _lblOpeningProposalsEventNotesLabel;
-        protected MVCViewTableCell _tdOpeningProposalsEventNotesFieldCell;
-        protected MVCViewTextArea _txaOpeningProposalsEventNotesField;
-        protected MVCViewTableCell _trOpeningProposalsEventNotesRowTdCell3;
-        protected MVCViewTableRow _fdsBiddingRulesP2GenTblDetailTrHeaderRow;
         protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrHeaderRowTdCell1;
         protected MVCViewLabel _lblTheseBindingRulesAreAllowedGen;
         protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrHeaderRowTdCell2;
         protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrHeaderRowTdCell3;
-        protected MVCViewTableRow _fdsBiddingRulesP2GenTblDetailTrRow1;
         protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow1TdCell1;
         protected MVCViewLabel _lblVariantBidsGen;
-        protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow1TdCell2;
-        protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow1TdCell3;
         
         public virtual void InitializeOpeningProposalsEventNotesFieldElement()
         {

@@ -1,14 +1,9 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-using AlneDex.Mvc.Community.Shared.Models;
 using AlneDex.Mvc.Community.Tendering;
-using AlneDex.Mvc.Community.Assessment.Models;
-using AlneDex.BLTemplate.Mvc.Assessment.Models.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.Infrastructure.Validation;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Assessment;
 using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.CommonLibrary.MvcBase.Expressions;
 using Fenlalio.CommonLibrary.EntitiesBase.MetaModel;
@@ -19,46 +14,21 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
-using AlneDex.JSInspireri.Services.ProcurementProcedure.DomainModel;
-using AlneDex.JSInspireri.Services.ProcurementProcedure.PersistenceModel;
 using System.Linq.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Util;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using AlneDex.Mvc.Community.UI.Resources;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Fluid;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.TreeModel;
-using Fenlalio.CommonLibrary.Infrastructure.CustomResults;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.CommonLibrary.Util;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.MvcBase.DataSheets;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Triggers;
 using AlneDex.Mvc.Marketplace;
 using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.DTO;
 using Fenlalio.CommonLibrary.Common.Debug;
-using Fenlalio.CommonLibrary.ReferenceData.UI.ViewElements;
-using AlneDex.Mvc.Community.ParticipationRequest.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements.Components;
-using AlneDex.Archive.Client.WebControls;
-using AlneDex.CommonBusiness.Common.Infrastructure.Exceptions;
 using Fenlalio.CommonLibrary.DocumentsManager.MetaModel;
-using AlneDex.Archive.UserControls;
-using AlneDex.Translator.Mvc.UI.ViewElements;
-using AlneDex.Archive.Client.MetadataTransferObjects;
-using AlneDex.Mvc.Community.Common.Model.Method;
-using AlneDex.Procurement.Mvc.CustomFieldSheets;
-using AlneDex.BLTemplate.Mvc.Common.ViewElements.Fields.Tendering;
-using AlneDex.Mvc.Community.Tendering.UI.ViewElements.Fields;
-using AlneDex.CommonBusiness.Mvc.UI.ViewElements.Fields.CommonFields;
-using AlneDex.Mvc.Community.Assessment.UI.ViewElements.RulesTree;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements.Triggers;
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Expressions;
-using AlneDex.Mvc.Community.Tendering.Models.Lots;
-using AlneDex.Mvc.Community.Tendering.UI.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
@@ -67,12 +37,8 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        private const string AREA_NAME = "Tendering";
-
-        protected MVCViewTableCell _fdsBiddersRepliesListP2GenTblHeaderTableTrRowGridTdCell1;
-        protected MVCViewGrid _grdBiddersList;
         /// <summary>
         /// Builds the bidders' replies grid once per controller instance; later calls return early
         /// because the field is already set, so column and paginator setup runs only on the first

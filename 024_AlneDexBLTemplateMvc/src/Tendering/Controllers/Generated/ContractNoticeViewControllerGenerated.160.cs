@@ -5,24 +5,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	using Fenlalio.CommonLibrary.MvcBase.Controllers;
 	using AlneDex.Mvc.Community;
-	using AlneDex.Services.Community.Contracts.MetaModels.Tables;
 	using AlneDex.Mvc.Community.Helpers;
 	using Fenlalio.CommonLibrary.Expressions;
-	using AlneDex.Services.Community.Contracts.DaoManagers;
-	using AlneDex.Services.Community.Contracts.MetaModels;
-	using Fenlalio.CommonLibrary.ViewElements.ElementsGrid;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.MvcBase.ControllerResults;
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.EntitiesBase;
 	using System;
-	using Fenlalio.CommonLibrary.ViewElements.ElementsSearch;
 	using Fenlalio.CommonLibrary.MetaModels.Entities;
-	using AlneDex.Services.Community.Contracts.DaoManagers.Generic;
-	using AlneDex.Services.Community.Contracts.MetaFactories.Generic;
 	using AlneDex.Services.Community.Contracts;
-	using Fenlalio.CommonLibrary.MetaFactories.Collections;
 	using Fenlalio.CommonLibrary.Entities;
 	using AlneDex.Mvc.Community.Tendering.ViewModels;
 	using Fenlalio.CommonLibrary.MvcLib.Exceptions;
@@ -39,18 +30,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		
+
 		#region Controller Fields
-
-		
 		#region View: ContractNoticeView
-
 		#region _fdsBiddingRulesP2GenTblDetail
-
-		/// <summary>
-		/// Field <b>_fdsBiddingRulesP2GenTblDetail</b> can be overriden.
-		/// </summary>
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsBiddingRulesP2GenTblDetail;
 		#endregion
 
 		#region _fdsBiddingRulesP2GenTblDetailTrRow1

@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web;
     using System.Web.UI;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.ExecutionFlow;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -15,39 +14,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Navigation;
     using Fenlalio.CommonLibrary.Common.Utilities;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Logging;
-    using Fenlalio.CommonLibrary.EnumConstants;
-    using Fenlalio.CommonLibrary.Common.ExecutionContext;
-    using Fenlalio.CommonLibrary.Common.ParametersHelpers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Files;
     using Fenlalio.CommonLibrary.MvcLib.Translator;
-    using Fenlalio.CommonLibrary.BusinessRulesManager;
-    using Fenlalio.CommonLibrary.UserFieldContainer;
-    using Fenlalio.CommonLibrary.MvcLib.MeetingManager;
-    using Fenlalio.CommonLibrary.Interfaces.MeetingManager2;
-    using Fenlalio.CommonLibrary.Services.MeetingManager2.InstanceStorage;
-    using Fenlalio.CommonLibrary.MvcLib.UIExtensions;
-    using Fenlalio.CommonLibrary.MvcLib.UIExtensions.ModelFilters;
     
     
-    public abstract class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        
-        protected MVCViewTable _fdsBiddingRulesP2GenTblDetail;
-
-        protected MVCViewTableRow _fdsBiddingRulesP2GenTblDetailTrRow2;
-
-        protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow2TdCell2;
-
-        protected MVCViewSpan _spnNo2Gen;
-
-        protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow2TdCell3;
-
-        protected MVCViewTableRow _fdsBiddingRulesP2GenTblDetailTrRow3;
 
         protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow3TdCell1;
 

@@ -21,21 +21,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Helpers;
-    using AlneDex.Tendering.Services.Client.Models;
     using Fenlalio.ReferenceData.Client.Mvc;
-    using Fenlalio.Translator.Servies.Client;
-    using Fenlalio.Translator.Servies.Client.MvcXmlTranslations;
     using System.Web.Mvc;
-    using AlneDex.BLTemplate.Mvc.Tendering.Fragments;
     using AlneDex.Mvc.Community.Tendering.Models;
     
 
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        /// <summary>Item: Fenlalio.DecisionSupport.Metamodel.ProcurementProcedureProfile.LivePagesFiles.ContractNotice.ContractNoticeView.xml; ComponentID = ba7ccb7e-9e48-45e0-825d-9b0ea89b75bf</summary>
-        protected MVCViewTable _fdsBiddingRulesP2GenTblDetail;
-        /// <summary>Item: Fenlalio.DecisionSupport.Metamodel.ProcurementProcedureProfile.LivePagesFiles.ContractNotice.ContractNoticeView.xml; ComponentID = 5649d894-3b05-44f5-8d4f-9d326cad6a81</summary>
-        protected MVCViewTableRow _fdsBiddingRulesP2GenTblDetailTrRow4;
         /// <summary>Item: Fenlalio.DecisionSupport.Metamodel.ProcurementProcedureProfile.LivePagesFiles.ContractNotice.ContractNoticeView.xml; ComponentID = 0af7a8f4-6a99-475a-8eef-029c37b8feec</summary>
         protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow4TdCell1;
         /// <summary>Item: Fenlalio.DecisionSupport.Metamodel.ProcurementProcedureProfile.LivePagesFiles.ContractNotice.ContractNoticeView.xml; ComponentID = 9a250e2c-5ab8-42fb-9090-772368f0a0c1</summary>
@@ -47,7 +39,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// <summary>Item: Fenlalio.DecisionSupport.Metamodel.ProcurementProcedureProfile.LivePagesFiles.ContractNotice.ContractNoticeView.xml; ComponentID = 65f9b771-b579-4b3e-9014-42e045298b34</summary>
         protected MVCViewSpan _spnNo4Gen;
         protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow4TdCell3;
-        protected MVCViewTableRow _fdsBiddingRulesP2GenTblDetailTrRow5;
         /// <summary>Item: Fenlalio.DecisionSupport.Metamodel.ProcurementProcedureProfile.LivePagesFiles.ContractNotice.ContractNoticeView.xml; ComponentID = bafe292f-f74e-4739-877d-c8fcaf9c7760</summary>
         protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow5TdCell1;
         /// <summary>Item: Fenlalio.DecisionSupport.Metamodel.ProcurementProcedureProfile.LivePagesFiles.ContractNotice.ContractNoticeView.xml; ComponentID = dcc26883-ab0c-4a19-9f72-cd43a66ea28c</summary>

@@ -9,15 +9,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        protected MVCViewTable _fdsBiddingRulesP2GenTblDetail;
-        protected MVCViewTableRow _fdsBiddingRulesP2GenTblDetailTrRow5;
-        protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow5TdCell1;
-        protected MVCViewLabel _lblBundleItemsGen;
-        protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow5TdCell2;
         protected MVCViewSpan _spnYes5Gen;
         protected MVCViewSpan _spnNo5Gen;
-        protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow5TdCell3;
-        protected MVCViewTableRow _fdsBiddingRulesP2GenTblDetailTrRow6;
         protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow6TdCell1;
         protected MVCViewLabel _lblSplitItemsGen;
         protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow6TdCell2;

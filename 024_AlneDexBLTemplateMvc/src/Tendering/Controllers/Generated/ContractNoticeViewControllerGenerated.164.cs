@@ -11,11 +11,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
 using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Data.Commands;
 using Fenlalio.CommonLibrary.Data.Filters;
-using Fenlalio.CommonLibrary.Data.Filters.InMemory;
-using Fenlalio.CommonLibrary.Data.Requests;
-using Fenlalio.CommonLibrary.Data.Results;
 
 using System.Web.UI;
 
@@ -23,10 +19,8 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Localization;
 using Fenlalio.CommonLibrary.DataTypes;
 
-using Fenlalio.CommonLibrary.Controls;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Generated;
 
 using Fenlalio.CommonLibrary.MvcLib;
 
@@ -40,7 +34,6 @@ using Fenlalio.CommonLibrary.Configurations;
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MetaModels;using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.MvcPopup;
 using Fenlalio.CommonLibrary.Caching;
 using Fenlalio.CommonLibrary.DocumentsManager;
 
@@ -49,14 +42,6 @@ using Fenlalio.CommonLibrary.DocumentsManager;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-
-		protected MVCViewTable _fdsBiddingRulesP2GenTblDetail;
-		protected MVCViewTableRow _fdsBiddingRulesP2GenTblDetailTrRow6;
-		protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow6TdCell2;
-		protected MVCViewSpan _spnYes6Gen;
-		protected MVCViewSpan _spnNo6Gen;
-		protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow6TdCell3;
-		protected MVCViewTableRow _fdsBiddingRulesP2GenTblDetailTrRow7;
 		protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow7TdCell1;
 		protected MVCViewLabel _lblVolumeDicountGen;
 		protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow7TdCell2;

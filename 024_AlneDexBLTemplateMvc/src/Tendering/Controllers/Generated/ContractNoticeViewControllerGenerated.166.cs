@@ -2,13 +2,8 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Common.Context.Model;
 using Fenlalio.CommonLibrary.Common.Entities;
-using Fenlalio.CommonLibrary.Common.Entities.Model;
-using Fenlalio.CommonLibrary.Common.Entities.Search;
 using Fenlalio.CommonLibrary.Common.TreeModel;
-using Fenlalio.CommonLibrary.Common.Utils.Model;
-using Fenlalio.CommonLibrary.Common.Utils.Results;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -19,17 +14,14 @@ using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using AlneDex.Mvc.Community.Tendering.ViewModels;
 using Fenlalio.CommonLibrary.Common.Enums;
-using Fenlalio.CommonLibrary.Common.TreeModel.Context;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Keys;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
-using Fenlalio.CommonLibrary.MvcLib.ClientScripts;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
 		#region BiddingRulesP2Gen Details Group
 
@@ -341,20 +333,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 				_fdsBiddingRulesP2GenTblDetailTrRow11TdCell1.ChildElements.Add(_lblNegotiationWillOccurOnlineGen);
 			}
 		}		
-		#endregion
-		#endregion
 
 		#endregion
+		#endregion
+		#endregion
 		#region Non-Visible Fields
-		protected MVCViewTable _fdsBiddingRulesP2GenTblDetail;
-		protected MVCViewTableRow _fdsBiddingRulesP2GenTblDetailTrRow9;
 		protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow9TdCell1;
 		protected MVCViewLabel _lblProcessWillAllowNegotiationGen;
 		protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow9TdCell2;
 		protected MVCViewSpan _spnYes9Gen;
 		protected MVCViewSpan _spnNo9Gen;
 		protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow9TdCell3;
-		protected MVCViewTableRow _fdsBiddingRulesP2GenTblDetailTrRow11;
 		protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow11TdCell1;
 		protected MVCViewLabel _lblNegotiationWillOccurOnlineGen;
 		protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow11TdCell2;

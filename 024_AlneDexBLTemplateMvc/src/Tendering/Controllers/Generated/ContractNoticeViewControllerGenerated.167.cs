@@ -9,65 +9,42 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using AlneDex.BLTemplate.Mvc;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Proxy.Generated;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-    using AlneDex.BLTemplate.Mvc.Tendering.Translation.Client.Business;
     using AlneDex.BLTemplate.Mvc.Tendering;
     using AlneDex.CommonBusiness.Mvc;
-    using AlneDex.CommonBusiness.Mvc.Interfaces.Generated;
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.CommonBusiness.Services.Contracts.Generated;
-    using AlneDex.CommonBusiness.Services.Contracts.Interfaces;
     using Fenlalio.CommonLibrary.Attributes;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
-    using Fenlalio.CommonLibrary.MetaModels.References;
     using Fenlalio.CommonLibrary.MvcBase.Interfaces;
     using Fenlalio.CommonLibrary.Models;
-    using Fenlalio.CommonLibrary.MvcBase.BusinessContainer;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Cache;
     using Fenlalio.CommonLibrary.MvcLib.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.Controls.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.DataGridElements;
-    using Fenlalio.CommonLibrary.MvcLib.DataGridElements.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ElementBases;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListGeneric;
-    using Fenlalio.CommonLibrary.MvcLib.Style;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.Interfaces;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Theming;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generics;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls.Communication;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
     using Fenlalio.CommonLibrary.MvcLib.Routing;
     using Fenlalio.CommonLibrary.MvcLib.Client;
-    using Fenlalio.CommonLibrary.Services.Contracts.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.XmlRequest;
-    using Fenlalio.CommonLibrary.MvcLib.Controls.Storyboard;
-    using Pagination;
-    using AlneDex.ReferenceData.Mvc.Client.Generated;
     using AlneDex.ReferenceData.Mvc.Client.Controllers;
-    using static AlneDex.ReferenceData.Mvc.Client.Generated.ViewHelper;
     using Fenlalio.CommonLibrary.MvcLib.Tabs;
     using Fenlalio.ReferenceData.Mvc;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.Translator.Services.Contracts;
-    using AlneDex.BLTemplate.Services.Contracts.Translation;
     using Fenlalio.CommonLibrary.MvcLib.Notifications;
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Community.Tendering.Models.Generated;
@@ -75,22 +52,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Services.Community.Contracts.Tendering.Generated;
     using Fenlalio.CommonLibrary.DocumentsManager;
     using AlneDex.Archive.Client;
-    using AlneDex.Archive.Client.Extensions;
-    using AlneDex.Archive.Azure.Storage.Model;
-    using AlneDex.Services.Community.Contracts.Tendering.Reporting;
     using Fenlalio.BI.MvcLib;
-    using AlneDex.Services.Community.Contracts.Tendering.Participation.Generated;
     
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        #region Controllers
 
+        #region Controllers
         #region NegotiationWillOccurOnlineGen
-        // elements
-        protected MVCViewTableRow _fdsBiddingRulesP2GenTblDetailTrRow11;
-        protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow11TdCell1;
-        protected MVCViewLabel _lblNegotiationWillOccurOnlineGen;
-        protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow11TdCell2;
         /// <summary>
         /// Yes and No are separate spans that share one cell, and their visibility conditions
         /// exclude each other. When OnlineNegotiation has no value, neither span shows and the cell
@@ -98,7 +66,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// </summary>
         protected MVCViewSpan _spnYes10Gen;
         protected MVCViewSpan _spnNo10Gen;
-        protected MVCViewTableCell _fdsBiddingRulesP2GenTblDetailTrRow11TdCell3;
         // elements initializations
         public virtual void InitializeNegotiationWillOccurOnlineGenElement()
         {
@@ -259,18 +226,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 this._fdsBiddingRulesP2GenTblDetailTrRow11TdCell3 = fdsBiddingRulesP2GenTblDetailTrRow11TdCell3;
             }
         }
+
         #endregion NegotiationWillOccurOnlineGen
         #region ProceduralInstrumentType
-        // elements
-        protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
         protected MVCViewTableRow _tblContainerTrRow2TdCell1TblFormTrRowProceduralInstrumentType;
         protected MVCViewTableCell _tblContainerTrRow2TdCell1TblFormTrRowProceduralInstrumentTypeTdCell1;
         protected MVCViewFieldSet _fdsProceduralInstrumentType;
         protected MVCViewTable _fdsProceduralInstrumentTypeTblProceduralInstrumentTypeTable;
-        protected MVCViewTableRow _trProceduralInstrumentTypeRow;
-        protected MVCViewTableCell _tdProceduralInstrumentTypeLabelCell;
-        protected MVCViewTableCell _tdProceduralInstrumentTypeLabelCellElem;
-        protected MVCViewTableCell _trProceduralInstrumentTypeRowTdCell3;
         // elements initializations
         public virtual void InitializeContainerRow2Cell1FormRowProceduralInstrumentTypeElement()
         {

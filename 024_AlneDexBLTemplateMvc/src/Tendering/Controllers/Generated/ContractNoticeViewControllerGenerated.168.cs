@@ -13,11 +13,9 @@ using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.ReferenceData;
 using Fenlalio.ReferenceData.Mvc.ReferenceData;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.BusinessItemLibrary.MVC.BIL.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -26,10 +24,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<Models.ContractNoticeViewModel>
     {
-        /// <summary>
-        /// Holds value of the element id="tblContainer_trRow2_tdCell1_tblForm" of type "MVCViewTable". View "ContractNoticeView".
-        /// </summary>
-        protected MVCViewTable _tblContainerTrRow2TdCell1TblForm = null;
 
         /// <summary>
         /// Row of procedural instrument type value. View "ContractNoticeView".
@@ -84,11 +78,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// Holds value of the element id="fdsFrameworkAgreementNationalAnnouncementInfo_tblAnnouncementInfoTable_trNationalOfficialinfoPublishingDateRow" under id="fdsFrameworkAgreementNationalAnnouncementInfo_tblAnnouncementInfoTable" under id="fdsFrameworkAgreementNationalAnnouncementInfo" under id="tblContainer_trRow2_tdCell1_tblForm_trRowFrameworkAgreementNationalAnnouncementInfo_tdCell1" under id="tblContainer_trRow2_tdCell1_tblForm_trRowFrameworkAgreementNationalAnnouncementInfo" under id="tblContainer_trRow2_tdCell1_tblForm" under id="tblContainer_trRow2_tdCell1" under id="tblContainer_trRow2" of type "MVCViewTableRow". View "ContractNoticeView".
         /// </summary>
         protected MVCViewTableRow _fdsFrameworkAgreementNationalAnnouncementInfoTblAnnouncementInfoTableTrNationalOfficialinfoPublishingDateRow = null;
-
-        /// <summary>
-        /// Holds value of the element id="trNationalOfficialinfoNoticeNumberRow" of type "MVCViewTableRow". View "ContractNoticeView".
-        /// </summary>
-        protected MVCViewTableRow _trNationalOfficialinfoNoticeNumberRow = null;
 
         /// <summary>
         /// Builds the label cell of the procedural instrument type row once. While the field is

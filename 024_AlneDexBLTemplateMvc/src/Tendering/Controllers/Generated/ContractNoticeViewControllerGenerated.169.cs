@@ -1,8 +1,5 @@
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.Modularisation;
-using Fenlalio.CommonLibrary.ReferenceData.Client;
 using Fenlalio.CommonLibrary.ReferenceData.MetaModels;
-using Fenlalio.CommonLibrary.MvcLib.DynamicContentManagement.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -11,31 +8,20 @@ using Fenlalio.CommonLibrary.MvcLib.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.Permissions;
-using Fenlalio.CommonLibrary.MvcLib.Permissions.MVC.Client;
-using Fenlalio.CommonLibrary.MvcLib.Permissions.MVC.Client.SingleCacheLoader;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Client;
 using AlneDex.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.PlatformEntities;
 using AlneDex.DataSheetManager;
-using AlneDex.Mvc.Marketplace.Client;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Community.Clients;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Mvc.Community.Documents.Clients;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.Services.DocumentsManager.Contracts;
-using AlneDex.Services.DocumentsManager.Contracts.Enumerations;
-using Fenlalio.CommonLibrary.MvcLib.DynamicContentManagement.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        protected MVCViewTable _fdsFrameworkAgreementNationalAnnouncementInfoTblAnnouncementInfoTable;
-        
-        protected MVCViewTableRow _fdsFrameworkAgreementNationalAnnouncementInfoTblAnnouncementInfoTableTrNationalOfficialinfoPublishingDateRow;
         
         protected MVCViewTableCell _fdsFrameworkAgreementNationalAnnouncementInfoTblAnnouncementInfoTableTrNationalOfficialinfoPublishingDateRowTdCell1;
         
@@ -47,15 +33,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         
         protected MVCViewTableCell _fdsFrameworkAgreementNationalAnnouncementInfoTblAnnouncementInfoTableTrNationalOfficialinfoPublishingDateRowTdCell3;
         
-        protected MVCViewTableRow _trNationalOfficialinfoNoticeNumberRow;
-        
         protected MVCViewTableCell _trNationalOfficialinfoNoticeNumberRowTdCell1;
         
         protected MVCViewLabel _lblNationalOfficialInfoNoticeNumber;
         
         protected MVCViewTableCell _trNationalOfficialinfoNoticeNumberRowTdCell2;
-        
-        protected MVCViewTableCell _trNationalOfficialinfoNoticeNumberRowTdCell3;
         
         #region Elements Initializers
         

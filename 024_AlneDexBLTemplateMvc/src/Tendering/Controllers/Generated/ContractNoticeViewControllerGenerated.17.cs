@@ -4,7 +4,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.Translator.Services.Contracts.Core;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Enumerations;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.Common.EnumHelpers;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Contracts;
     using Fenlalio.Translator.Services.Contracts;
@@ -17,7 +16,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.ReferenceData.Mvc.Common;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcBase.ClientObjects;
     using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using Fenlalio.CommonLibrary.MvcLib.Caching;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -28,21 +26,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Base controller for the contract notice screen. It builds the bidder-reply cells, and
     /// derived controllers may override each builder.
     /// </summary>
-    public abstract class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
+
         #region Abstract Methods
-        
         #endregion Abstract Methods
-        
-        public override string ScreenCode
-        {
-            get
-            {
-                // Screen code for this controller. Per-row labels register the extra screen codes
-                // they need through IncludedScreenCodes.
-                return "Tendering.ContractNotice";
-            }
-        }
         
         /// <summary>
         /// Builds the ranking position span for one bidder reply row. The row index is part of the

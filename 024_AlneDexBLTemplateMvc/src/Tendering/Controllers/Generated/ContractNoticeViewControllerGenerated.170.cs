@@ -1,4 +1,3 @@
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
 using System.Collections.Generic;
@@ -9,8 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Tendering = Fenlalio.Translator.Localization.BusinessLine.Tendering;
-using BusinessCommon = Fenlalio.Translator.Localization.BusinessLine.BusinessCommon;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	/// <summary>
@@ -18,19 +15,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// creates one element, wires its parent, then builds and attaches its children, so the tree is
 	/// assembled top-down from InitializeNationalOfficialinfoNoticeNumberRowCell2Element.
 	/// </summary>
-	public abstract class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-
-		protected MVCViewTableRow _trNationalOfficialinfoNoticeNumberRow;
-		protected MVCViewTableCell _trNationalOfficialinfoNoticeNumberRowTdCell2;
 		protected MVCViewTable _trNationalOfficialinfoNoticeNumberRowTdCell2TblNationalOfficialInfoNoticeNumberTable;
 		protected MVCViewTableRow _trNationalOfficialinfoNoticeNumberRowTdCell2TblNationalOfficialInfoNoticeNumberTableTrRow1;
 		protected MVCViewTableCell _trNationalOfficialinfoNoticeNumberRowTdCell2TblNationalOfficialInfoNoticeNumberTableTrRow1TdCell1;
 		protected MVCViewSpan _spnNationalOfficialInfoNoticeNumberBox;
 		protected MVCViewTableCell _trNationalOfficialinfoNoticeNumberRowTdCell2TblNationalOfficialInfoNoticeNumberTableTrRow1TdCell2;
 		protected MVCViewLabel _lblNationalOfficialInfoNoticeYearSlash;
-		protected MVCViewTableCell _trNationalOfficialinfoNoticeNumberRowTdCell2TblNationalOfficialInfoNoticeNumberTableTrRow1TdCell3;
-		protected MVCViewNumericBox _txtNationalOfficialInfoNoticeYearBox;
 
 		public virtual void InitializeNationalOfficialinfoNoticeNumberRowCell2Element()
 		{

@@ -6,69 +6,31 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.ReferenceData.Services.Contracts.Data.ReferenceData.Records;
-using AlneDex.Services.Community.Contracts.Entities.Auction;
-using AlneDex.Services.Community.Contracts.Services.Invitation;
-using AlneDex.Services.Community.Contracts.DataContracts.ReferenceData;
 using Fenlalio.ReferenceData.Mvc.ViewElements;
-using Fenlalio.Translator.Services.Contracts.Data.Language.Records.SystemDecouple;
-using AlneDex.DataSheetManager.Mvc.ViewElements;
-using AlneDex.CommonBusiness.Mvc.Attachments.ViewElements;
-using AlneDex.Mvc.Community.Tendering.Headers.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Declarations;
 using Fenlalio.CommonLibrary.Services.Contracts.Entities;
-using Fenlalio.CommonLibrary.Services.Contracts.DataContracts.EntityDefinitions.ViewDescriptions;
-using Fenlalio.ReferenceData.Services.Contracts.Data.ReferenceData.Records.ListCount;
-using Fenlalio.CommonLibrary.MvcLib.Framework;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.CommonLibrary.MvcLib.Framework.MVCPageManagement;
-using Fenlalio.BI.MvcLib.Dashboards;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.ObjectManagement.MasterEntities.PublicClient.AdditionalInformationData;
-using Fenlalio.ReferenceData.Services.Contracts.Data.ReferenceData.Records.Keywords;
-using AlneDex.Services.Community.Contracts.DataContracts.Rule;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tendering;
-using Fenlalio.CommonLibrary.MvcLib.Tendering;
-using AlneDex.Mvc.Community.Tendering.Generated.HistoryDifference;
-using Fenlalio.CommonLibrary.MetaModels.MetaModel.PresentationSettings.Search;
-using Fenlalio.CommonLibrary.MvcLib.UtilityServices;
-using Fenlalio.ReferenceData.Services.Contracts.Data.ReferenceData.Records.Composite;
-using Fenlalio.CommonLibrary.Services.Contracts.Data.Records;
-using Fenlalio.Translator.Services.Contracts.Data.Language.Records;
-using Fenlalio.Translator.Services.Contracts.DataContracts.Translations;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.Settings;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using AlneDex.Services.Community.Mvc.ObjectManagement.MasterEntities.PublicClient.AdditionalInformationData;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Implementation;
-using Fenlalio.ReferenceData.Services.Contracts.Data.ReferenceData.Records.Flat;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using AlneDex.Services.Community.Contracts.Entities.ProcurementProcedure;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.Translator.Services.DataContracts.Languages;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using Fenlalio.BI.Data.DataModel.PresentationSettings;
-using AlneDex.Services.Community.Mvc.Interfaces.ObjectManagement.MasterEntities.PublicClient.AdditionalInformationData;
-using Fenlalio.CommonLibrary.MetaModels.MetaModel.PresentationSettings;
 using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Containers;
-using Fenlalio.CommonLibrary.DataContracts.Auditing;
-using AlneDex.Services.Community.Contracts.DataContracts.Merge;
-using Fenlalio.ReferenceData.Services.Contracts.Data.ReferenceData.Records.Records;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-  public abstract partial class ContractNoticeViewControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+  public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblContainerTrRow2TdCell1TblForm;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trNationalOfficialinfoNoticeNumberRow;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trNationalOfficialinfoNoticeNumberRowTdCell2TblNationalOfficialInfoNoticeNumberTableTrRow1TdCell3;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewNumericBox _txtNationalOfficialInfoNoticeYearBox;
+		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _txtNationalOfficialInfoNoticeYearBox;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trNationalOfficialinfoNoticeNumberRowTdCell3;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblContainerTrRow2TdCell1TblFormTrRowAuctionSettings;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblContainerTrRow2TdCell1TblFormTrRowAuctionSettingsTdCell1;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFieldSet _fdsAuctionSettings;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblAuctionSettingsTable;
 
 		public virtual void InitializeNationalOfficialInfoNoticeYearBoxElement()
 		{

@@ -5,51 +5,32 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Diagnostics.CodeAnalysis;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.LogView;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.Operations;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.Operations.Results;
     using AlneDex.Mvc.Community;
     using AlneDex.Mvc.Community.Tendering;
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.Mvc.Community.Tendering.Models.Generated;
-    using AlneDex.Services.Community.Contracts.Tendering.Operations.Results;
     using Fenlalio.CommonLibrary;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Expressions;
     using Fenlalio.CommonLibrary.Translator;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.ModelErrorHandling;
     using Fenlalio.CommonLibrary.MvcLib.Attributes;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Controls;
-    using Fenlalio.CommonLibrary.MvcLib.CustomValidators;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Questions;
     using Fenlalio.CommonLibrary.MvcLib.Results;
     using Fenlalio.CommonLibrary.MvcLib.Security;
-    using Fenlalio.CommonLibrary.MvcLib.Security.Roles;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.UserAndRoleOperation;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
-    using Fenlalio.CommonLibrary.MvcLib.ViewGeneration.ViewElementToControlGeneration;
-    using Fenlalio.CommonLibrary.MVCModelBaseExtensions.Models.TreeModel;
-    using Fenlalio.CommonLibrary.MVCModelBaseExtensions.Models.TreeModel.Contracts;
-    using Fenlalio.CommonLibrary.MVCModelBaseExtensions.Models.TreeModel.Elements;
-    using Fenlalio.CommonLibrary.MVCModelBaseExtensions.Models.TreeModel.Elements.CollectionElements;
-    using Fenlalio.CommonLibrary.MVCModelBaseExtensions.Models.TreeModel.Elements.CollectionElements.Lists;
-    using Fenlalio.CommonLibrary.MVCModelBaseExtensions.Models.TreeModel.Elements.ValueElements;
-    using Fenlalio.CommonLibrary.MVCModelBaseExtensions.Models.TreeModel.Lists;
     using Fenlalio.CommonLibrary.Text;
-    using Fenlalio.CommonLibrary.ZipUtil;
     using AlneDex.Mvc.Community.Controllers;
-    using Fenlalio.CommonLibrary.MVCTruncatedControls;
     
     
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
         #region Element Initialization 
         #region DeadlineToSubmitDocumentsTimeRow

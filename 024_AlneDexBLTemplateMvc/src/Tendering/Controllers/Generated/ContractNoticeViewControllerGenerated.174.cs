@@ -7,23 +7,17 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
-using AlneDex.Mvc.Community.Tendering.Base;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 using Fenlalio.CommonLibrary.Helpers;
 
-using Fenlalio.CommonLibrary.Business.Entities;
-using Fenlalio.CommonLibrary.Business.Queries.QueryFilters;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Sections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridItems;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewHelpers;
-using Fenlalio.CommonLibrary.Validation.Extensions;
 
 using Fenlalio.CommonLibrary.MvcLib.Permissions;
 using Fenlalio.CommonLibrary.MvcLib.RequestHandlers;
@@ -34,9 +28,7 @@ using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.Forms;
 using Fenlalio.CommonLibrary.MvcLib.Mvc.Routing;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Resources.Translations;
 using Fenlalio.CommonLibrary.MvcLib.Grids;
-using Fenlalio.CommonLibrary.MvcLib.DataModelHandlers;
 
 #endregion
 
@@ -46,12 +38,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class ContractNoticeViewControllerGenerated: BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        
+
         #region public fields
-
         #region Elements
-
-        protected MVCViewTable _tblAuctionSettingsTable;
         #region trQualifyingRequirmentsReportPublishingDateTimeRow
 
         protected MVCViewTableRow _trQualifyingRequirmentsReportPublishingDateTimeRow;

@@ -11,46 +11,25 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WebGrid.Components;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WebGrid.Components.Columns;
-using Fenlalio.CommonLibrary.QueryObject;
-using Fenlalio.CommonLibrary.QueryObject.Managers;
-using Fenlalio.CommonLibrary.QueryObject.QueryTerms;
 using Fenlalio.ReferenceData.Mvc;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.Resources;
 using Fenlalio.BI.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Annotations.BusinessLine;
-using AlneDex.BusinessItemLibrary.MVC.BusinessLine.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.Rmp.Tendering;
 using Fenlalio.CommonLibrary.Services.Common;
-using AlneDex.BLTemplate.Services.Contracts.Auction;
-using AlneDex.CommonBusiness.Services.Contracts.Views;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WebGrid;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ResultFactories;
-using Fenlalio.CommonLibrary.MvcLib.ClientScriptManagers;
-using Fenlalio.CommonLibrary.MvcLib.DocumentHelpers;
-using Fenlalio.CommonLibrary.MvcLib.EventJournalHelpers;
-using Fenlalio.CommonLibrary.MvcLib.WidgetSystem;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MvcBase.AutoMapper;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Security;
 using AlneDex.Mvc.Community.Tendering;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
+
         #region ViewElementDeclarations
-        protected MVCViewTable _tblAuctionSettingsTable;
-        protected MVCViewTableRow _trDeadlineToSubmitObjectionsToTheAccreditationReportTimeRow;
-        protected MVCViewTableCell _trDeadlineToSubmitObjectionsToTheAccreditationReportTimeRowTdCell2;
-        protected MVCViewDateTimeBox _dtmbDeadlineToSubmitObjectionsToTheAccreditationReportTimeGen;
-        protected MVCViewTableCell _trDeadlineToSubmitObjectionsToTheAccreditationReportTimeRowTdCell3;
         protected MVCViewTableRow _trAuctionPublishParticipantsDateTimeRow;
         protected MVCViewTableCell _trAuctionPublishParticipantsDateTimeRowTdCell1;
         protected MVCViewLabel _lblAuctionPublishParticipantsDateTimeLabelGen;

@@ -1,65 +1,39 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    using AlneDex.Mvc.Tendering.MetaModel.Generated.Marketplace;
     using AlneDex.Mvc.Community.Base;
     using AlneDex.Mvc.Community.Tendering;
     using AlneDex.Mvc.Community.Tendering.Models.Generated;
-    using AlneDex.Mvc.Community.Tendering.ViewModels.Generated;
     using AlneDex.Mvc.Community.Tendering.ViewModels;
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Core;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.ContextManager;
-    using Fenlalio.CommonLibrary.TaskExecution;
     using Fenlalio.CommonLibrary.Documents;
-    using Fenlalio.CommonLibrary.Adapters;
     using Fenlalio.CommonLibrary.Types;
-    using Fenlalio.CommonLibrary.Types.Anchor;
     using Fenlalio.CommonLibrary.FileSystem;
     using Fenlalio.CommonLibrary.ActionResults;
     using Fenlalio.CommonLibrary.Search;
-    using Fenlalio.CommonLibrary.CompilationResult;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Requests;
     using Fenlalio.CommonLibrary.MvcLib.Results;
-    using Fenlalio.CommonLibrary.MvcLib.Route;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Wrappers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Routing;
-    using AzureBlobStorage;
     using Fenlalio.CommonLibrary.Translations;
-    using Fenlalio.CommonLibrary.ArchiveClient;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Entities.Wrappers;
-    using Fenlalio.CommonLibrary.Entities.Updaters;
-    using Fenlalio.CommonLibrary.Entities.Updaters.Extensions;
-    using Fenlalio.CommonLibrary.Entities.Workspaces.Extensions;
     using Newtonsoft.Json.Linq;
     using Newtonsoft.Json;
-    using Fenlalio.CommonLibrary.Entities.Workspaces;
-    using AlneDex.Mvc.Tendering.MetaModel.Generated;
-    using Fenlalio.CommonLibrary.Entities.Search.WorkspaceLazy;
-    using Fenlalio.CommonLibrary.BackgroundTasks;
     using AlneDex.Services.Community.Contracts;
     using AlneDex.Services.Community.Contracts.Generated;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers.Generated;
     
     
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        protected MVCViewTable _tblAuctionSettingsTable;
-        protected MVCViewTableRow _trAuctionEndDateTimeRow;
-        protected MVCViewTableCell _trAuctionEndDateTimeRowTdCell1;
-        protected MVCViewLabel _lblExpectedAuctionEndDateGen;
-        protected MVCViewTableCell _trAuctionEndDateTimeRowTdCell2;
         protected MVCViewDateTimeBox _dtmbAuctionEndDateTimeGen;
-        protected MVCViewTableCell _trAuctionEndDateTimeRowTdCell3;
         protected MVCViewTableRow _trAuctionPublishingDateRow;
         protected MVCViewTableCell _trAuctionPublishingDateRowTdCell1;
         protected MVCViewLabel _lblAuctionPublishingDateLabel;

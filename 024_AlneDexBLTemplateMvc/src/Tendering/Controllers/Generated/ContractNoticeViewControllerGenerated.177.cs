@@ -14,12 +14,9 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Baskets;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Services.Community.Contracts.Common;
 using AlneDex.Services.Community.Contracts.Common.Entities;
-using AlneDex.Services.Community.Contracts.Processes;
-using AlneDex.Templates.Enumerations;
 using Fenlalio.CommonLibrary.MetaModels.Generated;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Eauctions;
@@ -27,12 +24,8 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        protected MVCViewTable _tblAuctionSettingsTable;
-        protected MVCViewTableRow _trAuctionPublishingDateRow;
-        protected MVCViewTableCell _trAuctionPublishingDateRowTdCell2;
-        protected MVCViewDateTimeBox _dtmbAuctionPublishingDateValue;
         /// <summary>
         /// Builds the disabled publishing-date box once. Later calls return early and keep the
         /// first instance, so the model is read only on the first call.
@@ -69,7 +62,6 @@ this._dtmbAuctionPublishingDateValue.ValidateWorkingHours = new BooleanValueWrap
 				}
 			}
         }
-        protected MVCViewTableCell _trAuctionPublishingDateRowTdCell3;
         public virtual void InitializeAuctionPublishingDateRowCell3Element() 
         {
 			if (this._trAuctionPublishingDateRowTdCell3 == null)

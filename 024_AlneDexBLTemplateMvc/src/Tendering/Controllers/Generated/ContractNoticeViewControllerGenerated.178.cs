@@ -9,38 +9,20 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.MVCViewValidation;
-using Fenlalio.CommonLibrary.MvcLib.Services.DataTemplating;
-using Fenlalio.CommonLibrary.MvcLib.Services.DataTemplating.Templaters;
-using Fenlalio.CommonLibrary.MvcLib.Services.JSEngine;
-using Fenlalio.CommonLibrary.MvcLib.Services.BusinessLineConfiguration;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.MVC.Validation;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MetaModels.Constants.BLDictionary;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.CommonLibrary.MvcLib.Services.ComputedFieldManagement;
-using Fenlalio.CommonLibrary.MvcLib.Services.Localization;
 using Fenlalio.CommonLibrary.Services.Helpers;
 using AlneDex.DataSheetManager;
-using Fenlalio.ReferenceData.Model.CommonModel;
 
-using AlneDex.Mvc.Community.Tendering.Services.Routes;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Marketplace.Sourcing.Models.Generated;
-using Fenlalio.ReferenceData.MetaModel.ReferenceDataModel;
-using AlneDex.BLTemplate.Services.Contracts.BusinessLogic.Common;
-using AlneDex.Services.Community.Contracts.Model.Tendering.BusinessLine;
-using Fenlalio.GlobalSettings;
-using AlneDex.BLTemplate.Mvc.Tendering.Services.Routes;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		protected MVCViewTable _tblAuctionSettingsTable;
 		protected MVCViewTableRow _trRoundsRow;
 		protected MVCViewTableCell _trRoundsRowTdRoundsRowCell;
 		protected MVCViewFieldSet _fdsRoundsRowFieldsetP2Gen;

@@ -6,34 +6,19 @@ using System.Web.Routing;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ExtensionsMethods;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.InformationMessages;
-using Fenlalio.CommonLibrary.MessageBoxes;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Configurations;
-using Fenlalio.CommonLibrary.MvcLib.ConfirmMessageBoxes;
-using Fenlalio.CommonLibrary.MvcLib.ConfirmMessageBoxes.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.InformationMessages;
-using Fenlalio.CommonLibrary.MvcLib.InformationMessages.Elements;
-using Fenlalio.CommonLibrary.MvcLib.MessageBoxes;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Configurations.ModelFieldDynamicProperties;
-using Fenlalio.CommonLibrary.MvcLib.Models.ModelFields;
 using Fenlalio.CommonLibrary.MvcLib.Services;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.General.FormCreator.MvcViewElementNodeIdentifier;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configurations.ElementDependencies;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configurations.ElementDependencies.PropertyValueChanged.PropertyValues;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configurations.ElementDynamicComponents;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.Translator.Services.Contracts.MetaModel.Models;
 
 
 
@@ -41,9 +26,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<Models.ContractNoticeViewModel>
 	{
+
 		#region Element declarations
-		protected MVCViewTableRow _trRoundsGridRow;
-		protected MVCViewTableCell _trRoundsGridRowTdRoundsFieldCell;
 		protected MVCViewGrid _grdRoundsGrid;
 		#endregion
 		

@@ -10,12 +10,8 @@ using AlneDex.Mvc.Community.Tendering;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ScreenContainer;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Models;
-using Fenlalio.CommonLibrary.Services.Contracts.SecurityTokens;
-using Fenlalio.CommonLibrary.Services.Contracts.SecurityTokens.Session;
-using Fenlalio.CommonLibrary.MarketPlan;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -25,7 +21,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <summary>
 	/// Represents a generated base controller for ViewElements to display a /View of an <see cref="AlneDex.BLTemplate.Services.Contracts.Tendering.ContractNoticeDataContract"/>.
 	/// </summary>
-	public abstract partial class ContractNoticeViewControllerGenerated : AlneDex.Mvc.Community.Tendering.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
 		#region MVC Partial Methods
 		/// <summary>

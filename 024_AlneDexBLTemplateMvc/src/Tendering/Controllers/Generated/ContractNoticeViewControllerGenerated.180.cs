@@ -5,53 +5,18 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionBar;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layout;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Toolbar;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Utils;
-using AlneDex.BLTemplate.Services.Contracts.BusinessInterfaces.Tendering.Shared;
 using AlneDex.BusinessItemLibrary.MVC.Helpers;
-using AlneDex.BusinessItemLibrary.MVC.Menu;
 using Fenlalio.CommonLibrary.EntitiesBase.Helpers;
-using AlneDex.DataSheetManager.Contracts.Data.DataProviders.Clearance;
-using AlneDex.Mvc.Community.Models.Marketplace;
-using AlneDex.Mvc.Community.Models.Organization;
-using AlneDex.Mvc.Community.Procurement.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Models.ContractNotice;
-using AlneDex.Mvc.Community.Tendering.Models.TenderingProcedure;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Implementations.ViewModel.Generated;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Procurement;
-using AlneDex.Services.Marketplace.Contracts.BusinessObjects.ItemLibrary.ItemLibrary;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Implementations.ViewModel;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Implementations.ViewModel.Base;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Implementations.ViewModel.Implementations.Project;
-using AlneDex.Services.Community.Contracts.BusinessObjects.Bo.Assets;
-using AlneDex.Services.Community.Contracts.BusinessObjects.Bo.Procurement;
-using AlneDex.Services.Community.Contracts.BusinessObjects.Bo.ProcurementProcess;
-using AlneDex.Services.Community.Contracts.BusinessObjects.Bo.Project.Enums;
-using AlneDex.Services.Community.Contracts.BusinessObjects.Bo.SourcingRfx;
-using AlneDex.Services.Community.Contracts.BusinessObjects.Bo.SourcingRfx.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessObjects;
-using AlneDex.Services.Community.Contracts.BusinessObjects.Dto.Project;
-using AlneDex.Services.Community.Contracts.BusinessObjects.Dto.ProjectOrganization;
-using AlneDex.Services.Community.Contracts.BusinessObjects.Dto.SourcingRfx;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Mvc.Models.ItemGroup;
-using AlneDex.CommonBusiness.Services.Contracts.BusinessInterfaces.ItemGroup;
-using AlneDex.CommonBusiness.Services.Contracts.BusinessInterfaces.ItemGroup.Enums;
-using Fenlalio.ContractCreator.Mvc.Tendering.Controllers;
 using System.ServiceModel;
-using Fenlalio.BI.MvcLib.Chart;
-using AlneDex.CommonBusiness.Mvc.Controllers.Implementation;
-using AlneDex.Mvc.Community.Models.Tendering.Hierarchy;
-using AlneDex.Mvc.Community.Tendering.Controllers.TendeingProcedure.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -59,7 +24,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Holds the generated row builders for the auction rounds grid of the contract notice view.
     /// Each builder is virtual so a derived controller can replace a single column.
     /// </summary>
-    public abstract class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
         #region Grids / Tables
 

@@ -9,22 +9,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.Mvc.Community.Tendering.Controllers;
-    using AlneDex.CommonBusiness.CommonBusinessElements.Security;
-    using AlneDex.CommonBusiness.AttachmentsManagement;
-    using AlneDex.Mvc.Community.Tendering.Models.UiStateData;
-    using AlneDex.Mvc.Community.Tendering.Models.UiStateModels;
 
 
     /// <summary>
     /// Generated part of AlneDex.BLTemplate.Mvc.Tendering.Controllers.ContractNoticeViewControllerGenerated enabeling it to initialize the containing elements.
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        /// <summary>
-        /// Represents the _tblAuctionSettingsTable table element.
-        /// </summary>
-        /// <value>_tblAuctionSettingsTable.</value>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblAuctionSettingsTable;
 
         //
         // Initializators

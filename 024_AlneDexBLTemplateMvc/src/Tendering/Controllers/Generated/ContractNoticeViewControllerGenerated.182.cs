@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Interfaces;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 
@@ -18,13 +17,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-    	protected MVCViewTable _tblAuctionSettingsTable;
-		protected MVCViewTableRow _trValuesChangeLimitsMinRow;
-		protected MVCViewTableCell _tdValuesChangeLimitsMinLabelCell;
-		protected MVCViewLabel _lblMinimumDifferencesForEachSubmiGen;
-		protected MVCViewTableCell _tdValuesChangeLimitsMinFieldCell;
 		protected MvcViewNumericBox _nbxValuesChangeLimitsMinField;
-		protected MVCViewTableCell _tdValuesChangeDefaultLimitsMinLabelCell;
 		protected MVCViewLabel _tdValuesChangeDefaultLimitsMinLabelCellLblValuesChangeDefaultLimitsMinLabel;
 		protected MVCViewTableRow _trValuesChangeLimitsMaxRow;
 		protected MVCViewTableCell _tdValuesChangeLimitsMaxLabelCell;

@@ -5,14 +5,9 @@ using System.Web.Security;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using Vortal.BI.MvcLib.Models;
-using Vortal.ReferenceData.Mvc.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.DocumentsManager.DataSource;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Enums.Datasheets;
-using Fenlalio.CommonLibrary.Services.DataSheets;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
@@ -21,15 +16,9 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		protected MVCViewTable _tblAuctionSettingsTable;
-		protected MVCViewTableRow _trValuesChangeLimitsMaxRow;
-		protected MVCViewTableCell _tdValuesChangeLimitsMaxLabelCell;
-		protected MVCViewLabel _lblMaximumDifferencesForEachSubmiGen;
-		protected MVCViewTableCell _tdValuesChangeLimitsMaxFieldCell;
 		protected MvcViewNumericBox _nbxValuesChangeLimitsMaxField;
-		protected MVCViewTableCell _tdValuesChangeDefaultLimitsMaxLabelCell;
 		protected MVCViewLabel _tdValuesChangeDefaultLimitsMaxLabelCellLblValuesChangeDefaultLimitsMaxLabel;
 		protected MVCViewTableRow _trAllowInfoRow;
 		protected MVCViewTableCell _trAllowInfoRowTdAllowInfoLabelCell;

@@ -6,7 +6,6 @@ using Fenlalio.CommonLibrary.Collections.Generic;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.DependencyInjection;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -21,12 +20,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
+
         #region Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable
-        /// <summary>
-        /// Both auction settings rows name this table as ParentElement. It has to be assigned
-        /// before the row initializers run, or the rows get a null parent.
-        /// </summary>
-        protected MVCViewTable _tblAuctionSettingsTable;
         #endregion
 
         #region Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow

@@ -8,11 +8,7 @@ using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.BusinessItemLibrary.MVC.Models.Item;
-using AlneDex.BusinessItemLibrary.MVC.Controllers.Base;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.BLTemplate.Mvc.TendersProcedure.Models;
-using AlneDex.BLTemplate.Mvc.TendersInvitation.Models;
 using Fenlalio.CommonLibrary.Entity;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -20,32 +16,17 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TemplateTextLoader;
-using Fenlalio.CommonLibrary.MvcLib.SecurityModel;
-using Fenlalio.CommonLibrary.MvcLib.SecurityModel.Component;
-using Fenlalio.CommonLibrary.MvcLib.SecurityModel.Component.For_Code_Handler;
-using Fenlalio.CommonLibrary.MvcLib.SecurityModel.Component.For_Web_Part_File;
-using Fenlalio.CommonLibrary.MvcLib.SecurityModel.CustomHandler.Component;
-using Fenlalio.CommonLibrary.MvcLib.SecurityModel.Override_Visibility;
-using Fenlalio.CommonLibrary.MvcLib.Utils.EntityInfo;
-using Fenlalio.CommonLibrary.PublishTranslationTable;
 using Fenlalio.CommonLibrary.MvcLib.Translator;
 using Fenlalio.CommonLibrary.MvcLib.Utils;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-  public abstract partial class ContractNoticeViewControllerGenerated : AlneDex.BusinessItemLibrary.MVC.Controllers.Base.BusinessLineControllerBase<ContractNoticeViewModel>
+  public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
   {
-    #region Fields
 
-    /// <summary>Container element</summary>
-    protected MVCViewTable _tblAuctionSettingsTable;
-    protected MVCViewTableRow _trAllowEachBidderToViewTheirRankingPositionRow;
-    protected MVCViewTableCell _trAllowEachBidderToViewTheirRankingPositionRowTdAllowEachBidderToViewTheirRankingPositionLabelCell;
+    #region Fields
     protected MVCViewLabel _lblAllowEachBidderToViewTheirRankingPositionLabel;
-    protected MVCViewTableCell _trAllowEachBidderToViewTheirRankingPositionRowTdAllowEachBidderToViewTheirRankingPositionCell;
     protected MVCViewRadioButtonGroup _rdbgAllowEachBidderToViewTheirRankingPositionField;
-    protected MVCViewTableCell _trAllowEachBidderToViewTheirRankingPositionRowTdAllowEachBidderToViewTheirRankingPositionValidationCell;
     protected MVCViewTableRow _trAllowEachBidderToViewBestAuctionValueRow;
     protected MVCViewTableCell _trAllowEachBidderToViewBestAuctionValueRowTdAllowEachBidderToViewBestAuctionValueLabelCell;
     protected MVCViewLabel _lblAllowEachBidderToViewBestAuctionValueLabel;

@@ -6,69 +6,34 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
-using Fenlalio.CommonLibrary.MvcLib.Configuration.Services;
-using Fenlalio.CommonLibrary.MvcLib.Registries;
 using Fenlalio.CommonLibrary.MvcLib.Services;
-using Fenlalio.CommonLibrary.MvcLib.DataStores;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.StateStrategies;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Models.Fields;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.System;
-using Fenlalio.CommonLibrary.DAOBase.Parameters;
 using Fenlalio.CommonLibrary.Language;
 using Fenlalio.CommonLibrary.Translator;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Parsing;
 using Fenlalio.CommonLibrary.TreeModel;
-using AlneDex.DataSheetManager.Views.Util.Models;
-using AlneDex.ProcurementProcedureDocuments.Services.Entities.FunctionalityLibrary;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Types;
-using AlneDex.ProcurementProcedureDocuments.Instance.Text;
-using AlneDex.ProcurementProcedureDocuments.Instance.Values;
-using AlneDex.ProcurementProcedureDocuments.Instance.Tables;
-using AlneDex.ProcurementProcedureDocuments.Instance.Tables.V;
-using AlneDex.ProcurementProcedureDocuments.Instance.Numbers;
-using AlneDex.ProcurementProcedureDocuments.Instance.Booleans;
-using AlneDex.ProcurementProcedureDocuments.Instance.Attachments;
-using AlneDex.ProcurementProcedureDocuments.Instance.Dates;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.Util.ProcurementModels;
 using AlneDex.CommonBusiness.Mvc.Controllers;
-using AlneDex.CommonBusiness.Mvc.Vods.Treeviews;
-using AlneDex.BLTemplate.Mvc.Tendering.VodsBase.Treeviews;
-using AlneDex.BLTemplate.Mvc.Tendering.VodsBase.PFTContent;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Entities.Tendering.Bussines.Filters;
-using AlneDex.BLTemplate.Services.Entities.Tendering.Bussines.EntityReferences;
 using AlneDex.Archive.Client;
-using AlneDex.BLTemplate.Mvc.Tendering.Vods;
-using AlneDex.Mvc.Community.Tendering.Services;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
 	{
-		protected MVCViewTable _tblAuctionSettingsTable;
-
-		protected MVCViewTableRow _trAllowEachBidderToViewBestAuctionValueRow;
-
-		protected MVCViewLabel _lblAllowEachBidderToViewBestAuctionValueLabel;
-
-		protected MVCViewTableCell _trAllowEachBidderToViewBestAuctionValueRowTdAllowEachBidderToViewBestAuctionValueCell;
 
 		protected MVCViewRadioButtonGroup _rdbgAllowEachBidderToViewBestAuctionValueField;
-
-		protected MVCViewTableCell _trAllowEachBidderToViewBestAuctionValueRowTdAllowEachBidderToViewBestAuctionValueValidationCell;
 
 		protected MVCViewTableRow _trAllowEachBidderToKnowTheNumberOfParticipantsRow;
 

@@ -2,22 +2,18 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Reflection.Emit;
 using Fenlalio.CommonLibrary.Attributes;
-using Fenlalio.CommonLibrary.Bootstrap;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.AttributeHandling.Attributes.Methods;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.WorkflowEngine;
 using Fenlalio.CommonLibrary.Security;
 
-using AlneDex.BLTemplate.Mvc.Model;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -36,7 +32,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// Represents the ContractNoticeViewController class holding all the methods and
 	/// functionalities of the ContractNoticeView web page.
 	/// </summary>
-	[MVCController("BLTemplate")]
+	[Fenlalio.CommonLibrary.MvcLib.MVCController("BLTemplate")]
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
 	{
 

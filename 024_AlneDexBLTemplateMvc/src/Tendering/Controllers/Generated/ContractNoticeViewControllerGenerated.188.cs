@@ -8,13 +8,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Collections;
 	using Fenlalio.CommonLibrary.Controllers;
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.EntityBusinessObject;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.IndependentSystemInformation;	
 	using Fenlalio.CommonLibrary.MetaModel;
 	using Fenlalio.CommonLibrary.MetaModels;
 	using Fenlalio.CommonLibrary.MvcBase;
-	using Fenlalio.CommonLibrary.MvcBase.EntityBusinessObjectInterfaces;
 	using Fenlalio.CommonLibrary.MvcLib;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -23,25 +20,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.Security;
 	using Fenlalio.CommonLibrary.MvcModels;
-	using Fenlalio.CommonLibrary.QueryObject;
-	using Fenlalio.CommonLibrary.MvcModels.Core;
 
 	using System.Web.Mvc;
 
-	using AlneDex.Mvc.Community.Tendering.Models.Entities;
 	using AlneDex.Mvc.Community.Tendering.Models;
 	using AlneDex.Mvc.Community.Tendering.Models.Generated;
-	using AlneDex.Mvc.Community.Tendering.Models.LookupLists;
 
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
-	using AlneDex.BLTemplate.Mvc.Tendering.Models.LookupLists;
 	
-	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
+
 		#region View Element Fields
-		protected MVCViewTable _tblAuctionSettingsTable;
 		protected MVCViewTableRow _trAllowEachBidderToViewTheirEvaluationScoreRow;
 		protected MVCViewTableCell _trAllowEachBidderToViewTheirEvaluationScoreRowTdAllowEachBidderToViewTheirEvaluationScoreValidationCell;
 		protected MVCViewTableRow _trAllowEachBidderToViewOtherParticipantsEvaluationRow;

@@ -1,20 +1,14 @@
 using System.Collections.Generic;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.Enums.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.IO;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Forms;
-using Fenlalio.CommonLibrary.MvcLib.Forms.Rule;
 using Fenlalio.CommonLibrary.MvcLib.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Grid.GridActions;
-using Fenlalio.CommonLibrary.MvcLib.FormValidation.Rule;
-using Fenlalio.CommonLibrary.MvcLib.LookupClasses;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.PathParameters;
 using Fenlalio.CommonLibrary.MvcLib.QueryStringParameters;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -23,44 +17,22 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.MvcLibSentencesSentences;
 
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using AlneDex.Marketplace.Services.Contracts.DataContracts;
-using AlneDex.Community.Services.Contracts.DataContracts;
-using AlneDex.Mvc.Tendering.Data;
-using AlneDex.Mvc.Tendering.Data.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
-using Fenlalio.BI.MvcLib.ChartingFramework.Charting;
-using Fenlalio.BI.MvcLib.ChartingFramework.Engine.InputData;
-using Fenlalio.BI.MvcLib.ChartingFramework.Enums;
-using Fenlalio.BI.MvcLib.ChartingFramework.MetaModels;
-using Fenlalio.BI.MvcLib.ChartingFramework.Charting.Data;
-using Fenlalio.BI.MvcLib.ChartingFramework.Charting.Rendering;
 
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-		
-		 //ElementDefinition tblContainer		
-		protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;		
-		 //ElementDefinition trAllowEachBidderToViewOtherParticipantsSubmittedValuesRow		
-		protected MVCViewTableRow _trAllowEachBidderToViewOtherParticipantsSubmittedValuesRow;		
-		 //ElementDefinition tdAllowEachBidderToViewOtherParticipantsSubmittedValuesLabelCell		
-		protected MVCViewTableCell _trAllowEachBidderToViewOtherParticipantsSubmittedValuesRowTdAllowEachBidderToViewOtherParticipantsSubmittedValuesLabelCell;		
 		 //ElementDefinition lblAllowEachBidderToViewOtherParticipantsSubmittedValuesLabel		
 		protected MVCViewLabel _lblAllowEachBidderToViewOtherParticipantsSubmittedValuesLabel;		
-		 //ElementDefinition tdAllowEachBidderToViewOtherParticipantsSubmittedValuesCell		
-		protected MVCViewTableCell _trAllowEachBidderToViewOtherParticipantsSubmittedValuesRowTdAllowEachBidderToViewOtherParticipantsSubmittedValuesCell;		
 		 //ElementDefinition rdbgAllowEachBidderToViewOtherParticipantsSubmittedValuesField		
 		protected MVCViewRadioButtonGroup _rdbgAllowEachBidderToViewOtherParticipantsSubmittedValuesField;		
-		 //ElementDefinition tdAllowEachBidderToViewOtherParticipantsSubmittedValuesValidationCell		
-		protected MVCViewTableCell _trAllowEachBidderToViewOtherParticipantsSubmittedValuesRowTdAllowEachBidderToViewOtherParticipantsSubmittedValuesValidationCell;		
 		 //ElementDefinition trEvaluationAnchorRow		
 		protected MVCViewTableRow _tblContainerTrRow2TdCell1TblFormTrEvaluationAnchorRow;		
 		 //ElementDefinition tblContainer_trRow2_tdCell1_tblForm_trEvaluationAnchorRow_tdCell1		

@@ -5,9 +5,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Base class for <see cref="AlneDex.BLTemplate.Mvc.Tendering.Controllers.ContractNoticeViewController"/>
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        private const string AREA_NAME = "Tendering";
 
         public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeAssessmentStateRejectedLabelElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement assessmentStateColumn, AlneDex.Mvc.Community.Tendering.Models.ProcedureBiddersRepliesListItemModelValueNode item, int rowIdxBiddersList)
         {

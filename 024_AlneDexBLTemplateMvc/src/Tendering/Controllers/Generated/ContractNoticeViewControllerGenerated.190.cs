@@ -1,19 +1,7 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Helpers;
-using AlneDex.Mvc.Community.Tendering.Models.Base;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using AlneDex.Mvc.Community.Tendering.Providers;
-using AlneDex.Mvc.ProcurementProcedureDocuments.Controllers.Generated;
-using AlneDex.Mvc.ProcurementProcedureDocuments.Helpers;
-using AlneDex.Mvc.ProcurementProcedureDocuments.Models.ContractModification;
-using AlneDex.Mvc.ProcurementProcedureDocuments.Models.Generated;
-using AlneDex.Mvc.ProcurementProcedureDocuments.Providers;
-using AlneDex.Services.Core.Contracts.Constants;
-using AlneDex.Services.Core.Contracts.DataContracts.Common;
-using AlneDex.Services.Core.Contracts.DataContracts.Community;
-using AlneDex.Services.Core.Contracts.DataContracts.Config;
-using AlneDex.Services.Core.Contracts.DataContracts.Marketplace;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -35,9 +23,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// archive text, browser-fetched external file, and an error message. Each cell chooses its own
 	/// visibility from the model.
 	/// </summary>
-	public abstract class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
 	{
-		protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
 		#region Evaluation criteria
 		protected MVCViewTableRow _tblContainerTrRow2TdCell1TblFormTrRowEvaluationCriteria;
 		protected MVCViewTableCell _tblContainerTrRow2TdCell1TblFormTrRowEvaluationCriteriaTdCellFromArchive;

@@ -1,29 +1,17 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.DocumentsManagerBase;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcBaseLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
-using Fenlalio.CommonLibrary.Templates.Views.Library.Views;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Attributes.ExpressionGenericTypeAttributes;
-using Fenlalio.CommonLibrary.Attributes.Length;
-using Fenlalio.CommonLibrary.Attributes.BoolMapValues;
-using Fenlalio.CommonLibrary.DataAccessManager;
-using Fenlalio.CommonLibrary.EntitySecurity;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.MvcLib.Providers;
-using Fenlalio.CommonLibrary.Fault;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.HtmlHelpers;
 using System.ComponentModel.DataAnnotations;
-using Fenlalio.CommonLibrary.MvcLib.Providers.Reference;
-using Fenlalio.CommonLibrary.MvcLib.Routers;
 using Fenlalio.CommonLibrary.ServiceModel;
 
 

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using AlneDex.CommonBusiness.Mvc.Processing;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using System;
@@ -8,8 +7,6 @@ using System.Web.Mvc;
 using System.Xml.Schema;
 using Fenlalio.CommonLibrary.Common.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Metamodels.Detached;
-using Fenlalio.CommonLibrary.Metamodels.Detached.Dependencies;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Areas;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -25,20 +22,9 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ValueProviders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.WidgetConfigurations;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.UIElements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TypeDescriptors;
-using Fenlalio.CommonLibrary.MvcLib.TypeDescriptors.TypeProviders;
-using Fenlalio.CommonLibrary.MvcLib.TypeDescriptors.TypeProviders.Names;
-using Fenlalio.CommonLibrary.MvcLib.TypeDescriptors.Base;
-using Fenlalio.CommonLibrary.MvcLib.TypeDescriptors.Configurations;
-using Fenlalio.CommonLibrary.MvcLib.TypeDescriptors.OData;
-using Fenlalio.CommonLibrary.MvcLib.TypeDescriptors.ODataUI;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.Security.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Security.Controls.User;
 using Fenlalio.CommonLibrary.Resources;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
@@ -46,23 +32,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
 	{
-		/// <summary>
-		/// Also used as the AreaName of every click trigger below, so the buttons call actions in
-		/// this controller's own area.
-		/// </summary>
-		private const string AREA_NAME = "Tendering";
-		
-		protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
 		
 		protected MVCViewTable _fdsQuestionnaireP2GenTblQuestionnaireSumTable;
-		
-		protected MVCViewTableCell _tblSummaryTableTrRowTdCell;
-		
-		protected MVCViewTableCell _tblSummaryTableTrRowTdCellTblContainerTableTrRow1TdCellErrorMessage;
-		
-		protected MVCViewSpan _spnQuestionnaireHTMLErrorMessage;
-		
-		protected MVCViewScript _scrResizeDataSheet;
 		
 		protected MVCViewTableRow _fdsQuestionnaireP2GenTblQuestionnaireSumTableTrRow2;
 		
@@ -75,25 +46,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected MVCViewButton _btnPrintGen;
 		
 		protected MVCViewTableRow _trAwardAnchorRow;
-		
-		protected MVCViewTableCell _trAwardAnchorRowTdCell1;
-		
-		protected MVCViewAnchorBar _trAwardAnchorRowTdCell1AncbarAwardAnchorBar;
-		
-		
-        /// <summary>
-        /// Each trigger repeats this name and area as literals, so a rename here must be made in
-        /// the triggers as well.
-        /// </summary>
-        public override string AreaName
-        {
-		    get { return AREA_NAME; }
-		}
-			
-		public override string ControllerName
-        {
-		    get { return "ContractNoticeView"; }
-		}
 			
     	
 		/// <summary>

@@ -13,26 +13,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Common.Attributes;
-    using Fenlalio.CommonLibrary.MetaModels.Entity.DataDefinition;
-    using Fenlalio.CommonLibrary.MetaModels.ValueTypeDescriptor;
     using Fenlalio.CommonLibrary.MetaModels.Definition;
-    using Fenlalio.CommonLibrary.MetaModels.BusinessProcess;
-    using Fenlalio.EntitiesBase.Common;
-    using Fenlalio.DataSheetManager.DB.SQL;
     using Fenlalio.CommonLibrary.MetaModels.Data;
     using Fenlalio.CommonLibrary.Helpers;
     using AlneDex.Common;
     using AlneDex.Common.Constants;
-    using Fenlalio.Correspondence.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using AlneDex.CommonBusiness.Contracts.Generated;
     using AlneDex.Mvc.CommonBusiness.Models;
-    using AlneDex.Mvc.CommonBusiness.Models.Generated;
     
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.Services.EntitySearchContracts;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -40,21 +31,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using AlneDex.Mvc.CommonBusiness.Models;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Presenters.Generated;
-    using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Presenters;
-    using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Models.Generated;
-    using AlneDex.Mvc.Marketplace.Tendering.ViewElements.Models;
     using AlneDex.Common.Constants;
-    using Fenlalio.CommonLibrary.DataSheetAccess.DataSheetLock;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using AlneDex.ProcurementProcedureProfile.Services.Contracts.Models;
     using AlneDex.ProcurementProcedureProfile.Engine.Models;
-    using AlneDex.ProcurementProcedureProfile.Engine.Managers;
     
-    public abstract class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
-        
-        protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
         
         protected MVCViewTableRow _tblContainerTrRow2TdCell1TblFormTrContractDocumentsAnchorRow;
         
@@ -65,8 +47,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         protected MVCViewTableRow _trRowDocumentListAnchorRow;
         
         protected MVCViewTableCell _trRowDocumentListAnchorRowTdCell1;
-        
-        protected MVCViewFieldSet _fdsDocumentListP2Gen;
         
         /// <summary>
         /// Builds the placeholder span for one row of the sales contracts grid, shown instead of a

@@ -3,11 +3,9 @@ using System.Web.Mvc;
 using System.Web.Routing;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.DocumentsManager.ModelManager;
 using Fenlalio.CommonLibrary.Services.Contracts.MetaData;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.ViewData;
-using Fenlalio.CommonLibrary.MvcBase.ViewMetaModel;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -22,22 +20,13 @@ using Fenlalio.CommonLibrary.MvcLib.Utils;
 using Fenlalio.CommonLibrary.MvcLib.ViewData;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataBinding;
 using Fenlalio.CommonLibrary.MvcLib.ModelValidation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementBuilders;
-using AlneDex.BusinessItemLibrary.MVC.Administration;
-using AlneDex.CommonBusiness.Business.Logging;
 using AlneDex.DataSheetManager;
 using AlneDex.Mvc.Community.Tendering.Extensions;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Tendering;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Directors;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Tender;
 using AlneDex.BusinessItemLibrary.MVC.Partners;
-using AlneDex.Archive.Client.MetaData;
 using AlneDex.BLTemplate.Mvc.Common;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Model;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 
@@ -49,38 +38,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// ViewModelType = typeof(ContractNoticeViewModel)
     /// </summary>
     public abstract partial class ContractNoticeViewControllerGenerated : 
-            BusinessLineControllerBase<ContractNoticeViewModel> {
+            BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
+
         #region Fields declaration
-
-        /// <summary>
-        /// Must be assigned before InitializeDocumentListP2GenElement runs. The fieldset copies
-        /// this reference into ParentElement only once, when it is created, so a null here leaves
-        /// it with no parent for good.
-        /// </summary>
-        protected MVCViewTableCell _trRowDocumentListAnchorRowTdCell1;
-        // View Object fdsDocumentListP2Gen declaration 
-        protected MVCViewFieldSet _fdsDocumentListP2Gen;
-
-        // View Object fdsDocumentListP2GenTblDocsContentTable declaration 
-        protected MVCViewTable _fdsDocumentListP2GenTblDocsContentTable;
 
         // View Object fdsDocumentListP2GenTblDocsContentTableTrRow1 declaration 
         protected MVCViewTableRow _fdsDocumentListP2GenTblDocsContentTableTrRow1;
 
         // View Object fdsDocumentListP2GenTblDocsContentTableTrRow1TdCell1 declaration 
         protected MVCViewTableCell _fdsDocumentListP2GenTblDocsContentTableTrRow1TdCell1;
-
-        // View Object grdGridDocumentList declaration 
-        protected MVCViewGrid _grdGridDocumentList;
-
-        // View Object fdsDocumentListP2GenTblDocsContentTableTrRowButtons declaration 
-        protected MVCViewTableRow _fdsDocumentListP2GenTblDocsContentTableTrRowButtons;
-
-        // View Object fdsDocumentListP2GenBrkbr declaration 
-        protected MVCViewBreakline _fdsDocumentListP2GenBrkbr;
-
-        // View Object fdsPaymentInformationFieldsetP2Gen declaration 
-        protected MVCViewFieldSet _fdsPaymentInformationFieldsetP2Gen;
 
         #endregion
         #region Initialize ViewElements

@@ -9,43 +9,28 @@ using System.Web.UI.WebControls;
 using AlneDex.Mvc.Community.Configuration;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using AlneDex.Services.Community.TenderingWrappers;
-using TenderingDatamodel=AlneDex.ProcurementProcedureBusiness.Datamodel.Database;
-using BITDAModel=AlneDex.BusinessItemLibrary.Datamodel.Database;
-using AlneDex.ReportManager.Datamodel.Database;
-using AlneDex.Directory.Datamodel.Database;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
-using Fenlalio.CommonLibrary.Constants.Paths;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.PostBackCommands;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PostBackQueryHandler;
 using Fenlalio.CommonLibrary.MvcLib.Events;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Wrappers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Themes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Dialogs;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Collections;
-using ApplicationSettingInterface = AlneDex.Mvc.Community.Configuration.ApplicationSettings;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 using System.Web;
-using AlneDex.ProcurementProcedureBusiness.Contracts;
-using AlneDex.ProcurementProcedureBusiness.Datamodel.Datatypes;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
-using BID = AlneDex.BusinessItemLibrary.Datamodel.Database;
-using AlneDex.BusinessItemLibrary.Contracts;
-using BITD = AlneDex.BusinessItemLibrary.Datamodel.Datatypes;
 using AlneDex.Mvc.Marketplace.Models;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -54,34 +39,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		private const string AREA_NAME = "Tendering";
-
-		// Uninitialized elements
-		protected MVCViewTableCell _fdsDocumentListP2GenTblDocsContentTableTrRow1TdCell1;
-
-        /// <summary>
-        /// AreaName
-        /// </summary>
-		public override string AreaName
-		{
-			get
-			{
-				return "Tendering";
-			}
-		}
-
-        /// <summary>
-        /// ControllerName
-        /// </summary>
-		public override string ControllerName
-		{
-			get
-			{
-				return "ContractNoticeView";
-			}
-		}
-
-		protected MVCViewGrid _grdGridDocumentList;
 		
 		/// <summary>
 		/// Builds the document grid once per controller instance; later calls return early while

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.MVCBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Layouts;
@@ -22,42 +21,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        /// <summary>
-        /// Area name shared by every click trigger below, so all four buttons post to actions of
-        /// the ContractNoticeView controller in this area.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
+
         #region Elements
-        
-        
-        /// <summary>
-        ///Represents the tbToolBar element.
-        /// </summary>
-        protected MVCViewToolBarWidget<ToolBarEnum> _tbToolBar;
-        
-        
-        /// <summary>
-        ///Element representing the element btnTbPrint.
-        /// </summary>
-        protected MVCViewButton _btnTbPrint;
-        
-        
-        /// <summary>
-        ///Element representing the element tbToolBar_btnBuyAccessToContractNotice.
-        /// </summary>
-        protected MVCViewButton _tbToolBarBtnBuyAccessToContractNotice;
-        
-        
-        /// <summary>
-        ///Element representing the element btnNotInterested.
-        /// </summary>
-        protected MVCViewButton _btnNotInterested;
-        
-        
-        /// <summary>
-        ///Element representing the element btnConfirmInterest.
-        /// </summary>
-        protected MVCViewButton _btnConfirmInterest;
         #endregion
 
       

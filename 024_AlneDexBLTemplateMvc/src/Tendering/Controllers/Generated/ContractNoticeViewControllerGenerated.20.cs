@@ -12,26 +12,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewActions.Services;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.Factories;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewTransitions;
-    using Fenlalio.BI.MvcLib.ConfigurableTypes;
     using Controls = Fenlalio.CommonLibrary.MvcBase.Controls;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Maps.Gis;
-    using Fenlalio.CommonLibrary.MvcLib.ViewActions.Annotations;
     using Fenlalio.CommonLibrary.MvcLib.ViewActions;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewCrud;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MvcLib.Models.RadioOption;
-    using Fenlalio.CommonLibrary.MvcLib.Services.Context;
-    using Fenlalio.CommonLibrary.MvcLib.Services.Configuration;
     using Fenlalio.CommonLibrary.MvcLib.Services;
-    using Fenlalio.CommonLibrary.MvcLib.ViewActions.PerformContexts;
     
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.FileTransfer;
     using AlneDex.Mvc.Community.Controllers;
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
@@ -39,17 +27,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Base generated controller class for the <see cref="ContractNoticeViewController"/>, containing all the abstractions for all the business actions available in the related presentation.
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : AlneDex.BLTemplate.Mvc.Common.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-    	/// <summary>
-    	/// The default name of the area that this controller is placed at.
-    	/// </summary>
-    	private const string AREA_NAME = "Tendering";
-    	
-    	/// <summary>
-    	/// Stores the declared value of the '<see cref="MVCViewTable" />' element 'tblForm', for the current presentation.
-    	/// </summary>
-    	protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
     	
     	/// <summary>
     	/// Stores the declared value of the '<see cref="MVCViewTableRow" />' element 'trRowCurrentPublishedInterestedList', for the current presentation.

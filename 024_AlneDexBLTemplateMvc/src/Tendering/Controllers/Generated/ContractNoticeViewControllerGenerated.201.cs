@@ -17,11 +17,7 @@ using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Services.Community.Contracts.Tender;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Common;
-using AlneDex.Services.Community.Contracts.Configuration;
-using DataManagerRepositoryManagerDocumentsManagersRepositoryManagerDataManagerDocumentLibrariesDataManagerDocumentLibrariesRepositoryManagerServicesV1_0_0_0 = DataManager.RepositoryManager.DocumentsManagersRepositoryManagerDataManagerDocumentLibrariesDataManagerDocumentLibrariesRepositoryManagerServices.V1_0_0_0.DataContract;
 using AlneDex.Archive.Client;
-using AlneDex.Services.Community.Contracts.DocumentsSearch;
-using AlneDex.Services.Community.Contracts.TenderOperations;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Security.Contracts;
 using Fenlalio.Translator.Mvc.Client;
@@ -33,18 +29,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        /// <summary>
-		/// The area name of the controller.
-		/// </summary>
-        private const string AREA_NAME = "Tendering";
 
         #region Element declarations
         protected MVCViewTable _fdsDocumentListP2GenTblDocsContentTable = null;
         protected MVCViewTableRow _fdsDocumentListP2GenTblDocsContentTableTrRowButtons = null;
         protected MVCViewTableCell _fdsDocumentListP2GenTblDocsContentTableTrRowButtonsTdCell1 = null;
-        protected MVCViewDiv _fdsDocumentListP2GenTblDocsContentTableTrRowButtonsTdCell1DivButtonLine1 = null;
         protected MVCViewButton _btnDownloadSelectedGen = null;
-        protected MVCViewButton _btnDownloadAllGen = null;
         #endregion
 
         #region Element initialization methods

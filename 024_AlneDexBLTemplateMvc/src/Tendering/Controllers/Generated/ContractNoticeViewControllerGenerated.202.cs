@@ -8,55 +8,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.InlineCode;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.Reflection.MVC.Helpers;
-    using MagicEnumerations = AlneDex.Mvc.Community.Common.MagicEnumerations;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     
     
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        
-        /// <summary>
-        /// Holds the Area name for this controller
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-        
-        /// <summary>
-        /// Controller current executing area name
-        /// </summary>
-        /// <summary>
-        /// Gets the information about the current executing area
-        /// </summary>
-        public override string AreaName
-        {
-            get
-            {
-                return AREA_NAME;
-            }
-        }
-        
-        /// <summary>
-        /// Controller current executing controller name
-        /// </summary>
-        /// <summary>
-        /// Gets the information about the controller instance name which
-        /// processes all user requests
-        /// </summary>
-        public override string ControllerName
-        {
-            get
-            {
-                // The name comes from the runtime type, so a derived class supplies its own name.
-                // For example, a type named ContractNoticeViewControllerGenerated yields
-                // ContractNoticeViewController. Replace removes every occurrence of "Generated",
-                // not only a trailing one.
-                return this.GetType().Name.Replace("Generated", "");
-            }
-        }
         
         #region THIS CODE IS GENERATED AND SHOULD NOT BE CHANGED
         /// <summary>

@@ -13,18 +13,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
-        
-        protected MVCViewTable _fdsPaymentInformationFieldsetP2GenTblPaymentInformation;
-        
-        protected MVCViewTableRow _trContractNoticeDocListPriceRow;
-        
-        protected MVCViewTableCell _tdContractNoticeDocListPriceFieldCell;
-        
-        protected MvcViewCurrencyBox _cbxContractNoticeDocListPriceFieldGen;
-        
-        protected MVCViewTableCell _trContractNoticeDocListPriceRowTdCell31;
-
-        protected MVCViewTableRow _trContractNoticeDocListPaymentInfoRow;
 
         protected MVCViewTableCell _tdContractNoticeDocListPaymentInfoLabelCell;
 

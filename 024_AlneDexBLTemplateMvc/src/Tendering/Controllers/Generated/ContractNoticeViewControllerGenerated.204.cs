@@ -1,48 +1,24 @@
 using System;
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.Common.DateTimeUtil;
 using Fenlalio.CommonLibrary.Common.Extensions;
-using Fenlalio.CommonLibrary.DataStore.Base.Queryable;
-using Fenlalio.CommonLibrary.DataStore.Base.QueryBuilder;
-using Fenlalio.CommonLibrary.DataStore.Projection;
 using Fenlalio.CommonLibrary.EntitiesBase.Base;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Model.Base.Collections;
-using Fenlalio.CommonLibrary.Model.Collections;
-using Fenlalio.CommonLibrary.Model.Collections.QueryableCollection.Base;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Commons;
-using Fenlalio.CommonLibrary.MvcLib.Commons.Response;
 using Fenlalio.CommonLibrary.MvcLib.Controls;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Base;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Grid;
-using Fenlalio.CommonLibrary.MvcLib.Controls.Lookup;
-using Fenlalio.CommonLibrary.MvcLib.Dispatcher.Base;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Column.Generic;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Common.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grid.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Region;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Repeater;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Template.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Toolbar.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Visitors;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Window;
 using Fenlalio.CommonLibrary.Utilities;
-using Fenlalio.CommonLibrary.Utilities.Collections;
-using Fenlalio.Translator.Services.Contracts.Grid;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -51,31 +27,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		/// <summary>
-		/// Represents the element with the 'tblContainer_trRow2_tdCell1_tblForm' ID.
-		/// </summary>
-		protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
-	
-	
-		/// <summary>
-		/// Represents the element with the 'trContractNoticeDocListPaymentInfoRow' ID.
-		/// </summary>
-		protected MVCViewTableRow _trContractNoticeDocListPaymentInfoRow;
-	
-		/// <summary>
-		/// Represents the element with the 'tdContractNoticeDocListPaymentInfoFieldCell' ID.
-		/// </summary>
-		protected MVCViewTableCell _tdContractNoticeDocListPaymentInfoFieldCell;
-	
-		/// <summary>
-		/// Represents the element with the 'spnContractNoticeDocListPaymentInfoField' ID.
-		/// </summary>
-		protected MVCViewSpan _spnContractNoticeDocListPaymentInfoField;
-	
-		/// <summary>
-		/// Represents the element with the 'trContractNoticeDocListPaymentInfoRow_tdCell31' ID.
-		/// </summary>
-		protected MVCViewTableCell _trContractNoticeDocListPaymentInfoRowTdCell31;
 		/// <summary>
 		/// Represents the element with the 'tblContainer_trRow2_tdCell1_tblForm_trRowAdministrativeDocs' ID.
 		/// </summary>
@@ -93,11 +44,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected MVCViewFieldSet _fdsRequiredDocumentsP2Gen;
 	
 		/// <summary>
-		/// Represents the element with the 'fdsRequiredDocumentsP2Gen_tblDetail' ID.
-		/// </summary>
-		protected MVCViewTable _fdsRequiredDocumentsP2GenTblDetail;
-	
-		/// <summary>
 		/// Represents the element with the 'fdsRequiredDocumentsP2Gen_tblDetail_trRow1' ID.
 		/// </summary>
 		protected MVCViewTableRow _fdsRequiredDocumentsP2GenTblDetailTrRow1;
@@ -111,11 +57,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// Represents the element with the 'lblThisIsTheListOfOfficialAdminisGen' ID.
 		/// </summary>
 		protected MVCViewLabel _lblThisIsTheListOfOfficialAdminisGen;
-	
-		/// <summary>
-		/// Represents the element with the 'fdsRequiredDocumentsP2Gen_tblDetail_trRow2' ID.
-		/// </summary>
-		protected MVCViewTableRow _fdsRequiredDocumentsP2GenTblDetailTrRow2;
 	
 	
 		/// <summary>

@@ -3,23 +3,15 @@ using System.Web;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Context;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.Helpers.Solr;
-using Fenlalio.CommonLibrary.Interfaces.MVC.Services;
-using Fenlalio.CommonLibrary.Services.Contracts.Interfaces.Metadata;
-using Fenlalio.CommonLibrary.Services.Contracts.Interfaces.Metadata.General;
-using Fenlalio.CommonLibrary.Services.Contracts.Interfaces.Solr;
-using Fenlalio.CommonLibrary.Shared.Authorization;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.ReferenceData.Mvc.Helpers;
 using Fenlalio.ReferenceData.Mvc.ViewElements.Elements;
 using AlneDex.Mvc.Community.Tendering.Models;
-using Fenlalio.ReferenceData.Mvc.Helpers.Values;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -32,7 +24,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     // DO NOT REMOVE THE NEXT LINE.
     // GENERATED : manual edit OK
     // GENERATED : manual delete NOT PERMITTED
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
         #region Element declarations. DO NOT REMOVE
         protected MVCViewTable 					_fdsRequiredDocumentsP2GenTblDetail;

@@ -4,28 +4,22 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Controllers;
-    using Fenlalio.CommonLibrary.Controllers.Models;
-    using Fenlalio.CommonLibrary.Controllers.TreeModel;
-    using Fenlalio.CommonLibrary.Facade;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Applications;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
-    using Fenlalio.CommonLibrary.MvcLib.Resources.MvcViews;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Translations;
-    using Fenlalio.Mvc.Community.Storefront.Controllers.Base;
-    using Fenlalio.Mvc.Community.Storefront.Controllers.BusinessLine;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Community.Tendering.Models;
     using Fenlalio.CommonLibrary.Helpers;
     /// <summary>
     /// Controller that handles the view operations
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : Fenlalio.Mvc.Community.Storefront.Controllers.BusinessLine.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
         /// <summary>
         /// Intitializes the element identified as: rptEnvelopeItemsRepeater_rpteEnvelopeItem_trRowEnvelope_{rowIdxEnvelopeItems}_tdCell2_spnEnvelopeName

@@ -16,14 +16,8 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Models.Collections;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Grids;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Grids.Utils;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Services.Contracts.BusinessObjects;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HtmlTagFactories;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.HtmlTagFactories.Bases;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Grids.Extensions;
 using AlneDex.Services.Community.Contracts;
 using Fenlalio.BI.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.Web;
@@ -36,7 +30,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Abstract base for the contract notice view controller. Its Initialize methods are virtual,
     /// so a derived controller can override the building of any single element.
     /// </summary>
-    public abstract class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
         /// <summary>
         /// Builds the documents grid for one envelope item. Both row indexes go into every element

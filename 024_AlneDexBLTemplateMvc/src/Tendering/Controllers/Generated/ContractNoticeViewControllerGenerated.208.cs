@@ -4,13 +4,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Controllers.ServicesControllers;
     using AlneDex.Mvc.Marketplace.Models;
     using AlneDex.ProcurementProcedureDocuments.MetaModel.Enums;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Extensions;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
     using ReferenceData.Mvc.Client.Models;
-    using Fenlalio.CommonLibrary.Controllers.Models;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Builders;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -20,19 +18,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.ControlManipulationTriggers;
     
     
     /// <summary>
     /// Basic view controller for ContractNoticeView
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        
-        /// <summary>
-        /// Area used to route the modal request to the Tendering controllers.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
         /// <summary>
         /// Initialize the MVCViewSpan element orderNumber

@@ -13,104 +13,54 @@ using System.Security;
 using System.Security.Principal;
 using System.ServiceModel;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.BusinessEntities.Common;
-using Fenlalio.CommonLibrary.BusinessEntities.ContentManagement;
-using Fenlalio.CommonLibrary.BusinessEntities.Core;
-using Fenlalio.CommonLibrary.BusinessEntities.Security;
-using Fenlalio.CommonLibrary.BusinessEntities.Sys;
-using Fenlalio.CommonLibrary.BusinessEntities.Workflows;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.EntitiesBase.MetaModels;
 using Fenlalio.CommonLibrary.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.CodeBehind;
-using Fenlalio.CommonLibrary.MvcLib.CommunityModules.ContentManagement;
-using Fenlalio.CommonLibrary.MvcLib.CommunityModules.CrossSite;
-using Fenlalio.CommonLibrary.MvcLib.CommunityModules.MessageBoards;
 using Fenlalio.CommonLibrary.MvcLib.Consts;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Dialogs;
-using Fenlalio.CommonLibrary.MvcLib.ExcelExport;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Default;
-using Fenlalio.CommonLibrary.MvcLib.FormsProcessing;
 using Fenlalio.CommonLibrary.MvcLib.Handlers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.AjaxInvocation;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Filters.Default;
-using Fenlalio.CommonLibrary.MvcLib.ModuleConfig;
-using Fenlalio.CommonLibrary.MvcLib.MonitorModule;
-using Fenlalio.CommonLibrary.MvcLib.ModuleConfig.Elements.Sitemap.Items;
-using Fenlalio.CommonLibrary.MvcLib.ModuleConfig.Elements.UiObjects.Forms;
-using Fenlalio.CommonLibrary.MvcLib.ModuleConfig.Elements.UiObjects.Grids;
-using Fenlalio.CommonLibrary.MvcLib.ModuleConfig.Elements.UiObjects.Screens;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Models.Ajax;
 using Fenlalio.CommonLibrary.MvcLib.Models.Components;
-using Fenlalio.CommonLibrary.MvcLib.Models.Core;
-using Fenlalio.CommonLibrary.MvcLib.Models.CrossSite;
-using Fenlalio.CommonLibrary.MvcLib.Models.Dialogs;
 using Fenlalio.CommonLibrary.MvcLib.Models.Filters;
-using Fenlalio.CommonLibrary.MvcLib.Models.MessageBoard;
-using Fenlalio.CommonLibrary.MvcLib.Models.RestMessages;
 using Fenlalio.CommonLibrary.MvcLib.Permissions;
-using Fenlalio.CommonLibrary.MvcLib.Router;
 using Fenlalio.CommonLibrary.MvcLib.Security.Authentication;
 using Fenlalio.CommonLibrary.MvcLib.Security.Authorization;
-using Fenlalio.CommonLibrary.MvcLib.Stylesheets;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.PredefinedElements.Survey;
 using Fenlalio.CommonLibrary.MvcLib.Views;
-using Fenlalio.CommonLibrary.Common.CommonCriteria;
 using Fenlalio.CommonLibrary.Common.Configuration;
 using Fenlalio.CommonLibrary.Common.Constants;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Messaging;
-using Fenlalio.CommonLibrary.Common.Others;
 using Fenlalio.CommonLibrary.Common.ReferenceData;
-using Fenlalio.CommonLibrary.Common.Security.Tokenization;
-using Fenlalio.CommonLibrary.Core.SecurityInfrastructure;
-using Fenlalio.CommonLibrary.Core.SecurityInfrastructure.Security;
 using Fenlalio.CommonLibrary.Core.Utils;
-using Fenlalio.CommonLibrary.Core.Utils.Security;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Helpers.Serialization;
 using Fenlalio.CommonLibrary.Logging;
-using Fenlalio.CommonLibrary.MvcBase.Config.Core.UiObjects;
-using Fenlalio.CommonLibrary.MvcBase.ModuleConfig.Elements.Config;
-using Fenlalio.CommonLibrary.MvcBase.UiObjects.Forums;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.MvcHelpers.Server.Serialization;
-using Fenlalio.CommonLibrary.MvcLib.Models.Common.Controls;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Services.Contracts.Core;
 using Fenlalio.CommonLibrary.Translator;
 using Fenlalio.Translator.Services.Contracts.Core;
 using Exception = System.Exception;
-using Fenlalio.CommonLibrary.MvcBase.MarketplaceExtensions.ForAuctionObjects;
-using Fenlalio.CommonLibrary.MvcBase.MarketplaceExtensions.ForSupplierObjects;
-using Fenlalio.CommonLibrary.MvcBase.MarketplaceExtensions.ForSupplierObjects.Models;
-using Fenlalio.CommonLibrary.MvcBase.MarketplaceExtensions.ForSupplierObjects.Models.IframeDialog;
-using Fenlalio.CommonLibrary.MvcBase.MarketplaceExtensions.ItemCatalogue;
-using Fenlalio.CommonLibrary.MvcBase.MarketplaceExtensions.Notifications;
-using Fenlalio.CommonLibrary.MvcBase.MarketplaceExtensions.Notifications.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     #region Design_Time_Element_Declarations
 
     /// <summary> Define all the Controllers and the supported Actions </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
+
         #region Elements
         #region Controller Elements
-
-        /// <summary> All controller elements (buttons, selects and others) </summary>
-        protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
 
         protected MVCViewTableRow _tblContainerTrRow2TdCell1TblFormTrRowAwardAdministrativeDocs;
 

@@ -1,25 +1,17 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.ActionViewControllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.AngularElements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelObjects;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.SecurityChecks;
-    using Fenlalio.CommonLibrary.MvcLib.SecurityExpressions.AccessChecks;
     using Fenlalio.CommonLibrary.MvcLib.Services;
     using Fenlalio.CommonLibrary.MvcLib.Data;
-    using Fenlalio.CommonLibrary.MvcLib.ViewBuilders;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Configuration;
-    using Fenlalio.CommonLibrary.MvcLib.DataSheetAdapters;
     using Fenlalio.CommonLibrary.MvcLib.Navigation;
     using Fenlalio.CommonLibrary.MvcLib.Styles;
-    using Fenlalio.CommonLibrary.Services.Contracts.ServiceModel;
     using Fenlalio.CommonLibrary.MvcLib.DataModel;
     using Fenlalio.CommonLibrary.MvcLib.Security;
     using Fenlalio.CommonLibrary.Configuration;
@@ -30,25 +22,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Collections;
     using System.Web;
     using System.Web.Mvc;
-    using AlneDex.DataSheetManager.Core;
     using AlneDex.DataSheetManager.Models;
     using System.Linq.Expressions;
     using System.Security.Cryptography;
     using System.Collections.Generic;
     using Fenlalio.BI.MvcLib.Controllers;
     using Fenlalio.BI.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.BI.Models;
-    using Fenlalio.CommonLibrary.BI.Model;
-    using Fenlalio.BI.MvcLib.ViewElements.Elements.PopUps;
-    using Fenlalio.BI.MvcLib.ViewElements.Elements.Projections;
-    using Fenlalio.CommonLibrary.BI.Model.Projections;
-    using Fenlalio.CommonLibrary.BI.Model.Presentations;
-    using Fenlalio.BI.MvcLib.ViewElements.Elements.Filters;
-    using Fenlalio.CommonLibrary.BI.Model.Filters;
-    using Fenlalio.BI.MvcLib.Pagination;
     using Fenlalio.BI.Services.Contracts;
     using Fenlalio.BI.Services;
-    using Fenlalio.BI.MvcLib.ViewElements.Elements.Aggregators;
     using AlneDex.Archive.Client;
     using AlneDex.Archive.Azure.Storage;
     using Fenlalio.CommonLibrary.Services.Contracts;
@@ -56,50 +37,18 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using AlneDex.BusinessItemLibrary.MVC;
     using AlneDex.BusinessItemLibrary.MVC.ViewElements.Elements;
     using AlneDex.ReferenceData.Mvc.Client.Controllers;
-    using AlneDex.BusinessItemLibrary.MVC.Controllers.SubProcesses;
     using AlneDex.Mvc.Marketplace.Controllers;
     using AlneDex.Mvc.Community.Controllers;
-    using AlneDex.CommonBusiness.Mvc.Configuration;
     using AlneDex.CommonBusiness.Mvc.Controllers;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.Mvc.Community.Tendering.Models.Generated;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controls;
     
     
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel> {
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
+
         #region Elements
-        
-        /// <summary>
-        /// Internal variable for the lazy loaded property. <see cref="tblCurrentPublishedInterestedListTable"/>
-        /// </summary>
-        protected MVCViewTable _tblCurrentPublishedInterestedListTable;
-
-        /// <summary>
-        /// Internal variable for the lazy loaded table row element.
-        /// </summary>
-        protected MVCViewTableRow _tblCurrentPublishedInterestedListTableTrRowListVersion;
-
-        /// <summary>
-        /// Internal variable for the lazy loaded table cell element.
-        /// </summary>
-        protected MVCViewTableCell _tblCurrentPublishedInterestedListTableTrRowListVersionTdCell2;
-
-        /// <summary>
-        ///   'list version' label element;
-        /// </summary>
-        protected MVCViewSpan _spnListVersion;
-
-        /// <summary>
-        /// Internal variable for the lazy loaded table cell element.
-        /// </summary>
-        protected MVCViewTableCell _tblCurrentPublishedInterestedListTableTrRowListVersionTdCell3;
-
-        /// <summary>
-        /// Internal variable for the lazy loaded table row element.
-        /// </summary>
-        protected MVCViewTableRow _tblCurrentPublishedInterestedListTableTrRowRealizedLottery;
 
         /// <summary>
         /// Internal variable for the lazy loaded table cell element.
@@ -125,11 +74,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         /// Internal variable for the lazy loaded in table cell element.
         /// </summary>
         protected MVCViewTableCell _tblCurrentPublishedInterestedListTableTrRowRealizedLotteryTdCell3;
-
-        /// <summary>
-        ///   Current Interested List;
-        /// </summary>
-        protected MVCViewTableRow _tblCurrentPublishedInterestedListTableTrRowList;
 
         /// <summary>
         ///   Current Interested List;

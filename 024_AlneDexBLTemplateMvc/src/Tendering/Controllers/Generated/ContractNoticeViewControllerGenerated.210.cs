@@ -8,15 +8,8 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.CommonLibrary.ImpersonationManagement;
-using Fenlalio.CommonLibrary.Mailing;
 using Fenlalio.CommonLibrary.MetaModel;
-using Fenlalio.CommonLibrary.PersistentEntities;
-using Fenlalio.CommonLibrary.Repositories;
-using Fenlalio.CommonLibrary.RequestExecution;
 using Fenlalio.CommonLibrary.Service;
-using Fenlalio.CommonLibrary.Structs;
-using Fenlalio.CommonLibrary.TreeList;
 using Fenlalio.CommonLibrary.TreeModel;
 using Fenlalio.CommonLibrary.Translations;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -28,7 +21,6 @@ using Fenlalio.CommonLibrary.MvcLib.Messages;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementTools;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Popup;
 using Fenlalio.ReferenceData.Mvc.ViewElements;
 using Fenlalio.CommonLibrary.Helpers;
@@ -41,10 +33,8 @@ using AlneDex.Mvc.Community.Tendering.Models.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 {
-    protected MVCViewTableCell _fdsRequiredDocuments1P2GenTblDetailTrRow2TdCell1;
-    protected MVCViewGrid _grdAwardDocsP2Gen;
 
         public virtual void InitializeAwardDocsP2GenElement()
         {

@@ -7,64 +7,39 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ContentProviders;
 using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.SessionHandling;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Appearance;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BindingElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.HelperExtensions;
-using Fenlalio.CommonLibrary.Mvc.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Json;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Xml;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Excel;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 
 using Fenlalio.CommonLibrary.Base;
-using Fenlalio.CommonLibrary.Common.Abstraction.Services.BusinessServices;
-using Fenlalio.CommonLibrary.Common.Base.Model;
-using Fenlalio.CommonLibrary.Common.Base.Services;
 using Fenlalio.CommonLibrary.Common.Exceptions;
 using Fenlalio.CommonLibrary.Common.Localization;
 using Fenlalio.CommonLibrary.Common.Model;
-using Fenlalio.CommonLibrary.Common.Abstraction.Services;
-using Fenlalio.CommonLibrary.Common.Base.Model.Services;
 
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.DataContracts;
 
-using Fenlalio.CommonLibrary.Common.Exceptions.Services;
 using Fenlalio.ReferenceData.Mvc.Controllers;
-using Fenlalio.ReferenceData.Mvc.HelperExtensions;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.BI.MvcLib.HelperExtensions;
-using AlneDex.CommonBusiness.Mvc.HelperExtensions;
 using AlneDex.CommonBusiness.Mvc.Filters;
 using AlneDex.CommonBusiness.Mvc.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
 
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.HelperExtensions;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using AlneDex.Mvc.Community.Tendering.Models;
-using Fenlalio.CommonLibrary.Common.MVCLib.Mvc.Abstraction.Controllers;
-using Fenlalio.CommonLibrary.Common.MVCLib.ViewElements.Appearance;
-using Fenlalio.CommonLibrary.Common.MVCLib.ViewElements.BindingElements;
-using Fenlalio.CommonLibrary.Common.MVCLib.ViewElements.Buttons;
-using Fenlalio.CommonLibrary.Common.MVCLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Common.MVCLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ExceptionHandling;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Appearance;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
@@ -73,12 +48,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        #region Private constants
-        private const string AREA_NAME = "Tendering";
-        #endregion
 
+        #region Private constants
+        #endregion
         #region Protected members
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblContainerTrRow2TdCell1TblForm;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblContainerTrRow2TdCell1TblFormTrAdditionalInfoAnchorRow;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tblContainerTrRow2TdCell1TblFormTrAdditionalInfoAnchorRowTdCell1;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewAnchorBar _tblContainerTrRow2TdCell1TblFormTrAdditionalInfoAnchorRowTdCell1AncbarAdditionalInfoAnchorBar;

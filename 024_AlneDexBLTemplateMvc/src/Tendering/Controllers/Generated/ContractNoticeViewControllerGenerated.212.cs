@@ -3,10 +3,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using System.Collections.Generic;
     using System.Web;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.MVCMaster;
-    using Fenlalio.CommonLibrary.MasterViewMVC;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.ModelServices;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewModels;
@@ -16,26 +13,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.ReferenceData.Services.Contracts;
     using AlneDex.CommonBusiness.Services.Contracts;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.MvcLib.StyleHelpers;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel> {
-        protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
-        protected MVCViewTableCell _tblContainerTrRow2TdCell1TblFormTrAdditionalInfoAnchorRowTdCell1;
-        protected MVCViewAnchorBar _tblContainerTrRow2TdCell1TblFormTrAdditionalInfoAnchorRowTdCell1AncbarAdditionalInfoAnchorBar;
         protected MVCViewTableRow _tblContainerTrRow2TdCell1TblFormTrRowFinantialInfo;
         protected MVCViewTableCell _tblContainerTrRow2TdCell1TblFormTrRowFinantialInfoTdCell1;
         protected MVCViewFieldSet _fdsFinantialInformationP2Gen;
-        protected MVCViewTable _fdsFinantialInformationP2GenTblFinantialInformation;
-        protected MVCViewTableRow _fdsFinantialInformationP2GenTblFinantialInformationTrRow1;
         protected MVCViewTableCell _fdsFinantialInformationP2GenTblFinantialInformationTrRow1TdCell1;
         protected MVCViewLabel _lblPaymentMethodGen;
-        protected MVCViewTableCell _fdsFinantialInformationP2GenTblFinantialInformationTrRow1TdCell2;
-        protected MVCViewSpan _fdsFinantialInformationP2GenTblFinantialInformationTrRow1TdCell2SpnPaymentMethod;
-        protected MVCViewTableCell _fdsFinantialInformationP2GenTblFinantialInformationTrRow1TdCell3;
-        protected MVCViewTableRow _fdsFinantialInformationP2GenTblFinantialInformationTrRow2;
         #region ContainerRow2Cell1Form_AdditionalInfoAnchor_tdCell1 Initializers
         /// <summary>
         /// Builds the anchor bar only once: later calls keep the existing instance, so overrides

@@ -13,9 +13,7 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.CommonBusiness;
 using AlneDex.BLTemplate.Mvc.Marketplace;
-using AlneDex.Services.Marketplace.Contracts.Services.Document.Downloads;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 /// <summary>
@@ -24,7 +22,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 /// This controller supports the view: BusinessLine.Tendering.ContractNoticeView
 /// </summary>
 /// <seealso cref="AlneDex.BLTemplate.Mvc.Tendering.Controllers.ContractNoticeViewController"/>
-public abstract partial class ContractNoticeViewControllerGenerated : Fenlalio.CommonLibrary.MvcBase.BusinessLineControllerBase<ContractNoticeViewModel>
+public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
     #region Fields
 

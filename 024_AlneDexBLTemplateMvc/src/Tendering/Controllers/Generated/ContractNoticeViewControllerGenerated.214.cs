@@ -4,34 +4,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Community.Tendering.Models;
     using System.Web.Routing;
-    using ProcurementProcedureProfile.Engine.MVC.Models;
-    using ProcurementProcedureProfile.Engine.MVC.MetaModel;
     using ProcurementProcedureDocuments.MetaModel;
-    using AlneDex.DataSheetManagerMVC.Models;
-    using ProcurementProcedureProfile.Engine.MVC.Views;
-    using ProcurementProcedureProfile.Engine.MVC.Controls;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using ProcurementProcedureDocuments.MetaModel.Collections;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.TreeNodeCollection;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Controls;
     using AlneDex.Mvc.Community.Tendering.Models.Generated;
-    using Fenlalio.CommonLibrary.MvcLib.Controllers.HtmlHelpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generated;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Caching;
     using AlneDex.ReferenceData.Mvc.Client.Helpers;
     using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
-    using ProcurementProcedureProfile.Engine.MVC.MetaModel.Entity.Generated;
-    using ProcurementProcedureProfile.Engine.MVC.MetaModel.Enumerations.Generated;
-    using ProcurementProcedureProfile.Engine.MVC.MetaModel.Collections.Generated;
-    using ProcurementProcedureProfile.Engine.MVC.MetaModel.Collections;
-    using ProcurementProcedureProfile.Engine.MVC.Controls.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     
     
@@ -43,33 +30,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// partial class below to add/modify logic.
     /// </alert>
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        
-        /// <summary>
-        /// Gets the 'tblContainer_trRow2_tdCell1_tblForm' element.
-        /// </summary>
-        protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
-        
-        /// <summary>
-        /// Gets the 'fdsLocalizationSettingsP2Gen_tblDetail' element.
-        /// </summary>
-        protected MVCViewTable _fdsLocalizationSettingsP2GenTblDetail;
-
-        /// <summary>
-        /// Gets the 'fdsLocalizationSettingsP2Gen_tblDetail_trRow1' element.
-        /// </summary>
-        protected MVCViewTableRow _fdsLocalizationSettingsP2GenTblDetailTrRow1;
-        
-        /// <summary>
-        /// Gets the 'fdsLocalizationSettingsP2Gen_tblDetail_trRow1_tdCell3' element.
-        /// </summary>
-        protected MVCViewTableCell _fdsLocalizationSettingsP2GenTblDetailTrRow1TdCell3;
-        
-        /// <summary>
-        /// Gets the 'fdsLocalizationSettingsP2Gen_tblDetail_trRow2' element.
-        /// </summary>
-        protected MVCViewTableRow _fdsLocalizationSettingsP2GenTblDetailTrRow2;
         
         /// <summary>
         /// Gets the 'fdsLocalizationSettingsP2Gen_tblDetail_trRow2_tdCell1' element.

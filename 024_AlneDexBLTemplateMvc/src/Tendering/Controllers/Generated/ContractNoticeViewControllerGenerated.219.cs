@@ -8,25 +8,16 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Http;
-using Fenlalio.CommonLibrary.MvcLib.Http.Responses;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Templates.Search;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Providers;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Services.Community.Contracts.DC;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.FormGeneratorContracts;
-using Fenlalio.CommonLibrary.FormGeneratorContracts.DataContracts;
-using Fenlalio.CommonLibrary.FormGeneratorContracts.DataContracts.Enumerators;
-using Fenlalio.CommonLibrary.FormGeneratorContracts.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Communication;
-using Fenlalio.CommonLibrary.Contracts.Communication.Responses;
-using Fenlalio.CommonLibrary.ApplicationContext.Json;
 using AlneDex.ReferenceData.Mvc.Client.Models.Generated;
 using AlneDex.ReferenceData.Mvc.Client.Models;
 using AlneDex.Archive.Client;
@@ -39,15 +30,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Basic Controller for the AlneDex.BLTemplate BusinessLine Component Initialization part.
     /// </summary>
-	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-		
-		// Declared UI Elements
-		protected MVCViewTable _fdsContactsP2GenTblDetailTrRow1TdCell1TblDetail;
-		protected MVCViewTableRow _fdsContactsP2GenTblDetailTrRow1TdCell1TblDetailTrRow4;
-		protected MVCViewTableCell _fdsContactsP2GenTblDetailTrRow1TdCell1TblDetailTrRow4TdCell2;
-		protected MVCViewSpan _fdsContactsP2GenTblDetailTrRow1TdCell1TblDetailTrRow4TdCell2SpnState;
-		protected MVCViewTableCell _fdsContactsP2GenTblDetailTrRow1TdCell1TblDetailTrRow4TdCell3;
 		protected MVCViewTableRow _fdsContactsP2GenTblDetailTrRow1TdCell1TblDetailTrRow5;
 		protected MVCViewTableCell _fdsContactsP2GenTblDetailTrRow1TdCell1TblDetailTrRow5TdCell1;
 		protected MVCViewLabel _lblPhoneNumberGen;

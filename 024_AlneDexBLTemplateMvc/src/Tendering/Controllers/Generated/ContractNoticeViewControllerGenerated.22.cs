@@ -24,86 +24,35 @@ using Fenlalio.CommonLibrary.Common.Collections;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-using Fenlalio.CommonLibrary.MvcLib.ValidationBlock;
 using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Providers;
-using AlneDex.CommonBusiness.Mvc.ListItems;
-using AlneDex.CommonBusiness.Mvc.Elements;
-using AlneDex.CommonBusiness.Mvc.Elements.Generated;
 using System.Web.Security;
-using Fenlalio.CommonLibrary.MetaModels.WorkFlowMetaModel.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcBase.Context;
-using Fenlalio.CommonLibrary.MvcBase.Values;
 using Fenlalio.CommonLibrary.MvcBase.Authentication;
 using Fenlalio.CommonLibrary.MvcBase.Authentication.Models;
 using Fenlalio.CommonLibrary.MvcLib.Core;
-using System.Web.UI.DataVisualization.Charting;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.Rows;
-using Fenlalio.CommonLibrary.CacheManager;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcBase.AsyncPostBack;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.ReferenceData.Mvc.ListItems;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Grids.Columns;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
 using Fenlalio.CommonLibrary.MvcLib.Lists;
-using Fenlalio.CommonLibrary.MVCApplication;
-using Fenlalio.CommonLibrary.MvcBase.Distribution;
-using Fenlalio.BI.Client;
-using Fenlalio.BI.Client.Authentication;
-using Fenlalio.BI.Client.Generated;
-using AlneDex.Archive.Client.UserArea;
 using AlneDex.Archive.Client;
-using Fenlalio.CommonLibrary.MetaModels.Management;
 using System.Data.SqlClient;
 using Fenlalio.CommonLibrary.MvcLib.Interfaces;
-using AlneDex.CommonBusiness.Mvc.Elements.Generated;
-using AlneDex.CommonBusiness.Mvc.Elements;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community.Tendering;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Bl.Template.Services.Contracts.Commands;
-using AlneDex.Bl.Template.Services.Contracts.Commands.Generated;
-using AlneDex.Bl.Template.Services.Contracts.Queries;
-using AlneDex.Bl.Template.Services.Contracts.Queries.Generated;
-using AlneDex.Bl.Template.Services.Contracts.Queries.Models;
-using AlneDex.Bl.Template.Services.Contracts.Models;
-using AlneDex.Bl.Template.Services.Contracts.Models.Generated;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>
     /// Controller for managing data in ContractNoticeView.
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel> {
-        
-        private const string AREA_NAME = "Tendering";
-        
-        protected MVCViewTableCell _tblCurrentPublishedInterestedListTableTrRowListTdCell1;
-        
-        protected MVCViewGrid _grdInterestedList;
-        
-        /// <summary>
-        /// Gets the name of the area of the controller.
-        /// </summary>
-        public override string AreaName {
-            get {
-                return "Tendering";
-            }
-        }
-        
-        /// <summary>
-        /// Gets the name of the controller.
-        /// </summary>
-        public override string ControllerName {
-            get {
-                return "ContractNoticeView";
-            }
-        }
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
         
         /// <summary>
         /// Initializes the InterestedListElement.
@@ -254,7 +203,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
         /// <param name="positionColumnColumn">The Value of the Column parrent HolderElement object.</param>
         /// <param name="item">The ValueNode object.</param>
         /// <param name="rowIdxInterestedList">The current Index.</param>
-        public virtual MVCViewSpan InitializePositionElement(MVCViewElement positionColumnColumn, GetPublishedProcedureInterestedListItemsQueryResultSetModelValueNode item, int rowIdxInterestedList) {
+        public virtual MVCViewSpan InitializePositionElement(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement positionColumnColumn, GetPublishedProcedureInterestedListItemsQueryResultSetModelValueNode item, int rowIdxInterestedList) {
             MVCViewSpan positionSpan = new MVCViewSpan(null) {
                     Controller = this,
                     Id = string.Format("spnPosition_{0}", rowIdxInterestedList),

@@ -14,18 +14,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		
+
 		#region Fields
-		
-		protected MVCViewTable _fdsContactsP2GenTblDetailTrRow1TdCell1TblDetail;
-		
-		protected MVCViewTableRow _fdsContactsP2GenTblDetailTrRow1TdCell1TblDetailTrRow5;
-		
-		protected MVCViewTableCell _fdsContactsP2GenTblDetailTrRow1TdCell1TblDetailTrRow5TdCell2;
-		
-		protected MVCViewSpan _fdsContactsP2GenTblDetailTrRow1TdCell1TblDetailTrRow5TdCell2SpnState;
-		
-		protected MVCViewTableCell _fdsContactsP2GenTblDetailTrRow1TdCell1TblDetailTrRow5TdCell3;
 		
 		protected MVCViewTableRow _fdsContactsP2GenTblDetailTrRow1TdCell1TblDetailTrRow6;
 		

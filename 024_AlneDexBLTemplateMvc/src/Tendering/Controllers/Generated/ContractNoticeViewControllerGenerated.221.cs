@@ -14,16 +14,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Helpers;
     
     
-    public abstract partial class ContractNoticeViewControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
-        protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
-
-        protected MVCViewTableRow _fdsContactsP2GenTblDetailTrRow1TdCell1TblDetailTrRow6;
-
-        protected MVCViewTableCell _fdsContactsP2GenTblDetailTrRow1TdCell1TblDetailTrRow6TdCell2;
-
-        protected MVCViewSpan _fdsContactsP2GenTblDetailTrRow1TdCell1TblDetailTrRow6TdCell2SpnState;
-
-        protected MVCViewTableCell _fdsContactsP2GenTblDetailTrRow1TdCell1TblDetailTrRow6TdCell3;
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
 
         protected MVCViewTableRow _trPublicMessagesAnchor;
 

@@ -1,11 +1,9 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    using AlneDex.BLTemplate.Contracts.ServiceContracts;
     using System;
     using System.Collections.Generic;
     using System.Linq;
     using Fenlalio.CommonLibrary.Common;
-    using Fenlalio.CommonLibrary.DependencyManagement;
     using System.Web;
     using System.Web.Mvc;
     using Fenlalio.CommonLibrary.Helpers;
@@ -14,7 +12,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Expressions.Generated;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Controller = System.Web.Mvc.Controller;
     using MvcLib = Fenlalio.CommonLibrary.MvcLib;
@@ -33,19 +30,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// Generated Screen controller for [ContractNoticeView] - [ContractNoticeView] 
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        private const string AREA_NAME = "Tendering";
-
-        /// <summary>
-        /// The element PublicMessagesGridP2Gen (this.grdPublicMessagesGridP2Gen).
-        /// </summary>
-        protected MVCViewGrid _grdPublicMessagesGridP2Gen;
-        /// <summary>
-        /// The _trPublicMessagesTdCell1 table cell.
-        /// <para>Please refrain from using this member directly and use the corresponding element name!</para>.
-        /// </summary>
-        protected MVCViewTableCell _trPublicMessagesTdCell1;
 
         /// <summary>
         /// This method will initialize the element grdPublicMessagesGridP2Gen (this.grdPublicMessagesGridP2Gen), that is defined by control ID grdPublicMessagesGridP2Gen.

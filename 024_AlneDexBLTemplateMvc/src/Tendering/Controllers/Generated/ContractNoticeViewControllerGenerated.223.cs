@@ -9,39 +9,24 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensibility;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ActionData;
 using Fenlalio.CommonLibrary.MvcLib.ValidationRules;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ComponentServiceContracts;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.Services.BLTemplate.Contracts;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.BusinessItemLibrary.Client;
-using AlneDex.Mvc.ProcedureProfileReference;
-using AlneDex.ProcedureProfileReference.Client;
-using Fenlalio.CommonLibrary.MvcLib.Library;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Tendering.Services.ProcedureProfile;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.Mvc.Community.Tendering.Services.RequestAmendment;
 using AlneDex.Services.Community.Contracts.Tendering;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using AlneDex.ReferenceData.Client;
-using AlneDex.Mvc.Marketplace.Services.ProcedureProfile;
-using AlneDex.CommonBusiness.Client;
-using AlneDex.Mvc.Marketplace.ModelServices.QueryDialog;
-using AlneDex.Repository.Archive.Client;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.Mvc.Services.ReferenceData.Client;
 using AlneDex.BusinessItemLibrary.MVC;
-using Fenlalio.CommonLibrary.Common.ValueNodeModelCustomValidation;
 using Fenlalio.CommonLibrary.Exceptions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -51,18 +36,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		private const string AREA_NAME = "Tendering";
-
-		
-		/// <summary>
-		/// Parent table for the public messages row. It should be set before
-		/// InitializeRowPublicMessagesBeforeInterestElement runs, since the row copies it as its
-		/// ParentElement at creation.
-		/// </summary>
-		protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
 		protected MVCViewTableRow _trRowPublicMessagesBeforeInterest;
-		protected MVCViewTableCell _trRowPublicMessagesBeforeInterestTdCell1;
-		protected MVCViewGrid _grdPublicMessagesGridBeforeInterest;
 		
 		/// <summary><![CDATA[
 		/// Initializes the following UI element in the view:

@@ -12,9 +12,7 @@ using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel> {
-        
-        protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
         
         protected MVCViewTableRow _trProcedureReceiptsAnchor;
         

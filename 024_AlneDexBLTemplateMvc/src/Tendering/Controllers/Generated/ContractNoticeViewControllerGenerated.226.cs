@@ -5,7 +5,6 @@ using System.Linq;
 using System.Web;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Core;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -18,12 +17,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.BI.MvcLib;
 using Fenlalio.BI.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ChartJs;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ChartJs.Options;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ChartJs.Options.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ChartJs.Options.Interactions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ChartJs.Options.Plugins;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ChartJs.Options.Scales;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering;
@@ -31,7 +24,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.Controllers;
-using AlneDex.BLTemplate.Mvc.Configuration;
 using AlneDex.BLTemplate.Mvc.Models;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.Controllers;
@@ -47,29 +39,21 @@ using AlneDex.Mvc.Community.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controllers;
 using Fenlalio.Translator.Services.Contracts;
 using Fenlalio.Translator.Services.Client;
-using AlneDex.DataSheetManager.Controllers;
 using AlneDex.DataSheetManager.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Params;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Result;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.Params;
 using Fenlalio.CommonLibrary.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <generatedCode filename="ContractNoticeViewControllerGenerated.cs"/>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        private const string AREA_NAME = "Tendering";
-
-        protected MVCViewTableCell _trProcedureReceiptsTdCell1;
-
-        protected MVCViewGrid _grdReceiptsGridP2Gen;
 
         /// <summary>Contains logic that initializes some of the values or other internal structures for the grid grdReceiptsGridP2Gen.</summary>
         public virtual void InitializeReceiptsGridP2GenElement() {

@@ -12,7 +12,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using global::Fenlalio.CommonLibrary.MvcLib.ActionResults;
 	using global::Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using global::Fenlalio.CommonLibrary.Common.Exceptions;
-	using global::Fenlalio.CommonLibrary.Common.Templates;
 	using global::Fenlalio.CommonLibrary.Services.Contracts;
 	using global::Fenlalio.CommonLibrary.MvcLib.Helpers;
 	using global::Fenlalio.CommonLibrary.Helpers;

@@ -13,25 +13,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.MetaModels.Collections;
-    using Fenlalio.CommonLibrary.MetaModels.Collections.Serialization;
-    using Fenlalio.CommonLibrary.MetaModels.Factories;
-    using Fenlalio.CommonLibrary.MetaModels.Factories.Serialization;
     using Fenlalio.CommonLibrary.MetaModels.Queries;
-    using Fenlalio.CommonLibrary.MetaModels.Queries.Serialization;
-    using Fenlalio.CommonLibrary.MetaModels.References;
-    using Fenlalio.CommonLibrary.MetaModels.References.Serialization;
     using Fenlalio.CommonLibrary.MvcBase;
     using Fenlalio.CommonLibrary.MvcBase.Converters;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.StateStores;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Filters;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Os;
-    using Fenlalio.CommonLibrary.MvcLib.Os.Events;
-    using Fenlalio.CommonLibrary.MvcLib.Os.Messaging;
-    using Fenlalio.CommonLibrary.MvcLib.Filters.BatchOperation;
     using Fenlalio.CommonLibrary.MvcLib.Html;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -41,7 +30,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Actions;
-    using Fenlalio.CommonLibrary.MvcLib.Providers.Display;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     
@@ -54,36 +42,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// The values in this code are taken from the presentation manager.
     /// If the presentation manager changes then this file has to be regenerated.
     /// </remarks>
-    public abstract partial class ContractNoticeViewControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        /// <summary>
-        /// The name of the area
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
-        
-        /// <summary>
-        /// Generated protected field declaration for _tblContainer
-        /// </summary>
-        /// <summary>
-        /// Generated MVCViewTable element
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblContainer;
-        
-        /// <summary>
-        /// Generated protected field declaration for _tbToolBar
-        /// </summary>
-        /// <summary>
-        /// Generated MVCViewToolBarWidget element
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets.MVCViewToolBarWidget<ContractNoticeViewControllerGenerated.ToolBarEnum> _tbToolBar;
-        
-        /// <summary>
-        /// Generated protected field declaration for _tblContainerTrRow3
-        /// </summary>
-        /// <summary>
-        /// Generated MVCViewTableRow element
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tblContainerTrRow3;
         
         /// <summary>
         /// Generated protected field declaration for _tblContainerTrRow3TdCell1

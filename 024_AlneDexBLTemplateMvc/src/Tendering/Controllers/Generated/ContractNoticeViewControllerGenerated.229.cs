@@ -1,8 +1,6 @@
 using System;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tabular;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MultiValue;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Base;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
@@ -15,23 +13,16 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Annotations;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Core;
-using Fenlalio.CommonLibrary.Common.Abstract;
 using System.Web;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Extensions.MVCControllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.MasterPages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using Fenlalio.CommonLibrary.MvcBase.TreeModel.NodeImplementations;
 using Fenlalio.CommonLibrary.MvcBase.TreeModel;
-using Fenlalio.CommonLibrary.MvcBase.TreeModel.EntityNodeImplementations;
-using Fenlalio.CommonLibrary.MvcBase.MetaModel.Widgets;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FormTemplates;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.MVCControllerHelpers;
 using Fenlalio.CommonLibrary.Helpers;
 using Element = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
@@ -40,21 +31,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        
-
-        protected MVCViewToolBarWidget<ContractNoticeViewControllerGenerated.ToolBarEnum> _tbToolBarPlaceHolder;
-        protected MVCViewButton _tbToolBarPlaceHolderBtnClosePopUp;
-        protected MVCViewLink _tbToolBarPlaceHolderLnkBack;
 
         protected MVCViewCountdown _ctdCountdown;
-
-        public override string ScreenCode
-        {
-            get
-            {
-                return "BusinessLine.Tendering.ContractNoticeView";
-            }
-        }
 
 
 
@@ -178,7 +156,7 @@ protected virtual IValueWrapper<string> InitializePerspectivePlaceholderValue(st
     
     // When an element is passed, it is given the sentence code so the translator can replace the
     // English default caption.
-    if (i == ContractNoticeViewPerspectiveEnum.Default && key == ("Title"))
+    if (i == AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewPerspectiveEnum.Default && key == ("Title"))
     { result = new StringValueWrapper("Contract Notice Detail"); if (element != null) { element.SetSentenceCode("BusinessLine.Tendering.ContractNoticeView.Default_Title"); } }  
         return result;
 }
@@ -191,7 +169,7 @@ protected virtual IValueWrapper<string> InitializePerspectivePlaceholderHelpText
     IValueWrapper<string> result = null;
     var i = Model.CurrentPerspective;
     
-    if (i == ContractNoticeViewPerspectiveEnum.Default && key == ("Title"))
+    if (i == AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewPerspectiveEnum.Default && key == ("Title"))
     { result = new StringValueWrapper(""); }  
         return result;
 }
@@ -205,7 +183,7 @@ protected virtual IValueWrapper<string> InitializePerspectivePlaceholderToolTip(
     IValueWrapper<string> result = null;
     var i = Model.CurrentPerspective;
     
-    if (i == ContractNoticeViewPerspectiveEnum.Default && key == ("Title"))
+    if (i == AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewPerspectiveEnum.Default && key == ("Title"))
     { result = new StringValueWrapper(""); }  
         return result;
 }

@@ -11,44 +11,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcBase.Documents.Models;
     using Fenlalio.CommonLibrary.MvcBase.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.Locales;
     using Fenlalio.CommonLibrary.MvcBase.Models;
-    using Fenlalio.CommonLibrary.MvcBase.ModelStorages;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.ValueProviders;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
-    public abstract class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {        
+
 		#region Initialization
-        /// <summary>
-        /// This is never assigned in this class, so models created here get a null perspective
-        /// unless a subclass sets it first.
-        /// </summary>
-        private ContractNoticeViewPerspectiveEnum? _currentPerspective;
         private string _indexNotice;
         private string _indexProcessCodeSupplier;
         private string _indexPEModelKey;
-        private Int64? _downloadFileDocumentId;
 
         #region Properties
-        public override string ViewName
-        { 
-            get
-            {
-                return "/Tendering/Views/ContractNoticeView/Index.cshtml";
-            }
-        }
-
-        public override string ScreenCode
-        {
-            get
-            {
-                // The screen code is looked up from the same numeric id that GetPageId returns, so
-                // the two must be changed together.
-                return Fenlalio.CommonLibrary.MvcBase.Screens.ScreenCodeHelper.GetScreenCodeById(10004980);
-            }
-        }
         #endregion //Properties
 
         /// <summary>

@@ -1,43 +1,30 @@
 using System;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.ActionHandlers;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.MetaModels;
 using Fenlalio.CommonLibrary.MvcLib.MetaModels;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Generated;
-using AlneDex.BLTemplate.Services.Implementations;
-using AlneDex.BLTemplate.Services.Implementations.Generated;
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts.Generated;
-using Fenlalio.CommonLibrary.Services.Implementations;
-using Fenlalio.CommonLibrary.Services.Implementations.Generated;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.ActionResults.Generated;
 
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib;
 using AlneDex.BLTemplate.Mvc.Tendering;
 using Fenlalio.CommonLibrary.MvcBase;
-using Fenlalio.CommonLibrary.MvcBase.ViewModels.Generated;
 using Fenlalio.CommonLibrary.MvcBase.ViewModels;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
-using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
 using AlneDex.BLTemplate.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using AlneDex.BLTemplate.MetaModels;
-using AlneDex.BLTemplate.Attributes;
 using Fenlalio.CommonLibrary.MvcBase.Attributes;
 using System.Web.WebPages;
-using Fenlalio.CommonLibrary.MetaModels.EntityMetaModel;
-using Fenlalio.CommonLibrary.MetaModels.Meta.EntityMetaModel;
 using Fenlalio.CommonLibrary.MetaModels.Generated;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Meta;
 using System.Web;
 // packages
 using AlneDex.Mvc.Community;
@@ -49,19 +36,15 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.DataSheetManager;
 using AlneDex.CommonBusiness.Mvc;
 using Fenlalio.CommonLibrary.Enums;
-using Fenlalio.CommonLibrary.MetaModels.Generated.ClientMetaModels;
 using Fenlalio.CommonLibrary.Common.Helpers;
 using System.Web.Helpers;
 using Fenlalio.ReferenceData.Common;
-using Fenlalio.ReferenceData.Common.Models;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.MetaModels.Generated.Models;
 using AlneDex.Archive.Client;
 using Fenlalio.ReferenceData.MetaModels;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.ActionResults;
 using System.Web.Script.Serialization;
-using Fenlalio.CommonLibrary.ViewControls.UploadFile;
 using Fenlalio.BI.MvcLib;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -75,17 +58,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// state. Being private, it is readable only from this partial class.
         /// </summary>
         private ContractNoticeViewPerspectiveEnum? _currentPerspective = null;
-        /// <summary>
-        /// Each of the following fields holds the raw argument of one action for the rest of that
-        /// request. The action writes it before any other step, so later steps can read it. A null
-        /// means the caller sent no value; the action does not reject it.
-        /// </summary>
-        private string _handleShowInterestCallbackPopupModelKey = null;
-        private long? _downloadReplyDocumentReplyListId = null;
-        private long? _downloadDocumentReportDocumentId = null;
-        private long? _downloadContractDocumentDocId = null;
-        private string _openSupplierEvaluationUniqueIdentifier = null;
-        private string _openBuyerEvaluationUniqueIdentifier = null;
 
         #region Action handlers
 

@@ -2,37 +2,14 @@ using System;
 using System.Web;
 using System.Web.Mvc;
 using Newtonsoft.Json;
-using Fenlalio.BI.MvcLib.MetaModel;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Common.Xml.Relational;
 using Fenlalio.CommonLibrary.DocumentsManager.Services;
-using Fenlalio.CommonLibrary.MetaModels.Common.Metadata;
-using Fenlalio.CommonLibrary.MetaModels.Common.RuleEngine;
-using Fenlalio.CommonLibrary.MetaModels.Common.SignalRHub;
-using Fenlalio.CommonLibrary.MetaModels.Common.Security;
-using Fenlalio.CommonLibrary.MetaModels.UI.Model;
-using Fenlalio.CommonLibrary.MetaModels.UI.Model.Screen;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.Audit;
-using Fenlalio.CommonLibrary.MvcLib.Common.Bisl;
-using Fenlalio.CommonLibrary.MvcLib.Common.Logging;
-using Fenlalio.CommonLibrary.MvcLib.Common.Signal;
-using Fenlalio.CommonLibrary.MvcLib.Common.Translation;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.EntityGrids;
-using Fenlalio.CommonLibrary.MvcLib.EntityInstances.Controls;
-using Fenlalio.CommonLibrary.MvcLib.EntityInstances.Handling;
-using Fenlalio.CommonLibrary.MvcLib.EntityInstances.Rendering;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Model;
-using Fenlalio.CommonLibrary.MvcLib.Model.Manipulation;
-using Fenlalio.CommonLibrary.MvcLib.Model.Manipulation.Lookups;
-using Fenlalio.CommonLibrary.MvcLib.Msgs;
-using Fenlalio.CommonLibrary.MvcLib.Support;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.Grids;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes.Base;
 using Fenlalio.CommonLibrary.SOA;
 
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -42,9 +19,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        #region Private Fields
 
-        private ContractNoticeViewPerspectiveEnum? _currentPerspective;
+        #region Private Fields
 
         #endregion
 

@@ -2,40 +2,26 @@ using System;
 using System.Linq;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
-using AlneDex.CommonBusiness.Services.Contracts.Interest;
-using AlneDex.CommonBusiness.Services.Contracts.Registration;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Marketplace.Contracts.ProcedureProfile;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ActionOutput;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.ResourceProvider;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.InterestDeclaration.Controllers;
 
 using AlneDex.BLTemplate.Mvc.App.Controllers;
 using AlneDex.CommonBusiness.Mvc.Categories.Controllers;
 using AlneDex.CommonBusiness.Mvc.Categories.Models;
 using AlneDex.BusinessItemLibrary.MVC.Controllers;
-using AlneDex.CommonBusiness.Mvc.RelatedPublicProcuremenItems.Controllers;
-using AlneDex.CommonBusiness.Services.Contracts.RelatedPublicProcurementItems;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Collections.Documents;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Collections.Forms;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        protected MVCViewInclude<IdentifiersSummaryWidgetController, IdentifiersSummaryWidgetModel, ContractNoticeViewModel>
+        protected MVCViewInclude<IdentifiersSummaryWidgetController, IdentifiersSummaryWidgetModel, AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
             _incIdentifiersSummaryWidget;
-        protected MVCViewInclude<CategorizationEditController, CategorizationEditModel, ContractNoticeViewModel>
-            _trRowCategorizationTdCell1IncDossierCategorization;
-
-        private string _indexNotice;
-        private string _indexProcessCodeSupplier;
 
         /// <summary>
         /// Copies the stored parameters onto the init request only for the Index init action. For
@@ -44,7 +30,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected virtual void FillInitModelRequestMessage(
             InitContractNoticeViewModelRequestMessage req)
         {
-            if (Model.InitAction == ContractNoticeViewInitActionEnum.Index)
+            if (Model.InitAction == AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewInitActionEnum.Index)
             {
                 // These parameters are stored by the Index action, which must run before the model
                 // is initialised. Otherwise they are still null here.
@@ -52,7 +38,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 req.ProcessCodeSupplier = _indexProcessCodeSupplier;
 
                 // Sends the enum's name, here "Index", as the action name.
-                req.ControllerInitActionName = ContractNoticeViewInitActionEnum.Index.ToString();
+                req.ControllerInitActionName = AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewInitActionEnum.Index.ToString();
             }
         }
 
@@ -99,14 +85,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // Reading .Value.Value assumes the model was initialised with this flag set. The
             // conditions below make the same assumption about their flags.
             return Model.HasAccessToContractNotice.Value.Value;
-        }
-        private bool? IsPublishedNoticeWithoutAccess()
-        {
-            // Shows the notice only when the user lacks access, it is in Production, and it is not
-            // suspended. A null or valueless IsSuspended counts as not suspended.
-            return !Model.HasAccessToContractNotice.Value.Value
-                && Model.CurrentNotice.Value.ContractNoticeState.Value == ContractNoticeStateDataContract.Production
-                && (Model.CurrentNotice.Value.IsSuspended == null || !Model.CurrentNotice.Value.IsSuspended.HasValue || (Model.CurrentNotice.Value.IsSuspended.Value == false));
         }
         private bool? CanWithdrawInterest()
         {

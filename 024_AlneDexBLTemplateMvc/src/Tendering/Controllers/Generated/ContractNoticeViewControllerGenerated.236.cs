@@ -7,28 +7,19 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
-    using Fenlalio.CommonLibrary.MvcLib.Models.Marketplace;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form;
-    using Fenlalio.Translator.Services.Mappers;
     using Fenlalio.BI.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.Resources;
-    using AlneDex.BLTemplate.Services.Contracts.Local.Services;
-    using AlneDex.BLTemplate.Services.Contracts.Local.Services.Client;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Services.Contracts.Logging;
     using Fenlalio.CommonLibrary.Services.Contracts.Services;
-    using Fenlalio.CommonLibrary.Services.Contracts.Services.Client;
-    using Fenlalio.CommonLibrary.Services.Contracts.Services.Logging;
     using Fenlalio.ReferenceData.Mvc.Extensions;
     using AlneDex.Mvc.Community.Extensions;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.Services.Client;
     using AlneDex.Services.Community.Contracts;
-    using AlneDex.Services.Community.Contracts.GoToOpportunityArea;
-    using AlneDex.Services.Community.Contracts.ProcedureDocuments;
     using AlneDex.Services.Community.Contracts.Services;
     using Fenlalio.ReferenceData.Services.Contracts.Services;
     using AlneDex.Services.Marketplace.Contracts;
@@ -39,7 +30,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Community.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
         /// <summary>
         /// Yields true when the notice has an opportunity dossier identifier and false otherwise;

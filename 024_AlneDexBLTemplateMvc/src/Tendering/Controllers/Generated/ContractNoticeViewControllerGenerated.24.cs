@@ -8,7 +8,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.Persistence;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
@@ -16,21 +15,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        /// <summary>
-        /// Each field holds one page element. Every Initialize method creates its element only
-        /// while the field is null, so repeated calls return the existing tree.
-        /// </summary>
-        protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
-        protected MVCViewTableRow _fdsMipymeTblDetailTrRow1;
-        protected MVCViewTableCell _fdsMipymeTblDetailTrRow1TdCell1;
         protected MVCViewLabel _lblMipymeLabel;
-        protected MVCViewTableCell _fdsMipymeTblDetailTrRow1TdCell2;
         protected MVCViewRadioButtonGroup _rdbgMipymeRadioButton;
-        protected MVCViewTableCell _fdsMipymeTblDetailTrRow1TdCell3;
         protected MVCViewTableRow _tblContainerTrRow2TdCell1TblFormTrRowObjectOfTheContract;
         protected MVCViewTableCell _tblContainerTrRow2TdCell1TblFormTrRowObjectOfTheContractTdCell1;
-        protected MVCViewFieldSet _fdsObjectOfTheContractP2Gen;
-        protected MVCViewTable _fdsObjectOfTheContractP2GenTblDetail;
 
 
 

@@ -18,19 +18,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        protected MVCViewTable _fdsObjectOfTheContractP2GenTblDetail;
-        protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRow1;
-        protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow1TdCell2;
-        protected MVCViewSpan _fdsObjectOfTheContractP2GenTblDetailTrRow1TdCell2SpnTypeOfContract;
-        protected MVCViewSpan _spnNA2Gen;
-        protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow1TdCell3;
-        protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRow2;
         protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow2TdCell1;
         protected MVCViewLabel _lblSubtypeOfContractGen;
-        protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow2TdCell2;
-        protected MVCViewSpan _fdsObjectOfTheContractP2GenTblDetailTrRow2TdCell2SpnSubTypeOfContract;
-        protected MVCViewSpan _spnNA3Gen;
-        protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow2TdCell3;
 		public virtual void InitializeObjectOfTheContractP2GenDetailRow1Cell2TypeOfContractElement()
         {
             // Each Initialize method builds its element once; a second call leaves the existing

@@ -1,15 +1,11 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.CoreInterface.Enumerations;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.Interface.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ScriptTracking;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.Interface.Logger;
 using System;
 using System.Collections.Generic;
 

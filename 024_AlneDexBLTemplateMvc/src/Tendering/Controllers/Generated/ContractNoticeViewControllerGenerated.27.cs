@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.Service.ProxyWCF;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Mvc.Support;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
@@ -23,17 +21,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ContractNoticeViewControllerGenerated: BusinessLineControllerBase<ContractNoticeViewModel>
     {
-	    /// <summary>
-	    /// Element fields start null and each Initialize method builds its element only once, so
-	    /// calling an Initialize method again keeps the existing instance and does not rebuild it.
-	    /// </summary>
-	    protected MVCViewTable _fdsObjectOfTheContractP2GenTblDetail;
-	    protected MVCViewTableRow _trRowJustificationTypeOfContract;
-	    protected MVCViewTableCell _trRowJustificationTypeOfContractTdCell2;
-	    protected MVCViewSpan _trRowJustificationTypeOfContractTdCell2SpnJustificationTypeOfContract;
-	    protected MVCViewSpan _spnJustificationTypeOfContractNA2Gen;
-	    protected MVCViewTableCell _trRowJustificationTypeOfContractTdCell3;
-	    protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRow3;
 	    protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow3TdCell1;
 	    protected MVCViewLabel _lblDescriptionGen;
 	    protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow3TdCell2;

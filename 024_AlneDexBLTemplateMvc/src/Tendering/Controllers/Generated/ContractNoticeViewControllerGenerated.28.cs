@@ -6,61 +6,25 @@ using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Forms;
-using Fenlalio.CommonLibrary.MvcLib.Forms.Controls;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.ClientScripts;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.FormElements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BusinessItemLibrary.GenericEntities.BusinessProcessParts.ProductPart.Lib;
-using Fenlalio.CommonLibrary.UsersAndGroups.Helpers;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.MetaModels;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.ReferenceData.Mvc.Models;
 using System.Web.UI.WebControls;
-using Fenlalio.CommonLibrary.Utils.BusinessStructures;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractNoticeViewControllerGenerated
-        : BusinessLineControllerBase<ContractNoticeViewModel>
+        : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
 
 		#region Fields
-
-
-        /// <summary>
-        /// The actual <see cref="MVCViewTable"/> element <seealso cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable"/> with Id 'fdsObjectOfTheContractP2GenTblDetail'.
-        /// </summary>
-        protected MVCViewTable _fdsObjectOfTheContractP2GenTblDetail;
-
-        /// <summary>
-        /// The actual <see cref="MVCViewTableRow"/> element <seealso cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow"/> with Id 'fdsObjectOfTheContractP2Gen_tblDetail_trRow3'.
-        /// </summary>
-        protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRow3;
-
-        /// <summary>
-        /// The actual <see cref="MVCViewDiv"/> element <seealso cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewDiv"/> with Id 'divDescriptionDiv'.
-        /// </summary>
-        protected MVCViewDiv _divDescriptionDiv;
-
-        /// <summary>
-        /// The actual <see cref="MVCViewSpan"/> element <seealso cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan"/> with Id 'divDescriptionDiv_spnDescription'.
-        /// </summary>
-        protected MVCViewSpan _divDescriptionDivSpnDescription;
-
-        /// <summary>
-        /// The actual <see cref="MVCViewTableCell"/> element <seealso cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell"/> with Id 'fdsObjectOfTheContractP2Gen_tblDetail_trRow3_tdCell3'.
-        /// </summary>
-        protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow3TdCell3;
-
-        /// <summary>
-        /// The actual <see cref="MVCViewTableRow"/> element <seealso cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow"/> with Id 'fdsObjectOfTheContractP2Gen_tblDetail_trRow4'.
-        /// </summary>
-        protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRow4;
 
         /// <summary>
         /// The actual <see cref="MVCViewTableCell"/> element <seealso cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell"/> with Id 'fdsObjectOfTheContractP2Gen_tblDetail_trRow4_tdCell1'.
@@ -73,34 +37,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewLabel _lblExpectedDurationOfContractGen;
 
         /// <summary>
-        /// The actual <see cref="MVCViewTableCell"/> element <seealso cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell"/> with Id 'fdsObjectOfTheContractP2Gen_tblDetail_trRow4_tdCell2'.
-        /// </summary>
-        protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow4TdCell2;
-
-        /// <summary>
         /// The actual <see cref="MVCViewSpan"/> element <seealso cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan"/> with Id 'fdsObjectOfTheContractP2Gen_tblDetail_trRow4_tdCell2_spnContractDuration'.
         /// </summary>
         protected MVCViewSpan _fdsObjectOfTheContractP2GenTblDetailTrRow4TdCell2SpnContractDuration;
-
-        /// <summary>
-        /// The actual <see cref="MVCViewSpan"/> element <seealso cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan"/> with Id 'spnparenthesis1Gen'.
-        /// </summary>
-        protected MVCViewSpan _spnparenthesis1Gen;
-
-        /// <summary>
-        /// The actual <see cref="MVCViewSpan"/> element <seealso cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan"/> with Id 'fdsObjectOfTheContractP2Gen_tblDetail_trRow4_tdCell2_spnContractDurationType'.
-        /// </summary>
-        protected MVCViewSpan _fdsObjectOfTheContractP2GenTblDetailTrRow4TdCell2SpnContractDurationType;
-
-        /// <summary>
-        /// The actual <see cref="MVCViewSpan"/> element <seealso cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan"/> with Id 'fdsObjectOfTheContractP2Gen_tblDetail_trRow4_tdCell2_spnparenthesis2'.
-        /// </summary>
-        protected MVCViewSpan _fdsObjectOfTheContractP2GenTblDetailTrRow4TdCell2Spnparenthesis2;
-
-        /// <summary>
-        /// The actual <see cref="MVCViewTableCell"/> element <seealso cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell"/> with Id 'fdsObjectOfTheContractP2Gen_tblDetail_trRow4_tdCell3'.
-        /// </summary>
-        protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow4TdCell3;
 
         #endregion
 

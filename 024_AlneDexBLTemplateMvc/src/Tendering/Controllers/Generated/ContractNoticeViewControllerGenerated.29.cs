@@ -2,14 +2,10 @@ using System;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Community.Tendering.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.PageData;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.MetaInfo;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.ViewDescriptions.Generic;
-using AlneDex.BLTemplate.Mvc.Tendering.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Services.Contracts.Generated;
 using Fenlalio.CommonLibrary.Helpers;
@@ -23,26 +19,12 @@ using AlneDex.Services.Marketplace.Contracts.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community.Contracts.Generated;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.Validators.Contracts;
-using AlneDex.DataSheetManager.Base;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel.Generated;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated { 
-public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 {
-	protected MVCViewTable _fdsObjectOfTheContractP2GenTblDetail;
-	
-		protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRowContractEndDate;
-		
-			protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRowContractEndDateTdCell2;
-
-				protected MVCViewDateTimeBox _dtmbContractEndDateBoxGen;
-			
-			protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRowContractEndDateTdCell3;
-	
-		
-		protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRow5;
 		
 			protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow5TdCell1;
 

@@ -13,39 +13,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Models;
     using Fenlalio.CommonLibrary.MvcLib.Navigation;
-    using Fenlalio.CommonLibrary.MvcLib.ContextValues;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Mvc;
-    using Fenlalio.CommonLibrary.Navigation;
     using Fenlalio.CommonLibrary.Extensions;
-    using Fenlalio.CommonLibrary.Extensions.Culture;
     using Fenlalio.CommonLibrary.Constants;
     using Fenlalio.CommonLibrary.Common.Enumerations;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Navigation.Parameters;
-    using Fenlalio.CommonLibrary.Services.ServiceParameters;
-    using Fenlalio.CommonLibrary.Services.ServiceRequests;
-    using Fenlalio.CommonLibrary.Services.ServiceTokens;
     using Fenlalio.CommonLibrary.Services.Security;
     using AlneDex.Services.Contracts;
-    using AlneDex.Services.Contracts.ServiceParameters;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using Fenlalio.CommonLibrary.Security.User;
     using AlneDex.Mvc.Marketplace.Models;
-    using AlneDex.Mvc.Marketplace.ViewModels;
-    using Fenlalio.Mvc.Governance;
-    using Fenlalio.ReferenceData.Text.Enumerations;
-    using Fenlalio.ReferenceData.Numeric.Enumerations;
-    using Fenlalio.ReferenceData.Date.Enumerations;
-    using Fenlalio.ReferenceData.Lookup.Enumerations;
-    using Fenlalio.ReferenceData.More.Enumerations;
     using Fenlalio.ReferenceData.Services.Contracts;
-    using Fenlalio.ReferenceData.Services.Contracts.ServiceParameters;
     using Fenlalio.ReferenceData.Mvc.Client.Controllers;
     using Fenlalio.ReferenceData.Mvc.Client.Models;
-    using Fenlalio.ReferenceData.ViewModels;
     
     
     /// <summary>

@@ -1,9 +1,6 @@
 #pragma warning disable 0169 // field is never used
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	using BusinessLines;
-	using BusinessLines.Tendering;
-	using ControlConfigurations;
 	using Controllers;
 	using Models;
 	using System.Collections.Generic;
@@ -12,39 +9,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Expressions;
 	using Fenlalio.CommonLibrary.TreeModel;
 	using Fenlalio.CommonLibrary.Helpers;
-	using Fenlalio.CommonLibrary.KendoViewElements.Models;
 	using Fenlalio.CommonLibrary.MvcLib.Attributes;
 	using Fenlalio.CommonLibrary.MvcLib.Controllers;
-	using Fenlalio.CommonLibrary.MvcLib.Controllers.ViewControllerBase;
 	using Fenlalio.CommonLibrary.MvcLib.Expressions;
-	using Fenlalio.CommonLibrary.MvcLib.GridConfiguration;
-	using Fenlalio.CommonLibrary.MvcLib.KendoViewElements;
-	using Fenlalio.CommonLibrary.MvcLib.KendoViewElements.Configuration;
 	using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Configuration;
-	using Fenlalio.CommonLibrary.Services.Contracts.BPMSession;
-	using Fenlalio.CommonLibrary.Services.Contracts.BPMSession.Bundle.Forms;
 	using Fenlalio.CommonLibrary.Services.Contracts.Common;
-	using Fenlalio.CommonLibrary.Services.Contracts.Common.Criterion;
 	using Fenlalio.CommonLibrary.Services.Contracts.Data;
-	using Fenlalio.CommonLibrary.Services.Contracts.Data.Flow;
-	using Fenlalio.CommonLibrary.Services.Contracts.Data.Mail;
-	using Fenlalio.CommonLibrary.Services.Contracts.Data.Templates;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataContract.Conditions;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataService.Criterion;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataService.DocumentTypes;
-	using Fenlalio.CommonLibrary.Services.Contracts.DataService.Templates;
 	
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
 	{
-		protected MVCViewTable _fdsObjectOfTheContractP2GenTblDetail;
-		protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRow7;
 		protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow7TdCell2;
 		protected MVCViewSpan _fdsObjectOfTheContractP2GenTblDetailTrRow7TdCell2SpnDeliveryConditions;
 		protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow7TdCell3;
-		protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRow8;
 		protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow8TdCell1;
 		protected MVCViewLabel _lblDeliveryOptionsGen;
 		protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow8TdCell2;

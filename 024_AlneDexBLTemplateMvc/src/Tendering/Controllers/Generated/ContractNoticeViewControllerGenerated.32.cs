@@ -7,10 +7,8 @@ using AlneDex.Mvc.Community.Common.Models;
 using AlneDex.Mvc.Community.Tendering;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Multimedia;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Tendering;
-using AlneDex.Services.Community.Contracts.Tendering.Messages;
 using AlneDex.Services.Marketplace.Contracts;
 using System.Collections.Generic;
 using System.Web;
@@ -21,49 +19,35 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModel;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MvcCommonLib.Common;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.BinaryData;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
-using Fenlalio.CommonLibrary.MvcLib.Messages.ContentElementsData;
-using Fenlalio.CommonLibrary.MvcLib.Multimedia;
 using Fenlalio.CommonLibrary.MvcLib.ReferenceData;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.User;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Input;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Table;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Wizard;
-using Fenlalio.CommonLibrary.MvcLib.WebPageState;
 using Fenlalio.CommonLibrary.MvcLib.Wizards;
-using Fenlalio.CommonLibrary.MvcLib.Wizards.Controllers;
-using Fenlalio.CommonLibrary.ServiceClient;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Reporting.Messages;
 using Fenlalio.ReferenceData.Mvc.Client.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.Reporting.Messages;
-using Fenlalio.ReferenceData.Services.Contracts.Reporting.Objects;
 using Fenlalio.Translator.Services.Contracts;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        #region MVC Elements
 
-        protected MVCViewTable _fdsObjectOfTheContractP2GenTblDetail;
-        protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRow9;
+        #region MVC Elements
         protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow9TdCell1;
         protected MVCViewLabel _lblMainSiteOrLocationOfWorksPlaceGen;
         protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow9TdCell2;
         protected MVCViewSpan _fdsObjectOfTheContractP2GenTblDetailTrRow9TdCell2SpnLocation;
         protected MVCViewSpan _spnNA4Gen;
         protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow9TdCell3;
-        protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRow10;
         protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow10TdCell1;
         #endregion
 

@@ -1,50 +1,25 @@
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Community.Common;
 using AlneDex.Mvc.Community.Common.Helpers;
-using AlneDex.Mvc.Community.Common.Helpers.Country;
-using AlneDex.Mvc.Community.Common.Helpers.GeoNames;
 using AlneDex.Mvc.Community.Common.Models;
-using Vortal.BI.MvcLib;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common.MetaModel;
 using Fenlalio.CommonLibrary.Common.Models;
-using Fenlalio.CommonLibrary.Common.Models.Common;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Authentication;
-using Fenlalio.CommonLibrary.MvcLib.Collections.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Context.Handling;
-using Fenlalio.CommonLibrary.MvcLib.Context.Handling.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.Context.SessionResources;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ModelValidation;
-using Fenlalio.CommonLibrary.MvcLib.Persisting;
 using Fenlalio.CommonLibrary.MvcLib.Rules;
-using Fenlalio.CommonLibrary.MvcLib.Setup;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.WebMethods;
-using Fenlalio.CommonLibrary.ResourceStrings.Helpers;
-using Fenlalio.CommonLibrary.ServiceStorageBridge;
-using Fenlalio.CommonLibrary.Storage.Services.Contracts.AppServer.AppServerRepository;
-using Fenlalio.CommonLibrary.Storage.Services.Contracts.AppServer.AppServerRepository.Models;
-using Fenlalio.CommonLibrary.Storage.Services.Contracts.AppServer.AppServerRepository.Models.Calendar;
-using Fenlalio.CommonLibrary.Storage.Services.Contracts.AppServer.AppServerRepository.Models.Common;
-using Fenlalio.CommonLibrary.Storage.Services.Contracts.AppServer.AppServerRepository.Models.Crypto;
-using Fenlalio.CommonLibrary.Storage.Services.Contracts.AppServer.AppServerRepository.Models.Den;
-using Fenlalio.CommonLibrary.Storage.Services.Contracts.AppServer.AppServerRepository.Models.Group;
-using Fenlalio.CommonLibrary.Storage.Services.Contracts.AppServer.AppServerRepository.Models.Query;
-using Fenlalio.CommonLibrary.Storage.Services.Contracts.AppServer.AppServerRepository.Models.Stats;
-using Fenlalio.CommonLibrary.Storage.Services.Contracts.AppServer.AppServerRepository.Models.User;
-using Vortal.ReferenceData.Dto.Models;
 using System.Collections.Generic;
 using System.Web.UI.WebControls;
 using System.Xml.Serialization;
-using  PageSizeEnum = AlneDex.Mvc.Community.Common.Helpers.GeoNames.PageSizeEnum;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -52,12 +27,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Base controller for the contract notice view. It builds the Additional Locations element
     /// tree lazily, and each member field caches one element once it has been created.
     /// </summary>
-    public abstract class ContractNoticeViewControllerGenerated  : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated  : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-          #region Members
 
-        protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRow10;
-        protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRow10TdCell1;
+          #region Members
         protected MVCViewFieldSet _fdsAdditionalLocation;
         protected MVCViewTable _fdsAdditionalLocationTblAdditionalLocationsTable;
         protected MVCViewTableRow _fdsAdditionalLocationTblAdditionalLocationsTableTrRow1;

@@ -3,15 +3,10 @@ using System;
 using System.Collections.Generic;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.DataContracts;
-using AlneDex.BLTemplate.Services.Contracts.ServiceContracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Common.Models;
-using AlneDex.Mvc.Community.Tendering.Common.Models;
 using AlneDex.Mvc.Community.Common.Models;
-using AlneDex.Mvc.Community.Common.Models.Property;
 using AlneDex.CommonBusiness.Mvc.Common.Models;
-using AlneDex.CommonBusiness.Mvc.Common.Models.Properties;
-using AlneDex.ReferenceData.Mvc.Client.Common.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase.Entities;
 using Fenlalio.CommonLibrary.EntitiesBase.Enums;
@@ -19,28 +14,17 @@ using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MetaModels.Attributes;
 using Fenlalio.CommonLibrary.MetaModels.Enums;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Models.MetaModels.Attributes.Types;
-using Fenlalio.CommonLibrary.MvcBase.Models.Properties;
-using Fenlalio.CommonLibrary.MvcBase.Models.Properties.Constraints;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.GridLibrary.GridProcessors;
-using Fenlalio.CommonLibrary.MvcLib.GridLibrary.GridColumns;
-using Fenlalio.CommonLibrary.MvcLib.GridLibrary.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Response;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Overlaps;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.TableElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rules;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rules.Actions;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Rules.Conditions;
 using Fenlalio.CommonLibrary.MvcLib.View;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MetaModels.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Models.ViewTemplates;
 using Fenlalio.CommonLibrary.MvcBase.Models.Security;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -50,46 +34,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        /// <summary>
-        /// The area name is used for the AreaName property and also for the pop-up route of the
-        /// details link.
-        /// </summary>
-        private const string AREA_NAME = "Tendering";
 
         #region Properties
-
-        /// <summary>
-        /// Gets the area name for this controller, Tendering.
-        /// </summary>
-        public override string AreaName
-        {            
-            get {
-                return AREA_NAME;
-            }
-        }
-
-        /// <summary>
-        /// Gets the controller display name, ContractNoticeView.
-        /// </summary>
-        public override string ControllerName
-        {
-            get {
-                return CONTROLLER_NAME;
-            }
-
-        }
-
         #region UI Elements
-
-        /// <summary>
-        /// Gets the ObjectOfTheContractP2Gen_tblDetail element.
-        /// </summary>
-        protected MVCViewTable _fdsObjectOfTheContractP2GenTblDetail;
-
-        /// <summary>
-        /// Gets the ObjectOfTheContractP2Gen_tblDetail_trRow14 element.
-        /// </summary>
-        protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRow14;
 
         /// <summary>
         /// Gets the ObjectOfTheContractP2Gen_tblDetail_trRow14_tdCell1 element.

@@ -14,40 +14,24 @@ using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Generated;
 using Fenlalio.CommonLibrary.MvcLib.Sessions;
-using Fenlalio.CommonLibrary.MvcLib.Marketplace;
 using Fenlalio.CommonLibrary.Services.Client;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using AlneDex.BL.Services.Contracts.Common;
 using Fenlalio.CommonLibrary.Models;
 using AlneDex.DataSheetManager;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.MetaModels.MetaData;
-using Fenlalio.CommonLibrary.Services.Client.Translator;
 using Fenlalio.Translator.Services.Contracts.Client;
-using AlneDex.Mvc.Base.Controllers;
-using AlneDex.Mvc.Base.Controllers.Generated;
 using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.Mvc.Marketplace.Controllers.Generated;
-using AlneDex.Mvc.Marketplace.Controllers.Helpers;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Models.Generated;
-using AlneDex.Mvc.CommonBusiness.ItemViewer;
-using AlneDex.Mvc.CommonBusiness.ItemViewer.Generated;
 using AlneDex.Services.Community.Proxies;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Community.Contracts.Client;
-using AlneDex.Mvc.BusinessItemLibrary;
-using AlneDex.Mvc.BusinessItemLibrary.ItemViewers.Generated;
-using AlneDex.Mvc.BusinessItemLibrary.Helpers;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Client;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.ReferenceDataMVC;
-using AlneDex.ReferenceDataMVC.Controllers;
 using AlneDex.ReferenceData.Services.Contracts;
-using AlneDex.ReferenceData.Services.Contracts.Client;
-using AlneDex.ReferenceData.Contracts.DataTypes;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.CommonBusiness;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
@@ -59,18 +43,8 @@ using AlneDex.BLTemplate.Mvc;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-	
-		/// <summary>
-		/// Keeps a connection between the view HTML id 'fdsObjectOfTheContractP2Gen_tblDetail' and its related model element (<see cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable"/>)
-		/// </summary>		
-		protected MVCViewTable _fdsObjectOfTheContractP2GenTblDetail;
-		
-		/// <summary>
-		/// Keeps a connection between the view HTML id 'fdsObjectOfTheContractP2Gen_tblDetail_trLimitRepliesToSmallCompaniesByLotRow' and its related model element (<see cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow"/>)
-		/// </summary>		
-		protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrLimitRepliesToSmallCompaniesByLotRow;
 		
 		/// <summary>
 		/// Keeps a connection between the view HTML id 'fdsObjectOfTheContractP2Gen_tblDetail_trLimitRepliesToSmallCompaniesByLotRow_tdCellLimitRepliesToSmallCompaniesByLotLabel' and its related model element (<see cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell"/>)
@@ -93,11 +67,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		protected MVCViewRadioButtonGroup _rdbgLimitRepliesToSmallCompaniesByLotRadio;
 		
 		/// <summary>
-		/// Keeps a connection between the view HTML id 'fdsObjectOfTheContractP2Gen_tblDetail_trRowLotsList' and its related model element (<see cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow"/>)
-		/// </summary>		
-		protected MVCViewTableRow _fdsObjectOfTheContractP2GenTblDetailTrRowLotsList;
-		
-		/// <summary>
 		/// Keeps a connection between the view HTML id 'fdsObjectOfTheContractP2Gen_tblDetail_trRowLotsList_tdCellLotsListLabel' and its related model element (<see cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell"/>)
 		/// </summary>		
 		protected MVCViewTableCell _fdsObjectOfTheContractP2GenTblDetailTrRowLotsListTdCellLotsListLabel;
@@ -111,16 +80,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 		/// Keeps a connection between the view HTML id 'tblLotsListTable' and its related model element (<see cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable"/>)
 		/// </summary>		
 		protected MVCViewTable _tblLotsListTable;
-		
-		/// <summary>
-		/// Keeps a connection between the view HTML id 'tblLotsListTable_trLotsRepeaterRow' and its related model element (<see cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow"/>)
-		/// </summary>		
-		protected MVCViewTableRow _tblLotsListTableTrLotsRepeaterRow;
-		
-		/// <summary>
-		/// Keeps a connection between the view HTML id 'tblLotsListTable_trLotsRepeaterRow_rptLotsRepeater' and its related model element (<see cref="Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewRepeater"/>)
-		/// </summary>		
-		protected MVCViewRepeater _tblLotsListTableTrLotsRepeaterRowRptLotsRepeater;
 		
 		
 		/// <summary>

@@ -13,7 +13,6 @@ using Fenlalio.CommonLibrary.Collections;
 using Newtonsoft.Json.Linq;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Filters;
-using AlneDex.BLTemplate.Mvc.Tendering.Commands;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
@@ -25,12 +24,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ContractNoticeViewControllerGenerated: BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        #region Fields
 
-        protected MVCViewTableRow _trRowAPP;
-        protected MVCViewTableCell _trRowAPPTdCell1;
+        #region Fields
         protected MVCViewFieldSet _fdsPAAInfo;
-        protected MVCViewTable _fdsPAAInfoTblAnnualPurchasingPlanDetails;
         protected MVCViewTableRow _fdsPAAInfoTblAnnualPurchasingPlanDetailsTrRow1;
         protected MVCViewTableCell _fdsPAAInfoTblAnnualPurchasingPlanDetailsTrRow1TdCell1;
         protected MVCViewLabel _lblAcquisitionFromAnnualPurchasingPlanLabel;
@@ -38,11 +34,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewRadioButtonGroup _rdbgAcquisitionFromAnnualPurchasingPlanRadio;
         protected MVCViewTableCell _fdsPAAInfoTblAnnualPurchasingPlanDetailsTrRow1TdCell3;
         protected MVCViewTableRow _trRowApp_1;
-        protected MVCViewTableRow _trRowMissionVision;
-        protected MVCViewTableRow _trRowAcqEstTotalValue;
         protected MVCViewTableRow _trRowMenorCuantiaContractLimit;
-        protected MVCViewTableRow _trRowMinimaCuantiaContractLimit;
-        protected MVCViewTableRow _trRowAnnualPurchasingPlanList;
 
         #endregion
 

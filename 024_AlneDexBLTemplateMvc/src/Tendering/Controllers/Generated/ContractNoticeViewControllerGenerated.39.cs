@@ -18,20 +18,14 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Messages;
-using Fenlalio.CommonLibrary.MvcHtmlEditorModel;
 using Fenlalio.CommonLibrary.Enumerations;
 using Fenlalio.CommonLibrary.Collections;
 
-using Fenlalio.Configurator.Services.Contracts;
 
-using Fenlalio.BpmEngine.Services.Contracts;
 
-using Fenlalio.Configurator.MetaModels;
 
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary;
-using Fenlalio.CommonLibrary.MvcHtml;
-using Fenlalio.CommonLibrary.TreeTests;
 using Fenlalio.CommonLibrary.ExceptionHandling;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
@@ -43,32 +37,18 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Models.Generated;
 using AlneDex.Mvc.Community.App.Models;
 using AlneDex.Mvc.Community.App.Models.Generated;
-using AlneDex.Mvc.Community.Document.Models;
-using AlneDex.Mvc.Community.Document.Models.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Models;
-using AlneDex.Services.Community.Models.Generated;
 using AlneDex.Mvc.Marketplace.Controllers;
 using AlneDex.CommonBusiness.MetaModels;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
+
         #region MVCView components
-
-        /// <summary>
-        /// Parent table for both plan rows. It must be assigned before the row initializers run,
-        /// because ParentElement is captured when each row is constructed.
-        /// </summary>
-        protected MVCViewTable _fdsPAAInfoTblAnnualPurchasingPlanDetails;
-
-        /// <summary>
-        /// _trRowApp_1 representing App 1
-        /// </summary>
-        protected MVCViewTableRow _trRowApp_1;
 
         /// <summary>
         /// _trRowApp_1TdCell1 representing label cell
@@ -96,11 +76,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableCell _trRowApp_1TdCell3;
 
         /// <summary>
-        /// _trRowMissionVision representing MissionVision
-        /// </summary>
-        protected MVCViewTableRow _trRowMissionVision;
-
-        /// <summary>
         /// _trRowMissionVisionTdCell1 representing label cell
         /// </summary>
         protected MVCViewTableCell _trRowMissionVisionTdCell1;
@@ -109,21 +84,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// _lblMissionVisionLabel representing an MVC view label
         /// </summary>
         protected MVCViewLabel _lblMissionVisionLabel;
-
-        /// <summary>
-        /// _trRowMissionVisionTdCell2 representing Cell 2
-        /// </summary>
-        protected MVCViewTableCell _trRowMissionVisionTdCell2;
-
-        /// <summary>
-        /// _txaMissionVisionDescription representing an MVC view text area container
-        /// </summary>
-        protected MVCViewTextArea _txaMissionVisionDescription;
-
-        /// <summary>
-        /// _trRowMissionVisionTdCell3 representing cell3
-        /// </summary>
-        protected MVCViewTableCell _trRowMissionVisionTdCell3;
 
         #endregion
 

@@ -8,29 +8,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.Mvc;
     using System.Web.Security;
     using System.Web.UI;
-    using Fenlalio.BI.MvcLib.BIInfrastructure;
     using Fenlalio.BI.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.Helpers;
     using Fenlalio.CommonLibrary.Common.Reflection;
     using Fenlalio.CommonLibrary.Common.Utils;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.MvcBase.ViewModelFactory.ViewModelTraversal;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.HtmlAcceleration;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     
     
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        
-        protected MVCViewTable _tblContainer;
-        
-        protected MVCViewDiv _tblContainerTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanel;
-        
-        protected MVCViewTable _tblContainerTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancel;
         
         protected MVCViewTableRow _tblContainerTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow1;
         
@@ -45,8 +36,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewBreakline _tblContainerTrRowCanceledTdRowCanceledCell1DivRequestCanceledPanelTblReqCancelTrReqCancelRow1TdReqCancelRow1Cell2BrkCanceledBreakline;
         
         protected MVCViewSpan _spnCanceldMessageExternalCommnets;
-        
-        protected MVCViewTableRow _tblContainerTrMapRow;
         
         protected MVCViewTableCell _tblContainerTrMapRowTdCell1;
         

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Enums;
-using AlneDex.Mvc.Community.App.Services;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Services;
 using AlneDex.Mvc.Community.Tendering.ViewModels;
 using Fenlalio.BI.MvcLib.ViewElements.Elements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
@@ -11,42 +9,25 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel.Events;
-using Fenlalio.CommonLibrary.MvcLib.Controllers.Events;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
-using Fenlalio.CommonLibrary.CommonV33;
-using Fenlalio.CommonLibrary.CommonV33.AuthenticationContext;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Translator.Models.Generated;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaData;
-using Fenlalio.CommonLibrary.EntitiesBase.MetaData.Components;
 using Fenlalio.CommonLibrary.Common.Collections;
 using Fenlalio.CommonLibrary.Model;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Fields;
-using Fenlalio.CommonLibrary.MvcLib.Services.Messages;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
-using AlneDex.CommonBusiness.Mvc.Controllers.Tables;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
     /// The controller generatedbase class for the ContractNoticeView view.
     /// </summary>
-    public abstract class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        /// <summary>
-        /// The _fdspaainfotblannualpurchasingplandetails element.
-        /// </summary>
-        protected MVCViewTable _fdsPAAInfoTblAnnualPurchasingPlanDetails;
-        /// <summary>
-        /// The _trrowmenorcuantiacontractlimit element.
-        /// </summary>
-        protected MVCViewTableRow _trRowMenorCuantiaContractLimit;
         /// <summary>
         /// The _trrowmenorcuantiacontractlimittdcell1 element.
         /// </summary>

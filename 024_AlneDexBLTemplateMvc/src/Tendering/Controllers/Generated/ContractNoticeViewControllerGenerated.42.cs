@@ -4,44 +4,20 @@ using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Web;
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Common.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.DynamicAttributesMetaModel;
 using Fenlalio.CommonLibrary.MetaModels.Workflow;
-using Fenlalio.CommonLibrary.MetaModels.Workflow.Combinators;
-using Fenlalio.CommonLibrary.MvcBase.DependencyInjection;
-using Fenlalio.CommonLibrary.MvcBase.ErrorControl;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ControlSearch;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Aggregate;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Arithmetic;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Execution;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.FunctionCall;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.FunctionCall.String;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Type;
 using Fenlalio.CommonLibrary.MvcLib.Resources;
-using Fenlalio.CommonLibrary.MvcLib.PostBack;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Bundling;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Chart;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Integration.ControlPanelWidget;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.PropertyGridControl;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Tab;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Upload;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Workflow;
-using Fenlalio.CommonLibrary.Notifier.Assets.Javascript.Fenlalio_CommonLibrary_MvcLib.Resources;
-using Fenlalio.CommonLibrary.Notifier.MessageSystem;
-using Fenlalio.CommonLibrary.ReferenceCode.Helpers;
-using Fenlalio.CommonLibrary.Services.Contracts.Metamodels;
-using Fenlalio.CommonLibrary.Translator.Client;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -50,12 +26,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        #region Elements
 
-        ///<summary>
-        /// Gets or sets the FdsPAAInfoTblAnnualPurchasingPlanDetails.
-        /// </summary>
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _fdsPAAInfoTblAnnualPurchasingPlanDetails;
+        #region Elements
 
         ///<summary>
         /// Gets or sets the TrRowMinimaCuantiaContractLimit.

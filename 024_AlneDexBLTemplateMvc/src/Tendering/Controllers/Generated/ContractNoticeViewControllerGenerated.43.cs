@@ -9,20 +9,11 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.BLTemplate.Mvc.Marketplace.Controllers;
 using AlneDex.BLTemplate.Mvc.Marketplace.Models;
-using AlneDex.CommonBusiness.Mvc.SystemEvents;
-using AlneDex.CommonBusiness.Mvc.Logging;
-using AlneDex.CommonBusiness.Mvc.SystemActions;
-using AlneDex.CommonBusiness.Mvc.Jobs;
-using AlneDex.CommonBusiness.Mvc.ReportSettings;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRowAnnualPurchasingPlanList;
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _trRowAnnualPurchasingPlanListTdCell1;
         
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblAnnualPurchasingPlanList;
         

@@ -9,40 +9,28 @@ using System.Xml.Serialization;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.Validation;
-using Fenlalio.CommonLibrary.Common.Validation.Contracts;
-using Fenlalio.CommonLibrary.Common.Validation.LateValidation.Contracts;
-using Fenlalio.CommonLibrary.Common.Validation.LateValidation.Validators;
-using Fenlalio.CommonLibrary.Common.Validation.Validators;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaResources.Base;
 using Fenlalio.CommonLibrary.MetaModels.Common;
-using Fenlalio.CommonLibrary.MvcBase.V2;
 using Fenlalio.CommonLibrary.MvcBase.Filters;
 using Fenlalio.CommonLibrary.MvcBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Progress;
-using Fenlalio.CommonLibrary.MvcBase.Redirects;
 using Fenlalio.CommonLibrary.MvcBase.Session;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Authorization.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.Redirects;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation.Validators;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paging;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using AlneDex.CommonBusiness.Common.MetaModels;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.BLTemplate.Engine.Common.MetaModels;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -50,22 +38,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	///<summary>
 	/// Base class for ContractNoticeView controller in Tendering business line; This class is generated, all changes in it will be lost on next generation
 	///</summary>
-	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
+
 		#region Constants
-
-		private const string AREA_NAME = "Tendering";
-
 		#endregion
-
 		#region Methods
-
 		#region Elements properties
-
-		
-		protected MVCViewTableCell _tblAnnualPurchasingPlanListTrRow2TdCell1;
-		
-		protected MVCViewGrid _grdPlannedAcquisitionsGrid;
 		
 		#endregion
 		#region Methods for initializing elements of model

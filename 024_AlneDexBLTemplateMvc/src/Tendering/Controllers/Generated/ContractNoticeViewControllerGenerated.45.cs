@@ -1,37 +1,24 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.Models.Components;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using System;
     using System.Collections.Generic;
     using System.Web.Mvc;
-    using Fenlalio.CommonLibrary.Common.Services.Contracts.Common;
-    using Fenlalio.CommonLibrary.DocumentModels;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.Mvc;
-    using Fenlalio.CommonLibrary.MvcHelpers.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.Configuration;
-    using Fenlalio.CommonLibrary.MvcLib.ControllersFilters;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Routes;
-    using Fenlalio.CommonLibrary.MvcLib.TreeModel.Events.Interceptors;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Components;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.KendoUI;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.KendoUI.Grid.ColumnItems;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.KendoUI.Grid.Events;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.KendoUI.Windows;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewItems.Events;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ViewItems.Rows;
-    using Fenlalio.CommonLibrary.Reporting.ReportElements;
     
     
     /// <summary>
     /// Controller class for Business Line BusinessLine.Tendering.ContractNoticeView
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : AlneDex.BLTemplate.Mvc.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
         public virtual Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSpan InitializeGridAcqCategoriesSpan1Element(Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElement gridAcqCategoriesColumnColumn, AlneDex.Mvc.Community.Tendering.Models.PlanedAcquisitionsSupplierQueryResultSetModelValueNode item, int rowIdxPlannedAcquisitionsGrid) {
             Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper localValue = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("-");

@@ -5,11 +5,9 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Localization;
-using Fenlalio.CommonLibrary.MetaModels.DataSheetManager.Enums;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.DocumentUploads;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -19,25 +17,19 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Base;
-using Fenlalio.CommonLibrary.MvcLib.ViewSegment;
 
 using AlneDex.BusinessItemLibrary.MVC.Models;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Datasets;
-using AlneDex.BLTemplate.Mvc.Tendering.Filters;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.Mvc.Community.Tendering.Filters;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.ProcurementProcedureProfile.Common.MetaModels.Tenderings;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 {
-	// UI Element Members
-	protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
 	protected MVCViewTableRow _tblContainerTrRow2TdCell1TblFormTrPublicityRow;
 	protected MVCViewTableCell _tblContainerTrRow2TdCell1TblFormTrPublicityRowTdCell1;
 	protected MVCViewFieldSet _fdsPublicityField;

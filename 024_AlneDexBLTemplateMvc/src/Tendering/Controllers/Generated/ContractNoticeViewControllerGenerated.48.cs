@@ -3,7 +3,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using System.Web.UI.WebControls;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.MetaModels.Tenders;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels;
@@ -11,13 +10,10 @@ using Fenlalio.CommonLibrary.Search;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.MetaModels.Types;
-using Fenlalio.CommonLibrary.Contexts;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Utilities;
 using AlneDex.Services.Marketplace.Contracts;
-using Fenlalio.CommonLibrary.Contexts.Settings;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.ReferenceData.Mvc.Client.Controllers.Data;
 using MvcContracts = Fenlalio.CommonLibrary.MvcLib.Contracts;
 using System.Web;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
@@ -32,10 +28,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		#region Element Declarations
 
-		protected MVCViewTableCell _tblContainerTrRow2TdCell1TblFormTrPublicityRowTdCell1;
-		protected MVCViewFieldSet _fdsPublicityField;
+		#region Element Declarations
 		protected MVCViewTable _fdsPublicityFieldTblPublicityTable;
 		protected MVCViewTableRow _trOnlyPublicityRow;
 		protected MVCViewTableCell _trOnlyPublicityRowTdCell1;

@@ -5,56 +5,34 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModels.CommonTypes;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
-using Fenlalio.CommonLibrary.MvcLib.AppCache.Elements;
-using Fenlalio.CommonLibrary.MvcLib.CaptchaHelper;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Enumerations;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.HtmlHelpers;
-using Fenlalio.CommonLibrary.MvcLib.IO;
 using Fenlalio.CommonLibrary.MvcLib.Menu;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.UserManagement.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.Localization.Result;
-using Fenlalio.CommonLibrary.MvcLib.Localization.Service;
-using Fenlalio.CommonLibrary.MvcLib.Localization.Client;
 using Fenlalio.CommonLibrary.MvcLib.Exceptions;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using Fenlalio.ReferenceData.Mvc.ViewElements.Elements;
 
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Controls;
 using AlneDex.BLTemplate.Mvc.Tendering.Resources;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 #region Using directives
 using AlneDex.Services.Community.Contracts.DataTransferObjects;
-using AlneDex.Services.Community.Contracts.NetMessages;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Resources.Localization;
 using AlneDex.Mvc.Community;
-using AlneDex.Mvc.Community.Buying.Controllers;
-using AlneDex.BusinessItemLibrary.MVC.Storage;
 using Fenlalio.CommonLibrary.MvcLib.Providers;
 
 #endregion
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>Represents the generated controller for the View "Fenlalio.Section.Tendering.ContractNoticeView".</summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel> {
-        
-        /// <summary>The declaration for field '_tblContainerTrRow2TdCell1TblForm'. Call the property <see cref="TablecontainerTrrow2Tdcell1Tblform"/> to get this property value.</summary>
-        protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
-		
-        /// <summary>The declaration for field '_fdsPublicityFieldTblPublicityTable'. Call the property <see cref="FieldsetpublicityfieldTablepublicitytable"/> to get this property value.</summary>
-        protected MVCViewTable _fdsPublicityFieldTblPublicityTable;
-		
-        /// <summary>The declaration for field '_fdsPublicityFieldTblPublicityTableTrAwardedCompanyRow'. Do not call this property directly use <see cref="InitializePublicityFieldPublicityTableAwardedCompanyRowElement"/>.</summary>
-        protected MVCViewTableRow _fdsPublicityFieldTblPublicityTableTrAwardedCompanyRow;
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
 		
         /// <summary>The declaration for field '_fdsPublicityFieldTblPublicityTableTrAwardedCompanyRowTdCell1'. Call the property <see cref="FieldsetpublicityfieldTablepublicitytableTrawardedcompanyrowTdcell1"/> to get this property value.</summary>
         protected MVCViewTableCell _fdsPublicityFieldTblPublicityTableTrAwardedCompanyRowTdCell1;
@@ -76,12 +54,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 		
         /// <summary>The declaration for field '_tblContainerTrRow2TdCell1TblFormTrRowBuyerDossierCommercialAgreementsTdCell1'. Call the property <see cref="TablecontainerTrrow2Tdcell1TblformTrrowBuyerdossiercommercialagreementsTdcell1"/> to get this property value.</summary>
         protected MVCViewTableCell _tblContainerTrRow2TdCell1TblFormTrRowBuyerDossierCommercialAgreementsTdCell1;
-		
-        /// <summary>The declaration for field '_fdsBuyerDossierCommercialAgreementsFieldSetP2Gen'. Call the property <see cref="FieldsetbuyerdossiercommercialagreementsfieldsetP2Gen"/> to get this property value.</summary>
-        protected MVCViewFieldSet _fdsBuyerDossierCommercialAgreementsFieldSetP2Gen;
-		
-        /// <summary>The declaration for field '_tblBuyerDossierCommercialAgreementsTable'. Call the property <see cref="BuyerdossiercommercialagreementsTable"/> to get this property value.</summary>
-        protected MVCViewTable _tblBuyerDossierCommercialAgreementsTable;
 		
         /// <summary>Method for initializing the value of property '_fdsPublicityFieldTblPublicityTableTrAwardedCompanyRow'. Call the property <see cref="FieldsetpublicityfieldTablepublicitytableTrawardedcompanyrow"/> to get this property value.</summary>
         public virtual void InitializePublicityFieldPublicityTableAwardedCompanyRowElement() {

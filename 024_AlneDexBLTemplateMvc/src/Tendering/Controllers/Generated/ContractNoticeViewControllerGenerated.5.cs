@@ -7,7 +7,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.Mvc.Community.Tendering.Models.Generated;
     using AlneDex.Mvc.Marketplace;
-    using AlneDex.Mvc.Marketplace.Models.ProcedureProfile;
     using AlneDex.Services.Community;
     using AlneDex.Services.Community.Contracts.Tendering;
     using AlneDex.Services.CommonBusiness;
@@ -18,7 +17,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcBase.Controllers;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DependencyResolution;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Utilities;
@@ -31,10 +29,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Security.Contracts;
     using Fenlalio.CommonLibrary.Services;
     using Fenlalio.CommonLibrary.Services.Contracts;
-    using Fenlalio.CommonLibrary.Services.Contracts.MetaObjects;
     using Fenlalio.CommonLibrary.Services.Errors;
     using Fenlalio.CommonLibrary.Services.Expressions;
-    using Fenlalio.CommonLibrary.Services.Utilities;
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -44,22 +40,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     ///   A view controller to manage the ContractNotice view
     ///   </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        
-        protected MVCViewTable _tblContainer;
-        
-        protected MVCViewTableRow _tblContainerTrMapRow;
-        
-        protected MVCViewTableCell _tblContainerTrMapRowTdCell1;
         
         protected MVCViewMapper _mprContractNoticeMapper;
         
-        protected MVCViewTableRow _tblContainerTrRow2;
-        
         protected MVCViewTableCell _tblContainerTrRow2TdCell1;
-        
-        protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
         
         /// <summary>
         ///   Initializes the ContainerMapRowCell1 element

@@ -4,15 +4,10 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Containers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ContentZones;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.FieldSets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Forms;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridControls;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Metadata.Query;
-using Fenlalio.CommonLibrary.Metadata.Query.Expressions;
 using Fenlalio.CommonLibrary.Attributes;
 using Fenlalio.CommonLibrary.Extensions;
 using Fenlalio.CommonLibrary.Helpers;
@@ -21,73 +16,32 @@ using Fenlalio.CommonLibrary.Metadata;
 using Fenlalio.CommonLibrary.Constants;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.STS;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Resources;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Forms.ContractNotices.Resources;
-using AlneDex.Mvc.Community.Tendering.Constants;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Forms.Resources.Enums;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.ProcurementProcedureDocuments.BusinessLogic.Forms;
-using AlneDex.ProcurementProcedureProfile.MetaModel.Resources.Enums;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Forms.ContractNotices.Entities.Id;
 using System.ServiceModel;
-using AlneDex.CommonBusiness.MetaModel.Contracts.Entities.Id;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.SystemActions.Entities.Id;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Category.Resources;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Forms.Contracts;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Common.Entities.Id.References;
 using Fenlalio.CommonLibrary.MvcLib.Common;
 using Fenlalio.BI.MvcLib.Controllers;
-using Fenlalio.BI.MVC.BusinessLine;
-using Fenlalio.BI.MVC.ViewElements;
-using Fenlalio.BI.MVC.ViewElements.Forms;
 using AlneDex.BusinessItemLibrary.MVC;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons.ActionButtons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Icons;
 using Fenlalio.ReferenceData.MvcLib;
-using Fenlalio.ReferenceData.MetaModels.Resources;
-using Fenlalio.ReferenceData.MetaModels.Entities.Id;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.GridView;
 using Fenlalio.Translator.MvcLib;
-using Fenlalio.ReferenceData.MetaModels.Resources.View;
-using Fenlalio.ReferenceData.MetaModels.Resources.View.Filters;
 using Fenlalio.BI.MVC;
-using Fenlalio.CommonLibrary.MvcLib.MvcModels.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using AlneDex.BusinessItemLibrary.MVC.Common;
-using AlneDex.CommonBusiness.MetaModel.Enums;
-using log4net;
-using AlneDex.DocumentsManager.Client;
-using AlneDex.DocumentsManager.Client.Security;
 using AlneDex.Archive.Client;
-using AlneDex.Archive.Client.Request;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Document;
-using Fenlalio.CommonLibrary.MvcLib.Common.Collections;
-using AlneDex.DocumentsManager.Azure.Storage;
-using AlneDex.DataSheetManager.BusinessLogic.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Messages;
-using AlneDex.ProcurementProcedureProfile.BusinessLogic;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Pagination;
-using AlneDex.Mvc.Marketplace.Entities.Search;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Forms.Notices.Resources;
-using AlneDex.BLTemplate.Constants;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Forms.ContractNotices;
 
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-    	
-        //Controls
-        protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
-        protected MVCViewTable _fdsManagingAuthorityP2GenTblDetail;
-        protected MVCViewTableRow _fdsManagingAuthorityP2GenTblDetailTrRow1;
         protected MVCViewTableCell _fdsManagingAuthorityP2GenTblDetailTrRow1TdCell1;
         protected MVCViewContentZone _fdsManagingAuthorityP2GenTblDetailTrRow1TdCell1CtzBusinessCard;
         protected MVCViewSpan _spnNA5Gen;

@@ -7,49 +7,32 @@ using Newtonsoft.Json.Linq;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MetaModel.DataSheet;
-using Fenlalio.CommonLibrary.MetaModel.DataSheet.ProcessingPipelineModule;
-using Fenlalio.CommonLibrary.MetaModel.Properties;
-using Fenlalio.CommonLibrary.MetaModel.Properties.Constraints;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.DataSources;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Values;
-using Fenlalio.CommonLibrary.MvcLib.Expressions.Visitors;
-using Fenlalio.CommonLibrary.MvcLib.Generator.XmlSerializer.MetaControllers;
-using Fenlalio.CommonLibrary.MvcLib.Generator.XmlSerializer.ViewControllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Models.Results;
-using Fenlalio.CommonLibrary.MvcLib.MVCMessageSender;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.SharedMethods;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.AttachmentDownload;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.WebScrollChannel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Search;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.MVCService;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using System.Diagnostics.CodeAnalysis;
 using Fenlalio.ReferenceData.Mvc.Controllers;
 using System.Linq.Expressions;
 using Fenlalio.ReferenceData.Mvc;
-using AlneDex.BLTemplate.Mvc.Base;
-using AlneDex.Archive.ArchiveManager;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.RecordFinder.Radius;
 using AlneDex.Archive.Client;
 using AlneDex.BLTemplate.Mvc.Marketplace.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Resources;
-using AlneDex.BI.Mvc.Controllers;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class ContractNoticeViewControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
 		
 		/// <summary>

@@ -9,41 +9,25 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Drawing.Drawing2D;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.TemplatingEngine;
 using Fenlalio.CommonLibrary.Mail;
 using Fenlalio.CommonLibrary.STS;
 using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Sentences;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Components;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.TextAssemblyPattern;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using AlneDex.Mvc.Tendering.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.UIComponents;
-using Fenlalio.CommonLibrary.MvcLib.BindingSource;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Placeholders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.WebSite.CustomJavaScript;
-using Fenlalio.CommonLibrary.MvcLib.TreeSearch;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.STS.UserContext;
-using AlneDex.Mvc.Tendering.Controllers.Extensions;
-using Fenlalio.CommonLibrary.MvcLib.LanguageContext;
-using AlneDex.BLTemplate.Mvc.Shared.Controllers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        //Elements Declarations
-
-        protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
         protected MVCViewTable _tblContactInfo;
         protected MVCViewTableCell _trrowShowPublishUserTdUserBusinessCard;
         protected MVCViewContentZone _trrowShowPublishUserTdUserBusinessCardCtzUserBusinessCard;

@@ -10,29 +10,16 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Codes;
 using AlneDex.Mvc.Community.Tendering.Controllers;
-using AlneDex.Mvc.Community.Tendering.Interfaces;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Services.Community;
-using AlneDex.CommonBusiness.Mvc.ViewElements.CommonElements;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-	public abstract partial class ContractNoticeViewControllerGenerated: BusinessLineControllerBase<ContractNoticeViewModel>
+	public abstract partial class ContractNoticeViewControllerGenerated: BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-	/// <summary>
-	/// Fields hold lazily built view elements; each Initialize method builds its element only while
-	/// the field is null, so repeated calls reuse the same instance and its children are added
-	/// once.
-	/// </summary>
-	protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
-	protected MVCViewTableRow _trIsPublicRequestRow;
-	protected MVCViewTableCell _trIsPublicRequestRowTdCell1;
 	protected MVCViewLabel _lblIsPublicRequestLabel;
-	protected MVCViewTableCell _tdIsPublicRequestFieldCell;
 	protected MVCViewSpan _spnIsPublicRequestFieldTrue;
 	protected MVCViewSpan _spnIsPublicRequestFieldFalse;
-	protected MVCViewTableCell _trIsPublicRequestRowTdCell3;
 	protected MVCViewTableRow _tblContainerTrRow2TdCell1TblFormTrRowDocumentsTypeClass;
 	protected MVCViewTableCell _tblContainerTrRow2TdCell1TblFormTrRowDocumentsTypeClassTdCell1;
 	protected MVCViewFieldSet _fdsDocumentsTypeClass;

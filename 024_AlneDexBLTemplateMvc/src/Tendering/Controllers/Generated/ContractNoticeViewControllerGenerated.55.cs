@@ -10,25 +10,19 @@ using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Events.Attributes;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Context;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ConfigurableElement;
-using Fenlalio.CommonLibrary.MvcLib.ContextState;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
     /// Controller class that prepares view for the "* ContractNotice" business line object.
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-
-        protected MVCViewTable _fdsDocumentsTypeClassTblDocumentsTypeClassTable; 
-        protected MVCViewTableRow _trHasDocumentsTypeClassRow; 
         protected MVCViewTableCell _tdHasDocumentsTypeClassLabelCell; 
         protected MVCViewLabel _lblHasDocumentsTypeClassLabel; 
         protected MVCViewTableCell _tdHasDocumentsTypeClassFieldCell; 
@@ -36,7 +30,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewSpan _spnHasDocumentsTypeClassFieldFalse; 
         protected MVCViewSpan _spnDocumentTypeClassHelpTextSpan; 
         protected MVCViewTableCell _trHasDocumentsTypeClassRowTdCell3; 
-        protected MVCViewTableRow _trDocumentsTypeClassRow; 
         protected MVCViewTableCell _tdDocumentsTypeClassLabelCell; 
         protected MVCViewTableCell _tdDocumentsTypeClassFieldCell; 
         protected MVCViewTableCell _trDocumentsTypeClassRowTdCell3; 

@@ -6,14 +6,9 @@ using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Configuration;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
-using Fenlalio.CommonLibrary.MVCBase.Helpers;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MailTemplates.Helpers;
-using Fenlalio.CommonLibrary.MVCBase.Providers;
-using Fenlalio.CommonLibrary.MVCBase.Providers.Attributes;
-using Fenlalio.CommonLibrary.MVCBase.Providers.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Enums;
@@ -22,45 +17,17 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewModels.Common;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Grid;
-using Fenlalio.CommonLibrary.MvcLib.ViewModels.Lists;
-using Fenlalio.CommonLibrary.Services.Contracts.Browse;
 using Fenlalio.CommonLibrary.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.Products;
 using Fenlalio.CommonLibrary.MetaModels.CommonMetaModel;
 using Fenlalio.CommonLibrary.MetaModels.Components;
-using Fenlalio.CommonLibrary.MetaModels.Components.Entities;
-using Fenlalio.CommonLibrary.MetaModels.Live;
-using Fenlalio.CommonLibrary.MetaModels.Live.Components;
-using Fenlalio.CommonLibrary.MetaModels.Live.Components.Common;
-using Fenlalio.CommonLibrary.MetaModels.Live.Components.Entities;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.SignatureRepository.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc.Services;
-using Fenlalio.ReferenceData.Services.Contracts.CountryProvider;
-using Fenlalio.ReferenceData.Services.Contracts.UnitOfMeasurementProvider;
 using Fenlalio.Translator.Services.Contracts.Core;
-using Fenlalio.Translator.Services.Contracts.Enums;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.CommonBusiness.Services.Contracts.WorkflowDocuments;
-using AlneDex.Services.Marketplace.Contracts.BusinessLineProvider.CallForTender;
-using AlneDex.Services.Marketplace.Contracts.BusinessLineProvider.CallForTender.BusinessLineProvider;
-using AlneDex.Services.Marketplace.Contracts.BusinessLineProvider.CallForTender.CallForTenderProvider;
-using AlneDex.Services.Marketplace.Contracts.BusinessLineProvider.Shared.CommonCode;
-using AlneDex.Services.Marketplace.Contracts.BusinessLineProvider.Shared.Enums;
-using AlneDex.Services.Marketplace.Contracts.BusinessLineProvider.SupplierQuote;
-using AlneDex.Services.Marketplace.Contracts.BusinessLineProvider.ThirdParty;
-using AlneDex.Services.Marketplace.Contracts.BusinessLineProvider.FenlalioBasicOrder;
-using AlneDex.Services.Marketplace.Contracts.BusinessLineProvider.FenlalioBasicOrder.BasicOrderProvider;
-using AlneDex.Services.Marketplace.Contracts.BusinessLineProvider.FenlalioBasicOrder.CommonOrderCodeProvider;
-using AlneDex.Services.Marketplace.Contracts.BusinessLineProvider.FenlalioBasicOrder.DeliveryNoteProvider;
-using AlneDex.Services.Marketplace.Contracts.BusinessLineProvider.FenlalioBasicOrder.InvoiceProvider;
 using AlneDex.CommonBusiness.Mvc.Constants;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ReferenceData.Mvc.Client;
-using AlneDex.Services.Community.Contracts.TenderingProvider;
-using AlneDex.Services.Community.Contracts.ConfigurationProvider;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Community.Models;
 using AlneDex.Mvc.Community.Constants;
@@ -70,29 +37,15 @@ using AlneDex.Mvc.Community.Models.Generated;
 using AlneDex.Mvc.Community.Tendering.Helpers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using AlneDex.Mvc.Community.QAQCPlan.Helpers;
-using AlneDex.Mvc.Community.QAQCPlan.Models;
-using AlneDex.Mvc.Community.QAQCPlan.Models.Generated;
 using AlneDex.Mvc.Community.Tendering.Controllers;
 using AlneDex.Mvc.Community.Tendering.Controllers.Generated;
-using Fenlalio.CommonLibrary.Services.Contracts.Directories;
 
-using AlneDex.BLTemplate.Services.Contracts.Modes;
-using AlneDex.Services.Marketplace.Contracts.GlobalConfiguration;
-using AlneDex.Services.Marketplace.Contracts.PlatformSiteManagment;
 using AlneDex.ReferenceData.Mvc.Client.Services;
 using AlneDex.DataSheetManager;
 using AlneDex.Services.Community.Contracts;
-using AlneDex.Services.Community.Contracts.TenderingProvider.GenericTenderer;
-using AlneDex.Services.Community.Contracts.ValidationProvider.ConventionalFields;
-using AlneDex.Services.Marketplace.Contracts.CommonFileSystem;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.ProcurementProcedureProfile.Engine.Enums;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
 using Fenlalio.ReferenceData.Services.Contracts;
-using AlneDex.Mvc.Community.Tendering.Helpers.ProcurementProcedureProfile;
-using AlneDex.Services.Community.Contracts.TenderingProvider.Models;
-using AlneDex.Mvc.Community.Tendering.Helpers.Awards;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
@@ -101,18 +54,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// </summary>
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		#region Private Properties
 
-		/// <summary>
-		/// These fields hold the lazily built view elements. Each Initialize method fills its field
-		/// only when the field is null, and it links the element to its parent through
-		/// ParentElement.
-		/// </summary>
-		protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
-		protected MVCViewTableRow _trHasItemsNotRelatedRow;
-		protected MVCViewTableCell _tdHasItemsNotRelatedFieldCell;
-		protected MVCViewSpan _spnHasItemsNotRelatedField;
-		protected MVCViewTableCell _trHasItemsNotRelatedRowTdCell3;
+		#region Private Properties
 		protected MVCViewTableRow _tblContainerTrRow2TdCell1TblFormTrRowProcessAssociatedWithSentenceT302;
 		protected MVCViewTableCell _tblContainerTrRow2TdCell1TblFormTrRowProcessAssociatedWithSentenceT302TdCell1;
 		protected MVCViewFieldSet _fdsProcessAssociatedWithSentenceT302;

@@ -7,7 +7,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web.SessionState;
     using System.Data.SqlClient;
     using System.Web.Routing;
-    using System.Web.Services;
     using System.Web.Mvc;
     using System.Web.UI;
     using System.Web.UI.WebControls;
@@ -16,95 +15,44 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using Fenlalio.CommonLibrary.Annotations;
-    using Fenlalio.CommonLibrary.Common.EntityManagerBase;
-    using Fenlalio.CommonLibrary.CompositeParameters;
-    using Fenlalio.CommonLibrary.CookieService;
-    using Fenlalio.CommonLibrary.DatabaseEntity;
-    using Fenlalio.CommonLibrary.DragnDropFramework;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.ErrorManagement;
-    using Fenlalio.CommonLibrary.IOService;
     using Fenlalio.CommonLibrary.Localization;
-    using Fenlalio.CommonLibrary.LogManagement;
-    using Fenlalio.CommonLibrary.ModalDialogService.Data;
-    using Fenlalio.CommonLibrary.MVPBase;
-    using Fenlalio.CommonLibrary.MVPBase.Data;
-    using Fenlalio.CommonLibrary.MVPBase.Invoking;
-    using Fenlalio.CommonLibrary.MVPBase.AbstractCommand;
-    using Fenlalio.CommonLibrary.MVPBase.Events;
-    using Fenlalio.CommonLibrary.MVPBaseDynamicForm.Data;
-    using Fenlalio.CommonLibrary.MVPMainContainer;
-    using Fenlalio.CommonLibrary.NavigationManagement;
-    using Fenlalio.CommonLibrary.NavigationManagement.Data;
-    using Fenlalio.CommonLibrary.ObjectConfigurationService;
     using Fenlalio.CommonLibrary.SecurityManager;
-    using Fenlalio.CommonLibrary.UploadingServices;
-    using AlneDex.ProcurementProcedureDocuments.Contracts.Services.Core;
-    using AlneDex.ProcurementProcedureDocuments.Contracts.ProcedureModel;
-    using AlneDex.ProcurementProcedureDocuments.Contracts.ContractNotice;
     using Fenlalio.CommonLibrary.MvcLib.Resources;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Application;
     using Fenlalio.CommonLibrary.MvcLib.ViewModels;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.GlobalExtensions;
     using Fenlalio.CommonLibrary.MvcLib.Plugins;
-    using Fenlalio.CommonLibrary.MvcLib.ModalDialogService;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Definitions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.Localization;
-    using Fenlalio.CommonLibrary.MvcLib.XPathProcessor;
-    using Fenlalio.CommonLibrary.MvcLib.GlobalUtils;
     using Fenlalio.CommonLibrary.MvcLib.SecurityManager;
     using Fenlalio.CommonLibrary.MvcLib.NavigationManagement;
     using Fenlalio.BI.MvcLib.Controllers;
     using Fenlalio.ReferenceData.Mvc;
-    using AlneDex.BusinessItemLibrary.MVC.BaseEditForm;
-    using AlneDex.Mvc.Marketplace.Engine;
-    using AlneDex.ProcurementProcedureFramework.Mvc.Engine;
     using AlneDex.Mvc.Community.Engine;
-    using AlneDex.ProcurementProcedureProfile.Mvc.Engine;
     using AlneDex.CommonBusiness.Mvc.Models;
     using AlneDex.CommonBusiness.Mvc.Resources;
-    using AlneDex.CommonBusiness.Model.Generated;
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.CommonBusiness.Model;
     using AlneDex.Mvc.Marketplace;
-    using AlneDex.BusinessItemLibrary.MetaModel.Manager.BusinessLines;
     using Fenlalio.Translator.Services.Contracts;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using AlneDex.BusinessItemLibrary.MVC.Registration;
-    using AlneDex.Archive.Data;
-    using AlneDex.Archive.Client.Services.Contracts;
-    using AlneDex.Archive.Azure.Storage.Data.Blobs;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.Localization.Components;
     using System.ServiceModel;
     using System.Net.Http;
     using System.Net.Http.Headers;
     using Fenlalio.CommonLibrary.Collections;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.BusinessItemLibrary.MVC;
-    using AlneDex.BusinessItemLibrary.Model.Models;
-    using AlneDex.BusinessItemLibrary.MetaModel.Manager;
-    using AlneDex.BusinessItemLibrary.Model;
     using AlneDex.CommonBusiness.Services.Contracts.Client;
-    using AlneDex.Services.Community.Contracts.BusinessLineDocuments;
-    using AlneDex.Mvc.Community.BusinessLineForm;
-    using AlneDex.Mvc.Community.BusinessLine;
-    using AlneDex.CommonBusiness.Reports.Data;
     using Microsoft.Win32;
-    using Fenlalio.CommonLibrary.FileTransfer.Client;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Archive.Client;
-    using Fenlalio.BI.MvcLib.ChartServer;
-    using Fenlalio.CommonLibrary.IOService.Data;
-    using TemplateBaseUploader;
-    using AlneDex.BLTemplate.Mvc.Generated.Controllers.Tendering;
-    using AlneDex.ProcurementProcedureFramework.Mvc.Event;
-    using AlneDex.ProcurementProcedureFramework.Mvc.ViewModels;
     using AlneDex.Mvc.Community.Tendering.Models.Generated;
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.ProcurementProcedureProfile.Mvc;
@@ -113,43 +61,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// BusinessLine.Tendering.ContractNoticeView controller, generated from BLTemplate Shared MVC Controller.item.
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        
-        /// <summary>
-        /// tblForm of tblContainer_trRow2_tdCell1.
-        /// </summary>
-        protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
-        
-        /// <summary>
-        /// trProcessAssociatedWithSentenceT302Row MVCViewTableRow element.
-        /// </summary>
-        protected MVCViewTableRow _trProcessAssociatedWithSentenceT302Row;
-        
-        /// <summary>
-        /// tdProcessAssociatedWithSentenceT302FieldCell MVCViewTableCell element.
-        /// </summary>
-        protected MVCViewTableCell _tdProcessAssociatedWithSentenceT302FieldCell;
-        
-        /// <summary>
-        /// spnProcessAssociatedWithSentenceT302FieldTrue MVCViewSpan element.
-        /// </summary>
-        protected MVCViewSpan _spnProcessAssociatedWithSentenceT302FieldTrue;
-        
-        /// <summary>
-        /// spnProcessAssociatedWithSentenceT302FieldFalse MVCViewSpan element.
-        /// </summary>
-        protected MVCViewSpan _spnProcessAssociatedWithSentenceT302FieldFalse;
-        
-        /// <summary>
-        /// spnProcessAssociatedWithSentenceT302HelpTextSpan MVCViewSpan element.
-        /// </summary>
-        protected MVCViewSpan _spnProcessAssociatedWithSentenceT302HelpTextSpan;
-        
-        /// <summary>
-        /// trProcessAssociatedWithSentenceT302Row_tdCell3 MVCViewTableCell element.
-        /// </summary>
-        protected MVCViewTableCell _trProcessAssociatedWithSentenceT302RowTdCell3;
         
         /// <summary>
         /// tblContainer_trRow2_tdCell1_tblForm_trRowScheduling MVCViewTableRow element.

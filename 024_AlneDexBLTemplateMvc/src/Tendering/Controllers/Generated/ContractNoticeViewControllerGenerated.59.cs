@@ -4,7 +4,6 @@ using Fenlalio;
 using Fenlalio.CommonLibrary.Utilities;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Transformation;
 
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Context;
@@ -12,18 +11,12 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Security;
-using Fenlalio.CommonLibrary.MvcLib.ServiceProvider;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.ActionResults.JsonOutput;
-using WvWorkarea = Fenlalio.CommonLibrary.MvcLib.Workarea.Workarea;
-using Fenlalio.CommonLibrary.Common.ValidationEngine;
-using Fenlalio.CommonLibrary.MvcLib.ValidationEngine;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Common.Localization;
-using Fenlalio.CommonLibrary.Metadata.Documents;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 
 using AlneDex.Mvc.Community.Tendering.Models;
@@ -43,10 +36,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	///</summary>
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		//--------------------------------------------
-	  
-		protected MVCViewFieldSet _fdsSchedulingP2Gen;
-		protected MVCViewTable _fdsSchedulingP2GenTblDetail;
 		protected MVCViewTableRow _trrowTimezone;
 		protected MVCViewTableCell _trrowTimezoneTdcellTZlabel;
 		protected MVCViewLabel _lblTimeZone_Label;

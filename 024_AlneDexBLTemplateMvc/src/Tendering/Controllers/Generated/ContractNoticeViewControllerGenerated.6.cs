@@ -16,32 +16,20 @@ using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Services.Contracts.ReferenceData;
-using Vortal.ReferenceData.Services.Contracts.Filters;
-using AlneDex.CommonBusiness.Settings.Time;
-using Vortal.BI.Services.Contracts;
-using Vortal.BI.Services.Contracts.MetaModel;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.ProcurementProcedureProfile.Engine;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Controllers;
 using AlneDex.ProcurementProcedureProfile.MetaModel;
-using AlneDex.Mvc.Intranet.ViewTemplates;
-using AlneDex.Services.Common.Common.DataCapture;
 using System.ServiceModel;
 using AlneDex.Archive.Client;
 using Fenlalio.Translator.Services.Contracts;
 using AlneDex.ReferenceData.Common;
 using AlneDex.Mvc.Marketplace.Controllers;
-using AlneDex.ReferenceData.MetaModel;
 using Fenlalio.CommonLibrary.Base;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Survey;
-using AlneDex.Mvc.Marketplace.Common.DataPickers;
 using AlneDex.BusinessItemLibrary.MVC.Common;
 using AlneDex.ReferenceData.Mvc.Client.Common;
 using Newtonsoft.Json;
-using AlneDex.ReferenceData.Engine.DAO.ReferenceDataRequest;
-using AlneDex.Services.Marketplace.Contracts.Filters;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
 	/*

@@ -3,54 +3,21 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using TreeModelPath = AlneDex.CommonBusiness.TreeModel.TreeModelPath;
-using MVCHelper = AlneDex.CommonBusiness.Mvc.Helpers.MVCHelper;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using AlneDex.CommonBusiness.Mvc;
-using AlneDex.CommonBusiness.Mvc.About;
-using AlneDex.CommonBusiness.Mvc.Documents;
-using AlneDex.CommonBusiness.Mvc.ExternalLanguage;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.Information.Controllers;
-using AlneDex.CommonBusiness.Mvc.Notifications.Controllers;
-using AlneDex.CommonBusiness.Mvc.Rewards;
-using AlneDex.CommonBusiness.Mvc.Rewards.Controllers;
-using AlneDex.CommonBusiness.Mvc.Statistics;
-using AlneDex.CommonBusiness.Mvc.TrainingPlans;
-using AlneDex.CommonBusiness.Mvc.Urgencies.Controllers;
-using AlneDex.CommonBusiness.Services.Contracts.Information;
-using AlneDex.CommonBusiness.Services.Contracts.Languages;
-using AlneDex.CommonBusiness.Services.Contracts.Notifications;
-using AlneDex.CommonBusiness.Services.Contracts.Rewards;
-using AlneDex.CommonBusiness.Services.Contracts.TrainingPlans;
-using AlneDex.CommonBusiness.Services.Contracts.Urgency;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Community.CriteriaSearchData.Models;
-using AlneDex.Mvc.Community.PlansData.Controllers;
-using AlneDex.Mvc.Community.Screens;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Marketplace;
-using AlneDex.ProcurementProcedureDocuments.BusinessLogic;
 using AlneDex.ReferenceData.Mvc.Client.Models;
-using AlneDex.Services.Community.Contracts.Front;
-using AlneDex.ProcurementProcedureDocuments.Metamodel;
-using AlneDex.ProcurementProcedureDocuments.Metamodel.Templates.Generic;
-using AlneDex.ProcurementProcedureDocuments.Models;
-using AlneDex.Services.Marketplace.Contracts.Suppliers;
-using AlneDex.Services.Marketplace.Contracts.Super;
-using AlneDex.Services.Marketplace.Contracts.Suppliers.CommercialRelations;
-using AlneDex.Services.Marketplace.Contracts.Suppliers.SupplierText;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.Translator.Services.Contracts;
 using Fenlalio.ReferenceData.Mvc.Client;
 using Fenlalio.ReferenceData.Mvc.Client.Models;
-using Fenlalio.ReferenceData.Services.Contracts.Controllers;
-using Fenlalio.ReferenceData.Services.Contracts.References;
-using Fenlalio.ReferenceData.Services.Contracts.Links;
 
 
 
@@ -61,16 +28,12 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	///</summary>
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
+
 		#region Fields
-		protected MVCViewTable _fdsSchedulingP2GenTblDetail;
-		protected MVCViewTableRow _fdsSchedulingP2GenTblDetailTrRowBidMaintenanceTerm;
-		protected MVCViewTableCell _fdsSchedulingP2GenTblDetailTrRowBidMaintenanceTermTdCell2;
 		protected MVCViewSpan _fdsSchedulingP2GenTblDetailTrRowBidMaintenanceTermTdCell2SpnBidMaintenanceTerm;
 		protected MVCViewSpan _spnparenthesis11Gen;
 		protected MVCViewSpan _fdsSchedulingP2GenTblDetailTrRowBidMaintenanceTermTdCell2SpnContractDurationType;
 		protected MVCViewSpan _fdsSchedulingP2GenTblDetailTrRowBidMaintenanceTermTdCell2Spnparenthesis2;
-		protected MVCViewTableCell _fdsSchedulingP2GenTblDetailTrRowBidMaintenanceTermTdCell3;
-		protected MVCViewTableRow _trRowDueDateForBidMaintenanceTerm;
 		protected MVCViewTableCell _trRowDueDateForBidMaintenanceTermTdCell1;
 		protected MVCViewTableCell _trRowDueDateForBidMaintenanceTermTdCell2;
 		#endregion

@@ -11,11 +11,7 @@ using Fenlalio.CommonLibrary.MvcLib.Context;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ModelHelpers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ScriptManager;
-using Fenlalio.CommonLibrary.MvcLib.ScriptManager.ScriptTypes;
-using Fenlalio.CommonLibrary.MvcLib.StyleManager;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -25,26 +21,18 @@ using Fenlalio.CommonLibrary.MvcLib.ViewModels;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Common.Collections;
 using Fenlalio.CommonLibrary.Common.Exceptions;
-using Fenlalio.CommonLibrary.Common.StatusMessages;
-using Fenlalio.CommonLibrary.MvcLib.Helpers.Filtering;
 using Fenlalio.CommonLibrary.Services;
 using AlneDex.BLTemplate.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Properties;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     /// <summary>
     /// MVC Controller for <c>ContractNoticeView</c> in the <c>BusinessLine/Tendering</c> module.
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>{
-        protected MVCViewTable _fdsSchedulingP2GenTblDetail;
-        protected MVCViewTableRow _trRowDueDateForBidMaintenanceTerm;
-        protected MVCViewTableCell _trRowDueDateForBidMaintenanceTermTdCell1;
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>{
         protected MVCViewLabel _lblDueDateForBidMaintenanceTerm;
-        protected MVCViewTableCell _trRowDueDateForBidMaintenanceTermTdCell2;
         protected MVCViewDateTimeBox _dtmbDueDateForBidMaintenanceTermDate;
-        protected MVCViewRepeater _fdsSchedulingP2GenTblDetailRptSchedule;
 
     #region INITIALIZERS
         /// <summary>

@@ -10,7 +10,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     
     
     /// <summary>This is a generated class and must not be changed manually</summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel> {
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
         /// <summary>Initializes all MVCViewElements necessary for the properties defined in the model within its scope including its children (if any)</summary>
         public virtual MVCViewLabel InitializeScheduleDateTimeLabelElement(MVCViewElement parent, ContractNoticeDateModelValueNode item, int rowIdxSchedule) {
             

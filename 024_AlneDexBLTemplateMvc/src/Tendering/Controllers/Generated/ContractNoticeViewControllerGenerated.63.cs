@@ -5,7 +5,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using AlneDex.Mvc.Marketplace.Supplier.Models;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
@@ -15,16 +14,13 @@ using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.MvcLib.Button.RibbonGroups.Buttons;
 using Fenlalio.CommonLibrary.MvcLib.TabControl;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Others;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panel;
 using System;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Entities;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Model;
 using Fenlalio.CommonLibrary.Common;
@@ -32,31 +28,19 @@ using Fenlalio.CommonLibrary.MvcBase.Models;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Router;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using AlneDex.Mvc.Marketplace.Models;
-using AlneDex.Mvc.Marketplace.Product.Models;
-using AlneDex.Mvc.Marketplace.ProductSupplier.Models;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.Button.Events;
 using AlneDex.Mvc.Community.Tendering.Models;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>
     /// Represents the base class for <see cref="AlneDex.BLTemplate.Mvc.Tendering.ContractNoticeViewController" />
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        /// <summary>
-        /// Gets the cached view element
-        /// </summary>
-        protected MVCViewFieldSet _fdsSchedulingP2Gen;
-        /// <summary>
-        /// Gets the cached view element
-        /// </summary>
-        protected MVCViewTable _fdsSchedulingP2GenTblDetailRenewableContract;
         /// <summary>
         /// Gets the cached view element
         /// </summary>

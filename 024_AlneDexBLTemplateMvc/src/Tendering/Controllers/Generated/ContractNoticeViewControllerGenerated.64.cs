@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.Mvc.Community.Tendering.Models.Generated;
-    using AlneDex.ProcurementProcedureDataSheets.Mvc.Generated;
     using System;
     using System.Collections.Generic;
     using System.Web;
@@ -11,27 +10,16 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
-    using Fenlalio.CommonLibrary.MvcLib.DataSheets.Serializers;
     using Fenlalio.CommonLibrary.MvcLib.EventArguments;
-    using Fenlalio.CommonLibrary.MvcLib.ExcelUtils;
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.Extensions;
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
-    using Fenlalio.CommonLibrary.MvcLib.MvcPager;
-    using Fenlalio.CommonLibrary.MvcLib.MvcPager.Models;
-    using Fenlalio.CommonLibrary.MvcLib.TcePager;
-    using Fenlalio.CommonLibrary.MvcLib.Theming;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-    using AlneDex.Mvc.Community.Common.RealEstatePartner.Models;
     using Fenlalio.CommonLibrary.Extensions;
-    using AlneDex.Mvc.ProcurementProcedureProfile.TransparencyInformation.Models;
-    using AlneDex.ProcurementProcedureDataSheets.Mvc;
-    using AlneDex.ProcurementProcedureDataSheets.Mvc.Factories;
-    using AlneDex.ProcurementProcedureDataSheets.Mvc.Forms;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Linq;
     using Fenlalio.CommonLibrary.Linq;
@@ -39,36 +27,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        
+
         #region Elements
-
         #region MVC View Elements.
-
-        protected MVCViewTable _tblContainerTrRow2TdCell1TblForm;
-        
-        protected MVCViewTableRow _trDueDateRenewingContract;
-        
-        protected MVCViewTableCell _trDueDateRenewingContractTdCell1;
         
         protected MVCViewLabel _lblDueDateRenewingContractLabel;
         
-        protected MVCViewTableCell _trDueDateRenewingContractTdCell2;
-        
         protected MVCViewDateTimeBox _dtmbDueDateRenewingContractDateBox;
-        
-        protected MVCViewTableCell _trDueDateRenewingContractTdCell3;
 
         protected MVCViewTableRow _tblContainerTrRow2TdCell1TblFormTrRowFinancialSettings;
         
         protected MVCViewTableCell _tblContainerTrRow2TdCell1TblFormTrRowFinancialSettingsTdCell1;
-        
-        protected MVCViewFieldSet _fdsFinancialSettings;
-
-        protected MVCViewTable _tblFinancialSettingsTable;
-
-        protected MVCViewLabel _lblWarrantyDocsGridTitleLabel;
-
-        protected MVCViewDiv _divWarrantyDocumentsDiv;
         #endregion
 
         #endregion

@@ -1,15 +1,12 @@
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcBase.Dependency;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.EntitiesBase;
 
-using AlneDex.Mvc.Community.ResourceProfile;
-using AlneDex.CommonBusiness.Mvc.ModelState;
 
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
@@ -19,18 +16,12 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.Mvc.Community.BL.ViewLines;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 //Contains generated bits from ContractNoticeViewController
-    public abstract partial class ContractNoticeViewControllerGenerated: BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated: BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-		/// <summary>
-		/// Root table for the financial settings section. Rows built here attach to it through
-		/// ParentElement. This file only creates the payment plan row's link to it.
-		/// </summary>
-		protected MVCViewTable _tblFinancialSettingsTable; 
 		
 		protected MVCViewTableRow _trProofOfDepositRow;
 
@@ -46,15 +37,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
 		protected MVCViewTableCell _trProofOfDepositRowTdCell3;
 
-		protected MVCViewTableRow _trDefinePaymentPlanRow;
-
 		protected MVCViewTableCell _tdDefinePaymentPlanLabelCell;
 
 		protected MVCViewLabel _lblDefinePaymentPlanLabel;
-
-		protected MVCViewTableCell _tdDefinePaymentPlanFieldCell;
-
-		protected MVCViewTableCell _trDefinePaymentPlanRowTdCell3;
 
         
         

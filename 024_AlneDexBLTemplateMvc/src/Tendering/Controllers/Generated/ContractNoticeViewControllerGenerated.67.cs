@@ -2,51 +2,33 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.MVCApplicationBase;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.ReferenceData.Mvc.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcLib.Binders;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.ControlElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Presets;
 using Fenlalio.CommonLibrary.Common;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.MvcLib.Annotations;
 using Fenlalio.CommonLibrary.Helpers;
-using AlneDex.Archive.Client.Contracts;
-using AlneDex.ReferenceData.Mvc.Client.Services.Contracts;
 using AlneDex.Services.Contracts;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Community.Controllers;
-using AlneDex.Mvc.Community.QueryResults;
 using AlneDex.Mvc.Community.Extensions;
 using AlneDex.Mvc.Marketplace.Extensions;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using AlneDex.ProcurementProcedureProfile.Client.Helpers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc.Extensions;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<Models.ContractNoticeViewModel>
     {
-
-    	protected MVCViewTable _tblFinancialSettingsTable = null;
-
-    	protected MVCViewTableRow _trAdvancePaymentsRow = null;
-
-    	protected MVCViewTableCell _tdAdvancePaymentsLabelCell = null;
-    	protected MVCViewLabel _lblAdvancePaymentsLabel = null;
-
-    	protected MVCViewTableCell _tdAdvancePaymentsFieldCell = null;
     	protected MVCViewSpan _spnAdvancePaymentsFieldTrue = null;
     	protected MVCViewSpan _spnAdvancePaymentsFieldFalse = null;
-
-    	protected MVCViewTableCell _trAdvancePaymentsRowTdCell3 = null;
 
     	protected MVCViewTableRow _trAdvancePaymentsPercentageRow = null;
 

@@ -12,12 +12,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        protected MVCViewTable _tblFinancialSettingsTable;
-        protected MVCViewTableRow _trAdvancePaymentsPercentageRow;
-        protected MVCViewLabel _lblAdvancePaymentsPercentageLabel;
-        protected MVCViewTableCell _tdAdvancePaymentsPercentageFieldCell;
         protected MvcViewNumericBox _nbxAdvancePaymentsPercentageField;
-        protected MVCViewTableCell _trAdvancePaymentsPercentageRowTdCell3;
         protected MVCViewTableRow _trAdvancePayIndependentPropertyRow;
         protected MVCViewTableCell _tdAdvancePayIndependentPropertyLabelCell;
         protected MVCViewLabel _lblAdvancePayIndependentPropertyLabel;

@@ -21,35 +21,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using Fenlalio.CommonLibrary.Services.Contracts;
 	using Fenlalio.ReferenceData.Mvc;
 	using Fenlalio.Translator.Services.Contracts;
-	using AlneDex.BLTemplate.Mvc.Tendering.ActionResults;
-	using AlneDex.BLTemplate.Mvc.Tendering.ActionResults.NoticeActionResults;
 	using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
-	using AlneDex.BLTemplate.Mvc.Tendering.ViewModes.NoticeViewModes;
 	using AlneDex.BLTemplate.Services.Contracts.Tendering.Models;
-	using Vortal.ReferenceData.Services.Contracts.Models;
-					using Fenlalio.CommonLibrary.MvcLib.TypeScripting;
-		using Fenlalio.CommonLibrary.MvcBase.Attributes.ControllerActions;
 		using Fenlalio.CommonLibrary.Expressions;
-		using Vortal.BI.MvcLib.Expressions;
-					using Vortal.ReferenceData.Mvc.Expressions;
-		using AlneDex.Mvc.Community.Tendering.Expressions;
-		using AlneDex.Mvc.Community.Tendering.Plugin.Expressions;
 		using AlneDex.Mvc.Community.Tendering.Models.Generated;
 					public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
 	{
-			
-		
-		protected MVCViewTable _tblFinancialSettingsTable;
-				
-
-		protected MVCViewTableRow _trAdvancePayIndependentPropertyRow;
-		protected MVCViewTableCell _tdAdvancePayIndependentPropertyLabelCell;
-		protected MVCViewLabel _lblAdvancePayIndependentPropertyLabel;
-		protected MVCViewTableCell _tdAdvancePayIndependentPropertyFieldCell;
 		protected MVCViewSpan _spnAdvancePayIndependentPropertyFieldTrue;
 		protected MVCViewSpan _spnAdvancePayIndependentPropertyFieldFalse;
-		protected MVCViewTableCell _trAdvancePayIndependentPropertyRowTdCell3;
 		protected MVCViewTableRow _trAdvancePayBankAccountRow;
 		protected MVCViewTableCell _tdAdvancePayBankAccountLabelCell;
 		protected MVCViewLabel _lblAdvancePayBankAccountLabel;

@@ -14,32 +14,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        #region Fields
 
-        /// <summary>
-        /// TBLFinancialSettingsTable backing field.
-        /// </summary>
-        protected MVCViewTable _tblFinancialSettingsTable;
-        
-        /// <summary>
-        /// TRAdvancePayBankAccountRow backing field.
-        /// </summary>
-        protected MVCViewTableRow _trAdvancePayBankAccountRow;
-        
-        /// <summary>
-        /// TDAdvancePayBankAccountLabelCell backing field.
-        /// </summary>
-        protected MVCViewTableCell _tdAdvancePayBankAccountLabelCell;
-        
-        /// <summary>
-        /// LBLAdvancePayBankAccountLabel backing field.
-        /// </summary>
-        protected MVCViewLabel _lblAdvancePayBankAccountLabel;
-        
-        /// <summary>
-        /// TDAdvancePayBankAccountFieldCell backing field.
-        /// </summary>
-        protected MVCViewTableCell _tdAdvancePayBankAccountFieldCell;
+        #region Fields
         
         /// <summary>
         /// SPNAdvancePayBankAccountFieldTrue backing field.
@@ -50,11 +26,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// SPNAdvancePayBankAccountFieldFalse backing field.
         /// </summary>
         protected MVCViewSpan _spnAdvancePayBankAccountFieldFalse;
-        
-        /// <summary>
-        /// TRAdvancePayBankAccountRow_tdCell3 backing field.
-        /// </summary>
-        protected MVCViewTableCell _trAdvancePayBankAccountRowTdCell3;
         
         /// <summary>
         /// TRAdvancePayOtherRow backing field.

@@ -11,67 +11,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// The <see cref="ContractNoticeViewControllerGenerated"/> provides code generated methods for overriding in <see cref="ContractNoticeViewController"/> in order to dynamically generate the 
     /// <see cref="MVCViewElement"/> objects shown on the ContractNoticeView.cshtml.
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : AlneDex.BLTemplate.Mvc.Tendering.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        /// <summary>
-        /// <inheritdoc cref="MVCViewTable" path="/summary"/>
-        /// </summary>
-        protected MVCViewTable _tblFinancialSettingsTable;
-        
-        /// <summary>
-        /// <inheritdoc cref="MVCViewTableRow" path="/summary"/>
-        /// </summary>
-        protected MVCViewTableRow _trAdvancePayOtherRow;
-        
-        /// <summary>
-        /// <inheritdoc cref="MVCViewTableCell" path="/summary"/>
-        /// </summary>
-        protected MVCViewTableCell _tdAdvancePayOtherLabelCell;
-        
-        /// <summary>
-        /// <inheritdoc cref="MVCViewSpan" path="/summary"/>
-        /// </summary>
-        protected MVCViewSpan _spnAdvancePayOtherSpan;
-        
-        /// <summary>
-        /// <inheritdoc cref="MVCViewTableCell" path="/summary"/>
-        /// </summary>
-        protected MVCViewTableCell _tdAdvancePayOtherFieldCell;
         
         /// <summary>
         /// <inheritdoc cref="MVCViewSpan" path="/summary"/>
         /// </summary>
         protected MVCViewSpan _spnAdvancePayOtherDescriptionField;
-        
-        /// <summary>
-        /// <inheritdoc cref="MVCViewTableCell" path="/summary"/>
-        /// </summary>
-        protected MVCViewTableCell _trAdvancePayOtherRowTdCell3;
-        
-        /// <summary>
-        /// <inheritdoc cref="MVCViewTableRow" path="/summary"/>
-        /// </summary>
-        protected MVCViewTableRow _trRepaymentPlanRow;
-        
-        /// <summary>
-        /// <inheritdoc cref="MVCViewTableCell" path="/summary"/>
-        /// </summary>
-        protected MVCViewTableCell _tdRepaymentPlanLabelCell;
-        
-        /// <summary>
-        /// <inheritdoc cref="MVCViewLabel" path="/summary"/>
-        /// </summary>
-        protected MVCViewLabel _lblRepaymentPlanLabel;
-        
-        /// <summary>
-        /// <inheritdoc cref="MVCViewTableCell" path="/summary"/>
-        /// </summary>
-        protected MVCViewTableCell _tdRepaymentPlanFieldCell;
-        
-        /// <summary>
-        /// <inheritdoc cref="MVCViewTableCell" path="/summary"/>
-        /// </summary>
-        protected MVCViewTableCell _trRepaymentPlanRowTdCell3;
 
 
         /// <summary>

@@ -3,24 +3,15 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json;
 
-using AlneDex.BLTemplate.Mvc.Globals.Controllers;
-using AlneDex.BLTemplate.Mvc.Globals.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 using AlneDex.Mvc.Community.Helpers;
 
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.ContractNoticeView;
 using AlneDex.Services.Marketplace.Contracts.Models;
-using Fenlalio.ReferenceData.Services.Contracts.ClassificationSearch;
 using Fenlalio.ReferenceData.Services.Contracts.Country;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.Services.Community.Contracts.ServiceValidation;
 
-using Fenlalio.CommonLibrary.MvcBase.Controls.BusinessItemList.Generated;
-using Fenlalio.CommonLibrary.MvcLib.ContextFiltering;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
@@ -28,11 +19,8 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated 
 {
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        private const string AREA_NAME = "Tendering";
-        
-        protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTable _tblFinancialSettingsTable;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trRepaymentPlanRow;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdRepaymentPlanLabelCell;
         protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblRepaymentPlanLabel;

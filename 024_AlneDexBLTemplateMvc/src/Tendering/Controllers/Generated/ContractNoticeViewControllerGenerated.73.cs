@@ -5,21 +5,17 @@ using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using Fenlalio.BLTemplate.Common;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewContext;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.Localization.MetaModels;
 using FenlalioTypes = Fenlalio.CommonLibrary.MvcLib;
 using GenMetaModels = Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.ReferenceData.Mvc;
-using Fenlalio.BI.MvcLib.BI.ViewElements;
 using Fenlalio.CommonLibrary.MetaModels.Data;
 using AlneDex.ProcurementProcedureProfile.Mvc;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -38,25 +34,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<global::AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        /// <summary>
-        /// (/) TableRow 'trAmortizationPlanRow'.
-        /// </summary>
-        protected MVCViewTableRow _trAmortizationPlanRow;
-
-        /// <summary>
-        /// (/) TableRow/TableCell 'trAmortizationPlanRow_tdAmortizationPlanCell2'.
-        /// </summary>
-        protected MVCViewTableCell _trAmortizationPlanRowTdAmortizationPlanCell2;
 
         /// <summary>
         /// (/) TableRow/TableCell/Grid 'trAmortizationPlanRow_tdAmortizationPlanCell2_[@grdAmortizantionPlanGrid]'.
         /// </summary>
         protected MVCViewGrid _grdAmortizantionPlanGrid;
-
-        /// <summary>
-        /// (/) TableRow/TableCell/Div 'trAmortizationPlanRow_tdAmortizationPlanCell2_[@divAmortizanPlanTotal]'.
-        /// </summary>
-        protected MVCViewDiv _divAmortizanPlanTotal;
         /// <summary>
         /// Builds the cell that holds the amortization plan grid and, below it, the totals area.
         /// The null check makes repeated calls do nothing once the cell exists.

@@ -6,7 +6,6 @@ using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Controllers;
 using AlneDex.Mvc.Community.Models;
 
-using Fenlalio.CommonLibrary.MvcBase.ViewElements.Elements.Base;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Models;
@@ -14,9 +13,7 @@ using Fenlalio.CommonLibrary.MvcLib.Security;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Helper;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.Models;
-using BusinessLine = AlneDex.Mvc.Community.Tendering.Models.Generated.BusinessLine;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using AlneDex.BLTemplate.Services.Contracts;
 using Fenlalio.CommonLibrary.Common;
@@ -24,7 +21,6 @@ using AlneDex.CommonBusiness.Resources;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.Model.Marketplace;
 using Fenlalio.ReferenceData.Mvc;
 using AlneDex.Archive.Client;
 using Fenlalio.Translator.Services.Contracts;
@@ -37,13 +33,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-	
-		protected MVCViewTable _tblFinancialSettingsTable = null;
-		protected MVCViewTableRow _trAmortizationPlanRow = null;
-		protected MVCViewTableCell _trAmortizationPlanRowTdAmortizationPlanCell2 = null;
 		protected MVCViewDiv _divAmortizanPlanTotal = null;
 		protected MVCViewSpan _spnAmortizanPlanTotalSpan = null;
-		protected MVCViewTableCell _trAmortizationPlanRowTdAmortizationPlanCell3 = null;
 		protected MVCViewTableRow _trWarrantiesRow = null;
 		protected MVCViewTableCell _tdWarrantiesLabelCell = null;
 		protected MVCViewLabel _lblWarrantiesLabel = null;

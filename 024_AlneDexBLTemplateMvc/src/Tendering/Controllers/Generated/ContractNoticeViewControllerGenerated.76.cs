@@ -10,25 +10,17 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewState;
     using Fenlalio.CommonLibrary.Services.Contracts.Exceptions;
-    using Fenlalio.CommonLibrary.Services.Contracts.Services.Generated;
-    using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts.Models;
-    using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts.Services;
-    using Fenlalio.CommonLibrary.DocumentsManager.Services.Contracts.Exceptions;
     using AlneDex.ReferenceData.Mvc;
     using AlneDex.CommonBusiness.Models;
     using AlneDex.Services.Community.Contracts.Models;
     using AlneDex.Mvc.Community.Controllers;
-    using AlneDex.ReferenceData.Mvc.Controllers;
     using AlneDex.CommonBusiness.Mvc;
-    using AlneDex.Mvc.Community.CPV.Controllers;
     using AlneDex.Mvc.Community.Tendering.Models.Generated;
-    using AlneDex.Mvc.Community.Tendering.Interfaces.Generated;
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.Mvc.Community.Tendering.Controllers;
     using AlneDex.Mvc.Templates.Models;
     using AlneDex.Services.Marketplace.Contracts.Exceptions;
     using AlneDex.Services.Marketplace.Contracts.Models;
-    using AlneDex.Services.Marketplace.Contracts.Services.Generated;
     using AlneDex.Services.Marketplace.Contracts.Common;
     using AlneDex.Services.Marketplace.Contracts.Services;
     using AlneDex.Mvc.Marketplace.Models;
@@ -36,18 +28,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
         
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        
-        protected MVCViewTable _tblFinancialSettingsTable;
-        
-        protected MVCViewTableRow _trWarrantiesRow;
-        
-        protected MVCViewTableCell _tdWarrantiesFieldCell;
-        
-        protected MVCViewSpan _spnWarrantiesFieldFalse;
-        
-        protected MVCViewTableCell _trWarrantiesRowTdCell3;
         
         protected MVCViewTableRow _trWarrantiesByLotsGroupsStagesRow;
         

@@ -13,8 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Utility;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.DataRestriction;
-using Fenlalio.CommonLibrary.BaseObjects;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Core;
 using Fenlalio.CommonLibrary.Metamodels;
@@ -23,18 +21,9 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.Services;
 using Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.Utils;
-using Fenlalio.MVCGeneratorHelpers;
-using Fenlalio.ServiceAccessConfigurator;
 using Fenlalio.ReferenceData.Services.Contracts;
-using Fenlalio.BIMvcLib.Controllers;
-using Fenlalio.BIMvcLib.Utility;
 using Fenlalio.ReferenceData.Utils;
-using Fenlalio.Authentication;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.CommunityTemplate.Models;
-using AlneDex.Mvc.Community.Buyer.Models;
-using AlneDex.Mvc.Community.CommunityManager;
-using AlneDex.DataSetManager;
 using AlneDex.ProcurementProcedureDocuments;
 using AlneDex.CommonBusiness;
 using AlneDex.CommonBusiness.Mvc;
@@ -44,35 +33,16 @@ using AlneDex.CommonBusiness.Services;
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.Mvc.Community.Buyer.Models;
 using AlneDex.Mvc.Community.ViewModels;
-using AlneDex.Buyer.Mvc.Community.ViewModels;
 using Fenlalio.ReferenceData.Services;
 using Fenlalio.ReferenceData.Mvc.Views;
-using Fenlalio.ReferenceData.Mvc.Translations;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.CommonLibrary.Core.OperationResults;
 using Newtonsoft.Json;
-using Fenlalio.CommonLibrary.Integration.CacheServices.ServiceReference;
-using Fenlalio.CommonLibrary.Extensions.SiteMapExtensions;
-using Fenlalio.CommonLibrary.ServiceAccess.ViewController;
-using Fenlalio.CommonLibrary.Utils.Native.Formatting;
-using Fenlalio.CommonLibrary.Services.Bi.ExcelReportService;
-using Fenlalio.ReferenceData.Client.Entities;
-using Fenlalio.ReferenceData.Client.ServiceAccess;
 using Client = Fenlalio.ReferenceData.Client;
-using AlneDex.ReferenceData.Mvc.Extensions;
 using AlneDex.ReferenceData.Mvc;
 using Fenlalio.CommonLibrary.Core;
-using AlneDex.BLTemplate.Services.Entities;
-using AlneDex.BLTemplate.Mvc.Tendering.Services;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using Fenlalio.CommonLibrary.Core.Interfaces;
-using Fenlalio.CommonLibrary.Core.Query;
-using Fenlalio.BhFramework.Services.Entities;
-using Fenlalio.Core.Services.Entities;
 using AlneDex.DataSheetManager;
-using Fenlalio.CommonLibrary.MvcLib.MVCViewElements.Interfaces;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 
@@ -88,36 +58,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel >
     {
-    
-        /// <summary>
-        /// Backing field for _tblFinancialSettingsTable view element
-        /// </summary>
-        protected MVCViewTable _tblFinancialSettingsTable;
-
-        /// <summary>
-        /// Backing field for _trWarrantiesByLotsGroupsStagesRow view element
-        /// </summary>
-        protected MVCViewTableRow _trWarrantiesByLotsGroupsStagesRow;
-
-        /// <summary>
-        /// Backing field for _tdWarrantiesByLotsGroupsStagesFieldCell view element
-        /// </summary>
-        protected MVCViewTableCell _tdWarrantiesByLotsGroupsStagesFieldCell;
-
-        /// <summary>
-        /// Backing field for _spnWarrantiesByLotsGroupsStagesFieldFalse view element
-        /// </summary>
-        protected MVCViewSpan _spnWarrantiesByLotsGroupsStagesFieldFalse;
-
-        /// <summary>
-        /// Backing field for _trWarrantiesByLotsGroupsStagesRowTdCell3 view element
-        /// </summary>
-        protected MVCViewTableCell _trWarrantiesByLotsGroupsStagesRowTdCell3;
-
-        /// <summary>
-        /// Backing field for _trSeriousnessRow view element
-        /// </summary>
-        protected MVCViewTableRow _trSeriousnessRow;
 
         /// <summary>
         /// Backing field for _tdSeriousnessLabelCell view element
@@ -130,24 +70,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewLabel _lblSeriousnessLabel;
 
         /// <summary>
-        /// Backing field for _tdSeriousnessFieldCell view element
-        /// </summary>
-        protected MVCViewTableCell _tdSeriousnessFieldCell;
-
-        /// <summary>
         /// Backing field for _spnSeriousnessFieldTrue view element
         /// </summary>
         protected MVCViewSpan _spnSeriousnessFieldTrue;
-
-        /// <summary>
-        /// Backing field for _spnSeriousnessFieldFalse view element
-        /// </summary>
-        protected MVCViewSpan _spnSeriousnessFieldFalse;
-
-        /// <summary>
-        /// Backing field for _trSeriousnessRowTdCell3 view element
-        /// </summary>
-        protected MVCViewTableCell _trSeriousnessRowTdCell3;
 
 
 

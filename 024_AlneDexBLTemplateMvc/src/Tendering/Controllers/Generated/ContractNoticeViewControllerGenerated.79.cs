@@ -1,4 +1,3 @@
-using Mvc.SolutionConfiguration.Settings;
 using System.Linq;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Common;
@@ -7,12 +6,9 @@ using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.Ui.Contents.Controller;
-using Fenlalio.CommonLibrary.Ui.Messages.Controller;
 using CommonServicesContracts = Fenlalio.CommonLibrary.Services.Contracts;
 using Fenlalio.CommonLibrary.DocumentsManager;
 using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.MvcLib.CustomActions;
 using Fenlalio.CommonLibrary.MvcLib.Action;
 
 
@@ -20,27 +16,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
 	{
-		
-		
-		protected MVCViewTable _tblFinancialSettingsTable;
-
-		protected MVCViewTableRow _trSeriousnessPercentageRow;
-
-		protected MVCViewTableCell _tdSeriousnessPercentageFieldCell;
-
-		protected MvcViewNumericBox _nbxSeriousnessPercentageField;
-
-		protected MVCViewTableCell _trSeriousnessPercentageRowTdCell3;
-
-		protected MVCViewTableRow _trSeriousnessMinWagesRow;
-
-		protected MVCViewTableCell _trSeriousnessMinWagesRowTdEmptyCell1;
-
-		protected MVCViewTableCell _tdSeriousnessMinWagesLabelCell;
-
-		protected MVCViewTableCell _tdSeriousnessMinWagesFieldCell;
-
-		protected MVCViewTableCell _trSeriousnessMinWagesRowTdCell3;
 
 
 		/// <summary>

@@ -10,12 +10,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Loaders;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-        protected MVCViewTable _fdsRequestSummaryInfoP2GenTblDetail;
 
         protected MVCViewTableRow _fdsRequestSummaryInfoP2GenTblDetailTrRowRef;
 

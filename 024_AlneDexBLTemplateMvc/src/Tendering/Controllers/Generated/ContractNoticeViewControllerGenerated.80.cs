@@ -11,16 +11,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Mvc.Community.Tendering.Models;
     using AlneDex.Mvc.Community.Tendering.Models.Generated;
 
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        protected MVCViewTable _tblFinancialSettingsTable;
-        protected MVCViewTableRow _trSeriousnessValueRow;
         protected MVCViewTableCell _trSeriousnessValueRowTdEmptyCell1;
         protected MVCViewTableCell _tdSeriousnessValueRBCell;
         protected MVCViewRadioButton _tdSeriousnessValueRBCellRdbSeriousnessMinWagesRB;
-        protected MVCViewTableCell _tdSeriousnessValueFieldCell;
-        protected MVCViewTable _tdSeriousnessValueFieldCellTblSeriousnessValueTable;
-        protected MVCViewTableCell _trSeriousnessValueRowTdCell3;
     
         public virtual void InitializeSeriousnessValueRowElement()
         {

@@ -17,51 +17,30 @@ using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.ContractBase.Services;
 using Fenlalio.CommonLibrary.Constants;
-using Fenlalio.CommonLibrary.Web.Resources.Model;
 using Newtonsoft.Json;
 
 using AlneDex.BLTemplate.Services.Contracts;
 using AlneDex.BLTemplate.Services.Contracts.Data;
-using AlneDex.BLTemplate.Services.Contracts.Enums;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BusinessItemLibrary.Modelss.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.CollectionElements;
-using AlneDex.Archive.Client.Interface.Utils;
-using AlneDex.BLTemplate.Mvc.Controllers.Base;
-using AlneDex.BusinessItemLibrary.Utils;
-using AlneDex.CommonBusiness.Mvc.Integration.CommonFunctions;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Models.Helper;
-using AlneDex.Mvc.Notices.Models.Generated;
-using AlneDex.Mvc.Notices.Models;
 
-using Fenlalio.BI.BI_Common.Services;
-using Fenlalio.CommonLibrary.Integration.Common.Services;
-using AlneDex.BLTemplate.Mvc.BLModels;
-using AlneDex.BLTemplate.Services.Contracts.GroupParameters;
 using AlneDex.Services.Community.Contracts;
-using Fenlalio.ReferenceData.Services.Contracts.LOV;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class  ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class  ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        
+
         #region _tblFinancialSettingsTable
-        protected MVCViewTable _tblFinancialSettingsTable;
         #endregion
         #region _trComplianceRow
-        protected MVCViewTableRow _trComplianceRow;
         #endregion
         #region _tdComplianceFieldCell
-        protected MVCViewTableCell _tdComplianceFieldCell;
         #endregion
         #region _spnComplianceFieldFalse
-        protected MVCViewSpan _spnComplianceFieldFalse;
 
         /// <summary>
         /// Builds the "No" span in the compliance field cell once. Repeated calls keep the first
@@ -105,9 +84,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 }
             }
         }
+
         #endregion
         #region _trComplianceRowTdCell3
-        protected MVCViewTableCell _trComplianceRowTdCell3;
 
         /// <summary>
         /// Creates the third compliance-row cell once, with the Validation class and no children.
@@ -127,9 +106,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 _trComplianceRowTdCell3 = _trComplianceRowTdCell3Element;
             }
         }
+
         #endregion
         #region _trComplianceInvestmentRow
-        protected MVCViewTableRow _trComplianceInvestmentRow;
 
         /// <summary>
         /// Builds the compliance-investment row once; later calls do nothing. Its cells are created
@@ -228,9 +207,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 }
             }
         }
+
         #endregion
         #region _tdComplianceInvestmentFieldCell
-        protected MVCViewTableCell _tdComplianceInvestmentFieldCell;
 
         /// <summary>
         /// Builds the field cell once. It spans four columns and holds the compliance-investment
@@ -261,13 +240,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 _tdComplianceInvestmentFieldCell.ColumnSpan = new IntValueWrapper(4);
             }
         }
+
         #endregion
         #region _trComplianceInvestmentRowTdCell3
-        protected MVCViewTableCell _trComplianceInvestmentRowTdCell3;
         #endregion
-
         #region _lblComplianceInvestmentLabel
-        protected MVCViewLabel _lblComplianceInvestmentLabel;
         #endregion
     }
 }

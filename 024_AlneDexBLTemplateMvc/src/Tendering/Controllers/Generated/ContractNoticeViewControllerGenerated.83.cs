@@ -11,59 +11,25 @@ using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.MVCLib;
-using Fenlalio.CommonLibrary.MvcLib.AccountManagement;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ExceptionHandlers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Parsing;
-using Fenlalio.CommonLibrary.MvcLib.Route;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Buttons;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form.Fields.Generic;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form.Fields.Generic.Collections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form.Fields.Proxies;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form.Fields.References;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form.Fields.References.Lookups;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form.Fields.References.RelationFields;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form.Fields.References.RelationFields.Generic;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form.Ranges;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form.References;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form.Sections;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form.Sections.Generic;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form.Tables;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form.Tables.Buttons;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form.Tables.Generic.Attributes;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form.Tables.Generic.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Form.Tabs.References;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Generic.Validation;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Tags;
 using Fenlalio.CommonLibrary.Services;
 
-using AlneDex.BusinessItemLibrary.BusinessLibrary.Common.TreeModel;
-using AlneDex.BusinessItemLibrary.Expressions;
-using AlneDex.BusinessItemLibrary.ItemsHelpers;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BusinessItemLibrary.MVC.Controller.Common;
-using AlneDex.BusinessItemLibrary.MVC.Services.CommonService;
-using AlneDex.BusinessItemLibrary.MVC.Services.Proxies.CommonService;
-using AlneDex.BusinessItemLibrary.MVC.Utils;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using AlneDex.Mvc.Marketplace;
 using AlneDex.Mvc.Marketplace.Controllers;
-using AlneDex.Mvc.Marketplace.Ranges;
 using AlneDex.Mvc.Marketplace.Services;
-using AlneDex.Mvc.Marketplace.Views.Generated;
-using AlneDex.Mvc.Marketplace.Views.Proxies;
-using AlneDex.Utils;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.ViewInterfaces;
 
 
 using g = System.Collections.Generic.KeyValuePair<string, string>;
@@ -75,11 +41,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// </summary>
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
-
-        protected MVCViewTableRow _trComplianceInvestPercentageRow;
-        protected MVCViewDiv _tdComplianceInvestPercentageRBCellDivComplianceInvestPercentageRBDiv;
-        protected MVCViewRadioButton _tdComplianceInvestPercentageRBCellDivComplianceInvestPercentageRBDivRdbComplianceInvestPercentageRB;
-        protected MVCViewTableCell _tdComplianceInvestPercentageFieldCell;
         protected MvcViewNumericBox _nbxComplianceInvestPercentageField;
 
         /// <summary>

@@ -3,8 +3,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using System;
     using System.Collections.Generic;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.DataElements;
-    using Fenlalio.CommonLibrary.DocumentsManager.Xml;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.EntitiesBase;
     using Fenlalio.CommonLibrary.MetaModels;
@@ -24,37 +22,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.Definitions;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Helpers;
-    using Fenlalio.CommonLibrary.ServiceResult;
-    using Fenlalio.CommonLibrary.MvcLib.Services.Metadata;
-    using Fenlalio.CommonLibrary.MvcLib.ModelProviders;
-    using Fenlalio.BI.Core.MVC.Elements;
-    using AlneDex.ProcurementProcedureProfile.Engine.Runtime.Elements;
-    using AlneDex.ProcurementProcedureProfile.Engine.Definition.Elements;
     using AlneDex.BusinessItemLibrary.Mvc.Services;
-    using AlneDex.BusinessItemLibrary.Entities;
-    using AlneDex.BusinessItemLibrary.Mvc.Repositories;
-    using AlneDex.BusinessItemLibrary.Mvc.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.BLTemplate.Mvc.Tendering.ParameterHandling;
     using AlneDex.Mvc.Community.Tendering.Models.Generated;
-    using AlneDex.BLProcurementProcedure.Data.Entities;
-    using AlneDex.BLProcurementProcedure.Data.Entities.Base;
-    using AlneDex.BLProcurementProcedure.Data.Entities.Metamodel.Elements;
-    using AlneDex.BLProcurementProcedure.Data.Runtime;
-    using AlneDex.BLProcurementProcedure.Data.Definition;
-    using AlneDex.ProcurementProcedureDocuments.DomainModel.MetaModel;
     using Fenlalio.CommonLibrary.Services.Contracts.Metadata;
     
     
-    public abstract class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel> {
-        
-        protected MVCViewTableRow _trComplianceInvestPercentageRow;
-        
-        protected MVCViewTableCell _tdComplianceInvestPercentageFieldCell;
-        
-        protected MvcViewNumericBox _nbxComplianceInvestPercentageField;
-        
-        protected MVCViewTableCell _tdComplianceInvestStartDateLabelCell;
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel> {
         
         protected MVCViewLabel _lblComplianceInvestStartDateLabel;
         

@@ -7,51 +7,29 @@ using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Extensions;
-using Fenlalio.CommonLibrary.MVCEntities.Entities;
-using Fenlalio.CommonLibrary.MvcLib.Collections.Builders;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.Excel;
-using Fenlalio.CommonLibrary.MvcLib.Excel.CellValueProcessors;
-using Fenlalio.CommonLibrary.MvcLib.Excel.CellValueProcessors.XmlToHtmlConversion;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Messages;
-using Fenlalio.CommonLibrary.MvcLib.ModelBindingBehaviours;
-using Fenlalio.CommonLibrary.MvcLib.ModelExtensions;
-using Fenlalio.CommonLibrary.MvcLib.ModelIdentifier;
-using Fenlalio.CommonLibrary.MvcLib.PDF;
-using Fenlalio.CommonLibrary.MvcLib.Reporting;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.nodeIdentifier;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewEngine;
-using Fenlalio.CommonLibrary.MVCModelBase.Models;
-using Fenlalio.CommonLibrary.MvcBase.Model.EasyRequestInfo;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.Contracts.Workitems;
 using Fenlalio.CommonLibrary.Services.Contracts.Search;
 using Fenlalio.CommonLibrary.Services.Contracts.Reporting;
 using Fenlalio.CommonLibrary.Services.Contracts.Mail;
-using Fenlalio.CommonLibrary.Services.Contracts.BpmEngine;
 using Fenlalio.CommonLibrary.Tools;
 using Fenlalio.ReferenceData.Mvc.Models;
-using Fenlalio.CommonLibrary.MvcBase.Model.Files;
-using Fenlalio.CommonLibrary.MvcBase.Controls.FileAttachments;
 
-using AlneDex.CommonBusiness.Mvc.Tools;
 using AlneDex.CommonBusiness.Mvc.Models;
-using AlneDex.BusinessItemLibrary.MVC.Controls.TagCloudBox;
-using AlneDex.BusinessItemLibrary.MVC.Tools.Service;
-using AlneDex.BusinessItemLibrary.MVC.Documents;
 
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Resources;
-using AlneDex.Mvc.Community.Resources.Images;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
 		public virtual void InitializeComplianceInvestStartDateFieldCellElement()
         {

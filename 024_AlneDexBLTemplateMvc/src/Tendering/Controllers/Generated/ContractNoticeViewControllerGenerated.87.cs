@@ -1,43 +1,23 @@
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.Common;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Core;
-using Fenlalio.CommonLibrary.MvcLib.DataGenerator;
-using Fenlalio.CommonLibrary.MvcLib.Executor.Calls;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Localization;
 using Fenlalio.CommonLibrary.MvcLib.Logging;
-using Fenlalio.CommonLibrary.MvcLib.MvcProcUtils;
 using Fenlalio.CommonLibrary.MvcLib.ResourceManagement;
 using Fenlalio.CommonLibrary.MvcLib.Results;
-using Fenlalio.CommonLibrary.MvcLib.SessionManager;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using Fenlalio.CommonLibrary.MvcLib.ValidationHandling;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.TreeExpressions;
-using SortOrder = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSortableContainerBase.SortOrder;
-using ViewMode = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewSortableContainerBase.ViewMode;
-using MVCViewFilteringContainerOperator = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewFilteringContainerBase.MVCViewFilteringContainerOperator;
-using ValidationColumn = Fenlalio.CommonLibrary.MvcLib.Localization.ValidationLocalizationColumnOne;
 using TTranslator = Fenlalio.Translator.Services.Contracts.Translator;
-using OpenXmlDistributionApproach = AlneDex.BusinessItemLibrary.MVC.OpenXmlDistributionApproach;
-using DistributionExecutionExecutionFormat = AlneDex.BLTemplate.Mvc.Models.DistributionExecutionExecutionFormat;
-using BusLogging = Fenlalio.CommonLibrary.MvcLib.Logging.BusinessLineLoggerCustomLogs;
-using ServLogging = Fenlalio.CommonLibrary.Logging.ServiceLineLoggerCustomLogs;
-using ComLogging = Fenlalio.CommonLibrary.Logging.CoreLoggerCustomLogs;
-using ExecutableParams = Fenlalio.CommonLibrary.MvcLib.Executor.ExecutableParams;
-using PersistenceOperation = Fenlalio.CommonLibrary.Common.StateOperation;
-using JsonOperations = Fenlalio.CommonLibrary.Json.JsonOperations;
 using System.ComponentModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.FluentInterfaces;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Filters;
 using Fenlalio.CommonLibrary.MvcLib.Collections;
-using Fenlalio.CommonLibrary.Specifications;
 using Fenlalio.ReferenceData.Mvc.Core.Models.Generated;
 using Fenlalio.ReferenceData.Mvc.Core.Models;
 using AlneDex.ReferenceData.Mvc.Client.Helpers;
@@ -52,14 +32,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	/// <pdoc publish_for="CodingFramework" />
 	public abstract partial class ContractNoticeViewControllerGenerated: BusinessLineControllerBase< AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel >
 	{
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _trComplianceInvestValueRow;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableRow _tdComplianceInvestValueFieldCellTblComplianceInvestValueTableTrRow1;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceInvestValueFieldCellTblComplianceInvestValueTableTrRow1TdCell1;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MvcViewNumericBox _nbxComplianceInvestValueField;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceInvestValueFieldCellTblComplianceInvestValueTableTrRow1TdCell2;
 		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTextBox _txtComplianceInvestValueCurrencyP3Gen;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewTableCell _tdComplianceInvestEndDateLabelCell;
-		protected Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLabel _lblComplianceInvestEndDateLabel;
 
 		/// <summary>
 		/// Initializer Method for element nbxComplianceInvestValueField.<br/>

@@ -3,9 +3,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using Fenlalio.CommonLibrary.Common.Framework.Data;
 using Fenlalio.CommonLibrary.MvcLib.ModelBinding;
-using Fenlalio.CommonLibrary.Services.Contracts.DataOperationResults;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Exceptions;
@@ -18,19 +16,11 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
+
         #region Elements
-
-        protected MVCViewTable _tblFinancialSettingsTable;
         #region trComplianceRepaymentRow
-
-        protected MVCViewTableRow _trComplianceRepaymentRow;
             #region tdComplianceRepaymentLabelCell
-
-            protected MVCViewTableCell _tdComplianceRepaymentLabelCell;
-            
                 #region chkComplianceRepaymentCB
-
-                protected MVCViewCheckBox _chkComplianceRepaymentCB;
 
                 /// <summary>
                 /// On Initialize chkComplianceRepaymentCB
@@ -78,13 +68,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     #endregion
 
                 }
+
                 #endregion
-
             #endregion
-
             #region tdComplianceRepaymentFieldCell
-
-            protected MVCViewTableCell _tdComplianceRepaymentFieldCell;
 
             /// <summary>
             /// On Initialize tdComplianceRepaymentFieldCell
@@ -176,13 +163,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     #endregion
 
                 }
+
                 #endregion
-
             #endregion
-
             #region trComplianceRepaymentRow_tdCell3
-
-            protected MVCViewTableCell _trComplianceRepaymentRowTdCell3;
             
             /// <summary>
             /// On Initialize trComplianceRepaymentRow_tdCell3

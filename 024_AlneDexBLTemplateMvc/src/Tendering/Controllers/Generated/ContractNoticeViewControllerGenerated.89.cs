@@ -21,17 +21,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <generator>FenlalioMVCGenerator|DomainControllerGenerator.generator.cs</generator>
     public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
     {
+
         #region Protected Members
-
-        /// <summary>
-        /// trComplianceRepayPercentageRow Element
-        /// </summary>
-        protected MVCViewTableRow _trComplianceRepayPercentageRow;
-
-        /// <summary>
-        /// tdComplianceRepayPercentageRBCell Element
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceRepayPercentageRBCell;
 
         /// <summary>
         /// divComplianceRepayPercentageRBDiv Element
@@ -42,11 +33,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// rdbComplianceRepayPercentageRB Element
         /// </summary>
         protected MVCViewRadioButton _tdComplianceRepayPercentageRBCellDivComplianceRepayPercentageRBDivRdbComplianceRepayPercentageRB;
-
-        /// <summary>
-        /// tdComplianceRepayPercentageFieldCell Element
-        /// </summary>
-        protected MVCViewTableCell _tdComplianceRepayPercentageFieldCell;
 
         /// <summary>
         /// nbxComplianceRepayPercentageField Element

@@ -2,74 +2,37 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.DocumentsManager;
-using Fenlalio.CommonLibrary.DocumentsManager.Views.View;
 using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MetaModels;
-using Fenlalio.CommonLibrary.MetaModels.Structure;
-using Fenlalio.CommonLibrary.MetaModels.Structure.ViewModels.ViewDataModel;
-using Fenlalio.CommonLibrary.MetaModels.TreeModel;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers.ActionResults;
-using Fenlalio.CommonLibrary.MvcLib.DataAccess;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Extensions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.CommonLibrary.MvcLib.TreeModel.ModelValidation;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Attributes;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementVisitors;
 using Fenlalio.CommonLibrary.Services.Contracts.Core;
-using Fenlalio.CommonLibrary.Services.Contracts.Core.MetaModels;
-using Fenlalio.CommonLibrary.Services.Contracts.Core.Users;
-using Fenlalio.CommonLibrary.Services.Contracts.ServiceClient;
 using Fenlalio.ReferenceData.Mvc;
 using Fenlalio.ReferenceData.Services.Contracts;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Archive.Client;
 using AlneDex.Archive.Azure.Storage;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BusinessItemLibrary.BusinessItemPermissions;
-using AlneDex.BusinessItemLibrary.BusinessItems.ViewModels.ViewDataModel;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BusinessItemLibrary.MVC.CommandActions;
-using AlneDex.CommonBusiness.Entities.Actions;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.CommonBusiness.Mvc.ViewElements.Elements;
-using AlneDex.CommonBusiness.MvcLib.UserTasks;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.DataChangedMessageSender;
-using AlneDex.CommonBusiness.Services.Contracts.ModelConstructHub;
-using AlneDex.CommonBusiness.Services.Contracts.VMC;
-using AlneDex.CommonBusiness.Services.Contracts.VMC.Common;
-using AlneDex.CommonBusiness.Services.Contracts.VMC.Flow;
-using AlneDex.CommonBusiness.Services.Contracts.VMC.Notification;
-using AlneDex.CommonBusiness.Services.Security;
 using AlneDex.DataSheetManager.MetaModel;
-using AlneDex.DataSheetManager.MetaModel.ViewModels.ViewDataModel;
-using AlneDex.DynamicData.Define.Services.Contracts.DataSets.CompileResult;
-using AlneDex.DynamicData.Define.Services.Contracts.DataSets.Edit;
-using AlneDex.Mvc.Community.Common.BusinessItems.BusinessItemPermissions;
-using AlneDex.Mvc.Community.Common.BusinessItems.ViewModels.ViewDataModel;
-using AlneDex.Mvc.Community.Identification.ViewModels.CredentialReq;
-using AlneDex.Mvc.Community.Tendering.BusinessItems;
-using AlneDex.Mvc.Community.Tendering.BusinessItems.BusinessItemPermissions;
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;
-using AlneDex.Mvc.Constants;
-using AlneDex.Mvc.Marketplace.Constants;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ViewModel;
-using AlneDex.ProcurementProcedureDocuments.MetaModel.ViewModels.ViewDataModel;
 using AlneDex.ProcurementProcedureProfile.Engine.Common;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Services.Community.Contracts.Synch;
-using AlneDex.Services.Marketplace.Contracts.Synch;
 using Fenlalio.BI.MvcLib;
-using Fenlalio.Translator.Services.Common.CoreSchema;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
@@ -77,49 +40,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// MVC Controller for Page BusinessLine.Tendering.ContractNoticeView with Model ContractNoticeViewModel
     /// </summary>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
+
         #region Field Declarations
-
-        /// <summary>
-        /// Contains value of the fdsRequestSummaryInfoP2Gen_tblDetail element 
-        /// </summary>
-        protected MVCViewTable _fdsRequestSummaryInfoP2GenTblDetail;
-
-        /// <summary>
-        /// Contains value of the fdsRequestSummaryInfoP2Gen_tblDetail_trRowName element 
-        /// </summary>
-        protected MVCViewTableRow _fdsRequestSummaryInfoP2GenTblDetailTrRowName;
-
-        /// <summary>
-        /// Contains value of the fdsRequestSummaryInfoP2Gen_tblDetail_trRowName_tdCell1 element 
-        /// </summary>
-        protected MVCViewTableCell _fdsRequestSummaryInfoP2GenTblDetailTrRowNameTdCell1;
-
-        /// <summary>
-        /// Contains value of the lblRequestNameGen element 
-        /// </summary>
-        protected MVCViewLabel _lblRequestNameGen;
-
-        /// <summary>
-        /// Contains value of the fdsRequestSummaryInfoP2Gen_tblDetail_trRowName_tdCell2 element 
-        /// </summary>
-        protected MVCViewTableCell _fdsRequestSummaryInfoP2GenTblDetailTrRowNameTdCell2;
 
         /// <summary>
         /// Contains value of the fdsRequestSummaryInfoP2Gen_tblDetail_trRowName_tdCell2_spnRequestName element 
         /// </summary>
         protected MVCViewSpan _fdsRequestSummaryInfoP2GenTblDetailTrRowNameTdCell2SpnRequestName;
-
-        /// <summary>
-        /// Contains value of the fdsRequestSummaryInfoP2Gen_tblDetail_trRowName_tdCell3 element 
-        /// </summary>
-        protected MVCViewTableCell _fdsRequestSummaryInfoP2GenTblDetailTrRowNameTdCell3;
-
-        /// <summary>
-        /// Contains value of the fdsRequestSummaryInfoP2Gen_tblDetail_trRowState element 
-        /// </summary>
-        protected MVCViewTableRow _fdsRequestSummaryInfoP2GenTblDetailTrRowState;
 
         /// <summary>
         /// Contains value of the fdsRequestSummaryInfoP2Gen_tblDetail_trRowState_tdCell1 element 
@@ -130,21 +59,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// Contains value of the lblStateGen element 
         /// </summary>
         protected MVCViewLabel _lblStateGen;
-
-        /// <summary>
-        /// Contains value of the fdsRequestSummaryInfoP2Gen_tblDetail_trRowState_tdCell2 element 
-        /// </summary>
-        protected MVCViewTableCell _fdsRequestSummaryInfoP2GenTblDetailTrRowStateTdCell2;
-
-        /// <summary>
-        /// Contains value of the fdsRequestSummaryInfoP2Gen_tblDetail_trRowState_tdCell2_spnTitle element 
-        /// </summary>
-        protected MVCViewSpan _fdsRequestSummaryInfoP2GenTblDetailTrRowStateTdCell2SpnTitle;
-
-        /// <summary>
-        /// Contains value of the fdsRequestSummaryInfoP2Gen_tblDetail_trRowState_tdCell3 element 
-        /// </summary>
-        protected MVCViewTableCell _fdsRequestSummaryInfoP2GenTblDetailTrRowStateTdCell3;
         #endregion
         #region View Elements Initialization Methods
         /// <summary>

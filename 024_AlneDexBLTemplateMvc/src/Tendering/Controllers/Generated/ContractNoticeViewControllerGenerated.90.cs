@@ -16,23 +16,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Helpers;
     using Fenlalio.CommonLibrary.Helpers;
     using AlneDex.Mvc.Community.Tendering.Models;
-    using Fenlalio.CommonLibrary.MetaModel.InterfaceAssets.UI;
-    using AlneDex.BLTemplate.MC;
-    using Fenlalio.DocumentsManager.MetaModel.MC;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using Fenlalio.ReferenceData.MetaModel.Interface;
-    using AlneDex.ProcurementProcedureProfile.Interface;
-    using AlneDex.CommonBusiness.MetaModel.Interface;
 
-    public abstract class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel> {
-
-        protected MVCViewTableRow _trComplianceRepayPercentageRow;
-
-        protected MVCViewTableCell _tdComplianceRepayPercentageFieldCell;
-
-        protected MvcViewNumericBox _nbxComplianceRepayPercentageField;
-
-        protected MVCViewTableCell _tdComplianceRepayStartDateLabelCell;
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
 
         protected MVCViewLabel _lblComplianceRepayStartDateLabel;
 

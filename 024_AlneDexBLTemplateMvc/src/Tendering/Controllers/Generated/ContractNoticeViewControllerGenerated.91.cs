@@ -1,7 +1,7 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     
     
-    public abstract partial class ContractNoticeViewControllerGenerated : Fenlalio.CommonLibrary.MvcLib.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> {
         
         #region InitializeComplianceRepayStartDateFieldCellCellElement
         /// <summary>

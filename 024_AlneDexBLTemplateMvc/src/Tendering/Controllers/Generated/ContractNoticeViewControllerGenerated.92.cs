@@ -3,10 +3,8 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Metadata.ViewBackbone;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using ExpressionStatement = Fenlalio.CommonLibrary.MvcLib.Expressions.Statement;
 using Fenlalio.CommonLibrary.Collections;
 using AlneDex.BLTemplate.Mvc.Tendering.ViewElements;
 using System.Xml.Serialization;
@@ -14,10 +12,7 @@ using Fenlalio.CommonLibrary.Common;
 using Newtonsoft.Json;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Container;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.SectionModel;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Selector;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Paginators;
-using TabPage = System.Web.UI.WebControls.TabPage;
 using Table = System.Web.UI.WebControls.Table;
 using HiddenField = System.Web.UI.WebControls.HiddenField;
 using Label = System.Web.UI.WebControls.Label;
@@ -25,23 +20,18 @@ using Literal = System.Web.UI.WebControls.Literal;
 using Button = System.Web.UI.WebControls.Button;
 using LinkButton = System.Web.UI.WebControls.LinkButton;
 using Unit = System.Web.UI.WebControls.Unit;
-using calendarPicker = Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewCalendar;
-using CollectionViewPaginatorMode = Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewCollectionElement<System.Web.UI.WebControls.WebControl>.PaginatorMode;
-using HtmlView = Fenlalio.CommonLibrary.MvcLib.ViewElements.Container.IHtmlView;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     #region Workaround
     using BlLineControllerBase = AlneDex.BLTemplate.Mvc.Tendering.Controllers.ContractNoticeViewController;
     using BlLineModelBase = AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel;
-    using ComparePreStepEntity = Fenlalio.CommonLibrary.EntitiesBase.ValueNode<Fenlalio.CommonLibrary.MVCLib.MVCView.ComparePreStepRefinement, Fenlalio.CommonLibrary.MvcLib.TreeModel.INode>;
     #endregion
     
     public abstract partial class ContractNoticeViewControllerGenerated
         : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        #region GenerationToken:e74486e6-ed37-46b8-83ef-f24f2cc7f4b6
 
-        protected MVCViewTableRow _trComplianceRepayValueRow;
+        #region GenerationToken:e74486e6-ed37-46b8-83ef-f24f2cc7f4b6
         #endregion
 
         #region GenerationToken:9b76a514-dd94-4b81-879d-7e3093dd6d4f
@@ -248,11 +238,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 #endregion
             }
         }
+
         #endregion
-
         #region GenerationToken:12026032-1a94-4724-b4eb-27cbdf2e7c08
-
-        protected MVCViewTableRow _tdComplianceRepayValueFieldCellTblComplianceRepayValueTableTrRow1;
 
         /// <summary>
         /// Builds the single row of the table. Cells are appended in order, with the amount field
@@ -286,11 +274,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 #endregion
             }
         }
+
         #endregion
-
         #region GenerationToken:6b6fc4c9-9bc4-4ad8-8c6e-00e4a1d09882
-
-        protected MVCViewTableCell _tdComplianceRepayValueFieldCellTblComplianceRepayValueTableTrRow1TdCell1;
 
         /// <summary>
         /// Builds the first cell, which hosts the numeric box _nbxComplianceRepayValueField.
@@ -319,13 +305,9 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 #endregion
             }
         }
+
         #endregion
-
-        protected MvcViewNumericBox _nbxComplianceRepayValueField;
-
         #region GenerationToken:39607134-4c0d-4a5b-88a3-85ab7637b626
-
-        protected MVCViewTableCell _tdComplianceRepayValueFieldCellTblComplianceRepayValueTableTrRow1TdCell2;
         #endregion
     }
 }

@@ -6,38 +6,19 @@ using System.Security.Principal;
 using System.Web.Mvc;
 using AlneDex.Archive.Client;
 using AlneDex.CommonBusiness.MetaModels;
-using AlneDex.CommonBusiness.Mvc.Analytics;
-using AlneDex.CommonBusiness.Mvc.Authorization;
-using AlneDex.CommonBusiness.Mvc.Content;
 using AlneDex.CommonBusiness.Mvc.Controllers;
 using AlneDex.CommonBusiness.Mvc.Forms;
-using AlneDex.CommonBusiness.Mvc.Funnel;
-using AlneDex.CommonBusiness.Mvc.Messaging;
-using AlneDex.CommonBusiness.Mvc.MetaModelHelpers;
 using AlneDex.CommonBusiness.Mvc.Models;
 using AlneDex.CommonBusiness.Mvc.Navigation;
-using AlneDex.CommonBusiness.Mvc.Notification;
-using AlneDex.CommonBusiness.Mvc.Preferences;
-using AlneDex.CommonBusiness.Mvc.References;
 using AlneDex.CommonBusiness.Mvc.Sessions;
-using AlneDex.CommonBusiness.Mvc.StatusTransition;
-using AlneDex.CommonBusiness.Mvc.Tracking;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Services.Contracts.Data;
 using AlneDex.CommonBusiness.Services.Contracts.Requests;
 using AlneDex.CommonBusiness.Services.Contracts.Responses;
 using AlneDex.DataSheetManager;
-using AlneDex.DataSheetManager.Enums;
 using AlneDex.DataSheetManager.Models;
-using AlneDex.DataSheetManager.Mvc.MetaModelHelpers;
-using AlneDex.DataSheetManager.Services.Contracts.Data;
-using AlneDex.ProcurementProcedureDocuments.Mvc.Controllers;
-using AlneDex.Services.Community.Contracts.Requests.MasterData;
-using AlneDex.Services.Community.Contracts.Services.Generated;
-using AlneDex.Services.Marketplace.Contracts.Requests.MasterData;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DocumentsManager.DependencyInjection;
 using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -51,21 +32,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
 	partial class ContractNoticeViewControllerGenerated
 	{
+
 		#region Element Fields
 
-		protected MVCViewTable _tblFinancialSettingsTable;
-
-		protected MVCViewTableRow _trComplianceContractRow;
-
-		protected MVCViewTableCell _tdComplianceContractLabelCell;
-
-		protected MVCViewCheckBox _chkComplianceContractCB;
-
-		protected MVCViewTableCell _tdComplianceContractFieldCell;
-
 		protected MVCViewLabel _lblComplianceContractLabel;
-
-		protected MVCViewTableCell _trComplianceContractRowTdCell3;
 
 		protected MVCViewTableRow _trComplianceContractPercentageRow;
 

@@ -7,7 +7,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.Compiler.Generated;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
@@ -22,9 +21,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     public abstract partial class ContractNoticeViewControllerGenerated :
             BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        protected MVCViewTableRow _trComplianceContractPercentageRow;
-
-        protected MVCViewTableCell _tdComplianceContractPercentageRBCell;
         
         protected MVCViewDiv _tdComplianceContractPercentageRBCellDivComplianceContractPercentageRBDiv;
         
@@ -160,8 +156,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 _tdComplianceContractPercentageFieldCell.ChildElements.Add(_nbxComplianceContractPercentageField);
             }
         }
-
-        protected MVCViewTableCell _tdComplianceContractPercentageFieldCell;
 
         protected MvcViewNumericBox _nbxComplianceContractPercentageField;
     }

@@ -6,10 +6,8 @@ using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Globalization;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Math;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.BindingTree;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib;
@@ -24,10 +22,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	///  </summary>
 	public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
 	{
-		protected MVCViewTableRow _trComplianceContractPercentageRow;
-		protected MVCViewTableCell _tdComplianceContractPercentageFieldCell;
-		protected MvcViewNumericBox _nbxComplianceContractPercentageField;
-		protected MVCViewTableCell _tdComplianceContractStartDateLabelCell;
 		protected MVCViewLabel _lblComplianceContractStartDateLabel;
 		/// <summary>
 		/// Builds the read-only percentage box for the compliance guarantee. The parent cell is

@@ -12,11 +12,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using System.Web;
     using System.Web.UI.WebControls;
 
-    public abstract partial class ContractNoticeViewControllerGenerated : AlneDex.BLTemplate.Mvc.Controllers.BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        #region Elements
 
-        protected MVCViewTableRow _trComplianceContractValueRow;
+        #region Elements
 
         protected MVCViewTableCell _tdComplianceContractValueRBCell;
 
@@ -27,14 +26,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         protected MVCViewTableCell _tdComplianceContractValueFieldCell;
 
         protected MVCViewTable _tdComplianceContractValueFieldCellTblComplianceContractValueTable;
-
-        protected MVCViewTableRow _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1;
-
-        protected MVCViewTableCell _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1TdCell1;
-
-        protected MvcViewNumericBox _nbxComplianceContractValueField;
-
-        protected MVCViewTableCell _tdComplianceContractValueFieldCellTblComplianceContractValueTableTrRow1TdCell2;
 
         #endregion
 

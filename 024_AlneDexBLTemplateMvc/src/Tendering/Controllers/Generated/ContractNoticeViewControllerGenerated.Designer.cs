@@ -9,8 +9,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.ServicesContracts.Requests;
-using Fenlalio.CommonLibrary.ServicesContracts.Responses;
 using Fenlalio.Translator.Services.Contracts;
 #pragma warning disable 1591
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {

@@ -10,21 +10,12 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
 using Fenlalio.CommonLibrary.DocumentsManager.Contracts;
 using Fenlalio.CommonLibrary.Services.Contracts;
-using Fenlalio.CommonLibrary.Services.EF;
-using AlneDex.Mvc.Archive.Client.Repositories;
 using AlneDex.Services.Community.Contracts;
 using AlneDex.Mvc.Community;
 using AlneDex.Mvc.Community.Models;
-using AlneDex.Mvc.Community.Translators;
-using AlneDex.Mvc.Community.Commands.Generated;
 using AlneDex.Mvc.Community.Components;
 using AlneDex.ReferenceData.Mvc.Client.Repositories;
 using AlneDex.Mvc.Community.Tendering.Models;
-using AlneDex.Mvc.Community.Tendering.Commands.Generated;
-using AlneDex.Mvc.Community.Tendering.Repositories;
-using AlneDex.Mvc.Community.Tendering.Repositories.Generated;
-using AlneDex.Mvc.Community.Tendering.Components;
-using AlneDex.Mvc.Community.Tendering.Components.Generated;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
@@ -36,7 +27,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <remarks>
     /// Model type: <see cref="ContractNoticeViewModel"/>
     /// </remarks>
-    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<ContractNoticeViewModel>
+    public abstract partial class ContractNoticeViewControllerGenerated : BusinessLineControllerBase<AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
         /// <summary>
         /// Initialize of <see cref="FinancialSettingsTableElement">FinancialSettingsTableElement</see> instance.

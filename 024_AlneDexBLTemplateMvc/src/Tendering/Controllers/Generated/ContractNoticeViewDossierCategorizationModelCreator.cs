@@ -17,11 +17,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 	using AlneDex.BLTemplate.Mvc.Tendering.Models;
 	using AlneDex.Mvc.Marketplace.Controllers;
 	using AlneDex.Mvc.Marketplace.Models;
-	using AlneDex.Mvc.Marketplace.Models.Attributes;
-	using AlneDex.Mvc.Marketplace.Models.Attributes.Generated;
 	using Fenlalio.CommonLibrary.MvcLib.Models;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-	using AlneDex.Services.Marketplace.Contracts.Mapping;
 
 	/// <summary>
 	/// Subclass where overrides of LoadModel or InitIncludeModel belong, kept apart from the

@@ -1,7 +1,6 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using Fenlalio.CommonLibrary.Models;
-    using Fenlalio.CommonLibrary.Models.Base;
     using Fenlalio.CommonLibrary.MvcLib.Criteria;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.ValueNodes;
@@ -14,15 +13,15 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// Builds and wires the identifiers summary widget inside the notice view, keeping its model
     /// attached to the parent model between requests.
     /// </summary>
-    public class ContractNoticeViewIdentifiersSummaryWidgetModelCreatorGenerated : IMVCIncludeModelCreator<IdentifiersSummaryWidgetController, IdentifiersSummaryWidgetModel, ContractNoticeViewModel>
+    public class ContractNoticeViewIdentifiersSummaryWidgetModelCreatorGenerated : IMVCIncludeModelCreator<IdentifiersSummaryWidgetController, IdentifiersSummaryWidgetModel, AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel>
     {
-        public ContractNoticeViewModel ParentModel
+        public AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel ParentModel
         {
             get;
             set;
         }
         
-        public ContractNoticeViewIdentifiersSummaryWidgetModelCreatorGenerated(ContractNoticeViewModel parentModel)
+        public ContractNoticeViewIdentifiersSummaryWidgetModelCreatorGenerated(AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel parentModel)
         {
             this.ParentModel = parentModel;
         }
@@ -31,7 +30,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// A new included controller is created on every call. The stored model key is what lets it
         /// pick up the same widget model again instead of building a fresh one.
         /// </summary>
-        public virtual void LoadModel(MVCViewInclude<IdentifiersSummaryWidgetController, IdentifiersSummaryWidgetModel, ContractNoticeViewModel> includeElement)
+        public virtual void LoadModel(MVCViewInclude<IdentifiersSummaryWidgetController, IdentifiersSummaryWidgetModel, AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> includeElement)
         {
             includeElement.IncludedController = new IdentifiersSummaryWidgetController();
             includeElement.IncludedController.IsIncludedController = true;
@@ -77,14 +76,14 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
         /// An extension point that runs after the model is loaded and before it is attached to the
         /// parent. The base version does nothing.
         /// </summary>
-        protected virtual void InitIncludeModel(MVCViewInclude<IdentifiersSummaryWidgetController, IdentifiersSummaryWidgetModel, ContractNoticeViewModel> includeElement)
+        protected virtual void InitIncludeModel(MVCViewInclude<IdentifiersSummaryWidgetController, IdentifiersSummaryWidgetModel, AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel> includeElement)
         {
         }
     }
     
     public class ContractNoticeViewIdentifiersSummaryWidgetModelCreator : ContractNoticeViewIdentifiersSummaryWidgetModelCreatorGenerated
     {
-        public ContractNoticeViewIdentifiersSummaryWidgetModelCreator(ContractNoticeViewModel parentModel) : 
+        public ContractNoticeViewIdentifiersSummaryWidgetModelCreator(AlneDex.BLTemplate.Mvc.Tendering.Models.ContractNoticeViewModel parentModel) : 
                 base(parentModel)
         {
         }
