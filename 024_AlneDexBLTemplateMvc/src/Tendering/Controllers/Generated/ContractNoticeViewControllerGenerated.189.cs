@@ -17,6 +17,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Commands;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using static Fenlalio.CommonLibrary.MvcLib.Helpers.MvcLibSentencesSentences;
 
 using AlneDex.Mvc.Community.Tendering.Models;
 using AlneDex.Mvc.Community.Tendering.Models.Generated;

@@ -16,6 +16,7 @@ using Fenlalio.CommonLibrary.MvcLib.DataSources;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Forms;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
+using static Fenlalio.CommonLibrary.MvcLib.Helpers.MvcLibSentencesSentences;
 using Fenlalio.CommonLibrary.MvcLib.Helpers.Exceptions;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.ValidationRules;
