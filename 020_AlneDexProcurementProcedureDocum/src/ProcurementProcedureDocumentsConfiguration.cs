@@ -950,6 +950,15 @@ namespace AlneDex.ProcurementProcedureDocuments.MetaModel
 
         // Added (not in the first commit): the comparative evaluation's step action whose DocUniqueName parameter its approval area
         // reads (part 024's comparative evaluation edit).
-        RefreshReplyWeightAndItemScales
+        RefreshReplyWeightAndItemScales,
+
+        // Added (not in the first commit): the reply's step actions the procedure reply edit (part 024) runs and reads (submit, withdraw,
+        // encrypted send, questionnaire refresh and lock, edit).
+        PrepareToSubmitReply,
+        WithdrawRequestReply,
+        SendEncrypted,
+        RefreshQuestionnaireFull,
+        LockQuestionnaire,
+        EditReply
     }
 }

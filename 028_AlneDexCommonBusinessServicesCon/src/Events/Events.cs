@@ -139,6 +139,8 @@ namespace AlneDex.CommonBusiness.Services.Contracts.Events
         // A reply confirmed outside the platform, as part 024's opportunity dossier work area names it (its extra info: the event's
         // parameters; added at its end).
         [EnumMemberAttribute()] ExternalConfirmation,
+        // A reply not admitted, as part 024's procedure reply edit reads it (with its decision date; added at its end).
+        [EnumMemberAttribute()] NotAdmitted,
     }
 
     /// <summary>

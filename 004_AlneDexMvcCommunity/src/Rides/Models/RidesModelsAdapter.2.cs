@@ -84,7 +84,7 @@ namespace AlneDex.Mvc.Community.Rides.Models {
         /// at the contract's defaults rather than cleared, so an empty field is not sent as a
         /// change.
         /// </summary>
-        public static RideDataContract Transform(RideModel model) {
+        public static RideDataContract Transform(this RideModel model) {
             RideDataContract dc = null;
             if(model != null) {
                 dc = new RideDataContract();

@@ -16,7 +16,7 @@ namespace AlneDex.Mvc.Community.Rides.Models
         /// OriginalValue right after it is set, so the model reads as unmodified until the page
         /// edits it.
         /// </summary>
-        public static RideModel Transform(RideModel model, RideDataContract dc)
+        public static RideModel Transform(this RideModel model, RideDataContract dc)
         {
             if (dc != null)
             {

@@ -46,6 +46,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Actions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.FlatTree;
 using Fenlalio.CommonLibrary.Services.Contracts.Search;
 using Fenlalio.Translator.Services.Contracts.Core;
+using ReplyEnvelopeModelValueNode = AlneDex.Mvc.Marketplace.Tendering.Models.ReplyEnvelopeModelValueNode;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers {
 	/// <summary>

@@ -63,6 +63,8 @@ using Fenlalio.CommonLibrary.Translator;
 using Fenlalio.CommonLibrary.Translator.Services;
 using Fenlalio.CommonLibrary.Utils;
 using Fenlalio.Translator.Services.Contracts.Core;
+using TenderingServiceClient = AlneDex.BLTemplate.Services.Contracts.Tendering.TenderingServiceClient;
+using ReplyEnvelopeModelValueNode = AlneDex.Mvc.Marketplace.Tendering.Models.ReplyEnvelopeModelValueNode;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -267,7 +267,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                 request.ProcedureReplyUniqueIdentifier = Model.CurrentReply.Value.UniqueIdentifier.Value;
                 // Deletion is done by changing the state to WITHDRAWED. The reply is not removed;
                 // this only calls the counter-proposal state change service.
-                request.ProcedureReplyStateEnum = ReplyStateDataContract.WITHDRAWED;
+                request.ProcedureReplyStateEnum = AlneDex.Services.Marketplace.Contracts.Tendering.ReplyStateDataContract.WITHDRAWED;
 
                 response = client.ProcedureReplyCounterProposalChangeState(request);
             }

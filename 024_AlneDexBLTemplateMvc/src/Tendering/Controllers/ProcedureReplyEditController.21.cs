@@ -29,6 +29,7 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.SOA.Exceptions;
 using Fenlalio.ReferenceData.Mvc.Models;
 using Fenlalio.ReferenceData.Services.Contracts;
+using Fenlalio.CommonLibrary.MvcBase.Helpers;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -42,6 +42,7 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.Views;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Trees;
 using Fenlalio.CommonLibrary.MvcBase.Administration.Controllers;
+using ReplyEnvelopeModelValueNode = AlneDex.Mvc.Marketplace.Tendering.Models.ReplyEnvelopeModelValueNode;
 
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers

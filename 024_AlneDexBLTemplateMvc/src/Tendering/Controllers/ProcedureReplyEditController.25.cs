@@ -146,7 +146,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
                                     {
                                         if (replyEnvelopeItemDoc.Value.OriginalDocumentId.HasValue)
                                         {
-                                            long id = replyEnvelopeItemDoc.Value.OriginalDocumentId.Value;
+                                            long id = (long)replyEnvelopeItemDoc.Value.OriginalDocumentId.Value;
                                             if (id == documentModel.Id.Value.Value)
                                             {
                                                 replyEnvelopeItemDoc.Value.OriginalDocumentAux.Value = documentModel;

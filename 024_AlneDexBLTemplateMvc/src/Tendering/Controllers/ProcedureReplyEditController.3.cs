@@ -10,6 +10,7 @@ using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System;
 using System.Web.Mvc;
 using Fenlalio.CommonLibrary.Messages;
+using ReplyEnvelopeModelValueNode = AlneDex.Mvc.Marketplace.Tendering.Models.ReplyEnvelopeModelValueNode;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

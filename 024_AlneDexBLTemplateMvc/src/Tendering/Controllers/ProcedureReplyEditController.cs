@@ -40,6 +40,7 @@ using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
 using Fenlalio.CommonLibrary.Entities.Documents;
 using Fenlalio.CommonLibrary.Enums;
 using Fenlalio.CommonLibrary.Messages;
+using Fenlalio.CommonLibrary.MvcLib.JavaScript.Plugins.Settings;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

@@ -108,72 +108,72 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
             // Copy IsEnabled to included model
             includeElement.IncludedController.Model.IsEnabled = ParentModel.IsEnabled;
             // At last, lets assign parents values to include's model
-            includeElement.IncludedController.Model.CurrentSheet.Value.SetAttributeValue(ParentModel.CurrentReply.Value.Data.Value);
+            includeElement.IncludedController.Model.CurrentSheet.SetAttributeValue(ParentModel.CurrentReply.Value.Data.Value);
             // Everything from here on runs on every call, after the model exists, so the included
             // sheet always reflects the parent's current reply, division, lots and settings rather
             // than those seen when it was first created.
-            includeElement.IncludedController.Model.CurrentDivision.Value.SetAttributeValue(ParentModel.CurrentReplyDivision.Value);
-            includeElement.IncludedController.Model.Divisions.Value.SetAttributeValue(ParentModel.ReplyDivisions.Value);
-            includeElement.IncludedController.Model.QuestionsList.Value.SetAttributeValue(ParentModel.QuestionsList.Value);
-            includeElement.IncludedController.Model.Lots.Value.SetAttributeValue(ParentModel.CurrentLots.Value);
-            includeElement.IncludedController.Model.TimeUnits.Value.SetAttributeValue(ParentModel.TimeUnits.Value);
-            includeElement.IncludedController.Model.DataSheetType.Value.SetAttributeValue(ParentModel.DataSheetType.Value);
-            includeElement.IncludedController.Model.CurrentDivisionIdentifier.Value.SetAttributeValue(ParentModel.CurrentDivisionIdentifier.Value);
-            includeElement.IncludedController.Model.DivisionInformations.Value.SetAttributeValue(ParentModel.DivisionInformations.Value);
-            includeElement.IncludedController.Model.PrintDivisionInformations.Value.SetAttributeValue(ParentModel.PrintDivisionInformations.Value);
-            includeElement.IncludedController.Model.UseDataSheetSummary.Value.SetAttributeValue(ParentModel.UseDataSheetSummary.Value);
-            includeElement.IncludedController.Model.SummaryMode.Value.SetAttributeValue(ParentModel.SummaryMode.Value);
-            includeElement.IncludedController.Model.CurrentCurrency.Value.SetAttributeValue(ParentModel.CurrentCurrency.Value);
-            includeElement.IncludedController.Model.BusinessCardName.Value.SetAttributeValue(ParentModel.SupplierBusinessCard.Value);
-            includeElement.IncludedController.Model.LotsEnabled.Value.SetAttributeValue(ParentModel.LotsEnabled.Value);
-            includeElement.IncludedController.Model.IntermediumDecimalPlaces.Value.SetAttributeValue(ParentModel.IntermediumDecimalPlaces.Value);
-            includeElement.IncludedController.Model.TotalsDecimalPlaces.Value.SetAttributeValue(ParentModel.TotalsDecimalPlaces.Value);
+            includeElement.IncludedController.Model.CurrentDivision.SetAttributeValue(ParentModel.CurrentReplyDivision.Value);
+            includeElement.IncludedController.Model.Divisions.SetAttributeValue(ParentModel.ReplyDivisions.Value);
+            includeElement.IncludedController.Model.QuestionsList.SetAttributeValue(ParentModel.QuestionsList.Value);
+            includeElement.IncludedController.Model.Lots.SetAttributeValue(ParentModel.CurrentLots.Value);
+            includeElement.IncludedController.Model.TimeUnits.SetAttributeValue(ParentModel.TimeUnits.Value);
+            includeElement.IncludedController.Model.DataSheetType.SetAttributeValue(ParentModel.DataSheetType.Value);
+            includeElement.IncludedController.Model.CurrentDivisionIdentifier.SetAttributeValue(ParentModel.CurrentDivisionIdentifier.Value);
+            includeElement.IncludedController.Model.DivisionInformations.SetAttributeValue(ParentModel.DivisionInformations.Value);
+            includeElement.IncludedController.Model.PrintDivisionInformations.SetAttributeValue(ParentModel.PrintDivisionInformations.Value);
+            includeElement.IncludedController.Model.UseDataSheetSummary.SetAttributeValue(ParentModel.UseDataSheetSummary.Value);
+            includeElement.IncludedController.Model.SummaryMode.SetAttributeValue(ParentModel.SummaryMode.Value);
+            includeElement.IncludedController.Model.CurrentCurrency.SetAttributeValue(ParentModel.CurrentCurrency.Value);
+            includeElement.IncludedController.Model.BusinessCardName.SetAttributeValue(ParentModel.SupplierBusinessCard.Value);
+            includeElement.IncludedController.Model.LotsEnabled.SetAttributeValue(ParentModel.LotsEnabled.Value);
+            includeElement.IncludedController.Model.IntermediumDecimalPlaces.SetAttributeValue(ParentModel.IntermediumDecimalPlaces.Value);
+            includeElement.IncludedController.Model.TotalsDecimalPlaces.SetAttributeValue(ParentModel.TotalsDecimalPlaces.Value);
             // This reads QuestionnaireLocked.Value with no HasValue check, unlike the lock test
             // above, so it relies on the flag being set by this point.
-            includeElement.IncludedController.Model.QuestionnaireLocked.Value.SetAttributeValue(ParentModel.CurrentReply.Value.Data.Value.QuestionnaireLocked.Value);
-            includeElement.IncludedController.Model.CommentRenderSide.Value.SetAttributeValue(ParentModel.CommentRenderSide.Value);
-            includeElement.IncludedController.Model.DocumentName.Value.SetAttributeValue(ParentModel.DocumentName.Value);
+            includeElement.IncludedController.Model.QuestionnaireLocked.SetAttributeValue(ParentModel.CurrentReply.Value.Data.Value.QuestionnaireLocked.Value);
+            includeElement.IncludedController.Model.CommentRenderSide.SetAttributeValue(ParentModel.CommentRenderSide.Value);
+            includeElement.IncludedController.Model.DocumentName.SetAttributeValue(ParentModel.DocumentName.Value);
             // The document type is fixed to DataSheet here rather than taken from the parent
             // model.
-            includeElement.IncludedController.Model.DocumentType.Value.SetAttributeValue(AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetDocumentTypeDataContract.DataSheet);
-            includeElement.IncludedController.Model.RequestBuyerCompanyCode.Value.SetAttributeValue(ParentModel.RequestBuyerCompanyCode.Value);
-            includeElement.IncludedController.Model.DocumentGroupUniqueIdentifier.Value.SetAttributeValue(ParentModel.DocumentGroupUniqueIdentifier.Value);
+            includeElement.IncludedController.Model.DocumentType.SetAttributeValue(AlneDex.Services.Marketplace.Contracts.DataSheet.DataSheetDocumentTypeDataContract.DataSheet);
+            includeElement.IncludedController.Model.RequestBuyerCompanyCode.SetAttributeValue(ParentModel.RequestBuyerCompanyCode.Value);
+            includeElement.IncludedController.Model.DocumentGroupUniqueIdentifier.SetAttributeValue(ParentModel.DocumentGroupUniqueIdentifier.Value);
             // The three Save flags share one rule: they are false only in the ViewReply
             // perspective and true in every other perspective, so a read-only view of a reply
             // never persists business items, line values or price list line values.
             if (object.Equals(ParentModel.CurrentPerspective, ProcedureReplyEditPerspectiveEnum.ViewReply))
             {
-                includeElement.IncludedController.Model.SaveBusinessItems.Value.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(false).Value);
+                includeElement.IncludedController.Model.SaveBusinessItems.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(false).Value);
             }
             else
             {
-                includeElement.IncludedController.Model.SaveBusinessItems.Value.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(true).Value);
+                includeElement.IncludedController.Model.SaveBusinessItems.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(true).Value);
             }
             if (object.Equals(ParentModel.CurrentPerspective, ProcedureReplyEditPerspectiveEnum.ViewReply))
             {
-                includeElement.IncludedController.Model.SaveBusinessItemLineValues.Value.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(false).Value);
+                includeElement.IncludedController.Model.SaveBusinessItemLineValues.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(false).Value);
             }
             else
             {
-                includeElement.IncludedController.Model.SaveBusinessItemLineValues.Value.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(true).Value);
+                includeElement.IncludedController.Model.SaveBusinessItemLineValues.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(true).Value);
             }
             if (object.Equals(ParentModel.CurrentPerspective, ProcedureReplyEditPerspectiveEnum.ViewReply))
             {
-                includeElement.IncludedController.Model.SavePriceListBusinessItemLineValues.Value.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(false).Value);
+                includeElement.IncludedController.Model.SavePriceListBusinessItemLineValues.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(false).Value);
             }
             else
             {
-                includeElement.IncludedController.Model.SavePriceListBusinessItemLineValues.Value.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(true).Value);
+                includeElement.IncludedController.Model.SavePriceListBusinessItemLineValues.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.BooleanValueWrapper(true).Value);
             }
-            includeElement.IncludedController.Model.AcceptAlternativeItems.Value.SetAttributeValue(ParentModel.AcceptAlternativeItems.Value);
-            includeElement.IncludedController.Model.AcceptExtraItems.Value.SetAttributeValue(ParentModel.AcceptExtraItems.Value);
+            includeElement.IncludedController.Model.AcceptAlternativeItems.SetAttributeValue(ParentModel.AcceptAlternativeItems.Value);
+            includeElement.IncludedController.Model.AcceptExtraItems.SetAttributeValue(ParentModel.AcceptExtraItems.Value);
             // Passing the parent's own model key lets the sheet refer back to the reply edit model
             // it is embedded in.
-            includeElement.IncludedController.Model.ParentModelKey.Value.SetAttributeValue(ParentModel.ModelKey.Value);
+            includeElement.IncludedController.Model.ParentModelKey.SetAttributeValue(ParentModel.ModelKey.Value);
             // Owner codes and owner types are paired by position: the request UID pairs with
             // "ProcedureRequest" and the reply UID with "ProcedureReply". For request UID R and
             // reply UID P the codes become "R,P", so reordering either list breaks the pairing.
-            includeElement.IncludedController.Model.CustomOwnerCodes.Value.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper()
+            includeElement.IncludedController.Model.CustomOwnerCodes.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringFormatValueWrapper()
                         {
                             FormatString = new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("{0},{1}"),
                             Values =
@@ -181,21 +181,21 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                                     new Fenlalio.CommonLibrary.MvcLib.Expressions.IValueWrapper<string>[] { ParentModel.ProcedureRequestUID, ParentModel.CurrentReply.Value.UniqueIdentifier })
                         }
                         .Value);
-            includeElement.IncludedController.Model.CustomOwnerTypes.Value.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("ProcedureRequest,ProcedureReply").Value);
-            includeElement.IncludedController.Model.ProcedureRequestUniqueIdentifier.Value.SetAttributeValue(ParentModel.ProcedureRequestUID.Value);
-            includeElement.IncludedController.Model.ProcedureReplyUniqueIdentifier.Value.SetAttributeValue(ParentModel.CurrentReply.Value.UniqueIdentifier.Value);
-            includeElement.IncludedController.Model.IsExportableToExcel.Value.SetAttributeValue(ParentModel.IsExportableToExcel.Value);
-            includeElement.IncludedController.Model.ProfileDocumentSate.Value.SetAttributeValue(ParentModel.CurrentReply.Value.State.Value);
-            includeElement.IncludedController.Model.ProcedureProfileUniqueName.Value.SetAttributeValue(ParentModel.ProcedureProfileUniqueName.Value);
-            includeElement.IncludedController.Model.CheckTimestampBalance.Value.SetAttributeValue(ParentModel.CheckTimestampBalance.Value);
-            includeElement.IncludedController.Model.CategorizationSystemUniqueName.Value.SetAttributeValue(ParentModel.CategorizationSystemUniqueName.Value);
-            includeElement.IncludedController.Model.Market.Value.SetAttributeValue(ParentModel.Market.Value);
+            includeElement.IncludedController.Model.CustomOwnerTypes.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("ProcedureRequest,ProcedureReply").Value);
+            includeElement.IncludedController.Model.ProcedureRequestUniqueIdentifier.SetAttributeValue(ParentModel.ProcedureRequestUID.Value);
+            includeElement.IncludedController.Model.ProcedureReplyUniqueIdentifier.SetAttributeValue(ParentModel.CurrentReply.Value.UniqueIdentifier.Value);
+            includeElement.IncludedController.Model.IsExportableToExcel.SetAttributeValue(ParentModel.IsExportableToExcel.Value);
+            includeElement.IncludedController.Model.ProfileDocumentSate.SetAttributeValue(ParentModel.CurrentReply.Value.State.Value);
+            includeElement.IncludedController.Model.ProcedureProfileUniqueName.SetAttributeValue(ParentModel.ProcedureProfileUniqueName.Value);
+            includeElement.IncludedController.Model.CheckTimestampBalance.SetAttributeValue(ParentModel.CheckTimestampBalance.Value);
+            includeElement.IncludedController.Model.CategorizationSystemUniqueName.SetAttributeValue(ParentModel.CategorizationSystemUniqueName.Value);
+            includeElement.IncludedController.Model.Market.SetAttributeValue(ParentModel.Market.Value);
             // Area, controller and action name the parent endpoint as fixed strings, so renaming
             // the ProcedureReplyEdit controller or its OnImporQuestionAsync action requires
             // changing these literals too.
-            includeElement.IncludedController.Model.ParentAreaName.Value.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Tendering").Value);
-            includeElement.IncludedController.Model.ParentControllerName.Value.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("ProcedureReplyEdit").Value);
-            includeElement.IncludedController.Model.ParentControllerActionName.Value.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("OnImporQuestionAsync").Value);
+            includeElement.IncludedController.Model.ParentAreaName.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("Tendering").Value);
+            includeElement.IncludedController.Model.ParentControllerName.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("ProcedureReplyEdit").Value);
+            includeElement.IncludedController.Model.ParentControllerActionName.SetAttributeValue(new Fenlalio.CommonLibrary.MvcLib.Expressions.StringValueWrapper("OnImporQuestionAsync").Value);
             // Let controller override included model bindings.
             includeElement.IncludedController.OnAfterModelBinds();
             // Allow controller to initialize its own elements and do not initialize custom element.

@@ -50,7 +50,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                     // The resource key and the Text use the enum name, while the submitted Value
                     // is its integer. For example, an enum member with value 2 posts "2". No
                     // button is checked while the model has no type.
-                    return new MVCViewRadioButton("Community.Rides.RideAuthorizationType." + itemRideAuthorizationType.Value.ToString()) { Text = itemRideAuthorizationType.Value.ToString(), Value = ((int)itemRideAuthorizationType.Value).ToString(), Checked = Model.Ride.Value.RideAuthorizationType.HasValue && Model.Ride.Value.RideAuthorizationType.Value.Equals(itemRideAuthorizationType.Value) };
+                    return new MVCViewRadioButton("Community.Rides.RideAuthorizationType." + itemRideAuthorizationType.Value.ToString()) { Text = itemRideAuthorizationType.Value.ToString().AsValueWrapper(), Value = ((int)itemRideAuthorizationType.Value).ToString().AsValueWrapper(), Checked = Model.Ride.Value.RideAuthorizationType.HasValue && Model.Ride.Value.RideAuthorizationType.Value.Equals(itemRideAuthorizationType.Value) };
                 });
                 // This registers the resource prefix used by the option keys built above, and only
                 // once per screen.

@@ -198,7 +198,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 // This script runs in the browser and hides the back link when the tab has no
                 // earlier history entry, for example a page opened in a new window. The selector
                 // must equal the toolbar Id plus "_lnkBack", so renaming either breaks the hiding.
-                _frmMainFormTblMainTableTrRow1TdCell1TbToolBar.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.MVCViewLiteralElement((string)null) { Content = "<script> if(history.length == 1) $('#frmMainForm_tblMainTable_trRow1_tdCell1_tbToolBar_lnkBack').hide(); </script>" });
+                _frmMainFormTblMainTableTrRow1TdCell1TbToolBar.Instructions.Add(new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewLiteralElement((string)null) { Content = "<script> if(history.length == 1) $('#frmMainForm_tblMainTable_trRow1_tdCell1_tbToolBar_lnkBack').hide(); </script>" });
                 _frmMainFormTblMainTableTrRow1TdCell1TbToolBar.RightElements = new Fenlalio.CommonLibrary.MvcLib.ViewElements.MVCViewElementCollection();
                 // Inicializando os os RightElements
                 InitializeUnlockQuestionnaireElement();

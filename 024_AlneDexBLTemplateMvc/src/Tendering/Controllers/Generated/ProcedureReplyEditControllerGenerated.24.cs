@@ -6,6 +6,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
    using System.Web.Mvc;
 
    using Fenlalio.CommonLibrary.Common;
+   using Fenlalio.CommonLibrary.Helpers;
    using Fenlalio.CommonLibrary.EntitiesBase;
    using Fenlalio.CommonLibrary.MvcBase;
    using Fenlalio.CommonLibrary.MvcBase.Controllers;

@@ -13,6 +13,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
+    using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using g = System.Collections.Generic;
     
     /// <summary>

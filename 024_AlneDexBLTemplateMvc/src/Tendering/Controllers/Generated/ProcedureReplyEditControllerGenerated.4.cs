@@ -84,7 +84,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
                 _grdGridAmendmentNoticesP2Gen.HeaderColumns.Add(tdDetailsHeader);
 
                 //Rows Setup
-                MVCViewGridRowCreator<AlneDex.Mvc.Community.Tendering.Models.GetUnappliedAmendmentNoticesQueryResultSetModelValueNode> gridAmendmentNoticesRowCreatorAction = delegate(int rowIdxGridAmendmentNotices, AlneDex.Mvc.Community.Tendering.Models.GetUnappliedAmendmentNoticesQueryResultSetModelValueNode item)
+                System.Func<int, AlneDex.Mvc.Community.Tendering.Models.GetUnappliedAmendmentNoticesQueryResultSetModelValueNode, MVCViewGridRow> gridAmendmentNoticesRowCreatorAction = delegate(int rowIdxGridAmendmentNotices, AlneDex.Mvc.Community.Tendering.Models.GetUnappliedAmendmentNoticesQueryResultSetModelValueNode item)
                 {
                     var r = new MVCViewGridRow(_grdGridAmendmentNoticesP2Gen, rowIdxGridAmendmentNotices);
                     r.Controller = this;

@@ -5,7 +5,7 @@ using System.ServiceModel;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using ReplyEnvelopeModelValueNode = AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModelValueNode;
+using ReplyEnvelopeModelValueNode = AlneDex.Mvc.Marketplace.Tendering.Models.ReplyEnvelopeModelValueNode;
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     /// <summary>

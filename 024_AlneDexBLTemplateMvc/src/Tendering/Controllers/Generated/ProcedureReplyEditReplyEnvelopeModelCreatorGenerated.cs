@@ -20,7 +20,7 @@ using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts.Marketplace;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using ReplyEnvelopeModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel;
-using ReplyEnvelopeModelValueNode = AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModelValueNode;
+using ReplyEnvelopeModelValueNode = AlneDex.Mvc.Marketplace.Tendering.Models.ReplyEnvelopeModelValueNode;
 using System.Data;
 using AlneDex.Services.Community;
 using AlneDex.Services.Community.Contracts;
