@@ -1,16 +1,13 @@
 using AlneDex.BLTemplate.Mvc.Helpers;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.Datacontracts;
 using AlneDex.Mvc.Marketplace.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
-using AlneDex.ProcurementProcedureDocuments.DataContracts;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
 using System.Linq;
 using System.Web.Mvc;
-using Fenlalio.CommonLibrary.EntitiesBase.TableHandling;
 using Fenlalio.CommonLibrary.MvcLib.Page;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;

@@ -18,7 +18,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     /// <summary>
     /// This class represents the controller for the negotiation reply Edit View.
     /// </summary>
-    public class NegotiationReplyEditController : NegotiationReplyEditControllerGenerated
+    public partial class NegotiationReplyEditController : NegotiationReplyEditControllerGenerated
     {
         /// <summary>
         /// This method returns all documents from Reply Envelopes to a ZIP that is opened in a new window. 

@@ -16,7 +16,6 @@ using Fenlalio.CommonLibrary.Messages;
 using Fenlalio.CommonLibrary.MvcBase;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.ServicesUtils;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
@@ -29,11 +28,7 @@ using Fenlalio.CommonLibrary.Services.Contracts;
 
 using AlneDex.Mvc.Community.ReferenceData;
 
-using Fenlalio.ReferenceData.Services.Contracts.DataWrapper;
-using Fenlalio.ReferenceData.Services.Contracts.DataWrapper.EntityNodes;
 
-using Fenlalio.CommonLibrary.Entities.People;
-using Fenlalio.CommonLibrary.Entities.Localization;
 
 using Fenlalio.CommonLibrary.MvcBase.Models;
 
@@ -41,29 +36,19 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.ProcurementProcedureDocuments.MetaModel;
 using AlneDex.ProcurementProcedureProfile.Engine;
 
-using Fenlalio.BI.Mvc.Models.BIChart;
-using Fenlalio.BI.Mvc.Models.BiPivot;
 
-using AlneDex.Services.Shared.Locations.Contracts;
 
 using AlneDex.Services.Marketplace.Contracts;
 using AlneDex.Services.Marketplace.Contracts.Procurement;
-using AlneDex.Services.Marketplace.Contracts.Procurement.Steps.Supplier;
 using AlneDex.Services.Marketplace.Contracts.Tendering;
-using AlneDex.Services.Marketplace.Contracts.Tendering.QuestionnaireManager;
-using AlneDex.Services.Marketplace.Contracts.Tendering.QuestionnaireManager.ItemDataSheet;
 
 using AlneDex.Services.Community.Contracts.Community;
 
 
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.SQLWrappingService;
 using AlneDex.CommonBusiness.Services.Contracts.ServiceContracts;
-using AlneDex.CommonBusiness.Services.Contracts.SQLWrappingService.Shared.Party;
 
 using AlneDex.BusinessItemLibrary.Services;
-using AlneDex.BusinessItemLibrary.Storages;
-using AlneDex.BusinessItemLibrary.ParameterTypeBuilder;
 
 using AlneDex.BLTemplate.Mvc.DataSheet.Models;
 using AlneDex.BLTemplate.Mvc.Helpers;
@@ -74,25 +59,13 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 
-using AlneDex.Services.Marketplace.Contracts.Procurement.Data.Parameters;
-using AlneDex.Services.Marketplace.Contracts.Procurement.Data.References;
-using AlneDex.Services.Marketplace.Contracts.Procurement.Steps.Buyer.RetrieveData; 
 
 using AlneDex.DataSheetManager.DataSheet.Models;
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 
-using AlneDex.DataSheetManager.EnvironmentDataSheet.Models;
-using AlneDex.DataSheetManager.EnvironmentDataSheet.Controllers;
 
 using AlneDex.Mvc.Marketplace.Tendering.Controllers;
-using AlneDex.Mvc.Marketplace.Tendering.Controllers.Generated;
-using AlneDex.Mvc.Community.EnterpriseLogin.Models;
 using Newtonsoft.Json;
-using AlneDex.Mvc.Community.Responsibilities.Models;
-using ICSharpCode.SharpZipLib.Zip;
-using AlneDex.BLTemplate.Services.Contracts.AlnedexAzureService;
-using ICSharpCode.SharpZipLib.Checksums;
-using AlneDex.BLTemplate.Services.Contracts.CompanyService;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {

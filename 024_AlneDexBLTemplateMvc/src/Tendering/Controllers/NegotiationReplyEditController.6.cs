@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using AlneDex.Archive.Azure.Storage;
 using AlneDex.Archive.Client;
-using AlneDex.BLTemplate.Mvc.Controllers.Base;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
@@ -12,13 +11,9 @@ using Fenlalio.BI.MvcLib.Helpers;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.MvcLib.Models;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-using Fenlalio.ReferenceData.Mvc.Client.TreeValueNode;
 using System.Web.Mvc;
-using AlneDex.BLTemplate.Services.Contracts.Tendering.DataContracts;
 using AlneDex.Mvc.Marketplace.ProcedureProfile.Models;
 using AlneDex.Mvc.Marketplace.TenderingSupport.Models;
-using Fenlalio.CommonLibrary.MvcLib.ViewInteraction.JavaScriptActions;
-using Fenlalio.CommonLibrary.MvcLib.ViewInteraction.JavaScriptCommands;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Messages;
@@ -28,7 +23,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
     {
         #region Properties
 
-        public override AlneDex.Mvc.Marketplace.ProcedureProfile.Models.StepMetaDataModel CurrentStep { get; set; }
         #endregion
 
         #region Actions Handlers

@@ -1,6 +1,5 @@
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers
 {
-    using Fenlalio.CommonLibrary.MvcLib.Permission;
 
     #region Authorization
 

@@ -6,36 +6,26 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.DocumentsManager;
 	using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.ConfigurationActions;
     using Fenlalio.CommonLibrary.MetaModels;
     using Fenlalio.CommonLibrary.EntitiesBase.Interfaces;
-    using Fenlalio.CommonLibrary.MvcLib.Bases;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 	using Fenlalio.CommonLibrary.MvcLib.ViewElements.Extensions;
-    using Fenlalio.CommonLibrary.ProfileBase.Common;
     using Fenlalio.CommonLibrary.Services.Contracts.Configurations;
 	using Fenlalio.CommonLibrary.Services.Contracts.Filtering;
     using Fenlalio.Translator.Services.Contracts.Common;
-    using Fenlalio.ReferenceData.Services.Contracts.Filtering;
     using Fenlalio.ReferenceData.Services.Contracts.Service;
     
     using AlneDex.CommonBusiness.Services.Contracts.Entities;
-    using AlneDex.CommonBusiness.Services.Contracts.ToolWizard;
     using AlneDex.ProcurementProcedureDocuments.MetaModels;
     using AlneDex.ProcurementProcedureProfile.Engine;
 
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataType;
-    using AlneDex.BLTemplate.Mvc.Tendering.MetaModel;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-    using AlneDex.BLTemplate.Mvc.Tendering.ViewHandlers;
-    using AlneDex.BLTemplate.Mvc.Tendering.Helpers;
-    using AlneDex.BLTemplate.Services.Contracts.Identities;
 
-    public abstract partial class NegotiationReplyEditControllerGenerated : ProcedureDocumentControllerBase<NegotiationReplyEditModel>
+    public abstract partial class NegotiationReplyEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<NegotiationReplyEditModel>
     {    
         /// <summary>
         /// Builds the span that shows the supplier business operation in the fourth row's field

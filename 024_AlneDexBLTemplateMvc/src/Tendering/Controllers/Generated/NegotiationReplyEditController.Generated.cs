@@ -3,45 +3,34 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib.Validations;
     using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.MvcLib;
-    using Fenlalio.CommonLibrary.Content;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.DataAccess.DBMS.Queries;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel.Collections;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.FenlalioApplicationService;
     using Fenlalio.CommonLibrary.EntitiesBase;
-    using Fenlalio.ReferenceData.Tree;
     using Fenlalio.CommonLibrary.Common;
     using Fenlalio.CommonLibrary.Services.Contracts;
     using AlneDex.Mvc.Marketplace.Tendering.Models;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Menus;
     using Fenlalio.CommonLibrary.Paging;
-    using Fenlalio.CommonLibrary.DataAccess.DBMS.Filters;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.Reports;
     using Fenlalio.CommonLibrary.ServiceLocator;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
     using Fenlalio.CommonLibrary.MvcLib.Commands;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.Services.Contracts.ObjectMetaModel.CustomAttributes;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
     using AlneDex.CommonBusiness.Services.Contracts.Models;
-    using Fenlalio.CommonLibrary.DataAccess.DBMS;
-    using Fenlalio.CommonLibrary.DataAccess.DBMS.Schemas;
-    using Fenlalio.CommonLibrary.Paging.Results;
     using AlneDex.BLTemplate.Services.Contracts;
     using AlneDex.CommonBusiness.Mvc;
     using AlneDex.CommonBusiness.Services.Contracts;
     using AlneDex.Mvc.Community.Models;
     using AlneDex.DataSheetManager.Models;
-    using Fenlalio.Workflow.Services.Contracts.StateMachine.CustomAttributes;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.ObjectMetaModelViewElements;
     using AlneDex.ProcurementProcedureDocuments;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using ReplyEnvelopeModel = AlneDex.BLTemplate.Mvc.Tendering.Models.ReplyEnvelopeModel;
+    using ReplyEnvelopeModelValueNode = AlneDex.Mvc.Marketplace.Tendering.Models.ReplyEnvelopeModelValueNode;
     
     
     public abstract partial class NegotiationReplyEditControllerGenerated : ProcedureDocumentControllerBase<NegotiationReplyEditModel> {

@@ -27,20 +27,11 @@ using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Collections;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.MenuSupport;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers.CallBacks;
-using Fenlalio.CommonLibrary.MvcLib.ViewValidation;
 using Fenlalio.CommonLibrary.MvcLib.ServiceAction;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.RenderWriter;
-using Fenlalio.CommonLibrary.ServiceBase.CommunicationObjects.MultipleEntities;
 using Fenlalio.CommonLibrary.Security;
 
 using Fenlalio.Translator.Services.Contracts;
-using BLTemplate.Services.Contracts;
 
-using Fenlalio.CommonLibrary.Mvc.Marketplace.ReferenceData;
-using Fenlalio.CommonLibrary.Mvc.ReferenceData.MetaModel;
-using Fenlalio.CommonLibrary.Mvc.CommonLibrary.Document;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements.Table;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
@@ -54,16 +45,12 @@ using AlneDex.Services.Community.Contracts;
 
 using AlneDex.Services.Marketplace.Contracts;
 
-using Fenlalio.CommonLibrary.MvcLib.Mvc.CommonLibrary.Category;
 
-using AlneDex.Mvc.Marketplace.Line;
 
 using AlneDex.DataSheetManager.DataSheet.Controllers;
 using AlneDex.DataSheetManager.DataSheet.Models;
 
-using AlneDex.Services.Mvc;
 
-using AlneDex.Mvc.Marketplace.Visual;
 
 using AlneDex.CommonBusiness.Mvc;
 

@@ -7,22 +7,14 @@ using System.Web;
 using System.Web.Mvc;
 
 using Fenlalio.CommonLibrary.EntitiesBase;
-using Fenlalio.CommonLibrary.EntitiesBase.Expressions;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.Expressions.SearchModel;
-using Fenlalio.CommonLibrary.Expressions.Query;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Common.Report;
-using Fenlalio.CommonLibrary.Common.XmlDataImporter;
-using Fenlalio.CommonLibrary.Common.XmlDataImporter.Expressions;
 
 
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using Fenlalio.CommonLibrary.MvcLib.DataLoaders.Analytic;
 using Fenlalio.CommonLibrary.MvcLib.Application;
-using Fenlalio.CommonLibrary.MvcLib.KeyValue;
 using Fenlalio.CommonLibrary.MvcLib.Model;
 
 
@@ -31,15 +23,12 @@ using AlneDex.CommonBusiness.Mvc;
 
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Panels;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.DataLoaders;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.AttachExtensions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Instructions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.GridView;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.ListView;
 
 
 
@@ -49,7 +38,6 @@ using AlneDex.Mvc.Marketplace;
 
 using Fenlalio.BI.MvcLib.Models;
 using Fenlalio.BI.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.DocumentsManager.Data.Liquid;
 
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 

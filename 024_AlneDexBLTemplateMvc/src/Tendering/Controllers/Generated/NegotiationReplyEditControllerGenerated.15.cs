@@ -13,9 +13,6 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLogic;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLogic.Dependencies;
-using Fenlalio.CommonLibrary.MvcLib.BusinessLogic.ServerSide;
 using Fenlalio.CommonLibrary.Cryptography;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Exceptions;
@@ -23,7 +20,6 @@ using Fenlalio.CommonLibrary.Helpers;
 using Fenlalio.CommonLibrary.IoC;
 using Fenlalio.CommonLibrary.Security;
 using Fenlalio.CommonLibrary.Services;
-using Fenlalio.CommonLibrary.Entities.ExportableModels;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

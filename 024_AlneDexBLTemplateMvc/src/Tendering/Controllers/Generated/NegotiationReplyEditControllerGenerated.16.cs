@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.ServiceAdapters;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
@@ -11,7 +10,6 @@ using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Rules;
 using Fenlalio.CommonLibrary.Validation;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.DateTimes;
 using Fenlalio.CommonLibrary.Common;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.Helpers;

@@ -9,14 +9,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.Contracts;
     using Fenlalio.CommonLibrary.Helpers;
     using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-    using Fenlalio.CommonLibrary.MvcLib.BIGraphs.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
-    using Fenlalio.CommonLibrary.MvcLib.ModelHelpers;
-    using Fenlalio.CommonLibrary.MvcLib.TabbedPane.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Columns;
-    using Fenlalio.CommonLibrary.MvcLib.ViewElements.ColumnsFilters;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Helpers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Lists;

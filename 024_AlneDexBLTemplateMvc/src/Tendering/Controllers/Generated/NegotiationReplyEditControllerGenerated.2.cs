@@ -5,44 +5,27 @@ using Fenlalio.CommonLibrary.Base;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.Service.Client;
 using Fenlalio.CommonLibrary.MvcLib;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.EventArgClasses;
 using Fenlalio.CommonLibrary.MvcLib.Controllers;
-using Fenlalio.CommonLibrary.MvcLib.ErrorsAndMessages;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.MvcLib.Filtering;
 using Fenlalio.CommonLibrary.MvcLib.Forms;
 using Fenlalio.CommonLibrary.MvcLib.Helpers;
-using Fenlalio.CommonLibrary.MvcLib.JQGrid;
-using Fenlalio.CommonLibrary.MvcLib.JQGrid.Columns;
 using Fenlalio.CommonLibrary.MvcLib.Models;
-using Fenlalio.CommonLibrary.MvcLib.MultiContext;
 using Fenlalio.CommonLibrary.MvcLib.STS;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Interfaces;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Traits;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Traits.HTML;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Traits.Search;
-using Fenlalio.CommonLibrary.MvcLib.ViewElements.Traits.Search.InputTypes;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.CommonBusiness.Mvc;
 using AlneDex.BusinessItemLibrary.MVC;
-using AlneDex.BLTemplate.Mvc.Tendering.Property.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.Property.Controllers;
 using AlneDex.BLTemplate.Services.Contracts;
-using AlneDex.BLTemplate.Services.Contracts.DatabaseLayer;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MetaModels.Enums;
-using Fenlalio.CommonLibrary.MetaModels.Meta.Documents;
 using Fenlalio.CommonLibrary.MetaModels;
 using Fenlalio.CommonLibrary.Documents;
-using Fenlalio.CommonLibrary.MvcLib.Ajax.Serializing;
 using Fenlalio.CommonLibrary.MvcLib.Ajax;
-using Fenlalio.CommonLibrary.MvcLib.ContextConfigs;
-using Fenlalio.CommonLibrary.MvcLib.GarbageBin;
 using Fenlalio.CommonLibrary.MvcLib.Validation;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 
@@ -52,38 +35,13 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     /// <summary>
     /// MVCController for 'NegotiationReply'
 	/// </summary>
-    public abstract partial class NegotiationReplyEditControllerGenerated : ProcedureDocumentControllerBase<NegotiationReplyEditModel>
+    public abstract partial class NegotiationReplyEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<NegotiationReplyEditModel>
 	{
-	  /// <summary>
-	  /// This must stay equal to AreaName, because the validate trigger routes through it.
-	  /// </summary>
-	  private const string AREA_NAME = "Tendering";
 
-		protected MVCViewDiv _divPostItContainer;
-		protected MVCViewSpan _spnRequestTitle;
-		protected MVCViewBreakline _divPostItContainerBrkBreakline3;
-		protected MVCViewSpan _spnOpportunityType;
-		protected MVCViewBreakline _divPostItContainerBrkBreakline4;
-		protected MVCViewContentZone _divPostItContainerCtzBuyerCompanyName;
 		protected MVCViewStepManager _stpmStepManager;
 		protected MVCViewStepsPlaceHolder _frmMainFormTblMainTableTrRow2TdCell1TblContentTrMainTdCell1StphStepPlace;
 
 		#region Properties
-		public override string AreaName
-		{
-			get
-			{
-				return "Tendering";
-			}
-		}
-
-		public override string ControllerName
-		{
-			get
-			{
-				return "NegotiationReplyEdit";
-			}
-		}
 		#endregion Properties
 
 		#region Initialization

@@ -2,7 +2,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using global::AlneDex.BLTemplate.Mvc.Tendering.Models;
     using global::AlneDex.Mvc.CommonBusiness;
-    using global::AlneDex.Mvc.Uow;
     using global::AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using global::Fenlalio.CommonLibrary.DependencyInjection;
     using global::Fenlalio.CommonLibrary.Logging;
@@ -11,10 +10,8 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.ElementsTreeView;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Triggers;
     using global::Fenlalio.CommonLibrary.MvcLib.ViewElements.Widgets;
-    using global::Fenlalio.CommonLibrary.Wrappers;
     using global::System.Web.Mvc;
     using global::System.Collections.Generic;
 

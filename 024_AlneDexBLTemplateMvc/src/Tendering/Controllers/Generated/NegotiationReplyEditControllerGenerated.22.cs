@@ -8,12 +8,8 @@ using System.Web.UI;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Common.DataTypes;
 using AlneDex.BLTemplate.Mvc.Tendering.Models;
-using AlneDex.BLTemplate.Mvc.Tendering.MetaActions.Controllers;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-using AlneDex.Mvc.Marketplace.ConfigurationActions;
 using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-using Fenlalio.CommonLibrary.DocumentsManager.DataTypes;
-using Fenlalio.CommonLibrary.EntitiesBase.UrlGenerator;
 using AlneDex.CommonBusiness.Services.Contracts;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 

@@ -3,22 +3,13 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using Fenlalio.CommonLibrary.MvcLib.Security;
 using System.Web.Mvc;
 using AlneDex.ReferenceData.Entities;
-using AlneDex.CommonBusiness.Entities.CommonTypes;
-using AlneDex.CommonBusiness.Mvc.Actions;
-using AlneDex.CommonBusiness.Mvc.Framework.Extensions;
 using Fenlalio.CommonLibrary.MvcBase.Helpers;
 using AlneDex.BLTemplate.Services.Contracts.Tendering;
 using Fenlalio.CommonLibrary.MvcBase.Controllers;
 using Fenlalio.CommonLibrary.Common.Extension;
 using Fenlalio.CommonLibrary.MvcLib.SystemSettings;
-using AlneDex.BusinessItemLibrary.MVC.Modules;
 using Fenlalio.CommonLibrary.MvcLib.BusinessObjects;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
-using AlneDex.BusinessItemLibrary.MVC.Modules.Model.Metadata;
-using Fenlalio.CommonLibrary.SOA.Extension;
-using AlneDex.BusinessItemLibrary.MVC.Attribute;
-using AlneDex.BusinessItemLibrary.MVC.Modal;
-using AlneDex.BusinessItemLibrary.MVC.Modules.Model;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {

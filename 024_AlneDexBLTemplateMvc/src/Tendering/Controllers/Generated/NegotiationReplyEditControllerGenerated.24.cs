@@ -16,7 +16,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using AlneDex.Services.Marketplace.Contracts.Tendering;
     using AlneDex.Services.Marketplace.Contracts.TenderingSupport;
     using Fenlalio.CommonLibrary.Services.Contracts.Attachment;
-    using Fenlalio.CommonLibrary.Attachment.MetaModel;
     using AlneDex.Services.ReferenceData.Contracts;
 
     /// <summary>

@@ -2,13 +2,10 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
     using System;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
-    using AlneDex.Mvc.Marketplace.Tendering.Utils;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Common.ExceptionHandling;
     using Fenlalio.CommonLibrary.Enums;
-    using Fenlalio.CommonLibrary.Logging.Loggers;
-    using Fenlalio.CommonLibrary.MvcBase.Areas;
     using Fenlalio.CommonLibrary.MvcBase.ValueWrappers;
     using Fenlalio.CommonLibrary.MvcLib.Common.Utils;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;

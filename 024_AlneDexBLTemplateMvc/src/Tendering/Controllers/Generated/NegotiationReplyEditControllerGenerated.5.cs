@@ -6,7 +6,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Helper;
     using Fenlalio.CommonLibrary.MvcLib.TreeModel;
-    using Fenlalio.CommonLibrary.MvcLib.Expressions.ImplicitValues;
     using Fenlalio.CommonLibrary.MvcLib.Expressions;
     using global::System.Linq.Expressions;
     using global::System;
@@ -17,31 +16,20 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
     using global::System.Web.Mvc;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
-    using Fenlalio.BI.MvcLib.Charts.ViewElements;
     using Fenlalio.BI.Model;
     using Fenlalio.CommonLibrary.DocumentsManager;
-    using Fenlalio.CommonLibrary.Common.Identity;
     using AlneDex.BLTemplate.Mvc;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using AlneDex.BLTemplate.Mvc.Controllers;
     using Fenlalio.CommonLibrary.MetaModel;
-    using Fenlalio.CommonLibrary.MetaModel.Common_Document;
-    using AlneDex.ProcurementProcedureProfile.MetaModel.Enums;
-    using Fenlalio.CommonLibrary.DocumentsManager.Geniuses;
-    using Fenlalio.CommonLibrary.Common.MasterData.References;
-    using Fenlalio.CommonLibrary.Practices.ApplicationContext.Messages;
-    using Fenlalio.CommonLibrary.EAV.Entities;
     using Fenlalio.CommonLibrary.Data;
     using AlneDex.DataSheetManager.Entities;
-    using Fenlalio.CommonLibrary.PerAction.Extensions;
-    using AlneDex.DataSheetManager.Extensions.DSM_ProcurementDocument;
-    using AlneDex.ProcurementProcedureDocuments.MetaModel.Literals;
     #region [ Class: NegotiationReplyEditControllerGenerated ]
 
     /// <summary>
     /// MVC Controller for <see cref=&quot;NegotiationReply&quot;/> entity. 
     /// </summary>
-    public abstract partial class NegotiationReplyEditControllerGenerated : ProcedureDocumentControllerBase<NegotiationReplyEditModel>
+    public abstract partial class NegotiationReplyEditControllerGenerated : AlneDex.ProcurementProcedureProfile.Engine.Mvc.ProcedureDocumentControllerBase<NegotiationReplyEditModel>
     {
         #region [ Initialization ]
 

@@ -10,7 +10,6 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.ReferenceData.MetaModel;
     using Fenlalio.ReferenceData.Services.Contracts;
     using Fenlalio.ReferenceData.Mvc;
-    using Fenlalio.CommonLibrary.MVCModelManagers;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements;
     using Fenlalio.CommonLibrary.MvcLib.ViewElements.Events;
@@ -21,16 +20,7 @@ namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated {
     using Fenlalio.CommonLibrary.MvcLib;
     using Fenlalio.CommonLibrary.MvcLib.Controllers;
     using Fenlalio.CommonLibrary.MvcLib.Exceptions;
-    using Fenlalio.CommonLibrary.MvcLib.Components.Processors.Returns;
-    using Fenlalio.CommonLibrary.MvcLib.Components.ValueProcessors;
-    using Fenlalio.CommonLibrary.MvcLib.Components.ValueProcessors.Availability;
-    using Fenlalio.CommonLibrary.MvcLib.Components.ValueProcessors.Labels;
-    using Fenlalio.CommonLibrary.MvcLib.Components.ValueProcessors.VisibilityStates;
-    using Fenlalio.CommonLibrary.MvcLib.Components.Validators;
-    using Fenlalio.CommonLibrary.MvcLib.Components.Validators.Descriptors;
-    using Fenlalio.CommonLibrary.MvcLib.Components.EventFlows;
     using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
-    using AlneDex.BLTemplate.Services.Contracts.Tendering.Forms;
     using AlneDex.BLTemplate.Mvc.Tendering.Models;
     using Fenlalio.CommonLibrary.Helpers;
 

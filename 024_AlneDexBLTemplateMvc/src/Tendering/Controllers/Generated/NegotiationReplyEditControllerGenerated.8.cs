@@ -10,8 +10,6 @@ using AlneDex.BLTemplate.Mvc.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.BLTemplate.Mvc.Tendering.Controllers;
-using AlneDex.BLTemplate.Mvc.Tendering.Navigation;
-using AlneDex.BLTemplate.Mvc.Tendering.Navigation.Generated;
 using Fenlalio.BI.MvcLib;
 using Fenlalio.BI;
 using Fenlalio.CommonLibrary.Common;

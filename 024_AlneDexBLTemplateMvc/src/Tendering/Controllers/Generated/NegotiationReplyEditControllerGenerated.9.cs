@@ -3,10 +3,7 @@ using Fenlalio.CommonLibrary.MvcBase.Controls;
 using Fenlalio.CommonLibrary.MvcBase.Enums;
 using Fenlalio.CommonLibrary.MvcBase.Expressions;
 using Fenlalio.CommonLibrary.MvcBase.ViewElements;
-using Fenlalio.CommonLibrary.MvcBase.LookUpTabControllers;
-using Fenlalio.CommonLibrary.MetaModels.Procedure;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Services.Configuration;
 using Fenlalio.CommonLibrary.MvcLib.Expressions;
 using Fenlalio.CommonLibrary.Helpers;
 
@@ -15,11 +12,8 @@ using AlneDex.ProcurementProcedureProfile.Engine.Mvc;
 using AlneDex.CommonBusiness.Helpers;
 using AlneDex.CommonBusiness.Mvc.Enums;
 using AlneDex.CommonBusiness.Mvc.Helpers;
-using AlneDex.CommonBusiness.Mvc.Interfaces;
-using AlneDex.Mvc.Marketplace.ViewModels;
 using AlneDex.Mvc.Marketplace.Tendering.Models;
 using AlneDex.Mvc.Marketplace.Tendering.Models.Generated;
-using AlneDex.Mvc.Marketplace.Enums;
 using System.Collections.Generic;
 using AlneDex.Services.Marketplace.Contracts;
 using Fenlalio.Translator.Services.Contracts;
@@ -33,18 +27,10 @@ using Fenlalio.CommonLibrary.MvcLib.ViewElements.Elements;
 using Fenlalio.CommonLibrary.MvcLib.ViewHelpers;
 using Fenlalio.CommonLibrary.MvcLib.TreeModel;
 using Fenlalio.CommonLibrary.MvcLib.Routing;
-using Fenlalio.CommonLibrary.Entities.Procurement;
-using Fenlalio.CommonLibrary.Entities.Procurement.Enums;
-using Fenlalio.CommonLibrary.Entities.Enums;
-using Fenlalio.CommonLibrary.Services.Contracts.Procurement;
-using AlneDex.DataSheetManager.Enums;
 using AlneDex.BLTemplate.Mvc.Tendering.Models.Generated;
 using AlneDex.ReferenceData.Mvc.Client;
 using AlneDex.ReferenceData.Mvc.Client.Models;
 using AlneDex.Mvc.Community.ViewModels;
-using AlneDex.Mvc.Community.Site.Enums;
-using AlneDex.CommonBusiness.Helpers.Enums;
-using Fenlalio.CommonLibrary.Entities.Investor;
 
 namespace AlneDex.BLTemplate.Mvc.Tendering.Controllers.Generated
 {
